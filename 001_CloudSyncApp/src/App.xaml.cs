@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CloudSyncApp
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace ProPresenter.SerializationInterop.RVData
+{
+	public enum RVPlaybackBehaviorType
+	{
+		StopOnLastFrame,
+		Loop,
+		Next,
+		GoToSelection,
+		SoftLoop
+	}
+}

@@ -1,0 +1,9 @@
+namespace ProPresenter.SerializationInterop.RVData
+{
+	public enum RVRepeatType
+	{
+		NoRepeat,
+		RepeatDaily,
+		RepeatWeekly
+	}
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.SerializationInterop.RVData
+{
+	public enum RVScaleBehavior
+	{
+		ScaleToFit,
+		ScaleToFill,
+		CustomFit,
+		StretchToFill
+	}
+}

@@ -1,0 +1,20 @@
+namespace ProPresenter.Model.Bible
+{
+    /// <summary>
+    /// Combines field hashes with the usual 17 and 23 multipliers; unchecked overflow wraps. A null
+    /// field throws.
+    /// </summary>
+    public static class HashCodeHelper
+    {
+        public static int GenerateHashCode(params object[] fields)
+        {
+            const int prime = 23;
+            var hash = 17;
+            foreach (var field in fields)
+            {
+                hash = hash * prime + field.GetHashCode();
+            }
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using uniffi.loro;
+
+namespace LoroCS;
+
+public class LoroText : DisposableBase
+{
+    internal uniffi.loro.LoroText InternalText { get; }
+
+    public bool IsEmpty => InternalText.IsEmpty();
+    /// <summary>
+    /// Length counts Unicode scalar values, not UTF-16 chars, so it can differ from string.Length.
+    /// </summary>
+    public uint Length => InternalText.LenUnicode();
+
+    internal LoroText(uniffi.loro.LoroText text)
+    {
+        InternalText = text;
+    }
+
+    public LoroText()
+    {
+        InternalText = new uniffi.loro.LoroText();
+    }
+
+    internal static LoroText? FromNullable(uniffi.loro.LoroText? text)
+    {
+        if (text == null) return null;
+        return new LoroText(text);
+    }
+
+    protected override void OnDispose(bool disposeObjects)
+    {
+        if (disposeObjects)
+        {
+           InternalText.Dispose();
+        }
+    }
+
+    public void Insert(uint position, string value) => InternalText.Insert(position, value);
+
+    /// <summary>
+    /// Range from..to is given in the same units the native text uses.
+    /// </summary>
+    public void Mark(uint from, uint to, string key, LoroValue value) => 
+        LoroMethods.TextMarkValue(InternalText, from, to, key, value.InternalValue);
+
+    public void Unmark(uint from, uint to, string key) => InternalText.Unmark(from, to, key);
+
+    public void Delete(uint position, uint length) => InternalText.Delete(position, length);
+
+    public string Slice(uint start, uint end) => InternalText.Slice(start, end);
+
+    /// <summary>
+    /// Deletes length units at position, then inserts value there.
+    /// </summary>
+    public void Splice(uint position, uint length, string value) => InternalText.Splice(position, length, value);
+
+    /// <summary>
+    /// The native string is computed and thrown away; nothing is returned to the caller.
+    /// </summary>
+    public void GetString() => InternalText.ToStringValue();
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+using System.Windows.Controls;
+using ProPresenter.Model;
+using ProPresenter.Model.ExternalSource;
+
+namespace ProPresenter.ViewModel
+{
+}

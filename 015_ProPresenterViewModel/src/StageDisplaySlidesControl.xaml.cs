@@ -1,0 +1,44 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Threading;
+using System.Windows.Automation.Peers;
+using System.Windows.Automation.Provider;
+using ProPresenter.Model;
+using ProPresenter.ViewModel.EventArgs;
+using ProPresenter.ViewModel.Helpers;
+using UIHelpers = ProPresenter.Common.UIHelpers;
+using System.Timers;
+using ProPresenter.Model.ExternalSource;
+using System.Windows.Interop;
+using ProPresenter.BO.Common;
+using ProPresenter.BO.Common.Media;
+using ProPresenter.Common.Helpers.Media.Core;
+using System.Net.NetworkInformation;
+using Timer = System.Timers.Timer;
+
+namespace ProPresenter.ViewModel
+{
+    #region Enums
+
+    /// <summary>
+    /// Implicit values start at 0, so Static is the default. Reordering renumbers the members.
+    /// </summary>
+    public enum StageDisplaySlideType
+    {
+        Static,
+        Text,
+        Live
+    }
+
+    /// <summary>
+    /// Left is 0 and so the default alignment.
+    /// </summary>
+    public enum StageDisplayTextAlignment
+    {
+        Left,
+        Center,
+        Right
+    }
+
+    #endregion
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+using System.Windows.Controls;
+using ProPresenter.BO.Common;
+using ProPresenter.BO.Common.Extensions;
+
+namespace ProPresenter.ViewModel.UserControls
+{
+}

@@ -1,0 +1,8 @@
+using ProPresenter.BO.Registration;
+using ProPresenter.BO.Registration.Modules;
+using ProPresenter.Model;
+using ProPresenter.BO.Common;
+
+namespace ProPresenter.ViewModel.UserControls
+{
+}

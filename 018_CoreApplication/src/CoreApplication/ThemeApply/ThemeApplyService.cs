@@ -1,0 +1,8 @@
+namespace CoreApplication.ThemeApply;
+
+/// <summary>
+/// Has no members; derived classes supply all theme-apply behaviour.
+/// </summary>
+public abstract class ThemeApplyService
+{
+}

@@ -1,0 +1,169 @@
+using System.Linq;
+using System.Collections.Generic;
+using Pro.SerializationInterop.AlraDor;
+using Pro.Common.Utility;
+using Pro.Common.Serialization.DataManagement;
+
+using Pro.Common.SourceGenerator.Attributes;
+using Pro.DO.Utility;
+using Pro.Common.Serialization.ValidationSerialization;
+using Pro.Common.Collections;
+using Pro.Serialization.DataManagement;
+using Pro.DO.Storage;
+using Pro.DO.Transitions.Descriptions;
+
+namespace Pro.DO.Transitions.Favorite
+{
+    /// <summary>
+    ///     Favorite transition collection
+    /// </summary>
+    [Disposable(nameof(_syncedData))]
+    public partial class FavoriteTransitionCollection : TransitionCollectionBase<FavoriteTransition>
+    {
+        /*************************************************************************
+         * Private Fields
+         * ***********************************************************************/
+
+        #region Fields
+
+        // The synced data
+        private readonly ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> _syncedData;
+
+        // The transition descriptions
+        private readonly TransitionDescriptionCollection _descriptions;
+
+        #endregion
+
+        /*************************************************************************
+         * Constructors
+         * ***********************************************************************/
+
+        #region Constructors
+
+        internal FavoriteTransitionCollection(ISyncDataFactory syncDataFactory, RelativePath path, TransitionDescriptionCollection transitionDescriptions)
+        {
+            _descriptions = transitionDescriptions;
+            // Files with the .transitionPreset extension in the given folder are loaded, and
+            // changes on disk are reported through the callbacks below.
+            _syncedData = syncDataFactory.GetSyncedFileData<Transition.Types.Preset, TransitionPreset>(".transitionPreset", (string)path, SyncedFileParse, SyncedFileLoaded, SyncedFileDeleted, SyncedFileRenamed, SyncedFileUpdated);
+        }
+
+        #endregion
+
+
+        /*************************************************************************
+         * Methods
+         * ***********************************************************************/
+
+        #region Methods
+
+        internal FavoriteTransition Add(string name, TransitionParameters parameters)
+        {
+            // Create
+            var preset = new TransitionPreset(name, parameters, true);
+            // The entry is added to the list before the file is written.
+            var transition = new FavoriteTransition(preset, this);
+            OnAdd(transition);
+
+            // Save by the SynsData
+            _syncedData.AddSyncedFile(name, preset.Serialize(), preset);
+
+            return transition;
+        }
+
+        private void OnAdd(FavoriteTransition transition)
+        {
+            Collection.Insert(0, transition);
+            // Each entry is subscribed exactly once here, and OnRemove undoes it.
+            transition.Preset.PropertyChanged += OnPresetChanged;
+        }
+
+        private void OnPresetChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            TransitionPreset preset = sender as TransitionPreset;
+
+            if (preset != null)
+            {
+                // A rename renames the file first and then rewrites its content.
+                if (e.PropertyName == nameof(TransitionPreset.Name))
+                {
+                    // Rename synced file
+                    _syncedData.RenameSyncedFile(preset, preset.Name);
+                }
+
+                // Save changes
+                _syncedData.UpdateSyncedFile(preset.Serialize(), preset);
+            }
+        }
+
+        internal void Remove(FavoriteTransition transition)
+        {
+            // Unsubscribes first, so removing the entry does not write the file back.
+            OnRemove(transition);
+
+            // Actually delete file
+            _syncedData.DeleteSyncedFile(transition.Preset);
+        }
+
+        private void OnRemove(FavoriteTransition transition)
+        {
+            transition.Preset.PropertyChanged -= OnPresetChanged;
+
+            Collection.Remove(transition);
+        }
+
+        #endregion
+
+        /*************************************************************************
+         * Eventhandler
+         * ***********************************************************************/
+
+        #region Eventhandler
+
+        /// <summary>
+        /// Parses a preset from disk
+        /// </summary>
+        private TransitionPreset SyncedFileParse(ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> sender, string filename, Transition.Types.Preset data)
+        {
+            return new TransitionPreset(_descriptions, data, true);
+        }
+
+        /// <summary>
+        /// A new preset file was loaded and ready
+        /// </summary>
+        private void SyncedFileLoaded(ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> sender, TransitionPreset model)
+        {
+            OnAdd(new FavoriteTransition(model, this));
+        }
+
+        /// <summary>
+        /// A preset file is deleted
+        /// </summary>
+        private void SyncedFileDeleted(ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> sender, string filename, TransitionPreset model)
+        {
+            // First throws if no entry holds this model.
+            Remove(this.First(t => t.Preset == model));
+        }
+
+
+        /// <summary>
+        /// A preset file is renamed
+        /// </summary>
+        private static void SyncedFileRenamed(ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> sender, string oldFilename, string newFilename, TransitionPreset model)
+        {
+            // Presets from disk are created renamable, so setting the name here does not throw.
+            model.Name = newFilename;
+        }
+
+        /// <summary>
+        /// A preset file is updated
+        /// </summary>
+        private static void SyncedFileUpdated(ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> sender, string filename, Transition.Types.Preset data, TransitionPreset model)
+        {
+        }
+
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace Pro.Text.Fills;
+
+/// <summary>
+/// Creates an empty media fill of the requested kind.
+/// </summary>
+public interface ITextFillMediaFactory
+{
+	ITextFillMedia CreateImageMedia();
+	ITextFillMedia CreateVideoMedia();
+}

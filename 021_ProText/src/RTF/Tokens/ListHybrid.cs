@@ -1,0 +1,32 @@
+using System;
+
+namespace Pro.Text.RTF.Tokens
+{
+  /// <summary>
+  /// Marker token for the hybrid list keyword. It carries no value.
+  /// </summary>
+  public class ListHybrid : TokenBase
+  {
+    internal const String MatchPattern = @"listhybrid";
+
+    /// <summary>
+    /// The type of token.
+    /// </summary>
+    public override TokenType TokenType
+    {
+      get { return TokenType.ListHybrid; }
+    }
+
+    /// <summary>
+    /// Converts the token back into its raw, parsable value.
+    /// </summary>
+    /// <returns>
+    /// The raw, parsable form of this instance.
+    /// </returns>
+    protected internal override String ToRawValue()
+    {
+      // The pattern has no groups, so it doubles as the raw text.
+      return MatchPattern;
+    }
+  }
+}

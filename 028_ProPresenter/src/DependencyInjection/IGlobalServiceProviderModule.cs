@@ -1,0 +1,486 @@
+using System;
+using System.IO.Abstractions;
+using System.Reflection;
+using Jab;
+using Microsoft.IdentityModel.JsonWebTokens;
+using ProPresenter.Automation;
+using ProPresenter.Controller.Automation;
+using ProPresenter.Controller.Media;
+using ProPresenter.Controller.NetworkAPI.Receive;
+using ProPresenter.Controller.Outputs;
+using ProPresenter.Data.Crdt;
+using ProPresenter.Data.DocumentData;
+using ProPresenter.DO;
+using ProPresenter.DO.Audio;
+using ProPresenter.DO.Capture;
+using ProPresenter.DO.ChangeDirectory;
+using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.Documents;
+using ProPresenter.DO.Events;
+using ProPresenter.DO.LiveVideo;
+using ProPresenter.DO.Masks;
+using ProPresenter.DO.Media;
+using ProPresenter.DO.Media.Properties.File;
+using ProPresenter.DO.Media.Properties.File.Metadata.Image;
+using ProPresenter.DO.Media.Services;
+using ProPresenter.DO.OutputConfiguration;
+using ProPresenter.DO.PCO;
+using ProPresenter.DO.Presentation;
+using ProPresenter.DO.PreviousPresentationPath;
+using ProPresenter.DO.Repositories;
+using ProPresenter.DO.Resi;
+using ProPresenter.DO.Settings;
+using ProPresenter.DO.SongLibrary.Pinata;
+using ProPresenter.DO.Speech;
+using ProPresenter.DO.StateRestoration.PlaylistSelection;
+using ProPresenter.DO.Theme;
+using ProPresenter.DO.Updates;
+using ProPresenter.DO.Workspaces;
+using ProPresenter.Localization;
+using ProPresenter.Localization.LocalStringTypes;
+using ProPresenter.MiscExtensions;
+using ProPresenter.NDI.Input;
+using ProPresenter.NDI.Input.CameraView;
+using ProPresenter.Services;
+using ProPresenter.Services.Automation;
+using ProPresenter.ToastNotifications;
+using ProPresenter.Updates;
+using ProPresenter.Utility;
+using ProPresenter.ViewModels;
+using ProPresenter.ViewModels.ConnectedApps;
+using ProPresenter.ViewModels.ProIntelligence;
+using ProPresenter.Versioning;
+using ProPresenter.WhatsNew;
+using ProPresenter.XmlApiSvcRef;
+using Pro.Common.Background;
+using Pro.Common.Dispatcher;
+using Pro.Common.FeatureFlag;
+using Pro.Common.HTTP;
+using Pro.Common.Logging;
+using Pro.Common.OAuth.Authenticator;
+using Pro.Common.OAuth.WebLogin;
+using Pro.Common.Time;
+using Pro.Common.Time.Timer;
+using Pro.Common.ToastNotifications;
+using Pro.Common.Utility;
+using Pro.Common.Versioning;
+using Pro.Common.Win32;
+using Pro.CoreApplication;
+using Pro.CoreApplication.Automation;
+using Pro.CoreApplication.CoreInteraction;
+using Pro.CoreApplication.FeatureFlag;
+using Pro.CoreApplication.Telemetry;
+using Pro.DO;
+using Pro.DO.Audio;
+using Pro.DO.Transitions;
+using Pro.DxDiagReport;
+using Pro.Entity;
+using Pro.Entity.Merged.Factory;
+using Pro.Entity.Persistence;
+using Pro.Imaging;
+using Pro.Interprocess;
+using Pro.Loro;
+using Pro.Localization.Services;
+using Pro.Reporting;
+using Pro.SerializationInterop;
+using Pro.UI.DialogService;
+
+using IMergedEntityFactory = Pro.Entity.Merged.Factory.IMergedEntityFactory;
+using MergedEntityFactory = Pro.Entity.Merged.Factory.MergedEntityFactory;
+
+namespace ProPresenter.DependencyInjection
+{
+    // Jab turns these attributes into the container at compile time. A Singleton is built once per
+    // container, and a Transient is built again on each resolve. Each attribute is its own
+    // registration, so registering an interface and its concrete type separately gives two
+    // instances. The factory methods below forward one to the other to keep a single instance.
+    [ServiceProviderModule]
+    [Singleton(typeof(IInternetAccess), Factory = nameof(GetInternetAccessCheck))]
+    [Singleton(typeof(AutomationClient))]
+    [Singleton(typeof(AutomationSongHistory))]
+    [Singleton(typeof(AutomationBehaviors))]
+    [Singleton(typeof(AutomationElementStyles))]
+    [Singleton(typeof(AutomationFileJobRunner))]
+    [Singleton(typeof(AutomationPresentationPublisher))]
+    [Singleton(typeof(AutomationTransitionLookup))]
+    [Singleton(typeof(AutomationFileJobs), Factory = nameof(GetAutomationFileJobs))]
+    [Singleton(typeof(IAutomationOperations), typeof(ArrangementOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(AudioInputOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(BibleOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(BinItemOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(CanvasElementOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(CaptureOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(FileExportOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(FileImportOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(FileOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(GeneratedPresentationOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(LabelOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(LibraryCopyOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(LibraryOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(MaskOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(MultiTracksOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(VelreRelOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(PlaylistExportOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(PlaylistItemOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(PlaylistOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(PlaylistPreflightOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(PrintOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(ScreenCaptureOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(ScreenOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(ShortcutOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(SlideDesignOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(SongSelectOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(StageLayoutOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(SupportOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(TestPatternOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(ThemeCreationOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(TimecodeOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(TransitionOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(UIOperations))]
+    [Singleton(typeof(IAutomationOperations), typeof(VideoInputOperations))]
+    [Singleton(typeof(IAutomationClient), Factory = nameof(GetAutomationClient))]
+    [Singleton(typeof(ProIntelligenceVM))]
+    [Singleton(typeof(IProIntelligenceWindowProvider), typeof(ProIntelligenceWindowProvider))]
+    [Transient(typeof(ConnectedAppsVM))]
+    [Singleton(typeof(IFileSystem), typeof(FileSystem))]
+    [Singleton(typeof(Version), Factory = nameof(GetOsVersion), Name = OSVersionKey)]
+    [Singleton(typeof(IAssemblyInfoProvider), Factory = nameof(GetAssemblyProvider))]
+    [Singleton(typeof(IVersionInfoProvider), Factory = nameof(GetVersionInfoProvider))]
+    [Singleton(typeof(IInstallFileExecutor), Factory = nameof(GetInstallFileExecutor))]
+
+
+    [Transient(typeof(IImageDecoder), typeof(ImageDecoder))]
+    [Singleton(typeof(IErrorPrompt), Factory = nameof(GetResiErrorPrompt))]
+    [Singleton(typeof(ProPresenter.DO.Resi.ICrashRecovery), Factory = nameof(GetResiCrashRecovery))]
+    [Transient(typeof(IDxDiagReaderFactory), typeof(DxDiagReaderFactory))]
+    [Transient(typeof(IFeatureFactory), typeof(FeatureFactory))]
+    [Singleton(typeof(IAppUpdateUserDialogService), typeof(AppUpdateUserDialogService))]
+    [Singleton(typeof(IPortBindingFailureNotifier), typeof(PortBindingFailureNotifier))]
+    [Transient(typeof(IAppInstallerFactory), typeof(AppInstallerFactory))]
+    [Singleton(typeof(IPCOConsumer), Factory = nameof(GetPCOConsumer))]
+    [Transient(typeof(IApplicationFailureMessageService), typeof(ApplicationFailureMessageService))]
+    [Transient(typeof(IForcedShutdownMessageProvider), typeof(ForcedShutdownMessageProvider))]
+    [Singleton(typeof(ICoreApplication), typeof(CoreApplication))]
+    [Transient(typeof(IApplicationExceptionFactory), typeof(ApplicationExceptionFactory))]
+    [Singleton(typeof(IFeatureFlagService), typeof(FeatureFlagService))]
+    [Singleton(typeof(IRestClientFactory), Factory = nameof(GetRestClientFactory))]
+    [Singleton(typeof(ValuesFactory))]
+    [Transient(typeof(ISimpleValuesFactory), Factory=nameof(GetValuesFactory))]
+    [Transient(typeof(IEntityFactory), Factory=nameof(GetValuesFactory))]
+    [Singleton(typeof(IMergedEntityFactory), typeof(MergedEntityFactory))]
+    [Singleton(typeof(IDocumentFactory), Factory = nameof(GetDocumentFactory))]
+    [Singleton(typeof(CoreWorkspaceSnapshotCatalog))]
+    [Singleton(typeof(IAuthoritativeDocumentSnapshotProvider), Factory = nameof(GetAuthoritativeDocumentSnapshotProvider))]
+    [Singleton(typeof(IWorkspaceGenerationProvider), Factory = nameof(GetWorkspaceGenerationProvider))]
+    [Singleton(typeof(IEntityDocumentSyncerFactory), typeof(EntityDocumentSyncerFactory))]
+    [Transient(typeof(ICollaborationPeerIdProvider), Factory = nameof(GetApp))]
+    [Singleton(typeof(ICollectionStorage), typeof(CollectionStorage))]
+    [Singleton(typeof(ILibraryDeletionService), typeof(LibraryDeletionService))]
+    [Singleton(typeof(IDirectoryIdentityComparer), typeof(WindowsDirectoryIdentityComparer))]
+    [Singleton(typeof(IDocumentDataArchiveService), typeof(DocumentDataArchiveService))]
+    [Singleton(typeof(IEntityFileLockFactory), typeof(EntityFileLockFactory))]
+    [Singleton(typeof(JsonWebTokenHandler))]
+    [Singleton(typeof(IOutputRepository), Factory = nameof(GetOutputRepository))]
+    [Singleton(typeof (IOutputConfiguration),  Factory = nameof(CreateOutputConfiguration))]
+    [Singleton(typeof (IToastNotificationService), typeof (ToastNotificationService))]
+    [Singleton(typeof (StagePresentation), Factory = nameof (CreateStagePresentation))]
+    [Singleton(typeof (ILocalDocumentSyncerFactory),  typeof (LocalDocumentSyncerFactory))]
+    [Transient(typeof(IMediaFactory), Factory=nameof(GetMediaFactory))]
+    [Transient(typeof(IHlsStreamThumbnailLoader), typeof(HlsStreamThumbnailLoader))]
+    [Transient(typeof(IHlsStreamUrlValidator), typeof(HlsStreamUrlValidator))]
+    interface IGlobalServiceProviderModule
+    {
+        // Names the OS Version registration. Only a lookup by this name finds it, either through
+        // FromNamedServices or GetTypedService with a name.
+        public const string OSVersionKey = "OSVersion";
+
+        // Returns the AutomationClient singleton, so IAutomationClient and AutomationClient
+        // resolve to the same object.
+        static IAutomationClient GetAutomationClient(AutomationClient client)
+        {
+            return client;
+        }
+
+        // The job runner holds the ClientCommandAsync method of the shared client as a delegate,
+        // so its commands go through that one client.
+        static AutomationFileJobs GetAutomationFileJobs(AutomationClient client, ILogger logger)
+        {
+            return new AutomationFileJobs(client.ClientCommandAsync, logger);
+        }
+
+        // This and GetWorkspaceGenerationProvider both return the CoreWorkspaceSnapshotCatalog
+        // singleton, so the two interfaces share one catalog and its state.
+        static IAuthoritativeDocumentSnapshotProvider GetAuthoritativeDocumentSnapshotProvider(CoreWorkspaceSnapshotCatalog catalog)
+        {
+            return catalog;
+        }
+
+        static IWorkspaceGenerationProvider GetWorkspaceGenerationProvider(
+            CoreWorkspaceSnapshotCatalog catalog)
+        {
+            return catalog;
+        }
+
+        // Built from the singleton ValuesFactory, the same instance handed out for
+        // ISimpleValuesFactory and IEntityFactory.
+        static DocumentFactory GetDocumentFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+        {
+            return new DocumentFactory(valuesFactory, scheduler);
+        }
+
+        // Registered as transient, so each resolve builds a new MediaFactory and reads
+        // AvailableEffects from ssAPIOutput at that moment.
+        static IMediaFactory GetMediaFactory(
+            IMetadataLoader metadataLoader,
+            IAsyncExecutor executor,
+            ITrackedMediaHelpers mediaHelpers,
+            IRemoteFileLoader remoteFileLoader,
+            ILiveVideoInputCollection liveVideoInputs,
+            IAudioSetup audioSetup,
+            IFlagService flagService,
+            IHlsStreamThumbnailLoader hlsStreamThumbnailLoader,
+            IUiDispatcher uiDispatcher,
+            ssAPIOutput ssAPIOutput)
+        {
+            return new MediaFactory(
+                metadataLoader,
+                executor,
+                mediaHelpers,
+                remoteFileLoader,
+                liveVideoInputs,
+                audioSetup,
+                ssAPIOutput.AvailableEffects,
+                flagService,
+                hlsStreamThumbnailLoader,
+                uiDispatcher);
+        }
+
+        // The callback may run off the UI thread. It is marshalled through the dispatcher because
+        // a WPF dialog has to be shown on the UI thread. Nothing else happens there, so a caller
+        // does not block waiting for the dialog.
+        static IInternetAccess GetInternetAccessCheck(
+            ILocalization localization,
+            IUiDispatcher uiDispatcher)
+        {
+            return new InternetAccessCheck(() =>
+          {
+              uiDispatcher.Dispatcher.InvokeAsyncIfRequired(() =>
+             {
+                 MessageDialogService.ShowSimpleContent(
+                     localization.Get("GLOBAL_NO_INTERNET_CONNECTION_message"),
+                     localization.Get("GLOBAL_NO_INTERNET_CONNECTION_info"),
+                     false);
+             });
+          });
+        }
+
+        // RtlGetVersion is used because it is not subject to the Windows compatibility shims that
+        // can make other version calls report an older system. The struct is filled in through the
+        // ref parameter.
+        static Version GetOsVersion()
+        {
+            OSVERSIONINFOEXW versionInfo = OSVERSIONINFOEXW.Empty;
+            // On any status other than Success this throws. Resolving the named Version then
+            // fails, and so does everything built from it: IVersionInfoProvider,
+            // IRestClientFactory and IPCOConsumer.
+            NTSTATUS status = WindowsFunctions.RtlGetVersion(ref versionInfo);
+            if (status != NTSTATUS.Success)
+                throw new Exception("Failed to load OS version info");
+
+            // Only major, minor and build are set, so Revision stays -1. For example, 10, 0 and
+            // 19045 give "10.0.19045".
+            var version = new Version((int)versionInfo.MajorVersion, (int)versionInfo.MinorVersion,
+                (int)versionInfo.BuildNumber);
+            return version;
+        }
+
+        static IInstallFileExecutor GetInstallFileExecutor(IMessages<AppMessages> messages)
+        {
+            var executor = new InstallFileExecutor(CommonPaths.InstallLocation, messages);
+            return executor;
+        }
+
+        // GetExecutingAssembly is the assembly that holds this module. Moving this method to
+        // another assembly changes the version and info reported.
+        static IAssemblyInfoProvider GetAssemblyProvider()
+        {
+            return new AssemblyInfoProvider(Assembly.GetExecutingAssembly());
+        }
+
+        // The OS version has to come from the named registration, because the attribute binds this
+        // parameter to OSVersionKey.
+        static IVersionInfoProvider GetVersionInfoProvider(
+            IAssemblyInfoProvider assemblyInfoProvider,
+            [FromNamedServices(OSVersionKey)] Version osVersion)
+        {
+            return new VersionInfoProvider(assemblyInfoProvider, osVersion);
+        }
+
+        // The capture settings are read from the output configuration once, when this singleton is
+        // built. The same holds for GetResiCrashRecovery.
+        static IErrorPrompt GetResiErrorPrompt(IOutputService outputService)
+        {
+            return new ErrorPrompt(outputService.OutputConfiguration.CaptureSettings);
+        }
+
+        static ProPresenter.DO.Resi.ICrashRecovery GetResiCrashRecovery(IOutputService outputService)
+        {
+            return new CrashRecovery(outputService.OutputConfiguration.CaptureSettings);
+        }
+
+        static IPCOConsumer GetPCOConsumer(
+            IAuthenticatorFactory authenticatorFactory,
+            IRestClientFactory restClientFactory,
+            IApp app,
+            IStoredPcoOptions storedPcoOptions,
+            ILogger logger,
+            IAsyncExecutor asyncExecutor,
+            ILocalization localization,
+            IMessageDialogService messageDialogService,
+            IDocumentLifecycleService documentLifecycle)
+        {
+            return new PCOConsumer(
+                DataVault.PCOOrganization,
+                authenticatorFactory,
+                restClientFactory,
+                app,
+                storedPcoOptions,
+                logger,
+                asyncExecutor,
+                localization,
+                messageDialogService,
+                documentLifecycle);
+        }
+
+        // The first argument is the product string followed by the app's full display version.
+        // ConcurrentDownloadLimit is read once, when this singleton is built.
+        static IRestClientFactory GetRestClientFactory(IVersionInfoProvider versionInfoProvider, IApp app)
+        {
+            return new RestClientFactory(
+                $"ProPresenter Windows {versionInfoProvider.FullDisplayAppVersion}",
+                app.ConcurrentDownloadLimit);
+        }
+
+        // Constructor arguments are positional and several come from the same ssAPIOutput. Their
+        // order must match the OutputRepository constructor, which differs from the order
+        // OutputConfiguration takes.
+        static IOutputRepository GetOutputRepository(ssAPIOutput ssApiOutput,
+            IAudioInputCollection audioInputs,
+            ILiveVideoInputCollection videoInputs,
+            IOutputConfiguration outputConfiguration)
+        {
+            return new OutputRepository(
+                ssApiOutput.AllTransitionDescriptions,
+                ssApiOutput.AvailableVideoInputs,
+                ssApiOutput.AvailableVideoOutputs,
+                ssApiOutput.AvailableAudioInputs,
+                ssApiOutput.AvailableAudioOutputs,
+                ssApiOutput.AvailableEffects,
+                outputConfiguration,
+                videoInputs,
+                audioInputs);
+        }
+
+        // The concrete OutputConfiguration is returned under IOutputConfiguration. It needs
+        // StagePresentation and IWorkspaceGenerationProvider, so both of those singletons are
+        // built before it. Neither of them may depend on IOutputConfiguration, or resolution
+        // becomes circular.
+        static OutputConfiguration CreateOutputConfiguration(IApplicationEventPublisher applicationEventPublisher,
+                                                             ssAPIOutput ssApiOutput,
+                                                             IApp app,
+                                                             IProPresenterDOFactoryProvider factoryProvider,
+                                                             IUiScheduler uiScheduler,
+                                                             IFlagService flagService,
+                                                             IScreenArrangementFactory screenArrangementFactory,
+                                                             IAudioSetup audioSetup,
+                                                             ILiveVideoInputCollection videoInputs,
+                                                             IAudioInputCollection audioInputs,
+                                                             IMaskCollection masks,
+                                                             StagePresentation stagePresentation,
+                                                             ILocalDocumentSyncerFactory localConfigurationDocumentSyncerFactory,
+                                                             ILocalization localization,
+                                                             ICaptureSettingsDocument captureSettings,
+                                                             IWorkspacePathProvider workspacePathProvider,
+                                                             IWorkspaceGenerationProvider coreWorkspace)
+        {
+            // Here the order is video outputs, audio inputs, then video inputs. It must match this
+            // constructor exactly.
+            return new OutputConfiguration(applicationEventPublisher,
+                                           ssApiOutput.AvailableVideoOutputs,
+                                           ssApiOutput.AvailableAudioInputs,
+                                           ssApiOutput.AvailableVideoInputs,
+                                           app,
+                                           factoryProvider,
+                                           uiScheduler,
+                                           flagService,
+                                           screenArrangementFactory,
+                                           audioSetup,
+                                           videoInputs,
+                                           audioInputs,
+                                           masks,
+                                           stagePresentation,
+                                           localConfigurationDocumentSyncerFactory,
+                                           localization,
+                                           captureSettings,
+                                           workspacePathProvider,
+                                           coreWorkspace);
+        }
+
+        // ICollaborationPeerIdProvider is served by whichever IApp the container provides. This
+        // only compiles while IApp is assignable to that interface. Being transient, it
+        // re-resolves IApp each time rather than creating a new object here.
+        static IApp GetApp(IApp app) => app;
+        
+        // AvailableTransitions is taken from ssAPIOutput once, when this singleton is built.
+        static StagePresentation CreateStagePresentation(
+            IApplicationEventPublisher applicationEventPublisher,
+            IApp app,
+            ITimerFactory timerFactory,
+            IProPresenterDOFactoryProvider factoryProvider,
+            ssAPIOutput ssApiOutput,
+            IFlagService flagService,
+            IUiScheduler scheduler,
+            IMessageDialogService messageDialogService,
+            ICurrentTime currentTime,
+            IChangeDirectoryPrompt changeDirectoryPrompt)
+        {
+            return new StagePresentation(
+                applicationEventPublisher,
+                app, 
+                timerFactory,
+                factoryProvider,
+                ssApiOutput.AvailableTransitions,
+                flagService,
+                scheduler,
+                messageDialogService,
+                currentTime,
+                changeDirectoryPrompt);
+        }
+
+        // ISimpleValuesFactory and IEntityFactory are registered as transient through this method.
+        // Each resolve still gets the one ValuesFactory singleton.
+        public static ValuesFactory GetValuesFactory(ValuesFactory valuesFactory) 
+        {
+            return valuesFactory;
+        }
+    }
+    
+    /// <summary>
+    /// The generated container implements IServiceProvider&lt;T&gt; for many T. These helpers let a
+    /// caller name T explicitly, for example GetTypedService&lt;IApp&gt;(), without casting the
+    /// container first.
+    /// </summary>
+    static class ServiceProviderExtensions
+    {
+        public static T GetTypedService<T>(this IServiceProvider<T> provider)
+        {
+            return provider.GetService();
+        }
+
+        /// <summary>
+        /// Named lookup, for example
+        /// GetTypedService&lt;Version&gt;(IGlobalServiceProviderModule.OSVersionKey).
+        /// </summary>
+        public static T GetTypedService<T>(this INamedServiceProvider<T> provider, string name) => provider.GetService(name);
+    }
+}

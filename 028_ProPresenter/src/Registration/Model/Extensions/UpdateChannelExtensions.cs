@@ -1,0 +1,20 @@
+using ProPresenter.DO.Registration.Model;
+using RVUpdateChannel = Pro.SerializationInterop.AlraDor.Registration.UpdateChannel;
+
+namespace ProPresenter.Registration.Model.Extensions;
+
+public static class UpdateChannelExtensions
+{
+    public static RVUpdateChannel ToProtoUpdateChannel(this UpdateChannel channel)
+    {
+        switch (channel)
+        {
+            case UpdateChannel.Beta:
+                return RVUpdateChannel.Beta;
+            case UpdateChannel.Public:
+            // Public and any unknown channel both fall back to the public channel.
+            default:
+                return RVUpdateChannel.Public;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Pro.CoreApplication.Registration.Interaction;
+using Pro.SerializationInterop.AlraDor.Registration;
+
+namespace ProPresenter.Registration.Operations;
+
+public abstract class FireAndForgetRegistrationOperation : IRegistrationOperation
+{
+    public abstract Request Start();
+
+    /// <summary>
+    /// No response is handled; every callback is answered with the same fixed result.
+    /// </summary>
+    public RegistrationOperationHandleResponse HandleResponse(Callback responseCallback, IRegistrationRequestSender requestSender)
+    {
+        return new(false, true);
+    }
+}

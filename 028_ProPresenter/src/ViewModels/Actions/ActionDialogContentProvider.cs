@@ -1,0 +1,73 @@
+using ProPresenter.DO;
+using ProPresenter.DO.Actions;
+using ProPresenter.UI.ActionPalette.ActionDialogs;
+using Pro.UI.Controls;
+using Pro.DO.Triggering;
+using ProPresenter.UI.ViewModels;
+using ProPresenter.UI.ViewModels.Props;
+using ProPresenter.Controller.Outputs;
+using Pro.UI.Utility;
+using System.Windows;
+
+namespace ProPresenter.ViewModels.Actions;
+
+public class ActionDialogContentProvider : IActionDialogContentProvider
+{
+    private readonly IProPresenterResourceService _resourceService;
+    private readonly IOutputService _outputService;
+    private readonly IPropPrompts _propPrompts;
+    private readonly IActionDialogService _dialogService;
+
+    public ActionDialogContentProvider(IProPresenterResourceService resourceService, IOutputService  outputService, IPropPrompts propPrompts, IActionDialogService dialogService)
+    {
+        _resourceService = resourceService;
+        _outputService = outputService;
+        _propPrompts = propPrompts;
+        _dialogService = dialogService;
+    }
+
+    public ActionDialogBase GetContent(ActionType? actionType)
+    {
+        // Clear actions have no editing dialog, so callers get null instead of an exception.
+        if (actionType == ActionType.Clear)
+        {
+            return null;
+        }
+
+        // Each dialog gets a new view model. A null action type, or any type not listed, throws
+        // NotSupportedException.
+        FrameworkElement content = actionType switch
+        {
+            ActionType.StageDisplay => new StageDisplayActionDialog().WithDataContext(new StageDisplayDialogVM()),
+            ActionType.TimerControl => new TimerActionDialog().WithDataContext(new TimerDialogVM()),
+            ActionType.Media => new LiveVideoActionDialog().WithDataContext(new LiveVideoDialogVM(_dialogService)),
+            ActionType.Communication => new CommunicationActionDialog().WithDataContext(new CommunicationDialogVM(_dialogService.Devices)),
+            ActionType.NetworkMessage => new MessageActionDialog().WithDataContext(new MessageDialogVM()),
+            ActionType.Props => new PropActionDialog().WithDataContext(new PropDialogVM(_propPrompts)),
+            ActionType.AudienceLook => new AudienceLookDialog().WithDataContext(new AudienceLookDialogVM(_outputService.OutputConfiguration.AudienceLooks)),
+            ActionType.AudioControl => new AudioInputDialog().WithDataContext(new AudioInputDialogVM()),
+            ActionType.PlayMedia or ActionType.RepositionPlaylist => new PlaylistDialog().WithDataContext(new PlaylistDialogVM(_resourceService)),
+            ActionType.GoToSlideWithLayout => new SlideDestinationActionDialog().WithDataContext(new SlideDestinationDialogVM()),
+            ActionType.Macro => new MacroActionDialog().WithDataContext(new MacroDialogVM()),
+            ActionType.ClearGroup => new ClearGroupActionDialog().WithDataContext(new ClearGroupDialogVM()),
+            ActionType.StartCapture => new CaptureActionDialog().WithDataContext(new CaptureActionDialogVM(_outputService.OutputConfiguration.CaptureSettings.Presets)),
+            _ => throw new NotSupportedException("Action type does not have an associated dialog")
+        };
+
+        return new ActionDialog
+        {
+            Child = content
+        }.WithDataContext(content.DataContext);
+    }
+
+    /// <summary>
+    /// StaysOpen is false, so the popup closes when focus moves outside it.
+    /// </summary>
+    public IPopup CreatePopup(ActionDialogBase content) => new AnchoredPopup
+    {
+        AllowsTransparency = true,
+        HorizontalAlignment = HorizontalAlignment.Center,
+        StaysOpen = false,
+        Child = content
+    };
+}

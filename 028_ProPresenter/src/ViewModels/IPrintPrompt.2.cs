@@ -1,0 +1,11 @@
+namespace ProPresenter.ViewModels
+{
+	/// <summary>
+	/// Prompt shown before printing a blank document.
+	/// </summary>
+	public interface IPrintPrompt
+	{
+		void ConfirmPrintingBlank();
+	}
+
+}

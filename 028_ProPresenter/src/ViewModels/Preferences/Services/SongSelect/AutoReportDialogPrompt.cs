@@ -1,0 +1,19 @@
+using System.Windows;
+
+using ProPresenter.UI.Preferences.Services;
+
+namespace ProPresenter.ViewModels.Preferences.Services.SongSelect
+{
+    public class AutoReportDialogPrompt : IAutoReportDialogPrompt
+    {
+        /// <summary>
+        /// Returns true only when the dialog closes with a positive result; cancelling or closing
+        /// gives a null result, treated as false.
+        /// </summary>
+        public bool ShowOption()
+        {
+            var dialog = new AutoReportOptionDialog();
+            return dialog.ShowDialog() ?? false;
+        }
+    }
+}

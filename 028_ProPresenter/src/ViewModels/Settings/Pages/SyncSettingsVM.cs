@@ -1,0 +1,143 @@
+using System.Collections.Generic;
+using System.Windows.Input;
+using Pro.UI.Utility;
+using System.IO.Abstractions;
+using Pro.Localization.Services;
+using Pro.Common.Components;
+using ProPresenter.DO.Settings;
+using ProPresenter.DO.Web;
+using Pro.Common.HTTP;
+using Pro.Common.Utility;
+using ProPresenter.UI.ViewModels;
+using ProPresenter.UI.ViewModels.Settings;
+using ProPresenter.UI.ViewModels.Settings.Search;
+using System.Collections;
+using System.Collections.Immutable;
+using CommunityToolkit.Mvvm.Input;
+using ProPresenter.DO.Sync.Local;
+using ProPresenter.UI.ViewModels.Settings.Pages.Sync;
+using ProPresenter.UI.ViewModels.Navigation;
+
+namespace ProPresenter.ViewModels.Settings.Pages
+{
+    public partial class SyncSettingsVM : LinkedObservableObjectBase, ISyncSettingsVM
+    {
+        private readonly ISync _sync;
+        private readonly IFileSelectorService _fileSelector;
+        private readonly ILocalization _localization;
+        private readonly IFileSystem _fileSystem;
+
+        private readonly IHyperlinkService _hyperlinkService;
+        private readonly IWebSourceProvider _webSourceProvider;
+
+        public ISyncController SyncController { get; }
+
+        /// <summary>
+        /// Direction is read from LocalSyncUp alone, so any state without it set reports Down.
+        /// </summary>
+        public SyncDirection Direction
+        {
+            get
+            {
+                if (_sync.LocalSyncUp) { return SyncDirection.Up; }
+                return SyncDirection.Down;
+            }
+            // Both flags are always written together so Up and Down stay mutually exclusive;
+            // values other than Down or Up leave them unchanged.
+            set
+            {
+                switch (value)
+                {
+                    case SyncDirection.Down:
+                        _sync.LocalSyncDown = true;
+                        _sync.LocalSyncUp = false;
+                        break;
+                    case SyncDirection.Up:
+                        _sync.LocalSyncDown = false;
+                        _sync.LocalSyncUp = true;
+                        break;
+                }
+            }
+        }
+
+        public string Source { get => _sync.LocalSyncSource; set => _sync.LocalSyncSource = value; }
+        public bool IncludeLibraries { get => _sync.LocalSyncIncludeLibraryDoc; set => _sync.LocalSyncIncludeLibraryDoc = value; }
+        public bool IncludePlaylists { get => _sync.LocalSyncIncludePlaylists; set => _sync.LocalSyncIncludePlaylists = value; }
+        public bool IncludeThemes { get => _sync.LocalSyncIncludeTemplates; set => _sync.LocalSyncIncludeTemplates = value; }
+        public bool IncludeMedia { get => _sync.LocalSyncIncludeMedia; set => _sync.LocalSyncIncludeMedia = value; }
+        public bool IncludeConfiguration { get => _sync.LocalSyncIncludeUserData; set => _sync.LocalSyncIncludeUserData = value; }
+
+        public bool ReplaceFiles { get => _sync.ReplaceFiles; set => _sync.ReplaceFiles = value; }
+
+        public string Name { get; }
+
+        public System.Guid ID { get; }
+
+        public IEnumerable<ISettingsSearchPageField> Fields { get; }
+
+        public ISettingsSearchPageField PageField { get; }
+
+        public IEnumerable<ISettingsSearchPage> SubPages { get; }
+
+        public ISettingsItemVM Parent => null;
+
+        /// <summary>
+        /// Any direction outside Up and Down yields an empty title.
+        /// </summary>
+        public string ReadySyncTitle => Direction switch
+        {
+            SyncDirection.Down => _localization.Get("SETTINGS_SYNC_READY_SYNC_DOWN_title"),
+            SyncDirection.Up => _localization.Get("SETTINGS_SYNC_READY_SYNC_UP_title"),
+            _ => string.Empty,
+        };
+
+        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.SupportSettingsSync)));
+
+        [RelayCommand]
+        private void AddSource()
+        {
+            if (_fileSelector.SelectFolderPath(out var folder))
+                Source = folder;
+        }
+
+        /// <summary>
+        /// CanSync is only re-queried when NotifyCanExecuteChanged is raised, as OnSourceChanged
+        /// does for Source.
+        /// </summary>
+        [RelayCommand(CanExecute = nameof(CanSync))]
+        private void Sync()
+        {
+            // Passes the stored ReplaceFiles setting, the same value the ReplaceFiles property
+            // exposes.
+            SyncController.Sync(Direction == SyncDirection.Up, _sync.ReplaceFiles);
+        }
+
+        /// <summary>
+        /// Short-circuits on a null or empty Source before touching the file system, and blocks a
+        /// second sync while one is running.
+        /// </summary>
+        private bool CanSync() => !string.IsNullOrEmpty(Source) && _fileSystem.Directory.Exists(Source) && !SyncController.IsSyncing;
+
+        public System.Windows.Media.Brush Background => SettingsListItemConstants.Purple;
+
+        public System.Windows.Media.ImageSource Icon => Pro.UI.Themes.Icons.GetIcon(Pro.UI.Themes.Icons.SettingsSync);
+
+        public bool IsNavigable => true;
+
+        public bool CanExit => true;
+
+        public void PromptUnableToExit()
+        {
+        }
+
+        /// <summary>
+        /// Raises the Source change and re-evaluates the Sync command so its enabled state follows
+        /// a newly chosen or cleared folder.
+        /// </summary>
+        private void OnSourceChanged()
+        {
+            OnPropertyChanged(nameof(Source));
+            SyncCommand.NotifyCanExecuteChanged();
+        }
+    }
+}

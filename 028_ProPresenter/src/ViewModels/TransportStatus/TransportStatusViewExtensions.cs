@@ -1,0 +1,74 @@
+using System;
+using ProPresenter.UI.TransportStatus;
+using ProPresenterCore.ProCore.Interop;
+
+namespace ProPresenter.ViewModels.TransportStatus
+{
+	/// <summary>
+	/// Maps between ProLayerIndex and TransportStatusView, the grouping the transport status panels
+	/// use.
+	/// </summary>
+	public static class TransportStatusViewExtensions
+	{
+		/// <summary>
+		/// Performs an action based on a specific view
+		/// </summary>
+		/// <param name="presentationAction">The action to perform if it's a presentation view</param>
+		/// <param name="announcementAction">The action to perform if it's an announcement view</param>
+		/// <param name="audioAction">The action to perform if it's an audio action view</param>
+		public static void ViewAction(this TransportStatusView view, Action? presentationAction, Action? announcementAction, Action? audioAction)
+		{
+			// None and unknown views run no action, and a null action for the matching view is
+			// skipped.
+			switch (view)
+			{
+				case TransportStatusView.Presentation:
+					presentationAction?.Invoke();
+					break;
+
+				case TransportStatusView.Announcement:
+					announcementAction?.Invoke();
+					break;
+
+				case TransportStatusView.Audio:
+					audioAction?.Invoke();
+					break;
+
+				case TransportStatusView.None:
+				default:
+					break;
+			}
+		}
+
+		public static TransportStatusView ToTransportStatusView(this ProLayerIndex layer)
+		{
+			// Timer layers map to the same view as their visual layer, so both share one status
+			// panel.
+			return layer switch
+			{
+				ProLayerIndex.Presentation or ProLayerIndex.Timer => TransportStatusView.Presentation,
+				ProLayerIndex.Announcement or ProLayerIndex.AnnouncementTimer => TransportStatusView.Announcement,
+				ProLayerIndex.Background => TransportStatusView.Audio,
+				_ => TransportStatusView.None,
+			};
+		}
+
+		/// <summary>
+		/// Convert a <see cref="TransportStatusView"/> to a <see cref="ProLayerIndex"/>
+		/// For visual layers, this will default to the first layer in the series (<see cref="ProLayerIndex.Presentation"/> <see cref="ProLayerIndex.Announcement"/>)
+		/// </summary>
+		public static ProLayerIndex ToProLayerIndex(this TransportStatusView view)
+		{
+			// This is not the inverse of ToTransportStatusView for timer layers, since each view
+			// maps back to its first layer only. None and unknown views give -1, which is no
+			// defined layer, so callers must check the view first.
+			return view switch
+			{
+				TransportStatusView.Presentation => ProLayerIndex.Presentation,
+				TransportStatusView.Announcement => ProLayerIndex.Announcement,
+				TransportStatusView.Audio => ProLayerIndex.Background,
+				_ => (ProLayerIndex)(-1),
+			};
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using ProPresenter.DO.Registration.Model;
+
+namespace ProPresenter.ViewModels;
+
+public static class UpdateChannelExtension
+{
+	/// <summary>
+	/// Every value other than Stable maps to Test, and the reverse method does the same.
+	/// </summary>
+	public static UpdateChannel ToDoUpdateChannel(this UI.ViewModels.UpdateChannel channel)
+	{
+		return channel == UI.ViewModels.UpdateChannel.Stable
+			? UpdateChannel.Stable
+			: UpdateChannel.Test;
+	}
+	
+	public static UI.ViewModels.UpdateChannel ToVmUpdateChannel(this UpdateChannel channel)
+	{
+		return channel == UpdateChannel.Stable
+			? UI.ViewModels.UpdateChannel.Stable
+			: UI.ViewModels.UpdateChannel.Test;
+	}
+}

@@ -1,0 +1,6 @@
+namespace ProPresenter.ViewModels.Workspaces;
+
+public interface IWorkspaceDeletedPrompt
+{
+    void Show();
+}

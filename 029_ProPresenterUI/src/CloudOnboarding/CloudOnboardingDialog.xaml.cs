@@ -1,0 +1,149 @@
+using System.Windows;
+using System.Windows.Controls;
+using Pro.UI.Controls.Windowing;
+using ProPresenter.UI.ViewModels.CloudOnboarding;
+
+namespace ProPresenter.UI.CloudOnboarding;
+
+public partial class CloudOnboardingDialog : UserControl
+{
+    public CloudOnboardingDialog()
+    {
+        InitializeComponent();
+    }
+}
+
+// ---- template selector ----
+
+public sealed class CloudOnboardingTemplateSelector : DataTemplateSelector
+{
+    public DataTemplate? EligibilityTemplate { get; set; }
+    public DataTemplate? PricingTemplate { get; set; }
+    public DataTemplate? LocalWorkspacesTemplate { get; set; }
+    public DataTemplate? ManageMediaTemplate { get; set; }
+    public DataTemplate? DoneTemplate { get; set; }
+    public DataTemplate? JoinWorkspaceTemplate { get; set; }
+
+    /// <summary>
+    /// Maps each OnboardingStep value to its template; a step whose template property is unset
+    /// yields null, and anything that is not a step falls back to the base selector.
+    /// </summary>
+    public override DataTemplate? SelectTemplate(object? item, DependencyObject container)
+    {
+        return item switch
+        {
+            OnboardingStep.Eligibility => EligibilityTemplate,
+            OnboardingStep.Pricing => PricingTemplate,
+            OnboardingStep.LocalWorkspaces => LocalWorkspacesTemplate,
+            OnboardingStep.ManageMedia => ManageMediaTemplate,
+            OnboardingStep.Done => DoneTemplate,
+            OnboardingStep.JoinWorkspace => JoinWorkspaceTemplate,
+            _ => base.SelectTemplate(item, container),
+        };
+    }
+}
+
+// ---- eligibility ----
+
+public partial class CloudOnboardingEligibilityView : UserControl
+{
+    public CloudOnboardingEligibilityView()
+    {
+        InitializeComponent();
+
+        Loaded += OnLoaded;
+    }
+
+    /// <summary>
+    /// Runs on every Loaded, so Initialize is called again each time the view re-enters the visual
+    /// tree.
+    /// </summary>
+    private void OnLoaded(object? sender, System.Windows.RoutedEventArgs e)
+    {
+        if (DataContext is ICloudOnboardingEligibilityVM vm)
+        {
+            // we can also use the loaded event to initialize the view model
+            vm.Initialize();
+        }
+    }
+}
+
+// ---- pricing ----
+
+public partial class CloudOnboardingPricingOptionsView : UserControl
+{
+    public CloudOnboardingPricingOptionsView()
+    {
+        InitializeComponent();
+    }
+}
+
+// ---- local workspaces ----
+
+public partial class CloudOnboardingLocalWorkspacesView : UserControl
+{
+    public CloudOnboardingLocalWorkspacesView()
+    {
+        InitializeComponent();
+    }
+}
+
+// ---- manage media ----
+
+public partial class CloudOnboardingManageMediaView : UserControl
+{
+    public CloudOnboardingManageMediaView()
+    {
+        InitializeComponent();
+    }
+}
+
+// ---- done ----
+
+public partial class CloudOnboardingDoneView : UserControl
+{
+    public CloudOnboardingDoneView()
+    {
+        InitializeComponent();
+        Loaded += OnLoaded;
+    }
+
+    /// <summary>
+    /// Unsubscribes first so the async initialization runs only once even if the view is loaded
+    /// again.
+    /// </summary>
+    private void OnLoaded(object? sender, System.Windows.RoutedEventArgs e)
+    {
+        Loaded -= OnLoaded;
+
+        if (DataContext is ICloudOnboardingDoneVM vm)
+        {
+            // The hosting window is passed only if it implements ICloseable; otherwise null is
+            // passed, and the returned task is not awaited.
+            vm.InitializeAsync(Window.GetWindow(this) as ICloseable);
+        }
+    }
+}
+
+// ---- join workspace ----
+
+public partial class CloudOnboardingJoinWorkspaceView : UserControl
+{
+    public CloudOnboardingJoinWorkspaceView()
+    {
+        InitializeComponent();
+        Loaded += OnLoaded;
+    }
+
+    /// <summary>
+    /// Stays subscribed, so each Loaded starts a fresh InitializeAsync; the task is discarded and
+    /// any failure goes unobserved here.
+    /// </summary>
+    private void OnLoaded(object? sender, System.Windows.RoutedEventArgs e)
+    {
+        if (DataContext is ICloudOnboardingJoinWorkspaceVM vm)
+        {
+            _ = vm.InitializeAsync();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+
+namespace ProPresenter.UI.CloudOnboarding;
+
+/// <summary>
+/// An instance-based provider for displaying the cloud onboarding window.
+/// </summary>
+public interface ICloudOnboardingWindowProvider
+{
+	/// <summary>
+	/// Shows the cloud onboarding window. If the window is currently visible, this will bring
+	/// the existing window to the front; otherwise a new window instance is created.
+	/// </summary>
+	void Show(Window owner = null);
+}

@@ -1,0 +1,4 @@
+namespace ProPresenter.UI;
+public partial class MenuLayout
+{
+}

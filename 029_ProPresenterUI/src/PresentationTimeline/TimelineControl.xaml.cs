@@ -1,0 +1,78 @@
+using Pro.Common.Mathematics;
+using Pro.Common.Time;
+using Pro.UI.Utility;
+using ProPresenter.DO.Presentation;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+
+
+namespace ProPresenter.UI.PresentationTimeline
+{
+    /// <summary>
+    /// Interaction logic for TimelineControl.xaml
+    /// </summary>
+    public partial class TimelineControl
+    {
+        public static readonly DependencyProperty ZoomLevelProperty = DependencyProperty.Register(nameof(ZoomLevel), typeof(double), typeof(TimelineControl));
+        /// <summary>
+        /// Changing the timeline replaces a zero or negative duration with one derived from the
+        /// current width, so a fresh timeline gets a usable length.
+        /// </summary>
+        public static readonly DependencyProperty TimelineDataProperty = DependencyProperty.Register(nameof(TimelineData), typeof(Timeline), typeof(TimelineControl), new FrameworkPropertyMetadata((d, e) => (d as TimelineControl).ResetTimelineDuration()));
+
+		public double ZoomLevel
+        {
+            get => (double)GetValue(ZoomLevelProperty);
+            set => SetValue(ZoomLevelProperty, value);
+        }
+
+        public Timeline TimelineData
+        {
+            get => (Timeline)GetValue(TimelineDataProperty);
+            set => SetValue(TimelineDataProperty, value);
+        }
+
+        public TimelineControl()
+        {
+            InitializeComponent();
+            Loaded += TimelineControl_Loaded;
+        }
+
+		/// <summary>
+		/// The length comes from the pointer's position over the whole control, not from the drag's
+		/// offset, so the splitter's end follows the mouse.
+		/// </summary>
+		private void GridSplitter_DragDelta(object sender, DragDeltaEventArgs e)
+		{
+            var mousePosition = Mouse.GetPosition(this);
+            var x = mousePosition.X;
+			// Pixels divide by pixels per second; with a zoom of 2, a position of 300 px gives 300
+			// / (BaseSecondPixel * 2) seconds. Positions left of the control clamp to zero.
+			var seconds = Math.Max(0, x / (TimelineRuler.BaseSecondPixel * ZoomLevel));
+            // Rounded to tenths of a second, so a drag sets durations such as 4.3 s rather than
+            // arbitrary fractions.
+            TimelineData.Duration = TimeSlice.FromSeconds(Math.Round(seconds, 1));
+		}
+
+		private void TimelineControl_Loaded(object sender, RoutedEventArgs e)
+		{
+            ResetTimelineDuration();
+		}
+
+        /// <summary>
+        /// A positive duration is kept; only a missing or non-positive one is derived from
+        /// ActualWidth, which is zero until layout has run.
+        /// </summary>
+        private void ResetTimelineDuration()
+        {
+			if (TimelineData != null && TimelineData.Duration <= TimeSlice.Zero)
+			{
+                TimelineData.Duration = TimelineHelper.ToTime(ActualWidth, ZoomLevel);
+            }
+		}
+	}
+}

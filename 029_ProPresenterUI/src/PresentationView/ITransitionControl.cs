@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using ProPresenter.Controller.Outputs;
+using Pro.DO.Transitions;
+
+using TransitionColorSet = System.Collections.Generic.Dictionary<Pro.DO.Transitions.Category, System.Collections.Generic.List<Pro.DO.Transitions.TransitionParameters>>;
+
+namespace ProPresenter.UI.PresentationView;
+
+/// <summary>
+/// Interface for a view that requires a transition control.
+/// </summary>
+public interface ITransitionControl
+{
+	/// <summary>
+	/// A view that edits transitions supplies the output to target, the current selection and the
+	/// handler that applies changes.
+	/// </summary>
+	ssAPIOutput OutputController { get; }
+	TransitionParameters SelectedTransition { get; set; }
+	TransitionHandler TransitionHandler { get; }
+}

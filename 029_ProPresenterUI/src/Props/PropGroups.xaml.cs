@@ -1,0 +1,28 @@
+using ProPresenter.UI.ViewModels.Props;
+using System.Windows;
+using System.Windows.Input;
+
+namespace ProPresenter.UI.Props;
+
+/// <summary>
+/// Interaction logic for PropGroups.xaml
+/// </summary>
+public partial class PropGroups : System.Windows.Controls.UserControl
+{
+    public PropGroups()
+    {
+        InitializeComponent();
+
+        // The preview event fires even when a child control handles the click, so any press inside
+        // the panel reports focus.
+        PreviewMouseDown += PropGroups_PreviewMouseDown;
+    }
+
+    private void PropGroups_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+    {
+        if (DataContext is IPropGroupCollectionVM vm)
+        {
+            vm.GotFocusCommand?.Invoke();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+using System.Windows.Markup;
+using Pro.Text.Localization;
+using Pro.UI.Localization;
+
+namespace ProPresenter.UI.Registration.Banners
+{
+  /// <summary>
+  /// Interaction logic for Banner.xaml
+  /// </summary>
+  public partial class Banner : UserControl
+  {
+    /// <summary>
+    /// Loads the single banner layout from XAML.
+    /// </summary>
+    public Banner() => this.InitializeComponent();
+  }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+using ProPresenter.DO.Search;
+
+namespace ProPresenter.UI.Search
+{
+    public partial class TextPreview : UserControl
+    {
+        public TextPreview()
+        {
+            // Loads the XAML markup, which declares no content of its own.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Pro.DO.Video;
+using Pro.DO.Video.LiveVideoDevices;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ProPresenter.UI.Settings.PageTemplates.Inputs.Video;
+
+/// <summary>
+/// Interaction logic for VideoInputDeviceSettings.xaml
+/// </summary>
+public partial class VideoInputDeviceSettings : UserControl
+{
+    public VideoInputDeviceSettings()
+    {
+        InitializeComponent();
+    }
+}

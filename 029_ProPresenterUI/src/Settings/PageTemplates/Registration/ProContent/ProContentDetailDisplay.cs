@@ -1,0 +1,29 @@
+namespace ProPresenter.UI.Settings.PageTemplates.Registration.ProContent {
+    public class ProContentDetailDisplay : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
+        internal System.Windows.Controls.Button signInButton;
+        private bool _contentLoaded;
+        public ProContentDetailDisplay() {
+            InitializeComponent();
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "10.0.14.0")]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Uri resourceLocator = new System.Uri("/ProPresenter.UI;component/settings/pagetemplates/registration/procontent/procontentdetaildisplay.xaml", System.UriKind.Relative);
+            System.Windows.Application.LoadComponent((object)this, resourceLocator);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "10.0.14.0")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            if (connectionId == 1) {
+                signInButton = (System.Windows.Controls.Button)target;
+                return;
+            }
+            _contentLoaded = true;
+        }
+    }
+}

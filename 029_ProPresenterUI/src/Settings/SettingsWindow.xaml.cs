@@ -1,0 +1,60 @@
+using System.ComponentModel;
+using System.Windows;
+using Pro.UI.Controls.Windowing;
+using ProPresenter.UI.ViewModels.Navigation;
+using ProPresenter.UI.ViewModels.Settings;
+
+namespace ProPresenter.UI.Settings;
+
+public partial class SettingsWindow : ChromedWindow
+{
+    /// <summary>
+    /// Defaults to true.
+    /// </summary>
+    public static readonly DependencyProperty HideOnCloseProperty = DependencyProperty.Register(
+        nameof(HideOnClose),
+        typeof(bool),
+        typeof(SettingsWindow), new PropertyMetadata(true));
+
+    public bool HideOnClose
+    {
+        get => (bool)GetValue(HideOnCloseProperty);
+        set => SetValue(HideOnCloseProperty, value);
+    }
+
+    public SettingsWindow()
+    {
+        this.InitializeComponent();
+    }
+
+    /// <summary>
+    /// Closing is cancelled and the user prompted while the active page cannot exit, so a page that
+    /// is not ready is never left by closing the window.
+    /// </summary>
+    protected override void OnClosing(CancelEventArgs e)
+    {
+        if (this.DataContext is ISettingsVM vm &&
+            vm.ActiveItem is INavigationItem navItem &&
+            !navItem.CanExit)
+        {
+            navItem.PromptUnableToExit();
+            e.Cancel = true;
+            return;
+        }
+
+        // The base handler runs only when closing is allowed.
+        base.OnClosing(e);
+    }
+
+    /// <summary>
+    /// Passes every visibility change to the view model, so input status follows whether the window
+    /// is shown.
+    /// </summary>
+    private void VisibilityChanged(object sender, DependencyPropertyChangedEventArgs e)
+    {
+        if (this.DataContext is ISettingsVM vm)
+        {
+            vm.ToggleInputStatus(this.IsVisible);
+        }
+    }
+}

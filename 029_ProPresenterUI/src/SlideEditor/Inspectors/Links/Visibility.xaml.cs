@@ -1,0 +1,20 @@
+using ProPresenter.DO.Primitives;
+using ProPresenter.DO.Slide.Links;
+using ProPresenter.UI.Tools;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ProPresenter.UI.SlideEditor.Inspectors.Links
+{
+    public partial class Visibility : UserControl
+    {
+        /// <summary>
+        /// The visibility panel is built entirely in XAML, and the constructor only loads that
+        /// markup.
+        /// </summary>
+        public Visibility()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace ProPresenter.UI.TestPattern.Properties;
+
+public partial class DoublePropertyView : UserControl
+{
+	/// <summary>
+	/// Loads the XAML layout; named elements are null before this call.
+	/// </summary>
+	public DoublePropertyView()
+	{
+		InitializeComponent();
+	}
+}

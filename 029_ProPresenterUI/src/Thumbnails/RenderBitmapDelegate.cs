@@ -1,0 +1,11 @@
+using System.Windows.Media.Imaging;
+using Pro.Common.Mathematics;
+using ProPresenter.DO;
+
+namespace ProPresenter.UI.Thumbnails
+{
+    /// <summary>
+    /// The callback gets the source back with the bitmap, pairing each result with its request.
+    /// </summary>
+    internal delegate void RenderBitmapDelegate(IPanelItemSource thumbnailSource, Vector2<int> size, System.Action<IPanelItemSource, BitmapSource> completeCallback);
+}

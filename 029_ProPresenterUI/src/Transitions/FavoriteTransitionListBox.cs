@@ -1,0 +1,9 @@
+namespace ProPresenter.UI.Transitions;
+
+/// <summary>
+/// Transition list for favorites; all behaviour comes from TransitionListBox.
+/// </summary>
+public class FavoriteTransitionListBox: TransitionListBox
+{
+    public FavoriteTransitionListBox() {}
+}

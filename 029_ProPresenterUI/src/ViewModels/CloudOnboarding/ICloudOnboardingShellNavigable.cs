@@ -1,0 +1,12 @@
+using Pro.UI.Controls.Windowing;
+using Pro.UI.ViewModels;
+using ProPresenter.UI.Extensions;
+
+namespace ProPresenter.UI.ViewModels.CloudOnboarding;
+/// <summary>
+/// Implemented by cloud sign-up screens that need the shell navigator to move between steps.
+/// </summary>
+public interface ICloudOnboardingShellNavigable
+{
+    void SetShellNavigator(ICloudOnboardingShellNavigator shell);
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows;
+using ProPresenter.DO;
+using ProPresenter.DO.ApplicationState;
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.OutputConfiguration;
+using ProPresenter.DO.Props;
+using ProPresenter.DO.Slide;
+using ProPresenter.DO.Slides;
+using ProPresenter.DO.Stage;
+using ProPresenter.UI.ApplicationState.Collections;
+using ProPresenter.UI.LibraryView;
+using ProPresenter.UI.PreEditor;
+using Pro.Common.Components.Reversibility;
+using Pro.Common.Extensions.Data.Base;
+using Pro.Common.Mathematics.Geometry;
+using Pro.Common.Time;
+using Pro.Data;
+using Pro.DO;
+using Pro.DO.Transitions;
+using Pro.UI.Components;
+using Pro.UI.Components.Editor;
+
+namespace ProPresenter.UI.ViewModels
+{
+    /// <summary>
+    /// Slide editor contract for props, which are organised in groups.
+    /// </summary>
+    public interface IPropsEditorVM : ISlideEditorVM, INotifyPropertyChanged
+    {
+        /// <summary>
+        /// SelectedProp is looked up within the selected group.
+        /// </summary>
+        IPropGroup SelectedPropGroup { get; set; }
+        IPropCue SelectedProp { get; set; }
+        IEnumerable<IPropGroup> Groups { get; }
+
+        ICommand<IPropGroup> SelectPropGroupCommand { get; }
+
+        /// <summary>
+        /// Raised with the undo stack that prop edits should record into.
+        /// </summary>
+        event Action<UndoStack> StackChanged;
+    }
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using ProPresenter.DO.Slides;
+using ProPresenter.DO.Slide.Links;
+using ProPresenter.Interop;
+using Pro.Common.DataModel;
+using Pro.Common.Utility;
+using Pro.Data;
+using Pro.Data.ApplicationState;
+using Pro.DO;
+using Pro.DO.DataModel.ApplicationState;
+using Pro.DO.PlaceHolders.Handlers;
+using Pro.Imaging;
+using Pro.Localization;
+
+namespace ProPresenter.UI.ViewModels
+{
+    /// <summary>
+    /// Settings of a text link that shows a news feed.
+    /// </summary>
+    public interface IRssFeedLinkVM : INotifyPropertyChanged
+    {
+        RssFeedContentMode ContentMode { get; set; }
+        /// <summary>
+        /// TextDelimiter goes between feed entries when they are joined into one text.
+        /// </summary>
+        string Url { get; set; }
+        string TextDelimiter { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.ComponentModel;
+using System.Windows;
+using CommunityToolkit.Mvvm.Input;
+using ProPresenter.DO.Messages;
+using ProPresenter.DO.Slide.Links;
+using Pro;
+using Pro.Common.DataModel;
+using Pro.Data;
+using Pro.Data.ApplicationState;
+using Pro.DO;
+using Pro.DO.RegExLibrary;
+using Pro.Imaging;
+using Pro.Localization;
+
+namespace ProPresenter.UI.ViewModels
+{
+    /// <summary>
+    /// Settings of a text link that shows a slide count.
+    /// </summary>
+    public interface ISlideCountTextLinkVM : INotifyPropertyChanged
+    {
+        /// <summary>
+        /// Chooses which count is shown.
+        /// </summary>
+        SlideCountType SlideCountType { get; set; }
+    }
+}

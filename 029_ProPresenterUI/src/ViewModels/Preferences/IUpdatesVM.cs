@@ -1,0 +1,32 @@
+using System.ComponentModel;
+using System.Windows.Input;
+
+using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+
+namespace ProPresenter.UI.ViewModels.Preferences
+{
+	/// <summary>
+	/// Contract for the application update screen.
+	/// </summary>
+	public interface IUpdatesVM : INotifyPropertyChanged
+	{
+		string InstalledVersion { get; }
+		string UpdateDate { get; }
+		bool NotifyUpdatesAvailable { get; set; }
+		UpdateChannel SelectedChannel { get; set; }
+		/// <summary>
+		/// Enables DownloadUpdateCommand.
+		/// </summary>
+		bool HasUpdates { get; }
+
+		ICommand CheckUpdatesCommand { get; }
+		ICommand ShowReleaseNotesCommand { get; }
+		ICommand DownloadUpdateCommand { get; }
+
+		/// <summary>
+		///   Serializes the current contents to a protobuf type
+		/// </summary>
+		/// <returns>This object as a protobuf type</returns>
+		Updates Serialize();
+	}
+}

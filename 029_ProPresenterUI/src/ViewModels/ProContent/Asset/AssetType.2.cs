@@ -1,0 +1,7 @@
+namespace ProPresenter.UI.ViewModels.ProContent.Asset;
+
+public enum AssetType
+{
+    Pack,
+    File
+}

@@ -1,0 +1,8 @@
+namespace ProPresenter.UI.ViewModels.ProContent.Asset;
+
+using System.ComponentModel;
+
+public interface IProContentPackAssetContainsVM : INotifyPropertyChanged
+{
+    string Description { get; }
+}

@@ -1,0 +1,8 @@
+namespace ProPresenter.UI.ViewModels.ProContent.Collection;
+
+public enum LayoutType
+{
+    CarouselSmall,
+    CarouselLarge,
+    Grid
+}

@@ -1,0 +1,6 @@
+namespace ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
+
+public interface IProContentDownloadCollectionDialogVM : IProContentDownloadDialogVM
+{
+   string CollectionTitle { get; }
+}

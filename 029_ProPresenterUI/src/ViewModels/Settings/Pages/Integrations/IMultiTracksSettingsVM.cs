@@ -1,0 +1,18 @@
+using System.Windows.Input;
+using Pro.Localization;
+using ProPresenter.DO.Settings.Integrations;
+using ProPresenter.UI.ViewModels.Entities.Dialogs;
+using ProPresenter.UI.ViewModels.Services.MultiTracks;
+
+namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations
+{
+	/// <summary>
+	/// Adds only help and support commands to the shared login and status contract.
+	/// </summary>
+	public interface IMultiTracksSettingsVM : IServiceIntegrationVM
+	{
+		ICommand HelpCommand { get; }
+
+		ICommand OpenSupportCommand { get; }
+	}
+}

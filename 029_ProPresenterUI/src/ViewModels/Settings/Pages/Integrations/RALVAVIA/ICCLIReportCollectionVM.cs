@@ -1,0 +1,39 @@
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Input;
+using CommunityToolkit.Mvvm.Input;
+using Pro.Common.Collections;
+using Pro.Common.Components;
+using Pro.Common.Components.Reversibility;
+using Pro.DO.Master;
+using Pro.Editor.Data;
+using Pro.Editor.Data.LibraryData;
+using Pro.Editor.Entity;
+using Pro.Entity.Entities;
+using Pro.Localization;
+using Pro.Reporting;
+using Pro.Reporting.DO;
+using Pro.Reporting.Utilities;
+using Pro.ssAPI.Filesystem;
+using ProPresenter.DO.Settings;
+using ProPresenter.DO.Settings.Integrations;
+
+namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations.RALVAVIA
+{
+	/// <summary>
+	/// List of song usage reports, with filtering, a reset command and an export command.
+	/// </summary>
+	public interface ICCLIReportCollectionVM : INotifyPropertyChanged
+	{
+		/// <summary>
+		/// Filtered view, so the items shown can be fewer than the items stored.
+		/// </summary>
+		FilteredObservableCollection<ICCLIReportVM> FilteredReports { get; }
+
+		bool AutoReportUsage { get; set; }
+
+		ICommand ResetCommand { get; }
+
+		ICommand ExportCommand { get; }
+	}
+}

@@ -1,0 +1,11 @@
+using CommunityToolkit.Mvvm.Input;
+
+namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.Footer
+{
+	public interface ISignedInFooterVM : IFooterVM
+	{
+		IAsyncRelayCommand SignOutCommand { get; }
+
+		IRelayCommand ManageAccountCommand { get; }
+	}
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+using CommunityToolkit.Mvvm.Input;
+using ProPresenter.UI.Utilities;
+
+namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.Header
+{
+	public interface ISignedInHeaderVM : IHeaderVM
+	{
+		string OrganizationName { get; }
+	}
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using Pro.Localization;
+
+namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProContent
+{
+	/// <summary>
+	/// Content subscription tier, with a label taken from localization.
+	/// </summary>
+	public enum ProContentSubscriptionType
+	{
+		[LocalizedString("SETTINGS_ACCOUNT_PROCONTENT_SUBSCRIPTION_FREE_title")]
+		Free,
+
+		[LocalizedString("SETTINGS_ACCOUNT_PROCONTENT_SUBSCRIPTION_PREMIUM_title")]
+		Premium
+	}
+
+	public interface IProContentSectionVM : INotifyPropertyChanged
+	{
+		bool IsSignedIn { get; }
+		
+		ProContentSubscriptionType SubscriptionType { get; }
+
+		IRelayCommand UpgradeCommand { get; }
+
+		IRelayCommand SignInCommand { get; }
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using CommunityToolkit.Mvvm.Input;
+using Pro.Localization;
+
+namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProPresenter
+{
+	/// <summary>
+	/// Seat tiers; each has a localized title.
+	/// </summary>
+	public enum SeatState
+	{
+		[LocalizedString("SETTINGS_ACCOUNT_SEAT_TIER_PRESENTER_title")]
+		Presenter,
+
+		[LocalizedString("SETTINGS_ACCOUNT_SEAT_TIER_CLOUD_EDITOR_title")]
+		CloudEditor,
+
+		[LocalizedString("SETTINGS_ACCOUNT_SEAT_TIER_LOCAL_EDITOR_title")]
+		LocalEditor
+	}
+	
+	/// <summary>
+	/// Section where the user can pick from the seat tiers in the selectable list.
+	/// </summary>
+	public interface ICanChangeSeatProPresenterVM : IProPresenterSectionVM
+	{
+		SeatState SeatState { get; }
+
+		IReadOnlyCollection<SeatState> SelectableSeatStates { get; }
+
+		IAsyncRelayCommand<SeatState> ChangeSeatStateCommand { get; }
+	}
+}

@@ -1,0 +1,3 @@
+namespace ProPresenter.UI.ViewModels.UnifiedOnboarding
+{public enum UnifiedOnboardingStepState
+{Done,Current,Future,}}

@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+namespace ProPresenter.UI.Welcome;
+
+public partial class DownloadContentPage : UserControl {
+    /// <summary>
+    /// No code-behind logic; the layout is in XAML.
+    /// </summary>
+    public DownloadContentPage() {
+        InitializeComponent();
+    }
+}

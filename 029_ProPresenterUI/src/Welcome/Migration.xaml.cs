@@ -1,0 +1,16 @@
+using Pro.Localization;
+using Pro.UI.Localization;
+using ProPresenter.UI.Welcome;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ProPresenter.UI.Welcome;
+
+public partial class Migration : UserControl {
+    /// <summary>
+    /// No code-behind logic; the layout is in XAML.
+    /// </summary>
+    public Migration() {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using Pro.EntityFramework;
+
+namespace Pro.EntityModels
+{
+	[GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+	public interface IProGroupsDocument : IDocumentObject, INotifyPropertyChanged
+	{
+		ICollectionField<IGroup> Groups { get; }
+	}
+}

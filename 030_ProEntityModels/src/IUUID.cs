@@ -1,0 +1,13 @@
+// ----------------------------------------------------
+//
+// This file has been auto generated using Pro.EntitySourceGenerator.
+// Changes to this file will be lost if the code is regenerated.
+//
+// ----------------------------------------------------
+
+namespace Pro.EntityModels;
+
+[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+public interface IUUID : EntityFramework.IEntityObject<IUUID> {
+    string String { get; set; }
+}

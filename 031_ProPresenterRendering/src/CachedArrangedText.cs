@@ -1,0 +1,15 @@
+using System.Threading;
+using Pro.Text;
+
+namespace ProPresenter.Rendering;
+
+/// <summary>
+/// A new entry starts with IsValid false and ArrangedText null, so it counts as stale until filled.
+/// </summary>
+internal class CachedArrangedText(TextDocument document)
+{
+    public Lock Gate { get; } = new();
+    public bool IsValid { get; set; }
+    public TextDocument Document { get; set; } = document;
+    public ArrangedText? ArrangedText { get; set; }
+}

@@ -1,0 +1,16 @@
+using Pro.Common.Extensions;
+using Pro.Common.Settings;
+using ProPresenter.DO.App;
+using ProPresenter.DO.Library;
+using ProPresenter.DO.Slide;
+using ProPresenter.DO.Slide.Links;
+
+namespace ProPresenter.Rendering.Drawing.Links;
+
+internal class ChordChartDrawer : LinkFillDrawerBase
+{
+    /// <summary>
+    /// Turns off editor-resolved content; everything else comes from LinkFillDrawerBase.
+    /// </summary>
+    protected override bool EditorResolvedContent => false;
+}

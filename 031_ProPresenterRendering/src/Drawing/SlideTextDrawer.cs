@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Media;
+using ProPresenter.DO.Slide.Custom.Elements;
+using ProPresenter.DO.Slide.Links;
+
+namespace ProPresenter.Rendering.Drawing
+{
+	/// <summary>
+	/// Draws nothing in any rendering mode.
+	/// </summary>
+	internal class SlideTextDrawer : IDrawer<ILinkedTextObject>
+	{
+		public void Draw(DrawingContext dc, RenderingMode renderMode, ILinkedTextObject data, DrawingParams drawingParams)
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace CoreRegistrationClient
+{
+	/// <summary>
+	/// Has the same parameters as RegistrationClient.NativeCallback.
+	/// </summary>
+	unsafe delegate void NativeDelegate(void * context, byte* buf, ulong size);
+}

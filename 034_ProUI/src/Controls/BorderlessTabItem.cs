@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace Pro.UI.Controls
+{
+    /// <summary>
+    /// Adds no members; a separate type lets styles target it.
+    /// </summary>
+    public class BorderlessTabItem : TabItem
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Pro.SerializationInterop.RVProtoData;
+
+namespace Pro.ssAPI.Devices
+{
+    public interface IClockSourceProvider
+    {
+        /// <summary>
+        /// Raised when the available clock sources change.
+        /// </summary>
+        event Action SourceChanged;
+        IEnumerable<ProClockSource> Get();
+        void RefreshClockSources();
+    }
+}

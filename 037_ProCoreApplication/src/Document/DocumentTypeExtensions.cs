@@ -1,0 +1,11 @@
+using System.Diagnostics.CodeAnalysis;
+using Pro.Common.SourceGenerator.Attributes;
+using Pro.SerializationInterop.AlraDor.Service.Document;
+using InteropDocumentType = Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind;
+
+namespace Pro.CoreApplication.Document;
+
+[MapEnum(typeof(DocumentType), typeof(InteropDocumentType),
+    SourceToDestinationMethodName = "ToProto",
+    DestinationToSourceMethodName = "ToDomain")]
+public static partial class DocumentTypeExtensions;

@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types;
+
+namespace Pro.CoreApplication.Document.Intrinsic;
+
+/// <summary>
+/// Fixes Kind.Calendar for the shared intrinsic serialization.
+/// </summary>
+public record CalendarDocument(byte[] Data, Guid Id) : IntrinsicDocument(Kind.Calendar, Data, Id);

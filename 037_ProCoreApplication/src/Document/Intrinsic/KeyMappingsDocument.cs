@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types;
+
+namespace Pro.CoreApplication.Document.Intrinsic;
+
+/// <summary>
+/// Fixes Kind.KeyMappings for the shared intrinsic serialization.
+/// </summary>
+public record KeyMappingsDocument(byte[] Data, Guid Id) : IntrinsicDocument(Kind.KeyMappings, Data, Id);

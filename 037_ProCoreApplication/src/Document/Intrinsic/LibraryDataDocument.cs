@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types;
+
+namespace Pro.CoreApplication.Document.Intrinsic;
+
+/// <summary>
+/// Fixes Kind.LibraryData for the shared intrinsic serialization.
+/// </summary>
+public record LibraryDataDocument(byte[] Data, Guid Id) : IntrinsicDocument(Kind.LibraryData, Data, Id);

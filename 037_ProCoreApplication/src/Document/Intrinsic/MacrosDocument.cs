@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types;
+
+namespace Pro.CoreApplication.Document.Intrinsic;
+
+/// <summary>
+/// Fixes Kind.Macros for the shared intrinsic serialization.
+/// </summary>
+public record MacrosDocument(byte[] Data, Guid Id) : IntrinsicDocument(Kind.Macros, Data, Id);

@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types;
+
+namespace Pro.CoreApplication.Document.Intrinsic;
+
+/// <summary>
+/// Fixes Kind.Messages for the shared intrinsic serialization.
+/// </summary>
+public record MessagesDocument(byte[] Data, Guid Id) : IntrinsicDocument(Kind.Messages, Data, Id);

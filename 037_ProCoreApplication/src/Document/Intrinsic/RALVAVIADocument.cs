@@ -1,0 +1,8 @@
+using Pro.SerializationInterop.AlraDor.Service.Document.Intrinsic.Types;
+
+namespace Pro.CoreApplication.Document.Intrinsic;
+
+/// <summary>
+/// Fixes Kind.Ralvavia for the shared intrinsic serialization.
+/// </summary>
+public record RALVAVIADocument(byte[] Data, Guid Id) : IntrinsicDocument(Kind.Ralvavia, Data, Id);

@@ -1,0 +1,15 @@
+using Google.Protobuf.Collections;
+using Pro.CoreApplication.Document.CollectionDocument;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
+
+namespace Pro.CoreApplication.Document.Presentation;
+
+/// <summary>
+/// Selects the presentations list of a DocumentSet, for use as a type argument to collection
+/// documents.
+/// </summary>
+public sealed class PresentationCollectionSelector : IDocumentCollectionSelector
+{
+    public static RepeatedField<SerializationInterop.RVProtoData.Service.Document.Document> GetDocumentCollection(DocumentSet documentSet) => 
+        documentSet.Presentations;
+}

@@ -1,0 +1,13 @@
+using System;
+using Pro.SerializationInterop.AlraDor.Service.Document;
+
+namespace Pro.CoreApplication.Document.Transition {
+    public record RemoteTransitionDocument(string Path, Guid Id) : IDocument {
+        /// <summary>
+        /// Adds nothing to the document set.
+        /// </summary>
+        public void SerializeTo(DocumentSet documentSet) {
+
+        }
+    }
+}

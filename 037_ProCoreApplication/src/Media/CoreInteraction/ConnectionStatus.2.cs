@@ -1,0 +1,11 @@
+namespace Pro.CoreApplication.Media.CoreInteraction;
+
+/// <summary>
+/// Connection state reported by the media subscriptions.
+/// </summary>
+public enum ConnectionStatus
+{
+    Connected,
+    Disconected,
+    Unresponsive
+}

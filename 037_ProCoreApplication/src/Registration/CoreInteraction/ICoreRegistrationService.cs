@@ -1,0 +1,12 @@
+using Pro.SerializationInterop.AlraDor.Registration;
+namespace Pro.CoreApplication.Registration.CoreInteraction
+{
+    public interface ICoreRegistrationService
+    {
+        /// <summary>
+        /// Returns void, unlike IRegistrationRequestSender.Send, which reports the outcome as a
+        /// bool.
+        /// </summary>
+        void Send(Request request);
+    }
+}

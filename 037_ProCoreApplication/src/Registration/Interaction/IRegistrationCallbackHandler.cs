@@ -1,0 +1,11 @@
+using Pro.SerializationInterop.AlraDor.Registration;
+namespace Pro.CoreApplication.Registration.Interaction
+{
+    public interface IRegistrationCallbackHandler
+    {
+        /// <summary>
+        /// Receives the sender so that a follow-up request can be issued from inside the callback.
+        /// </summary>
+        bool HandleResponse(Callback responseCallback, IRegistrationRequestSender requestSender);
+    }
+}

@@ -1,0 +1,15 @@
+using Pro.Common.Components;
+using System;
+
+namespace ProPresenter.DO.Actions
+{
+	/// <summary>
+	/// Resolves a playlist by id and name. CollectionModified signals that earlier lookups may now
+	/// be out of date.
+	/// </summary>
+	public interface ITargetPlaylistCollection
+	{
+		event Action CollectionModified;
+		IIdentifiable GetPlaylist(Guid id, string name);
+	}
+}

@@ -1,0 +1,9 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum BibleLocation
+	{
+		Unknown,
+		Presentation,
+		BibleModule,
+	}
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum BibleSlideDestination
+	{
+		Unknown,
+		SaveToLibrary,
+		SaveToPlaylist,
+		CopyToPresentation,
+	}
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum BibleTextBoxLocation
+	{
+		Unknown,
+		None,
+		TextBox,
+		WithVerse
+	}
+}

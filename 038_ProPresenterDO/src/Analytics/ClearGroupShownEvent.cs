@@ -1,0 +1,28 @@
+using Google.Protobuf;
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics.UI;
+
+namespace ProPresenter.DO.Analytics;
+
+/// <summary>
+/// Clear group group was shown
+/// </summary>
+/// <param name="Source">Where the clear group shown originated</param>
+public record ClearGroupShownEvent(ClearGroupShownSource Source) : IAnalyticEvent
+{
+    /// <summary>
+    /// Builds the record from source and hands it straight to EventPublisher.
+    /// </summary>
+    public static void Publish(ClearGroupShownSource source)
+        => EventPublisher.Publish(new ClearGroupShownEvent(source));
+
+    public IMessage Serialize()
+        => ProtoEventExtensions.Build(e =>
+        {
+            // Source is mapped to its protocol enum by ToProto.
+            e.UiClearGroups = new ClearGroups()
+            {
+                Source = this.Source.ToProto()
+            };
+        });
+}

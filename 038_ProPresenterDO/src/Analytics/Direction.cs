@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum Direction
+	{
+		Left,
+		Right,
+		Up,
+		Down
+	}
+}

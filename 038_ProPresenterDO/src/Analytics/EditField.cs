@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum EditField
+	{
+		Name,
+		Overrun,
+		Type,
+		Value
+	}
+}

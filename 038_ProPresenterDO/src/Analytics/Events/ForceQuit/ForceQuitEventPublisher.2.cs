@@ -1,0 +1,15 @@
+namespace ProPresenter.DO.Analytics.Events.ForceQuit
+{
+	public enum ForceQuitReason
+	{
+		HostsFile,
+		SystemTime,
+		Watermark,
+		PiratedSoftware,
+	}
+
+	public interface IForceQuitEventPublisher
+    {
+		void ForceQuit(ForceQuitReason reason);
+    }
+}

@@ -1,0 +1,10 @@
+using DO = ProPresenter.DO;
+
+namespace ProPresenter.DO.Analytics.Events.ProContent
+{
+	public interface IProContentAnalyticEventsPublisher
+    {
+		void ViewMediaBin();
+		void Download(bool isRetry);
+    }
+}

@@ -1,0 +1,9 @@
+namespace ProPresenter.DO.Analytics.Events.Settings.RALVAVIAReport
+{
+	public interface ICCLIReportAnalyticsEvents
+	{
+		void Shown();
+		void Reset();
+		void EditTemplate(MainViewSource source);
+	}
+}

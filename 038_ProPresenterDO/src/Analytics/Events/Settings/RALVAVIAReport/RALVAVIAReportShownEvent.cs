@@ -1,0 +1,13 @@
+using Google.Protobuf;
+using Pro.DO.Analytics;
+
+namespace ProPresenter.DO.Analytics.Events.Settings.RALVAVIAReport;
+
+public record RALVAVIAReportShownEvent : IAnalyticEvent
+{
+    public IMessage Serialize() => Pro.DO.Analytics.ProtoEventExtensions.Build(args =>
+    {
+        // The message has no fields; which member of args is set identifies the event.
+        args.UiRalvaviaReportShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.RalvaviaReportShown();
+    });
+}

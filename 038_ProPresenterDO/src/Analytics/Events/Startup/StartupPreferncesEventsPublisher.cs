@@ -1,0 +1,48 @@
+using ProPresenter.DO.Preferences;
+using ProPresenter.DO.Render;
+
+namespace ProPresenter.DO.Analytics.Events.Startup
+{
+	/// <summary>
+	/// Common perference/startup events
+	/// </summary>
+	public class StartupPreferncesEventsPublisher : IStartupPreferencesEventsPublisher
+	{
+		/// <summary>
+		/// Publishes one event per call, passing every value through unchanged; nothing is checked
+		/// or defaulted here.
+		/// </summary>
+		public void StartupPreferences(
+			bool houseOfWorship,
+			bool customLogo,
+
+			bool copyrightEnabled,
+			CopyRightStyleValue copyrightStyle,
+			bool copyrightHasLicense,
+
+			RenderModeValue renderMode,
+			bool suppressAutoStart,
+			bool manageMediaAutomatically,
+			bool searchPathsRelink,
+
+			UpdateChannelValue updateChannel
+			)
+		{
+			// Arguments are passed by name, so reordering the event's constructor parameters
+			// cannot silently swap the neighbouring bool values.
+			EventPublisher.Publish(
+				new StartupPreferencesEvent(
+					houseOfWorship: houseOfWorship,
+					customLogo: customLogo,
+					copyrightEnabled: copyrightEnabled,
+					copyrightStyle: copyrightStyle,
+					copyrightHasLicense: copyrightHasLicense,
+					renderMode: renderMode,
+					suppressAutoStart: suppressAutoStart,
+					manageMediaAutomatically: manageMediaAutomatically,
+					searchPathsRelink: searchPathsRelink,
+					updateChannel: updateChannel)
+				);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using Google.Protobuf;
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+
+namespace ProPresenter.DO.Analytics.Events.TrackedEvents.CloudOnboarding
+{
+    /// <summary>
+    /// Carries the onboarding type and how the flow ended.
+    /// </summary>
+    public record OnboardingFlowOutcomeEvent(OnboardingType OnboardingType,
+        OnboardingOutcome Outcome)
+        : IAnalyticEvent
+    {
+        /// <summary>
+        /// The Outcome property is written to the proto field named Result.
+        /// </summary>
+        public IMessage Serialize() => ProtoEventExtensions.Build(
+            e => e.OnboardingFlowOutcome = new OnboardingFlowOutcome()
+            {
+                OnboardingType = OnboardingType,
+                Result = Outcome,
+            });
+    }
+}

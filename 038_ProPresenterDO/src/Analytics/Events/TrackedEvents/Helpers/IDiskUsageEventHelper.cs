@@ -1,0 +1,7 @@
+namespace ProPresenter.DO.Analytics.Events.TrackedEvents.Helpers
+{
+    public interface IDiskUsageEventHelper
+    {
+        void PublishDiskUsageEvent();
+    }
+}

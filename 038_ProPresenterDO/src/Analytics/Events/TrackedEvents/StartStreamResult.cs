@@ -1,0 +1,9 @@
+namespace ProPresenter.DO.Analytics.Events.TrackedEvents
+{
+	public enum StartStreamResult
+	{
+		Success,
+		Failure,
+		UserCanceled,
+	}
+}

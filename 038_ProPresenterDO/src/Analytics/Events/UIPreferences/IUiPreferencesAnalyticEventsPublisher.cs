@@ -1,0 +1,7 @@
+namespace ProPresenter.DO.Analytics.Events.UIPreferences
+{
+	public interface IUiPreferencesAnalyticEventsPublisher
+    {
+		void HasLogo(bool hasLogo);
+    }
+}

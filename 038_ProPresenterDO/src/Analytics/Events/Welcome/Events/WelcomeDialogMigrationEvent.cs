@@ -1,0 +1,21 @@
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+
+namespace ProPresenter.DO.Analytics.Events.Welcome.Events
+{
+    /// <summary>
+    /// A parameterless record, so every instance compares equal and serializes to the same empty
+    /// WelcomeMigration marker.
+    /// </summary>
+    public record WelcomeDialogMigrationEvent() : IAnalyticEvent
+    {
+        public Google.Protobuf.IMessage Serialize()
+        {
+            return ProtoEventExtensions.Build((Event e) =>
+            {
+                e.UiWelcomeMigration = new WelcomeMigration();
+            });
+        }
+    }
+}

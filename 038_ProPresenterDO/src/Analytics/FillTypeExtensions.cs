@@ -1,0 +1,19 @@
+namespace ProPresenter.DO.Analytics;
+
+public static class FillTypeExtensions
+{
+  public static FillType ToFillType(this Pro.Text.TextFillType textFillType)
+  {
+    switch (textFillType)
+    {
+      case Pro.Text.TextFillType.Solid:
+        return FillType.Solid;
+      case Pro.Text.TextFillType.Gradient:
+        return FillType.Gradient;
+      // Any fill kind other than Solid or Gradient is reported as Solid, so this method never
+      // throws.
+      default:
+        return FillType.Solid;
+    }
+  }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Concurrent;
+
+namespace ProPresenter.DO.Analytics;
+
+/// <summary>
+/// An interface representing a serializeable event.
+/// </summary>
+public interface IAnalyticEvent
+{
+	/// <summary>
+	/// Creates an instance of the type being serialized.
+	/// </summary>
+	Google.Protobuf.IMessage Serialize();
+}

@@ -1,0 +1,7 @@
+namespace ProPresenter.DO.Analytics
+{
+	public interface IPlaybackMarkerAnalyticsEvents
+	{
+		void Create(PlaybackMarkerCreateLocation location);
+	}
+}

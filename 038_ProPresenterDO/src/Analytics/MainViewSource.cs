@@ -1,0 +1,14 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum MainViewSource
+	{
+		Toolbar,
+		ApplicationMenu,
+		ContextMenu,
+		LibraryContextMenu,
+		LowerRight,
+		ThemeContextMenu,
+		Preference,
+		LooksWindow,
+	}
+}

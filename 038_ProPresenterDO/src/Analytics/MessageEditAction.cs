@@ -1,0 +1,13 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum MessageEditAction
+	{
+		AddTextToken,
+		AddTimerToken,
+		AddCustomToken,
+		SetTheme,
+		SetText,
+		SetWebNotification,
+		SetDismissBehavior,
+	}
+}

@@ -1,0 +1,26 @@
+using Pro.DO.Analytics;
+using Google.Protobuf;
+using Pro.SerializationInterop.AlraDor.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics.UI;
+
+namespace ProPresenter.DO.Analytics;
+
+/// <summary>
+/// Fieldless record: publishing marks only that messages were shown.
+/// </summary>
+public record MessagesShownEvent : IAnalyticEvent
+{
+    public static void Publish()
+    {
+        EventPublisher.Publish(new MessagesShownEvent());
+    }
+
+    public IMessage Serialize()
+    {
+        return ProtoEventExtensions.Build(e =>
+        {
+            // The empty submessage only selects the shown event; no state is attached.
+            e.UiLowerrightMessages = new LowerRightMessages();
+        });
+    }
+}

@@ -1,0 +1,24 @@
+using Pro.DO.Analytics;
+
+namespace ProPresenter.DO.Analytics;
+
+public record MessagesStateEvent(MessageState State) : IAnalyticEvent
+{
+	public static void Publish(MessageState state)
+	{
+		EventPublisher.Publish(new MessagesStateEvent(state));
+	}
+
+	public Google.Protobuf.IMessage Serialize()
+	{
+		// The delegate sets only the messages-state field, converting the state to its protobuf
+		// enum value.
+		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.AlraDor.Analytics.Event e)
+		{
+			e.UiLowerrightMessagesState = new Pro.SerializationInterop.AlraDor.Analytics.UI.LowerRightMessagesState
+			{
+				State = State.ToProtoState()
+			};
+		});
+	}
+}

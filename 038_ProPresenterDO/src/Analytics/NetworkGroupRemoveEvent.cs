@@ -1,0 +1,26 @@
+using Pro.DO.Analytics;
+using Google.Protobuf;
+using Pro.SerializationInterop.AlraDor.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics.UI;
+
+namespace ProPresenter.DO.Analytics;
+
+/// <summary>
+/// Fieldless record: publishing marks only that a network group was removed.
+/// </summary>
+public record NetworkGroupRemoveEvent : IAnalyticEvent
+{
+    public static void Publish()
+    {
+        EventPublisher.Publish(new NetworkGroupRemoveEvent());
+    }
+
+    public IMessage Serialize()
+    {
+        return ProtoEventExtensions.Build(e =>
+        {
+            // The empty submessage only selects the remove event; it carries no group data.
+            e.UiNetworkgroupRemove = new NetworkGroupRemove();
+        });
+    }
+}

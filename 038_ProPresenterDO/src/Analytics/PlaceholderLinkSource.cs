@@ -1,0 +1,11 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum PlaceholderLinkSource
+	{
+		QuickSearch,
+		ImportButton,
+		CreateButton,
+		DragDrop,
+		Automatic
+	}
+}

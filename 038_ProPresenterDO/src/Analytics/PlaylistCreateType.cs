@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum PlaylistCreateType
+	{
+		General,
+		PCO,
+		Group,
+		Template,
+	}
+}

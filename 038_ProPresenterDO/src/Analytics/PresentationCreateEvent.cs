@@ -1,0 +1,31 @@
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.Create;
+
+namespace ProPresenter.DO.Analytics
+{
+    public record PresentationCreateEvent(
+        PresentationCreateSource Source
+    ) : IAnalyticEvent
+    {
+        /// <summary>
+        /// The event only captures the source; converting it to the protocol form is left until
+        /// Serialize is called.
+        /// </summary>
+        public static void Publish(PresentationCreateSource source) => EventPublisher.Publish(
+            new PresentationCreateEvent(source)
+        );
+
+        public Google.Protobuf.IMessage Serialize()
+        {
+            // Only the CreatePresentation case of the event message is filled in.
+            return ProtoEventExtensions.Build((Event e) =>
+            {
+                e.CreatePresentation = new Presentation
+                {
+                    Source = Source.ToProto(),
+                };
+            });
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum PresentationCreateSource
+	{
+		ApplicationMenu,
+		OutlineAddButton,
+		DetailAddButton,
+		UnlinkedHeader
+	}
+}

@@ -1,0 +1,28 @@
+namespace ProPresenter.DO.Analytics;
+
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+
+/// <summary>
+/// UI.LowerRightPropsCreate — fires when a new LowerRight Props item is
+/// created.
+/// </summary>
+public record PropsCreateEvent : IAnalyticEvent
+{
+    /// <summary>
+    /// The event carries no payload, so each call publishes an identical record instance.
+    /// </summary>
+    public static void Publish()
+    {
+        EventPublisher.Publish(new PropsCreateEvent());
+    }
+
+    public Google.Protobuf.IMessage Serialize()
+    {
+        return ProtoEventExtensions.Build(eventBuilder =>
+        {
+            // An empty message marks creation; only which envelope field is set distinguishes it.
+            eventBuilder.UiLowerrightPropsCreate = new LowerRightPropsCreate();
+        });
+    }
+}

@@ -1,0 +1,28 @@
+namespace ProPresenter.DO.Analytics;
+
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+
+/// <summary>
+/// UI.LowerRightPropsDelete — fires when a LowerRight Props item is
+/// deleted.
+/// </summary>
+public record PropsDeleteEvent : IAnalyticEvent
+{
+    /// <summary>
+    /// Carries no data; each call publishes a fresh empty record and nothing else.
+    /// </summary>
+    public static void Publish()
+    {
+        EventPublisher.Publish(new PropsDeleteEvent());
+    }
+
+    public Google.Protobuf.IMessage Serialize()
+    {
+        return ProtoEventExtensions.Build(eventBuilder =>
+        {
+            // An empty message marks deletion; only which envelope field is set distinguishes it.
+            eventBuilder.UiLowerrightPropsDelete = new LowerRightPropsDelete();
+        });
+    }
+}

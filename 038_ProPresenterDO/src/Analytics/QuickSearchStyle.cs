@@ -1,0 +1,9 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum QuickSearchStyle
+	{
+		Open,
+		AddToPlaylist,
+		DragDrop
+	}
+}

@@ -1,0 +1,11 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum ScreenAlignment
+	{
+		Full,
+		TwoByOne,
+		TwoByTwo,
+		ThreeByOne,
+		Custom
+	}
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum ScreenType
+	{
+		Single,
+		Mirrored,
+		EdgeBlend,
+		Grouped
+	}
+}

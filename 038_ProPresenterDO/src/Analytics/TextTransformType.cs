@@ -1,0 +1,11 @@
+namespace ProPresenter.DO.Analytics
+{
+	public enum TextTransformType
+	{
+		None,
+		RemoveLineReturns,
+		ReplaceLineReturns,
+		OneWordPerLine,
+		OneCharacterPerLine
+	}
+}

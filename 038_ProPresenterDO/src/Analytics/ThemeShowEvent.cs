@@ -1,0 +1,24 @@
+using Pro.DO.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics;
+using Pro.SerializationInterop.AlraDor.Analytics.UI;
+
+namespace ProPresenter.DO.Analytics
+{
+    public record ThemeShowEvent : IAnalyticEvent
+    {
+        public static void Publish()
+        {
+            EventPublisher.Publish(new ThemeShowEvent());
+        }
+
+        public Google.Protobuf.IMessage Serialize()
+        {
+            // Sets only UiToolbarTheme, to a ToolbarThemeShown with no fields filled; its presence
+            // alone marks the event.
+            return ProtoEventExtensions.Build((e) =>
+            {
+                e.UiToolbarTheme = new ToolbarThemeShown();
+            });
+        }
+    }
+}

@@ -1,0 +1,255 @@
+using System.Collections.Concurrent;
+using System.Collections.Specialized;
+using Pro.Common.Collections;
+using Pro.Common.Components;
+using Pro.Common.Mathematics;
+using Pro.DO.Audio;
+using Pro.DO.Utility;
+using Pro.Entity.Extensions;
+
+using Pro.Entity.IRecording.Types;
+using Pro.Entity.Merged.Entities;
+using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using ProPresenterCore.ProCore.Interop;
+using IScreen = Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen;
+using Serialization = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
+
+namespace ProPresenter.DO.Capture;
+
+public class Stream : ImmutableObservableCollection<IDestination>, IStream
+{
+	private const int DefaultOutputChannelCount = 2;
+
+	public Guid ID { get; private set; } = Guid.NewGuid();
+
+	private Guid _screenID = Guid.Empty;
+	public Guid ScreenID
+	{
+		get => _screenID;
+		set => SetValue(nameof(ScreenID), ref _screenID, value, OnDataModified);
+	}
+
+	private string _screenName = string.Empty;
+	public string ScreenName
+	{
+		get => _screenName;
+		set => SetValue(nameof(ScreenName), ref _screenName, value, OnDataModified);
+	}
+
+	public DestinationType DestinationType
+	{
+		// The type comes from the first destination. An empty collection reports Resi.
+		get => Collection.Count > 0 ? Collection[0].Type : DestinationType.Resi;
+		set
+		{
+			// Choosing the current type keeps the existing destinations. Any other type replaces
+			// them all with one new destination and resets the encoder defaults.
+			if (DestinationType == value)
+			{
+				return;
+			}
+
+			Clear();
+			SetDestination(value);
+			DestinationChanged?.Invoke(value);
+		}
+	}
+
+	public StreamEncoder Encoder { get; } = new();
+
+	public ChannelSet<StreamAudioChannel> OutputChannelSet { get; } = new();
+
+	public AudioMap<Bus, StreamAudioChannel> AudioOutputMap { get; }
+
+	private readonly ChannelSet<Bus> _buses;
+	private readonly IDestinationFactory _destinationFactory;
+
+	public Stream(ChannelSet<Bus> buses, IDestinationFactory destinationFactory)
+	{
+		_buses = buses;
+		_destinationFactory = destinationFactory;
+
+		// Start with one Resi destination so that DestinationType reflects a real entry.
+		SetDestination(DestinationType.Resi);
+		Encoder.DataModified += OnDataModified;
+
+		// Two channels give one L output and one R output.
+		OutputChannelSet.Resize(DefaultOutputChannelCount);
+		AudioOutputMap = new AudioMap<Bus, StreamAudioChannel>(buses, OutputChannelSet);
+		AudioOutputMap.MapInvalidated += OnDataModified;
+	}
+
+	private static DestinationType ToDestinationType(IMergedCaptureDestination destination)
+	{
+		if (destination.Destination.Value is IMergedCaptureDestination.MergedTypes.IDestination.IDisk)
+		{
+			return DestinationType.Disk;
+		}
+		else if (destination.Destination.Value is IMergedCaptureDestination.MergedTypes.IDestination.IResi)
+		{
+			return DestinationType.Resi;
+		}
+		else if (destination.Destination.Value is IMergedCaptureDestination.MergedTypes.IDestination.IRtmp)
+		{
+			return DestinationType.RTMP;
+		}
+		else if (destination.Destination.Value is IMergedCaptureDestination.MergedTypes.IDestination.IHls)
+		{
+			return DestinationType.HLS;
+		}
+
+		return DestinationType.Disk;
+	}
+
+	#region ImmutableObservableCollection<IDestination> Overrides
+
+	/// <summary>
+	/// DestinationType depends on the first item, so any collection change re-announces it.
+	/// </summary>
+	protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
+		=> OnPropertyChanged(nameof(DestinationType));
+
+	#endregion
+
+	#region INotifyDataModified Implementation
+
+	public event Action? DataModified;
+
+	private void OnDataModified()
+		=> DataModified?.Invoke();
+
+	public event Action<DestinationType>? DestinationChanged;
+
+	#endregion
+
+	public void Clear()
+		=> Collection.ForEach(RemoveDestination);
+
+	public void AddDestination(IDestination destination)
+	{
+		// RemoveDestination detaches this handler, so a removed destination stops raising
+		// DataModified here.
+		destination.DataModified += OnDataModified;
+
+		Collection.Add(destination);
+		OnDataModified();
+	}
+
+	public void RemoveDestination(IDestination destination)
+	{
+		destination.DataModified -= OnDataModified;
+
+		Collection.Remove(destination);
+		OnDataModified();
+	}
+
+	private void SetDestination(DestinationType type)
+	{
+		AddDestination(_destinationFactory.Create(type));
+		Encoder.SetDestinationDefaults(type);
+	}
+
+	#region Serialization
+
+	public Serialization Serialize()
+		=> new()
+		{
+			Id = ID.ToUUID(),
+
+			OutputScreen = new()
+			{
+				ScreenId = ScreenID.ToUUID(),
+				ScreenName = ScreenName ?? string.Empty
+			},
+
+			Encoder = Encoder.Serialize(),
+
+			Destinations = { Collection.Select(c => c.Serialize()) },
+
+			AudioMap =
+			{
+				AudioOutputMap.Serialize()
+			},
+
+			IsAudioCustomMapped = AudioOutputMap.IsCustomMap
+		};
+
+	public void Deserialize(Serialization? protoStream)
+	{
+		if (protoStream == null)
+		{
+			return;
+		}
+
+		ID = protoStream.Id?.ToGuid() ?? Guid.NewGuid();
+		ScreenID = protoStream.OutputScreen?.ScreenId?.ToGuid() ?? Guid.Empty;
+		ScreenName = protoStream.OutputScreen?.ScreenName ?? string.Empty;
+
+		Encoder.Deserialize(protoStream.Encoder);
+
+		Clear();
+		foreach (var protoDestination in protoStream.Destinations)
+		{
+			// The factory returns null for cases it cannot create, and those are dropped.
+			if (_destinationFactory.Create(protoDestination.DestinationCase) is { } destination)
+			{
+				destination.Deserialize(protoDestination);
+				AddDestination(destination);
+			}
+		}
+
+		// Keep at least one destination, even when the saved data lists none or only unknown
+		// kinds.
+		if (Collection.Empty())
+		{
+			SetDestination(DestinationType.Resi);
+		}
+
+		// Detach while the map is restored so that loading it does not raise DataModified. The
+		// setters above still may.
+		AudioOutputMap.MapInvalidated -= OnDataModified;
+		AudioOutputMap.Deserialize(protoStream.AudioMap, protoStream.IsAudioCustomMapped);
+		AudioOutputMap.MapInvalidated += OnDataModified;
+	}
+
+	public IStream Clone()
+	{
+		var clone = new Stream(_buses, _destinationFactory);
+
+		var protoStream = Serialize();
+		clone.Deserialize(protoStream);
+
+		// The copy gets its own ID but shares the buses and the destination factory with the
+		// source.
+		clone.ID = Guid.NewGuid();
+
+		return clone;
+	}
+
+	#endregion
+}
+
+public static class StateExtensions
+{
+	/// <summary>
+	/// Only these three states map to normal levels. Every other value reports Error.
+	/// </summary>
+	public static State ToState(this ProScreenCaptureState state)
+		=> state switch
+		{
+			ProScreenCaptureState.PRO_SC_STATE_STOPPED => State.Inactive,
+			ProScreenCaptureState.PRO_SC_STATE_STARTED => State.Active,
+			ProScreenCaptureState.PRO_SC_STATE_RESTARTING_2 => State.Caution,
+			_ => State.Error
+		};
+}
+
+public class StreamAudioChannel : DeviceChannel
+{
+	public override string Name
+	{
+		// Even indices are L and odd indices are R, so 0, 1, 2 give L, R, L.
+		get => MathHelper.IsOdd(Index) ? "R" : "L";
+		set => throw new NotSupportedException();
+	}
+}

@@ -1,0 +1,9 @@
+using Pro.CoreApplication.Workspace;
+
+namespace ProPresenter.DO.CloudOnboarding
+{
+    public interface IUnavailableSmartPlaylistMediaNotice
+    {
+        void Show(PublishedCloudWorkspace published);
+    }
+}

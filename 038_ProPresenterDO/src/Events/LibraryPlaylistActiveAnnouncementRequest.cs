@@ -1,0 +1,14 @@
+using Pro.Entity.Search;
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.Playlists;
+using System;
+
+namespace ProPresenter.DO.Events
+{
+    /// <summary>
+    /// LibraryPlaylistActiveAnnouncementRequest is the event published when a request is made to gather the 'Announcement'
+    /// playlist on the Library instance.
+    /// </summary>
+    [SearchOptions(false)]
+    public record LibraryPlaylistActiveAnnouncementRequest(Action<Playlist<ProPresenterCue>, ProPresenterCue> Callback) : IApplicationEvent;
+}

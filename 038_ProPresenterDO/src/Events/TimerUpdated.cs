@@ -1,0 +1,12 @@
+using ProPresenter.DO.Models.Interfaces.Repository;
+
+namespace ProPresenter.DO.Events
+{
+	/// <summary>
+	/// Empty record: all instances compare equal, so the event says only that a timer changed, not
+	/// which one.
+	/// </summary>
+	public record TimerUpdated : IApplicationEvent
+	{
+	}
+}

@@ -1,0 +1,13 @@
+namespace ProPresenter.DO.InputActionMap
+{
+    public enum FilterType
+    {
+        /// <summary>
+        /// All is the zero default value.
+        /// </summary>
+        All,
+        Menu,
+        Show,
+        Unused
+    }
+}

@@ -1,0 +1,11 @@
+namespace ProPresenter.DO.Media;
+
+/// <summary>
+/// Tells an audio track apart from a sound effect.
+/// </summary>
+public enum AudioType
+{
+	AudioTrack,
+
+	SoundEffect
+}

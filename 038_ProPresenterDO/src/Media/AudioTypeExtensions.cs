@@ -1,0 +1,31 @@
+using System;
+using ProPresenterCore.ProCore.Interop;
+
+namespace ProPresenter.DO.Media;
+
+/// <summary>
+/// Only the audio track and sound effect layers map to an audio kind and back; anything else
+/// throws.
+/// </summary>
+public static class AudioTypeExtensions
+{
+	public static AudioType ToAudioType(this ProLayerIndex layer)
+	{
+		return layer switch
+		{
+			ProLayerIndex.AudioTrack => AudioType.AudioTrack,
+			ProLayerIndex.SoundEffect => AudioType.SoundEffect,
+			_ => throw new InvalidOperationException(),
+		};
+	}
+
+	public static ProLayerIndex ToProLayerIndex(this AudioType audioType)
+	{
+		return audioType switch
+		{
+			AudioType.AudioTrack => ProLayerIndex.AudioTrack,
+			AudioType.SoundEffect => ProLayerIndex.SoundEffect,
+			_ => throw new NotSupportedException(),
+		};
+	}
+}

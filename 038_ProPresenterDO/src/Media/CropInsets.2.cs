@@ -1,0 +1,30 @@
+namespace ProPresenter.DO.Media
+{
+	/// <summary>
+	/// Immutable set of crop margins; the parameterless constructor gives all four edges zero,
+	/// meaning no crop.
+	/// </summary>
+	public class CropInsets
+	{
+		public double Left { get; }
+
+		public double Top { get; }
+
+		public double Right { get; }
+
+		public double Bottom { get; }
+
+		public CropInsets(double left, double top, double right, double bottom)
+		{
+			Left = left;
+			Top = top;
+			Right = right;
+			Bottom = bottom;
+		}
+
+		public CropInsets()
+			: this(0.0, 0.0, 0.0, 0.0)
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using ProPresenter.DO.Media.Properties;
+
+namespace ProPresenter.DO.Media;
+
+/// <summary>
+/// Media that has audio properties.
+/// </summary>
+public interface IAudioMedia
+{
+	AudioProperties Audio { get; }
+}

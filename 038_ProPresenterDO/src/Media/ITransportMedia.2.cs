@@ -1,0 +1,14 @@
+using ProPresenter.DO.Media.Properties;
+
+namespace ProPresenter.DO.Media;
+
+/// <summary>
+/// Media with transport properties.
+/// </summary>
+public interface ITransportMedia
+{
+	TransportProperties Transport
+	{
+		get;
+	}
+}

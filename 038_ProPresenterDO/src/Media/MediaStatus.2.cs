@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Media;
+
+/// <summary>
+/// Play or pause state.
+/// </summary>
+public enum MediaStatus
+{
+	Play,
+	Pause
+}

@@ -1,0 +1,70 @@
+namespace ProPresenter.DO.Media.Properties;
+
+using Pro.Common.SourceGenerator.Attributes;
+using Pro.Entity;
+using Pro.SerializationInterop.RVProtoData.Media.Types;
+
+/// <summary>
+/// Extensions for <see cref="HardwareDecodingBehaviorType"/>.
+/// </summary>
+[MapEnum(typeof(HardwareDecodingBehaviorType), typeof(VideoProperties.Types.HardwareDecodingType), SourceToDestinationMethodName = "ToProtoVideoHardwareDecodingBehavior",
+    DestinationToSourceMethodName = "ToHardwareDecodingBehavior", DestinationDefaultValue = "Automatic", SourceDefaultValue = "Automatic")]
+[MapEnum(typeof(HardwareDecodingBehaviorType), typeof(IMedia.Types.IVideoProperties.Types.HardwareDecodingType), SourceToDestinationMethodName = "ToEntityVideoHardwareDecodingBehavior",
+    DestinationToSourceMethodName = "ToHardwareDecodingBehavior", DestinationDefaultValue = "Automatic", SourceDefaultValue = "Automatic")]
+public static partial class HardwareDecodingBehaviorTypeExtensions
+{
+    /// <summary>
+    /// Unlike field order, unmapped values fall back to Automatic rather than throwing, as the
+    /// MapEnum defaults declare.
+    /// </summary>
+    public static VideoProperties.Types.HardwareDecodingType ToProtoVideoHardwareDecodingBehavior(this HardwareDecodingBehaviorType source)
+    {
+        return source switch
+        {
+            HardwareDecodingBehaviorType.Automatic => VideoProperties.Types.HardwareDecodingType.Automatic,
+            HardwareDecodingBehaviorType.Disabled => VideoProperties.Types.HardwareDecodingType.DecodingDisabled,
+            _ => VideoProperties.Types.HardwareDecodingType.Automatic,
+        };
+    }
+
+    /// <summary>
+    /// Unknown wire values, including any added later, read as Automatic, so loading never fails on
+    /// this field.
+    /// </summary>
+    public static HardwareDecodingBehaviorType ToHardwareDecodingBehavior(this VideoProperties.Types.HardwareDecodingType source)
+    {
+        return source switch
+        {
+            VideoProperties.Types.HardwareDecodingType.Automatic => HardwareDecodingBehaviorType.Automatic,
+            VideoProperties.Types.HardwareDecodingType.DecodingDisabled => HardwareDecodingBehaviorType.Disabled,
+            _ => HardwareDecodingBehaviorType.Automatic,
+        };
+    }
+
+    /// <summary>
+    /// Disabled maps to the entity's DecodingDisabled, and anything else becomes Automatic.
+    /// </summary>
+    public static IMedia.Types.IVideoProperties.Types.HardwareDecodingType ToEntityVideoHardwareDecodingBehavior(this HardwareDecodingBehaviorType source)
+    {
+        return source switch
+        {
+            HardwareDecodingBehaviorType.Automatic => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Automatic,
+            HardwareDecodingBehaviorType.Disabled => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.DecodingDisabled,
+            _ => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Automatic,
+        };
+    }
+
+    /// <summary>
+    /// Any stored value other than DecodingDisabled reads as Automatic, so a round trip can turn an
+    /// unknown value into Automatic.
+    /// </summary>
+    public static HardwareDecodingBehaviorType ToHardwareDecodingBehavior(this IMedia.Types.IVideoProperties.Types.HardwareDecodingType source)
+    {
+        return source switch
+        {
+            IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Automatic => HardwareDecodingBehaviorType.Automatic,
+            IMedia.Types.IVideoProperties.Types.HardwareDecodingType.DecodingDisabled => HardwareDecodingBehaviorType.Disabled,
+            _ => HardwareDecodingBehaviorType.Automatic,
+        };
+    }
+}

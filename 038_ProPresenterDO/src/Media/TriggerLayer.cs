@@ -1,0 +1,32 @@
+using Pro.Localization;
+
+namespace ProPresenter.DO.Media;
+
+/// <summary>
+/// Layer for a media trigger on the live action.
+/// </summary>
+public enum TriggerLayer
+{
+    /// <summary>
+    /// The background layer of a presentation.
+    /// </summary>
+    [LocalizedString("MEDIA_TRIGGER_LAYER_BACKGROUND_title")]
+    Background,
+
+    /// <summary>
+    /// The foreground layer of a presentation.
+    /// </summary>
+    [LocalizedString("MEDIA_TRIGGER_LAYER_FOREGROUND_title")]
+    Foreground,
+
+    /// <summary>
+    /// A fill trigger.
+    /// </summary>
+    Fill,
+
+    /// <summary>
+    /// A media input.
+    /// </summary>
+    [LocalizedString("MEDIA_TRIGGER_LAYER_VIDEO_INPUT_title")]
+    Input
+}

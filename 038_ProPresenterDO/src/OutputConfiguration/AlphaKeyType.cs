@@ -1,0 +1,58 @@
+using System;
+using Pro.Localization;
+using Pro.SerializationInterop.RVProtoData.OutputDisplay.Types;
+
+namespace ProPresenter.DO.OutputConfiguration
+{
+    /// <summary>
+    /// Maps between the app's key type and the protobuf key mode; any value without a counterpart
+    /// throws NotSupportedException instead of picking a default.
+    /// </summary>
+    public static class AlphaKeyTypeExtensions
+    {
+        #region Public methods
+
+        public static BlackmagicAlphaKeySettings.Types.KeyMode ToProtoKeyMode(this AlphaKeyType alphaKeyType)
+        {
+            switch (alphaKeyType)
+            {
+                case AlphaKeyType.External:
+                    return BlackmagicAlphaKeySettings.Types.KeyMode.External;
+
+                case AlphaKeyType.Internal:
+                    return BlackmagicAlphaKeySettings.Types.KeyMode.Internal;
+
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+
+        public static AlphaKeyType ToAlphaKeyType(this BlackmagicAlphaKeySettings.Types.KeyMode keyMode)
+        {
+            switch (keyMode)
+            {
+                case BlackmagicAlphaKeySettings.Types.KeyMode.Internal:
+                    return AlphaKeyType.Internal;
+
+                case BlackmagicAlphaKeySettings.Types.KeyMode.External:
+                    return AlphaKeyType.External;
+
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// The attribute keys give the labels shown in screen configuration.
+    /// </summary>
+    public enum AlphaKeyType
+    {
+        [LocalizedString("SCREEN_CONFIGURATION_ALPHA_KEY_TAB_TYPE_EXTERNAL_KEY_label")]
+        External,
+
+        [LocalizedString("SCREEN_CONFIGURATION_ALPHA_KEY_TAB_TYPE_INTERNAL_KEY_label")]
+        Internal
+    }
+}

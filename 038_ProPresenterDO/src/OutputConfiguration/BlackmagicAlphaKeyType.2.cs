@@ -1,0 +1,9 @@
+namespace ProPresenter.DO.OutputConfiguration;
+
+/// <summary>
+/// External is first, so it is the default value.
+/// </summary>
+public enum BlackmagicAlphaKeyType {
+	External,
+	Internal
+}

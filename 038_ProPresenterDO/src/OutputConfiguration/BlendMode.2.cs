@@ -1,0 +1,16 @@
+using Pro.Localization;
+namespace ProPresenter.DO.OutputConfiguration;
+
+/// <summary>
+/// Selects the edge blend falloff curve; order matches the list shown to the user.
+/// </summary>
+public enum BlendMode {
+	[LocalizedString("SCREEN_CONFIGURATION_EDGE_BLEND_TAB_CURVE_LINEAR_label")]
+	Linear,
+
+	[LocalizedString("SCREEN_CONFIGURATION_EDGE_BLEND_TAB_CURVE_CUBIC_label")]
+	Cubic,
+
+	[LocalizedString("SCREEN_CONFIGURATION_EDGE_BLEND_TAB_CURVE_QUADRATIC_label")]
+	Quadratic
+}

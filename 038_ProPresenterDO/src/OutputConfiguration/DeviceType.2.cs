@@ -1,0 +1,9 @@
+namespace ProPresenter.DO.OutputConfiguration;
+
+public enum DeviceType {
+	Unknown,
+	Screen,
+	BlackmagicCard,
+	NDI,
+	Placeholder
+}

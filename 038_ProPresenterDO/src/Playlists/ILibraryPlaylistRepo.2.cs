@@ -1,0 +1,8 @@
+namespace ProPresenter.DO.Playlists;
+
+/// <summary>
+/// Access to the library playlists collection.
+/// </summary>
+public interface ILibraryPlaylistRepo {
+	LibraryPlaylistCollection LibraryPlaylists { get; }
+}

@@ -1,0 +1,8 @@
+using ProPresenter.DO.Timecode;
+
+namespace ProPresenter.DO.Preferences;
+
+public interface ITimecodeSettingsRepository
+{
+	ITimecodeSettings ActiveSettings { get; }
+}

@@ -1,0 +1,13 @@
+using ProPresenter.DO.Data;
+
+namespace ProPresenter.DO.Registration.State.Bible;
+
+public record RegistrationBibles(
+    Metadata[] Free,
+    Purchased[] Purchased
+) {
+    /// <summary>
+    /// Shared empty value: no free and no purchased translations.
+    /// </summary>
+    public static RegistrationBibles None { get; } = new([], []);
+}

@@ -1,0 +1,13 @@
+namespace ProPresenter.DO.Registration.State.ProPresenter
+{
+	/// <summary>
+	/// Kind of licence held; member order defines the underlying values.
+	/// </summary>
+	public enum LicenseType
+	{
+		Trial,
+		Rental,
+		Standard,
+		Campus
+	}
+}

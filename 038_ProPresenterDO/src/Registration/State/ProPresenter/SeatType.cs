@@ -1,0 +1,12 @@
+namespace ProPresenter.DO.Registration.State.ProPresenter
+{
+	/// <summary>
+	/// Seat a registration occupies; passed to ChangeSeatType.
+	/// </summary>
+	public enum SeatType
+	{
+		LocalEditor,
+		CloudEditor,
+		Presenter
+	}
+}

@@ -1,0 +1,7 @@
+namespace ProPresenter.DO.Resi;
+
+public interface IDownloader
+{
+	void Download();
+	void CancelDownload();
+}

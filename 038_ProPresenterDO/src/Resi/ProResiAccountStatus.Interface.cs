@@ -1,0 +1,18 @@
+using ProPresenterCore.ProCore.Interop;
+
+namespace ProPresenter.DO.Resi;
+
+public static class AccountStatusExtensions
+{
+    public static AccountStatus ToAccountStatus(this ProResiAccountStatus proResiAccountStatus)
+    {
+        // Any status not listed here, including values added later, maps to Unknown.
+        return proResiAccountStatus switch
+        {
+            ProResiAccountStatus.Active => AccountStatus.Active,
+            ProResiAccountStatus.Invalid => AccountStatus.Invalid,
+            ProResiAccountStatus.Inactive => AccountStatus.Inactive,
+            _ => AccountStatus.Unknown,
+        };
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+
+namespace ProPresenter.DO.Slide.Custom.Elements.Feathers;
+
+public static class FeatherHelper
+{
+    public static IFeather DeserializeFeather(this Pro.SerializationInterop.RVProtoData.Graphics.Types.Feather protoFeather)
+    {
+        // Only the Inside style can be constructed; any other style throws before any values are
+        // read.
+        var feather = GenerateFeather(protoFeather.Style);
+        feather.Deserialize(protoFeather);
+
+        return feather;
+    }
+
+    private static IFeather GenerateFeather(Pro.SerializationInterop.RVProtoData.Graphics.Types.Feather.Types.Style type)
+    {
+        if (type == Pro.SerializationInterop.RVProtoData.Graphics.Types.Feather.Types.Style.Inside)
+            return new Feather();
+
+        throw new NotSupportedException("Unknown or not supported feather type");
+    }
+}

@@ -1,0 +1,19 @@
+using Pro.Common.SourceGenerator.Attributes;
+using Pro.Entity.IGraphics.Types;
+using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+
+namespace ProPresenter.DO.Slide.Custom.Elements.Feathers;
+
+[MapEnum(typeof(FeatherType), typeof(Pro.SerializationInterop.RVProtoData.Graphics.Types.Feather.Types.Style),
+         SourceDefaultValue = "Inside",
+         SourceToDestinationMethodName = "ToProtoFeatherType",
+         DestinationDefaultValue = "Inside",
+         DestinationToSourceMethodName = "ToFeatherType")]
+[MapEnum(typeof(FeatherType), typeof(Pro.Entity.IGraphics.Types.IFeather.Types.Style),
+         SourceDefaultValue = "Inside",
+         SourceToDestinationMethodName = "ToEntityFeatherType",
+         DestinationDefaultValue = "Inside",
+         DestinationToSourceMethodName = "ToFeatherType")]
+public static partial class FeatherTypeExtensions
+{
+}

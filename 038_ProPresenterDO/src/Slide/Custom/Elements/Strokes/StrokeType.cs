@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Slide.Custom.Elements.Strokes
+{
+    /// <summary>
+    /// Holds one member, so every stroke currently has this type.
+    /// </summary>
+    public enum StrokeType
+    {
+        Default
+    }
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Slide.Links
+{
+    /// <summary>
+    /// Text naming the link for display.
+    /// </summary>
+    public interface ILinkedObject
+    {
+        string DisplayText { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ProPresenter.DO.Slide.Links
+{
+    /// <summary>
+    /// Timer display format settings.
+    /// </summary>
+    public interface ITimerFormattable
+    {
+        TimerLinkFormatData FormatData { get; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace ProPresenter.DO.TestPattern.Properties;
+
+using Pro.SerializationInterop.RVProtoData;
+
+public class TestPatternPropertyFactory :
+	ITestPatternPropertyFactory
+{
+	public ITestPatternProperty? CreateProperty(TestPatternDefinition.Types.Property protoProperty)
+	{
+		// Each proto oneof case maps to one property class; an unset or unknown case yields null.
+		ITestPatternProperty? property = protoProperty.PropertyTypeCase switch
+		{
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.ColorType => new ColorProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.DoubleType => new DoubleProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.IntType => new IntProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.BoolType => new BoolProperty(this),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.StringType => new StringProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.FontType => new FontProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.SelectorType => new SelectorProperty(),
+			_ => null,
+		};
+
+		// Nothing is deserialized when no property was created, so null comes back untouched.
+		property?.Deserialize(protoProperty);
+
+		return property;
+	}
+}

@@ -1,0 +1,22 @@
+using Pro.SerializationInterop.AlraDor;
+using ProPresenter.DO.TestPattern.Properties;
+
+namespace ProPresenter.DO.TestPattern;
+
+public class TestPatternDefinitionFactory : ITestPatternDefinitionFactory {
+    private readonly ITestPatternPropertyFactory _factory;
+
+    public TestPatternDefinitionFactory(ITestPatternPropertyFactory factory) {
+        _factory = factory;
+    }
+
+    /// <summary>
+    /// Each call builds a new definition sharing this factory's property factory; a null source
+    /// gives a definition with a fresh ID and empty defaults.
+    /// </summary>
+    public ITestPatternDefinition Create(Pro.SerializationInterop.AlraDor.TestPatternDefinition protoTestPatternDefinition) {
+        var testPatternDefinition = new TestPatternDefinition(_factory);
+        testPatternDefinition.Deserialize(protoTestPatternDefinition);
+        return testPatternDefinition;
+    }
+}

@@ -1,0 +1,6 @@
+namespace ProPresenter.DO.Updates;
+
+public interface IAppInstallerFactory
+{
+	IAppInstaller Create(string fileName);
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace ProPresenter.DO.Web
+{
+	public enum InAppStoreType
+	{
+		Bibles,
+		Renewal
+	}
+
+	public static class InAppStoreExtensions
+	{
+		public static ResourceType ToResourceType(this InAppStoreType type)
+		{
+			switch (type)
+			{
+				case InAppStoreType.Bibles:
+					return ResourceType.InAppBibles;
+				case InAppStoreType.Renewal:
+					return ResourceType.InAppRenewal;
+				default:
+					// Any value outside the declared members throws.
+					throw new NotSupportedException();
+			}
+		}
+	}
+}

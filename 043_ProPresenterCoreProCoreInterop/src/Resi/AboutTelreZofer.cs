@@ -1,0 +1,12 @@
+using ProPresenterCore.ProCore.Interop.Resi.Types;
+
+namespace ProPresenterCore.ProCore.Interop.Resi
+{
+    /// <summary>
+    /// Result Transfer.FromNative creates for kProResiTransferAboutInfo.
+    /// </summary>
+    public class AboutTelreZofer : Transfer
+    {
+        public AboutInfo AboutInfo { get; }
+    }
+}

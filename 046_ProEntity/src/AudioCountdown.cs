@@ -1,0 +1,137 @@
+using System;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using Pro.Entity.Extensions;
+using Pro.Entity.Factory;
+using Pro.Entity.Properties;
+using Pro.Loro;
+using Key = Pro.Loro.Key;
+namespace Pro.Entity;
+
+public partial interface ISlide
+{
+	public partial class Types
+	{
+		public partial interface IElement
+		{
+			public partial class Types
+			{
+				public partial interface IDataLink
+				{
+					public partial class Types
+					{
+						public partial interface IPropertyType
+						{
+							internal partial class AudioCountdown : IDisposable
+							{
+								/// <summary>
+								/// Owned backing map holding "spn_value".
+								/// </summary>
+								public LoroMap LoroMap => _map;
+								/// <summary>
+								/// The property is re-pointed to the new map before the old one is
+								/// disposed. Passing the same map object again skips the disposal
+								/// and leaves it usable.
+								/// </summary>
+								public void UpdateMap(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.UpdateMap(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// Same swap-then-dispose rule on the internal-update path.
+								/// </summary>
+								public void UpdateMapOnInternalMapUpdate(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.UpdateMapOnInternalMapUpdate(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// Same rule; current value is written into the new map.
+								/// </summary>
+								public void WriteInto(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.WriteInto(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// The "__tag" entry must equal the key passed to the property
+								/// constructor.
+								/// </summary>
+								static LoroMap InitializeMap()
+								{
+									LoroMap map = new LoroMap();
+									map.Insert("__tag", "spn_value".ToLoroValueLike());
+									return map;
+								}
+								/// <summary>
+								/// Builds an unparented link on a fresh tagged map.
+								/// </summary>
+								public AudioCountdown(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+									: this(valuesFactory, scheduler, InitializeMap(), null){}
+								public AudioCountdown(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values,IParent parent = null)
+								{
+									_valuesFactory = valuesFactory;
+									_scheduler = scheduler;
+									_map = values;
+									_Value_ = new StandardScalarObservableProperty<float>("spn_value", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+								}
+								public void Connect(IParent parent)
+								{
+									_Value_.Connect(parent);
+								}
+								/// <summary>
+								/// Disposes the property, then the map it was reading.
+								/// </summary>
+								public void Dispose()
+								{
+									_Value_.Dispose();
+									LoroMap.Dispose();
+								}
+								public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
+								{
+									_Value_.OnDiff(path, diff);
+								}
+								public void ReleaseLinkedDisposables(bool reusable)
+								{
+									_Value_.ReleaseLinkedDisposables(reusable);
+								}
+								public IDisposable RegisterLinkedDisposable(IDisposable disposable)
+								{
+									return _Value_.Value.RegisterLinkedDisposable(disposable);
+								}
+
+								public IObservable<Unit> WhenChangeHappens => _Value_.WhenChangeHappens;
+								public void AttachChangeSink(IChangeSink sink, string name)
+								{
+									_Value_.AttachChangeSink(sink, name);
+								}
+								/// <summary>
+								/// Skip(1) ignores the first change notification. Each later one
+								/// reports field "Value".
+								/// </summary>
+								public IObservable<string> WhenFieldChanges => _Value_.WhenChangeHappens.Skip(1).Select(_ => "Value");
+								public IObservable<float> WhenValueChanges => _Value_.WhenValueChanges;
+								public float Value => _Value_.Value;
+								public void Set(float value)
+								{
+									_Value_.Set(value);
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+}

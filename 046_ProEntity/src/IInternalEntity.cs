@@ -1,0 +1,12 @@
+using Pro.Entity.Properties;
+using Pro.Loro;
+
+namespace Pro.Entity;
+
+/// <summary>
+/// Joins the public entity with its backing map, diff routing, map swaps and change stream.
+/// </summary>
+internal interface IInternalEntity : IEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
+{
+    LoroMap LoroMap { get; }
+}

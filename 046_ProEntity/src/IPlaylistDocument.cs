@@ -1,0 +1,13 @@
+using System;
+
+namespace Pro.Entity;
+
+/// <summary>
+/// Whoever holds a document must call Dispose to release its resources.
+/// </summary>
+public interface IPlaylistDocument : IDisposable
+{
+    public class Types
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using Pro.Entity.Collections;
+using Pro.Entity.Properties;
+
+namespace Pro.Entity;
+
+public partial interface IProPresenterWorkspace : IEntity
+{
+    IComplexCollection<IProAudienceLook> AudienceLooks { get; }
+
+    IComplexCollection<IProMask> Masks { get; }
+
+    IComplexObservableProperty<IAudio.Types.ISettingsDocument> AudioSettings { get; }
+
+    IObservableProperty<string> SelectedLibraryName { get; }
+
+    IComplexObservableProperty<IRecording.Types.ISettingsDocument> RecordSettings { get; }
+
+    IObservableProperty<double> AudioInputTransitionTime { get; }
+
+    /// <summary>
+    /// The ICloud variants carry only identifiers, names and a few display fields, unlike the full
+    /// entities in IProPresenterLocalWorkspace.
+    /// </summary>
+    IComplexCollection<ICloudProPresenterScreen> CloudOutputScreens { get; }
+
+    IComplexCollection<ICloudVideoInput> CloudVideoInputs { get; }
+
+    IComplexCollection<ICloudAudioInput> CloudAudioInputs { get; }
+
+    /// <summary>
+    /// Unsigned, so a negative channel count cannot be stored.
+    /// </summary>
+    IObservableProperty<uint> AudioChannelCount { get; }
+
+}

@@ -1,0 +1,4 @@
+namespace Pro.Entity;
+
+public partial interface ISlide : IEntity {
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Reactive;
+using System.Reactive.Linq;
+using Pro.Entity.Extensions;
+using Pro.Entity.Properties;
+using Pro.Loro;
+
+namespace Pro.Entity;
+
+public partial interface ISlide
+{
+    public partial class Types
+    {
+        public partial interface IElement
+        {
+            public partial class Types
+            {
+                public partial interface IDataLink
+                {
+                    public partial class Types
+                    {
+                        public partial interface IPropertyType : IDisposable
+                        {
+                            internal partial class TimerText : IDisposable
+                            {
+                                /// <summary>
+                                /// Current backing map. The three map-replacing methods swap it,
+                                /// and Dispose disposes whichever map is current at that point.
+                                /// </summary>
+                                public LoroMap LoroMap => _map;
+
+                                /// <summary>
+                                /// Takes ownership of value. The inner property is repointed before
+                                /// the old map is disposed, and passing the current map again skips
+                                /// disposal so the live map survives.
+                                /// </summary>
+                                public void UpdateMap(LoroMap value)
+                                {
+                                    LoroMap oldMap = _map;
+                                    _map = value;
+                                    _TimerText_.UpdateMap(_map);
+                                    if (oldMap != value) oldMap.Dispose();
+                                }
+
+                                /// <summary>
+                                /// Same swap order as UpdateMap, but forwarded to the inner
+                                /// property's internal-update path.
+                                /// </summary>
+                                public void UpdateMapOnInternalMapUpdate(LoroMap value)
+                                {
+                                    LoroMap oldMap = _map;
+                                    _map = value;
+                                    _TimerText_.UpdateMapOnInternalMapUpdate(_map);
+                                    if (oldMap != value) oldMap.Dispose();
+                                }
+
+                                /// <summary>
+                                /// Same ownership rule: value becomes this object's map, and the
+                                /// previous map is disposed unless it is the same instance.
+                                /// </summary>
+                                public void WriteInto(LoroMap value)
+                                {
+                                    LoroMap oldMap = _map;
+                                    _map = value;
+                                    _TimerText_.WriteInto(_map);
+                                    if (oldMap != value) oldMap.Dispose();
+                                }
+
+                                /// <summary>
+                                /// The "__tag" entry matches the property name "timer_text" passed
+                                /// below.
+                                /// </summary>
+                                private static LoroMap InitializeMap()
+                                {
+                                    var loroMap = new LoroMap();
+                                    loroMap.Insert("__tag", "timer_text".ToLoroValueLike());
+                                    return loroMap;
+                                }
+
+                                public TimerText(
+                                    ValuesFactory valuesFactory,
+                                    IEntityScheduler scheduler)
+                                    : this(valuesFactory, scheduler, InitializeMap())
+                                {
+                                }
+
+                                public TimerText(
+                                    ValuesFactory valuesFactory,
+                                    IEntityScheduler scheduler,
+                                    LoroMap values,
+                                    IParent parent = null)
+                                {
+                                    _valuesFactory = valuesFactory;
+                                    _scheduler = scheduler;
+                                    // _map is set first because LoroMap reads it. Building the
+                                    // property earlier would hand it null.
+                                    _map = values;
+                                    _TimerText_ = new ComplexObservableProperty<ITimerText>(
+                                        "timer_text", LoroMap, _valuesFactory, _scheduler,
+                                        _valuesFactory.ErrorReporter, parent);
+                                }
+
+                                /// <summary>
+                                /// Used when the instance was built with the default null parent.
+                                /// </summary>
+                                public void Connect(
+                                    IParent parent)
+                                {
+                                    _TimerText_.Connect(parent);
+                                }
+
+                                /// <summary>
+                                /// The inner property is disposed before the map it reads.
+                                /// </summary>
+                                public void Dispose()
+                                {
+                                    _TimerText_.Dispose();
+                                    LoroMap.Dispose();
+                                }
+
+                                public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
+                                {
+                                    _TimerText_.OnDiff(path, diff);
+                                }
+
+                                public void ReleaseLinkedDisposables(bool reusable)
+                                {
+                                    _TimerText_.ReleaseLinkedDisposables(reusable);
+                                }
+
+                                public IDisposable RegisterLinkedDisposable(IDisposable disposable)
+                                {
+                                    // Registers on the object held in Value, not on this wrapper,
+                                    // so Value must be non-null here.
+                                    return _TimerText_.Value.RegisterLinkedDisposable(disposable);
+                                }
+
+                                public IObservable<Unit> WhenChangeHappens => _TimerText_.WhenChangeHappens;
+
+                                public void AttachChangeSink(IChangeSink sink, string name)
+                                {
+                                    _TimerText_.AttachChangeSink(sink, name);
+                                }
+
+                                /// <summary>
+                                /// Skip(1) applies per subscriber: each one misses its first change
+                                /// notification, and every later one is reported under the single
+                                /// name "Value".
+                                /// </summary>
+                                public IObservable<string> WhenFieldChanges =>
+                                    _TimerText_.WhenChangeHappens.Skip(1).Select(_ => "Value");
+
+                                public IObservable<ITimerText> WhenValueChanges => _TimerText_.WhenValueChanges;
+
+                                public ITimerText Value => _TimerText_.Value;
+
+                                public void Set(ITimerText value)
+                                {
+                                    _TimerText_.Set(value);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

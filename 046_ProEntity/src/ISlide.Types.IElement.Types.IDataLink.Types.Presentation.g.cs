@@ -1,0 +1,95 @@
+namespace Pro.Entity;
+
+public partial interface ISlide
+{
+    public partial class Types
+    {
+        public partial interface IElement
+        {
+            public partial class Types
+            {
+                public partial interface IDataLink
+                {
+                    public partial class Types
+                    {
+                        internal sealed partial class Presentation: System.IDisposable
+                        {
+
+                            public Presentation(
+                                ValuesFactory valuesFactory,
+                                Pro.Loro.IEntityScheduler scheduler)
+                                : this(valuesFactory, scheduler, new Pro.Loro.LoroMap(), null)
+                            {
+                            }
+
+                            public Presentation(
+                                ValuesFactory valuesFactory,
+                                Pro.Loro.IEntityScheduler scheduler,
+                                Pro.Loro.LoroMap values,
+                                IParent? parent = null)
+                            {
+                                _valuesFactory = valuesFactory;
+                                _scheduler = scheduler;
+                                _map = values;
+                                PresentationSource_ = new Properties.EnumObservableProperty<IPresentation.Types.PresentationSource>("presentation_source", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                                _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
+                                PresentationSource_.AttachChangeSink(this, "PresentationSource");
+                            }
+
+                            public void Connect(IParent parent)
+                            {
+                                PresentationSource_.Connect(parent);
+                            }
+
+                            public void Dispose()
+                            {
+                                _linkedDisposables.Dispose();
+                                PresentationSource_.Dispose();
+                                LoroMap.Dispose();
+                                Volatile.Write(ref __fieldChanges, null);
+                            }
+
+                            public void OnDiff(System.ReadOnlySpan<Loro.PathItem> path, Loro.Diff diff)
+                            {
+                                PresentationSource_.OnDiff(path, diff);
+                            }
+
+                            public System.IDisposable RegisterLinkedDisposable(System.IDisposable disposable)
+                            {
+                                return LinkedDisposableEntry.Register(_linkedDisposables, disposable);
+                            }
+
+                            public void ReleaseLinkedDisposables(bool reusable)
+                            {
+                                if (reusable)
+                                {
+                                    _linkedDisposables.Clear();
+                                    return;
+                                }
+
+                                _linkedDisposables.Dispose();
+                            }
+
+                            public void AttachChangeSink(IChangeSink sink, string name)
+                            {
+                                __changeSink.Attach(sink, name);
+                            }
+
+                            public void OnChildChanged(string name)
+                            {
+                                __changeSink.Notify();
+                                Volatile.Read(ref __fieldChanges)?.OnNext(name);
+                            }
+
+                            public System.IObservable<string> WhenFieldChanges => __fieldChanges ??= new System.Reactive.Subjects.Subject<string>();
+                            public System.IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => System.Reactive.Unit.Default);
+
+                            public Properties.IObservableProperty<IPresentation.Types.PresentationSource> PresentationSource => PresentationSource_;
+
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

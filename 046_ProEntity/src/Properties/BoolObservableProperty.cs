@@ -1,0 +1,16 @@
+using Pro.Common.ErrorReporting;
+using Pro.Entity.Extensions;
+using Pro.Loro;
+
+namespace Pro.Entity.Properties;
+
+/// <summary>
+/// Boolean value kept under one key of the shared map.
+/// </summary>
+internal class BoolObservableProperty : ValueObservableProperty<bool>
+{
+    public BoolObservableProperty(string key, LoroMap map, IEntityScheduler scheduler, IErrorReporter errorReporter, IParent? parent = null) :
+        base(key, map, toValue: v => v.ToBool(), toLoroValue: v => v.ToLoroValue(), scheduler, errorReporter, parent)
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pro.Entity.Properties;
+
+/// <summary>
+/// WhenAnyValueChanges also fires for changes inside the value, not only when Value is replaced.
+/// </summary>
+public interface IComplexObservableProperty<T> : IObservableProperty<T>
+{
+    IObservable<T> WhenAnyValueChanges { get; }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using Pro.Entity.Extensions;
+using Pro.Entity.Factory;
+using Pro.Entity.Properties;
+using Pro.Loro;
+using Key = Pro.Loro.Key;
+namespace Pro.Entity;
+
+public partial interface ISlide
+{
+	public partial class Types
+	{
+		public partial interface IElement
+		{
+			public partial class Types
+			{
+				public partial interface IDataLink
+				{
+					public partial class Types
+					{
+						public partial interface IPropertyType
+						{
+							internal partial class SlideLabelColor : IDisposable
+							{
+								/// <summary>
+								/// Owned backing map for the "spn_value" entry.
+								/// </summary>
+								public LoroMap LoroMap => _map;
+								/// <summary>
+								/// The property is re-pointed before the old map is disposed. The
+								/// old map survives only when it is the same object as the new one.
+								/// </summary>
+								public void UpdateMap(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.UpdateMap(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// Same rule as UpdateMap, for internal map updates.
+								/// </summary>
+								public void UpdateMapOnInternalMapUpdate(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.UpdateMapOnInternalMapUpdate(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// Same rule; the colour value is written into the new map.
+								/// </summary>
+								public void WriteInto(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.WriteInto(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// The tag must match the property key used in the constructor.
+								/// </summary>
+								static LoroMap InitializeMap()
+								{
+									LoroMap map = new LoroMap();
+									map.Insert("__tag", "spn_value".ToLoroValueLike());
+									return map;
+								}
+								/// <summary>
+								/// Unparented link over a freshly tagged map.
+								/// </summary>
+								public SlideLabelColor(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+									: this(valuesFactory, scheduler, InitializeMap(), null){}
+								public SlideLabelColor(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values,IParent parent = null)
+								{
+									_valuesFactory = valuesFactory;
+									_scheduler = scheduler;
+									_map = values;
+									_Value_ = new SimpleScalarObservableProperty<int>("spn_value", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+								}
+								public void Connect(IParent parent)
+								{
+									_Value_.Connect(parent);
+								}
+								/// <summary>
+								/// The property goes first, then the map it used.
+								/// </summary>
+								public void Dispose()
+								{
+									_Value_.Dispose();
+									LoroMap.Dispose();
+								}
+								public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
+								{
+									_Value_.OnDiff(path, diff);
+								}
+								public void ReleaseLinkedDisposables(bool reusable)
+								{
+									_Value_.ReleaseLinkedDisposables(reusable);
+								}
+								public IDisposable RegisterLinkedDisposable(IDisposable disposable)
+								{
+									return _Value_.Value.RegisterLinkedDisposable(disposable);
+								}
+
+								public IObservable<Unit> WhenChangeHappens => _Value_.WhenChangeHappens;
+								public void AttachChangeSink(IChangeSink sink, string name)
+								{
+									_Value_.AttachChangeSink(sink, name);
+								}
+								/// <summary>
+								/// The first change notification is skipped. Each later one names
+								/// field "Value".
+								/// </summary>
+								public IObservable<string> WhenFieldChanges => _Value_.WhenChangeHappens.Skip(1).Select(_ => "Value");
+								public IObservable<int> WhenValueChanges => _Value_.WhenValueChanges;
+								public int Value => _Value_.Value;
+								public void Set(int value)
+								{
+									_Value_.Set(value);
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+}

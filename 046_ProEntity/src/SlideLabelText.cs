@@ -1,0 +1,139 @@
+using System;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using Pro.Entity.Extensions;
+using Pro.Entity.Factory;
+using Pro.Entity.Properties;
+using Pro.Loro;
+using Key = Pro.Loro.Key;
+namespace Pro.Entity;
+
+public partial interface ISlide
+{
+	public partial class Types
+	{
+		public partial interface IElement
+		{
+			public partial class Types
+			{
+				public partial interface IDataLink
+				{
+					public partial class Types
+					{
+						public partial interface IPropertyType
+						{
+							internal partial class SlideLabelText : IDisposable
+							{
+								/// <summary>
+								/// Backing map for "spn_value", which holds an IDataLinkLabel. It
+								/// is owned here and disposed on swap or Dispose.
+								/// </summary>
+								public LoroMap LoroMap => _map;
+								/// <summary>
+								/// The new map is handed to the property before the old one is
+								/// disposed. When the caller passes the map already held, nothing
+								/// is disposed and the link keeps working.
+								/// </summary>
+								public void UpdateMap(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.UpdateMap(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// Same swap-then-dispose rule for internal map updates.
+								/// </summary>
+								public void UpdateMapOnInternalMapUpdate(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.UpdateMapOnInternalMapUpdate(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// Same rule; the label value is written into the new map.
+								/// </summary>
+								public void WriteInto(LoroMap value)
+								{
+									var old = _map;
+									_map = value;
+									_Value_.WriteInto(_map);
+									if ((object)old != value)
+									    old.Dispose();
+								}
+								/// <summary>
+								/// "__tag" and the property key are the same string; change both or
+								/// neither.
+								/// </summary>
+								static LoroMap InitializeMap()
+								{
+									LoroMap map = new LoroMap();
+									map.Insert("__tag", "spn_value".ToLoroValueLike());
+									return map;
+								}
+								/// <summary>
+								/// Creates a link with no parent over a fresh tagged map.
+								/// </summary>
+								public SlideLabelText(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+									: this(valuesFactory, scheduler, InitializeMap(), null){}
+								public SlideLabelText(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values,IParent parent = null)
+								{
+									_valuesFactory = valuesFactory;
+									_scheduler = scheduler;
+									_map = values;
+									_Value_ = new ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IDataLinkLabel>("spn_value", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+								}
+								public void Connect(IParent parent)
+								{
+									_Value_.Connect(parent);
+								}
+								/// <summary>
+								/// Property before map, so the property is never left on a disposed
+								/// map.
+								/// </summary>
+								public void Dispose()
+								{
+									_Value_.Dispose();
+									LoroMap.Dispose();
+								}
+								public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
+								{
+									_Value_.OnDiff(path, diff);
+								}
+								public void ReleaseLinkedDisposables(bool reusable)
+								{
+									_Value_.ReleaseLinkedDisposables(reusable);
+								}
+								public IDisposable RegisterLinkedDisposable(IDisposable disposable)
+								{
+									return _Value_.Value.RegisterLinkedDisposable(disposable);
+								}
+
+								public IObservable<Unit> WhenChangeHappens => _Value_.WhenChangeHappens;
+								public void AttachChangeSink(IChangeSink sink, string name)
+								{
+									_Value_.AttachChangeSink(sink, name);
+								}
+								/// <summary>
+								/// Skip(1) drops the first change notification. Later ones are
+								/// reported under field "Value".
+								/// </summary>
+								public IObservable<string> WhenFieldChanges => _Value_.WhenChangeHappens.Skip(1).Select(_ => "Value");
+								public IObservable<ISlide.Types.IElement.Types.IDataLink.Types.IDataLinkLabel> WhenValueChanges => _Value_.WhenValueChanges;
+								public ISlide.Types.IElement.Types.IDataLink.Types.IDataLinkLabel Value => _Value_.Value;
+								public void Set(ISlide.Types.IElement.Types.IDataLink.Types.IDataLinkLabel value)
+								{
+									_Value_.Set(value);
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,5 @@
+namespace ProPresenter.Controller.Automation;
+
+public static partial class AutomationElementStyle
+{
+}

@@ -1,0 +1,8 @@
+using Pro.Common.Components;
+
+namespace ProPresenter.Controller;
+
+public partial class CoreManager : LinkedNotifyPropertyChangedBase,
+                                   IInternalCoreManager
+{
+}

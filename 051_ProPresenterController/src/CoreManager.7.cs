@@ -1,0 +1,542 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO.Abstractions;
+using System.IO.Compression;
+using System.Linq;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Timers;
+using Pro.Common.Components;
+using Pro.Common.SourceGenerator.Attributes;
+using Pro.Main;
+using Pro.Renderer;
+using Pro.Renderer.Stages;
+using ProCore.Common;
+using ProCore.Common.Interfaces;
+using ProPresenter.Configuration;
+using ProPresenter.Controller.Custom;
+using ProPresenter.Controller.Outputs;
+using ProPresenter.Controller.Properties;
+using ProPresenter.DO;
+using ProPresenter.DO.Actions;
+using ProPresenter.DO.Arrangements;
+using ProPresenter.DO.Audio;
+using ProPresenter.DO.Capture;
+using ProPresenter.DO.Common;
+using ProPresenter.DO.Events;
+using ProPresenter.DO.Librarian;
+using ProPresenter.DO.Looks;
+using ProPresenter.DO.Macros;
+using ProPresenter.DO.OutputConfiguration;
+using ProPresenter.DO.Playlists;
+using ProPresenter.DO.Screens;
+using ProPresenter.DO.Settings.General;
+using ProPresenter.DO.Settings.Videos;
+using ProPresenter.SerializationInterop.Local.Bindings;
+using Pro.MediaPlayer;
+using Pro.Renderer.MediaPlayerEngine;
+using Newtonsoft.Json;
+using ProCore.Common.URLScheme.QueryBag;
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.Properties;
+using ProPresenter.DO.Registry;
+using ProPresenter.DO.Settings.Videos.VLC;
+using ProPresenter.DO.Timers;
+using ProPresenter.Registry;
+using ProPresenter.SerializationInterop.Keys;
+using ProPresenter.SerializationInterop.Local.DocumentOps;
+using ProPresenter.SerializationInterop.Local.VLC;
+using ProPresenterCore.ProCore.Interop;
+using TimedContainer = ProPresenter.Controller.Triggering.TimedContainer;
+using ProCore.Common.Collections;
+using Pro.Common.Standard.Interop;
+using Pro.CoreApplication;
+using Pro.CoreApplication.Abstractions;
+using Pro.MediaPlayer.Abstractions;
+using Pro.Renderer.Outputs.Engines.Playlist;
+using Pro.Renderer.Outputs.Renderables;
+using Pro.SerializationInterop.Network.Interfaces;
+using ProPresenter.Controller.Exceptions;
+using ProPresenter.Controller.NetworkAPI;
+using ProPresenter.Controller.NetworkAPI.Transmit;
+using ProPresenter.DO.Audio.Documents;
+using ProPresenter.DO.Cues.Actions;
+using ProPresenter.DO.Lighting;
+using ProPresenter.DO.Libraries;
+using ProPresenter.DO.Library;
+using ProPresenter.DO.Looks.Animation;
+using ProPresenter.DO.Looks.Documents;
+using ProPresenter.DO.Macros.Actions;
+using ProPresenter.DO.Outputs;
+using ProPresenter.DO.Playlists.Actions;
+using ProPresenter.DO.Presentations;
+using ProPresenter.DO.Presentations.Documents.Background;
+using ProPresenter.DO.Presentations.Documents.Preferences;
+using ProPresenter.DO.Restoration;
+using ProPresenter.DO.Restoration.Permissions;
+using ProPresenter.DO.Settings.Display;
+using ProPresenter.DO.Settings.Formats;
+using ProPresenter.DO.Settings.General.Remote;
+using ProPresenter.DO.Theme;
+using ProPresenter.DO.Timers.Specialized;
+using ProPresenter.Networking.Moonrise.Contracts;
+using ProPresenter.SerializationInterop.Local;
+using Pro7.Settings.Enums;
+using Pro.RALVAVIAReporting;
+using Pro.Common.CoreSession;
+using Pro.Common.Features.Interactions;
+using Pro.Common.Features.Interactions.Abstractions;
+using Pro.Common.Features.Templates;
+using Pro.Common.Features.Templates.Abstractions;
+using Pro.Common.Features.TestPattern;
+using Pro.Common.Features.TestPattern.Abstractions;
+using Pro.Common.Message;
+using Pro.Common.Network;
+using Pro.Common.Projector;
+using Pro.Common.Standard;
+using Pro.Login;
+using Pro.Main.OutputManagement;
+using Pro.Main.Secondary.Download;
+using Pro.Main.Shared;
+using Pro.OutputManagement;
+using Pro.Renderer.Outputs.Engines;
+using ProPresenter.Common.Features.Playback;
+using ProPresenter.Common.Features.Playback.Abstractions;
+using ProPresenter.Controller.Outputs.Media;
+using ProPresenter.Controller.Persistence;
+using ProPresenter.Controller.Preferences;
+using ProPresenter.Controller.Preferences.Commands;
+using ProPresenter.Controller.Properties.Localization;
+using ProPresenter.Controller.Rendering;
+using ProPresenter.Controller.Restoration;
+using ProPresenter.Controller.Services;
+using ProPresenter.Controller.Shared.Imports;
+using ProPresenter.Controller.Triggering;
+using ProPresenter.Controller.Visual;
+using ProPresenter.DO.Arrangements.Types;
+using ProPresenter.DO.Audio.Types;
+using ProPresenter.DO.Audio.Volume.Documents;
+using ProPresenter.DO.Capture.Types;
+using ProPresenter.DO.Connections.Output.FileSharing;
+using ProPresenter.DO.Connections.Output.NDI;
+using ProPresenter.DO.Connections.Output.Streaming;
+using ProPresenter.DO.Events.Audio;
+using ProPresenter.DO.Events.Librarian;
+using ProPresenter.DO.Events.PlaylistBin;
+using ProPresenter.DO.Events.PlaylistVisual;
+using ProPresenter.DO.Lyrics;
+using ProPresenter.DO.Media;
+using ProPresenter.DO.MediaTransforms;
+using ProPresenter.DO.PlaylistBin;
+using ProPresenter.DO.Playlists.Enums;
+using ProPresenter.DO.Presentations.Documents.Slide;
+using ProPresenter.DO.Qlab;
+using ProPresenter.DO.Quotes;
+using ProPresenter.DO.RemoteControl;
+using ProPresenter.DO.Scripture;
+using ProPresenter.DO.Settings.Display.Projector;
+using ProPresenter.DO.Settings.Formats.Network;
+using ProPresenter.DO.Settings.General.Accessibility;
+using ProPresenter.DO.Settings.General.Configuration;
+using ProPresenter.DO.Settings.Schedule;
+using ProPresenter.DO.Settings.Supportability;
+using ProPresenter.DO.StudioDisplay;
+using ProPresenter.DO.Theme.Elements.Text;
+using ProPresenter.DO.Web;
+using ProPresenter.DO.WitnessKeys;
+using ProPresenter.Licensing;
+using ProPresenter.Networking.Login;
+using ProPresenter.SerializationInterop.RelationshipIndexing;
+using ProPresenterCore.ProCore.Interop.Internal;
+using SkiaSharp;
+using StreamingMediaFormat = ProCore.Common.DataTypes.StreamingMediaFormat;
+using PsrcBinding = ProPresenter.SerializationInterop.Local.Bindings.PsrcBinding;
+using Group = ProPresenter.DO.Common.Group;
+using InputPortal = ProPresenter.DO.Connections.Input.InputPortal;
+using Playlist = ProPresenter.DO.Playlists.Playlist;
+using PresentationCue = ProPresenter.DO.Cues.PresentationCue;
+using ProController = ProPresenter.Controller.ProController;
+using Layout = ProPresenter.DO.OutputConfiguration.Layout;
+using ProPresenter.DO.Server.Stream;
+using ProPresenter.SerializationInterop.Keys.Local;
+using ProPresenter.DO.Connections.Input.MIDI;
+using ProPresenter.DO.MIDI;
+using ProPresenter.DO.MIDI.Documents;
+using ProPresenter.SerializationInterop.Local.Registry;
+using ProPresenter.Updating.Controller;
+using ProPresenter.Registry.UserData;
+using ProPresenterCore.ProCore.Interop.Internal.Impl;
+using VisualOutputEnginePool = ProPresenter.Controller.Campuses.VisualOutputEngines.VisualOutputEnginePool;
+using Window = System.Windows.Window;
+using ProPresenter.Controller.Planning;
+using ProPresenter.Controller.NetworkAPI.Transmit.Interface;
+using ProPresenter.Controller.SearchFilters;
+using ProPresenter.Controller.Visual.Playlist;
+using ProPresenter.DO.Audio.UserGain;
+using ProPresenter.DO.Camera;
+using ProPresenter.DO.RALVAVIAReporting;
+using ProPresenter.DO.Connections.Input.OSC;
+using ProPresenter.DO.Connections.Output.OSC;
+using ProPresenter.DO.Connections.Output.RestApi;
+using ProPresenter.DO.Connections.Output.StageDisplay;
+using ProPresenter.DO.Connections.Output.Stages;
+using ProPresenter.DO.Connections.Output.Streaming.RTMP;
+using ProPresenter.DO.Events.Cues;
+using ProPresenter.DO.IO;
+using ProPresenter.DO.Library.Filters;
+using ProPresenter.DO.Looks.Animation.Types;
+using ProPresenter.DO.Looks.Types;
+using ProPresenter.DO.MediaTransforms.GMP;
+using ProPresenter.DO.Preferences;
+using ProPresenter.DO.Preferences.Documents;
+using ProPresenter.DO.Shuffle;
+using ProPresenter.DO.Slides;
+using ProPresenter.DO.StageLayout;
+using ProPresenter.DO.StreamDeck;
+using ProPresenter.DO.Support;
+using ProPresenter.DO.Support.Debugging;
+using ProPresenter.DO.SwiftBroadcast;
+using ProPresenter.DO.Team.History;
+using ProPresenter.DO.Theme.Documents.Elements.Background;
+using ProPresenter.DO.Theme.Elements.Background;
+using ProPresenter.DO.Timeline.Enum;
+using ProPresenter.DO.Timers.Specialized.Countdown;
+using ProPresenter.DO.Timers.Specialized.Countdown.Types;
+using ProPresenter.DO.Timers.Specialized.Timecode;
+using ProPresenter.Renderer.Services;
+using ProPresenter.SerializationInterop.Extensions;
+using ProPresenter.SerializationInterop.Local.JTI;
+using Tracing = ProPresenterCore.ProCore.Interop.Internal.Tracing;
+using Pro.Common.Standard.CoreSession;
+using Pro.Common.Standard.Logging;
+using Pro.Common.Standard.SearchFilters;
+using Pro.CoreApplication.Extensions;
+using Pro.CoreApplication.Features.Updating.Abstractions;
+using Pro.Main.StandaloneExternalApplications;
+using Pro.Main.Tooltips;
+using Pro.MediaPlayer.ProPresenterEngine;
+using Pro.SerializationInterop.Network;
+using Pro.SerializationInterop.Network.Dtos;
+using Pro.SerializationInterop.Network.Dtos.Interop;
+using ProPresenter.Controller.Scripture;
+using ProPresenter.Controller.Triggering.Commands;
+using ProPresenter.Controller.Visual.Audio;
+using ProPresenter.Controller.Visual.Documents;
+using ProPresenter.Controller.WebServer;
+using ProPresenter.DO.Connections.Output.Integrations;
+using ProPresenter.DO.Libraries.Enums;
+using ProPresenter.DO.Looks.Animation.Sequencing;
+using ProPresenter.DO.Looks.Animation.Transitions;
+using ProPresenter.DO.Networking.Login.Interfaces;
+using ProPresenter.DO.Networking.Login.Types;
+using ProPresenter.DO.Playlists.Library;
+using ProPresenter.DO.Scripture.Enumerations;
+using ProPresenter.DO.Settings.Schedule.Common;
+using ProPresenter.DO.Theme.Elements;
+using ProPresenter.SerializationInterop.Local.Conversions.Legacy.Actions;
+using Pro.Main.Licensing;
+using Pro.SerializationInterop.Keys.Inline;
+using ProCore.Common.URLScheme;
+using ProPresenter.Auth;
+using ProPresenter.Controller.Campuses;
+using ProPresenter.Controller.Enums;
+using ProPresenter.Controller.Libraries;
+using ProPresenter.Controller.Properties.Theme;
+using ProPresenter.Controller.Rendering.MediaTransforms;
+using ProPresenter.Controller.Services.FileSystem;
+using ProPresenter.DO.Arrangements.Common;
+using ProPresenter.DO.Cues.Enumerations.Selector;
+using ProPresenter.DO.Itinerary;
+using ProPresenter.DO.Local.Atem;
+using ProPresenter.DO.Local.CCTV;
+using ProPresenter.DO.Organizers;
+using ProPresenter.DO.Outputs.Analysis;
+using ProPresenter.DO.Restoration.HelpText;
+using ProPresenter.DO.Settings.Display.Timeslice;
+using ProPresenter.SerializationInterop.Local.Covenants;
+using Dorrilix.AudioAnalysis;
+using System.Text.RegularExpressions;
+using ProPresenter.Controller.ImageUpscaling;
+using ProPresenter.Controller.Planning.ImportExport;
+using ProPresenter.Controller.Tasks;
+using ProPresenter.DO.Audio.Volume;
+using ProPresenter.DO.Events.Countdown;
+using ProPresenter.DO.Events.Media;
+using ProPresenter.DO.Formatter;
+using ProPresenter.DO.MIDI.Types;
+using ProPresenter.DO.Networking.AI.Types;
+using ProPresenter.DO.OutputConfiguration.Rendition;
+using ProPresenter.DO.Renderer.PlaylistEngines;
+using ProPresenter.DO.Resources;
+using ProPresenter.DO.Template;
+using ProPresenter.DO.Theme.Typography;
+using ProPresenter.DO.Timers.Specialized.Stopwatch;
+using ProPresenter.ExternalInterop.EventMapping;
+using ProPresenter.Networking.ProLifecycle.Contracts;
+using ProPresenter.SerializationInterop.JSON;
+using ProPresenter.SerializationInterop.Local.Theme;
+using ProPresenter.Serialization.Local;
+using ProPresenter.Updating.Controller.Contracts;
+
+namespace ProPresenter.Controller;
+
+// ReSharper disable once ClassTooBig
+public partial class CoreManager
+{
+    #region Properties
+
+    /// <summary>
+    /// Outside code cannot set this. Inside the class, assigning the property rather than
+    /// _stageScreensVisible is what runs the persist-and-publish callback below.
+    /// </summary>
+    public bool StageEnable
+    {
+        get => _stageScreensVisible;
+        private set
+        {
+            // The callback writes Settings.StageScreensEnabled before it publishes
+            // ToggleStageScreensUpdated, so a handler that reads the settings already sees the new
+            // value. Moving the publish above the assignment would let handlers read the old
+            // setting.
+            SetValue(nameof(StageEnable), ref _stageScreensVisible, value, (_, n) =>
+            {
+                Settings.StageScreensEnabled = n;
+
+                _applicationEventPublisher.Publish(new ToggleStageScreensUpdated(n));
+            });
+        }
+    }
+
+    public bool SlideOnStageDisplayOnly
+    {
+        get => _slideOnStageDisplayOnly;
+        // Unlike StageEnable, setting this neither writes Settings nor publishes a message, so the
+        // value lives only in the field.
+        private set { SetValue(nameof(SlideOnStageDisplayOnly), ref _slideOnStageDisplayOnly, value); }
+    }
+
+    /// <summary>
+    /// Looks up the slide for the destination of the active playlist item's document action. The
+    /// presentation destination is used instead when the active item is not an IDocumentCue, has no
+    /// document action, or has a null destination. In that case this returns the same entry as
+    /// ActivePresentationSlide.
+    /// </summary>
+    public ArrangedCue ActiveSlide => ActiveSlides[Destination ?? OutputDestination.Presentation];
+
+    /// <summary>
+    /// Always reads the presentation destination, whatever destination the active playlist item
+    /// targets.
+    /// </summary>
+    public ArrangedCue ActivePresentationSlide => ActiveSlides[OutputDestination.Presentation];
+
+    /// <summary>
+    /// The null-conditional means a null environment for the presentation destination gives a null
+    /// next slide instead of an exception, so callers must allow for null.
+    /// </summary>
+    public ArrangedCue NextPresentationSlide => _slideEnvironments[OutputDestination.Presentation]?.NextLogical;
+
+    /// <summary>
+    /// Get-only with an initializer, so the same collection lasts for the life of the manager.
+    /// Consumers can keep a reference to it, and changes happen inside it rather than by swapping
+    /// it out.
+    /// </summary>
+    public ActiveCueCollection ActiveSlides { get; } = [];
+
+    private ActiveCueCollection PreviouslyActiveSlides { get; } = [];
+
+    public BuildPositionCollection SlideBuildPositions { get; } = [];
+
+    public MediaCue ActiveLibraryMedia
+    {
+        get => _activeLibraryBackground;
+        private set { SetValue(nameof(ActiveLibraryMedia), ref _activeLibraryBackground, value); }
+    }
+
+    /// <summary>
+    /// Background that is selected, but we are waiting to activate till next trigger.
+    /// </summary>
+    public MediaCue PendingLibraryMedia
+    {
+        get => _pendingLibraryMedia;
+        private set { SetValue(nameof(PendingLibraryMedia), ref _pendingLibraryMedia, value); }
+    }
+
+    /// <summary>
+    /// Background is on now, but we are waiting to activate till after random wait.
+    /// </summary>
+    public MediaCue ConnectingLibraryMedia
+    {
+        get => _connectingLibraryMedia;
+        private set { SetValue(nameof(ConnectingLibraryMedia), ref _connectingLibraryMedia, value); }
+    }
+
+    public MediaCue ActiveMediaBinBackground
+    {
+        get => _activeMediaBinBackground;
+        private set { SetValue(nameof(ActiveMediaBinBackground), ref _activeMediaBinBackground, value); }
+    }
+
+    public MediaCue ActiveLiveVideo
+    {
+        get => _activeLiveVideo;
+        private set { SetValue(nameof(ActiveLiveVideo), ref _activeLiveVideo, value); }
+    }
+
+    public MediaCue MostRecentActiveMedia
+    {
+        get => _mostRecentActiveMedia;
+        private set { SetValue(nameof(MostRecentActiveMedia), ref _mostRecentActiveMedia, value); }
+    }
+
+    public MediaCue MostRecentActiveAudio
+    {
+        get => _mostRecentActiveAudio;
+        private set { SetValue(nameof(MostRecentActiveAudio), ref _mostRecentActiveAudio, value); }
+    }
+
+    public MediaCue ActiveAudio
+    {
+        get => _activeAudio;
+        // The callback keeps ActiveAudioItems in step with this property by removing the old cue
+        // and adding the new one. The Contains checks stop a cue being listed twice and skip
+        // removing one that was never listed. A null old or new value is left out, so clearing
+        // ActiveAudio to null only removes the previous cue. Assign the property, not
+        // _activeAudio, or the list falls out of step.
+        private set { SetValue(nameof(ActiveAudio), ref _activeAudio, value, (o, n) =>
+        {
+            if (o != null && ActiveAudioItems.Contains(o))
+                ActiveAudioItems.Remove(o);
+            if (n != null && !ActiveAudioItems.Contains(n))
+                ActiveAudioItems.Add(n);
+        }); }
+    }
+
+    /// <summary>
+    /// Maintained by the ActiveAudio setter. The instance is created once and never replaced, so
+    /// bindings to it stay valid, and each add or remove raises a collection-change notification.
+    /// </summary>
+    public ObservableCollection<MediaCue> ActiveAudioItems { get; } = new();
+
+    public ProPresenterCue NextPresentation
+    {
+        get => _nextPresentation;
+        // The key given to SetValue comes from nameof, so renaming the property keeps that key
+        // matching it.
+        private set { SetValue(nameof(NextPresentation), ref _nextPresentation, value); }
+    }
+
+    public ProPresenterCue PreviousPresentation
+    {
+        get => _previousPresentation;
+        private set { SetValue(nameof(PreviousPresentation), ref _previousPresentation, value); }
+    }
+
+    public MediaAction Logo
+    {
+        get => _logo;
+        set { SetValue(nameof(Logo), ref _logo, value); }
+    }
+
+    /// <summary>
+    /// Store this on CoreManager since destination is so ingrained into that class and makes for the cleanest time retrieving it with animations.
+    /// </summary>
+    private OutputDestination? Destination => (ActivePlaylistItem as IDocumentCue)?.DocumentAction?.Destination;
+
+    /// <summary>
+    /// Read through the output service on every access, so it follows whatever configuration the
+    /// service holds at that moment rather than a value stored here.
+    /// </summary>
+    public IOutputConfiguration OutputConfiguration => _outputService.OutputConfiguration;
+
+    public IProCoreInstance ProCore { get; }
+
+    /// <summary>
+    /// Null when OutputConfiguration is null, rather than throwing.
+    /// </summary>
+    public ICaptureSettingsDocument CaptureSettings => OutputConfiguration?.CaptureSettings;
+
+    public ITransportStatus TransportStatus => _transportStatus;
+
+    public INetworkCommandTrigger NetworkCommandTrigger { get; }
+
+    #endregion Properties
+
+    #region Events
+
+    /// <summary>
+    /// Field-like events are null until something subscribes, so every raise has to allow for there
+    /// being no handlers.
+    /// </summary>
+    public event SlideTriggeredAction SlideTriggered;
+
+    public event AudioTriggeredAction AudioTriggered;
+
+    public event MessageTriggeredAction MessageTriggered;
+
+    public event ClearAllAction AllCleared;
+
+    public event SlideClearedAction SlideCleared;
+
+    public event BackgroundClearedAction BackgroundCleared;
+
+    public event AudioClearedAction AudioCleared;
+
+    public event PropClearedAction PropCleared;
+
+    public event MessageClearedAction MessageCleared;
+
+    public event TestPatternClearedAction TestPatternCleared;
+
+    public event Action<LiveAudienceLook> LiveLookChanged;
+
+    public event Action<ProPresenterCue, ProPresenterCue> ActivePlaylistItemChanged;
+
+    public event Action<ILibrary, ILibrary> ActiveLibraryChanged;
+
+    public event Action<Playlist<ProPresenterCue>, Playlist<ProPresenterCue>> ActivePlaylistChanged;
+
+    public event PresentationCueFocusChangedAction PresentationCueFocusChanged;
+
+    public event Action<Playlist<MediaCue>> ActiveAudioPlaylistChanged;
+
+    public event Action<Playlist<MediaCue>> ActiveVisualPlaylistChanged;
+
+    /// <summary>
+    /// Handlers are stored on ProCore, not on this class, so ProCore decides when they run.
+    /// Removing a handler only takes effect with the same delegate instance that was added.
+    /// </summary>
+    public event SendCommunicationDelegate SendCommunication
+    {
+        add => ProCore.SendCommunication += value;
+        remove => ProCore.SendCommunication -= value;
+    }
+
+    /// <summary>
+    /// Forwarded to ProCore in the same way as SendCommunication.
+    /// </summary>
+    public event TransportStatusChangedDelegate TransportStatusChanged
+    {
+        add => ProCore.TransportStatusChanged += value;
+        remove => ProCore.TransportStatusChanged -= value;
+    }
+
+    public event Action<ProLayerIndex, ProResourceState> LayerTriggered;
+
+    public event Action<MediaTriggeredParameters> MediaTriggered;
+
+    public event Action<MediaAction, ProLayerIndex, ulong> MediaTriggerRequested;
+
+    public event Action<ProLayerIndex, ulong> MediaResourceEnded;
+
+    public event Action<ProLayerIndex> ClearRequested;
+
+    public event Action<ProLayerIndex, bool, double> WillGotoNextUpdated;
+
+    public event Action<ProPresenterMacro> MacroTriggerStarted;
+
+    public event Action<ProPresenterMacro> MacroTriggerCompleted;
+
+    #endregion Events
+}

@@ -1,0 +1,12 @@
+namespace ProPresenter.Controller
+{
+	public static class Licenses
+	{
+		#region Constants
+
+		public const string ProPresenterLicense =
+			"";
+
+		#endregion
+	}
+}

@@ -1,0 +1,6 @@
+namespace ProPresenter.Controller;
+
+public static class Licenses
+{
+    public const string ProPresenterLicense = "";
+}

@@ -1,0 +1,52 @@
+using System.Threading;
+using Pro.Common.Dispatcher;
+using Pro.Common.Utility;
+using ProPresenter.Controller.Triggering;
+using ProPresenter.DO.Slide.Links;
+
+namespace ProPresenter.Controller.Links;
+
+/// <summary>
+/// Names are fixed at construction; notes are read lazily on the interface thread.
+/// </summary>
+public class PresentationInfo : IPresentationInfo
+{
+    public string PresentationName { get; }
+    public string AnnouncementName { get; }
+    public string Notes
+    {
+        get
+        {
+            // The lock makes concurrent readers share one dispatcher call, so the notes are
+            // fetched at most once and later reads see the stored value.
+            using (_notesGate.EnterScope())
+            {
+                if (!_notes.HasValue)
+                {
+                    _notes.Value = _dispatcher.Invoke(() =>
+                    {
+                        // A missing cue, slide or parent presentation yields an empty string,
+                        // which is stored like any other value and never refetched.
+                        return _cueInfo?.OriginalCurrentSlide?.Source.ParentPresentation?.Notes ?? string.Empty;
+                    });
+                }
+            }
+
+            return _notes.Value;
+        }
+    }
+
+    private readonly ISlideCueInfo _cueInfo;
+    private readonly IUiDispatcher _dispatcher;
+    private readonly Lock _notesGate = new();
+    private readonly Optional<string> _notes = new();
+
+    public PresentationInfo(string presentationName, string announcementName, ISlideCueInfo cueInfo, IUiDispatcher dispatcher)
+    {
+        PresentationName = presentationName;
+        AnnouncementName = announcementName;
+
+        _cueInfo  = cueInfo;
+        _dispatcher = dispatcher;
+    }
+}

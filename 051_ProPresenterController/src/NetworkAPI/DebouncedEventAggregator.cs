@@ -1,0 +1,82 @@
+using ProPresenter.DO.Events;
+using ProPresenter.DO.ChangeDirectory;
+using ProPresenter.DO;
+using P = Pro.SerializationInterop.RVProtoData.API_v1_Playlist_Response.Types;
+using Pro.Common.Collections;
+using Pro.Common.SourceGenerator.Attributes;
+using Pro.SerializationInterop.RVProtoData;
+using ProPresenter.DO.Cues;
+
+namespace ProPresenter.Controller.NetworkAPI
+{
+
+
+  [Disposable(nameof(_regularlyTimedEventSender),
+    nameof(_libraryPlaylistsUpdateEventHandler),
+    nameof(_layersStatusEventHandler),
+    nameof(_libraryPlaylistEventHandler),
+    nameof(_slideTriggeredEventHandler),
+    nameof(_presentationFocusChangedEventHandler),
+    nameof(_chordChartEventHandler),
+    nameof(_libraryPlaylistFocusedEventsHandler)
+  )]
+  internal partial class DebouncedEventAggregator : EventSender, IDisposable
+  {
+    private readonly CaptureStatusEventHandler _captureStatusEventHandler;
+    private readonly LayersStatusEventHandler _layersStatusEventHandler;
+    private readonly LibraryPlaylistActiveItemEventHandler _libraryPlaylistActiveItemEventHandler;
+    private readonly PlaylistAndItemEventsHandler<ProPresenterCue, ILibraryPlaylistEvent, IPlaylistFocusedEvent, P.GetFocusedPlaylist> _libraryPlaylistFocusedEventsHandler;
+    private readonly PlaylistUpdatedEventHandler<LibraryPlaylistCollectionUpdated, ProPresenterCue> _libraryPlaylistEventHandler;
+    private readonly RegularlyTimedEventSender _regularlyTimedEventSender;
+    private readonly SlideTriggeredEventHandler _slideTriggeredEventHandler;
+    private readonly PresentationFocusChangedEventHandler _presentationFocusChangedEventHandler;
+    private readonly ChordChartEventHandler _chordChartEventHandler;
+    private readonly LibraryPlaylistCollectionUpdateEventHandler _libraryPlaylistsUpdateEventHandler;
+
+    /// <summary>
+    /// Builds every status sender and forwards all of their messages through this object's single
+    /// Send event.
+    /// </summary>
+    public DebouncedEventAggregator(IAPIv1Service service, IChangeDirectoryPrompt changeDirectoryPrompt)
+    {
+      _captureStatusEventHandler = new CaptureStatusEventHandler(service.Dependencies.ApplicationEventPublisher);
+      _layersStatusEventHandler = new LayersStatusEventHandler(service.Dependencies.ApplicationEventPublisher);
+
+      _chordChartEventHandler = new ChordChartEventHandler(service.Dependencies.ApplicationEventPublisher);
+
+      // The false argument and the three delegates control how focused-playlist protos are built,
+      // compared and refreshed.
+      _libraryPlaylistFocusedEventsHandler =
+          new PlaylistAndItemEventsHandler<ProPresenterCue, ILibraryPlaylistEvent, IPlaylistFocusedEvent, P.GetFocusedPlaylist>(
+            service.LibraryPlaylists, service.Libraries, LibraryPlaylistHandler.CreateFocusedPlaylistProto, LibraryPlaylistHandler.FocusedPlaylistProtoEqual, p => LibraryPlaylistHandler.FocusedPlaylistUpdated(p, service),
+            false, service.Dependencies.ApplicationEventPublisher);
+      _libraryPlaylistEventHandler =
+        new PlaylistUpdatedEventHandler<LibraryPlaylistCollectionUpdated, ProPresenterCue>(
+          ProPresenter.DO.DataVault.LibraryPlaylistCollection,
+          (id, name, index) => LibraryPlaylistHandler.PlaylistUpdate(id, name, index, service),
+          service.Dependencies.ApplicationEventPublisher);
+      _libraryPlaylistActiveItemEventHandler = new LibraryPlaylistActiveItemEventHandler(service);
+
+      _libraryPlaylistsUpdateEventHandler = new(ProPresenter.DO.DataVault.LibraryPlaylistCollection, service);
+      _regularlyTimedEventSender = new RegularlyTimedEventSender(service, changeDirectoryPrompt);
+      _slideTriggeredEventHandler = new SlideTriggeredEventHandler(service);
+      _presentationFocusChangedEventHandler = new PresentationFocusChangedEventHandler(service);
+
+      // Only senders in this list reach clients. A handler left out is created but its messages
+      // are never forwarded.
+      new IEventSender[]
+      {
+        _captureStatusEventHandler,
+        _layersStatusEventHandler,
+        _libraryPlaylistFocusedEventsHandler,
+        _regularlyTimedEventSender,
+        _libraryPlaylistEventHandler,
+        _slideTriggeredEventHandler,
+        _chordChartEventHandler,
+        _presentationFocusChangedEventHandler,
+        _libraryPlaylistsUpdateEventHandler
+      }.ForEach(s => s.Send += OnSend);
+    }
+
+  }
+}

@@ -1,0 +1,25 @@
+namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
+{
+	using NetworkAPI = Pro.SerializationInterop.RVProtoData.NetworkAPI;
+
+	/// <summary>
+	/// Asks a remote device to trigger the library playlist item located by the index path.
+	/// </summary>
+	public class LibraryPlaylistTriggerCommand : INetworkCommand
+	{
+		public readonly int[] _path;
+
+		public readonly int _clientId;
+
+		public LibraryPlaylistTriggerCommand(int[] path, int clientId)
+		{
+			this._path = path;
+			this._clientId = clientId;
+		}
+
+		public NetworkAPI GetCommandProto()
+		{
+			return ProtoCommandExtensions.Build((NetworkAPI c) => ProtoCommandExtensions.LibraryPlaylistTrigger(c, this._path, this._clientId));
+		}
+	}
+}

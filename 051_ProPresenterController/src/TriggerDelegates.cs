@@ -1,0 +1,26 @@
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.Looks;
+
+namespace ProPresenter.Controller;
+
+/// <summary>
+/// A delegate to handle <see cref="AudioTriggeredAction"/>
+/// </summary>
+/// <param name="audio">the audio media cue object</param>
+/// <param name="isPlaying">whether it will play or if it will be cleared</param>
+public delegate void AudioTriggeredAction(MediaCue audio, bool isPlaying);
+
+/// <summary>
+/// A delegate to handle <see cref="AudienceLookTriggeredAction"/>
+/// </summary>
+public delegate void AudienceLookTriggeredAction(AudienceLook audienceLook);
+
+/// <summary>
+/// A delegate to handle <see cref="ClearAllAction"/> trigger.
+/// </summary>
+public delegate void ClearAllAction();
+
+/// <summary>
+/// Delegate action for when focus is changed
+/// </summary>
+public delegate void ChangePresentationFocusAction(ProPresenterCue newCue);

@@ -1,0 +1,9 @@
+namespace ProPresenter.BO.RenderingEngine.Controller.PowerPointController
+{
+    /// <summary>
+    /// Empty type; it only keeps the namespace present.
+    /// </summary>
+    public class Placeholder
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Runtime.Serialization;
+
+namespace ProPresenter.BO.RenderingEngine.Entities.Enum
+{
+    /// <summary>
+    /// Marked DataContract, so renaming members changes the serialized values.
+    /// </summary>
+    [DataContract]
+    public enum AudioType
+    {
+        [EnumMember]
+        None,
+        [EnumMember]
+        AudioTrack,
+        [EnumMember]
+        SoundEffect
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using Microsoft.DirectX.Direct3D;
+using ProPresenter.BO.Common;
+using ProPresenter.BO.Common.Preferences;
+using ProPresenter.BO.RenderingEngine.DXTexture;
+using System.Windows.Media.Imaging;
+using ProPresenter.Common;
+
+namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
+{
+    /// <summary>
+    /// Lazily created singleton that renders a WPF visual into a reusable bitmap and copies its
+    /// pixels into a new Direct3D texture.
+    /// </summary>
+    internal class TextureCreator
+    {
+        #region Member Variables
+
+        private static TextureCreator _instance;
+        private RenderTargetBitmap _bitmapWorkspace;
+        private RVDrawingVisual _drawingVisualWorkspace;
+
+        private object _lockObject;
+
+        /// <summary>
+        /// Rebuilds the workspace when the display preferences change the screen size.
+        /// </summary>
+        private PropertyObserver<RVPreferencesDisplay> _displayPrefsObserver;
+
+        #endregion
+
+        #region Properties
+
+        public RVDrawingVisual DrawingVisualWorkspace
+        {
+            get { return this._drawingVisualWorkspace; }
+        }
+
+        public RenderTargetBitmap BitmapWorkspace
+        {
+            get { return this._bitmapWorkspace; }
+        }
+
+        #endregion
+
+        #region Constructor
+
+        private TextureCreator()
+
+        {
+            this._lockObject = new object();
+
+            RVPreferencesDisplay displaySettings = RVPreferencesDisplay.GetInstance();
+            this._bitmapWorkspace = new RenderTargetBitmap(displaySettings.OutputScreenWidth, displaySettings.OutputScreenHeight, 96, 96, System.Windows.Media.PixelFormats.Pbgra32);
+            this._drawingVisualWorkspace = new RVDrawingVisual();
+
+            this._displayPrefsObserver = new PropertyObserver<RVPreferencesDisplay>(displaySettings);
+            this._displayPrefsObserver.RegisterHandler<int>(display => display.ScreenHeight, ScreenDimensionChanged);
+            this._displayPrefsObserver.RegisterHandler<int>(display => display.ScreenWidth, ScreenDimensionChanged);
+        }
+
+        protected virtual void ScreenDimensionChanged(RVPreferencesDisplay displaySettings)
+        {
+            lock (this._lockObject)
+            {
+                // The swap happens under the same lock that GetTexture holds while it draws, so a
+                // render never sees a half-replaced pair.
+                this._bitmapWorkspace = new RenderTargetBitmap(displaySettings.OutputScreenWidth, displaySettings.OutputScreenHeight, 96, 96, System.Windows.Media.PixelFormats.Pbgra32);
+                this._drawingVisualWorkspace = new RVDrawingVisual();
+            }
+        }
+        #endregion
+       
+        #region Public Method
+
+        public static Microsoft.DirectX.Direct3D.Texture GetTexture(Action<RVDrawingVisual> drawingRoutine, Microsoft.DirectX.Direct3D.Device device)
+        {
+            Texture texture;
+            try
+            {
+                // Lazy creation is not locked, so two threads arriving at once could each build an
+                // instance.
+                if (_instance == null)
+                {
+                    _instance = new TextureCreator();
+                }
+
+                // The texture size is read before taking the lock, so a resize in between can give
+                // a texture whose size differs from the bitmap.
+                texture = new Texture(device, _instance.BitmapWorkspace.PixelWidth, _instance.BitmapWorkspace.PixelHeight, 1, Usage.SoftwareProcessing, Format.A8R8G8B8, Pool.Managed);
+                lock (_instance._lockObject)
+                {
+                    // Clears any effect a previous drawing routine left on the shared visual.
+                    _instance.DrawingVisualWorkspace.Effect = null;
+                    drawingRoutine(_instance.DrawingVisualWorkspace);
+                    _instance.BitmapWorkspace.Clear();
+                    _instance.BitmapWorkspace.Render(_instance.DrawingVisualWorkspace);
+
+                    // Four bytes per pixel for Pbgra32, so 1920 wide gives a stride of 7680.
+                    int stride = _instance.BitmapWorkspace.PixelWidth * 4;
+                    using (var surface = texture.GetSurfaceLevel(0))
+                    {
+                        var d = surface.LockRectangle(LockFlags.None);
+                        if (d.InternalData != IntPtr.Zero)
+                        {
+                            // An empty rect copies the whole bitmap, and the buffer size is height
+                            // times stride.
+                            _instance.BitmapWorkspace.CopyPixels(System.Windows.Int32Rect.Empty, d.InternalData, _instance.BitmapWorkspace.PixelHeight * stride, stride);
+                            surface.UnlockRectangle();
+                        }
+                    }
+                }
+                // The caller owns the returned texture and disposes it.
+                return texture;
+            }
+            catch(Exception exc)
+            {
+                // Any failure is logged and null is returned, so callers must check for it.
+                RVLogManager.Logger.Error("Application Crashed." + exc.ToString());
+                return null;
+            }
+        }
+
+        #endregion
+    }
+}

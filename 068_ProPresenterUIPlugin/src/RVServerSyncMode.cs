@@ -1,0 +1,13 @@
+namespace ProPresenter.UI.Plugin
+{
+  /// <summary>
+  /// None is first, so it is the zero default value.
+  /// </summary>
+  enum RVServerSyncMode
+  {
+    None,
+    UpdateClient,
+    UpdateServer,
+    UpdateBoth
+  }
+}
