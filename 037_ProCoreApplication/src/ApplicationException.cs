@@ -1,5 +1,5 @@
-using Pro.SerializationInterop.AlraDor.Application;
-using ProtoError = Pro.SerializationInterop.AlraDor.Application.Error;
+using Pro.SerializationInterop.RVProtoData.Application;
+using ProtoError = Pro.SerializationInterop.RVProtoData.Application.Error;
 
 namespace Pro.CoreApplication;
 

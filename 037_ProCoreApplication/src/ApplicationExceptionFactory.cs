@@ -1,6 +1,6 @@
-using Pro.SerializationInterop.AlraDor.Application;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v1;
-using ProtoError = Pro.SerializationInterop.AlraDor.Application.Error;
+using Pro.SerializationInterop.RVProtoData.Application;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
+using ProtoError = Pro.SerializationInterop.RVProtoData.Application.Error;
 
 namespace Pro.CoreApplication;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Application;
+using Pro.SerializationInterop.RVProtoData.Application;
 
 namespace Pro.CoreApplication;
 

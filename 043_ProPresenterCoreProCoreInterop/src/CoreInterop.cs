@@ -9,7 +9,7 @@ using ImageData = Pro.SerializationInterop.AlraDor.ImageData;
 using PlaylistItemGroup = Pro.SerializationInterop.AlraDor.PlaylistItemGroup;
 using Presentation = Pro.SerializationInterop.AlraDor.Presentation;
 using PresentationPlaylist = Pro.SerializationInterop.AlraDor.PresentationPlaylist;
-using SendDataResponse = Pro.SerializationInterop.AlraDor.SendDataResponse;
+using SendDataResponse = Pro.SerializationInterop.RVProtoData.SendDataResponse;
 using Slide = Pro.SerializationInterop.AlraDor.Slide;
 using SlideGroup = Pro.SerializationInterop.AlraDor.SlideGroup;
 

@@ -115,9 +115,8 @@ public class Generator
 
     private string GetRootNamespace(string typeNamespace)
     {
-        // With a root of "App", "foo" gives "Appfoo" because no dot is inserted here, and a
-        // single-character namespace is dropped entirely.
-        return _rootNamespace + (typeNamespace.Length > 1 ? typeNamespace : string.Empty);
+        // With a root of "App", "foo" gives "App.foo"; an empty namespace maps to the root itself.
+        return _rootNamespace + (typeNamespace.Length > 0 ? "." + typeNamespace : string.Empty);
     }
 
     private string InsertTypeContainers(string typeName, bool isEnum, bool isInterface)
@@ -371,7 +370,7 @@ public class Generator
         string fullyQualifiedTypeName = $"{_rootNamespace}.{InsertTypeContainers(CleanNamespace(complexType.@namespace + "." + complexType.name), false, true)}";
         string concreteTypeName = $"{_rootNamespace}{ConcreteNamespacePostfix}.{InsertTypeContainers(CleanNamespace(complexType.@namespace + "." + complexType.name), false, false)}";
 
-        var baseType = complexType.is_document ? DocumentBaseClassName : EntityBaseClassName;
+        var baseType = complexType.is_document ? DocumentBaseClassName : $"{EntityBaseClassName}<{fullyQualifiedTypeName}>";
 
 
         if (complexType.is_document)

@@ -20,11 +20,15 @@ public class GeneratorTests
             {
               "root_types": [ {
                 "name": "Song", "namespace": ".rv.data", "is_document": true,
-                "complex_types": [], "enum_types": [], "unions": [],
+                "complex_types": [ { "name": "Verse", "namespace": ".rv.data.Song", "is_document": false,
+                  "complex_types": [], "enum_types": [], "unions": [], "fields": [] } ],
+                "enum_types": [], "unions": [],
                 "fields": [
                   { "name": "title", "key": "t", "type_name": "TYPE_STRING", "is_enum": false, "is_complex": false, "is_array": false },
                   { "name": "tags", "key": "g", "type_name": "TYPE_STRING", "is_enum": false, "is_complex": false, "is_array": true }
-                ] } ],
+                ] },
+                { "name": "Clip", "namespace": ".rv.data.media", "is_document": false,
+                  "complex_types": [], "enum_types": [], "unions": [], "fields": [] } ],
               "root_enums": [ { "name": "Mode", "namespace": ".rv.data", "values": { "MODE_ON": 1 } } ]
             }
             """);
@@ -36,6 +40,8 @@ public class GeneratorTests
         Assert.Contains("get => GetString(nameof(@Title));", code);
         Assert.Contains("public IArrayField<string> @Tags", code);
         Assert.Contains("namespace Demo.Model.Impl", code);
+        Assert.Contains("internal class Verse : EntityBase<Demo.Model.ISong.Types.IVerse>", code);
+        Assert.Contains("namespace Demo.Model.media {", code);
     }
 
     [Fact]

@@ -151,37 +151,37 @@ public static partial class ProtoExtensions
         return result;
     }
 
-    public static Pro.SerializationInterop.AlraDor.Timestamp ToTimeStamp(this DateTime? dateTime)
+    public static Pro.SerializationInterop.RVProtoData.Timestamp ToTimeStamp(this DateTime? dateTime)
     {
-        return new Pro.SerializationInterop.AlraDor.Timestamp
+        return new Pro.SerializationInterop.RVProtoData.Timestamp
         {
             Seconds = dateTime.HasValue ? dateTime.Value.ToUnixTimestamp() : 0L
         };
     }
 
-    public static Pro.SerializationInterop.AlraDor.Timestamp ToTimeStamp(this DateTime dateTime)
+    public static Pro.SerializationInterop.RVProtoData.Timestamp ToTimeStamp(this DateTime dateTime)
     {
-        return new Pro.SerializationInterop.AlraDor.Timestamp
+        return new Pro.SerializationInterop.RVProtoData.Timestamp
         {
             Seconds = dateTime.ToUnixTimestamp()
         };
     }
 
-    public static Pro.SerializationInterop.AlraDor.Timestamp ToTimeStamp(this TimeSlice time)
+    public static Pro.SerializationInterop.RVProtoData.Timestamp ToTimeStamp(this TimeSlice time)
     {
         // Fractional seconds are truncated toward zero, e.g. 2.9 s is stored as 2.
-        return new Pro.SerializationInterop.AlraDor.Timestamp()
+        return new Pro.SerializationInterop.RVProtoData.Timestamp()
         {
             Seconds = (Int64)time.TotalSeconds
         };
     }
 
-    public static TimeSlice ToTimeSlice(this Pro.SerializationInterop.AlraDor.Timestamp timeStamp)
+    public static TimeSlice ToTimeSlice(this Pro.SerializationInterop.RVProtoData.Timestamp timeStamp)
     {
         return TimeSlice.FromSeconds(timeStamp.Seconds);
     }
 
-    public static DateTime ToDateTime(this Pro.SerializationInterop.AlraDor.Timestamp timeStamp)
+    public static DateTime ToDateTime(this Pro.SerializationInterop.RVProtoData.Timestamp timeStamp)
     {
         return timeStamp.Seconds.FromUnixTimestamp();
     }

@@ -8,7 +8,7 @@ using Pro.CoreApplication.Document;
 using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.Loro;
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 
 namespace ProPresenter.Data;
 

@@ -4,7 +4,7 @@ using Pro.CoreApplication.Document;
 using Pro.Entity;
 using Pro.Entity.Persistence;
 using ProPresenter.DO.Librarian;
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 
 namespace ProPresenter.Data;
 

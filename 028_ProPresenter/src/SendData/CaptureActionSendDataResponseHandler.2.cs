@@ -4,8 +4,8 @@ using ProPresenter.DO.Resi;
 using ProPresenter.ViewModels.Capture;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
-using ProError = Pro.SerializationInterop.AlraDor.CaptureActionRequest.Types.Error;
-using ProResponse = Pro.SerializationInterop.AlraDor.CaptureActionRequest;
+using ProError = Pro.SerializationInterop.RVProtoData.CaptureActionRequest.Types.Error;
+using ProResponse = Pro.SerializationInterop.RVProtoData.CaptureActionRequest;
 
 namespace ProPresenter.SendData;
 
@@ -32,19 +32,19 @@ public class CaptureActionSendDataResponseHandler : ISendDataResponseHandler
         _crashRecovery = crashRecovery;
     }
 
-    public bool CanHandle(Pro.SerializationInterop.AlraDor.SendDataResponse.MessageTypeOneofCase sendDataResponseType)
+    public bool CanHandle(Pro.SerializationInterop.RVProtoData.SendDataResponse.MessageTypeOneofCase sendDataResponseType)
     {
-        return sendDataResponseType == Pro.SerializationInterop.AlraDor.SendDataResponse.MessageTypeOneofCase.CaptureActionRequest;
+        return sendDataResponseType == Pro.SerializationInterop.RVProtoData.SendDataResponse.MessageTypeOneofCase.CaptureActionRequest;
     }
 
-    public async Task Handle(Pro.SerializationInterop.AlraDor.SendDataResponse sendDataResponse)
+    public async Task Handle(Pro.SerializationInterop.RVProtoData.SendDataResponse sendDataResponse)
     {
         // The prompts are dialogs, so the whole request runs on the UI thread.
         await _uiDispatcher.InvokeAsync(() =>
         {
             if (sendDataResponse.CaptureActionRequest != null)
             {
-                Pro.SerializationInterop.AlraDor.SendData response = null;
+                Pro.SerializationInterop.RVProtoData.SendData response = null;
 
                 switch (sendDataResponse.CaptureActionRequest.RequestTypeCase)
                 {
@@ -55,14 +55,14 @@ public class CaptureActionSendDataResponseHandler : ISendDataResponseHandler
                         ResiDetails resiDetails = _capturePrompt.GetResiEventDetails();
                         if (resiDetails?.StartStream == true)
                         {
-                            response = new Pro.SerializationInterop.AlraDor.SendData
+                            response = new Pro.SerializationInterop.RVProtoData.SendData
                             {
                                 MessageId = sendDataResponse.MessageId,
                                 CaptureActionResponse =
-                                    new Pro.SerializationInterop.AlraDor.CaptureActionResponse
+                                    new Pro.SerializationInterop.RVProtoData.CaptureActionResponse
                                     {
                                         StartResi =
-                                            new Pro.SerializationInterop.AlraDor.CaptureActionResponse.Types
+                                            new Pro.SerializationInterop.RVProtoData.CaptureActionResponse.Types
                                                   .StartResi
                                             {
                                                 EventName = resiDetails.Name,
@@ -73,14 +73,14 @@ public class CaptureActionSendDataResponseHandler : ISendDataResponseHandler
                         }
                         else
                         {
-                            response = new Pro.SerializationInterop.AlraDor.SendData
+                            response = new Pro.SerializationInterop.RVProtoData.SendData
                             {
                                 MessageId = sendDataResponse.MessageId,
                                 CaptureActionResponse =
-                                    new Pro.SerializationInterop.AlraDor.CaptureActionResponse
+                                    new Pro.SerializationInterop.RVProtoData.CaptureActionResponse
                                     {
                                         CancelCaptureAction =
-                                            new Pro.SerializationInterop.AlraDor.CaptureActionResponse.Types
+                                            new Pro.SerializationInterop.RVProtoData.CaptureActionResponse.Types
                                                   .CancelCaptureAction()
                                     }
                             };
@@ -91,14 +91,14 @@ public class CaptureActionSendDataResponseHandler : ISendDataResponseHandler
                     // The user's confirmation is sent back as is, true or false.
                     case ProResponse.RequestTypeOneofCase.StopCapture:
                         bool stopCapture = _capturePrompt.ConfirmStopCapture();
-                        response = new Pro.SerializationInterop.AlraDor.SendData
+                        response = new Pro.SerializationInterop.RVProtoData.SendData
                         {
                             MessageId = sendDataResponse.MessageId,
                             CaptureActionResponse =
-                                new Pro.SerializationInterop.AlraDor.CaptureActionResponse
+                                new Pro.SerializationInterop.RVProtoData.CaptureActionResponse
                                 {
                                     StopCapture =
-                                        new Pro.SerializationInterop.AlraDor.CaptureActionResponse.Types
+                                        new Pro.SerializationInterop.RVProtoData.CaptureActionResponse.Types
                                               .StopCapture
                                         {
                                             StopCapture_ = stopCapture

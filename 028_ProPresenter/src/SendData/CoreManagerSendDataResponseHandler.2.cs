@@ -8,7 +8,7 @@ using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Settings;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
-using ProSendDataResponse = Pro.SerializationInterop.AlraDor.SendDataResponse;
+using ProSendDataResponse = Pro.SerializationInterop.RVProtoData.SendDataResponse;
 
 namespace ProPresenter.SendData;
 

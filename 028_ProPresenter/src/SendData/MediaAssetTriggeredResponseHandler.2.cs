@@ -17,12 +17,12 @@ public class MediaAssetTriggeredResponseHandler : ISendDataResponseHandler
         _mediaService = coreMediaService;
     }
 
-    public bool CanHandle(Pro.SerializationInterop.AlraDor.SendDataResponse.MessageTypeOneofCase sendDataResponseType)
+    public bool CanHandle(Pro.SerializationInterop.RVProtoData.SendDataResponse.MessageTypeOneofCase sendDataResponseType)
     {
-        return sendDataResponseType == Pro.SerializationInterop.AlraDor.SendDataResponse.MessageTypeOneofCase.MediaAssetTriggered;
+        return sendDataResponseType == Pro.SerializationInterop.RVProtoData.SendDataResponse.MessageTypeOneofCase.MediaAssetTriggered;
     }
 
-    public async Task Handle(Pro.SerializationInterop.AlraDor.SendDataResponse sendDataResponse)
+    public async Task Handle(Pro.SerializationInterop.RVProtoData.SendDataResponse sendDataResponse)
     {
         // There is no null check here; a message without MediaAssetTriggered or MediaUuid throws.
         string mediaUuid = sendDataResponse.MediaAssetTriggered.MediaUuid.String;

@@ -19,7 +19,7 @@ using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
-using CoreApiContentType = Pro.SerializationInterop.AlraDor.API_v1_ContentType;
+using CoreApiContentType = Pro.SerializationInterop.RVProtoData.API_v1_ContentType;
 
 namespace ProPresenter.SendData;
 
@@ -52,13 +52,13 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
         _metadataLoader = metadataLoader;
     }
 
-    public bool CanHandle(Pro.SerializationInterop.AlraDor.SendDataResponse.MessageTypeOneofCase sendDataResponseType)
+    public bool CanHandle(Pro.SerializationInterop.RVProtoData.SendDataResponse.MessageTypeOneofCase sendDataResponseType)
     {
-        return sendDataResponseType == Pro.SerializationInterop.AlraDor.SendDataResponse.MessageTypeOneofCase
+        return sendDataResponseType == Pro.SerializationInterop.RVProtoData.SendDataResponse.MessageTypeOneofCase
                                              .GetMediaThumbnail;
     }
 
-    public async Task Handle(Pro.SerializationInterop.AlraDor.SendDataResponse sendDataResponse)
+    public async Task Handle(Pro.SerializationInterop.RVProtoData.SendDataResponse sendDataResponse)
     {
         if (sendDataResponse?.GetMediaThumbnail == null)
         {
@@ -73,7 +73,7 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
             MediaBase media = GetMedia(sendDataResponse.GetMediaThumbnail);
             BitmapSource preview = await GetPreview(media);
 
-            Pro.SerializationInterop.AlraDor.SendData message = new()
+            Pro.SerializationInterop.RVProtoData.SendData message = new()
             {
                 MessageId = sendDataResponse.MessageId,
                 MediaThumbnail =

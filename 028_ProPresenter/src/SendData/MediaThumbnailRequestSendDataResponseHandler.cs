@@ -78,7 +78,7 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
                     Width = 0,
                     Height = 0,
                     Stride = 0,
-                    Data = rendered?.ToByteString(Pro.SerializationInterop.AlraDor.API_v1_ContentType.Jpeg) ?? ByteString.Empty
+                    Data = rendered?.ToByteString(Pro.SerializationInterop.RVProtoData.API_v1_ContentType.Jpeg) ?? ByteString.Empty
                 }
             };
 

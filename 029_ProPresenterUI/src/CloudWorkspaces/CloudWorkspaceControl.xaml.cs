@@ -1,5 +1,5 @@
 using System.Windows;
-using EntryPoint = Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.EntryPoint;
+using EntryPoint = Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.EntryPoint;
 
 namespace ProPresenter.UI.CloudWorkspaces;
 

@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
 
 namespace ProPresenter.UI.Workspaces;
 

@@ -11,7 +11,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using CoreRegistrationClient;
 using Pro.Registration.Interaction;
 using Pro.SerializationInterop.AlraDor;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using Pro.Common.Logging;
 
 namespace Pro.Registration

@@ -15,10 +15,10 @@ using Pro.CoreApplication.Media.V1.CoreInteraction;
 using Pro.CoreApplication.Media.V2.CoreInteraction;
 using Pro.CoreApplication.Registration.CoreInteraction;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.Application;
+using Pro.SerializationInterop.RVProtoData.Application;
 using Google.Protobuf;
-using ProtoError = Pro.SerializationInterop.AlraDor.Application.Error;
-using Log = Pro.SerializationInterop.AlraDor.Logging.LogEntry;
+using ProtoError = Pro.SerializationInterop.RVProtoData.Application.Error;
+using Log = Pro.SerializationInterop.RVProtoData.Logging.LogEntry;
 
 namespace Pro.CoreApplication.CoreInteraction;
 

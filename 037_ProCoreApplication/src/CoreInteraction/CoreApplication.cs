@@ -12,11 +12,11 @@ using Pro.CoreApplication.Media.V2.CoreInteraction;
 using Pro.CoreApplication.ProDisplay.CoreInteraction;
 using Pro.CoreApplication.Registration.CoreInteraction;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.Application;
-using Pro.SerializationInterop.AlraDor.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Workspace;
+using Pro.SerializationInterop.RVProtoData.Application;
+using Pro.SerializationInterop.RVProtoData.Logging;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace;
 using System.Diagnostics.CodeAnalysis;
-using LogLevel = Pro.SerializationInterop.AlraDor.Logging.LogLevel;
+using LogLevel = Pro.SerializationInterop.RVProtoData.Logging.LogLevel;
 
 namespace Pro.CoreApplication.CoreInteraction;
 

@@ -11,7 +11,7 @@ using Pro.CoreApplication.Media.V2.CoreInteraction;
 using Pro.CoreApplication.Registration.CoreInteraction;
 using Pro.CoreApplication.Workspace;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using App = Pro.SerializationInterop.AlraDor.Application;
+using App = Pro.SerializationInterop.RVProtoData.Application;
 
 namespace Pro.CoreApplication.CoreInteraction;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 using System;
 
 namespace Pro.CoreApplication.Document;

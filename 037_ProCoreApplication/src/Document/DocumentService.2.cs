@@ -10,8 +10,8 @@ using Pro.CoreApplication.Document.Common;
 using Pro.CoreApplication.Document.CoreInteraction;
 using Pro.CoreApplication.Document.Interaction;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
-using Pro.SerializationInterop.AlraDor.Service.Document.Notification;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Notification;
 
 namespace Pro.CoreApplication.Document {
     /// <summary>

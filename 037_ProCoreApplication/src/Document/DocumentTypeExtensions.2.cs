@@ -1,6 +1,6 @@
 using System;
 using Pro.Common.SourceGenerator.Attributes;
-using ProtoDocumentType = Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind;
+using ProtoDocumentType = Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind;
 
 namespace Pro.CoreApplication.Document {
     /// <summary>

@@ -1,7 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.AlraDor.Service.Document;
-using InteropDocumentType = Pro.SerializationInterop.AlraDor.Service.Document.Document.Types.Kind;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
+using InteropDocumentType = Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind;
 
 namespace Pro.CoreApplication.Document;
 

@@ -1,6 +1,6 @@
 #pragma warning restore CS8632
 
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document;
 

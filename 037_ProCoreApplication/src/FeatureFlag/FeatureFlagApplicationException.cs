@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.FeatureFlags;
+using Pro.SerializationInterop.RVProtoData.FeatureFlags;
 using System;
 
 namespace Pro.CoreApplication.FeatureFlag;

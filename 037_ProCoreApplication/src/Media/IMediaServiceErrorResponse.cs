@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.MediaService;
+using Pro.SerializationInterop.RVProtoData.MediaService;
 namespace Pro.CoreApplication.Media
 {
     public interface IMediaServiceErrorResponse : IMediaServiceResponse

@@ -5,8 +5,8 @@ using Pro.Common.Logging;
 using Pro.Common.Utility;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v1;
-using Pro.SerializationInterop.AlraDor.MediaService.v1;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
+using Pro.SerializationInterop.RVProtoData.MediaService.v1;
 using System;
 using System.Collections.Generic;
 using System.Reactive;
@@ -17,8 +17,8 @@ using System.Reactive.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using ConnectionStatus = Pro.CoreApplication.Media.CoreInteraction.ConnectionStatus;
-using ResponseEnvelope = Pro.SerializationInterop.AlraDor.MediaService.v1.ResponseEnvelope;
-using ResponseType = Pro.SerializationInterop.AlraDor.MediaService.v1.ResponseEnvelope.Types.Response;
+using ResponseEnvelope = Pro.SerializationInterop.RVProtoData.MediaService.v1.ResponseEnvelope;
+using ResponseType = Pro.SerializationInterop.RVProtoData.MediaService.v1.ResponseEnvelope.Types.Response;
 
 namespace Pro.CoreApplication.Media
 {

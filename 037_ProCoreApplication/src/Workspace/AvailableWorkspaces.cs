@@ -1,6 +1,6 @@
 using System.Collections.Immutable;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using static Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Workspaces.Types;
+using static Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Workspaces.Types;
 
 namespace Pro.CoreApplication.Workspace;
 

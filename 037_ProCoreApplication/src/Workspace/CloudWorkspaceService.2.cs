@@ -10,9 +10,9 @@ using Pro.Common.FileSystem;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.Service.Workspace;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Local;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Local;
 
 namespace Pro.CoreApplication.Workspace;
 

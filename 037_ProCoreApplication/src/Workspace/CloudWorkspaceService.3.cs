@@ -6,10 +6,10 @@ using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Workspace.CoreInteraction;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
-using static Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types;
-using LocalWorkspace = Pro.SerializationInterop.AlraDor.Service.Workspace.Local.Workspace;
-using Remote = Pro.SerializationInterop.AlraDor.Service.Workspace.Remote;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using static Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types;
+using LocalWorkspace = Pro.SerializationInterop.RVProtoData.Service.Workspace.Local.Workspace;
+using Remote = Pro.SerializationInterop.RVProtoData.Service.Workspace.Remote;
 
 namespace Pro.CoreApplication.Workspace;
 

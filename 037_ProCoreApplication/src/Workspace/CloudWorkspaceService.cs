@@ -3,7 +3,7 @@ using System.Reactive.Linq;
 using System.IO;
 using System.Reactive.Subjects;
 using Google.Protobuf.Collections;
-using Pro.SerializationInterop.AlraDor.Service.Workspace;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace;
 using Pro.Common.FileSystem;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
@@ -11,8 +11,8 @@ using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Media.V2;
 using Pro.CoreApplication.Workspace.CoreInteraction;
-using Core = Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
-using Local = Pro.SerializationInterop.AlraDor.Service.Workspace.Local;
+using Core = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using Local = Pro.SerializationInterop.RVProtoData.Service.Workspace.Local;
 using PathExtensions = Pro.Common.FileSystem.PathExtensions;
 
 namespace Pro.CoreApplication.Workspace {
@@ -518,7 +518,7 @@ namespace Pro.CoreApplication.Workspace {
                         Path = path,
                         SchemaVersion = minimumVersion
                     },
-                    Documents = new Pro.SerializationInterop.AlraDor.Service.Document.DocumentSet() // Not used for opening
+                    Documents = new Pro.SerializationInterop.RVProtoData.Service.Document.DocumentSet() // Not used for opening
                 }
             };
             // The cloud id is set only for a linked workspace; otherwise the field stays unset.

@@ -1,4 +1,4 @@
-using ProtoSyncing = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Syncing;
+using ProtoSyncing = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Syncing;
 
 namespace Pro.CoreApplication.Workspace;
 

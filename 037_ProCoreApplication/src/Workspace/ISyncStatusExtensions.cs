@@ -2,7 +2,7 @@ using System;
 using System.Collections.Immutable;
 using System.Linq;
 using Pro.Loro;
-using Syncing = Pro.SerializationInterop.AlraDor.Service.Workspace.Notification.Types.Syncing;
+using Syncing = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Syncing;
 
 namespace Pro.CoreApplication.Workspace;
 

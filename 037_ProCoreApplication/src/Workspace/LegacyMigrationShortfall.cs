@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ProtoLegacyMigrationShortfall = Pro.SerializationInterop.AlraDor.Service.Workspace.LegacyMigrationShortfall;
+using ProtoLegacyMigrationShortfall = Pro.SerializationInterop.RVProtoData.Service.Workspace.LegacyMigrationShortfall;
 
 namespace Pro.CoreApplication.Workspace;
 

@@ -3,9 +3,9 @@ using System.Linq;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Document.Extensions;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.Service.Document;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Remote;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Remote;
 
 namespace Pro.CoreApplication.Workspace;
 

@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Sync;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Sync;
 
 namespace Pro.CoreApplication.Workspace;
 

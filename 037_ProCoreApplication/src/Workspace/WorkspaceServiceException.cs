@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
 using System;
 using Pro.CoreApplication.Workspace;
 

@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.Create;
+using Pro.SerializationInterop.RVProtoData.Analytics.Create;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -13,9 +13,9 @@ public record MessagesEditEvent(MessageEditAction Action) : IAnalyticEvent
 	{
 		// The delegate sets only the messages-edit field, converting the action to its protobuf
 		// enum.
-		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.AlraDor.Analytics.Event e)
+		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.RVProtoData.Analytics.Event e)
 		{
-			e.UiLowerrightMessagesEdit = new Pro.SerializationInterop.AlraDor.Analytics.UI.LowerRightMessagesEdit
+			e.UiLowerrightMessagesEdit = new Pro.SerializationInterop.RVProtoData.Analytics.UI.LowerRightMessagesEdit
 			{
 				Action = Action.ToProtoAction()
 			};

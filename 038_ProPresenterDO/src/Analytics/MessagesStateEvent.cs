@@ -13,9 +13,9 @@ public record MessagesStateEvent(MessageState State) : IAnalyticEvent
 	{
 		// The delegate sets only the messages-state field, converting the state to its protobuf
 		// enum value.
-		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.AlraDor.Analytics.Event e)
+		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.RVProtoData.Analytics.Event e)
 		{
-			e.UiLowerrightMessagesState = new Pro.SerializationInterop.AlraDor.Analytics.UI.LowerRightMessagesState
+			e.UiLowerrightMessagesState = new Pro.SerializationInterop.RVProtoData.Analytics.UI.LowerRightMessagesState
 			{
 				State = State.ToProtoState()
 			};

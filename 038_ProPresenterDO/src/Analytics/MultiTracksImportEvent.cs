@@ -14,11 +14,11 @@ public record MultiTracksImportEvent(ProPresenter.DO.MultiTracks.MultiTracksSubs
 
 	public Google.Protobuf.IMessage Serialize()
 	{
-		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.AlraDor.Analytics.Event e)
+		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.RVProtoData.Analytics.Event e)
 		{
 			// SlideProStatus fills PropresenterAddon and UsingChords fills ChartsAutomation; the
 			// proto field names differ from the record's.
-			e.ImportMultitracks = new Pro.SerializationInterop.AlraDor.Analytics.MultiTracks.Import
+			e.ImportMultitracks = new Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Import
 			{
 				ChartPro = ChartProStatus.ToMultiTracksAccountStatus(),
 				PropresenterAddon = SlideProStatus.ToMultiTracksAccountStatus(),

@@ -1,7 +1,7 @@
 using Pro.DO.Analytics;
 using Google.Protobuf;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.UI;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
 
 namespace ProPresenter.DO.Analytics;
 

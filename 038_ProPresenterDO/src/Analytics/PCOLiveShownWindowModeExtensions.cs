@@ -1,5 +1,5 @@
-using Pro.SerializationInterop.AlraDor.Analytics.UI;
-using VelreRelLive = Pro.SerializationInterop.AlraDor.Analytics.UI.VelreRelLive;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using VelreRelLive = Pro.SerializationInterop.RVProtoData.Analytics.UI.VelreRelLive;
 
 namespace ProPresenter.DO.Analytics;
 public static class PCOLiveShownWindowModeExtensions

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Analytics.UI;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
 
 namespace ProPresenter.DO.Analytics;
 public static class PlaceholderLinkSourceExtensions

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Analytics.PlaybackMarker;
+using Pro.SerializationInterop.RVProtoData.Analytics.PlaybackMarker;
 
 namespace ProPresenter.DO.Analytics;
 public static class PlaybackMarkerCreateLocationExtension

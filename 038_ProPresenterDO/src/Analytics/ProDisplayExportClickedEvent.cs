@@ -1,8 +1,8 @@
 using System.Collections.Immutable;
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.UI;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
 
 namespace ProPresenter.DO.Analytics;
 /// <summary>

@@ -1,6 +1,6 @@
 using System;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.UI;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
 using ProtoEventExtensions = Pro.DO.Analytics.ProtoEventExtensions;
 
 namespace ProPresenter.DO.Analytics;

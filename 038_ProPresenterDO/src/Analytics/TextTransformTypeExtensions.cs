@@ -1,5 +1,5 @@
 using Pro.Text;
-using Pro.SerializationInterop.AlraDor.Analytics.Text;
+using Pro.SerializationInterop.RVProtoData.Analytics.Text;
 
 namespace ProPresenter.DO.Analytics
 {

@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.UI;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI;
 
 namespace ProPresenter.DO.Analytics
 {

@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.Timeline;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.Timeline;
 
 namespace ProPresenter.DO.Analytics
 {

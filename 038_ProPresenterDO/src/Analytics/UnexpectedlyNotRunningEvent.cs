@@ -1,7 +1,7 @@
 using Pro.DO.Analytics;
 using Google.Protobuf;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.MediaManagement;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.MediaManagement;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -4,7 +4,7 @@ using Pro.CoreApplication.Workspace;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace;
 using ProPresenter.DO.Registration.State;
 using CloudWorkspaceTransferAttempt = ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace.CloudWorkspaceTransferAttempt;
-using Step = Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.Step;
+using Step = Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.Step;
 
 namespace ProPresenter.DO.CloudOnboarding;
 

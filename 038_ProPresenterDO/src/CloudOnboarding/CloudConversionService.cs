@@ -3,7 +3,7 @@ using ProPresenter.DO.Registration.State;
 using Pro.Common.Concurrency;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Workspace;
-using Step = Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.Step;
+using Step = Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.Step;
 
 namespace ProPresenter.DO.CloudOnboarding;
 

@@ -1,7 +1,7 @@
 using System;
 using Pro.Common.SourceGenerator.Attributes;
 using ProPresenter.DO.ProContent.Consumer.Model.Download;
-using ProDataAssetType = Pro.SerializationInterop.AlraDor.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType;
+using ProDataAssetType = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.ProContentDownloadDetails.Types.AssetType;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProConsumerAssetType = ProPresenter.DO.ProContent.Consumer.Model.Download.AssetType;
 

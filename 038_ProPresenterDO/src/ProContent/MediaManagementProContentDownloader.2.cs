@@ -1,5 +1,5 @@
 using System.IO.Abstractions;
-using MediaManagementV2 = Pro.SerializationInterop.AlraDor.MediaManagement.v2;
+using MediaManagementV2 = Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
 
 namespace ProPresenter.DO.ProContent;
 

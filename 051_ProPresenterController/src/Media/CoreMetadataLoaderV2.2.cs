@@ -17,11 +17,11 @@ using Pro.Common.Dispatcher;
 using Pro.Common.Logging;
 using Pro.Common.Mathematics;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v2;
-using Pro.SerializationInterop.AlraDor.MediaService.v2;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
+using Pro.SerializationInterop.RVProtoData.MediaService.v2;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Media;
-using ReferenceIdentifier = Pro.SerializationInterop.AlraDor.MediaManagement.v2.ReferenceIdentifier;
+using ReferenceIdentifier = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.ReferenceIdentifier;
 using System.Linq;
 
 namespace ProPresenter.Controller.Media;

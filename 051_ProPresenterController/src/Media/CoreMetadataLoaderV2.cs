@@ -5,8 +5,8 @@ using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using Pro.CoreApplication.Media;
 using Pro.CoreApplication.Media.V2;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v2;
-using Pro.SerializationInterop.AlraDor.MediaService.v2;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
+using Pro.SerializationInterop.RVProtoData.MediaService.v2;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Media;
 using System;
@@ -83,7 +83,7 @@ namespace ProPresenter.Controller.Media {
         /// with none of these is a failure whose verdict is Missing only when Deleted is set.
         /// </summary>
         private static IMetadataLoader.IIdentifiedResult MapMediaReferenceChange(IMediaServiceResponse r) {
-            if (r is MediaServiceOkResponse<Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference> okResponse) {
+            if (r is MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference> okResponse) {
                 var referenceUpdate = okResponse.Data;
                 IMetadataLoader.IResult referenceResult;
                 if (referenceUpdate.Success != null) {
@@ -114,7 +114,7 @@ namespace ProPresenter.Controller.Media {
                        && errorResponse.MediaReferenceId is { } errorReferenceId) {
                 // Only a MediaReference error carries a detailed failure. Any other error type
                 // maps to a plain failure.
-                var referenceError = (r as MediaServiceV2ErrorResponse<Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference.Types.Error>)?.Error;
+                var referenceError = (r as MediaServiceV2ErrorResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference.Types.Error>)?.Error;
                 return new IMetadataLoader.UuidIdentifiedResult(errorReferenceId,
                     referenceError != null ? FailedResultFor(referenceError) : new IMetadataLoader.FailedResult(false, false, null));
             }
@@ -128,8 +128,8 @@ namespace ProPresenter.Controller.Media {
         /// Every service error sets the second flag to true. Only the Reference code adds a
         /// verdict, derived from the snapshot failure reason.
         /// </summary>
-        private static IMetadataLoader.FailedResult FailedResultFor(Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference.Types.Error error) {
-            return error.Code == Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference.Types.Error.Types.ErrorCode.Reference
+        private static IMetadataLoader.FailedResult FailedResultFor(Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference.Types.Error error) {
+            return error.Code == Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference.Types.Error.Types.ErrorCode.Reference
                 ? new IMetadataLoader.FailedResult(IsNoAsset(error), true,
                     new IMetadataLoader.MediaVerdict(MediaAvailabilityStates.FromSnapshotFailure(error.SnapshotFailureReason), true))
                 : new IMetadataLoader.FailedResult(IsNoAsset(error), true, null);
@@ -139,8 +139,8 @@ namespace ProPresenter.Controller.Media {
         /// This is an ordinal, case-sensitive prefix match that applies only to the MediaManagement
         /// code.
         /// </summary>
-        private static bool IsNoAsset(Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference.Types.Error error) {
-            return error.Code == Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference.Types.Error.Types.ErrorCode.MediaManagement
+        private static bool IsNoAsset(Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference.Types.Error error) {
+            return error.Code == Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference.Types.Error.Types.ErrorCode.MediaManagement
                    && (error.Description.StartsWith("no asset", StringComparison.Ordinal)
                        || error.Description.StartsWith("no snapshot", StringComparison.Ordinal));
         }
@@ -279,7 +279,7 @@ namespace ProPresenter.Controller.Media {
         }
 
         private async Task<IMetadataLoader.IResult> LoadMetadataCoreAsync(MediaMetadataRequest request, bool applyTransform) {
-            var getRef = new Pro.SerializationInterop.AlraDor.MediaService.v2.RequestEnvelope.Types.GetMediaReference
+            var getRef = new Pro.SerializationInterop.RVProtoData.MediaService.v2.RequestEnvelope.Types.GetMediaReference
             {
                 Id = new ReferenceIdentifier { ContainerId = string.Empty, Uuid = request.TargetID.ToString() }
             };

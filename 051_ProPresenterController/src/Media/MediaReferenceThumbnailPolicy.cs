@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.MediaManagement.v2;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
 
 namespace ProPresenter.Controller.Media;
 

@@ -1,7 +1,7 @@
 using Pro.Common.Mathematics;
 using Pro.Common.Nullability;
 using Pro.Common.Time;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v2;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
 using ProPresenter.DO.Media;
 
 namespace ProPresenter.Controller.Media;

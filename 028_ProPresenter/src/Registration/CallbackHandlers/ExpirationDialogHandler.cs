@@ -1,6 +1,6 @@
 using Pro.Common.Internet;
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Settings;
 using ProPresenter.Registration.CallbackHandlers.Dialogs;
 using ProPresenter.Registration.Model.Extensions;

@@ -1,7 +1,7 @@
 using Pro.Common.Utility;
 using Pro.Common.Versioning;
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace ProPresenter.Registration.CallbackHandlers;
 

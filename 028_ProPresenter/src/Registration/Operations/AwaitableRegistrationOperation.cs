@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration.Operations;
 
 namespace ProPresenter.Registration.Operations;

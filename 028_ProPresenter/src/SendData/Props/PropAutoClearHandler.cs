@@ -59,7 +59,7 @@ public partial class PropAutoClearHandler : IPropAutoClearHandler, IPropAutoClea
     /// </summary>
     public void Play(Guid propId)
     {
-        var sendData = new Pro.SerializationInterop.AlraDor.SendData
+        var sendData = new Pro.SerializationInterop.RVProtoData.SendData
         {
             PropPause = new PropPauseRequest
             {
@@ -76,7 +76,7 @@ public partial class PropAutoClearHandler : IPropAutoClearHandler, IPropAutoClea
 
     public void Pause(Guid propId)
     {
-        var sendData = new Pro.SerializationInterop.AlraDor.SendData
+        var sendData = new Pro.SerializationInterop.RVProtoData.SendData
         {
             PropPause = new PropPauseRequest
             {
@@ -92,7 +92,7 @@ public partial class PropAutoClearHandler : IPropAutoClearHandler, IPropAutoClea
 
     public void GetStatus(Guid propId)
     {
-        var sendData = new Pro.SerializationInterop.AlraDor.SendData
+        var sendData = new Pro.SerializationInterop.RVProtoData.SendData
         {
             PropPause = new PropPauseRequest
             {

@@ -7,7 +7,7 @@ using Pro.Localization.Services;
 using Pro.Common.Dispatcher;
 using Pro.Common.HTTP;
 using Pro.CoreApplication.Workspace;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 using Pro.Common.Logging;
 using Pro.UI.Controls.Windowing;
 using Pro.UI.DialogService;

@@ -3,7 +3,7 @@ using Pro.Common.Collections;
 using Pro.Common.IO;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Notifications;
 using ProPresenter.UI.ViewModels.Notification;
 

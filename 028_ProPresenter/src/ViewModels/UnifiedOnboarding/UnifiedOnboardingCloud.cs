@@ -17,7 +17,7 @@ using Pro.Common.Internet;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Workspace;
 using Pro.Localization.Services;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 using Pro.Web.Services;
 
 namespace ProPresenter.ViewModels.UnifiedOnboarding;

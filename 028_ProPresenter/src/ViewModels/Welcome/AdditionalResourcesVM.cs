@@ -3,7 +3,7 @@ using CommunityToolkit.Mvvm.Input;
 using Pro.Common.HTTP;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace;
 using ProPresenter.DO.Analytics.Events.Welcome;
 using ProPresenter.DO.Web;

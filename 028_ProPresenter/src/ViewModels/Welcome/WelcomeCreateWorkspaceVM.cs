@@ -190,8 +190,8 @@ namespace ProPresenter.ViewModels.Welcome
 
             var transfer = new CloudWorkspaceTransferAttempt(
                 _workspaceAnalytics,
-                Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.Direction.Upload,
-                Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.EntryPoint.WelcomeCreateWorkspace);
+                Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.Direction.Upload,
+                Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.EntryPoint.WelcomeCreateWorkspace);
 
             using (transfer)
             {
@@ -341,7 +341,7 @@ namespace ProPresenter.ViewModels.Welcome
                 // A license-limit refusal is recorded without showing any dialog here. A general
                 // activation failure shows the publish error first, then records the refusal.
                 case SyncActivationResult.PhysicalLicenseUseShrinkRequired:
-                    transfer.Refuse(Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents
+                    transfer.Refuse(Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents
                         .CloudWorkspaceTransfer.Types.ClientReason.RefusedPhysicalLicenseUseLimitReached);
                     return false;
                 case SyncActivationResult.Failed:
@@ -352,7 +352,7 @@ namespace ProPresenter.ViewModels.Welcome
                     _manageWorkspacesWindowProvider.ShowWorkspaceErrorDialog(
                         errorTitle,
                         _localization.Get("CLOUDWORKSPACE_PUBLISH_WORKSPACE_ERROR_description"));
-                    transfer.Refuse(Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents
+                    transfer.Refuse(Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents
                         .CloudWorkspaceTransfer.Types.ClientReason.RefusedSyncActivationFailed);
                     return false;
                 default:

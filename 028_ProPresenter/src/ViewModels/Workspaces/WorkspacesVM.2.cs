@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 using Pro.Common;
 using Pro.Common.Background;
 using Pro.Common.Collections;

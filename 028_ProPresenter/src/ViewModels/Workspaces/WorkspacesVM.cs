@@ -17,7 +17,7 @@ namespace ProPresenter.ViewModels.Workspaces
     using Pro.Common.SourceGenerator.Attributes;
     using Pro.CoreApplication.Document;
     using Pro.CoreApplication.Workspace;
-    using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+    using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
     using ProPresenter.DO;
     using ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace;
     using ProPresenter.DO.ChangeDirectory;

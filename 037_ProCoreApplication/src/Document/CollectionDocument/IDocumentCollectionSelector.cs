@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 using Google.Protobuf.Collections;
 namespace Pro.CoreApplication.Document.CollectionDocument
 {
@@ -8,6 +8,6 @@ namespace Pro.CoreApplication.Document.CollectionDocument
         /// Static abstract, so callers reach it only through a generic type parameter constrained
         /// to this interface.
         /// </summary>
-        static abstract RepeatedField<Pro.SerializationInterop.AlraDor.Service.Document.Document> GetDocumentCollection(DocumentSet documentSet);
+        static abstract RepeatedField<Pro.SerializationInterop.RVProtoData.Service.Document.Document> GetDocumentCollection(DocumentSet documentSet);
     }
 }

@@ -4,7 +4,7 @@ using Google.Protobuf;
 
 using Pro.CoreApplication.CoreInteraction;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 
 namespace Pro.CoreApplication.Document.CoreInteraction;
 /// <summary>

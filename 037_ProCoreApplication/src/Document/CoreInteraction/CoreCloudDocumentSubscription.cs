@@ -4,8 +4,8 @@ using CoreApplication.Document;
 
 using Pro.CoreApplication.Document;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Document;
-using static Pro.SerializationInterop.AlraDor.Service.Document.Notification;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
+using static Pro.SerializationInterop.RVProtoData.Service.Document.Notification;
 
 namespace Pro.CoreApplication.Document.CoreInteraction;
 /// <summary>

@@ -1,8 +1,8 @@
 #pragma warning restore CS8632
 
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Document;
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 
 namespace Pro.CoreApplication.Document.CoreInteraction;
 

@@ -1,5 +1,5 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 namespace Pro.CoreApplication.Document.CoreInteraction
 {
     public interface ICoreCloudDocumentService

@@ -1,6 +1,6 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Document;
-using static Pro.SerializationInterop.AlraDor.Service.Document.Notification.Types;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
+using static Pro.SerializationInterop.RVProtoData.Service.Document.Notification.Types;
 namespace Pro.CoreApplication.Document.CoreInteraction
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document.Effect;
 /// <summary>

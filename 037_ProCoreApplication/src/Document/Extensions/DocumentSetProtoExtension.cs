@@ -1,9 +1,9 @@
 using Pro.CoreApplication.Document.Intrinsic;
 using Pro.CoreApplication.Document.Presentation;
 using Pro.CoreApplication.Document.Theme;
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
-using Proto = Pro.SerializationInterop.AlraDor.Service.Document;
+using Proto = Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document.Extensions;
 

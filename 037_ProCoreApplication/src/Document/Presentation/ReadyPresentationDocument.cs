@@ -1,5 +1,5 @@
 using Google.Protobuf;
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document.Presentation;
 

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document.Theme {
     /// <summary>

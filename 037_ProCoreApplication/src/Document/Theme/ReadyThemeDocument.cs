@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using Google.Protobuf;
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document.Theme {
     /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.AlraDor.Service.Document;
+using Pro.SerializationInterop.RVProtoData.Service.Document;
 
 namespace Pro.CoreApplication.Document.Transition {
     /// <summary>

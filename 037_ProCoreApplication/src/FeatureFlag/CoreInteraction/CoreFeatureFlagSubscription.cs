@@ -1,6 +1,6 @@
 using CoreApplication.FeatureFlags;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.FeatureFlags;
+using Pro.SerializationInterop.RVProtoData.FeatureFlags;
 using System;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;

@@ -1,5 +1,5 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.FeatureFlags;
+using Pro.SerializationInterop.RVProtoData.FeatureFlags;
 
 namespace Pro.CoreApplication.FeatureFlag.CoreInteraction;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.FeatureFlags;
+using Pro.SerializationInterop.RVProtoData.FeatureFlags;
 namespace Pro.CoreApplication.FeatureFlag.CoreInteraction
 {
     public interface ICoreFeatureFlagSubscription

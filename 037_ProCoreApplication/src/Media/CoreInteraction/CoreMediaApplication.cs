@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using CoreMediaManagement;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Application;
+using Pro.SerializationInterop.RVProtoData.Application;
 using Google.Protobuf;
 
 namespace Pro.CoreApplication.Media.CoreInteraction;

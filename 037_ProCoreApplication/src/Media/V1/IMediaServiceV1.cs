@@ -1,10 +1,10 @@
-using ChangeShowDirectory = Pro.SerializationInterop.AlraDor.MediaManagement.v1.ChangeShowDirectory;
-using UpdateWorkspaces = Pro.SerializationInterop.AlraDor.MediaManagement.v1.UpdateWorkspaces;
-using AddMediaReference = Pro.SerializationInterop.AlraDor.MediaManagement.v1.AddMediaReference;
-using ApplyTransformation = Pro.SerializationInterop.AlraDor.MediaManagement.v1.ApplyTransformation;
-using DuplicateMediaReference = Pro.SerializationInterop.AlraDor.MediaManagement.v1.DuplicateMediaReference;
-using RemoveMediaReferences = Pro.SerializationInterop.AlraDor.MediaManagement.v1.RemoveMediaReferences;
-using GetMediaRequest = Pro.SerializationInterop.AlraDor.MediaService.v1.RequestEnvelope.Types.GetMediaReference;
+using ChangeShowDirectory = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ChangeShowDirectory;
+using UpdateWorkspaces = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspaces;
+using AddMediaReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.AddMediaReference;
+using ApplyTransformation = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ApplyTransformation;
+using DuplicateMediaReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.DuplicateMediaReference;
+using RemoveMediaReferences = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.RemoveMediaReferences;
+using GetMediaRequest = Pro.SerializationInterop.RVProtoData.MediaService.v1.RequestEnvelope.Types.GetMediaReference;
 
 namespace Pro.CoreApplication.Media.V1;
 

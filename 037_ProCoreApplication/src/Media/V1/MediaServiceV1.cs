@@ -6,8 +6,8 @@ using Pro.CoreApplication.Media.V1.CoreInteraction;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v1;
-using Pro.SerializationInterop.AlraDor.MediaService.v1;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
+using Pro.SerializationInterop.RVProtoData.MediaService.v1;
 using RxDisposable = System.Reactive.Disposables.CompositeDisposable;
 
 namespace Pro.CoreApplication.Media.V1;

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.MediaManagement.v1;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
 
 namespace Pro.CoreApplication.Media.V1;
 

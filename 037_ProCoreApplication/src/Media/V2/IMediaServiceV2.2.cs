@@ -1,11 +1,11 @@
-using ChangeShowDirectory = Pro.SerializationInterop.AlraDor.MediaManagement.v2.ChangeShowDirectory;
-using UpdateWorkspaces = Pro.SerializationInterop.AlraDor.MediaManagement.v2.UpdateWorkspaces;
-using AddProContentReference = Pro.SerializationInterop.AlraDor.MediaManagement.v2.AddProContentReference;
-using AddMediaReference = Pro.SerializationInterop.AlraDor.MediaManagement.v2.AddMediaReference;
-using ApplyTransformation = Pro.SerializationInterop.AlraDor.MediaManagement.v2.ApplyTransformation;
-using DuplicateMediaReference = Pro.SerializationInterop.AlraDor.MediaManagement.v2.DuplicateMediaReference;
-using RemoveMediaReferences = Pro.SerializationInterop.AlraDor.MediaManagement.v2.RemoveMediaReferences;
-using GetMediaRequest = Pro.SerializationInterop.AlraDor.MediaService.v2.RequestEnvelope.Types.GetMediaReference;
+using ChangeShowDirectory = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.ChangeShowDirectory;
+using UpdateWorkspaces = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.UpdateWorkspaces;
+using AddProContentReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.AddProContentReference;
+using AddMediaReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.AddMediaReference;
+using ApplyTransformation = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.ApplyTransformation;
+using DuplicateMediaReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.DuplicateMediaReference;
+using RemoveMediaReferences = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.RemoveMediaReferences;
+using GetMediaRequest = Pro.SerializationInterop.RVProtoData.MediaService.v2.RequestEnvelope.Types.GetMediaReference;
 
 namespace Pro.CoreApplication.Media.V2;
 

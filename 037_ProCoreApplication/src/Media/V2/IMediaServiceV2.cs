@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v2;
-using Pro.SerializationInterop.AlraDor.MediaService.v2;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
+using Pro.SerializationInterop.RVProtoData.MediaService.v2;
 
 namespace Pro.CoreApplication.Media.V2
 {
@@ -25,7 +25,7 @@ namespace Pro.CoreApplication.Media.V2
         /// <summary>
         /// This overload names the target workspace explicitly.
         /// </summary>
-        Task<IMediaServiceResponse> AddProContentReference(AddProContentReference request, Pro.SerializationInterop.AlraDor.MediaManagement.v2.Workspace workspace);
+        Task<IMediaServiceResponse> AddProContentReference(AddProContentReference request, Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace workspace);
         Task<IMediaServiceResponse> AddMediaReference(AddMediaReference request);
         Task<IMediaServiceResponse> ApplyTransformation(ApplyTransformation request);
         Task<IMediaServiceResponse> DuplicateMediaReference(DuplicateMediaReference request);
@@ -36,7 +36,7 @@ namespace Pro.CoreApplication.Media.V2
         /// This overload names the target workspace explicitly, like the one for
         /// AddProContentReference.
         /// </summary>
-        Task<IMediaServiceResponse> RemoveMediaReference(RemoveMediaReferences request, Pro.SerializationInterop.AlraDor.MediaManagement.v2.Workspace workspace);
+        Task<IMediaServiceResponse> RemoveMediaReference(RemoveMediaReferences request, Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace workspace);
         /// <summary>
         /// Takes a set, so a duplicate path cannot be passed twice.
         /// </summary>

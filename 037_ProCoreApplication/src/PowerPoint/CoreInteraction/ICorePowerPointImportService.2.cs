@@ -1,4 +1,4 @@
-using PPTImportParams = Pro.SerializationInterop.AlraDor.PPTImport.PPTImportParams;
+using PPTImportParams = Pro.SerializationInterop.RVProtoData.PPTImport.PPTImportParams;
 using global::CoreApplication.PowerPointImport;
 
 namespace Pro.CoreApplication.PowerPoint.CoreInteraction;

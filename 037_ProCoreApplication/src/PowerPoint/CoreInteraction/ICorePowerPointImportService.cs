@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.PPTImport;
+using Pro.SerializationInterop.RVProtoData.PPTImport;
 using CoreApplication.PowerPointImport;
 
 namespace Pro.CoreApplication.PowerPoint.CoreInteraction

@@ -1,5 +1,5 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.ProDisplay.Call;
+using Pro.SerializationInterop.RVProtoData.Service.ProDisplay.Call;
 
 namespace Pro.CoreApplication.ProDisplay.CoreInteraction;
 

@@ -1,4 +1,4 @@
-using static Pro.SerializationInterop.AlraDor.Service.ProDisplay.Notification.Types;
+using static Pro.SerializationInterop.RVProtoData.Service.ProDisplay.Notification.Types;
 
 namespace Pro.CoreApplication.ProDisplay.CoreInteraction;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 namespace Pro.CoreApplication.Registration.CoreInteraction
 {
     public interface ICoreRegistrationService

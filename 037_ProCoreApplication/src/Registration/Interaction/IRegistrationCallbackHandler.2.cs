@@ -1,6 +1,6 @@
 #pragma warning restore CS8632
 
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace Pro.CoreApplication.Registration.Interaction;
 

@@ -4,14 +4,14 @@ using CoreApplication.Workspace;
 using Google.Protobuf;
 using Pro.Common.Logging;
 using Pro.CoreApplication.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
-using ConvertToLocalResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.ConvertToLocal.Types.Result;
-using OpenLocalResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.OpenLocal.Types.Result;
-using OpenRemoteResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.OpenRemote.Types.Result;
-using PauseSyncResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.PauseSync.Types.Result;
-using PublishResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.Publish.Types.Result;
-using RenameResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.Rename.Types.Result;
-using ResumeSyncResult = Pro.SerializationInterop.AlraDor.Service.Workspace.Call.ResumeSync.Types.Result;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using ConvertToLocalResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.ConvertToLocal.Types.Result;
+using OpenLocalResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.OpenLocal.Types.Result;
+using OpenRemoteResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.OpenRemote.Types.Result;
+using PauseSyncResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.PauseSync.Types.Result;
+using PublishResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.Publish.Types.Result;
+using RenameResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.Rename.Types.Result;
+using ResumeSyncResult = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.ResumeSync.Types.Result;
 
 namespace Pro.CoreApplication.Workspace.CoreInteraction;
 

@@ -1,6 +1,6 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Service.Workspace;
-using Pro.SerializationInterop.AlraDor.Service.Workspace.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
 
 namespace Pro.CoreApplication.Workspace.CoreInteraction;
 

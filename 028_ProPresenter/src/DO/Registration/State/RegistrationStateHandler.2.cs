@@ -2,13 +2,13 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.IdentityModel.JsonWebTokens;
 using Pro.CoreApplication.Registration.Interaction;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration.State.Bible;
 using ProPresenter.DO.Registration.State.ProPresenter;
 using ProPresenter.Registration.CallbackHandlers.State.Extensions;
 using ProPresenter.Registration.CallbackHandlers.State.Extensions.Bible;
 using System.Security.Claims;
-using Callback = Pro.SerializationInterop.AlraDor.Registration.Callback;
+using Callback = Pro.SerializationInterop.RVProtoData.Registration.Callback;
 
 namespace ProPresenter.DO.Registration.State;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration.Model;
 
 namespace ProPresenter.Registration.Model.Extensions;

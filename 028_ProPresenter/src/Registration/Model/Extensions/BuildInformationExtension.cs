@@ -4,7 +4,7 @@ namespace ProPresenter.Registration.Model.Extensions;
 
 public static class BuildInformationExtension
 {
-    public static BuildInformation ToBuildInformation(this Pro.SerializationInterop.AlraDor.Registration.BuildInformation buildInformation,
+    public static BuildInformation ToBuildInformation(this Pro.SerializationInterop.RVProtoData.Registration.BuildInformation buildInformation,
         Version? currentVersion)
     {
         return new BuildInformation(buildInformation.BuildNumber,
@@ -18,7 +18,7 @@ public static class BuildInformationExtension
     /// <summary>
     /// Overload for callers that have already decided whether the build is a downgrade.
     /// </summary>
-    public static BuildInformation ToBuildInformation(this Pro.SerializationInterop.AlraDor.Registration.BuildInformation buildInformation, bool isDowngrade)
+    public static BuildInformation ToBuildInformation(this Pro.SerializationInterop.RVProtoData.Registration.BuildInformation buildInformation, bool isDowngrade)
     {
         return new BuildInformation(buildInformation.BuildNumber,
                                       buildInformation.Version,

@@ -1,7 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Nullability;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace ProPresenter.Registration.Model.Extensions;
 

@@ -4,34 +4,34 @@ namespace ProPresenter.Registration.Model.Extensions;
 
 internal static class SeatTypeExtensions
 {
-    public static Pro.SerializationInterop.AlraDor.Registration.NewSeatType ToProtoNewSeatType(
+    public static Pro.SerializationInterop.RVProtoData.Registration.NewSeatType ToProtoNewSeatType(
         this SeatType seatType)
     {
         switch (seatType)
         {
             case SeatType.EditOperate:
-                return Pro.SerializationInterop.AlraDor.Registration.NewSeatType.IsEditOperate;
+                return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.IsEditOperate;
             case SeatType.DisplayOnly:
-                return Pro.SerializationInterop.AlraDor.Registration.NewSeatType.IsDisplayOnly;
+                return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.IsDisplayOnly;
             case SeatType.Presentation:
-                return Pro.SerializationInterop.AlraDor.Registration.NewSeatType.IsPresentation;
+                return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.IsPresentation;
             default:
                 // Seat types without a mapping become None instead of throwing.
-                return Pro.SerializationInterop.AlraDor.Registration.NewSeatType.None;
+                return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.None;
         }
     }
 
-    public static Pro.SerializationInterop.AlraDor.Registration.SeatType ToProtoSeatType(
+    public static Pro.SerializationInterop.RVProtoData.Registration.SeatType ToProtoSeatType(
         this SeatType seatType)
     {
         switch (seatType)
         {
             case SeatType.Presentation:
-                return Pro.SerializationInterop.AlraDor.Registration.SeatType.Presentation;
+                return Pro.SerializationInterop.RVProtoData.Registration.SeatType.Presentation;
             default:
                 // Only Presentation keeps its own proto value; EditOperate, DisplayOnly and any
                 // other type map to Regular.
-                return Pro.SerializationInterop.AlraDor.Registration.SeatType.Regular;
+                return Pro.SerializationInterop.RVProtoData.Registration.SeatType.Regular;
         }
     }
 }

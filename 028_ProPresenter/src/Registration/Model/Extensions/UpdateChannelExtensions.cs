@@ -1,5 +1,5 @@
 using ProPresenter.DO.Registration.Model;
-using RVUpdateChannel = Pro.SerializationInterop.AlraDor.Registration.UpdateChannel;
+using RVUpdateChannel = Pro.SerializationInterop.RVProtoData.Registration.UpdateChannel;
 
 namespace ProPresenter.Registration.Model.Extensions;
 

@@ -5,7 +5,7 @@ namespace ProPresenter.Registration.Model.Extensions;
 
 public static class VerificationCompleteExtension
 {
-    public static bool IsUsingSubscriptionLicense(this Pro.SerializationInterop.AlraDor.Registration.VerificationComplete verificationComplete)
+    public static bool IsUsingSubscriptionLicense(this Pro.SerializationInterop.RVProtoData.Registration.VerificationComplete verificationComplete)
     {
         // A missing license counts as legacy, so it is never treated as a subscription.
         return verificationComplete.SubscriptionInfo != null && !(verificationComplete.License?.Legacy ?? true);
@@ -14,7 +14,7 @@ public static class VerificationCompleteExtension
     /// <summary>
     /// Determines if the given date will be compatible with the current license
     /// </summary>
-    public static bool IsCurrentBuildCoveredByLicense(this Pro.SerializationInterop.AlraDor.Registration.VerificationComplete verificationComplete, DateTime currentBuildDate)
+    public static bool IsCurrentBuildCoveredByLicense(this Pro.SerializationInterop.RVProtoData.Registration.VerificationComplete verificationComplete, DateTime currentBuildDate)
     {
         // With no license or no activation key, the build counts as covered.
         if (!verificationComplete.License?.RegistrationInfo.IsLicensed() ?? true) return true;

@@ -1,7 +1,7 @@
 using System.Reactive.Subjects;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration;
 using ProPresenter.DO.Registration.Operations;
 

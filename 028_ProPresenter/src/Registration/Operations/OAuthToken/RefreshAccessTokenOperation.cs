@@ -1,5 +1,5 @@
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor.Registration;
+using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace ProPresenter.Registration.Operations.OAuthToken;
 

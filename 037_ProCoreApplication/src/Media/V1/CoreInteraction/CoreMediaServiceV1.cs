@@ -3,7 +3,7 @@ using CoreApplication;
 using Google.Protobuf;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.AlraDor.MediaService.v1;
+using Pro.SerializationInterop.RVProtoData.MediaService.v1;
 
 namespace Pro.CoreApplication.Media.V1.CoreInteraction;
 

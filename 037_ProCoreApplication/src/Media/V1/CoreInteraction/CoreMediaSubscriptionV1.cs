@@ -1,8 +1,8 @@
 using CoreApplication.Media;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v1;
-using Pro.SerializationInterop.AlraDor.MediaService.v1;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
+using Pro.SerializationInterop.RVProtoData.MediaService.v1;
 using System;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;

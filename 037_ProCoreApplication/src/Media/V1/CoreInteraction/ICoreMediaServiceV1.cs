@@ -1,8 +1,8 @@
 using Pro.Common.Logging;
 using Pro.CoreApplication.Media.CoreInteraction;
-using RequestEnvelope = Pro.SerializationInterop.AlraDor.MediaService.v1.RequestEnvelope;
-using ResponseEnvelope = Pro.SerializationInterop.AlraDor.MediaService.v1.ResponseEnvelope;
-using MediaReference = Pro.SerializationInterop.AlraDor.MediaManagement.v1.MediaReference;
+using RequestEnvelope = Pro.SerializationInterop.RVProtoData.MediaService.v1.RequestEnvelope;
+using ResponseEnvelope = Pro.SerializationInterop.RVProtoData.MediaService.v1.ResponseEnvelope;
+using MediaReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.MediaReference;
 
 namespace Pro.CoreApplication.Media.V1.CoreInteraction;
 

@@ -1,7 +1,7 @@
 using Pro.Common.Logging;
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.MediaManagement.v1;
-using Pro.SerializationInterop.AlraDor.MediaService.v1;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
+using Pro.SerializationInterop.RVProtoData.MediaService.v1;
 using System;
 using System.Reactive.Linq;
 using System.Threading.Tasks;

@@ -1,8 +1,8 @@
 using Pro.Common.Logging;
 using Pro.CoreApplication.Media.CoreInteraction;
-using RequestEnvelope = Pro.SerializationInterop.AlraDor.MediaService.v2.RequestEnvelope;
-using ResponseEnvelope = Pro.SerializationInterop.AlraDor.MediaService.v2.ResponseEnvelope;
-using MediaReference = Pro.SerializationInterop.AlraDor.MediaManagement.v2.MediaReference;
+using RequestEnvelope = Pro.SerializationInterop.RVProtoData.MediaService.v2.RequestEnvelope;
+using ResponseEnvelope = Pro.SerializationInterop.RVProtoData.MediaService.v2.ResponseEnvelope;
+using MediaReference = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference;
 
 namespace Pro.CoreApplication.Media.V2.CoreInteraction;
 

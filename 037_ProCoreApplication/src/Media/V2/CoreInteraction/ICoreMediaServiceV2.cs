@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.SerializationInterop.AlraDor.MediaService.v2;
+using Pro.SerializationInterop.RVProtoData.MediaService.v2;
 
 namespace Pro.CoreApplication.Media.V2.CoreInteraction
 {

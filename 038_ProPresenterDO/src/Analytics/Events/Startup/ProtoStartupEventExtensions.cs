@@ -1,8 +1,8 @@
 #region Using Directives
 
-using Pro.SerializationInterop.AlraDor.Analytics.Startup;
-using Pro.SerializationInterop.AlraDor.Analytics.MultiTracks;
-using ProStartupRVEventData = Pro.SerializationInterop.AlraDor.Analytics.Startup;
+using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks;
+using ProStartupRVEventData = Pro.SerializationInterop.RVProtoData.Analytics.Startup;
 
 #endregion
 

@@ -1,8 +1,8 @@
 using Google.Protobuf;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.Startup;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
 using ProPresenter.DO.Analytics.Events.Shared;
-using Preferences = Pro.SerializationInterop.AlraDor.Analytics.Startup.Types.Preferences;
+using Preferences = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Preferences;
 
 namespace ProPresenter.DO.Analytics.Events.Startup
 {

@@ -1,5 +1,5 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.AlraDor.Analytics.ProContent;
+using Pro.SerializationInterop.RVProtoData.Analytics.ProContent;
 using AlraDor = Pro.SerializationInterop.AlraDor;
 
 namespace ProPresenter.DO.Analytics.Events.Stickers;
@@ -8,7 +8,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers;
 /// Extension methods for converting sticker analytics enum values to their proto equivalents.
 /// </summary>
 [MapEnum(typeof(EditMode),
-         typeof(Pro.SerializationInterop.AlraDor.Analytics.ProContent.StickerApplied.Types.ApplicationContext),
+         typeof(Pro.SerializationInterop.RVProtoData.Analytics.ProContent.StickerApplied.Types.ApplicationContext),
          SourceToDestinationMethodName = "ToApplicationContext",
          DestinationDefaultValue = "Unspecified",
          UnmatchedSourceNames = ["Presentation", "Template", "RALVAVIATemplate"],

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Analytics.Sync;
+using Pro.SerializationInterop.RVProtoData.Analytics.Sync;
 
 namespace ProPresenter.DO.Analytics.Events.Sync;
 

@@ -1,10 +1,10 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.EditorToolbar;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.EditorObjectAdded.Types;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.EditorObjectAdded.Types.FromInsertionSource;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.EditorObjectAdded.Types.InsertedType;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.EditorObjectAdded.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.EditorObjectAdded.Types.FromInsertionSource;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.EditorObjectAdded.Types.InsertedType;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents;
 

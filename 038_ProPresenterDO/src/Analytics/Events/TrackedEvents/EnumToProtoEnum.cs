@@ -1,8 +1,8 @@
 using System;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.Codec;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.FrameRate;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.Codec;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.FrameRate;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents;
 

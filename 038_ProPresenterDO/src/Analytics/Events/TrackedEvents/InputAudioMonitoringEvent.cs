@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.InputAudioMonitoring.Types.InputType;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.InputAudioMonitoring.Types.InputType;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents;
 

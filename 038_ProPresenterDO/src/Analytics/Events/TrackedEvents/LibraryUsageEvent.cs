@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.Startup;
+using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents;
 

@@ -12,7 +12,7 @@ using ProPresenter.DO.CommonPathsWrapper;
 using ProPresenter.DO.Workspaces;
 using ProPresenter.Controller;
 using ProPresenter.ViewModels.Workspaces;
-using static Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
 
 namespace ProPresenter.ViewModels.Settings.Pages.General
 {

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Analytics.UI.Types;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport
 {

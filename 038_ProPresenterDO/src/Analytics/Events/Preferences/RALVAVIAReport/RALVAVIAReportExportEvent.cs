@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Analytics.UI.Types;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport
 
@@ -18,11 +18,11 @@ namespace ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport
 				// set the Report to be of type export
 
 				e.UI().Ralvavia = 
-					new Pro.SerializationInterop.AlraDor.Analytics.UI.Types.RALVAVIA
+					new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RALVAVIA
 				{
-					Report = new Pro.SerializationInterop.AlraDor.Analytics.UI.Types.RALVAVIA.Types.Report
+					Report = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RALVAVIA.Types.Report
 					{
-						Export = new Pro.SerializationInterop.AlraDor.Analytics.UI.Types.RALVAVIA.Types.Report.Types.Export()
+						Export = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RALVAVIA.Types.Report.Types.Export()
 					}
 				};
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Analytics.UI.Types;
+using Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport
 
@@ -15,11 +15,11 @@ namespace ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport
 				// set the Report to be of type reset			
 
 				e.UI().Ralvavia =
-					new Pro.SerializationInterop.AlraDor.Analytics.UI.Types.RALVAVIA
+					new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RALVAVIA
 				{
-					Report = new Pro.SerializationInterop.AlraDor.Analytics.UI.Types.RALVAVIA.Types.Report
+					Report = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RALVAVIA.Types.Report
 					{
-						Reset = new Pro.SerializationInterop.AlraDor.Analytics.UI.Types.RALVAVIA.Types.Report.Types.Reset()
+						Reset = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RALVAVIA.Types.Report.Types.Reset()
 					}
 				};
 

@@ -1,7 +1,7 @@
 using Pro.DO.Analytics;
 using Google.Protobuf;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.DataIdDuplicated;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents.DataDuplicated
@@ -24,7 +24,7 @@ namespace ProPresenter.DO.Analytics.Events.TrackedEvents.DataDuplicated
             // The type is converted through ToProtoDataType, which maps unknown values to
             // Presentation.
             return ProtoEventExtensions.Build(
-                e => e.DataIdDuplicated = new Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.DataIdDuplicated()
+                e => e.DataIdDuplicated = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.DataIdDuplicated()
                 {
                     NumberDuplicates = count,
                     Type = type.ToProtoDataType(),

@@ -1,4 +1,4 @@
-using ProtoDataType = Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.DataIdDuplicated.Types.DataType;
+using ProtoDataType = Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.DataIdDuplicated.Types.DataType;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents.DataIdDuplicated
 {

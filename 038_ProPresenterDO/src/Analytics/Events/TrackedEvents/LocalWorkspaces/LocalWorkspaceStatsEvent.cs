@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents.LocalWorkspaces;
 

@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics;
-using Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents;
+using Pro.SerializationInterop.RVProtoData.Analytics;
+using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents.MediaCleanupSize
 {
@@ -17,7 +17,7 @@ namespace ProPresenter.DO.Analytics.Events.TrackedEvents.MediaCleanupSize
         /// count.
         /// </summary>
         public IMessage Serialize() => ProtoEventExtensions.Build(
-            e => e.MediaCleanupSize = new Pro.SerializationInterop.AlraDor.Analytics.TrackedEvents.MediaCleanupSize()
+            e => e.MediaCleanupSize = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.MediaCleanupSize()
             {
                 BytesOfMediaFilesCleanedUp = BytesOfUnlinkedMediaFilesDeleted,
             });
