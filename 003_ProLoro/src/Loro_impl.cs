@@ -1,4 +1,3 @@
-using Pro.Loro.Internal.Runtime;
 using System;
 using System.Runtime.ConstrainedExecution;
 using System.Threading;

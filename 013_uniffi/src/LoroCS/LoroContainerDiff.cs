@@ -11,55 +11,55 @@ public class LoroContainerDiff {
     /// Copies the native diff into managed types right away. ToArray makes the copy eager, so later
     /// enumeration never calls back into native data.
     /// </summary>
-    internal LoroContainerDiff(uniffi.loro.ContainerDiff containerDiff) {
+    internal LoroContainerDiff(Pro.Loro.ContainerDiff containerDiff) {
         IsUnknown = containerDiff.isUnknown;
         // Index kinds that this switch does not recognise become Unknown rather than throwing.
-        Path = containerDiff.path.Select(i => i.index switch {
-            uniffi.loro.Index.Key key => new LoroPathItem.Key(key.key),
-            uniffi.loro.Index.Seq seq => new LoroPathItem.Seq(seq.index),
+        Path = containerDiff.path.Select<Pro.Loro.PathItem, LoroPathItem>(i => i.index switch {
+            Pro.Loro.Index.Key key => new LoroPathItem.Key(key.key),
+            Pro.Loro.Index.Seq seq => new LoroPathItem.Seq(seq.index),
             _ => new LoroPathItem.Unknown()
         }).ToArray();
         // Each variant maps one to one. A Retain or Delete carries a count, and text attributes
         // stay null when the native side sends none. Unrecognised diff or delta kinds become
         // Unknown entries instead of failing the event.
         Diff = containerDiff.diff switch {
-            uniffi.loro.Diff.List list => new LoroDiff.List(
+            Pro.Loro.Diff.List list => new LoroDiff.List(
                 list.diff
-                    .Select(d => d switch {
-                        uniffi.loro.ListDiffItem.Insert ins => new LoroDiff.List.Delta.Insert(
+                    .Select<Pro.Loro.ListDiffItem, LoroDiff.List.Delta>(d => d switch {
+                        Pro.Loro.ListDiffItem.Insert ins => new LoroDiff.List.Delta.Insert(
                             ins.insert.Select(v => new LoroValueOrContainer(v)),
                             ins.isMove
                         ),
-                        uniffi.loro.ListDiffItem.Delete del => new LoroDiff.List.Delta.Delete(
+                        Pro.Loro.ListDiffItem.Delete del => new LoroDiff.List.Delta.Delete(
                             del.delete
                         ),
-                        uniffi.loro.ListDiffItem.Retain ret => new LoroDiff.List.Delta.Retain(
+                        Pro.Loro.ListDiffItem.Retain ret => new LoroDiff.List.Delta.Retain(
                             ret.retain
                         ),
                         _ => new LoroDiff.List.Delta.Unknown()
                     })
                     .ToArray()
             ),
-            uniffi.loro.Diff.Text txt => new LoroDiff.Text(
+            Pro.Loro.Diff.Text txt => new LoroDiff.Text(
                 txt.diff
-                    .Select(d => d switch {
-                        uniffi.loro.TextDelta.Retain ret => new LoroDiff.Text.Delta.Retain(
+                    .Select<Pro.Loro.TextDelta, LoroDiff.Text.Delta>(d => d switch {
+                        Pro.Loro.TextDelta.Retain ret => new LoroDiff.Text.Delta.Retain(
                             ret.retain,
                             ret.attributes?.ToDictionary(kvp => kvp.Key, kvp => new LoroValue(kvp.Value))
                         ),
-                        uniffi.loro.TextDelta.Insert ins => new LoroDiff.Text.Delta.Insert(
+                        Pro.Loro.TextDelta.Insert ins => new LoroDiff.Text.Delta.Insert(
                             ins.insert,
                             ins.attributes?.ToDictionary(kvp => kvp.Key, kvp => new LoroValue(kvp.Value))
                         ),
-                        uniffi.loro.TextDelta.Delete del => new LoroDiff.Text.Delta.Delete(
+                        Pro.Loro.TextDelta.Delete del => new LoroDiff.Text.Delta.Delete(
                             del.delete
                         ),
                         _ => new LoroDiff.Text.Delta.Unknown()
                     })
                     .ToArray()
             ),
-            uniffi.loro.Diff.Map map => new LoroDiff.Map(new LoroDiff.Map.Delta(map.diff.updated.ToDictionary(kvp => kvp.Key, kvp => LoroValueOrContainer.FromNullable(kvp.Value)))),
-            uniffi.loro.Diff.Counter counter => new LoroDiff.Counter(counter.diff),
+            Pro.Loro.Diff.Map map => new LoroDiff.Map(new LoroDiff.Map.Delta(map.diff.updated.ToDictionary(kvp => kvp.Key, kvp => LoroValueOrContainer.FromNullable(kvp.Value)))),
+            Pro.Loro.Diff.Counter counter => new LoroDiff.Counter(counter.diff),
             _ => new LoroDiff.Unknown()
         };
     }

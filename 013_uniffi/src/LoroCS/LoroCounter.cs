@@ -5,17 +5,17 @@ namespace LoroCS;
 /// must not be made.
 /// </summary>
 public class LoroCounter : DisposableBase {
-    internal uniffi.loro.LoroCounter InternalCounter { get; }
+    internal Pro.Loro.LoroCounter InternalCounter { get; }
 
     /// <summary>
     /// Takes ownership of an existing native handle, so disposing this wrapper disposes that
     /// handle.
     /// </summary>
-    internal LoroCounter(uniffi.loro.LoroCounter counter) => InternalCounter = counter;
+    internal LoroCounter(Pro.Loro.LoroCounter counter) => InternalCounter = counter;
 
-    public LoroCounter() => InternalCounter = new uniffi.loro.LoroCounter();
+    public LoroCounter() => InternalCounter = new Pro.Loro.LoroCounter();
 
-    internal static LoroCounter? FromNullable(uniffi.loro.LoroCounter? counter) {
+    internal static LoroCounter? FromNullable(Pro.Loro.LoroCounter? counter) {
         if (counter == null) return null;
         return new LoroCounter(counter);
     }

@@ -15,14 +15,14 @@ public class LoroDiffEvent
         Unknown
     }
 
-    internal LoroDiffEvent(DiffEvent diffEvent)
+    internal LoroDiffEvent(Pro.Loro.DiffEvent diffEvent)
     {
         // Trigger kinds with no mapping here become Unknown instead of throwing.
         Source = diffEvent.triggeredBy switch
         {
-            EventTriggerKind.Local => TriggerSource.Local,
-            EventTriggerKind.Import => TriggerSource.Import,
-            EventTriggerKind.Checkout => TriggerSource.Checkout,
+            Pro.Loro.EventTriggerKind.Local => TriggerSource.Local,
+            Pro.Loro.EventTriggerKind.Import => TriggerSource.Import,
+            Pro.Loro.EventTriggerKind.Checkout => TriggerSource.Checkout,
             _ => TriggerSource.Unknown
         };
         // Materialised with ToArray so handlers can enumerate the diffs more than once, and all

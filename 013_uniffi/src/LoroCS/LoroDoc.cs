@@ -1,3 +1,4 @@
+using Pro.Loro;
 using uniffi.loro;
 
 namespace LoroCS;
@@ -6,11 +7,11 @@ public class LoroDoc : DisposableBase
 {
     private readonly SubscriberCallbackImpl _subscriber;
 
-    internal uniffi.loro.LoroDoc InternalDoc { get; }
+    internal Pro.Loro.LoroDoc InternalDoc { get; }
 
     public event Action<LoroDoc, LoroDiffEvent>? DataChanged;
 
-    internal LoroDoc(uniffi.loro.LoroDoc doc)
+    internal LoroDoc(Pro.Loro.LoroDoc doc)
     {
         InternalDoc = doc;
         // Subscribing in the constructor means every document, forked ones included, raises
@@ -20,7 +21,7 @@ public class LoroDoc : DisposableBase
 
     public LoroDoc()
     {
-        InternalDoc = new uniffi.loro.LoroDoc();
+        InternalDoc = new Pro.Loro.LoroDoc();
         _subscriber = new SubscriberCallbackImpl(this);
     }
 

@@ -8,25 +8,25 @@ namespace LoroCS;
 /// </summary>
 public class LoroList : DisposableBase
 {
-    internal uniffi.loro.LoroList InternalList { get; }
+    internal Pro.Loro.LoroList InternalList { get; }
 
     public bool IsEmpty => InternalList.IsEmpty();
     public uint Length => InternalList.Len();
 
-    internal LoroList(uniffi.loro.LoroList list)
+    internal LoroList(Pro.Loro.LoroList list)
     {
         InternalList = list;
     }
 
     public LoroList()
     {
-        InternalList = new uniffi.loro.LoroList();
+        InternalList = new Pro.Loro.LoroList();
     }
 
     /// <summary>
     /// Null maps to null so optional native results flow through without a wrapper.
     /// </summary>
-    internal static LoroList? FromNullable(uniffi.loro.LoroList? list)
+    internal static LoroList? FromNullable(Pro.Loro.LoroList? list)
     {
         if (list == null) return null;
         return new LoroList(list);

@@ -7,7 +7,7 @@ namespace LoroCS;
 /// </summary>
 public class LoroMap : DisposableBase
 {
-    internal uniffi.loro.LoroMap InternalMap { get; }
+    internal Pro.Loro.LoroMap InternalMap { get; }
 
     public bool IsEmpty => InternalMap.IsEmpty();
     public uint Length => InternalMap.Len();
@@ -16,20 +16,20 @@ public class LoroMap : DisposableBase
     /// </summary>
     public IEnumerable<string> Keys => InternalMap.Keys();
 
-    internal LoroMap(uniffi.loro.LoroMap map)
+    internal LoroMap(Pro.Loro.LoroMap map)
     {
         InternalMap = map;
     }
 
     public LoroMap()
     {
-        InternalMap = new uniffi.loro.LoroMap();
+        InternalMap = new Pro.Loro.LoroMap();
     }
 
     /// <summary>
     /// Null maps to null so optional native results need no check by callers.
     /// </summary>
-    internal static LoroMap? FromNullable(uniffi.loro.LoroMap? map)
+    internal static LoroMap? FromNullable(Pro.Loro.LoroMap? map)
     {
         if (map == null) return null;
         return new LoroMap(map);

@@ -7,25 +7,25 @@ namespace LoroCS;
 /// </summary>
 public class LoroMovableList : DisposableBase
 {
-    internal uniffi.loro.LoroMovableList InternalList { get; }
+    internal Pro.Loro.LoroMovableList InternalList { get; }
 
     public bool IsEmpty => InternalList.IsEmpty();
     public uint Length => InternalList.Len();
 
-    internal LoroMovableList(uniffi.loro.LoroMovableList list)
+    internal LoroMovableList(Pro.Loro.LoroMovableList list)
     {
         InternalList = list;
     }
 
     public LoroMovableList()
     {
-        InternalList = new uniffi.loro.LoroMovableList();
+        InternalList = new Pro.Loro.LoroMovableList();
     }
 
     /// <summary>
     /// Null maps to null so optional native results need no check by callers.
     /// </summary>
-    internal static LoroMovableList? FromNullable(uniffi.loro.LoroMovableList? list)
+    internal static LoroMovableList? FromNullable(Pro.Loro.LoroMovableList? list)
     {
         if (list == null) return null;
         return new LoroMovableList(list);

@@ -4,7 +4,7 @@ namespace LoroCS;
 
 public class LoroText : DisposableBase
 {
-    internal uniffi.loro.LoroText InternalText { get; }
+    internal Pro.Loro.LoroText InternalText { get; }
 
     public bool IsEmpty => InternalText.IsEmpty();
     /// <summary>
@@ -12,17 +12,17 @@ public class LoroText : DisposableBase
     /// </summary>
     public uint Length => InternalText.LenUnicode();
 
-    internal LoroText(uniffi.loro.LoroText text)
+    internal LoroText(Pro.Loro.LoroText text)
     {
         InternalText = text;
     }
 
     public LoroText()
     {
-        InternalText = new uniffi.loro.LoroText();
+        InternalText = new Pro.Loro.LoroText();
     }
 
-    internal static LoroText? FromNullable(uniffi.loro.LoroText? text)
+    internal static LoroText? FromNullable(Pro.Loro.LoroText? text)
     {
         if (text == null) return null;
         return new LoroText(text);
@@ -58,5 +58,5 @@ public class LoroText : DisposableBase
     /// <summary>
     /// The native string is computed and thrown away; nothing is returned to the caller.
     /// </summary>
-    public void GetString() => InternalText.ToStringValue();
+    public void GetString() => InternalText.ToString();
 }

@@ -7,22 +7,22 @@ namespace LoroCS;
 /// </summary>
 public class LoroTree : DisposableBase
 {
-    internal uniffi.loro.LoroTree InternalTree { get; }
+    internal Pro.Loro.LoroTree InternalTree { get; }
 
-    internal LoroTree(uniffi.loro.LoroTree tree)
+    internal LoroTree(Pro.Loro.LoroTree tree)
     {
         InternalTree = tree;
     }
 
     public LoroTree()
     {
-        InternalTree = new uniffi.loro.LoroTree();
+        InternalTree = new Pro.Loro.LoroTree();
     }
 
     /// <summary>
     /// Null maps to null so optional native results need no check by callers.
     /// </summary>
-    internal static LoroTree? FromNullable(uniffi.loro.LoroTree? tree)
+    internal static LoroTree? FromNullable(Pro.Loro.LoroTree? tree)
     {
         if (tree == null) return null;
         return new LoroTree(tree);

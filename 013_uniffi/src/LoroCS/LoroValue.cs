@@ -8,7 +8,7 @@ namespace LoroCS;
 /// </summary>
 public class LoroValue
 {
-    internal uniffi.loro.LoroValue InternalValue { get; }
+    internal Pro.Loro.LoroValue InternalValue { get; }
 
     public enum ValueType
     {
@@ -25,20 +25,20 @@ public class LoroValue
 
     public ValueType Type { get; }
 
-    internal LoroValue(uniffi.loro.LoroValue value)
+    internal LoroValue(Pro.Loro.LoroValue value)
     {
         InternalValue = value;
         // Variants with no mapping here become Unknown, and every typed accessor then throws.
         Type = value switch
         {
-            uniffi.loro.LoroValue.Null => ValueType.Null,
-            uniffi.loro.LoroValue.Bool => ValueType.Bool,
-            uniffi.loro.LoroValue.Double => ValueType.Double,
-            uniffi.loro.LoroValue.I64 => ValueType.Long,
-            uniffi.loro.LoroValue.Binary => ValueType.Binary,
-            uniffi.loro.LoroValue.String => ValueType.String,
-            uniffi.loro.LoroValue.List => ValueType.List,
-            uniffi.loro.LoroValue.Map => ValueType.Map,
+            Pro.Loro.LoroValue.Null => ValueType.Null,
+            Pro.Loro.LoroValue.Bool => ValueType.Bool,
+            Pro.Loro.LoroValue.Double => ValueType.Double,
+            Pro.Loro.LoroValue.I64 => ValueType.Long,
+            Pro.Loro.LoroValue.Binary => ValueType.Binary,
+            Pro.Loro.LoroValue.String => ValueType.String,
+            Pro.Loro.LoroValue.List => ValueType.List,
+            Pro.Loro.LoroValue.Map => ValueType.Map,
             _ => ValueType.Unknown
         };
     }
@@ -46,19 +46,19 @@ public class LoroValue
     /// <summary>
     /// Null maps to null so optional native results need no check by callers.
     /// </summary>
-    internal static LoroValue? FromNullable(uniffi.loro.LoroValue? value) => value == null ? null : new LoroValue(value);
+    internal static LoroValue? FromNullable(Pro.Loro.LoroValue? value) => value == null ? null : new LoroValue(value);
 
-    public static LoroValue FromNull() => new (new uniffi.loro.LoroValue.Null());
+    public static LoroValue FromNull() => new (new Pro.Loro.LoroValue.Null());
 
-    public static LoroValue FromBool(bool value) => new (new uniffi.loro.LoroValue.Bool(value));
+    public static LoroValue FromBool(bool value) => new (new Pro.Loro.LoroValue.Bool(value));
 
-    public static LoroValue FromDouble(double value) => new (new uniffi.loro.LoroValue.Double(value));
+    public static LoroValue FromDouble(double value) => new (new Pro.Loro.LoroValue.Double(value));
 
-    public static LoroValue FromLong(long value) => new (new uniffi.loro.LoroValue.I64(value));
+    public static LoroValue FromLong(long value) => new (new Pro.Loro.LoroValue.I64(value));
 
-    public static LoroValue FromBinary(byte[] value) => new (new uniffi.loro.LoroValue.Binary(value));
+    public static LoroValue FromBinary(byte[] value) => new (new Pro.Loro.LoroValue.Binary(value));
 
-    public static LoroValue FromString(string value) => new (new uniffi.loro.LoroValue.String(value));
+    public static LoroValue FromString(string value) => new (new Pro.Loro.LoroValue.String(value));
 
     /// <summary>
     /// Each accessor throws InvalidOperationException when Type does not match, before the cast.
@@ -66,13 +66,13 @@ public class LoroValue
     public bool ToBoolValue()
     {
         if (Type != ValueType.Bool) throw new InvalidOperationException();
-        return ((uniffi.loro.LoroValue.Bool)InternalValue).value;
+        return ((Pro.Loro.LoroValue.Bool)InternalValue).value;
     }
 
     public double ToDoubleValue()
     {
         if (Type != ValueType.Double) throw new InvalidOperationException();
-        return ((uniffi.loro.LoroValue.Double)InternalValue).value;
+        return ((Pro.Loro.LoroValue.Double)InternalValue).value;
     }
 
     /// <summary>
@@ -82,18 +82,18 @@ public class LoroValue
     public double ToLongValue()
     {
         if (Type != ValueType.Long) throw new InvalidOperationException();
-        return ((uniffi.loro.LoroValue.I64)InternalValue).value;
+        return ((Pro.Loro.LoroValue.I64)InternalValue).value;
     }
 
     public byte[] ToBinaryValue()
     {
         if (Type != ValueType.Binary) throw new InvalidOperationException();
-        return ((uniffi.loro.LoroValue.Binary)InternalValue).value;
+        return ((Pro.Loro.LoroValue.Binary)InternalValue).value;
     }
 
     public string ToStringValue()
     {
         if (Type != ValueType.String) throw new InvalidOperationException();
-        return ((uniffi.loro.LoroValue.String)InternalValue).value;
+        return ((Pro.Loro.LoroValue.String)InternalValue).value;
     }
 }

@@ -7,7 +7,7 @@ namespace LoroCS;
 /// </summary>
 public class LoroValueOrContainer : DisposableBase
 {
-    internal uniffi.loro.ValueOrContainer InternalValue { get; }
+    internal Pro.Loro.ValueOrContainer InternalValue { get; }
 
     public enum ContainerType
     {
@@ -27,7 +27,7 @@ public class LoroValueOrContainer : DisposableBase
     /// </summary>
     public ContainerType Type { get; } = ContainerType.Unknown;
 
-    internal LoroValueOrContainer(uniffi.loro.ValueOrContainer value)
+    internal LoroValueOrContainer(Pro.Loro.ValueOrContainer value)
     {
         InternalValue = value;
         // ContainerType is queried only for containers, so it is never called on a plain value.
@@ -35,12 +35,12 @@ public class LoroValueOrContainer : DisposableBase
         {
             Type = value.ContainerType() switch
             {
-                uniffi.loro.ContainerType.Counter => ContainerType.Counter,
-                uniffi.loro.ContainerType.List => ContainerType.List,
-                uniffi.loro.ContainerType.Map => ContainerType.Map,
-                uniffi.loro.ContainerType.MovableList => ContainerType.MovableList,
-                uniffi.loro.ContainerType.Text => ContainerType.Text,
-                uniffi.loro.ContainerType.Tree => ContainerType.Tree,
+                Pro.Loro.ContainerType.Counter => ContainerType.Counter,
+                Pro.Loro.ContainerType.List => ContainerType.List,
+                Pro.Loro.ContainerType.Map => ContainerType.Map,
+                Pro.Loro.ContainerType.MovableList => ContainerType.MovableList,
+                Pro.Loro.ContainerType.Text => ContainerType.Text,
+                Pro.Loro.ContainerType.Tree => ContainerType.Tree,
                 _ => ContainerType.Unknown
             };
         }
@@ -49,7 +49,7 @@ public class LoroValueOrContainer : DisposableBase
     /// <summary>
     /// Null maps to null so optional native results need no check by callers.
     /// </summary>
-    internal static LoroValueOrContainer? FromNullable(uniffi.loro.ValueOrContainer? value)
+    internal static LoroValueOrContainer? FromNullable(Pro.Loro.ValueOrContainer? value)
     {
         if (value == null) return null;
         return new LoroValueOrContainer(value);

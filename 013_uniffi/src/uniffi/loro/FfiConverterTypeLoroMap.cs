@@ -1,3 +1,4 @@
+using Pro.Loro;
 namespace uniffi.loro;
 
 internal class FfiConverterTypeLoroMap : FfiConverter<LoroMap, nint>

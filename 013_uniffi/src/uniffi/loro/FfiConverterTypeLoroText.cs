@@ -1,3 +1,4 @@
+using Pro.Loro;
 using System;
 using System.Runtime.CompilerServices;
 

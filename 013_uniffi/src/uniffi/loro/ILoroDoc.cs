@@ -1,3 +1,4 @@
+using Pro.Loro;
 using System;
 using System.Collections.Generic;
 using uniffi.loro;
@@ -55,7 +56,7 @@ namespace uniffi.loro {
         void FreeDiffCalculator();
         void FreeHistoryCache();
         VersionVector FrontiersToVv(Frontiers frontiers);
-        ValueOrContainer GetByPath(List<Index> path);
+        ValueOrContainer GetByPath(List<Pro.Loro.Index> path);
         ValueOrContainer GetByStrPath(string path);
         ChangeMeta GetChange(Id id);
         /// <summary>

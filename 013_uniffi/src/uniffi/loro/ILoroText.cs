@@ -1,3 +1,4 @@
+using Pro.Loro;
 using System.Collections.Generic;
 using uniffi.loro;
 

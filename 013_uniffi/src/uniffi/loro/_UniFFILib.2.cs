@@ -1,3 +1,4 @@
+using Pro.Loro;
 using System.Buffers;
 using System.Runtime;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,4 @@
+using Pro.Loro;
 using System.Runtime.CompilerServices;
 using System.Collections.Concurrent;
 

@@ -1,3 +1,5 @@
+using Pro.Loro;
+using static Pro.Loro._UniFFILib;
 namespace uniffi.loro;
 
 using System;

@@ -1,3 +1,4 @@
+using Pro.Loro;
 namespace uniffi.loro {
     /// <summary>
     /// Optional LoroText on the wire: one presence byte, then the LoroText encoding only when the

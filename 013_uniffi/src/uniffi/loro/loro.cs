@@ -1,3 +1,4 @@
+using Pro.Loro;
 #pragma warning disable 8019
 using System;
 using System.Runtime.CompilerServices;
