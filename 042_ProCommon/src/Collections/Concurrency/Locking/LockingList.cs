@@ -1,0 +1,51 @@
+using System.Collections;
+
+namespace Pro.Common.Collections.Concurrency.Locking;
+
+/// <summary>A list whose every operation holds one lock; enumeration walks a snapshot.</summary>
+public class LockingList<T> : IList<T>, IReadOnlyList<T>, IDisposable
+{
+    private readonly List<T> _items = new();
+    private readonly Lock _lock = new();
+
+    public LockingList() { }
+
+    public LockingList(IEnumerable<T> items) => _items.AddRange(items);
+
+    public T this[int index]
+    {
+        get { lock (_lock) return _items[index]; }
+        set { lock (_lock) _items[index] = value; }
+    }
+
+    public int Count { get { lock (_lock) return _items.Count; } }
+    public bool IsReadOnly => false;
+
+    public void Add(T item) { lock (_lock) _items.Add(item); }
+    public void Insert(int index, T item) { lock (_lock) _items.Insert(index, item); }
+    public bool Remove(T item) { lock (_lock) return _items.Remove(item); }
+    public void RemoveAt(int index) { lock (_lock) _items.RemoveAt(index); }
+    public int RemoveAll(Predicate<T> match) { lock (_lock) return _items.RemoveAll(match); }
+    public void Clear() { lock (_lock) _items.Clear(); }
+    public bool Contains(T item) { lock (_lock) return _items.Contains(item); }
+    public int IndexOf(T item) { lock (_lock) return _items.IndexOf(item); }
+    public void CopyTo(T[] array, int arrayIndex) { lock (_lock) _items.CopyTo(array, arrayIndex); }
+    /// <summary>Empties the list.</summary>
+    public void Dispose() => Clear();
+
+    public T[] ToArray() { lock (_lock) return _items.ToArray(); }
+
+    /// <summary>Moves the item at <paramref name="oldIndex"/> to <paramref name="newIndex"/>.</summary>
+    public void Move(int oldIndex, int newIndex)
+    {
+        lock (_lock)
+        {
+            T item = _items[oldIndex];
+            _items.RemoveAt(oldIndex);
+            _items.Insert(newIndex, item);
+        }
+    }
+
+    public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)ToArray()).GetEnumerator();
+    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+}

@@ -1,0 +1,7 @@
+using Pro.Common.Components;
+
+namespace Pro.Common.Collections;
+
+public interface IDragDropNotifyEnumerableChanged<T> : INotifyEnumerableChanged<T>, IDragDropCollection<T>
+{
+}

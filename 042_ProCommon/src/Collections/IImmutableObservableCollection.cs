@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace Pro.Common.Collections;
+
+/// <summary>An observable list that its users can read but not change.</summary>
+public interface IImmutableObservableCollection<out T> : IReadOnlyList<T>, INotifyEnumerableChanged<T>, INotifyPropertyChanged
+{
+}

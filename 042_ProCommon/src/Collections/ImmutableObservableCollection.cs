@@ -1,0 +1,46 @@
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.ComponentModel;
+
+namespace Pro.Common.Collections;
+
+/// <summary>
+/// An observable list that is read-only to its users; the owning subclass changes it through
+/// the protected <see cref="Collection"/>, and every change is raised from this object.
+/// </summary>
+public class ImmutableObservableCollection<T> : IImmutableObservableCollection<T>
+{
+    public ImmutableObservableCollection() : this(new ConcurrentObservableCollection<T>()) { }
+
+    public ImmutableObservableCollection(IEnumerable<T> items) : this(new ConcurrentObservableCollection<T>(items)) { }
+
+    /// <summary>Wraps <paramref name="collection"/>, which becomes <see cref="Collection"/>.</summary>
+    public ImmutableObservableCollection(ObservableCollection<T> collection)
+    {
+        Collection = collection;
+        Collection.CollectionChanged += (_, e) => OnCollectionChanged(e);
+        ((INotifyPropertyChanged)Collection).PropertyChanged += (_, e) => OnPropertyChanged(e);
+    }
+
+    public event NotifyCollectionChangedEventHandler CollectionChanged;
+    public event PropertyChangedEventHandler PropertyChanged;
+
+    protected ObservableCollection<T> Collection { get; }
+
+    public int Count => Collection.Count;
+
+    public T this[int index] => Collection[index];
+
+    public int IndexOf(T item) => Collection.IndexOf(item);
+
+    public bool Contains(T item) => Collection.Contains(item);
+
+    public IEnumerator<T> GetEnumerator() => Collection.GetEnumerator();
+
+    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+    protected virtual void OnCollectionChanged(NotifyCollectionChangedEventArgs e) => CollectionChanged?.Invoke(this, e);
+
+    protected virtual void OnPropertyChanged(PropertyChangedEventArgs e) => PropertyChanged?.Invoke(this, e);
+}

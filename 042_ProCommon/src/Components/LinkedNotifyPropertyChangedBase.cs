@@ -1,0 +1,28 @@
+using System.ComponentModel;
+
+namespace Pro.Common.Components;
+
+/// <summary>
+/// A NotifyPropertyChangedBase that re-raises the changes of other objects under its own
+/// property names (LinkProperties) or runs actions on them (LinkAction). Subscribe
+/// <see cref="RaiseLinkedValues"/> to the source's PropertyChanged.
+/// </summary>
+public abstract class LinkedNotifyPropertyChangedBase : NotifyPropertyChangedBase
+{
+    private readonly PropertyLinks _links = new();
+
+    /// <summary>A change of <paramref name="sourceProperty"/> is raised as a change of each target.</summary>
+    public void LinkProperties(string sourceProperty, params string[] targetProperties)
+        => _links.LinkProperties(sourceProperty, targetProperties);
+
+    /// <summary>A change of <paramref name="sourceProperty"/> runs <paramref name="action"/>.</summary>
+    public void LinkAction(string sourceProperty, Action action) => _links.LinkAction(sourceProperty, action);
+
+    public void LinkAction(IEnumerable<string> sourceProperties, Action action)
+    {
+        foreach (string property in sourceProperties)
+            _links.LinkAction(property, action);
+    }
+
+    public void RaiseLinkedValues(object sender, PropertyChangedEventArgs e) => _links.Raise(e.PropertyName, OnPropertyChanged);
+}

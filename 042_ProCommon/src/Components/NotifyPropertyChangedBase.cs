@@ -1,0 +1,51 @@
+using System.ComponentModel;
+using System.Reactive.Linq;
+using System.Runtime.CompilerServices;
+
+namespace Pro.Common.Components;
+
+/// <summary>
+/// Base of the observable model and view-model classes: raises PropertyChanged and stores
+/// property values through SetValue, which runs an optional callback with the old and new value.
+/// </summary>
+public abstract class NotifyPropertyChangedBase : INotifyPropertyChanged
+{
+    public event PropertyChangedEventHandler PropertyChanged;
+
+    public virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+
+    /// <summary>Emits each time the named property changes.</summary>
+    public IObservable<PropertyChangedEventArgs> WhenPropertyChanges(string propertyName)
+        => Observable.FromEventPattern<PropertyChangedEventHandler, PropertyChangedEventArgs>(
+                h => PropertyChanged += h, h => PropertyChanged -= h)
+            .Where(e => e.EventArgs.PropertyName == propertyName)
+            .Select(e => e.EventArgs);
+
+    /// <summary>
+    /// Stores the value when it differs (or always when <paramref name="force"/> is set), raises
+    /// PropertyChanged and then calls <paramref name="onChanged"/> with the old and new value.
+    /// Returns whether the value was stored.
+    /// </summary>
+    public bool SetValue<T>(string propertyName, ref T field, T value, Action<T, T> onChanged = null,
+        IEqualityComparer<T> comparer = null, bool force = false)
+    {
+        if (!force && (comparer ?? EqualityComparer<T>.Default).Equals(field, value))
+            return false;
+        T old = field;
+        field = value;
+        OnPropertyChanged(propertyName);
+        onChanged?.Invoke(old, value);
+        return true;
+    }
+
+    public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged,
+        EqualityComparer<T> comparer = null, bool force = false)
+        => SetValue(propertyName, ref field, value, onChanged is null ? null : (_, _) => onChanged(), comparer, force);
+
+    public bool SetValue<T>(ref T field, T value, Action<T, T> onChanged = null, [CallerMemberName] string propertyName = null)
+        => SetValue(propertyName, ref field, value, onChanged);
+
+    public bool SetValue<T>(ref T field, T value, Action onChanged, [CallerMemberName] string propertyName = null)
+        => SetValue(propertyName, ref field, value, onChanged);
+}

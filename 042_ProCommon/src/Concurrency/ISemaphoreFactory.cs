@@ -1,0 +1,6 @@
+namespace Pro.Common.Concurrency;
+
+public interface ISemaphoreFactory
+{
+    ISemaphore Create(int count);
+}

@@ -1,0 +1,8 @@
+using System.Diagnostics;
+
+namespace Pro.Common.Concurrency;
+
+public class StopwatchFactory : IStopwatchFactory
+{
+    public Stopwatch StartNew() => Stopwatch.StartNew();
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Pro.Common.Downloads {
+    public interface IDownloadItem {
+        DownloadStatus Status { get; }
+
+        IObservable<DownloadProgress> WhenDownloadProgressChanged { get; }
+        IObservable<string> WhenNameChanged { get; }
+        IObservable<Uri> WhenThumbnailUrlChanged { get; }
+
+        void Download();
+
+        void Cancel();
+
+        bool CanRetry();
+
+        void Retry();
+    }
+}

@@ -1,0 +1,5 @@
+namespace Pro.Common.FileSystem {
+    public sealed class FileWatcherFactory : IFileWatcherFactory {
+        public IFileWatcher Create(string directory, string? filter) => new FileWatcher(directory, filter ?? "*.*");
+    }
+}

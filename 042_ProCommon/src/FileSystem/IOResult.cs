@@ -1,0 +1,11 @@
+namespace Pro.Common.FileSystem {
+    public enum IOResult {
+        CompletedSuccessful,
+        TimedOut,
+        NotFound,
+        NotAuthorized,
+        InvalidArg,
+        InvalidOp,
+        Exception,
+    }
+}

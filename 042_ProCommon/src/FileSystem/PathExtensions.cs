@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+
+namespace Pro.Common.FileSystem {
+    public static class PathExtensions {
+        private const string ExtendedPrefix = @"\\?\";
+        private const string ExtendedUncPrefix = @"\\?\UNC\";
+
+        // "\\?\C:\x" becomes "C:\x" and "\\?\UNC\server\share" becomes "\\server\share".
+        public static string RemoveExtendedPathPrefix(this string? path) {
+            if (string.IsNullOrEmpty(path))
+                return path ?? string.Empty;
+            if (path.StartsWith(ExtendedUncPrefix, StringComparison.OrdinalIgnoreCase))
+                return @"\\" + path[ExtendedUncPrefix.Length..];
+            return path.StartsWith(ExtendedPrefix, StringComparison.Ordinal) ? path[ExtendedPrefix.Length..] : path;
+        }
+
+        // Both paths name the same place (full paths compared case-insensitively, trailing separators ignored).
+        public static bool IsPathEqual(string? a, string? b) {
+            if (string.IsNullOrEmpty(a) || string.IsNullOrEmpty(b))
+                return string.IsNullOrEmpty(a) && string.IsNullOrEmpty(b);
+            return TryNormalizePath(a, out var x, false) && TryNormalizePath(b, out var y, false)
+                ? string.Equals(x, y, StringComparison.OrdinalIgnoreCase)
+                : string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+        }
+
+        // The full path without extended prefix or trailing separator; false for a malformed path.
+        public static bool TryNormalizePath(string path, out string normalized, bool mustExist) {
+            normalized = path;
+            try {
+                var full = Path.GetFullPath(RemoveExtendedPathPrefix(path));
+                var root = Path.GetPathRoot(full) ?? string.Empty;
+                normalized = full.Length > root.Length ? full.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) : full;
+                return !mustExist || File.Exists(normalized) || Directory.Exists(normalized);
+            }
+            catch (Exception ex) when (ex is ArgumentException or NotSupportedException or PathTooLongException) {
+                return false;
+            }
+        }
+
+        // The name of the folder holding the file: "C:\Lib\Song.pro" gives "Lib".
+        public static string? GetDirectoryNameWithoutPath(this string? path) {
+            var directory = Path.GetDirectoryName(path);
+            return directory is null ? null : Path.GetFileName(directory);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Pro.Common.Logging;
+
+public enum LogCategory
+{
+    CLOUD,
+}

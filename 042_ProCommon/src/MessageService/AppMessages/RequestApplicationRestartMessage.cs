@@ -1,0 +1,5 @@
+namespace Pro.Common.MessageService.AppMessages;
+
+public class RequestApplicationRestartMessage : IMessage
+{
+}

@@ -1,0 +1,6 @@
+namespace Pro.Common.MessageService;
+
+/// <summary>Marks a type that can be published through <see cref="IMessageService"/>.</summary>
+public interface IMessage
+{
+}

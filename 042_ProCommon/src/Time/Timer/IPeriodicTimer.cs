@@ -1,0 +1,11 @@
+namespace Pro.Common.Time.Timer;
+
+/// <summary>Runs its callback every interval while started.</summary>
+public interface IPeriodicTimer : IDisposable
+{
+    bool IsRunning { get; }
+
+    void Start();
+
+    void Stop();
+}

@@ -1,0 +1,5 @@
+namespace Pro.Common.Utility {
+    public interface IProcessHelper {
+        void OpenFileInExplorer(string? path);
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Reactive.Linq;
+
+namespace Pro.Common.Utility {
+    public static class ObservableHelpers {
+        // Changes of one property of `source`.
+        public static IObservable<PropertyChangedEventArgs> WhenPropertyChanges(this INotifyPropertyChanged source, string propertyName) =>
+            Observable.FromEventPattern<PropertyChangedEventHandler, PropertyChangedEventArgs>(h => source.PropertyChanged += h, h => source.PropertyChanged -= h)
+                .Select(e => e.EventArgs)
+                .Where(e => string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == propertyName);
+
+        public static IObservable<NotifyCollectionChangedEventArgs> WhenCollectionChangeArgs(this INotifyCollectionChanged collection) =>
+            Observable.FromEventPattern<NotifyCollectionChangedEventHandler, NotifyCollectionChangedEventArgs>(h => collection.CollectionChanged += h, h => collection.CollectionChanged -= h)
+                .Select(e => e.EventArgs);
+
+        // The collection itself, each time it changes.
+        public static IObservable<T> WhenCollectionChanges<T>(this T collection) where T : INotifyCollectionChanged =>
+            collection.WhenCollectionChangeArgs().Select(_ => collection);
+
+        // Adds `item` to `disposables` (disposed with them) and returns it.
+        public static T DisposeWith<T>(this T item, ICollection<IDisposable> disposables) where T : IDisposable {
+            disposables.Add(item);
+            return item;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Pro.Common.Win32;
+
+public enum NTSTATUS
+{
+    Success = 0,
+}
