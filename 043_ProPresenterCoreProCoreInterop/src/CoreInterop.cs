@@ -1,17 +1,17 @@
 using ProPresenterCore.ProCore.Interop.Resi;
 using System.Runtime.InteropServices;
 using System.Security;
-using Pro.SerializationInterop.AlraDor;
-using Action = Pro.SerializationInterop.AlraDor.Action;
-using Cue = Pro.SerializationInterop.AlraDor.Cue;
-using CueGroup = Pro.SerializationInterop.AlraDor.CueGroup;
-using ImageData = Pro.SerializationInterop.AlraDor.ImageData;
-using PlaylistItemGroup = Pro.SerializationInterop.AlraDor.PlaylistItemGroup;
-using Presentation = Pro.SerializationInterop.AlraDor.Presentation;
-using PresentationPlaylist = Pro.SerializationInterop.AlraDor.PresentationPlaylist;
+using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
+using Cue = Pro.SerializationInterop.RVProtoData.Cue;
+using CueGroup = Pro.SerializationInterop.RVProtoData.CueGroup;
+using ImageData = Pro.SerializationInterop.RVProtoData.ImageData;
+using PlaylistItemGroup = Pro.SerializationInterop.RVProtoData.PlaylistItemGroup;
+using Presentation = Pro.SerializationInterop.RVProtoData.Presentation;
+using PresentationPlaylist = Pro.SerializationInterop.RVProtoData.PresentationPlaylist;
 using SendDataResponse = Pro.SerializationInterop.RVProtoData.SendDataResponse;
-using Slide = Pro.SerializationInterop.AlraDor.Slide;
-using SlideGroup = Pro.SerializationInterop.AlraDor.SlideGroup;
+using Slide = Pro.SerializationInterop.RVProtoData.Slide;
+using SlideGroup = Pro.SerializationInterop.RVProtoData.SlideGroup;
 
 namespace ProPresenterCore.ProCore.Interop;
 
@@ -207,6 +207,12 @@ public enum ProTriggerTransferType
     StopExternalMonitor,
     GetNewContext,
     GetNetworkTriggerData,
+    SlideElementTextData,
+    ResolveURL,
+    ElementHasText,
+    Macro,
+    StageDocument,
+    PropCue,
     MaxValue = 0x7fffffff
 };
 

@@ -3,7 +3,6 @@ namespace ProPresenterCore.ProCore.Interop
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::Pro.Common;
-    using global::Pro.Common.Standard;
 
     public unsafe class ProGetNewContextTransfer : IDisposable
     {

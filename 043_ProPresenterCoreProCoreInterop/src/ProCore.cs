@@ -138,8 +138,12 @@ namespace ProPresenterCore.ProCore.Interop
             var __bytes = System.Text.Encoding.UTF8.GetBytes(url + "\0");
             fixed(byte* __bytes0 = __bytes)
             {
-                var __ret = ValidateHlsStreamUrl(new IntPtr((void *) __bytes0), ref result, ref duration);
-                return __ret;
+                fixed (ProHlsStreamValidationResult* __result = &result)
+                fixed (double* __duration = &duration)
+                {
+                    var __ret = __Internal.ValidateHlsStreamUrl(new IntPtr((void *) __bytes0), __result, __duration);
+                    return __ret;
+                }
             }
             
         }

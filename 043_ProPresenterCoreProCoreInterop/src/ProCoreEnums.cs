@@ -13,19 +13,6 @@ namespace ProPresenterCore.ProCore.Interop
         MaxValue = int.MaxValue
     };
 
-    /// <summary>
-    /// These are bit flags, so they can be combined; All, 0x1F, is the OR of all five.
-    /// </summary>
-    public enum ProScreenType
-    {
-        kProScreenTypeMain = 0x01,
-        kProScreenTypeAlternate = 0x02,
-        kProScreenTypeStage = 0x04,
-        kProScreenTypeAnnouncementsBackground = 0x08,
-        kProScreenTypeAnnouncementsForeground = 0x10,
-        kProScreenTypeAll = 0x1F,
-    };
-
     public enum ProRenderStatus
     {
         idle = 0,

@@ -14,8 +14,8 @@ using Pro.Common.Logging;
 using Pro.Common.Time;
 using Pro.Common.Versioning;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
-using Pro.SerializationInterop.RVProtoData.Media.Types.DrawingProperties.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types.DrawingProperties.Types;
 using ProPresenterCore.ProCore.Interop.Resi;
 using ProPresenterCore.ProCore.Interop.Resi.Types;
 using ProPresenterCore.ProCore.Interop.Triggering;
@@ -24,10 +24,12 @@ using ProPresenterCore.ProCore.Interop.Triggering.Transfers;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using Action = Pro.SerializationInterop.RVProtoData.Action;
 using NativeRotationType = Pro.SerializationInterop.RVProtoData.Media.Types.DrawingProperties.Types.NativeRotationType;
+using LeaveBreadcrumb = Pro.SerializationInterop.RVProtoData.SendDataResponse.Types.LeaveBreadcrumb;
+using AlphaType = Pro.SerializationInterop.RVProtoData.AlphaType;
 
 namespace ProPresenterCore.ProCore.Interop;
 
-public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
+public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
 {
     /// <summary>
     /// At 96 DPI, one bitmap pixel equals one WPF device-independent unit.
@@ -100,8 +102,8 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
             createInfo.RenderMode = renderMode;
             createInfo.RenderBitDepth = renderBitDepth;
             createInfo.RenderStatsLevel = showAdvancedOnScreenStats
-                ? ProCoreRenderStatsLevel.kProCoreRenderStatsLevelFull
-                : ProCoreRenderStatsLevel.kProCoreRenderStatsLevelNone;
+                ? ProCoreRenderStatsLevel.Advanced
+                : ProCoreRenderStatsLevel.Normal;
             createInfo.UseSoftwareRendering = useSoftwareRendering;
 
             // The engine always receives a non-null message callback. With no handler supplied,
@@ -861,7 +863,10 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         byte[] pRecordRequestProto = protoStream.ToByteArray();
         fixed (byte* recordRequestProto = pRecordRequestProto)
         {
-            return StartScreenCapture((IntPtr)recordRequestProto, pRecordRequestProto.Length, ref errorCode);
+            fixed (int* pErrorCode = &errorCode)
+            {
+                return ProCoreInstanceBase.__Internal.StartScreenCapture(__Instance, (IntPtr)recordRequestProto, pRecordRequestProto.Length, pErrorCode);
+            }
         }
     }
 
@@ -1282,7 +1287,7 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
             // the handle table until the engine reports that state.
             if (opState == ProOperationState.Released && address.ClientObject != null)
             {
-                ProTriggerAddress.__Internal* rawTriggerAddress = (ProTriggerAddress.__Internal*)rawAddress;
+                __ProTriggerAddress.__Internal* rawTriggerAddress = (__ProTriggerAddress.__Internal*)rawAddress;
                 GCHandle.FromIntPtr(rawTriggerAddress->clientData).Free();
             }
         });
@@ -1465,7 +1470,7 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         HandleCallbackSafe(() =>
         {
             TriggerAddress address = new(rawAddress);
-            TriggerTransfer transfer = TriggerTransfer.FromNative(rawRequest);
+            TriggerTransfer transfer = TriggerTransfer.FromNative((ProTriggerTransfer.__Internal*)rawRequest);
 
             InvokeOnDispatcherAsync(() => TriggerTransferHandler?.Invoke(address, transfer));
         });
@@ -1476,7 +1481,7 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         HandleCallbackSafe(() =>
         {
             TriggerAddress address = new(rawAddress);
-            AsyncTriggerTransfer transfer = AsyncTriggerTransfer.__CreateInstance(rawRequest);
+            AsyncTriggerTransfer transfer = AsyncTriggerTransfer.FromNative((ProAsyncTriggerTransferRequest.__Internal*)rawRequest);
 
             InvokeOnDispatcherAsync(() => AsyncTriggerTransferHandler?.Invoke(address, transfer));
         });
@@ -1556,6 +1561,52 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         }
     }
 
+    public unsafe ProResult NetStartListener(ref ushort port)
+    {
+        ObjectDisposedException.ThrowIf(_hasCoreShutDown, this);
+        fixed (ushort* pPort = &port)
+        {
+            return NetStartListener(pPort);
+        }
+    }
+
+    /// <summary>
+    /// False when the engine fails the call or answers not authorized.
+    /// </summary>
+    public unsafe bool IsMultiTracksContentAuthorized(string owner, long tetherExpirationSeconds)
+    {
+        ObjectDisposedException.ThrowIf(_hasCoreShutDown, this);
+        int isAuthorized = 0;
+        fixed (byte* pOwner = Encoding.UTF8.GetBytes(owner + '\0'))
+        {
+            return IsMultiTracksContentAuthorized((IntPtr)pOwner, tetherExpirationSeconds, &isAuthorized) >= 0 && isAuthorized != 0;
+        }
+    }
+
+    /// <summary>
+    /// Both images go to the engine as Pbgra32 pixels with their sizes.
+    /// </summary>
+    public unsafe ProResult EnableWatermark(BitmapSource logoBitmap, BitmapSource textBitmap)
+    {
+        ObjectDisposedException.ThrowIf(_hasCoreShutDown, this);
+        byte[] logoPixels = PbgraPixels(logoBitmap);
+        byte[] textPixels = PbgraPixels(textBitmap);
+        fixed (byte* pLogo = logoPixels)
+        fixed (byte* pText = textPixels)
+        {
+            return EnableWatermark((IntPtr)pLogo, logoBitmap.PixelWidth, logoBitmap.PixelHeight, (IntPtr)pText, textBitmap.PixelWidth, textBitmap.PixelHeight);
+        }
+
+        static byte[] PbgraPixels(BitmapSource bitmap)
+        {
+            FormatConvertedBitmap converted = new(bitmap, System.Windows.Media.PixelFormats.Pbgra32, null, 0);
+            int stride = converted.PixelWidth * 4;
+            byte[] pixels = new byte[stride * converted.PixelHeight];
+            converted.CopyPixels(pixels, stride, 0);
+            return pixels;
+        }
+    }
+
     public unsafe ProResult RenderTestPatternPreview(TestPatternState testPattern, IntPtr texture, int textureWidth, int textureHeight)
     {
         byte[] testPatternData = testPattern.ToByteArray();
@@ -1583,7 +1634,7 @@ public class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
 
         // resVal holds valid data only when the check itself succeeded. A failed check reports
         // that the requirement is not met.
-        var requirementStatus = GpuMeetsMinRequirement(ref resVal);
+        var requirementStatus = GpuMeetsMinRequirement(&resVal);
 
         // if the requirementStatus is successful meaning the requirement was checked, resVal will contain valid data
         return requirementStatus == ProResult.Success && resVal != 0;

@@ -5,7 +5,6 @@ using ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers;
 using ProPresenterCore.ProCore.Interop.Triggering.Transfers;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using ProPresenterCore.ProCore.Interop.Utility;
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 
 namespace ProPresenterCore.ProCore.Interop
 {

@@ -33,6 +33,14 @@ namespace ProPresenterCore.ProCore.Interop
 
         public IntPtr __Instance { get; protected set; }
 
+        public float Left { set => ((__Internal*)__Instance)->left = value; }
+
+        public float Right { set => ((__Internal*)__Instance)->right = value; }
+
+        public float Top { set => ((__Internal*)__Instance)->top = value; }
+
+        public float Bottom { set => ((__Internal*)__Instance)->bottom = value; }
+
         internal static readonly ConcurrentDictionary<IntPtr, WeakReference<ProInsets>> NativeToManagedMap = new ();
 
         internal static void __RecordNativeToManagedMapping(IntPtr native, ProInsets @managed)

@@ -1,8 +1,6 @@
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Pro.Common;
-using Pro.Common.ScreenRecording;
-using Pro.Interop.Serialization.SerializationInterop.ScreenRecording;
 
 namespace ProPresenterCore.ProCore.Interop
 {

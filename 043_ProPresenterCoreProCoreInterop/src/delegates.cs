@@ -1,6 +1,5 @@
 using System;
 using ProPresenterCore.ProCore.Interop.Utility;
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using ProPresenterCore.ProCore.Interop;
 using System.Runtime.InteropServices;
@@ -12,15 +11,6 @@ namespace ProPresenterCore.ProCore.Interop
     public delegate void AudioInputStatusChangedDelegate(ProAudioInputStatus audioInputStatus);
 
     public delegate void CloseDisplayButtonClickedDelegate(ProScreenType screenType);
-
-    /// <summary>
-    /// eventName is decoded as UTF-8 by the CppSharp marshaller, not as ANSI. properties points to
-    /// propertyCount entries.
-    /// </summary>
-    [SuppressUnmanagedCodeSecurity]
-    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    public unsafe delegate void ProAnalyticCallback(
-        [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(CppSharp.Runtime.UTF8Marshaller))] string eventName, IntPtr properties, [MarshalAs(UnmanagedType.I4)] int propertyCount, IntPtr userData);
 
     /// <summary>
     /// All of these native callbacks use cdecl. Any delegate handed to native code must stay

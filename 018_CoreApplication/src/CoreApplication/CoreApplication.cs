@@ -6,7 +6,7 @@ namespace CoreApplication;
 /// Base for the application bridge. Each getter turns a native application handle into a service
 /// handle. OnShutdownComplete frees every native receiver this class holds.
 /// </summary>
-public abstract class CoreApplication
+public abstract partial class CoreApplication
 {
     private unsafe UnmanagedRegistrationReceiver* _coreRegistrationCommuncationReceiver = null;
     /// <summary>

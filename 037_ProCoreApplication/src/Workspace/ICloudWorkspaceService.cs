@@ -390,14 +390,6 @@ namespace Pro.CoreApplication.Workspace
     }
 
     /// <summary>
-    /// Exposes only the paused state and is emitted through WhenSyncingChanged.
-    /// </summary>
-    public interface ISyncStatus
-    {
-        bool IsPaused { get; }
-    }
-
-    /// <summary>
     /// Unrecognized is last and implicitly numbered at 29. Inserting a member before it shifts that
     /// value to 30.
     /// </summary>
@@ -433,32 +425,6 @@ namespace Pro.CoreApplication.Workspace
         InsufficientDiskSpace,
         Conversion,
         Unrecognized,
-    }
-
-    /// <summary>
-    /// Presentations is the zero value, so a default kind reads as Presentations.
-    /// </summary>
-    public enum LegacyMigrationShortfallKind
-    {
-        Presentations,
-        Themes,
-        EffectsAndTransitions,
-        MediaFiles,
-        Libraries,
-        LibraryOrder,
-        PresentationPlaylists,
-        MediaPlaylists,
-        AudioPlaylists,
-        PlaylistTemplates,
-        Macros,
-        Props,
-        StageLayouts,
-        Messages,
-        Timers,
-        Calendar,
-        KeyboardShortcuts,
-        CommunicationDevices,
-        WorkspaceSettings,
     }
 
     /// <summary>

@@ -8,5 +8,11 @@ namespace ProPresenterCore.ProCore.Interop.Resi
     public class AboutTelreZofer : Transfer
     {
         public AboutInfo AboutInfo { get; }
+
+        internal unsafe AboutTelreZofer(ProResiTransfer.__Internal* native)
+            : base(ToSuccess(native->success), native->type)
+        {
+            AboutInfo = new AboutInfo(native->aboutInfo);
+        }
     }
 }

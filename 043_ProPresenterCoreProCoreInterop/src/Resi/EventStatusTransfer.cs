@@ -8,5 +8,11 @@ namespace ProPresenterCore.ProCore.Interop.Resi
     public class EventStatusTransfer : Transfer
     {
         public EventStatus Status { get; } 
+
+        internal unsafe EventStatusTransfer(ProResiTransfer.__Internal* native)
+            : base(ToSuccess(native->success), native->type)
+        {
+            Status = new EventStatus(native->eventStatus);
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using ProPresenterCore.ProCore.Interop.Resi;
 using ProPresenterCore.ProCore.Interop.Resi.Types;
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 
 namespace ProPresenterCore.ProCore.Interop.Resi
 {

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using ProPresenterCore.ProCore.Interop.Resi;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 
 namespace ProPresenterCore.ProCore.Interop.SendDataHandlers;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ProPresenterCore.ProCore.Interop.Resi;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenterCore.ProCore.Interop.SendDataHandlers;
 

@@ -3,7 +3,7 @@ namespace CoreApplication.Automation;
 /// <summary>
 /// Automation bridge that holds the native executor and subscriber receivers.
 /// </summary>
-public abstract class CoreAutomationService
+public abstract partial class CoreAutomationService
 {
     private unsafe UnmanagedNativeCallbackReceiver* _executor = null;
     private unsafe UnmanagedNativeCallbackReceiver* _subscriber = null;

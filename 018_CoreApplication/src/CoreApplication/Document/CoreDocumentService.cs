@@ -1,13 +1,13 @@
 namespace CoreApplication.Document;
 
-public abstract class CoreDocumentService
+public abstract partial class CoreDocumentService
 {
 }
 /// <summary>
 /// Document subscriber. Native code calls back with a raw pointer, serialized bytes or an error
 /// signal.
 /// </summary>
-public abstract class CoreDocumentServiceSubscriber : IManagedNativeCallbackReceiver
+public abstract partial class CoreDocumentServiceSubscriber : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(nint instancePointer);
     public abstract void NativeCallback(byte[] protoData);

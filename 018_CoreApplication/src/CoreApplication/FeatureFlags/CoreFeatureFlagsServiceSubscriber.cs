@@ -4,7 +4,7 @@ namespace CoreApplication.FeatureFlags;
 /// Feature-flag subscriber. Unsubscribing needs only the service pointer, with no subscription
 /// handle.
 /// </summary>
-public abstract class CoreFeatureFlagsServiceSubscriber : IManagedNativeCallbackReceiver
+public abstract partial class CoreFeatureFlagsServiceSubscriber : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(nint instancePointer);
     public abstract void NativeCallback(byte[] protoData);

@@ -1,17 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
 using static CoreApplication.Module1;
-using CoreApplication.Enums;
-using CoreApplication.AppContexts;
 
 namespace CoreApplication.Media;
 
-public abstract class CoreMediaService
+public abstract partial class CoreMediaService
 {
     public CoreMediaService() { }
 }
 
-public abstract class CoreMediaServiceSubscriber : IManagedNativeCallbackReceiver
+public abstract partial class CoreMediaServiceSubscriber : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(IntPtr instancePointer);
     public abstract void NativeCallback(byte[] protoData);

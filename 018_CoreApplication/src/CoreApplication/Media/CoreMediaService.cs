@@ -3,7 +3,7 @@ namespace CoreApplication.Media;
 /// <summary>
 /// Media subscriber. Its Cleanup resets the pointer, so repeated calls do nothing.
 /// </summary>
-public abstract class CoreMediaServiceSubscriberV2 : IManagedNativeCallbackReceiver
+public abstract partial class CoreMediaServiceSubscriberV2 : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(nint instancePointer);
     public abstract void NativeCallback(byte[] protoData);
@@ -29,6 +29,6 @@ public abstract class CoreMediaServiceSubscriberV2 : IManagedNativeCallbackRecei
     private unsafe MediaService* _service = null;
 
 }
-public abstract class CoreMediaServiceV2
+public abstract partial class CoreMediaServiceV2
 {
 }

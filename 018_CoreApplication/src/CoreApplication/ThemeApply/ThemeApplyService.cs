@@ -3,6 +3,6 @@ namespace CoreApplication.ThemeApply;
 /// <summary>
 /// Has no members; derived classes supply all theme-apply behaviour.
 /// </summary>
-public abstract class ThemeApplyService
+public abstract partial class ThemeApplyService
 {
 }

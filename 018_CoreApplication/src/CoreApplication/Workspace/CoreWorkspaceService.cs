@@ -4,7 +4,7 @@ namespace CoreApplication.Workspace;
 /// <summary>
 /// Workspace bridge. Both cancel calls pass serialized request bytes to native code.
 /// </summary>
-public abstract class CoreWorkspaceService
+public abstract partial class CoreWorkspaceService
 {
     /// <summary>
     /// The request stays pinned only for the native call. Native code must copy anything it needs
@@ -40,7 +40,7 @@ public abstract class CoreWorkspaceService
 /// <summary>
 /// Workspace subscriber. Unsubscribing needs both the service and the subscription pointers.
 /// </summary>
-public abstract class CoreWorkspaceServiceSubscriber : IManagedNativeCallbackReceiver
+public abstract partial class CoreWorkspaceServiceSubscriber : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(nint instancePointer);
     public abstract void NativeCallback(byte[] protoData);

@@ -1,5 +1,4 @@
 using ProPresenterCore.ProCore.Interop.Utility;
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 
 namespace ProPresenterCore.ProCore.Interop.Resi.Types
 {

@@ -1,4 +1,3 @@
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 
 namespace ProPresenterCore.ProCore.Interop.Resi.Types
 {

@@ -1,4 +1,3 @@
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 using ProPresenterCore.ProCore.Interop.Utility;
 using System.Runtime.InteropServices;
 

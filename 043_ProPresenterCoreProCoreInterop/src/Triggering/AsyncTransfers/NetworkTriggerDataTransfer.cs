@@ -1,7 +1,6 @@
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 using ProPresenterCore.ProCore.Interop.Utility;
 using System;
 using System.Runtime.InteropServices;
@@ -20,6 +19,15 @@ namespace ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers
 
 		         public ProTriggerDataRequestType DataRequestType { get; }
 		         public NetworkIdentifier NetworkIdentifier { get; }
+
+		         unsafe public NetworkTriggerDataTransfer(ProAsyncNetworkTriggerDataTransferRequest.__Internal* native)
+		             : base((ProAsyncTriggerTransferRequest.__Internal*)native)
+		         {
+		             NewTriggerHandle = new TriggerHandle(native->triggerHandle);
+		             DataRequestType = native->dataType;
+		             // The identifier is parsed from the request's data, read only while the request is alive.
+		             NetworkIdentifier = NetworkIdentifier.Parser.ParseFrom(new ReadOnlySpan<byte>((void*)native->data, (int)native->dataLength));
+		         }
 
 		         /// <summary>
 		         /// Only changes the pointer type. The address of the full response is passed on.

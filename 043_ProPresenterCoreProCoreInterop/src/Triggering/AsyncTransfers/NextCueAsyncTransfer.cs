@@ -1,7 +1,6 @@
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
-using ProPresenterCore.ProCore.Interop.Utility.AutoMarshalled;
 using ProPresenterCore.ProCore.Interop.Utility;
 using System;
 using System.Runtime.InteropServices;
@@ -17,6 +16,12 @@ namespace ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers
 			public override ProTriggerTransferType TransferType => ProTriggerTransferType.NextCue;
 		
 		         public TriggerHandle NextCueHandle { get; }
+
+		         unsafe public NextCueAsyncTransfer(ProAsyncNextCueTransferRequest.__Internal* native)
+		             : base((ProAsyncTriggerTransferRequest.__Internal*)native)
+		         {
+		             NextCueHandle = new TriggerHandle(native->nextHandle);
+		         }
     	
 		         unsafe public void SendNextCue(TriggerCue nextCue, TriggerOptions options, object clientObject)
 		        {

@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 
 namespace ProPresenterCore.ProCore.Interop.Triggering.Transfers;

@@ -5,6 +5,7 @@ using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using ProPresenterCore.ProCore.Interop.Utility;
+using StringMarshalling = ProPresenterCore.ProCore.Interop.Utility.StringMarshalling;
 
 namespace ProPresenterCore.ProCore.Interop.Triggering.Transfers;
 

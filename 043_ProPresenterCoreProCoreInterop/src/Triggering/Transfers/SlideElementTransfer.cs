@@ -57,6 +57,18 @@ public class SlideElementTransfer : TriggerTransfer, ILinkedTextTransfer
 
     public TriggerTransferRenderState RenderState { get; private set; } = default!;
 
+    public unsafe SlideElementTransfer(ProSlideElementTransfer.__Internal* native)
+    {
+        _native = native;
+        ElementID = *(Guid*)&native->elementID;
+        ElementLayer = native->elementLayer;
+        SlideLink = new ResourceAddress(native->slideLink);
+        ActivePlaylistItemLink = new ResourceAddress(native->activePlaylistItemLink);
+        TextIndex = (int)native->textIndex;
+        // The render state is parsed from the engine's bytes while the transfer is alive.
+        RenderState = TriggerTransferRenderState.Parser.ParseFrom(new ReadOnlySpan<byte>((void*)native->triggerState, (int)native->triggerStateLength));
+    }
+
     internal override unsafe void Apply()
     {
         // Only the first bitmap is checked. It must be frozen because the pixel copy may run on a

@@ -15,5 +15,15 @@ namespace ProPresenterCore.ProCore.Interop.Triggering.Types
         public ProLayerIndex Layer { get; }
         public Guid Slot { get; }
         public TriggerAddress Trigger { get; }
+
+        public unsafe ResourceAddress(IntPtr native)
+        {
+            var address = (__Internal*)native;
+            ResourceID = address->resourceID;
+            ResourceType = address->resourceType;
+            Layer = address->layer;
+            Slot = address->slot;
+            Trigger = new TriggerAddress(&address->trigger);
+        }
     }
 }

@@ -15,5 +15,18 @@ namespace ProPresenterCore.ProCore.Interop.Triggering.Types
         public Guid Action { get; }
         public TriggerHandle Handle { get; }
         public object ClientObject { get; }
+
+        public unsafe TriggerAddress(IntPtr native)
+            : this((__Internal*)native)
+        {
+        }
+
+        internal unsafe TriggerAddress(__Internal* native)
+        {
+            Cue = native->cue;
+            Action = native->action;
+            Handle = new TriggerHandle(native->handle);
+            ClientObject = native->clientData == IntPtr.Zero ? null : System.Runtime.InteropServices.GCHandle.FromIntPtr(native->clientData).Target;
+        }
     }
 }

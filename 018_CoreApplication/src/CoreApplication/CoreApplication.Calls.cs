@@ -1,0 +1,238 @@
+// The calls of the bridge classes into the native core application (see NativeMethods): each one
+// pins its serialized request for the duration of the call and hands over a native receiver that
+// the native side calls back once and then frees. Subscribers create their receiver when they are
+// constructed and free it in Cleanup.
+using CoreApplication.Registration;
+
+namespace CoreApplication
+{
+    public abstract partial class CoreApplication
+    {
+        protected unsafe void Start(byte[] @params, IManagedNativeCallbackReceiver startup, IManagedNativeCallbackReceiver logging)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            _loggingCallbackReceiver = NativeReceiver.Create(logging);
+            NativeMethods.ApplicationStart(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(startup), _loggingCallbackReceiver);
+        }
+
+        protected unsafe void Shutdown(nint application, IManagedNativeCallbackReceiver receiver)
+            => NativeMethods.ApplicationShutdown((Application*)application.ToPointer(), NativeReceiver.Create(receiver));
+
+        protected unsafe nint GetRegistrationService(nint application, byte[] config, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(config);
+            var communication = NativeReceiver.Create(receiver);
+            _coreRegistrationCommuncationReceiver = (UnmanagedRegistrationReceiver*)communication;
+            return (nint)NativeMethods.ApplicationGetRegistrationService((Application*)application.ToPointer(), toNative.Get(), (ulong)toNative.Length(), communication);
+        }
+
+        protected unsafe nint AcquireLaunchRegistrationService(byte[] startParams, byte[] config, IManagedNativeCallbackReceiver receiver)
+        {
+            using var paramsToNative = new PinnedBuffer(startParams);
+            using var configToNative = new PinnedBuffer(config);
+            var communication = NativeReceiver.Create(receiver);
+            _coreRegistrationCommuncationReceiver = (UnmanagedRegistrationReceiver*)communication;
+            return (nint)NativeMethods.ApplicationAcquireLaunchRegistrationService(paramsToNative.Get(), (ulong)paramsToNative.Length(), configToNative.Get(), (ulong)configToNative.Length(), communication);
+        }
+
+        protected unsafe void MeasureLegacyWorkspaceCloudFiles(byte[] @params, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            NativeMethods.ApplicationMeasureLegacyWorkspaceCloudFiles(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+
+        protected unsafe void MeasureLegacyWorkspaceLinkedMedia(byte[] @params, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            NativeMethods.ApplicationMeasureLegacyWorkspaceLinkedMedia(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+
+        protected unsafe void ListLaunchCloudWorkspaces(byte[] @params, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            NativeMethods.ApplicationListLaunchCloudWorkspaces(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+
+        protected unsafe void ResetWorkspaceRegistry(IManagedNativeCallbackReceiver receiver)
+            => NativeMethods.ApplicationResetWorkspaceRegistry(NativeReceiver.Create(receiver));
+    }
+}
+
+namespace CoreApplication.Workspace
+{
+    public abstract partial class CoreWorkspaceService
+    {
+        protected unsafe void ConvertToLocal(nint service, IManagedNativeCallbackReceiver receiver) => Call(service, [], receiver, &NativeMethods.WorkspaceServiceConvertToLocal);
+        protected unsafe void ResumeSync(nint service, IManagedNativeCallbackReceiver receiver) => Call(service, [], receiver, &NativeMethods.WorkspaceServiceResumeSync);
+        protected unsafe void OpenLocal(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceOpenLocal);
+        protected unsafe void OpenRemote(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceOpenRemote);
+        protected unsafe void PauseSync(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServicePauseSync);
+        protected unsafe void Publish(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServicePublish);
+        protected unsafe void Rename(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceRename);
+
+        private static unsafe void Call(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver, delegate*<WorkspaceService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            call((WorkspaceService*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+
+    public abstract partial class CoreWorkspaceServiceSubscriber
+    {
+        protected unsafe CoreWorkspaceServiceSubscriber(nint service)
+        {
+            _service = (WorkspaceService*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            _subscription = NativeMethods.WorkspaceServiceSubscribe(_service, _unmanagedReceiver);
+        }
+    }
+}
+
+namespace CoreApplication.Document
+{
+    public abstract partial class CoreDocumentService
+    {
+        protected unsafe void Load(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceLoad);
+        protected unsafe void Patch(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServicePatch);
+        protected unsafe void Add(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceAdd);
+        protected unsafe void Relocate(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceRelocate);
+        protected unsafe void Remove(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceRemove);
+
+        private static unsafe void Call(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver, delegate*<DocumentService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            call((DocumentService*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+
+    public abstract partial class CoreDocumentServiceSubscriber
+    {
+        protected unsafe CoreDocumentServiceSubscriber(nint service)
+        {
+            _service = (DocumentService*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            _subscription = NativeMethods.DocumentServiceSubscribe(_service, _unmanagedReceiver);
+        }
+    }
+}
+
+namespace CoreApplication.FeatureFlags
+{
+    public abstract partial class CoreFeatureFlagsServiceSubscriber
+    {
+        protected unsafe CoreFeatureFlagsServiceSubscriber(nint service)
+        {
+            _service = (FeatureFlagsService*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            NativeMethods.FeatureFlagsServiceSubscribe(_service, _unmanagedReceiver);
+        }
+    }
+}
+
+namespace CoreApplication.Media
+{
+    public abstract partial class CoreMediaServiceV2
+    {
+        protected unsafe void SendRequest(nint service, byte[] request, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(request);
+            NativeMethods.MediaServiceSendRequest((MediaService*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+
+    public abstract partial class CoreMediaServiceSubscriberV2
+    {
+        protected unsafe CoreMediaServiceSubscriberV2(nint service)
+        {
+            _service = (MediaService*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            NativeMethods.MediaServiceSubscribe(_service, _unmanagedReceiver);
+        }
+    }
+
+    public abstract partial class CoreMediaService
+    {
+        protected unsafe void SendRequest(nint service, byte[] request, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(request);
+            NativeMethods.MediaServiceSendRequestV1((MediaServiceV1*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+
+    public abstract partial class CoreMediaServiceSubscriber
+    {
+        protected unsafe CoreMediaServiceSubscriber(nint service)
+        {
+            _service = (MediaServiceV1*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            NativeMethods.MediaServiceSubscribeV1(_service, _unmanagedReceiver);
+        }
+    }
+}
+
+namespace CoreApplication.Automation
+{
+    public abstract partial class CoreAutomationService
+    {
+        protected unsafe nint Subscribe(nint service, IManagedNativeCallbackReceiver receiver)
+        {
+            _subscriber = NativeReceiver.Create(receiver);
+            return (nint)NativeMethods.AutomationServiceSubscribe((AutomationService*)service.ToPointer(), _subscriber);
+        }
+
+        protected unsafe bool SetNativeExecutor(nint service, IManagedNativeCallbackReceiver receiver)
+        {
+            _executor = NativeReceiver.Create(receiver);
+            return NativeMethods.AutomationServiceSetNativeExecutor((AutomationService*)service.ToPointer(), _executor);
+        }
+
+        protected unsafe void Execute(nint service, byte[] request, IManagedNativeCallbackReceiver receiver) => Call(service, request, receiver, &NativeMethods.AutomationServiceExecute);
+        protected unsafe void AssistantCommand(nint service, byte[] command, IManagedNativeCallbackReceiver receiver) => Call(service, command, receiver, &NativeMethods.AutomationServiceAssistantCommand);
+        protected unsafe void ClientCommand(nint service, byte[] command, IManagedNativeCallbackReceiver receiver) => Call(service, command, receiver, &NativeMethods.AutomationServiceClientCommand);
+        protected unsafe void CopyCatalog(nint service, IManagedNativeCallbackReceiver receiver) => Call(service, [], receiver, &NativeMethods.AutomationServiceCopyCatalog);
+
+        protected unsafe void PrepareBehavior(byte[] request, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(request);
+            NativeMethods.AutomationPrepareBehavior(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+
+        private static unsafe void Call(nint service, byte[] request, IManagedNativeCallbackReceiver receiver, delegate*<AutomationService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
+        {
+            using var toNative = new PinnedBuffer(request);
+            call((AutomationService*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+}
+
+namespace CoreApplication.ThemeApply
+{
+    public abstract partial class ThemeApplyService
+    {
+        /// <summary>
+        /// The core answers synchronously, before the call returns; null when it sent no bytes.
+        /// </summary>
+        protected byte[]? ApplyToSlideBytes(byte[] request) => Apply(request, false);
+
+        protected byte[]? ApplyToCueBytes(byte[] request) => Apply(request, true);
+
+        private static unsafe byte[]? Apply(byte[] request, bool cue)
+        {
+            using var toNative = new PinnedBuffer(request);
+            var response = new Response();
+            if (cue)
+                NativeMethods.ThemeApplyToCue(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(response));
+            else
+                NativeMethods.ThemeApplyToSlide(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(response));
+            return response.Bytes;
+        }
+
+        private sealed class Response : IManagedNativeCallbackReceiver
+        {
+            public byte[]? Bytes;
+            public void NativeCallback(nint instancePointer) { }
+            public void NativeCallback(byte[] protoData) => Bytes = protoData;
+            public void NativeErrorCallback() { }
+        }
+    }
+}
