@@ -6,13 +6,13 @@ using Pro.EntityFramework.Impl;
 namespace Pro.EntityModels;
 
 [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
-internal class AudienceLookCollection : EntityBase, IAudienceLookCollection
+internal class AudienceLookCollection : EntityBase<IAudienceLookCollection>, IAudienceLookCollection
 {
-    public IArrayField<IProAudienceLook> Collection { get; }
+    public ICollectionField<IProAudienceLook> Collection { get; }
 
-    public AudienceLookCollection(bool enableCRDT) : base(enableCRDT)
+    public AudienceLookCollection(bool enableCRDT) : base(enableCRDT, () => new AudienceLookCollection(enableCRDT))
     {
-        Collection = CreateArray<IProAudienceLook>(nameof(Collection));
+        Collection = CreateCollection<IProAudienceLook>(nameof(Collection));
 
         FinalizeSetup();
     }

@@ -1,4 +1,3 @@
-using Pro.Common.Types;
 using Pro.Common.Collections;
 using Pro.EntityFramework;
 using Pro.EntityFramework.Impl;
@@ -27,17 +26,17 @@ public static class CommonTypeExtensions
         return u;
     }
 
-    public static Color ToColor(this IColor color)
+    public static System.Windows.Media.Color ToColor(this IColor color)
     {
         // Unchecked byte casts keep only the low 8 bits of out-of-range channels.
-        return Color.FromArgb(
+        return System.Windows.Media.Color.FromArgb(
             (byte)color.Alpha,
             (byte)color.Red,
             (byte)color.Green,
             (byte)color.Blue);
     }
 
-    public static IColor ToEntityColor(this Color color, IEntityObjectFactory entityObjectFactory)
+    public static IColor ToEntityColor(this System.Windows.Media.Color color, IEntityObjectFactory entityObjectFactory)
     {
         var c = entityObjectFactory.Generate<IColor>();
         c.Red = color.R;

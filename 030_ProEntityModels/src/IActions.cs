@@ -338,6 +338,14 @@ public partial interface IAction : IEntityObject<IAction>
                     uint TimesToLoop { get; set; }
                     IAction.Types.IMediaType.Types.IAudio.Types.MediaActionAudioType AudioType { get; set; }
                 }
+                [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+                public interface ILiveVideo : Pro.EntityFramework.IEntityObject<IAction.Types.IMediaType.Types.ILiveVideo>
+                {
+                }
+                [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+                public interface IImage : Pro.EntityFramework.IEntityObject<IAction.Types.IMediaType.Types.IImage>
+                {
+                }
                 [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
                 public interface IMediaTypeUnion : IUnionField<IAction.Types.IMediaType.Types.IMediaTypeUnion.MediaTypeType>
                 {
@@ -422,6 +430,10 @@ public partial interface IAction : IEntityObject<IAction>
                     double AutoClearDuration { get; set; }
                 }
 
+                [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+                public interface IPropClear : Pro.EntityFramework.IEntityObject<IAction.Types.IPropType.Types.IPropClear>
+                {
+                }
                 [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
                 public interface ITriggerTypeUnion : IUnionField<IAction.Types.IPropType.Types.ITriggerTypeUnion.TriggerTypeType>
                 {
@@ -513,6 +525,14 @@ public partial interface IAction : IEntityObject<IAction>
             IAction.Types.ITransportControlType.Types.ICommandUnion Command { get; }
             public partial interface Types
             {
+                [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+                public interface IPause : Pro.EntityFramework.IEntityObject<IAction.Types.ITransportControlType.Types.IPause>
+                {
+                }
+                [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+                public interface IPlay : Pro.EntityFramework.IEntityObject<IAction.Types.ITransportControlType.Types.IPlay>
+                {
+                }
                 [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
                 public interface ICommandUnion :
                     IUnionField<IAction.Types.ITransportControlType.Types.ICommandUnion.CommandType>

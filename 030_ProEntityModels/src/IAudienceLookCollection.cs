@@ -3,9 +3,9 @@
 namespace Pro.EntityModels
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Pro.EntitySourceGenerator", "1.0.0.0")]
-    public interface IAudienceLookCollection : Pro.EntityFramework.IEntityObject
+    public interface IAudienceLookCollection : Pro.EntityFramework.IEntityObject<IAudienceLookCollection>
     {
-        Pro.EntityFramework.IArrayField<Pro.EntityModels.IProAudienceLook> Collection { get; }
+        Pro.EntityFramework.ICollectionField<Pro.EntityModels.IProAudienceLook> Collection { get; }
     }
 }
 #pragma warning restore CS1591

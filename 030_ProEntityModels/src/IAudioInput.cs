@@ -42,6 +42,18 @@ namespace Pro.EntityModels
                   new ICollectionField<uint> LinkedVideoInputs { get; }
                }
 
+               [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+               public interface IAutoOff : Pro.EntityFramework.IEntityObject<IAudioInput.Types.IBehaviorMode.Types.IAutoOff>
+               {
+               }
+               [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+               public interface IOff : Pro.EntityFramework.IEntityObject<IAudioInput.Types.IBehaviorMode.Types.IOff>
+               {
+               }
+               [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+               public interface IOn : Pro.EntityFramework.IEntityObject<IAudioInput.Types.IBehaviorMode.Types.IOn>
+               {
+               }
                [GeneratedCodeAttribute("Pro.EntitySourceGenerator", "1.0.0.0")]
                public partial interface IModeUnion : IUnionField<Types.IModeUnion.ModeType>
                {

@@ -1,4 +1,3 @@
-using CommunityToolkit.Diagnostics;
 using Pro.EntityFramework;
 using System;
 using System.CodeDom.Compiler;

@@ -1,4 +1,3 @@
-using CommunityToolkit.Diagnostics;
 using Pro.EntityFramework;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

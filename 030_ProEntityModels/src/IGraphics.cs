@@ -14,6 +14,10 @@ namespace Pro.EntityModels
 			{
 				public partial interface Types
 				{
+					[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+					public interface IBackgroundEffectInvert : Pro.EntityFramework.IEntityObject<IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert>
+					{
+					}
 					[GeneratedCodeAttribute("Pro.EntitySourceGenerator", "1.0.0.0")]
 					public interface IEffectTypeUnion : IUnionField<IEffectTypeUnion.EffectTypeType>
 					{
@@ -663,6 +667,10 @@ namespace Pro.EntityModels
 						double WidthOffset { get; set; }
 
 						double HorizontalOffset { get; set; }
+					}
+					[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+					public interface ICutOutFill : Pro.EntityFramework.IEntityObject<IGraphics.Types.IText.Types.ICutOutFill>
+					{
 					}
 					[GeneratedCodeAttribute("Pro.EntitySourceGenerator", "1.0.0.0")]
 					public interface IMediaFill : IEntityObject<IMediaFill>

@@ -118,6 +118,10 @@ public partial interface ILayer : IEntityObject<ILayer>
 						/// <summary>
 						/// Matte union.
 						/// </summary>
+						[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+						public interface IWhite : Pro.EntityFramework.IEntityObject<ILayer.Types.IBlending.Types.IMatte.Types.IWhite>
+						{
+						}
 						[GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
 						public interface IMatteTypeUnion : IUnionField<IMatteTypeUnion.MatteTypeType>
 						{

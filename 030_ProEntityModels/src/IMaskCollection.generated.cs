@@ -4,7 +4,7 @@ using Pro.EntityFramework;
 namespace Pro.EntityModels;
 
 [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
-public interface IMaskCollection: IEntityObject
+public interface IMaskCollection: IEntityObject<IMaskCollection>
 {
-    IArrayField<IProMask> Collection { get; }
+    ICollectionField<IProMask> Collection { get; }
 }

@@ -35,6 +35,10 @@ namespace Pro.EntityModels
                         IUUID TimerUuid { get; set; }
                     }
 
+                    [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+                    public interface ITokenTypeClock : Pro.EntityFramework.IEntityObject<IMessage.Types.IToken.Types.ITokenTypeClock>
+                    {
+                    }
                     [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
                     public interface ITokenTypeUnion : IUnionField<ITokenTypeUnion.TokenTypeType>, System.ComponentModel.INotifyPropertyChanged
                     {

@@ -339,6 +339,10 @@ namespace Pro.EntityModels
 											set;
 										}
 									}
+									[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+									public interface IStatusText : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>
+									{
+									}
 									[global::System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
 									public partial interface ITextTypeUnion : Pro.EntityFramework.IUnionField<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextTypeUnion.TextTypeType>, Pro.EntityFramework.IUnionField, INotifyPropertyChanged
 									{
@@ -551,6 +555,10 @@ namespace Pro.EntityModels
 								// MARK: Subtypes contained within IPlaybackMarkerText.
 								public partial interface Types
 								{
+									[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+									public interface IName : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>
+									{
+									}
 									[global::System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
 									public partial interface ITextTypeUnion : Pro.EntityFramework.IUnionField<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextTypeUnion.TextTypeType>, Pro.EntityFramework.IUnionField, INotifyPropertyChanged
 									{
@@ -636,6 +644,34 @@ namespace Pro.EntityModels
 										Announcement,
 									}	
 								}
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface ITimecodeStatus : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeStatus>
+							{
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface ITimecodeText : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.ITimecodeText>
+							{
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface IChordProChart : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>
+							{
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface ICaptureStatusColor : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor>
+							{
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface IPresentationNotes : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes>
+							{
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface ICCLIText : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.ICCLIText>
+							{
+							}
+							[System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
+							public interface IChordChart : Pro.EntityFramework.IEntityObject<ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>
+							{
 							}
 							[global::System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
 							public partial interface IPropertyTypeUnion : Pro.EntityFramework.IUnionField<ISlide.Types.IElement.Types.IDataLink.Types.IPropertyTypeUnion.PropertyTypeType>, Pro.EntityFramework.IUnionField, INotifyPropertyChanged

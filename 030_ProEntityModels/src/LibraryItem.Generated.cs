@@ -1,5 +1,4 @@
 using Pro.Common.Collections;
-using Pro.Common.Types;
 using Pro.EntityFramework;
 using Pro.EntityFramework.Impl;
 using System;

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Pro.EntityFramework;
-using static Pro.EntityFramework.EntityCommon;
 using Pro.EntityFramework.Impl;
 
 namespace Pro.EntityModels;

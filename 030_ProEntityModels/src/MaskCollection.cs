@@ -6,13 +6,13 @@ using Pro.EntityFramework.Impl;
 namespace Pro.EntityModels;
 
 [GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
-internal class MaskCollection : EntityBase, IMaskCollection
+internal class MaskCollection : EntityBase<IMaskCollection>, IMaskCollection
 {
-    public IArrayField<IProMask> Collection { get; }
+    public ICollectionField<IProMask> Collection { get; }
 
-    public MaskCollection(bool enableCRDT) : base(enableCRDT)
+    public MaskCollection(bool enableCRDT) : base(enableCRDT, () => new MaskCollection(enableCRDT))
     {
-        Collection = CreateArray<IProMask>(nameof(Collection));
+        Collection = CreateCollection<IProMask>(nameof(Collection));
 
         FinalizeSetup();
     }

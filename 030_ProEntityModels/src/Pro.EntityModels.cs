@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Event = Pro.EntityFramework.Event;
 
 #nullable enable
 

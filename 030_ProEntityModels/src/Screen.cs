@@ -294,7 +294,7 @@ namespace Pro.EntityModels {
 				}
 			
 			
-				public AlphaSettings(bool enableCRDT) : base(enableCRDT, () => new Types.AlphaSettings(enableCRDT)) => FinalizeSetup();
+				public AlphaSettings(bool enableCRDT) : base(enableCRDT, () => new Screen.Types.AlphaSettings(enableCRDT)) => FinalizeSetup();
 			
 				override protected string PropNameToKey(string propName) => propName switch {
 					"Mode" => "mode__1",

@@ -2,17 +2,14 @@ using Pro.EntityFramework.Impl;
 
 namespace Pro.EntityModels
 {
-    [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
     internal partial class Slide : EntityBase<ISlide>, ISlide
     {
         internal partial interface Types
         {
-            [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
             internal partial class Element : EntityBase<ISlide.Types.IElement>, ISlide.Types.IElement
             {
                 internal partial interface Types
                 {
-                    [System.CodeDom.Compiler.GeneratedCode("Pro.EntitySourceGenerator", "1.0.0.0")]
                     internal partial class DataLink : EntityBase<ISlide.Types.IElement.Types.IDataLink>, ISlide.Types.IElement.Types.IDataLink
                     {
                         internal partial interface Types

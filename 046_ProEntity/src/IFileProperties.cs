@@ -7,7 +7,7 @@ using System.Threading;
 using global::Pro.Loro;
 using global::Pro.Entity.Factory;
 using global::Pro.Entity.Properties;
-using ValuesFactory = global::Pro.Entity.Factory.ValuesFactory;
+using ValuesFactory = global::Pro.Entity.ValuesFactory;
 
 namespace Pro.Entity;
 

@@ -2,7 +2,7 @@ using Pro.Entity.Document;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using IDisposable = System.IDisposable;
-using ValuesFactory = Pro.Entity.Factory.ValuesFactory;
+using ValuesFactory = Pro.Entity.ValuesFactory;
 
 namespace Pro.Entity;
 

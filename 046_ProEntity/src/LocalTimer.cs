@@ -5,7 +5,7 @@ using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using ValuesFactory = Pro.Entity.Factory.ValuesFactory;
+using ValuesFactory = Pro.Entity.ValuesFactory;
 
 namespace Pro.Entity;
 

@@ -4,7 +4,7 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using IDisposable = System.IDisposable;
-using ValuesFactory = Pro.Entity.Factory.ValuesFactory;
+using ValuesFactory = Pro.Entity.ValuesFactory;
 
 namespace Pro.Entity;
 

@@ -2,7 +2,7 @@ using Pro.Entity.Collections;
 using Pro.Entity.Document;
 using Pro.Loro;
 using IDisposable = System.IDisposable;
-using ValuesFactory = Pro.Entity.Factory.ValuesFactory;
+using ValuesFactory = Pro.Entity.ValuesFactory;
 
 namespace Pro.Entity;
 

@@ -3,7 +3,7 @@ using Pro.Loro;
 using System.Reactive;
 using System.Reactive.Linq;
 using IDisposable = System.IDisposable;
-using ValuesFactory = Pro.Entity.Factory.ValuesFactory;
+using ValuesFactory = Pro.Entity.ValuesFactory;
 
 namespace Pro.Entity;
 

@@ -21,7 +21,7 @@ public class Generator
 
     private const string DocumentInterfaceName = "IDocumentObject";
     private const string EntityInterfaceName = "IEntityObject";
-    private const string ArrayFieldInterfaceName = "IArrayField";
+    private const string ArrayFieldInterfaceName = "ICollectionField";
     private const string UnionBaseInterfaceName = "IUnionField";
 
     private const string DocumentBaseClassName = "DocumentBase";
@@ -297,7 +297,8 @@ public class Generator
 
         // The interface is emitted with no namespace prefix; nested interfaces rely on being
         // inside the parent's "Types" container.
-        result += $"public interface I{complexType.name} : {(complexType.is_document ? DocumentInterfaceName : EntityInterfaceName)} {{\r\n";
+        // An entity interface names itself, as EntityBase<T> requires of the type it is given.
+        result += $"public interface I{complexType.name} : {(complexType.is_document ? DocumentInterfaceName : $"{EntityInterfaceName}<I{complexType.name}>")} {{\r\n";
 
         if (complexType.complex_types.Any() || complexType.enum_types.Any() || complexType.unions.Any())
         {
@@ -409,6 +410,7 @@ public class Generator
         Dictionary<string, string> propNameToKeyLookup = new();
         List<(string Type, string PropName)> arrayProps = new();
         List<(string Type, string PropName)> unionProps = new();
+        List<(string PropName, string Uplift)> upliftLookup = new();
 
         foreach (var field in complexType.fields)
         {
@@ -425,6 +427,7 @@ public class Generator
 
             // this isn't great, but its easy to lookup later.
             propNameToKeyLookup.Add(fixedName, field.key);
+            upliftLookup.Add((fixedName, GetUpliftExpression(field, rawType)));
 
             result += $"public {propType} @{fixedName}{{\r\n";
 
@@ -451,7 +454,7 @@ public class Generator
 
             // this isn't great, but its easy to lookup later.
             propNameToKeyLookup.Add(unionInstanceName, union.key);
-            unionProps.Add(new(unionFieldRawType, unionInstanceName));
+            unionProps.Add(new($"{unionFieldRawType}, {unionFieldPropType}.{union.name}{UnionEnumPostfix}", unionInstanceName));
 
             result += $"public {unionFieldPropType} @{unionInstanceName}{{\r\n";
             result += "get;\r\n";
@@ -459,16 +462,19 @@ public class Generator
         }
 
         // Array and union members are get-only, so they are created here, once for each instance.
-        result += $"public {complexType.name}(bool enableCRDT) : base(enableCRDT) {{\r\n";
+        // An entity passes a constructor of its own type, which Clone uses.
+        var baseCall = complexType.is_document ? "base(enableCRDT)" : $"base(enableCRDT, () => new {concreteTypeName}(enableCRDT))";
+        result += $"public {complexType.name}(bool enableCRDT) : {baseCall} {{\r\n";
 
         foreach (var (rawType, fixedName) in arrayProps)
         {
-            result += $"@{fixedName} = CreateArray<{rawType}>(nameof(@{fixedName}));\r\n";
+            result += $"@{fixedName} = CreateCollection<{rawType}>(nameof(@{fixedName}));\r\n";
         }
         foreach (var (rawType, fixedName) in unionProps)
         {
             result += $"@{fixedName} = CreateUnion<{rawType}>(nameof(@{fixedName}));\r\n";
         }
+        result += "FinalizeSetup();\r\n";
 
         result += $"}} // {complexType.name} ctor\r\n\r\n";
 
@@ -493,6 +499,8 @@ public class Generator
         result += "_ => null";
         result += "};";
         result += "} // KeyToPropName\r\n\r\n";
+
+        result += GenerateUpliftValue(upliftLookup);
 
         result += $"}} // {complexType.name} class\r\n\r\n";
 
@@ -587,6 +595,7 @@ public class Generator
         result += $"public class {unionClassName} : {UnionFieldBaseClassName}<{unionEnumName}>, {unionInterfaceName} {{\r\n";
 
         Dictionary<string, string> propNameToKeyLookup = new();
+        List<(string PropName, string Uplift)> upliftLookup = new();
 
         foreach (var unionField in union.fields)
         {
@@ -603,6 +612,7 @@ public class Generator
 
             // this isn't great, but its easy to lookup later.
             propNameToKeyLookup.Add(fixedName, unionFieldDef.key);
+            upliftLookup.Add((fixedName, GetUpliftExpression(unionFieldDef, rawType)));
 
             result += $"public {propType} @{fixedName}{{\r\n";
 
@@ -651,8 +661,52 @@ public class Generator
         result += "};";
         result += "} // KeyToPropName\r\n\r\n";
 
+        result += GenerateUpliftValue(upliftLookup);
+
         result += $"}} // {union.name}{UnionTypePostfix} class\r\n\r\n";
 
+        return result;
+    }
+
+    /// <summary>
+    /// A stored value arrives as a bool, double, long, string or byte array; each field turns it
+    /// back into its own type, enums and integers from long. A complex field gets a fresh instance
+    /// that is then bound to the stored map.
+    /// </summary>
+    private string GetUpliftExpression(Field field, string rawType)
+    {
+        if (field.is_complex)
+        {
+            return $"new {_rootNamespace}{ConcreteNamespacePostfix}.{InsertTypeContainers(CleanNamespace(field.type_name), false, false)}(enableCRDT)";
+        }
+
+        if (field.is_enum)
+        {
+            return $"value is long l ? ({rawType}?)(int)l : null";
+        }
+
+        return rawType switch
+        {
+            "string" => "value as string",
+            "bool" => "value as bool?",
+            "double" => "value as double?",
+            "float" => "value is double d ? (float?)d : null",
+            "byte[]" => "value as byte[]",
+            _ => $"value is long l ? ({rawType}?)l : null",
+        };
+    }
+
+    private string GenerateUpliftValue(List<(string PropName, string Uplift)> upliftLookup)
+    {
+        var result = "protected override object? UpliftValue(string propName, object? value, bool enableCRDT) {\r\n";
+        result += "return propName switch {\r\n";
+        foreach (var (propName, uplift) in upliftLookup)
+        {
+            result += $"\"{propName}\" => {uplift},";
+        }
+        result += "_ => null";
+        result += "};";
+        result += "} // UpliftValue\r\n\r\n";
         return result;
     }
 

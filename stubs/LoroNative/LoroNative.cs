@@ -94,7 +94,7 @@ sealed class Cont(int type) {
     public bool Attached => Doc != null;
 }
 
-sealed class Subscription(Doc doc, CId? target, ulong handle) { public Doc Doc = doc; public CId? Target = target; public ulong Handle = handle; }
+sealed class Subscription(Doc doc, CId? target, ulong handle) { public Doc Doc = doc; public CId? Target = target; public ulong Handle = handle; public bool Cs; }
 
 sealed class VoC(object? value) { public object? Value = value; }
 
@@ -142,7 +142,7 @@ sealed class Doc {
     }
 }
 
-static unsafe class Exports {
+static unsafe partial class Exports {
     // ---- handles: every object crosses as a GCHandle; each clone is a new handle ----
     static IntPtr New(object o) => GCHandle.ToIntPtr(GCHandle.Alloc(o));
     static T Get<T>(IntPtr p) => (T)GCHandle.FromIntPtr(p).Target!;
@@ -421,7 +421,7 @@ static unsafe class Exports {
             if (s.Target is { } target) { w.U8(1); target.Write(w); } else w.U8(0);
             w.I32(mine.Count); foreach (var c in mine) WriteDiff(w, c);
             var st = new CallStatus();
-            ((delegate* unmanaged[Cdecl]<ulong, RustBuffer, IntPtr, CallStatus*, void>)subscriber.method)(s.Handle, Buf(w), IntPtr.Zero, &st);
+            ((delegate* unmanaged[Cdecl]<ulong, RustBuffer, IntPtr, CallStatus*, void>)(s.Cs ? subscriberCallback : subscriber).method)(s.Handle, Buf(w), IntPtr.Zero, &st);
             if (st.code != 0 && st.error_buf.data != null) NativeMemory.Free(st.error_buf.data);
         }
         foreach (var c in changed) { c.Touched = false; c.Keys.Clear(); c.TreeOps.Clear(); c.CounterDelta = 0; }
@@ -492,7 +492,7 @@ static unsafe class Exports {
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_subscription_unsubscribe")]
     static void SubUnsubscribe(IntPtr p, CallStatus* st) {
         var s = Take<Subscription>(p);
-        if (s.Doc.Subs.Remove(s)) ((delegate* unmanaged[Cdecl]<ulong, void>)subscriber.free)(s.Handle);
+        if (s.Doc.Subs.Remove(s)) ((delegate* unmanaged[Cdecl]<ulong, void>)(s.Cs ? subscriberCallback : subscriber).free)(s.Handle);
     }
 
     // ---- containers: shared members ----

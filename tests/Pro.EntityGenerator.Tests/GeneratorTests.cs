@@ -38,7 +38,7 @@ public class GeneratorTests
         var code = File.ReadAllText(output);
         Assert.Contains("public interface ISong : IDocumentObject", code);
         Assert.Contains("get => GetString(nameof(@Title));", code);
-        Assert.Contains("public IArrayField<string> @Tags", code);
+        Assert.Contains("public ICollectionField<string> @Tags", code);
         Assert.Contains("namespace Demo.Model.Impl", code);
         Assert.Contains("internal class Verse : EntityBase<Demo.Model.ISong.Types.IVerse>", code);
         Assert.Contains("namespace Demo.Model.media {", code);

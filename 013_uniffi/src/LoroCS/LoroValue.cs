@@ -75,11 +75,7 @@ public class LoroValue
         return ((Pro.Loro.LoroValue.Double)InternalValue).value;
     }
 
-    /// <summary>
-    /// Returns double, so longs beyond 2^53 lose precision, e.g. 9007199254740993 reads as
-    /// 9007199254740992.
-    /// </summary>
-    public double ToLongValue()
+    public long ToLongValue()
     {
         if (Type != ValueType.Long) throw new InvalidOperationException();
         return ((Pro.Loro.LoroValue.I64)InternalValue).value;

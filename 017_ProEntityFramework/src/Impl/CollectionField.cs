@@ -202,6 +202,39 @@ namespace Pro.EntityFramework.Impl
             Collection.Clear();
         }
 
+        /// <summary>
+        /// The item is written to the document list and the local collection at the same index.
+        /// </summary>
+        public void Insert(int index, T item)
+        {
+            _internalChanges = true;
+            AssignParent(item);
+            if (item is IEntityBaseInternal entity)
+            {
+                if (_CRDTList is not null)
+                    entity._CRDTMap = _CRDTList.Insert((uint)index, entity._CRDTMap ?? new LoroMap());
+            }
+            else
+            {
+                _CRDTList?.Insert((uint)index, ToLoroValue(item));
+            }
+            Collection.Insert(index, item);
+            _internalChanges = false;
+        }
+
+        // Stored the way the entity setters store single values: enums and integers as long.
+        private static LoroValue ToLoroValue(T item) => item switch
+        {
+            bool b => LoroValue.FromBool(b),
+            double d => LoroValue.FromDouble(d),
+            float f => LoroValue.FromDouble(f),
+            string s => LoroValue.FromString(s),
+            byte[] bytes => LoroValue.FromBinary(bytes),
+            ulong u => LoroValue.FromLong((long)u),
+            Enum or long or int or uint => LoroValue.FromLong(Convert.ToInt64(item)),
+            _ => LoroValue.FromNull(),
+        };
+
         public bool Remove(T item)
         {
             var index = Collection.IndexOf(item);

@@ -4,6 +4,7 @@ using Pro.Common.Components;
 using Pro.Common.Extensions;
 using Pro.Common.Operations;
 using System;
+using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -136,7 +137,7 @@ namespace Pro.EntityFramework.Impl
         protected T? GetData<T>(string propName, T? defaultValue)
             => TryReadData(PropNameToKey(propName), out var dataObj) && dataObj is T result ? result : defaultValue;
 
-        protected T? GetEntity<T>(string propName) where T : IEntityObject<T>
+        protected T? GetEntity<T>([CallerMemberName] string propName = "") where T : IEntityObject<T>
             => GetData<T?>(propName, default);
 
         /// <summary>
@@ -198,6 +199,9 @@ namespace Pro.EntityFramework.Impl
                 OnPropertyChanged(propName);
             }
         }
+
+        protected void SetEntity<T>(T? value, [CallerMemberName] string propName = "") where T : IEntityObject<T>
+            => SetEntity(propName, value);
 
         protected void SetEntity<T>(string propName, T? value) where T : IEntityObject<T>
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Linq;
 using LoroCS;
 using Pro.Common.Operations;
@@ -80,7 +81,7 @@ public abstract class DocumentBase: CommonObjectBase, IDocumentObject
     /// </summary>
     protected sealed override void StoreData(string key, object? value)
     {
-        StoreData(key, value, updateCRDT: false);
+        StoreData(key, value, clearOtherData: false);
     }
 
     internal void StartCommit()
@@ -142,19 +143,19 @@ public abstract class DocumentBase: CommonObjectBase, IDocumentObject
     /// </summary>
     private T GetData<T>(string propName) where T: struct => GetData(propName, default(T));
     
-    protected T GetEnum<T>(string propName) where T: struct, Enum => GetData<T>(propName);
+    protected T GetEnum<T>([CallerMemberName] string propName = "") where T: struct, Enum => GetData<T>(propName);
 
-    protected double GetDouble(string propName) => GetData<double>(propName);
-    protected float GetFloat(string propName) => GetData<float>(propName);
-    protected long GetLong(string propName) => GetData<long>(propName);
-    protected ulong GetULong(string propName) => GetData<ulong>(propName);
-    protected int GetInt(string propName) => GetData<int>(propName);
-    protected uint GetUInt(string propName) => GetData<uint>(propName);
-    protected bool GetBool(string propName) => GetData<bool>(propName);
+    protected double GetDouble([CallerMemberName] string propName = "") => GetData<double>(propName);
+    protected float GetFloat([CallerMemberName] string propName = "") => GetData<float>(propName);
+    protected long GetLong([CallerMemberName] string propName = "") => GetData<long>(propName);
+    protected ulong GetULong([CallerMemberName] string propName = "") => GetData<ulong>(propName);
+    protected int GetInt([CallerMemberName] string propName = "") => GetData<int>(propName);
+    protected uint GetUInt([CallerMemberName] string propName = "") => GetData<uint>(propName);
+    protected bool GetBool([CallerMemberName] string propName = "") => GetData<bool>(propName);
 
-    protected string GetString(string propName) => GetData(propName, string.Empty);
+    protected string GetString([CallerMemberName] string propName = "") => GetData(propName, string.Empty);
 
-    protected byte[] GetBinary(string propName) => GetData(propName, Array.Empty<byte>());
+    protected byte[] GetBinary([CallerMemberName] string propName = "") => GetData(propName, Array.Empty<byte>());
     
     protected void SetEnum<T>(string propName, T value) where T: struct, Enum => SetData(propName, value, key =>
     {
@@ -207,6 +208,29 @@ public abstract class DocumentBase: CommonObjectBase, IDocumentObject
     {
         _CRDTMap?.Insert(key, LoroValue.FromBinary(value));
     });
+
+    /// <summary>
+    /// The generated properties also call the setters with the value alone; the key is then the
+    /// calling property's name.
+    /// </summary>
+    protected void SetValue<T>(T value, [CallerMemberName] string propName = "")
+    {
+        switch (value)
+        {
+            case double d: SetValue(propName, d); break;
+            case float f: SetValue(propName, f); break;
+            case long l: SetValue(propName, l); break;
+            case ulong ul: SetValue(propName, ul); break;
+            case int i: SetValue(propName, i); break;
+            case uint ui: SetValue(propName, ui); break;
+            case bool b: SetValue(propName, b); break;
+            case string s: SetValue(propName, s); break;
+            case byte[] bytes: SetValue(propName, bytes); break;
+            case null when typeof(T) == typeof(string): SetValue(propName, (string)null!); break;
+        }
+    }
+
+    protected void SetEnum<T>(T value, [CallerMemberName] string propName = "") where T : struct, Enum => SetEnum(propName, value);
 
     #endregion
 }

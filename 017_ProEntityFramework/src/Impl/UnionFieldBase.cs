@@ -1,5 +1,7 @@
 using System;
+using System.Runtime.CompilerServices;
 using LoroCS;
+using Pro.Common.Extensions;
 using Pro.Common.Operations;
 
 namespace Pro.EntityFramework.Impl;
@@ -136,24 +138,24 @@ public abstract class UnionFieldBase<S>: CommonObjectBase, IUnionField<S>, IUnio
         return default;
     }
     
-    protected T? GetEnum<T>(string propName) where T: struct, Enum => GetData<T?>(propName);
+    protected T? GetEnum<T>([CallerMemberName] string propName = "") where T: struct, Enum => GetData<T?>(propName);
 
-    protected double? GetDouble(string propName) => GetData<double?>(propName);
-    protected float? GetFloat(string propName) => GetData<float?>(propName);
-    protected long? GetLong(string propName) => GetData<long?>(propName);
-    protected ulong? GetULong(string propName) => GetData<ulong?>(propName);
-    protected int? GetInt(string propName) => GetData<int?>(propName);
-    protected uint? GetUInt(string propName) => GetData<uint?>(propName);
-    protected bool? GetBool(string propName) => GetData<bool?>(propName);
+    protected double? GetDouble([CallerMemberName] string propName = "") => GetData<double?>(propName);
+    protected float? GetFloat([CallerMemberName] string propName = "") => GetData<float?>(propName);
+    protected long? GetLong([CallerMemberName] string propName = "") => GetData<long?>(propName);
+    protected ulong? GetULong([CallerMemberName] string propName = "") => GetData<ulong?>(propName);
+    protected int? GetInt([CallerMemberName] string propName = "") => GetData<int?>(propName);
+    protected uint? GetUInt([CallerMemberName] string propName = "") => GetData<uint?>(propName);
+    protected bool? GetBool([CallerMemberName] string propName = "") => GetData<bool?>(propName);
 
-    protected string? GetString(string propName) => GetData<string>(propName);
+    protected string? GetString([CallerMemberName] string propName = "") => GetData<string>(propName);
 
-    protected byte[]? GetBinary(string propName) => GetData<byte[]>(propName);
+    protected byte[]? GetBinary([CallerMemberName] string propName = "") => GetData<byte[]>(propName);
 
     protected sealed override void StoreData(string key, object? value)
     {
-        // Unlike documents and entities, stores here also update the CRDT.
-        StoreData(key, value, updateCRDT: true);
+        // Unlike documents and entities, a store here drops the other members' data.
+        StoreData(key, value, clearOtherData: true);
     }
     
     /// <summary>
@@ -331,6 +333,29 @@ public abstract class UnionFieldBase<S>: CommonObjectBase, IUnionField<S>, IUnio
         return false;
     }
     
+    /// <summary>
+    /// The generated properties also call the setters with the value alone; the key is then the
+    /// calling property's name.
+    /// </summary>
+    protected void SetValue<T>(T value, [CallerMemberName] string propName = "")
+    {
+        switch (value)
+        {
+            case double d: SetValue(propName, d); break;
+            case float f: SetValue(propName, f); break;
+            case long l: SetValue(propName, l); break;
+            case ulong ul: SetValue(propName, ul); break;
+            case int i: SetValue(propName, i); break;
+            case uint ui: SetValue(propName, ui); break;
+            case bool b: SetValue(propName, b); break;
+            case string s: SetValue(propName, s); break;
+            case byte[] bytes: SetValue(propName, bytes); break;
+            case null when typeof(T) == typeof(string): SetValue(propName, (string?)null); break;
+        }
+    }
+
+    protected void SetEnum<T>(T? value, [CallerMemberName] string propName = "") where T : struct, Enum => SetEnum(propName, value);
+
     #endregion
 
     /// <summary>

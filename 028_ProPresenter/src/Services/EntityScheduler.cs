@@ -71,6 +71,8 @@ public class EntityScheduler : IEntityScheduler, IAsyncDisposable
         _isExecutingScheduledAction.Dispose();
     }
     
+    public bool IsRunningAction => _isExecutingScheduledAction.Value;
+
     /// <summary>
     /// Blocks the caller in an AsyncContext loop until the action has run on the scheduler. From
     /// inside a scheduled action it runs inline instead.

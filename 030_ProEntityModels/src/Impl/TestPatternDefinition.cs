@@ -1,15 +1,14 @@
 using System;
 using Pro.EntityFramework;
 using Pro.EntityFramework.Impl;
-using Pro.EntityFramework.PropertyFlags;
 
-namespace Pro.EntityModels.Impl
+namespace Pro.EntityModels
 {
     /// <summary>
     /// Describes a test pattern kind: its id, a localization key for its name, an ordered list of
     /// user-editable properties, and two display flags.
     /// </summary>
-    internal class TestPatternDefinition : EntityBase, ITestPatternDefinition
+    internal class TestPatternDefinition : EntityBase<ITestPatternDefinition>, ITestPatternDefinition
     {
         public IUUID Uuid
         {
@@ -25,7 +24,7 @@ namespace Pro.EntityModels.Impl
         /// The list is created once in the constructor and has no setter, so callers change its
         /// contents in place.
         /// </summary>
-        public IArrayField<ITestPatternDefinition.Types.IProperty> Properties { get; }
+        public ICollectionField<ITestPatternDefinition.Types.IProperty> Properties { get; }
         public bool ShowDelaySettings
         {
             get => GetBool("ShowDelaySettings");
@@ -36,9 +35,9 @@ namespace Pro.EntityModels.Impl
             get => GetBool("IsDefault");
             set => SetValue("IsDefault", value);
         }
-        public TestPatternDefinition(bool enableCRDT) : base(enableCRDT)
+        public TestPatternDefinition(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition(enableCRDT))
         {
-            Properties = CreateArray<ITestPatternDefinition.Types.IProperty>("Properties");
+            Properties = CreateCollection<ITestPatternDefinition.Types.IProperty>("Properties");
         }
         /// <summary>
         /// The suffixes __1 through __5 follow field order. Keys must stay stable for
@@ -53,6 +52,16 @@ namespace Pro.EntityModels.Impl
                 "ShowDelaySettings" => "show_delay_settings__4",
                 "IsDefault" => "is_default__5",
                 _ => throw new InvalidOperationException("Unknown property name")
+            };
+        protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+            propName switch
+            {
+                "Uuid" => new UUID(enableCRDT),
+                "NameLocalizationKey" => value as string,
+                "Properties" => new TestPatternDefinition.Types.Property(enableCRDT),
+                "ShowDelaySettings" => value as bool?,
+                "IsDefault" => value as bool?,
+                _ => null,
             };
         /// <summary>
         /// An unrecognized key yields null so that extra stored fields are ignored rather than
@@ -75,7 +84,7 @@ namespace Pro.EntityModels.Impl
             /// A color setting with an optional alpha channel and a list of preset colors offered
             /// to the user.
             /// </summary>
-            internal class ColorProperty : EntityBase, ITestPatternDefinition.Types.IColorProperty
+            internal class ColorProperty : EntityBase<ITestPatternDefinition.Types.IColorProperty>, ITestPatternDefinition.Types.IColorProperty
             {
                 public IColor Value
                 {
@@ -87,10 +96,10 @@ namespace Pro.EntityModels.Impl
                     get => GetBool("AllowAlpha");
                     set => SetValue("AllowAlpha", value);
                 }
-                public IArrayField<IColor> DefaultColors { get; }
-                public ColorProperty(bool enableCRDT) : base(enableCRDT)
+                public ICollectionField<IColor> DefaultColors { get; }
+                public ColorProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.ColorProperty(enableCRDT))
                 {
-                    DefaultColors = CreateArray<IColor>("DefaultColors");
+                    DefaultColors = CreateCollection<IColor>("DefaultColors");
                 }
                 protected override string? PropNameToKey(string propName) =>
                     propName switch
@@ -99,6 +108,14 @@ namespace Pro.EntityModels.Impl
                         "AllowAlpha" => "allow_alpha__2",
                         "DefaultColors" => "default_colors__3",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "Value" => new Color(enableCRDT),
+                        "AllowAlpha" => value as bool?,
+                        "DefaultColors" => new Color(enableCRDT),
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -113,7 +130,7 @@ namespace Pro.EntityModels.Impl
             /// A numeric setting with a range, a step and a unit label. This code does not check
             /// that Value stays between Min and Max or that Step is positive.
             /// </summary>
-            internal class DoubleProperty : EntityBase, ITestPatternDefinition.Types.IDoubleProperty
+            internal class DoubleProperty : EntityBase<ITestPatternDefinition.Types.IDoubleProperty>, ITestPatternDefinition.Types.IDoubleProperty
             {
                 public double Value
                 {
@@ -145,7 +162,7 @@ namespace Pro.EntityModels.Impl
                     get => GetEnum<ITestPatternDefinition.Types.IDoubleProperty.Types.ViewType>("Viewtype");
                     set => SetEnum<ITestPatternDefinition.Types.IDoubleProperty.Types.ViewType>("Viewtype", value);
                 }
-                public DoubleProperty(bool enableCRDT) : base(enableCRDT)
+                public DoubleProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.DoubleProperty(enableCRDT))
                 {
                 }
                 protected override string? PropNameToKey(string propName) =>
@@ -158,6 +175,17 @@ namespace Pro.EntityModels.Impl
                         "Units" => "units__5",
                         "Viewtype" => "viewType__6",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "Value" => value as double?,
+                        "Min" => value as double?,
+                        "Max" => value as double?,
+                        "Step" => value as double?,
+                        "Units" => value as string,
+                        "Viewtype" => value is long l ? (ITestPatternDefinition.Types.IDoubleProperty.Types.ViewType?)(int)l : null,
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -183,7 +211,7 @@ namespace Pro.EntityModels.Impl
             /// An integer setting. It has no step field, which is why its keys jump from max__3 to
             /// units__5 and skip __4.
             /// </summary>
-            internal class IntProperty : EntityBase, ITestPatternDefinition.Types.IIntProperty
+            internal class IntProperty : EntityBase<ITestPatternDefinition.Types.IIntProperty>, ITestPatternDefinition.Types.IIntProperty
             {
                 public int Value
                 {
@@ -205,7 +233,7 @@ namespace Pro.EntityModels.Impl
                     get => GetString("Units");
                     set => SetValue("Units", value);
                 }
-                public IntProperty(bool enableCRDT) : base(enableCRDT)
+                public IntProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.IntProperty(enableCRDT))
                 {
                 }
                 protected override string? PropNameToKey(string propName) =>
@@ -216,6 +244,15 @@ namespace Pro.EntityModels.Impl
                         "Max" => "max__3",
                         "Units" => "units__5",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "Value" => value is long l ? (int?)l : null,
+                        "Min" => value is long l ? (int?)l : null,
+                        "Max" => value is long l ? (int?)l : null,
+                        "Units" => value as string,
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -231,17 +268,17 @@ namespace Pro.EntityModels.Impl
             /// A toggle that owns a list of further properties. The list holds IProperty entries,
             /// so definitions can nest to any depth.
             /// </summary>
-            internal class BoolProperty : EntityBase, ITestPatternDefinition.Types.IBoolProperty
+            internal class BoolProperty : EntityBase<ITestPatternDefinition.Types.IBoolProperty>, ITestPatternDefinition.Types.IBoolProperty
             {
                 public bool Value
                 {
                     get => GetBool("Value");
                     set => SetValue("Value", value);
                 }
-                public IArrayField<ITestPatternDefinition.Types.IProperty> DependentProperties { get; }
-                public BoolProperty(bool enableCRDT) : base(enableCRDT)
+                public ICollectionField<ITestPatternDefinition.Types.IProperty> DependentProperties { get; }
+                public BoolProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.BoolProperty(enableCRDT))
                 {
-                    DependentProperties = CreateArray<ITestPatternDefinition.Types.IProperty>("DependentProperties");
+                    DependentProperties = CreateCollection<ITestPatternDefinition.Types.IProperty>("DependentProperties");
                 }
                 protected override string? PropNameToKey(string propName) =>
                     propName switch
@@ -249,6 +286,13 @@ namespace Pro.EntityModels.Impl
                         "Value" => "value__1",
                         "DependentProperties" => "dependent_properties__2",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "Value" => value as bool?,
+                        "DependentProperties" => new TestPatternDefinition.Types.Property(enableCRDT),
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -261,7 +305,7 @@ namespace Pro.EntityModels.Impl
             /// <summary>
             /// A text setting with character limits. Neither limit is enforced against Value here.
             /// </summary>
-            internal class StringProperty : EntityBase, ITestPatternDefinition.Types.IStringProperty
+            internal class StringProperty : EntityBase<ITestPatternDefinition.Types.IStringProperty>, ITestPatternDefinition.Types.IStringProperty
             {
                 public string Value
                 {
@@ -278,7 +322,7 @@ namespace Pro.EntityModels.Impl
                     get => GetInt("MaxChars");
                     set => SetValue("MaxChars", value);
                 }
-                public StringProperty(bool enableCRDT) : base(enableCRDT)
+                public StringProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.StringProperty(enableCRDT))
                 {
                 }
                 protected override string? PropNameToKey(string propName) =>
@@ -288,6 +332,14 @@ namespace Pro.EntityModels.Impl
                         "MinChars" => "min_chars__2",
                         "MaxChars" => "max_chars__3",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "Value" => value as string,
+                        "MinChars" => value is long l ? (int?)l : null,
+                        "MaxChars" => value is long l ? (int?)l : null,
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -301,14 +353,14 @@ namespace Pro.EntityModels.Impl
             /// <summary>
             /// A font setting held as a nested entity.
             /// </summary>
-            internal class FontProperty : EntityBase, ITestPatternDefinition.Types.IFontProperty
+            internal class FontProperty : EntityBase<ITestPatternDefinition.Types.IFontProperty>, ITestPatternDefinition.Types.IFontProperty
             {
                 public IFont Font
                 {
                     get => GetEntity<IFont>("Font");
                     set => SetEntity<IFont>("Font", value);
                 }
-                public FontProperty(bool enableCRDT) : base(enableCRDT)
+                public FontProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.FontProperty(enableCRDT))
                 {
                 }
                 protected override string? PropNameToKey(string propName) =>
@@ -316,6 +368,12 @@ namespace Pro.EntityModels.Impl
                     {
                         "Font" => "font__1",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "Font" => new Font(enableCRDT),
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -329,17 +387,17 @@ namespace Pro.EntityModels.Impl
             /// against the length of ValueLocalizationKeys, so it can point past the list or be
             /// negative.
             /// </summary>
-            internal class SelectorProperty : EntityBase, ITestPatternDefinition.Types.ISelectorProperty
+            internal class SelectorProperty : EntityBase<ITestPatternDefinition.Types.ISelectorProperty>, ITestPatternDefinition.Types.ISelectorProperty
             {
                 public int SelectedIndex
                 {
                     get => GetInt("SelectedIndex");
                     set => SetValue("SelectedIndex", value);
                 }
-                public IArrayField<string> ValueLocalizationKeys { get; }
-                public SelectorProperty(bool enableCRDT) : base(enableCRDT)
+                public ICollectionField<string> ValueLocalizationKeys { get; }
+                public SelectorProperty(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.SelectorProperty(enableCRDT))
                 {
-                    ValueLocalizationKeys = CreateArray<string>("ValueLocalizationKeys");
+                    ValueLocalizationKeys = CreateCollection<string>("ValueLocalizationKeys");
                 }
                 protected override string? PropNameToKey(string propName) =>
                     propName switch
@@ -347,6 +405,13 @@ namespace Pro.EntityModels.Impl
                         "SelectedIndex" => "selected_index__1",
                         "ValueLocalizationKeys" => "value_localization_keys__2",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "SelectedIndex" => value is long l ? (int?)l : null,
+                        "ValueLocalizationKeys" => value as string,
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -360,7 +425,7 @@ namespace Pro.EntityModels.Impl
             /// One entry in a definition's property list: a label key plus a union holding exactly
             /// one typed setting.
             /// </summary>
-            internal class Property : EntityBase, ITestPatternDefinition.Types.IProperty
+            internal class Property : EntityBase<ITestPatternDefinition.Types.IProperty>, ITestPatternDefinition.Types.IProperty
             {
                 public string NameLocalizationKey
                 {
@@ -368,11 +433,11 @@ namespace Pro.EntityModels.Impl
                     set => SetValue("NameLocalizationKey", value);
                 }
                 public ITestPatternDefinition.Types.IProperty.Types.IPropertyTypeUnion PropertyType { get; }
-                public Property(bool enableCRDT) : base(enableCRDT)
+                public Property(bool enableCRDT) : base(enableCRDT, () => new TestPatternDefinition.Types.Property(enableCRDT))
                 {
                     // The union is built under "PropertyType", which maps to
                     // "PropertyType__union"; the two names must stay paired.
-                    PropertyType = CreateUnion<TestPatternDefinition.Types.Property.Types.PropertyTypeUnion>("PropertyType");
+                    PropertyType = CreateUnion<TestPatternDefinition.Types.Property.Types.PropertyTypeUnion, ITestPatternDefinition.Types.IProperty.Types.IPropertyTypeUnion.PropertyTypeType>("PropertyType");
                 }
                 protected override string? PropNameToKey(string propName) =>
                     propName switch
@@ -380,6 +445,12 @@ namespace Pro.EntityModels.Impl
                         "NameLocalizationKey" => "name_localization_key__1",
                         "PropertyType" => "PropertyType__union",
                         _ => throw new InvalidOperationException("Unknown property name")
+                    };
+                protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                    propName switch
+                    {
+                        "NameLocalizationKey" => value as string,
+                        _ => null,
                     };
                 protected override string? KeyToPropName(string key) =>
                     key switch
@@ -450,6 +521,18 @@ namespace Pro.EntityModels.Impl
                                 "FontProperty" => "font_property__8",
                                 "SelectorProperty" => "selector_property__9",
                                 _ => throw new InvalidOperationException("Unknown property name")
+                            };
+                        protected override object? UpliftValue(string propName, object? value, bool enableCRDT) =>
+                            propName switch
+                            {
+                                "ColorProperty" => new TestPatternDefinition.Types.ColorProperty(enableCRDT),
+                                "DoubleProperty" => new TestPatternDefinition.Types.DoubleProperty(enableCRDT),
+                                "IntProperty" => new TestPatternDefinition.Types.IntProperty(enableCRDT),
+                                "BoolProperty" => new TestPatternDefinition.Types.BoolProperty(enableCRDT),
+                                "StringProperty" => new TestPatternDefinition.Types.StringProperty(enableCRDT),
+                                "FontProperty" => new TestPatternDefinition.Types.FontProperty(enableCRDT),
+                                "SelectorProperty" => new TestPatternDefinition.Types.SelectorProperty(enableCRDT),
+                                _ => null,
                             };
                         protected override string? KeyToPropName(string key) =>
                             key switch

@@ -8,6 +8,19 @@ public static class IEnumerableExtensions
             action(item);
     }
 
+    /// <summary>The results of <paramref name="selector"/> for every item, as an array.</summary>
+    public static TResult[] Collect<T, TResult>(this IEnumerable<T> items, Func<T, TResult> selector) => items.Select(selector).ToArray();
+
+    /// <summary>Every node of the trees, each followed by its descendants (depth first).</summary>
+    public static IEnumerable<T> Flatten<T>(this IEnumerable<T> nodes) where T : Components.ITreeNode<T>
+        => nodes.SelectMany(n => new[] { n }.Concat((n.Children ?? []).Flatten()));
+
+    /// <summary>The item as a sequence of one.</summary>
+    public static IEnumerable<T> ToEnumerable<T>(this T item)
+    {
+        yield return item;
+    }
+
     /// <summary>The items that are not null.</summary>
     public static IEnumerable<T> NonNull<T>(this IEnumerable<T?> items) where T : class
         => items.Where(i => i is not null)!;

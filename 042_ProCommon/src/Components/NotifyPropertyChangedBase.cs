@@ -15,36 +15,41 @@ public abstract class NotifyPropertyChangedBase : INotifyPropertyChanged
     public virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
-    /// <summary>Emits each time the named property changes.</summary>
-    public IObservable<PropertyChangedEventArgs> WhenPropertyChanges(string propertyName)
+    /// <summary>Emits each time one of the named properties changes.</summary>
+    public IObservable<PropertyChangedEventArgs> WhenPropertyChanges(params string[] propertyNames)
         => Observable.FromEventPattern<PropertyChangedEventHandler, PropertyChangedEventArgs>(
                 h => PropertyChanged += h, h => PropertyChanged -= h)
-            .Where(e => e.EventArgs.PropertyName == propertyName)
+            .Where(e => propertyNames.Contains(e.EventArgs.PropertyName))
             .Select(e => e.EventArgs);
 
     /// <summary>
     /// Stores the value when it differs (or always when <paramref name="force"/> is set), raises
-    /// PropertyChanged and then calls <paramref name="onChanged"/> with the old and new value.
-    /// Returns whether the value was stored.
+    /// PropertyChanged for it and for <paramref name="relatedProperties"/>, then calls
+    /// <paramref name="onChanged"/> with the old and new value. Returns whether the value was stored.
     /// </summary>
     public bool SetValue<T>(string propertyName, ref T field, T value, Action<T, T> onChanged = null,
-        IEqualityComparer<T> comparer = null, bool force = false)
+        IEqualityComparer<T> comparer = null, bool force = false, string[] relatedProperties = null)
     {
         if (!force && (comparer ?? EqualityComparer<T>.Default).Equals(field, value))
             return false;
         T old = field;
         field = value;
         OnPropertyChanged(propertyName);
+        foreach (string related in relatedProperties ?? [])
+            OnPropertyChanged(related);
         onChanged?.Invoke(old, value);
         return true;
     }
 
-    public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged,
-        EqualityComparer<T> comparer = null, bool force = false)
+    public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged)
+        => SetValue(propertyName, ref field, value, onChanged, null, false);
+
+    public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged, EqualityComparer<T> comparer, bool force)
         => SetValue(propertyName, ref field, value, onChanged is null ? null : (_, _) => onChanged(), comparer, force);
 
-    public bool SetValue<T>(ref T field, T value, Action<T, T> onChanged = null, [CallerMemberName] string propertyName = null)
-        => SetValue(propertyName, ref field, value, onChanged);
+    public bool SetValue<T>(ref T field, T value, Action<T, T> onChanged = null, string[] additionalPropertyNames = null,
+        [CallerMemberName] string propertyName = null)
+        => SetValue(propertyName, ref field, value, onChanged, relatedProperties: additionalPropertyNames);
 
     public bool SetValue<T>(ref T field, T value, Action onChanged, [CallerMemberName] string propertyName = null)
         => SetValue(propertyName, ref field, value, onChanged);

@@ -17,8 +17,10 @@ namespace Pro.Common.DataStore {
         private readonly object _lock = new();
         private IDictionary<string, string> _values;
 
+        // The callers name these options differently; a file store always loads when made, and
+        // saveOnChanges, autosave or saveSynchronously write the file on every change.
         protected StoreBase(string filePath, bool enableSaveReload = false, bool saveOnChanges = false, bool autosave = false,
-            bool loadOnConstruct = true, bool dirtyOnSet = false, bool saveSynchronously = false)
+            bool loadOnConstruct = false, bool dirtyOnSet = false, bool saveSynchronously = false)
             : this(new FileStoreStorage(filePath), saveOnChanges || autosave || saveSynchronously) { }
 
         protected StoreBase(IStoreStorage storage, bool saveOnChanges = false) {

@@ -15,5 +15,8 @@ namespace Pro.Common.Downloads {
         bool CanRetry();
 
         void Retry();
+
+        // Waits for a running download to end; `requestCleanup` marks an unfinished one cancelled.
+        System.Threading.Tasks.Task CompleteAndCleanupAsync(bool requestCleanup);
     }
 }

@@ -10,9 +10,6 @@ public interface IFlagService
 
     bool IsFlagEnabled(Flag flag);
 
-    /// <summary>The older name of <see cref="IsFlagEnabled"/>.</summary>
-    bool IsFlagSet(Flag flag) => IsFlagEnabled(flag);
-
     /// <summary>Sets the stream of server-side flag changes, (key, enabled) pairs; once only.</summary>
     void SetServerSideFeatureFlagObservable(IObservable<IReadOnlyList<(string Key, bool Enabled)>> whenServerSideFlagsChange);
 }

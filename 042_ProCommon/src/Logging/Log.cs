@@ -36,6 +36,8 @@ public static class Log
 
     public static void Warning(string message, params object[] args) => Write(Level.Warning, "WARNING", message, args);
 
+    public static void Warning(Exception exception) => Write(Level.Warning, "WARNING", exception.ToString(), []);
+
     public static void Error(string message, params object[] args) => Write(Level.Error, "ERROR", message, args);
 
     public static void Error(Exception exception) => Write(Level.Error, "ERROR", exception.ToString(), []);

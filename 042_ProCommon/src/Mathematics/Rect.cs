@@ -123,8 +123,10 @@ namespace Pro.Common.Mathematics {
             return new System.Windows.Rect((System.Windows.Point)a.Position, (System.Windows.Size)a.Size);
         }
 
-        public static explicit operator Rect<T>(System.Windows.Rect r) =>
+        public static implicit operator Rect<T>(System.Windows.Rect r) =>
             r.IsEmpty ? Empty : new Rect<T>((Vector2<T>)r.TopLeft, r.Size);
+
+        public static explicit operator Rect<T>(System.Windows.Size size) => new((Vector2<T>)size);
 
         public static bool operator ==(Rect<T> a, Rect<T> b) => a.Equals(b);
         public static bool operator !=(Rect<T> a, Rect<T> b) => !a.Equals(b);

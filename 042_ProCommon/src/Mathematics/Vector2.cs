@@ -76,14 +76,6 @@ namespace Pro.Common.Mathematics {
             return new(F(x * cos - y * sin + D(center.X)), F(x * sin + y * cos + D(center.Y)));
         }
 
-        // The scalar that fits this size inside `bounds` keeping its aspect ratio.
-        public double ScaleToFitScalar(Vector2<T> bounds) => Math.Min(D(bounds.X) / D(X), D(bounds.Y) / D(Y));
-
-        public Vector2<T> ScaleToFitSize(Vector2<T> bounds) {
-            var scalar = ScaleToFitScalar(bounds);
-            return Map(v => v * scalar);
-        }
-
         public Vector2<TOther> Cast<TOther>() => new(Converter<T, TOther>.Convert(X), Converter<T, TOther>.Convert(Y));
 
         public static Vector2<T> operator +(Vector2<T> a, Vector2<T> b) => new(Add(a.X, b.X), Add(a.Y, b.Y));
@@ -100,6 +92,7 @@ namespace Pro.Common.Mathematics {
         public static implicit operator System.Windows.Point(Vector2<T> v) => new(D(v.X), D(v.Y));
         public static implicit operator System.Windows.Vector(Vector2<T> v) => new(D(v.X), D(v.Y));
         public static implicit operator System.Windows.Size(Vector2<T> v) => new(Math.Max(0, D(v.X)), Math.Max(0, D(v.Y)));
+        public static explicit operator System.Drawing.Size(Vector2<T> v) => new((int)D(v.X), (int)D(v.Y));
         public static implicit operator Vector2<T>(System.Windows.Point p) => new(F(p.X), F(p.Y));
         public static implicit operator Vector2<T>(System.Windows.Size s) => new(F(s.Width), F(s.Height));
 

@@ -22,6 +22,8 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
     private readonly List<Action> _beforeLeftFromRight = new();
     private readonly List<Action> _beforeRightFromLeft = new();
     private int _applying;
+    private IScheduler _leftToRightScheduler;
+    private IScheduler _rightToLeftScheduler;
 
     public ObjectBinder(TLeft left, TRight right)
     {
@@ -47,9 +49,9 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
         Action rightToLeft = sideEffectRightToLeft is null ? null : () => Apply(() => sideEffectRightToLeft(Right, Left), undoable);
         _bindings.Add(new Binding(leftToRight, rightToLeft, initialize));
         if (leftToRightSelector is not null && leftToRight is not null)
-            Subscribe(leftToRightSelector(Left), _ => leftToRight(), scheduler);
+            Subscribe(leftToRightSelector(Left), _ => leftToRight(), scheduler, true);
         if (rightToLeftSelector is not null && rightToLeft is not null)
-            Subscribe(rightToLeftSelector(Right), _ => rightToLeft(), uiScheduler ?? scheduler);
+            Subscribe(rightToLeftSelector(Right), _ => rightToLeft(), uiScheduler ?? scheduler, false);
         return this;
     }
 
@@ -68,9 +70,20 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
         Action rightToLeft = sideEffectRightToLeft is null ? null : () => Apply(() => sideEffectRightToLeft(Right, Left), undoable);
         _bindings.Add(new Binding(null, rightToLeft, initialize));
         if (leftToRightSelector is not null && sideEffectLeftToRight is not null)
-            Subscribe(leftToRightSelector(Left), change => Apply(() => sideEffectLeftToRight(Left, change, Right), true), scheduler);
+            Subscribe(leftToRightSelector(Left), change => Apply(() => sideEffectLeftToRight(Left, change, Right), true), scheduler, true);
         if (rightToLeftSelector is not null && rightToLeft is not null)
-            Subscribe(rightToLeftSelector(Right), _ => rightToLeft(), uiScheduler ?? scheduler);
+            Subscribe(rightToLeftSelector(Right), _ => rightToLeft(), uiScheduler ?? scheduler, false);
+        return this;
+    }
+
+    /// <summary>
+    /// Changes of bindings made without a scheduler are handled on <paramref name="leftToRight"/>
+    /// (changes of the left) and <paramref name="rightToLeft"/> (changes of the right).
+    /// </summary>
+    public ObjectBinder<TLeft, TRight> Scheduled(IScheduler leftToRight, IScheduler rightToLeft)
+    {
+        _leftToRightScheduler = leftToRight;
+        _rightToLeftScheduler = rightToLeft;
         return this;
     }
 
@@ -120,8 +133,22 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
         _children.Clear();
     }
 
-    private void Subscribe<T>(IObservable<T> changes, Action<T> onNext, IScheduler scheduler)
-        => _subscriptions.Add((scheduler is null ? changes : changes.ObserveOn(scheduler)).Subscribe(onNext));
+    private void Subscribe<T>(IObservable<T> changes, Action<T> onNext, IScheduler scheduler, bool fromLeft)
+    {
+        if (scheduler is not null)
+        {
+            _subscriptions.Add(changes.ObserveOn(scheduler).Subscribe(onNext));
+            return;
+        }
+        _subscriptions.Add(changes.Subscribe(value =>
+        {
+            IScheduler late = fromLeft ? _leftToRightScheduler : _rightToLeftScheduler;
+            if (late is null)
+                onNext(value);
+            else
+                late.Schedule(() => onNext(value));
+        }));
+    }
 
     /// <summary>
     /// Runs one side effect unless another is running (so a write does not echo back). A

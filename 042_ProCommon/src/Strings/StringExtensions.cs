@@ -2,6 +2,10 @@ namespace Pro.Common.Strings;
 
 public static class StringExtensions
 {
+    /// <summary>Ordinal comparison ignoring case; two nulls are equal.</summary>
+    public static bool AreEqualIgnoreCase(this string? text, string? other)
+        => string.Equals(text, other, StringComparison.OrdinalIgnoreCase);
+
     /// <summary>The space characters that do not allow a line break.</summary>
     public static readonly char[] NonBreakingSpaces = ['\u00A0', '\u2007', '\u202F', '\u2060', '\uFEFF'];
 
@@ -19,5 +23,22 @@ public static class StringExtensions
         while (used.Contains($"{name} {number}"))
             number++;
         return $"{name} {number}";
+    }
+
+    /// <summary>
+    /// The code point (UTF-32) positions of the characters stored as surrogate pairs, i.e. where
+    /// a UTF-32 index falls one UTF-16 char further for each such position before it.
+    /// </summary>
+    public static IEnumerable<int> GetUTF32Indices(this string text)
+    {
+        int codePoint = 0;
+        for (int i = 0; i < text.Length; i++, codePoint++)
+        {
+            if (char.IsHighSurrogate(text[i]) && i + 1 < text.Length && char.IsLowSurrogate(text[i + 1]))
+            {
+                yield return codePoint;
+                i++;
+            }
+        }
     }
 }

@@ -74,6 +74,10 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     public void Commit<TTag>(TTag tag, Action undo, Action redo) where TTag : struct, Enum
         => Commit(tag.ToAction(), undo, redo);
 
+    /// <summary>Commits the change of a property of <paramref name="target"/> under an entry tagged <paramref name="tag"/>.</summary>
+    public void Commit<TTag, T>(TTag tag, object target, string propertyName, T oldValue, T newValue) where TTag : struct, Enum
+        => Commit(tag.ToAction(), target, propertyName, oldValue, newValue);
+
     /// <summary>Commits the change of a property of <paramref name="target"/> as an entry of its own.</summary>
     public void Commit<T>(object target, string propertyName, T oldValue, T newValue)
         => Commit(null, target, propertyName, oldValue, newValue);

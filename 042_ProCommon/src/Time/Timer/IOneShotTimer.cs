@@ -6,7 +6,7 @@ namespace Pro.Common.Time.Timer;
 /// </summary>
 public interface IOneShotTimer : IDisposable
 {
-    bool IsRunning { get; }
+    bool IsRunning();
 
     void Start();
 

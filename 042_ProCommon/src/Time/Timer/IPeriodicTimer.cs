@@ -3,7 +3,7 @@ namespace Pro.Common.Time.Timer;
 /// <summary>Runs its callback every interval while started.</summary>
 public interface IPeriodicTimer : IDisposable
 {
-    bool IsRunning { get; }
+    bool IsRunning();
 
     void Start();
 

@@ -25,13 +25,15 @@ public sealed class Timer : IPeriodicTimer, IOneShotTimer
         _timer = new System.Threading.Timer(Tick);
     }
 
-    public bool IsRunning { get; private set; }
+    private bool _running;
+
+    public bool IsRunning() => _running;
 
     public void Start()
     {
         lock (_lock)
         {
-            IsRunning = true;
+            _running = true;
             _generation++;
             _timer.Change(_interval, _periodic ? _interval : Timeout.InfiniteTimeSpan);
         }
@@ -41,7 +43,7 @@ public sealed class Timer : IPeriodicTimer, IOneShotTimer
     {
         lock (_lock)
         {
-            IsRunning = false;
+            _running = false;
             _generation++;
             _timer.Change(Timeout.Infinite, Timeout.Infinite);
         }
@@ -58,14 +60,14 @@ public sealed class Timer : IPeriodicTimer, IOneShotTimer
         int generation;
         lock (_lock)
         {
-            if (!IsRunning)
+            if (!_running)
             {
                 return;
             }
 
             if (!_periodic)
             {
-                IsRunning = false;
+                _running = false;
             }
 
             generation = _generation;

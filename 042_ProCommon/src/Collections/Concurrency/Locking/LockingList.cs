@@ -30,6 +30,26 @@ public class LockingList<T> : IList<T>, IReadOnlyList<T>, IDisposable
     public bool Contains(T item) { lock (_lock) return _items.Contains(item); }
     public int IndexOf(T item) { lock (_lock) return _items.IndexOf(item); }
     public void CopyTo(T[] array, int arrayIndex) { lock (_lock) _items.CopyTo(array, arrayIndex); }
+    /// <summary>
+    /// Finds the first item matching <paramref name="match"/>, or adds the one <paramref name="create"/>
+    /// makes, in one step. Returns true when an existing item was found.
+    /// </summary>
+    public bool TryGetOrAdd(Func<T, bool> match, Func<T> create, out T item)
+    {
+        lock (_lock)
+        {
+            int index = _items.FindIndex(i => match(i));
+            if (index >= 0)
+            {
+                item = _items[index];
+                return true;
+            }
+            item = create();
+            _items.Add(item);
+            return false;
+        }
+    }
+
     /// <summary>Empties the list.</summary>
     public void Dispose() => Clear();
 
@@ -43,6 +63,22 @@ public class LockingList<T> : IList<T>, IReadOnlyList<T>, IDisposable
             T item = _items[oldIndex];
             _items.RemoveAt(oldIndex);
             _items.Insert(newIndex, item);
+        }
+    }
+
+    /// <summary>
+    /// Replaces the first item that <paramref name="match"/> accepts with <paramref name="item"/>,
+    /// or adds it at the end when none does, in one step under the lock.
+    /// </summary>
+    public void AddOrUpdate(T item, Predicate<T> match)
+    {
+        lock (_lock)
+        {
+            int index = _items.FindIndex(match);
+            if (index < 0)
+                _items.Add(item);
+            else
+                _items[index] = item;
         }
     }
 

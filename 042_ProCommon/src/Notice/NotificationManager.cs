@@ -1,0 +1,5 @@
+namespace Pro.Common.Notice;
+
+public class NotificationManager : INotificationManager
+{
+}
