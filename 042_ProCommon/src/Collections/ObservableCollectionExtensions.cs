@@ -15,12 +15,12 @@ public static class ObservableCollectionExtensions
     /// Adds the items. <paramref name="suppressEvent"/> asks for one Reset instead of one Add per
     /// item, which a ConcurrentObservableCollection can do.
     /// </summary>
-    public static void AddRange<T>(this ObservableCollection<T> collection, IEnumerable<T> items, bool suppressEvent)
+    public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items, bool suppressEvent)
     {
         if (collection is ConcurrentObservableCollection<T> concurrent)
             concurrent.AddRange(items, suppressEvent);
         else
-            AddRange((ICollection<T>)collection, items);
+            AddRange(collection, items);
     }
 
     public static void InsertRange<T>(this IList<T> list, int index, IEnumerable<T> items)

@@ -18,9 +18,11 @@ namespace Pro.Common.DataStore {
         private IDictionary<string, string> _values;
 
         // The callers name these options differently; a file store always loads when made, and
-        // saveOnChanges, autosave or saveSynchronously write the file on every change.
+        // saveOnChanges, autosave or saveSynchronously write the file on every change. A missing file
+        // is never created before a save, and keys always match case-sensitively (createIfMissing:
+        // false, isCaseSensitive: true).
         protected StoreBase(string filePath, bool enableSaveReload = false, bool saveOnChanges = false, bool autosave = false,
-            bool loadOnConstruct = false, bool dirtyOnSet = false, bool saveSynchronously = false)
+            bool loadOnConstruct = false, bool dirtyOnSet = false, bool saveSynchronously = false, bool createIfMissing = false, bool isCaseSensitive = true)
             : this(new FileStoreStorage(filePath), saveOnChanges || autosave || saveSynchronously) { }
 
         protected StoreBase(IStoreStorage storage, bool saveOnChanges = false) {

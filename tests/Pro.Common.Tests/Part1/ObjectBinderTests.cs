@@ -38,4 +38,17 @@ public class ObjectBinderTests
         Assert.Equal("from entity", model.Name);
         Assert.Equal(1, writesToEntity);
     }
+
+    [Fact]
+    public void SynchronizeToMovesInsertsAndRemovesTargetsIntoTheSourceOrder()
+    {
+        var targets = new List<string> { "b", "x", "a" };
+
+        CollectionHelper.SynchronizeTo(new[] { "a", "b", "c" }, targets, (s, t) => s == t,
+            (s, i) => targets.Insert(i, s),
+            (from, to) => { string item = targets[from]; targets.RemoveAt(from); targets.Insert(to, item); },
+            targets.RemoveAt);
+
+        Assert.Equal(["a", "b", "c"], targets);
+    }
 }

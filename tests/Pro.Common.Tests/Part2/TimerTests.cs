@@ -42,7 +42,7 @@ public class TimerTests
         int afterStop = Volatile.Read(ref ticks);
         Thread.Sleep(100);
 
-        Assert.False(timer.IsRunning);
+        Assert.False(timer.IsRunning());
         Assert.InRange(Volatile.Read(ref ticks), afterStop, afterStop + 1);
     }
 
@@ -64,6 +64,6 @@ public class TimerTests
 
         Assert.Equal(1, ticks);
         Assert.Equal(1, uiScheduler.Scheduled);
-        Assert.False(timer.IsRunning);
+        Assert.False(timer.IsRunning());
     }
 }

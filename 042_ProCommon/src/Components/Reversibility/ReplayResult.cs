@@ -6,7 +6,7 @@ namespace Pro.Common.Components.Reversibility;
 /// </summary>
 public sealed record ReplayResult(int TotalSteps, int CompletedSteps, int RefusedSteps, bool TimedOut)
 {
-    public static readonly ReplayResult Nothing = new(0, 0, 0, false);
+    internal static readonly ReplayResult Nothing = new(0, 0, 0, false);
 
     public bool Succeeded => !TimedOut && RefusedSteps == 0 && CompletedSteps == TotalSteps;
 

@@ -10,9 +10,9 @@ public class TaggedUndoAction<T> : UndoAction
 
     public T Tag { get; }
 
-    public override Enum EventTag => Tag as Enum;
+    internal override Enum EventTag => Tag as Enum;
 
-    protected override bool IsSameKind(UndoAction other)
+    private protected override bool IsSameKind(UndoAction other)
         => other is TaggedUndoAction<T> tagged && EqualityComparer<T>.Default.Equals(Tag, tagged.Tag);
 
     public override string ToString() => Tag?.ToString();

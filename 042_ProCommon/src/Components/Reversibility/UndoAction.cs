@@ -18,18 +18,18 @@ public class UndoAction
     public IUndoStep[] Steps => _steps.ToArray();
 
     /// <summary>Whether following commits of an equal action may join this entry.</summary>
-    public bool Consecutive { get; }
+    internal bool Consecutive { get; }
 
     /// <summary>Whether the entry is finalized as soon as its commit ends.</summary>
-    public bool AutoFinalize { get; }
+    internal bool AutoFinalize { get; }
 
     /// <summary>A finalized entry takes no more steps from later commits.</summary>
-    public bool IsFinalized { get; private set; }
+    internal bool IsFinalized { get; private set; }
 
     public void FinalizeAction() => IsFinalized = true;
 
     /// <summary>The tag reported by the stack's Doing, Undoing and Redoing events.</summary>
-    public virtual Enum EventTag => null;
+    internal virtual Enum EventTag => null;
 
     internal void Add(IUndoStep step) => _steps.Add(step);
 
@@ -40,7 +40,7 @@ public class UndoAction
     /// <summary>Whether the steps of <paramref name="next"/> may join this entry.</summary>
     internal bool Takes(UndoAction next) => !IsFinalized && Consecutive && next.Consecutive && IsSameKind(next);
 
-    protected virtual bool IsSameKind(UndoAction other) => false;
+    private protected virtual bool IsSameKind(UndoAction other) => false;
 
     protected virtual void OnReplayedEveryStep(bool isUndo) { }
 

@@ -34,7 +34,7 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     private bool _isReplaying;
 
     /// <summary>How long one asynchronous step may take before a replay gives up.</summary>
-    public TimeSpan ReplayTimeout { get; set; } = TimeSpan.FromSeconds(30);
+    private static readonly TimeSpan ReplayTimeout = TimeSpan.FromSeconds(30);
 
     public bool IsRecording => _openDepth > 0;
 
