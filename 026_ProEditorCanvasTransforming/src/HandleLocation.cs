@@ -12,14 +12,16 @@ namespace Pro.Editor.Canvas.Transforming
         /// None is zero, so it cannot be tested with HasFlag.
         /// </summary>
         None        = 0b_0000_0000,
-        TopLeft     = 0b_0000_0001,
-        TopCenter   = 0b_0000_0010,
-        TopRight    = 0b_0000_0100,
-        RightCenter = 0b_0000_1000,
-        BottomRight = 0b_0001_0000,
-        BottomCenter= 0b_0010_0000,
-        BottomLeft  = 0b_0100_0000,
-        LeftCenter  = 0b_1000_0000,
+        TopLeftCorner     = 0b_0000_0001,
+        TopEdge   = 0b_0000_0010,
+        TopRightCorner    = 0b_0000_0100,
+        RightEdge = 0b_0000_1000,
+        BottomRightCorner = 0b_0001_0000,
+        BottomEdge= 0b_0010_0000,
+        BottomLeftCorner  = 0b_0100_0000,
+        LeftEdge  = 0b_1000_0000,
+        Corners     = TopLeftCorner | TopRightCorner | BottomRightCorner | BottomLeftCorner,
+        Edges       = TopEdge | RightEdge | BottomEdge | LeftEdge,
         All         = 0b_1111_1111
     }
 }

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using Pro.Common;
-using Pro.Common.Util;
 
 namespace Pro.Localization.Translations
 {

@@ -7,8 +7,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
 using Pro.Common;
-using Pro.Common.Translations;
-using String = Pro.Common.Standard.String;
 
 #endregion
 

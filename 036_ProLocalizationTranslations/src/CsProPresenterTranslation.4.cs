@@ -1,10 +1,3 @@
-using Pro.Common.Assistant;
-using Pro.Common.Models;
-using Pro.Common.Models.Assistant;
-using Pro.Common.Models.Colors;
-using Pro.Common.Models.Grids.Attributes;
-using Pro.Common.Models.Media;
-using Pro.Common.ProPresenterMacros;
 
 namespace Pro.Localization.Translations
 {

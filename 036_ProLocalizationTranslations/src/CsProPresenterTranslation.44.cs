@@ -1,4 +1,3 @@
-using Pro.Localization.Strings;
 using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations;

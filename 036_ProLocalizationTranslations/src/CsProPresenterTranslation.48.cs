@@ -1,4 +1,3 @@
-using Pro.Common.Generator;
 using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations;

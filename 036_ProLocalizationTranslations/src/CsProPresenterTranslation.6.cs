@@ -1,7 +1,7 @@
 namespace Pro.Localization.Translations;
 using System;
 
-public partial class CsProPresenterTranslation : global::Pro.Localization.Translations.IProPresenterTranslation
+public partial class CsProPresenterTranslation : global::Pro.Localization.IProPresenterTranslation
 {
 	[System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public string Get_PROCONTENT_PLAYLIST_POPULAR_title()

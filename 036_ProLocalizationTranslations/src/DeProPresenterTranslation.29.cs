@@ -1,5 +1,4 @@
 namespace Pro.Localization.Translations;
-using Pro.Localization.Data;
 using System;
 
 public partial class DeProPresenterTranslation : IProPresenterTranslation

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Pro.Common;
-using Pro.Common.Interfaces.Localization;
-using Pro.Common.Utilities;
 
 namespace Pro.Localization.Translations;
 

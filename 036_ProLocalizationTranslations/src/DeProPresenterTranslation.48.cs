@@ -10,7 +10,7 @@ namespace Pro.Localization.Translations;
 /// <summary>
 /// Generated German translation implementation.
 /// </summary>
-public partial class DeProPresenterTranslation : global::Pro.Localization.Translations.IProPresenterTranslation
+public partial class DeProPresenterTranslation : global::Pro.Localization.IProPresenterTranslation
 {
     [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_PROPS_WINDOW_ADD_PROP_label()

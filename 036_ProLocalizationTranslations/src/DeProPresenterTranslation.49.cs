@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations
 {
-    public class DeProPresenterTranslation : IProPresenterTranslation
+    public partial class DeProPresenterTranslation : IProPresenterTranslation
     {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_REGISTRATION_TRIAL_RENTAL_LICENSE_EXPIRED_info()

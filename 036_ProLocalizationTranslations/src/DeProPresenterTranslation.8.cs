@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
 using Pro.Common.Localization;
-using Pro.Common.Standard.Translations;
 
 namespace Pro.Localization.Translations;
 

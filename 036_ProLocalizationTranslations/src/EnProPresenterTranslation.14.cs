@@ -1,4 +1,3 @@
-using Pro.Common.Standard;
 
 namespace Pro.Localization.Translations {
 	
@@ -11,7 +10,7 @@ namespace Pro.Localization.Translations {
 	/// <summary>
 	/// Generated implementation of the <see cref="Pro.Localization.Translations.IProPresenterTranslation"/> interface.
 	/// </summary>
-	public partial class EnProPresenterTranslation : Pro.Localization.Translations.IProPresenterTranslation {
+	public partial class EnProPresenterTranslation : Pro.Localization.IProPresenterTranslation {
 		
 		[System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 		public string Get_UNDO_DOCUMENT_SLIDE_REMOVE_plural() {

@@ -1,8 +1,6 @@
 using System.CodeDom.Compiler;
 using Pro.Common;
 using Pro.Common.Collections;
-using Pro.Common.Models;
-using Pro.Common.Standard;
 
 namespace Pro.Localization.Translations;
 

@@ -1,6 +1,6 @@
 namespace Pro.Localization.Translations
 {
-    public partial class EnProPresenterTranslation : global::Pro.Localization.Translations.IProPresenterTranslation
+    public partial class EnProPresenterTranslation : global::Pro.Localization.IProPresenterTranslation
     {
         /// <summary>
         /// Every member carries GeneratedCodeAttribute naming Pro.Common.SourceGenerator, and each

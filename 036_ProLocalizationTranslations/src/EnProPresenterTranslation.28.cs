@@ -1,4 +1,3 @@
-using Pro.Common.Resources.Localization.V1.Keys;
 
 namespace Pro.Localization.Translations;
 

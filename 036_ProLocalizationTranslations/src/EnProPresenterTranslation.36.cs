@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Pro.Common;
-using Pro.Common.Standard;
 
 namespace Pro.Localization.Translations;
 

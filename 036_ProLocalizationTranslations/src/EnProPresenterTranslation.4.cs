@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
-using Pro.Localization.Abstraction.Localization;
 
 namespace Pro.Localization.Translations;
 

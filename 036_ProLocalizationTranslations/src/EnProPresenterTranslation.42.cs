@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Pro.Common.Standard.Interfaces.Services;
 
 
 namespace Pro.Localization.Translations

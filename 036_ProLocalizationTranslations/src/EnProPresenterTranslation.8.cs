@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Immutable;
 using System.Linq;
-using Pro.Common.I18n;
 
 namespace Pro.Localization.Translations
 {

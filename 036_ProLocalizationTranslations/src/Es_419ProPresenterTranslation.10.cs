@@ -1,7 +1,5 @@
 using System.CodeDom.Compiler;
 using Pro.Localization;
-using Pro.Localization.ProPresenter.LocalizationFormats;
-using Pro.Localization.ProPresenter.LocalizationValues;
 
 namespace Pro.Localization.Translations;
 

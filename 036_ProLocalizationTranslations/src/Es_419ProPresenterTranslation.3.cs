@@ -1,6 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Common;
-using Pro.Common.Input;
 
 namespace Pro.Localization.Translations
 {

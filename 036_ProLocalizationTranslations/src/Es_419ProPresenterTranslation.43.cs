@@ -1,5 +1,4 @@
 using System;
-using Pro.Common.TranslationGenerator;
 
 namespace Pro.Localization.Translations;
 
@@ -9,7 +8,7 @@ namespace Pro.Localization.Translations;
 /// }}, or it will not compile or will read as a placeholder. Parameters are typed object and are
 /// formatted with their ToString; a null argument becomes an empty string rather than an exception.
 /// </summary>
-public class Es_419ProPresenterTranslation : IProPresenterTranslation
+public partial class Es_419ProPresenterTranslation : IProPresenterTranslation
 {
     /// <summary>
     /// The workspace name goes inside Spanish guillemets. A null or empty p0 shows as «» within the

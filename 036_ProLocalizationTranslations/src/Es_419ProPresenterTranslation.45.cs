@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Localization.Keys;
 
 namespace Pro.Localization.Translations;
 

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
-using Pro.Common.Context.Attributes;
 
 namespace Pro.Localization.Translations
 {

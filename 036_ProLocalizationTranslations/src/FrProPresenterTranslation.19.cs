@@ -3,7 +3,7 @@ namespace Pro.Localization.Translations;
 /// <summary>
 /// Fr <see cref="IProPresenterTranslation"/> implementation backed by generated source.
 ///</summary>
-public class FrProPresenterTranslation : IProPresenterTranslation
+public partial class FrProPresenterTranslation : IProPresenterTranslation
 {
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
 namespace Pro.Localization.Translations;
-public class FrProPresenterTranslation : IProPresenterTranslation {
+public partial class FrProPresenterTranslation : IProPresenterTranslation {
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public string Get_GENERAL_PREFERENCES_RALVAVIA_LAYOUT_AVAILABLE_TOKENS_LABEL_title() => "Jetons disponibles";
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

@@ -1,6 +1,5 @@
 using System;
 using Pro.Common;
-using Pro.Common.LanguageGeneration;
 
 namespace Pro.Localization.Translations
 {

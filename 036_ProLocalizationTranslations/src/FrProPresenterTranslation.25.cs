@@ -8,7 +8,7 @@ namespace Pro.Localization.Translations;
 /// serve every lookup. Members without parameters return a fixed literal. Members with parameters
 /// build a new string on each call through string.Format.
 /// </summary>
-public class FrProPresenterTranslation : IProPresenterTranslation
+public partial class FrProPresenterTranslation : IProPresenterTranslation
 {
     /// <summary>
     /// GeneratedCode marks each member as output of the named tool. Analyzers and coverage tools

@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Translation;
 
 namespace Pro.Localization.Translations;
 

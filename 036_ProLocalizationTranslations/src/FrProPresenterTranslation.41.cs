@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations;
-public class FrProPresenterTranslation : IProPresenterTranslation
+public partial class FrProPresenterTranslation : IProPresenterTranslation
 {
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_DEVICES_PREFERENCES_MIDI_MAP_PRESENTATION_ACTIONS_NEXT_SLIDE_label()

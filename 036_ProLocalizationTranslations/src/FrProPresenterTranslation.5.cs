@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
-using Pro.Common.Translation;
 
 namespace Pro.Localization.Translations
 {

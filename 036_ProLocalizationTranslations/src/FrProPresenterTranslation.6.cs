@@ -1,6 +1,6 @@
 namespace Pro.Localization.Translations;
 
-public class FrProPresenterTranslation : IProPresenterTranslation
+public partial class FrProPresenterTranslation : IProPresenterTranslation
 {
     /// <summary>
     /// Type alpha

@@ -1,6 +1,6 @@
 namespace Pro.Localization.Translations
 {
-    public class FrProPresenterTranslation : IProPresenterTranslation
+    public partial class FrProPresenterTranslation : IProPresenterTranslation
     {
         [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_PROPS_WINDOW_NEW_PROP_name() => "Accessoire";

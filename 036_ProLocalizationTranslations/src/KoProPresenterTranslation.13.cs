@@ -1,4 +1,3 @@
-using Pro.Localization.Abstractions;
 using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations;

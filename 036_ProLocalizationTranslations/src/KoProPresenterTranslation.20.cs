@@ -1,6 +1,6 @@
 namespace Pro.Localization.Translations;
 
-public partial class KoProPresenterTranslation : Pro.Localization.Translations.IProPresenterTranslation
+public partial class KoProPresenterTranslation : Pro.Localization.IProPresenterTranslation
 {
     /// <summary>
     /// Each member returns one fixed Korean string for the interface key in its name. This class is

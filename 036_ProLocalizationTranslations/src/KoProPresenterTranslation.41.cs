@@ -1,6 +1,6 @@
 namespace Pro.Localization.Translations;
 
-public class KoProPresenterTranslation : IProPresenterTranslation
+public partial class KoProPresenterTranslation : IProPresenterTranslation
 {
 	// generated
     public string Get_SETTINGS_PAGE_NETWORK_LINK_UNEXPECTED_ERROR_message()

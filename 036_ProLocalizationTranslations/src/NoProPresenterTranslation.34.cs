@@ -3,7 +3,7 @@ using Pro.Common;
 
 namespace Pro.Localization.Translations
 {
-    public class NoProPresenterTranslation : IProPresenterTranslation
+    public partial class NoProPresenterTranslation : IProPresenterTranslation
     {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_EFFECT_EMBOSS_name() { return "Relieff"; }

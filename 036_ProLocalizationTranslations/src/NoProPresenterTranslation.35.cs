@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Resources;
 
 namespace Pro.Localization.Translations
 {

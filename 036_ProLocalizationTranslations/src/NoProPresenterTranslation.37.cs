@@ -1,4 +1,3 @@
-using Pro.Common.Standard;
 using System.CodeDom.Compiler;
 using System.Resources;
 

@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Standard;
 
 namespace Pro.Localization.Translations
 {

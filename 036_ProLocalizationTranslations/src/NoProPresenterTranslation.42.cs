@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Pro.Common.Localization;
-using Pro.Common.Localization.Models;
 
 namespace Pro.Localization.Translations;
 

@@ -5,7 +5,7 @@ using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations
 {
-	public partial class NoProPresenterTranslation : global::Pro.Localization.Translations.IProPresenterTranslation
+	public partial class NoProPresenterTranslation : global::Pro.Localization.IProPresenterTranslation
 	{
 
 		[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

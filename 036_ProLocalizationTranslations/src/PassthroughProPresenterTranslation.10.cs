@@ -1,7 +1,6 @@
 #nullable enable
 
 using System.CodeDom.Compiler;
-using Pro.Localization.Interfaces;
 
 namespace Pro.Localization.Translations;
 

@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Localization.IStrings;
 
 namespace Pro.Localization.Translations;
 

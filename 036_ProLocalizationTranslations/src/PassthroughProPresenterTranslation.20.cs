@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Localization.Support;
 
 namespace Pro.Localization.Translations;
 

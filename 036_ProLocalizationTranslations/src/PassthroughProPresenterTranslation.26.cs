@@ -1,7 +1,4 @@
-using Pro.Common.Localization.ProPresenter;
-using Pro.Common.Text;
-using Pro.Common.Utility.Results;
-using Pro.Common.Utility.Results.Interpolate;
+using Pro.Common.Localization;
 
 namespace Pro.Localization.Translations;
 

@@ -1,11 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
 using Pro.Common.Extensions;
-using Pro.Localization.Explanations;
-using Pro.Localization.Keys;
-using Pro.Localization.Plurality;
-using Pro.Localization.Templates;
-using Pro.Localization.Translations.Standard;
 
 namespace Pro.Localization.Translations;
 

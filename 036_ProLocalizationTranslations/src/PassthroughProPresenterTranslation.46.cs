@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Standard;
 using Pro.Common;
 using Pro.Localization;
 

@@ -4,7 +4,6 @@ namespace Pro.Localization.Translations;
 
 using System.CodeDom.Compiler;
 
-using ProPresenter;
 
 /// <inheritdoc />
 public partial class PassthroughProPresenterTranslation : IProPresenterTranslation

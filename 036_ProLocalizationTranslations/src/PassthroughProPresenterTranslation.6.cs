@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using Pro.Common.Standard;
 
 namespace Pro.Localization.Translations;
 

@@ -1,7 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
-using Internationalization;
-using Pro.Common.Internationalize;
 
 namespace Pro.Localization.Translations;
 

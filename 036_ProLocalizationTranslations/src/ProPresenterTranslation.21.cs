@@ -1,7 +1,6 @@
 #nullable disable
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using Pro.Localization.Languages;
 namespace Pro.Localization.Translations;
 public partial class ProPresenterTranslation : IProPresenterTranslation
 {

@@ -1,5 +1,3 @@
-using Pro.Common.Standard;
-using Pro.Common.Standard.Localization;
 
 namespace Pro.Localization.Translations;
 

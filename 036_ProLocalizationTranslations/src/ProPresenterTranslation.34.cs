@@ -10,7 +10,7 @@
 
 namespace Pro.Localization.Translations
 {
-    public partial class ProPresenterTranslation : Pro.Localization.Translations.IProPresenterTranslation
+    public partial class ProPresenterTranslation : Pro.Localization.IProPresenterTranslation
     {
         [System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_SETTINGS_NETWORK_STAGE_APP_PASSWORD_title()

@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using Pro.Localization.Translations;
-using Pro.Localization.Translations.CEF;
-using Pro.Localization.Translations.Tools;
 namespace Pro.Localization.Translations
 {
     public partial class ProPresenterTranslation : Pro.Localization.IProPresenterTranslation

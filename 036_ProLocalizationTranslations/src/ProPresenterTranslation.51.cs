@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Pro.Common;
-using Pro.Localization.Localizers;
 
 namespace Pro.Localization.Translations;
 

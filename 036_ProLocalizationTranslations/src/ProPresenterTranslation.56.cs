@@ -1,6 +1,5 @@
 using CodeDom = System.CodeDom.Compiler.GeneratedCodeAttribute;
 
-using Pro.Common.Globalization;
 
 namespace Pro.Localization.Translations;
 

@@ -3,12 +3,6 @@ using System;
 using System.Collections.Immutable;
 using Pro;
 using Pro.Common.Localization;
-using Pro.Common.Localization.Placeholders;
-using Pro.UUID;
-using Pro.RenderContent;
-using Pro.Devices;
-using Pro.Service;
-using Pro.Audio;
 
 namespace Pro.Localization.Translations
 {

@@ -3,7 +3,6 @@
 
 using System;
 using System.CodeDom.Compiler;
-using Pro.Common.Localization.Translations;
 
 #pragma warning disable CS9113, CS9107, CS9324
 

@@ -1,6 +1,4 @@
 using System.CodeDom.Compiler;
-using Pro.Common.Standard.Extensions;
-using Pro.Localization.Common;
 
 namespace Pro.Localization.Translations;
 

@@ -5,7 +5,7 @@ namespace Pro.Localization.Translations;
 /// <summary>
 /// Auto-generated translation implementation for "Português do Brasil (pt-BR)".
 /// </summary>
-public class Pt_BRProPresenterTranslation : IProPresenterTranslation
+public partial class Pt_BRProPresenterTranslation : IProPresenterTranslation
 {
     /// <summary>
     /// First and last

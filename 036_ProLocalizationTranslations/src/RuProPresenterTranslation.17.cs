@@ -1,5 +1,3 @@
-using Pro.Common.Translations;
-using ProTranslations;
 
 namespace Pro.Localization.Translations;
 

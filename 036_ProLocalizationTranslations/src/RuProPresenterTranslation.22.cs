@@ -1,7 +1,6 @@
 #nullable enable
 
 using Pro.Common.Localization;
-using Pro.Common.Platform.Host;
 using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations;

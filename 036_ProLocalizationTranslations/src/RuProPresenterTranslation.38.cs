@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Text.Json;
 using System.Text.Json.Serialization.Metadata;
-using Pro.Common.LocPlurals;
 using Pro.Common.Localization;
 
 namespace Pro.Localization.Translations;

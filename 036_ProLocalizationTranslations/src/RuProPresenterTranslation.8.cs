@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using Pro.Common;
 using Pro.Common.Localization;
-using Pro.Common.Tags;
 
 namespace Pro.Localization.Translations;
 

@@ -1,4 +1,3 @@
-using Pro.Common.ObjectModel;
 using System.CodeDom.Compiler;
 using System.Collections.Immutable;
 

@@ -1,7 +1,7 @@
 namespace Pro.Localization.Translations {
     using System.CodeDom.Compiler;
     
-    public partial class Zh_CNProPresenterTranslation : Pro.Common.IProPresenterTranslation {
+    public partial class Zh_CNProPresenterTranslation : Pro.Localization.IProPresenterTranslation {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_EDITOR_BUILD_DELIVERY_TYPE_ALL_AT_ONCE_title() {

@@ -2,7 +2,6 @@ namespace Pro.Localization.Translations;
 
 using System.CodeDom.Compiler;
 
-using Pro.Common.Standard;
 
 public partial class Zh_CNProPresenterTranslation : IProPresenterTranslation {
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

@@ -2,7 +2,7 @@ using Pro.Common;
 
 namespace Pro.Localization.Translations;
 
-public partial class Zh_CNProPresenterTranslation : Pro.Common.Standard.IProPresenterTranslation
+public partial class Zh_CNProPresenterTranslation : Pro.Localization.IProPresenterTranslation
 {
 	[System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public string Get_TEXT_INSPECTOR_TEXT_BUILDS_WITH_TEXT_CUT_OUT_ENABLED_ALERT_info()

@@ -1,4 +1,3 @@
-using Pro.Common.Annotations;
 using System.CodeDom.Compiler;
 
 namespace Pro.Localization.Translations;

@@ -24,6 +24,23 @@ namespace Pro.Common.FileSystem {
                 : string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
         }
 
+        // The path is the parent folder itself or lies below it (compared as IsPathEqual does).
+        public static bool IsSubPath(this string? path, string? parent) {
+            for (var current = path; !string.IsNullOrEmpty(current); current = Path.GetDirectoryName(current)) {
+                if (IsPathEqual(current, parent))
+                    return true;
+            }
+
+            return false;
+        }
+
+        // A network path: "\\server\share\..." (after any extended prefix is removed).
+        public static bool IsUNC(this string? path) => path?.StartsWith(@"\\", StringComparison.Ordinal) == true;
+
+        // As TryNormalizePath, but throws for a malformed path (or a missing one when mustExist is set).
+        public static string NormalizePath(this string path, bool mustExist = false) =>
+            TryNormalizePath(path, out var normalized, mustExist) ? normalized : throw new ArgumentException($"Cannot normalize path '{path}'.", nameof(path));
+
         // The full path without extended prefix or trailing separator; false for a malformed path.
         public static bool TryNormalizePath(string path, out string normalized, bool mustExist) {
             normalized = path;

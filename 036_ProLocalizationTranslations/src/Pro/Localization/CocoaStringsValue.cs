@@ -1,4 +1,3 @@
-using Pro.Common.Standard.Extensions;
 
 using System;
 using System.Runtime.CompilerServices;

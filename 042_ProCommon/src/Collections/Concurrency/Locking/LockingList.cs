@@ -22,10 +22,14 @@ public class LockingList<T> : IList<T>, IReadOnlyList<T>, IDisposable
     public bool IsReadOnly => false;
 
     public void Add(T item) { lock (_lock) _items.Add(item); }
+    /// <summary>Adds the item <paramref name="create"/> returns; it runs under the lock.</summary>
+    public void Add(Func<T> create) { lock (_lock) _items.Add(create()); }
     public void Insert(int index, T item) { lock (_lock) _items.Insert(index, item); }
     public bool Remove(T item) { lock (_lock) return _items.Remove(item); }
     public void RemoveAt(int index) { lock (_lock) _items.RemoveAt(index); }
     public int RemoveAll(Predicate<T> match) { lock (_lock) return _items.RemoveAll(match); }
+    /// <summary>Removes the first occurrence of each of <paramref name="items"/>; returns how many were found.</summary>
+    public int RemoveAll(IEnumerable<T> items) { lock (_lock) return items.Count(_items.Remove); }
     public void Clear() { lock (_lock) _items.Clear(); }
     public bool Contains(T item) { lock (_lock) return _items.Contains(item); }
     public int IndexOf(T item) { lock (_lock) return _items.IndexOf(item); }

@@ -1,0 +1,7 @@
+namespace Pro.Network.DNS
+{
+    public enum RecordClass : ushort
+    {
+        Internet = 1,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Pro.Data.SQLite;
+
+public interface IDatabaseService
+{
+    IDatabase Database { get; }
+
+    void PerformDatabaseOperationWithLogging(Action<IDatabase> action);
+}

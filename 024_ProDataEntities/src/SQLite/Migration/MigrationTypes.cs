@@ -1,0 +1,10 @@
+namespace Pro.Data.SQLite.Migration;
+
+/// <summary>
+/// The kinds of settings copied between the preferences store and the database.
+/// </summary>
+[Flags]
+public enum MigrationTypes
+{
+    Cookies = 1
+}

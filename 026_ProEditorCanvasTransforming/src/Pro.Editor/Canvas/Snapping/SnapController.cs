@@ -1,0 +1,9 @@
+namespace Pro.Editor.Canvas.Snapping
+{
+    /// <summary>
+    /// Snaps transformed elements to guides; handed to each transform as it starts.
+    /// </summary>
+    public class SnapController
+    {
+    }
+}

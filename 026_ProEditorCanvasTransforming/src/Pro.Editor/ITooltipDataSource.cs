@@ -1,0 +1,9 @@
+namespace Pro.Editor
+{
+    /// <summary>
+    /// Something whose state the editor shows in a tooltip while a drag or transform runs.
+    /// </summary>
+    public interface ITooltipDataSource
+    {
+    }
+}

@@ -1,0 +1,38 @@
+using System.Globalization;
+using Pro.Localization;
+
+namespace Pro.Localization.Tests;
+
+public class DateTimeFormatterTests
+{
+    private static readonly CultureInfo English = new("en-US");
+
+    public DateTimeFormatterTests()
+    {
+        // DateTimeFormatter reads locales/format_data.json from the working directory once.
+        Directory.CreateDirectory("locales");
+        File.WriteAllText(Path.Combine("locales", "format_data.json"), """
+            {"languages": [
+              {"key": "en", "date": {"medium": "MMM d, y", "long": "MMMM d, y"},
+               "combine": {"medium": "{1} 'at' {0}"},
+               "regions": [{"key": "gb", "date": {"medium": "d MMM y"}}]}
+            ]}
+            """);
+        CultureInfo.CurrentCulture = English;
+    }
+
+    [Fact]
+    public void FormatsDateFromTheBundledPattern()
+    {
+        var time = new DateTime(2024, 3, 5, 14, 7, 0);
+        Assert.Equal("Mar 5, 2024", DateTimeFormatter.FormatDateTime(time, English, FormatLength.Medium, FormatLength.None, false));
+        Assert.Equal("5 Mar 2024", DateTimeFormatter.FormatDateTime(time, new CultureInfo("en-GB"), FormatLength.Medium, FormatLength.None, false));
+    }
+
+    [Fact]
+    public void CombinesDateAndTimeAndDropsAmPmIn24HourMode()
+    {
+        var time = new DateTime(2024, 3, 5, 14, 7, 0);
+        Assert.Equal("Mar 5, 2024 at 14:07", DateTimeFormatter.FormatDateTime(time, English, FormatLength.Medium, FormatLength.Short, true));
+    }
+}
