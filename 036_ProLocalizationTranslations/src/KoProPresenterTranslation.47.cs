@@ -4,7 +4,7 @@ using Pro.Common.Localization;
 
 namespace Pro.Localization.Translations {
     //! \brief Lists Korean (ko) localization strings.
-    public partial class KoProPresenterTranslation : Pro.Common.Localization.IProPresenterTranslation {
+    public partial class KoProPresenterTranslation : Pro.Localization.IProPresenterTranslation {
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_AUDIENCE_LOOKS_PRESETS_title() {
             return "프리셋";
