@@ -61,7 +61,7 @@ namespace Pro.PPTViewer
           slideParts.ForEach( s => s.Slide.RemoveAllChildren<DocumentFormat.OpenXml.Presentation.Timing>());
 
         doc.Save();
-        doc.Close();
+        doc.Dispose();
 
         return slideParts.Length;
       }

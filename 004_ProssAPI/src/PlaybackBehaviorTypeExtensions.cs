@@ -5,18 +5,18 @@ namespace Pro.ssAPI;
 
 public static class PlaybackBehaviorTypeExtensions
 {
-    public static Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior ToProtoPlaybackBehavior(this PlaybackBehaviorType playbackBehavior)
+    public static Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior ToProtoPlaybackBehavior(this PlaybackBehaviorType playbackBehavior)
     {
         switch(playbackBehavior)
         {
             case PlaybackBehaviorType.Stop:
-                return Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.Stop;
+                return Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.Stop;
             case PlaybackBehaviorType.Loop:
-                return Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.Loop;
+                return Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.Loop;
             case PlaybackBehaviorType.LoopForCount:
-                return Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForCount;
+                return Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForCount;
             case PlaybackBehaviorType.LoopForTime:
-                return Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForTime;
+                return Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForTime;
         }
 
         // Unlike the device-type conversions, any unmapped value throws instead of falling back to
@@ -24,17 +24,17 @@ public static class PlaybackBehaviorTypeExtensions
         throw new NotSupportedException();
     }
 
-    public static PlaybackBehaviorType ToPlaybackBehavior(this Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior playbackBehavior)
+    public static PlaybackBehaviorType ToPlaybackBehavior(this Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior playbackBehavior)
     {
         switch(playbackBehavior)
         {
-            case Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.Stop:
+            case Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.Stop:
                 return PlaybackBehaviorType.Stop;
-            case Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.Loop:
+            case Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.Loop:
                 return PlaybackBehaviorType.Loop;
-            case Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForCount:
+            case Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForCount:
                 return PlaybackBehaviorType.LoopForCount;
-            case Pro.SerializationInterop.AlraDor.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForTime:
+            case Pro.SerializationInterop.RVProtoData.Media.Types.TransportProperties.Types.PlaybackBehavior.LoopForTime:
                 return PlaybackBehaviorType.LoopForTime;
         }
 

@@ -47,6 +47,7 @@ namespace Pro.Registration
         string StoragePath { get; }
     }
 
+#if LEGACY_REGISTRATION_CLIENT // older copy of Pro.Registration.IRegistrationClient (033), which the callers use
     public interface IRegistrationClient : INotifyPropertyChanged {
         /// <summary>
         /// Settable, so callers can mark an action as running; PropertyChanged reports changes.
@@ -102,6 +103,7 @@ namespace Pro.Registration
             InteropData.ReleaseChannel channel, Action<RegistrationResult, InteropData.DowngradeResponse> completedCallback);
         void CheckRegistrationExpiration(Action showDialog);
     }
+#endif
 
     public interface IRegistrationDecryptor {
         InteropData.RemoteActivationInfo DecryptInfo(string activationInfo);

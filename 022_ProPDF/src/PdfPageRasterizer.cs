@@ -47,7 +47,7 @@ internal static class PdfPageRasterizer
 				DeviceCreationFlags.BgraSupport,
 				[FeatureLevel.Level_11_0],
 				out var device,
-				out var context)
+				out ID3D11DeviceContext context)
 			.CheckError();
 
 		using var dxgiDevice = device.QueryInterface<DXGIDevice>();

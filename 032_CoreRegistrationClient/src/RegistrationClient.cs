@@ -16,7 +16,7 @@ namespace CoreRegistrationClient
 		IRegistrationCallbacks callback_;
 
 		[DllImport("RegistrationClient.dll", ExactSpelling = true,
-				CallingConvention = CallingConvention.FastCall)]
+				CallingConvention = CallingConvention.Cdecl)]
 		static extern unsafe void destroyContext(RegistrationContext* context);
 
 		public unsafe RegistrationClient(IRegistrationCallbacks callback)

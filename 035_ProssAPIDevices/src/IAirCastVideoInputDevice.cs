@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.RVProtoData.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using ProtoVideoDevice = Pro.SerializationInterop.RVProtoData.Media.Types.VideoDevice.Types;
 using ProPresenterCore.ProCore.Interop;
 

@@ -9,7 +9,7 @@ namespace Pro.ssAPI.Devices
         /// <summary>
         /// Raised when the available clock sources change.
         /// </summary>
-        event Action SourceChanged;
+        event System.Action SourceChanged;
         IEnumerable<ProClockSource> Get();
         void RefreshClockSources();
     }

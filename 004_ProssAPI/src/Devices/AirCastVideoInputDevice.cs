@@ -1,6 +1,6 @@
 using System;
 using ProPresenterCore.ProCore.Interop;
-using ProtoVideoDevice = Pro.SerializationInterop.AlraDor.Media.Types.VideoDevice;
+using ProtoVideoDevice = Pro.SerializationInterop.RVProtoData.Media.Types.VideoDevice;
 
 namespace Pro.ssAPI.Devices;
 

@@ -1,7 +1,7 @@
 using Pro.Common.Components;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor;
-using ProtoClockSource = Pro.SerializationInterop.AlraDor.ProClockSource;
+using Pro.SerializationInterop.RVProtoData;
+using ProtoClockSource = Pro.SerializationInterop.RVProtoData.ProClockSource;
 
 namespace Pro.ssAPI.Devices;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Pro.Common.Collections;
 using System.Linq;
-using ProtoClockSource = Pro.SerializationInterop.AlraDor.ProClockSource;
+using ProtoClockSource = Pro.SerializationInterop.RVProtoData.ProClockSource;
 
 namespace Pro.ssAPI.Devices;
 

@@ -1,4 +1,4 @@
-using ProtoVideoDevice = Pro.SerializationInterop.AlraDor.Media.Types.VideoDevice;
+using ProtoVideoDevice = Pro.SerializationInterop.RVProtoData.Media.Types.VideoDevice;
 
 namespace Pro.ssAPI.Devices;
 

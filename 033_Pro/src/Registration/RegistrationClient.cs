@@ -10,7 +10,7 @@ using Pro.Common.FeatureFlag;
 using Pro.Common.SourceGenerator.Attributes;
 using CoreRegistrationClient;
 using Pro.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using Pro.Common.Logging;
 

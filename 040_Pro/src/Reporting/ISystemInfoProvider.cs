@@ -1,4 +1,3 @@
-using Pro.DxDiagReport;
 
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using Pro.Common.Registration;
 
 namespace Pro.Reporting;
 

@@ -25,6 +25,8 @@ internal class ProBugsnagDelivery : IDelivery
 	{
 		public KeyValuePair<string, string>[] Headers { get; } = [];
 		public Uri Endpoint { get; }
+		// Resent payloads go out through HTTPSend, which uses no proxy.
+		public System.Net.IWebProxy Proxy => null;
 		
 		public bool IsValid { get; }
 

@@ -15,6 +15,8 @@ namespace Pro.Reporting.BugsnagInternal
 
         public Uri Endpoint { get; }
 
+        public System.Net.IWebProxy Proxy => _configuration.Proxy;
+
         public KeyValuePair<string, string>[] Headers { get; }
 
         public SessionPayload(IConfiguration configuration, Session session, App app, Device device)

@@ -1,4 +1,5 @@
 using Pro.Common.HTTP;
+using Pro.Common.HTTP.Results;
 
 using System.Collections.Generic;
 using System.Threading;

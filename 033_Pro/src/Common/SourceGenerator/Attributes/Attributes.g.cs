@@ -8,7 +8,7 @@ using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using CoreRegistrationClient;
 using Pro.Registration.Interaction;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 namespace Pro.Common.SourceGenerator.Attributes
 {
     [AttributeUsage((AttributeTargets.Property | AttributeTargets.Field), AllowMultiple=true)]

@@ -1,0 +1,7 @@
+namespace CoreRegistrationClient
+{
+	public interface IRegistrationInteractorFactory
+	{
+		IRegistrationInteractor Create(IRegistrationInteractorCallbackReceiver receiver);
+	}
+}

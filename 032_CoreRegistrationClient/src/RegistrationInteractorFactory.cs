@@ -1,0 +1,7 @@
+namespace CoreRegistrationClient
+{
+	public class RegistrationInteractorFactory : IRegistrationInteractorFactory
+	{
+		public IRegistrationInteractor Create(IRegistrationInteractorCallbackReceiver receiver) => new RegistrationInteractor(receiver);
+	}
+}

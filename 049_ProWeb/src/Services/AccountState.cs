@@ -1,0 +1,11 @@
+namespace Pro.Web.Services;
+
+public enum AccountState
+{
+    SignedInWithLegacyLicense,
+    SignedOutLegacyLicense,
+    SignedInInactiveSubscription,
+    SignedInTrialSubscription,
+    SignedInActiveSubscription,
+    SignedOutNoLicense
+}

@@ -1,0 +1,6 @@
+namespace Pro.Web.Services;
+
+public interface IActivationKeyProvider
+{
+    string ActivationKey { get; }
+}

@@ -1,0 +1,34 @@
+namespace Pro.Web.Services;
+
+public interface IRegistrationWebResourceService
+{
+    /// <summary>Sign-in page, with the app information appended.</summary>
+    string GetSignIn();
+
+    string GetSignUp();
+
+    string GetMelvoVioAccountDiscover();
+
+    string GetMelvoVioAccountDiscoverSubscription();
+
+    /// <summary>Sign-in page on the legacy path carrying the activation key as checkout code.</summary>
+    string GetUpgradeToSubscription();
+
+    string GetManageAccount();
+
+    string GetAddSeats();
+
+    string GetManageSeats();
+
+    string GetPurchase(PurchaseOrigin origin);
+
+    string GetUpgradeProContent();
+
+    string GetPurchaseBibles();
+
+    string GetManageBibles();
+
+    string GetLaunchPopUpKnowledgeBase(LaunchPopUp origin);
+
+    string GetAccountsKnowledgeBase(AccountState origin);
+}

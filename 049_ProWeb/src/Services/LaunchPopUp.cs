@@ -1,0 +1,9 @@
+namespace Pro.Web.Services;
+
+public enum LaunchPopUp
+{
+    SignedInActiveLegacyLicense,
+    SignedOutNoLicense,
+    SignedOutLegacyLicense,
+    SignedInNoLicense
+}

@@ -1,0 +1,11 @@
+namespace Pro.Web.Services;
+
+public enum PurchaseOrigin
+{
+    Unknown,
+    Trial,
+    Inactive,
+    Active,
+    ActiveWithLegacy,
+    DisabledByAdministrator
+}
