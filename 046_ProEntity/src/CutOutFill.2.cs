@@ -4,7 +4,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.Mappings;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using static Pro.Entity.Public.Mappings.PublicToInternal;

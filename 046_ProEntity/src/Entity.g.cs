@@ -7,7 +7,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using Pro.Entity.Factory;
-using Pro.Entity.Utility;
 using Pro.Loro;
 using Pro.Entity.Properties;
 

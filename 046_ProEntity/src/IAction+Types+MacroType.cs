@@ -7,7 +7,6 @@ using System.Threading;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.Entity.Reconcile;
 using Pro.Loro;
 
 namespace Pro.Entity;

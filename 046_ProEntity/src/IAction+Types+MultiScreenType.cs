@@ -5,7 +5,6 @@ using System.Reactive.Subjects;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.Entity.Reconcile;
 using Pro.Loro;
 
 namespace Pro.Entity;

@@ -2,7 +2,6 @@ using System.Text.Json.Serialization;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Extensions;
-using Pro.Entity.Types;
 using Pro.Loro;
 
 namespace Pro.Entity;

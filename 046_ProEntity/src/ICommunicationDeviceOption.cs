@@ -1,7 +1,5 @@
-using Pro.Entity.Event;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.Entity.Utilities;
 using Pro.Loro;
 using System;
 using System.Reactive;

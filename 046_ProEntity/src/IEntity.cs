@@ -8,5 +8,5 @@ public interface IEntity : IDisposable
     /// Ties a disposable's lifetime to the entity; Preset disposes such registrations in its own
     /// Dispose.
     /// </summary>
-    void RegisterLinkedDisposable(IDisposable disposable);
+    IDisposable RegisterLinkedDisposable(IDisposable disposable);
 }

@@ -1,4 +1,3 @@
-using Pro.Entity.Attributes;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;

@@ -3,7 +3,6 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Collections;
-using Pro.Entity.CRDT;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;

@@ -5,8 +5,6 @@ using Pro.Common.Loro.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using Pro.Entity.Extensions;
-using Pro.Entity.Factory.Abstractions;
-using Pro.Entity.Services;
 using System.Reactive;
 using System.Reactive.Linq;
 

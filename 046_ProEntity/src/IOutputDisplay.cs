@@ -9,7 +9,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Pro.Loro.Standard;
 
 namespace Pro.Entity
 {

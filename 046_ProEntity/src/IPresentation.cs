@@ -6,7 +6,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Collections;
 using Pro.Loro;
 using Pro.Common.Geometry;
-using Pro.Entity.Event;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity

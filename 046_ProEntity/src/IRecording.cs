@@ -13,11 +13,8 @@ using Pro.Common.Standard.Extensions;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.JSON;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Pro.Loro.Extensions;
-using Pro.Loro.Internal;
 
 namespace Pro.Entity;
 

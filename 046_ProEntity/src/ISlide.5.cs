@@ -9,7 +9,6 @@ using System.Threading.Channels;
 using Pro.Common;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.Entity.IO;
 using Pro.Entity.Properties;
 using Pro.Loro;
 #nullable enable

@@ -2,7 +2,6 @@ using System;
 using System.Reactive;
 using System.Reactive.Linq;
 using Pro.Entity.Extensions;
-using Pro.Entity.Lib;
 using Pro.Entity.Properties;
 using Pro.Loro;
 

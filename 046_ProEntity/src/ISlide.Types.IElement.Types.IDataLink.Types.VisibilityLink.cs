@@ -4,8 +4,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading;
 using Pro.Entity.Extensions;
-using Pro.Entity.Factory.Values;
-using Pro.Entity.Lib;
 using Pro.Entity.Properties;
 using Pro.Loro;
 

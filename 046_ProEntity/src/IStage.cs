@@ -1,7 +1,6 @@
 using Pro.Entity.Collections;
 using Pro.Entity.Document;
 using Pro.Entity.Factory;
-using Pro.Entity.Listeners;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using System.Collections.Immutable;

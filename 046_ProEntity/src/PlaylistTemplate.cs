@@ -9,7 +9,6 @@ using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Collections;
 using Pro.Entity.CrdtKeySerializers;
-using Pro.Entity.Crdts;
 
 #if IOS
 using ObjCRuntime;

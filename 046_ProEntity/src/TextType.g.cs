@@ -2,7 +2,6 @@ using Pro.Loro;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
-using Pro.Entity.Serialisation;
 using Pro.Entity.Factory;
 using System;
 using System.Reactive.Disposables;

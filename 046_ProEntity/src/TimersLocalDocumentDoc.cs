@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
 using Pro.Entity.Collections;
-using Pro.Entity.Contracts;
 
 using Pro.Loro;
 using Pro.Entity.Document;

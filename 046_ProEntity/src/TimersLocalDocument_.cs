@@ -3,7 +3,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using Pro.Entity.Collections;
-using Pro.Entity.Contracts;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Document;
 using System.Diagnostics.CodeAnalysis;

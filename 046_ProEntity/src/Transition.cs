@@ -1,5 +1,4 @@
 using Pro.Entity.Properties;
-using Pro.Entity.Contracts;
 
 using System.Reactive;
 using System.Reactive.Disposables;

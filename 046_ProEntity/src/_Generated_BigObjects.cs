@@ -11,17 +11,12 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Threading;
 using Pro.Entity.Collections;
-using Pro.Entity.Complex;
 using Pro.Entity.Document;
 using Pro.Loro;
 using Pro.Entity.Properties;
 using static Pro.Common.Serialization;
 using System.Linq;
-using Pro.Entity.Commands;
 using Pro.Entity.Factory;
-using Pro.Entity.Loro;
-using Pro.Entity.ProIO;
-using Pro.Entity.ProIO.Async;
 
 namespace Pro.Entity;
 

@@ -18,6 +18,14 @@ internal abstract class EntityDocumentBase : Document
     {
     }
 
+    public abstract IObservable<string> WhenFieldChanges { get; }
+
+    public abstract void ReleaseLinkedDisposables();
+
+    public abstract void OnDiff(ReadOnlySpan<PathItem> path, Diff diff);
+
+    public abstract IDisposable RegisterLinkedDisposable(IDisposable disposable);
+
     /// <inheritdoc/>
     protected override void OnDiffReceived(DiffEvent diff)
     {

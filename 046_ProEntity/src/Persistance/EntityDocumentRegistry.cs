@@ -1,4 +1,3 @@
-using Pro.Entity.Interface;
 using System.Collections.Concurrent;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;

@@ -1,9 +1,6 @@
 using System.Text.Json.Serialization;
 using System.Reactive.Concurrency;
-using Pro.Entity.Domain.Events;
-using Pro.Entity.Storage.Library;
 using Pro.Loro;
-using Pro.Loro.Events;
 
 namespace Pro.Entity.Persistence;
 
