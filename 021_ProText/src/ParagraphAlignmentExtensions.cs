@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types;
 
 namespace Pro.Text;
 

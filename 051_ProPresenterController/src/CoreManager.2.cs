@@ -36,7 +36,6 @@ using Pro.Interop;
 using Pro.Log;
 using Pro.Network;
 using Pro.Network.REST;
-using Pro.SerializationInterop.RVApplication;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI;
 using Pro.ssAPI.Devices;

@@ -22,7 +22,7 @@ using Pro.DO.Triggering;
 using Pro.DO.Triggering.Messages;
 using Pro.DO.Utility;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.CoreApplication.DO.Enums.Slide;
 using Pro.Common.Collections.Event;
 using ProPresenter.Controller.NetworkAPI;
@@ -56,8 +56,8 @@ using ProPresenter.DO.Helpers;
 using ProPresenter.DO.Playlists.Visual;
 using ProPresenter.Rendering;
 using Pro.Common.Threading.Locks;
-using A = Pro.SerializationInterop.AlraDor.Action;
-using Cue = Pro.SerializationInterop.AlraDor.Cue;
+using A = Pro.SerializationInterop.RVProtoData.Action;
+using Cue = Pro.SerializationInterop.RVProtoData.Cue;
 using Action = Pro.DO.Triggering.Action;
 using ProPresenter.DO.Triggers;
 
@@ -506,7 +506,7 @@ namespace ProPresenter.Controller
                 SuppressMediaBackground = Keyboard.Modifiers.AnyFlags(ModifierKeys.Alt),
                 ResetChordChart = resetChordsChords,
                 FromPlaylistLibrary = playlistParent is not null,
-                TriggerSource = new Pro.SerializationInterop.AlraDor.TriggerSource()
+                TriggerSource = new Pro.SerializationInterop.RVProtoData.TriggerSource()
             };
             if (liveEditRetrigger)
             {
@@ -572,7 +572,7 @@ namespace ProPresenter.Controller
                 }
                 // Proto data is sent only when the presentation's source file is found in a
                 // library. Otherwise it stays null unless a Bible presentation replaces it below.
-                Pro.SerializationInterop.AlraDor.Presentation? protoPresentation = (presentation != null && library != null) ? library.GetPresentationLoadData(presentation)?.ProtoData : default;
+                Pro.SerializationInterop.RVProtoData.Presentation? protoPresentation = (presentation != null && library != null) ? library.GetPresentationLoadData(presentation)?.ProtoData : default;
                 if ((options?.BiblePresentation) is { } bibleP)
                 {
                     presentation = bibleP;
@@ -587,7 +587,7 @@ namespace ProPresenter.Controller
             });
         }
 
-        private Pro.SerializationInterop.AlraDor.Playlist? GetPlaylistForTrigger(SlideTriggerOptions? options = null)
+        private Pro.SerializationInterop.RVProtoData.Playlist? GetPlaylistForTrigger(SlideTriggerOptions? options = null)
         {
             // A playlist from the options takes precedence over the active item's parent. The
             // result is null when neither exists.

@@ -24,7 +24,6 @@ using Pro.DO.Types.Colors;
 using Pro.DO.Types.Geometry;
 using Pro.DO.Utility;
 using Pro.MIDI.Enums;
-using Pro.SerializationInterop.DataProvider;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.Serialization.DataProvider;
 using ProPresenter.Controller.Inputs.LiveVideo;

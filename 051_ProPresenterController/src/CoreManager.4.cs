@@ -11,8 +11,8 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Slide.Custom;
-using Pro.SerializationInterop.AlraDor;
-using Pro.SerializationInterop.AlraDor.Action.Types;
+using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 using Pro.DO.Triggering;
 using Pro.DO.Triggering.CompletionTargets;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
@@ -235,12 +235,12 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
 
             // Slideshow timing applies only when the slide has no completion target of its own.
             // For example, a SlideShowDuration of 5 makes the slide go to the next one after 5.
-            if (nextSlideSerialization.CompletionTargetType == Pro.SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.Undefined)
+            if (nextSlideSerialization.CompletionTargetType == Pro.SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Undefined)
             {
                 if (documentCue.DocumentAction?.Presentation?.SlideShowEnabled == true)
                 {
-                    nextSlideSerialization.CompletionActionType = Pro.SerializationInterop.AlraDor.Cue.Types.CompletionActionType.GoToNext;
-                    nextSlideSerialization.CompletionTargetType = Pro.SerializationInterop.AlraDor.Cue.Types.CompletionTargetType.Time;
+                    nextSlideSerialization.CompletionActionType = Pro.SerializationInterop.RVProtoData.Cue.Types.CompletionActionType.GoToNext;
+                    nextSlideSerialization.CompletionTargetType = Pro.SerializationInterop.RVProtoData.Cue.Types.CompletionTargetType.Time;
                     nextSlideSerialization.CompletionTime = 
                         documentCue.DocumentAction.Presentation.SlideShowDuration;
                 }
@@ -481,7 +481,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
         _messageService.PublishMessage(new CueTriggeredMessage(OutputConfiguration.StageScreenLayoutMap));
     }
     
-    private static IEnumerable<Pro.SerializationInterop.AlraDor.Stage.Types.ScreenAssignment> GetScreensWithUpdatedLayout(
+    private static IEnumerable<Pro.SerializationInterop.RVProtoData.Stage.Types.ScreenAssignment> GetScreensWithUpdatedLayout(
         StageData oldScreens,
         StageData newScreens,
         StageScreenLayoutMap currentMap

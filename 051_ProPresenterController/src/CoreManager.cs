@@ -38,8 +38,8 @@ using Pro.Extensions;
 using Pro.Extensions.Drawing;
 using Pro.Localization;
 using Pro.Localization.Keys;
-using Pro.SerializationInterop.AlraDor;
-using Pro.SerializationInterop.AlraDor.Stage;
+using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.Stage;
 using Pro.Serialization;
 using CoreInterop = ProPresenterCore.ProCore.Interop;
 using Settings = ProPresenter.DO.Settings;
@@ -171,7 +171,7 @@ namespace ProPresenter.Controller
             // Repeated workspace sends within the 100 interval are collapsed into one call of
             // SendWorkspace with the latest workspace and flag.
             _workspaceDebouncer = debouncerFactory.Create<
-                ValueTuple<Pro.SerializationInterop.AlraDor.ProPresenterWorkspace, bool>>(tb => {
+                ValueTuple<Pro.SerializationInterop.RVProtoData.ProPresenterWorkspace, bool>>(tb => {
                     SendWorkspace(tb.Item1, tb.Item2);
                 }, interval: 100D);
             _monitorController = new MonitorController(_ssAPIOutput, _dispatcher);
@@ -293,7 +293,7 @@ namespace ProPresenter.Controller
             // Timers are keyed by their UUID. Two timers with the same UUID make ToDictionary
             // throw.
             _timers = new ThrottledSerializer<TimerDocument,
-                                              Dictionary<Guid, Pro.SerializationInterop.AlraDor.Timer>>(DataVault.TimerDocument,
+                                              Dictionary<Guid, Pro.SerializationInterop.RVProtoData.Timer>>(DataVault.TimerDocument,
                                                                                                             d => d.Timers.Select(t => t.Serialize())
                                                                                                                           .ToDictionary(t => t.Uuid.ToGuid()));
             _macroGroups = new ThrottledSerializer<MacroGroupCollection,

@@ -338,7 +338,7 @@ namespace ProPresenter.Controller
 		/// This overload passes no trigger source and publishes nothing, whatever source this
 		/// instance carries.
 		/// </summary>
-		public void TriggerTimerAction(Guid id, string name, TimerActionType timerActionType, Pro.SerializationInterop.AlraDor.Timer.Types.Configuration? protoConfiguration, bool ignoreAnalytics = false)
+		public void TriggerTimerAction(Guid id, string name, TimerActionType timerActionType, Pro.SerializationInterop.RVProtoData.Timer.Types.Configuration? protoConfiguration, bool ignoreAnalytics = false)
 		{
 			_manager.TriggerTimerAction(id, name, timerActionType, protoConfiguration, TimeSlice.Zero, null, ignoreAnalytics);
 		}
@@ -354,7 +354,7 @@ namespace ProPresenter.Controller
 		/// Passes no trigger source and publishes nothing, unlike the overload that takes a
 		/// Message.
 		/// </summary>
-		public void TriggerMessage(Guid id, string name, IEnumerable<Pro.SerializationInterop.AlraDor.Message.Types.TokenValue> tokenValues)
+		public void TriggerMessage(Guid id, string name, IEnumerable<Pro.SerializationInterop.RVProtoData.Message.Types.TokenValue> tokenValues)
 		{
 			_manager.TriggerMessage(id, name, tokenValues, null);
 		}
@@ -381,7 +381,7 @@ namespace ProPresenter.Controller
 		/// <summary>
 		/// Stage assignments are sent without a trigger source and are not announced.
 		/// </summary>
-		public void TriggerStageAction(IEnumerable<Pro.SerializationInterop.AlraDor.Stage.Types.ScreenAssignment> assignments, bool ignoreAnalytics = false)
+		public void TriggerStageAction(IEnumerable<Pro.SerializationInterop.RVProtoData.Stage.Types.ScreenAssignment> assignments, bool ignoreAnalytics = false)
 		{
 			_manager.TriggerStageAction(assignments, ignoreAnalytics);
 		}

@@ -27,6 +27,8 @@ static unsafe class Exports
     // with an empty `ok` (field 3) and a document Notification with `unsubscribe` (field 3).
     static readonly byte[] ResultOk = [0x1A, 0x00];
     static readonly byte[] DocumentUnsubscribed = [0x1A, 0x00];
+    // A workspace Notification with `unsubscribed` (field 10).
+    static readonly byte[] WorkspaceUnsubscribed = [0x52, 0x00];
 
     static void** Table(void* receiver) => *(void***)receiver;
     static void Instance(void* receiver, void* instance) => ((delegate* unmanaged<void*, void*, void>)Table(receiver)[0])(receiver, instance);
@@ -290,7 +292,11 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceSubscribeV1")]
     static void MediaServiceSubscribeV1(void* service, void* receiver) => Subscribe(service, receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceUnsubscribe")]
-    static void WorkspaceServiceUnsubscribe(void* service, void* subscription) => Unsubscribe(service, subscription);
+    static void WorkspaceServiceUnsubscribe(void* service, void* subscription)
+    {
+        Unsubscribe(service, subscription);
+        Data(subscription, WorkspaceUnsubscribed);
+    }
 
     [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceUnsubscribe")]
     static void ProDisplayServiceUnsubscribe(void* service, void* subscription) => Unsubscribe(service, subscription);

@@ -2,7 +2,7 @@ using System;
 using Pro.Common.Components;
 using Pro.DO.Localization;
 using Pro.Serialization.Utility;
-using Pro.SerializationInterop.AlraDor.Audio.Types;
+using static Pro.SerializationInterop.RVProtoData.Audio.Types;
 
 namespace Pro.DO.Audio
 {

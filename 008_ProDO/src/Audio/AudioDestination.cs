@@ -7,7 +7,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.RVProtoData.DigitalAudio.Types;
+using static Pro.SerializationInterop.RVProtoData.DigitalAudio.Types;
 using Pro.ssAPI.Devices;
 using System;
 using System.Collections.Generic;

@@ -15,15 +15,15 @@ using Pro.Entity.Factory;
 using Pro.Entity.IDigitalAudio;
 using Pro.Entity.IDigitalAudio.Types;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI.Devices;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using IDevice = Pro.Entity.IDigitalAudio.Types.IDevice;
-using ProtoAudio = Pro.SerializationInterop.AlraDor.Audio.Types;
-using ProtoDigitalAudio = Pro.SerializationInterop.AlraDor.DigitalAudio.Types;
+using ProtoAudio = Pro.SerializationInterop.RVProtoData.Audio.Types;
+using ProtoDigitalAudio = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types;
 
 namespace Pro.DO.Audio;
 

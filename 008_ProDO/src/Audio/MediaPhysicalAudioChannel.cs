@@ -1,6 +1,6 @@
 using System;
 using Pro.DO.Localization;
-using Pro.SerializationInterop.AlraDor.Media.Types.Audio.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types.Audio.Types;
 
 namespace Pro.DO.Audio
 {

@@ -10,7 +10,7 @@ using Pro.DO.Application;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Serialization.Utility;
 using System.Collections.ObjectModel;
 using Pro.Common.SourceGenerator.Attributes;
@@ -173,7 +173,7 @@ namespace Pro.DO.Triggering
             Deserialize(data.Actions, applicationData, containerId);
         }
 
-        public void Deserialize(IEnumerable<Pro.SerializationInterop.AlraDor.Action> protoActions, ApplicationData applicationData,
+        public void Deserialize(IEnumerable<Pro.SerializationInterop.RVProtoData.Action> protoActions, ApplicationData applicationData,
             string containerId)
         {
             // Set before anything is constructed, because the factory and the ID update both read
@@ -187,7 +187,7 @@ namespace Pro.DO.Triggering
                 p =>
                 {
                     // Records of the Unknown type are skipped.
-                    if (p.Type.IsAnyOf(Pro.SerializationInterop.AlraDor.Action.Types.ActionType.Unknown))
+                    if (p.Type.IsAnyOf(Pro.SerializationInterop.RVProtoData.Action.Types.ActionType.Unknown))
                         return null;
 
                     try
@@ -230,7 +230,7 @@ namespace Pro.DO.Triggering
                 });
         }
 
-        internal void Serialize(Pro.SerializationInterop.AlraDor.Cue data)
+        internal void Serialize(Pro.SerializationInterop.RVProtoData.Cue data)
         {
             data.Actions.AddRange(Collection.Select(a => a.Serialize()));
         }

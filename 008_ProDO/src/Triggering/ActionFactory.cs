@@ -1,6 +1,6 @@
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using System.Collections.Concurrent;
-using Action = Pro.SerializationInterop.AlraDor.Action;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 
 namespace Pro.DO.Triggering
 {

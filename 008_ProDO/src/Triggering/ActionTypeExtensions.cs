@@ -2,7 +2,7 @@ using Pro.Common.SourceGenerator.Attributes;
 
 namespace Pro.DO.Triggering
 {
-    [MapEnum(typeof(Pro.SerializationInterop.AlraDor.Action.Types.ActionType), typeof(ActionType),
+    [MapEnum(typeof(Pro.SerializationInterop.RVProtoData.Action.Types.ActionType), typeof(ActionType),
         SourceToDestinationMethodName = "ToActionType",
         DestinationToSourceMethodName = "ToProtoActionType",
         ExcludeSourceNames = new[]

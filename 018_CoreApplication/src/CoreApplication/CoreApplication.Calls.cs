@@ -97,6 +97,16 @@ namespace CoreApplication.Document
         protected unsafe void Add(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceAdd);
         protected unsafe void Relocate(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceRelocate);
         protected unsafe void Remove(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceRemove);
+        protected unsafe void InitializeDeviceLocal(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceInitializeDeviceLocal);
+        protected unsafe void ReadWorkspace(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceReadWorkspace);
+        protected unsafe void RequestIndex(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceRequestIndex);
+        protected unsafe void ReadSnapshot(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceReadSnapshot);
+        protected unsafe void ConvertLegacyIntrinsic(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceConvertLegacyIntrinsic);
+        protected unsafe void SearchPresentations(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceSearchPresentations);
+        protected unsafe void MatchPresentations(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceMatchPresentations);
+        protected unsafe void AvailablePath(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceAvailablePath);
+        protected unsafe void UnlistItem(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceUnlistItem);
+        protected unsafe void DeleteLibraries(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.DocumentServiceDeleteLibraries);
 
         private static unsafe void Call(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver, delegate*<DocumentService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
         {
@@ -233,6 +243,31 @@ namespace CoreApplication.ThemeApply
             public void NativeCallback(nint instancePointer) { }
             public void NativeCallback(byte[] protoData) => Bytes = protoData;
             public void NativeErrorCallback() { }
+        }
+    }
+}
+
+namespace CoreApplication.ProDisplay
+{
+    public abstract partial class CoreProDisplayService
+    {
+        protected unsafe void GetExportOptions(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.ProDisplayServiceGetExportOptions);
+        protected unsafe void Export(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.ProDisplayServiceExport);
+
+        private static unsafe void Call(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver, delegate*<ProDisplayService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
+        {
+            using var toNative = new PinnedBuffer(@params);
+            call((ProDisplayService*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+
+    public abstract partial class CoreProDisplayServiceSubscriber
+    {
+        protected unsafe CoreProDisplayServiceSubscriber(nint service)
+        {
+            _service = (ProDisplayService*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            _subscription = NativeMethods.ProDisplayServiceSubscribe(_service, _unmanagedReceiver);
         }
     }
 }

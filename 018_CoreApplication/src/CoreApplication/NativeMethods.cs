@@ -29,6 +29,9 @@ internal static unsafe class NativeMethods
     [DllImport(Library)] internal static extern void MediaServiceUnsubscribe(MediaService* service);
     [DllImport(Library)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool ProDisplayServiceCancelExport(ProDisplayService* service);
     [DllImport(Library)] internal static extern void ProDisplayServiceUnsubscribe(ProDisplayService* service, Subscription* subscription);
+    [DllImport(Library)] internal static extern void ProDisplayServiceGetExportOptions(ProDisplayService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void ProDisplayServiceExport(ProDisplayService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern Subscription* ProDisplayServiceSubscribe(ProDisplayService* service, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void WorkspaceServiceCancelImport(WorkspaceService* service, byte* request, ulong length);
     [DllImport(Library)] internal static extern void WorkspaceServiceCancelOpenRemote(WorkspaceService* service, byte* request, ulong length);
     [DllImport(Library)] internal static extern void WorkspaceServiceUnsubscribe(WorkspaceService* service, Subscription* subscription);
@@ -63,6 +66,16 @@ internal static unsafe class NativeMethods
     [DllImport(Library)] internal static extern void DocumentServiceAdd(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void DocumentServiceRelocate(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void DocumentServiceRemove(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceInitializeDeviceLocal(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceReadWorkspace(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceRequestIndex(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceReadSnapshot(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceConvertLegacyIntrinsic(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceSearchPresentations(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceMatchPresentations(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceAvailablePath(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceUnlistItem(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void DocumentServiceDeleteLibraries(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern Subscription* DocumentServiceSubscribe(DocumentService* service, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void FeatureFlagsServiceSubscribe(FeatureFlagsService* service, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void MediaServiceSendRequest(MediaService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);

@@ -1,6 +1,6 @@
 using Pro.Common.Components;
 using Pro.Common.Collections;
-using Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device.Types;
+using static Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device.Types;
 
 namespace Pro.DO.Audio
 {

@@ -5,11 +5,11 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Time;
 using Pro.DO.Analytics.Events;
-using Pro.SerializationInterop.AlraDor;
-using Pro.SerializationInterop.AlraDor.Audio.Types;
+using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.Audio.Types;
 using Pro.ssAPI.Devices;
-using AudioType = Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Setup;
-using AudioDevice = Pro.SerializationInterop.AlraDor.DigitalAudio.Types.Device;
+using AudioType = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Setup;
+using AudioDevice = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device;
 
 namespace Pro.DO.Audio
 {
@@ -231,7 +231,7 @@ namespace Pro.DO.Audio
         }
 
         //DEPRECATED - Retrofit analog (this exists to support pre-migration rundown data)
-        public void Deserialize(Pro.SerializationInterop.AlraDor.Audio.Types.SettingsDocument protoAudioSettings)
+        public void Deserialize(Pro.SerializationInterop.RVProtoData.Audio.Types.SettingsDocument protoAudioSettings)
         {
             // This older format carries only main-output routing and the monitor device; the
             // video-feed settings and DisableMainOutputDevice are left untouched.

@@ -5,7 +5,7 @@ using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.Common.FileSystem;
 using Pro.Common.Nullability;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using Pro.Common.Components;
 using Pro.Common.FileSystem;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 using System;
 

@@ -4,7 +4,7 @@ using Pro.Common.Components;
 using Pro.Common.FileSystem;
 using Pro.Common.Utility;
 using Pro.Serialization;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ using Pro.Common.Utility;
 using Pro.DO.Effects;
 using Pro.DO.Effects.Descriptions;
 using Pro.DO.Transitions.Descriptions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Utility;
 
 

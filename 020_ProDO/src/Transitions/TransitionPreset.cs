@@ -2,7 +2,7 @@ using System;
 
 using Pro.Common.Components;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Utility;
 
 namespace Pro.DO.Transitions

@@ -5,7 +5,7 @@ using Pro.DO.Storage;
 using Pro.DO.Transitions.Favorite;
 using Pro.DO.Transitions.Recent;
 using Pro.DO.Transitions.Standard;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Effects.Descriptions;
 
 namespace Pro.DO.Transitions

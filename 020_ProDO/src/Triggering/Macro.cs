@@ -12,7 +12,7 @@ using Pro.DO.Utility;
 using Pro.Localization;
 using Pro.Serialization;
 using Pro.Serialization.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ICloneable = Pro.Common.Components.ICloneable<Pro.DO.Triggering.IMacro>;
 
 namespace Pro.DO.Triggering

@@ -17,21 +17,21 @@ using Pro.Serialization.Utility;
 using Pro.Text;
 using Pro.DO.Application;
 using Pro.Text.Fills;
-using Pro.SerializationInterop.AlraDor;
-using static Pro.SerializationInterop.AlraDor.Graphics.Types;
-using static Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types;
+using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types;
 
 namespace Pro.DO.Utility;
 
 using Media = System.Windows.Media;
 using FontInfo = Pro.Text.FontInfo;
-using Paragraph = Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Paragraph;
-using ProtoFont = Pro.SerializationInterop.AlraDor.Font;
-using Shadow = Pro.SerializationInterop.AlraDor.Graphics.Types.Shadow;
-using GradientColorStop = Pro.SerializationInterop.AlraDor.Graphics.Types.Gradient.Types.ColorStop;
-using Text = Pro.SerializationInterop.AlraDor.Graphics.Types.Text;
-using Underline = Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.Underline;
-using ProtoPropertiesCase = Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Attributes.Types.CustomAttribute.AttributeOneofCase;
+using Paragraph = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph;
+using ProtoFont = Pro.SerializationInterop.RVProtoData.Font;
+using Shadow = Pro.SerializationInterop.RVProtoData.Graphics.Types.Shadow;
+using GradientColorStop = Pro.SerializationInterop.RVProtoData.Graphics.Types.Gradient.Types.ColorStop;
+using Text = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text;
+using Underline = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline;
+using ProtoPropertiesCase = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.CustomAttribute.AttributeOneofCase;
 using Range = Pro.Text.Range;
 
 public static partial class ProtoExtensions
@@ -53,22 +53,22 @@ public static partial class ProtoExtensions
 
     #region Graphics
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Point ToProtoPoint<T>(this Pro.Common.Mathematics.Vector2<T> point)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Point ToProtoPoint<T>(this Pro.Common.Mathematics.Vector2<T> point)
     {
         var genericPoint = point.Cast<double>();
 
-        return new Pro.SerializationInterop.AlraDor.Graphics.Types.Point
+        return new Pro.SerializationInterop.RVProtoData.Graphics.Types.Point
         {
             X = genericPoint.X,
             Y = genericPoint.Y
         };
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Size ToProtoSize<T>(this Pro.Common.Mathematics.Vector2<T> point)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Size ToProtoSize<T>(this Pro.Common.Mathematics.Vector2<T> point)
     {
         var genericPoint = point.Cast<double>();
 
-        return new Pro.SerializationInterop.AlraDor.Graphics.Types.Size
+        return new Pro.SerializationInterop.RVProtoData.Graphics.Types.Size
         {
             Width = genericPoint.X,
             Height = genericPoint.Y
@@ -76,7 +76,7 @@ public static partial class ProtoExtensions
     }
 
     public static Pro.Common.Mathematics.Vector2<Double> ToVector(
-                this Pro.SerializationInterop.AlraDor.Graphics.Types.Point protoPoint)
+                this Pro.SerializationInterop.RVProtoData.Graphics.Types.Point protoPoint)
     {
         if (protoPoint != null)
         {
@@ -87,7 +87,7 @@ public static partial class ProtoExtensions
     }
 
     public static Pro.Common.Mathematics.Vector2<Double> ToVector(
-                this Pro.SerializationInterop.AlraDor.Graphics.Types.Size protoSize)
+                this Pro.SerializationInterop.RVProtoData.Graphics.Types.Size protoSize)
     {
         if (protoSize != null)
         {
@@ -96,16 +96,16 @@ public static partial class ProtoExtensions
         else return Pro.Common.Mathematics.Vector2<Double>.Zero;
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Rect ToProtoRect<T>(this Pro.Common.Mathematics.Rect<T> bounds)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Rect ToProtoRect<T>(this Pro.Common.Mathematics.Rect<T> bounds)
     {
-        return new Pro.SerializationInterop.AlraDor.Graphics.Types.Rect
+        return new Pro.SerializationInterop.RVProtoData.Graphics.Types.Rect
         {
             Origin = bounds.Position.ToProtoPoint(),
             Size = bounds.Size.ToProtoSize()
         };
     }
     public static Pro.Common.Mathematics.Rect<Double> ToRect(
-        this Pro.SerializationInterop.AlraDor.Graphics.Types.Rect bounds)
+        this Pro.SerializationInterop.RVProtoData.Graphics.Types.Rect bounds)
     {
         if (bounds == null)
         {
@@ -186,9 +186,9 @@ public static partial class ProtoExtensions
         return timeStamp.Seconds.FromUnixTimestamp();
     }
 
-    public static Pro.SerializationInterop.AlraDor.Color ToProtoColor(this Media.Color color)
+    public static Pro.SerializationInterop.RVProtoData.Color ToProtoColor(this Media.Color color)
     {
-        return new Pro.SerializationInterop.AlraDor.Color
+        return new Pro.SerializationInterop.RVProtoData.Color
         {
             Alpha = (Single)color.A.NormalizeComponent(),
             Blue = (Single)color.B.NormalizeComponent(),
@@ -208,7 +208,7 @@ public static partial class ProtoExtensions
     /// <summary>
     /// A null colour becomes opaque black.
     /// </summary>
-    public static Media.Color ToColor(this Pro.SerializationInterop.AlraDor.Color color)
+    public static Media.Color ToColor(this Pro.SerializationInterop.RVProtoData.Color color)
     {
         if (color == null)
         {
@@ -220,7 +220,7 @@ public static partial class ProtoExtensions
                                            (Double)color.Alpha);
     }
 
-    public static Media.Color ToColor(this Pro.SerializationInterop.AlraDor.Graphics.Types.Gradient.Types.ColorStop colorStop)
+    public static Media.Color ToColor(this Pro.SerializationInterop.RVProtoData.Graphics.Types.Gradient.Types.ColorStop colorStop)
     {
         return colorStop.Color.ToColor();
     }
@@ -229,10 +229,10 @@ public static partial class ProtoExtensions
 
     #region Text
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Text ToProtoText(
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text ToProtoText(
                 this TextDocument document)
     {
-        var protoText = new Pro.SerializationInterop.AlraDor.Graphics.Types.Text
+        var protoText = new Pro.SerializationInterop.RVProtoData.Graphics.Types.Text
         {
             VerticalAlignment = document.Settings.Alignment.ToProtoVerticalAlignment(),
             Transform = document.Settings.Transform.Serialize(),
@@ -255,7 +255,7 @@ public static partial class ProtoExtensions
     /// are applied and layout, fill, font, margins and paragraph style are left as the RTF produced
     /// them.
     /// </summary>
-    public static TextDocument ToDocument(this Pro.SerializationInterop.AlraDor.Graphics.Types.Text protoText, ApplicationData applicationData = null, bool ignoreVisualProperties = false)
+    public static TextDocument ToDocument(this Pro.SerializationInterop.RVProtoData.Graphics.Types.Text protoText, ApplicationData applicationData = null, bool ignoreVisualProperties = false)
     {
         TextDocument document = null;
         try
@@ -564,23 +564,23 @@ public static partial class ProtoExtensions
 
     #region Paragraph Settings
 
-    private static Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.VerticalAlignment ToProtoVerticalAlignment(
+    private static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment ToProtoVerticalAlignment(
         this DocumentAlignment alignment)
     {
         switch (alignment)
         {
             case DocumentAlignment.Top:
-                return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.VerticalAlignment.Top;
+                return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Top;
             case DocumentAlignment.Center:
-                return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.VerticalAlignment.Center;
+                return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Center;
             case DocumentAlignment.Bottom:
-                return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.VerticalAlignment.Bottom;
+                return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Bottom;
         }
-        return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.VerticalAlignment.Center;
+        return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Center;
     }
 
     private static DocumentAlignment ToDocumentAlignment(
-        this Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.VerticalAlignment alignment)
+        this Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment alignment)
     {
         switch (alignment)
         {
@@ -698,7 +698,7 @@ public static partial class ProtoExtensions
     /// Only the start and end colours are written, as exactly two stops. ToGradientTextFill reads
     /// stops [0] and [1] and throws if fewer are present.
     /// </summary>
-    private static Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.GradientFill ToProtoGradientFill(this GradientTextFill gradientTextFill)
+    private static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.GradientFill ToProtoGradientFill(this GradientTextFill gradientTextFill)
     {
         Text.Types.GradientFill fill = new Text.Types.GradientFill();
         fill.Gradient = new Gradient
@@ -713,7 +713,7 @@ public static partial class ProtoExtensions
         return fill;
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.MediaFill ToProtoMediaFill(this MediaTextFill mediaTextFill)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.MediaFill ToProtoMediaFill(this MediaTextFill mediaTextFill)
     {
         return new Text.Types.MediaFill
         {
@@ -721,12 +721,12 @@ public static partial class ProtoExtensions
         };
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.CutOutFill ToProtoCutOutTextFill(this CutOutTextFill cutOutTextFill)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.CutOutFill ToProtoCutOutTextFill(this CutOutTextFill cutOutTextFill)
     {
-        return new Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.CutOutFill();
+        return new Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.CutOutFill();
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.BackgroundEffect.Types.BackgroundEffectBlur ToProtoBackgroundBlurTextFill(this BackgroundBlurTextFill fill)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.BackgroundEffect.Types.BackgroundEffectBlur ToProtoBackgroundBlurTextFill(this BackgroundBlurTextFill fill)
     {
         return new BackgroundEffect.Types.BackgroundEffectBlur
         {
@@ -735,7 +735,7 @@ public static partial class ProtoExtensions
         };
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.BackgroundEffect.Types.BackgroundEffectInvert ToProtoBackgroundInvertTextFill(this BackgroundInvertTextFill fill)
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.BackgroundEffect.Types.BackgroundEffectInvert ToProtoBackgroundInvertTextFill(this BackgroundInvertTextFill fill)
     {
         return new BackgroundEffect.Types.BackgroundEffectInvert();
     }
@@ -767,10 +767,10 @@ public static partial class ProtoExtensions
         ITextFillMedia fillMedia;
         switch (mediaFill.Media.TypePropertiesCase)
         {
-            case Pro.SerializationInterop.AlraDor.Media.TypePropertiesOneofCase.Image:
+            case Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Image:
                 fillMedia = MediaFactory.CreateImageMedia();
                 break;
-            case Pro.SerializationInterop.AlraDor.Media.TypePropertiesOneofCase.Video:
+            case Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Video:
                 fillMedia = MediaFactory.CreateVideoMedia();
                 break;
             // A media case that is neither image nor video is decoded as an image.
@@ -804,7 +804,7 @@ public static partial class ProtoExtensions
 
     #region Delivery Helpers
 
-    private static Pro.SerializationInterop.AlraDor.Graphics.Types.EdgeInsets ToProtoEdgeInsets(
+    private static Pro.SerializationInterop.RVProtoData.Graphics.Types.EdgeInsets ToProtoEdgeInsets(
         this Margins margins)
     {
         return new EdgeInsets
@@ -816,7 +816,7 @@ public static partial class ProtoExtensions
         };
     }
 
-    private static Pro.SerializationInterop.AlraDor.Graphics.Types.Shadow ToProtoShadow(
+    private static Pro.SerializationInterop.RVProtoData.Graphics.Types.Shadow ToProtoShadow(
         this Pro.Text.Shadow shadow)
     {
         return new Shadow
@@ -831,7 +831,7 @@ public static partial class ProtoExtensions
         };
     }
 
-    private static Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.ChordPro ToProtoChordPro(
+    private static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ChordPro ToProtoChordPro(
         this Pro.Text.ChordPro chordPro)
     {
         return new()
@@ -1159,9 +1159,9 @@ public static partial class ProtoExtensions
     /// Revision goes into PatchVersion and Build is written as text. An unset component (-1) casts
     /// to a very large unsigned number, while Build becomes the string "-1".
     /// </summary>
-    public static Pro.SerializationInterop.AlraDor.Version ToProtoVersion(this System.Version version)
+    public static Pro.SerializationInterop.RVProtoData.Version ToProtoVersion(this System.Version version)
     {
-        return new Pro.SerializationInterop.AlraDor.Version()
+        return new Pro.SerializationInterop.RVProtoData.Version()
         {
             Build = version.Build.ToString(),
             MajorVersion = (UInt32)version.Major,
@@ -1170,7 +1170,7 @@ public static partial class ProtoExtensions
         };
     }
 
-    public static System.Version ToVersion(this Pro.SerializationInterop.AlraDor.Version protoVersion)
+    public static System.Version ToVersion(this Pro.SerializationInterop.RVProtoData.Version protoVersion)
     {
         if (protoVersion == null)
             return new System.Version();
@@ -1188,20 +1188,20 @@ public static partial class ProtoExtensions
 
     #region File Paths
 
-    public static Pro.SerializationInterop.AlraDor.URL WebURLToProtoURL(this String webURL)
+    public static Pro.SerializationInterop.RVProtoData.URL WebURLToProtoURL(this String webURL)
     {
         if(webURL.NullableIsNullOrEmpty())
         {
             return null;
         }
-        return new Pro.SerializationInterop.AlraDor.URL
+        return new Pro.SerializationInterop.RVProtoData.URL
         {
             AbsoluteString = webURL,
             Platform = URL.Types.Platform.Web
         };
     }
 
-    public static String ProtoURLToWebURL(this Pro.SerializationInterop.AlraDor.URL protoURL)
+    public static String ProtoURLToWebURL(this Pro.SerializationInterop.RVProtoData.URL protoURL)
     {
         // Only web URLs convert; any other platform gives null. protoURL must not be null.
         if (protoURL.Platform != URL.Types.Platform.Web) 
@@ -1216,23 +1216,23 @@ public static partial class ProtoExtensions
 
     #region Element DataLink
 
-    public static Pro.SerializationInterop.AlraDor.CollectionElementType ToProtoCollectionElement(
+    public static Pro.SerializationInterop.RVProtoData.CollectionElementType ToProtoCollectionElement(
         this (Guid Id, String Name) data)
     {
-        return new Pro.SerializationInterop.AlraDor.CollectionElementType
+        return new Pro.SerializationInterop.RVProtoData.CollectionElementType
         {
             ParameterUuid = data.Id.ToUUID(),
             ParameterName = data.Name ?? String.Empty
         };
     }
 
-    public static void Deconstruct(this Pro.SerializationInterop.AlraDor.CollectionElementType protoCollectionElement, out Guid id, out String name)
+    public static void Deconstruct(this Pro.SerializationInterop.RVProtoData.CollectionElementType protoCollectionElement, out Guid id, out String name)
     {
         id = protoCollectionElement.ParameterUuid.ToGuid();
         name = protoCollectionElement.ParameterName;
     }
 
-    public static Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption SerializeForLink(
+    public static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption SerializeForLink(
         this TextTransform elementTextLinkTransform)
     {
         switch (elementTextLinkTransform)
@@ -1244,22 +1244,22 @@ public static partial class ProtoExtensions
         }
     }
 
-    public static Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform Serialize(
+    public static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform Serialize(
         this TextTransform elementTextLinkTransform)
     {
         switch (elementTextLinkTransform)
         {
-            case TextTransform.None: return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.None;
-            case TextTransform.AllCaps: return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.AllCaps;
-            case TextTransform.LowerCase: return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.Lower;
-            case TextTransform.FirstLetterCapitalized: return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.Capitalized;
-            case TextTransform.LowerCaseNoLeadingSpace: return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.LowerNoSpace;
-            default: return Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.None;
+            case TextTransform.None: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.None;
+            case TextTransform.AllCaps: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.AllCaps;
+            case TextTransform.LowerCase: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Lower;
+            case TextTransform.FirstLetterCapitalized: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Capitalized;
+            case TextTransform.LowerCaseNoLeadingSpace: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.LowerNoSpace;
+            default: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.None;
         }
     }
 
     public static TextTransform Deserialize(
-        this Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption protoTextTransformOption)
+        this Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption protoTextTransformOption)
     {
         switch (protoTextTransformOption)
         {
@@ -1272,15 +1272,15 @@ public static partial class ProtoExtensions
     }
 
     public static TextTransform Deserialize(
-        this Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform protoTextTransform)
+        this Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform protoTextTransform)
     {
         switch (protoTextTransform)
         {
-            case Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.None: return TextTransform.None;
-            case Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.AllCaps: return TextTransform.AllCaps;
-            case Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.Lower: return TextTransform.LowerCase;
-            case Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.Capitalized: return TextTransform.FirstLetterCapitalized;
-            case Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.Transform.LowerNoSpace: return TextTransform.LowerCaseNoLeadingSpace;
+            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.None: return TextTransform.None;
+            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.AllCaps: return TextTransform.AllCaps;
+            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Lower: return TextTransform.LowerCase;
+            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Capitalized: return TextTransform.FirstLetterCapitalized;
+            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.LowerNoSpace: return TextTransform.LowerCaseNoLeadingSpace;
             default: return TextTransform.None;
         }
     }
@@ -1316,7 +1316,7 @@ public static partial class ProtoExtensions
             return null;
         try
         {
-            var protoText = new Pro.SerializationInterop.AlraDor.Graphics.Types.Text();
+            var protoText = new Pro.SerializationInterop.RVProtoData.Graphics.Types.Text();
             protoText.MergeFrom(byteArr);
             return protoText.ToDocument();
         }

@@ -1,6 +1,6 @@
 using Pro.Common.Dispatcher;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller;
 using ProPresenter.DO;
 using ProPresenter.DO.Cues;

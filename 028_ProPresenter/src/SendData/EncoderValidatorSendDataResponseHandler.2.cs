@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Dispatcher;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Capture;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 

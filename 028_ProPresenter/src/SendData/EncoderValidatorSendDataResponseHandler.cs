@@ -1,5 +1,5 @@
 using Pro.Common.Dispatcher;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Capture;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 

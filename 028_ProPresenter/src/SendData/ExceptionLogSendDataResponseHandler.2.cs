@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.ErrorReporting;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 
 // ReSharper disable NonLocalizedString

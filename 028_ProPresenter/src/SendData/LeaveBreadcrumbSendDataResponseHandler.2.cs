@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Reporting;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 
 namespace ProPresenter.SendData;

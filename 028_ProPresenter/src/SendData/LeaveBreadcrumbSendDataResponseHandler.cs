@@ -1,5 +1,5 @@
 using Pro.Reporting;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 
 namespace ProPresenter.SendData;

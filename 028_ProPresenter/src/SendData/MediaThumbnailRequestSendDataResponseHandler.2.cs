@@ -7,7 +7,7 @@ using Pro.DO.Application;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Serialization.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.DependencyInjection;
@@ -92,7 +92,7 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
 
     private MediaBase GetMedia(GetMediaThumbnail request)
     {
-        Pro.SerializationInterop.AlraDor.Media media = request.Media;
+        Pro.SerializationInterop.RVProtoData.Media media = request.Media;
         // A request carries either Media or an Action; Media takes precedence when both are
         // present.
         if (media != null)
@@ -113,7 +113,7 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
         }
         else
         {
-            Pro.SerializationInterop.AlraDor.Action action = request.Action;
+            Pro.SerializationInterop.RVProtoData.Action action = request.Action;
             if (action != null)
             {
                 MediaAction mediaAction =

@@ -2,7 +2,7 @@ using System.Windows.Media.Imaging;
 using Pro.CoreApplication.Media;
 using Pro.Common.Dispatcher;
 using Pro.Serialization.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.DependencyInjection;

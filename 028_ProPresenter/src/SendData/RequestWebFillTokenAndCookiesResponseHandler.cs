@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Logging;
 using Pro.Common.OAuth;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Web.Cookies;
 using ProPresenter.Controller;
 using ProPresenter.DO.Settings;

@@ -4,7 +4,7 @@ using Pro.CoreApplication.Media.V2;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Reporting;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Web.Cookies;
 using ProPresenter.APlay;
 using ProPresenter.Controller;

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 

@@ -1,8 +1,8 @@
 using System.Diagnostics;
 using System.Globalization;
 using Pro.Common.Logging;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
-using Types = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Timing.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
+using Types = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Timing.Types;
 
 namespace ProPresenter.Services;
 

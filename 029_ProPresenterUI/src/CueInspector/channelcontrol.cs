@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Controls;
 using System.Windows;
-using Pro.SerializationInterop.Json;
 using Pro.UI.Commands;
 
 namespace ProPresenter.UI.CueInspector

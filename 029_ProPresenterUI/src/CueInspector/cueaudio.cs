@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using System.Windows;
-using Pro.SerializationInterop.Json;
 
 namespace ProPresenter.UI.CueInspector
 {

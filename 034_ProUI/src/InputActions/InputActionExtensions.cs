@@ -1,7 +1,7 @@
 using System.Windows.Input;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.UI.InputActions;
 

@@ -1371,7 +1371,7 @@ namespace Pro.CoreApplication.Document
      if (_workspaceGeneration is { } cachedGeneration)
      {
       return new WorkspaceContext(
-       new Workspace { Path = workspacePath },
+       new Call.Workspace { Path = workspacePath },
        cachedGeneration,
        workspaceEpoch,
        _workspaceActivation);
@@ -1421,7 +1421,7 @@ namespace Pro.CoreApplication.Document
       ?? result.Ok.Generation;
      _workspaceGeneration ??= generation;
      return new WorkspaceContext(
-      new Workspace { Path = workspacePath },
+      new Call.Workspace { Path = workspacePath },
       _workspaceGeneration.Value,
       workspaceEpoch,
       _workspaceActivation);
@@ -1521,15 +1521,15 @@ namespace Pro.CoreApplication.Document
   }
 
   sealed record WorkspaceContext(
-   Workspace Workspace,
+   Call.Workspace Workspace,
    ulong Generation,
    ulong Epoch,
    ulong Activation);
 
-  private Workspace GetActiveWorkspace ()
+  private Call.Workspace GetActiveWorkspace ()
   {
    using var scope = _workspaceGenerationLock.EnterScope();
-   return new Workspace
+   return new Call.Workspace
    {
     Path = _workspacePath ?? throw new DocumentApplicationException(
      "Core document workspace authority is not active.")

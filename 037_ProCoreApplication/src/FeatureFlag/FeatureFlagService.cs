@@ -15,7 +15,7 @@ public class FeatureFlagService : IFeatureFlagService
     /// <summary>
     /// Emits the full list of flags on every server update, not only the changed ones.
     /// </summary>
-    public IObservable<IReadOnlyList<(string name, bool enabled)>> WhenServerSideFlagsChange { get; }
+    public IObservable<IReadOnlyList<(string Key, bool On)>> WhenServerSideFlagsChange { get; }
 
 
     public FeatureFlagService(ICoreApplication coreApplication, ILogger logger)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System;
+using Pro.CoreApplication.Media.CoreInteraction;
 
 namespace Pro.CoreApplication.Media;
 

@@ -23,23 +23,23 @@ public sealed class LegacyMediaService : IMediaService
 	}
 
 	public Task<IMediaServiceResponse>
-		ChangeShowDirectoryAsync(Pro.SerializationInterop.RVProtoData.MediaManagement.ChangeShowDirectory request)
+		ChangeShowDirectoryAsync(Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ChangeShowDirectory request)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
-			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaService.ResponseEnvelope.Types.
-				ChangeShowDirectoryResponse>(new Pro.SerializationInterop.RVProtoData.MediaService.ResponseEnvelope.
+			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaService.v1.ResponseEnvelope.Types.
+				ChangeShowDirectoryResponse>(new Pro.SerializationInterop.RVProtoData.MediaService.v1.ResponseEnvelope.
 				Types.ChangeShowDirectoryResponse()));
 	}
 
 	public Task<IMediaServiceResponse> UpdateWorkspacesAsync(
-		Pro.SerializationInterop.RVProtoData.MediaManagement.UpdateWorkspaces request)
+		Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspaces request)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
-			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.UpdateWorkspacesResponse>(new
-				Pro.SerializationInterop.RVProtoData.MediaManagement.UpdateWorkspacesResponse()));
+			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspacesResponse>(new
+				Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspacesResponse()));
 	}
 
-	public Task<IMediaServiceResponse> GetMedia(Pro.SerializationInterop.RVProtoData.MediaService.RequestEnvelope.Types.GetMediaReference request)
+	public Task<IMediaServiceResponse> GetMedia(Pro.SerializationInterop.RVProtoData.MediaService.v1.RequestEnvelope.Types.GetMediaReference request)
 	{
 		// Unlike the other requests, an empty reply here would be consumed by the caller as real
 		// media, so this throws instead.
@@ -47,28 +47,28 @@ public sealed class LegacyMediaService : IMediaService
 	}
 
 	public Task<IMediaServiceResponse> AddMediaReference(
-		Pro.SerializationInterop.RVProtoData.MediaManagement.AddMediaReference request)
+		Pro.SerializationInterop.RVProtoData.MediaManagement.v1.AddMediaReference request)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
 			new MediaServiceOkResponse<AddMediaReferenceResponse>(new AddMediaReferenceResponse()));
 	}
 
 	public Task<IMediaServiceResponse> DuplicateMediaReference(
-		Pro.SerializationInterop.RVProtoData.MediaManagement.DuplicateMediaReference request)
+		Pro.SerializationInterop.RVProtoData.MediaManagement.v1.DuplicateMediaReference request)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
 			new MediaServiceOkResponse<DuplicateMediaReferenceResponse>(new DuplicateMediaReferenceResponse()));
 	}
 
 	public Task<IMediaServiceResponse> ApplyTransformation(
-		Pro.SerializationInterop.RVProtoData.MediaManagement.ApplyTransformation request)
+		Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ApplyTransformation request)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
 			new MediaServiceOkResponse<ApplyTransformationResponse>(new ApplyTransformationResponse()));
 	}
 
 	public Task<IMediaServiceResponse> RemoveMediaReference(
-		Pro.SerializationInterop.RVProtoData.MediaManagement.RemoveMediaReferences request)
+		Pro.SerializationInterop.RVProtoData.MediaManagement.v1.RemoveMediaReferences request)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
 			new MediaServiceOkResponse<RemoveMediaReferenceResponse>(new RemoveMediaReferenceResponse()));
@@ -80,8 +80,8 @@ public sealed class LegacyMediaService : IMediaService
 	public Task<IMediaServiceResponse> SendTriggeredMedia(string mediaId)
 	{
 		return Task.FromResult<IMediaServiceResponse>(
-			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.
-				TriggerMediaReferenceResponse>(new Pro.SerializationInterop.RVProtoData.MediaManagement.
+			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.v1.
+				TriggerMediaReferenceResponse>(new Pro.SerializationInterop.RVProtoData.MediaManagement.v1.
 				TriggerMediaReferenceResponse()));
 	}
 

@@ -1,5 +1,4 @@
 using Pro.Common.Background;
-using Pro.Common.Events;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
@@ -46,6 +45,7 @@ namespace Pro.CoreApplication.Media
 
         /// <inheritdoc />
         public IObservable<IMediaServiceOkResponse> WhenMediaReferenceChanged => _whenMediaReferenceChanged;
+        IObservable<IMediaServiceResponse> IMediaService.WhenMediaReferenceChanged => _whenMediaReferenceChanged;
 
         /// <inheritdoc />
         public IObservable<MediaManagementStatus> WhenMediaManagementStatusChanged { get; }
@@ -87,6 +87,24 @@ namespace Pro.CoreApplication.Media
                 new() { ChangeShowDirectory = request },
                 x => x.Change,
                 requestUrl: request.Path);
+
+        /// <inheritdoc />
+        public Task<IMediaServiceResponse> ChangeShowDirectoryAsync(Guid? workspaceId, string path) =>
+            ChangeShowDirectoryAsync(new ChangeShowDirectory { Path = path });
+
+        /// <inheritdoc />
+        public Task<IMediaServiceResponse> UpdateWorkspacesAsync(IReadOnlyList<(Guid? workspaceId, string workspacePath)> workspacePaths)
+        {
+            UpdateWorkspaces request = new();
+            foreach (var (workspaceId, workspacePath) in workspacePaths)
+            {
+                var workspace = new Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace { Path = workspacePath };
+                if (workspaceId != null)
+                    workspace.Id = workspaceId.ToString();
+                request.Workspaces.Add(workspace);
+            }
+            return UpdateWorkspacesAsync(request);
+        }
 
         /// <inheritdoc />
         public async Task<IMediaServiceResponse> GetMedia(RequestEnvelope.Types.GetMediaReference request) =>

@@ -1,4 +1,3 @@
-using Pro.Common.Diagnostics;
 
 namespace Pro.CoreApplication.ProDisplay;
 

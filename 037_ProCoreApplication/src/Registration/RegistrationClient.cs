@@ -11,7 +11,6 @@ using Pro.CoreApplication.Registration.CoreInteraction;
 using System.Threading;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using Pro.Common.Collections;
-using Pro.Common.Collections.Extensions;
 using System.Threading.Channels;
 using Pro.Common.Background;
 using Pro.Common.FeatureFlag;

@@ -10,6 +10,8 @@ namespace Pro.CoreApplication.Workspace;
 public record AvailableWorkspacesError : IAvailableWorkspaces
 {
     public static AvailableWorkspacesError FromProto(Error proto) => new();
+
+    public IReadOnlyList<RemoteWorkspace> Workspaces => [];
 }
 
 public record AvailableWorkspaces(IReadOnlyList<RemoteWorkspace> Workspaces) : IAvailableWorkspaces

@@ -4,7 +4,7 @@ using Pro.SerializationInterop.RVProtoData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Pro.SerializationInterop.RVProtoData.TimedPlayback.Types.Sequence.Types;
+using static Pro.SerializationInterop.RVProtoData.TimedPlayback.Types.Sequence.Types;
 using System.Linq.Expressions;
 using ProPresenter.DO.Timer;
 using ProPresenter.DO.Messages;

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using IAction = Pro.Entity.IAction;
 
 namespace ProPresenter.DO.Actions

@@ -18,7 +18,7 @@ using Pro.Common.ObjectBinding;
 using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Entity;
 using Pro.Text.Fills;
 using Pro.Entity.Extensions;

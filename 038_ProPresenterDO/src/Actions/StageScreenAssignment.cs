@@ -2,7 +2,7 @@ using System;
 
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.RVProtoData.Stage.Types;
+using static Pro.SerializationInterop.RVProtoData.Stage.Types;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.OutputConfiguration;
 

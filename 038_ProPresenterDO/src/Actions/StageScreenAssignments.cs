@@ -4,7 +4,7 @@ using System.Linq;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.AlraDor.Stage.Types;
+using static Pro.SerializationInterop.RVProtoData.Stage.Types;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.OutputConfiguration;

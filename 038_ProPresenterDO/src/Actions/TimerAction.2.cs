@@ -18,7 +18,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Presentation;
 using static ProPresenter.DO.Timer.TimerFactory;
 
@@ -423,12 +423,12 @@ namespace ProPresenter.DO.Actions
             return base.CopyProperties(action);
         }
 
-        public override Pro.SerializationInterop.AlraDor.Action Serialize()
+        public override Pro.SerializationInterop.RVProtoData.Action Serialize()
         {
-            Pro.SerializationInterop.AlraDor.Action action = base.Serialize();
-            action.Timer = new Pro.SerializationInterop.AlraDor.Action.Types.TimerType
+            Pro.SerializationInterop.RVProtoData.Action action = base.Serialize();
+            action.Timer = new Pro.SerializationInterop.RVProtoData.Action.Types.TimerType
             {
-                TimerIdentification = new Pro.SerializationInterop.AlraDor.CollectionElementType
+                TimerIdentification = new Pro.SerializationInterop.RVProtoData.CollectionElementType
                 {
                     ParameterUuid = TimerID.ToUUID(),
                     ParameterName = TimerName ?? string.Empty
@@ -439,7 +439,7 @@ namespace ProPresenter.DO.Actions
             return action;
         }
 
-        public override void Deserialize(Pro.SerializationInterop.AlraDor.Action data, Pro.DO.Application.ApplicationData applicationData)
+        public override void Deserialize(Pro.SerializationInterop.RVProtoData.Action data, Pro.DO.Application.ApplicationData applicationData)
         {
             base.Deserialize(data, applicationData);
             if (data?.Timer is not null)

@@ -3,7 +3,7 @@ using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Cues;
-using ProtoAPlayServiceImport = Pro.SerializationInterop.RVProtoData.Analytics.Import.APlayServiceImport;
+using ProtoAPlayServiceImport = Pro.SerializationInterop.RVProtoData.Analytics.Import.Types.APlayServiceImport;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -1,5 +1,5 @@
 using System;
-using OutputArgs = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Output;
+using OutputArgs = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Output;
 
 namespace ProPresenter.DO.Analytics
 {
@@ -67,17 +67,17 @@ namespace ProPresenter.DO.Analytics
         }
 
         /// <summary>
-        /// Converts a <see cref="ProScreenType"/> to a <see cref="Pro.SerializationInterop.RVProtoData.Analytics.Startup.ScreenType"/>
+        /// Converts a <see cref="ProScreenType"/> to a <see cref="Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.ScreenType"/>
         /// </summary>
         /// <exception cref="NotSupportedException"></exception>
-        public static Pro.SerializationInterop.RVProtoData.Analytics.Startup.ScreenType ToProtoScreenType(this ProScreenType screenType)
+        public static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.ScreenType ToProtoScreenType(this ProScreenType screenType)
         {
             // Mirrors ToScreenType: only Audience and Stage survive the round trip, anything else
             // throws NotSupportedException.
             return screenType switch
             {
-                ProScreenType.Audience => Pro.SerializationInterop.RVProtoData.Analytics.Startup.ScreenType.Audience,
-                ProScreenType.Stage => Pro.SerializationInterop.RVProtoData.Analytics.Startup.ScreenType.Stage,
+                ProScreenType.Audience => Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.ScreenType.Audience,
+                ProScreenType.Stage => Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.ScreenType.Stage,
                 _ => throw new NotSupportedException(),
             };
         }

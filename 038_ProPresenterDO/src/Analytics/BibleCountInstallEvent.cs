@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
-using BibleInstall = Pro.SerializationInterop.RVProtoData.Analytics.UI.BibleInstall;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using BibleInstall = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.BibleInstall;
 
 namespace ProPresenter.DO.Analytics;
 

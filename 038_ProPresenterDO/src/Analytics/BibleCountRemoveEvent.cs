@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
-using BibleRemove = Pro.SerializationInterop.RVProtoData.Analytics.UI.BibleRemove;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using BibleRemove = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.BibleRemove;
 
 namespace ProPresenter.DO.Analytics;
 

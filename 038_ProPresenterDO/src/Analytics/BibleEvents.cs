@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics;
 
@@ -29,7 +29,7 @@ public record BibleSaveSlidesEvent(BibleSlideDestination Destination) : IAnalyti
     /// </summary>
     public IMessage Serialize() => ProtoEventExtensions.Build((Pro.SerializationInterop.RVProtoData.Analytics.Event e) =>
     {
-        e.BibleSaveSlides = new Pro.SerializationInterop.RVProtoData.Analytics.UI.BibleSaveSlides() { Destination = Destination.ToProtoBibleSlideDestination() };
+        e.BibleSaveSlides = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.BibleSaveSlides() { Destination = Destination.ToProtoBibleSlideDestination() };
     });
 }
 
@@ -41,6 +41,6 @@ public record BibleTriggerEvent(BibleLocation Location) : IAnalyticEvent
     /// </summary>
     public IMessage Serialize() => ProtoEventExtensions.Build((Pro.SerializationInterop.RVProtoData.Analytics.Event e) =>
     {
-        e.BibleTrigger = new Pro.SerializationInterop.RVProtoData.Analytics.UI.BibleTrigger() { Location = Location.ToProtoLocation() };
+        e.BibleTrigger = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.BibleTrigger() { Location = Location.ToProtoLocation() };
     });
 }

@@ -10,5 +10,5 @@ public record MainViewBibleEvent(MainViewSource Source) : MainViewEventBase(Sour
     /// Fills only the bible field of the analytics message built by ProtoEventExtensions.Build,
     /// with Source converted to the bible-specific proto source enum.
     /// </summary>
-    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewBible = new Pro.SerializationInterop.RVProtoData.Analytics.UI.MainViewBible { Source = Source.ToProtoMainViewBibleShownSource() });
+    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewBible = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.MainViewBible { Source = Source.ToProtoMainViewBibleShownSource() });
 }

@@ -6,5 +6,5 @@ public record MainViewCopyrightEditorEvent(MainViewSource Source) : MainViewEven
 {
     public static void Publish(MainViewSource source) => EventPublisher.Publish(new MainViewCopyrightEditorEvent(source));
 
-    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewCopyrightEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.MainViewCopyrightEditor { Source = Source.ToProtoMainViewCopyRightEditorSource() });
+    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewCopyrightEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.MainViewCopyrightEditor { Source = Source.ToProtoMainViewCopyRightEditorSource() });
 }

@@ -10,5 +10,5 @@ public record MainViewMaskEditorEvent(MainViewSource Source) : MainViewEventBase
     /// Sets only the mask editor field of the message, with Source mapped through the mask-editor
     /// converter.
     /// </summary>
-    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewMaskEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.MainViewMaskEditor { Source = Source.ToProtoMainViewMaskEditorSource() });
+    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewMaskEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.MainViewMaskEditor { Source = Source.ToProtoMainViewMaskEditorSource() });
 }

@@ -10,5 +10,5 @@ public record MainViewPresentationEditorEvent(MainViewSource Source) : MainViewE
     /// Builds the message with only the presentation editor field set, converting Source through
     /// the presentation-editor converter.
     /// </summary>
-    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewPresentationEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.MainViewPresentationEditor { Source = Source.ToProtoMainViewPresentationEditorSource() });
+    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewPresentationEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.MainViewPresentationEditor { Source = Source.ToProtoMainViewPresentationEditorSource() });
 }

@@ -10,5 +10,5 @@ public record MainViewPropsEditorEvent(MainViewSource Source) : MainViewEventBas
     /// Sets only the props editor field of the message, with Source converted through the
     /// props-editor converter.
     /// </summary>
-    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewPropsEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.MainViewPropsEditor { Source = Source.ToProtoMainViewPropsEditorSource() });
+    public override Google.Protobuf.IMessage Serialize() => ProtoEventExtensions.Build(e => e.UiMainviewPropsEditor = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.MainViewPropsEditor { Source = Source.ToProtoMainViewPropsEditorSource() });
 }

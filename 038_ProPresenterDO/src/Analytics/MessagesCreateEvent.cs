@@ -2,7 +2,7 @@ using System;
 using Pro.DO.Analytics;
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics;
 

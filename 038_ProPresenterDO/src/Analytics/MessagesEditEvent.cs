@@ -15,7 +15,7 @@ public record MessagesEditEvent(MessageEditAction Action) : IAnalyticEvent
 		// enum.
 		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.RVProtoData.Analytics.Event e)
 		{
-			e.UiLowerrightMessagesEdit = new Pro.SerializationInterop.RVProtoData.Analytics.UI.LowerRightMessagesEdit
+			e.UiLowerrightMessagesEdit = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRightMessagesEdit
 			{
 				Action = Action.ToProtoAction()
 			};

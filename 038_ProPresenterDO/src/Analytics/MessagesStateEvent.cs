@@ -15,7 +15,7 @@ public record MessagesStateEvent(MessageState State) : IAnalyticEvent
 		// enum value.
 		return ProtoEventExtensions.Build(delegate(Pro.SerializationInterop.RVProtoData.Analytics.Event e)
 		{
-			e.UiLowerrightMessagesState = new Pro.SerializationInterop.RVProtoData.Analytics.UI.LowerRightMessagesState
+			e.UiLowerrightMessagesState = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRightMessagesState
 			{
 				State = State.ToProtoState()
 			};

@@ -18,7 +18,7 @@ public record MultiTracksImportEvent(ProPresenter.DO.MultiTracks.MultiTracksSubs
 		{
 			// SlideProStatus fills PropresenterAddon and UsingChords fills ChartsAutomation; the
 			// proto field names differ from the record's.
-			e.ImportMultitracks = new Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Import
+			e.ImportMultitracks = new Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Types.Import
 			{
 				ChartPro = ChartProStatus.ToMultiTracksAccountStatus(),
 				PropresenterAddon = SlideProStatus.ToMultiTracksAccountStatus(),

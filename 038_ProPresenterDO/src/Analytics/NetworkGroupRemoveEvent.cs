@@ -1,7 +1,7 @@
 using Pro.DO.Analytics;
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics;
 

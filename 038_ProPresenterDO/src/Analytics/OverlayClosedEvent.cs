@@ -20,7 +20,7 @@ namespace ProPresenter.DO.Analytics
             return ProtoEventExtensions.Build((Event e) =>
             {
                 // The closed-overlay case uses ToClosedSource, not ToProto, to map the source.
-                e.UiEditorOverlayClosed = new Pro.SerializationInterop.RVProtoData.Analytics.UI.EditorOverlayClosed
+                e.UiEditorOverlayClosed = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.EditorOverlayClosed
                 {
                     Source = Source.ToClosedSource(),
                 };

@@ -20,7 +20,7 @@ namespace ProPresenter.DO.Analytics
             return ProtoEventExtensions.Build((Event e) =>
             {
                 // The shown-overlay case uses ToShownSource, not ToProto, to map the source.
-                e.UiEditorOverlayShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.EditorOverlayShown
+                e.UiEditorOverlayShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.EditorOverlayShown
                 {
                     Source = Source.ToShownSource(),
                 };

@@ -1,5 +1,5 @@
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
-using VelreRelLive = Pro.SerializationInterop.RVProtoData.Analytics.UI.VelreRelLive;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using VelreRelLive = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.VelreRelLive;
 
 namespace ProPresenter.DO.Analytics;
 public static class PCOLiveShownWindowModeExtensions

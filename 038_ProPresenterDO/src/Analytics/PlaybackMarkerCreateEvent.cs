@@ -1,5 +1,5 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.PlaybackMarker;
+using static Pro.SerializationInterop.RVProtoData.Analytics.PlaybackMarker.Types;
 using AnalyticsEvent = Pro.SerializationInterop.RVProtoData.Analytics.Event;
 
 namespace ProPresenter.DO.Analytics;

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Analytics.PlaybackMarker;
+using static Pro.SerializationInterop.RVProtoData.Analytics.PlaybackMarker.Types;
 
 namespace ProPresenter.DO.Analytics;
 public static class PlaybackMarkerCreateLocationExtension

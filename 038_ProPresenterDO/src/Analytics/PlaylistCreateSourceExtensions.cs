@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Analytics.Create;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Create.Types;
 
 namespace ProPresenter.DO.Analytics;
 

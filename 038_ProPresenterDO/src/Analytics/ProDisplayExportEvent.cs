@@ -2,9 +2,9 @@ namespace ProPresenter.DO.Analytics;
 
 using System.Linq;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
-using ProDisplayExportNS = Pro.SerializationInterop.RVProtoData.Analytics.UI.ProDisplayExport;
-using Types = Pro.SerializationInterop.RVProtoData.Analytics.UI.ProDisplayExport.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using ProDisplayExportNS = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ProDisplayExport;
+using Types = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ProDisplayExport.Types;
 
 /// <summary>
 /// UI.ProDisplayExport — emitted when a ProDisplay export run reaches a terminal

@@ -1,7 +1,7 @@
 namespace ProPresenter.DO.Analytics;
 
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 /// <summary>
 /// UI.LowerRightPropsDelete — fires when a LowerRight Props item is

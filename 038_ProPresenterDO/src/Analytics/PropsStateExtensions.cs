@@ -1,6 +1,6 @@
 namespace ProPresenter.DO.Analytics;
 
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 /// <summary>
 /// Map the DO-level <see cref="PropsState"/> to the proto-level

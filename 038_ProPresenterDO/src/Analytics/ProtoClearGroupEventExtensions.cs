@@ -1,5 +1,5 @@
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 using System;
 using ProtoEarlyClearChangeVisibilityType = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ClearGroups.Types.Group.Types.ChangeVisibility.Types.ChangeVisibilityType;
 using ProtoEarlyClearShownSource = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ClearGroups.Types.Shown.Types.Source;

@@ -1,5 +1,5 @@
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Create.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Create.Types;
 using System;
 using ProtoLibraryCreateSource = Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Library.Types.Source;
 using ProtoPlaylistCreateSource = Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Playlist.Types.Source;

@@ -1,5 +1,5 @@
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRight.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRight.Types;
 
 namespace ProPresenter.DO.Analytics
 {

@@ -1,5 +1,5 @@
 using ProPresenter.DO.MultiTracks;
-using MultiTracksStatus = Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Status;
+using MultiTracksStatus = Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Types.Status;
 
 namespace ProPresenter.DO.Analytics;
 

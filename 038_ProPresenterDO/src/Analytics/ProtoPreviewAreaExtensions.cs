@@ -1,6 +1,6 @@
 using System;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 using ProtoEventExtensions = Pro.DO.Analytics.ProtoEventExtensions;
 
 namespace ProPresenter.DO.Analytics;

@@ -1,7 +1,7 @@
 namespace ProPresenter.DO.Analytics;
 
 using System;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 /// <summary>
 /// Unlike the Props state mapping, these mappings have no Unknown fallback and throw instead.

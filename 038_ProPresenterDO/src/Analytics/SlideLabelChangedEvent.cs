@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using ShowSlideLabelChange = Pro.SerializationInterop.RVProtoData.Analytics.UI.ShowSlideLabelChange;
+using ShowSlideLabelChange = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ShowSlideLabelChange;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -4,7 +4,7 @@ namespace ProPresenter.DO.Analytics;
 
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 /// <summary>
 /// Analytics event with no payload; it fills only the slide-label field of the event and has no

@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using SongSelect = Pro.SerializationInterop.RVProtoData.Analytics.Import.SongSelect;
+using SongSelect = Pro.SerializationInterop.RVProtoData.Analytics.Import.Types.SongSelect;
 
 namespace ProPresenter.DO.Analytics;
 

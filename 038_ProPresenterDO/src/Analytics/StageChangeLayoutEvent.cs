@@ -4,7 +4,7 @@ namespace ProPresenter.DO.Analytics;
 
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 /// <summary>
 /// Event with no payload for a stage layout change; records compare equal, so instances are

@@ -2,8 +2,8 @@ using Google.Protobuf;
 using Pro.DO.Analytics;
 
 using ProtoEvent = Pro.SerializationInterop.RVProtoData.Analytics.Event;
-using StatePayload = Pro.SerializationInterop.RVProtoData.Analytics.UI.LowerRightMessagesState;
-using StateEnum    = Pro.SerializationInterop.RVProtoData.Analytics.UI.LowerRightMessagesState.Types.State;
+using StatePayload = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRightMessagesState;
+using StateEnum    = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRightMessagesState.Types.State;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -4,7 +4,7 @@ namespace ProPresenter.DO.Analytics;
 
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 /// <summary>
 /// Startup event carrying the sign-in state; two instances are equal when IsLoggedIn matches.

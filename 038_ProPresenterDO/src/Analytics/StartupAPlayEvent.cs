@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 using Google.Protobuf;
 
 namespace ProPresenter.DO.Analytics
@@ -10,7 +10,7 @@ namespace ProPresenter.DO.Analytics
         public IMessage Serialize()
         {
             // The sign-in flag is the only data sent; it is fixed when the record is constructed.
-            return ProtoEventExtensions.Build(e => e.StartupAplay = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.APlay() { LoggedIn = this.IsLoggedIn });
+            return ProtoEventExtensions.Build(e => e.StartupAplay = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.APlay() { LoggedIn = this.IsLoggedIn });
         }
     }
 }

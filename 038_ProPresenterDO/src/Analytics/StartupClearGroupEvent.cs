@@ -2,7 +2,7 @@ using Google.Protobuf;
 using Pro.DO.Analytics;
 
 using ProtoEvent = Pro.SerializationInterop.RVProtoData.Analytics.Event;
-using ClearGroupPayload = Pro.SerializationInterop.RVProtoData.Analytics.Startup.ClearGroup;
+using ClearGroupPayload = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.ClearGroup;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -18,7 +18,7 @@ namespace ProPresenter.DO.Analytics
         {
             return ProtoEventExtensions.Build((Event e) =>
             {
-                e.StartupLooks = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Looks
+                e.StartupLooks = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Looks
                 {
                     NumberPresets = PresetCount,
                 };

@@ -15,7 +15,7 @@ public record StartupMultiTracksEvent(ProPresenter.DO.MultiTracks.MultiTracksSub
     public static void Publish(ProPresenter.DO.MultiTracks.MultiTracksSubscriptionStatus chartProStatus, ProPresenter.DO.MultiTracks.MultiTracksSubscriptionStatus slideProStatus) => EventPublisher.Publish(new StartupMultiTracksEvent(chartProStatus, slideProStatus));
 
     /// <inheritdoc cref="IAnalyticEvent.Serialize" />
-    public IMessage Serialize() => ProtoEventExtensions.Build(e => e.StartupMultitracks = new Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Startup {
+    public IMessage Serialize() => ProtoEventExtensions.Build(e => e.StartupMultitracks = new Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Types.Startup {
         ChartPro = this.ChartProStatus.ToMultiTracksAccountStatus(),
         PropresenterAddon = this.SlideProStatus.ToMultiTracksAccountStatus(),
     });

@@ -2,7 +2,7 @@ using ProPresenter.DO.OutputConfiguration;
 
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 namespace ProPresenter.DO.Analytics;
 

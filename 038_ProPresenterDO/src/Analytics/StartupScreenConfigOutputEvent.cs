@@ -1,7 +1,7 @@
 using Pro.Common.Mathematics;
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 using ProPresenter.DO.OutputConfiguration;
 

@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVLegacyData;
 
 namespace ProPresenter.DO.Analytics;
 

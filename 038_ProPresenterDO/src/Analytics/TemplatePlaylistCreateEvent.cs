@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Create;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Create.Types;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
 using System;

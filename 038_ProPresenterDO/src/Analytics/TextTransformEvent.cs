@@ -1,5 +1,5 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics;
 

@@ -1,5 +1,5 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using Pro.Text;
 using System.Reactive.Subjects;

@@ -1,6 +1,6 @@
 using System;
 using Pro.DO.Analytics;
-using ToolbarThemeShown = Pro.SerializationInterop.RVProtoData.Analytics.UI.ToolbarThemeShown;
+using ToolbarThemeShown = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ToolbarThemeShown;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 
 namespace ProPresenter.DO.Analytics

@@ -13,7 +13,7 @@ public record TimecodeActivateEvent(int PlaylistItemCount, int CueCount, bool Is
   {
     // Counts and the startup flag are copied as given; zero or negative counts are not rejected
     // here.
-    return Pro.DO.Analytics.ProtoEventExtensions.Build(e => e.TimecodeActivate = new Pro.SerializationInterop.RVProtoData.Analytics.Timecode.Activate
+    return Pro.DO.Analytics.ProtoEventExtensions.Build(e => e.TimecodeActivate = new Pro.SerializationInterop.RVProtoData.Analytics.Timecode.Types.Activate
     {
       PlaylistItemCount = PlaylistItemCount,
       CueCount = CueCount,

@@ -1,6 +1,6 @@
 using System.Linq;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using System.Reactive.Subjects;
 using System.Reactive.Concurrency;

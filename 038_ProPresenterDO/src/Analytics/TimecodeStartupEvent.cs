@@ -15,7 +15,7 @@ public record TimecodeStartupEvent(bool IsInputConfigured, bool IsEnabled, bool 
 
   public Google.Protobuf.IMessage Serialize()
   {
-    return Pro.DO.Analytics.ProtoEventExtensions.Build(e => e.TimecodeStartup = new Pro.SerializationInterop.RVProtoData.Analytics.Timecode.Startup
+    return Pro.DO.Analytics.ProtoEventExtensions.Build(e => e.TimecodeStartup = new Pro.SerializationInterop.RVProtoData.Analytics.Timecode.Types.Startup
     {
       IsEnabled = IsEnabled,
       IsInputConfigured = IsInputConfigured,

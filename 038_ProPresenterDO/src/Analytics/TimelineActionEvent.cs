@@ -1,5 +1,5 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Timeline;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types;
 
 namespace ProPresenter.DO.Analytics;
 
@@ -14,14 +14,14 @@ public record TimelineActionEvent(TimelineActionType Type) : IAnalyticEvent
   {
     // Stop is reported as Pause. Reset and any unlisted value both become Reset, so they cannot be
     // told apart in the data.
-    return Pro.DO.Analytics.ProtoEventExtensions.Build(e => e.TimelineAction = new Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Action
+    return Pro.DO.Analytics.ProtoEventExtensions.Build(e => e.TimelineAction = new Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types.Action
     {
       ActionType = Type switch
       {
-        TimelineActionType.Play => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Action.Types.ActionType.Play,
-        TimelineActionType.Stop => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Action.Types.ActionType.Pause,
-        TimelineActionType.Reset => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Action.Types.ActionType.Reset,
-        _ => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Action.Types.ActionType.Reset
+        TimelineActionType.Play => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types.Action.Types.ActionType.Play,
+        TimelineActionType.Stop => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types.Action.Types.ActionType.Pause,
+        TimelineActionType.Reset => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types.Action.Types.ActionType.Reset,
+        _ => Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types.Action.Types.ActionType.Reset
       }
     });
   }

@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Timeline;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Timeline.Types;
 
 namespace ProPresenter.DO.Analytics
 {

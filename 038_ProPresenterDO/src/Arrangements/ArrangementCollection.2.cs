@@ -5,7 +5,7 @@ using System.Linq;
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Strings;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using Pro.Serialization.Utility;
 using Pro.DO.Utility;
 using Pro.DO.Reversibility;

@@ -4,7 +4,7 @@ using Pro.Common.Scripting;
 using Pro.Common.Strings;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using Pro.Serialization.Utility;
 using System;
 using System.Collections;

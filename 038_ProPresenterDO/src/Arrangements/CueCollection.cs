@@ -155,7 +155,7 @@ namespace ProPresenter.DO.Arrangements
             DataModified?.Invoke(this);
         }
 
-        public void Deserialize(IEnumerable<Pro.SerializationInterop.AlraDor.Cue> data, ApplicationData applicationData)
+        public void Deserialize(IEnumerable<Pro.SerializationInterop.RVProtoData.Cue> data, ApplicationData applicationData)
         {
             SerializationHelper.DeserializeCollection(Collection, data,
                                                       (c, p) => c.ID == p.Uuid?.ToGuid(),

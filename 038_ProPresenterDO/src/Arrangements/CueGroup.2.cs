@@ -7,7 +7,7 @@ using Pro.DO.Transitions;
 using Pro.Entity.Extensions;
 using static Pro.Entity.IPresentation.Types;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using Pro.DO.Application;
 using Pro.DO.Utility;
 using System;

@@ -9,7 +9,7 @@ using Pro.DO.Utility;
 using Pro.Entity.Extensions;
 using Pro.Entity.IPresentation.Types;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using Pro.Entity;
 using Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;

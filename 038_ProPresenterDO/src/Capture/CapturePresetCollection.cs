@@ -8,7 +8,7 @@ using Pro.Entity;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

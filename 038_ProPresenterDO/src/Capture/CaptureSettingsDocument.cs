@@ -15,7 +15,7 @@ using Pro.Entity;
 using Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using ProPresenter.DO.Capture;
 
 namespace ProPresenter.DO.Capture;

@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 
 namespace ProPresenter.DO.Capture;
 

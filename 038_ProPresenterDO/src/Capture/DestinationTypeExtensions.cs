@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 
 namespace ProPresenter.DO.Capture;
 

@@ -8,7 +8,7 @@ using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Storage;
 using Pro.Common.Components;
-using Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;
 
 namespace ProPresenter.DO.Capture
 {

@@ -1,6 +1,6 @@
 using Pro.Common.Mathematics ;
 using Pro.Common.Validation ;
-using Stream_Encoder = Pro.SerializationInterop.AlraDor.Recording.Types.Stream.Types.Encoder;
+using Stream_Encoder = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Encoder;
 using ProPresenter.DO.Resi ;
 
 namespace ProPresenter.DO.Capture ;

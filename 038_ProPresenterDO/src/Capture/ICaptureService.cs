@@ -6,7 +6,7 @@ using System.Windows.Media;
 using Pro.Common.Collections;
 using Pro.Common.Time;
 using Pro.DO.Storage;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Resi;
 using ProPresenterCore.ProCore.Interop;

@@ -6,7 +6,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
-using Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;
 
 namespace ProPresenter.DO.Capture;
 

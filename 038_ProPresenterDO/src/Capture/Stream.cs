@@ -9,7 +9,7 @@ using Pro.Entity.Extensions;
 
 using Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Entities;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using ProPresenterCore.ProCore.Interop;
 using IScreen = Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen;
 using Serialization = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;

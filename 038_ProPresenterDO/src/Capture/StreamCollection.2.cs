@@ -13,7 +13,7 @@ using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Extensions;
 using Pro.Entity.Merged.Factory;
-using Pro.SerializationInterop.RVProtoData.Recording.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 
 namespace ProPresenter.DO.Capture
 {

@@ -5,7 +5,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.IRecording.Types.IStream.Types;
-using Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;
+using static Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;
 
 using EncoderProto = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Encoder;
 

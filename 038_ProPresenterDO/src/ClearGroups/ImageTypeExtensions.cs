@@ -4,7 +4,7 @@ using Pro.SerializationInterop;
 
 namespace ProPresenter.DO.ClearGroups;
 
-[MapEnum(typeof(ImageType), typeof(AlraDor.ClearGroupsDocument.Types.ClearGroup.Types.ImageType), SourceToDestinationMethodName = "ToProto", DestinationDefaultValue = "All", DestinationToSourceMethodName = "ToImageType", SourceDefaultValue = "All")]
+[MapEnum(typeof(ImageType), typeof(RVProtoData.ClearGroupsDocument.Types.ClearGroup.Types.ImageType), SourceToDestinationMethodName = "ToProto", DestinationDefaultValue = "All", DestinationToSourceMethodName = "ToImageType", SourceDefaultValue = "All")]
 [MapEnum(typeof(ImageType), typeof(IClearGroupsDocument.Types.IClearGroup.Types.ImageType), SourceToDestinationMethodName = "ToEntityImageType", DestinationDefaultValue = "All", DestinationToSourceMethodName = "ToImageType", SourceDefaultValue = "All")]
 public static partial class ImageTypeExtensions
 {
@@ -13,11 +13,11 @@ public static partial class ImageTypeExtensions
     /// so adding an ImageType member without a same-named member in the file-format enum silently
     /// saves it as All.
     /// </summary>
-    public static partial AlraDor.ClearGroupsDocument.Types.ClearGroup.Types.ImageType ToProto(this ImageType source);
+    public static partial RVProtoData.ClearGroupsDocument.Types.ClearGroup.Types.ImageType ToProto(this ImageType source);
     /// <summary>
     /// The reverse also falls back to All.
     /// </summary>
-    public static partial ImageType ToImageType(this AlraDor.ClearGroupsDocument.Types.ClearGroup.Types.ImageType source);
+    public static partial ImageType ToImageType(this RVProtoData.ClearGroupsDocument.Types.ClearGroup.Types.ImageType source);
     /// <summary>
     /// The entity mapping follows the same All fallback as the file-format mapping.
     /// </summary>

@@ -3,7 +3,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.DO.Application;
 using Pro.DO.Storage;
 using Pro.DO.Triggering;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Librarian;

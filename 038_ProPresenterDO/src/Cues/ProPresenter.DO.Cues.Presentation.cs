@@ -16,7 +16,7 @@ using ProPresenter.DO.Presentation;
 using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.Entity.Persistence;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Cues;
 

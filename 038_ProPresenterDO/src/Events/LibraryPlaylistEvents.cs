@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.API_v1_Playlist_Response.Types;
+using static Pro.SerializationInterop.RVProtoData.API_v1_Playlist_Response.Types;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Playlists.Extensions;

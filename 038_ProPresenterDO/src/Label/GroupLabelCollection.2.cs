@@ -24,7 +24,7 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Persistence;
 using Pro.Serialization.DataManagement;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Common.FeatureFlag;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.ChangeDirectory;

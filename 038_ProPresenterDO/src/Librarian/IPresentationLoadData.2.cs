@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Presentation;
 
 namespace ProPresenter.DO.Librarian;
@@ -9,7 +9,7 @@ namespace ProPresenter.DO.Librarian;
 /// </summary>
 public interface IPresentationLoadData
 {
-	Pro.SerializationInterop.AlraDor.Presentation ProtoData
+	Pro.SerializationInterop.RVProtoData.Presentation ProtoData
 	{
 		get;
 	}
@@ -56,5 +56,5 @@ public interface IPresentationLoadData
 	/// <summary>
 	/// Replaces the held protobuf message with protoData.
 	/// </summary>
-	void UpdateProtoData(Pro.SerializationInterop.AlraDor.Presentation protoData);
+	void UpdateProtoData(Pro.SerializationInterop.RVProtoData.Presentation protoData);
 }

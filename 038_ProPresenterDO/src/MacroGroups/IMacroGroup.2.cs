@@ -4,7 +4,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Entity;
 using Pro.Serialization;
 using Pro.DO.Triggering;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Macros;
 using System;
 using System.Collections.Generic;

@@ -31,7 +31,7 @@ public interface IMacroGroupCollection : IDragDropNotifyEnumerableChanged<MacroG
 	/// <summary>
 	/// Produces the whole macros document from all groups.
 	/// </summary>
-	Pro.SerializationInterop.AlraDor.MacrosDocument Serialize();
+	Pro.SerializationInterop.RVProtoData.MacrosDocument Serialize();
 	/// <summary>
 	/// Marks or unmarks one macro to run at startup.
 	/// </summary>

@@ -22,7 +22,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.IMacrosDocument.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Macros;
 using Pro.DO.Utility;
 using ProPresenter.DO.Actions;

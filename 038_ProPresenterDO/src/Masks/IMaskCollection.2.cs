@@ -7,7 +7,7 @@ using Pro.Entity.Collections;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Themes;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using System;
 using Pro.Common.Components.Reversibility;
 using System.Collections.Generic;

@@ -12,7 +12,7 @@ using Pro.DO.Storage;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Media.Properties;
 using ProPresenter.DO.Media.Properties.File;

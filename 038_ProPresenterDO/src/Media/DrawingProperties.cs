@@ -9,7 +9,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using Pro.DO.Effects;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.RVProtoData.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using Pro.ssAPI;
 using ProPresenter.DO.Playlists;
 

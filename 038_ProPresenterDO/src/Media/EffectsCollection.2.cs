@@ -12,7 +12,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Serialization.Utility;
 using System;
 using System.Collections.Concurrent;

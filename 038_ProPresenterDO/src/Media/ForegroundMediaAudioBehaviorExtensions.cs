@@ -1,5 +1,5 @@
 using System;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types.Advanced.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types.Advanced.Types;
 using ProPresenterCore.ProCore.Interop;
 
 namespace ProPresenter.DO.Media;

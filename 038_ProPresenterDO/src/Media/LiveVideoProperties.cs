@@ -8,7 +8,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.DO;
 using Pro.DO.Effects;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using ProPresenter.DO.LiveVideo;
 
 namespace ProPresenter.DO.Media

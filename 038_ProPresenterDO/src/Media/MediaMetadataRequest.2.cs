@@ -15,7 +15,6 @@ using Pro.Common.Security;
 using Pro.DO.Effects;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
-using Pro.SerializationInterop.Serialization;
 using Pro.DO.Media;
 using Pro.Text.Transitions;
 

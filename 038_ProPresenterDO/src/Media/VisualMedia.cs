@@ -15,7 +15,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI;
 using Pro.Text;
 using ProPresenter.DO.Media.Properties;
@@ -28,7 +28,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using WindowsMedia = System.Windows.Media;
-using ProtoMedia = Pro.SerializationInterop.AlraDor.Media;
+using ProtoMedia = Pro.SerializationInterop.RVProtoData.Media;
 
 namespace ProPresenter.DO.Media
 {

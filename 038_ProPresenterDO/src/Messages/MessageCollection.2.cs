@@ -24,7 +24,7 @@ using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.Entity.Persistence;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Themes;

@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.IPresentation.Types;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 
 namespace ProPresenter.DO.MultiTracks;
 

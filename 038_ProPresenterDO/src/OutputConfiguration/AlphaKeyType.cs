@@ -1,6 +1,6 @@
 using System;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.OutputDisplay.Types;
+using static Pro.SerializationInterop.RVProtoData.OutputDisplay.Types;
 
 namespace ProPresenter.DO.OutputConfiguration
 {

@@ -6,9 +6,9 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity.IEdgeBlend.Types;
-using Pro.SerializationInterop.RVProtoData.EdgeBlend;
-using Pro.SerializationInterop.RVProtoData.EdgeBlend.Types;
-using Pro.SerializationInterop.RVProtoData.Screen.Types;
+using static Pro.SerializationInterop.RVProtoData.EdgeBlend;
+using static Pro.SerializationInterop.RVProtoData.EdgeBlend.Types;
+using static Pro.SerializationInterop.RVProtoData.Screen.Types;
 using Mode = Pro.Entity.IEdgeBlend.Types.Mode;
 
 namespace ProPresenter.DO.OutputConfiguration;

@@ -3,8 +3,7 @@ using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.IScreen.Types;
-using Pro.SerializationInterop.Extensions;
-using Pro.SerializationInterop.RVProtoData.Screen.Types;
+using static Pro.SerializationInterop.RVProtoData.Screen.Types;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 
 using Pro.Common.Collections;
 using Pro.ssAPI.Devices;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

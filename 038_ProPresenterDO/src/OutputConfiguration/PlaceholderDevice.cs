@@ -7,7 +7,7 @@ using Pro.Entity;
 using Pro.Entity.Factory;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

@@ -4,7 +4,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

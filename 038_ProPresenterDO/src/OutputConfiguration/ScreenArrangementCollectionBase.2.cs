@@ -1,6 +1,6 @@
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.OutputConfiguration.ScreenArrangements;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.OutputConfiguration
 {

@@ -1,7 +1,7 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Merged.Entities;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Common;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Mathematics;

@@ -1,5 +1,4 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.Enumerations;
 using SelfEntity = Pro.Entity.ISlide;
 using ProtoEnum = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.PCOLive.Types;
 

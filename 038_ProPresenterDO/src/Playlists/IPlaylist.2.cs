@@ -5,7 +5,6 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.DO.Application;
 using Pro.DO.Triggering;
-using Pro.SerializationInterop.Cues;
 using Pro.SerializationInterop.RVProtoData;
 
 using ProPresenter.DO.Cues;

@@ -7,7 +7,7 @@ using Pro.DO.Application;
 using Pro.DO.Storage;
 using Pro.DO.Transitions;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Serialization.Utility;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
@@ -173,9 +173,9 @@ namespace ProPresenter.DO.Playlists
                     // Any plan item type not listed here falls back to a song.
                     PCOItem pcoItem = playlistItem.VelreRel.Item.ItemType switch
                     {
-                        Pro.SerializationInterop.AlraDor.VelreRelPlan.Types.PlanItem.Types.PlanItemType.Item => new PCOPlanItem(playlistItem.VelreRel.Item, serviceId),
-                        Pro.SerializationInterop.AlraDor.VelreRelPlan.Types.PlanItem.Types.PlanItemType.Header => new PCOPlanHeader(playlistItem.VelreRel.Item, serviceId),
-                        Pro.SerializationInterop.AlraDor.VelreRelPlan.Types.PlanItem.Types.PlanItemType.Media => new PCOPlanMedia(playlistItem.VelreRel.Item, serviceId),
+                        Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types.PlanItem.Types.PlanItemType.Item => new PCOPlanItem(playlistItem.VelreRel.Item, serviceId),
+                        Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types.PlanItem.Types.PlanItemType.Header => new PCOPlanHeader(playlistItem.VelreRel.Item, serviceId),
+                        Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types.PlanItem.Types.PlanItemType.Media => new PCOPlanMedia(playlistItem.VelreRel.Item, serviceId),
                         _ => new PCOPlanSong(playlistItem.VelreRel.Item, serviceId)
                     };
 

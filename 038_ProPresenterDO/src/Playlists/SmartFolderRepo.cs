@@ -2,7 +2,7 @@ using Pro.Localization;
 using Pro.Common.Components;
 using Pro.DO.Storage;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Playlist.Types;
+using static Pro.SerializationInterop.RVProtoData.Playlist.Types;
 
 namespace ProPresenter.DO.Playlists
 {

@@ -29,7 +29,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using ProPresenter.DO.MultiTracks;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using Pro.DO.Triggering;
 using Pro.Common.Storage;
 using System.Reactive;

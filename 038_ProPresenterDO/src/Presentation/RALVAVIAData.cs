@@ -5,7 +5,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.IPresentation.Types;
-using Pro.SerializationInterop.RVProtoData.Presentation.Types;
+using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using Pro.Serialization.Utility;
 
 namespace ProPresenter.DO.Presentation

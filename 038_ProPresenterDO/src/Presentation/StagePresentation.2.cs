@@ -30,7 +30,7 @@ namespace ProPresenter.DO.Presentation
     using Pro.Entity.Persistence;
     using Pro.Localization;
     using Pro.Serialization.DataManagement;
-    using Pro.SerializationInterop.AlraDor.Stage.Types;
+    using static Pro.SerializationInterop.RVProtoData.Stage.Types;
     using Pro.UI.DialogService;
     using ProPresenter.DO.Arrangements;
     using ProPresenter.DO.ChangeDirectory;
@@ -187,9 +187,9 @@ namespace ProPresenter.DO.Presentation
             };
         }
 
-        public Pro.SerializationInterop.AlraDor.Stage.Types.Document SerializeStageDocument()
+        public Pro.SerializationInterop.RVProtoData.Stage.Types.Document SerializeStageDocument()
         {
-            var serializedLayoutGroup = new Pro.SerializationInterop.AlraDor.Stage.Types.Document
+            var serializedLayoutGroup = new Pro.SerializationInterop.RVProtoData.Stage.Types.Document
             {
                 ApplicationInfo = new Pro.DO.Application.ApplicationData(Pro.DO.Application.ApplicationType.ProClassic).Serialize(),
             };

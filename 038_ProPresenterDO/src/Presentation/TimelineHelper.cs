@@ -8,7 +8,6 @@ using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.DO.Application;
 using Pro.DO.Triggering;
-using Pro.SerializationInterop.AlraDor.Types;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 

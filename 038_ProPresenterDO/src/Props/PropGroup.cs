@@ -15,7 +15,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.IPropDocument.Types;
-using Pro.SerializationInterop.RVProtoData.PropDocument.Types;
+using static Pro.SerializationInterop.RVProtoData.PropDocument.Types;
 using Pro.Localization.Services;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.DependencyInjection;

@@ -7,7 +7,6 @@ using Pro.DO.Transitions;
 using Pro.Entity;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.RemoteBuffer;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.DependencyInjection;

@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using Pro.SerializationInterop.RVProtoData.Recording;
+using static Pro.SerializationInterop.RVProtoData.Recording;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.Resi;
 using Stream = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;

@@ -1,13 +1,13 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.Collections;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.TestPattern.Properties;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media.Imaging;
-using ProtoTestPatternDefinition = Pro.SerializationInterop.AlraDor.TestPatternDefinition;
+using ProtoTestPatternDefinition = Pro.SerializationInterop.RVProtoData.TestPatternDefinition;
 
 namespace ProPresenter.DO.TestPattern;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.TestPattern.Properties;
 
 namespace ProPresenter.DO.TestPattern;
@@ -14,7 +14,7 @@ public class TestPatternDefinitionFactory : ITestPatternDefinitionFactory {
     /// Each call builds a new definition sharing this factory's property factory; a null source
     /// gives a definition with a fresh ID and empty defaults.
     /// </summary>
-    public ITestPatternDefinition Create(Pro.SerializationInterop.AlraDor.TestPatternDefinition protoTestPatternDefinition) {
+    public ITestPatternDefinition Create(Pro.SerializationInterop.RVProtoData.TestPatternDefinition protoTestPatternDefinition) {
         var testPatternDefinition = new TestPatternDefinition(_factory);
         testPatternDefinition.Deserialize(protoTestPatternDefinition);
         return testPatternDefinition;

@@ -14,7 +14,7 @@ using ProPresenter.DO.Slide.Custom.Elements.Shapes;
 using Pro.Entity.Collections;
 using Pro.Entity.Properties;
 using Pro.DO.Triggering;
-using Pro.SerializationInterop.RVProtoData.Template.Types;
+using static Pro.SerializationInterop.RVProtoData.Template.Types;
 using System.Collections.Specialized;
 using Pro.Common.Nullability;
 using Pro.DO.Expressions;

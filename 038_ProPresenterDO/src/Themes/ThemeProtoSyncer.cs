@@ -3,7 +3,7 @@ using System.IO.Abstractions;
 using Pro.DO;
 using Pro.DO.Transitions;
 using Pro.Serialization.DataManagement;
-using Pro.SerializationInterop.RVProtoData.Template.Types;
+using static Pro.SerializationInterop.RVProtoData.Template.Types;
 using Pro.Common.FeatureFlag;
 using Pro.Common.FileSystem;
 using Pro.Common.SourceGenerator.Attributes;

@@ -1,6 +1,6 @@
 using System;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Timecode;
 
@@ -26,15 +26,15 @@ public static class TimecodeFormatExtensions
     /// Maps 29.97 to the drop-frame rate and 25 to PAL. Any other value throws
     /// NotSupportedException.
     /// </summary>
-    public static AlraDor.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format ToSMPTETimcodeFormat(
+    public static RVProtoData.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format ToSMPTETimcodeFormat(
         this TimecodeFormat format)
     {
         return format switch
         {
-            TimecodeFormat._24Fps => AlraDor.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRate24,
-            TimecodeFormat._25Fps => AlraDor.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRatePal,
-            TimecodeFormat._2997Fps => AlraDor.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRateDropFrame,
-            TimecodeFormat._30Fps => AlraDor.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRateRegular,
+            TimecodeFormat._24Fps => RVProtoData.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRate24,
+            TimecodeFormat._25Fps => RVProtoData.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRatePal,
+            TimecodeFormat._2997Fps => RVProtoData.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRateDropFrame,
+            TimecodeFormat._30Fps => RVProtoData.TimedPlayback.Types.Timing.Types.SMPTETimecode.Types.Format.SmpteRateRegular,
             _ => throw new NotSupportedException()
         };
     }
@@ -53,14 +53,14 @@ public static class TimecodeFormatExtensions
     /// Only the four listed rates have a stored value. Any other rate throws NotSupportedException
     /// rather than picking a default.
     /// </summary>
-    public static AlraDor.TimecodeSettings.Types.Format ToProtoTimecodeFormat(this TimecodeFormat format)
+    public static RVProtoData.TimecodeSettings.Types.Format ToProtoTimecodeFormat(this TimecodeFormat format)
     {
         return format switch
         {
-            TimecodeFormat._24Fps => AlraDor.TimecodeSettings.Types.Format._24,
-            TimecodeFormat._25Fps => AlraDor.TimecodeSettings.Types.Format._25,
-            TimecodeFormat._2997Fps => AlraDor.TimecodeSettings.Types.Format._2997,
-            TimecodeFormat._30Fps => AlraDor.TimecodeSettings.Types.Format._30,
+            TimecodeFormat._24Fps => RVProtoData.TimecodeSettings.Types.Format._24,
+            TimecodeFormat._25Fps => RVProtoData.TimecodeSettings.Types.Format._25,
+            TimecodeFormat._2997Fps => RVProtoData.TimecodeSettings.Types.Format._2997,
+            TimecodeFormat._30Fps => RVProtoData.TimecodeSettings.Types.Format._30,
             _ => throw new NotSupportedException()
         };
     }
@@ -69,14 +69,14 @@ public static class TimecodeFormatExtensions
     /// <summary>
     /// Stored values outside the four known rates throw NotSupportedException.
     /// </summary>
-    public static TimecodeFormat ToTimecodeFormat(this AlraDor.TimecodeSettings.Types.Format format)
+    public static TimecodeFormat ToTimecodeFormat(this RVProtoData.TimecodeSettings.Types.Format format)
     {
         return format switch
         {
-            AlraDor.TimecodeSettings.Types.Format._24 => TimecodeFormat._24Fps,
-            AlraDor.TimecodeSettings.Types.Format._25 => TimecodeFormat._25Fps,
-            AlraDor.TimecodeSettings.Types.Format._2997 => TimecodeFormat._2997Fps,
-            AlraDor.TimecodeSettings.Types.Format._30 => TimecodeFormat._30Fps,
+            RVProtoData.TimecodeSettings.Types.Format._24 => TimecodeFormat._24Fps,
+            RVProtoData.TimecodeSettings.Types.Format._25 => TimecodeFormat._25Fps,
+            RVProtoData.TimecodeSettings.Types.Format._2997 => TimecodeFormat._2997Fps,
+            RVProtoData.TimecodeSettings.Types.Format._30 => TimecodeFormat._30Fps,
             _ => throw new NotSupportedException()
         };
     }

@@ -21,7 +21,7 @@ using Pro.DO.Application;
 using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.Entity.Persistence.Exporter;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.DO.Timer
@@ -156,9 +156,9 @@ namespace ProPresenter.DO.Timer
         /// Builds a new message each call and leaves the document unchanged.
         /// </summary>
         [Pure]
-        public Pro.SerializationInterop.AlraDor.TimersDocument Serialize()
+        public Pro.SerializationInterop.RVProtoData.TimersDocument Serialize()
         {
-            var rtn = new Pro.SerializationInterop.AlraDor.TimersDocument()
+            var rtn = new Pro.SerializationInterop.RVProtoData.TimersDocument()
             {
                 ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize()
             };

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Timer
 {
@@ -28,7 +28,7 @@ namespace ProPresenter.DO.Timer
         /// A null oneof case gives null. Otherwise it is mapped to a TimerType and built by the
         /// overload below.
         /// </summary>
-        public static TimerBase CreateTimerSource(Pro.SerializationInterop.AlraDor.Timer.Types.Configuration.TimerTypeOneofCase? protoTimerType)
+        public static TimerBase CreateTimerSource(Pro.SerializationInterop.RVProtoData.Timer.Types.Configuration.TimerTypeOneofCase? protoTimerType)
         {
             if (protoTimerType != null)
             {

@@ -1,13 +1,13 @@
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Timer;
 
-[MapEnum(typeof(TimerFormatStyle), typeof(AlraDor.Timer.Types.Format.Types.Style),
-    UnmatchedDestinationNames = [nameof(AlraDor.Timer.Types.Format.Types.Style.RemoveLong),nameof(AlraDor.Timer.Types.Format.Types.Style.RemoveShort)],
+[MapEnum(typeof(TimerFormatStyle), typeof(RVProtoData.Timer.Types.Format.Types.Style),
+    UnmatchedDestinationNames = [nameof(RVProtoData.Timer.Types.Format.Types.Style.RemoveLong),nameof(RVProtoData.Timer.Types.Format.Types.Style.RemoveShort)],
     UnmatchedSourceNames = [nameof(TimerFormatStyle.LongTruncated),nameof(TimerFormatStyle.ShortTruncated)],
-    DestinationDefaultValue = nameof(AlraDor.Timer.Types.Format.Types.Style.None),
+    DestinationDefaultValue = nameof(RVProtoData.Timer.Types.Format.Types.Style.None),
     SourceDefaultValue = nameof(TimerFormatStyle.None),
     DestinationToSourceMethodName = nameof(GetFormatStyle),
     SourceToDestinationMethodName = nameof(GetProtoFormatStyle)

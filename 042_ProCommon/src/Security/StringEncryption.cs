@@ -1,3 +1,4 @@
+using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -35,5 +36,17 @@ public static class StringEncryption
         using var aes = new AesGcm(key, TagSize);
         aes.Decrypt(sealedData.AsSpan(0, NonceSize), sealedData.AsSpan(NonceSize + TagSize), sealedData.AsSpan(NonceSize, TagSize), plain);
         return Encoding.UTF8.GetString(plain);
+    }
+
+    public static string Decrypt(this string text, AsymmetricKey key)
+    {
+        byte[] sealedData = Convert.FromBase64String(text);
+        using var plain = new MemoryStream();
+        for (int offset = 0; offset < sealedData.Length; offset += key.BlockSize)
+        {
+            plain.Write(key.Open(sealedData.AsSpan(offset, Math.Min(key.BlockSize, sealedData.Length - offset))));
+        }
+
+        return Encoding.UTF8.GetString(plain.ToArray());
     }
 }

@@ -12,7 +12,7 @@ using Pro.Common;
 using Pro.DO.Storage;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Presentation;
+using static Pro.SerializationInterop.RVProtoData.Presentation;
 using ProCore.Interop.Services.NetworkAPI;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.RVAPI;

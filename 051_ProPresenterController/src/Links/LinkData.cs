@@ -1,7 +1,7 @@
 using Pro.Common.Dispatcher;
 using Pro.Common.HTTP;
 using Pro.Common.Utility;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Links;

@@ -3,7 +3,7 @@ using Pro.CoreApplication.CoreInteraction;
 using Pro.Common.Logging;
 using Pro.Common.Mathematics;
 using Pro.Common.Time;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Media;
 using ProPresenterCore.ProCore.Interop;
@@ -254,7 +254,7 @@ public sealed class HlsStreamThumbnailLoader : IHlsStreamThumbnailLoader
 		// The out thumbnail is null when no frame came back, and that is what triggers Fetch's
 		// retry at the start of the stream.
 		return _proCore.GetMediaMetadata( url, size.X, size.Y, 0, 0, 0, 0, time, false, false,
-			global::Pro.SerializationInterop.AlraDor.Media.Types.DrawingProperties.Types.NativeRotationType.Unchanged, Array.Empty<Effect>( ), false, true,
+			global::Pro.SerializationInterop.RVProtoData.Media.Types.DrawingProperties.Types.NativeRotationType.Unchanged, Array.Empty<Effect>( ), false, true,
 			AlphaType.Ignore, out thumbnail );
 	}
 

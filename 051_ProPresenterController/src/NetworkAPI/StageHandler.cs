@@ -3,7 +3,7 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Presentation;
 using Pro.Common.Collections;
 using Pro.Common.Dispatcher;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using System.Collections.Generic;
 using System.Linq;
 

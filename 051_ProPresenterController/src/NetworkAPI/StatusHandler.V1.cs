@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Events;

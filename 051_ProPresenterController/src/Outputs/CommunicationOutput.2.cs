@@ -29,7 +29,7 @@ using Pro.Entity.Persistence;
 using Pro.MIDI;
 using Pro.Platform.Services.Abstraction;
 using Pro.Platform.Services.Abstraction.Messages.OutputController;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller.Analytics.Intrinsics;
 using ProPresenter.Controller.MIDI;
 using ProPresenter.Controller.Outputs.Communication;
@@ -193,7 +193,7 @@ public partial class CommunicationOutput : NotifyPropertyChangedBase, ICommunica
         _midiActionHandler = midiActionHandler;
     }
 
-    private void OnSendCommunication(Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType communication)
+    private void OnSendCommunication(Pro.SerializationInterop.RVProtoData.Action.Types.CommunicationType communication)
     {
         // Communications without a MIDI command are ignored.
         if (communication?.MidiCommand is null)
@@ -214,7 +214,7 @@ public partial class CommunicationOutput : NotifyPropertyChangedBase, ICommunica
         // MIDI is the only device kind that can send; any other matched device type throws.
         if (device is MIDIDevice midiDevice)
         {
-            midiDevice.SendNote(midi.State == Pro.SerializationInterop.AlraDor.Action.Types.CommunicationType.Types.MIDICommand.Types.State.NoteOn,
+            midiDevice.SendNote(midi.State == Pro.SerializationInterop.RVProtoData.Action.Types.CommunicationType.Types.MIDICommand.Types.State.NoteOn,
                                 (int)midi.Channel,
                                 (int)midi.Note,
                                 (int)midi.Intensity);

@@ -21,7 +21,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.Properties;
 using Pro.MIDI;
-using Pro.SerializationInterop.AlraDor.Action.Types;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 using ProPresenter.Controller.Outputs.Communication;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Communication;

@@ -6,7 +6,7 @@ using ProPresenter.DO.Events;
 using System;
 using System.Collections.Concurrent;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
-using static Pro.SerializationInterop.AlraDor.Action.Types;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace ProPresenter.Controller.Triggering
 {

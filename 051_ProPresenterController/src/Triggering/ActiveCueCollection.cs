@@ -3,7 +3,7 @@ using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 using ProPresenterCore.ProCore.Interop.Triggering;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
-using Pro.SerializationInterop.RVProtoData.Action.Types;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace ProPresenter.Controller.Triggering;
 

@@ -1,11 +1,11 @@
-using SAction = Pro.SerializationInterop.AlraDor.Action.Types.SlideType;
-using AAction = Pro.SerializationInterop.AlraDor.Action;
-using AImageSlide = Pro.SerializationInterop.AlraDor.PresentationSlide;
-using ASlide = Pro.SerializationInterop.AlraDor.Slide;
-using ATransition = Pro.SerializationInterop.AlraDor.Transition;
-using ACue = Pro.SerializationInterop.AlraDor.Cue;
-using static Pro.SerializationInterop.AlraDor.Transition.Types.Method;
-using Pro.SerializationInterop.AlraDor;
+using SAction = Pro.SerializationInterop.RVProtoData.Action.Types.SlideType;
+using AAction = Pro.SerializationInterop.RVProtoData.Action;
+using AImageSlide = Pro.SerializationInterop.RVProtoData.PresentationSlide;
+using ASlide = Pro.SerializationInterop.RVProtoData.Slide;
+using ATransition = Pro.SerializationInterop.RVProtoData.Transition;
+using ACue = Pro.SerializationInterop.RVProtoData.Cue;
+using static Pro.SerializationInterop.RVProtoData.Transition.Types.Method;
+using Pro.SerializationInterop.RVProtoData;
 using static Pro.DO.Utility.ProtoExtensions;
 using static Pro.DO.Transitions.Descriptions.TransitionDescription;
 

@@ -12,7 +12,7 @@ using EntityClock = Entity.IClock;
 
 #region Proto
 
-using ProtoClock = SerializationInterop.AlraDor.Clock;
+using ProtoClock = SerializationInterop.RVProtoData.Clock;
 
 #endregion
 

@@ -6,7 +6,7 @@ using Utility;
 
 #region Proto
 
-using ProtoCollectionElementType = SerializationInterop.AlraDor.CollectionElementType;
+using ProtoCollectionElementType = SerializationInterop.RVProtoData.CollectionElementType;
 
 #endregion
 

@@ -8,7 +8,7 @@ using EntityColor = Entity.Color;
 
 #region Proto
 
-using ProtoColor = SerializationInterop.AlraDor.Color;
+using ProtoColor = SerializationInterop.RVProtoData.Color;
 
 #endregion
 

@@ -11,7 +11,7 @@ using EffectDirection = Entity.IEffect.Types.IEffectVariable.Types.IEffectDirect
 
 #region Proto
 
-using ProtoEffectDirection = SerializationInterop.AlraDor.Effect.Types.EffectVariable
+using ProtoEffectDirection = SerializationInterop.RVProtoData.Effect.Types.EffectVariable
     .Types.EffectDirection.Types.EffectDirection;
 
 #endregion

@@ -13,7 +13,7 @@ using EntityEffect = Entity.IEffect;
 
 #region Proto
 
-using ProtoEffect = SerializationInterop.AlraDor.Effect;
+using ProtoEffect = SerializationInterop.RVProtoData.Effect;
 
 #endregion
 

@@ -12,7 +12,7 @@ using EntityVariable = Entity.IEffect.Types.IEffectVariable;
 
 #region Proto
 
-using ProtoVariable = SerializationInterop.AlraDor.Effect.Types.EffectVariable;
+using ProtoVariable = SerializationInterop.RVProtoData.Effect.Types.EffectVariable;
 
 #endregion
 

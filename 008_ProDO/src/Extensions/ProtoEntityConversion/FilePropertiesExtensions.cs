@@ -1,6 +1,6 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
@@ -10,12 +10,12 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// Reads the remote content chain through .Value at every level, so the entity must already
         /// hold remote properties with a pro-content part.
         /// </summary>
-        public static global::Pro.SerializationInterop.AlraDor.FileProperties ToProto(this IFileProperties source)
+        public static global::Pro.SerializationInterop.RVProtoData.FileProperties ToProto(this IFileProperties source)
         {
-            return new global::Pro.SerializationInterop.AlraDor.FileProperties
+            return new global::Pro.SerializationInterop.RVProtoData.FileProperties
             {
                 LocalUrl = UrlExtensions.ToProtoUrl(source.LocalUrl.Value),
-                RemoteProperties = new global::Pro.SerializationInterop.AlraDor.FileProperties.Types.RemoteProperties()
+                RemoteProperties = new global::Pro.SerializationInterop.RVProtoData.FileProperties.Types.RemoteProperties()
                 {
                     Procontent = new FileProperties.Types.RemoteProperties.Types.ProContent
                     {
@@ -30,7 +30,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// The factory-created entity is expected to already hold a remote properties object with
         /// pro-content, since only the leaf identifier is set here.
         /// </summary>
-        public static IFileProperties ToEntity(this global::Pro.SerializationInterop.AlraDor.FileProperties source, IEntityFactory entityFactory)
+        public static IFileProperties ToEntity(this global::Pro.SerializationInterop.RVProtoData.FileProperties source, IEntityFactory entityFactory)
         {
             var result = entityFactory.Create<IFileProperties>();
 

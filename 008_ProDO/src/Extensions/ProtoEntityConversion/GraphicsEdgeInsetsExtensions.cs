@@ -1,6 +1,6 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
@@ -10,7 +10,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// Copies the four insets one to one; each entity field is read through .Value and written
         /// back through Set in the same order.
         /// </summary>
-        public static global::Pro.SerializationInterop.AlraDor.Graphics.Types.EdgeInsets ToProto(this IGraphics.Types.IEdgeInsets source)
+        public static global::Pro.SerializationInterop.RVProtoData.Graphics.Types.EdgeInsets ToProto(this IGraphics.Types.IEdgeInsets source)
         {
             return new Graphics.Types.EdgeInsets
             {
@@ -26,7 +26,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// Fills a factory-created entity field by field so the four insets match the message in
         /// both directions.
         /// </summary>
-        public static IGraphics.Types.IEdgeInsets ToEntity(this global::Pro.SerializationInterop.AlraDor.Graphics.Types.EdgeInsets source, IEntityFactory entityFactory)
+        public static IGraphics.Types.IEdgeInsets ToEntity(this global::Pro.SerializationInterop.RVProtoData.Graphics.Types.EdgeInsets source, IEntityFactory entityFactory)
         {
             var result = entityFactory.Create<IGraphics.Types.IEdgeInsets>();
 

@@ -1,11 +1,11 @@
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
     public static class GraphicsPointExtensions
     {
-        public static global::Pro.SerializationInterop.AlraDor.Graphics.Types.Point ToProto(this IGraphics.Types.Point source)
+        public static global::Pro.SerializationInterop.RVProtoData.Graphics.Types.Point ToProto(this IGraphics.Types.Point source)
         {
             return new Graphics.Types.Point
             {
@@ -19,7 +19,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// Points are plain values built directly, so no entity factory is involved, unlike the
         /// inset and group conversions.
         /// </summary>
-        public static IGraphics.Types.Point ToEntity(this global::Pro.SerializationInterop.AlraDor.Graphics.Types.Point source)
+        public static IGraphics.Types.Point ToEntity(this global::Pro.SerializationInterop.RVProtoData.Graphics.Types.Point source)
         {
             return new IGraphics.Types.Point(source.X,source.Y);
         }

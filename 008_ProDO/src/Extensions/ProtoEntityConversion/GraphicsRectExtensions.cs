@@ -1,6 +1,6 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
@@ -9,7 +9,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// <summary>
         /// Builds nested messages for origin and size rather than flat coordinates.
         /// </summary>
-        public static global::Pro.SerializationInterop.AlraDor.Graphics.Types.Rect ToProto(this IGraphics.Types.Rect source)
+        public static global::Pro.SerializationInterop.RVProtoData.Graphics.Types.Rect ToProto(this IGraphics.Types.Rect source)
         {
             return new Graphics.Types.Rect
             {
@@ -23,7 +23,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// Origin and size go through the point and size conversions, so a rect round-trips exactly
         /// when both of those do.
         /// </summary>
-        public static IGraphics.Types.Rect ToEntity(this global::Pro.SerializationInterop.AlraDor.Graphics.Types.Rect source)
+        public static IGraphics.Types.Rect ToEntity(this global::Pro.SerializationInterop.RVProtoData.Graphics.Types.Rect source)
         {
             return new IGraphics.Types.Rect(source.Origin.ToEntity(),source.Size.ToEntity());
         }

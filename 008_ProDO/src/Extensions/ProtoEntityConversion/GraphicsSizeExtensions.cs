@@ -1,11 +1,11 @@
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
     public static class GraphicsSizeExtensions
     {
-        public static global::Pro.SerializationInterop.AlraDor.Graphics.Types.Size ToProto(this IGraphics.Types.Size source)
+        public static global::Pro.SerializationInterop.RVProtoData.Graphics.Types.Size ToProto(this IGraphics.Types.Size source)
         {
             return new Graphics.Types.Size
             {
@@ -19,7 +19,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         /// Width and height are copied unchanged; no clamping or validation of negative sizes
         /// happens here.
         /// </summary>
-        public static IGraphics.Types.Size ToEntity(this global::Pro.SerializationInterop.AlraDor.Graphics.Types.Size source)
+        public static IGraphics.Types.Size ToEntity(this global::Pro.SerializationInterop.RVProtoData.Graphics.Types.Size source)
         {
             return new IGraphics.Types.Size(source.Width,source.Height);
         }

@@ -1,15 +1,15 @@
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
 	public static class GroupLabelExtensions
 	{
-		public static global::Pro.SerializationInterop.AlraDor.Group ToProto(this IGroup group)
+		public static global::Pro.SerializationInterop.RVProtoData.Group ToProto(this IGroup group)
 		{
-			var result = new global::Pro.SerializationInterop.AlraDor.Group
+			var result = new global::Pro.SerializationInterop.RVProtoData.Group
 			{
 				Uuid = group.Uuid.Value.ToUUID(),
 				Name = group.Name.Value,
@@ -34,7 +34,7 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
 		}
 
 
-		public static IGroup ToEntity(this global::Pro.SerializationInterop.AlraDor.Group protoGroup
+		public static IGroup ToEntity(this global::Pro.SerializationInterop.RVProtoData.Group protoGroup
 		, IEntityFactory entityFactory)
 		{
 			IGroup group = entityFactory.Create<IGroup>();

@@ -1,5 +1,5 @@
 using Pro.Entity;
-using ProProtoData = Pro.SerializationInterop.AlraDor;
+using ProProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Common.SourceGenerator.Attributes;

@@ -1,7 +1,7 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
-using Pro.SerializationInterop.AlraDor.Action.Types;
+using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -1,8 +1,8 @@
 using System.Linq;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor.Media.Types;
-using Audio = Pro.SerializationInterop.AlraDor.Media.Types.Audio;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
+using Audio = Pro.SerializationInterop.RVProtoData.Media.Types.Audio;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

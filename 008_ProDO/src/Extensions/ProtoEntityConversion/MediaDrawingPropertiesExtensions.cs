@@ -2,8 +2,8 @@ using System.Linq;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
-using Pro.SerializationInterop.AlraDor.Media.Types;
+using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -3,9 +3,9 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using M = Pro.Entity.IMedia.Types;
-using P = Pro.SerializationInterop.AlraDor.Media.Types;
+using P = Pro.SerializationInterop.RVProtoData.Media.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -3,7 +3,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.IMedia.Types;
-using Pro.SerializationInterop.RVProtoData.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -1,7 +1,7 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.IAction.Types;
-using Pro.SerializationInterop.RVProtoData.Action.Types;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -2,7 +2,7 @@ using System;
 
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

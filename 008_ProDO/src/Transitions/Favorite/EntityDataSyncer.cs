@@ -150,7 +150,7 @@ public sealed partial class EntityDataSyncer : IDataSyncer<FavoriteTransition>
                 {
                     // The legacy file is parsed as a proto preset; its uuid becomes the model ID,
                     // which is returned to the syncer.
-                    var proto = Pro.SerializationInterop.AlraDor.Transition.Types.Preset.Parser.ParseFrom(data);
+                    var proto = Pro.SerializationInterop.RVProtoData.Transition.Types.Preset.Parser.ParseFrom(data);
                     model.ID = proto.Uuid.ToGuid();
                     model.Name = proto.Name;
                     model.UpdateParameters(new TransitionParameters(_descriptions, proto.Transition));

@@ -2,7 +2,7 @@ using System;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.DO.Transitions.Descriptions;
 using Pro.Serialization.DataManagement;
-using Preset = Pro.SerializationInterop.AlraDor.Transition.Types.Preset;
+using Preset = Pro.SerializationInterop.RVProtoData.Transition.Types.Preset;
 using System.ComponentModel;
 
 namespace Pro.DO.Transitions.Favorite;

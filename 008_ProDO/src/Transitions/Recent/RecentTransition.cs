@@ -1,5 +1,5 @@
 using Pro.DO.Effects;
-using Preset = Pro.SerializationInterop.AlraDor.Transition.Types.Preset;
+using Preset = Pro.SerializationInterop.RVProtoData.Transition.Types.Preset;
 using Pro.DO.Transitions.Descriptions;
 
 namespace Pro.DO.Transitions.Recent;

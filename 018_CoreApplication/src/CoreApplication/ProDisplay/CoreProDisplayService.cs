@@ -3,7 +3,7 @@ namespace CoreApplication.ProDisplay;
 /// <summary>
 /// Display-output bridge.
 /// </summary>
-public abstract class CoreProDisplayService
+public abstract partial class CoreProDisplayService
 {
     /// <summary>
     /// Returns the native result of cancelling an export. service must be a display-service handle.
@@ -16,7 +16,7 @@ public abstract class CoreProDisplayService
 /// <summary>
 /// Display subscriber. Unsubscribing needs both the service and the subscription pointers.
 /// </summary>
-public abstract class CoreProDisplayServiceSubscriber : IManagedNativeCallbackReceiver
+public abstract partial class CoreProDisplayServiceSubscriber : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(nint instancePointer);
     public abstract void NativeCallback(byte[] protoData);

@@ -3,7 +3,7 @@ using System;
 using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.DO.Effects.Descriptions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Transitions.Descriptions
 {

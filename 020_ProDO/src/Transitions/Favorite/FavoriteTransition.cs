@@ -1,7 +1,7 @@
 using Pro.Common.Serialization.DataManagement;
 using Pro.Common.Utility;
 using Pro.DO.Transitions.Descriptions;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Utility;
 
 namespace Pro.DO.Transitions.Favorite

@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.Common.Utility;
 using Pro.Common.Serialization.DataManagement;
 

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Transitions.Recent
 {

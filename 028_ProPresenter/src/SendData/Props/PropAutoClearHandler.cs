@@ -3,7 +3,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using System;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Utility;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;

@@ -46,7 +46,7 @@ using Pro.DO.Transitions;
 using Pro.DO.Transitions.Descriptions;
 using Pro.DO.Triggering;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.UI.Components;
 using Pro.UI.DialogService;
 using Pro.UI.Utility;

@@ -6,8 +6,8 @@ using System.Threading.Tasks;
 using Pro.CoreApplication.Media;
 using ProPresenter.DO.CommonPathsWrapper;
 using ProPresenter.DO.Workspaces;
-using UpdateWorkspaces = Pro.SerializationInterop.RVProtoData.MediaManagement.UpdateWorkspaces;
-using MediaManagementWorkspace = Pro.SerializationInterop.RVProtoData.MediaManagement.Workspace;
+using UpdateWorkspaces = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspaces;
+using MediaManagementWorkspace = Pro.SerializationInterop.RVProtoData.MediaManagement.v1.Workspace;
 
 namespace ProPresenter.ViewModels.Workspaces;
 

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Input;
 
 using Pro.DO.Storage;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 
 using ProPresenter.DO.Media;
 

@@ -7,7 +7,7 @@ using System.Windows.Media.Imaging;
 
 using Pro.Common.Components.Reversibility;
 using Pro.DO.Token;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 using Pro.UI.Components;
 
 using ProPresenter.DO.Presentation;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 using Pro.Common.Time;
 using Pro.DO.Triggering;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 using Pro.ssAPI;
 
 using ProPresenter.DO.Media;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Input;
 
 using Pro.DO.Label;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 
 using ProPresenter.DO.Label;
 

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {

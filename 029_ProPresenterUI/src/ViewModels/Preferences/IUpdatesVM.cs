@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Input;
 
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {

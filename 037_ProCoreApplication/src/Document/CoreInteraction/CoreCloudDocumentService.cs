@@ -62,6 +62,86 @@ public class CoreCloudDocumentService(nint instancePointer, ISubscriptionDispose
 		return completor.Task;
 	}
 
+	public Task<InitializeDeviceLocal.Types.Result> InitializeDeviceLocalAsync(InitializeDeviceLocal request)
+	{
+		var completor = new TaskCompletionSource<InitializeDeviceLocal.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<InitializeDeviceLocal.Types.Result>(completor, InitializeDeviceLocal.Types.Result.Parser.ParseFrom);
+		InitializeDeviceLocal(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<ReadWorkspace.Types.Result> ReadWorkspaceAsync(ReadWorkspace request)
+	{
+		var completor = new TaskCompletionSource<ReadWorkspace.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<ReadWorkspace.Types.Result>(completor, ReadWorkspace.Types.Result.Parser.ParseFrom);
+		ReadWorkspace(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<RequestIndex.Types.Result> RequestIndexAsync(RequestIndex request)
+	{
+		var completor = new TaskCompletionSource<RequestIndex.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<RequestIndex.Types.Result>(completor, RequestIndex.Types.Result.Parser.ParseFrom);
+		RequestIndex(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<ReadSnapshot.Types.Result> ReadSnapshotAsync(ReadSnapshot request)
+	{
+		var completor = new TaskCompletionSource<ReadSnapshot.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<ReadSnapshot.Types.Result>(completor, ReadSnapshot.Types.Result.Parser.ParseFrom);
+		ReadSnapshot(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<ConvertLegacyIntrinsic.Types.Result> ConvertLegacyIntrinsicAsync(ConvertLegacyIntrinsic request)
+	{
+		var completor = new TaskCompletionSource<ConvertLegacyIntrinsic.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<ConvertLegacyIntrinsic.Types.Result>(completor, ConvertLegacyIntrinsic.Types.Result.Parser.ParseFrom);
+		ConvertLegacyIntrinsic(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<SearchPresentations.Types.Result> SearchPresentationsAsync(SearchPresentations request)
+	{
+		var completor = new TaskCompletionSource<SearchPresentations.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<SearchPresentations.Types.Result>(completor, SearchPresentations.Types.Result.Parser.ParseFrom);
+		SearchPresentations(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<SearchPresentations.Types.Result> MatchPresentationsAsync(MatchPresentations request)
+	{
+		var completor = new TaskCompletionSource<SearchPresentations.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<SearchPresentations.Types.Result>(completor, SearchPresentations.Types.Result.Parser.ParseFrom);
+		MatchPresentations(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<AvailablePath.Types.Result> AvailablePathAsync(AvailablePath request)
+	{
+		var completor = new TaskCompletionSource<AvailablePath.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<AvailablePath.Types.Result>(completor, AvailablePath.Types.Result.Parser.ParseFrom);
+		AvailablePath(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<UnlistItem.Types.Result> UnlistItemAsync(UnlistItem request)
+	{
+		var completor = new TaskCompletionSource<UnlistItem.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<UnlistItem.Types.Result>(completor, UnlistItem.Types.Result.Parser.ParseFrom);
+		UnlistItem(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
+	public Task<DeleteLibraries.Types.Result> DeleteLibrariesAsync(DeleteLibraries request)
+	{
+		var completor = new TaskCompletionSource<DeleteLibraries.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
+		var callbackReceiver = new CallbackReceiver<DeleteLibraries.Types.Result>(completor, DeleteLibraries.Types.Result.Parser.ParseFrom);
+		DeleteLibraries(_coreInstance, request.ToByteArray(), callbackReceiver);
+		return completor.Task;
+	}
+
 	/// <summary>
 	/// Every subscription is registered with the disposer so it can be torn down with the service.
 	/// </summary>

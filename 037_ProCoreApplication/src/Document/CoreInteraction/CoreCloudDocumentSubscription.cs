@@ -25,17 +25,27 @@ public class CoreCloudDocumentSubscription(nint cloudDocumentService, ILogger lo
 	/// </summary>
 	private readonly ReplaySubject<Types.Patch> _patchSubject = new(1);
 	private readonly ReplaySubject<Types.Required> _requiredSubject = new(1);
-	private readonly Subject<Types.Added> _addedSubject = new();
-	private readonly Subject<Types.Available> _availableSubject = new();
-	private readonly Subject<Types.Removed> _removedSubject = new();
-	private readonly Subject<Types.Moved> _relocatedSubject = new();
+	private readonly ReplaySubject<Types.DeviceLocalState> _deviceLocalStateSubject = new(1);
+	private readonly Subject<Types.MediaInventory> _mediaInventorySubject = new();
+	private readonly Subject<Notification> _addedSubject = new();
+	private readonly Subject<Notification> _availableSubject = new();
+	private readonly Subject<Notification> _removedSubject = new();
+	private readonly Subject<Notification> _relocatedSubject = new();
+	private readonly Subject<Notification> _indexSubject = new();
+	private readonly Subject<Notification> _unresolvedLibraryItemsSubject = new();
+	private readonly Subject<Notification> _libraryRowsSubject = new();
 
 	public IObservable<Types.Patch> WhenPatchReceived => _patchSubject;
 	public IObservable<Types.Required> WhenDocumentRequired => _requiredSubject;
-	public IObservable<Types.Added> WhenDocumentAdded => _addedSubject;
-	public IObservable<Types.Available> WhenDocumentAvailable => _availableSubject;
-	public IObservable<Types.Removed> WhenDocumentRemoved => _removedSubject;
-	public IObservable<Types.Moved> WhenDocumentRelocated => _relocatedSubject;
+	public IObservable<Types.DeviceLocalState> WhenDeviceLocalStateChanged => _deviceLocalStateSubject;
+	public IObservable<Types.MediaInventory> WhenMediaInventoryChanged => _mediaInventorySubject;
+	public IObservable<Notification> WhenDocumentAdded => _addedSubject;
+	public IObservable<Notification> WhenDocumentAvailable => _availableSubject;
+	public IObservable<Notification> WhenDocumentRemoved => _removedSubject;
+	public IObservable<Notification> WhenDocumentRelocated => _relocatedSubject;
+	public IObservable<Notification> WhenIndexReceived => _indexSubject;
+	public IObservable<Notification> WhenUnresolvedLibraryItemsReceived => _unresolvedLibraryItemsSubject;
+	public IObservable<Notification> WhenLibraryRowsReceived => _libraryRowsSubject;
 
 	public override void NativeErrorCallback()
 		=> _logger.Error(new DocumentApplicationException());
@@ -63,17 +73,34 @@ public class CoreCloudDocumentSubscription(nint cloudDocumentService, ILogger lo
 				case Notification.NotificationOneofCase.Required:
 					_requiredSubject.OnNext(notification.Required);
 					break;
+				case Notification.NotificationOneofCase.DeviceLocalState:
+					_deviceLocalStateSubject.OnNext(notification.DeviceLocalState);
+					break;
+				case Notification.NotificationOneofCase.MediaInventory:
+					_mediaInventorySubject.OnNext(notification.MediaInventory);
+					break;
+				// The workspace-scoped notifications go out whole, so subscribers can check the
+				// workspace they belong to.
 				case Notification.NotificationOneofCase.Added:
-					_addedSubject.OnNext(notification.Added);
+					_addedSubject.OnNext(notification);
 					break;
 				case Notification.NotificationOneofCase.Available:
-					_availableSubject.OnNext(notification.Available);
+					_availableSubject.OnNext(notification);
 					break;
 				case Notification.NotificationOneofCase.Removed:
-					_removedSubject.OnNext(notification.Removed);
+					_removedSubject.OnNext(notification);
 					break;
 				case Notification.NotificationOneofCase.Moved:
-					_relocatedSubject.OnNext(notification.Moved);
+					_relocatedSubject.OnNext(notification);
+					break;
+				case Notification.NotificationOneofCase.Index:
+					_indexSubject.OnNext(notification);
+					break;
+				case Notification.NotificationOneofCase.UnresolvedLibraryItems:
+					_unresolvedLibraryItemsSubject.OnNext(notification);
+					break;
+				case Notification.NotificationOneofCase.LibraryRows:
+					_libraryRowsSubject.OnNext(notification);
 					break;
 				// An empty notification is ignored without logging.
 				case Notification.NotificationOneofCase.None:
@@ -106,5 +133,10 @@ public class CoreCloudDocumentSubscription(nint cloudDocumentService, ILogger lo
 		_availableSubject.Dispose();
 		_removedSubject.Dispose();
 		_relocatedSubject.Dispose();
+		_deviceLocalStateSubject.Dispose();
+		_mediaInventorySubject.Dispose();
+		_indexSubject.Dispose();
+		_unresolvedLibraryItemsSubject.Dispose();
+		_libraryRowsSubject.Dispose();
 	}
 }

@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData.Service.Document;
-using Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types;
+using static Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types;
 
 namespace Pro.CoreApplication.Document.Intrinsic;
 

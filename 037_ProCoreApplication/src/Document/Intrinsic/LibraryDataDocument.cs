@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types;
+using static Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types;
 
 namespace Pro.CoreApplication.Document.Intrinsic;
 

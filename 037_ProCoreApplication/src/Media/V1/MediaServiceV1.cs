@@ -2,6 +2,7 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;
 using Pro.CoreApplication.CoreInteraction;
+using Pro.CoreApplication.Media.CoreInteraction;
 using Pro.CoreApplication.Media.V1.CoreInteraction;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;

@@ -83,7 +83,7 @@ public sealed class MediaServiceV2 : IMediaServiceV2
         return await ProcessRequestAsync(new RequestEnvelope { UpdateWorkspaces = request }, static x => x.Update);
     }
 
-    public async Task<IMediaServiceResponse> UpdateWorkspacesAsync(IReadOnlyList<(Guid? id, string path)> workspacePaths)
+    public async Task<IMediaServiceResponse> UpdateWorkspacesAsync(IReadOnlyList<(Guid? CloudId, string LocalPath)> workspacePaths)
     {
         UpdateWorkspaces request = new();
         foreach (var (id, path) in workspacePaths)
@@ -231,6 +231,46 @@ public sealed class MediaServiceV2 : IMediaServiceV2
         // The joined paths serve as the identifier in error reports; an empty set yields an empty
         // string.
         return await ProcessRequestAsync(request, static x => x.UpdateSmartPlaylists, string.Join(", ", smartPlaylistPaths));
+    }
+
+    public IObservable<ConnectionStatus> WhenConnectionStatusChanged => _startupTask.ToObservable().Select(t => t.Subscription.WhenConnectionStatusChanged).Switch();
+
+    public IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged => _startupTask.ToObservable().Select(t => t.Subscription.WhenSmartPlaylistMembershipChanged).Switch();
+
+    public IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash => _startupTask.ToObservable().Select(t => t.Subscription.WhenMediaNotMovedToTrash).Switch();
+
+    public Task<IMediaServiceResponse> AddProContentReference(AddProContentReference request, Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace workspace)
+    {
+        request.Workspace = workspace;
+        return AddProContentReference(request);
+    }
+
+    public Task<IMediaServiceResponse> RemoveMediaReference(RemoveMediaReferences request, Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace workspace)
+    {
+        request.Workspace = workspace;
+        return RemoveMediaReference(request);
+    }
+
+    public Task<IMediaServiceResponse> SendTriggeredMedia(string mediaReferenceId) => SendTriggeredMedia(string.Empty, mediaReferenceId);
+
+    public async Task<IMediaServiceResponse> GetThumbnail(GetThumbnail request)
+    {
+        return await ProcessRequestAsync(new RequestEnvelope { GetThumbnail = request }, static x => x.GetThumbnail);
+    }
+
+    public async Task<IMediaServiceResponse> MarkWorkspaceAsLocalAsync()
+    {
+        return await ProcessRequestAsync(new RequestEnvelope { MarkWorkspaceAsLocal = new MarkWorkspaceAsLocal() }, static x => x.MarkWorkspaceAsLocal);
+    }
+
+    public async Task<IMediaServiceResponse> PreviewMediaCleanupAsync()
+    {
+        return await ProcessRequestAsync(new RequestEnvelope { PreviewMediaCleanup = new PreviewMediaCleanup() }, static x => x.PreviewMediaCleanup);
+    }
+
+    public async Task<IMediaServiceResponse> ExecuteMediaCleanupAsync(ExecuteMediaCleanup request)
+    {
+        return await ProcessRequestAsync(new RequestEnvelope { ExecuteMediaCleanup = request }, static x => x.ExecuteMediaCleanup);
     }
 
     private async Task<StartUpProperties> StartupAsync(ICoreApplication coreApplication, ILogger logger)

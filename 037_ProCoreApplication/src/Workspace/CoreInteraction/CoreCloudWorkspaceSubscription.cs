@@ -4,6 +4,7 @@ using System;
 using System.Threading.Tasks;
 using System.Reactive.Subjects;
 using System.Reactive;
+using Notification = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification;
 using Google.Protobuf;
 using Pro.Common.Logging;
 

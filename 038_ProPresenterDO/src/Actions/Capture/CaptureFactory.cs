@@ -1,5 +1,5 @@
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Action.Types;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 using ProPresenter.DO.Capture;
 
 namespace ProPresenter.DO.Actions.Capture;

@@ -1,6 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.RVProtoData.Action.Types;
+using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace ProPresenter.DO.Actions.Capture;
 

@@ -12,7 +12,7 @@ using Pro.Entity.IMedia.Types;
 using Pro.Common.Components;
 using Pro.Entity.IMedia.Types.IAudio;
 using Pro.Entity.IMedia.Types.IAudio.Types;
-using Pro.SerializationInterop.RVProtoData.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;

@@ -26,7 +26,7 @@ using ProPresenter.DO.Playlists;
 using SerializationUtil;
 using E = Pro.Entity;
 using IEntityProperties = Pro.Entity.IMedia.Types.IDrawingProperties;
-using ProtoData = Pro.SerializationInterop.AlraDor;
+using ProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Media.Properties
 {

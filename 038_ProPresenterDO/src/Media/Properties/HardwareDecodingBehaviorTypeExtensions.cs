@@ -2,7 +2,7 @@ namespace ProPresenter.DO.Media.Properties;
 
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
-using Pro.SerializationInterop.RVProtoData.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 
 /// <summary>
 /// Extensions for <see cref="HardwareDecodingBehaviorType"/>.

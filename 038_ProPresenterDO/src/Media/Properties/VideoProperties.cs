@@ -1,7 +1,7 @@
 using System;
 
 using ProPresenter.DO.Media.Properties.Interface;
-using Pro.SerializationInterop.AlraDor.Media.Types;
+using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using Pro.Entity.IMedia.Types;
 
 using Pro.Entity;
@@ -224,7 +224,7 @@ namespace ProPresenter.DO.Media.Properties {
 		#endregion
 
 		#region Serialization
-		internal Pro.SerializationInterop.AlraDor.Media.Types.VideoProperties Serialize() => new Pro.SerializationInterop.AlraDor.Media.Types.VideoProperties {
+		internal Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties Serialize() => new Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties {
 			FrameRate = FrameRate,
 			FieldType = FieldType.ToProtoVideoFieldType(),
 			ThumbnailPosition = ThumbnailPosition,
@@ -238,7 +238,7 @@ namespace ProPresenter.DO.Media.Properties {
 		/// A null message leaves every current value unchanged. As with DeserializeEntity,
 		/// EndBehavior and SoftLoop go through the reversible setters.
 		/// </summary>
-		public void Deserialize(Pro.SerializationInterop.AlraDor.Media.Types.VideoProperties video) {
+		public void Deserialize(Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties video) {
 			if (video == null) {
 				return;
 			}

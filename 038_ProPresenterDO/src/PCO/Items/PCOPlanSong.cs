@@ -11,7 +11,7 @@ using Pro.Entity.IVelreRelPlan.Types;
 using Pro.Entity.IVelreRelPlan.Types.IPlanItem.Types;
 using Pro.Entity.IPresentation.Types;
 using Pro.Entity.Properties;
-using Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types;
+using static Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types;
 using ProPresenter.DO.PCO.Extensions;
 using static ProPresenter.DO.PCO.Extensions.IdExtensions;
 using PlanItemDefinition = Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types.PlanItem;

@@ -12,14 +12,14 @@ using Pro.Common.Utility;
 using Pro.DO.Transitions;
 using Pro.DO.Utility;
 using Pro.Entity.ISlide.Types.IElement.Types;
-using Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Text;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Utility;
 using Range = Pro.Text.Range;
-using ChildBuild_Entity = Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.ChildBuild;
-using ProBuild = Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.Build;
-using ProStart = Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.Build.Types.Start;
+using ChildBuild_Entity = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.ChildBuild;
+using ProBuild = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.Build;
+using ProStart = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.Build.Types.Start;
 using IEntityStart = Pro.Entity.ISlide.Types.IElement.Types.IBuild.Types.Start;
 
 namespace ProPresenter.DO.Slide.Builds;

@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
 using IBase = Pro.Entity.ISlide.Types.IElement.Types.IBuild.Types.Start;
-using ProBase = Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.Build.Types.Start;
+using ProBase = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.Build.Types.Start;
 
 namespace ProPresenter.DO.Slide.Builds;
 

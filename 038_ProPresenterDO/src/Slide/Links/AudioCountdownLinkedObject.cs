@@ -12,7 +12,7 @@ using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.ITimer.Types;
 using Pro.Localization;
 using Pro.ProPresenterData;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using Pro.Text;
 using ProPresenter.DO.Timer;
 

@@ -8,7 +8,7 @@ using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.ITimer.Types;
 using Pro.Entity.Properties;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Text;
 using ProPresenter.DO.Timer;
 

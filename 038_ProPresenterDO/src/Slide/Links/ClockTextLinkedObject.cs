@@ -11,7 +11,7 @@ using Pro.Entity.IClock.Types;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.Properties;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Common.Mathematics;
 using Pro.DO.Token;
 using ProPresenter.DO.Timer;

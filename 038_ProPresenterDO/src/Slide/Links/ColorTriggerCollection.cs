@@ -1,7 +1,7 @@
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 
 namespace ProPresenter.DO.Slide.Links;

@@ -14,8 +14,8 @@ using Pro.Entity;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.ISlide.Types.IScene;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Slide.Custom.Elements;
 
 namespace ProPresenter.DO.Slide.Links

@@ -13,7 +13,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Text;
 using ProPresenter.DO.Slide.Custom.Elements;
 

@@ -7,7 +7,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using ProPresenter.DO.Slide.Custom.Elements;
 using IGroupColorEntity = Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;

@@ -1,6 +1,6 @@
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Slide.Custom.Elements;
 using System;
 using System.ComponentModel;

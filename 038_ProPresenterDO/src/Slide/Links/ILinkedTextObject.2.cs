@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Text;
 
 namespace ProPresenter.DO.Slide.Links

@@ -5,7 +5,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types;
 using EntityPresentation = Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentation;
 
 namespace ProPresenter.DO.Slide.Links;

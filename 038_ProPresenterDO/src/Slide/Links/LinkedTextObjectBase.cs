@@ -1,7 +1,7 @@
 using System;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Text;
 
 namespace ProPresenter.DO.Slide.Links;

@@ -15,7 +15,7 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Slide.Custom.Elements;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using IOutputScreenEntity = Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
 

@@ -9,7 +9,7 @@ using ProPresenter.DO.Slide.Custom.Elements;
 using Pro.Entity;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using IPcoLive = Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
 

@@ -3,7 +3,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;

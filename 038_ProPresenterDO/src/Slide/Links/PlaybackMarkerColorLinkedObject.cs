@@ -9,7 +9,7 @@ using Pro.Common.Utility;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.Extensions;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;

@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
-using Pro.SerializationInterop.RVProtoData.Video.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Video.Types;
 using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using PlaybackMarkerText = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.PlaybackMarkerText;
 

@@ -6,7 +6,7 @@ using Pro.Common.Utility;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using Pro.Common.Logging;
 
 namespace ProPresenter.DO.Slide.Links;

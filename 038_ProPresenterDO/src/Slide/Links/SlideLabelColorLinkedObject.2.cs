@@ -3,7 +3,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using System;

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using System;
 
 namespace ProPresenter.DO.Slide.Links

@@ -1,7 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Time;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Timer;
 using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 

@@ -1,6 +1,6 @@
 using ProPresenter.DO.Timer;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
-using Pro.SerializationInterop.RVProtoData.Timer.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Timer.Types;
 using Format = Pro.SerializationInterop.RVProtoData.Timer.Types.Format;
 
 namespace ProPresenter.DO.Slide.Links;

@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using ProPresenter.DO.Registration.Model;
 using ProPresenter.Registration.Model.Extensions;
 using ProPresenter.Registration.Operations.UpDowngrade;
-using Pro.SerializationInterop.ProtoBuf;
 using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace ProPresenter.Registration.Operations.UpDowngrade

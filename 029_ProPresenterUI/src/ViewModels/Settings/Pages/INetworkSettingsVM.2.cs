@@ -1,5 +1,5 @@
 using CommunityToolkit.Mvvm.Input;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 using System.Collections.ObjectModel;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages;

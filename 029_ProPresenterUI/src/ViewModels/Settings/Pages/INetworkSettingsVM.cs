@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.Input;
 using ProPresenter.UI.ViewModels.ConnectedApps;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages
 {

@@ -7,7 +7,7 @@ using Pro.SerializationInterop.RVProtoData.MediaService.v1;
 
 namespace Pro.CoreApplication.Media.V1.CoreInteraction;
 
-public class CoreMediaServiceV1 : global::CoreApplication.Media.CoreMediaServiceV1, ICoreMediaServiceV1
+public class CoreMediaServiceV1 : global::CoreApplication.Media.CoreMediaService, ICoreMediaServiceV1
 {
     private readonly IntPtr _coreInstance;
     private readonly ISubscriptionDisposer _subscriptionDisposer;

@@ -13,7 +13,7 @@ namespace Pro.CoreApplication.Media.V1.CoreInteraction;
 /// Bridges native media-service callbacks into Rx subjects. Consumers subscribe to the observables;
 /// the native side pushes protobuf notifications until it sends end-of-stream.
 /// </summary>
-public class CoreMediaSubscriptionV1(nint _coreMediaService, ILogger logger) : CoreMediaServiceSubscriberV1(_coreMediaService), ICoreMediaSubscriptionV1, IAsyncDisposable
+public class CoreMediaSubscriptionV1(nint _coreMediaService, ILogger logger) : CoreMediaServiceSubscriber(_coreMediaService), ICoreMediaSubscriptionV1, IAsyncDisposable
 {
     readonly ILogger _logger = logger;
     readonly TaskCompletionSource _completion = new(TaskCreationOptions.RunContinuationsAsynchronously);

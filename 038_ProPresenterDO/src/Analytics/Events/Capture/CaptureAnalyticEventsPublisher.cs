@@ -1,4 +1,4 @@
-using CaptureShownSourceProto = Pro.SerializationInterop.RVProtoData.Analytics.UI.Capture.Types.Source;
+using CaptureShownSourceProto = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Capture.Types.Source;
 using Pro.DO.Analytics;
 
 namespace ProPresenter.DO.Analytics.Events.Capture

@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Capture;
 
@@ -11,7 +11,7 @@ public record OpenCaptureSettingsEvent(CaptureShownSource Source) : IAnalyticEve
 	/// Capture is written out in full because the bare name would mean this file's own namespace.
 	/// </summary>
 	public IMessage Serialize() =>
-		ProtoEventExtensions.Build(e => e.UiCaptureShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Capture()
+		ProtoEventExtensions.Build(e => e.UiCaptureShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Capture()
 		{
 			Source = Source.ToProto()
 		});

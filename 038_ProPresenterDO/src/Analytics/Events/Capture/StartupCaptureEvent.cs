@@ -15,7 +15,7 @@ public record StartupCaptureEvent(
 	/// PresetCount.
 	/// </summary>
 	public IMessage Serialize() =>
-		ProtoEventExtensions.Build(e => e.StartupCapture = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Capture()
+		ProtoEventExtensions.Build(e => e.StartupCapture = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Capture()
 		{
 			PresetsCount = PresetCount,
 			DiskPresetsCount = DiskPresetCount,

@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.ProContent;
+using static Pro.SerializationInterop.RVProtoData.Analytics.ProContent.Types;
 namespace ProPresenter.DO.Analytics.Events.ProContent;
 
 public class ProContentAnalyticEventsPublisher : IProContentAnalyticEventsPublisher

@@ -8,6 +8,6 @@ public record ProContentDownloadEvent : IAnalyticEvent
     public IMessage Serialize() => Pro.DO.Analytics.ProtoEventExtensions.Build(args =>
     {
         // The message has no fields; which member of args is set identifies the event.
-        args.ProcontentDownload = new Pro.SerializationInterop.RVProtoData.Analytics.ProContent.Download();
+        args.ProcontentDownload = new Pro.SerializationInterop.RVProtoData.Analytics.ProContent.Types.Download();
     });
 }

@@ -1,7 +1,7 @@
 #region Using Directives
 
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
-using Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Types;
 using ProStartupRVEventData = Pro.SerializationInterop.RVProtoData.Analytics.Startup;
 
 #endregion

@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Startup;
 
@@ -43,7 +43,7 @@ public record StartupSettingsEvent(
     /// </summary>
     public IMessage Serialize() => Pro.DO.Analytics.ProtoEventExtensions.Build(args =>
     {
-        args.StartupPreferences = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Preferences
+        args.StartupPreferences = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Preferences
         {
             HouseOfWorship = HouseOfWorship,
             HasCustomLogo = CustomLogo,

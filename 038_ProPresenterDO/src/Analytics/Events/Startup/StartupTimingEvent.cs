@@ -1,12 +1,12 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Startup;
 
-public record StartupTimingEvent(Pro.SerializationInterop.RVProtoData.Analytics.Startup.Timing Timing) : IAnalyticEvent
+public record StartupTimingEvent(Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Timing Timing) : IAnalyticEvent
 {
-    public static void Publish(Pro.SerializationInterop.RVProtoData.Analytics.Startup.Timing timing)
+    public static void Publish(Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Timing timing)
     {
         EventPublisher.Publish(new StartupTimingEvent(timing));
     }

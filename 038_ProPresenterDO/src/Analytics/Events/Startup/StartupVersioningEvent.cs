@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Startup;
 
@@ -15,7 +15,7 @@ public record StartupVersioningEvent(string HighestVersion) : IAnalyticEvent
     {
         // Google.Protobuf string setters reject null, so a null HighestVersion throws here, at
         // serialization, not when Publish is called.
-        args.StartupVersioning = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Versioning
+        args.StartupVersioning = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Versioning
         {
             HighestVersion = HighestVersion,
         };

@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.SerializationInterop.RVProtoData.Analytics.ProContent;
-using AlraDor = Pro.SerializationInterop.AlraDor;
+using static Pro.SerializationInterop.RVProtoData.Analytics.ProContent.Types;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Analytics.Events.Stickers;
 
@@ -8,7 +8,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers;
 /// Extension methods for converting sticker analytics enum values to their proto equivalents.
 /// </summary>
 [MapEnum(typeof(EditMode),
-         typeof(Pro.SerializationInterop.RVProtoData.Analytics.ProContent.StickerApplied.Types.ApplicationContext),
+         typeof(Pro.SerializationInterop.RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.ApplicationContext),
          SourceToDestinationMethodName = "ToApplicationContext",
          DestinationDefaultValue = "Unspecified",
          UnmatchedSourceNames = ["Presentation", "Template", "RALVAVIATemplate"],
@@ -23,17 +23,17 @@ public static class StickerDiscoveryMethodExtensions
     /// <summary>
     /// Converts a sticker discovery method to its proto equivalent.
     /// </summary>
-    public static AlraDor.Analytics.ProContent.StickerApplied.Types.DiscoveryMethod ToProto(this StickerDiscoveryMethod method)
+    public static RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.DiscoveryMethod ToProto(this StickerDiscoveryMethod method)
     {
         // Any value outside these four, including an undefined cast integer, maps to Unspecified
         // so serialization never throws on a new discovery method.
         return method switch
         {
-            StickerDiscoveryMethod.Search => AlraDor.Analytics.ProContent.StickerApplied.Types.DiscoveryMethod.Search,
-            StickerDiscoveryMethod.Collection => AlraDor.Analytics.ProContent.StickerApplied.Types.DiscoveryMethod.Collection,
-            StickerDiscoveryMethod.Browse => AlraDor.Analytics.ProContent.StickerApplied.Types.DiscoveryMethod.Browse,
-            StickerDiscoveryMethod.Featured => AlraDor.Analytics.ProContent.StickerApplied.Types.DiscoveryMethod.Featured,
-            _ => AlraDor.Analytics.ProContent.StickerApplied.Types.DiscoveryMethod.Unspecified
+            StickerDiscoveryMethod.Search => RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.DiscoveryMethod.Search,
+            StickerDiscoveryMethod.Collection => RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.DiscoveryMethod.Collection,
+            StickerDiscoveryMethod.Browse => RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.DiscoveryMethod.Browse,
+            StickerDiscoveryMethod.Featured => RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.DiscoveryMethod.Featured,
+            _ => RVProtoData.Analytics.ProContent.Types.StickerApplied.Types.DiscoveryMethod.Unspecified
         };
     }
 }
@@ -46,15 +46,15 @@ public static class StickerModificationExtensions
     /// <summary>
     /// Converts a sticker modification to its proto equivalent.
     /// </summary>
-    public static AlraDor.Analytics.ProContent.StickerModified.Types.Modification ToProto(this StickerModification modification)
+    public static RVProtoData.Analytics.ProContent.Types.StickerModified.Types.Modification ToProto(this StickerModification modification)
     {
         // Only PlaybackMode and Size are mapped; any other modification reports Unknown, so a new
         // modification kind needs an arm here to be told apart.
         return modification switch
         {
-            StickerModification.PlaybackMode => AlraDor.Analytics.ProContent.StickerModified.Types.Modification.PlaybackMode,
-            StickerModification.Size => AlraDor.Analytics.ProContent.StickerModified.Types.Modification.Size,
-            _ => AlraDor.Analytics.ProContent.StickerModified.Types.Modification.Unknown
+            StickerModification.PlaybackMode => RVProtoData.Analytics.ProContent.Types.StickerModified.Types.Modification.PlaybackMode,
+            StickerModification.Size => RVProtoData.Analytics.ProContent.Types.StickerModified.Types.Modification.Size,
+            _ => RVProtoData.Analytics.ProContent.Types.StickerModified.Types.Modification.Unknown
         };
     }
 }

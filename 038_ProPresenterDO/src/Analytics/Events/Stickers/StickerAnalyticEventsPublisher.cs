@@ -1,6 +1,6 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using AlraDor = Pro.SerializationInterop.AlraDor;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Analytics.Events.Stickers
 {
@@ -43,7 +43,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers
             /// event this is.
             /// </summary>
             public IMessage Serialize() => ProtoEventExtensions.Build(e =>
-                e.UiStickersOpened = new AlraDor.Analytics.ProContent.StickersOpened());
+                e.UiStickersOpened = new RVProtoData.Analytics.ProContent.Types.StickersOpened());
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers
             /// through the generated ToApplicationContext mapping.
             /// </summary>
             public IMessage Serialize() => ProtoEventExtensions.Build(e =>
-                e.StickerApplied = new AlraDor.Analytics.ProContent.StickerApplied
+                e.StickerApplied = new RVProtoData.Analytics.ProContent.Types.StickerApplied
                 {
                     StickerId = StickerId,
                     StickerName = StickerName,
@@ -84,7 +84,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers
             /// rejected.
             /// </summary>
             public IMessage Serialize() => ProtoEventExtensions.Build(e =>
-                e.StickerModified = new AlraDor.Analytics.ProContent.StickerModified
+                e.StickerModified = new RVProtoData.Analytics.ProContent.Types.StickerModified
                 {
                     Modification = Modification.ToProto()
                 });

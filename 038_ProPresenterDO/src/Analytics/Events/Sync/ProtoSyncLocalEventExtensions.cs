@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Analytics.Sync;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Sync.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Sync;
 

@@ -1,4 +1,4 @@
-using static Pro.SerializationInterop.RVProtoData.Analytics.UI.TestPatterns;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.TestPatterns;
 
 namespace ProPresenter.DO.Analytics.Events.TestPattern;
 

@@ -1,5 +1,5 @@
 using Pro.DO.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents;
 

@@ -1,6 +1,6 @@
 using Pro.Common.Components;
 using Pro.Common.Downloads;
-using Pro.SerializationInterop.AlraDor.FileProperties.Types;
+using static Pro.SerializationInterop.RVProtoData.FileProperties.Types;
 
 namespace ProPresenter.DO.Media.Properties.File {
 

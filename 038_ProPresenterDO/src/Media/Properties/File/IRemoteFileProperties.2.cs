@@ -1,7 +1,7 @@
 using System;
 using Pro.Common.Components;
 using Pro.Common.Downloads;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Media.Properties.File;
 
@@ -10,7 +10,7 @@ namespace ProPresenter.DO.Media.Properties.File;
 /// </summary>
 public interface IRemoteFileProperties : ICloneable<IRemoteFileProperties>
 {
-	Pro.SerializationInterop.AlraDor.FileProperties.Types.RemoteProperties Serialize();
+	Pro.SerializationInterop.RVProtoData.FileProperties.Types.RemoteProperties Serialize();
 	String GetManufacture();
 	/// <summary>
 	/// Tells whether a download item belongs to this file.

@@ -2,7 +2,7 @@ using System;
 
 using Pro.Common.Components;
 using Pro.Common.Downloads;
-using Pro.SerializationInterop.AlraDor.FileProperties.Types;
+using static Pro.SerializationInterop.RVProtoData.FileProperties.Types;
 using ProPresenter.DO.ProContent.Downloads;
 using ProPresenter.DO.ProContent.Model.Download;
 

@@ -35,10 +35,10 @@ using Vector2 = Pro.Common.Mathematics.Vector2<double>;
 using Range = Pro.Text.Range;
 using IGraphicsElement = Pro.Entity.IGraphics.Types.IElement;
 using IGraphicsText = Pro.Entity.IGraphics.Types.IText;
-using ProtoElement = Pro.SerializationInterop.AlraDor.Slide.Types.Element;
-using ProtoFill = Pro.SerializationInterop.AlraDor.Graphics.Types.Fill;
-using ProtoText = Pro.SerializationInterop.AlraDor.Graphics.Types.Text;
-using ProtoTextScroller = Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.TextScroller;
+using ProtoElement = Pro.SerializationInterop.RVProtoData.Slide.Types.Element;
+using ProtoFill = Pro.SerializationInterop.RVProtoData.Graphics.Types.Fill;
+using ProtoText = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text;
+using ProtoTextScroller = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.TextScroller;
 
 namespace ProPresenter.DO.Slide.Custom.Elements
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Slide.Custom.Elements.Feathers;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

@@ -6,7 +6,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using Pro.Editor;
 using Pro.Entity.IGraphics.Types;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

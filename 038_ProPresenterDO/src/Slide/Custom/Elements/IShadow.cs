@@ -7,7 +7,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.Entity.IGraphics.Types;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

@@ -5,7 +5,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Entity.IGraphics.Types;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Slide.Custom.Elements.Strokes;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

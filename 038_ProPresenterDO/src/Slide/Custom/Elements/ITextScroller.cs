@@ -3,7 +3,7 @@ using System.ComponentModel;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
-using Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Slide.Custom.Elements.Scrollers;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

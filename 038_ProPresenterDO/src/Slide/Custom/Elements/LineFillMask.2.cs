@@ -2,9 +2,9 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Helpers;
 using Pro.Entity.IGraphics.Types.IText.Types;
-using Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types;
 using System.Diagnostics.CodeAnalysis;
-using ProtoLineFillMask = Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.LineFillMask;
+using ProtoLineFillMask = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.LineFillMask;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;
 

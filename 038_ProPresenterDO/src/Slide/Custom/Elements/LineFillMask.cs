@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using JetBrains.Annotations;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using AlraDor = Pro.SerializationInterop.AlraDor;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;
 
@@ -217,14 +217,14 @@ public class LineFillMask : NotifyPropertyChangedBase, IRenderEquatable<LineFill
         return clone;
     }
     /// <summary>
-    /// Maps the current <see cref="LineFillMask"/> to a corresponding version <see cref="AlraDor.Graphics.Types.Text.Types.LineFillMask"/>
+    /// Maps the current <see cref="LineFillMask"/> to a corresponding version <see cref="RVProtoData.Graphics.Types.Text.Types.LineFillMask"/>
     /// </summary>
-    /// <returns>A version of the current <see cref="LineFillMask"/> as a <see cref="AlraDor.Graphics.Types.Text.Types.LineFillMask"/></returns>
-    public AlraDor.Graphics.Types.Text.Types.LineFillMask Serialize()
+    /// <returns>A version of the current <see cref="LineFillMask"/> as a <see cref="RVProtoData.Graphics.Types.Text.Types.LineFillMask"/></returns>
+    public RVProtoData.Graphics.Types.Text.Types.LineFillMask Serialize()
     {
         // The MaskStyle conversion throws NotSupportedException for any value outside the three
         // defined members, for example an integer cast to LineMaskStyle.
-        var protoLineFillMask = new AlraDor.Graphics.Types.Text.Types.LineFillMask
+        var protoLineFillMask = new RVProtoData.Graphics.Types.Text.Types.LineFillMask
         {
             Enabled = _isEnabled,
             MaskStyle = _maskStyle.ToProtoLineMaskStyle(),
@@ -237,11 +237,11 @@ public class LineFillMask : NotifyPropertyChangedBase, IRenderEquatable<LineFill
         return protoLineFillMask;
     }
     /// <summary>
-    /// Updates the properties of the current <see cref="LineFillMask"/> with the values of a given <see cref="AlraDor.Graphics.Types.Text.Types.LineFillMask"/>
+    /// Updates the properties of the current <see cref="LineFillMask"/> with the values of a given <see cref="RVProtoData.Graphics.Types.Text.Types.LineFillMask"/>
     /// </summary>
     /// <param name="protoLineFillMask"></param>
     [UsedImplicitly]
-    public void Deserialize(AlraDor.Graphics.Types.Text.Types.LineFillMask protoLineFillMask)
+    public void Deserialize(RVProtoData.Graphics.Types.Text.Types.LineFillMask protoLineFillMask)
     {
         // A null message leaves every current value unchanged rather than resetting them to
         // defaults.

@@ -1,7 +1,7 @@
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.IGraphics.Types.IText.Types;
-using AlraDor = Pro.SerializationInterop.AlraDor;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;
 
@@ -32,39 +32,39 @@ public enum LineMaskStyle
 public static partial class LineMaskStyleExtensions 
 { 
     /// <summary>
-    /// Maps the current <see cref="LineMaskStyle"/> to a corresponding version <see cref="AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle"/>
+    /// Maps the current <see cref="LineMaskStyle"/> to a corresponding version <see cref="RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle"/>
     /// </summary>
     /// <param name="lineMaskStyle"></param>
     /// <returns></returns>
     /// <exception cref="NotSupportedException"></exception>
-    public static AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle ToProtoLineMaskStyle(this LineMaskStyle lineMaskStyle)
+    public static RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle ToProtoLineMaskStyle(this LineMaskStyle lineMaskStyle)
     {
         // Unlike ToLineMaskStyle, writing is strict: any value outside the three members throws
         // NotSupportedException instead of falling back to FullWidth.
         return lineMaskStyle switch
         {
-            LineMaskStyle.FullWidth => AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.FullWidth,
-            LineMaskStyle.LineWidth => AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.LineWidth,
-            LineMaskStyle.MaxLineWidth => AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.MaxLineWidth,
+            LineMaskStyle.FullWidth => RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.FullWidth,
+            LineMaskStyle.LineWidth => RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.LineWidth,
+            LineMaskStyle.MaxLineWidth => RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.MaxLineWidth,
             _ => throw new NotSupportedException(),
         };
     }
 
     /// <summary>
-    /// Maps the current <see cref="AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle"/> to a corresponding version <see cref="LineMaskStyle"/>
+    /// Maps the current <see cref="RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle"/> to a corresponding version <see cref="LineMaskStyle"/>
     /// </summary>
     /// <param name="protoLineMaskStyle"></param>
     /// <returns></returns>
-    public static LineMaskStyle ToLineMaskStyle(this AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle protoLineMaskStyle)
+    public static LineMaskStyle ToLineMaskStyle(this RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle protoLineMaskStyle)
     {
         // The attribute's ToLineMaskStyle takes the entity enum; this overload takes the stored
         // proto enum. Protobuf enums are open, so stored data can carry a number with no named
         // member, and such values reach the default arm instead of throwing.
         return protoLineMaskStyle switch
         {
-            AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.FullWidth => LineMaskStyle.FullWidth,
-            AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.LineWidth => LineMaskStyle.LineWidth,
-            AlraDor.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.MaxLineWidth => LineMaskStyle.MaxLineWidth,
+            RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.FullWidth => LineMaskStyle.FullWidth,
+            RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.LineWidth => LineMaskStyle.LineWidth,
+            RVProtoData.Graphics.Types.Text.Types.LineFillMask.Types.LineMaskStyle.MaxLineWidth => LineMaskStyle.MaxLineWidth,
             _ => LogInvalidLineMaskStyle(protoLineMaskStyle.ToString()),
         };
 

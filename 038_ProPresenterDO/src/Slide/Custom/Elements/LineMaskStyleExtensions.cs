@@ -1,8 +1,8 @@
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.IGraphics.Types.IText.Types;
-using Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types;
-using ProtoLineFillMask = Pro.SerializationInterop.AlraDor.Graphics.Types.Text.Types.LineFillMask;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types;
+using ProtoLineFillMask = Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.LineFillMask;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;
 

@@ -9,7 +9,7 @@ using Pro.Editor.Canvas.Handles;
 using Pro.Editor.Canvas.Transforming;
 using Pro.Entity.Serializable;
 using Pro.Localization;
-using Pro.SerializationInterop.AlraDor.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Slide.Custom.Elements.Handles;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.AlraDor.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Slide.Custom.Elements.Shadows;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;

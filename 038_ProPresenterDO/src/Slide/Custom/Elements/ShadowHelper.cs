@@ -1,5 +1,5 @@
 using ProPresenter.DO.Slide.Custom.Elements.Shadows;
-using Pro.SerializationInterop.AlraDor.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;
 

@@ -11,7 +11,7 @@ using ProPresenter.DO.Slide.Links;
 using Pro.Editor;
 using Pro.Entity.IGraphics.Types;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Slide.Text;
 using System;
 using System.CodeDom.Compiler;

@@ -17,7 +17,7 @@ using Pro.Common.Components;
 using Pro.Common.HTTP;
 using Pro.Common.Versioning;
 using Pro.Localization.Services;
-using Pro.SerializationInterop.RVProtoData.Preferences.Types;
+using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 using Pro.UI.Themes;
 using Pro.Web.Services;
 

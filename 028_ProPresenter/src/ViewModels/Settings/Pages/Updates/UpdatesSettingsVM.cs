@@ -6,7 +6,7 @@ using Pro.Common.Components;
 using Pro.Common.HTTP;
 using Pro.Common.Versioning;
 using Pro.Localization.Services;
-using Pro.SerializationInterop.AlraDor;
+using Pro.SerializationInterop.RVProtoData;
 using Pro.UI.Themes;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Updates;

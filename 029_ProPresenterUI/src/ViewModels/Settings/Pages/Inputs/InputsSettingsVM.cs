@@ -9,7 +9,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Time;
 using Pro.DO.Audio;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Preferences;
+using static Pro.SerializationInterop.RVProtoData.Preferences;
 using Pro.ssAPI;
 using Pro.ssAPI.Devices;
 using Pro.UI.Controls;

@@ -16,7 +16,7 @@ using Pro.UI.Windows;
 using Pro.Common.Concurrency;
 using Pro.DO.Master;
 using ProPresenter.DO.Settings;
-using Pro.SerializationInterop.RVProtoData.Preferences;
+using static Pro.SerializationInterop.RVProtoData.Preferences;
 using ProPresenter.UI.ViewModels.Services;
 using Pro.Common.Logging;
 using Logger = Pro.Common.Logging.Logger;

@@ -10,7 +10,7 @@ using Pro.Editor.Data;
 using Pro.Editor.Data.LibraryData;
 using Pro.Entity;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Preferences;
+using static Pro.SerializationInterop.RVProtoData.Preferences;
 using Pro.UI.ViewModels.Dialogs.FileOpen;
 using Pro.UI.Windows;
 using ProCore.Interop.Services;

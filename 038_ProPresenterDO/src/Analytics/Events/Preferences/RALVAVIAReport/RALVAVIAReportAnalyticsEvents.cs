@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport
 {

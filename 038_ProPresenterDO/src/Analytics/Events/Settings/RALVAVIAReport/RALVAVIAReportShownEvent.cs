@@ -8,6 +8,6 @@ public record RALVAVIAReportShownEvent : IAnalyticEvent
     public IMessage Serialize() => Pro.DO.Analytics.ProtoEventExtensions.Build(args =>
     {
         // The message has no fields; which member of args is set identifies the event.
-        args.UiRalvaviaReportShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.RalvaviaReportShown();
+        args.UiRalvaviaReportShown = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.RalvaviaReportShown();
     });
 }

@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics.Events.Welcome.Events
 {

@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 using System;
 
 namespace ProPresenter.DO.Analytics.Events.Welcome.Events
@@ -26,8 +26,8 @@ namespace ProPresenter.DO.Analytics.Events.Welcome.Events
             {
                 Source = LaunchLocation switch
                 {
-                    WelcomeToProPresenterLaunchLocation.FirstLaunch => Pro.SerializationInterop.RVProtoData.Analytics.UI.Welcome.Types.Source.NewLibrary_FirstLaunch,
-                    WelcomeToProPresenterLaunchLocation.ApplicationMenu => Pro.SerializationInterop.RVProtoData.Analytics.UI.Welcome.Types.Source.ApplicationMenu,
+                    WelcomeToProPresenterLaunchLocation.FirstLaunch => Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Welcome.Types.Source.NewLibrary_FirstLaunch,
+                    WelcomeToProPresenterLaunchLocation.ApplicationMenu => Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Welcome.Types.Source.ApplicationMenu,
                     _ => throw new NotSupportedException()
                 }
             };

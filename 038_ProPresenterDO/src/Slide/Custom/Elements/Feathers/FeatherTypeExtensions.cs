@@ -1,6 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.IGraphics.Types;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Feathers;
 

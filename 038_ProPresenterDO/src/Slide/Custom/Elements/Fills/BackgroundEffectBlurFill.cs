@@ -12,7 +12,7 @@ using Pro.Entity.IGraphics.Types.IBackgroundEffect;
 using Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
 using Pro.Entity.Properties;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Media;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {

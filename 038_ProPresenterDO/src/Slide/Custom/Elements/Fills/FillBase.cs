@@ -7,7 +7,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using Pro.Editor;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {

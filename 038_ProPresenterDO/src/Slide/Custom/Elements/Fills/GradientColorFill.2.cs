@@ -15,7 +15,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
     using System.Reactive.Linq;
     using System.Windows.Media;
     using Pro.DO.Utility;
-    using EG = Pro.SerializationInterop.AlraDor.Graphics;
+    using EG = Pro.SerializationInterop.RVProtoData.Graphics;
     using IGradient = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IGradient;
     using IColorStop = Pro.Entity.IGraphics.Types.IGradient.Types.IColorStop;
 

@@ -12,7 +12,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
     using System.Reactive.Concurrency;
     using System.Windows.Media;
     using System.Windows.Media.Imaging;
-    using ProtoData = Pro.SerializationInterop.AlraDor;
+    using ProtoData = Pro.SerializationInterop.RVProtoData;
     using IMediaFill = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IMedia;
 
     /// <summary>Represents a web page of HTML fill that can appear as the background of a slide.</summary>

@@ -10,7 +10,7 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Web;
 using IMedia = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IMedia;

@@ -12,7 +12,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
     using System.Diagnostics.CodeAnalysis;
     using System.Reactive.Concurrency;
     using System.Windows.Media;
-    using ProtoData = Pro.SerializationInterop.AlraDor;
+    using ProtoData = Pro.SerializationInterop.RVProtoData;
     using IMediaFill = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IMedia;
 
     /// <summary>Represents live video that can appear as the background of a slide.</summary>

@@ -9,7 +9,7 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Localization;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Media;
 using IMedia = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IMedia;
 using RVProtoMedia = Pro.SerializationInterop.RVProtoData.Media;

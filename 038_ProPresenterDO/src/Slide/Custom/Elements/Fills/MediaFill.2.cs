@@ -24,7 +24,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Undo;
 using ProPresenter.DO.Utility;
 using IFillType = Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
-using Fill = Pro.SerializationInterop.AlraDor.Graphics.Types.Fill;
+using Fill = Pro.SerializationInterop.RVProtoData.Graphics.Types.Fill;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills;
 
@@ -439,8 +439,8 @@ public class MediaFill : FillBase
         // NotSupportedException.
         Media = protoFill.Media.TypePropertiesCase switch
         {
-            Pro.SerializationInterop.AlraDor.Media.TypePropertiesOneofCase.Image => _mediaFactory.CreateVisualMedia(),
-            Pro.SerializationInterop.AlraDor.Media.TypePropertiesOneofCase.Video when !protoFill.Media.IsVideoStream() => _mediaFactory.CreateVideoMedia(),
+            Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Image => _mediaFactory.CreateVisualMedia(),
+            Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Video when !protoFill.Media.IsVideoStream() => _mediaFactory.CreateVideoMedia(),
             _ => throw new NotSupportedException()
         };
         Media.ProtoDeserialize(mediaData);

@@ -14,7 +14,7 @@ using Pro.Editor;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.ssAPI;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {

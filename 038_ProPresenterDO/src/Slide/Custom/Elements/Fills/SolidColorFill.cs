@@ -6,7 +6,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
-using Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using static Pro.Entity.ColorExtensions;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills;

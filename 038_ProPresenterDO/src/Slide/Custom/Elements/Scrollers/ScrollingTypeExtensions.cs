@@ -13,9 +13,9 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Scrollers;
 )]
 [MapEnum(
 	typeof(ScrollingType),
-	typeof(Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.TextScroller.Types.Direction),
+	typeof(Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.TextScroller.Types.Direction),
 	SourceDefaultValue = nameof(Left),
-	DestinationDefaultValue = nameof(Pro.SerializationInterop.AlraDor.Slide.Types.Element.Types.TextScroller.Types.Direction.Left),
+	DestinationDefaultValue = nameof(Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.TextScroller.Types.Direction.Left),
 	SourceToDestinationMethodName = "ToProtoDirection",
 	DestinationToSourceMethodName = "ToScrollingType"
 )]

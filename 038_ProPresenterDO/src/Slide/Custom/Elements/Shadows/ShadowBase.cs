@@ -12,7 +12,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.IGraphics.Types;
-using Pro.SerializationInterop.AlraDor.Graphics.Types;
+using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Shadows;

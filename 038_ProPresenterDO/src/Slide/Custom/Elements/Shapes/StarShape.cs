@@ -10,7 +10,7 @@ using Pro.Editor.Canvas.ToolTips;
 using Pro.Entity;
 using Pro.Localization;
 using IPath = Pro.Entity.IGraphics.Types.IPath;
-using Shape = Pro.SerializationInterop.AlraDor.Graphics.Types.Path.Types.Shape;
+using Shape = Pro.SerializationInterop.RVProtoData.Graphics.Types.Path.Types.Shape;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Shapes;
 

@@ -8,7 +8,7 @@ using Pro.Editor.Data;
 using Pro.Editor.Data.LibraryData;
 using Pro.Localization;
 using Pro.Reporting;
-using Pro.SerializationInterop.RVProtoData.Preferences;
+using static Pro.SerializationInterop.RVProtoData.Preferences;
 using Pro.ssAPI.Filesystem;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Settings.Integrations;
