@@ -16,11 +16,9 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Logging;
 using Pro.Common.Nullability;
-using Pro.Common.Processes;
 using Pro.Common.Utility;
 using Pro.Common.Versioning;
 using Pro.Localization;
-using Pro.Web.HttpModels;
 using RestSharp;
 
 namespace Pro.Reporting;

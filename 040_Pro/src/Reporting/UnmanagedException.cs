@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Text;
 using Pro.Common;
+using Win32 = Pro.Common.Win32;
 
 namespace Pro.Reporting;
 

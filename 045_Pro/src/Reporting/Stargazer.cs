@@ -280,13 +280,13 @@ namespace Pro.Reporting
 			if (e != null) {
 				string enumKey = GetEnumKey(e, out var metadata);
 				if (enumKey != null) {
-					LeaveBreadcrumb(prefix != null ? prefix + " " + enumKey : enumKey, BreadcrumbType.User, metadata);
+					LeaveBreadcrumb(prefix != null ? prefix + " " + enumKey : enumKey, Bugsnag.BreadcrumbType.User, metadata);
 					return;
 				}
 			}
 
 			if (prefix != null)
-				LeaveBreadcrumb(prefix, BreadcrumbType.User);
+				LeaveBreadcrumb(prefix, Bugsnag.BreadcrumbType.User);
 		}
 
 		static void Undoing (Enum e)
@@ -313,17 +313,17 @@ namespace Pro.Reporting
 			};
 			// type must be non-null. Any type containing "ERROR" is recorded as an error
 			// breadcrumb.
-			_bugSnagClient?.Breadcrumbs.Leave(message, type.Contains("ERROR") ? BreadcrumbType.Error : BreadcrumbType.Log, p);
+			_bugSnagClient?.Breadcrumbs.Leave(message, type.Contains("ERROR") ? Bugsnag.BreadcrumbType.Error : Bugsnag.BreadcrumbType.Log, p);
 		}
 
 		/// <summary>
 		/// Keys must be unique or ToDictionary throws.
 		/// </summary>
-		public static void LeaveBreadcrumb (string message, BreadcrumbType breadcrumbType, params ( string Key,string Value )[] properties) {
+		public static void LeaveBreadcrumb (string message, Bugsnag.BreadcrumbType breadcrumbType, params ( string Key,string Value )[] properties) {
 			LeaveBreadcrumb(message, breadcrumbType, properties.ToDictionary(p => p.Key, p => p.Value));
 		}
 
-		public static void LeaveBreadcrumb (string message, BreadcrumbType type, IDictionary<string, string> metadata)
+		public static void LeaveBreadcrumb (string message, Bugsnag.BreadcrumbType type, IDictionary<string, string> metadata)
 		{
 			_bugSnagClient?.Breadcrumbs.Leave (message, type, metadata);
 		}
@@ -400,7 +400,7 @@ namespace Pro.Reporting
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		public static void ReportError (string error, params (string Key, string Value)[] properties)
 		{
-			ReportError (new ReportedException (error, new StackTrace (1, true).ToString ()), properties);
+			ReportError (new ReportedException (error, new System.Diagnostics.StackTrace (1, true).ToString ()), properties);
 		}
 
 		public static void ReportError (System.Exception error, params (string Key,string Value )[] properties)

@@ -27,6 +27,16 @@ namespace Pro.Reporting.BugsnagInternal
 			}
 		}
 		
+		/// <summary>
+		/// The stored value or the default, and whether the key was missing: a missing key reads
+		/// back as a null string.
+		/// </summary>
+		T GetValue<T>(string key, out bool wasMissing, T defaultValue)
+		{
+			wasMissing = GetValue<string?>(key, null) is null;
+			return GetValue(key, defaultValue);
+		}
+		
 		public BugsnagUserInfo() : base(MakeRegistryStorage(@"HKEY_CURRENT_USER\Software\Sample Vendor\ProPresenter\Bugsnag.UserInformation"))
 		{
 			RegisterCustomType<Guid?>(value => value?.ToString() ?? string.Empty, value => string.IsNullOrEmpty(value) ? null : Guid.Parse(value));

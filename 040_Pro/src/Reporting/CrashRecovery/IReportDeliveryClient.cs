@@ -1,0 +1,19 @@
+namespace Pro.Reporting.CrashRecovery;
+
+/// <summary>
+/// Takes the session's breadcrumbs and handled errors and delivers them when the settings allow it.
+/// </summary>
+public interface IReportDeliveryClient
+{
+    void Publish(ReportMessage message);
+
+    /// <summary>
+    /// Sent on start, when the user's choice changes and when a graphics adapter is added.
+    /// </summary>
+    void Notify(ReportDeliverySettings settings);
+
+    /// <summary>
+    /// Completes once a crash report is ready for the user's feedback.
+    /// </summary>
+    Task WaitForFeedbackAsync(CancellationToken cancellationToken);
+}
