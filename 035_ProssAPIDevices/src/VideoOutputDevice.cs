@@ -39,7 +39,7 @@ namespace Pro.ssAPI.Devices
         internal VideoOutputDevice(ProVideoOutputDevice nativeDevice)
             : base(nativeDevice.DeviceID, nativeDevice.Name, nativeDevice.DeviceName, nativeDevice.VendorID, nativeDevice.ModelName)
         {
-            DeviceType = nativeDevice.VideoDeviceType;
+            DeviceType = (VideoOutputDeviceType)nativeDevice.VideoDeviceType;
             ActiveMode = nativeDevice.CurrentMode;
             // Only the first ModeCount native modes are kept, numbered from 0 in native order.
             Modes = new VideoModeCollection(nativeDevice.Modes, nativeDevice.ModeCount);

@@ -52,6 +52,15 @@ namespace ProPresenterCore.ProCore.Interop
 
         public global::System.IntPtr __Instance { get; protected set; }
 
+        // The string fields are 256-byte NUL-terminated UTF-8 buffers held in the record.
+        public string DeviceID => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->deviceID));
+
+        public string Name => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->name));
+
+        public ProAudioDeviceType AudioDeviceType => ((__Internal*)__Instance)->audioDeviceType;
+
+        public int ChannelCount => ((__Internal*)__Instance)->channelCount;
+
         protected bool __ownsNativeInstance;
 
         internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, global::System.WeakReference<global::ProPresenterCore.ProCore.Interop.ProAudioDevice>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ProAudioDevice>>();

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Runtime.InteropServices;
 
 namespace ProPresenterCore.ProCore.Interop;
@@ -10,5 +11,19 @@ public class ProRect
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     public struct __Internal
     {
+        internal float x;
+        internal float y;
+        internal float width;
+        internal float height;
     }
+
+    internal ProRect(__Internal native)
+    {
+        Origin = new PointF(native.x, native.y);
+        Size = new SizeF(native.width, native.height);
+    }
+
+    public PointF Origin { get; }
+
+    public SizeF Size { get; }
 }

@@ -22,9 +22,18 @@ public unsafe class ProVideoMode : ProNativeRecord<ProVideoMode.__Internal>
 
     internal static ProVideoMode __CreateInstance(IntPtr native) => new(native, false);
 
+    // The modes a device record holds one after another from `first`; they borrow the record.
+    internal static ProVideoMode[] __CreateArray(IntPtr first, int count)
+    {
+        var modes = new ProVideoMode[count];
+        for (int i = 0; i < count; i++)
+            modes[i] = __CreateInstance(first + i * sizeof(__Internal));
+        return modes;
+    }
+
     public int Width => Native->width;
     public int Height => Native->height;
-    public double FrameRate => Native->frameRate;
+    public float FrameRate => (float)Native->frameRate;
     public bool Interlaced => Native->interlaced != 0;
     public string Name => StringMarshalling.StringFromCString(Native->name);
 }
@@ -56,10 +65,15 @@ public unsafe class ProTransportStatus : ProNativeRecord<ProTransportStatus.__In
 /// </summary>
 public unsafe class ProAudioInputStatus : ProNativeRecord<ProAudioInputStatus.__Internal>
 {
-    [StructLayout(LayoutKind.Explicit, Size = 8)]
+    // Levels of up to 64 channels (as many as a device record holds).
+    [StructLayout(LayoutKind.Explicit, Size = 784)]
     public struct __Internal
     {
         [FieldOffset(0)] internal IntPtr deviceID;
+        [FieldOffset(8)] internal int channelCount;
+        [FieldOffset(12)] internal fixed float rmsVolume[64];
+        [FieldOffset(268)] internal fixed float peakVolume[64];
+        [FieldOffset(524)] internal fixed uint isClipped[64];
     }
 
     private ProAudioInputStatus(IntPtr native, bool owns) : base(native, owns) { }
@@ -67,6 +81,15 @@ public unsafe class ProAudioInputStatus : ProNativeRecord<ProAudioInputStatus.__
     internal static ProAudioInputStatus __CreateInstance(__Internal native) => new(Copy(native), true);
 
     public string DeviceID => StringMarshalling.StringFromCString(Native->deviceID);
+
+    public int ChannelCount => Native->channelCount;
+
+    public ReadOnlySpan<float> RmsVolume => new(Native->rmsVolume, 64);
+
+    public ReadOnlySpan<float> PeakVolume => new(Native->peakVolume, 64);
+
+    // Nonzero for a channel that clipped.
+    public ReadOnlySpan<uint> IsClipped => new(Native->isClipped, 64);
 }
 
 /// <summary>
@@ -74,10 +97,13 @@ public unsafe class ProAudioInputStatus : ProNativeRecord<ProAudioInputStatus.__
 /// </summary>
 public unsafe class ProVideoInputStatus : ProNativeRecord<ProVideoInputStatus.__Internal>
 {
-    [StructLayout(LayoutKind.Explicit, Size = 8)]
+    [StructLayout(LayoutKind.Explicit, Size = 24)]
     public struct __Internal
     {
         [FieldOffset(0)] internal IntPtr deviceID;
+        [FieldOffset(8)] internal uint hasSignal;
+        [FieldOffset(12)] internal int currentMode;
+        [FieldOffset(16)] internal IntPtr modeDescription;
     }
 
     private ProVideoInputStatus(IntPtr native, bool owns) : base(native, owns) { }
@@ -85,4 +111,10 @@ public unsafe class ProVideoInputStatus : ProNativeRecord<ProVideoInputStatus.__
     internal static ProVideoInputStatus __CreateInstance(__Internal native) => new(Copy(native), true);
 
     public string DeviceID => StringMarshalling.StringFromCString(Native->deviceID);
+
+    public bool HasSignal => Native->hasSignal != 0;
+
+    public int CurrentMode => Native->currentMode;
+
+    public string ModeDescription => StringMarshalling.StringFromCString(Native->modeDescription);
 }

@@ -96,6 +96,37 @@ namespace ProPresenterCore.ProCore.Interop
 
         public global::System.IntPtr __Instance { get; protected set; }
 
+        // The string fields are 256-byte NUL-terminated UTF-8 buffers held in the record.
+        public string DeviceID => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->deviceID));
+
+        public string Name => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->name));
+
+        public string DeviceName => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->deviceName));
+
+        public string VendorID => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->vendorID));
+
+        public string ModelName => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->modelName));
+
+        public int CurrentMode => ((__Internal*)__Instance)->currentMode;
+
+        public ProVideoMode[] Modes => ProVideoMode.__CreateArray((IntPtr)(&((__Internal*)__Instance)->modes), ((__Internal*)__Instance)->modeCount);
+
+        public bool IsActive => ((__Internal*)__Instance)->isActive != 0;
+
+        public bool HasSignal => ((__Internal*)__Instance)->hasSignal != 0;
+
+        public bool SupportsAutoModeSelection => ((__Internal*)__Instance)->supportsAutoModeSelection != 0;
+
+        public bool SupportsAlphaKey => ((__Internal*)__Instance)->supportsAlphaKey != 0;
+
+        public bool SupportsAudio => ((__Internal*)__Instance)->supportsAudio != 0;
+
+        public int AudioChannelCount
+        {
+            get => ((__Internal*)__Instance)->audioChannelCount;
+            set => ((__Internal*)__Instance)->audioChannelCount = value;
+        }
+
         protected bool __ownsNativeInstance;
 
         internal static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, global::System.WeakReference<global::ProPresenterCore.ProCore.Interop.ProVideoInputDevice>> NativeToManagedMap = new System.Collections.Concurrent.ConcurrentDictionary<IntPtr, WeakReference<ProVideoInputDevice>>();
@@ -179,8 +210,9 @@ namespace ProPresenterCore.ProCore.Interop
 
         public ProVideoInputDevice()
         {
-            // Allocates the full 28588 bytes. The contents are not cleared.
+            // Allocates the full 28588 bytes, cleared: a blank device (no name, no modes).
             __Instance = Marshal.AllocHGlobal(28588);
+            new Span<byte>((void*)__Instance, 28588).Clear();
             __ownsNativeInstance = true;
             __RecordNativeToManagedMapping(__Instance, this);
         }

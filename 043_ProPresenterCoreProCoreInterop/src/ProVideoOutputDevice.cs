@@ -108,6 +108,35 @@ namespace ProPresenterCore.ProCore.Interop
 
         public IntPtr __Instance { get; protected set; }
 
+        // The string fields are 256-byte NUL-terminated UTF-8 buffers held in the record.
+        public string DeviceID => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->deviceID));
+
+        public string Name => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->name));
+
+        public string DeviceName => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->deviceName));
+
+        public string VendorID => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->vendorID));
+
+        public string ModelName => Utility.StringMarshalling.StringFromCString((IntPtr)(&((__Internal*)__Instance)->modelName));
+
+        public ProVideoDeviceType VideoDeviceType => ((__Internal*)__Instance)->videoDeviceType;
+
+        public int ModeCount => ((__Internal*)__Instance)->modeCount;
+
+        public int CurrentMode => ((__Internal*)__Instance)->currentMode;
+
+        public ProVideoMode[] Modes => ProVideoMode.__CreateArray((IntPtr)(&((__Internal*)__Instance)->modes), ModeCount);
+
+        public bool IsPrimaryMonitor => ((__Internal*)__Instance)->isPrimaryMonitor != 0;
+
+        public ProRect SystemFrame => new ProRect(((__Internal*)__Instance)->systemFrame);
+
+        public bool SupportsAlphaKey => ((__Internal*)__Instance)->supportsAlphaKey != 0;
+
+        public bool SupportsInternalAlphaKey => ((__Internal*)__Instance)->supportsInternalAlphaKey != 0;
+
+        public bool SupportsExternalAlphaKey => ((__Internal*)__Instance)->supportsExternalAlphaKey != 0;
+
         /// <summary>
         /// This map is separate from the ProVideoDevice map, so a pointer recorded there is not
         /// found here.

@@ -9,9 +9,9 @@ public static class ColorFormatExtensions
         // Unrecognized native formats fall back to Sdr.
         return format switch
         {
-            ProMediaColorFormat.Sdr => ColorFormat.Sdr,
-            ProMediaColorFormat.HdrRec2100HLG => ColorFormat.HdrRec2100HLG,
-            ProMediaColorFormat.HdrRec2100PQ => ColorFormat.HdrRec2100PQ,
+            ProMediaColorFormat.SDR => ColorFormat.Sdr,
+            ProMediaColorFormat.HDRRec2100Hlg => ColorFormat.HdrRec2100HLG,
+            ProMediaColorFormat.HDRRec2100Pq => ColorFormat.HdrRec2100PQ,
             _ => ColorFormat.Sdr,
         };
     }

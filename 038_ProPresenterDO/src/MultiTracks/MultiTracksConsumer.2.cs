@@ -25,6 +25,7 @@ using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Themes;
+using RestSharp;
 
 namespace ProPresenter.DO.MultiTracks
 {
@@ -182,7 +183,7 @@ namespace ProPresenter.DO.MultiTracks
 				return;
 
 			// Send the request to get the account info
-			this.SendRequestAsync<object>(MultiTracksConsumer.AccountInfoEndpoint, Method.GET, null, null,
+			this.SendRequestAsync<object>(MultiTracksConsumer.AccountInfoEndpoint, Method.Get, null, null,
 				response =>
 				{
 					List<Action<MultiTracksAccountInfo>> callbacks;
@@ -237,7 +238,7 @@ namespace ProPresenter.DO.MultiTracks
 		private void GetSearchResultsWhenAccountReady(string searchTerms, Action<MultiTracksSearchResults> completedCallback, Action<string> errorCallback, int pageNumber, int pageSize)
 		{
 			// Send the request to get the search results
-			this.SendRequestAsync(MultiTracksConsumer.SearchEndpoint, Method.POST, null, new { searchTerms, pageNumber, pageSize },
+			this.SendRequestAsync(MultiTracksConsumer.SearchEndpoint, Method.Post, null, new { searchTerms, pageNumber, pageSize },
 				response =>
 				{
 					if (response.IsSuccessful && response.Body is not null)
@@ -283,7 +284,7 @@ namespace ProPresenter.DO.MultiTracks
 		private void GetImportedSongWhenAccountReady(MultiTracksSearchResult searchResult, int linesPerSlide, TemplateSlide templateSlide, Vector2<double> documentSize, string presentationName, Action<PresentationBase> completedCallback, Action<string> errorCallback)
 		{
 			// Send the request to get the imported song
-			this.SendRequestAsync(MultiTracksConsumer.SongDetailsEndpoint, Method.POST, null, new { searchResult.ID },
+			this.SendRequestAsync(MultiTracksConsumer.SongDetailsEndpoint, Method.Post, null, new { searchResult.ID },
 				response =>
 				{
 					if (response.IsSuccessful && response.Body is not null)
@@ -351,7 +352,7 @@ namespace ProPresenter.DO.MultiTracks
 		private void GetImportedSongWhenAccountReady(MultiTracksSearchResult searchResult, Key baseKey, int linesPerSlide, TemplateSlide templateSlide, Vector2<double> documentSize, string presentationName, Action<PresentationBase> completedCallback, Action<string> errorCallback)
 		{
 			// Send the request to get the imported song chords
-			this.SendRequestAsync(MultiTracksConsumer.SongChordDetailsEndpoint, Method.POST, null, new { searchResult.ID, BaseKey = baseKey.ToRawString(), LinesPerSlide = linesPerSlide },
+			this.SendRequestAsync(MultiTracksConsumer.SongChordDetailsEndpoint, Method.Post, null, new { searchResult.ID, BaseKey = baseKey.ToRawString(), LinesPerSlide = linesPerSlide },
 				response =>
 				{
 					if (response.IsSuccessful && response.Body is not null)
@@ -572,7 +573,7 @@ namespace ProPresenter.DO.MultiTracks
 				if (creating)
 				{
 					// Send the request to get the imported song chords
-					this.SendRequestAsync<dynamic>(MultiTracksConsumer.AuthorizationEndpoint, Method.POST, null, new { Command = consumeCredit ? 2 : 1, Level = (int)extension.SubscriptionLevel, SongIDs = new [] { extension.SongID } },
+					this.SendRequestAsync<dynamic>(MultiTracksConsumer.AuthorizationEndpoint, Method.Post, null, new { Command = consumeCredit ? 2 : 1, Level = (int)extension.SubscriptionLevel, SongIDs = new [] { extension.SongID } },
 						response =>
 						{
 							// The gate is held for all callbacks and the removal of the key, so no

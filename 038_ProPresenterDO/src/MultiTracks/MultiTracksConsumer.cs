@@ -32,6 +32,8 @@ namespace ProPresenter.DO.MultiTracks
 
    using Pro.Localization;
 
+   using RestSharp;
+
    using Pro.Text;
 
    public partial class MultiTracksConsumer : OAuthConsumerBase, IMultiTracksConsumer
@@ -186,7 +188,7 @@ namespace ProPresenter.DO.MultiTracks
             return;
          }
 
-         SendRequestAsync<Object>(AccountInfoEndpoint, Method.GET, null, null,
+         SendRequestAsync<Object>(AccountInfoEndpoint, Method.Get, null, null,
                response =>
                {
                   Boolean isCurrentRequest;
@@ -274,7 +276,7 @@ namespace ProPresenter.DO.MultiTracks
 
       private void GetSearchResultsWhenAccountReady(String searchTerms, Action<MultiTracksSearchResults> completedCallback, Action<String> errorCallback, Int32 pageNumber, Int32 pageSize)
       {
-         SendRequestAsync(SearchEndpoint, Method.POST, null, new { searchString = searchTerms, pageNumber, pageSize },
+         SendRequestAsync(SearchEndpoint, Method.Post, null, new { searchString = searchTerms, pageNumber, pageSize },
                response =>
                {
                   if (response.IsSuccessful && response.Body != null)
@@ -333,7 +335,7 @@ namespace ProPresenter.DO.MultiTracks
 
       private void GetImportedSongWhenAccountReady(MultiTracksSearchResult searchResult, Int32 linesPerSlide, TemplateSlide templateSlide, Vector2<Double> documentSize, String presentationName, Action<PresentationBase> completedCallback, Action<String> errorCallback)
       {
-         SendRequestAsync(SongDetailsEndpoint, Method.POST, null, new { songId = searchResult.ID },
+         SendRequestAsync(SongDetailsEndpoint, Method.Post, null, new { songId = searchResult.ID },
                response =>
                {
                   if (response.IsSuccessful && response.Body != null)
@@ -390,7 +392,7 @@ namespace ProPresenter.DO.MultiTracks
 
       private void GetImportedSongWhenAccountReady(MultiTracksSearchResult searchResult, Key baseKey, Int32 linesPerSlide, TemplateSlide templateSlide, Vector2<Double> documentSize, String presentationName, Action<PresentationBase> completedCallback, Action<String> errorCallback)
       {
-         SendRequestAsync(SongChordDetailsEndpoint, Method.POST, null, new { songId = searchResult.ID, key = baseKey.ToRawString(), linesPerSlide },
+         SendRequestAsync(SongChordDetailsEndpoint, Method.Post, null, new { songId = searchResult.ID, key = baseKey.ToRawString(), linesPerSlide },
                response =>
                {
                   if (response.IsSuccessful && response.Body != null)
@@ -589,7 +591,7 @@ namespace ProPresenter.DO.MultiTracks
             {
                // The service receives 2 when a credit is consumed and 1 when it is not. Only this
                // one song id is sent.
-               SendRequestAsync(AuthorizationEndpoint, Method.POST, null, new { consumeCredit = consumeCredit ? 2 : 1, productLevel = (Int32)extension.SubscriptionLevel, songIds = new[] { extension.SongID } },
+               SendRequestAsync(AuthorizationEndpoint, Method.Post, null, new { consumeCredit = consumeCredit ? 2 : 1, productLevel = (Int32)extension.SubscriptionLevel, songIds = new[] { extension.SongID } },
                      response =>
                      {
                         using (_pendingAuthorizationsGate.EnterScope())

@@ -41,6 +41,9 @@ public abstract class NotifyPropertyChangedBase : INotifyPropertyChanged
         return true;
     }
 
+    public bool SetValue<T>(string propertyName, ref T field, T value, string relatedProperty)
+        => SetValue(propertyName, ref field, value, relatedProperties: [relatedProperty]);
+
     public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged)
         => SetValue(propertyName, ref field, value, onChanged, null, false);
 
