@@ -1,8 +1,11 @@
 // Stand-in for the native core application library (core_application) behind the CoreApplication
 // bridge (018). It is not the core: it keeps what it is handed (the start parameters, the logging
 // receiver, subscriptions, the documents loaded and the patches sent) and answers each call once
-// through the receiver it was given. It has no workspaces, media, automation, legacy data or
-// theme engine, so those calls answer with the receiver's error callback; the registration
+// through the receiver it was given: a patch is acknowledged with the echo of its operation and
+// generation, and an unsubscribe with the confirmation the subscriber waits for. It has no
+// workspaces, media, automation, content provider, legacy data or theme engine, so those calls
+// answer with the receiver's error callback (the workspace read answers generation 0, no
+// documents); the registration
 // service is a licence-server stand-in that refuses every command (error callback), never
 // answering registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a
 // table of four functions (instance pointer, bytes, error, destroy) and the managed handle.
@@ -17,16 +20,23 @@ static unsafe class Exports
     static readonly Lock Gate = new();
     static readonly Dictionary<nint, Service> Services = [];
     static readonly Dictionary<string, byte[]> Documents = [];
-    static readonly List<(string Document, byte[] Patch)> Patches = [];
+    static readonly List<(string Document, string Operation, byte[] Patch)> Patches = [];
     static byte[]? _startParams;
     static void* _logging;
     static void* _application;
     static void* _registration;
 
-    // Answers, encoded by their field numbers in the .proto files: Load.Result / Patch.Result
-    // with an empty `ok` (field 3) and a document Notification with `unsubscribe` (field 3).
+    // Answers, encoded by their field numbers in the .proto files: Load.Result with an empty `ok`
+    // (field 3), ReadWorkspace.Result with an empty `ok` (field 1: generation 0, no documents) and a
+    // document Notification with `unsubscribe` (field 3).
     static readonly byte[] ResultOk = [0x1A, 0x00];
+    static readonly byte[] ReadWorkspaceOk = [0x0A, 0x00];
     static readonly byte[] DocumentUnsubscribed = [0x1A, 0x00];
+    // Unsubscribe confirmations: feature-flag Notification `end_of_stream` (field 2), media v2
+    // Notification `core_shutdown` (field 5), media v1 Notification `end_of_stream` (field 5).
+    static readonly byte[] FeatureFlagsEndOfStream = [0x12, 0x00];
+    static readonly byte[] MediaCoreShutdown = [0x2A, 0x00];
+    static readonly byte[] MediaV1EndOfStream = [0x2A, 0x00];
     // A workspace Notification with `unsubscribed` (field 10).
     static readonly byte[] WorkspaceUnsubscribed = [0x52, 0x00];
 
@@ -97,6 +107,9 @@ static unsafe class Exports
     static void* _mediaService;
     [UnmanagedCallersOnly(EntryPoint = "ApplicationGetMediaService")]
     static void* ApplicationGetMediaService(void* application) => _mediaService != null ? _mediaService : _mediaService = NewHandle();
+    static void* _mediaServiceV1;
+    [UnmanagedCallersOnly(EntryPoint = "ApplicationGetMediaServiceV1")]
+    static void* ApplicationGetMediaServiceV1(void* application) => _mediaServiceV1 != null ? _mediaServiceV1 : _mediaServiceV1 = NewHandle();
     static void* _featureFlagService;
     [UnmanagedCallersOnly(EntryPoint = "ApplicationGetFeatureFlagService")]
     static void* ApplicationGetFeatureFlagService(void* application) => _featureFlagService != null ? _featureFlagService : _featureFlagService = NewHandle();
@@ -163,22 +176,8 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "ApplicationListLaunchCloudWorkspaces")]
     static void ApplicationListLaunchCloudWorkspaces(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
     // ---- documents: kept as handed over; loads and patches are acknowledged ----
-    static string Uuid(byte* request, ulong length)
-    {
-        // Field 2 (string uuid) of Load and Patch.
-        var bytes = new ReadOnlySpan<byte>(request, (int)length);
-        for (var i = 0; i < bytes.Length;)
-        {
-            ulong key = Varint(bytes, ref i);
-            var wire = (int)(key & 7);
-            if (wire == 2) { var size = (int)Varint(bytes, ref i); if (key >> 3 == 2) return System.Text.Encoding.UTF8.GetString(bytes.Slice(i, size)); i += size; }
-            else if (wire == 0) Varint(bytes, ref i);
-            else if (wire == 1) i += 8;
-            else if (wire == 5) i += 4;
-            else break;
-        }
-        return string.Empty;
-    }
+    // Field 2 (string uuid) of Load and Patch.
+    static string Uuid(byte* request, ulong length) => System.Text.Encoding.UTF8.GetString(Field(new ReadOnlySpan<byte>(request, (int)length), 2));
 
     static ulong Varint(ReadOnlySpan<byte> bytes, ref int i)
     {
@@ -199,17 +198,84 @@ static unsafe class Exports
         Answer(receiver, ResultOk);
     }
 
+    // A patch of a loaded document is kept and acknowledged (Patch.Result `ok`, field 3) with the
+    // echo of its operation (request field 3 -> Ok field 1) and generation (request field 6 -> Ok
+    // field 2), outcome (Ok field 4) AlreadyApplied (1) when that operation was kept before; a
+    // patch of a document never loaded is refused: Patch.Result `error` (field 2) with code
+    // (Error field 2) INVALID_ARGUMENT (5).
     [UnmanagedCallersOnly(EntryPoint = "DocumentServicePatch")]
     static void DocumentServicePatch(void* service, byte* request, ulong length, void* receiver)
     {
+        var bytes = new ReadOnlySpan<byte>(request, (int)length);
         var uuid = Uuid(request, length);
-        bool known;
+        var operation = System.Text.Encoding.UTF8.GetString(Field(bytes, 3));
+        bool known, repeated = false;
         lock (Gate)
         {
             known = Documents.ContainsKey(uuid);
-            if (known) Patches.Add((uuid, new ReadOnlySpan<byte>(request, (int)length).ToArray()));
+            if (known)
+            {
+                repeated = Patches.Exists(p => p.Document == uuid && p.Operation == operation);
+                Patches.Add((uuid, operation, bytes.ToArray()));
+            }
         }
-        if (known) Answer(receiver, ResultOk); else AnswerError(receiver);
+        if (!known)
+        {
+            Answer(receiver, Message(2, Varint(2, 5)));
+            return;
+        }
+        Answer(receiver, Message(3, [
+            .. Message(1, Field(bytes, 3)),
+            .. Varint(2, FieldVarint(bytes, 6)),
+            .. (repeated ? Varint(4, 1) : [])]));
+    }
+
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadWorkspace")]
+    static void DocumentServiceReadWorkspace(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, ReadWorkspaceOk);
+
+    // ---- protobuf encoding of the answers, and reading of the requests' fields ----
+    static byte[] Message(int field, ReadOnlySpan<byte> payload) => [.. Key(field, 2), .. VarintBytes((ulong)payload.Length), .. payload];
+    static byte[] Varint(int field, ulong value) => [.. Key(field, 0), .. VarintBytes(value)];
+    static byte[] Key(int field, int wire) => VarintBytes((ulong)(field << 3 | wire));
+    static byte[] VarintBytes(ulong value)
+    {
+        var bytes = new List<byte>();
+        for (; value >= 0x80; value >>= 7) bytes.Add((byte)(value | 0x80));
+        bytes.Add((byte)value);
+        return [.. bytes];
+    }
+
+    // The last occurrence of a length-delimited field, or nothing.
+    static ReadOnlySpan<byte> Field(ReadOnlySpan<byte> bytes, int field)
+    {
+        ReadOnlySpan<byte> found = [];
+        for (var i = 0; i < bytes.Length;)
+        {
+            var key = Varint(bytes, ref i);
+            var wire = (int)(key & 7);
+            if (wire == 2) { var size = (int)Varint(bytes, ref i); if ((int)(key >> 3) == field) found = bytes.Slice(i, size); i += size; }
+            else if (wire == 0) Varint(bytes, ref i);
+            else if (wire == 1) i += 8;
+            else if (wire == 5) i += 4;
+            else break;
+        }
+        return found;
+    }
+
+    static ulong FieldVarint(ReadOnlySpan<byte> bytes, int field)
+    {
+        ulong found = 0;
+        for (var i = 0; i < bytes.Length;)
+        {
+            var key = Varint(bytes, ref i);
+            var wire = (int)(key & 7);
+            if (wire == 0) { var value = Varint(bytes, ref i); if ((int)(key >> 3) == field) found = value; }
+            else if (wire == 2) i += (int)Varint(bytes, ref i);
+            else if (wire == 1) i += 8;
+            else if (wire == 5) i += 4;
+            else break;
+        }
+        return found;
     }
 
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSubscribe")]
@@ -221,6 +287,24 @@ static unsafe class Exports
         Unsubscribe(service, subscription);
         Data(subscription, DocumentUnsubscribed);
     }
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceInitializeDeviceLocal")]
+    static void DocumentServiceInitializeDeviceLocal(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRequestIndex")]
+    static void DocumentServiceRequestIndex(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadSnapshot")]
+    static void DocumentServiceReadSnapshot(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceConvertLegacyIntrinsic")]
+    static void DocumentServiceConvertLegacyIntrinsic(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSearchPresentations")]
+    static void DocumentServiceSearchPresentations(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceMatchPresentations")]
+    static void DocumentServiceMatchPresentations(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAvailablePath")]
+    static void DocumentServiceAvailablePath(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceUnlistItem")]
+    static void DocumentServiceUnlistItem(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceDeleteLibraries")]
+    static void DocumentServiceDeleteLibraries(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAdd")]
     static void DocumentServiceAdd(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRelocate")]
@@ -242,6 +326,58 @@ static unsafe class Exports
     static void WorkspaceServicePublish(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRename")]
     static void WorkspaceServiceRename(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceAcknowledgeDeletedFromCloud")]
+    static void WorkspaceServiceAcknowledgeDeletedFromCloud(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceArchiveDocumentData")]
+    static void WorkspaceServiceArchiveDocumentData(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceAttachLegacyPlaylistMedia")]
+    static void WorkspaceServiceAttachLegacyPlaylistMedia(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceChangeWorkspace")]
+    static void WorkspaceServiceChangeWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceCheckWorkspaceAccess")]
+    static void WorkspaceServiceCheckWorkspaceAccess(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceConvertLegacyPlaylist")]
+    static void WorkspaceServiceConvertLegacyPlaylist(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceDeleteLocalWorkspace")]
+    static void WorkspaceServiceDeleteLocalWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportLegacyWorkspace")]
+    static void WorkspaceServiceExportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportMigrationRecovery")]
+    static void WorkspaceServiceExportMigrationRecovery(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindChangedLegacySource")]
+    static void WorkspaceServiceFindChangedLegacySource(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindLegacyBundleNameConflicts")]
+    static void WorkspaceServiceFindLegacyBundleNameConflicts(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindMediaNameConflicts")]
+    static void WorkspaceServiceFindMediaNameConflicts(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportAndAttachMedia")]
+    static void WorkspaceServiceImportAndAttachMedia(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyBundle")]
+    static void WorkspaceServiceImportLegacyBundle(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyDocument")]
+    static void WorkspaceServiceImportLegacyDocument(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyWorkspace")]
+    static void WorkspaceServiceImportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportMediaAsset")]
+    static void WorkspaceServiceImportMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceInstallBundledThemes")]
+    static void WorkspaceServiceInstallBundledThemes(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceKeepChangedLegacySource")]
+    static void WorkspaceServiceKeepChangedLegacySource(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceMaterializeMediaAsset")]
+    static void WorkspaceServiceMaterializeMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenAsLocalCopy")]
+    static void WorkspaceServiceOpenAsLocalCopy(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceReadUsage")]
+    static void WorkspaceServiceReadUsage(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRelinkMediaAsset")]
+    static void WorkspaceServiceRelinkMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceSetSchemaVersion")]
+    static void WorkspaceServiceSetSchemaVersion(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceShowJoinableWorkspaces")]
+    static void WorkspaceServiceShowJoinableWorkspaces(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceStartFresh")]
+    static void WorkspaceServiceStartFresh(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceExecute")]
     static void AutomationServiceExecute(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceAssistantCommand")]
@@ -256,6 +392,34 @@ static unsafe class Exports
     static void ThemeApplyToSlide(byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "ThemeApplyToCue")]
     static void ThemeApplyToCue(byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceGetExportOptions")]
+    static void ProDisplayServiceGetExportOptions(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceExport")]
+    static void ProDisplayServiceExport(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    // The content provider has no account behind it: every call is refused, and a started
+    // operation gets an id (counted) that can be cancelled to no effect.
+    static ulong _operations;
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderLogin")]
+    static void ContentProviderLogin(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderAuthorizationCode")]
+    static void ContentProviderAuthorizationCode(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderLogout")]
+    static void ContentProviderLogout(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderGetLoginState")]
+    static void ContentProviderGetLoginState(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderStart")]
+    static ulong ContentProviderStart(void* service, int call, byte* request, ulong length, void* receiver)
+    {
+        var operation = Interlocked.Increment(ref _operations);
+        AnswerError(receiver);
+        return operation;
+    }
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderCancel")]
+    static void ContentProviderCancel(void* service, ulong operation) { }
+    [UnmanagedCallersOnly(EntryPoint = "ContentProviderSubscribe")]
+    static void* ContentProviderSubscribe(void* service, void* receiver) => Subscribe(service, receiver);
+    [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceSubscribe")]
+    static void* ProDisplayServiceSubscribe(void* service, void* receiver) => Subscribe(service, receiver);
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceSendRequest")]
     static void MediaServiceSendRequest(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceSendRequestV1")]
@@ -308,11 +472,24 @@ static unsafe class Exports
     static byte ContentProviderUnsubscribe(void* service, void* subscription) { Unsubscribe(service, subscription); return 1; }
 
     [UnmanagedCallersOnly(EntryPoint = "FeatureFlagsServiceUnsubscribe")]
-    static void FeatureFlagsServiceUnsubscribe(void* service) { lock (Gate) Of(service).Subscribers.Clear(); }
+    static void FeatureFlagsServiceUnsubscribe(void* service) => UnsubscribeAll(service, FeatureFlagsEndOfStream);
 
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceUnsubscribe")]
-    static void MediaServiceUnsubscribe(void* service) { lock (Gate) Of(service).Subscribers.Clear(); }
+    static void MediaServiceUnsubscribe(void* service) => UnsubscribeAll(service, MediaCoreShutdown);
 
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceUnsubscribeV1")]
-    static void MediaServiceUnsubscribeV1(void* service) { lock (Gate) Of(service).Subscribers.Clear(); }
+    static void MediaServiceUnsubscribeV1(void* service) => UnsubscribeAll(service, MediaV1EndOfStream);
+
+    // These services unsubscribe all their subscribers at once; each one is told it is done.
+    static void UnsubscribeAll(void* service, byte[] confirmation)
+    {
+        nint[] subscribers;
+        lock (Gate)
+        {
+            subscribers = Of(service).Subscribers.ToArray();
+            Of(service).Subscribers.Clear();
+        }
+        foreach (var subscriber in subscribers)
+            Data((void*)subscriber, confirmation);
+    }
 }

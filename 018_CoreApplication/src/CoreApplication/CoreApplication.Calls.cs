@@ -15,6 +15,9 @@ namespace CoreApplication
             NativeMethods.ApplicationStart(toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(startup), _loggingCallbackReceiver);
         }
 
+        protected unsafe nint GetMediaServiceV1(nint application)
+            => (nint)NativeMethods.ApplicationGetMediaServiceV1((Application*)application.ToPointer());
+
         protected unsafe void Shutdown(nint application, IManagedNativeCallbackReceiver receiver)
             => NativeMethods.ApplicationShutdown((Application*)application.ToPointer(), NativeReceiver.Create(receiver));
 
@@ -69,6 +72,33 @@ namespace CoreApplication.Workspace
         protected unsafe void PauseSync(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServicePauseSync);
         protected unsafe void Publish(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServicePublish);
         protected unsafe void Rename(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceRename);
+        protected unsafe void ConvertToLocal(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceConvertToLocal);
+        protected unsafe void AcknowledgeDeletedFromCloud(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceAcknowledgeDeletedFromCloud);
+        protected unsafe void ArchiveDocumentData(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceArchiveDocumentData);
+        protected unsafe void AttachLegacyPlaylistMedia(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceAttachLegacyPlaylistMedia);
+        protected unsafe void ChangeWorkspace(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceChangeWorkspace);
+        protected unsafe void CheckWorkspaceAccess(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceCheckWorkspaceAccess);
+        protected unsafe void ConvertLegacyPlaylist(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceConvertLegacyPlaylist);
+        protected unsafe void DeleteLocalWorkspace(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceDeleteLocalWorkspace);
+        protected unsafe void ExportLegacyWorkspace(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceExportLegacyWorkspace);
+        protected unsafe void ExportMigrationRecovery(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceExportMigrationRecovery);
+        protected unsafe void FindChangedLegacySource(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceFindChangedLegacySource);
+        protected unsafe void FindLegacyBundleNameConflicts(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceFindLegacyBundleNameConflicts);
+        protected unsafe void FindMediaNameConflicts(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceFindMediaNameConflicts);
+        protected unsafe void ImportAndAttachMedia(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceImportAndAttachMedia);
+        protected unsafe void ImportLegacyBundle(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceImportLegacyBundle);
+        protected unsafe void ImportLegacyDocument(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceImportLegacyDocument);
+        protected unsafe void ImportLegacyWorkspace(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceImportLegacyWorkspace);
+        protected unsafe void ImportMediaAsset(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceImportMediaAsset);
+        protected unsafe void InstallBundledThemes(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceInstallBundledThemes);
+        protected unsafe void KeepChangedLegacySource(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceKeepChangedLegacySource);
+        protected unsafe void MaterializeMediaAsset(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceMaterializeMediaAsset);
+        protected unsafe void OpenAsLocalCopy(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceOpenAsLocalCopy);
+        protected unsafe void ReadUsage(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceReadUsage);
+        protected unsafe void RelinkMediaAsset(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceRelinkMediaAsset);
+        protected unsafe void SetSchemaVersion(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceSetSchemaVersion);
+        protected unsafe void ShowJoinableWorkspaces(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceShowJoinableWorkspaces);
+        protected unsafe void StartFresh(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver) => Call(service, @params, receiver, &NativeMethods.WorkspaceServiceStartFresh);
 
         private static unsafe void Call(nint service, byte[] @params, IManagedNativeCallbackReceiver receiver, delegate*<WorkspaceService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
         {
@@ -268,6 +298,45 @@ namespace CoreApplication.ProDisplay
             _service = (ProDisplayService*)service.ToPointer();
             _unmanagedReceiver = NativeReceiver.Create(this);
             _subscription = NativeMethods.ProDisplayServiceSubscribe(_service, _unmanagedReceiver);
+        }
+    }
+}
+
+namespace CoreApplication.ContentProvider
+{
+    public abstract partial class CoreContentProviderService
+    {
+        protected unsafe void CoreLogin(nint service, IManagedNativeCallbackReceiver receiver) => Call(service, [], receiver, &NativeMethods.ContentProviderLogin);
+        protected unsafe void CoreAuthorizationCode(nint service, byte[] request, IManagedNativeCallbackReceiver receiver) => Call(service, request, receiver, &NativeMethods.ContentProviderAuthorizationCode);
+        protected unsafe void CoreLogout(nint service, IManagedNativeCallbackReceiver receiver) => Call(service, [], receiver, &NativeMethods.ContentProviderLogout);
+        protected unsafe void CoreGetLoginState(nint service, IManagedNativeCallbackReceiver receiver) => Call(service, [], receiver, &NativeMethods.ContentProviderGetLoginState);
+
+        /// <summary>
+        /// Starts a call that may answer more than once (partial results, progress) before its final
+        /// answer; returns the operation id by which it can be cancelled.
+        /// </summary>
+        protected unsafe ulong CoreStart(nint service, int call, byte[] request, IManagedNativeCallbackReceiver receiver)
+        {
+            using var toNative = new PinnedBuffer(request);
+            return NativeMethods.ContentProviderStart((ContentProviderService*)service.ToPointer(), call, toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+
+        protected unsafe void CoreCancel(nint service, ulong operationId) => NativeMethods.ContentProviderCancel((ContentProviderService*)service.ToPointer(), operationId);
+
+        private static unsafe void Call(nint service, byte[] request, IManagedNativeCallbackReceiver receiver, delegate*<ContentProviderService*, byte*, ulong, UnmanagedNativeCallbackReceiver*, void> call)
+        {
+            using var toNative = new PinnedBuffer(request);
+            call((ContentProviderService*)service.ToPointer(), toNative.Get(), (ulong)toNative.Length(), NativeReceiver.Create(receiver));
+        }
+    }
+
+    public abstract partial class CoreContentProviderServiceSubscriber
+    {
+        protected unsafe CoreContentProviderServiceSubscriber(nint service)
+        {
+            _service = (ContentProviderService*)service.ToPointer();
+            _unmanagedReceiver = NativeReceiver.Create(this);
+            _subscription = NativeMethods.ContentProviderSubscribe(_service, _unmanagedReceiver);
         }
     }
 }

@@ -11,6 +11,7 @@ internal static unsafe class NativeMethods
     internal const string Library = "core_application";
 
     [DllImport(Library)] internal static extern MediaService* ApplicationGetMediaService(Application* application);
+    [DllImport(Library)] internal static extern MediaServiceV1* ApplicationGetMediaServiceV1(Application* application);
     [DllImport(Library)] internal static extern FeatureFlagsService* ApplicationGetFeatureFlagService(Application* application);
     [DllImport(Library)] internal static extern WorkspaceService* ApplicationGetWorkspaceService(Application* application);
     [DllImport(Library)] internal static extern DocumentService* ApplicationGetDocumentService(Application* application);
@@ -60,6 +61,32 @@ internal static unsafe class NativeMethods
     [DllImport(Library)] internal static extern void WorkspaceServicePauseSync(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void WorkspaceServicePublish(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void WorkspaceServiceRename(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceAcknowledgeDeletedFromCloud(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceArchiveDocumentData(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceAttachLegacyPlaylistMedia(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceChangeWorkspace(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceCheckWorkspaceAccess(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceConvertLegacyPlaylist(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceDeleteLocalWorkspace(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceExportLegacyWorkspace(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceExportMigrationRecovery(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceFindChangedLegacySource(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceFindLegacyBundleNameConflicts(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceFindMediaNameConflicts(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceImportAndAttachMedia(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceImportLegacyBundle(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceImportLegacyDocument(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceImportLegacyWorkspace(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceImportMediaAsset(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceInstallBundledThemes(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceKeepChangedLegacySource(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceMaterializeMediaAsset(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceOpenAsLocalCopy(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceReadUsage(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceRelinkMediaAsset(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceSetSchemaVersion(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceShowJoinableWorkspaces(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void WorkspaceServiceStartFresh(WorkspaceService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern Subscription* WorkspaceServiceSubscribe(WorkspaceService* service, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void DocumentServiceLoad(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void DocumentServicePatch(DocumentService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
@@ -89,6 +116,13 @@ internal static unsafe class NativeMethods
     [DllImport(Library)] internal static extern void AutomationServiceClientCommand(AutomationService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void AutomationServiceCopyCatalog(AutomationService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void AutomationPrepareBehavior(byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void ContentProviderLogin(ContentProviderService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void ContentProviderAuthorizationCode(ContentProviderService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void ContentProviderLogout(ContentProviderService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void ContentProviderGetLoginState(ContentProviderService* service, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern ulong ContentProviderStart(ContentProviderService* service, int call, byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
+    [DllImport(Library)] internal static extern void ContentProviderCancel(ContentProviderService* service, ulong operationId);
+    [DllImport(Library)] internal static extern Subscription* ContentProviderSubscribe(ContentProviderService* service, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void ThemeApplyToSlide(byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
     [DllImport(Library)] internal static extern void ThemeApplyToCue(byte* request, ulong length, UnmanagedNativeCallbackReceiver* receiver);
 }

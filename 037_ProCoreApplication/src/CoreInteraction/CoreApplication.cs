@@ -8,6 +8,7 @@ using Pro.CoreApplication.Automation;
 using Pro.CoreApplication.ContentProvider.CoreInteraction;
 using Pro.CoreApplication.Document.CoreInteraction;
 using Pro.CoreApplication.FeatureFlag.CoreInteraction;
+using Pro.CoreApplication.Media.V1.CoreInteraction;
 using Pro.CoreApplication.Media.V2.CoreInteraction;
 using Pro.CoreApplication.ProDisplay.CoreInteraction;
 using Pro.CoreApplication.Registration.CoreInteraction;
@@ -26,7 +27,7 @@ namespace Pro.CoreApplication.CoreInteraction;
 [AsyncDisposable(
     DisposeCallbackMethodName = "OnDisposeAsync",
     AsyncExecutorFieldName = "_asyncExecutor")]
-public partial class CoreApplication : global::CoreApplication.CoreApplication, ICoreApplication
+public partial class CoreApplication : global::CoreApplication.CoreApplication, ICoreApplication, ISubscriptionDisposer
 {
     /// <summary>
     /// Process name of the Workspace Helper, without the `.exe` (see <see cref="WorkspaceHelperExeRelativePathName"/>)
@@ -82,6 +83,8 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
         // one task.
         _startupTask = StartupAsync();
     }
+    
+    public async Task<ServiceResult<ICoreMediaServiceV1>> GetMediaServiceV1Async() => await GetServiceAsync<ICoreMediaServiceV1>(GetMediaServiceV1, s => new CoreMediaServiceV1(s, this), () => new StubCoreMediaServiceV1());
     
     public async Task<ServiceResult<ICoreMediaServiceV2>> GetMediaServiceV2Async() => await GetServiceAsync<ICoreMediaServiceV2>(GetMediaServiceV2, s => new CoreMediaServiceV2(s, this), () => new StubCoreMediaServiceV2());
     
@@ -294,6 +297,84 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
         }
     }
     
+    /// <summary>
+    /// Waits for the launch and the startup options, then starts Core with the launch's application
+    /// and registration options. A media service failure may be retried; from the third attempt on
+    /// the Workspace Helper is terminated first. Any other failure is fatal.
+    /// </summary>
+    private async Task<StartupResult> StartupAsync()
+    {
+        // Core reports no launch workspace through this start, so the completion names none.
+        var completion = new CoreStartupCompletion(null, string.Empty, false);
+        ApplicationStartParams startParams;
+        IApplicationFailureMessageService failureMessages;
+        Action quit;
+        try
+        {
+            var launch = await _launch.Task.ConfigureAwait(false);
+            var options = await _startupOptions.Task.ConfigureAwait(false);
+            startParams = options.Params.Clone();
+            startParams.Application = launch.Application;
+            startParams.Registration = launch.Registration;
+            failureMessages = options.ApplicationFailureMessageService;
+            quit = options.Quit;
+        }
+        catch (OperationCanceledException declined)
+        {
+            // DeclineStart: Core is never started.
+            return new StartupResult(nint.Zero, declined, true, completion);
+        }
+
+        for (var i = 1; ; i++)
+        {
+            if (i >= 3)
+                TerminateWorkspaceHelper();
+
+            _logger.Info("[{0}] Connecting to Core Application attempt {1}", nameof(CoreApplication), i);
+            var started = new TaskCompletionSource<nint>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Start(startParams.ToByteArray(), new StartupCallbackReceiver(started, _applicationExceptionFactory), new LoggingCallbackReceiver(_logger));
+
+            try
+            {
+                var application = await started.Task.ConfigureAwait(false);
+                _logger.Info("[{0}] Done connecting to Core Application", nameof(CoreApplication));
+                return new StartupResult(application, null, false, completion);
+            }
+            catch (MediaServiceException exception)
+            {
+                _logger.Error("[{0}] Failed to connect to Core Application Media Service: {1}", nameof(CoreApplication), exception);
+                if (failureMessages.ShowMediaServiceStartupFailure(exception.ToString()) == IApplicationFailureMessageService.StartupUserSelection.Retry)
+                    continue;
+                quit();
+                return new StartupResult(nint.Zero, exception, true, completion);
+            }
+            catch (ApplicationException exception)
+            {
+                _logger.Error("[{0}] Application bootstrapping failed: {1}", nameof(CoreApplication), exception);
+                failureMessages.ShowServiceBootstrapError();
+                quit();
+                return new StartupResult(nint.Zero, exception, true, completion);
+            }
+        }
+    }
+
+    private void TerminateWorkspaceHelper()
+    {
+        try
+        {
+            _logger.Info("Attempting to terminate workspaces helper before attempting to reconnect");
+            foreach (var process in System.Diagnostics.Process.GetProcessesByName(WorkspaceHelperProcessName))
+            {
+                using (process)
+                    process.Kill();
+            }
+        }
+        catch (Exception exception)
+        {
+            _logger.Error("Error terminating Workspace Helper Instance: {0}", exception.Message);
+        }
+    }
+
     /// <summary>
     /// Moves the unreadable workspace registry aside, showing a failure message if that fails.
     /// </summary>

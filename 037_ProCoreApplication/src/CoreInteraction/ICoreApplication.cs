@@ -4,6 +4,7 @@ using Pro.CoreApplication.ContentProvider.CoreInteraction;
 using Pro.CoreApplication.Automation;
 using Pro.CoreApplication.Document.CoreInteraction;
 using Pro.CoreApplication.FeatureFlag.CoreInteraction;
+using Pro.CoreApplication.Media.V1.CoreInteraction;
 using Pro.CoreApplication.Media.V2.CoreInteraction;
 using Pro.CoreApplication.ProDisplay.CoreInteraction;
 using Pro.CoreApplication.Registration.CoreInteraction;
@@ -34,6 +35,7 @@ public interface ICoreApplication
         Action<ulong, ulong> progressUnits);
     void DeclineStart();
     Task<CoreStartupOutcome> GetStartupOutcomeAsync();
+    Task<ServiceResult<ICoreMediaServiceV1>> GetMediaServiceV1Async();
     Task<ServiceResult<ICoreMediaServiceV2>> GetMediaServiceV2Async();
     Task<ServiceResult<ICoreAutomationService>> GetAutomationServiceAsync();
     Task<ServiceResult<ICoreFeatureFlagService>> GetFeatureFlagServiceAsync();

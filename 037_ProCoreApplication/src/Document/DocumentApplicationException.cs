@@ -22,4 +22,9 @@ public class DocumentApplicationException : System.Exception
     { }
 
     public Error Error { get; }
+
+    /// <summary>
+    /// The exception for an error core returned in a result.
+    /// </summary>
+    public static DocumentApplicationException FromError(Error error) => new(error);
 }

@@ -6,4 +6,17 @@ namespace Pro.CoreApplication.Document;
 /// Record equality compares the Data array by reference, not by contents, and the array is not
 /// copied.
 /// </summary>
-public record DocumentPatch(Guid DocumentId, byte[] Data);
+public record DocumentPatch(Guid DocumentId, byte[] Data)
+{
+    /// <summary>
+    /// The operation the patch belongs to; PatchAsync gives a patch without one a new id.
+    /// </summary>
+    public Guid? OperationId { get; init; }
+
+    /// <summary>
+    /// The version vector the patch was made against; null sends none.
+    /// </summary>
+    public byte[]? CausalBaseVersionVector { get; init; }
+
+    public DocumentScope Scope { get; init; }
+}

@@ -1267,6 +1267,31 @@ namespace Pro.CoreApplication.Document
   }
 
   /// <summary>
+  /// SHA-256 over the deletion in its canonical order: each library path, each presentation id
+  /// (RFC 4122 bytes) and each intrinsic patch (document id, type and patch fingerprint).
+  /// </summary>
+  static byte[] CreateLibraryDeletionPayloadFingerprint (
+   DeleteLibrariesRequest request)
+  {
+   using var payload = new MemoryStream();
+   foreach (var path in request.LibraryPaths.Order(Utf8OrdinalComparer.Instance))
+   {
+    var bytes = System.Text.Encoding.UTF8.GetBytes(path);
+    payload.Write(BitConverter.GetBytes(bytes.Length));
+    payload.Write(bytes);
+   }
+   foreach (var id in request.PresentationIds.Order(GuidRfc4122Comparer.Instance))
+    payload.Write(id.ToByteArray(bigEndian: true));
+   foreach (var patch in request.IntrinsicPatches.OrderBy(patch => patch.DocumentType))
+   {
+    payload.Write(patch.DocumentId.ToByteArray(bigEndian: true));
+    payload.Write(BitConverter.GetBytes((int)patch.DocumentType));
+    payload.Write(SHA256.HashData(patch.Patch));
+   }
+   return SHA256.HashData(payload.ToArray());
+  }
+
+  /// <summary>
   /// Guid.CompareTo does not follow the byte order of the text form. Big-endian bytes do, so
   /// "00000001-…" sorts before "00000002-…".
   /// </summary>

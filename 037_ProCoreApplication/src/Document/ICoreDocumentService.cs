@@ -156,7 +156,7 @@ public interface ILocalCatalogChanges
 {
     void Begin(IEnumerable<Guid> documentIds, ulong generation);
 
-    void Finish(IEnumerable<Guid> documentIds, ulong generation, ulong? catalogRevision);
+    void Finish(IEnumerable<Guid> documentIds, ulong generation, ulong? catalogRevision = null);
 
     /// <summary>
     /// Documents to leave out for this generation and catalog revision.

@@ -59,3 +59,11 @@ public sealed record WorkspaceIntrinsicDocumentDescriptor : WorkspaceDocumentDes
       DeviceLocalMaterialized = this.DeviceLocalMaterialized;
    }
 }
+
+public sealed record WorkspaceCollectionDocumentDescriptor(
+   Guid DocumentId,
+   DocumentType DocumentType,
+   string Path,
+   bool SharedMaterialized,
+   bool DeviceLocalMaterialized
+) : WorkspaceDocumentDescriptor(DocumentId, SharedMaterialized, DeviceLocalMaterialized);

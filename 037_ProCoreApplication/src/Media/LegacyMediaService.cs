@@ -1,6 +1,6 @@
 using System.Reactive.Linq;
 using Pro.CoreApplication.Media.CoreInteraction;
-using Pro.SerializationInterop.RVProtoData.MediaManagement;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
 
 namespace Pro.CoreApplication.Media;
 
@@ -37,6 +37,18 @@ public sealed class LegacyMediaService : IMediaService
 		return Task.FromResult<IMediaServiceResponse>(
 			new MediaServiceOkResponse<Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspacesResponse>(new
 				Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspacesResponse()));
+	}
+
+	public Task<IMediaServiceResponse> ChangeShowDirectoryAsync(Guid? workspaceId, string path)
+	{
+		return ChangeShowDirectoryAsync(new Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ChangeShowDirectory { Path = path });
+	}
+
+	public Task<IMediaServiceResponse> UpdateWorkspacesAsync(IReadOnlyList<(Guid? workspaceId, string workspacePath)> workspacePaths)
+	{
+		var request = new Pro.SerializationInterop.RVProtoData.MediaManagement.v1.UpdateWorkspaces();
+		request.Workspaces.AddRange(workspacePaths.Select(x => new Pro.SerializationInterop.RVProtoData.MediaManagement.v1.Workspace { Path = x.workspacePath }));
+		return UpdateWorkspacesAsync(request);
 	}
 
 	public Task<IMediaServiceResponse> GetMedia(Pro.SerializationInterop.RVProtoData.MediaService.v1.RequestEnvelope.Types.GetMediaReference request)

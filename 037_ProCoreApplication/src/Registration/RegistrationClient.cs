@@ -22,7 +22,7 @@ using Pro.Common.Collections.Concurrency.Locking;
 namespace Pro.CoreApplication.Registration;
 
 [AsyncDisposable(nameof(_operations), nameof(_cancellationTokenSource), DisposeCallbackMethodName=nameof(OnDisposeAsync), AsyncExecutorFieldName = nameof(_asyncExecutor))]
-public sealed partial class RegistrationClient : IRegistrationClient
+public sealed partial class RegistrationClient : IRegistrationClient, Interaction.IRegistrationRequestSender, global::CoreApplication.IManagedNativeCallbackReceiver
 {
 	private readonly LockingList<IRegistrationOperation> _operations = new();
 

@@ -24,3 +24,13 @@ public record AvailableWorkspaces(IReadOnlyList<RemoteWorkspace> Workspaces) : I
             .Select(RemoteWorkspace.FromProto)
             .ToList());
 }
+
+/// <summary>
+/// Not signed in, so no workspaces are listed; like the error, it keeps nothing of the payload.
+/// </summary>
+public record AvailableWorkspacesUnauthenticated : IAvailableWorkspaces
+{
+    public static AvailableWorkspacesUnauthenticated FromProto(Unauthenticated proto) => new();
+
+    public IReadOnlyList<RemoteWorkspace> Workspaces => [];
+}

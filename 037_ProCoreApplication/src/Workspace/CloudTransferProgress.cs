@@ -18,6 +18,12 @@ public sealed record CloudTransferProgress
 	public bool IsTransferring
 		=> WorkspaceUpload != null || WorkspaceDownload != null || MediaUpload != null || MediaDownload != null;
 
+	/// <summary>
+	/// Media files failed or went missing, or the media list is stale.
+	/// </summary>
+	public bool HasIssues
+		=> MediaListStale || MediaUpload is { FailedFiles: > 0 } or { MissingFiles: > 0 } || MediaDownload is { FailedFiles: > 0 } or { MissingFiles: > 0 };
+
 	public sealed record FileTransfer(ulong CompletedFiles, ulong TotalFiles);
 
 	public sealed record ByteTransfer(

@@ -262,7 +262,7 @@ namespace Pro.CoreApplication.Workspace {
         public static SyncedFontsNotice ToSyncedFontsNotice(Notification.Types.SyncedFonts fonts) =>
             new([.. fonts.Issues.Select(issue => new SyncedFontIssue(
                 issue.Kind == Notification.Types.SyncedFonts.Types.Kind.NotSynced ?
-                    SyncedFontIssueKind.NotSynced : SyncedFontIssueKind.Stale,
+                    SyncedFontIssueKind.NotShared : SyncedFontIssueKind.NotLoaded,
                 ToSyncedFontIssueReason(issue.Reason),
                 issue.Name))])
             { LoadedFontFiles = [.. fonts.LoadedFontFiles], ReplacedFontFiles = [.. fonts.ReplacedFontFiles] };
@@ -377,6 +377,24 @@ namespace Pro.CoreApplication.Workspace {
         /// ids pass TryParseOptionalUuid and at least one of them has a value. An entry with
         /// neither id is logged and dropped.
         /// </summary>
+        /// <summary>
+        /// An absent id parses as null; a present one must be a UUID.
+        /// </summary>
+        private static bool TryParseOptionalUuid(bool has, string value, out Guid? id) {
+            id = null;
+            if (!has)
+                return true;
+            if (!Guid.TryParse(value, out var parsed))
+                return false;
+            id = parsed;
+            return true;
+        }
+
+        /// <summary>
+        /// The reference an attachment creates is named by its operation.
+        /// </summary>
+        private static Guid CreateAttachmentReferenceId(Guid operationId) => operationId;
+
         private static List<WorkspaceCatalogEntry> ToCatalog(
             Notification.Types.Catalog catalog,
             ILogger logger
@@ -674,7 +692,7 @@ namespace Pro.CoreApplication.Workspace {
             // The policy is mapped before anything is sent, so an undefined value fails with
             // ArgumentOutOfRangeException without contacting Core.
             var protoPolicy = missingMediaPolicy switch {
-                LegacyWorkspaceExportMissingMediaPolicy.Fail =>
+                LegacyWorkspaceExportMissingMediaPolicy.Refuse =>
                     Core.ExportLegacyWorkspace.Types.MissingMediaPolicy.Fail,
                 LegacyWorkspaceExportMissingMediaPolicy.PreserveAndReport =>
                     Core.ExportLegacyWorkspace.Types.MissingMediaPolicy.PreserveAndReport,
@@ -1183,7 +1201,7 @@ namespace Pro.CoreApplication.Workspace {
             // Only Replace choices open a catalog change up front. The existing ids named by
             // UseExisting and Skip choices are not tracked here.
             var replacingIds = memberChoices
-                .Where(choice => choice.Kind == LegacyBundleMemberChoiceKind.Replace)
+                .Where(choice => choice.Kind == LegacyBundleMemberChoiceKind.ReplaceByTitle)
                 .Select(choice => choice.ExistingDocumentId)
                 .ToArray();
             if (replacingIds.Length != 0)
@@ -1313,7 +1331,7 @@ namespace Pro.CoreApplication.Workspace {
         private static Core.ImportLegacyBundle.Types.MemberChoice ToProtoMemberChoice(LegacyBundleMemberChoice choice) {
             var value = new Core.ImportLegacyBundle.Types.MemberChoice { MemberKey = choice.MemberKey };
             switch (choice.Kind) {
-                case LegacyBundleMemberChoiceKind.Replace:
+                case LegacyBundleMemberChoiceKind.ReplaceByTitle:
                     value.ReplaceUuid = choice.ExistingDocumentId.ToString();
                     break;
                 case LegacyBundleMemberChoiceKind.UseExisting:
@@ -1431,7 +1449,7 @@ namespace Pro.CoreApplication.Workspace {
             return result.ResultCase switch {
                 Core.DeleteLocalWorkspace.Types.Result.ResultOneofCase.Ok => result.Ok.FolderKept
                     ? LocalWorkspaceDeletion.FolderKept
-                    : LocalWorkspaceDeletion.FolderRemoved,
+                    : LocalWorkspaceDeletion.Removed,
                 Core.DeleteLocalWorkspace.Types.Result.ResultOneofCase.Error => throw ToWorkspaceException(result.Error),
                 _ => throw new WorkspaceApplicationException($"Unknown result type detected:{result.ResultCase}."),
             };
@@ -1450,13 +1468,13 @@ namespace Pro.CoreApplication.Workspace {
                 OperationUuid = effectiveOperationId.ToString(),
                 DocumentUuid = location.DocumentId.ToString(),
                 OccurrencePath = location.OccurrencePath,
-                ExpectedReferenceUuid = location.ReferenceId.ToString(),
+                ExpectedReferenceUuid = location.OccurrenceId.ToString(),
                 ExpectedDescriptorFingerprint = Google.Protobuf.ByteString.CopyFrom(location.DescriptorFingerprint),
                 SourcePath = sourcePath,
             };
             var result = await service.ImportAndAttachMediaAsync(request).ConfigureAwait(false);
             // The reply must carry the reference id that CreateAttachmentReferenceId derives from
-            // this operation id, not location.ReferenceId.
+            // this operation id, not location.OccurrenceId.
             var expectedReferenceId = CreateAttachmentReferenceId(effectiveOperationId);
             switch (result.ResultCase) {
                 case Core.ImportAndAttachMedia.Types.Result.ResultOneofCase.Ok:
@@ -1613,7 +1631,7 @@ namespace Pro.CoreApplication.Workspace {
             var service = await GetServiceAsync().ConfigureAwait(false);
             var request = new Core.RelinkMediaAsset {
                 OperationUuid = effectiveOperationId.ToString(),
-                ReferenceUuid = location.ReferenceId.ToString(),
+                ReferenceUuid = location.OccurrenceId.ToString(),
                 ExpectedAssetUuid = location.AssetId.ToString(),
                 SourcePath = sourcePath,
             };
@@ -1631,7 +1649,7 @@ namespace Pro.CoreApplication.Workspace {
                     if (!Guid.TryParse(result.Ok.OperationUuid, out var operation)
                         || !Guid.TryParse(result.Ok.ReferenceUuid, out var reference)
                         || !Guid.TryParse(result.Ok.AssetUuid, out var asset)
-                        || operation != effectiveOperationId || reference != location.ReferenceId || asset != location.AssetId) {
+                        || operation != effectiveOperationId || reference != location.OccurrenceId || asset != location.AssetId) {
                         throw new WorkspaceApplicationException("RelinkMediaAsset returned different identity.");
                     }
                     return;
@@ -1653,7 +1671,7 @@ namespace Pro.CoreApplication.Workspace {
             var effectiveOperationId = operationId ?? Guid.NewGuid();
             var request = new Core.MaterializeMediaAsset {
                 OperationUuid = effectiveOperationId.ToString(),
-                ReferenceUuid = location.ReferenceId.ToString(),
+                ReferenceUuid = location.OccurrenceId.ToString(),
                 ExpectedAssetUuid = location.AssetId.ToString(),
             };
             var result = await service.MaterializeMediaAssetAsync(request).ConfigureAwait(false);
@@ -1665,7 +1683,7 @@ namespace Pro.CoreApplication.Workspace {
                     // here, so a mismatching reply fails as an identity error even if its phase is
                     // also wrong.
                     if (result.Ok.OperationUuid != effectiveOperationId.ToString()
-                        || result.Ok.ReferenceUuid != location.ReferenceId.ToString()
+                        || result.Ok.ReferenceUuid != location.OccurrenceId.ToString()
                         || result.Ok.AssetUuid != location.AssetId.ToString())
                         throw new WorkspaceApplicationException("MaterializeMediaAsset returned different identity.");
                     if (result.Ok.Phase != Core.MaterializeMediaAsset.Types.Phase.Complete)

@@ -57,6 +57,10 @@ public enum LegacyBundleMemberChoiceKind
     /// document as ReplacedDocumentId.
     /// </summary>
     ReplaceByTitle,
+    /// <summary>
+    /// The member is left out of the import.
+    /// </summary>
+    Skip,
 }
 
 /// <summary>One explicit resolution for one colliding member.</summary>

@@ -26,14 +26,14 @@ public abstract class CoreContentProviderOperation : IManagedNativeCallbackRecei
 
 }
 
-public abstract class CoreContentProviderService
+public abstract partial class CoreContentProviderService
 {
 }
 /// <summary>
 /// Content-provider subscriber. Unlike the other subscribers, CoreUnsubscribe returns the native
 /// result to the caller.
 /// </summary>
-public abstract class CoreContentProviderServiceSubscriber : IManagedNativeCallbackReceiver
+public abstract partial class CoreContentProviderServiceSubscriber : IManagedNativeCallbackReceiver
 {
     public abstract void NativeCallback(nint instancePointer);
     public abstract void NativeCallback(byte[] protoData);

@@ -19,7 +19,7 @@ public abstract record IntrinsicDocument(byte[] Data, Guid Id) : IDocument {
     }
 
     public void SerializeTo(DocumentSet documentSet) {
-        var document = new SerializationInterop.AlraDor.Service.Document.Intrinsic {
+        var document = new SerializationInterop.RVProtoData.Service.Document.Intrinsic {
             Uuid = Id.ToString(),
             Kind = _kind,
             Body = ByteString.CopyFrom(Data)

@@ -12,7 +12,7 @@ public class LocalPresentationDocument(string path, Guid id, DateTimeOffset file
     private DateTimeOffset _fileTimestamp = fileTimestamp;
 
     public void SerializeTo(DocumentSet documentSet) {
-        var presentation = new SerializationInterop.AlraDor.Service.Document.Presentation() {
+        var presentation = new SerializationInterop.RVProtoData.Service.Document.Presentation() {
             Uuid = _id.ToString(),
             Path = _path,
             Local = new Local {

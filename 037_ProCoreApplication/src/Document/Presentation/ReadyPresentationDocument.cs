@@ -12,7 +12,7 @@ public record ReadyPresentationDocument(
     Guid Id,
     byte[] Data) : IDocument {
     public void SerializeTo(DocumentSet documentSet) {
-        var presentation = new SerializationInterop.AlraDor.Service.Document.Presentation() {
+        var presentation = new SerializationInterop.RVProtoData.Service.Document.Presentation() {
             Uuid = Id.ToString(),
             Path = Path,
             Ready = new Ready {

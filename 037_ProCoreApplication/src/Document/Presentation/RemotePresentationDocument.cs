@@ -7,7 +7,7 @@ namespace Pro.CoreApplication.Document.Presentation;
 /// </summary>
 public record RemotePresentationDocument(string Path, Guid Id) : IDocument {
     public void SerializeTo(DocumentSet documentSet) {
-        var presentation = new SerializationInterop.AlraDor.Service.Document.Presentation {
+        var presentation = new SerializationInterop.RVProtoData.Service.Document.Presentation {
             Uuid = Id.ToString(),
             Path = Path,
             Remote = new Remote()

@@ -18,7 +18,7 @@ namespace Pro.CoreApplication.Document.Theme {
         }
 
         public void SerializeTo(DocumentSet documentSet) {
-            var t = new SerializationInterop.AlraDor.Service.Document.Theme {
+            var t = new SerializationInterop.RVProtoData.Service.Document.Theme {
                 Uuid = _id.ToString(),
                 Path = _path,
                 Local = new Local {

@@ -9,7 +9,7 @@ namespace Pro.CoreApplication.Document.Theme {
     /// </summary>
     public record ReadyThemeDocument(string Path, Guid Id, byte[] Data) : IDocument {
         public void SerializeTo(DocumentSet documentSet) {
-            var t = new SerializationInterop.AlraDor.Service.Document.Theme {
+            var t = new SerializationInterop.RVProtoData.Service.Document.Theme {
                 Uuid = this.Id.ToString(),
                 Path = this.Path,
                 Ready = new Ready {

@@ -9,7 +9,7 @@ namespace Pro.CoreApplication.Document.Theme;
 public record RemoteThemeDocument(string Path, Guid Id) : IDocument {
     public void SerializeTo(DocumentSet documentSet) {
         // Uuid uses Guid.ToString() in its default hyphenated form.
-        var theme = new SerializationInterop.AlraDor.Service.Document.Theme {
+        var theme = new SerializationInterop.RVProtoData.Service.Document.Theme {
             Uuid = Id.ToString(),
             Path = Path,
             Remote = new Remote()

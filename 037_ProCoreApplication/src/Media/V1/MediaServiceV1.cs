@@ -63,7 +63,7 @@ public sealed class MediaServiceV1 : IMediaServiceV1
         UpdateWorkspaces request = new UpdateWorkspaces();
         foreach (var path in workspacePaths)
         {
-            Workspace workspace = new()
+            Pro.SerializationInterop.RVProtoData.MediaManagement.v1.Workspace workspace = new()
             {
                 Path = path.Item2,
             };

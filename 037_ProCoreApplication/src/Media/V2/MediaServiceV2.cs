@@ -88,7 +88,7 @@ public sealed class MediaServiceV2 : IMediaServiceV2
         UpdateWorkspaces request = new();
         foreach (var (id, path) in workspacePaths)
         {
-            Workspace workspace = new() { Path = path };
+            Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace workspace = new() { Path = path };
             if (id != null)
             {
                 // A present id is sent in the default hyphenated Guid format; a missing one leaves
@@ -232,6 +232,38 @@ public sealed class MediaServiceV2 : IMediaServiceV2
         // string.
         return await ProcessRequestAsync(request, static x => x.UpdateSmartPlaylists, string.Join(", ", smartPlaylistPaths));
     }
+
+    public async Task<IReadOnlyList<SmartPlaylistMembershipSnapshot>> UpdateSmartPlaylists(IReadOnlyCollection<SmartPlaylistRoot> roots, string workspacePath, ulong workspaceGeneration, ulong registrationRevision)
+    {
+        var request = new RequestEnvelope
+        {
+            UpdateSmartPlaylists = new UpdateSmartPlaylists
+            {
+                WorkspacePath = workspacePath,
+                WorkspaceGeneration = workspaceGeneration,
+                RegistrationRevision = registrationRevision,
+            },
+        };
+        request.UpdateSmartPlaylists.Playlists.AddRange(roots.Select(x => new SmartPlaylist { PlaylistId = x.PlaylistId.ToString(), Path = x.RootPath }));
+
+        // The caller treats a failed registration as an exception.
+        return await ProcessRequestAsync(request, static x => x.UpdateSmartPlaylists, errorStringDetails: workspacePath) switch
+        {
+            MediaServiceOkResponse<UpdateSmartPlaylistsResponse> ok => ok.Data.Memberships.Select(SmartPlaylistMembershipSnapshot.From).ToArray(),
+            var error => throw new InvalidOperationException($"The media service refused the smart playlists of {workspacePath}: {error}"),
+        };
+    }
+
+    /// <summary>
+    /// The asset identity of a ProContent format: a name-based (SHA-1, version 5) UUID of the
+    /// format identifier, so every import of one format gets the same identity.
+    /// </summary>
+    public Guid GetProContentAssetId(string formatIdentifier) => Version5Guid.Create(ProContentAssetNamespace, formatIdentifier);
+
+    /// <summary>
+    /// The URL namespace of RFC 4122.
+    /// </summary>
+    private static readonly Guid ProContentAssetNamespace = new("6ba7b811-9dad-11d1-80b4-00c04fd430c8");
 
     public IObservable<ConnectionStatus> WhenConnectionStatusChanged => _startupTask.ToObservable().Select(t => t.Subscription.WhenConnectionStatusChanged).Switch();
 

@@ -2,6 +2,7 @@ using Google.Protobuf;
 using Pro.Common.Logging;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.SerializationInterop.RVProtoData.Service.ProDisplay.Call;
+using Proto = Pro.SerializationInterop.RVProtoData.Service.ProDisplay.Call;
 
 namespace Pro.CoreApplication.ProDisplay.CoreInteraction;
 
@@ -18,14 +19,14 @@ public class CoreProDisplayService(nint instancePointer, ISubscriptionDisposer s
 	public Task<GetExportOptions.Types.Result> GetExportOptionsAsync()
 	{
 		var completor = new TaskCompletionSource<GetExportOptions.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
-		GetExportOptions(_coreInstance, new GetExportOptions().ToByteArray(), new CallbackReceiver<GetExportOptions.Types.Result>(completor, GetExportOptions.Types.Result.Parser.ParseFrom));
+		GetExportOptions(_coreInstance, new Proto.GetExportOptions().ToByteArray(), new CallbackReceiver<GetExportOptions.Types.Result>(completor, Proto.GetExportOptions.Types.Result.Parser.ParseFrom));
 		return completor.Task;
 	}
 
 	public Task<Export.Types.Result> ExportAsync(Export request)
 	{
 		var completor = new TaskCompletionSource<Export.Types.Result>(TaskCreationOptions.RunContinuationsAsynchronously);
-		Export(_coreInstance, request.ToByteArray(), new CallbackReceiver<Export.Types.Result>(completor, Export.Types.Result.Parser.ParseFrom));
+		Export(_coreInstance, request.ToByteArray(), new CallbackReceiver<Export.Types.Result>(completor, Proto.Export.Types.Result.Parser.ParseFrom));
 		return completor.Task;
 	}
 

@@ -14,7 +14,7 @@ namespace Pro.CoreApplication.Workspace.CoreInteraction;
 /// Relays notifications from the native workspace service, parsed from protobuf bytes, to one
 /// observable per notification kind.
 /// </summary>
-public class CoreCloudWorkspaceSubscription : global::CoreApplication.Workspace.CoreWorkspaceServiceSubscriber, ICoreCloudWorkspaceSubscription
+public class CoreCloudWorkspaceSubscription : global::CoreApplication.Workspace.CoreWorkspaceServiceSubscriber, ICoreCloudWorkspaceSubscription, IAsyncDisposable
 {
 	/// <summary>
 	/// Continuations run asynchronously, so DisposeAsync does not resume inline on the native

@@ -86,7 +86,7 @@ public class CoreMediaSubscriptionV1(nint _coreMediaService, ILogger logger) : C
                     _mediaManagementStatusSubject.OnNext(new MediaManagementStatus(
                             notification.GenerationStatus.StatusCase == GenerationStatus.StatusOneofCase.Generating,
                             notification.GenerationStatus.StatusCase == GenerationStatus.StatusOneofCase.Paused,
-                            notification.GenerationStatus.StatusCase == GenerationStatus.StatusOneofCase.Paused ? DateTimeOffset.FromUnixTimeSeconds((long)notification.GenerationStatus.Paused.UntilTimeUtc): null,
+                            notification.GenerationStatus.StatusCase == GenerationStatus.StatusOneofCase.Paused ? DateTimeOffset.FromUnixTimeSeconds((long)notification.GenerationStatus.Paused.UntilTimeUtc).UtcDateTime : null,
                             notification.GenerationStatus.Processing?.Count?? 0,
                             notification.GenerationStatus.Processing?.Total?? 0
                             ));

@@ -19,6 +19,8 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
     private readonly Subject<MediaReference> _mediaReferenceSubject = new();
     private readonly Subject<ImportMediaV2> _importMediaSubject = new();
     private readonly Subject<ConnectionStatus> _connectionStatusSubject = new();
+    private readonly Subject<SmartPlaylistMembershipSnapshot> _smartPlaylistMembershipSubject = new();
+    private readonly Subject<IReadOnlyList<string>> _mediaNotMovedToTrashSubject = new();
     /// <summary>
     /// Starts with an all-false, zero status so late subscribers always get a current value.
     /// </summary>
@@ -33,6 +35,8 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
     public IObservable<MediaReference> WhenMediaReferenceChanged => _mediaReferenceSubject;
     public IObservable<ImportMediaV2> WhenMediaImported => _importMediaSubject;
     public IObservable<ConnectionStatus> WhenConnectionStatusChanged => _connectionStatusSubject;
+    public IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged => _smartPlaylistMembershipSubject;
+    public IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash => _mediaNotMovedToTrashSubject;
     public IObservable<MediaManagementStatus> WhenMediaManagementStatusUpdated => _mediaManagementStatusSubject;
 
     public async ValueTask DisposeAsync()
@@ -46,6 +50,8 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
         _mediaReferenceSubject.Dispose();
         _importMediaSubject.Dispose();
         _connectionStatusSubject.Dispose();
+        _smartPlaylistMembershipSubject.Dispose();
+        _mediaNotMovedToTrashSubject.Dispose();
         _mediaManagementStatusSubject.Dispose();
     }
 
@@ -106,6 +112,14 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
 
                 case Notification.NotificationOneofCase.Unresponsive:
                     _connectionStatusSubject.OnNext(ConnectionStatus.Unresponsive);
+                    break;
+
+                case Notification.NotificationOneofCase.SmartPlaylistMembership:
+                    _smartPlaylistMembershipSubject.OnNext(SmartPlaylistMembershipSnapshot.From(notification.SmartPlaylistMembership));
+                    break;
+
+                case Notification.NotificationOneofCase.MediaNotMovedToTrash:
+                    _mediaNotMovedToTrashSubject.OnNext(notification.MediaNotMovedToTrash.Paths.ToArray());
                     break;
 
                 // Other notification kinds are ignored.

@@ -22,7 +22,7 @@ namespace Pro.CoreApplication.Media.V2.CoreInteraction
     /// </summary>
     public interface ICoreMediaSubscriptionV2 : IAsyncDisposable
     {
-        IObservable<MediaStateUpdateV2> WhenMediaStateChanged { get; }
+        IObservable<Pro.SerializationInterop.RVProtoData.MediaManagement.v2.MediaReference> WhenMediaReferenceChanged { get; }
         IObservable<ImportMediaV2> WhenMediaImported { get; }
         IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged { get; }
         IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash { get; }

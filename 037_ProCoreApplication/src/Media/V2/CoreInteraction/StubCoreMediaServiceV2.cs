@@ -37,7 +37,6 @@ public class StubCoreMediaServiceV2 : ICoreMediaServiceV2
         public IObservable<ImportMediaV2> WhenMediaImported { get; } = Observable.Empty<ImportMediaV2>();
         public IObservable<ConnectionStatus> WhenConnectionStatusChanged { get; } = Observable.Empty<ConnectionStatus>();
         public IObservable<MediaManagementStatus> WhenMediaManagementStatusUpdated { get; } = Observable.Empty<MediaManagementStatus>();
-        public IObservable<MediaStateUpdateV2> WhenMediaStateChanged { get; } = Observable.Empty<MediaStateUpdateV2>();
         public IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged { get; } = Observable.Empty<SmartPlaylistMembershipSnapshot>();
         public IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash { get; } = Observable.Empty<IReadOnlyList<string>>();
 

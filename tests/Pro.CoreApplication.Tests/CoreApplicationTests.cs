@@ -1,0 +1,65 @@
+using Pro.Common.Background;
+using Pro.Common.Logging;
+using Pro.CoreApplication.CoreInteraction;
+using Pro.CoreApplication.Document;
+using Pro.SerializationInterop.RVProtoData.Application;
+using CoreError = Pro.SerializationInterop.RVProtoData.Service.Document.Call.Error;
+
+namespace Pro.CoreApplication.Tests;
+
+// Runs on the core application stand-in (stubs/CoreApplicationNative), published beside the tests.
+public class CoreApplicationTests
+{
+    private sealed class NoFailureMessages : IApplicationFailureMessageService
+    {
+        public IApplicationFailureMessageService.StartupUserSelection ShowMediaServiceStartupFailure(string error) => IApplicationFailureMessageService.StartupUserSelection.Quit;
+        public IApplicationFailureMessageService.VersionMismatchUserSelection ShowMediaServiceApiVersionMismatch() => IApplicationFailureMessageService.VersionMismatchUserSelection.Quit;
+        public void ShowServiceBootstrapError() { }
+        public IApplicationFailureMessageService.LegacyMigrationFailureUserSelection ShowLegacyMigrationFailure() => IApplicationFailureMessageService.LegacyMigrationFailureUserSelection.Quit;
+        public void ShowInsufficientDiskSpace(ulong shortfallBytes) { }
+        public IApplicationFailureMessageService.WorkspaceRegistryUserSelection ShowUnreadableWorkspaceRegistry() => IApplicationFailureMessageService.WorkspaceRegistryUserSelection.Quit;
+        public void ShowWorkspaceRegistryResetFailed() { }
+    }
+
+    private static CoreInteraction.CoreApplication StartCore()
+    {
+        var core = new CoreInteraction.CoreApplication(new Logger(), new AsyncExecutor(), new ApplicationExceptionFactory(), null!);
+        core.BeginLaunch(new CoreLaunchIdentity(new ProductInformation { ProductName = "Tests" }, 1, []));
+        core.Start(new ApplicationStartParams(), new NoFailureMessages(), () => { }, () => { }, () => { }, (_, _) => { }, (_, _) => { });
+        return core;
+    }
+
+    [Fact]
+    public async Task Started_core_answers_a_document_load_and_patch()
+    {
+        var core = StartCore();
+        var documents = new DocumentService(core, new Logger());
+        documents.SetActiveWorkspace("/workspaces/tests");
+        var documentId = Guid.NewGuid();
+        var operationId = Guid.NewGuid();
+
+        await documents.LoadAsync(documentId, [1, 2, 3]);
+        var acknowledgement = await documents.PatchAsync(new DocumentPatch(documentId, [4, 5]) { OperationId = operationId });
+
+        Assert.Equal(operationId, acknowledgement.OperationId);
+        Assert.Equal(DocumentMutationOutcome.Applied, acknowledgement.Outcome);
+        Assert.False((await core.GetStartupOutcomeAsync()).IsFatalError);
+        await documents.DisposeAsync();
+        await core.DisposeAsync();
+    }
+
+    [Fact]
+    public async Task Patch_refused_by_core_throws_with_its_error_code()
+    {
+        var core = StartCore();
+        var documents = new DocumentService(core, new Logger());
+        documents.SetActiveWorkspace("/workspaces/tests");
+
+        var refusal = await Assert.ThrowsAsync<DocumentApplicationException>(
+            () => documents.PatchAsync(new DocumentPatch(Guid.NewGuid(), [4, 5])));
+
+        Assert.Equal(CoreError.Types.Code.InvalidArgument, refusal.Error.Code);
+        await documents.DisposeAsync();
+        await core.DisposeAsync();
+    }
+}
