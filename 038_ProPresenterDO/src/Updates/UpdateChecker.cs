@@ -33,7 +33,7 @@ namespace ProPresenter.DO.Updates {
 
 			SharedWorkerPool.Queue.AddJob(() => {
 				try {
-					var request = new RestRequest(UpdateInfoResource, Method.GET);
+					var request = new RestRequest(UpdateInfoResource, Method.Get);
 					request.AddParameter(PlatformParameter, "win32");
 					request.AddParameter(OSVersionParameter, VersionInfo.OSVersion);
 					request.AddParameter(AppVersionParameter, VersionInfo.ShortDisplayAppVersion);

@@ -170,6 +170,19 @@ public static class IEnumerableExtensions
         return -1;
     }
 
+    /// <summary>The first index at or after <paramref name="startIndex"/> whose item matches, or -1.</summary>
+    public static int FindIndex<T>(this IEnumerable<T> items, Func<T, bool> predicate, int startIndex)
+    {
+        int index = 0;
+        foreach (T item in items)
+        {
+            if (index >= startIndex && predicate(item))
+                return index;
+            index++;
+        }
+        return -1;
+    }
+
     /// <summary>Removes the item at <paramref name="index"/> and returns it.</summary>
     public static T RemoveAtWithValue<T>(this IList<T> list, int index)
     {

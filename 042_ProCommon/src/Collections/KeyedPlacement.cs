@@ -10,7 +10,7 @@ namespace Pro.Common.Collections {
     public static class KeyedPlacement {
         // The first slot whose key equals `key` under the default equality comparer, or -1 when
         // no slot holds it.
-        public static int IndexOfKey<TItem, TKey>(IReadOnlyList<TItem> items, TKey key, Func<TItem, TKey> keyOf) {
+        public static int IndexOfKey<TItem, TKey>(this IReadOnlyList<TItem> items, TKey key, Func<TItem, TKey> keyOf) {
             for (int index = 0; index < items.Count; index++) {
                 if (EqualityComparer<TKey>.Default.Equals(keyOf(items[index]), key))
                     return index;
@@ -22,7 +22,7 @@ namespace Pro.Common.Collections {
         // Every slot holding `key`, first to last. A keyed collection may legitimately hold
         // several entries that compare equal, and the caller must get handed back each exact
         // slot the identity token was resolved from rather than having one stand in for them.
-        public static List<int> IndicesOfKey<TItem, TKey>(IReadOnlyList<TItem> items, TKey key, Func<TItem, TKey> keyOf) {
+        public static List<int> IndicesOfKey<TItem, TKey>(this IReadOnlyList<TItem> items, TKey key, Func<TItem, TKey> keyOf) {
             return Enumerable.Range(0, items.Count)
                 .Where(index => EqualityComparer<TKey>.Default.Equals(keyOf(items[index]), key))
                 .ToList();
@@ -33,7 +33,7 @@ namespace Pro.Common.Collections {
         // so several entries sharing a token naturally land in order instead of all collapsing
         // onto a single resolved slot. Returned in application order so the caller's own replay
         // reproduces the same net layout, as observable-collection moves.
-        public static List<(int From, int To)> MovesOfKey<TItem, TKey>(IReadOnlyList<TItem> items, TKey key, IReadOnlyList<TKey> precedingKeys, Func<TItem, TKey> keyOf) {
+        public static List<(int From, int To)> MovesOfKey<TItem, TKey>(this IReadOnlyList<TItem> items, TKey key, IReadOnlyList<TKey> precedingKeys, Func<TItem, TKey> keyOf) {
             int precedingIndex = -1;
             // Take the last preceding key that differs from `key` and is present in items; absent
             // keys fall through to earlier ones. If none is found this stays -1, which sends the
@@ -71,7 +71,7 @@ namespace Pro.Common.Collections {
         // The slot a just-placed item now occupies should sit at, simulated against the original
         // layout with the item itself set aside: the spot just past whichever present entry
         // precedes it, else the start.
-        public static int IndexAfter<TItem, TKey>(IReadOnlyList<TItem> items, int placedIndex, IReadOnlyList<TKey> precedingKeys, Func<TItem, TKey> keyOf) {
+        public static int IndexAfter<TItem, TKey>(this IReadOnlyList<TItem> items, int placedIndex, IReadOnlyList<TKey> precedingKeys, Func<TItem, TKey> keyOf) {
             // Positions are counted with the placed item removed, so the result is a move target.
             // For example, keys [X,A,B] with placedIndex 0 and preceding [A] give 1.
             var remaining = items

@@ -4,6 +4,6 @@ namespace Pro.Common.Concurrency;
 
 public interface IStopwatchFactory
 {
-    /// <summary>A new stopwatch, already running.</summary>
-    Stopwatch StartNew();
+    /// <summary>A new stopwatch, not yet running.</summary>
+    Stopwatch Create();
 }

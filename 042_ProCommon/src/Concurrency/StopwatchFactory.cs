@@ -4,5 +4,5 @@ namespace Pro.Common.Concurrency;
 
 public class StopwatchFactory : IStopwatchFactory
 {
-    public Stopwatch StartNew() => Stopwatch.StartNew();
+    public Stopwatch Create() => new();
 }

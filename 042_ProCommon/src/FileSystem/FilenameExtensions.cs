@@ -39,6 +39,15 @@ namespace Pro.Common.FileSystem {
         public static bool IsPro4TemplateFile(this string? path) => Has(path, ".pro4template");
         public static bool IsPro4TemplateBundleFile(this string? path) => Has(path, ".pro4templatex");
 
+        public static bool IsPowerPointFile(this string? path) => Has(path, ".ppt", ".pptx", ".pps", ".ppsx");
+        public static bool IsOpenXmlPowerPointFile(this string? path) => Has(path, ".pptx", ".ppsx");
+        public static bool IsTextFile(this string? path) => Has(path, ".txt");
+        public static bool IsRTFFile(this string? path) => Has(path, ".rtf");
+        public static bool IsWordXMLFile(this string? path) => Has(path, ".docx");
+        public static bool IsZipFile(this string? path) => Has(path, ".zip");
+        public static bool IsLottieFile(this string? path) => Has(path, ".json", ".lottie");
+        public static bool IsChordChartFile(this string? path) => IsPDFFile(path) || IsImageFile(path);
+
         private static bool Has(string? path, params string[] extensions) {
             if (string.IsNullOrEmpty(path))
                 return false;

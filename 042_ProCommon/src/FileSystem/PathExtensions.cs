@@ -35,6 +35,9 @@ namespace Pro.Common.FileSystem {
         }
 
         // A network path: "\\server\share\..." (after any extended prefix is removed).
+        // "D:\" becomes "D:"; separators at the end of the path are dropped.
+        public static string TrimTrailingSlashes(this string path) => path.TrimEnd('\\', '/');
+
         public static bool IsUNC(this string? path) => path?.StartsWith(@"\\", StringComparison.Ordinal) == true;
 
         // As TryNormalizePath, but throws for a malformed path (or a missing one when mustExist is set).
@@ -42,7 +45,7 @@ namespace Pro.Common.FileSystem {
             TryNormalizePath(path, out var normalized, mustExist) ? normalized : throw new ArgumentException($"Cannot normalize path '{path}'.", nameof(path));
 
         // The full path without extended prefix or trailing separator; false for a malformed path.
-        public static bool TryNormalizePath(string path, out string normalized, bool mustExist) {
+        public static bool TryNormalizePath(this string path, out string normalized, bool mustExist) {
             normalized = path;
             try {
                 var full = Path.GetFullPath(RemoveExtendedPathPrefix(path));

@@ -14,8 +14,12 @@ namespace Pro.Common.Mathematics {
 
         public static T Sqrt<T>(T value) where T : IRootFunctions<T> => T.Sqrt(value);
 
+        public static double Squared(this double value) => value * value;
+
+        public static double Cubed(this double value) => value * value * value;
+
         // The remainder with the sign of the divisor, so negative values wrap into [0, m).
-        public static T Mod<T>(T value, T m) {
+        public static T Mod<T>(this T value, T m) {
             var r = Arithmetic<T>.Modulo(value, m);
             return Arithmetic<T>.LessThan(r, Arithmetic<T>.Zero) != Arithmetic<T>.LessThan(m, Arithmetic<T>.Zero) && !r!.Equals(Arithmetic<T>.Zero)
                 ? Arithmetic<T>.Add(r, m)

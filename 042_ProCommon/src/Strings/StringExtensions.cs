@@ -1,3 +1,7 @@
+using System.Globalization;
+using System.Text;
+using System.Text.RegularExpressions;
+
 namespace Pro.Common.Strings;
 
 public static class StringExtensions
@@ -39,6 +43,47 @@ public static class StringExtensions
                 yield return codePoint;
                 i++;
             }
+        }
+    }
+
+    /// <summary>The text from <paramref name="start"/> up to (not including) <paramref name="end"/>.</summary>
+    public static string SubstringRange(this string text, int start, int end) => text.Substring(start, end - start);
+
+    /// <summary>The text before its first line break, at most <paramref name="maxLength"/> characters.</summary>
+    public static string TruncateAtNewLine(this string text, int maxLength)
+    {
+        int lineBreak = text.IndexOfAny(['\r', '\n']);
+        return text.Substring(0, Math.Min(lineBreak < 0 ? text.Length : lineBreak, maxLength));
+    }
+
+    /// <summary>The Unicode code points of the text (a surrogate pair gives one).</summary>
+    public static IEnumerable<uint> ToCodepoints(this string text) => text.EnumerateRunes().Select(rune => (uint)rune.Value);
+
+    /// <summary>The text with accents and other combining marks taken off ("Ésaïe" gives "Esaie").</summary>
+    public static string FoldDiacritics(this string text)
+    {
+        var kept = text.Normalize(NormalizationForm.FormD)
+            .Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark);
+        return new string(kept.ToArray()).Normalize(NormalizationForm.FormC);
+    }
+
+    /// <summary>A whole-text regular expression for a wildcard pattern: * is any run of characters, ? any one.</summary>
+    public static string ToWildCardRegex(this string pattern) =>
+        "^" + Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
+
+    /// <summary>Whether <paramref name="pattern"/> is a valid regular expression; <paramref name="regex"/> is it, or null.</summary>
+    public static bool IsValidRegex(this string pattern, out Regex? regex,
+        RegexOptions options = RegexOptions.None)
+    {
+        try
+        {
+            regex = new Regex(pattern, options);
+            return true;
+        }
+        catch (ArgumentException)
+        {
+            regex = null;
+            return false;
         }
     }
 }

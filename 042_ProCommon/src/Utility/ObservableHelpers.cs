@@ -25,5 +25,9 @@ namespace Pro.Common.Utility {
             disposables.Add(item);
             return item;
         }
+
+        // Each value becomes Unit: a bare "something changed" signal.
+        public static IObservable<System.Reactive.Unit> ToUnit<T>(this IObservable<T> source) =>
+            source.Select(_ => System.Reactive.Unit.Default);
     }
 }

@@ -76,7 +76,7 @@ public class OAuth2PkceConsumerTests {
         }
 
         var store = new MemoryStore();
-        var consumer = new AuthenticatingApiConsumerFactory(new RestClientFactory("test"), new NullLogger())
+        var consumer = new AuthenticatingApiConsumerFactory(new RestClientFactory("test"), new Pro.Common.Time.CurrentTimeOffset(), new NullLogger())
             .CreateOAuth2ConsumerWithPkceFlow(store, new Client("id", "secret"), baseUrl, baseUrl, "/authorize", "/token", "app://callback");
 
         var login = new Uri(consumer.GetLoginUrl());

@@ -24,7 +24,7 @@ namespace ProPresenter.DO.Slide.Links
 			// identifier. The three streams are reduced to Unit so they can merge. The pull
 			// direction passes isReversible false, so entity-driven updates are not committed for
 			// undo.
-			return new ObjectBinder<PlaybackMarkerColorLinkedObject, IPlaybackMarkerIdentifier>(left, right).Bind(l=>l.WhenPropertyChanges(nameof(MarkerIdentifier)),r=>Observable.Merge(ObservableTypeHelpers.ToUnit(r.Destination.WhenValueChanges), ObservableTypeHelpers.ToUnit(r.Name.WhenValueChanges), ObservableTypeHelpers.ToUnit(r.Type.WhenValueChanges)),(l,r)=>{
+			return new ObjectBinder<PlaybackMarkerColorLinkedObject, IPlaybackMarkerIdentifier>(left, right).Bind(l=>l.WhenPropertyChanges(nameof(MarkerIdentifier)),r=>Observable.Merge(ObservableHelpers.ToUnit(r.Destination.WhenValueChanges), ObservableHelpers.ToUnit(r.Name.WhenValueChanges), ObservableHelpers.ToUnit(r.Type.WhenValueChanges)),(l,r)=>{
 				// Pushes all three parts, because the entity stores them as separate values while
 				// this object holds a single identifier.
 				r.Destination.Set(l.MarkerIdentifier.Destination.ToEntityPlaybackMarkerIdentificationDestination());

@@ -7,7 +7,8 @@ namespace Pro.Common.Cache.AsyncCache {
         private readonly Stopwatch _clock;
 
         public CacheFactory(IStopwatchFactory stopwatchFactory) {
-            _clock = stopwatchFactory.StartNew();
+            _clock = stopwatchFactory.Create();
+            _clock.Start();
         }
 
         public IAsyncCache<TKey, TValue> CreateAsyncCache<TKey, TValue>(int capacity, TimeSpan timeToLive) where TKey : notnull =>

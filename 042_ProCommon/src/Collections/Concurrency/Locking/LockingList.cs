@@ -27,7 +27,36 @@ public class LockingList<T> : IList<T>, IReadOnlyList<T>, IDisposable
     public void Insert(int index, T item) { lock (_lock) _items.Insert(index, item); }
     public bool Remove(T item) { lock (_lock) return _items.Remove(item); }
     public void RemoveAt(int index) { lock (_lock) _items.RemoveAt(index); }
-    public int RemoveAll(Predicate<T> match) { lock (_lock) return _items.RemoveAll(match); }
+    /// <summary>Removes every item <paramref name="match"/> accepts and returns them in list order.</summary>
+    public List<T> RemoveAll(Predicate<T> match)
+    {
+        lock (_lock)
+        {
+            var removed = _items.FindAll(match);
+            _items.RemoveAll(match);
+            return removed;
+        }
+    }
+    /// <summary>Removes the item at <paramref name="index"/> and returns it.</summary>
+    public T RemoveAtWithValue(int index)
+    {
+        lock (_lock)
+        {
+            var item = _items[index];
+            _items.RemoveAt(index);
+            return item;
+        }
+    }
+    /// <summary>Puts <paramref name="item"/> at <paramref name="index"/> and returns the item it replaced.</summary>
+    public T Replace(int index, T item)
+    {
+        lock (_lock)
+        {
+            var previous = _items[index];
+            _items[index] = item;
+            return previous;
+        }
+    }
     /// <summary>Removes the first occurrence of each of <paramref name="items"/>; returns how many were found.</summary>
     public int RemoveAll(IEnumerable<T> items) { lock (_lock) return items.Count(_items.Remove); }
     public void Clear() { lock (_lock) _items.Clear(); }

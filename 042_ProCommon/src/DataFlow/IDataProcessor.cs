@@ -1,0 +1,6 @@
+namespace Pro.Common.DataFlow;
+
+/// <summary>Takes in the data items of one kind as they arrive (registered per kind, e.g. the engine's send-data answers).</summary>
+public interface IDataProcessor<T>
+{
+}
