@@ -2,7 +2,6 @@ using Pro.Common.Collections;
 using Pro.Common.Effects;
 using Pro.Common.Logging;
 using Pro.Common.Mathematics;
-using Pro.Common.Resources;
 using Pro.Common.Strings;
 using Pro.Common.Utility;
 using Pro.Entity;
@@ -18,6 +17,7 @@ using System.Windows.Media.Effects;
 using System.Windows.Media.Imaging;
 using System.Windows.Documents;
 using System.CodeDom.Compiler;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.Text;
 
@@ -1905,7 +1905,7 @@ public class ArrangedText: IDisposable
 							}
 							// Don't allow a breaking word space if this is a non-breaking space, or it's marked implicitly breaking
 							// Don't allow Korean characters to break unslightly
-							else if ((isWs && !isNbsp) || (StringExtensions.AdditionalCharactersAllowingBreak.Contains(originalText[shapedCharacter.Index]) && !koreanWordCharacters[shapedCharacter.Index]))
+							else if ((isWs && !isNbsp) || (CjkLineBreaking.AdditionalCharactersAllowingBreak.Contains(originalText[shapedCharacter.Index]) && !koreanWordCharacters[shapedCharacter.Index]))
 							{
 								// This is an allowed point for the word to break
 								afterStartWord = true;

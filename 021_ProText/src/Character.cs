@@ -1,8 +1,6 @@
 using System.Windows.Media;
 
-using Glyph = Pro.Common.Graphics.Typography.Layout.Glyph;
 
-using TypographyFont = Pro.Common.Graphics.Typography.Font.Font;
 #nullable enable
 
 namespace Pro.Text;
@@ -11,6 +9,8 @@ using Common;
 using Common.Mathematics;
 
 using Entity;
+
+using Color = System.Windows.Media.Color;
 
 using Text;
 

@@ -6,6 +6,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Text.Reversibility;
+using Color = System.Windows.Media.Color;
 
 #nullable enable
 

@@ -1,6 +1,6 @@
 using System;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Entity.IGraphics.Types.IText.Types.IChordPro.Types;
+using static Pro.Entity.IGraphics.Types.IText.Types.IChordPro.Types;
 
 #nullable enable
 

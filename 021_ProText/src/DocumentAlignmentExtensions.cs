@@ -1,6 +1,6 @@
 using System;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Entity.IGraphics.Types.IText.Types;
+using static Pro.Entity.IGraphics.Types.IText.Types;
 #nullable enable
 namespace Pro.Text;
 

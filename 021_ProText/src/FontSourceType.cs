@@ -9,5 +9,6 @@ public enum FontSourceType
 	System,                 // Installed to /Library/Fonts/ or C:\Windows\Fonts
 	User,                   // Installed to ~/Library/Fonts/ or C:\Users\<user>\AppData\Local\Microsoft\Windows\Fonts
 	AdobeCC,                // Installed to <supportFolder>/Fonts
-	PowerPoint              // Installed to <supportFolder>/PresentationFonts
+	PowerPoint,             // Installed to <supportFolder>/PresentationFonts
+	Synced                  // Delivered by the workspace font sync
 }

@@ -9,6 +9,7 @@ using IFill = Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill;
 using IAttribute = Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute;
 using IGradientFill = Pro.Entity.IGraphics.Types.IText.Types.IGradientFill;
 using IColorStop = Pro.Entity.IGraphics.Types.IGradient.Types.IColorStop;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.Text;
 
@@ -20,7 +21,7 @@ public class GradientTextFill : TextFillBase
 {
     private static readonly Color DefaultStartColor = Color.FromArgb(0xFF, 0x02, 0x5B, 0xE9);
     private static readonly Color DefaultEndColor = Color.FromArgb(0xFF, 0x02, 0xC4, 0xFA);
-    private static readonly Angle<double> DefaultAngle = new(315, cartesian: true);
+    private static readonly Angle<double> DefaultAngle = new(315, isCartesian: true);
 
     #region Factory methods
 

@@ -21,7 +21,7 @@ namespace Pro.Text
             Suffix = suffix ?? string.Empty;
         }
 
-        public ListPresetDataAttribute(BulletType bulletType, string prefix, string suffix)
+        public ListPresetDataAttribute(BulletType bulletType, string prefix = null, string suffix = null)
         {
             BulletType = bulletType;
             IsBullet = true;

@@ -94,7 +94,7 @@ public class ListSettingsCollection : ImmutableObservableCollection<ListSettings
 
         // Cloned items are not subscribed to change events and have no undo stack, unlike lists
         // added through AddList.
-        clone.Collection.AddRange(this.CloneItems(), resetCollection: false);
+        clone.Collection.AddRange(this.CloneItems());
 
         return clone;
     }

@@ -16,5 +16,13 @@ public enum OverflowMode
 	/// <summary>
 	/// Text will flow without bounds horizontally but clipped vertically, with slack space of 1 line on top and at the bottom.
 	/// </summary>
-	StopWithSingleLinePadding
+	StopWithSingleLinePadding,
+	/// <summary>
+	/// The name callers use for <see cref="Continue"/>.
+	/// </summary>
+	None = Continue,
+	/// <summary>
+	/// The name callers use for <see cref="Stop"/>; the slack space runs back to the last break.
+	/// </summary>
+	StopWithPadding = Stop
 }

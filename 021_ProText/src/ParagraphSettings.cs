@@ -113,12 +113,12 @@ namespace Pro.Text
                 SetValue(nameof(LineSpacing), ref _lineSpacing, value, (o, n) =>
                 {
                     // LineSpacing, AdditionalLineSpacing and SpacingMode share the LineSpacing
-                    // action type. Unlike SpacingMode, this commit passes notify: false.
+                    // action type.
                     UndoStack?.Commit(
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.LineSpacing),
                         this,
                         nameof(LineSpacing),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -135,7 +135,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.LineSpacing),
                         this,
                         nameof(AdditionalLineSpacing),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -152,7 +152,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.BeforeParagraph),
                         this,
                         nameof(BeforeParagraph),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -169,7 +169,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.AfterParagraph),
                         this,
                         nameof(AfterParagraph),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -182,14 +182,13 @@ namespace Pro.Text
             {
                 SetValue(nameof(LeftIndent), ref _leftIndent, value, (o, n) =>
                 {
-                    // Commits with notify: false like the other spacing and indent properties,
-                    // then raises the FirstLineIndent change by hand because that indent is
-                    // positioned relative to the left indent.
+                    // Raises the FirstLineIndent change by hand after the commit because that
+                    // indent is positioned relative to the left indent.
                     UndoStack?.Commit(
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.LeftIndent),
                         this,
                         nameof(LeftIndent),
-                        o, n, notify: false);
+                        o, n);
 
                     // NOTE: this does to make a very big difference, but the first line indent
                     // positions are relative to the left, so just incase the UI hasn't been updated
@@ -211,7 +210,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.RightIndent),
                         this,
                         nameof(RightIndent),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -228,7 +227,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.FirstLineIndent),
                         this,
                         nameof(FirstLineIndent),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -291,7 +290,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.ListBulletColor),
                         this,
                         nameof(BulletColor),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }
@@ -310,7 +309,7 @@ namespace Pro.Text
                         new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.ListBulletSize),
                         this,
                         nameof(BulletScalar),
-                        o, n, notify: false);
+                        o, n);
                 });
             }
         }

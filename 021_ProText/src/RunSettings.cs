@@ -126,6 +126,11 @@ namespace Pro.Text
         }
 
         [TextDocumentAttribute(TextAttributeType.Ignore)]
+        /// <summary>
+        /// A glyph chosen by hand for this run's text; runs typed into the document drop it.
+        /// </summary>
+        public GlyphOverride? ExplicitGlyph { get; set; }
+
         public bool LigaturesEnabled
         {
             get => _ligaturesEnabled;
@@ -172,6 +177,15 @@ namespace Pro.Text
                     UndoStack?.Commit(UndoActionTypes.TextFill.ToAction(), this, nameof(Fill), o, n);
                 });
             }
+        }
+
+        /// <summary>
+        /// The fill's main colour; setting it replaces the fill with a solid one of that colour.
+        /// </summary>
+        public System.Windows.Media.Color FillColor
+        {
+            get => Fill.PrimaryColor;
+            set => Fill = new SolidTextFill(value);
         }
 
         [TextDocumentAttribute(TextAttributeType.None)]

@@ -262,7 +262,7 @@ namespace Pro.Text
 
 			if (UnicodeLineSeparators.ContainsAny(text))
 			{
-				text = text.NormalizeForInsertion(AllText, characterIndex);
+				text = NormalizeForInsertion(text, AllText, characterIndex);
 			}
 
 			int index = characterIndex;
@@ -2137,7 +2137,7 @@ namespace Pro.Text
 			entity.Color.Set(shadow.Color.ToEntityColor());
 			entity.Opacity.Set(shadow.Opacity);
 			entity.Enable.Set(shadow.IsEnabled);
-			entity.Style.Set(IShadow.Types.Style.DropShadow);
+			entity.Style.Set(IShadow.Types.Style.Drop);
 		}
 		private static void SerializeChordPro(IEntityFactory? entityFactory, ChordPro chordPro, Pro.Entity.IGraphics.Types.IText textEntity)
 		{

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Media;
 
-using Pro.Common.UnitsOfMeasure;
-using Pro.Text.Common;
 using Pro.Text.RTF;
 using Pro.Text.Runs;
 using System.Linq;

@@ -6,6 +6,7 @@ using Pro.Entity;
 using Pro.Entity.Properties;
 using IAttribute = Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute;
 using IFill = Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.Text;
 

@@ -1,5 +1,5 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Entity.IGraphics.Types.IText.Types;
+using static Pro.Entity.IGraphics.Types.IText.Types;
 
 namespace Pro.Text;
 

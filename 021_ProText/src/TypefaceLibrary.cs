@@ -10,6 +10,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.Nullability;
 using Pro.Entity;
 using Pro.Localization;
+using ITimer = System.Threading.ITimer;
 
 namespace Pro.Text;
 

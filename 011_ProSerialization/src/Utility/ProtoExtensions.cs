@@ -20,6 +20,7 @@ using ScaleBehavior = Pro.SerializationInterop.RVProtoData.Media.Types.ScaleBeha
 using Shadow = Pro.SerializationInterop.RVProtoData.Graphics.Types.Shadow;
 using Size = Pro.SerializationInterop.RVProtoData.Graphics.Types.Size;
 using version = Pro.SerializationInterop.RVProtoData.Version;
+using Range = Pro.Text.Range;
 
 namespace Pro.Serialization.Utility
 {
@@ -436,7 +437,7 @@ namespace Pro.Serialization.Utility
             {
                 case DocumentAlignment.Top:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Top;
-                case DocumentAlignment.Center:
+                case DocumentAlignment.Middle:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Center;
                 case DocumentAlignment.Bottom:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Bottom;
@@ -452,7 +453,7 @@ namespace Pro.Serialization.Utility
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Top:
                     return DocumentAlignment.Top;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Center:
-                    return DocumentAlignment.Center;
+                    return DocumentAlignment.Middle;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Bottom:
                     return DocumentAlignment.Bottom;
                 default:
@@ -584,7 +585,7 @@ namespace Pro.Serialization.Utility
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.AllCaps;
                 case CapitalizationType.SmallCaps:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.SmallCaps;
-                case CapitalizationType.Title:
+                case CapitalizationType.TitleCase:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.Title;
                 default:
                     throw new NotSupportedException();
@@ -604,7 +605,7 @@ namespace Pro.Serialization.Utility
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.SmallCaps:
                     return CapitalizationType.SmallCaps;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.Title:
-                    return CapitalizationType.Title;
+                    return CapitalizationType.TitleCase;
                 default:
                     throw new NotSupportedException();
             }
@@ -681,10 +682,10 @@ namespace Pro.Serialization.Utility
                 HeadIndent = paragraphSettings.LeftIndent,
             };
 
-            // A line height multiple is saved only in Fixed spacing mode; other modes save 1.0.
-            // ToParagraphSettings always reads back as Fixed, so other modes do not survive a
+            // A line height multiple is saved only in Multiple spacing mode; other modes save 1.0.
+            // ToParagraphSettings always reads back as Multiple, so other modes do not survive a
             // round trip.
-            paragraph.LineHeightMultiple = paragraphSettings.SpacingMode == LineSpacingMode.Fixed ? paragraphSettings.LineSpacing : 1.0;
+            paragraph.LineHeightMultiple = paragraphSettings.SpacingMode == LineSpacingMode.Multiple ? paragraphSettings.LineSpacing : 1.0;
             paragraph.LineSpacing = paragraphSettings.AdditionalLineSpacing;
             paragraph.ParagraphSpacing = paragraphSettings.AfterParagraph;
             paragraph.ParagraphSpacingBefore = paragraphSettings.BeforeParagraph;
@@ -809,7 +810,7 @@ namespace Pro.Serialization.Utility
         }
 
         /// <summary>
-        /// Builds paragraph settings with fixed line spacing. For an enabled list it adds a new
+        /// Builds paragraph settings with multiple line spacing. For an enabled list it adds a new
         /// list with one level to the document's collection on every call, and points the settings
         /// at it.
         /// </summary>
@@ -817,7 +818,7 @@ namespace Pro.Serialization.Utility
         {
             ParagraphSettings settings = new ParagraphSettings(
                 protoParagraph.Alignment.ToParagraphAlignment(),
-                LineSpacingMode.Fixed,
+                LineSpacingMode.Multiple,
                 protoParagraph.LineHeightMultiple,
                 protoParagraph.LineSpacing,
                 protoParagraph.ParagraphSpacingBefore,
@@ -917,7 +918,7 @@ namespace Pro.Serialization.Utility
                 case ParagraphAlignment.Right:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Alignment.Right;
 
-                case ParagraphAlignment.Justify:
+                case ParagraphAlignment.Justified:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Alignment.Justified;
 
                 default:
@@ -944,7 +945,7 @@ namespace Pro.Serialization.Utility
                     return ParagraphAlignment.Right;
 
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Alignment.Justified:
-                    return ParagraphAlignment.Justify;
+                    return ParagraphAlignment.Justified;
 
                 default:
                     throw new NotSupportedException();
@@ -1044,10 +1045,10 @@ namespace Pro.Serialization.Utility
                 case BarType.Wavy:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDash;
 
-                case BarType.Dashed:
+                case BarType.Dash:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDashDot;
 
-                case BarType.Dotted:
+                case BarType.Dot:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDashDotDot;
                 
                 default:
@@ -1069,10 +1070,10 @@ namespace Pro.Serialization.Utility
                     return BarType.Wavy;
 
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDashDot:
-                    return BarType.Dashed;
+                    return BarType.Dash;
 
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDashDotDot:
-                    return BarType.Dotted;
+                    return BarType.Dot;
 
                 default:
                     throw new NotSupportedException();

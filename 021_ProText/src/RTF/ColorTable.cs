@@ -56,11 +56,11 @@ internal class ColorTable
 
 	public void ResetLoadIndex() => _loadIndex = 0;
 
-	public int GetIndex(Color color, bool allowIndexZero = false)
+	public int GetIndex(Color color, bool canCoalesce = false)
 	{
 		// Index zero is filled with the default color first, so a color added afterwards lands at
 		// index one or later.
-		if (!allowIndexZero && _colors.Empty())
+		if (!canCoalesce && _colors.Empty())
 		{
 			LoadDefaultColor();
 		}
@@ -68,7 +68,7 @@ internal class ColorTable
 		var index = _colors.IndexOf(color);
 		// Unless allowed, a match at index zero counts as not found and the color is appended
 		// again, so zero is never returned for it.
-		if (index < (allowIndexZero ? 0 : 1))
+		if (index < (canCoalesce ? 0 : 1))
 		{
 			return AddColor(color);
 		}

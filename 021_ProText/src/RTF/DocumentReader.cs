@@ -350,7 +350,7 @@ public abstract class DocumentReader
                     SetFirstLineIndent(((FirstLineIndent)token).Indentation);
                     break;
                 case TokenType.FontIndex:
-                    var fontData = _fontTable.GetFontData(((Font)token).FontIndex);
+                    var fontData = _fontTable.GetFontData(((Tokens.Font)token).FontIndex);
                     SwitchFont(fontData.Name);
                     if (fontData.CodePage != null)
                     {
@@ -401,7 +401,7 @@ public abstract class DocumentReader
                         {
                             case Tokens.LineSpacingMode.SpacingMode.Absolute:
                                 ChangeLineSpacing(
-                                    spacingValue < 0 ? LineSpacingMode.Exact : LineSpacingMode.AtLeast,
+                                    spacingValue < 0 ? LineSpacingMode.Absolute : LineSpacingMode.Relative,
                                     Math.Abs(spacingValue));
                                 break;
                             case Tokens.LineSpacingMode.SpacingMode.Multiple:
@@ -465,7 +465,7 @@ public abstract class DocumentReader
                     ResetRunSettings();
                     break;
                 case TokenType.Shadow:
-                    if (((Shadow)token).IsActive)
+                    if (((Tokens.Shadow)token).IsActive)
                         StartShadow();
                     else
                         EndShadow();
@@ -517,14 +517,14 @@ public abstract class DocumentReader
                     StartSuperscript(((Superscript)token).Level);
                     break;
                 case TokenType.TabStop:
-                    AddTabStop(((TabStop)token).Position, TabStopType.Left);
+                    AddTabStop(((Tokens.TabStop)token).Position, TabStopType.Left);
                     break;
                 case TokenType.TabStopCenter:
                 case TokenType.TabStopRight:
                 case TokenType.TabStopDecimal:
                     // Alignment tokens precede their \tx position; without a following position
                     // the alignment is ignored.
-                    var tabStop = nextToken as TabStop;
+                    var tabStop = nextToken as Tokens.TabStop;
 
                     if (tabStop == null)
                         break;
@@ -671,7 +671,7 @@ public abstract class DocumentReader
                 switch (token.TokenType)
                 {
                     case TokenType.FontIndex:
-                        fontIndex = ((Font)token).FontIndex;
+                        fontIndex = ((Tokens.Font)token).FontIndex;
                         break;
                     case TokenType.FontCharacterSet:
                         characterSet = ((FontCharacterSet)token).CharacterSet;

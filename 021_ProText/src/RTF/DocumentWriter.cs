@@ -1,6 +1,5 @@
 using Pro.Common;
 using Pro.Common.Strings;
-using Pro.Common.Types;
 using Pro.Common.Utility;
 using Pro.Text.RTF.Tokens;
 using static Pro.Text.RTF.Tokens.DefaultCharacterSet;
@@ -62,7 +61,7 @@ namespace Pro.Text.RTF
             doc.Tokens.Add(new DocumentVersion());
             doc.Tokens.Add(new DefaultCharacterSet
             {
-                DefaultSet = CharacterSet.ANSI
+                DefaultSet = DefaultCharacterSet.CharacterSet.ANSI
             });
             doc.Tokens.Add(new CodePage
             {
@@ -393,7 +392,7 @@ namespace Pro.Text.RTF
                     _tokens.Add(new TabStopDecimal());
                     break;
             }
-            _tokens.Add(new TabStop { Position = position });
+            _tokens.Add(new Tokens.TabStop { Position = position });
         }
 
         protected void ChangeFontSize(double fontSize)
@@ -577,7 +576,7 @@ namespace Pro.Text.RTF
 
         protected void EndShadow()
         {
-            _tokens.Add(new Shadow { IsActive = false });
+            _tokens.Add(new Tokens.Shadow { IsActive = false });
         }
 
         protected void EndStrikethrough()
@@ -744,7 +743,7 @@ namespace Pro.Text.RTF
 
         protected void StartShadow()
         {
-            _tokens.Add(new Shadow { IsActive = true });
+            _tokens.Add(new Tokens.Shadow { IsActive = true });
         }
 
         protected void StartStrikethrough()
@@ -827,7 +826,7 @@ namespace Pro.Text.RTF
         private readonly List<IToken> _tokens = new();
 
         private const string UnicodePlaceholder = "?";
-        private const CharacterSet DocumentCharacterSet = CharacterSet.ANSI;
+        private const DefaultCharacterSet.CharacterSet DocumentCharacterSet = DefaultCharacterSet.CharacterSet.ANSI;
         /// <summary>
         /// Declared in the header as the global code page together with the ANSI default set. Text
         /// above 0x7F is always escaped, so the body never depends on this page.

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Pro.Text.Tags;
 
 namespace Pro.Text.RTF
 {

@@ -46,8 +46,8 @@ public static class StringExtensions
         }
     }
 
-    /// <summary>The text from <paramref name="start"/> up to (not including) <paramref name="end"/>.</summary>
-    public static string SubstringRange(this string text, int start, int end) => text.Substring(start, end - start);
+    /// <summary>The text from <paramref name="start"/> up to and including <paramref name="end"/>.</summary>
+    public static string SubstringRange(this string text, int start, int end) => text.Substring(start, end - start + 1);
 
     /// <summary>The text before its first line break, at most <paramref name="maxLength"/> characters.</summary>
     public static string TruncateAtNewLine(this string text, int maxLength)

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Effects;
 
-namespace Pro.UI.Effects;
+namespace Pro.Common.Effects;
 
 /// <summary>
 /// Colour and transparency inversion are toggled independently; each bool reaches the shader as a
