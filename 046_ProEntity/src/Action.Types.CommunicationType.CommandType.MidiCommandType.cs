@@ -40,32 +40,32 @@ public partial interface IAction
                         _scheduler = scheduler;
                         _map = values;
                         State_ = new(
-                            Name: "state",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "state",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         Channel_ = new(
-                            Name: "channel",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "channel",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         Note_ = new(
-                            Name: "note",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "note",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         Intensity_ = new(
-                            Name: "intensity",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "intensity",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         _linkedDisposables = new();
                         // Properties report under their member names ("State", "Channel", …), not

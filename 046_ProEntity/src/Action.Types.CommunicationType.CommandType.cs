@@ -42,36 +42,36 @@ public partial interface IAction
                         _scheduler = scheduler;
                         _map = values;
                         Name_ = new(
-                            Name: "name",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "name",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         Value_ = new(
-                            Name: "value",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "value",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         // The range is stored through the IntRange serialize and deserialize pair,
                         // not as a plain value.
                         ReplacementRange_ = new(
-                            Name: "replacement_range",
-                            Values: LoroMap,
-                            Deserialize: IntRangeExtension.Deserialize,
-                            Serialize: IntRangeExtension.Serialize,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "replacement_range",
+                            LoroMap,
+                            IntRangeExtension.Deserialize,
+                            IntRangeExtension.Serialize,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         PossibleValues_ = new(
-                            Name: "possible_values",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "possible_values",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         _linkedDisposables = new();
                         // Each property reports under its member name, so WhenFieldChanges emits

@@ -40,11 +40,11 @@ public partial interface IAction
                         _scheduler = scheduler;
                         _map = values;
                         AudioType_ = new(
-                            Name: "audio_type",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "audio_type",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         _linkedDisposables = new();
                         // Changes are reported as "AudioType", the member name, not the stored key

@@ -40,35 +40,35 @@ public partial interface IAction
                         _scheduler = scheduler;
                         _map = values;
                         Uuid_ = new(
-                            Name: "uuid",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "uuid",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         Time_ = new(
-                            Name: "time",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "time",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         // Color is stored through its serialize and deserialize pair.
                         Color_ = new(
-                            Name: "color",
-                            Values: LoroMap,
-                            Deserialize: ColorExtension.Deserialize,
-                            Serialize: ColorExtension.Serialize,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "color",
+                            LoroMap,
+                            ColorExtension.Deserialize,
+                            ColorExtension.Serialize,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         Name_ = new(
-                            Name: "name",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "name",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         // The nested actions live under the "actions" key of this same map and
                         // share its factory, scheduler and parent.

@@ -38,25 +38,25 @@ public partial interface IAction
                         _scheduler = scheduler;
                         _map = values;
                         AutoClearEnabled_ = new(
-                            Name: "auto_clear_enabled",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "auto_clear_enabled",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         AutoClearFollowsPropDuration_ = new(
-                            Name: "auto_clear_follows_prop_duration",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "auto_clear_follows_prop_duration",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         AutoClearDuration_ = new(
-                            Name: "auto_clear_duration",
-                            Values: LoroMap,
-                            Scheduler: _scheduler,
-                            ErrorReporter: _valuesFactory.ErrorReporter,
-                            Parent: parent
+                            "auto_clear_duration",
+                            LoroMap,
+                            _scheduler,
+                            _valuesFactory.ErrorReporter,
+                            parent
                         );
                         _linkedDisposables = new();
                         // Sinks use member names, so observers see "AutoClearDuration", not

@@ -6,8 +6,6 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Disposables;
 using System.Runtime.InteropServices;
-using Testably.Abstractions;
-using CommunityToolkit.HighPerformance;
 using Pro.Common;
 using Pro.Common.IO;
 

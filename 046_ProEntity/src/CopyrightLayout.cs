@@ -92,5 +92,5 @@ internal sealed partial class CopyrightLayout : IDisposable
     }
     public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
     public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => System.Reactive.Unit.Default);
-    public ICollection<ICopyrightLayout.Types.Token> TokensV2 => TokensV2_;
+    public Collections.ICollection<ICopyrightLayout.Types.Token> TokensV2 => TokensV2_;
 }

@@ -10,7 +10,7 @@ using System.Threading;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using IEdgeBlend.Types;
+using static IEdgeBlend.Types;
 
 using Pro.Loro;
 
@@ -100,7 +100,7 @@ internal sealed partial class EdgeBlend : IDisposable
     /// Starts from an empty map with no parent.
     /// </summary>
     public EdgeBlend(ValuesFactory valuesFactory, IEntityScheduler scheduler)
-        : this(valuesFactory, scheduler, [], null)
+        : this(valuesFactory, scheduler, new LoroMap(), null)
     {}
 
     public EdgeBlend(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
@@ -112,10 +112,10 @@ internal sealed partial class EdgeBlend : IDisposable
         // These strings are the keys stored in the shared map. Renaming one stops existing
         // documents from being read into that field.
         Uuid_ = new GuidObservableProperty("uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-        LeftScreen_ = new ComplexObservableProperty<IScreen>("left_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
-        RightScreen_ = new ComplexObservableProperty<IScreen>("right_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
-        TopScreen_ = new ComplexObservableProperty<IScreen>("top_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
-        BottomScreen_ = new ComplexObservableProperty<IScreen>("bottom_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        LeftScreen_ = new ComplexObservableProperty<IEdgeBlend.Types.IScreen>("left_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        RightScreen_ = new ComplexObservableProperty<IEdgeBlend.Types.IScreen>("right_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        TopScreen_ = new ComplexObservableProperty<IEdgeBlend.Types.IScreen>("top_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+        BottomScreen_ = new ComplexObservableProperty<IEdgeBlend.Types.IScreen>("bottom_screen", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
         _linkedDisposables = new();
 
@@ -152,7 +152,7 @@ internal sealed partial class EdgeBlend : IDisposable
         TopScreen_.Dispose();
         BottomScreen_.Dispose();
 
-        _ = LoroMap.Dispose();
+        LoroMap.Dispose();
 
         FieldChanges.Complete(ref __fieldChanges);
     }
@@ -216,8 +216,8 @@ internal sealed partial class EdgeBlend : IDisposable
     public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => System.Reactive.Unit.Default);
 
     public IObservableProperty<Guid> Uuid => Uuid_;
-    public IComplexObservableProperty<IScreen> LeftScreen => LeftScreen_;
-    public IComplexObservableProperty<IScreen> RightScreen => RightScreen_;
-    public IComplexObservableProperty<IScreen> TopScreen => TopScreen_;
-    public IComplexObservableProperty<IScreen> BottomScreen => BottomScreen_;
+    public IComplexObservableProperty<IEdgeBlend.Types.IScreen> LeftScreen => LeftScreen_;
+    public IComplexObservableProperty<IEdgeBlend.Types.IScreen> RightScreen => RightScreen_;
+    public IComplexObservableProperty<IEdgeBlend.Types.IScreen> TopScreen => TopScreen_;
+    public IComplexObservableProperty<IEdgeBlend.Types.IScreen> BottomScreen => BottomScreen_;
 }

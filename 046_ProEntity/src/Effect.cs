@@ -10,7 +10,7 @@ using System.Threading;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using IEffect.Types;
+using static IEffect.Types;
 
 using Pro.Loro;
 
@@ -106,7 +106,7 @@ internal sealed partial class Effect : IDisposable
     /// Starts from an empty map with no parent.
     /// </summary>
     public Effect(ValuesFactory valuesFactory, IEntityScheduler scheduler)
-        : this(valuesFactory, scheduler, [], null)
+        : this(valuesFactory, scheduler, new LoroMap(), null)
     {}
 
     public Effect(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
@@ -168,7 +168,7 @@ internal sealed partial class Effect : IDisposable
         Category_.Dispose();
         Variables_.Dispose();
 
-        _ = LoroMap.Dispose();
+        LoroMap.Dispose();
 
         FieldChanges.Complete(ref __fieldChanges);
     }

@@ -8,6 +8,7 @@ namespace Pro.Entity
     using System.Collections.Immutable;
     using Pro.Loro;
 
+#if LEGACY_ENTITY_GENERATION // older copy (map-only generation); the built one is in Timer.cs
     /// <summary>
     /// Shared timer entry with two fields, uuid and name, kept in its own LoroMap.
     /// </summary>
@@ -83,7 +84,9 @@ namespace Pro.Entity
         private Pro.Entity.Properties.StringObservableProperty Name_;
         public Pro.Entity.Properties.IObservableProperty<string> Name => Name_;
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (map-only generation); the built one is in TimersDocument.cs
     /// <summary>
     /// Root of the shared timers document: one collection of timers.
     /// </summary>
@@ -146,7 +149,9 @@ namespace Pro.Entity
         private Pro.Entity.Collections.MapCollection<ITimer> Timers_;
         public Pro.Entity.Collections.IComplexCollection<ITimer> Timers => Timers_;
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (map-only generation); the built one is in TimersDocument.Doc.cs
     /// <summary>
     /// Binds TimersDocument to the "root" map of a LoroDoc, and passes diffs and linked disposables
     /// on to the entity.
@@ -188,7 +193,9 @@ namespace Pro.Entity
 
         public Pro.Entity.Collections.IComplexCollection<ITimer> Timers => _entity.Timers;
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (map-only generation); the built one is in TimersLocalDocument_.cs
     /// <summary>
     /// Local timers document. It holds ILocalTimer entries under "timers__1", a different key from
     /// the shared "timers__3".
@@ -250,7 +257,9 @@ namespace Pro.Entity
         private Pro.Entity.Collections.MapCollection<ILocalTimer> Timers_;
         public Pro.Entity.Collections.IComplexCollection<ILocalTimer> Timers => Timers_;
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (map-only generation); the built one is in TimersLocalDocumentDoc.cs
     /// <summary>
     /// Same wrapper as TimersDocumentDoc, but around TimersLocalDocument with its own LoroDoc.
     /// </summary>
@@ -295,6 +304,7 @@ namespace Pro.Entity
 
         public Pro.Entity.Collections.IComplexCollection<ILocalTimer> Timers => _entity.Timers;
     }
+#endif
 
     /// <summary>
     /// Plain value record of seconds plus nanoseconds, with value equality. The constructor

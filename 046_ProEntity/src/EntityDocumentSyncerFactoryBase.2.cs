@@ -2,7 +2,6 @@ using System;
 using Pro.Entity.Document;
 using Pro.Entity.Factory;
 using Pro.Entity.Persistence;
-using Pro.IO;
 
 namespace Pro.Entity;
 

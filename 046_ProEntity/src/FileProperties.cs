@@ -10,7 +10,7 @@ using System.Threading;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using IFileProperties.Types;
+using static IFileProperties.Types;
 
 using Pro.Loro;
 
@@ -89,7 +89,7 @@ internal sealed partial class FileProperties : IDisposable
     /// Starts from an empty map with no parent.
     /// </summary>
     public FileProperties(ValuesFactory valuesFactory, IEntityScheduler scheduler)
-        : this(valuesFactory, scheduler, [], null)
+        : this(valuesFactory, scheduler, new LoroMap(), null)
     {}
 
     public FileProperties(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
@@ -126,7 +126,7 @@ internal sealed partial class FileProperties : IDisposable
         LocalUrl_.Dispose();
         RemoteProperties_.Dispose();
 
-        _ = LoroMap.Dispose();
+        LoroMap.Dispose();
 
         FieldChanges.Complete(ref __fieldChanges);
     }

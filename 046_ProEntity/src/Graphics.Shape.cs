@@ -23,8 +23,11 @@ public partial interface IGraphics
                     {
                         public abstract partial record AdditionalData
                         {
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IFill.cs
                             public partial record RoundedRectangle : AdditionalData;
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IFill.cs
                             public record Polygon(
                                 IGraphics.Types.IPath.Types.Shape.Types.Polygon _Polygon
                                 ) : AdditionalData
@@ -43,7 +46,9 @@ public partial interface IGraphics
                                     return result.GetDeepValue();
                                 }
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IFill.cs
                             public record Star(
                                 IGraphics.Types.IPath.Types.Shape.Types.Star _Star
                                 ) : AdditionalData
@@ -61,7 +66,9 @@ public partial interface IGraphics
                                     return result.GetDeepValue();
                                 }
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IFill.cs
                             public record Arrow(
                                 IGraphics.Types.IPath.Types.Shape.Types.Arrow _Arrow
                                 ) : AdditionalData
@@ -79,8 +86,10 @@ public partial interface IGraphics
                                     return result.GetDeepValue();
                                 }
                             }
+#endif
                         }
 
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IGraphics.5.cs
                         internal static class AdditionalDataExtension
                         {
                             internal static IGraphics.Types.IPath.Types.Shape.Types.AdditionalData Deserialize(Dictionary<string, LoroValue> map)
@@ -116,6 +125,7 @@ public partial interface IGraphics
                                 return instance.Serialize();
                             }
                         }
+#endif
 
                         /// <summary>
                         /// Stored by ShapeExtension under "type__1"; members are read back by enum
@@ -191,7 +201,7 @@ public partial interface IGraphics
             }
         }
 
-        public interface IShadow : IEntity, IDisposable
+        public partial interface IShadow : IEntity, IDisposable
         {
             Properties.IObservableProperty<IGraphics.Types.IShadow.Types.Style> Style { get; }
             Properties.IObservableProperty<double> Angle { get; }
@@ -201,7 +211,7 @@ public partial interface IGraphics
             Properties.IObservableProperty<double> Opacity { get; }
             Properties.IObservableProperty<bool> Enable { get; }
 
-            public class Types
+            public partial class Types
             {
                 public enum Style
                 {
@@ -210,14 +220,14 @@ public partial interface IGraphics
             }
         }
 
-        public interface IStroke : IEntity, IDisposable
+        public partial interface IStroke : IEntity, IDisposable
         {
             Properties.IObservableProperty<IGraphics.Types.IStroke.Types.Style> Style { get; }
             Properties.IObservableProperty<double> Width { get; }
             Properties.IObservableProperty<Color> Color { get; }
             Properties.IObservableProperty<bool> Enable { get; }
 
-            public class Types
+            public partial class Types
             {
                 public enum Style
                 {
@@ -248,6 +258,7 @@ public partial interface IGraphics
                 /// Wraps one alternate text entry backed by a Loro map; edits to Key or ContentType
                 /// surface through WhenChangeHappens.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.Graphics.cs
                 internal sealed class AlternateText : IAlternateText, IInternalEntity, IDiffReceiver, Properties.IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -337,7 +348,9 @@ public partial interface IGraphics
                     public Properties.IObservableProperty<string> Key => Key_;
                     public Properties.IComplexObservableProperty<IAlternateText.Types.IContentType> ContentType => ContentType_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.3.cs
                 internal sealed partial class Attributes : IAttributes, IInternalEntity, IDiffReceiver, Properties.IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -463,6 +476,7 @@ public partial interface IGraphics
                         );
                     }
                 }
+#endif
             }
         }
     }

@@ -8,10 +8,8 @@ using System;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive;
-using Pro.Entity.CommonGenreation;
 using System.Reactive.Subjects;
 using System.Threading;
-using static Pro.Entity.CommonGenreation.Mask;
 
 public partial interface IGraphics : IDisposable
 {

@@ -82,7 +82,7 @@ internal sealed partial class Graphics : IDisposable
     /// Starts from an empty map with no parent.
     /// </summary>
     public Graphics(ValuesFactory valuesFactory, IEntityScheduler scheduler)
-        : this(valuesFactory, scheduler, [], null)
+        : this(valuesFactory, scheduler, new LoroMap(), null)
     {}
 
     public Graphics(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
@@ -112,7 +112,7 @@ internal sealed partial class Graphics : IDisposable
         _linkedDisposables.Dispose();
 
 
-        _ = LoroMap.Dispose();
+        LoroMap.Dispose();
 
         FieldChanges.Complete(ref __fieldChanges);
     }

@@ -98,7 +98,7 @@ internal sealed partial class Group : IDisposable
     /// Starts from an empty map with no parent.
     /// </summary>
     public Group(ValuesFactory valuesFactory, IEntityScheduler scheduler)
-        : this(valuesFactory, scheduler, [], null)
+        : this(valuesFactory, scheduler, new LoroMap(), null)
     {}
 
     public Group(ValuesFactory valuesFactory, IEntityScheduler scheduler, LoroMap values, IParent? parent = null)
@@ -153,7 +153,7 @@ internal sealed partial class Group : IDisposable
         HotKey_.Dispose();
         ApplicationGroupIdentifier_.Dispose();
 
-        _ = LoroMap.Dispose();
+        LoroMap.Dispose();
 
         FieldChanges.Complete(ref __fieldChanges);
     }

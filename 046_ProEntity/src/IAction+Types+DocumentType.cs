@@ -23,8 +23,8 @@ public partial interface IAction
 			/// </summary>
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				SelectedArrangement_.OnDiff(path: path, diff: diff);
-				ContentDestination_.OnDiff(path: path, diff: diff);
+				SelectedArrangement_.OnDiff(path, diff);
+				ContentDestination_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

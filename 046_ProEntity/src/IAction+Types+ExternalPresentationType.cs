@@ -72,7 +72,7 @@ public partial interface IAction
 				_scheduler = scheduler;
 				_map = values;
 				// LoroMap reads _map, so _map has to be set before the field is built on it.
-				Url_ = new AtomicObservableProperty<Url>(name: "url", map: LoroMap, deserialize: UrlExtension.Deserialize, serialize: UrlExtension.Serialize, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Url_ = new AtomicObservableProperty<Url>("url", LoroMap, UrlExtension.Deserialize, UrlExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 				_linkedDisposables = [];
 				Url_.AttachChangeSink(sink: this, name: nameof(Url));
@@ -97,7 +97,7 @@ public partial interface IAction
 
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				Url_.OnDiff(path: path, diff: diff);
+				Url_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

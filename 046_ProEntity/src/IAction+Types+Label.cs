@@ -74,8 +74,8 @@ public partial interface IAction
 				_map = values;
 				// Both fields bind to the current map, so _map is set first. "text" and "color"
 				// are the keys looked up in the shared map.
-				Text_ = new OptionalStringObservableProperty(name: "text", map: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-				Color_ = new OptionalAtomicObservableProperty<Color>(name: "color", map: LoroMap, deserialize: ColorExtension.Deserialize, serialize: ColorExtension.Serialize, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Text_ = new OptionalStringObservableProperty("text", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+				Color_ = new OptionalAtomicObservableProperty<Color>("color", LoroMap, ColorExtension.Deserialize, ColorExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 				_linkedDisposables = [];
 				// Sinks are attached only after both fields exist, and each reports changes under
@@ -101,8 +101,8 @@ public partial interface IAction
 
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				Text_.OnDiff(path: path, diff: diff);
-				Color_.OnDiff(path: path, diff: diff);
+				Text_.OnDiff(path, diff);
+				Color_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

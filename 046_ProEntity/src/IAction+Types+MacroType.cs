@@ -67,7 +67,7 @@ public partial interface IAction
 				_map = values;
 				// Identification is a nested entity built through the values factory on the
 				// current map, so _map must already be set.
-				Identification_ = new ComplexObservableProperty<ICollectionElementType>(name: "identification", map: LoroMap, _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Identification_ = new ComplexObservableProperty<ICollectionElementType>("identification", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 				_linkedDisposables = [];
 				Identification_.AttachChangeSink(sink: this, name: nameof(Identification));
@@ -92,7 +92,7 @@ public partial interface IAction
 
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				Identification_.OnDiff(path: path, diff: diff);
+				Identification_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

@@ -69,7 +69,7 @@ public partial interface IAction
 				_scheduler = scheduler;
 				_map = values;
 				// Built on LoroMap, which reads _map, so the assignment above must come first.
-				Identification_ = new ComplexObservableProperty<ICollectionElementType>(name: "identification", map: LoroMap, _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Identification_ = new ComplexObservableProperty<ICollectionElementType>("identification", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 				_linkedDisposables = [];
 				Identification_.AttachChangeSink(sink: this, name: nameof(Identification));
@@ -94,7 +94,7 @@ public partial interface IAction
 
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				Identification_.OnDiff(path: path, diff: diff);
+				Identification_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

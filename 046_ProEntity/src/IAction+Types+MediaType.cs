@@ -83,15 +83,15 @@ public partial interface IAction
 				_map = values;
 				// Every field binds to the current map, so _map must be assigned before any of
 				// them is built.
-				Transition_ = new OptionalComplexObservableProperty<ITransition>(name: "transition", map: LoroMap, _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-				Element_ = new ComplexObservableProperty<IMedia>(name: "element", map: LoroMap, _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Transition_ = new OptionalComplexObservableProperty<ITransition>("transition", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+				Element_ = new ComplexObservableProperty<IMedia>("element", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 				// These strings are the keys stored in the shared map, "layer_type" and
 				// "MediaType" included; renaming one would stop existing data from being read.
-				LayerType_ = new EnumObservableProperty<IAction.Types.LayerType>(name: "layer_type", map: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				LayerType_ = new EnumObservableProperty<IAction.Types.LayerType>("layer_type", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 				// Markers is a collection kept under the "markers" key, not a single value.
-				Markers_ = new MapCollection<IAction.Types.IMediaType.Types.IPlaybackMarker>(map: LoroMap, key: "markers", _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Markers_ = new MapCollection<IAction.Types.IMediaType.Types.IPlaybackMarker>(LoroMap, "markers", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 				// The union field gets its own factory to build whichever variant the map holds.
-				_MediaType_ = new OptionalUnionObservableProperty<IAction.Types.IMediaType.Types.IMediaType>(name: "MediaType", map: LoroMap, new IAction.Types.IMediaType.Types.MediaTypeFactory(_valuesFactory, _scheduler), _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				_MediaType_ = new OptionalUnionObservableProperty<IAction.Types.IMediaType.Types.IMediaType>("MediaType", LoroMap, new IAction.Types.IMediaType.Types.MediaTypeFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent);
 
 				_linkedDisposables = [];
 				Transition_.AttachChangeSink(sink: this, name: nameof(Transition));
@@ -131,11 +131,11 @@ public partial interface IAction
 			/// </summary>
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				Transition_.OnDiff(path: path, diff: diff);
-				Element_.OnDiff(path: path, diff: diff);
-				LayerType_.OnDiff(path: path, diff: diff);
-				Markers_.OnDiff(path: path, diff: diff);
-				_MediaType_.OnDiff(path: path, diff: diff);
+				Transition_.OnDiff(path, diff);
+				Element_.OnDiff(path, diff);
+				LayerType_.OnDiff(path, diff);
+				Markers_.OnDiff(path, diff);
+				_MediaType_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

@@ -73,10 +73,10 @@ public partial interface IAction
 				_map = values;
 				// "message_identificaton" is the key as stored in the shared map; it must match
 				// exactly or existing data is not found.
-				MessageIdentificaton_ = new ComplexObservableProperty<ICollectionElementType>(name: "message_identificaton", map: LoroMap, _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				MessageIdentificaton_ = new ComplexObservableProperty<ICollectionElementType>("message_identificaton", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 				// Content is a collection under the "content" key, built through the same values
 				// factory.
-				Content_ = new MapCollection<IMessage.Types.ITokenValue>(map: LoroMap, key: "content", _valuesFactory, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+				Content_ = new MapCollection<IMessage.Types.ITokenValue>(LoroMap, "content", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 				_linkedDisposables = [];
 				MessageIdentificaton_.AttachChangeSink(sink: this, name: nameof(MessageIdentificaton));
@@ -104,8 +104,8 @@ public partial interface IAction
 
 			public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 			{
-				MessageIdentificaton_.OnDiff(path: path, diff: diff);
-				Content_.OnDiff(path: path, diff: diff);
+				MessageIdentificaton_.OnDiff(path, diff);
+				Content_.OnDiff(path, diff);
 			}
 
 			public IDisposable RegisterLinkedDisposable(IDisposable disposable)

@@ -130,7 +130,7 @@ namespace Pro.Entity
                 /// </summary>
                 public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
             }
-            internal class ActionTypeDataFactory
+            internal partial class ActionTypeDataFactory
             {
                 public ActionTypeDataFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
                 {

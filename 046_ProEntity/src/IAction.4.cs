@@ -628,9 +628,11 @@ namespace Pro.Entity {
  /// <summary>
  /// Factory for ActionTypeData type values
  /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
  internal class ActionTypeDataFactory
  {
 }
+#endif
 
         /// <summary>
         /// Interface for Capture type values

@@ -138,7 +138,7 @@ public partial interface IAction : IDisposable
                     public IObservableProperty<double> AutoClearDuration => AutoClearDuration_;
                 }
 
-                internal class TriggerTypeFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+                internal partial class TriggerTypeFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
                 {
                     public ITriggerType? CreateInstance(LoroMap map, IParent? parent = null)
                     {
@@ -181,7 +181,7 @@ public partial interface IAction : IDisposable
         {
             public partial class Types
             {
-                internal class SlideFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
+                internal partial class SlideFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
                 {
                     public ISlide? CreateInstance(
         LoroMap map,

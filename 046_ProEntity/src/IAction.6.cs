@@ -33,9 +33,11 @@ public partial interface IAction : IDisposable
                     }
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
                 internal class CaptureActionFactory
                 {
                 }
+#endif
             }
         }
 
@@ -47,9 +49,9 @@ public partial interface IAction : IDisposable
                 {
                 }
 
-                public interface IMidiCommand : IDisposable
+                public partial interface IMidiCommand : IDisposable
                 {
-                    public class Types;
+                    public partial class Types;
                 }
 
 
@@ -197,9 +199,11 @@ public partial interface IAction : IDisposable
 
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.CommunicationType.CommandType.MidiCommandType.CommandTypeDataFactory.cs
                 internal class CommandTypeDataFactory
                 {
                 }
+#endif
             }
         }
 
@@ -209,9 +213,9 @@ public partial interface IAction : IDisposable
         {
             public partial class Types
             {
-                public interface IAudio : IDisposable
+                public partial interface IAudio : IDisposable
                 {
-                    public class Types
+                    public partial class Types
                     {
                         public Types()
                         {
@@ -349,9 +353,11 @@ public partial interface IAction : IDisposable
 
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.MediaType.PlaybackMarkerType.MediaTypeFactory.cs
                 internal class MediaTypeFactory
                 {
                 }
+#endif
             }
         }
 
@@ -597,9 +603,11 @@ public partial interface IAction : IDisposable
                 }
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal class TriggerTypeFactory
                 {
                 }
+#endif
 
 
             }
@@ -830,9 +838,11 @@ public partial interface IAction : IDisposable
 
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal class SlideFactory
                 {
                 }
+#endif
             }
         }
     }

@@ -13,7 +13,7 @@ using static Pro.Entity.IAction.Types;
 
 namespace Pro.Entity;
 
-public interface IAction : IEntity
+public partial interface IAction : IEntity
 {
     IObservableProperty<Guid> Uuid { get; }
     IObservableProperty<string> Name { get; }
@@ -26,7 +26,7 @@ public interface IAction : IEntity
 
     #region Types
 
-    public class Types
+    public partial class Types
     {
         #region PresentationDocumentType
 
@@ -40,6 +40,7 @@ public interface IAction : IEntity
         /// Stores a presentation document cue's data in its LoroMap: the selected arrangement and
         /// the content destination.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+DocumentType.cs
         internal sealed class DocumentType : IDocumentType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -121,6 +122,7 @@ public interface IAction : IEntity
 
             private EnumObservableProperty<ContentDestination> ContentDestination_;
         }
+#endif
 
         #endregion
 
@@ -135,6 +137,7 @@ public interface IAction : IEntity
         /// Holds the link of an external presentation cue. The Url is converted to and from its
         /// stored form by UrlExtension.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+ExternalPresentationType.cs
         internal sealed class ExternalPresentationType : IExternalPresentationType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -190,6 +193,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private AtomicObservableProperty<Url> Url_;
         }
+#endif
 
         #endregion
 
@@ -203,6 +207,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Audience look cue; the target look is named through a collection element reference.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.AudienceLookType.Properties.cs
         internal sealed class AudienceLookType : IAudienceLookType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -254,6 +259,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private ComplexObservableProperty<ICollectionElementType> Identification_;
         }
+#endif
 
         #endregion
 
@@ -272,6 +278,7 @@ public interface IAction : IEntity
         /// Audio input cue. Mode and volume are each paired with a flag that says whether to
         /// override.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.AudioInputType.Properties.cs
         internal sealed class AudioInputType : IAudioInputType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -364,6 +371,7 @@ public interface IAction : IEntity
             private BoolObservableProperty OverrideVolume_;
             private DoubleObservableProperty Volume_;
         }
+#endif
 
         #endregion
 
@@ -378,6 +386,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Label of an action: optional text plus a color.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+Label.cs
         internal sealed class Label : ILabel, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -440,6 +449,7 @@ public interface IAction : IEntity
             private OptionalStringObservableProperty Text_;
             private OptionalAtomicObservableProperty<Color> Color_;
         }
+#endif
 
         #endregion
 
@@ -453,6 +463,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Slide destination cue: only the slide target enum.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.cs
         internal sealed class SlideDestinationType : ISlideDestinationType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -503,6 +514,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private EnumObservableProperty<IStageLayoutType.Types.SlideTarget> SlideTarget_;
         }
+#endif
 
         #endregion
 
@@ -516,6 +528,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Macro cue; refers to its macro through a collection element reference.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+MacroType.cs
         internal sealed class MacroType : IMacroType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -566,6 +579,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private ComplexObservableProperty<ICollectionElementType> Identification_;
         }
+#endif
 
         #endregion
 
@@ -579,6 +593,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Clear group cue; refers to its group through a collection element reference.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ClearGroupType.Properties.cs
         internal sealed class ClearGroupType : IClearGroupType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -629,6 +644,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private ComplexObservableProperty<ICollectionElementType> Identification_;
         }
+#endif
 
         #endregion
 
@@ -642,6 +658,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Mask cue. Its only key carries suffix 3.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+MaskType.cs
         internal sealed class MaskType : IMaskType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -692,6 +709,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private ComplexObservableProperty<ICollectionElementType> Identification_;
         }
+#endif
 
         #endregion
 
@@ -706,6 +724,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Message cue: which message to show, plus token values to fill in.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+MessageType.cs
         internal sealed class MessageType : IMessageType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -765,6 +784,7 @@ public interface IAction : IEntity
             private ComplexObservableProperty<ICollectionElementType> MessageIdentificaton_;
             private MapCollection<IMessage.Types.ITokenValue> Content_;
         }
+#endif
 
         #endregion
 
@@ -774,7 +794,7 @@ public interface IAction : IEntity
         /// Media cue: transition, media element, layer, playback markers and a tagged union of
         /// media kinds.
         /// </summary>
-        public interface IMediaType : IEntity
+        public partial interface IMediaType : IEntity
         {
             IComplexObservableProperty<ITransition> Transition { get; }
             IComplexObservableProperty<IMedia> Element { get; }
@@ -787,20 +807,22 @@ public interface IAction : IEntity
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 #region IAudio
 
-                public interface IAudio : IEntity
+                public partial interface IAudio : IEntity
                 {
+#if LEGACY_ENTITY_GENERATION // older member; the built Audio has no such field
                     IObservableProperty<PlaybackBehavior> PlaybackBehavior { get; }
                     IObservableProperty<double> LoopTime { get; }
                     IObservableProperty<uint> TimesToLoop { get; }
+#endif
                     IObservableProperty<IAction.Types.IMediaType.Types.IAudio.Types.MediaActionAudioType> AudioType { get; }
 
                     #region Types
 
-                    public class Types
+                    public partial class Types
                     {
                         public enum MediaActionAudioType
                         {
@@ -816,6 +838,7 @@ public interface IAction : IEntity
                 /// Audio playback settings. LoopTime and TimesToLoop apply together with the
                 /// LoopForTime and LoopForCount behaviours.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.MediaType.ActionType.cs
                 internal sealed class Audio : IAudio, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -889,6 +912,7 @@ public interface IAction : IEntity
                     private UintObservableProperty TimesToLoop_;
                     private EnumObservableProperty<IAudio.Types.MediaActionAudioType> AudioType_;
                 }
+#endif
 
                 #endregion
 
@@ -907,6 +931,7 @@ public interface IAction : IEntity
                     IComplexCollection<IAction> Actions { get; }
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.MediaType.PlaybackMarkerType.cs
                 internal sealed class PlaybackMarker : IPlaybackMarker, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -987,6 +1012,7 @@ public interface IAction : IEntity
                     private OptionalStringObservableProperty Name_;
                     private MapCollection<IAction> Actions_;
                 }
+#endif
 
                 #endregion
 
@@ -995,6 +1021,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Chooses the media union case from the "__tag" entry of a map.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.MediaType.PlaybackMarkerType.MediaTypeFactory.cs
                 internal class MediaTypeFactory : IUnionValueFactory<IAction.Types.IMediaType.Types.IMediaType>
                 {
                     public IAction.Types.IMediaType.Types.IMediaType? CreateInstance(LoroMap map)
@@ -1021,10 +1048,11 @@ public interface IAction : IEntity
                         return new IAction.Types.IMediaType.Types.IMediaType.Audio(map);
                     }
                 }
+#endif
 
                 #endregion
 
-                public interface IMediaType : IEntity
+                public partial interface IMediaType : IEntity
                 {
                     #region IAudio
 
@@ -1036,6 +1064,7 @@ public interface IAction : IEntity
                     /// Union case wrapper: it is itself the property for the audio payload, which
                     /// is stored under the key that equals its tag.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
                     internal class Audio : IAction.Types.IMediaType.Types.IMediaType.IAudio, IObservableProperty<IAction.Types.IMediaType.Types.IAudio>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -1103,6 +1132,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<IAction.Types.IMediaType.Types.IAudio> _Audio_;
                     }
+#endif
 
                     #endregion
                 }
@@ -1127,6 +1157,7 @@ public interface IAction : IEntity
         /// Media cue entity. _MediaType is resolved through MediaTypeFactory under key
         /// "MediaType__union".
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+MediaType.cs
         internal sealed class MediaType : IMediaType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -1208,6 +1239,7 @@ public interface IAction : IEntity
             private MapCollection<IMediaType.Types.IPlaybackMarker> Markers_;
             private UnionObservableProperty<IMediaType.Types.IMediaType> _MediaType_;
         }
+#endif
 
         #endregion
 
@@ -1221,6 +1253,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Multi-screen cue; refers to its target through a collection element reference.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction+Types+MultiScreenType.cs
         internal sealed class MultiScreenType : IMultiScreenType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -1271,6 +1304,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private ComplexObservableProperty<ICollectionElementType> Identification_;
         }
+#endif
 
         #endregion
 
@@ -1290,6 +1324,7 @@ public interface IAction : IEntity
         /// Playlist item cue. Both the playlist and the item are referred to by optional id and
         /// optional name.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.cs
         internal sealed class PlaylistItemType : IPlaylistItemType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -1377,6 +1412,7 @@ public interface IAction : IEntity
             private BoolObservableProperty SelectPlaylist_;
             private BoolObservableProperty AlwaysRetrigger_;
         }
+#endif
 
         #endregion
 
@@ -1386,7 +1422,7 @@ public interface IAction : IEntity
         /// Timer cue: which operation to perform, which timer, a configuration, and an increment
         /// amount.
         /// </summary>
-        public interface ITimerType : IEntity
+        public partial interface ITimerType : IEntity
         {
             IObservableProperty<ITimerType.Types.TimerAction> ActionType { get; }
             IComplexObservableProperty<ICollectionElementType> TimerIdentification { get; }
@@ -1395,7 +1431,7 @@ public interface IAction : IEntity
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 /// <summary>
                 /// TimerAction picks the operation. IncrementAmount applies only to
@@ -1418,6 +1454,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Timer cue entity backed by a LoroMap.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.cs
         internal sealed class TimerType : ITimerType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -1491,6 +1528,7 @@ public interface IAction : IEntity
             private ComplexObservableProperty<ITimer.Types.IConfiguration> TimerConfiguration_;
             private DoubleObservableProperty IncrementAmount_;
         }
+#endif
 
         #endregion
 
@@ -1499,11 +1537,15 @@ public interface IAction : IEntity
         /// <summary>
         /// Immutable value record. It is stored as one atomic value, not as a live entity.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older positional copy; the constructor and properties built are in IAction.Types.ClearType.cs
         public record ClearType(IAction.Types.ClearType.Types.ClearTargetLayer TargetLayer, ContentDestination ContentDestination)
+#else
+        public partial record ClearType
+#endif
         {
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 public enum ClearTargetLayer
                 {
@@ -1525,6 +1567,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Conversion between ClearType and its stored map form.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ClearType.cs
         internal static class ClearTypeExtension
         {
             /// <summary>
@@ -1552,6 +1595,7 @@ public interface IAction : IEntity
                 return map.GetDeepValue();
             }
         }
+#endif
 
         #endregion
 
@@ -1560,14 +1604,14 @@ public interface IAction : IEntity
         /// <summary>
         /// Prop cue: which prop, and whether to trigger it or clear it.
         /// </summary>
-        public interface IPropType : IEntity
+        public partial interface IPropType : IEntity
         {
             IComplexObservableProperty<ICollectionElementType> Identification { get; }
             IComplexObservableProperty<IPropType.Types.ITriggerType> TriggerType { get; }
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 #region ITrigger
 
@@ -1582,6 +1626,7 @@ public interface IAction : IEntity
                     IObservableProperty<double> AutoClearDuration { get; }
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.PropType.PropTrigger.cs
                 internal sealed class PropTrigger : IPropTrigger, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -1647,6 +1692,7 @@ public interface IAction : IEntity
                     private BoolObservableProperty AutoClearFollowsPropDuration_;
                     private DoubleObservableProperty AutoClearDuration_;
                 }
+#endif
 
                 #endregion
 
@@ -1659,6 +1705,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Has no fields, so it holds no properties and receives no diffs.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.PropType.PropClear.cs
                 internal sealed class PropClear : IPropClear, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -1703,6 +1750,7 @@ public interface IAction : IEntity
                     private LoroMap _map;
                     private CompositeDisposable _linkedDisposables;
                 }
+#endif
 
                 #endregion
 
@@ -1711,6 +1759,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Chooses the prop trigger case from "__tag": trigger or clear.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal class TriggerTypeFactory : IUnionValueFactory<IAction.Types.IPropType.Types.ITriggerType>
                 {
                     public IAction.Types.IPropType.Types.ITriggerType? CreateInstance(LoroMap map)
@@ -1736,10 +1785,11 @@ public interface IAction : IEntity
                         return new IAction.Types.IPropType.Types.ITriggerType.Trigger(map);
                     }
                 }
+#endif
 
                 #endregion
 
-                public interface ITriggerType : IEntity
+                public partial interface ITriggerType : IEntity
                 {
                     #region ITrigger
 
@@ -1751,6 +1801,7 @@ public interface IAction : IEntity
                     /// Trigger case: wraps the IPropTrigger payload, which is stored under its own
                     /// tag key.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
                     internal class Trigger : IAction.Types.IPropType.Types.ITriggerType.ITrigger, IObservableProperty<IAction.Types.IPropType.Types.IPropTrigger>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -1815,6 +1866,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<IAction.Types.IPropType.Types.IPropTrigger> _Trigger_;
                     }
+#endif
 
                     #endregion
 
@@ -1827,6 +1879,7 @@ public interface IAction : IEntity
                     /// <summary>
                     /// Clear case: wraps the empty IPropClear payload under the key "clear__5".
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
                     internal class Clear : IAction.Types.IPropType.Types.ITriggerType.IClear, IObservableProperty<IAction.Types.IPropType.Types.IPropClear>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -1884,6 +1937,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<IAction.Types.IPropType.Types.IPropClear> _Clear_;
                     }
+#endif
 
                     #endregion
                 }
@@ -1895,6 +1949,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Prop cue entity. TriggerType is a union stored under "TriggerType__union".
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.cs
         internal sealed class PropType : IPropType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -1952,6 +2007,7 @@ public interface IAction : IEntity
             private ComplexObservableProperty<ICollectionElementType> Identification_;
             private UnionObservableProperty<IPropType.Types.ITriggerType> TriggerType_;
         }
+#endif
 
         #endregion
 
@@ -1960,13 +2016,13 @@ public interface IAction : IEntity
         /// <summary>
         /// Slide cue: the slide is either a presentation slide or a prop slide.
         /// </summary>
-        public interface ISlideType : IEntity
+        public partial interface ISlideType : IEntity
         {
             IComplexObservableProperty<IAction.Types.ISlideType.Types.ISlide> Slide { get; }
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 #region SlideFactory
 
@@ -1974,6 +2030,7 @@ public interface IAction : IEntity
                 /// Chooses between "presentation__2" and "prop__3" by tag. Any other tag yields
                 /// null.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal class SlideFactory : IUnionValueFactory<IAction.Types.ISlideType.Types.ISlide>
                 {
                     public IAction.Types.ISlideType.Types.ISlide? CreateInstance(LoroMap map)
@@ -1999,10 +2056,11 @@ public interface IAction : IEntity
                         return new IAction.Types.ISlideType.Types.ISlide.Presentation(map);
                     }
                 }
+#endif
 
                 #endregion
 
-                public interface ISlide : IEntity
+                public partial interface ISlide : IEntity
                 {
                     #region IPresentation
 
@@ -2013,6 +2071,7 @@ public interface IAction : IEntity
                     /// <summary>
                     /// Presentation case; its payload key equals its tag.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
                     internal class Presentation : IAction.Types.ISlideType.Types.ISlide.IPresentation, IObservableProperty<IPresentationSlide>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2070,6 +2129,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<IPresentationSlide> _Presentation_;
                     }
+#endif
 
                     #endregion
 
@@ -2082,6 +2142,7 @@ public interface IAction : IEntity
                     /// <summary>
                     /// Prop slide case; its payload key equals its tag.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
                     internal class Prop : IAction.Types.ISlideType.Types.ISlide.IProp, IObservableProperty<IPropSlide>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2139,6 +2200,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<IPropSlide> _Prop_;
                     }
+#endif
 
                     #endregion
                 }
@@ -2150,6 +2212,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Slide cue entity. Its union is stored under "Slide__union".
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.cs
         internal sealed class SlideType : ISlideType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -2200,6 +2263,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private UnionObservableProperty<IAction.Types.ISlideType.Types.ISlide> Slide_;
         }
+#endif
 
         #endregion
 
@@ -2208,14 +2272,14 @@ public interface IAction : IEntity
         /// <summary>
         /// Stage layout cue: screen assignments and which slides follow the change.
         /// </summary>
-        public interface IStageLayoutType : IEntity
+        public partial interface IStageLayoutType : IEntity
         {
             IComplexCollection<IStage.Types.IScreenAssignment> StageScreenAssignments { get; }
             IObservableProperty<IStageLayoutType.Types.SlideTarget> SlideTarget { get; }
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 /// <summary>
                 /// NoChange leaves the slide output as is; StageOnly and All widen the scope.
@@ -2234,6 +2298,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Stage layout cue entity backed by a LoroMap.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.cs
         internal sealed class StageLayoutType : IStageLayoutType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -2291,6 +2356,7 @@ public interface IAction : IEntity
             private MapCollection<IStage.Types.IScreenAssignment> StageScreenAssignments_;
             private EnumObservableProperty<IStageLayoutType.Types.SlideTarget> SlideTarget_;
         }
+#endif
 
         #endregion
 
@@ -2300,11 +2366,11 @@ public interface IAction : IEntity
         /// Transport control cue. The entity has no fields; the jump, pause and play types live
         /// under Types.
         /// </summary>
-        public interface ITransportControlType : IEntity
+        public partial interface ITransportControlType : IEntity
         {
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 #region JumpToTime
 
@@ -2316,6 +2382,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Transport jump to a time.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal sealed class JumpToTime : IJumpToTime, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2366,6 +2433,7 @@ public interface IAction : IEntity
                     private CompositeDisposable _linkedDisposables;
                     private DoubleObservableProperty Time_;
                 }
+#endif
 
                 #endregion
 
@@ -2378,6 +2446,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Pause has no fields; its change signal never emits.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal sealed class Pause : IPause, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2421,6 +2490,7 @@ public interface IAction : IEntity
                     private LoroMap _map;
                     private CompositeDisposable _linkedDisposables;
                 }
+#endif
 
                 #endregion
 
@@ -2433,6 +2503,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Play has no fields; its change signal never emits.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                 internal sealed class Play : IPlay, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2476,6 +2547,7 @@ public interface IAction : IEntity
                     private LoroMap _map;
                     private CompositeDisposable _linkedDisposables;
                 }
+#endif
 
                 #endregion
             }
@@ -2486,6 +2558,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Has no properties, so UpdateMap only swaps the map and OnDiff does nothing.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
         internal sealed class TransportControlType : ITransportControlType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -2530,6 +2603,7 @@ public interface IAction : IEntity
             private LoroMap _map;
             private CompositeDisposable _linkedDisposables;
         }
+#endif
 
         #endregion
 
@@ -2538,17 +2612,17 @@ public interface IAction : IEntity
         /// <summary>
         /// Capture cue: a union of start and stop.
         /// </summary>
-        public interface ICaptureType : IEntity
+        public partial interface ICaptureType : IEntity
         {
             IComplexObservableProperty<ICaptureType.Types.ICaptureAction> CaptureAction { get; }
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 #region ICaptureAction
 
-                public interface ICaptureAction : IEntity
+                public partial interface ICaptureAction : IEntity
                 {
                     #region IStart
 
@@ -2560,6 +2634,7 @@ public interface IAction : IEntity
                     /// Start case; its payload is stored under "start__1", the same string as its
                     /// tag.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                     internal class Start : IStart, IObservableProperty<ICaptureType.Types.ICaptureStart>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2617,6 +2692,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<ICaptureType.Types.ICaptureStart> _Start_;
                     }
+#endif
 
                     #endregion
 
@@ -2630,6 +2706,7 @@ public interface IAction : IEntity
                     /// Stop case; its payload is stored under "stop__2", the same string as its
                     /// tag.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
                     internal class Stop : IStop, IObservableProperty<ICaptureType.Types.ICaptureStop>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2687,6 +2764,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<ICaptureType.Types.ICaptureStop> _Stop_;
                     }
+#endif
 
                     #endregion
                 }
@@ -2703,6 +2781,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Start settings. The preset reference is optional.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
                 internal sealed class CaptureStart : ICaptureStart, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2753,6 +2832,7 @@ public interface IAction : IEntity
                     private CompositeDisposable _linkedDisposables;
                     private OptionalComplexObservableProperty<ICollectionElementType> PresetIdentification_;
                 }
+#endif
 
                 #endregion
 
@@ -2766,6 +2846,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Stop settings: whether to alert before stopping.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
                 internal sealed class CaptureStop : ICaptureStop, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2816,6 +2897,7 @@ public interface IAction : IEntity
                     private CompositeDisposable _linkedDisposables;
                     private BoolObservableProperty ShowsAlertBeforeStopping_;
                 }
+#endif
 
                 #endregion
 
@@ -2824,6 +2906,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// Chooses start or stop by tag. Any other tag yields null.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
                 internal class CaptureActionFactory : IUnionValueFactory<ICaptureType.Types.ICaptureAction>
                 {
                     public ICaptureType.Types.ICaptureAction? CreateInstance(LoroMap map)
@@ -2848,6 +2931,7 @@ public interface IAction : IEntity
                         return new ICaptureType.Types.ICaptureAction.Start(map);
                     }
                 }
+#endif
 
                 #endregion
             }
@@ -2858,6 +2942,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Capture cue entity. Its union is stored under "CaptureAction__union".
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.CaptureType.Properties.cs
         internal sealed class CaptureType : ICaptureType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -2908,6 +2993,7 @@ public interface IAction : IEntity
             private CompositeDisposable _linkedDisposables;
             private UnionObservableProperty<ICaptureType.Types.ICaptureAction> CaptureAction_;
         }
+#endif
 
         #endregion
 
@@ -2916,7 +3002,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Device communication cue: device, format, description, commands and typed command data.
         /// </summary>
-        public interface ICommunicationType : IEntity
+        public partial interface ICommunicationType : IEntity
         {
             IComplexObservableProperty<ICollectionElementType> DeviceIdentification { get; }
             IObservableProperty<string> Format { get; }
@@ -2926,7 +3012,7 @@ public interface IAction : IEntity
 
             #region Types
 
-            public class Types
+            public partial class Types
             {
                 #region CommandTypeDataFactory
 
@@ -2934,6 +3020,7 @@ public interface IAction : IEntity
                 /// Chooses the command data case by tag. Only MIDI is defined; other tags yield
                 /// null.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.CommunicationType.CommandType.MidiCommandType.CommandTypeDataFactory.cs
                 internal class CommandTypeDataFactory : IUnionValueFactory<ICommunicationType.Types.ICommandTypeData>
                 {
                     public ICommunicationType.Types.ICommandTypeData? CreateInstance(LoroMap map)
@@ -2954,6 +3041,7 @@ public interface IAction : IEntity
                         return new ICommunicationType.Types.ICommandTypeData.MidiCommand(map);
                     }
                 }
+#endif
 
                 #endregion
 
@@ -2962,7 +3050,11 @@ public interface IAction : IEntity
                     IObservableProperty<string> Name { get; }
                     IObservableProperty<string> Value { get; }
                     IObservableProperty<IntRange> ReplacementRange { get; }
-                    ICollection<string> PossibleValues { get; }
+#if LEGACY_ENTITY_GENERATION // older member type; the built Command exposes the one below
+                    Collections.ICollection<string> PossibleValues { get; }
+#else
+                    Entity.Properties.IObservableProperty<System.Collections.Immutable.ImmutableArray<string>> PossibleValues { get; }
+#endif
                 }
 
                 #region Command
@@ -2970,6 +3062,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// One command: name, value, a replacement range and the allowed values.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.CommunicationType.CommandType.cs
                 internal sealed class Command : ICommand, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -3045,12 +3138,13 @@ public interface IAction : IEntity
                     private AtomicObservableProperty<IntRange> ReplacementRange_;
                     private StringCollection PossibleValues_;
                 }
+#endif
 
                 #endregion
 
                 #region IMidiCommand
 
-                public interface IMidiCommand : IEntity
+                public partial interface IMidiCommand : IEntity
                 {
                     IObservableProperty<IMidiCommand.Types.State> State { get; }
                     IObservableProperty<uint> Channel { get; }
@@ -3059,7 +3153,7 @@ public interface IAction : IEntity
 
                     #region Types
 
-                    public class Types
+                    public partial class Types
                     {
                         /// <summary>
                         /// On is 0 and Off is 1.
@@ -3081,6 +3175,7 @@ public interface IAction : IEntity
                 /// <summary>
                 /// MIDI message fields as unsigned integers.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Action.Types.CommunicationType.CommandType.MidiCommandType.cs
                 internal sealed class MidiCommand : IMidiCommand, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -3153,10 +3248,11 @@ public interface IAction : IEntity
                     private UintObservableProperty Note_;
                     private UintObservableProperty Intensity_;
                 }
+#endif
 
                 #endregion
 
-                public interface ICommandTypeData : IEntity
+                public partial interface ICommandTypeData : IEntity
                 {
                     #region MidiCommand
 
@@ -3167,6 +3263,7 @@ public interface IAction : IEntity
                     /// <summary>
                     /// MIDI case wrapper; its payload key equals its tag "midi_command__5".
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
                     internal class MidiCommand : IMidiCommand, IObservableProperty<ICommunicationType.Types.IMidiCommand>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -3225,6 +3322,7 @@ public interface IAction : IEntity
                         private LoroMap _map;
                         private ComplexObservableProperty<ICommunicationType.Types.IMidiCommand> _MidiCommand_;
                     }
+#endif
 
                     #endregion
                 }
@@ -3236,6 +3334,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Communication cue entity. Its union is stored under "CommandTypeData__union".
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.CommunicationType.Properties.cs
         internal sealed class CommunicationType : ICommunicationType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -3315,6 +3414,7 @@ public interface IAction : IEntity
             private MapCollection<ICommunicationType.Types.ICommand> Commands_;
             private UnionObservableProperty<ICommunicationType.Types.ICommandTypeData> CommandTypeData_;
         }
+#endif
 
         #endregion
 
@@ -3370,6 +3470,7 @@ public interface IAction : IEntity
         /// <summary>
         /// Maps the "__tag" of an action's type data to its wrapper; each tag names one cue kind.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
         internal class ActionTypeDataFactory : IUnionValueFactory<IActionTypeData>
         {
             public IActionTypeData? CreateInstance(LoroMap map)
@@ -3414,10 +3515,11 @@ public interface IAction : IEntity
                 return new IActionTypeData.PlaylistItem(map);
             }
         }
+#endif
 
         #endregion
 
-        public interface IActionTypeData : IEntity
+        public partial interface IActionTypeData : IEntity
         {
             #region PlaylistItem
 
@@ -3429,6 +3531,7 @@ public interface IAction : IEntity
             /// Playlist item case: it is itself the property for the payload stored under its tag
             /// key.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
             internal class PlaylistItem : IPlaylistItem, IObservableProperty<IPlaylistItemType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3492,6 +3595,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IPlaylistItemType> _PlaylistItem_;
             }
+#endif
 
             #endregion
 
@@ -3504,6 +3608,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Media case wrapper; payload key "media__20".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
             internal class Media : IMedia, IObservableProperty<IAction.Types.IMediaType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3561,6 +3666,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IAction.Types.IMediaType> _Media_;
             }
+#endif
 
             #endregion
 
@@ -3573,6 +3679,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Slide case wrapper; payload key "slide__23".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
             internal class Slide : ISlide, IObservableProperty<IAction.Types.ISlideType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3630,6 +3737,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IAction.Types.ISlideType> _Slide_;
             }
+#endif
 
             #endregion
 
@@ -3642,6 +3750,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Timer case wrapper; payload key "timer__25".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
             internal class Timer : ITimer, IObservableProperty<ITimerType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3699,6 +3808,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<ITimerType> _Timer_;
             }
+#endif
 
             #endregion
 
@@ -3712,6 +3822,7 @@ public interface IAction : IEntity
             /// Clear case. ClearType is a record, not an entity, so it is stored atomically and
             /// this wrapper keeps its own linked disposables.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class Clear : IClear, IObservableProperty<IAction.Types.ClearType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3780,6 +3891,7 @@ public interface IAction : IEntity
                 private CompositeDisposable _linkedDisposables = [];
                 private AtomicObservableProperty<IAction.Types.ClearType> _Clear_;
             }
+#endif
 
             #endregion
 
@@ -3792,6 +3904,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Stage case wrapper; payload key "stage__27".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class Stage : IStage, IObservableProperty<IStageLayoutType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3849,6 +3962,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IStageLayoutType> _Stage_;
             }
+#endif
 
             #endregion
 
@@ -3861,6 +3975,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Prop case wrapper; payload key "prop__28".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class Prop : IProp, IObservableProperty<IPropType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3918,6 +4033,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IPropType> _Prop_;
             }
+#endif
 
             #endregion
 
@@ -3930,6 +4046,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Mask case wrapper; payload key "mask__29".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older-generation case; the built ActionTypeDataFactory (IAction.2.cs) creates no such case
             internal class Mask : IMask, IObservableProperty<IMaskType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3987,6 +4104,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IMaskType> _Mask_;
             }
+#endif
 
             #endregion
 
@@ -3999,6 +4117,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Message case wrapper; payload key "message__30".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class Message : IMessage, IObservableProperty<IMessageType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4056,6 +4175,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IMessageType> _Message_;
             }
+#endif
 
             #endregion
 
@@ -4068,6 +4188,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Communication case wrapper; payload key "communication__32".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class Communication : ICommunication, IObservableProperty<ICommunicationType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4125,6 +4246,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<ICommunicationType> _Communication_;
             }
+#endif
 
             #endregion
 
@@ -4137,6 +4259,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Multi-screen case wrapper; payload key "multi_screen__33".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older-generation case; the built ActionTypeDataFactory (IAction.2.cs) creates no such case
             internal class MultiScreen : IMultiScreen, IObservableProperty<IMultiScreenType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4194,6 +4317,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IMultiScreenType> _MultiScreen_;
             }
+#endif
 
             #endregion
 
@@ -4206,6 +4330,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Presentation document case wrapper; payload key "presentation_document__34".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class PresentationDocument : IPresentationDocument, IObservableProperty<IDocumentType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4263,6 +4388,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IDocumentType> _PresentationDocument_;
             }
+#endif
 
             #endregion
 
@@ -4275,6 +4401,7 @@ public interface IAction : IEntity
             /// <summary>
             /// External presentation case wrapper; payload key "external_presentation__36".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class ExternalPresentation : IExternalPresentation, IObservableProperty<IExternalPresentationType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4332,6 +4459,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IExternalPresentationType> _ExternalPresentation_;
             }
+#endif
 
             #endregion
 
@@ -4344,6 +4472,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Audience look case wrapper; payload key "audience_look__37".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
             internal class AudienceLook : IAudienceLook, IObservableProperty<IAudienceLookType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4401,6 +4530,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IAudienceLookType> _AudienceLook_;
             }
+#endif
 
             #endregion
 
@@ -4413,6 +4543,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Audio input case wrapper; payload key "audio_input__38".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
             internal class AudioInput : IAudioInput, IObservableProperty<IAudioInputType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4470,6 +4601,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IAudioInputType> _AudioInput_;
             }
+#endif
 
             #endregion
 
@@ -4482,6 +4614,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Slide destination case wrapper; payload key "slide_destination__39".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
             internal class SlideDestination : ISlideDestination, IObservableProperty<ISlideDestinationType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4539,6 +4672,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<ISlideDestinationType> _SlideDestination_;
             }
+#endif
 
             #endregion
 
@@ -4551,6 +4685,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Macro case wrapper; payload key "macro__40".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
             internal class Macro : IMacro, IObservableProperty<IMacroType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4608,6 +4743,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IMacroType> _Macro_;
             }
+#endif
 
             #endregion
 
@@ -4620,6 +4756,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Clear group case wrapper; payload key "clear_group__41".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
             internal class ClearGroup : IClearGroup, IObservableProperty<IClearGroupType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4677,6 +4814,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<IClearGroupType> _ClearGroup_;
             }
+#endif
 
             #endregion
 
@@ -4689,6 +4827,7 @@ public interface IAction : IEntity
             /// <summary>
             /// Capture case wrapper; payload key "capture__43".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
             internal class Capture : ICapture, IObservableProperty<ICaptureType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4746,6 +4885,7 @@ public interface IAction : IEntity
                 private LoroMap _map;
                 private ComplexObservableProperty<ICaptureType> _Capture_;
             }
+#endif
 
             #endregion
         }

@@ -181,7 +181,7 @@ public partial interface IAction
             public IObservableProperty<bool> OverrideVolume => OverrideVolume_;
             public IObservableProperty<double> Volume => Volume_;
             private readonly CompositeDisposable _linkedDisposables;
-            private readonly ChangeSignalSlot __changeSink;
+            private ChangeSinkLink __changeSink;
             private Subject<string>? __fieldChanges;
         }
     }

@@ -142,7 +142,7 @@ public partial interface IAction
             public System.IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select((string _) => System.Reactive.Unit.Default);
             public IComplexObservableProperty<IAction.Types.ICaptureType.Types.ICaptureAction> CaptureAction => CaptureAction_;
             private readonly CompositeDisposable _linkedDisposables;
-            private readonly ChangeSignalSlot __changeSink;
+            private ChangeSinkLink __changeSink;
             private Subject<string>? __fieldChanges;
         }
     }

@@ -187,7 +187,7 @@ public partial interface IAction
             public IComplexCollection<IAction.Types.ICommunicationType.Types.ICommand> Commands => Commands_;
             public IComplexObservableProperty<IAction.Types.ICommunicationType.Types.ICommandTypeData> CommandTypeData => CommandTypeData_;
             private readonly CompositeDisposable _linkedDisposables;
-            private readonly ChangeSignalSlot __changeSink;
+            private ChangeSinkLink __changeSink;
             private Subject<string>? __fieldChanges;
         }
     }

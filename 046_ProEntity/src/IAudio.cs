@@ -24,7 +24,7 @@ namespace Pro.Entity
             public partial class Types
             {
                // The format (sample rate and bit depth) supported by the device.
-               public interface IFormat : IEntity
+               public partial interface IFormat : IEntity
                {
                   Pro.Entity.Properties.IObservableProperty<uint> SampleRate {get;}
                   Pro.Entity.Properties.IObservableProperty<uint> BitDepth {get;}
@@ -33,7 +33,7 @@ namespace Pro.Entity
                   /// This nested class holds the enum for IFormat, mirroring the Types nesting used
                   /// for the other entities.
                   /// </summary>
-                  public class Types
+                  public partial class Types
                   {
                      /// <summary>
                      /// The numeric values 0 and 1 are what get stored, so they must stay fixed
@@ -66,9 +66,11 @@ namespace Pro.Entity
                public interface IOutputChannel : IEntity
                {
                   Pro.Entity.Properties.IObservableProperty<uint> Index {get;}
+#if LEGACY_ENTITY_GENERATION // older member; the built OutputChannel has no such field
                   Pro.Entity.Properties.IObservableProperty<bool> Muted {get;}
                   Pro.Entity.Properties.IObservableProperty<bool> Solo {get;}
                   Pro.Entity.Properties.IObservableProperty<bool> TestTone {get;}
+#endif
                }
             }
          }

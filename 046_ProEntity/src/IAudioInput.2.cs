@@ -25,6 +25,7 @@ namespace Pro.Entity {
             /// Holds the mode union for an audio input. All state lives in _map, and the mode
             /// property reads and writes through that same map.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.BehaviorMode.cs
             internal sealed class BehaviorMode : IAudioInput.Types.IBehaviorMode, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                 Pro.Loro.LoroMap _map;
                 CompositeDisposable _linkedDisposables;
@@ -88,7 +89,9 @@ namespace Pro.Entity {
                 public IObservable<System.Reactive.Unit> @WhenChangeHappens {get;}
                 public IComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IMode> @Mode => Mode_;
             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.SourceFactory.cs
             internal class SourceFactory : IUnionValueFactory<IAudioInput.Types.ISource> {
                 /// <summary>
                 /// The tag stored under "__tag" picks the concrete source variant. A tag that
@@ -115,6 +118,7 @@ namespace Pro.Entity {
                     return new IAudioInput.Types.ISource.AudioDevice(map);
                 }
             }
+#endif
 
             public partial interface IBehaviorMode :  IEntity, IDisposable {
                 IComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IMode> @Mode {get;}
@@ -123,6 +127,7 @@ namespace Pro.Entity {
                     /// AutoOff carries no fields. It exists only so the mode union has a distinct
                     /// payload entity for this variant.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.IBehaviorMode.cs
                     internal sealed class AutoOff : IAudioInput.Types.IBehaviorMode.Types.IAutoOff, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                         Pro.Loro.LoroMap _map;
                         CompositeDisposable _linkedDisposables;
@@ -165,11 +170,13 @@ namespace Pro.Entity {
 
                         public IObservable<System.Reactive.Unit> @WhenChangeHappens {get;}
                     }
+#endif
 
                     /// <summary>
                     /// AutoOn holds the list of video-input numbers that the automatic-on behaviour
                     /// is tied to.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.IBehaviorMode.cs
                     internal sealed class AutoOn : IAudioInput.Types.IBehaviorMode.Types.IAutoOn, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                         Pro.Loro.LoroMap _map;
                         CompositeDisposable _linkedDisposables;
@@ -221,11 +228,13 @@ namespace Pro.Entity {
                         public IObservable<System.Reactive.Unit> @WhenChangeHappens {get;}
                         public global::Pro.Entity.Collections.ICollection<uint> @LinkedVideoInputs => LinkedVideoInputs_;
                     }
+#endif
 
                     /// <summary>
                     /// Off has no fields. Its map, disposal and change stream exist only to satisfy
                     /// the shared entity contracts.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.IBehaviorMode.cs
                     internal sealed class Off : IAudioInput.Types.IBehaviorMode.Types.IOff, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                         Pro.Loro.LoroMap _map;
                         CompositeDisposable _linkedDisposables;
@@ -263,11 +272,13 @@ namespace Pro.Entity {
 
                         public IObservable<System.Reactive.Unit> @WhenChangeHappens {get;}
                     }
+#endif
 
                     /// <summary>
                     /// On has no fields. Like Off and AutoOff, it is a marker payload for its union
                     /// case.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.IBehaviorMode.cs
                     internal sealed class On : IAudioInput.Types.IBehaviorMode.Types.IOn, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                         Pro.Loro.LoroMap _map;
                         CompositeDisposable _linkedDisposables;
@@ -305,7 +316,9 @@ namespace Pro.Entity {
 
                         public IObservable<System.Reactive.Unit> @WhenChangeHappens {get;}
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.Types.IBehaviorMode.Types.ModeFactory.cs
                     internal class ModeFactory : IUnionValueFactory<IAudioInput.Types.IBehaviorMode.Types.IMode> {
                         /// <summary>
                         /// Mode variants are chosen by the "__tag" string. Any unrecognised or
@@ -331,11 +344,13 @@ namespace Pro.Entity {
                             return new IAudioInput.Types.IBehaviorMode.Types.IMode.On(map);
                         }
                     }
+#endif
                     public partial interface IMode :  IEntity, IDisposable {
                         /// <summary>
                         /// Wraps the On payload as one case of the mode union. Value, Set and
                         /// change streams all pass through to the inner property.
                         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.cs
                         internal class On : IAudioInput.Types.IBehaviorMode.Types.IMode.IOn, IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOn>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                             Pro.Loro.LoroMap _map;
                             ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOn> _On_;
@@ -396,11 +411,13 @@ namespace Pro.Entity {
                             public IAudioInput.Types.IBehaviorMode.Types.IOn Value => _On_.Value;
                             public void Set(IAudioInput.Types.IBehaviorMode.Types.IOn value) => _On_.Set(value);
                         }
+#endif
 
                         /// <summary>
                         /// Wraps the Off payload as one case of the mode union. Every member passes
                         /// through to the inner property.
                         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.cs
                         internal class Off : IAudioInput.Types.IBehaviorMode.Types.IMode.IOff, IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOff>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                             Pro.Loro.LoroMap _map;
                             ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IOff> _Off_;
@@ -452,11 +469,13 @@ namespace Pro.Entity {
                             public IAudioInput.Types.IBehaviorMode.Types.IOff Value => _Off_.Value;
                             public void Set(IAudioInput.Types.IBehaviorMode.Types.IOff value) => _Off_.Set(value);
                         }
+#endif
 
                         /// <summary>
                         /// Wraps the AutoOn payload, which is the only mode with its own data, the
                         /// linked video inputs.
                         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.cs
                         internal class AutoOn : IAudioInput.Types.IBehaviorMode.Types.IMode.IAutoOn, IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOn>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                             Pro.Loro.LoroMap _map;
                             ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOn> _AutoOn_;
@@ -508,10 +527,12 @@ namespace Pro.Entity {
                             public IAudioInput.Types.IBehaviorMode.Types.IAutoOn Value => _AutoOn_.Value;
                             public void Set(IAudioInput.Types.IBehaviorMode.Types.IAutoOn value) => _AutoOn_.Set(value);
                         }
+#endif
 
                         /// <summary>
                         /// Wraps the AutoOff payload as one case of the mode union.
                         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.cs
                         internal class AutoOff : IAudioInput.Types.IBehaviorMode.Types.IMode.IAutoOff, IObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOff>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                             Pro.Loro.LoroMap _map;
                             ComplexObservableProperty<IAudioInput.Types.IBehaviorMode.Types.IAutoOff> _AutoOff_;
@@ -563,10 +584,15 @@ namespace Pro.Entity {
                             public IAudioInput.Types.IBehaviorMode.Types.IAutoOff Value => _AutoOff_.Value;
                             public void Set(IAudioInput.Types.IBehaviorMode.Types.IAutoOff value) => _AutoOff_.Set(value);
                         }
+#endif
                     }
 
                     public interface IAutoOn :  IEntity, IDisposable {
+#if LEGACY_ENTITY_GENERATION // older member type; the built AutoOn exposes the one below
                         global::Pro.Entity.Collections.ICollection<uint> @LinkedVideoInputs {get;}
+#else
+                        global::Pro.Entity.Properties.IObservableProperty<global::System.Collections.Immutable.ImmutableArray<uint>> LinkedVideoInputs { get; }
+#endif
                     }
                 }
             }
@@ -576,6 +602,7 @@ namespace Pro.Entity {
                 /// A source case whose payload is a digital-audio device entity, stored in the same
                 /// map as the tag.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.cs
                 internal class AudioDevice : IAudioInput.Types.ISource.IAudioDevice, IObservableProperty<IDigitalAudio.Types.IDevice>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                     Pro.Loro.LoroMap _map;
                     ComplexObservableProperty<IDigitalAudio.Types.IDevice> _AudioDevice_;
@@ -630,11 +657,13 @@ namespace Pro.Entity {
                     public IDigitalAudio.Types.IDevice Value => _AudioDevice_.Value;
                     public void Set(IDigitalAudio.Types.IDevice value) => _AudioDevice_.Set(value);
                 }
+#endif
 
                 /// <summary>
                 /// A source case whose payload is a video device entity, stored in the same map as
                 /// the tag.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAudioInput.cs
                 internal class VideoDevice : IAudioInput.Types.ISource.IVideoDevice, IObservableProperty<IMedia.Types.IVideoDevice>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource {
                     Pro.Loro.LoroMap _map;
                     ComplexObservableProperty<IMedia.Types.IVideoDevice> _VideoDevice_;
@@ -693,6 +722,7 @@ namespace Pro.Entity {
                     public IMedia.Types.IVideoDevice Value => _VideoDevice_.Value;
                     public void Set(IMedia.Types.IVideoDevice value) => _VideoDevice_.Set(value);
                 }
+#endif
             }
         }
     }

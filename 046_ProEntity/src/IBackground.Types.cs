@@ -4,7 +4,6 @@ using System;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.InteropServices;
-using static Pro.Entity.Behavior;
 using static Pro.Entity.Extensions.LoroMapExtensions;
 using static Pro.Entity.Extensions.StringExtensions;
 using static Pro.Entity.Extensions.ValueOrContainerExtensions;
@@ -15,7 +14,11 @@ public partial interface IBackground : IDisposable
 {
     public new class Types
     {
+#if LEGACY_ENTITY_GENERATION // no generic IEntityFactory exists; the union factories of this generation (ActionTypeDataFactory, TypePropertiesFactory, ...) implement no factory interface
         internal class FillFactory : IEntityFactory<IBackground.Types.IFill>
+#else
+        internal partial class FillFactory
+#endif
         {
             private readonly ValuesFactory _valuesFactory;
             private readonly IEntityScheduler _scheduler;

@@ -15,8 +15,9 @@ public partial interface ICalendar :
 	
 	IObservableProperty<bool> Active { get; }
 	
-	public class Types
+	public partial class Types
 	{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICalendar.cs
 		internal sealed partial class Event :
 			IEvent
 		{
@@ -147,6 +148,7 @@ public partial interface ICalendar :
 			public ICollection<Timestamp> RecurrenceExcludedDates => this.RecurrenceExcludedDates_;
 			public IComplexCollection<IEvent.Types.IAction> Actions => this.Actions_;
 		}
+#endif
 		
 		public partial interface IEvent :
 			IEntity
@@ -159,16 +161,23 @@ public partial interface ICalendar :
 			
 			IObservableProperty<Timestamp> Date { get; }
 			
-			ICollection<Types.DayOfWeek> RecurrenceDays { get; }
+#if LEGACY_ENTITY_GENERATION // older member type; the built Event exposes the one below
+			Collections.ICollection<Types.DayOfWeek> RecurrenceDays { get; }
+#else
+			Pro.Entity.Properties.IObservableProperty<System.Collections.Immutable.ImmutableArray<ICalendar.Types.IEvent.Types.DayOfWeek>> RecurrenceDays { get; }
+#endif
 			
 			IObservableProperty<Timestamp?> RecurrenceLimitDate { get; }
 			
-			ICollection<Timestamp> RecurrenceExcludedDates { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built Event has no such field
+			Collections.ICollection<Timestamp> RecurrenceExcludedDates { get; }
+#endif
 			
 			IComplexCollection<Types.IAction> Actions { get; }
 
-			public class Types
+			public partial class Types
 			{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICalendar.cs
 				internal sealed partial class Action :
 					IAction
 				{
@@ -221,12 +230,14 @@ public partial interface ICalendar :
 			
 					public IObservable<Unit> WhenChangeHappens { get; }
 				}
+#endif
 				
 				public partial interface IAction :
 					IEntity
 				{
-					public class Types
+					public partial class Types
 					{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICalendar.cs
 						internal sealed partial class Macro :
 							IMacro
 						{
@@ -283,6 +294,7 @@ public partial interface ICalendar :
 							
 							public IComplexObservableProperty<ICollectionElementType> Identification => this.Identification_;
 						}
+#endif
 						
 						public partial interface IMacro :
 							IEntity
@@ -290,6 +302,7 @@ public partial interface ICalendar :
 							IComplexObservableProperty<ICollectionElementType> Identification { get; }
 						}
 					
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICalendar.cs
 						internal sealed partial class Playlist :
 							IPlaylist
 						{
@@ -358,6 +371,7 @@ public partial interface ICalendar :
 							public IObservableProperty<Guid?> PlaylistUuid => this.PlaylistUuid_;
 							public IObservableProperty<Guid?> PlaylistItemUuid => this.PlaylistItemUuid_;
 						}
+#endif
 					
 						public partial interface IPlaylist :
 							IEntity

@@ -109,7 +109,7 @@ namespace Pro.Entity
                     Date_ = new Pro.Entity.Properties.AtomicObservableProperty<Timestamp>("date", LoroMap, TimestampExtension.Deserialize, TimestampExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
                     RecurrenceDays_ = new Pro.Entity.Properties.EnumArrayObservableProperty<ICalendar.Types.IEvent.Types.DayOfWeek>("recurrence_days", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     RecurrenceLimitDate_ = new Pro.Entity.Properties.OptionalAtomicObservableProperty<Timestamp>("recurrence_limit_date", LoroMap, TimestampExtension.Deserialize, TimestampExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
-                    Actions_ = new Pro.Entity.Collections.MapCollection<IAction>(LoroMap, "actions", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    Actions_ = new Pro.Entity.Collections.MapCollection<IEvent.Types.IAction>(LoroMap, "actions", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                     // Excluded dates are keyed by long, turned into document keys by
                     // LongCrdtKeySerializer. Values are written as Timestamps through
                     // TimestampExtension.Serialize.
@@ -227,7 +227,7 @@ namespace Pro.Entity
                 public Pro.Entity.Properties.IObservableProperty<Timestamp> Date => Date_;
                 public Pro.Entity.Properties.IObservableProperty<ImmutableArray<ICalendar.Types.IEvent.Types.DayOfWeek>> RecurrenceDays => RecurrenceDays_;
                 public Pro.Entity.Properties.IObservableProperty<Timestamp> RecurrenceLimitDate => RecurrenceLimitDate_;
-                public Pro.Entity.Collections.IComplexCollection<IAction> Actions => Actions_;
+                public Pro.Entity.Collections.IComplexCollection<IEvent.Types.IAction> Actions => Actions_;
                 public Pro.Entity.Collections.IKeyedCollection<long, Timestamp> RecurrenceExcludedDatesV2 => RecurrenceExcludedDatesV2_;
             }
             public partial interface IEvent : System.IDisposable

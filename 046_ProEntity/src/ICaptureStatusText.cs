@@ -5,7 +5,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Key = Pro.Loro.Key;
 namespace Pro.Entity;
 
 public partial interface ISlide
@@ -24,6 +23,7 @@ public partial interface ISlide
 						{
 							public partial class Types
 							{
+#if LEGACY_ENTITY_GENERATION // built in ISlide.8.cs with the change-sink members
 								internal sealed partial class ElapsedTime : IDisposable
 								{
 									/// <summary>
@@ -165,6 +165,7 @@ public partial interface ISlide
 
 									public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 								}
+#endif
 
 								public partial interface ITextType : IDisposable
 								{
@@ -395,6 +396,7 @@ public partial interface ISlide
 									}
 								}
 
+#if LEGACY_ENTITY_GENERATION // another constructor shape (reads a scheduler the value factory does not have); the built factory is in ISlide.8.cs
 								internal partial class TextTypeFactory
 								{
 									/// <summary>
@@ -409,6 +411,7 @@ public partial interface ISlide
 										this.preCommitHook = preCommitHook;
 									}
 								}
+#endif
 							}
 						}
 					}

@@ -8,12 +8,13 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface IClearGroupsDocument : IEntity, IDisposable
+public partial interface IClearGroupsDocument : IEntity, IDisposable
 {
 	IComplexCollection<Types.IClearGroup> Groups { get; }
 
-	public class Types
+	public partial class Types
 	{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEntityGenerated.cs
 		internal sealed class ClearGroup : Types.IClearGroup, IInternalEntity
 		{
 			/// <summary>
@@ -177,21 +178,30 @@ public interface IClearGroupsDocument : IEntity, IDisposable
 			public ICollection<IAction.Types.ContentDestination> TimelineTargets => _timelineTargets;
 			public IObservableProperty<bool> ClearPresentationNextSlide => _clearPresentationNextSlide;
 		}
+#endif
 
-		public interface IClearGroup : IEntity, IDisposable
+		public partial interface IClearGroup : IEntity, IDisposable
 		{
 			IObservableProperty<Guid> Uuid { get; }
 			IObservableProperty<string> Name { get; }
-			ICollection<IAction.Types.ClearType> LayerTargets { get; }
+#if LEGACY_ENTITY_GENERATION // older member type; the built ClearGroup exposes the one below
+			Collections.ICollection<IAction.Types.ClearType> LayerTargets { get; }
+#else
+			Properties.IObservableProperty<System.Collections.Immutable.ImmutableArray<IAction.Types.ClearType>> LayerTargets { get; }
+#endif
 			IObservableProperty<bool> IsHiddenInPreview { get; }
 			IObservableProperty<byte[]> ImageData { get; }
 			IObservableProperty<Types.ImageType> ImageType { get; }
 			IObservableProperty<bool> IsIconTinted { get; }
 			IObservableProperty<Color> IconTintColor { get; }
-			ICollection<IAction.Types.ContentDestination> TimelineTargets { get; }
+#if LEGACY_ENTITY_GENERATION // older member type; the built ClearGroup exposes the one below
+			Collections.ICollection<IAction.Types.ContentDestination> TimelineTargets { get; }
+#else
+			Properties.IObservableProperty<System.Collections.Immutable.ImmutableArray<IAction.Types.ContentDestination>> TimelineTargets { get; }
+#endif
 			IObservableProperty<bool> ClearPresentationNextSlide { get; }
 
-			public class Types
+			public partial class Types
 			{
 				public enum ImageType
 				{

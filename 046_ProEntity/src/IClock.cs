@@ -7,13 +7,14 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface IClock : IEntity, IDisposable
+public partial interface IClock : IEntity, IDisposable
 {
-	public class Types
+	public partial class Types
 	{
 		/// <summary>
 		/// Date and time display settings for a clock, kept in a synchronized map.
 		/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEntityGenerated.cs
 		internal sealed class Format : Types.IFormat, IInternalEntity
 		{
 			LoroMap _map;
@@ -101,14 +102,15 @@ public interface IClock : IEntity, IDisposable
 			public IObservableProperty<Types.IFormat.Types.DateFormatterStyle> TimeFormat => _timeFormat;
 			public IObservableProperty<bool> MilitaryTimeEnabled => _militaryTimeEnabled;
 		}
+#endif
 		
-		public interface IFormat : IEntity, IDisposable
+		public partial interface IFormat : IEntity, IDisposable
 		{
 			IObservableProperty<Types.DateFormatterStyle> DateType { get; }
 			IObservableProperty<Types.DateFormatterStyle> TimeFormat { get; }
 			IObservableProperty<bool> MilitaryTimeEnabled { get; }
 			
-			public class Types
+			public partial class Types
 			{
 				public enum DateFormatterStyle
 				{

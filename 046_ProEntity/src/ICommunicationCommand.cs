@@ -8,14 +8,15 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface ICommunicationCommand : IEntity, IDisposable
+public partial interface ICommunicationCommand : IEntity, IDisposable
 {
-	public class Types
+	public partial class Types
 	{
 		/// <summary>
 		/// One parameter of a communication command: its name, range, allowed values and current
 		/// value.
 		/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEntityGenerated.cs
 		internal sealed class Parameters : Types.IParameters, IInternalEntity
 		{
 			LoroMap _map;
@@ -114,12 +115,17 @@ public interface ICommunicationCommand : IEntity, IDisposable
 			public ICollection<string> PossibleValues => _possibleValues;
 			public IObservableProperty<string> Value => _value;
 		}
+#endif
 		
 		public interface IParameters : IEntity, IDisposable
 		{
 			IObservableProperty<string> Name { get; }
 			IObservableProperty<IntRange> ReplacementRange { get; }
-			ICollection<string> PossibleValues { get; }
+#if LEGACY_ENTITY_GENERATION // older member type; the built Parameters exposes the one below
+			Collections.ICollection<string> PossibleValues { get; }
+#else
+			Properties.IObservableProperty<System.Collections.Immutable.ImmutableArray<string>> PossibleValues { get; }
+#endif
 			IObservableProperty<string> Value { get; }
 		}
 	}

@@ -4,7 +4,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Collections;
-using Pro.Entity.Debug;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
@@ -22,6 +21,7 @@ public partial interface ICommunicationDeviceOption : IEntity, IDisposable
         /// Settings of the OES Pro mode option, stored as a plain map with its single flag under
         /// "enable__1".
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICommunicationDeviceOption.cs
         internal sealed class OesProMode : ICommunicationDeviceOption.Types.IOesProMode, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             private LoroMap _map;
@@ -92,7 +92,9 @@ public partial interface ICommunicationDeviceOption : IEntity, IDisposable
 
             public IObservableProperty<bool> Enable => Enable_;
         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICommunicationDeviceOption.cs
         internal class OptionTypeFactory : IUnionValueFactory<Types.IOptionType>
         {
             public Types.IOptionType CreateInstance(LoroMap map)
@@ -117,6 +119,7 @@ public partial interface ICommunicationDeviceOption : IEntity, IDisposable
                 return new Types.IOptionType.OesProMode(map);
             }
         }
+#endif
 
         /// <summary>
         /// オプションの種類
@@ -126,6 +129,7 @@ public partial interface ICommunicationDeviceOption : IEntity, IDisposable
             /// <summary>
             /// OES Pro モード
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICommunicationDeviceOption.cs
             internal class OesProMode : ICommunicationDeviceOption.Types.IOptionType.IOesProMode, ICommunicationDeviceOption.Types.IOptionType, IObservableProperty<ICommunicationDeviceOption.Types.IOesProMode>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 private LoroMap _map;
@@ -194,6 +198,7 @@ public partial interface ICommunicationDeviceOption : IEntity, IDisposable
                     _OesProMode_.Set(value);
                 }
             }
+#endif
         }
 
         public interface IOesProMode : IEntity, IDisposable

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Collections;
-using Pro.Entity.Debug;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
@@ -11,9 +10,11 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface ICopyrightLayout : IEntity, IDisposable
+public partial interface ICopyrightLayout : IEntity, IDisposable
 {
+#if LEGACY_ENTITY_GENERATION // older member; the built CopyrightLayout has no such field
     Pro.Entity.Collections.ICollection<Types.Token> Tokens { get; }
+#endif
 
     public class Types
     {

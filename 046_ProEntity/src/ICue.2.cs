@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Collections;
-using Pro.Entity.Debug;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;

@@ -1,4 +1,5 @@
 using Pro.Entity.Collections;
+using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using System;

@@ -4,9 +4,9 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface IEdgeBlend : IEntity, IDisposable
+public partial interface IEdgeBlend : IEntity, IDisposable
 {
-    public class Types
+    public partial class Types
     {
         public enum Mode
         {
@@ -19,6 +19,7 @@ public interface IEdgeBlend : IEntity, IDisposable
         /// One screen's blend settings, all held in a single LoroMap; the parameterless constructor
         /// starts with a fresh map.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEdgeBlend.cs
         internal sealed class Screen : IScreen, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             private LoroMap _map;
@@ -140,6 +141,7 @@ public interface IEdgeBlend : IEntity, IDisposable
             public IObservableProperty<double> Intensity => Intensity_;
 
         }
+#endif
 
         public interface IScreen : IEntity, IDisposable
         {
@@ -159,9 +161,13 @@ public interface IEdgeBlend : IEntity, IDisposable
             }
 
             IObservableProperty<Guid> Uuid { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built Screen has no such field
             IObservableProperty<IScreen.Types.Edge> Edge { get; }
+#endif
             IObservableProperty<double> Gamma { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built Screen has no such field
             IObservableProperty<double> BlackLevel { get; }
+#endif
             IObservableProperty<IEdgeBlend.Types.Mode> Mode { get; }
             IObservableProperty<double> Radius { get; }
             IObservableProperty<double> Intensity { get; }
@@ -169,15 +175,19 @@ public interface IEdgeBlend : IEntity, IDisposable
     }
 
     Properties.IObservableProperty<Guid> Uuid { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built EdgeBlend has no such field
     Properties.IObservableProperty<double> Radius { get; }
     Properties.IObservableProperty<double> Intensity { get; }
     Properties.IObservableProperty<Types.Mode> Mode { get; }
+#endif
     /// <summary>
     /// First/Second and Left/Right/Top/Bottom are exposed as separate screen properties; nothing
     /// here ties them to each screen's Edge value.
     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older member; the built EdgeBlend has no such field
     Properties.IComplexObservableProperty<Types.IScreen> FirstScreen { get; }
     Properties.IComplexObservableProperty<Types.IScreen> SecondScreen { get; }
+#endif
     Properties.IComplexObservableProperty<Types.IScreen> LeftScreen { get; }
     Properties.IComplexObservableProperty<Types.IScreen> RightScreen { get; }
     Properties.IComplexObservableProperty<Types.IScreen> TopScreen { get; }

@@ -35,6 +35,7 @@ public partial interface IEffect : IEntity, IDisposable
             {
                 public partial interface IType : IEntity, IDisposable
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                     internal class Int
                         : IType.IInt,
                             IType,
@@ -110,7 +111,9 @@ public partial interface IEffect : IEntity, IDisposable
                             _int.Set(value);
                         }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                     internal class Float
                         : IType.IFloat,
                             IType,
@@ -186,7 +189,9 @@ public partial interface IEffect : IEntity, IDisposable
                             _float.Set(value);
                         }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                     internal class Color
                         : IType.IColor,
                             IType,
@@ -262,7 +267,9 @@ public partial interface IEffect : IEntity, IDisposable
                             _color.Set(value);
                         }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                     internal class Direction
                         : IType.IDirection,
                             IType,
@@ -338,7 +345,9 @@ public partial interface IEffect : IEntity, IDisposable
                             _direction.Set(value);
                         }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                     internal class Double
                         : IType.IDouble,
                             IType,
@@ -414,8 +423,10 @@ public partial interface IEffect : IEntity, IDisposable
                             _double.Set(value);
                         }
                     }
+#endif
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal class TypeFactory : IUnionValueFactory<IEffectVariable.Types.IType>
                 {
                     public IEffectVariable.Types.IType? CreateInstance(LoroMap map)
@@ -441,14 +452,18 @@ public partial interface IEffect : IEntity, IDisposable
                         return new IEffectVariable.Types.IType.Int(map);
                     }
                 }
+#endif
 
                 public interface IEffectInt : IEntity, IDisposable
                 {
                     IObservableProperty<int> Value { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built EffectInt has no such field
                     IObservableProperty<int> DefaultValue { get; }
                     IObservableProperty<int> Min { get; }
                     IObservableProperty<int> Max { get; }
+#endif
                 }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectInt
                     : IEffectVariable.Types.IEffectInt,
                         IInternalEntity,
@@ -533,14 +548,18 @@ public partial interface IEffect : IEntity, IDisposable
                     public IObservableProperty<int> Min => _min;
                     public IObservableProperty<int> Max => _max;
                 }
+#endif
 
                 public interface IEffectFloat : IEntity, IDisposable
                 {
                     IObservableProperty<float> Value { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built EffectFloat has no such field
                     IObservableProperty<float> DefaultValue { get; }
                     IObservableProperty<float> Min { get; }
                     IObservableProperty<float> Max { get; }
+#endif
                 }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectFloat
                     : IEffectVariable.Types.IEffectFloat,
                         IInternalEntity,
@@ -625,12 +644,16 @@ public partial interface IEffect : IEntity, IDisposable
                     public IObservableProperty<float> Min => _min;
                     public IObservableProperty<float> Max => _max;
                 }
+#endif
 
                 public interface IEffectColor : IEntity, IDisposable
                 {
                     IObservableProperty<Color> Color { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built EffectColor has no such field
                     IObservableProperty<Color> DefaultColor { get; }
+#endif
                 }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectColor
                     : IEffectVariable.Types.IEffectColor,
                         IInternalEntity,
@@ -707,14 +730,17 @@ public partial interface IEffect : IEntity, IDisposable
                     public IObservableProperty<Color> Color => _color;
                     public IObservableProperty<Color> DefaultColor => _defaultColor;
                 }
+#endif
 
-                public interface IEffectDirection : IEntity, IDisposable
+                public partial interface IEffectDirection : IEntity, IDisposable
                 {
                     IObservableProperty<Types.EffectDirection> Direction { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built EffectDirection has no such field
                     IObservableProperty<Types.EffectDirection> DefaultDirection { get; }
                     IObservableProperty<uint> AvailableDirections { get; }
+#endif
 
-                    public class Types
+                    public partial class Types
                     {
                         public enum EffectDirection
                         {
@@ -731,6 +757,7 @@ public partial interface IEffect : IEntity, IDisposable
                         }
                     }
                 }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectDirection
                     : IEffectVariable.Types.IEffectDirection,
                         IInternalEntity,
@@ -813,14 +840,18 @@ public partial interface IEffect : IEntity, IDisposable
                     public IObservableProperty<IEffectDirection.Types.EffectDirection> DefaultDirection => _defaultDirection;
                     public IObservableProperty<uint> AvailableDirections => _availableDirections;
                 }
+#endif
 
                 public interface IEffectDouble : IEntity, IDisposable
                 {
                     IObservableProperty<double> Value { get; }
+#if LEGACY_ENTITY_GENERATION // older member; the built EffectDouble has no such field
                     IObservableProperty<double> DefaultValue { get; }
                     IObservableProperty<double> Min { get; }
                     IObservableProperty<double> Max { get; }
+#endif
                 }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectDouble
                     : IEffectVariable.Types.IEffectDouble,
                         IInternalEntity,
@@ -905,9 +936,11 @@ public partial interface IEffect : IEntity, IDisposable
                     public IObservableProperty<double> Min => _min;
                     public IObservableProperty<double> Max => _max;
                 }
+#endif
             }
         }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
         internal sealed class EffectVariable
             : IEffectVariable,
                 IInternalEntity,
@@ -987,6 +1020,7 @@ public partial interface IEffect : IEntity, IDisposable
             public IObservableProperty<string> Description => _description;
             public IComplexObservableProperty<IEffectVariable.Types.IType> Type => _type;
         }
+#endif
 
         public interface IPreset : IEntity, IDisposable
         {
@@ -995,6 +1029,7 @@ public partial interface IEffect : IEntity, IDisposable
             IComplexCollection<IEffect> Effects { get; }
         }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
         internal sealed class Preset
             : IEffect.Types.IPreset,
                 IInternalEntity,
@@ -1071,7 +1106,9 @@ public partial interface IEffect : IEntity, IDisposable
             public IObservableProperty<string> Name => _name;
             public IComplexCollection<IEffect> Effects => _effects;
         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
         internal sealed class PresetDoc : Pro.Entity.Document.EntityDocumentBase, IEffect.Types.IPresetDoc
         {
             private readonly IEffect.Types.Preset _entity;
@@ -1112,5 +1149,6 @@ public partial interface IEffect : IEntity, IDisposable
 
             public IComplexCollection<IEffect> Effects => _entity.Effects;
         }
+#endif
     }
 }

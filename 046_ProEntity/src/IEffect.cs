@@ -117,28 +117,28 @@ partial interface IEffect
                 // The keys "name" and "description" are the stored field names. Renaming them
                 // changes what is read from existing data.
                 Name_ = new StringObservableProperty(
-                        fieldName: "name",
-                        map: LoroMap,
-                        scheduler: _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
-                        parent: parent);
+                        "name",
+                        LoroMap,
+                        _scheduler,
+                        _valuesFactory.ErrorReporter,
+                        parent);
                 Description_ = new StringObservableProperty(
-                        fieldName: "description",
-                        map: LoroMap,
-                        scheduler: _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
-                        parent: parent);
+                        "description",
+                        LoroMap,
+                        _scheduler,
+                        _valuesFactory.ErrorReporter,
+                        parent);
                 // The stored key here is "Type" with a capital T, unlike the lower-case keys
                 // beside it. Changing either spelling changes which entry is read from and written
                 // to the shared map. The variant inside is resolved by TypeFactory from its
                 // "__tag" entry.
                 Type_ = new OptionalUnionObservableProperty<Types.IEffectVariable.Types.IType>(
-                        fieldName: "Type",
-                        map: LoroMap,
-                        valuesFactory: new Types.IEffectVariable.Types.TypeFactory(_valuesFactory, _scheduler),
-                        scheduler: _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
-                        parent: parent);
+                        "Type",
+                        LoroMap,
+                        new Types.IEffectVariable.Types.TypeFactory(_valuesFactory, _scheduler),
+                        _scheduler,
+                        _valuesFactory.ErrorReporter,
+                        parent);
 
 
                 // The composite is created after the fields. The labels given to AttachChangeSink
@@ -340,26 +340,26 @@ partial interface IEffect
 
                 // The uuid is stored under "uuid" as a Guid property.
                 Uuid_ = new GuidObservableProperty(
-                        fieldName: "uuid",
-                        map: LoroMap,
-                        scheduler: _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
-                        parent: parent);
+                        "uuid",
+                        LoroMap,
+                        _scheduler,
+                        _valuesFactory.ErrorReporter,
+                        parent);
                 Name_ = new StringObservableProperty(
-                        fieldName: "name",
-                        map: LoroMap,
-                        scheduler: _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
-                        parent: parent);
+                        "name",
+                        LoroMap,
+                        _scheduler,
+                        _valuesFactory.ErrorReporter,
+                        parent);
                 // The collection takes the preset's map as parentMap and keeps the effects under
                 // the "effects" key inside it. Each effect is built by the shared values factory.
                 Effects_ = new MapCollection<IEffect>(
-                        parentMap: LoroMap,
-                        key: "effects",
-                        valuesFactory: _valuesFactory,
-                        scheduler: _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
-                        parent: parent);
+                        LoroMap,
+                        "effects",
+                        _valuesFactory,
+                        _scheduler,
+                        _valuesFactory.ErrorReporter,
+                        parent);
 
 
                 // The composite is created after the fields. The labels passed on are property
@@ -605,13 +605,13 @@ partial interface IEffect
                         // ColorExtension.Deserialize and ColorExtension.Serialize. Changing either
                         // converter changes the stored form that other peers read.
                         Color_ = new AtomicObservableProperty<Color>(
-                                   fieldName: "color",
-                                   map: LoroMap,
-                                   fromLoro: ColorExtension.Deserialize,
-                                   toLoro: ColorExtension.Serialize,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "color",
+                                   LoroMap,
+                                   ColorExtension.Deserialize,
+                                   ColorExtension.Serialize,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -752,11 +752,11 @@ partial interface IEffect
                         // The enum is stored under "direction". What is stored for each enum
                         // member is decided by EnumObservableProperty.
                         Direction_ = new EnumObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectDirection.Types.EffectDirection>(
-                                   fieldName: "direction",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "direction",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -891,11 +891,11 @@ partial interface IEffect
 
                         // Stored as a double under "value".
                         Value_ = new DoubleObservableProperty(
-                                   fieldName: "value",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "value",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -1025,11 +1025,11 @@ partial interface IEffect
 
                         // Stored as a float under "value".
                         Value_ = new FloatObservableProperty(
-                                   fieldName: "value",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "value",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -1158,11 +1158,11 @@ partial interface IEffect
 
                         // The enum is stored under "grouping".
                         Grouping_ = new EnumObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectGrouping.Types.EffectGrouping>(
-                                   fieldName: "grouping",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "grouping",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -1291,11 +1291,11 @@ partial interface IEffect
 
                         // Stored as an int under "value".
                         Value_ = new IntObservableProperty(
-                                   fieldName: "value",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "value",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -1424,11 +1424,11 @@ partial interface IEffect
 
                         // The enum is stored under "motion".
                         Motion_ = new EnumObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectMotion.Types.EffectMotion>(
-                                   fieldName: "motion",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "motion",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -1558,11 +1558,11 @@ partial interface IEffect
                         // The stored key uses snake case, "motion_style", while the change label
                         // below is "MotionStyle".
                         MotionStyle_ = new EnumObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectMotionStyle.Types.EffectMotionStyle>(
-                                   fieldName: "motion_style",
-                                   map: LoroMap,
-                                   scheduler: _scheduler,
-                                   errorReporter: _valuesFactory.ErrorReporter,
-                                   parent: parent);
+                                   "motion_style",
+                                   LoroMap,
+                                   _scheduler,
+                                   _valuesFactory.ErrorReporter,
+                                   parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
@@ -1816,12 +1816,12 @@ partial interface IEffect
                             // The inner entity is stored under "int", beside the "__tag" entry in
                             // the same map.
                             _Int_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectInt>(
-                                        fieldName: "int",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "int",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -1966,12 +1966,12 @@ partial interface IEffect
 
                             // The inner entity is stored under "float".
                             _Float_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectFloat>(
-                                        fieldName: "float",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "float",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -2100,12 +2100,12 @@ partial interface IEffect
 
 
                             _Color_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectColor>(
-                                        fieldName: "color",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "color",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -2230,12 +2230,12 @@ partial interface IEffect
 
 
                             _Direction_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectDirection>(
-                                        fieldName: "direction",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "direction",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -2361,12 +2361,12 @@ partial interface IEffect
 
 
                             _Double_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectDouble>(
-                                        fieldName: "double",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "double",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -2491,12 +2491,12 @@ partial interface IEffect
 
 
                             _Grouping_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectGrouping>(
-                                        fieldName: "grouping",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "grouping",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -2621,12 +2621,12 @@ partial interface IEffect
 
 
                             _Motion_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectMotion>(
-                                        fieldName: "motion",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "motion",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)
@@ -2751,12 +2751,12 @@ partial interface IEffect
 
 
                             _MotionStyle_ = new ComplexObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectMotionStyle>(
-                                        fieldName: "motion_style",
-                                        map: LoroMap,
-                                        valuesFactory: _valuesFactory,
-                                        scheduler: _scheduler,
-                                        errorReporter: _valuesFactory.ErrorReporter,
-                                        parent: parent);
+                                        "motion_style",
+                                        LoroMap,
+                                        _valuesFactory,
+                                        _scheduler,
+                                        _valuesFactory.ErrorReporter,
+                                        parent);
                         }
 
                         public void Connect(IParent parent)

@@ -98,9 +98,9 @@ namespace Pro.Entity
                     _map = values;
                     // The map keys are how these fields are found in the shared document. Renaming
                     // one leaves data already stored under the old key unread.
-                    DateType_ = new(name: "date_type", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    TimeFormat_ = new(name: "time_format", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    MilitaryTimeEnabled_ = new(name: "military_time_enabled", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    DateType_ = new("date_type", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    TimeFormat_ = new("time_format", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    MilitaryTimeEnabled_ = new("military_time_enabled", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     _linkedDisposables = new CompositeDisposable();
                     // Sinks are attached only after every field exists. The second argument is the
                     // property name, not the map key: "DateType" here, "date_type" in the map.
@@ -257,13 +257,13 @@ namespace Pro.Entity
                     _valuesFactory = valuesFactory;
                     _scheduler = scheduler;
                     _map = values;
-                    Name_ = new(name: "name", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    Name_ = new("name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     // ReplacementRange is stored through IntRangeExtension in both directions. A
                     // change to either converter alters how existing documents are read or
                     // written.
-                    ReplacementRange_ = new(name: "replacement_range", map: LoroMap, static (values) => IntRangeExtension.Deserialize(values), static (value) => IntRangeExtension.Serialize(value), _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    PossibleValues_ = new(name: "possible_values", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    Value_ = new(name: "value", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    ReplacementRange_ = new("replacement_range", LoroMap, static (values) => IntRangeExtension.Deserialize(values), static (value) => IntRangeExtension.Serialize(value), _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    PossibleValues_ = new("possible_values", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    Value_ = new("value", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     _linkedDisposables = new CompositeDisposable();
                     Name_.AttachChangeSink(this, "Name");
                     ReplacementRange_.AttachChangeSink(this, "ReplacementRange");
@@ -423,35 +423,35 @@ namespace Pro.Entity
                     _valuesFactory = valuesFactory;
                     _scheduler = scheduler;
                     _map = values;
-                    Uuid_ = new(name: "uuid", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    Name_ = new(name: "name", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    Uuid_ = new("uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    Name_ = new("name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     // Layer targets go through ClearTypeExtension in both directions.
                     // TimelineTargets below passes no converter.
                     LayerTargets_ = new(
-                        name: "layer_targets",
-                        map: LoroMap,
-                        deserializer: static (values) => IAction.Types.ClearTypeExtension.Deserialize(values),
-                        serializer: static (value) => IAction.Types.ClearTypeExtension.Serialize(value),
+                        "layer_targets",
+                        LoroMap,
+                        static (values) => IAction.Types.ClearTypeExtension.Deserialize(values),
+                        static (value) => IAction.Types.ClearTypeExtension.Serialize(value),
                         _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent
                     );
-                    IsHiddenInPreview_ = new(name: "is_hidden_in_preview", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    ImageData_ = new(name: "image_data", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    ImageType_ = new(name: "image_type", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    IsIconTinted_ = new(name: "is_icon_tinted", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    IsHiddenInPreview_ = new("is_hidden_in_preview", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    ImageData_ = new("image_data", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    ImageType_ = new("image_type", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    IsIconTinted_ = new("is_icon_tinted", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     // The tint colour is converted through ColorExtension on read and write.
                     IconTintColor_ = new(
-                        name: "icon_tint_color",
-                        map: LoroMap,
-                        deserializer: static (values) => ColorExtension.Deserialize(values),
-                        serializer: static (value) => ColorExtension.Serialize(value),
+                        "icon_tint_color",
+                        LoroMap,
+                        static (values) => ColorExtension.Deserialize(values),
+                        static (value) => ColorExtension.Serialize(value),
                         _scheduler,
-                        errorReporter: _valuesFactory.ErrorReporter,
+                        _valuesFactory.ErrorReporter,
                         parent
                     );
-                    TimelineTargets_ = new(name: "timeline_targets", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
-                    ClearPresentationNextSlide_ = new(name: "clear_presentation_next_slide", map: LoroMap, _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent);
+                    TimelineTargets_ = new("timeline_targets", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    ClearPresentationNextSlide_ = new("clear_presentation_next_slide", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                     _linkedDisposables = new CompositeDisposable();
                     Uuid_.AttachChangeSink(this, "Uuid");
                     Name_.AttachChangeSink(this, "Name");

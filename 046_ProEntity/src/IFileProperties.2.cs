@@ -1,12 +1,13 @@
 namespace Pro.Entity
 {
-	public interface IFileProperties : IEntity, System.IDisposable
+	public partial interface IFileProperties : IEntity, System.IDisposable
 	{
 		Properties.IObservableProperty<Url> LocalUrl { get; }
 		Properties.IComplexObservableProperty<IFileProperties.Types.IRemoteProperties> RemoteProperties { get; }
 
-		public class Types
+		public partial class Types
 		{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IFileProperties.cs
 			internal sealed class RemoteProperties : IFileProperties.Types.IRemoteProperties, IEntity, System.IDisposable, IInternalEntity, IDiffReceiver, Properties.IReceiveMapUpdates, IWhenChangeHappensSource
 			{
 				private Loro.LoroMap _map;
@@ -78,12 +79,14 @@ namespace Pro.Entity
 				public System.IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 				public Properties.IComplexObservableProperty<IFileProperties.Types.IRemoteProperties.Types.IProContent> Procontent => Procontent_;
 			}
-			public interface IRemoteProperties : IEntity, System.IDisposable
+#endif
+			public partial interface IRemoteProperties : IEntity, System.IDisposable
 			{
 				Properties.IComplexObservableProperty<IFileProperties.Types.IRemoteProperties.Types.IProContent> Procontent { get; }
 
-				public class Types
+				public partial class Types
 				{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IFileProperties.cs
 					internal sealed class ProContent : IFileProperties.Types.IRemoteProperties.Types.IProContent, IEntity, System.IDisposable, IInternalEntity, IDiffReceiver, Properties.IReceiveMapUpdates, IWhenChangeHappensSource
 					{
 						private Loro.LoroMap _map;
@@ -136,6 +139,7 @@ namespace Pro.Entity
 						public System.IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 						public Properties.IObservableProperty<string> DownloadIdentifier => DownloadIdentifier_;
 					}
+#endif
 					public interface IProContent : IEntity, System.IDisposable
 					{
 						Properties.IObservableProperty<string> DownloadIdentifier { get; }

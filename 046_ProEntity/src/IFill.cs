@@ -2,7 +2,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Pro.Common.Standard;
 using System;
 using System.Collections.Generic;
 using System.Reactive;
@@ -126,7 +125,7 @@ namespace Pro.Entity
                                     /// </summary>
                                     internal override LoroValue Serialize() => new LoroValue.Map(new Dictionary<string, LoroValue>
                                     {
-                                        ["rounded_rectangle"] = _RoundedRectangle.Serialize(),
+                                        ["rounded_rectangle"] = IGraphics.Types.IPath.Types.Shape.Types.RoundedRectangleExtension.Serialize(_RoundedRectangle),
                                         ["__tag"] = "rounded_rectangle".ToLoroValue()
                                     });
                                     /// <summary>
@@ -171,7 +170,7 @@ namespace Pro.Entity
                                     /// </summary>
                                     internal override LoroValue Serialize() => new LoroValue.Map(new Dictionary<string, LoroValue>
                                     {
-                                        ["polygon"] = _Polygon.Serialize(),
+                                        ["polygon"] = IGraphics.Types.IPath.Types.Shape.Types.PolygonExtension.Serialize(_Polygon),
                                         ["__tag"] = "polygon".ToLoroValue()
                                     });
                                     protected override bool PrintMembers(System.Text.StringBuilder builder)
@@ -205,7 +204,7 @@ namespace Pro.Entity
                                     /// </summary>
                                     internal override LoroValue Serialize() => new LoroValue.Map(new Dictionary<string, LoroValue>
                                     {
-                                        ["star"] = _Star.Serialize(),
+                                        ["star"] = IGraphics.Types.IPath.Types.Shape.Types.StarExtension.Serialize(_Star),
                                         ["__tag"] = "star".ToLoroValue()
                                     });
                                     protected override bool PrintMembers(System.Text.StringBuilder builder)
@@ -239,7 +238,7 @@ namespace Pro.Entity
                                     /// </summary>
                                     internal override LoroValue Serialize() => new LoroValue.Map(new Dictionary<string, LoroValue>
                                     {
-                                        ["arrow"] = _Arrow.Serialize(),
+                                        ["arrow"] = IGraphics.Types.IPath.Types.Shape.Types.ArrowExtension.Serialize(_Arrow),
                                         ["__tag"] = "arrow".ToLoroValue()
                                     });
                                     protected override bool PrintMembers(System.Text.StringBuilder builder)
@@ -435,6 +434,7 @@ namespace Pro.Entity
                                     #endregion
                                 }
                             }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one (with its constructor) is in IGraphics.5.cs
                             internal partial class ContentTypeFactory
                             {
                                 /// <summary>
@@ -462,33 +462,34 @@ namespace Pro.Entity
                                     return new IGraphics.Types.IText.Types.IAlternateText.Types.IContentType.PlainText(_valuesFactory, _scheduler, map, parent);
                                 }
                             }
+#endif
                         }
                     }
                     public partial interface IAttributes: IDisposable
                     {
                         public partial class Types
                         {
-                            public interface ICustomAttribute: IDisposable
+                            public partial interface ICustomAttribute: IDisposable
                             {
-                                public class Types
+                                public partial class Types
                                 {
                                 }
                             }
                             internal sealed partial class CustomAttribute: IDisposable
                             {
                             }
-                            public interface IParagraph: IDisposable
+                            public partial interface IParagraph: IDisposable
                             {
-                                public class Types
+                                public partial class Types
                                 {
                                 }
                             }
                             internal sealed partial class Paragraph: IDisposable
                             {
                             }
-                            public interface IUnderline: IDisposable
+                            public partial interface IUnderline: IDisposable
                             {
-                                public class Types
+                                public partial class Types
                                 {
                                 }
                             }

@@ -52,10 +52,10 @@ public partial interface IGraphics  : System.IDisposable
                         _map = values;
                         // The key strings are the field names stored in the shared map. Renaming
                         // one means data already stored under the old key is no longer read.
-                        Style_ = new EnumObservableProperty<IGraphics.Types.IStroke.Types.Style>(key: "style", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            Width_ = new DoubleObservableProperty(key: "width", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            Color_ = new AtomicObservableProperty<Color>(key: "color", loroMap: LoroMap, deserialize: ColorExtension.Deserialize, serialize: ColorExtension.Serialize, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            Enable_ = new BoolObservableProperty(key: "enable", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+                        Style_ = new EnumObservableProperty<IGraphics.Types.IStroke.Types.Style>("style", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Width_ = new DoubleObservableProperty("width", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Color_ = new AtomicObservableProperty<Color>("color", LoroMap, ColorExtension.Deserialize, ColorExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Enable_ = new BoolObservableProperty("enable", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                             // The linked-disposable set is created before any change sink is
                             // attached, so nothing below can run against a null set.
                             _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
@@ -273,21 +273,21 @@ public partial interface IGraphics  : System.IDisposable
                         // Attributes and ChordPro are optional complex values, while Shadow and
                         // Margins are always present complex values. RtfData is an optional byte
                         // array.
-                        Attributes_ = new OptionalComplexObservableProperty< IGraphics.Types.IText.Types.IAttributes >(key: "attributes", loroMap: LoroMap, valueFactory:(_valuesFactory), scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            Shadow_ = new ComplexObservableProperty< IGraphics.Types.IShadow >(key: "shadow", loroMap: LoroMap, valueFactory:(_valuesFactory), scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            RtfData_ = new OptionalBytesObservableProperty(key: "rtf_data", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            VerticalAlignment_ = new EnumObservableProperty<IGraphics.Types.IText.Types.VerticalAlignment>(key: "vertical_alignment", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            ScaleBehavior_ = new EnumObservableProperty<IGraphics.Types.IText.Types.ScaleBehavior>(key: "scale_behavior", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            Margins_ = new ComplexObservableProperty< IGraphics.Types.IEdgeInsets >(key: "margins", loroMap: LoroMap, valueFactory:(_valuesFactory), scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            Transform_ = new EnumObservableProperty<IGraphics.Types.IText.Types.Transform>(key: "transform", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+                        Attributes_ = new OptionalComplexObservableProperty< IGraphics.Types.IText.Types.IAttributes >("attributes", LoroMap, (_valuesFactory), _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Shadow_ = new ComplexObservableProperty< IGraphics.Types.IShadow >("shadow", LoroMap, (_valuesFactory), _scheduler, _valuesFactory.ErrorReporter, parent);
+                            RtfData_ = new OptionalBytesObservableProperty("rtf_data", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            VerticalAlignment_ = new EnumObservableProperty<IGraphics.Types.IText.Types.VerticalAlignment>("vertical_alignment", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            ScaleBehavior_ = new EnumObservableProperty<IGraphics.Types.IText.Types.ScaleBehavior>("scale_behavior", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Margins_ = new ComplexObservableProperty< IGraphics.Types.IEdgeInsets >("margins", LoroMap, (_valuesFactory), _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Transform_ = new EnumObservableProperty<IGraphics.Types.IText.Types.Transform>("transform", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                             // This key is camelCase, unlike the snake_case keys around it. Keys
                             // are read exactly as written, so changing its form means stored data
                             // under the old key is not read.
-                            TransformDelimiter_ = new StringObservableProperty(key: "transformDelimiter", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                            ChordPro_ = new OptionalComplexObservableProperty< IGraphics.Types.IText.Types.IChordPro >(key: "chord_pro", loroMap: LoroMap, valueFactory:(_valuesFactory), scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+                            TransformDelimiter_ = new StringObservableProperty("transformDelimiter", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            ChordPro_ = new OptionalComplexObservableProperty< IGraphics.Types.IText.Types.IChordPro >("chord_pro", LoroMap, (_valuesFactory), _scheduler, _valuesFactory.ErrorReporter, parent);
                             // Alternate texts live in a nested container named "alternate_texts".
                             // Entries are keyed by string through StringCrdtKeySerializer.
-                            AlternateTexts_ = new MapDictionary< string, IGraphics.Types.IText.Types.IAlternateText >(loroMap: LoroMap, containerName: "alternate_texts", valueFactory:(_valuesFactory), keySerializer: new StringCrdtKeySerializer(), scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+                            AlternateTexts_ = new MapDictionary< string, IGraphics.Types.IText.Types.IAlternateText >(LoroMap, "alternate_texts", (_valuesFactory), new StringCrdtKeySerializer(), _scheduler, _valuesFactory.ErrorReporter, parent);
                             _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
                         // Change sinks are attached only once every child exists. The reported
                         // name is the public property name, not the stored key.
@@ -614,8 +614,8 @@ public partial interface IGraphics  : System.IDisposable
                             _map = values;
                             // "saturation" and "blur_amount" are the stored keys. Renaming either
                             // means existing data is no longer read.
-                            Saturation_ = new DoubleObservableProperty(key: "saturation", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
-                                BlurAmount_ = new DoubleObservableProperty(key: "blur_amount", loroMap: LoroMap, scheduler: _scheduler, errorReporter: _valuesFactory.ErrorReporter, parent: parent);
+                            Saturation_ = new DoubleObservableProperty("saturation", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                                BlurAmount_ = new DoubleObservableProperty("blur_amount", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                                 _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
                             Saturation_.AttachChangeSink(this, nameof(Saturation));
                                 BlurAmount_.AttachChangeSink(this, nameof(BlurAmount));

@@ -11,9 +11,9 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 namespace Pro.Entity
 {
-    public interface IGraphics : IDisposable
+    public partial interface IGraphics : IDisposable
     {
-        public class Types
+        public partial class Types
         {
 
             public partial interface IFill : IDisposable
@@ -248,15 +248,17 @@ namespace Pro.Entity
                             }
                         }
                     }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.Graphics.cs
                     internal class FillTypeFactory
                     {
                     }
+#endif
                 }
             }
 
-            public interface IGradient : IDisposable
+            public partial interface IGradient : IDisposable
             {
-                public class Types
+                public partial class Types
                 {
                     internal sealed partial class ColorStop : IDisposable
                     {
@@ -264,16 +266,20 @@ namespace Pro.Entity
                 }
             }
 
-            public interface IPath : IDisposable
+            public partial interface IPath : IDisposable
             {
-                public class Types
+                public partial class Types
                 {
                     internal sealed partial class BezierPoint : IDisposable
                     {
                     }
+#if LEGACY_ENTITY_GENERATION // positional form; IGraphics.6.2.cs gives Shape its Type and AdditionalData
                     public record Shape()
+#else
+                    public partial record Shape
+#endif
                     {
-                        public class Types
+                        public partial class Types
                         {
                             /// <summary>
                             /// Records compare by value, so two arrows with equal corners are
@@ -427,19 +433,23 @@ namespace Pro.Entity
                             }
 
 
+#if LEGACY_ENTITY_GENERATION // positional form; the cases are in IFill.cs, the abstract Serialize in IGraphics.6.2.cs
                             public abstract record AdditionalData();
+#else
+                            public abstract partial record AdditionalData;
+#endif
                         }
                     }
                 }
             }
 
-            public interface IText : IDisposable
+            public partial interface IText : IDisposable
             {
-                public class Types
+                public partial class Types
                 {
-                    public interface IAlternateText : IDisposable
+                    public partial interface IAlternateText : IDisposable
                     {
-                        public class Types
+                        public partial class Types
                         {
                         }
                     }
@@ -447,9 +457,9 @@ namespace Pro.Entity
                     internal sealed partial class AlternateText : IDisposable
                     {
                     }
-                    public interface IAttributes : IDisposable
+                    public partial interface IAttributes : IDisposable
                     {
-                        public class Types
+                        public partial class Types
                         {
                         }
                     }
@@ -457,9 +467,9 @@ namespace Pro.Entity
                     internal sealed partial class Attributes : IDisposable
                     {
                     }
-                    public interface IChordPro : IDisposable
+                    public partial interface IChordPro : IDisposable
                     {
-                        public class Types
+                        public partial class Types
                         {
                         }
                     }
@@ -475,9 +485,9 @@ namespace Pro.Entity
                     internal sealed partial class GradientFill : IDisposable
                     {
                     }
-                    public interface ILineFillMask : IDisposable
+                    public partial interface ILineFillMask : IDisposable
                     {
-                        public class Types
+                        public partial class Types
                         {
                         }
                     }
@@ -491,11 +501,11 @@ namespace Pro.Entity
                     }
                 }
             }
-            public interface IBackgroundEffect : IDisposable
+            public partial interface IBackgroundEffect : IDisposable
             {
-                public class Types
+                public partial class Types
                 {
-                    public interface IEffectType : IDisposable
+                    public partial interface IEffectType : IDisposable
                     {
                         internal partial class BackgroundBlur : IDisposable
                         {
@@ -506,11 +516,11 @@ namespace Pro.Entity
                     }
                 }
             }
-            public interface IElement : IDisposable
+            public partial interface IElement : IDisposable
             {
-                public class Types
+                public partial class Types
                 {
-                    public interface IMask : IDisposable
+                    public partial interface IMask : IDisposable
                     {
                         internal partial class TextLineMask : IDisposable
                         {

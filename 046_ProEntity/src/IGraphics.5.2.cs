@@ -22,6 +22,7 @@ namespace Pro.Entity
             {
                 public partial class Types
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
                     internal sealed partial class BackgroundEffectBlur : IBackgroundEffect.Types.IBackgroundEffectBlur
                     {
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
@@ -42,7 +43,9 @@ namespace Pro.Entity
                         public IObservableProperty<double> Saturation { get => Saturation_; }
                         public IObservableProperty<double> BlurAmount { get => BlurAmount_; }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
                     internal sealed class BackgroundEffectInvert : IBackgroundEffect.Types.IBackgroundEffectInvert
                     {
                         private LoroMap _map;
@@ -89,7 +92,9 @@ namespace Pro.Entity
 
                         public IObservable<Unit> WhenChangeHappens { get; }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
                     internal class EffectTypeFactory : IUnionValueFactory<IBackgroundEffect.Types.IEffectType>
                     {
                         public IBackgroundEffect.Types.IEffectType CreateInstance(LoroMap map)
@@ -118,9 +123,11 @@ namespace Pro.Entity
                             return new IBackgroundEffect.Types.IEffectType.BackgroundBlur(map);
                         }
                     }
+#endif
 
                     public partial interface IEffectType : IEntity, IDisposable
                     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Types.cs
                         internal class BackgroundBlur : IBackgroundEffect.Types.IEffectType.IBackgroundBlur
                         {
                             private LoroMap _map;
@@ -194,7 +201,9 @@ namespace Pro.Entity
 
                             public void Set(IBackgroundEffect.Types.IBackgroundEffectBlur value) => _BackgroundBlur_.Set(value);
                         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Types.cs
                         internal class BackgroundInvert : IBackgroundEffect.Types.IEffectType.IBackgroundInvert
                         {
                             private LoroMap _map;
@@ -260,6 +269,7 @@ namespace Pro.Entity
 
                             public void Set(IBackgroundEffect.Types.IBackgroundEffectInvert value) => _BackgroundInvert_.Set(value);
                         }
+#endif
                     }
 
                     public interface IBackgroundEffectBlur : IEntity, IDisposable
@@ -303,6 +313,7 @@ namespace Pro.Entity
                         Both = 3,
                     }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
                     internal class MaskFactory : IUnionValueFactory<IGraphics.Types.IElement.Types.IMask>
                     {
                         public IGraphics.Types.IElement.Types.IMask CreateInstance(LoroMap map)
@@ -326,9 +337,11 @@ namespace Pro.Entity
                             return new IGraphics.Types.IElement.Types.IMask.TextLineMask(map);
                         }
                     }
+#endif
 
                     public partial interface IMask : IEntity, IDisposable
                     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Types.cs
                         internal class TextLineMask : IGraphics.Types.IElement.Types.IMask.ITextLineMask
                         {
                             private LoroMap _map;
@@ -392,17 +405,18 @@ namespace Pro.Entity
 
                             public void Set(IGraphics.Types.IText.Types.ILineFillMask value) => _TextLineMask_.Set(value);
                         }
+#endif
                     }
                 }
             }
 
-            public interface IFeather : IEntity, IDisposable
+            public partial interface IFeather : IEntity, IDisposable
             {
                 IObservableProperty<IGraphics.Types.IFeather.Types.Style> Style { get; }
                 IObservableProperty<double> Radius { get; }
                 IObservableProperty<bool> Enable { get; }
 
-                public class Types
+                public partial class Types
                 {
                     /// <summary>
                     /// These numbers may be stored in documents; reordering or renumbering changes
@@ -424,6 +438,7 @@ namespace Pro.Entity
 
                 public partial class Types
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.Graphics.cs
                     internal class FillTypeFactory : IUnionValueFactory<IGraphics.Types.IFill.Types.IFillType>
                     {
                         public IGraphics.Types.IFill.Types.IFillType CreateInstance(LoroMap map)
@@ -451,9 +466,11 @@ namespace Pro.Entity
                             return new IGraphics.Types.IFill.Types.IFillType.Color(map);
                         }
                     }
+#endif
 
                     public partial interface IFillType : IEntity, IDisposable
                     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Types.cs
                         internal class Color : IGraphics.Types.IFill.Types.IFillType.IColor
                         {
                             private LoroMap _map;
@@ -527,7 +544,9 @@ namespace Pro.Entity
 
                             public void Set(Pro.Entity.Color value) => _Color_.Set(value);
                         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Types.cs
                         internal class Gradient : IGraphics.Types.IFill.Types.IFillType.IGradient
                         {
                             private LoroMap _map;
@@ -591,7 +610,9 @@ namespace Pro.Entity
 
                             public void Set(IGraphics.Types.IGradient value) => _Gradient_.Set(value);
                         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Types.cs
                         internal class Media : IGraphics.Types.IFill.Types.IFillType.IMedia
                         {
                             private LoroMap _map;
@@ -655,7 +676,9 @@ namespace Pro.Entity
 
                             public void Set(Pro.Entity.IMedia value) => _Media_.Set(value);
                         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.4.cs
                         internal class BackgroundEffect : IGraphics.Types.IFill.Types.IFillType.IBackgroundEffect
                         {
                             private LoroMap _map;
@@ -719,6 +742,7 @@ namespace Pro.Entity
 
                             public void Set(IGraphics.Types.IBackgroundEffect value) => _BackgroundEffect_.Set(value);
                         }
+#endif
                     }
                 }
             }
@@ -740,10 +764,12 @@ namespace Pro.Entity
                         private DoubleObservableProperty Position_;
                         private DoubleObservableProperty BlendPoint_;
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.Graphics.cs
                         public LoroMap LoroMap
                         {
                             get { return _map; }
                         }
+#endif
                     }
                 }
             }

@@ -31,6 +31,7 @@ namespace Pro.Entity
                         Radial,
                         Angle
                     }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.Graphics.cs
                     internal sealed partial class ColorStop : IColorStop, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         /// <summary>
@@ -139,6 +140,7 @@ namespace Pro.Entity
                         public IObservableProperty<double> Position => Position_;
                         public IObservableProperty<double> BlendPoint => BlendPoint_;
                     }
+#endif
                     public interface IColorStop : IEntity, IDisposable
                     {
                         IObservableProperty<Color> Color { get; }
@@ -174,6 +176,7 @@ namespace Pro.Entity
                         public Types.AdditionalData AdditionalData { get; init; }
                         public partial class Types
                         {
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IGraphics.4.cs
                             public partial record Arrow
                             {
                                 public Arrow(Point Corner)
@@ -365,6 +368,7 @@ namespace Pro.Entity
                                 }
 
                             }
+#endif
                             public abstract partial record AdditionalData
                             {
                                 /// <summary>
@@ -372,6 +376,7 @@ namespace Pro.Entity
                                 /// that variant, so a reader can choose the matching deserializer.
                                 /// </summary>
                                 internal abstract LoroValue Serialize();
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IFill.cs
                                 public partial record RoundedRectangle : AdditionalData
                                 {
                                     public RoundedRectangle(IGraphics.Types.IPath.Types.Shape.Types.RoundedRectangle _RoundedRectangle)
@@ -393,6 +398,7 @@ namespace Pro.Entity
                                         return map.GetDeepValue();
                                     }
                                 }
+#endif
                             }
                         }
                     }
@@ -401,6 +407,7 @@ namespace Pro.Entity
                     /// segment is curved. All four values live in the one shared map, under keys
                     /// point__1 to curved__4.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.Graphics.cs
                     internal sealed class BezierPoint : IBezierPoint, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         private LoroMap _map;
@@ -519,6 +526,7 @@ namespace Pro.Entity
                         public IObservableProperty<Point> Q1 => Q1_;
                         public IObservableProperty<bool> Curved => Curved_;
                     }
+#endif
                 }
             }
         }

@@ -20,15 +20,15 @@ public partial interface IGraphics : IDisposable
         {
             public partial class Types
             {
-                public interface IAttributes : IDisposable
+                public partial interface IAttributes : IDisposable
                 {
-                    public class Types
+                    public partial class Types
                     {
-                        public interface ICustomAttribute : IDisposable
+                        public partial interface ICustomAttribute : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
-                                public interface IAttribute : IDisposable
+                                public partial interface IAttribute : IDisposable
                                 {
                                     /// <summary>
                                     /// The <see cref="IAttribute"/> that stores the cut-out fill value.
@@ -493,16 +493,18 @@ public partial interface IGraphics : IDisposable
                                 }
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.AttributeFactory.cs
                                 internal class AttributeFactory
                                 {
                                 }
+#endif
                             }
                         }
 
 
-                        public interface IParagraph : IDisposable
+                        public partial interface IParagraph : IDisposable
                         {
-                            public class Types
+                            public partial class Types
                             {
                                 /// <summary>
                                 /// The tab stop of a paragraph.
@@ -512,9 +514,9 @@ public partial interface IGraphics : IDisposable
                                 }
 
 
-                                public interface ITextList : IDisposable
+                                public partial interface ITextList : IDisposable
                                 {
-                                    public class Types
+                                    public partial class Types
                                     {
                                     }
                                 }

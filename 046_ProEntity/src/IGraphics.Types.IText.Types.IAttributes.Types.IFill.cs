@@ -430,9 +430,11 @@ public partial interface IGraphics : IDisposable
               }
             }
             // class
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IFill.cs
             internal class FillFactory
             {
             }
+#endif
           }
         }
       }

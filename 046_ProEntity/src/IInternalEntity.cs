@@ -9,4 +9,12 @@ namespace Pro.Entity;
 internal interface IInternalEntity : IEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 {
     LoroMap LoroMap { get; }
+
+    void AttachChangeSink(IChangeSink sink, string name);
+
+    void Connect(IParent parent);
+
+    void WriteInto(LoroMap map);
+
+    void ReleaseLinkedDisposables(bool reusable);
 }

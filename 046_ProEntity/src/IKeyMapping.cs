@@ -27,9 +27,14 @@ public partial interface IKeyMapping : IEntity, IDisposable
 	/// <summary>
 	/// Holds one of seven variants, chosen by the "__tag" entry through TargetIdentifierFactory.
 	/// </summary>
+#if LEGACY_ENTITY_GENERATION // older entity union; KeyMapping.cs holds the value record (IKeyMapping.Swift.cs)
 	IComplexObservableProperty<IKeyMapping.Types.ITargetIdentifier> TargetIdentifier { get; }
+#else
+	IObservableProperty<IKeyMapping.Types.TargetIdentifier> TargetIdentifier { get; }
+#endif
 	public partial class Types
 	{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IKeyMapping.Swift.cs
 		internal sealed class ComputerKeyboard : IKeyMapping.Types.IComputerKeyboard, IInternalEntity
 		{
 
@@ -107,7 +112,9 @@ public partial interface IKeyMapping : IEntity, IDisposable
 			public ICollection<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags> KeyEquivalentModifierFlags => KeyEquivalentModifierFlags_;
 			EnumCollection<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags> KeyEquivalentModifierFlags_;
 		}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IKeyMapping.Swift.cs
 		internal sealed class MidiKeyboard : IKeyMapping.Types.IMidiKeyboard, IInternalEntity
 		{
 
@@ -182,7 +189,9 @@ public partial interface IKeyMapping : IEntity, IDisposable
 			public IObservableProperty<int> Velocity => Velocity_;
 			IntObservableProperty Velocity_;
 		}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older entity union; the built TargetIdentifier is the value record in IKeyMapping.Swift.cs
 		internal class TargetIdentifierFactory : IUnionValueFactory<IKeyMapping.Types.ITargetIdentifier>
 		{
 			public IKeyMapping.Types.ITargetIdentifier CreateInstance(LoroMap map)
@@ -219,12 +228,17 @@ public partial interface IKeyMapping : IEntity, IDisposable
 				return new IKeyMapping.Types.ITargetIdentifier.MenuItem(map);
 			}
 		}
-		public interface IComputerKeyboard : IEntity, IDisposable
+#endif
+		public partial interface IComputerKeyboard : IEntity, IDisposable
 		{
 
 			IObservableProperty<string> KeyEquivalent { get; }
-			ICollection<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags> KeyEquivalentModifierFlags { get; }
-			public class Types
+#if LEGACY_ENTITY_GENERATION // older member type; the built ComputerKeyboard exposes the one below
+			Collections.ICollection<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags> KeyEquivalentModifierFlags { get; }
+#else
+			Pro.Entity.Properties.IObservableProperty<System.Collections.Immutable.ImmutableArray<IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags>> KeyEquivalentModifierFlags { get; }
+#endif
+			public partial class Types
 			{
 				/// <summary>
 				/// The numeric values are what the flag collection stores, so reordering or
@@ -242,6 +256,7 @@ public partial interface IKeyMapping : IEntity, IDisposable
 			}
 		}
 
+#if LEGACY_ENTITY_GENERATION // older entity union; the built TargetIdentifier is the value record in IKeyMapping.Swift.cs
 		public partial interface ITargetIdentifier : IEntity, IDisposable
 		{
 			internal class MenuItem : IKeyMapping.Types.ITargetIdentifier.IMenuItem, IInternalEntity
@@ -625,6 +640,7 @@ public partial interface IKeyMapping : IEntity, IDisposable
 				public void Set(ICollectionElementType value) => _TimerIdentifier_.Set(value);
 			}
 		}
+#endif
 
 		public interface IMidiKeyboard : IEntity, IDisposable
 		{

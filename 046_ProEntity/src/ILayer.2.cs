@@ -10,14 +10,15 @@ using Pro.Entity.Extensions;
 namespace Pro.Entity;
 
 
-public interface ILayer : IEntity
+public partial interface ILayer : IEntity
 {
-	public class Types
+	public partial class Types
 	{
 		/// <summary>
 		/// Blending with no stored values of its own. It ignores diffs, and its change stream stays
 		/// silent.
 		/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 		internal sealed class Blending : IBlending, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 		{
 			public LoroMap LoroMap => _map;
@@ -69,15 +70,17 @@ public interface ILayer : IEntity
 
 			public IObservable<Unit> WhenChangeHappens { get; }
 		}
+#endif
 
-		public interface IBlending : IEntity
+		public partial interface IBlending : IEntity
 		{
-			public class Types
+			public partial class Types
 			{
 				/// <summary>
 				/// Matte blending. It holds one union value whose concrete kind is chosen by the
 				/// "__tag" entry in the map.
 				/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 				internal sealed class Matte : IMatte, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 				{
 					public LoroMap LoroMap => _map;
@@ -143,10 +146,12 @@ public interface ILayer : IEntity
 
 					public IComplexObservableProperty<IMatte.Types.IMatteType> MatteType => MatteType_;
 				}
+#endif
 
 				/// <summary>
 				/// Standard blending, made of a blend mode and an opacity stored in the shared map.
 				/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 				internal sealed class Standard : IStandard, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 				{
 					public LoroMap LoroMap => _map;
@@ -228,13 +233,15 @@ public interface ILayer : IEntity
 					public IObservableProperty<BlendMode> Mode => Mode_;
 					public IObservableProperty<double> Opacity => Opacity_;
 				}
+#endif
 
-				public interface IMatte : IEntity
+				public partial interface IMatte : IEntity
 				{
 					IComplexObservableProperty<IMatte.Types.IMatteType> MatteType { get; }
 
-					public class Types
+					public partial class Types
 					{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 						internal sealed class Alpha : IAlpha, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 						{
 							public LoroMap LoroMap => _map;
@@ -294,7 +301,9 @@ public interface ILayer : IEntity
 
 							public IObservableProperty<bool> Inverted => Inverted_;
 						}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 						internal sealed class Luma : ILuma, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 						{
 							public LoroMap LoroMap => _map;
@@ -354,7 +363,9 @@ public interface ILayer : IEntity
 
 							public IObservableProperty<bool> Inverted => Inverted_;
 						}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 						internal sealed class White : IWhite, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 						{
 							public LoroMap LoroMap => _map;
@@ -406,10 +417,12 @@ public interface ILayer : IEntity
 
 							public IObservable<Unit> WhenChangeHappens { get; }
 						}
+#endif
 
 						/// <summary>
 						/// Maps between a stored "__tag" and the concrete matte variant.
 						/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 						internal class MatteTypeFactory : IUnionValueFactory<IMatte.Types.IMatteType>
 						{
 							public IMatte.Types.IMatteType CreateInstance(LoroMap map)
@@ -440,13 +453,15 @@ public interface ILayer : IEntity
 								return new IMatte.Types.IMatteType.Alpha(map);
 							}
 						}
+#endif
 
-						public interface IMatteType : IEntity
+						public partial interface IMatteType : IEntity
 						{
 							/// <summary>
 							/// Union wrapper for the Alpha variant. It exposes the nested Alpha
 							/// entity as an observable property stored under "alpha__1".
 							/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILayer.Types.cs
 							internal class Alpha : IAlpha, IMatteType, IObservableProperty<IMatte.Types.IAlpha>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 							{
 								public LoroMap LoroMap => _map;
@@ -666,6 +681,7 @@ public interface ILayer : IEntity
 									_White_.Set(value);
 								}
 							}
+#endif
 
 							public interface IAlpha : IMatteType
 							{ }
@@ -678,25 +694,25 @@ public interface ILayer : IEntity
 
 						}
 
-						public interface IAlpha : IEntity
+						public partial interface IAlpha : IEntity
 						{
 							IObservableProperty<bool> Inverted { get; }
 
 						}
 
-						public interface ILuma : IEntity
+						public partial interface ILuma : IEntity
 						{
 							IObservableProperty<bool> Inverted { get; }
 
 						}
 
-						public interface IWhite : IEntity
+						public partial interface IWhite : IEntity
 						{
 						}
 					}
 				}
 
-				public interface IStandard : IEntity
+				public partial interface IStandard : IEntity
 				{
 					IObservableProperty<BlendMode> Mode { get; }
 					IObservableProperty<double> Opacity { get; }

@@ -105,7 +105,7 @@ public partial interface ILayer
             /// <summary>
             /// No child properties, so there is nothing to forward.
             /// </summary>
-            public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+            public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
             {
                 // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                 
@@ -264,7 +264,7 @@ public partial interface ILayer
                     /// Every diff is passed to the child with its full path; no filtering happens
                     /// here.
                     /// </summary>
-                    public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                    public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                         
@@ -400,7 +400,7 @@ public partial interface ILayer
                     /// <summary>
                     /// Each diff goes to both children in turn, with no filtering here.
                     /// </summary>
-                    public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                    public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                         
@@ -465,7 +465,7 @@ public partial interface ILayer
                 internal sealed partial class Standard
                 {
                 }
-                public partial interface IStandard : IMatte
+                public partial interface IStandard : IDisposable
                 {
                     public partial class Types
                     {
@@ -548,7 +548,7 @@ public partial interface ILayer
                                 LoroMap.Dispose();
                                 FieldChanges.Complete(ref __fieldChanges);
                             }
-                            public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                            public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                             {
                                 // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                                 
@@ -665,7 +665,7 @@ public partial interface ILayer
                                 LoroMap.Dispose();
                                 FieldChanges.Complete(ref __fieldChanges);
                             }
-                            public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                            public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                             {
                                 // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                                 
@@ -775,7 +775,7 @@ public partial interface ILayer
                             /// <summary>
                             /// No child properties, so there is nothing to forward.
                             /// </summary>
-                            public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                            public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                             {
                                 // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                                 
@@ -1009,7 +1009,7 @@ public partial interface ILayer
                                     _Alpha_.Dispose();
                                     LoroMap.Dispose();
                                 }
-                                public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                                public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                                 {
                                     // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                                     
@@ -1137,7 +1137,7 @@ public partial interface ILayer
                                     _Luma_.Dispose();
                                     LoroMap.Dispose();
                                 }
-                                public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                                public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                                 {
                                     // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                                     
@@ -1254,7 +1254,7 @@ public partial interface ILayer
                                     _White_.Dispose();
                                     LoroMap.Dispose();
                                 }
-                                public void OnDiff(ReadOnlySpan<PathItem> path, in Diff diff)
+                                public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                                 {
                                     // AUTOCODE_MARKER:PARTIAL_ON_DIFF
                                     

@@ -26,6 +26,7 @@ namespace Pro.Entity
             /// Child payload holding nested libraries, backed by one Loro map whose "libraries__1"
             /// entry stores the collection.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILibrary.cs
             internal sealed class LibraryArray : ILibrary.Types.ILibraryArray
             {
                 private LoroMap _map;
@@ -88,9 +89,11 @@ namespace Pro.Entity
                 public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 public IComplexCollection<ILibrary> Libraries => Libraries_;
             }
+#endif
             /// <summary>
             /// Child payload holding library items, stored under the "items__1" key of its map.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILibrary.cs
             internal sealed class LibraryItems : ILibrary.Types.ILibraryItems
             {
                 private LoroMap _map;
@@ -134,9 +137,11 @@ namespace Pro.Entity
                 public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 public IComplexCollection<ILibraryItem> Items => Items_;
             }
+#endif
             /// <summary>
             /// Picks the union case from the "__tag" string of a map.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILibrary.cs
             internal class ChildTypeFactory : IUnionValueFactory<Types.IChildType>
             {
                 public Types.IChildType? CreateInstance(LoroMap map)
@@ -168,12 +173,14 @@ namespace Pro.Entity
                     return new Types.IChildType.LibraryChildren(map);
                 }
             }
+#endif
             public partial interface IChildType : IEntity, IDisposable
             {
                 /// <summary>
                 /// Union case for nested libraries; the tag value doubles as the key under which
                 /// the payload is stored.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILibrary.cs
                 internal class LibraryChildren : ILibrary.Types.IChildType.ILibraryChildren
                 {
                     private LoroMap _map;
@@ -238,9 +245,11 @@ namespace Pro.Entity
                         _LibraryChildren_.Set(value);
                     }
                 }
+#endif
                 /// <summary>
                 /// Union case for library items, tagged "libraryItems__3"; mirrors LibraryChildren.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ILibrary.cs
                 internal class LibraryItems : ILibrary.Types.IChildType.ILibraryItems
                 {
                     private LoroMap _map;
@@ -298,6 +307,7 @@ namespace Pro.Entity
                         _LibraryItems_.Set(value);
                     }
                 }
+#endif
             }
             public interface ILibraryArray : IEntity, IDisposable
             {

@@ -8,15 +8,16 @@ namespace Pro.Entity
     /// <summary>
     /// Root of the macro data: a list of named macro collections.
     /// </summary>
-    public interface IMacrosDocument : IEntity, IDisposable
+    public partial interface IMacrosDocument : IEntity, IDisposable
     {
         IComplexCollection<Types.IMacroCollection> MacroCollections { get; }
 
-        public class Types
+        public partial class Types
         {
             /// <summary>
             /// One macro, stored in a single Loro map with one numbered key per field.
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMacrosDocument.cs
             internal sealed class Macro : IMacrosDocument.Types.IMacro
             {
                 private LoroMap _map;
@@ -118,9 +119,11 @@ namespace Pro.Entity
                 public IObservableProperty<IMacrosDocument.Types.IMacro.Types.ImageType> ImageType => ImageType_;
                 public IObservableProperty<byte[]?> ImageData => ImageData_;
             }
+#endif
             /// <summary>
             /// Named group of macros; the macros live under "macros__4".
             /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMacrosDocument.cs
             internal sealed class MacroCollection : IMacrosDocument.Types.IMacroCollection
             {
                 private LoroMap _map;
@@ -181,7 +184,8 @@ namespace Pro.Entity
                 public IObservableProperty<string> Name => Name_;
                 public IComplexCollection<IMacrosDocument.Types.IMacro> Macros => Macros_;
             }
-            public interface IMacro : IEntity, IDisposable
+#endif
+            public partial interface IMacro : IEntity, IDisposable
             {
                 IObservableProperty<Guid> Uuid { get; }
                 IObservableProperty<string> Name { get; }
@@ -191,7 +195,7 @@ namespace Pro.Entity
                 IObservableProperty<Types.ImageType> ImageType { get; }
                 IObservableProperty<byte[]?> ImageData { get; }
 
-                public class Types
+                public partial class Types
                 {
                     /// <summary>
                     /// Icon choice for a macro. If this is stored by ordinal, inserting or

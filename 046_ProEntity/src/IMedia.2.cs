@@ -27,6 +27,7 @@ namespace Pro.Entity {
 			/// Audio holds no settings of its own; it exists mainly as the owner of the nested
 			/// Channel and Output types.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class Audio: IMedia.Types.IAudio, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -64,12 +65,14 @@ namespace Pro.Entity {
 				}
 				public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 			}
+#endif
 			#endregion
 			#region AudioProperties
 			/// <summary>
 			/// Volume, channel layout and a flag for custom channel mapping, shared by audio, video
 			/// and live video variants.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class AudioProperties: IMedia.Types.IAudioProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -141,12 +144,14 @@ namespace Pro.Entity {
 				public IComplexCollection<IAudio.Types.IChannel> AudioChannels => AudioChannels_;
 				public IObservableProperty<bool> IsCustomMapping => IsCustomMapping_;
 			}
+#endif
 			#endregion
 			#region AudioTypeProperties
 			/// <summary>
 			/// Settings for an audio item: audio, transport and file sections, each stored as a
 			/// nested map under its own key.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class AudioTypeProperties: IMedia.Types.IAudioTypeProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -200,12 +205,14 @@ namespace Pro.Entity {
 				public IComplexObservableProperty<IMedia.Types.ITransportProperties> Transport => Transport_;
 				public IComplexObservableProperty<IFileProperties> File => File_;
 			}
+#endif
 			#endregion
 			#region DrawingProperties
 			/// <summary>
 			/// How an item is drawn: scaling, flipping, rotation, cropping, alpha handling and
 			/// effects.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class DrawingProperties: IMedia.Types.IDrawingProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -364,11 +371,13 @@ namespace Pro.Entity {
 				public IObservableProperty<AlphaType> AlphaType => AlphaType_;
 				public IObservableProperty<bool> IsBlurred => IsBlurred_;
 			}
+#endif
 			#endregion
 			#region ImageTypeProperties
 			/// <summary>
 			/// Settings for an image item: drawing and file sections.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class ImageTypeProperties: IMedia.Types.IImageTypeProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -415,11 +424,13 @@ namespace Pro.Entity {
 				public IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing => Drawing_;
 				public IComplexObservableProperty<IFileProperties> File => File_;
 			}
+#endif
 			#endregion
 			#region LiveVideoProperties
 			/// <summary>
 			/// Settings for a live video feed, holding just the feed index.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class LiveVideoProperties: IMedia.Types.ILiveVideoProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -461,11 +472,13 @@ namespace Pro.Entity {
 				public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 				public IObservableProperty<int> LiveVideoIndex => LiveVideoIndex_;
 			}
+#endif
 			#endregion
 			#region LiveVideoTypeProperties
 			/// <summary>
 			/// Settings for a live video item: drawing, audio and live video sections.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class LiveVideoTypeProperties: IMedia.Types.ILiveVideoTypeProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -519,12 +532,14 @@ namespace Pro.Entity {
 				public IComplexObservableProperty<IMedia.Types.IAudioProperties> Audio => Audio_;
 				public IComplexObservableProperty<IMedia.Types.ILiveVideoProperties> LiveVideo => LiveVideo_;
 			}
+#endif
 			#endregion
 			#region Metadata
 			/// <summary>
 			/// Descriptive information about the media; every text field except Format is optional
 			/// and may read as null.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class Metadata: IMedia.Types.IMetadata, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -601,11 +616,13 @@ namespace Pro.Entity {
 				public IObservableProperty<string> Format => Format_;
 				public IObservableProperty<IMedia.Types.IMetadata.Types.ColorFormat> ColorFormat => ColorFormat_;
 			}
+#endif
 			#endregion
 			#region TransportProperties
 			/// <summary>
 			/// Playback timing and looping settings shared by audio and video items.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class TransportProperties: IMedia.Types.ITransportProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -711,12 +728,14 @@ namespace Pro.Entity {
 				public IObservableProperty<uint> TimesToLoop => TimesToLoop_;
 				public IObservableProperty<IMedia.Types.ITransportProperties.Types.RetriggerSetting> Retrigger => Retrigger_;
 			}
+#endif
 			#endregion
 			#region VideoDevice
 			/// <summary>
 			/// A capture or output device: type, identifiers, format choice, audio routing and
 			/// optional AirCast settings.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class VideoDevice: IMedia.Types.IVideoDevice, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -800,12 +819,14 @@ namespace Pro.Entity {
 				public IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> AudioRouting => AudioRouting_;
 				public IComplexObservableProperty<IMedia.Types.IVideoDevice.Types.IAirCast> Aircast => Aircast_;
 			}
+#endif
 			#endregion
 			#region VideoProperties
 			/// <summary>
 			/// Video-only playback settings: frame rate, field order, thumbnail position, end
 			/// behaviour, soft looping and decoding.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class VideoProperties: IMedia.Types.IVideoProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -888,11 +909,13 @@ namespace Pro.Entity {
 				public IObservableProperty<double> SoftLoopDuration => SoftLoopDuration_;
 				public IObservableProperty<IMedia.Types.IVideoProperties.Types.HardwareDecodingType> HardwareDecoding => HardwareDecoding_;
 			}
+#endif
 			#endregion
 			#region VideoTypeProperties
 			/// <summary>
 			/// Settings for a video item: drawing, audio, transport, video and file sections.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class VideoTypeProperties: IMedia.Types.IVideoTypeProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -960,11 +983,13 @@ namespace Pro.Entity {
 				public IComplexObservableProperty<IMedia.Types.IVideoProperties> Video => Video_;
 				public IComplexObservableProperty<IFileProperties> File => File_;
 			}
+#endif
 			#endregion
 			#region WebContentTypeProperties
 			/// <summary>
 			/// Settings for a web page item: drawing settings and the page URL.
 			/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal sealed class WebContentTypeProperties: IMedia.Types.IWebContentTypeProperties, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 			{
 				private LoroMap _map;
@@ -1012,8 +1037,10 @@ namespace Pro.Entity {
 				public IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing => Drawing_;
 				public IObservableProperty<Pro.Entity.Url> Url => Url_;
 			}
+#endif
 			#endregion
 			#region TypeProperties
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 			internal class TypePropertiesFactory : IUnionValueFactory<IMedia.Types.ITypeProperties>
 			{
 				public IMedia.Types.ITypeProperties CreateInstance(LoroMap map) {
@@ -1042,16 +1069,18 @@ namespace Pro.Entity {
 					return new IMedia.Types.ITypeProperties.Audio(map);
 				}
 			}
+#endif
 			#endregion
 			#region Interface
-			public interface IAudio: IEntity, IDisposable {
+			public partial interface IAudio: IEntity, IDisposable {
 				#region Types
-				public class Types
+				public partial class Types
 				{
 					#region Channel
 					/// <summary>
 					/// One audio channel: its index, mute, volume, limiter flag and output routing.
 					/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 					internal sealed class Channel: IMedia.Types.IAudio.Types.IChannel, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 					{
 						private LoroMap _map;
@@ -1120,19 +1149,21 @@ namespace Pro.Entity {
 						public IObservableProperty<bool> CompressLimit => CompressLimit_;
 						public IComplexCollection<IMedia.Types.IAudio.Types.IChannel.Types.IOutput> Outputs => Outputs_;
 					}
-					public interface IChannel: IEntity, IDisposable {
+#endif
+					public partial interface IChannel: IEntity, IDisposable {
 						IObservableProperty<uint> Index { get; }
 						IObservableProperty<bool> Muted { get; }
 						IObservableProperty<double> Volume { get; }
 						IObservableProperty<bool> CompressLimit { get; }
 						IComplexCollection<IMedia.Types.IAudio.Types.IChannel.Types.IOutput> Outputs { get; }
 						#region Types
-						public class Types
+						public partial class Types
 						{
 							#region Output
 							/// <summary>
 							/// One output routing entry for a channel.
 							/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 							internal sealed class Output: IMedia.Types.IAudio.Types.IChannel.Types.IOutput, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 							{
 								private LoroMap _map;
@@ -1174,6 +1205,7 @@ namespace Pro.Entity {
 								public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 								public IObservableProperty<int> ChannelIndex => ChannelIndex_;
 							}
+#endif
 							public interface IOutput: IEntity, IDisposable {
 								IObservableProperty<int> ChannelIndex { get; }
 							}
@@ -1185,7 +1217,7 @@ namespace Pro.Entity {
 				}
 				#endregion
 			}
-			public interface IDrawingProperties: IEntity, IDisposable {
+			public partial interface IDrawingProperties: IEntity, IDisposable {
 				IObservableProperty<ScaleBehavior> ScaleBehavior { get; }
 				IObservableProperty<ScaleAlignment> ScaleAlignment { get; }
 				IObservableProperty<bool> FlippedHorizontally { get; }
@@ -1203,7 +1235,7 @@ namespace Pro.Entity {
 				IObservableProperty<AlphaType> AlphaType { get; }
 				IObservableProperty<bool> IsBlurred { get; }
 				#region Types
-				public class Types
+				public partial class Types
 				{
 					/// <summary>
 					/// Values are degrees; RotateStandard is 0, so casting the enum to int gives
@@ -1224,7 +1256,7 @@ namespace Pro.Entity {
 				}
 				#endregion
 			}
-			public interface IMetadata: IEntity, IDisposable {
+			public partial interface IMetadata: IEntity, IDisposable {
 				IObservableProperty<string> ManufactureName { get; }
 				IObservableProperty<Url> ManufactureUrl { get; }
 				IObservableProperty<string> Information { get; }
@@ -1232,7 +1264,7 @@ namespace Pro.Entity {
 				IObservableProperty<string> Format { get; }
 				IObservableProperty<IMedia.Types.IMetadata.Types.ColorFormat> ColorFormat { get; }
 				#region Types
-				public class Types
+				public partial class Types
 				{
 					/// <summary>
 					/// Unknown is 0, so an unset value reads as Unknown.
@@ -1248,7 +1280,7 @@ namespace Pro.Entity {
 				}
 				#endregion
 			}
-			public interface ITransportProperties: IEntity, IDisposable {
+			public partial interface ITransportProperties: IEntity, IDisposable {
 				IObservableProperty<double> PlayRate { get; }
 				IObservableProperty<double> InPoint { get; }
 				IObservableProperty<double> OutPoint { get; }
@@ -1260,7 +1292,7 @@ namespace Pro.Entity {
 				IObservableProperty<uint> TimesToLoop { get; }
 				IObservableProperty<IMedia.Types.ITransportProperties.Types.RetriggerSetting> Retrigger { get; }
 				#region Types
-				public class Types
+				public partial class Types
 				{
 					/// <summary>
 					/// Stop is 0, so an unset value reads as Stop.
@@ -1287,7 +1319,7 @@ namespace Pro.Entity {
 				}
 				#endregion
 			}
-			public interface IVideoDevice: IEntity, IDisposable {
+			public partial interface IVideoDevice: IEntity, IDisposable {
 				IObservableProperty<IMedia.Types.IVideoDevice.Types.Type> Type { get; }
 				IObservableProperty<string> Name { get; }
 				IObservableProperty<string> UniqueId { get; }
@@ -1296,12 +1328,13 @@ namespace Pro.Entity {
 				IComplexObservableProperty<IDigitalAudio.Types.IDevice.Types.IRouting> AudioRouting { get; }
 				IComplexObservableProperty<IMedia.Types.IVideoDevice.Types.IAirCast> Aircast { get; }
 				#region Types
-				public class Types
+				public partial class Types
 				{
 					#region AirCast
 					/// <summary>
 					/// AirCast service settings; all three values are optional and may be null.
 					/// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 					internal sealed class AirCast: IMedia.Types.IVideoDevice.Types.IAirCast, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
 					{
 						private LoroMap _map;
@@ -1356,6 +1389,7 @@ namespace Pro.Entity {
 						public IObservableProperty<string> Password => Password_;
 						public IObservableProperty<bool?> PasswordEnabled => PasswordEnabled_;
 					}
+#endif
 					public interface IAirCast: IEntity, IDisposable {
 						IObservableProperty<string> ServiceName { get; }
 						IObservableProperty<string> Password { get; }
@@ -1382,7 +1416,7 @@ namespace Pro.Entity {
 				}
 				#endregion
 			}
-			public interface IVideoProperties: IEntity, IDisposable {
+			public partial interface IVideoProperties: IEntity, IDisposable {
 				IObservableProperty<double> FrameRate { get; }
 				IObservableProperty<IMedia.Types.IVideoProperties.Types.FieldType> FieldType { get; }
 				IObservableProperty<double> ThumbnailPosition { get; }
@@ -1391,7 +1425,7 @@ namespace Pro.Entity {
 				IObservableProperty<double> SoftLoopDuration { get; }
 				IObservableProperty<IMedia.Types.IVideoProperties.Types.HardwareDecodingType> HardwareDecoding { get; }
 				#region Types
-				public class Types
+				public partial class Types
 				{
 					/// <summary>
 					/// Stop is 0, so an unset value reads as Stop.
@@ -1431,6 +1465,7 @@ namespace Pro.Entity {
 			}
 			public partial interface ITypeProperties: IEntity, IDisposable {
 				#region AudioLike
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 				internal class Audio : IMedia.Types.ITypeProperties.IAudio, IInternalEntity, IObservableProperty<IMedia.Types.IAudioTypeProperties>, IDiffReceiver, IReceiveMapUpdates
 				{
 					private LoroMap _map;
@@ -1490,8 +1525,10 @@ namespace Pro.Entity {
 					public IAudioTypeProperties Value => _Audio_.Value;
 					public void Set(IAudioTypeProperties value) => _Audio_.Set(value);
 				}
+#endif
 				#endregion
 				#region ImageLike
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 				internal class Image : IMedia.Types.ITypeProperties.IImage, IInternalEntity, IObservableProperty<IMedia.Types.IImageTypeProperties>, IDiffReceiver, IReceiveMapUpdates
 				{
 					private LoroMap _map;
@@ -1542,8 +1579,10 @@ namespace Pro.Entity {
 					public IImageTypeProperties Value => _Image_.Value;
 					public void Set(IImageTypeProperties value) => _Image_.Set(value);
 				}
+#endif
 				#endregion
 				#region VideoLike
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 				internal class Video : IMedia.Types.ITypeProperties.IVideo, IInternalEntity, IObservableProperty<IMedia.Types.IVideoTypeProperties>, IDiffReceiver, IReceiveMapUpdates
 				{
 					private LoroMap _map;
@@ -1593,8 +1632,10 @@ namespace Pro.Entity {
 					public IVideoTypeProperties Value => _Video_.Value;
 					public void Set(IVideoTypeProperties value) => _Video_.Set(value);
 				}
+#endif
 				#endregion
 				#region LiveVideoLike
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 				internal class LiveVideo : IMedia.Types.ITypeProperties.ILiveVideo, IInternalEntity, IObservableProperty<IMedia.Types.ILiveVideoTypeProperties>, IDiffReceiver, IReceiveMapUpdates
 				{
 					private LoroMap _map;
@@ -1644,8 +1685,10 @@ namespace Pro.Entity {
 					public ILiveVideoTypeProperties Value => _LiveVideo_.Value;
 					public void Set(ILiveVideoTypeProperties value) => _LiveVideo_.Set(value);
 				}
+#endif
 				#endregion
 				#region WebContent
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMedia_Generated.cs
 				internal class WebContent : IMedia.Types.ITypeProperties.IWebContent, IInternalEntity, IObservableProperty<IMedia.Types.IWebContentTypeProperties>, IDiffReceiver, IReceiveMapUpdates
 				{
 					private LoroMap _map;
@@ -1695,6 +1738,7 @@ namespace Pro.Entity {
 					public IWebContentTypeProperties Value => _WebContent_.Value;
 					public void Set(IWebContentTypeProperties value) => _WebContent_.Set(value);
 				}
+#endif
 				#endregion
 			}
 			public interface IAudioProperties: IEntity, IDisposable {
@@ -1702,12 +1746,12 @@ namespace Pro.Entity {
 				IComplexCollection<IMedia.Types.IAudio.Types.IChannel> AudioChannels { get; }
 				IObservableProperty<bool> IsCustomMapping { get; }
 			}
-			public interface IAudioTypeProperties: IEntity, IDisposable {
+			public partial interface IAudioTypeProperties: IEntity, IDisposable {
 				IComplexObservableProperty<IMedia.Types.IAudioProperties> Audio { get; }
 				IComplexObservableProperty<IMedia.Types.ITransportProperties> Transport { get; }
 				IComplexObservableProperty<IFileProperties> File { get; }
 			}
-			public interface IImageTypeProperties: IEntity, IDisposable {
+			public partial interface IImageTypeProperties: IEntity, IDisposable {
 				IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing { get; }
 				IComplexObservableProperty<IFileProperties> File { get; }
 			}
@@ -1719,7 +1763,7 @@ namespace Pro.Entity {
 				IComplexObservableProperty<IMedia.Types.IAudioProperties> Audio { get; }
 				IComplexObservableProperty<IMedia.Types.ILiveVideoProperties> LiveVideo { get; }
 			}
-			public interface IVideoTypeProperties: IEntity, IDisposable {
+			public partial interface IVideoTypeProperties: IEntity, IDisposable {
 				IComplexObservableProperty<IMedia.Types.IDrawingProperties> Drawing { get; }
 				IComplexObservableProperty<IMedia.Types.IAudioProperties> Audio { get; }
 				IComplexObservableProperty<IMedia.Types.ITransportProperties> Transport { get; }

@@ -10,7 +10,7 @@ public partial interface IMedia : IDisposable
 {
     partial class Types
     {
-        sealed partial class Metadata : IChildValueChangeSink
+        sealed partial class Metadata : IChangeSink
         {
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reactive;
 using System.Reactive.Disposables;
-using System.Reactive.Join;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading;
@@ -2949,7 +2948,7 @@ public partial interface IMedia : IDisposable
             }
         }
 
-        internal class TypePropertiesFactory
+        internal partial class TypePropertiesFactory
         {
             private readonly ValuesFactory _valuesFactory;
             private readonly IEntityScheduler _scheduler;

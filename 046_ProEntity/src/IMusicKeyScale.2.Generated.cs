@@ -1,7 +1,3 @@
-using Pro.Common.KeyValueStore;
-using Pro.Common.KeyValueStore.Binders;
-using Pro.Common.KeyValueStore.Values;
-using Pro.Common.Loro.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using Pro.Entity.Extensions;

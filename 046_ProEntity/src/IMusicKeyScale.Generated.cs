@@ -1,7 +1,3 @@
-using Pro.Common.KeyValueStore;
-using Pro.Common.KeyValueStore.Binders;
-using Pro.Common.Loro.Extensions;
-using Pro.Entity.Factory.Abstractions;
 
 namespace Pro.Entity;
 

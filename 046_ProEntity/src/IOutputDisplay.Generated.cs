@@ -1,20 +1,14 @@
-using Pro.Common.KeyValueStore;
-using Pro.Common.KeyValueStore.Binders;
-using Pro.Common.KeyValueStore.Values;
-using Pro.Common.Loro.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.Factory.Abstractions;
-using Pro.Entity.Services;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 
 namespace Pro.Entity;
 
-public interface IOutputDisplay : IEntity, IDisposable
+public partial interface IOutputDisplay : IEntity, IDisposable
 {
 	public IObservableProperty<string> Name { get; }
 	public IObservableProperty<string> Model { get; }
@@ -37,8 +31,9 @@ public interface IOutputDisplay : IEntity, IDisposable
 	public IObservableProperty<int> HdrMaxNitsOffset { get; }
 	public IComplexObservableProperty<IOutputDisplay.Types.IHardwareOptions> HardwareOptions { get; }
 
-	public class Types
+	public partial class Types
 	{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IOutputDisplay.cs
 		internal sealed class Blackmagic : IOutputDisplay.Types.IBlackmagic, IEntity, IDisposable, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 		{
 			private LoroMap _map;
@@ -119,7 +114,9 @@ public interface IOutputDisplay : IEntity, IDisposable
 			public IObservableProperty<IOutputDisplay.Types.IBlackmagic.Types.KeyMode> KeyMode => KeyMode_;
 			public IObservableProperty<double> BlendValue => BlendValue_;
 		}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IOutputDisplay.cs
 		internal class HardwareOptionsFactory : IUnionValueFactory<IOutputDisplay.Types.IHardwareOptions>
 		{
 			public IOutputDisplay.Types.IHardwareOptions CreateInstance(LoroMap map) 
@@ -141,14 +138,15 @@ public interface IOutputDisplay : IEntity, IDisposable
 				return new IOutputDisplay.Types.IHardwareOptions.Blackmagic(map);
 			}
 		}
+#endif
 
-		public interface IBlackmagic : IEntity, IDisposable
+		public partial interface IBlackmagic : IEntity, IDisposable
 		{
 			public IObservableProperty<bool> Enabled { get; }
 			public IObservableProperty<IOutputDisplay.Types.IBlackmagic.Types.KeyMode> KeyMode { get; }
 			public IObservableProperty<double> BlendValue { get; }
 
-			public class Types
+			public partial class Types
 			{
 				public enum KeyMode
 				{
@@ -160,6 +158,7 @@ public interface IOutputDisplay : IEntity, IDisposable
 		
 		public partial interface IHardwareOptions : IEntity, IDisposable
 		{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IOutputDisplay.cs
 			internal class Blackmagic : IOutputDisplay.Types.IHardwareOptions.IBlackmagic, IOutputDisplay.Types.IHardwareOptions, IEntity, IDisposable, IObservableProperty<IOutputDisplay.Types.IBlackmagic>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 			{
 				private LoroMap _map;
@@ -220,6 +219,7 @@ public interface IOutputDisplay : IEntity, IDisposable
 					_Blackmagic_.Set(value);
 				}
 			}
+#endif
 		}
 		
 		public enum Type

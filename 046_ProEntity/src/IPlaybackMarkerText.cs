@@ -5,7 +5,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Key = Pro.Loro.Key;
 namespace Pro.Entity;
 
 public partial interface ISlide
@@ -24,6 +23,7 @@ public partial interface ISlide
 						{
 							public partial class Types
 							{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
 								internal sealed partial class Name : IDisposable
 								{
 									/// <summary>
@@ -108,8 +108,10 @@ public partial interface ISlide
 									/// </summary>
 									public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 								}
+#endif
 								internal sealed partial class Time : IDisposable
 								{
+#if LEGACY_ENTITY_GENERATION // built in ISlide.9.cs with the change-sink members
 									public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 									{
 									}
@@ -127,6 +129,7 @@ public partial interface ISlide
 									public void WriteInto(LoroMap value)
 									{
 									}
+#endif
 
 									public void UpdateMap(LoroMap value)
 									{
@@ -137,6 +140,7 @@ public partial interface ISlide
 									}
 
 									public LoroMap LoroMap => _map;
+#if LEGACY_ENTITY_GENERATION // built in ISlide.9.cs with the change-sink members
 									public void Connect(IParent parent)
 									{
 									if (_parent == null)
@@ -160,6 +164,7 @@ public partial interface ISlide
 									}
 
 									public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
+#endif
 								}
 
 								public partial interface ITextType : IDisposable
@@ -386,6 +391,7 @@ public partial interface ISlide
 									}
 								}
 
+#if LEGACY_ENTITY_GENERATION // factory of another generation (ValuesFactory property, preCommitHook field); ISlide.9.cs builds TextTypeFactory
 								internal partial class TextTypeFactory
 								{
 									/// <summary>
@@ -399,6 +405,7 @@ public partial interface ISlide
 										this.preCommitHook = preCommitHook;
 									}
 								}
+#endif
 							}
 						}
 					}

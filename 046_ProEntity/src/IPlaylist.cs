@@ -16,7 +16,9 @@ namespace Pro.Entity
 
         IObservableProperty<string> Name { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no Expanded
         IObservableProperty<bool> Expanded { get; }
+#endif
 
         IComplexObservableProperty<Types.IChildrenType> ChildrenType { get; }
 
@@ -24,6 +26,7 @@ namespace Pro.Entity
 
         public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
             internal sealed partial class FolderDirectory : Types.IFolderDirectory, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
                 private LoroMap _map;
@@ -107,6 +110,7 @@ namespace Pro.Entity
                 public IObservableProperty<Types.IFolderDirectory.Types.ImportBehavior> ImportBehavior => ImportBehavior_;
 
             }
+#endif
 
             public partial interface IFolderDirectory : IEntity, IDisposable
             {
@@ -122,6 +126,7 @@ namespace Pro.Entity
                     }
                 }
             }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
             internal sealed partial class PlaylistArray : Types.IPlaylistArray, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
                 private LoroMap _map;
@@ -183,12 +188,14 @@ namespace Pro.Entity
                 public IComplexCollection<IPlaylist> Playlists => Playlists_;
 
             }
+#endif
 
             public partial interface IPlaylistArray : IEntity, IDisposable
             {
                 IComplexCollection<IPlaylist> Playlists { get; }
 
             }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
             internal sealed partial class PlaylistItems : Types.IPlaylistItems, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
                 private LoroMap _map;
@@ -252,6 +259,7 @@ namespace Pro.Entity
                 public IComplexCollection<IPlaylistItem> Items => Items_;
 
             }
+#endif
 
             public partial interface IPlaylistItems : IEntity, IDisposable
             {
@@ -261,6 +269,7 @@ namespace Pro.Entity
 
             public partial interface IChildrenType
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
                 internal partial class Playlists : IChildrenType.IPlaylists, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
                 {
                     private LoroMap _map;
@@ -412,8 +421,10 @@ namespace Pro.Entity
                     }
 
                 }
+#endif
             }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
             internal partial class ChildrenTypeFactory : IUnionValueFactory<IChildrenType>
             {
                 public IChildrenType? CreateInstance(LoroMap map)
@@ -443,8 +454,10 @@ namespace Pro.Entity
                     return new IChildrenType.Playlists(map);
                 }
             }
+#endif
             public partial interface ILinkData
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
                 internal partial class SmartDirectory : ILinkData.ISmartDirectory, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
                 {
                     private LoroMap _map;
@@ -587,8 +600,10 @@ namespace Pro.Entity
                     }
 
                 }
+#endif
             }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Types.cs
             internal partial class LinkDataFactory : IUnionValueFactory<ILinkData>
             {
                 public ILinkData? CreateInstance(LoroMap map)
@@ -615,6 +630,7 @@ namespace Pro.Entity
                     return new ILinkData.SmartDirectory(map);
                 }
             }
+#endif
         }
     }
 }

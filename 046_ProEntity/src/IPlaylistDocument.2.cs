@@ -6,11 +6,15 @@ namespace Pro.Entity
     public partial interface IPlaylistDocument : IEntity, IDisposable
     {
         IObservableProperty<Types.Type> Type { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no RootNode
         /// <summary>
         /// Top of the playlist tree; its nodes hold either child playlists or items.
         /// </summary>
         IComplexObservableProperty<IPlaylist> RootNode { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no LiveVideoPlaylist
         IComplexObservableProperty<IPlaylist> LiveVideoPlaylist { get; }
+#endif
 
         public partial class Types
         {

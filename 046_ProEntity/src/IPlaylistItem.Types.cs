@@ -954,7 +954,7 @@ public partial interface IPlaylistItem : IDisposable
                     _valuesFactory = valuesFactory;
                     _scheduler = scheduler;
                     _map = values;
-                    _Cue_ = new ComplexObservableProperty<ICue>("cue", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                    _Cue_ = new ComplexObservableProperty<Pro.Entity.ICue>("cue", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                 }
                 public void Connect(IParent? parent)
                 {
@@ -996,10 +996,10 @@ public partial interface IPlaylistItem : IDisposable
                 /// "Value".
                 /// </summary>
                 public IObservable<string> WhenFieldChanges => WhenChangeHappens.Skip(1).Select(_ => "Value");
-                public IObservable<ICue> WhenValueChanges => _Cue_.WhenValueChanges;
+                public IObservable<Pro.Entity.ICue> WhenValueChanges => _Cue_.WhenValueChanges;
 
-                public ICue Value => _Cue_.Value;
-                public void Set(ICue value) => _Cue_.Set(value);
+                public Pro.Entity.ICue Value => _Cue_.Value;
+                public void Set(Pro.Entity.ICue value) => _Cue_.Set(value);
 
             }
             #endregion ._rel:element_union:cue

@@ -10,19 +10,22 @@ using System.Reactive.Subjects;
 
 namespace Pro.Entity
 {
-	public interface IPlaylistItem : IEntity, IDisposable
+	public partial interface IPlaylistItem : IEntity, IDisposable
 	{
         IObservableProperty<Guid> Uuid { get; }
         IObservableProperty<string> Name { get; }
-        ICollection<Guid> Tags { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no Tags
+        Pro.Entity.Collections.ICollection<Guid> Tags { get; }
+#endif
         IObservableProperty<bool> IsHidden { get; }
         /// <summary>
         /// Which kind of entry this is; the kind is chosen by the "__tag" entry of the item's map.
         /// </summary>
         IComplexObservableProperty< Types.IItemType > ItemType { get; }
 
-        public class Types
+        public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
             /// <summary>
             /// Section header entry. Its fields live as entries of one shared LoroMap, each wrapped
             /// by a property object bound to a fixed key.
@@ -122,6 +125,7 @@ namespace Pro.Entity
 
                 public IObservable< System.Reactive.Unit > WhenChangeHappens { get; }
             }
+#endif
             public interface IHeader : IEntity, IDisposable
             {
                 IObservableProperty< Color > Color { get; }
@@ -129,6 +133,7 @@ namespace Pro.Entity
 
             }
             
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
             /// <summary>
             /// Placeholder entry. Its only field is an optional nested playlist item, so
             /// placeholders can hold another entry of any kind, including another placeholder.
@@ -190,12 +195,14 @@ namespace Pro.Entity
 
                 public IObservable< System.Reactive.Unit > WhenChangeHappens { get; }
             }
+#endif
             public interface IPlaceholder : IEntity, IDisposable
             {
                 IComplexObservableProperty< IPlaylistItem > LinkedData { get; }
 
             }
             
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
             /// <summary>
             /// Entry imported from a service plan. It holds the plan item plus an optional linked
             /// playlist item.
@@ -266,6 +273,7 @@ namespace Pro.Entity
 
                 public IObservable< System.Reactive.Unit > WhenChangeHappens { get; }
             }
+#endif
             public interface IVelreRel : IEntity, IDisposable
             {
                 IComplexObservableProperty< IVelreRelPlan.Types.IPlanItem > Item { get; }
@@ -273,6 +281,7 @@ namespace Pro.Entity
 
             }
             
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
             /// <summary>
             /// Presentation entry with document location, chosen arrangement, output destination,
             /// user key and arrangement name.
@@ -379,7 +388,8 @@ namespace Pro.Entity
 
                 public IObservable< System.Reactive.Unit > WhenChangeHappens { get; }
             }
-            public interface IPresentation : IEntity, IDisposable
+#endif
+            public partial interface IPresentation : IEntity, IDisposable
             {
                 IObservableProperty< Url > DocumentPath { get; }
                 IObservableProperty< Guid? > Arrangement { get; }
@@ -389,6 +399,7 @@ namespace Pro.Entity
 
             }
             
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
             internal class ItemTypeFactory : IUnionValueFactory< IItemType >
             {
                 /// <summary>
@@ -423,12 +434,14 @@ namespace Pro.Entity
                     map.Insert( "__tag", "header__3".ToLoroValueLike() ); return new IItemType.Header( map );
                 }
             }
+#endif
             /// <summary>
             /// Tagged union of entry kinds. Each case keeps the "__tag" value and its payload in
             /// the same map, with the payload stored under a key equal to the tag.
             /// </summary>
-            public interface IItemType : IEntity, IDisposable
+            public partial interface IItemType : IEntity, IDisposable
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
                 internal class Header : IHeader, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -501,10 +514,12 @@ namespace Pro.Entity
                     
                     private ComplexObservableProperty< IPlaylistItem.Types.IHeader > _Header_ { get; }
                 }
+#endif
                 public interface IHeader : IItemType, global::Pro.Entity.Properties.IObservableProperty< Pro.Entity.IPlaylistItem.Types.IHeader >
                 {
                 }
                 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
                 /// <summary>
                 /// Presentation case of the union; payload lives under "presentation__4", the same
                 /// string as its tag.
@@ -562,10 +577,12 @@ namespace Pro.Entity
                     
                     private ComplexObservableProperty< IPlaylistItem.Types.IPresentation > _Presentation_ { get; }
                 }
+#endif
                 public interface IPresentation : IItemType, global::Pro.Entity.Properties.IObservableProperty< Pro.Entity.IPlaylistItem.Types.IPresentation >
                 {
                 }
                 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
                 /// <summary>
                 /// Cue case; payload under "cue__5", matching its tag.
                 /// </summary>
@@ -622,10 +639,12 @@ namespace Pro.Entity
                     
                     private ComplexObservableProperty< Pro.Entity.ICue > _Cue_ { get; }
                 }
+#endif
                 public interface ICue : IItemType, global::Pro.Entity.Properties.IObservableProperty< Pro.Entity.ICue >
                 {
                 }
                 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
                 /// <summary>
                 /// Service-plan case; payload under "velrerel__6", matching its tag.
                 /// </summary>
@@ -682,10 +701,12 @@ namespace Pro.Entity
                     
                     private ComplexObservableProperty< IPlaylistItem.Types.IVelreRel > _VelreRel_ { get; }
                 }
+#endif
                 public interface IVelreRel : IItemType, global::Pro.Entity.Properties.IObservableProperty< Pro.Entity.IPlaylistItem.Types.IVelreRel >
                 {
                 }
                 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistItem.Types.cs
                 /// <summary>
                 /// Placeholder case; payload under "placeholder__8", matching its tag.
                 /// </summary>
@@ -742,6 +763,7 @@ namespace Pro.Entity
                     
                     private ComplexObservableProperty< IPlaylistItem.Types.IPlaceholder > _Placeholder_ { get; }
                 }
+#endif
                 public interface IPlaceholder : IItemType, global::Pro.Entity.Properties.IObservableProperty< Pro.Entity.IPlaylistItem.Types.IPlaceholder >
                 {
                 }

@@ -479,7 +479,7 @@ public
     /// Group keeps its IGroup under "group", next to "__tag".
     /// </summary>
     public
-    interface IKind : IDisposable
+    partial interface IKind : IDisposable
     {
       internal
       partial
@@ -860,10 +860,10 @@ public
     /// IItem carries the ItemType union and the factory that builds its variants.
     /// </summary>
     public
-    interface IItem : IDisposable
+    partial interface IItem : IDisposable
     {
       public
-        class
+        partial class
         Types
       {
 
@@ -872,7 +872,7 @@ public
         /// Each stores its payload under its plain tag.
         /// </summary>
         public
-        interface IItemType : IDisposable
+        partial interface IItemType : IDisposable
         {
           internal
             partial
@@ -1523,10 +1523,10 @@ public
     /// IPlaylist carries the LinkData union and the factory that builds its variants.
     /// </summary>
     public
-    interface IPlaylist : IDisposable
+    partial interface IPlaylist : IDisposable
     {
       public
-        class
+        partial class
         Types
       {
 
@@ -1535,7 +1535,7 @@ public
         /// payload under its plain tag.
         /// </summary>
         public
-        interface ILinkData : IDisposable
+        partial interface ILinkData : IDisposable
         {
           internal
             partial

@@ -8,14 +8,15 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface IPlaylistTemplate : IEntity
+public partial interface IPlaylistTemplate : IEntity
 {
 	#region Templates
 	public IComplexCollection<Types.ITemplate> Templates { get; }
 	#endregion
 
-	public class Types
+	public partial class Types
 	{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaylistTemplate.cs
 		/// <summary>
 		/// Entity view over one LoroMap: each member property reads and writes its own key in that
 		/// map, so the map and the members must always be swapped together.
@@ -107,6 +108,7 @@ public interface IPlaylistTemplate : IEntity
 			#endregion
 			
 		}
+#endif
 		public interface ITemplate : IEntity
 		{
 		

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Pro.Common.Color;
 using Pro.Entity.Factory;
 using Pro.Entity.Extensions;
 using Pro.Entity.Collections;
 using Pro.Loro;
-using Pro.Common.Geometry;
 using Pro.Entity.Properties;
 
 namespace Pro.Entity
@@ -29,7 +27,9 @@ namespace Pro.Entity
 
         IComplexCollection<Types.IArrangement> Arrangements { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no CueGroups
         IComplexCollection<Types.ICueGroup> CueGroups { get; }
+#endif
 
         IKeyedCollection<Guid, ICue> Cues { get; }
 
@@ -45,7 +45,9 @@ namespace Pro.Entity
 
         IComplexObservableProperty<Types.IMultiTracksLicensing> MultiTracksLicensing { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no MusicKey
         IObservableProperty<string> MusicKey { get; }
+#endif
 
         IComplexObservableProperty<Types.IMusic> Music { get; }
 
@@ -60,6 +62,7 @@ namespace Pro.Entity
     {
         public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Arrangement.cs
             internal sealed class Arrangement : IArrangement, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 private Pro.Loro.LoroMap _map;
@@ -183,7 +186,9 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Arrangement.cs
             /// <summary>
             /// A Bible passage reference stored as one document map with six fields.
             /// </summary>
@@ -339,7 +344,9 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Arrangement.cs
             internal sealed class Ralvavia : IRalvavia, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 private Pro.Loro.LoroMap _map;
@@ -551,7 +558,9 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // map-only generation (CueGroup()/CueGroup(LoroMap)); the built Presentation keeps cue groups in CueGroupPlacements
             /// <summary>
             /// Links one group to the identifiers of the cues it holds.
             /// </summary>
@@ -638,7 +647,9 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IMultiTracksLicensing.cs
             /// <summary>
             /// Song licence details kept as one document map.
             /// </summary>
@@ -769,7 +780,9 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Arrangement.cs
             /// <summary>
             /// Holds the song's key both as plain names and as key-and-scale entities.
             /// </summary>
@@ -890,7 +903,9 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Arrangement.cs
             /// <summary>
             /// Timeline settings and cues kept in one document map.
             /// </summary>
@@ -1028,6 +1043,7 @@ namespace Pro.Entity
 
                     public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                 }
+#endif
             /// <summary>
             /// Represents a audio and MIDI timeline that trigger cues during playback of the presentation.
             /// </summary>
@@ -1050,6 +1066,7 @@ namespace Pro.Entity
 
                 public partial class Types
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimeline.cs
                     /// <summary>
                     /// One timeline cue: a trigger time, a name and a union deciding what fires.
                     /// </summary>
@@ -1154,6 +1171,7 @@ namespace Pro.Entity
 
                             public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
                         }
+#endif
                     /// <summary>
                     /// Represents a timeline cue that sends an internal <i>Action</i> to the <i>Stage Display</i> at a specified time.
                     /// </summary>
@@ -1167,6 +1185,7 @@ namespace Pro.Entity
 
                         public partial class Types
                         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICueGroupPlacementNode.cs
                             /// <summary>
                             /// Decodes the cue trigger union; the tag string must match the keys
                             /// used by each case's InitializeMap.
@@ -1199,11 +1218,13 @@ namespace Pro.Entity
                                     return new ITriggerInfo.CueId(map);
                                 }
                             }
+#endif
                             /// <summary>
                             /// Represents how a cue is triggered.
                             /// </summary>
                             public partial interface ITriggerInfo : IEntity
                             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICueGroupPlacementNode.cs
                                 internal class CueId : ITriggerInfo.ICueId, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                                     {
                                         private Pro.Loro.LoroMap _map;
@@ -1291,7 +1312,9 @@ namespace Pro.Entity
                                             _CueId_.Set(value); 
                                         }
                                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICueGroupPlacementNode.cs
                                 internal class Action : ITriggerInfo.IAction, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                                     {
                                         private Pro.Loro.LoroMap _map;
@@ -1378,6 +1401,7 @@ namespace Pro.Entity
                                             _Action_.Set(value); 
                                         }
                                     }
+#endif
                             }
                         }
                     }
@@ -1389,6 +1413,7 @@ namespace Pro.Entity
             /// </summary>
             public partial interface ISlideShow : IEntity
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlideShow.cs
                 /// <summary>
                 /// The only slideshow case: a duration stored as a double.
                 /// </summary>
@@ -1474,8 +1499,10 @@ namespace Pro.Entity
                             _SlideShowDuration_.Set(value); 
                         }
                     }
+#endif
             }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Arrangement.cs
             /// <summary>
             /// Decodes the slideshow union from the "__tag" entry of its map.
             /// </summary>
@@ -1503,6 +1530,7 @@ namespace Pro.Entity
                     return new ISlideShow.SlideShowDuration(map);
                 }
             }
+#endif
 
             /// <summary>
             /// Represents a single item in an arrangement’s flow—either a <i>Group</i> or a <i>Playlist</i>.
@@ -1513,7 +1541,9 @@ namespace Pro.Entity
 
                 IObservableProperty<string?> Name { get; }
 
+#if LEGACY_ENTITY_GENERATION // older member; the built Arrangement has no such field
                 Entity.Collections.ICollection<Guid> GroupIdentifiers { get; }
+#endif
             }
 
             /// <summary>
@@ -1604,9 +1634,13 @@ namespace Pro.Entity
             /// </summary>
             public partial interface IMusic : IEntity
             {
+#if LEGACY_ENTITY_GENERATION // older member; the built Music has no such field
                 IObservableProperty<string> OriginalMusicKey { get; }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older member; the built Music has no such field
                 IObservableProperty<string> UserMusicKey { get; }
+#endif
 
                 IComplexObservableProperty<IMusicKeyScale> Original { get; }
 

@@ -9,7 +9,7 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface IPresentationSlide : IEntity
+public partial interface IPresentationSlide : IEntity
 {
     IComplexObservableProperty<ISlide> BaseSlide { get; }
     IComplexObservableProperty<Types.INotes> Notes { get; }
@@ -17,8 +17,9 @@ public interface IPresentationSlide : IEntity
     IObservableProperty<Url> ChordChart { get; }
     IComplexObservableProperty<ITransition> Transition { get; }
 
-    public class Types
+    public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPresentationSlide.cs
         internal sealed class Notes : INotes, IInternalEntity
         {
             private LoroMap _map;
@@ -104,6 +105,7 @@ public interface IPresentationSlide : IEntity
             public IObservableProperty<byte[]> RtfData => RtfData_;
             public IComplexObservableProperty<IGraphics.Types.IText.Types.IAttributes> Attributes => Attributes_;
         }
+#endif
 
         public interface INotes : IEntity
         {

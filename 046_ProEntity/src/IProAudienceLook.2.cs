@@ -9,7 +9,7 @@ using Pro.Loro;
 
 namespace Pro.Entity;
 
-public interface IProAudienceLook : IEntity
+public partial interface IProAudienceLook : IEntity
 {
     IObservableProperty<Guid> Uuid { get; }
     IObservableProperty<string> Name { get; }
@@ -17,8 +17,9 @@ public interface IProAudienceLook : IEntity
     IObservableProperty<Guid?> OriginalLookUuid { get; }
     IObservableProperty<double> TransitionDuration { get; }
 
-    public class Types
+    public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProAudienceLook.cs
         internal sealed class ProScreenLook : IProScreenLook, IInternalEntity
         {
             private LoroMap _map;
@@ -193,11 +194,14 @@ public interface IProAudienceLook : IEntity
             public IObservableProperty<bool> PropsLayerEnabled => PropsLayerEnabled_;
             public IObservableProperty<bool> MessagesLayerEnabled => MessagesLayerEnabled_;
         }
+#endif
 
         public interface IProScreenLook : IEntity
         {
             IObservableProperty<Guid> ProScreenUuid { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no PropsEnabled
             IObservableProperty<bool> PropsEnabled { get; }
+#endif
             IObservableProperty<bool> LiveVideoEnabled { get; }
             IObservableProperty<bool> PresentationBackgroundEnabled { get; }
             IObservableProperty<Url> TemplateDocumentFilePath { get; }

@@ -124,7 +124,7 @@ namespace Pro.Entity
 						"template_document_file_path",
 						LoroMap,
 						UrlExtension.Deserialize,
-						(Url value) => value.Serialize(),
+						UrlExtension.Serialize,
 						_scheduler,
 						_valuesFactory.ErrorReporter,
 						parent);

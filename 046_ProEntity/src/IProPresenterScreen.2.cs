@@ -43,6 +43,7 @@ public partial interface IProPresenterScreen : IEntity
       Stage = 2,
     }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
     /// <summary>
     /// Grid layout. The arrangement itself does not check that Rows times Columns matches the
     /// number of entries in Screens; for example, 2 rows by 3 columns with only 4 screens is stored
@@ -147,7 +148,9 @@ public partial interface IProPresenterScreen : IEntity
         _linkedDisposables.Add(disposable);
       }
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
     internal sealed class EdgeBlendArrangement : IEdgeBlendArrangement, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
     {
       public EdgeBlendArrangement() : this(new LoroMap())
@@ -229,7 +232,9 @@ public partial interface IProPresenterScreen : IEntity
         _linkedDisposables.Add(disposable);
       }
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
     internal sealed class SingleArrangement : ISingleArrangement, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
     {
       public SingleArrangement() : this(new LoroMap())
@@ -292,7 +297,9 @@ public partial interface IProPresenterScreen : IEntity
         _linkedDisposables.Add(disposable);
       }
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
     internal class ArrangementFactory : IUnionValueFactory<IArrangement>
     {
       public IArrangement? CreateInstance(LoroMap map)
@@ -330,7 +337,9 @@ public partial interface IProPresenterScreen : IEntity
         return new IArrangement.ArrangementSingle(map);
       }
     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
     internal class RenderingEnabledOptionalFactory : IUnionValueFactory<IRenderingEnabledOptional>
     {
       /// <summary>
@@ -358,8 +367,10 @@ public partial interface IProPresenterScreen : IEntity
         return new IRenderingEnabledOptional.RenderingEnabled(map);
       }
     }
+#endif
     public partial interface IArrangement : IEntity
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
       internal class ArrangementSingle : IArrangementSingle, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
       {
         private LoroMap _map;
@@ -429,8 +440,10 @@ public partial interface IProPresenterScreen : IEntity
           _ArrangementSingle_.Value.RegisterLinkedDisposable(disposable);
         }
       }
+#endif
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
       internal class ArrangementCombined : IArrangementCombined, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
       {
         private LoroMap _map;
@@ -489,8 +502,10 @@ public partial interface IProPresenterScreen : IEntity
           _ArrangementCombined_.Value.RegisterLinkedDisposable(disposable);
         }
       }
+#endif
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
       internal class ArrangementEdgeBlend : IArrangementEdgeBlend, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
       {
         private LoroMap _map;
@@ -549,9 +564,11 @@ public partial interface IProPresenterScreen : IEntity
           _ArrangementEdgeBlend_.Value.RegisterLinkedDisposable(disposable);
         }
       }
+#endif
     }
     public partial interface IRenderingEnabledOptional : IEntity
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IProPresenterScreen.cs
       internal class RenderingEnabled : IRenderingEnabled, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
       {
         private LoroMap _map;
@@ -615,6 +632,7 @@ public partial interface IProPresenterScreen : IEntity
           _linkedDisposables.Add(disposable);
         }
       }
+#endif
     }
     /// <summary>
     /// The collections hold screens and cues as nested entities, each with its own map, created

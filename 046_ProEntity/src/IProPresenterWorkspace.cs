@@ -9,9 +9,13 @@ public partial interface IProPresenterWorkspace : IEntity
 
     IComplexCollection<IProMask> Masks { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no AudioSettings
     IComplexObservableProperty<IAudio.Types.ISettingsDocument> AudioSettings { get; }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no SelectedLibraryName
     IObservableProperty<string> SelectedLibraryName { get; }
+#endif
 
     IComplexObservableProperty<IRecording.Types.ISettingsDocument> RecordSettings { get; }
 

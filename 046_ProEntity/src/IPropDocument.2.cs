@@ -11,13 +11,14 @@ using System.Reactive.Subjects;
 
 namespace Pro.Entity;
 
-public interface IPropDocument : IEntity
+public partial interface IPropDocument : IEntity
 {
   IComplexObservableProperty<ITransition> Transition { get; }
   IComplexCollection<Types.IPropCollection> PropCollections { get; }
 
-  public class Types
+  public partial class Types
   {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPropDocument.cs
     internal sealed class PropCollection : IPropCollection, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
     {
       public PropCollection() : this(new LoroMap())
@@ -118,6 +119,7 @@ public interface IPropDocument : IEntity
         _linkedDisposables.Add(disposable);
       }
     }
+#endif
     /// <summary>
     /// SinglePropEnabled is only stored here. Nothing in this record limits how many cues the
     /// collection holds.

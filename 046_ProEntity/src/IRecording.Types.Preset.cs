@@ -15,6 +15,7 @@ public partial interface IRecording : IEntity
 {
 	public partial class Types
 	{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
         /// <summary>
         /// Preset entity backed by one LoroMap. Each field is an observable property bound to its
         /// own key in that map, and the fields together form the preset's change feed.
@@ -250,6 +251,7 @@ public partial interface IRecording : IEntity
                 get { return ActivePreset_; }
             }
         }
+#endif
 
         public interface IPreset : IEntity
         {
@@ -261,7 +263,9 @@ public partial interface IRecording : IEntity
         public interface ISettingsDocument : IEntity
         {
             IComplexCollection<IPreset> Presets { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no ActivePreset
             IComplexObservableProperty<IPreset> ActivePreset { get; }
+#endif
 
         }
 	}

@@ -16,6 +16,7 @@ public partial interface IRecording : IEntity
 {
     public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
         /// <summary>
         /// Stream entity. It holds encoder settings, destinations, audio mapping and a tagged-union
         /// source, all stored under keys of one LoroMap.
@@ -185,19 +186,25 @@ public partial interface IRecording : IEntity
                 get { return Source_; }
             }
         }
+#endif
 
         public partial interface IStream : IEntity
         {
             IObservableProperty<System.Guid> Id { get; }
             IComplexObservableProperty<IStream.Types.IEncoder> Encoder { get; }
             IComplexCollection<IStream.Types.IDestination> Destinations { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no AudioMap
             IComplexCollection<Pro.Entity.IDigitalAudio.Types.IDevice.Types.IMap> AudioMap { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no IsAudioCustomMapped
             IObservableProperty<bool> IsAudioCustomMapped { get; }
+#endif
             IComplexObservableProperty<IStream.Types.ISource> Source { get; }
 
             public partial class Types
             {
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
                 /// <summary>
                 /// Destination entry in a stream's destination list. Its only field is a tagged
                 /// union that selects disk, RTMP or the Resi target.
@@ -730,7 +737,9 @@ public partial interface IRecording : IEntity
                         get { return Key_; }
                     }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
                 /// <summary>
                 /// Builds the stream-source union from the tag stored under SelectionKey. Only the
                 /// "output_screen__2" tag is recognised.
@@ -766,6 +775,7 @@ public partial interface IRecording : IEntity
                         return new IStream.Types.ISource.OutputScreen(map);
                     }
                 }
+#endif
 
                 public partial interface IDestination : IEntity
                 {
@@ -778,6 +788,7 @@ public partial interface IRecording : IEntity
                     public partial class Types
                     {
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
                         /// <summary>
                         /// Settings for the hosted-service destination: two optional ids. Either
                         /// one may be absent.
@@ -869,7 +880,9 @@ public partial interface IRecording : IEntity
                                 get { return EncoderProfileId_; }
                             }
                         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
                         /// <summary>
                         /// Maps the stored tag to its destination wrapper: "disk__1" gives Disk,
                         /// "rtmp__2" gives Rtmp and "resi__3" gives Resi.
@@ -904,9 +917,11 @@ public partial interface IRecording : IEntity
                                 return new IStream.Types.IDestination.Types.IDestination.Disk(map);
                             }
                         }
+#endif
 
                         public partial interface IDestination : IEntity
                         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
                             /// <summary>
                             /// Disk variant of the destination union. It is also an observable
                             /// property of the disk settings, and it delegates change, value and
@@ -1179,6 +1194,7 @@ public partial interface IRecording : IEntity
                                     _Resi_.Set(value);
                                 }
                             }
+#endif
                         }
                         public interface IResi : IEntity
                         {
@@ -1190,6 +1206,7 @@ public partial interface IRecording : IEntity
                 }
                 public partial interface ISource : IEntity
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IRecording.cs
                     /// <summary>
                     /// Only variant of the source union. It delegates to an inner property holding
                     /// the output-screen source settings.
@@ -1279,6 +1296,7 @@ public partial interface IRecording : IEntity
                             _OutputScreen_.Set(value);
                         }
                     }
+#endif
                 }
 
                 /// <summary>
@@ -1331,7 +1349,9 @@ public partial interface IRecording : IEntity
                 }
                 public interface IDiskDestination : IEntity
                 {
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no Location
                     IObservableProperty<Url> Location { get; }
+#endif
                     IObservableProperty<IStream.Types.Container> Container { get; }
 
                 }

@@ -9,7 +9,6 @@ using System.Text;
 using System.Threading;
 
 using Pro.Common;
-using Pro.Common.Standard.Extensions;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;

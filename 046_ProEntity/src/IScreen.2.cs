@@ -1,5 +1,5 @@
 using System;
-using IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
@@ -11,7 +11,7 @@ using System.Reactive.Disposables;
 
 namespace Pro.Entity;
 
-public interface IScreen : IEntity, IDisposable
+public partial interface IScreen : IEntity, IDisposable
 {
     public IObservableProperty<Guid> Uuid { get; }
     public IObservableProperty<string> Name { get; }
@@ -22,16 +22,21 @@ public interface IScreen : IEntity, IDisposable
     public IObservableProperty<bool> CornerPinningEnabled { get; }
     public IObservableProperty<Rect> SubscreenUnitRect { get; }
     public IObservableProperty<double> Rotation { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no Gamma
     public IObservableProperty<double> Gamma { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no BlackLevel
     public IObservableProperty<double> BlackLevel { get; }
+#endif
     public IObservableProperty<uint> BlendedEdges { get; }
     public IComplexObservableProperty<ICornerValues> CornerValues { get; }
     public IComplexObservableProperty<IOutputDisplay> OutputDisplay { get; }
     public IComplexObservableProperty<Types.IColorAdjustment> ColorAdjustment { get; }
     public IComplexObservableProperty<Types.IBlendCompensation> BlendCompensation { get; }
     public IComplexObservableProperty<Types.IAlphaSettings> AlphaSettings { get; }
-    public class Types
+    public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ColorAdjustment.cs
         /// <summary>
         /// Colour adjustment stored as five doubles in its own map; it is one of the complex values
         /// a screen holds.
@@ -140,6 +145,7 @@ public interface IScreen : IEntity, IDisposable
             public IObservableProperty<double> GreenLevel => GreenLevel_;
             public IObservableProperty<double> BlueLevel => BlueLevel_;
         }
+#endif
         public interface IColorAdjustment : IEntity, IDisposable
         {
             public IObservableProperty<double> Gamma { get; }
@@ -148,6 +154,7 @@ public interface IScreen : IEntity, IDisposable
             public IObservableProperty<double> GreenLevel { get; }
             public IObservableProperty<double> BlueLevel { get; }
         }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in BlendCompensation.cs
         /// <summary>
         /// Edge-blend compensation entity holding a single black level; it follows the same map
         /// binding, diff and disposal pattern as ColorAdjustment.
@@ -199,21 +206,23 @@ public interface IScreen : IEntity, IDisposable
             public IObservable<Unit> WhenChangeHappens { get; }
             public IObservableProperty<double> BlackLevel => BlackLevel_;
         }
+#endif
         public interface IBlendCompensation : IEntity, IDisposable
         {
             public IObservableProperty<double> BlackLevel { get; }
         }
-        public interface IAlphaSettings : IEntity, IDisposable
+        public partial interface IAlphaSettings : IEntity, IDisposable
         {
             public IObservableProperty<Types.Mode> Mode { get; }
             public IComplexObservableProperty<Types.IAlphaDevice> AlphaDevice { get; }
-            public class Types
+            public partial class Types
             {
                 public interface IAlphaDevice : IEntity, IDisposable
                 {
                     public IComplexObservableProperty<IOutputDisplay> Display { get; }
                     public IObservableProperty<Rect> SubscreenUnitRect { get; }
                 }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IScreen.cs
                 /// <summary>
                 /// Alpha output device: a nested output display plus the unit rectangle of the
                 /// subscreen it covers.
@@ -275,6 +284,7 @@ public interface IScreen : IEntity, IDisposable
                     public IComplexObservableProperty<IOutputDisplay> Display => Display_;
                     public IObservableProperty<Rect> SubscreenUnitRect => SubscreenUnitRect_;
                 }
+#endif
                 /// <summary>
                 /// Unknown comes first and so is the default value (0) of the enum, the value an
                 /// unset or unrecognised mode resolves to as an enum default.
@@ -288,6 +298,7 @@ public interface IScreen : IEntity, IDisposable
                 }
             }
         }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in AlphaSettings.cs
         /// <summary>
         /// Alpha output settings: a mode and an alpha device that may be absent.
         /// </summary>
@@ -348,5 +359,6 @@ public interface IScreen : IEntity, IDisposable
             public IObservableProperty<IAlphaSettings.Types.Mode> Mode => Mode_;
             public IComplexObservableProperty<IAlphaSettings.Types.IAlphaDevice> AlphaDevice => AlphaDevice_;
         }
+#endif
     }
 }

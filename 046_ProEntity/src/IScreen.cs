@@ -63,7 +63,7 @@ public partial interface IScreen
             Display_ = new Pro.Entity.Properties.ComplexObservableProperty<IOutputDisplay>("display",LoroMap,_valuesFactory,_scheduler,_valuesFactory.ErrorReporter,parent: parent);
             // The rect is read and written as a single value through RectExtension.Deserialize and
             // Serialize.
-            SubscreenUnitRect_ = new Pro.Entity.Properties.AtomicObservableProperty<IGraphics.Types.Rect>("subscreen_unit_rect",LoroMap,IGraphics.Types.RectExtension.Deserialize,static e=>e.Serialize(),_scheduler,_valuesFactory.ErrorReporter,parent: parent);
+            SubscreenUnitRect_ = new Pro.Entity.Properties.AtomicObservableProperty<IGraphics.Types.Rect>("subscreen_unit_rect",LoroMap,IGraphics.Types.RectExtension.Deserialize,IGraphics.Types.RectExtension.Serialize,_scheduler,_valuesFactory.ErrorReporter,parent: parent);
             _linkedDisposables=new System.Reactive.Disposables.CompositeDisposable();
             Display_.AttachChangeSink(this,"Display");
             SubscreenUnitRect_.AttachChangeSink(this,"SubscreenUnitRect");

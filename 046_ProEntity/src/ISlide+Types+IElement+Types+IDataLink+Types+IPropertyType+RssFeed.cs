@@ -11,6 +11,7 @@ public partial interface ISlide {
                 public partial interface IDataLink {
                     public partial class Types {
                         public partial interface IPropertyType {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.7.cs
                             internal partial class RssFeed : IRssFeed {
                                 /// <summary>
                                 /// Every member here forwards to _RssFeed_, so change notifications
@@ -29,6 +30,7 @@ public partial interface ISlide {
                                 /// </summary>
                                 public void Set(ISlide.Types.IElement.Types.IDataLink.Types.IRssFeed value) => _RssFeed_.Set(value);
                             }
+#endif
                         }
                     }
                 }

@@ -10,7 +10,7 @@ public partial interface ISlide {
                 /// Scrolling settings for an element's text; rate, repeat distance and fades are
                 /// plain doubles with no range checks here.
                 /// </summary>
-                public interface ITextScroller : IEntity {
+                public partial interface ITextScroller : IEntity {
                     IObservableProperty<bool> ShouldScroll { get; }
                     IObservableProperty<Double> ScrollRate { get; }
                     /// <summary>

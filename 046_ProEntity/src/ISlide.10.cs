@@ -8,30 +8,30 @@ using Pro.Entity.Extensions;
 
 namespace Pro.Entity;
 
-public interface ISlide
+public partial interface ISlide
     : IDisposable
 {
-  public class Types
+  public partial class Types
   {
-    public interface IElement
+    public partial interface IElement
         : IDisposable
     {
-      public class Types
+      public partial class Types
       {
-        public interface IDataLink
+        public partial interface IDataLink
             : IDisposable
         {
-          public class Types
+          public partial class Types
           {
-            public interface IVisibilityLink
+            public partial interface IVisibilityLink
                 : IDisposable
             {
-              public class Types
+              public partial class Types
               {
-                public interface ICondition
+                public partial interface ICondition
                     : IDisposable
                 {
-                  public class Types
+                  public partial class Types
                   {
                     internal sealed partial class VideoInputVisibility
                         : IDisposable
@@ -171,10 +171,10 @@ public interface ISlide
                       }
                     }
 
-                    public interface IAudioCountdownVisibility
+                    public partial interface IAudioCountdownVisibility
                         : IDisposable
                     {
-                      public class Types
+                      public partial class Types
                       {
                         public Types()
                         {
@@ -187,10 +187,10 @@ public interface ISlide
                     {
                     }
 
-                    public interface ICaptureSessionVisibility
+                    public partial interface ICaptureSessionVisibility
                         : IDisposable
                     {
-                      public class Types
+                      public partial class Types
                       {
                         public Types()
                         {
@@ -203,10 +203,10 @@ public interface ISlide
                     {
                     }
 
-                    public interface IElementVisibility
+                    public partial interface IElementVisibility
                         : IDisposable
                     {
-                      public class Types
+                      public partial class Types
                       {
                         public Types()
                         {
@@ -219,10 +219,10 @@ public interface ISlide
                     {
                     }
 
-                    public interface ITimerVisibility
+                    public partial interface ITimerVisibility
                         : IDisposable
                     {
-                      public class Types
+                      public partial class Types
                       {
                         public Types()
                         {
@@ -235,10 +235,10 @@ public interface ISlide
                     {
                     }
 
-                    public interface IVideoCountdownVisibility
+                    public partial interface IVideoCountdownVisibility
                         : IDisposable
                     {
-                      public class Types
+                      public partial class Types
                       {
                         public Types()
                         {
@@ -251,10 +251,10 @@ public interface ISlide
                     {
                     }
 
-                    public interface IVideoInputVisibility
+                    public partial interface IVideoInputVisibility
                         : IDisposable
                     {
-                      public class Types
+                      public partial class Types
                       {
                         public Types()
                         {

@@ -13,7 +13,9 @@ using Pro.Loro;
 public partial interface ISlide : IEntity, IDisposable {
 	IComplexCollection<ISlide.Types.IElement> Elements { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no ElementBuildOrder
 	ICollection<Guid> ElementBuildOrder { get; }
+#endif
 	IComplexCollection<IAlignmentGuide> Guidelines { get; }
 
 	IObservableProperty<bool> DrawsBackgroundColor { get; }
@@ -23,6 +25,7 @@ public partial interface ISlide : IEntity, IDisposable {
 
 
 	public partial class Types {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.cs
 		/// <summary>
 		/// One slide element as stored in the shared map. Each property reads and writes its own
 		/// key in that map. Every property must appear in the constructor, both map-update methods,
@@ -175,6 +178,7 @@ public partial interface ISlide : IEntity, IDisposable {
 			public IComplexObservableProperty<ISlide.Types.IElement.Types.ITextScroller> TextScroller => TextScroller_;
 			ComplexObservableProperty<ISlide.Types.IElement.Types.ITextScroller> TextScroller_;
 		}
+#endif
 
 		public partial interface IElement : IEntity, IDisposable {
 			IComplexObservableProperty<IGraphics.Types.IElement> _Element { get; }
@@ -189,6 +193,7 @@ public partial interface ISlide : IEntity, IDisposable {
 
 
 			public partial class Types {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.cs
 				/// <summary>
 				/// One build-in or build-out step. It holds its own id, the id of the element it
 				/// animates, when it starts, a delay and a transition. The keys below are the
@@ -285,7 +290,9 @@ public partial interface ISlide : IEntity, IDisposable {
 					public IComplexObservableProperty<ITransition> Transition => Transition_;
 					ComplexObservableProperty<ITransition> Transition_;
 				}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.cs
 				/// <summary>
 				/// A build step for one child of an element, chosen by Index. It has no transition
 				/// or element id of its own, unlike Build. Its keys are numbered separately from
@@ -372,7 +379,9 @@ public partial interface ISlide : IEntity, IDisposable {
 					public IObservableProperty<uint> Index => Index_;
 					UintObservableProperty Index_;
 				}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.cs
 				/// <summary>
 				/// A data link holds a single union-typed property. The factory given at
 				/// construction decides which concrete kind is created.
@@ -430,7 +439,9 @@ public partial interface ISlide : IEntity, IDisposable {
 					public IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType> PropertyType => PropertyType_;
 					UnionObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType> PropertyType_;
 				}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.2.cs
 				/// <summary>
 				/// Settings for scrolling text on an element. The eight properties below must stay
 				/// listed in the same set in every method of this class.
@@ -553,8 +564,9 @@ public partial interface ISlide : IEntity, IDisposable {
 					public IObservableProperty<double> FadeRight => FadeRight_;
 					DoubleObservableProperty FadeRight_;
 				}
+#endif
 
-				public interface IBuild : IEntity, IDisposable {
+				public partial interface IBuild : IEntity, IDisposable {
 					IObservableProperty<Guid> Uuid { get; }
 					IObservableProperty<Guid> ElementUuid { get; }
 					IObservableProperty<ISlide.Types.IElement.Types.IBuild.Types.Start> Start { get; }
@@ -566,7 +578,7 @@ public partial interface ISlide : IEntity, IDisposable {
 					/// Allowed starting modes for a build. The same enum is used by both Build and
 					/// ChildBuild.
 					/// </summary>
-					public class Types {
+					public partial class Types {
 						public enum Start {
 							OnClick,
 							WithPrevious,
@@ -581,6 +593,7 @@ public partial interface ISlide : IEntity, IDisposable {
 
 
 					public partial class Types {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.2.cs
 						internal sealed partial class AlternateElementFill : ISlide.Types.IElement.Types.IDataLink.Types.IAlternateElementFill, IInternalEntity, IDisposable {
 							/// <summary>
 							/// Both fields are optional, so the other element may be given by id,
@@ -655,6 +668,7 @@ public partial interface ISlide : IEntity, IDisposable {
 							/// </summary>
 							public IObservable<System.Reactive.Unit> WhenChangeHappens { get; }
 						}
+#endif
 					}
 				}
 			}

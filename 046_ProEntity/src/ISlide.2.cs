@@ -189,9 +189,9 @@ namespace Pro.Entity
 
                                     }
 
-                                    public interface IBuild : IDisposable
+                                    public partial interface IBuild : IDisposable
                                     {
-                                        public class Types
+                                        public partial class Types
                                         {
                                         }
                                     }
@@ -383,8 +383,10 @@ OtherElementName_.Connect(parent);
                                         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
                                         public IObservable<Unit> WhenChangeHappens => this.WhenFieldChanges.Select(_ => Unit.Default);
 
+#if LEGACY_ENTITY_GENERATION // AlternateElementFill.cs declares these accessors with the class's interfaces
                                         public Properties.IObservableProperty<Guid?> OtherElementUuid => OtherElementUuid_;
                                         public Properties.IObservableProperty<string?> OtherElementName => OtherElementName_;
+#endif
 
                             }
 

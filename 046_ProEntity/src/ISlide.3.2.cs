@@ -3,15 +3,11 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Common;
-using Pro.Common.Standard.Localization.Texts;
-using Pro.Entity.Attributes;
 using Pro.Entity.Collections;
-using Pro.Entity.Colors;
-using Pro.Entity.Configurations;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.Graphics;
-using Pro.Entity.Media;
+using static Pro.Entity.Graphics;
+using static Pro.Entity.Media;
 using Pro.Entity.Properties;
 using Pro.Loro;
 
@@ -31,6 +27,7 @@ public partial interface ISlide
                     {
                         #region PropertyType
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.5.cs
                         internal class PropertyTypeFactory : IUnionValueFactory<IPropertyType>
                         {
                             /// <summary>
@@ -96,10 +93,12 @@ public partial interface ISlide
                                 return new IPropertyType.Ticker(map);
                             }
                         }
+#endif
                         #endregion
 
                         #region VideoCountdown
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.VideoCountdown.cs
                         /// <summary>
                         /// A video countdown link whose five fields all live as keys in one shared
                         /// LoroMap. Each field is an observable property or collection bound to
@@ -226,10 +225,12 @@ public partial interface ISlide
 
                             public IObservableProperty<IVideoCountdown.Types.VideoCountdownSource> VideoCountdownSource => VideoCountdownSource_;
                         }
+#endif
                         #endregion
 
                         #region VisibilityLink
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.5.cs
                         /// <summary>
                         /// A visibility link made of a criterion and a collection of conditions,
                         /// both kept in the shared LoroMap. It follows the same binding, merge and
@@ -308,14 +309,15 @@ public partial interface ISlide
 
                             public IComplexCollection<IVisibilityLink.Types.ICondition> Conditions => Conditions_;
                         }
+#endif
 
                         #endregion
 
                         #region AlternateElementText
-            public interface IAlternateElementText : IEntity, IDisposable
+            public partial interface IAlternateElementText : IEntity, IDisposable
             {
                 #region Types
-                public class Types
+                public partial class Types
                 {
                     /// <summary>
                     /// The explicit numbers pin each option to a fixed integer value, so reordering
@@ -333,16 +335,20 @@ public partial interface ISlide
 
                 IObservableProperty<Guid?> OtherElementUuid { get; }
                 IObservableProperty<string> OtherElementName { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no TextTransformOptions
                 IObservableProperty<uint> TextTransformOptions { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no TextTransform
                 IObservableProperty<Types.TextTransformOption> TextTransform { get; }
+#endif
             }
 #endregion
 
 #region AutoAdvanceTimeRemaining
-            public interface IAutoAdvanceTimeRemaining : IEntity, IDisposable
+            public partial interface IAutoAdvanceTimeRemaining : IEntity, IDisposable
             {
                 #region Types
-                public class Types
+                public partial class Types
                 {
                     /// <summary>
                     /// The explicit values keep the meaning of each source fixed if members are
@@ -369,6 +375,7 @@ public partial interface ISlide
                 {
                     #region TextType
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
                     /// <summary>
                     /// Resolves the capture-status text union from "__tag". An unknown tag gives
                     /// null. CreateDefault falls back to StatusText and writes its tag first, so
@@ -392,10 +399,12 @@ public partial interface ISlide
                             return new ITextType.StatusText(map);
                         }
                     }
+#endif
 
                     public partial interface ITextType : IEntity, IDisposable
                     {
                         #region Types
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICaptureStatusText.cs
                         /// <summary>
                         /// This union case is also the property that holds its payload. The payload
                         /// is stored under the key "status_text__1", the same string as the tag.
@@ -477,7 +486,9 @@ public partial interface ISlide
                                 _StatusText_.Set(value);
                             }
                         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICaptureStatusText.cs
                         internal partial class ElapsedTime : IElapsedTime, ITextType, IObservableProperty<Types.IElapsedTime>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                         {
                             private LoroMap _map;
@@ -542,10 +553,12 @@ public partial interface ISlide
 
                             public Types.IElapsedTime Value => _ElapsedTime_.Value;
                         }
+#endif
 #endregion
                     }
                     #endregion
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
                     /// <summary>
                     /// The status-text payload has no fields of its own. Binding only swaps the
                     /// map, and diffs are ignored.
@@ -601,7 +614,9 @@ public partial interface ISlide
 
                         public IObservable<Unit> WhenChangeHappens { get; }
                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
                     /// <summary>
                     /// The elapsed-time payload holds only a timer format, stored under
                     /// "timer_format__1" in its own map.
@@ -670,6 +685,7 @@ public partial interface ISlide
 
                         public IComplexObservableProperty<ITimer.Types.IFormat> TimerFormat => TimerFormat_;
                     }
+#endif
                 }
                 #endregion
 
@@ -682,6 +698,7 @@ public partial interface ISlide
 #endregion
 
 #region TimerText
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.TimerText.cs
             internal sealed partial class TimerText : ITimerText, IDiffReceiver
             {
                 /// <summary>
@@ -702,6 +719,7 @@ public partial interface ISlide
                 /// </summary>
                 public IComplexCollection<IColorTrigger> ColorTriggers => ColorTriggers_;
             }
+#endif
 #endregion
 
                     }

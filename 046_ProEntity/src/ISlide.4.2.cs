@@ -28,6 +28,7 @@ public partial interface ISlide : IEntity
                             {
                                 public partial interface ITextType : IEntity
                                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICaptureStatusText.cs
                                     internal partial class ElapsedTime : ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IElapsedTime, IInternalEntity
                                     {
                                         /// <summary>
@@ -39,6 +40,7 @@ public partial interface ISlide : IEntity
                                             _ElapsedTime_.Set(value);
                                         }
                                     }
+#endif
                                 }
 
                                 public interface IElapsedTime : IEntity
@@ -48,12 +50,12 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface IPcoLive : IEntity
+                        public partial interface IPcoLive : IEntity
                         {
                             IObservableProperty<Types.Theme> Theme { get; }
                             IObservableProperty<Types.CountdownType> CountdownType { get; }
 
-                            public class Types
+                            public partial class Types
                             {
                                 public enum Theme
                                 {
@@ -70,14 +72,14 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface IPlaybackMarkerIdentifier : IEntity
+                        public partial interface IPlaybackMarkerIdentifier : IEntity
                         {
                             IObservableProperty<Types.Destination> Destination { get; }
                             IObservableProperty<Types.Type> Type { get; }
 
                             IObservableProperty<string?> Name { get; }
 
-                            public class Types
+                            public partial class Types
                             {
                                 public enum Destination
                                 {
@@ -97,15 +99,16 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface IPlaybackMarkerText : IEntity
+                        public partial interface IPlaybackMarkerText : IEntity
                         {
                             IComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier> Identifier { get; }
                             IObservableProperty<bool> ShouldUseMarkerColor { get; }
 
                             IComplexObservableProperty<Types.ITextType> TextType { get; }
 
-                            public class Types
+                            public partial class Types
                             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
                                 /// <summary>
                                 /// Entity with no properties. OnDiff ignores every diff and
                                 /// WhenChangeHappens completes without emitting, so subscribers
@@ -159,7 +162,9 @@ public partial interface ISlide : IEntity
 
                                     public IObservable<Unit> WhenChangeHappens { get; }
                                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
                                 /// <summary>
                                 /// Holds a single timer format, stored under the key "format__1".
                                 /// </summary>
@@ -273,10 +278,12 @@ public partial interface ISlide : IEntity
                                         return new ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType.Name(map);
                                     }
                                 }
+#endif
 
 
                                 public partial interface ITextType : IEntity
                                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaybackMarkerText.cs
                                     internal class Name : ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType.IName, IInternalEntity
                                     {
                                         private LoroMap _map;
@@ -361,7 +368,9 @@ public partial interface ISlide : IEntity
                                         public ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName? Value => _Name_.Value;
                                         public void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName value) => _Name_.Set(value);
                                     }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IPlaybackMarkerText.cs
                                     internal class Time : ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType.ITime, IInternalEntity
                                     {
                                         private LoroMap _map;
@@ -430,6 +439,7 @@ public partial interface ISlide : IEntity
                                         public ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime? Value => _Time_.Value;
                                         public void Set(ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime value) => _Time_.Set(value);
                                     }
+#endif
                                 }
 
                                 public interface IName : IEntity;
@@ -441,12 +451,12 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface IPlaylistItem : IEntity
+                        public partial interface IPlaylistItem : IEntity
                         {
                             IObservableProperty<Types.PlaylistItemSourceType> PlaylistItemSource { get; }
                             IObservableProperty<bool> ShowArrangement { get; }
 
-                            public class Types
+                            public partial class Types
                             {
                                 public enum PlaylistItemSourceType
                                 {
@@ -459,11 +469,11 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface IPresentation : IEntity
+                        public partial interface IPresentation : IEntity
                         {
                             IObservableProperty<Types.PresentationSource> PresentationSource { get; }
 
-                            public class Types
+                            public partial class Types
                             {
                                 public enum PresentationSource
                                 {
@@ -473,13 +483,13 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface IRssFeed : IEntity
+                        public partial interface IRssFeed : IEntity
                         {
                             IObservableProperty<Url> Url { get; }
                             IObservableProperty<Types.ContentType> Content { get; }
                             IObservableProperty<string?> TextDelimiter { get; }
 
-                            public class Types
+                            public partial class Types
                             {
                                 public enum ContentType
                                 {
@@ -489,11 +499,11 @@ public partial interface ISlide : IEntity
                             }
                         }
 
-                        public interface ISlideCount : IEntity
+                        public partial interface ISlideCount : IEntity
                         {
                             IObservableProperty<Types.SlideCountSourceType> SlideCountSourceType { get; }
 
-                            public class Types
+                            public partial class Types
                             {
                                 public enum SlideCountSourceType
                                 {
@@ -513,7 +523,9 @@ public partial interface ISlide : IEntity
 
                             IObservableProperty<string?> NameToMatch { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no ElementTextTransform
                             IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IAlternateElementText.Types.TextTransformOption> ElementTextTransform { get; }
+#endif
 
                             public class Types
                             {
@@ -528,15 +540,26 @@ public partial interface ISlide : IEntity
 
                         public partial interface ITicker : IEntity
                         {
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no PlayRate
                             IObservableProperty<double> PlayRate { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no ShouldLoop
                             IObservableProperty<bool> ShouldLoop { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no LoopDelay
                             IObservableProperty<double> LoopDelay { get; }
+#endif
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no TextDelimiter
                             IObservableProperty<string?> TextDelimiter { get; }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no SourceType
                             IComplexObservableProperty<Types.ISourceType> SourceType { get; }
+#endif
 
                             public partial class Types
                             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
                                 /// <summary>
                                 /// File source for a ticker: a single URL, stored under "url__1"
                                 /// and converted with UrlExtension's serializer pair.
@@ -602,7 +625,9 @@ public partial interface ISlide : IEntity
 
                                     public IObservableProperty<global::Url> Url => Url_;
                                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
                                 /// <summary>
                                 /// RSS source for a ticker: a URL under "url__1" and a content
                                 /// choice under "content__2", both kept in the same map.
@@ -681,7 +706,9 @@ public partial interface ISlide : IEntity
                                     public IObservableProperty<global::Url> Url => Url_;
                                     public IObservableProperty<IRssType.Types.ContentType> Content => Content_;
                                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
                                 /// <summary>
                                 /// Plain-text source for a ticker, stored under "text__1".
                                 /// </summary>
@@ -741,7 +768,9 @@ public partial interface ISlide : IEntity
 
                                     public IObservableProperty<string> Text => Text_;
                                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // factory of the map-only generation; builds the union case wrappers left out below
                                 /// <summary>
                                 /// Picks the ticker source variant from the "__tag" entry. Unknown
                                 /// or missing tags yield null.
@@ -771,13 +800,14 @@ public partial interface ISlide : IEntity
                                         return new ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ISourceType.TextType(map);
                                     }
                                 }
+#endif
 
-                                public interface IRssType : IEntity
+                                public partial interface IRssType : IEntity
                                 {
                                     IObservableProperty<Url> Url { get; }
                                     IObservableProperty<Types.ContentType> Content { get; }
 
-                                    public class Types
+                                    public partial class Types
                                     {
                                         public enum ContentType
                                         {
@@ -789,11 +819,13 @@ public partial interface ISlide : IEntity
 
                                 public partial interface ISourceType : IEntity
                                 {
+#if LEGACY_ENTITY_GENERATION // union case wrapper of the map-only generation (implements ISourceType.I*Type, which no generation declares)
                                     internal partial class TextType : ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ISourceType.ITextType, IInternalEntity
                                     {
                                         private LoroMap _map;
                                         private ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ITextType> _TextType_;
                                     }
+#endif
                                 }
                             }
                         }

@@ -23,6 +23,7 @@ namespace Pro.Entity
                                     {
                                         public partial class Types
                                         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.VideoCountdownVisibility.cs
                                             /// <summary>
                                             /// Condition that shows or hides an element based on
                                             /// the state of a video countdown. All state lives in
@@ -104,7 +105,9 @@ namespace Pro.Entity
 
                                                 public Pro.Entity.Properties.IObservableProperty<Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IVideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion> VisibilityCriterion => VisibilityCriterion_;
                                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.VideoInputVisibility.cs
                                             /// <summary>
                                             /// Condition tied to a numbered video input being
                                             /// active or inactive. It stores an int index and a
@@ -210,7 +213,9 @@ namespace Pro.Entity
                                                 public Pro.Entity.Properties.IObservableProperty<int> VideoInputIndex => VideoInputIndex_;
                                                 public Pro.Entity.Properties.IObservableProperty<Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IVideoInputVisibility.Types.VideoInputVisibilityCriterion> VisibilityCriterion => VisibilityCriterion_;
                                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.10.cs
                                             /// <summary>
                                             /// Builds the matching condition-kind wrapper from a
                                             /// union map by reading its "__tag" entry. The tag
@@ -263,6 +268,7 @@ namespace Pro.Entity
                                                     return new Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType.ElementVisibility(map);
                                                 }
                                             }
+#endif
                                             public partial interface IAudioCountdownVisibility : IEntity
                                             {
                                                 public partial class Types
@@ -387,6 +393,7 @@ namespace Pro.Entity
                                             }
                                             public partial interface IConditionType : IEntity
                                             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.10.cs
                                                 internal partial class ElementVisibility : ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType.IElementVisibility
                                                 {
                                                     /// <summary>
@@ -715,6 +722,8 @@ namespace Pro.Entity
                                                     public Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.ICaptureSessionVisibility Value => _CaptureSessionVisibility_.Value;
                                                     public void Set(Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.ICaptureSessionVisibility value) => _CaptureSessionVisibility_.Set(value);
                                                 }
+#endif
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.11.cs
                                                 internal partial class VideoInputVisibility : ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType.IVideoInputVisibility
                                                 {
                                                     public Loro.LoroMap LoroMap => _map;
@@ -763,6 +772,7 @@ namespace Pro.Entity
                                                         _VideoInputVisibility_ = new Pro.Entity.Properties.ComplexObservableProperty<Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IVideoInputVisibility>("video_input_visibility__5", LoroMap, new Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType.VideoInputVisibility.EntityFactory());
                                                     }
                                                 }
+#endif
                                             }
                                         }
                                     }

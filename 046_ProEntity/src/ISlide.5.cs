@@ -26,10 +26,12 @@ namespace Pro.Entity
 					{
 						public partial class Types
 						{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.VideoCountdown.cs
 							internal sealed partial class VideoCountdown : IDisposable
 							{
 								public IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown.Types.VideoCountdownSource> VideoCountdownSource { get => VideoCountdownSource_; }
 							}
+#endif
 							internal sealed partial class VisibilityLink : IDisposable
 							{
 								/// <summary>
@@ -437,7 +439,7 @@ namespace Pro.Entity
 							internal sealed partial class AlternateElementFill : IDisposable
 							{
 							}
-							public interface IAlternateElementText: IDisposable
+							public partial interface IAlternateElementText: IDisposable
 							{
 								public partial class Types
 								{
@@ -450,7 +452,7 @@ namespace Pro.Entity
 							internal sealed partial class AudioCountdown : IDisposable
 							{
 							}
-							public interface IAutoAdvanceTimeRemaining: IDisposable
+							public partial interface IAutoAdvanceTimeRemaining: IDisposable
 							{
 								public partial class Types
 								{
@@ -466,7 +468,7 @@ namespace Pro.Entity
 							internal sealed partial class CaptureStatusColor : IDisposable
 							{
 							}
-							public interface ICaptureStatusText: IDisposable
+							public partial interface ICaptureStatusText: IDisposable
 							{
 								public partial class Types
 								{
@@ -500,7 +502,7 @@ namespace Pro.Entity
 							internal sealed partial class OutputScreen : IDisposable
 							{
 							}
-							public interface IPcoLive: IDisposable
+							public partial interface IPcoLive: IDisposable
 							{
 								public partial class Types
 								{
@@ -510,7 +512,7 @@ namespace Pro.Entity
 							internal sealed partial class PcoLive : IDisposable
 							{
 							}
-							public interface IPlaybackMarkerIdentifier: IDisposable
+							public partial interface IPlaybackMarkerIdentifier: IDisposable
 							{
 								public partial class Types
 								{
@@ -520,7 +522,7 @@ namespace Pro.Entity
 							internal sealed partial class PlaybackMarkerIdentifier : IDisposable
 							{
 							}
-							public interface IPlaybackMarkerText: IDisposable
+							public partial interface IPlaybackMarkerText: IDisposable
 							{
 								public partial class Types
 								{
@@ -530,7 +532,7 @@ namespace Pro.Entity
 							internal sealed partial class PlaybackMarkerText : IDisposable
 							{
 							}
-							public interface IPlaylistItem: IDisposable
+							public partial interface IPlaylistItem: IDisposable
 							{
 								public partial class Types
 								{
@@ -540,7 +542,7 @@ namespace Pro.Entity
 							internal sealed partial class PlaylistItem : IDisposable
 							{
 							}
-							public interface IPresentation: IDisposable
+							public partial interface IPresentation: IDisposable
 							{
 								public partial class Types
 								{
@@ -553,7 +555,7 @@ namespace Pro.Entity
 							internal sealed partial class PresentationNotes : IDisposable
 							{
 							}
-							public interface IRssFeed: IDisposable
+							public partial interface IRssFeed: IDisposable
 							{
 								public partial class Types
 								{
@@ -563,7 +565,7 @@ namespace Pro.Entity
 							internal sealed partial class RssFeed : IDisposable
 							{
 							}
-							public interface ISlideCount: IDisposable
+							public partial interface ISlideCount: IDisposable
 							{
 								public partial class Types
 								{

@@ -29,6 +29,7 @@ public partial interface ISlide : IEntity, IDisposable
 									{
 										public partial interface IConditionType : IEntity, IDisposable
 										{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.11.cs
 											internal partial class VideoInputVisibility : IConditionType.IVideoInputVisibility, IConditionType, IObservableProperty<ICondition.Types.IVideoInputVisibility>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 											{
 												/// <summary>
@@ -67,7 +68,9 @@ public partial interface ISlide : IEntity, IDisposable
 													LoroMap.Dispose();
 												}
 											}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.11.cs
 											internal class AudioCountdownVisibility : IConditionType.IAudioCountdownVisibility, IConditionType, IObservableProperty<ICondition.Types.IAudioCountdownVisibility>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 											{
 												private LoroMap _map;
@@ -160,6 +163,7 @@ public partial interface ISlide : IEntity, IDisposable
 													LoroMap.Dispose();
 												}
 											}
+#endif
 										}
 									}
 								}
@@ -175,6 +179,7 @@ public partial interface ISlide : IEntity, IDisposable
 
 						public partial interface IPropertyType : IEntity, IDisposable
 						{
+#if LEGACY_ENTITY_GENERATION // map-only generation (Ticker()/Ticker(LoroMap)); the factory in ISlide.5.cs builds no ticker case
 							/// <summary>
 							/// This wraps one tagged shared map for the ticker property kind. The
 							/// default constructor creates and tags a new map. The map constructor
@@ -251,7 +256,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.AlternateText.cs
 							/// <summary>
 							/// This is a tagged map wrapper for alternate text. It exposes the
 							/// value as IAlternateElementText through the observable-property
@@ -323,7 +330,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.TimerText.cs
 							/// <summary>
 							/// This is a tagged map wrapper for timer text. The default constructor
 							/// writes the tag, and the other constructor adopts a synced map.
@@ -393,7 +402,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.ClockText.cs
 							/// <summary>
 							/// This is a tagged map wrapper for clock text, with the same
 							/// construction and update order as the other kinds.
@@ -462,7 +473,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.ChordChart.cs
 							/// <summary>
 							/// This is a tagged map wrapper for the chord chart kind.
 							/// </summary>
@@ -531,7 +544,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.OutputScreen.cs
 							/// <summary>
 							/// This is a tagged map wrapper for the output screen kind.
 							/// </summary>
@@ -600,7 +615,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.PcoLive.cs
 							/// <summary>
 							/// This is a tagged map wrapper for the PcoLive kind.
 							/// </summary>
@@ -668,7 +685,9 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in entity.Loro.cs
 							internal partial class AlternateFill : IPropertyType.IAlternateFill, IPropertyType, IObservableProperty<IDataLink.Types.IAlternateElementFill>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 							{
 								private LoroMap _map;
@@ -729,6 +748,7 @@ public partial interface ISlide : IEntity, IDisposable
 									LoroMap.Dispose();
 								}
 							}
+#endif
 						}
 					}
 				}

@@ -33,7 +33,7 @@ public partial interface ISlide {
 											    /// locally.
 											    /// </summary>
 											    private Subject<string> __fieldChanges;
-											    private readonly SerialDisposable __changeSink = new();
+											    private ChangeSinkLink __changeSink;
 											    public LoroMap LoroMap => _map;
 
 												/// <summary>

@@ -33,7 +33,7 @@ public partial interface ISlide {
 										    /// local stream and only the owner's sink is told.
 										    /// </summary>
 										    private Subject<string> __fieldChanges;
-										    private readonly SerialDisposable __changeSink = new();
+										    private ChangeSinkLink __changeSink;
 										    public LoroMap LoroMap => _map;
 
 											/// <summary>

@@ -33,7 +33,7 @@ public partial interface ISlide {
 										    /// OnChildChanged then emits only to the owner's sink.
 										    /// </summary>
 										    private Subject<string> __fieldChanges;
-										    private readonly SerialDisposable __changeSink = new();
+										    private ChangeSinkLink __changeSink;
 										    public LoroMap LoroMap => _map;
 
 											/// <summary>

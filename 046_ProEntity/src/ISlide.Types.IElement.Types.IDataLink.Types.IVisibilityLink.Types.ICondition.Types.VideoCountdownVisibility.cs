@@ -29,7 +29,7 @@ public partial interface ISlide {
 									    internal sealed partial class VideoCountdownVisibility : IDisposable
 									    {
 										    private Subject<string> __fieldChanges;
-										    private readonly SerialDisposable __changeSink = new();
+										    private ChangeSinkLink __changeSink;
 										    public LoroMap LoroMap => _map;
 
 											/// <summary>

@@ -1,3 +1,4 @@
+using System.Reactive.Linq;
 namespace Pro.Entity;
 
 public partial interface ISlide

@@ -1,3 +1,4 @@
+using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using System;

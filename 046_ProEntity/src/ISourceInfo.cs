@@ -7,7 +7,6 @@ using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using Pro.Common;
-using Pro.Common.Standard;
 using Pro.Entity.Extensions;
 using Pro.Loro;
 using Pro.Entity.Properties;

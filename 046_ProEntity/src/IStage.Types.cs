@@ -7,12 +7,10 @@ using JetBrains.Annotations;
 
 using Pro.Common;
 using Pro.Entity;
-using Pro.Entity.Base;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using ErrorEventArgs = Pro.Loro.ErrorEventArgs;
 namespace Pro.Entity
 {
     public partial interface IStage : IEntity
@@ -25,6 +23,7 @@ namespace Pro.Entity
             }
             #endregion
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IStage.cs
             [PublicAPI]
             internal sealed class Document : IStage.Types.IDocument, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
@@ -118,9 +117,11 @@ namespace Pro.Entity
 
                 public IComplexCollection<IStage.Types.ILayout> Layouts => Layouts_;
             }
+#endif
 
 
             #region Root Document
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IStage.cs
             /// <summary>
             /// Wraps a LoroDoc and exposes the Stage document stored under its "root" map.
             /// </summary>
@@ -169,7 +170,9 @@ namespace Pro.Entity
 
                 public IComplexCollection<IStage.Types.ILayout> Layouts => _entity.Layouts;
             }
+#endif
             #endregion
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IStage.cs
             // There was no mutable type for document because the user should never be instantiating one.
 
             [PublicAPI]
@@ -275,7 +278,9 @@ namespace Pro.Entity
                 public IObservableProperty<string> Name => Name_;
                 public IComplexObservableProperty<ISlide> Slide => Slide_;
             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IStage.cs
             /// <summary>
             /// Joins a screen and a layout. Both are held as references of type
             /// ICollectionElementType rather than as owned copies.
@@ -364,6 +369,7 @@ namespace Pro.Entity
                 public IComplexObservableProperty<ICollectionElementType> Screen => Screen_;
                 public IComplexObservableProperty<ICollectionElementType> Layout => Layout_;
             }
+#endif
 
 
             // There was no mutable type for document because the user should never be instantiating one.

@@ -7,12 +7,10 @@ using JetBrains.Annotations;
 
 using Pro.Common;
 using Pro.Entity;
-using Pro.Entity.Base;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using ErrorEventArgs = Pro.Loro.ErrorEventArgs;
 namespace Pro.Entity
 {
     public partial interface ITemplate : IEntity
@@ -25,6 +23,7 @@ namespace Pro.Entity
             }
             #endregion
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITemplate.cs
             [PublicAPI]
             internal sealed class Document : ITemplate.Types.IDocument, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
@@ -101,9 +100,11 @@ namespace Pro.Entity
 
                 public IComplexCollection<ITemplate.Types.ISlide> Slides => Slides_;
             }
+#endif
 
 
             #region Root Document
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITemplate.cs
             [PublicAPI]
             internal sealed class DocumentDoc : Pro.Entity.Document.EntityDocumentBase, ITemplate.Types.IDocumentDoc
             {
@@ -141,7 +142,9 @@ namespace Pro.Entity
 
                 public IComplexCollection<ITemplate.Types.ISlide> Slides => _entity.Slides;
             }
+#endif
             #endregion
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITemplate.cs
             // There was no mutable type for document because the user should never be instantiating one.
 
             [PublicAPI]
@@ -240,6 +243,7 @@ namespace Pro.Entity
                 public IObservableProperty<string> Name => Name_;
                 public IComplexCollection<IAction> Actions => Actions_;
             }
+#endif
 
 
             // There was no mutable type for document because the user should never be instantiating one.

@@ -7,17 +7,15 @@ using JetBrains.Annotations;
 
 using Pro.Common;
 using Pro.Entity;
-using Pro.Entity.Base;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using ErrorEventArgs = Pro.Loro.ErrorEventArgs;
 namespace Pro.Entity
 {
-    public interface ITestPattern : IEntity
+    public partial interface ITestPattern : IEntity
     {
-        public class Types
+        public partial class Types
         {
             #region Generatable
             public Types()
@@ -25,6 +23,7 @@ namespace Pro.Entity
             }
             #endregion
             
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPattern.cs
             /// <summary>
             /// Each drawing switch and the spacing is a separate key, so peers can edit them
             /// independently without overwriting each other.
@@ -151,7 +150,9 @@ namespace Pro.Entity
                 public IObservableProperty<bool> InvertColors => InvertColors_;
                 public IObservableProperty<double> GridSpacing => GridSpacing_;
             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPattern.cs
             [PublicAPI]
             internal sealed class CustomColor : ITestPattern.Types.ICustomColor, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
@@ -231,7 +232,9 @@ namespace Pro.Entity
 
                 public IObservableProperty<Color> Color => Color_;
             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPattern.cs
             [PublicAPI]
             internal sealed class IntensityColor : ITestPattern.Types.IIntensityColor, IInternalEntity, IDiffReceiver, IReceiveMapUpdates
             {
@@ -311,6 +314,7 @@ namespace Pro.Entity
 
                 public IObservableProperty<double> Intensity => Intensity_;
             }
+#endif
             
             
             #region Interface

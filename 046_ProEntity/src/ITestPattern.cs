@@ -19,7 +19,9 @@ public partial interface ITestPattern : IDisposable
 {
     public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPattern.Types.cs
         public Types() { }
+#endif
 
         internal sealed partial class BlendGrid : IDisposable
         {
@@ -249,7 +251,7 @@ public partial interface ITestPattern : IDisposable
 
                 // The color is written with ColorExtension.Serialize and read back with
                 // ColorExtension.Deserialize.
-                Color_ = new AtomicObservableProperty<System.Windows.Media.Color>("color", LoroMap, ColorExtension.Deserialize, ColorExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
+                Color_ = new AtomicObservableProperty<Color>("color", LoroMap, ColorExtension.Deserialize, ColorExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
 
                 _linkedDisposables = new CompositeDisposable();
                 Color_.AttachChangeSink(this, nameof(Color));
@@ -307,7 +309,7 @@ public partial interface ITestPattern : IDisposable
                 WhenFieldChanges.Select(_ => Unit.Default);
 
 
-            public IObservableProperty<System.Windows.Media.Color> Color => Color_;
+            public IObservableProperty<Color> Color => Color_;
         }
 
         internal sealed partial class IntensityColor : IDisposable

@@ -11,13 +11,13 @@ using Pro.Entity.Properties;
 using Pro.Loro;
 using Pro.Entity.Extensions;
 namespace Pro.Entity;
-public interface ITestPatternDefinition : IEntity, IDisposable
+public partial interface ITestPatternDefinition : IEntity, IDisposable
 {
-    public class Types
+    public partial class Types
     {
         public Types() { }
     
-        public interface IDoubleProperty : IEntity, IDisposable
+        public partial interface IDoubleProperty : IEntity, IDisposable
         {
             IObservableProperty<double> Value { get; }
             IObservableProperty<double> Min { get; }
@@ -38,14 +38,15 @@ public interface ITestPatternDefinition : IEntity, IDisposable
             
             }
         }
-        public interface IProperty : IEntity, IDisposable
+        public partial interface IProperty : IEntity, IDisposable
         {
             IObservableProperty<string> NameLocalizationKey { get; }
             IComplexObservableProperty<ITestPatternDefinition.Types.IProperty.Types.IPropertyType> PropertyType { get; }
         
-            public class Types
+            public partial class Types
             {
                 public Types() { }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.cs
                 internal class PropertyTypeFactory : IUnionValueFactory<IPropertyType>
                 {
                     /// <summary>
@@ -86,12 +87,14 @@ public interface ITestPatternDefinition : IEntity, IDisposable
                     }
                 
                 }
+#endif
                 /// <summary>
                 /// Union of the setting kinds a Property can hold. Each nested class wraps one
                 /// payload entity and stores it under a key equal to its own tag.
                 /// </summary>
-                public interface IPropertyType : IEntity, IDisposable
+                public partial interface IPropertyType : IEntity, IDisposable
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.cs
                     /// <summary>
                     /// Wrapper for the colour variant. It does not hold the colour fields itself.
                     /// It forwards every call to one complex property that holds the ColorProperty
@@ -538,6 +541,7 @@ public interface ITestPatternDefinition : IEntity, IDisposable
                         public ITestPatternDefinition.Types.ISelectorProperty Value => _SelectorProperty_.Value;
                         public void Set(ITestPatternDefinition.Types.ISelectorProperty value) => _SelectorProperty_.Set(value);
                     }
+#endif
                     /// <summary>
                     /// Marker interfaces for each variant. They are both a union member and an
                     /// observable holder of that variant's payload entity.
@@ -566,6 +570,7 @@ public interface ITestPatternDefinition : IEntity, IDisposable
                 }
             }
         }
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.cs
         /// <summary>
         /// Payload for a numeric setting with range, step, units and view type. Each field lives in
         /// the same map under its own fixed key.
@@ -1212,6 +1217,7 @@ public interface ITestPatternDefinition : IEntity, IDisposable
             public IObservableProperty<string> NameLocalizationKey => NameLocalizationKey_;
             public IComplexObservableProperty<ITestPatternDefinition.Types.IProperty.Types.IPropertyType> PropertyType => PropertyType_;
         }
+#endif
         /// <summary>
         /// Public view of an on/off setting. DependentProperties can hold full Property entities,
         /// so settings can nest.
@@ -1226,7 +1232,7 @@ public interface ITestPatternDefinition : IEntity, IDisposable
         {
             IObservableProperty<Color> Value { get; }
             IObservableProperty<bool> AllowAlpha { get; }
-            ICollection<Color> DefaultColors { get; }
+            IObservableProperty<System.Collections.Immutable.ImmutableArray<Color>> DefaultColors { get; }
         
         }
         public interface IFontProperty : IEntity, IDisposable
@@ -1248,7 +1254,7 @@ public interface ITestPatternDefinition : IEntity, IDisposable
         public interface ISelectorProperty : IEntity, IDisposable
         {
             IObservableProperty<int> SelectedIndex { get; }
-            ICollection<string> ValueLocalizationKeys { get; }
+            IObservableProperty<System.Collections.Immutable.ImmutableArray<string>> ValueLocalizationKeys { get; }
         
         }
         public interface IStringProperty : IEntity, IDisposable

@@ -10,17 +10,19 @@ namespace Pro.Entity
     /// Container interface for the test-pattern entities. The nested Types class holds one class
     /// per kind of setting, and each class mirrors a LoroMap that it owns and disposes.
     /// </summary>
-    public interface ITestPatternDefinition : System.IDisposable
+    public partial interface ITestPatternDefinition : System.IDisposable
     {
         /// <summary>
         /// Holds the entity classes. Its constructor does nothing, and no instance state is kept
         /// here.
         /// </summary>
-        public class Types
+        public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.2.cs
             public Types()
             {
             }
+#endif
 
             internal sealed partial class BoolProperty : System.IDisposable
             {
@@ -304,7 +306,7 @@ namespace Pro.Entity
                     // The colour is stored through ColorExtension's Deserialize and Serialize
                     // pair. The two must read back exactly what they write, or a colour that is
                     // written and read again comes back different.
-                    Value_ = new Entity.Properties.AtomicObservableProperty<global::Pro.Entity.ITestPatternDefinition.Types.Color>(
+                    Value_ = new Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Color>(
                     "value",
                     LoroMap,
                     ColorExtension.Deserialize,
@@ -320,7 +322,7 @@ namespace Pro.Entity
                     parent: parent);
                     // The preset colours use the same conversion for each element. They are
                     // exposed as an ImmutableArray, so a reader's copy cannot be changed in place.
-                    DefaultColors_ = new Entity.Properties.AtomicArrayObservableProperty<global::Pro.Entity.ITestPatternDefinition.Types.Color>(
+                    DefaultColors_ = new Entity.Properties.AtomicArrayObservableProperty<global::Pro.Entity.Color>(
                     "default_colors",
                     LoroMap,
                     ColorExtension.Deserialize,
@@ -396,9 +398,9 @@ namespace Pro.Entity
 
                 public System.IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
                 public System.IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => System.Reactive.Unit.Default);
-                public Entity.Properties.IObservableProperty<global::Pro.Entity.ITestPatternDefinition.Types.Color> Value => Value_;
+                public Entity.Properties.IObservableProperty<global::Pro.Entity.Color> Value => Value_;
                 public Entity.Properties.IObservableProperty<bool> AllowAlpha => AllowAlpha_;
-                public Entity.Properties.IObservableProperty<global::System.Collections.Immutable.ImmutableArray<global::Pro.Entity.ITestPatternDefinition.Types.Color>> DefaultColors => DefaultColors_;
+                public Entity.Properties.IObservableProperty<global::System.Collections.Immutable.ImmutableArray<global::Pro.Entity.Color>> DefaultColors => DefaultColors_;
             }
 
 
@@ -406,14 +408,16 @@ namespace Pro.Entity
             /// Holds the nested types of the decimal setting. The ViewType enum used by
             /// DoubleProperty is reached through it.
             /// </summary>
-            public interface IDoubleProperty : System.IDisposable
+            public partial interface IDoubleProperty : System.IDisposable
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.2.cs
                 public class Types
                 {
                     public Types()
                     {
                     }
                 }
+#endif
             }
 
             internal sealed partial class DoubleProperty : System.IDisposable
@@ -675,7 +679,7 @@ namespace Pro.Entity
                     _map = values;
                     // The font is converted through FontExtension's Deserialize and Serialize
                     // pair, and the two must round-trip each other.
-                    Font_ = new Entity.Properties.AtomicObservableProperty<global::Pro.Entity.ITestPatternDefinition.Types.Font>(
+                    Font_ = new Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Font>(
                     "font",
                     LoroMap,
                     FontExtension.Deserialize,
@@ -732,7 +736,7 @@ namespace Pro.Entity
 
                 public System.IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
                 public System.IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => System.Reactive.Unit.Default);
-                public Entity.Properties.IObservableProperty<global::Pro.Entity.ITestPatternDefinition.Types.Font> Font => Font_;
+                public Entity.Properties.IObservableProperty<global::Pro.Entity.Font> Font => Font_;
             }
 
 
@@ -895,13 +899,15 @@ namespace Pro.Entity
             }
 
 
-            public interface IProperty : System.IDisposable
+            public partial interface IProperty : System.IDisposable
             {
-                public class Types
+                public partial class Types
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.2.cs
                     public Types()
                     {
                     }
+#endif
 
                     internal partial class PropertyTypeFactory
                     {
@@ -998,7 +1004,7 @@ namespace Pro.Entity
                     /// keyed by its tag name, and PropertyTypeFactory chooses among them by
                     /// "__tag".
                     /// </summary>
-                    public interface IPropertyType : System.IDisposable
+                    public partial interface IPropertyType : System.IDisposable
                     {
 
                         internal partial class ColorProperty : System.IDisposable

@@ -7,10 +7,11 @@ using System.Reactive.Linq;
 
 namespace Pro.Entity;
 
-public interface ITestPatternRenderSettings : IEntity
+public partial interface ITestPatternRenderSettings : IEntity
 {
-    public class Types
+    public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Entity.cs
         /// <summary>
         /// Entity for one test-pattern output whose six settings live as entries of a single Loro
         /// map, each field wrapping one key.
@@ -124,6 +125,7 @@ public interface ITestPatternRenderSettings : IEntity
             public IObservableProperty<string> Name => Name_;
             public IObservableProperty<double> FrameRate => FrameRate_;
         }
+#endif
         public interface IOutput : IEntity
         {
             IObservableProperty<int> X { get; }

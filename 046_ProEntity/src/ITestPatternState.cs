@@ -7,9 +7,9 @@ namespace Pro.Entity;
 /// <summary>
 /// Shared-document state for the test pattern overlay.
 /// </summary>
-public interface ITestPatternState : IEntity
+public partial interface ITestPatternState : IEntity
 {
-    public class Types
+    public partial class Types
     {
         /// <summary>
         /// Display location determines which screens will receive the test pattern

@@ -5,7 +5,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Key = Pro.Loro.Key;
 namespace Pro.Entity;
 
 public partial interface ISlide
@@ -24,6 +23,7 @@ public partial interface ISlide
 						{
 							public partial class Types
 							{
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
 								internal sealed partial class FileType : IDisposable
 								{
 									/// <summary>
@@ -105,16 +105,18 @@ public partial interface ISlide
 									/// </summary>
 									public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 								}
+#endif
 
 								/// <summary>
 								/// The nested Types class declares no members.
 								/// </summary>
-								public interface IRssType : IDisposable
+								public partial interface IRssType : IDisposable
 								{
-									public class Types {
+									public partial class Types {
 									}
 								}
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
 								internal sealed partial class RssType : IDisposable
 								{
 									/// <summary>
@@ -253,6 +255,7 @@ public partial interface ISlide
 
 									public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 								}
+#endif
 							}
 						}
 					}

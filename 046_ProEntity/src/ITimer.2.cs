@@ -2,10 +2,11 @@ using Pro.Entity.Extensions;
 
 namespace Pro.Entity;
 
-public interface ITimer : IEntity {
+public partial interface ITimer : IEntity {
     Properties.IObservableProperty<Guid> Uuid { get; }
     Properties.IObservableProperty<string> Name { get; }
-    public class Types {
+    public partial class Types {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
         internal sealed partial class Configuration : ITimer.Types.IConfiguration {
             Loro.LoroMap _map;
             System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
@@ -65,7 +66,9 @@ public interface ITimer : IEntity {
             public Properties.IObservableProperty<bool> AllowsOverrun => AllowsOverrun_;
             public Properties.IComplexObservableProperty<ITimer.Types.IConfiguration.Types.ITimerType> TimerType => TimerType_;
         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
         internal sealed partial class Format : ITimer.Types.IFormat {
             Loro.LoroMap _map;
             System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
@@ -148,7 +151,9 @@ public interface ITimer : IEntity {
             public Properties.IObservableProperty<bool> Is24HourTime => Is24HourTime_;
             public Properties.IObservableProperty<bool> ShowMillisecondsUnderMinuteOnly => ShowMillisecondsUnderMinuteOnly_;
         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
         internal sealed partial class Configuration : ITimer.Types.IConfiguration, IInternalEntity {
             /// <summary>
             /// The new map is stored first so every property is rebound to the same map this entity
@@ -173,7 +178,9 @@ public interface ITimer : IEntity {
                 TimerType_.UpdateMapOnInternalMapUpdate(_map);
             }
         }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
         internal sealed partial class Format : ITimer.Types.IFormat, IInternalEntity {
             /// <summary>
             /// The new map is stored first so every property is rebound to the same map this entity
@@ -207,15 +214,16 @@ public interface ITimer : IEntity {
                 ShowMillisecondsUnderMinuteOnly_.UpdateMapOnInternalMapUpdate(_map);
             }
         }
+#endif
 
-        public interface IConfiguration : IEntity {
+        public partial interface IConfiguration : IEntity {
             Properties.IObservableProperty<bool> AllowsOverrun { get; }
             Properties.IComplexObservableProperty<Types.ITimerType> TimerType { get; }
-            public class Types {
-                public interface ITimerTypeCountdownToTime : IEntity {
+            public partial class Types {
+                public partial interface ITimerTypeCountdownToTime : IEntity {
                     Properties.IObservableProperty<double> TimeOfDay { get; }
                     Properties.IObservableProperty<Types.TimePeriod> Period { get; }
-                    public class Types {
+                    public partial class Types {
                         public enum TimePeriod {
                             Am,
                             Pm,
@@ -227,6 +235,7 @@ public interface ITimer : IEntity {
                     }
                 }
                 public partial interface ITimerType : IEntity {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                     /// <summary>
                     /// Wrapper variant of the union: its map holds the "__tag" entry plus one
                     /// nested entity under the same key.
@@ -419,6 +428,7 @@ _ElapsedTime_ = new Properties.ComplexObservableProperty<ITimer.Types.IConfigura
                             _ElapsedTime_.Set(value);
                         }
                     }
+#endif
                 }
                 public interface ITimerTypeCountdown : IEntity {
                     Properties.IObservableProperty<double> Duration { get; }
@@ -435,6 +445,7 @@ _ElapsedTime_ = new Properties.ComplexObservableProperty<ITimer.Types.IConfigura
                     
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal sealed partial class TimerTypeCountdown : ITimer.Types.IConfiguration.Types.ITimerTypeCountdown {
                     Loro.LoroMap _map;
                     System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
@@ -479,7 +490,9 @@ Duration_ = new Properties.DoubleObservableProperty("duration__1", LoroMap);
 
                     public Properties.IObservableProperty<double> Duration => Duration_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal sealed partial class TimerTypeCountdownToTime : ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime {
                     Loro.LoroMap _map;
                     System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
@@ -529,7 +542,9 @@ TimeOfDay_ = new Properties.DoubleObservableProperty("time_of_day__1", LoroMap);
                     public Properties.IObservableProperty<double> TimeOfDay => TimeOfDay_;
                     public Properties.IObservableProperty<ITimer.Types.IConfiguration.Types.ITimerTypeCountdownToTime.Types.TimePeriod> Period => Period_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal sealed partial class TimerTypeElapsedTime : ITimer.Types.IConfiguration.Types.ITimerTypeElapsedTime {
                     Loro.LoroMap _map;
                     System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
@@ -585,7 +600,9 @@ StartTime_ = new Properties.DoubleObservableProperty("start_time__1", LoroMap);
                     public Properties.IObservableProperty<double> EndTime => EndTime_;
                     public Properties.IObservableProperty<bool> HasEndTime => HasEndTime_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal sealed partial class TimerTypeCountdown : IInternalEntity {
                     /// <summary>
                     /// Stores the new map, then rebinds the property to it so both refer to the
@@ -603,7 +620,9 @@ Duration_.UpdateMap(_map);
 Duration_.UpdateMapOnInternalMapUpdate(_map);
                     }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal sealed partial class TimerTypeCountdownToTime : IInternalEntity {
                     /// <summary>
                     /// Stores the new map, then rebinds each property to it so all refer to the
@@ -623,7 +642,9 @@ TimeOfDay_.UpdateMapOnInternalMapUpdate(_map);
                         Period_.UpdateMapOnInternalMapUpdate(_map);
                     }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal sealed partial class TimerTypeElapsedTime : IInternalEntity {
                     /// <summary>
                     /// Stores the new map, then rebinds each property to it so all refer to the
@@ -645,7 +666,9 @@ StartTime_.UpdateMapOnInternalMapUpdate(_map);
                         HasEndTime_.UpdateMapOnInternalMapUpdate(_map);
                     }
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITimer.cs
                 internal class TimerTypeFactory : Pro.Entity.Factory.IUnionValueFactory<ITimer.Types.IConfiguration.Types.ITimerType> {
                     public ITimer.Types.IConfiguration.Types.ITimerType CreateInstance(Pro.Loro.LoroMap map) {
                         // The tag stored under "__tag" picks the variant; these strings must match
@@ -673,10 +696,11 @@ StartTime_.UpdateMapOnInternalMapUpdate(_map);
                         return new ITimer.Types.IConfiguration.Types.ITimerType.Countdown(map);
                     }
                 }
+#endif
             }
         }
 
-        public interface IFormat : IEntity {
+        public partial interface IFormat : IEntity {
             Properties.IObservableProperty<Types.Style> Hour { get; }
             Properties.IObservableProperty<Types.Style> Minute { get; }
             Properties.IObservableProperty<Types.Style> Second { get; }
@@ -684,7 +708,7 @@ StartTime_.UpdateMapOnInternalMapUpdate(_map);
             Properties.IObservableProperty<bool> IsWallClockTime { get; }
             Properties.IObservableProperty<bool> Is24HourTime { get; }
             Properties.IObservableProperty<bool> ShowMillisecondsUnderMinuteOnly { get; }
-            public class Types {
+            public partial class Types {
                 /// <summary>
                 /// Per-unit display style for hours, minutes, seconds and milliseconds; None is the
                 /// first member.

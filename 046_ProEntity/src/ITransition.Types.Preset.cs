@@ -14,6 +14,7 @@ public partial interface ITransition
 {
     public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITransition.cs
         /// <summary>
         /// Entity view over one LoroMap. Each property reads and writes its own key in that map,
         /// and these three properties are the only children it tracks.
@@ -107,7 +108,9 @@ public partial interface ITransition
             public IComplexObservableProperty<ITransition> Transition => Transition_;
 
         }
+#endif
         
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITransition.cs
         internal sealed class PresetDoc : EntityDocumentBase, ITransition.Types.IPresetDoc
         {
             private readonly ITransition.Types.Preset _entity;
@@ -153,6 +156,7 @@ public partial interface ITransition
             public IComplexObservableProperty<ITransition> Transition => _entity.Transition;
 
         }
+#endif
 
         public interface IPreset : IEntity
         {

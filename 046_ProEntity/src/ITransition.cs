@@ -3,11 +3,9 @@ namespace Pro.Entity;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using Core.Misc;
 using Entity.Document;
 using Entity.Properties;
 using Loro;
-using Loro.Extensions;
 
 /// <summary>
 /// Represents any transition between two clips/animations.

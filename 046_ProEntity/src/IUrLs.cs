@@ -8,5 +8,5 @@ namespace Pro.Entity;
 /// </summary>
 public interface IUrLs : IDisposable
 {
-    ICollection<Url> Urls { get; }
+    Pro.Entity.Collections.ICollection<Url> Urls { get; }
 }

@@ -20,7 +20,7 @@ public partial interface IVelreRelPlan
     {
       public new partial class Types
       {
-        internal sealed partial class Attachment : IParent
+        internal sealed partial class Attachment : IDisposable
         {
           /// <summary>
           /// Every field of Attachment appears in the constructor, UpdateMap,
@@ -201,7 +201,7 @@ public partial interface IVelreRelPlan
           public IObservableProperty<string> PcoIdStr => PcoIdStr_;
         }
 
-        internal sealed partial class SongItem : IParent
+        internal sealed partial class SongItem : IDisposable
         {
           /// <summary>
           /// Every field of SongItem appears in the constructor, the three map methods, Connect,
@@ -336,11 +336,11 @@ public partial interface IVelreRelPlan
           public IObservableProperty<string> ArrangementIdStr => ArrangementIdStr_;
         }
 
-        public partial interface ISongItem : IParent
+        public partial interface ISongItem : IDisposable
         {
           public new partial class Types
           {
-            internal sealed partial class Sequence : IParent
+            internal sealed partial class Sequence : IDisposable
             {
               /// <summary>
               /// Every field of Sequence appears in the constructor, the three map methods,
@@ -453,7 +453,7 @@ public partial interface IVelreRelPlan
       }
     }
 
-    internal sealed partial class PlanItem : IParent
+    internal sealed partial class PlanItem : IDisposable
     {
       /// <summary>
       /// Every field of PlanItem appears in the constructor, the three map methods, Connect,

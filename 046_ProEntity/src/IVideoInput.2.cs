@@ -35,6 +35,7 @@ public partial interface IVideoInput : IEntity
             Alternate,
         }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVideoInput.cs
         /// <summary>
         /// Picks the union case from the "__tag" entry of a map. The tag string alone selects the
         /// case.
@@ -65,9 +66,11 @@ public partial interface IVideoInput : IEntity
                 return new IVideoInput.Types.IAltAudioSource.AudioDevice(map);
             }
         }
+#endif
 
         public partial interface IAltAudioSource : IEntity
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVideoInput.cs
             /// <summary>
             /// Union case whose map carries the tag "audio_device__6" and stores its device under
             /// that same key.
@@ -143,7 +146,9 @@ public partial interface IVideoInput : IEntity
                     _AudioDevice_.Set(value);
                 }
             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVideoInput.cs
             /// <summary>
             /// Same layout as AudioDevice, using "video_device__7" as both the tag and the key.
             /// </summary>
@@ -211,6 +216,7 @@ public partial interface IVideoInput : IEntity
                     _VideoDevice_.Set(value);
                 }
             }
+#endif
         }
     }
 }

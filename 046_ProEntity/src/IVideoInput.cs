@@ -3,11 +3,9 @@ namespace Pro.Entity;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using Core.Misc;
 using Entity.Extensions;
 using Entity.Properties;
 using Loro;
-using Loro.Extensions;
 
 public partial interface IVideoInput : IDisposable
 {

@@ -5,7 +5,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using Key = Pro.Loro.Key;
 namespace Pro.Entity;
 
 public partial interface ISlide
@@ -27,12 +26,13 @@ public partial interface ISlide
 								/// <summary>
 								/// The nested Types class declares no members.
 								/// </summary>
-								public interface ICondition : IDisposable
+								public partial interface ICondition : IDisposable
 								{
-									public class Types {
+									public partial class Types {
 									}
 								}
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
 								internal sealed partial class Condition : IDisposable
 								{
 									/// <summary>
@@ -102,6 +102,7 @@ public partial interface ISlide
 
 									public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 								}
+#endif
 							}
 						}
 					}

@@ -9,7 +9,7 @@ namespace Pro.Entity;
 /// Doc wrapper for KeyMappingDocument.
 /// Exposes the entity's root containers and lifecycle/diff wiring.
 /// </summary>
-internal sealed class KeyMappingDocumentDoc : EntityDocumentBase
+internal sealed class KeyMappingDocumentDoc : EntityDocumentBase, IKeyMappingDocumentDoc
 {
     readonly KeyMappingDocument _entity;
 

@@ -5,11 +5,11 @@ namespace Pro.Entity;
 /// </summary>
 internal sealed class LinkedDisposableEntry : IDisposable
 {
-    private readonly ICollection<IDisposable> _linked;
+    private readonly System.Collections.Generic.ICollection<IDisposable> _linked;
     private readonly IDisposable _disposable;
     private int _claimed;
 
-    private LinkedDisposableEntry(ICollection<IDisposable> linked, IDisposable disposable)
+    private LinkedDisposableEntry(System.Collections.Generic.ICollection<IDisposable> linked, IDisposable disposable)
     {
         _linked = linked;
         _disposable = disposable;
@@ -19,7 +19,7 @@ internal sealed class LinkedDisposableEntry : IDisposable
     /// The entry joins the creator's set. The returned handle disposes it and also removes it from
     /// the set.
     /// </summary>
-    public static IDisposable Register(ICollection<IDisposable> linked, IDisposable disposable)
+    public static IDisposable Register(System.Collections.Generic.ICollection<IDisposable> linked, IDisposable disposable)
     {
         var entry = new LinkedDisposableEntry(linked, disposable);
         linked.Add(entry);

@@ -27,6 +27,7 @@ public partial interface IMessage : IEntity, IDisposable
         /// A message token: an id plus a tagged union saying whether it is text, a timer or a
         /// clock.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
         internal sealed class Token : IMessage.Types.IToken
         {
             private LoroMap _map;
@@ -92,6 +93,7 @@ public partial interface IMessage : IEntity, IDisposable
             public IObservableProperty<System.Guid> Uuid => Uuid_;
             public IComplexObservableProperty<IToken.Types.ITokenType> TokenType => TokenType_;
         }
+#endif
         public partial interface IToken : IEntity, IDisposable
         {
             IObservableProperty<System.Guid> Uuid { get; }
@@ -102,6 +104,7 @@ public partial interface IMessage : IEntity, IDisposable
                 /// Clock token kind; it carries no fields but still owns its map and any linked
                 /// disposables.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal sealed class TokenTypeClock : IToken.Types.ITokenTypeClock
                 {
                     private LoroMap _map;
@@ -141,9 +144,11 @@ public partial interface IMessage : IEntity, IDisposable
                     }
                     public IObservable<Unit> WhenChangeHappens { get; }
                 }
+#endif
                 /// <summary>
                 /// Text token kind with only a name.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal sealed class TokenTypeText : IToken.Types.ITokenTypeText
                 {
                     private LoroMap _map;
@@ -185,9 +190,11 @@ public partial interface IMessage : IEntity, IDisposable
                     public IObservable<Unit> WhenChangeHappens { get; }
                     public IObservableProperty<string> Name => Name_;
                 }
+#endif
                 /// <summary>
                 /// Timer token kind: a name plus the id of the timer it refers to.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal sealed class TokenTypeTimer : IToken.Types.ITokenTypeTimer
                 {
                     private LoroMap _map;
@@ -236,9 +243,11 @@ public partial interface IMessage : IEntity, IDisposable
                     public IObservableProperty<string> Name => Name_;
                     public IObservableProperty<System.Guid> TimerUuid => TimerUuid_;
                 }
+#endif
                 /// <summary>
                 /// Builds the token kind from the tag in a map, or seeds a new map as text.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal class TokenTypeFactory : IUnionValueFactory<ITokenType>
                 {
                     public ITokenType CreateInstance(LoroMap map)
@@ -262,11 +271,13 @@ public partial interface IMessage : IEntity, IDisposable
                         return new ITokenType.Text(map);
                     }
                 }
+#endif
                 public partial interface ITokenType : IEntity, IDisposable
                 {
                     /// <summary>
                     /// Union variant that wraps the text payload stored under its own key.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                     internal class Text : ITokenType.IText
                     {
                         private LoroMap _map;
@@ -323,9 +334,11 @@ public partial interface IMessage : IEntity, IDisposable
                             _Text_.Set(value);
                         }
                     }
+#endif
                     /// <summary>
                     /// Union variant that wraps the timer payload stored under its own key.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                     internal class Timer : ITokenType.ITimer
                     {
                         private LoroMap _map;
@@ -378,9 +391,11 @@ public partial interface IMessage : IEntity, IDisposable
                             _Timer_.Set(value);
                         }
                     }
+#endif
                     /// <summary>
                     /// Union variant that wraps the clock payload stored under its own key.
                     /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                     internal class Clock : ITokenType.IClock
                     {
                         private LoroMap _map;
@@ -433,6 +448,7 @@ public partial interface IMessage : IEntity, IDisposable
                             _Clock_.Set(value);
                         }
                     }
+#endif
                 }
                 public interface ITokenTypeText : IEntity, IDisposable
                 {
@@ -449,6 +465,7 @@ public partial interface IMessage : IEntity, IDisposable
         /// Value attached to a token, matched by token id and name, with its kind-specific data in
         /// a tagged union.
         /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
         internal sealed class TokenValue : IMessage.Types.ITokenValue
         {
             private LoroMap _map;
@@ -520,6 +537,7 @@ public partial interface IMessage : IEntity, IDisposable
             public IObservableProperty<string> TokenName => TokenName_;
             public IComplexObservableProperty<ITokenValue.Types.ITokenValueType> TokenValueType => TokenValueType_;
         }
+#endif
         public partial interface ITokenValue : IEntity, IDisposable
         {
             IObservableProperty<System.Guid> TokenId { get; }
@@ -530,6 +548,7 @@ public partial interface IMessage : IEntity, IDisposable
                 /// <summary>
                 /// Clock value kind, holding only a clock format.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal sealed class TokenValueClock : ITokenValue.Types.ITokenValueClock
                 {
                     private LoroMap _map;
@@ -571,9 +590,11 @@ public partial interface IMessage : IEntity, IDisposable
                     public IObservable<Unit> WhenChangeHappens { get; }
                     public IComplexObservableProperty<IClock.Types.IFormat> Format => Format_;
                 }
+#endif
                 /// <summary>
                 /// Text value kind, holding the string to show.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal sealed class TokenValueText : ITokenValue.Types.ITokenValueText
                 {
                     private LoroMap _map;
@@ -615,9 +636,11 @@ public partial interface IMessage : IEntity, IDisposable
                     public IObservable<Unit> WhenChangeHappens { get; }
                     public IObservableProperty<string> Value => Value_;
                 }
+#endif
                 /// <summary>
                 /// Timer value kind, holding the timer configuration and its display format.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal sealed class TokenValueTimer : ITokenValue.Types.ITokenValueTimer
                 {
                     private LoroMap _map;
@@ -668,9 +691,11 @@ public partial interface IMessage : IEntity, IDisposable
                     public IComplexObservableProperty<ITimer.Types.IConfiguration> Configuration => Configuration_;
                     public IComplexObservableProperty<ITimer.Types.IFormat> Format => Format_;
                 }
+#endif
                 /// <summary>
                 /// Builds the value kind from the tag in a map, or seeds a new map as text.
                 /// </summary>
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                 internal class TokenValueTypeFactory : IUnionValueFactory<ITokenValueType>
                 {
                     public ITokenValueType CreateInstance(LoroMap map)
@@ -694,8 +719,10 @@ public partial interface IMessage : IEntity, IDisposable
                         return new ITokenValueType.Text(map);
                     }
                 }
+#endif
                 public partial interface ITokenValueType : IEntity, IDisposable
                 {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Message.g.cs
                     internal class Text : ITokenValueType.IText
                     {
                         private LoroMap _map;
@@ -856,6 +883,7 @@ public partial interface IMessage : IEntity, IDisposable
                             _Clock_.Set(value);
                         }
                     }
+#endif
                 }
                 public interface ITokenValueClock : IEntity, IDisposable
                 {

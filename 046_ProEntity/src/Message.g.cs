@@ -14,14 +14,13 @@ using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using static Pro.Entity.Extensions.LoroMapExtensions;
-using static Pro.Entity.Extensions.MapExtensions;
 using static Pro.Entity.Extensions.ValueOrContainerExtensions;
 
 namespace Pro.Entity;
 
-public interface IMessage : IDisposable
+public partial interface IMessage : IDisposable
 {
-    public class Types
+    public partial class Types
     {
         internal sealed partial class Token : IDisposable
         {
@@ -1133,7 +1132,7 @@ public interface IMessage : IDisposable
         {
             public partial class Types
             {
-                public interface ITokenType : IDisposable
+                public partial interface ITokenType : IDisposable
                 {
                     internal partial class Text : IDisposable
                     {
@@ -1490,7 +1489,7 @@ public interface IMessage : IDisposable
         {
             public partial class Types
             {
-                public interface ITokenValueType : IDisposable
+                public partial interface ITokenValueType : IDisposable
                 {
                     internal partial class Text : IDisposable
                     {

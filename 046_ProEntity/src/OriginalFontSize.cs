@@ -7,9 +7,6 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using static Pro.Entity.Public.Mappings.PublicToInternal;
-using static Pro.Entity.Public.Mappings.InternalToPublic;
-using static Pro.Entity.EntityNames;
 
 namespace Pro.Entity;
 

@@ -129,16 +129,16 @@ namespace Pro.Entity
             DeviceName_ = new Pro.Entity.Properties.StringObservableProperty("deviceName", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             Vendor_ = new Pro.Entity.Properties.StringObservableProperty("vendor", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             ModeIndex_ = new Pro.Entity.Properties.UintObservableProperty("modeIndex", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
-            Bounds_ = new Pro.Entity.Properties.AtomicObservableProperty<global::IGraphics.Types.Rect>("bounds", LoroMap, global::IGraphics.Types.RectExtension.Deserialize, global::IGraphics.Types.RectExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
-            Type_ = new Pro.Entity.Properties.EnumObservableProperty<global::IOutputDisplay.Types.Type>("type", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            Bounds_ = new Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.IGraphics.Types.Rect>("bounds", LoroMap, global::Pro.Entity.IGraphics.Types.RectExtension.Deserialize, global::Pro.Entity.IGraphics.Types.RectExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            Type_ = new Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IOutputDisplay.Types.Type>("type", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             // The explicit cast throws InvalidCastException if the values factory does not
             // implement IInternalValueFactory for IDisplayMode.
-            Mode_ = new Pro.Entity.Properties.ComplexObservableProperty<global::IDisplayMode>("mode", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<global::IDisplayMode>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            Mode_ = new Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IDisplayMode>("mode", LoroMap, (Pro.Entity.Factory.IInternalValueFactory<global::Pro.Entity.IDisplayMode>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             RenderId_ = new Pro.Entity.Properties.StringObservableProperty("render_id", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             VideoDelay_ = new Pro.Entity.Properties.IntObservableProperty("video_delay", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
-            RenderFormat_ = new Pro.Entity.Properties.EnumObservableProperty<global::IOutputDisplay.Types.RenderFormat>("render_format", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            RenderFormat_ = new Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IOutputDisplay.Types.RenderFormat>("render_format", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             HdrMaxNitsOffset_ = new Pro.Entity.Properties.IntObservableProperty("hdr_max_nits_offset", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
-            HardwareOptions_ = new Pro.Entity.Properties.OptionalUnionObservableProperty<global::IOutputDisplay.Types.IHardwareOptions>("HardwareOptions", LoroMap, new global::IOutputDisplay.Types.HardwareOptionsFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            HardwareOptions_ = new Pro.Entity.Properties.OptionalUnionObservableProperty<global::Pro.Entity.IOutputDisplay.Types.IHardwareOptions>("HardwareOptions", LoroMap, new global::Pro.Entity.IOutputDisplay.Types.HardwareOptionsFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
             // Sinks are attached only after every field exists. The name given here is what
             // WhenFieldChanges emits, not the document key, so "RenderId" arrives rather than
@@ -279,21 +279,21 @@ namespace Pro.Entity
 
         public Pro.Entity.Properties.IObservableProperty<uint> ModeIndex => ModeIndex_;
 
-        public Pro.Entity.Properties.IObservableProperty<global::IGraphics.Types.Rect> Bounds => Bounds_;
+        public Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IGraphics.Types.Rect> Bounds => Bounds_;
 
-        public Pro.Entity.Properties.IObservableProperty<global::IOutputDisplay.Types.Type> Type => Type_;
+        public Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IOutputDisplay.Types.Type> Type => Type_;
 
-        public Pro.Entity.Properties.IComplexObservableProperty<global::IDisplayMode> Mode => Mode_;
+        public Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IDisplayMode> Mode => Mode_;
 
         public Pro.Entity.Properties.IObservableProperty<string> RenderId => RenderId_;
 
         public Pro.Entity.Properties.IObservableProperty<int> VideoDelay => VideoDelay_;
 
-        public Pro.Entity.Properties.IObservableProperty<global::IOutputDisplay.Types.RenderFormat> RenderFormat => RenderFormat_;
+        public Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.IOutputDisplay.Types.RenderFormat> RenderFormat => RenderFormat_;
 
         public Pro.Entity.Properties.IObservableProperty<int> HdrMaxNitsOffset => HdrMaxNitsOffset_;
 
-        public Pro.Entity.Properties.IComplexObservableProperty<global::IOutputDisplay.Types.IHardwareOptions> HardwareOptions => HardwareOptions_;
+        public Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IOutputDisplay.Types.IHardwareOptions> HardwareOptions => HardwareOptions_;
 
     }
 }

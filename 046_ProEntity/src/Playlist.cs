@@ -83,8 +83,8 @@ namespace Pro.Entity
             Name_ = new Pro.Entity.Properties.StringObservableProperty("name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             // The union keys are PascalCase ("ChildrenType", "LinkData") while the others are
             // lower case. Each union builds its values through its own factory.
-            ChildrenType_ = new Pro.Entity.Properties.OptionalUnionObservableProperty<global::IPlaylist.Types.IChildrenType>("ChildrenType", LoroMap, new global::IPlaylist.Types.ChildrenTypeFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent: parent);
-            LinkData_ = new Pro.Entity.Properties.OptionalUnionObservableProperty<global::IPlaylist.Types.ILinkData>("LinkData", LoroMap, new global::IPlaylist.Types.LinkDataFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            ChildrenType_ = new Pro.Entity.Properties.OptionalUnionObservableProperty<global::Pro.Entity.IPlaylist.Types.IChildrenType>("ChildrenType", LoroMap, new global::Pro.Entity.IPlaylist.Types.ChildrenTypeFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            LinkData_ = new Pro.Entity.Properties.OptionalUnionObservableProperty<global::Pro.Entity.IPlaylist.Types.ILinkData>("LinkData", LoroMap, new global::Pro.Entity.IPlaylist.Types.LinkDataFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
             // These names, not the document keys, are what WhenFieldChanges emits.
             Uuid_.AttachChangeSink(this, "Uuid");
@@ -167,9 +167,9 @@ namespace Pro.Entity
 
         public Pro.Entity.Properties.IObservableProperty<string> Name => Name_;
 
-        public Pro.Entity.Properties.IComplexObservableProperty<global::IPlaylist.Types.IChildrenType> ChildrenType => ChildrenType_;
+        public Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.IChildrenType> ChildrenType => ChildrenType_;
 
-        public Pro.Entity.Properties.IComplexObservableProperty<global::IPlaylist.Types.ILinkData> LinkData => LinkData_;
+        public Pro.Entity.Properties.IComplexObservableProperty<global::Pro.Entity.IPlaylist.Types.ILinkData> LinkData => LinkData_;
 
     }
 }

@@ -194,7 +194,7 @@ internal sealed partial class PlaylistDocument : IDisposable
 
     public void AttachChangeSink(IChangeSink sink, string name)
     {
-        _ = __changeSink.Attach(sink, name);
+        __changeSink.Attach(sink, name);
     }
 
     /// <summary>

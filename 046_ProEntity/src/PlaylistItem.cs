@@ -196,7 +196,7 @@ internal sealed partial class PlaylistItem : IDisposable
 
     public void AttachChangeSink(IChangeSink sink, string name)
     {
-        _ = __changeSink.Attach(sink, name);
+        __changeSink.Attach(sink, name);
     }
 
     /// <summary>

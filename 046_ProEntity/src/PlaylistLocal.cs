@@ -187,7 +187,7 @@ internal sealed partial class PlaylistLocal : IDisposable
 
     public void AttachChangeSink(IChangeSink sink, string name)
     {
-        _ = __changeSink.Attach(sink, name);
+        __changeSink.Attach(sink, name);
     }
 
     /// <summary>

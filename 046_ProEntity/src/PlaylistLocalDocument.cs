@@ -177,7 +177,7 @@ internal sealed partial class PlaylistLocalDocument : IDisposable
 
     public void AttachChangeSink(IChangeSink sink, string name)
     {
-        _ = __changeSink.Attach(sink, name);
+        __changeSink.Attach(sink, name);
     }
 
     /// <summary>

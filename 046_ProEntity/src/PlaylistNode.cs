@@ -10,7 +10,6 @@ using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 using Pro.Entity.Collections;
 using Pro.Entity.CrdtKeySerializers;
-using Pro.Entity.Crdts;
 
 #if IOS
 using ObjCRuntime;
@@ -81,9 +80,9 @@ internal sealed partial class PlaylistNode : System.IDisposable
         _scheduler = scheduler;
 
         _map = values;
-        Uuid_ = new(name: "uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-        Name_ = new(name: "name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-        Kind_ = new OptionalUnionObservableProperty<IPlaylistNode.Types.IKind>(name: "Kind", LoroMap, new IPlaylistNode.Types.KindFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent);
+        Uuid_ = new(key: "uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Name_ = new(key: "name", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Kind_ = new OptionalUnionObservableProperty<IPlaylistNode.Types.IKind>(key: "Kind", LoroMap, new IPlaylistNode.Types.KindFactory(_valuesFactory, _scheduler), _scheduler, _valuesFactory.ErrorReporter, parent);
 
         _linkedDisposables = new CompositeDisposable();
 

@@ -79,8 +79,8 @@ internal sealed partial class PlaylistNodeLocal : System.IDisposable
         _scheduler = scheduler;
 
         _map = values;
-        Uuid_ = new(name: "uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
-        Expanded_ = new(name: "expanded", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Uuid_ = new(key: "uuid", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+        Expanded_ = new(key: "expanded", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
         ShellItems_ = new(LoroMap, "shell_items", _valuesFactory, new SystemGuidCrdtKeySerializer(), _scheduler, _valuesFactory.ErrorReporter, parent);
 
         _linkedDisposables = new CompositeDisposable();

@@ -6,8 +6,8 @@ using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using System.Reactive.Disposables;
-using static IPresentation.Types;
-using static IAction.Types;
+using static Pro.Entity.IPresentation.Types;
+using static Pro.Entity.IAction.Types;
 
 namespace Pro.Entity;
 

@@ -8,8 +8,8 @@ using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
 using System.Reactive.Disposables;
-using static IAction.Types;
-using static IPresentationSlide.Types;
+using static Pro.Entity.IAction.Types;
+using static Pro.Entity.IPresentationSlide.Types;
 
 namespace Pro.Entity;
 

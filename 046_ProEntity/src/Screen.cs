@@ -4,8 +4,8 @@ using System.Reactive.Subjects;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using IGraphics.Types;
-using IScreen.Types;
+using static Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IScreen.Types;
 
 namespace Pro.Entity;
 

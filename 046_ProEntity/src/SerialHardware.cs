@@ -15,6 +15,7 @@ namespace Pro.Entity;
     {
         public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICommunicationDevice.cs
             /// <summary>
             /// Serial link settings, each stored under its own key in the shared map and exposed as
             /// an observable property.
@@ -147,7 +148,8 @@ namespace Pro.Entity;
 		        public IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfci> Hfci => Hfci_;
 		        public IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfco> Hfco => Hfco_;
             }
-            public interface ISerialHardware : IEntity, IDisposable
+#endif
+            public partial interface ISerialHardware : IEntity, IDisposable
             {
 		        IObservableProperty<string> InterfaceId { get; }
 		        IObservableProperty<string> Name { get; }
@@ -158,7 +160,7 @@ namespace Pro.Entity;
 		        IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfci> Hfci { get; }
 		        IObservableProperty<ICommunicationDevice.Types.ISerialHardware.Types.Hfco> Hfco { get; }
             
-                public class Types
+                public partial class Types
                 {
                     public enum DataBits
                     {

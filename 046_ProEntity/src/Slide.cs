@@ -9,8 +9,8 @@ using Pro.Entity.Properties;
 using Pro.Entity.Collections;
 using Pro.Entity;
 using System;
-using ISlide.Types;
-using IGraphics.Types;
+using static Pro.Entity.ISlide.Types;
+using static Pro.Entity.IGraphics.Types;
 
 namespace Pro.Entity
 {
@@ -106,7 +106,7 @@ namespace Pro.Entity
             this._valuesFactory = valuesFactory;
             this._scheduler = scheduler;
             this._map = values;
-            Elements_ = new MapCollection<IElement>(LoroMap, "elements", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+            Elements_ = new MapCollection<ISlide.Types.IElement>(LoroMap, "elements", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
             Guidelines_ = new MapCollection<IAlignmentGuide>(LoroMap, "guidelines", _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
             DrawsBackgroundColor_ = new BoolObservableProperty("draws_background_color", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
             BackgroundColor_ = new OptionalAtomicObservableProperty<Color>("background_color", LoroMap, ColorExtension.Deserialize, ColorExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);

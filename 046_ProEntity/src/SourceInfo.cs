@@ -9,7 +9,7 @@ using Pro.Entity.Properties;
 using Pro.Entity.Collections;
 using Pro.Entity;
 using System;
-using ISourceInfo.Types;
+using static Pro.Entity.ISourceInfo.Types;
 
 namespace Pro.Entity
 {

@@ -9,7 +9,7 @@ using Pro.Entity.Properties;
 using Pro.Entity.Collections;
 using Pro.Entity;
 using System;
-using IStage.Types;
+using static Pro.Entity.IStage.Types;
 
 namespace Pro.Entity
 {

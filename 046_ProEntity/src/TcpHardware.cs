@@ -15,6 +15,7 @@ namespace Pro.Entity;
     {
         public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICommunicationDevice.cs
             /// <summary>
             /// TCP link settings, each stored under its own key in the shared map and exposed as an
             /// observable property.
@@ -125,7 +126,8 @@ namespace Pro.Entity;
 		        public IObservableProperty<uint> Port => Port_;
 		        public IObservableProperty<ICommunicationDevice.Types.ITcpHardware.Types.Mode> Mode => Mode_;
             }
-            public interface ITcpHardware : IEntity, IDisposable
+#endif
+            public partial interface ITcpHardware : IEntity, IDisposable
             {
 		        IObservableProperty<string> InterfaceId { get; }
 		        IObservableProperty<string> Name { get; }
@@ -133,7 +135,7 @@ namespace Pro.Entity;
 		        IObservableProperty<uint> Port { get; }
 		        IObservableProperty<ICommunicationDevice.Types.ITcpHardware.Types.Mode> Mode { get; }
             
-                public class Types
+                public partial class Types
                 {
                     public enum Mode
                     {

@@ -9,7 +9,7 @@ using Pro.Entity.Properties;
 using Pro.Entity.Collections;
 using Pro.Entity;
 using System;
-using ITemplate.Types;
+using static Pro.Entity.ITemplate.Types;
 
 namespace Pro.Entity
 {

@@ -9,7 +9,7 @@ using Pro.Entity.Properties;
 using Pro.Entity.Collections;
 using Pro.Entity;
 using System;
-using ITestPattern.Types;
+using static Pro.Entity.ITestPattern.Types;
 
 namespace Pro.Entity
 {

@@ -13,6 +13,7 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
     public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.cs
         /// <summary>
         /// Entity for one test pattern definition, backed by a single LoroMap. Each field reads and
         /// writes its own key in that map, so the map is the only stored state and this object is a
@@ -147,12 +148,13 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
             public Pro.Entity.Properties.IObservableProperty<string> NameLocalizationKey => NameLocalizationKey_;
             public Pro.Entity.Collections.IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> Properties => Properties_;
         }
+#endif
 
         /// <summary>
         /// Public view of a pattern: identity, localization key for its display name, and the
         /// ordered settings it exposes.
         /// </summary>
-        public interface ITestPatternData : IEntity, System.IDisposable
+        public partial interface ITestPatternData : IEntity, System.IDisposable
         {
             Pro.Entity.Properties.IObservableProperty<System.Guid> Uuid { get; }
             /// <summary>
@@ -162,8 +164,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
             Pro.Entity.Properties.IObservableProperty<string> NameLocalizationKey { get; }
             Pro.Entity.Collections.IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> Properties { get; }
 
-            public class Types
+            public partial class Types
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Switch setting. Besides its value it owns DependentProperties, a nested
                 /// collection of full IProperty entries, so settings can form a tree under a
@@ -265,7 +268,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
                     public Pro.Entity.Properties.IObservableProperty<bool> Value => Value_;
                     public Pro.Entity.Collections.IComplexCollection<ITestPatternDocument.Types.ITestPatternData.Types.IProperty> DependentProperties => DependentProperties_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Colour setting. The Color is stored as one serialized value and replaced as a
                 /// whole, not edited field by field.
@@ -345,7 +350,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                     public Pro.Entity.Properties.IObservableProperty<Color> Value => Value_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Floating-point setting stored directly under "value__1".
                 /// </summary>
@@ -422,7 +429,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                     public Pro.Entity.Properties.IObservableProperty<double> Value => Value_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Font setting. Like colour, the Font is stored as one serialized value and
                 /// replaced as a whole.
@@ -501,7 +510,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                     public Pro.Entity.Properties.IObservableProperty<Font> Value => Value_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Whole-number setting stored under "value__1".
                 /// </summary>
@@ -577,8 +588,10 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                     public Pro.Entity.Properties.IObservableProperty<int> Value => Value_;
                 }
+#endif
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// One setting of a pattern: a localization key for its label and a tagged union
                 /// holding the typed setting. The union's "__tag" entry decides which setting type
@@ -679,7 +692,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
                     public Pro.Entity.Properties.IObservableProperty<string> NameLocalizationKey => NameLocalizationKey_;
                     public Pro.Entity.Properties.IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.IPropertyType> PropertyType => PropertyType_;
                 }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Choice setting. The selection is stored as an int under "value__1"; no range is
                 /// enforced here, so any int can be stored.
@@ -756,8 +771,10 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                     public Pro.Entity.Properties.IObservableProperty<int> Value => Value_;
                 }
+#endif
 
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.cs
                 /// <summary>
                 /// Text setting stored as a string under "value__1".
                 /// </summary>
@@ -833,18 +850,20 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                     public Pro.Entity.Properties.IObservableProperty<string> Value => Value_;
                 }
+#endif
 
                 /// <summary>
                 /// Public view of one setting. Its label is a localization key, and the typed
                 /// content is chosen by PropertyType.
                 /// </summary>
-                public interface IProperty : Pro.Entity.IEntity, System.IDisposable
+                public partial interface IProperty : Pro.Entity.IEntity, System.IDisposable
                 {
                     public Pro.Entity.Properties.IObservableProperty<string> NameLocalizationKey { get; }
                     public Pro.Entity.Properties.IComplexObservableProperty<ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.IPropertyType> PropertyType { get; }
 
-                    public class Types
+                    public partial class Types
                     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                         /// <summary>
                         /// Maps the stored "__tag" string to the union member that reads the map.
                         /// Each tag must match both the key used by that member's
@@ -890,13 +909,15 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
                                 return new ITestPatternDocument.Types.ITestPatternData.Types.IProperty.Types.IPropertyType.ColorProperty(map);
                             }
                         }
+#endif
 
                         /// <summary>
                         /// The union of setting types. Each member is a wrapper whose Value is the
                         /// concrete setting entity, stored under a key equal to the member's tag.
                         /// </summary>
-                        public interface IPropertyType : IEntity, System.IDisposable
+                        public partial interface IPropertyType : IEntity, System.IDisposable
                         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Colour member of the union. Inside IPropertyType the name
                             /// IColorProperty resolves to the empty marker interface declared
@@ -1000,7 +1021,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
                                 /// </summary>
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty value) => _ColorProperty_.Set(value);
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Double member of the union. IDoubleProperty here is the empty marker
                             /// below; the generic arguments name the setting entity by its full
@@ -1088,7 +1111,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty value) => _DoubleProperty_.Set(value);
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Int member of the union. IIntProperty here is the empty marker
                             /// below.
@@ -1172,7 +1197,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty value) => _IntProperty_.Set(value);
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Switch member of the union. Its Value is a switch that can carry
                             /// dependent settings.
@@ -1256,7 +1283,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty value) => _BoolProperty_.Set(value);
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Text member of the union. IStringProperty here is the empty marker
                             /// below.
@@ -1340,7 +1369,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty value) => _StringProperty_.Set(value);
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Font member of the union. IFontProperty here is the empty marker
                             /// below.
@@ -1424,7 +1455,9 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty value) => _FontProperty_.Set(value);
                             }
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternData.IProperty.IPropertyType.cs
                             /// <summary>
                             /// Choice member of the union. ISelectorProperty here is the empty
                             /// marker below.
@@ -1508,6 +1541,7 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 
                                 public void Set(ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty value) => _SelectorProperty_.Set(value);
                             }
+#endif
 
                             /// <summary>
                             /// Empty marker interfaces. Inside IPropertyType they shadow the

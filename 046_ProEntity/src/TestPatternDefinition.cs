@@ -7,13 +7,7 @@ using System.Reactive.Subjects;
 using Pro.Loro;
 using Pro.Entity.Collections;
 using ValueCollection = Pro.Entity.Collections.ValueCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
-using ValuesCollection = Pro.Entity.Collections.ValuesCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
-using ValueMapCollection = Pro.Entity.Collections.ValueMapCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
-using ComplexCollection = Pro.Entity.Collections.ComplexCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
 using ComplexMapCollection = Pro.Entity.Collections.MapCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
-using ComplexValueMapCollection = Pro.Entity.Collections.ValueComplexMapCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
-using ComplexListCollection = Pro.Entity.Collections.ListCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
-using TextCollection = Pro.Entity.Collections.TextCollection<Pro.Entity.ITestPatternDefinition.Types.IProperty>;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using IProperty = Pro.Entity.ITestPatternDefinition.Types.IProperty;
@@ -26,7 +20,7 @@ namespace Pro.Entity;
 /// Synced entity for one test pattern. Each of its five fields is bound to its own key in the
 /// backing map, and a change in any field is reported under that field's public property name.
 /// </summary>
-internal sealed class TestPatternDefinition : IDisposable
+internal sealed partial class TestPatternDefinition : IDisposable
 {
     private LoroMap _map;
     public LoroMap LoroMap => _map;
@@ -188,7 +182,7 @@ internal sealed class TestPatternDefinition : IDisposable
     }
 
     private CompositeDisposable _linkedDisposables;
-    private ChangeSink __changeSink;
+    private ChangeSinkLink __changeSink;
     private Subject<string>? __fieldChanges;
         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
         /// <summary>

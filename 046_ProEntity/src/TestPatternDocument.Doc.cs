@@ -4,13 +4,7 @@ using Pro.Loro;
 using Entity = Pro.Entity.TestPatternDocument;
 using Pro.Entity.Collections;
 using ValueCollection = Pro.Entity.Collections.ValueCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ValuesCollection = Pro.Entity.Collections.ValuesCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ValueMapCollection = Pro.Entity.Collections.ValueMapCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ComplexCollection = Pro.Entity.Collections.ComplexCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
 using ComplexMapCollection = Pro.Entity.Collections.MapCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ComplexValueMapCollection = Pro.Entity.Collections.ValueComplexMapCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ComplexListCollection = Pro.Entity.Collections.ListCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using TextCollection = Pro.Entity.Collections.TextCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
 using Pro.Entity.Document;
 using Pro.Entity.Properties;
 

@@ -7,13 +7,7 @@ using System.Reactive.Subjects;
 using Pro.Loro;
 using Pro.Entity.Collections;
 using ValueCollection = Pro.Entity.Collections.ValueCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ValuesCollection = Pro.Entity.Collections.ValuesCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ValueMapCollection = Pro.Entity.Collections.ValueMapCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ComplexCollection = Pro.Entity.Collections.ComplexCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
 using ComplexMapCollection = Pro.Entity.Collections.MapCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ComplexValueMapCollection = Pro.Entity.Collections.ValueComplexMapCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using ComplexListCollection = Pro.Entity.Collections.ListCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
-using TextCollection = Pro.Entity.Collections.TextCollection<Pro.Entity.ITestPatternDocument.Types.ITestPatternData>;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using IData = Pro.Entity.ITestPatternDocument.Types.ITestPatternData;
@@ -26,7 +20,7 @@ namespace Pro.Entity;
 /// Root entity of the test-pattern document. It holds an optional state object and a keyed
 /// collection of pattern entries.
 /// </summary>
-internal sealed class TestPatternDocument : IDisposable
+internal sealed partial class TestPatternDocument : IDisposable
 {
     private LoroMap _map;
     public LoroMap LoroMap => _map;
@@ -159,7 +153,7 @@ internal sealed class TestPatternDocument : IDisposable
     }
 
     private CompositeDisposable _linkedDisposables;
-    private ChangeSink __changeSink;
+    private ChangeSinkLink __changeSink;
     private Subject<string>? __fieldChanges;
         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
         public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(static _ => System.Reactive.Unit.Default);

@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// Entity with no synced fields. It holds only a map, its linked disposables and a change stream,
 /// which is why Connect and OnDiff are empty.
 /// </summary>
-internal sealed class TestPatternRenderSettings : IDisposable
+internal sealed partial class TestPatternRenderSettings : IDisposable
 {
     private LoroMap _map;
     public LoroMap LoroMap => _map;
@@ -122,7 +122,7 @@ internal sealed class TestPatternRenderSettings : IDisposable
     }
 
     private CompositeDisposable _linkedDisposables;
-    private ChangeSink __changeSink;
+    private ChangeSinkLink __changeSink;
     private Subject<string>? __fieldChanges;
         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
         public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(static _ => System.Reactive.Unit.Default);    private ValuesFactory _valuesFactory;

@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// Entity with no synced fields. Only the map, its linked disposables and a change stream are held,
 /// so Connect and OnDiff have nothing to do.
 /// </summary>
-internal sealed class TestPatternState : IDisposable
+internal sealed partial class TestPatternState : IDisposable
 {
     private LoroMap _map;
     public LoroMap LoroMap => _map;
@@ -121,7 +121,7 @@ internal sealed class TestPatternState : IDisposable
     }
 
     private CompositeDisposable _linkedDisposables;
-    private ChangeSink __changeSink;
+    private ChangeSinkLink __changeSink;
     private Subject<string>? __fieldChanges;
         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
         public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(static _ => System.Reactive.Unit.Default);    private ValuesFactory _valuesFactory;

@@ -6,6 +6,7 @@ public partial interface ITestPatternDocument
 {
     public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDocument.ITestPatternState.cs
         /// <summary>
         /// Current test pattern state, backed by one LoroMap: which pattern is shown, where, on
         /// which screen, whether screens are identified, and which logo is used.
@@ -149,6 +150,7 @@ public partial interface ITestPatternDocument
             public Pro.Entity.Properties.IObservableProperty<LogoType> LogoType => LogoType_;
             public Pro.Entity.Properties.IObservableProperty<Url> UserLogoLocation => UserLogoLocation_;
         }
+#endif
 
         public interface ITestPatternStateData : IEntity, System.IDisposable
         {

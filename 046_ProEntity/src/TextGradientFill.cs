@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using static Pro.Entity.Public.Mappings.PublicToInternal;
 using static System.Reactive.Disposables.Disposable;
 using static System.Reactive.Linq.Observable;
 

@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using static Pro.Entity.Public.Mappings.PublicToInternal;
 
 namespace Pro.Entity;
 

@@ -4,7 +4,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Entity.Properties;
 using Pro.Loro;
-using static Pro.Entity.Public.Mappings.PublicToInternal;
 using static System.Reactive.Disposables.Disposable;
 using static System.Reactive.Linq.Observable;
 

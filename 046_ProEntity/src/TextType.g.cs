@@ -29,6 +29,7 @@ public partial interface ISlide : IEntity
 								public partial interface ISourceType : IEntity
 								{
 									#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // union case wrapper of the map-only generation (implements ISourceType.I*Type, which no generation declares)
 									internal partial class TextType : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ISourceType.ITextType,
 										#pragma warning restore
 										IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ITextType>,
@@ -96,8 +97,10 @@ public partial interface ISlide : IEntity
 										
 										
 									}
+#endif
 
 									#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // union case wrapper of the map-only generation (implements ISourceType.I*Type, which no generation declares)
 									internal class RssType : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ISourceType.IRssType,
 										#pragma warning restore
 										IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IRssType>,
@@ -169,8 +172,10 @@ public partial interface ISlide : IEntity
 										
 										
 									}
+#endif
 
 									#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // union case wrapper of the map-only generation (implements ISourceType.I*Type, which no generation declares)
 									internal class FileType : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.ISourceType.IFileType,
 										#pragma warning restore
 										IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.ITicker.Types.IFileType>,
@@ -242,6 +247,7 @@ public partial interface ISlide : IEntity
 										
 										
 									}
+#endif
 								}
 								public interface IFileType : IEntity
 								{
@@ -264,7 +270,9 @@ public partial interface ISlide : IEntity
 
 							public IObservableProperty<bool> IgnoreLoopingVideos { get; }
 
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no VideoCountdownSource
 							IObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVideoCountdown.Types.VideoCountdownSource> VideoCountdownSource { get; }
+#endif
 
 							public class Types
 							{
@@ -284,6 +292,7 @@ public partial interface ISlide : IEntity
 							public partial class Types
 							{
 								#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
 								internal sealed class Condition : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition
 									#pragma warning restore
 								{
@@ -342,6 +351,7 @@ public partial interface ISlide : IEntity
 
 									public IObservable<Unit> WhenChangeHappens {get;}
 								}
+#endif
 
 								public partial interface ICondition : IEntity
 								{
@@ -350,6 +360,7 @@ public partial interface ISlide : IEntity
 									public partial class Types
 									{
 										#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.AudioCountdownVisibility.cs
 										internal sealed class AudioCountdownVisibility : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IAudioCountdownVisibility
 											#pragma warning restore
 										{
@@ -408,8 +419,10 @@ public partial interface ISlide : IEntity
 
 											public IObservable<Unit> WhenChangeHappens {get;}
 										}
+#endif
 
 										#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.CaptureSessionVisibility.cs
 										internal sealed class CaptureSessionVisibility : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.ICaptureSessionVisibility
 											#pragma warning restore
 										{
@@ -468,8 +481,10 @@ public partial interface ISlide : IEntity
 
 											public IObservable<Unit> WhenChangeHappens {get;}
 										}
+#endif
 
 										#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.ElementVisibility.cs
 										internal sealed class ElementVisibility : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IElementVisibility
 											#pragma warning restore
 										{
@@ -543,8 +558,10 @@ public partial interface ISlide : IEntity
 
 											public IObservable<Unit> WhenChangeHappens {get;}
 										}
+#endif
 
 										#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.TimerVisibility.cs
 										internal sealed class TimerVisibility : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.ITimerVisibility
 											#pragma warning restore
 										{
@@ -618,8 +635,10 @@ public partial interface ISlide : IEntity
 
 											public IObservable<Unit> WhenChangeHappens {get;}
 										}
+#endif
 
 										#pragma warning disable
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.VideoCountdownVisibility.cs
 										internal sealed partial class VideoCountdownVisibility : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IVideoCountdownVisibility
 											#pragma warning restore
 										{
@@ -643,6 +662,7 @@ public partial interface ISlide : IEntity
 
 											private EnumObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IVideoCountdownVisibility.Types.VideoCountdownVisibilityCriterion> VisibilityCriterion_;
 										}
+#endif
 									}
 								}
 							}

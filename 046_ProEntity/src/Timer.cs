@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Synced entity for one timer, holding only an id and a name.
 /// </summary>
-internal sealed class Timer : IDisposable
+internal sealed partial class Timer : IDisposable
 {
     private LoroMap _map;
     public LoroMap LoroMap => _map;
@@ -145,7 +145,7 @@ internal sealed class Timer : IDisposable
     }
 
     private CompositeDisposable _linkedDisposables;
-    private ChangeSink __changeSink;
+    private ChangeSinkLink __changeSink;
     private Subject<string>? __fieldChanges;
         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
         public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(static _ => System.Reactive.Unit.Default);    private GuidObservableProperty _Uuid;

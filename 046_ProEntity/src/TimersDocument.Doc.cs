@@ -5,13 +5,7 @@ using Pro.Loro;
 using Entity = Pro.Entity.TimersDocument;
 using Pro.Entity.Collections;
 using ValueCollection = Pro.Entity.Collections.ValueCollection<Pro.Entity.ITimer>;
-using ValuesCollection = Pro.Entity.Collections.ValuesCollection<Pro.Entity.ITimer>;
-using ValueMapCollection = Pro.Entity.Collections.ValueMapCollection<Pro.Entity.ITimer>;
-using ComplexCollection = Pro.Entity.Collections.ComplexCollection<Pro.Entity.ITimer>;
 using ComplexMapCollection = Pro.Entity.Collections.MapCollection<Pro.Entity.ITimer>;
-using ComplexValueMapCollection = Pro.Entity.Collections.ValueComplexMapCollection<Pro.Entity.ITimer>;
-using ComplexListCollection = Pro.Entity.Collections.ListCollection<Pro.Entity.ITimer>;
-using TextCollection = Pro.Entity.Collections.TextCollection<Pro.Entity.ITimer>;
 using Pro.Entity.Document;
 
 #nullable enable

@@ -7,13 +7,7 @@ using System.Reactive.Subjects;
 using Pro.Loro;
 using Pro.Entity.Collections;
 using ValueCollection = Pro.Entity.Collections.ValueCollection<Pro.Entity.ITimer>;
-using ValuesCollection = Pro.Entity.Collections.ValuesCollection<Pro.Entity.ITimer>;
-using ValueMapCollection = Pro.Entity.Collections.ValueMapCollection<Pro.Entity.ITimer>;
-using ComplexCollection = Pro.Entity.Collections.ComplexCollection<Pro.Entity.ITimer>;
 using ComplexMapCollection = Pro.Entity.Collections.MapCollection<Pro.Entity.ITimer>;
-using ComplexValueMapCollection = Pro.Entity.Collections.ValueComplexMapCollection<Pro.Entity.ITimer>;
-using ComplexListCollection = Pro.Entity.Collections.ListCollection<Pro.Entity.ITimer>;
-using TextCollection = Pro.Entity.Collections.TextCollection<Pro.Entity.ITimer>;
 using Pro.Entity.Factory;
 
 namespace Pro.Entity;
@@ -24,7 +18,7 @@ namespace Pro.Entity;
 /// Root entity of the timers document. It holds a single keyed collection stored under the "timers"
 /// key.
 /// </summary>
-internal sealed class TimersDocument : IDisposable
+internal sealed partial class TimersDocument : IDisposable
 {
     private LoroMap _map;
     public LoroMap LoroMap => _map;
@@ -141,7 +135,7 @@ internal sealed class TimersDocument : IDisposable
     }
 
     private CompositeDisposable _linkedDisposables;
-    private ChangeSink __changeSink;
+    private ChangeSinkLink __changeSink;
     private Subject<string>? __fieldChanges;
         public IObservable<string> WhenFieldChanges => FieldChanges.Observe(ref __fieldChanges);
         public IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(static _ => System.Reactive.Unit.Default);    private ComplexMapCollection _Timers;

@@ -455,12 +455,14 @@ public partial interface IGraphics : IDisposable
         {
             public new partial class Types
             {
+#if LEGACY_ENTITY_GENERATION // the same record with this constructor is declared in IGraphics.6.2.cs
                 public partial record Shape(
                     Shape.Types.Type Type,
                     Shape.Types.AdditionalData AdditionalData
                 )
                 {
                 }
+#endif
             }
         }
     }
@@ -471,6 +473,7 @@ public partial interface IGraphics : IDisposable
         {
             public new partial class Types
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in Graphics.Shape.cs
                 internal static class ShapeExtension
                 {
                     /// <summary>
@@ -506,6 +509,7 @@ public partial interface IGraphics : IDisposable
                         });
                     }
                 }
+#endif
             }
         }
     }
@@ -744,6 +748,7 @@ public partial interface IGraphics : IDisposable
                     {
                     }
 
+#if LEGACY_ENTITY_GENERATION // other generation's constructor (enum/descriptor fields); IGraphics.3.cs builds this class's fields and constructor
                     /// <summary>
                     /// Storage keys here are camelCase, unlike the snake_case used by the colour
                     /// stop, and each key string must match the stored form exactly.
@@ -800,6 +805,7 @@ public partial interface IGraphics : IDisposable
                         LigatureStyle_.AttachChangeSink(this, nameof(LigatureStyle));
                         Fill_.AttachChangeSink(this, nameof(Fill));
                     }
+#endif
                 }
             }
         }

@@ -6,9 +6,7 @@ using Pro.Common;
 using Pro.Entity.Collections;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using Pro.Entity.Util;
 using Pro.Loro;
-using Pro.Loro.Types;
 using System.Reactive;
 
 namespace Pro.Entity;
@@ -16,10 +14,11 @@ namespace Pro.Entity;
 /// <summary>
 /// Digital-only configuration for a show.
 /// </summary>
-public interface IDigitalAudio : IEntity, IDisposable
+public partial interface IDigitalAudio : IEntity, IDisposable
 {
-    public class Types
+    public partial class Types
     {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
         /// <summary>
         /// Digital-only configuration for a show.
         /// </summary>
@@ -174,6 +173,7 @@ public interface IDigitalAudio : IEntity, IDisposable
             /// </summary>
             public Pro.Entity.Properties.IObservableProperty<bool> DisableMainOutputDevice => DisableMainOutputDevice_;
         }
+#endif
 
         /// <summary>
         /// Digital-only configuration for a show.
@@ -189,6 +189,7 @@ public interface IDigitalAudio : IEntity, IDisposable
             public Pro.Entity.Properties.IObservableProperty<bool> DisableMainOutputDevice {get;}
         }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
         /// <summary>
         /// A collection of Channels which can be fed to and switched between on a Device
         /// </summary>
@@ -306,6 +307,7 @@ public interface IDigitalAudio : IEntity, IDisposable
             /// </summary>
             public Pro.Entity.Properties.IObservableProperty<double> MasterLevel => MasterLevel_;
         }
+#endif
 
         public interface IBus : IEntity, IDisposable
         {
@@ -316,6 +318,7 @@ public interface IDigitalAudio : IEntity, IDisposable
             public Pro.Entity.Properties.IObservableProperty<double> MasterLevel {get;}
         }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
         internal sealed class Device : IDevice, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             private LoroMap _map;
@@ -422,13 +425,14 @@ public interface IDigitalAudio : IEntity, IDisposable
             public Pro.Entity.Collections.IComplexCollection<IDevice.Types.IFormat> Formats => Formats_;
             public Pro.Entity.Properties.IComplexObservableProperty<IDevice.Types.IRouting> Routing => Routing_;
         }
+#endif
 
         /// <summary>
         /// An audio-engine device model that identifies an output device.
         ///
         /// This may be a local audio output device, an SDI/NDI device, or a network output device.
         /// </summary>
-        public interface IDevice : IEntity, IDisposable
+        public partial interface IDevice : IEntity, IDisposable
         {
             public Pro.Entity.Properties.IObservableProperty<string> Name {get;}
             /// <summary>
@@ -441,8 +445,9 @@ public interface IDigitalAudio : IEntity, IDisposable
             public Pro.Entity.Collections.IComplexCollection<IDevice.Types.IFormat> Formats {get;}
             public Pro.Entity.Properties.IComplexObservableProperty<IDevice.Types.IRouting> Routing {get;}
 
-            public class Types
+            public partial class Types
             {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
                 internal sealed class Format : IFormat, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -532,17 +537,18 @@ public interface IDigitalAudio : IEntity, IDisposable
                     public Pro.Entity.Properties.IObservableProperty<uint> BitDepth => BitDepth_;
                     public Pro.Entity.Properties.IObservableProperty<IDevice.Types.IFormat.Types.Type> Type => Type_;
                 }
+#endif
 
                 /// <summary>
                 /// A representation of a supported format of a Device.
                 /// </summary>
-                public interface IFormat : IEntity, IDisposable
+                public partial interface IFormat : IEntity, IDisposable
                 {
                     public Pro.Entity.Properties.IObservableProperty<uint> SampleRate {get;}
                     public Pro.Entity.Properties.IObservableProperty<uint> BitDepth {get;}
                     public Pro.Entity.Properties.IObservableProperty<IDevice.Types.IFormat.Types.Type> Type {get;}
 
-                    public class Types
+                    public partial class Types
                     {
                         /// <summary>
                         /// The type of sample
@@ -557,6 +563,7 @@ public interface IDigitalAudio : IEntity, IDisposable
                     }
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
                 internal sealed class Channel : IChannel, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -668,6 +675,7 @@ public interface IDigitalAudio : IEntity, IDisposable
                     public Pro.Entity.Properties.IObservableProperty<double> AudioDelay => AudioDelay_;
                     public Pro.Entity.Properties.IObservableProperty<double> Level => Level_;
                 }
+#endif
 
                 public interface IChannel : IEntity, IDisposable
                 {
@@ -685,6 +693,7 @@ public interface IDigitalAudio : IEntity, IDisposable
 
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
                 internal sealed class Routing : IRouting, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -785,6 +794,7 @@ public interface IDigitalAudio : IEntity, IDisposable
                     public Pro.Entity.Properties.IObservableProperty<bool> IsCustomMap => IsCustomMap_;
                     public Pro.Entity.Properties.IComplexObservableProperty<IDevice.Types.IChannel> MasterChannel => MasterChannel_;
                 }
+#endif
 
                 public interface IRouting : IEntity, IDisposable
                 {
@@ -794,6 +804,7 @@ public interface IDigitalAudio : IEntity, IDisposable
                     public Pro.Entity.Properties.IComplexObservableProperty<IDevice.Types.IChannel> MasterChannel {get;}
                 }
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IDigitalAudio.cs
                 internal sealed class Map : IMap, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;
@@ -878,11 +889,16 @@ public interface IDigitalAudio : IEntity, IDisposable
                     /// </summary>
                     public Pro.Entity.Collections.ICollection<uint> MappedIndices => MappedIndices_;
                 }
+#endif
 
                 public interface IMap : IEntity, IDisposable
                 {
                     public Pro.Entity.Properties.IObservableProperty<uint> ChannelIndex {get;}
+#if LEGACY_ENTITY_GENERATION // older member type; the built Map exposes the one below
                     public Pro.Entity.Collections.ICollection<uint> MappedIndices {get;}
+#else
+                    IObservableProperty<System.Collections.Immutable.ImmutableArray<uint>> MappedIndices { get; }
+#endif
                 }
             }
         }

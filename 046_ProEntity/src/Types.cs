@@ -88,7 +88,7 @@ public partial interface IPlaylist : IDisposable
                 // "smart_directory" and "import_behavior" are the keys stored in the shared
                 // document. Renaming either one stops existing documents from being read into
                 // these properties.
-                SmartDirectory_ = new Properties.AtomicObservableProperty<Url>("smart_directory", LoroMap, UrlExtension.Deserialize, v => v.Serialize(), _scheduler, _valuesFactory.ErrorReporter, parent);
+                SmartDirectory_ = new Properties.AtomicObservableProperty<Url>("smart_directory", LoroMap, UrlExtension.Deserialize, UrlExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
                 ImportBehavior_ = new Properties.EnumObservableProperty<IPlaylist.Types.IFolderDirectory.Types.ImportBehavior>("import_behavior", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
                 _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
                 // Changes in either property are reported to OnChildChanged under the public
@@ -399,7 +399,7 @@ public partial interface IPlaylist : IDisposable
         /// <summary>
         /// This builds the IChildrenType variant that matches the "__tag" entry of a map.
         /// </summary>
-        internal class ChildrenTypeFactory
+        internal partial class ChildrenTypeFactory
         {
             public ChildrenTypeFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
             {
@@ -445,7 +445,7 @@ public partial interface IPlaylist : IDisposable
         /// This builds the ILinkData variant that matches the "__tag" entry of a map. It follows
         /// the same rules as ChildrenTypeFactory.
         /// </summary>
-        internal class LinkDataFactory
+        internal partial class LinkDataFactory
         {
             public LinkDataFactory(ValuesFactory valuesFactory, IEntityScheduler scheduler)
             {
@@ -508,7 +508,7 @@ public partial interface IPlaylist : IDisposable
         /// This is a tagged union. The "__tag" entry of the map decides which nested variant a
         /// factory builds.
         /// </summary>
-        public interface IChildrenType: IDisposable
+        public partial interface IChildrenType: IDisposable
         {
             internal partial class Playlists : IDisposable
             {
@@ -731,7 +731,7 @@ public partial interface IPlaylist : IDisposable
         /// This is a tagged union of link kinds. The "__tag" entry decides which nested variant
         /// LinkDataFactory builds.
         /// </summary>
-        public interface ILinkData: IDisposable
+        public partial interface ILinkData: IDisposable
         {
             internal partial class SmartDirectory : IDisposable
             {

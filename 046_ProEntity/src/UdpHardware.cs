@@ -15,6 +15,7 @@ namespace Pro.Entity;
     {
         public partial class Types
         {
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ICommunicationDevice.cs
             /// <summary>
             /// UDP link settings, each stored under its own key in the shared map and exposed as an
             /// observable property.
@@ -125,7 +126,8 @@ namespace Pro.Entity;
 		        public IObservableProperty<uint> Port => Port_;
 		        public IObservableProperty<ICommunicationDevice.Types.IUdpHardware.Types.Mode> Mode => Mode_;
             }
-            public interface IUdpHardware : IEntity, IDisposable
+#endif
+            public partial interface IUdpHardware : IEntity, IDisposable
             {
 		        IObservableProperty<string> InterfaceId { get; }
 		        IObservableProperty<string> Name { get; }
@@ -133,7 +135,7 @@ namespace Pro.Entity;
 		        IObservableProperty<uint> Port { get; }
 		        IObservableProperty<ICommunicationDevice.Types.IUdpHardware.Types.Mode> Mode { get; }
             
-                public class Types
+                public partial class Types
                 {
                     public enum Mode
                     {

@@ -3,14 +3,18 @@ using Pro.Common.ErrorReporting;
 namespace Pro.Entity;
 
 /// <summary>
-/// Handed to every entity and property; carries the error reporter their failures go to.
+/// Handed to every entity and property; carries the error reporter their failures go to and the
+/// scheduler of the entities it builds for properties and collections (ValuesFactory.Entities.cs).
 /// </summary>
-public class ValuesFactory
+public partial class ValuesFactory
 {
-    public ValuesFactory(IErrorReporter errorReporter)
+    public ValuesFactory(IErrorReporter errorReporter, IEntityScheduler scheduler)
     {
         ErrorReporter = errorReporter;
+        Scheduler = scheduler;
     }
 
     public IErrorReporter ErrorReporter { get; }
+
+    public IEntityScheduler Scheduler { get; }
 }

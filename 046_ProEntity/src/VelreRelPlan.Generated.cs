@@ -8,7 +8,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 
 namespace Pro.Entity;
-public interface IVelreRelPlan:
+public partial interface IVelreRelPlan:
 	IEntity
 {
 	IObservableProperty<uint> PlanIdNum { get; }
@@ -16,15 +16,19 @@ public interface IVelreRelPlan:
 	IObservableProperty<string> SeriesTitle { get; }
 	IObservableProperty<string> PlanTitle { get; }
 	IObservableProperty<string> DateList { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no CreatedDate
 	IObservableProperty<Timestamp> CreatedDate { get; }
+#endif
 	IObservableProperty<Timestamp> UpdateDate { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no LastUpdateCheckDate
 	IObservableProperty<Timestamp> LastUpdateCheckDate { get; }
+#endif
 	IObservableProperty<string> PlanIdStr { get; }
 	IObservableProperty<string> ParentIdStr { get; }
 	
-	public class Types
+	public partial class Types
 	{
-		public interface IPlanItem:
+		public partial interface IPlanItem:
 			IEntity
 		{
 			IObservableProperty<IVelreRelPlan.Types.IPlanItem.Types.PlanItemType> ItemType { get; }
@@ -39,7 +43,7 @@ public interface IVelreRelPlan:
 			IObservableProperty<string> ServiceIdStr { get; }
 			IObservableProperty<string> ParentIdStr { get; }
 			
-			public class Types
+			public partial class Types
 			{
 				public enum PlanItemType
 				{
@@ -48,7 +52,7 @@ public interface IVelreRelPlan:
 					Media,
 					Header,
 				}
-				public interface ISongItem:
+				public partial interface ISongItem:
 					IEntity
 				{
 					IObservableProperty<uint> PcoIdNum { get; }
@@ -58,18 +62,19 @@ public interface IVelreRelPlan:
 					IObservableProperty<string> PcoIdStr { get; }
 					IObservableProperty<string> ArrangementIdStr { get; }
 					
-					public class Types
+					public partial class Types
 					{
 						public interface ISequence:
 							IEntity
 						{
 							IObservableProperty<uint> PcoIdNum { get; }
 							IObservableProperty<string> Name { get; }
-							ICollection<string> GroupNames { get; }
+							IObservableProperty<System.Collections.Immutable.ImmutableArray<string>> GroupNames { get; }
 							IObservableProperty<string> PcoIdStr { get; }
 							
 						}
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVelreRelPlan.Types.cs
 						internal sealed class Sequence:
 							IVelreRelPlan.Types.IPlanItem.Types.ISongItem.Types.ISequence,
 							IInternalEntity,
@@ -175,6 +180,7 @@ public interface IVelreRelPlan:
 							public ICollection<string> GroupNames => GroupNames_;
 							public IObservableProperty<string> PcoIdStr => PcoIdStr_;
 						}
+#endif
 					}
 				}
 				public interface IAttachment:
@@ -185,12 +191,15 @@ public interface IVelreRelPlan:
 					IObservableProperty<Timestamp> CreatedDate { get; }
 					IObservableProperty<Url> LinkedPath { get; }
 					IObservableProperty<uint> PcoIdNum { get; }
+#if LEGACY_ENTITY_GENERATION // member of the older generation; the built class has no NeedsUpdate
 					IObservableProperty<bool> NeedsUpdate { get; }
+#endif
 					IObservableProperty<Timestamp> UpdateDate { get; }
 					IObservableProperty<string> PcoIdStr { get; }
 					
 				}
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVelreRelPlan.Types.cs
 				/// <summary>
 				/// Song linked from a plan item: its numeric and string ids, the arrangement ids,
 				/// and optional licence and group-sequence sub-entities, all kept in one shared
@@ -293,7 +302,9 @@ public interface IVelreRelPlan:
 					public IObservableProperty<string> PcoIdStr => PcoIdStr_;
 					public IObservableProperty<string> ArrangementIdStr => ArrangementIdStr_;
 				}
+#endif
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVelreRelPlan.Types.cs
 				/// <summary>
 				/// File attached to a plan item, with its name, source address, local linked path,
 				/// update flag and timestamps.
@@ -406,9 +417,11 @@ public interface IVelreRelPlan:
 					public IObservableProperty<Timestamp> UpdateDate => UpdateDate_;
 					public IObservableProperty<string> PcoIdStr => PcoIdStr_;
 				}
+#endif
 			}
 		}
 
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IVelreRelPlan.Types.cs
 		/// <summary>
 		/// One row of a plan with its type, numeric and string ids for the item, its service and
 		/// its parent, a name, attachments, an update time and an optional linked song.
@@ -553,5 +566,6 @@ public interface IVelreRelPlan:
 			public IObservableProperty<string> ServiceIdStr => ServiceIdStr_;
 			public IObservableProperty<string> ParentIdStr => ParentIdStr_;
 		}
+#endif
 	}
 }

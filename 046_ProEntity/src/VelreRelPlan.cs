@@ -104,7 +104,7 @@ namespace Pro.Entity
             DateList_ = new Pro.Entity.Properties.StringObservableProperty("date_list", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             // The Timestamp is read and written through the TimestampExtension Deserialize and
             // Serialize pair.
-            UpdateDate_ = new Pro.Entity.Properties.AtomicObservableProperty<global::Timestamp>("update_date", LoroMap, global::TimestampExtension.Deserialize, global::TimestampExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
+            UpdateDate_ = new Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Timestamp>("update_date", LoroMap, global::Pro.Entity.TimestampExtension.Deserialize, global::Pro.Entity.TimestampExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             PlanIdStr_ = new Pro.Entity.Properties.StringObservableProperty("plan_id_str", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             ParentIdStr_ = new Pro.Entity.Properties.StringObservableProperty("parent_id_str", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent: parent);
             _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
@@ -212,7 +212,7 @@ namespace Pro.Entity
 
         public Pro.Entity.Properties.IObservableProperty<string> DateList => DateList_;
 
-        public Pro.Entity.Properties.IObservableProperty<global::Timestamp> UpdateDate => UpdateDate_;
+        public Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.Timestamp> UpdateDate => UpdateDate_;
 
         public Pro.Entity.Properties.IObservableProperty<string> PlanIdStr => PlanIdStr_;
 

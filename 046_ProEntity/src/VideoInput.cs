@@ -7,7 +7,7 @@ using Pro.Loro;
 using static Pro.Entity.ColorExtension;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
-using IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 
 namespace Pro.Entity;
 
@@ -206,7 +206,7 @@ internal sealed partial class VideoInput : IDisposable
         AltAudioSource_.ReleaseLinkedDisposables(reusable);
     }
 
-    public void AttachChangeSink(IChangeSink sink, string name) => _ = __changeSink.Attach(sink, name);
+    public void AttachChangeSink(IChangeSink sink, string name) => __changeSink.Attach(sink, name);
 
     /// <summary>
     /// The parent sink is notified before field-change subscribers. While __fieldChanges is null,

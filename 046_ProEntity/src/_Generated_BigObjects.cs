@@ -14,7 +14,7 @@ using Pro.Entity.Collections;
 using Pro.Entity.Document;
 using Pro.Loro;
 using Pro.Entity.Properties;
-using static Pro.Common.Serialization;
+using Pro.Common.Serialization;
 using System.Linq;
 using Pro.Entity.Factory;
 
@@ -112,59 +112,59 @@ internal sealed partial class Message : IDisposable
         // getter, which returns _map, as its parent map.
         _map = values;
         Uuid_ = new GuidObservableProperty(
-            name: "uuid",
-            parentMap: LoroMap,
+            key: "uuid",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         Title_ = new StringObservableProperty(
-            name: "title",
-            parentMap: LoroMap,
+            key: "title",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         TimeToRemove_ = new DoubleObservableProperty(
-            name: "time_to_remove",
-            parentMap: LoroMap,
+            key: "time_to_remove",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         VisibleOnNetwork_ = new BoolObservableProperty(
-            name: "visible_on_network",
-            parentMap: LoroMap,
+            key: "visible_on_network",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         Template_ = new OptionalComplexObservableProperty<ITemplateIdentification>(
-            name: "template",
-            parentMap: LoroMap,
+            key: "template",
+            map: LoroMap,
             valueFactory: _valuesFactory,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         ClearType_ = new EnumObservableProperty<IMessage.Types.ClearType>(
-            name: "clear_type",
-            parentMap: LoroMap,
+            key: "clear_type",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         MessageText_ = new StringObservableProperty(
-            name: "message_text",
-            parentMap: LoroMap,
+            key: "message_text",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         Tokens_ = new MapCollection<IMessage.Types.IToken>(
-            parentMap: LoroMap,
+            containingMap: LoroMap,
             key: "tokens",
-            valuesFactory: _valuesFactory,
+            valueFactory: _valuesFactory,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
@@ -337,9 +337,9 @@ internal sealed partial class MessageDocument : IDisposable
         _scheduler = scheduler;
         _map = values;
         Messages_ = new MapCollection<IMessage>(
-            parentMap: LoroMap,
+            containingMap: LoroMap,
             key: "messages",
-            valuesFactory: _valuesFactory,
+            valueFactory: _valuesFactory,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
@@ -529,9 +529,9 @@ internal sealed partial class MessageLocalDocument : IDisposable
         _scheduler = scheduler;
         _map = values;
         Messages_ = new MapCollection<ILocalMessage>(
-            parentMap: LoroMap,
+            containingMap: LoroMap,
             key: "messages",
-            valuesFactory: _valuesFactory,
+            valueFactory: _valuesFactory,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
@@ -709,15 +709,15 @@ internal sealed partial class MusicKeyScale : IDisposable
         _scheduler = scheduler;
         _map = values;
         MusicKey_ = new EnumObservableProperty<IMusicKeyScale.Types.MusicKey>(
-            name: "music_key",
-            parentMap: LoroMap,
+            key: "music_key",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent
         );
         MusicScale_ = new EnumObservableProperty<IMusicKeyScale.Types.MusicScale>(
-            name: "music_scale",
-            parentMap: LoroMap,
+            key: "music_scale",
+            map: LoroMap,
             scheduler: _scheduler,
             errorReporter: _valuesFactory.ErrorReporter,
             parent: parent

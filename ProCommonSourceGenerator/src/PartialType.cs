@@ -31,7 +31,8 @@ internal static class PartialType
     {
         for (var t = type; t is not null; t = t.ContainingType)
         {
-            if (t.TypeKind is not (TypeKind.Class or TypeKind.Struct))
+            // A containing interface is reopened like a class (members nested in interfaces).
+            if (t.TypeKind is not (TypeKind.Class or TypeKind.Struct) && !(t.TypeKind == TypeKind.Interface && !SymbolEqualityComparer.Default.Equals(t, type)))
                 return false;
             foreach (var reference in t.DeclaringSyntaxReferences)
             {
@@ -106,7 +107,7 @@ internal static class PartialType
 
     private static string Keyword(INamedTypeSymbol t)
     {
-        var kind = t.TypeKind == TypeKind.Struct ? (t.IsRecord ? "record struct" : "struct") : (t.IsRecord ? "record" : "class");
+        var kind = t.TypeKind == TypeKind.Interface ? "interface" : t.TypeKind == TypeKind.Struct ? (t.IsRecord ? "record struct" : "struct") : (t.IsRecord ? "record" : "class");
         return (t.IsStatic ? "static " : "") + "partial " + kind;
     }
 

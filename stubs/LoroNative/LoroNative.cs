@@ -27,6 +27,8 @@ sealed class W {
     public W I32(int v) { Span<byte> b = stackalloc byte[4]; System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(b, v); s.Write(b); return this; }
     public W I64(long v) { Span<byte> b = stackalloc byte[8]; System.Buffers.Binary.BinaryPrimitives.WriteInt64BigEndian(b, v); s.Write(b); return this; }
     public W U8(byte v) { s.WriteByte(v); return this; }
+    // Version vectors travel as Loro encodes them: LEB128 varints (count, then peer and zigzag counter pairs).
+    public W Varint(ulong v) { for (; v >= 0x80; v >>= 7) s.WriteByte((byte)(v | 0x80)); s.WriteByte((byte)v); return this; }
     public W F64(double v) => I64(BitConverter.DoubleToInt64Bits(v));
     public W Bytes(byte[] v) { I32(v.Length); s.Write(v); return this; }
     public W Str(string v) => Bytes(Encoding.UTF8.GetBytes(v));
@@ -40,6 +42,7 @@ sealed class R(byte[] b) {
     public int I32() => System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian(Take(4));
     public long I64() => System.Buffers.Binary.BinaryPrimitives.ReadInt64BigEndian(Take(8));
     public byte U8() => Take(1)[0];
+    public ulong Varint() { ulong v = 0; for (var shift = 0; ; shift += 7) { var b = U8(); v |= (ulong)(b & 0x7F) << shift; if (b < 0x80) return v; if (shift > 56) throw new LoroError("Decode error: varint too long"); } }
     public double F64() => BitConverter.Int64BitsToDouble(I64());
     public byte[] Bytes() => Take(I32());
     public string Str() => Encoding.UTF8.GetString(Bytes());
@@ -764,13 +767,13 @@ static unsafe partial class Exports {
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_versionvector_decode")]
     static IntPtr VvDecode(RustBuffer bytes, CallStatus* st) => Call(st, () => {
         var r = new R(new R(Bytes(bytes)).Bytes()); var m = new Dictionary<ulong, int>();
-        for (int i = r.I32(); i > 0; i--) m[(ulong)r.I64()] = r.I32();
+        for (var i = r.Varint(); i > 0; i--) { var peer = r.Varint(); var z = (uint)r.Varint(); m[peer] = (int)(z >> 1) ^ -(int)(z & 1); }
         return New(new VV(m));
     });
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_versionvector")] static IntPtr VvClone(IntPtr p, CallStatus* st) => Clone(p);
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_versionvector")] static void VvFree(IntPtr p, CallStatus* st) => Free(p);
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_encode")]
-    static RustBuffer VvEncode(IntPtr p, CallStatus* st) { var v = Take<VV>(p); var w = new W().I32(v.Map.Count); foreach (var (k, c) in v.Map) w.I64((long)k).I32(c); return Buf(new W().Bytes(w.ToArray())); }
+    static RustBuffer VvEncode(IntPtr p, CallStatus* st) { var v = Take<VV>(p); var w = new W().Varint((ulong)v.Map.Count); foreach (var (k, c) in v.Map) w.Varint(k).Varint((uint)((c << 1) ^ (c >> 31))); return Buf(new W().Bytes(w.ToArray())); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_to_hashmap")]
     static RustBuffer VvMap(IntPtr p, CallStatus* st) { var v = Take<VV>(p); var w = new W().I32(v.Map.Count); foreach (var (k, c) in v.Map) w.I64((long)k).I32(c); return Buf(w); }
     static bool Includes(VV a, VV b) => b.Map.All(kv => a.Map.GetValueOrDefault(kv.Key) >= kv.Value);

@@ -47,14 +47,17 @@ public partial interface IComplexCollection<T> : ICollection<T>
     /// </summary>
     IObservable<Unit> WhenAnyValueChanges { get; }
 
-    IComplexCollection<T>.ISynchronizationScope EnterSyncContext();
-
     void SynchronizeFrom<TSource>(IEnumerable<TSource> source, Func<TSource, T, bool> equal,
         Func<TSource, T> create);
+
+#if LEGACY_ENTITY_GENERATION
+    // Scoped synchronisation of the older generation (MapCollection.2.cs, MergedCollection.2.cs, both left out).
+    IComplexCollection<T>.ISynchronizationScope EnterSyncContext();
 
     void ScopedInsert(int index, T item, ISynchronizationScope scope);
 
     void ScopedMove(int from, int to, ISynchronizationScope scope);
     
     void ScopedRemoveAt(int index, ISynchronizationScope scope);
+#endif
 }

@@ -7,7 +7,7 @@ namespace Pro.Entity.Collections;
 /// <summary>
 /// Keyed counterpart of ICollection; unlike ICollection, it is disposable.
 /// </summary>
-public interface IKeyedCollection<TKey, TValue> : IDisposable
+public interface IKeyedCollection<TKey, TValue> : IReadOnlyDictionary<TKey, TValue>, IDisposable
 {
     /// <summary>
     /// When this observable triggers the Items value has changed. The dictionary passed along provides a full copy of

@@ -1,5 +1,6 @@
 using Pro.Common.Collections.Concurrency.Locking;
 using Pro.Loro;
+using Index = Pro.Loro.Index;
 
 namespace Pro.Entity.Collections;
 

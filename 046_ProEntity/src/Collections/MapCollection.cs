@@ -32,7 +32,7 @@ internal sealed partial class MapCollection<T> : IDisposable
         _errorReporter = errorReporter;
         _parent = parent;
         _values = [.. DeserializeInitial(_list)];
-        _valueSubject = new(_values, emitsCurrentValueOnSubscription: true);
+        _valueSubject = new(_values, replays: true);
 
         WhenAnyValueChanges = Observable.Merge(_valueSubject.ToUnit(), _anyChangeSubject);
 
@@ -214,10 +214,11 @@ internal sealed partial class MapCollection<T> : IDisposable
     {
         // When the stored container's deep value is not a list, nothing is written and the
         // container is left as it is.
-        if (held.GetDeepValue() is not LoroValue.List { Value: var existing })
+        if (held.GetDeepValue() is not LoroValue.List { Value: var existingList })
         {
             return;
         }
+        var existing = existingList.ToArray();
         // Non-entity values have no container, so from here on every index is an index into the
         // entities, not into _values.
         var entities = _values.OfType<IInternalEntity>().ToArray();

@@ -6,7 +6,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Entity.Factory;
 using Pro.Entity.Extensions;
 using Pro.Loro;
-using Pro.Loro.Index;
+using static Pro.Loro.Index;
 using LoroMap = Pro.Loro.LoroMap;
 using Pro.Entity.CrdtKeySerializers;
 

@@ -171,7 +171,7 @@ internal sealed partial class TreeCollection<TKey, TValue>
             Func<TreeId, TValue> nodeFor,
             Func<TValue, TKey> readKey,
             ISet<TreeParentId> touched,
-            ICollection<(TreeId Id, TValue Node)> removed)
+            System.Collections.Generic.ICollection<(TreeId Id, TValue Node)> removed)
         {
             // A view with colliding keys is re-read from the tree instead of
             // being edited.
@@ -303,7 +303,7 @@ internal sealed partial class TreeCollection<TKey, TValue>
                     && Detach(id, node, oldParent, oldIndex)
                     && Attach(id, node, parent, index);
 
-            public bool Delete(TreeId id, TreeParentId oldParent, uint oldIndex, Func<TValue, TKey> readKey, ICollection<(TreeId Id, TValue Node)> removed)
+            public bool Delete(TreeId id, TreeParentId oldParent, uint oldIndex, Func<TValue, TKey> readKey, System.Collections.Generic.ICollection<(TreeId Id, TValue Node)> removed)
             {
                 if (!target._nodesById.TryGetValue(id, out var node) || !Detach(id, node, oldParent, oldIndex))
                 {
@@ -353,7 +353,7 @@ internal sealed partial class TreeCollection<TKey, TValue>
                 return true;
             }
 
-            private void Forget(TreeId id, TValue node, Func<TValue, TKey> readKey, ICollection<(TreeId Id, TValue Node)> removed)
+            private void Forget(TreeId id, TValue node, Func<TValue, TKey> readKey, System.Collections.Generic.ICollection<(TreeId Id, TValue Node)> removed)
             {
                 // The whole subtree leaves the view. Descendants are forgotten first, and their
                 // child lists are dropped with them.
@@ -636,7 +636,7 @@ internal sealed partial class TreeCollection<TKey, TValue>
 
         using var existing = map.Get(_containerKey)?.AsLoroTree();
 
-        if (existing is not null && existing.Roots().Length > 0)
+        if (existing is not null && existing.Roots().Count > 0)
         {
             using var _ = map.InsertTreeContainer(_containerKey, _innerTree);
         }

@@ -4,7 +4,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <see cref="ICrdtKeySerializer{TKeyType}"/> for <see cref="bool"/>.
 /// </summary>
 /// <remarks>Keys are lowercase <c>true</c> / <c>false</c>.</remarks>
-internal sealed class BoolCrdtKeySerializer
+internal sealed class BoolCrdtKeySerializer : ICrdtKeySerializer<bool>
 {
     /// <summary>
     /// Serializes <paramref name="key"/> as its <see cref="bool"/> literal.

@@ -6,7 +6,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <see cref="ICrdtKeySerializer{TKeyType}"/> for <see cref="int"/>.
 /// </summary>
 /// <remarks>Keys use the element's exact decimal representation.</remarks>
-internal sealed class IntCrdtKeySerializer
+internal sealed class IntCrdtKeySerializer : ICrdtKeySerializer<int>
 {
     /// <summary>
     /// Serializes <paramref name="key"/> as its invariant decimal representation.

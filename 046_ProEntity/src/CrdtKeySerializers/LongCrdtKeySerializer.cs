@@ -6,7 +6,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <see cref="ICrdtKeySerializer{TKeyType}"/> for <see cref="long"/>.
 /// </summary>
 /// <remarks>Keys use the element's exact decimal representation.</remarks>
-internal sealed class LongCrdtKeySerializer
+internal sealed class LongCrdtKeySerializer : ICrdtKeySerializer<long>
 {
     /// <summary>
     /// Serializes <paramref name="key"/> as its invariant decimal representation.

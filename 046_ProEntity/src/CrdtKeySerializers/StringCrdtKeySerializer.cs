@@ -7,7 +7,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// Loro map keys are strings, so a string key is used verbatim. Two distinct strings
 /// are two distinct keys — there is no escaping.
 /// </remarks>
-internal sealed class StringCrdtKeySerializer
+internal sealed class StringCrdtKeySerializer : ICrdtKeySerializer<string>
 {
     /// <summary>
     /// Returns <paramref name="key"/> unchanged.

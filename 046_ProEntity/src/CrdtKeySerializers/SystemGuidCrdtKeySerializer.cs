@@ -6,7 +6,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <see cref="ICrdtKeySerializer{TKeyType}"/> for <see cref="Guid"/>.
 /// </summary>
 /// <remarks>Keys use the form produced by <c>CrdtGuidExtensions.ToCrdtString</c>.</remarks>
-internal sealed class SystemGuidCrdtKeySerializer
+internal sealed class SystemGuidCrdtKeySerializer : ICrdtKeySerializer<Guid>
 {
     /// <summary>
     /// Serializes <paramref name="key"/> as its CRDT string form.

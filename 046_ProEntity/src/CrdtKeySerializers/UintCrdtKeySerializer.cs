@@ -6,7 +6,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <see cref="ICrdtKeySerializer{TKeyType}"/> for <see cref="uint"/>.
 /// </summary>
 /// <remarks>Keys use the element's exact decimal representation.</remarks>
-internal sealed class UintCrdtKeySerializer
+internal sealed class UintCrdtKeySerializer : ICrdtKeySerializer<uint>
 {
     /// <summary>
     /// Serializes <paramref name="key"/> as its invariant decimal representation.

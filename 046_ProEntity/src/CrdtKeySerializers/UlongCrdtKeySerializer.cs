@@ -6,7 +6,7 @@ namespace Pro.Entity.CrdtKeySerializers;
 /// <see cref="ICrdtKeySerializer{TKeyType}"/> for <see cref="ulong"/>.
 /// </summary>
 /// <remarks>Keys use the element's exact decimal representation.</remarks>
-internal sealed class UlongCrdtKeySerializer
+internal sealed class UlongCrdtKeySerializer : ICrdtKeySerializer<ulong>
 {
     /// <summary>
     /// Serializes <paramref name="key"/> as its invariant decimal representation.

@@ -22,7 +22,7 @@ public partial class Document : Subscriber, IDisposable, IAsyncDisposable
     /// <summary>
     /// The flag is true only for diffs triggered by an import.
     /// </summary>
-    public IObservable<(ICanExportSnapshot doc, bool changeFromOutside)> WhenChangeHappened => _changeSubject;
+    public IObservable<(ICanExportSnapshot source, bool asyncShouldNotify)> WhenChangeHappened => _changeSubject;
 
     public void RunChangeCore(Action change, IDisposable incomingEntity)
     {

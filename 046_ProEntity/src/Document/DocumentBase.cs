@@ -19,7 +19,7 @@ internal abstract class DocumentBase : Subscriber,// 感兴趣变更事件
     public abstract void RegisterLinkedDisposable(IDisposable disposable);
 
     internal LoroDoc Doc { get; }
-    public IObservable<(ICanExportSnapshot snapshot, bool fromSelfPeer)> WhenChangeHappened => _exportSnapshotSubject;
+    public IObservable<(ICanExportSnapshot source, bool asyncShouldNotify)> WhenChangeHappened => _exportSnapshotSubject;
 
     protected DocumentBase(LoroDoc doc, ulong peerId)
     {

@@ -1,6 +1,7 @@
 using Pro.Common.ErrorReporting;
 using Pro.Entity.Extensions;
 using Pro.Loro;
+using Index = Pro.Loro.Index;
 
 namespace Pro.Entity.Document;
 
@@ -40,7 +41,7 @@ internal abstract class EntityDocumentBase : Document
         // not local (because we don't need to collect updates made by this user, and would cause issues if we tried to do so)
         foreach (var elem in diff.Events)
         {
-            var span = elem.Path.AsSpan();
+            var span = System.Runtime.InteropServices.CollectionsMarshal.AsSpan(elem.Path);
             // Events outside the "root" map are ignored. The "root" step is stripped from the
             // path, so overrides see paths relative to the root map; a one-step path gives an
             // empty span.

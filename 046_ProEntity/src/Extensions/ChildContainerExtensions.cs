@@ -224,7 +224,7 @@ namespace Pro.Entity.Extensions
 
                         // Staged roots are copied as new nodes at positions 0..n-1 under the root,
                         // ahead of any existing roots.
-                        repaired.InsertNodesOf(tree, tree.Roots(), new TreeParentId.Root());
+                        repaired.InsertNodesOf(tree, tree.Roots().ToArray(), new TreeParentId.Root());
                         continue;
                     }
                 }
@@ -312,7 +312,7 @@ namespace Pro.Entity.Extensions
 
                 target.InsertNodesOf(
                     staged,
-                    staged.Children(new TreeParentId.Node(node)) ?? [],
+                    staged.Children(new TreeParentId.Node(node))?.ToArray() ?? [],
                     new TreeParentId.Node(created));
             }
         }

@@ -272,4 +272,27 @@ internal static class DictionaryExtensions
         }
         return default;
     }
+
+    /// <summary>
+    /// The field name a stored key spells: a key with a version suffix ("name__14") names the same
+    /// field as "name".
+    /// </summary>
+    public static string LogicalKey(string key)
+    {
+        var suffix = key.LastIndexOf("__", StringComparison.Ordinal);
+        return suffix > 0 && suffix + 2 < key.Length && key.AsSpan(suffix + 2).IndexOfAnyExceptInRange('0', '9') < 0
+            ? key[..suffix]
+            : key;
+    }
+
+    /// <summary>The same entries keyed by their logical names (see <see cref="LogicalKey"/>).</summary>
+    public static Dictionary<string, LoroValue> WithCompatibleKeys(this Dictionary<string, LoroValue> value)
+    {
+        var result = new Dictionary<string, LoroValue>(value.Count);
+        foreach (var (key, entry) in value)
+        {
+            result[LogicalKey(key)] = entry;
+        }
+        return result;
+    }
 }

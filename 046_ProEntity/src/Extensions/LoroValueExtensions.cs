@@ -142,7 +142,7 @@ internal static class LoroValueExtensions
             (LoroValue.I64 { Value: var leftLong }, LoroValue.I64 { Value: var rightLong }) => leftLong == rightLong,
             (LoroValue.String { Value: var leftString }, LoroValue.String { Value: var rightString }) => leftString == rightString,
             (LoroValue.Binary { Value: var leftBytes }, LoroValue.Binary { Value: var rightBytes }) => leftBytes.SequenceEqual(rightBytes),
-            (LoroValue.List { Value: var leftValues }, LoroValue.List { Value: var rightValues }) => leftValues.Length == rightValues.Length
+            (LoroValue.List { Value: var leftValues }, LoroValue.List { Value: var rightValues }) => leftValues.Count == rightValues.Count
                 && leftValues.Zip(rightValues, SameAs).All(static same => same),
             (LoroValue.Map { Value: var leftValues }, LoroValue.Map { Value: var rightValues }) => leftValues.Count == rightValues.Count
                 && leftValues.All(entry => rightValues.TryGetValue(entry.Key, out var rightValue) && entry.Value.SameAs(rightValue)),

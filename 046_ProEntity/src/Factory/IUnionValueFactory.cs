@@ -9,6 +9,6 @@ namespace Pro.Entity.Factory;
 internal interface IUnionValueFactory<out T>
 {
     public string SelectionKey { get; }
-    public T CreateInstance(LoroMap map);
+    public T CreateInstance(LoroMap map, IParent? parent = null);
     public T CreateDefault(LoroMap map);
 }

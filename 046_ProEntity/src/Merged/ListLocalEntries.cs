@@ -5,7 +5,7 @@ using System.Reactive;
 using System.Reactive.Linq;
 using Pro.Entity.Collections;
 
-internal sealed class ListLocalEntries<TLocal> where TLocal : class
+internal sealed class ListLocalEntries<TLocal> : ILocalEntries<TLocal> where TLocal : class
 {
     private readonly IComplexCollection<TLocal> _entries;
     private readonly Func<TLocal, Guid> _keyOf;

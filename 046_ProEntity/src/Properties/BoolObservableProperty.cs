@@ -10,7 +10,7 @@ namespace Pro.Entity.Properties;
 internal class BoolObservableProperty : ValueObservableProperty<bool>
 {
     public BoolObservableProperty(string key, LoroMap map, IEntityScheduler scheduler, IErrorReporter errorReporter, IParent? parent = null) :
-        base(key, map, toValue: v => v.ToBool(), toLoroValue: v => v.ToLoroValue(), scheduler, errorReporter, parent)
+        base(key, map, deserialize: v => v.ToBool(), serialize: v => v.ToLoroValue(), scheduler, errorReporter, parent)
     {
     }
 }

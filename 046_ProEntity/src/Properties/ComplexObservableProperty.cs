@@ -15,7 +15,7 @@ namespace Pro.Entity.Properties;
 /// Holds one child entity stored as a nested map under _key. It relays the child's changes upward.
 /// When the nested map does not exist yet, the attach waits in _preCommit until Commit or Connect.
 /// </summary>
-internal class ComplexObservableProperty<T> : IDisposable, IParent, IChangeSink, IChangeSinkOwner where T : class
+internal class ComplexObservableProperty<T> : IComplexObservableProperty<T>, IDisposable, IParent, IChangeSink, IChangeSinkOwner where T : class
 {
     private readonly Func<LoroMap, IParent?, T> _deserialize;
     private readonly IEntityScheduler _scheduler;

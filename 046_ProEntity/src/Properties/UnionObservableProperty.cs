@@ -6,6 +6,7 @@ using Pro.Common.Nullability;
 using Pro.Common.Utility;
 using Pro.Entity.Factory;
 using Pro.Loro;
+using Index = Pro.Loro.Index;
 
 namespace Pro.Entity.Properties;
 

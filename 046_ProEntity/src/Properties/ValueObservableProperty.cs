@@ -13,7 +13,7 @@ namespace Pro.Entity.Properties;
 /// that ValueEquals reports as different, whether the change is local, imported or comes from a map
 /// swap.
 /// </summary>
-internal class ValueObservableProperty<T> : IDisposable
+internal class ValueObservableProperty<T> : IObservableProperty<T>, IDisposable, IChangeSinkOwner
 {
     // Buffer-only record.
     private sealed record Stored(byte[]? Buffers);
@@ -56,7 +56,7 @@ internal class ValueObservableProperty<T> : IDisposable
     }
 
     public IObservable<Unit> WhenChangeHappens => WhenValueChanges.ToUnit();
-    private readonly ChangeSubscriptions _changeSink = new();
+    private ChangeSinkLink _changeSink;
 
     public void AttachChangeSink(IChangeSink sink, string name) => _changeSink.Attach(sink, name);
 

@@ -496,7 +496,7 @@ namespace Pro.Entity.Merged.Collections
 
         /// <summary>Runs <paramref name="action"/> on the host's dispatcher, skipping it once disposed
         /// or while another scheduled change is running.</summary>
-        private void Schedule(Action action) => _scheduler(() =>
+        private void Schedule(Action action) => _scheduler.Invoke(() =>
         {
             // A Schedule call made while an action is still running is dropped, not queued. If the
             // scheduler runs work inline, a remote change event raised by this collection's own

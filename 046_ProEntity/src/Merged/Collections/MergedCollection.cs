@@ -9,6 +9,8 @@ using Pro.Common.Utility;
 using Pro.Entity.Collections;
 using Pro.Loro;
 
+using Pro.Entity.Merged.Entities;
+
 namespace Pro.Entity.Merged.Collections;
 
 /// <summary>
@@ -663,7 +665,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable whe
 		return OrderedReconcile.Walk(
 			source,
 			count: () => _merged.Count,
-			equal: (sourceItem, index) => equal(sourceItem, _merged[index]),
+			matches: (sourceItem, index) => equal(sourceItem, _merged[index]),
 			move: (fromIndex, toIndex) =>
 			      {
 				      // The merged list moves before the callback, since PlaceLocal reads the
@@ -689,7 +691,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable whe
 				          onRemove(index);
 				          _merged.RemoveAtWithValue(index).Dispose();
 			          },
-			shouldIgnoreDestination: shouldIgnoreDestination is null
+			isAnchored: shouldIgnoreDestination is null
 				                        ? null
 				                        : index => shouldIgnoreDestination(_merged[index])
 		);
@@ -699,7 +701,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable whe
 	{
 		// Runs through the scheduler; skipped once disposed and while another
 		// pass of this collection is running.
-		_scheduler(() =>
+		_scheduler.Invoke(() =>
 		                   {
 			                   // Also drops a pass requested while one is running. This happens,
 			                   // for instance, when a backing raises its change event inline
@@ -748,7 +750,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable whe
 			OrderedReconcile.Walk(
 				remote.Items,
 				count: () => local.Items.Count,
-				equal: (remoteItem, index) => equal(remoteItem, local.Items[index]),
+				matches: (remoteItem, index) => equal(remoteItem, local.Items[index]),
 				move: local.Move,
 				insert: (remoteItem, index) =>
 				        {
@@ -763,7 +765,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable whe
 			OrderedReconcile.Walk(
 				local.Items,
 				count: () => remote.Items.Count,
-				equal: (localItem, index) => equal(remote.Items[index], localItem),
+				matches: (localItem, index) => equal(remote.Items[index], localItem),
 				move: remote.Move,
 				insert: (localItem, index) =>
 				        {

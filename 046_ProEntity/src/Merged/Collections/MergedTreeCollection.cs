@@ -19,7 +19,7 @@ namespace Pro.Entity.Merged.Collections;
 /// The children are read lazily: the first read builds the published list on the
 /// scheduler.
 /// </summary>
-public sealed partial class MergedTreeCollection : IDisposable
+public sealed partial class MergedTreeCollection : IMergedTreeCollection
 {
     private readonly MergedPlaylistTree _tree;
     private readonly Guid? _ownerKey;

@@ -1,6 +1,5 @@
 namespace Pro.Entity.Merged.Entities;
 
-using Core.Misc;
 using Entity;
 using Entity.Extensions;
 using Entity.Properties;

@@ -64,6 +64,6 @@ namespace Pro.Entity.Merged.Entities
             _disposables.Dispose();
         }
 
-        public void RegisterLinkedDisposable(IDisposable disposable) => _disposables.Add(disposable);
+        public IDisposable RegisterLinkedDisposable(IDisposable disposable) => LinkedDisposableEntry.Register(_disposables, disposable);
     }
 }

@@ -5,9 +5,6 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Pro.Common;
 using Pro.Common.Components;
-using Pro.Common.Standard.Extensions;
-using Pro.Common.Standard.Messages;
-using Pro.Common.Standard.Messages.TokenValues;
 using Pro.Common.Utility;
 using Pro.Entity.Collections;
 using Pro.Entity.Merged.Collections;
@@ -25,7 +22,7 @@ namespace Pro.Entity.Merged.Entities;
 /// projected through a <see cref="SwitchableCorrectableProperty{T}"/> whose backing instance is
 /// created per rebind and disposed with the node.
 /// </summary>
-public sealed class MergedPlaylistNode : IDisposable, ITreeNode<IPlaylistNode>
+public sealed class MergedPlaylistNode : IMergedPlaylistNode, ITreeNode<IPlaylistNode>
 {
     private readonly ReverseCompositeDisposable _disposables = new();
 
@@ -186,7 +183,7 @@ public sealed class MergedPlaylistNode : IDisposable, ITreeNode<IPlaylistNode>
         }
 
         // A rebind onto the same remote is a correction; a new remote is projected.
-        var direction = sameNode ? SyncDirection.Correction : SyncDirection.Projection;
+        var direction = sameNode ? SyncDirection.LocalToRemote : SyncDirection.RemoteToLocal;
         // Assigning the serial disposable disposes the previous children instance before the
         // switchable property is pointed at the new one.
         var children = _createChildren.Invoke(remote, direction);

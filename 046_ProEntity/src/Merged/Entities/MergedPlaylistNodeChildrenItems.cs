@@ -3,9 +3,6 @@ using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using Pro.Common;
 using Pro.Common.Components;
-using Pro.Common.Standard.Extensions;
-using Pro.Common.Standard.Messages;
-using Pro.Common.Standard.Messages.TokenValues;
 using Pro.Common.Utility;
 using Pro.Entity.Collections;
 using Pro.Entity.Merged.Collections;
@@ -17,7 +14,7 @@ namespace Pro.Entity.Merged.Entities;
 /// The children of a playlist node whose kind is a playlist: the playlist kind and the merged
 /// items it resolves to.  The items are disposed with this instance.
 /// </summary>
-public sealed class MergedPlaylistNodeChildrenItems : IDisposable
+public sealed class MergedPlaylistNodeChildrenItems : IMergedPlaylistNodeChildren.IItems
 {
     private readonly ReverseCompositeDisposable _disposables = new();
 

@@ -1,12 +1,9 @@
-using Pro.Common.ComponentModel;
 using Pro.Common.Components;
-using Pro.Common.Errors;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Nullability;
 using Pro.Common.Utility;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.Entity.Loro;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Properties;
 using Pro.Entity.Properties;
@@ -26,7 +23,7 @@ namespace Pro.Entity.Merged.Entities;
 /// <see cref="_merged"/> indexes the existing <see cref="MergedPlaylistNode"/>
 /// shells by that same key, since a node's uuid is its identity.
 /// </summary>
-public sealed partial class MergedPlaylistTree : System.IDisposable
+public sealed partial class MergedPlaylistTree : IMergedPlaylistTree
 {
 	/// <summary>
 	/// Starts with a full pass over every key, then follows the remote tree's key changes for as

@@ -1,5 +1,4 @@
 using Pro.Common.Components;
-using Pro.Common.Exceptions;
 using Pro.Common.Nullability;
 using Pro.Entity.Collections;
 using Pro.Entity.Merged.Collections;

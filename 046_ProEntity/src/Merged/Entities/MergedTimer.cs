@@ -8,7 +8,7 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedTimer : IDisposable, IReleasesBinders
+public sealed partial class MergedTimer : IKeyedMergedEntity<ITimer, ILocalTimer>, IReleasesBinders
 {
     private readonly ReverseCompositeDisposable _disposables = new();
     private readonly ReverseCompositeDisposable _linked = new();

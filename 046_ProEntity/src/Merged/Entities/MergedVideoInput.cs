@@ -83,7 +83,7 @@ public sealed class MergedVideoInput : IDisposable, IReleasesBinders
     {
         // When the remote instance is unchanged, only the local copy can be new, so the binding
         // runs Reverse. A new remote instance gives Forward.
-        var direction = ReferenceEquals(_Remote, remote) ? SyncDirection.Reverse : SyncDirection.Forward;
+        var direction = ReferenceEquals(_Remote, remote) ? SyncDirection.LocalToRemote : SyncDirection.RemoteToLocal;
         _Remote = remote;
         _Local = local;
 
@@ -104,7 +104,7 @@ public sealed class MergedVideoInput : IDisposable, IReleasesBinders
     {
         // Forward binds from the remote description to the local one, and Reverse binds the other
         // way.
-        _userDescriptionBinding.Disposable = direction == SyncDirection.Forward
+        _userDescriptionBinding.Disposable = direction == SyncDirection.RemoteToLocal
             ? _Remote.UserDescription.Bind(_Local.UserDescription, true)
             : _Local.UserDescription.Bind(_Remote.UserDescription, true);
     }

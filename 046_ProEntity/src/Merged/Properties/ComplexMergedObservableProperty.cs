@@ -1,6 +1,8 @@
 using Pro.Entity.Properties;
 using Pro.Loro;
 
+using Pro.Entity.Merged.Entities;
+
 namespace Pro.Entity.Merged.Properties;
 
 public sealed class ComplexMergedObservableProperty<TLocal, TRemote, TMerged> : MergedObservableProperty<TLocal, TRemote, TMerged, ICorrectableObservableProperty<TLocal>, ICorrectableObservableProperty<TRemote>>

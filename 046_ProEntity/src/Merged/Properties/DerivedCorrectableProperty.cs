@@ -3,13 +3,15 @@ using System.Reactive.Subjects;
 using Pro.Entity.Properties;
 using Pro.Loro;
 
+using Pro.Entity.Merged.Entities;
+
 namespace Pro.Entity.Merged.Properties;
 
 /// <summary>
 /// A value projected from a correctable source. Source changes after construction replace the
 /// value, projected with RemoteToLocal.
 /// </summary>
-public sealed class DerivedCorrectableProperty<TSource, TResult> : IDisposable
+public sealed class DerivedCorrectableProperty<TSource, TResult> : ICorrectableObservableProperty<TResult>, IDisposable
 {
     private readonly ICorrectableObservableProperty<TSource> _source;
     private readonly Func<TResult, TSource> _toSource;

@@ -5,6 +5,8 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity.Properties;
 using Pro.Loro;
 
+using Pro.Entity.Merged.Entities;
+
 namespace Pro.Entity.Merged.Properties;
 
 public sealed class MergedObservableProperty<TLocal, TRemote, TMerged> : MergedObservableProperty<TLocal, TRemote, TMerged, IObservableProperty<TLocal>, IObservableProperty<TRemote>>
@@ -21,7 +23,7 @@ public sealed class MergedObservableProperty<TLocal, TRemote, TMerged> : MergedO
         : base(remote, local, initialDirection, createMerged, getLocal, getRemote, scheduler) { }
 }
 
-[Disposable(subscriptionFields: [nameof(_subscriptions), nameof(_mergedValueSubject)])]
+[Disposable(nameof(_subscriptions), nameof(_mergedValueSubject))]
 public partial class MergedObservableProperty<TLocal, TRemote, TMerged, TLocalProperty, TRemoteProperty> where TLocalProperty : IObservableProperty<TLocal> where TRemoteProperty : IObservableProperty<TRemote>
 {
     private protected readonly Func<TMerged, TLocal> _getLocal;

@@ -1,0 +1,25 @@
+namespace Pro.Entity;
+
+partial interface IAction
+{
+    partial class Types
+    {
+        partial interface IMediaType
+        {
+            partial class Types
+            {
+                /// <summary>The state of <see cref="IAction.Types.IMediaType.Types.Audio"/>.</summary>
+                partial class Audio : global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+                {
+                    private global::Pro.Entity.ChangeSinkLink __changeSink;
+                    private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+                    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                    private global::Pro.Loro.LoroMap _map;
+                    private global::Pro.Loro.IEntityScheduler _scheduler;
+                    private global::Pro.Entity.ValuesFactory _valuesFactory;
+                    private global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio.Types.MediaActionAudioType> AudioType_;
+                }
+            }
+        }
+    }
+}

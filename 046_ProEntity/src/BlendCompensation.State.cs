@@ -1,0 +1,19 @@
+namespace Pro.Entity;
+
+partial interface IScreen
+{
+    partial class Types
+    {
+        /// <summary>The state of <see cref="IScreen.Types.BlendCompensation"/>.</summary>
+        partial class BlendCompensation : global::Pro.Entity.IScreen.Types.IBlendCompensation, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+        {
+            private global::Pro.Entity.ChangeSinkLink __changeSink;
+            private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+            private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            private global::Pro.Loro.LoroMap _map;
+            private global::Pro.Loro.IEntityScheduler _scheduler;
+            private global::Pro.Entity.ValuesFactory _valuesFactory;
+            private global::Pro.Entity.Properties.DoubleObservableProperty BlackLevel_;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Pro.Entity;
+
+/// <summary>The state of <see cref="CloudVideoInput"/>.</summary>
+partial class CloudVideoInput : global::Pro.Entity.ICloudVideoInput, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+{
+    private global::Pro.Entity.ChangeSinkLink __changeSink;
+    private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    private global::Pro.Loro.LoroMap _map;
+    private global::Pro.Loro.IEntityScheduler _scheduler;
+    private global::Pro.Entity.ValuesFactory _valuesFactory;
+    private global::Pro.Entity.Properties.OptionalAtomicObservableProperty<global::Pro.Entity.Url> ThumbnailPath_;
+    private global::Pro.Entity.Properties.OptionalStringObservableProperty UserDescription_;
+    private global::Pro.Entity.Properties.GuidObservableProperty Uuid_;
+}

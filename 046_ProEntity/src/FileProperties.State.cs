@@ -1,0 +1,14 @@
+namespace Pro.Entity;
+
+/// <summary>The state of <see cref="FileProperties"/>.</summary>
+partial class FileProperties : global::Pro.Entity.IFileProperties, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+{
+    private global::Pro.Entity.ChangeSinkLink __changeSink;
+    private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    private global::Pro.Loro.LoroMap _map;
+    private global::Pro.Loro.IEntityScheduler _scheduler;
+    private global::Pro.Entity.ValuesFactory _valuesFactory;
+    private global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Url> LocalUrl_;
+    private global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IFileProperties.Types.IRemoteProperties> RemoteProperties_;
+}

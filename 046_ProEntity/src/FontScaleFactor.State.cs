@@ -1,0 +1,38 @@
+namespace Pro.Entity;
+
+partial interface IGraphics
+{
+    partial class Types
+    {
+        partial interface IText
+        {
+            partial class Types
+            {
+                partial interface IAttributes
+                {
+                    partial class Types
+                    {
+                        partial interface ICustomAttribute
+                        {
+                            partial class Types
+                            {
+                                partial interface IAttribute
+                                {
+                                    /// <summary>The state of <see cref="IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.FontScaleFactor"/>.</summary>
+                                    partial class FontScaleFactor : global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute, global::Pro.Entity.IInternalEntity
+                                    {
+                                        private global::Pro.Entity.Properties.DoubleObservableProperty _FontScaleFactor_;
+                                        private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                                        private global::Pro.Loro.LoroMap _map;
+                                        private global::Pro.Loro.IEntityScheduler _scheduler;
+                                        private global::Pro.Entity.ValuesFactory _valuesFactory;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

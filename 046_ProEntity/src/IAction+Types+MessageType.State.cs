@@ -1,0 +1,20 @@
+namespace Pro.Entity;
+
+partial interface IAction
+{
+    partial class Types
+    {
+        /// <summary>The state of <see cref="IAction.Types.MessageType"/>.</summary>
+        partial class MessageType : global::Pro.Entity.IAction.Types.IMessageType, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+        {
+            private global::Pro.Entity.ChangeSinkLink __changeSink;
+            private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+            private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            private global::Pro.Loro.LoroMap _map;
+            private global::Pro.Loro.IEntityScheduler _scheduler;
+            private global::Pro.Entity.ValuesFactory _valuesFactory;
+            private global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.IMessage.Types.ITokenValue> Content_;
+            private global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.ICollectionElementType> MessageIdentificaton_;
+        }
+    }
+}

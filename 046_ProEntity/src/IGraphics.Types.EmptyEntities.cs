@@ -1,0 +1,33 @@
+namespace Pro.Entity;
+
+public partial interface IGraphics
+{
+    public partial class Types
+    {
+        public partial interface IBackgroundEffect
+        {
+            public partial class Types
+            {
+                /// <summary>
+                /// The invert effect carries no fields of its own (BackgroundEffectInvert, IGraphics.2.cs).
+                /// </summary>
+                public interface IBackgroundEffectInvert : IEntity, IDisposable
+                {
+                }
+            }
+        }
+
+        public partial interface IText
+        {
+            public partial class Types
+            {
+                /// <summary>
+                /// The cut-out fill carries no fields of its own (CutOutFill, IGraphics.3.cs).
+                /// </summary>
+                public interface ICutOutFill : IEntity, IDisposable
+                {
+                }
+            }
+        }
+    }
+}

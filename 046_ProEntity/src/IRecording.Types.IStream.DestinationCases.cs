@@ -1,0 +1,38 @@
+using Pro.Entity.Properties;
+
+namespace Pro.Entity;
+
+// The stream destination union's cases as their own types, each a property holding its payload
+// (the case classes in IRecording.cs), as the merged capture destinations read them.
+public partial interface IRecording
+{
+    public partial class Types
+    {
+        public partial interface IStream
+        {
+            public partial class Types
+            {
+                public partial interface IDestination
+                {
+                    public partial class Types
+                    {
+                        public partial interface IDestination
+                        {
+                            public interface IRtmp : IDestination, IObservableProperty<IStream.Types.IRtmpDestination> { }
+
+                            public interface IHls : IDestination, IObservableProperty<IStream.Types.IHlsDestination> { }
+
+                            public interface IResi : IDestination, IObservableProperty<IStream.Types.IDestination.Types.IResi> { }
+
+                            internal partial class Rtmp : IRtmp { }
+
+                            internal partial class Hls : IHls { }
+
+                            internal partial class Resi : IResi { }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

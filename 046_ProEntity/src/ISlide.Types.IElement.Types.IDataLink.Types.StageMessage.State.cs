@@ -1,0 +1,32 @@
+namespace Pro.Entity;
+
+partial interface ISlide
+{
+    partial class Types
+    {
+        partial interface IElement
+        {
+            partial class Types
+            {
+                partial interface IDataLink
+                {
+                    partial class Types
+                    {
+                        /// <summary>The state of <see cref="ISlide.Types.IElement.Types.IDataLink.Types.StageMessage"/>.</summary>
+                        partial class StageMessage : global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IStageMessage, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+                        {
+                            private global::Pro.Entity.ChangeSinkLink __changeSink;
+                            private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+                            private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+                            private global::Pro.Loro.LoroMap _map;
+                            private global::Pro.Loro.IEntityScheduler _scheduler;
+                            private global::Pro.Entity.ValuesFactory _valuesFactory;
+                            private global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Color> FlashColor_;
+                            private global::Pro.Entity.Properties.BoolObservableProperty ShouldFlash_;
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Pro.Entity;
+
+partial interface ITestPatternDocument
+{
+    partial class Types
+    {
+        /// <summary>The state of <see cref="ITestPatternDocument.Types.TestPatternData"/>.</summary>
+        partial class TestPatternData : global::Pro.Entity.ITestPatternDocument.Types.ITestPatternData, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+        {
+            private global::Pro.Entity.ChangeSinkLink __changeSink;
+            private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+            private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+            private global::Pro.Loro.LoroMap _map;
+            private global::Pro.Loro.IEntityScheduler _scheduler;
+            private global::Pro.Entity.ValuesFactory _valuesFactory;
+            private global::Pro.Entity.Properties.StringObservableProperty NameLocalizationKey_;
+            private global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.ITestPatternDocument.Types.ITestPatternData.Types.IProperty> Properties_;
+            private global::Pro.Entity.Properties.GuidObservableProperty Uuid_;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Pro.Entity.Merged.Collections;
+using Pro.Entity.Properties;
+
+namespace Pro.Entity.Merged.Entities;
+
+/// <summary>Recording settings merged from the shared and the device-local settings documents.</summary>
+public interface IMergedRecordSettings : IEntity
+{
+    IMergedCollection<IMergedCapturePreset> Presets { get; }
+
+    ICorrectableObservableProperty<IMergedCapturePreset> ActivePreset { get; }
+}
+
+/// <summary>A capture preset merged from its shared and its device-local record.</summary>
+public interface IMergedCapturePreset : IEntity
+{
+}
+
+/// <summary>A disk destination of a capture preset, merged from its shared and device-local parts.</summary>
+public interface IMergedDiskDestination : IEntity, IReleasesBinders
+{
+}

@@ -1,0 +1,19 @@
+namespace Pro.Entity;
+
+/// <summary>The state of <see cref="ProPresenterLocalCommunications"/>.</summary>
+partial class ProPresenterLocalCommunications : global::Pro.Entity.IProPresenterLocalCommunications, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+{
+    private global::Pro.Entity.ChangeSinkLink __changeSink;
+    private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
+    private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
+    private global::Pro.Loro.LoroMap _map;
+    private global::Pro.Loro.IEntityScheduler _scheduler;
+    private global::Pro.Entity.ValuesFactory _valuesFactory;
+    private global::Pro.Entity.Collections.MapCollection<global::Pro.Entity.ICommunicationDeviceLocal> Devices_;
+}
+
+/// <summary>The state of <see cref="ProPresenterLocalCommunicationsDoc"/>.</summary>
+partial class ProPresenterLocalCommunicationsDoc
+{
+    private global::Pro.Entity.ProPresenterLocalCommunications _entity;
+}

@@ -1,0 +1,27 @@
+namespace Pro.Entity;
+
+partial interface IGraphics
+{
+    partial class Types
+    {
+        partial interface IText
+        {
+            partial class Types
+            {
+                partial interface IAttributes
+                {
+                    partial class Types
+                    {
+                        partial interface IFill
+                        {
+                            /// <summary>The state of <see cref="IGraphics.Types.IText.Types.IAttributes.Types.IFill.TextSolidFill"/>.</summary>
+                            partial class TextSolidFill : global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill, global::Pro.Entity.IInternalEntity
+                            {
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

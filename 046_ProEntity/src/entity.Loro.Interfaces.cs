@@ -1,0 +1,39 @@
+namespace Pro.Entity;
+
+public partial interface ISlide
+{
+    public partial class Types
+    {
+        public partial interface IElement
+        {
+            public partial class Types
+            {
+                public partial interface IDataLink
+                {
+                    public partial class Types
+                    {
+                        /// <summary>
+                        /// The text link of the RALVAVIA data link carries no fields of its own (RalvaviaText, ISlide.2.cs).
+                        /// </summary>
+                        public interface IRalvaviaText : IEntity, IDisposable
+                        {
+                        }
+
+                        public partial interface ICaptureStatusText
+                        {
+                            public partial class Types
+                            {
+                                /// <summary>
+                                /// The status-text case carries no fields of its own (StatusText, ISlide.8.cs).
+                                /// </summary>
+                                public interface IStatusText : IEntity, IDisposable
+                                {
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using Pro.Common.ErrorReporting;
+using Pro.Entity;
+using Pro.Entity.Extensions;
+using Pro.Loro;
+
+namespace Pro.Entity.Tests;
+
+public class ProGroupsDocumentTests
+{
+    [Fact]
+    public void GroupAddedAndEditedIsNotifiedAndReloadsFromTheSnapshot()
+    {
+        var factory = NewFactory(out _);
+        using var document = new ProGroupsDocumentDoc(factory, factory.Scheduler, peerId: 1);
+        var fieldChanges = new List<string>();
+        using var fieldSubscription = document.WhenFieldChanges.Subscribe(fieldChanges.Add);
+
+        var group = new Group(factory, factory.Scheduler);
+        document.Groups.Add(group);
+        var names = new List<string>();
+        using var nameSubscription = group.Name.WhenValueChanges.Subscribe(names.Add);
+        group.Name.Set("Worship");
+        group.Color.Set(new Color(1, 0.5f, 0, 1));
+
+        Assert.Contains("Groups", fieldChanges);
+        Assert.Equal("Worship", names[^1]);
+
+        using var reloaded = new ProGroupsDocumentDoc(factory, factory.Scheduler, document.ExportFullSnapshot().ToLoroDoc()!, peerId: 2);
+        var copy = Assert.Single(reloaded.Groups.Items);
+        Assert.Equal("Worship", copy.Name.Value);
+        Assert.Equal(new Color(1, 0.5f, 0, 1), copy.Color.Value);
+    }
+
+    [Fact]
+    public void ImportedRenameReachesTheOtherPeersGroup()
+    {
+        var factory = NewFactory(out _);
+        using var first = new ProGroupsDocumentDoc(factory, factory.Scheduler, peerId: 1);
+        var group = new Group(factory, factory.Scheduler);
+        first.Groups.Add(group);
+        group.Name.Set("Band");
+        using var second = new ProGroupsDocumentDoc(factory, factory.Scheduler, first.ExportFullSnapshot().ToLoroDoc()!, peerId: 2);
+        var names = new List<string>();
+        using var nameSubscription = second.Groups.Items[0].Name.WhenValueChanges.Subscribe(names.Add);
+
+        group.Name.Set("Choir");
+        second.Import(first.ExportUpdateFromVersionVector(second.GetVersionVector()));
+
+        Assert.Equal("Choir", second.Groups.Items[0].Name.Value);
+        Assert.Equal(["Band", "Choir"], names);
+    }
+
+    [Fact]
+    public void GroupsKeyHoldingAnotherKindOfContainerRefusesTheAddAndReportsIt()
+    {
+        var factory = NewFactory(out var errors);
+        var stored = new LoroDoc();
+        using (var root = stored.GetMap("root".ToLoroContainerIdLike()))
+        using (root.InsertMapContainer("groups", new LoroMap()))
+        {
+        }
+        stored.Commit();
+        using var document = new ProGroupsDocumentDoc(factory, factory.Scheduler, stored.ExportSnapshot().ToLoroDoc()!, peerId: 2);
+
+        document.Groups.Add(new Group(factory, factory.Scheduler));
+
+        Assert.Empty(document.Groups.Items);
+        Assert.Contains(errors, message => message.Contains("'groups'"));
+    }
+
+    private static ValuesFactory NewFactory(out List<string> errors)
+    {
+        var reporter = new RecordingErrorReporter();
+        errors = reporter.Messages;
+        return new ValuesFactory(reporter, new InlineScheduler());
+    }
+
+    /// <summary>Runs every scheduled change at once on the calling thread.</summary>
+    private sealed class InlineScheduler : IEntityScheduler
+    {
+        public bool IsRunningAction { get; private set; }
+
+        public T Invoke<T>(Func<T> toCall)
+        {
+            var outer = IsRunningAction;
+            IsRunningAction = true;
+            try { return toCall(); }
+            finally { IsRunningAction = outer; }
+        }
+
+        public void Invoke(Action toCall) => Invoke(() => { toCall(); return 0; });
+
+        public Task<T> InvokeAsync<T>(Func<T> toCall) => Task.FromResult(Invoke(toCall));
+
+        public Task InvokeAsync(Action toCall) { Invoke(toCall); return Task.CompletedTask; }
+    }
+
+    private sealed class RecordingErrorReporter : IErrorReporter
+    {
+        public List<string> Messages { get; } = [];
+
+        public void Error(Exception e, string message, params object[] args) => Messages.Add(string.Format(message, args) + ": " + e.Message);
+        public void Error(NativeError error) => Messages.Add(error.ToString()!);
+        public void FatalError(NativeError error) => Messages.Add(error.ToString()!);
+        public void Error(string message, params object[] args) => Messages.Add(string.Format(message, args));
+        public void FatalError(Exception e, string message, params object[] args) => Messages.Add(string.Format(message, args) + ": " + e.Message);
+        public void FatalError(string message, params object[] args) => Messages.Add(string.Format(message, args));
+    }
+}
