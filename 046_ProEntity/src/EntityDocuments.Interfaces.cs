@@ -18,3 +18,5 @@ partial class ProPresenterWorkspaceDoc : global::Pro.Entity.IProPresenterWorkspa
 partial class PropDocumentDoc : global::Pro.Entity.IPropDocumentDoc { }
 partial class RalvaviaDocumentDoc : global::Pro.Entity.IRalvaviaDocumentDoc { }
 partial class TimersLocalDocumentDoc : global::Pro.Entity.ITimersLocalDocumentDoc { }
+partial class TestPatternDocumentDoc : global::Pro.Entity.ITestPatternDocumentDoc { }
+partial class TimersDocumentDoc : global::Pro.Entity.ITimersDocumentDoc { }

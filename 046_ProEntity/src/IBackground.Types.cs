@@ -12,7 +12,7 @@ namespace Pro.Entity;
 
 public partial interface IBackground : IDisposable
 {
-    public new class Types
+    public new partial class Types
     {
 #if LEGACY_ENTITY_GENERATION // no generic IEntityFactory exists; the union factories of this generation (ActionTypeDataFactory, TypePropertiesFactory, ...) implement no factory interface
         internal class FillFactory : IEntityFactory<IBackground.Types.IFill>

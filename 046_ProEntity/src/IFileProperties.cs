@@ -260,8 +260,6 @@ public partial interface IFileProperties
                             _linkedDisposables.Clear();
                         else
                             _linkedDisposables.Dispose();
-
-                        DownloadIdentifier_.ReleaseLinkedDisposables(reusable);
                     }
 
                     public void AttachChangeSink(IChangeSink sink, string name)

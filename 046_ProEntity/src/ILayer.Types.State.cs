@@ -30,7 +30,7 @@ partial interface ILayer
                     partial class Types
                     {
                         /// <summary>The state of <see cref="ILayer.Types.IBlending.Types.IMatte.Types.Alpha"/>.</summary>
-                        partial class Alpha : global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+                        partial class Alpha : global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IAlpha, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
                         {
                             private global::Pro.Entity.ChangeSinkLink __changeSink;
                             private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
@@ -150,7 +150,7 @@ partial interface ILayer
                     partial class Types
                     {
                         /// <summary>The state of <see cref="ILayer.Types.IBlending.Types.IMatte.Types.Luma"/>.</summary>
-                        partial class Luma : global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+                        partial class Luma : global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.ILuma, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
                         {
                             private global::Pro.Entity.ChangeSinkLink __changeSink;
                             private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
@@ -205,7 +205,7 @@ partial interface ILayer
                     partial class Types
                     {
                         /// <summary>The state of <see cref="ILayer.Types.IBlending.Types.IMatte.Types.White"/>.</summary>
-                        partial class White : global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
+                        partial class White : global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IWhite, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
                         {
                             private global::Pro.Entity.ChangeSinkLink __changeSink;
                             private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;

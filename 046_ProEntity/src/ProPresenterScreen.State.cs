@@ -9,11 +9,11 @@ partial class ProPresenterScreen : global::Pro.Entity.IProPresenterScreen, globa
     private global::Pro.Loro.LoroMap _map;
     private global::Pro.Loro.IEntityScheduler _scheduler;
     private global::Pro.Entity.ValuesFactory _valuesFactory;
-    private global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IArrangement> Arrangement_;
+    private global::Pro.Entity.Properties.OptionalUnionObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IArrangement> Arrangement_;
     private global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Color> BackgroundColor_;
     private global::Pro.Entity.Properties.BoolObservableProperty BackgroundColorEnabled_;
     private global::Pro.Entity.Properties.StringObservableProperty Name_;
-    private global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IRenderingEnabledOptional> RenderingEnabledOptional_;
+    private global::Pro.Entity.Properties.OptionalUnionObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.IRenderingEnabledOptional> RenderingEnabledOptional_;
     private global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IProPresenterScreen.Types.ScreenType> ScreenType_;
     private global::Pro.Entity.Properties.GuidObservableProperty Uuid_;
 }

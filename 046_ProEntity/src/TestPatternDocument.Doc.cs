@@ -18,7 +18,7 @@ namespace Pro.Entity;
 /// A document-backed wrapper around TestPatternDocument.
 /// Owns a LoroDoc and wraps the TestPatternDocument entity.
 /// </summary>
-internal sealed class TestPatternDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
+internal sealed partial class TestPatternDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {
     /// <summary>
     /// The underlying entity wrapping the root map.

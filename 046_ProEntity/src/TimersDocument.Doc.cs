@@ -17,7 +17,7 @@ namespace Pro.Entity;
 /// <summary>
 /// A document-backed wrapper around TimersDocument.
 /// </summary>
-internal sealed class TimersDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
+internal sealed partial class TimersDocumentDoc : EntityDocumentBase, IDisposable, IAsyncDisposable
 {
     /// <summary>
     /// The underlying entity wrapping the root map.

@@ -6,7 +6,8 @@ namespace Pro.Entity;
 // under the given parent. One pair per entity class with the (ValuesFactory, IEntityScheduler,
 // LoroMap, IParent) constructor, keyed by the interface it implements.
 public partial class ValuesFactory
-    : IInternalValueFactory<global::Pro.Entity.IAction.Types.IActionTypeData.IAudienceLook>
+    : IInternalValueFactory<global::Pro.Entity.IAction>
+    , IInternalValueFactory<global::Pro.Entity.IAction.Types.IActionTypeData.IAudienceLook>
     , IInternalValueFactory<global::Pro.Entity.IAction.Types.IActionTypeData.IAudioInput>
     , IInternalValueFactory<global::Pro.Entity.IAction.Types.IActionTypeData.ICapture>
     , IInternalValueFactory<global::Pro.Entity.IAction.Types.IActionTypeData.IClear>
@@ -166,6 +167,15 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IKeyMapping.Types.IMidiKeyboard>
     , IInternalValueFactory<global::Pro.Entity.IKeyMappingDocument>
     , IInternalValueFactory<global::Pro.Entity.ILayer>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IAlpha>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.ILuma>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IWhite>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite>
+    , IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IStandard>
     , IInternalValueFactory<global::Pro.Entity.ILibrary>
     , IInternalValueFactory<global::Pro.Entity.ILibrary.Types.ILibraryArray>
     , IInternalValueFactory<global::Pro.Entity.ILibrary.Types.ILibraryItems>
@@ -297,10 +307,24 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAlternateElementText>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAudioCountdown>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentation>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentationNotes>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IRalvaviaText>
@@ -398,6 +422,9 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IVelreRelPlan.Types.IPlanItem.Types.ISongItem.Types.ISequence>
     , IInternalValueFactory<global::Pro.Entity.IVideoInput>
 {
+    global::Pro.Entity.IAction IFactory<global::Pro.Entity.IAction>.CreateInstance() => new global::Pro.Entity.ActionEntity(this, Scheduler);
+    global::Pro.Entity.IAction IInternalValueFactory<global::Pro.Entity.IAction>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ActionEntity(this, Scheduler, map, parent);
+
     global::Pro.Entity.IAction.Types.IActionTypeData.IAudienceLook IFactory<global::Pro.Entity.IAction.Types.IActionTypeData.IAudienceLook>.CreateInstance() => new global::Pro.Entity.IAction.Types.IActionTypeData.AudienceLook(this, Scheduler);
     global::Pro.Entity.IAction.Types.IActionTypeData.IAudienceLook IInternalValueFactory<global::Pro.Entity.IAction.Types.IActionTypeData.IAudienceLook>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IAction.Types.IActionTypeData.AudienceLook(this, Scheduler, map, parent);
 
@@ -878,6 +905,33 @@ public partial class ValuesFactory
     global::Pro.Entity.ILayer IFactory<global::Pro.Entity.ILayer>.CreateInstance() => new global::Pro.Entity.Layer(this, Scheduler);
     global::Pro.Entity.ILayer IInternalValueFactory<global::Pro.Entity.ILayer>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.Layer(this, Scheduler, map, parent);
 
+    global::Pro.Entity.ILayer.Types.IBlending IFactory<global::Pro.Entity.ILayer.Types.IBlending>.CreateInstance() => new global::Pro.Entity.ILayer.Types.Blending(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.Blending(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.Matte(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.Matte(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Alpha(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IAlpha>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Alpha(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Luma(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.ILuma>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Luma(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IAlpha IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IAlpha>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Alpha(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IAlpha IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IAlpha>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Alpha(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.ILuma IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.ILuma>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Luma(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.ILuma IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.ILuma>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.Luma(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IWhite IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IWhite>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.White(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IWhite IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType.IWhite>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.White(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.White(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IWhite>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.White(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IStandard IFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IStandard>.CreateInstance() => new global::Pro.Entity.ILayer.Types.IBlending.Types.Standard(this, Scheduler);
+    global::Pro.Entity.ILayer.Types.IBlending.Types.IStandard IInternalValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IStandard>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ILayer.Types.IBlending.Types.Standard(this, Scheduler, map, parent);
+
     global::Pro.Entity.ILibrary IFactory<global::Pro.Entity.ILibrary>.CreateInstance() => new global::Pro.Entity.Library(this, Scheduler);
     global::Pro.Entity.ILibrary IInternalValueFactory<global::Pro.Entity.ILibrary>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.Library(this, Scheduler, map, parent);
 
@@ -1271,17 +1325,59 @@ public partial class ValuesFactory
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.AutoAdvanceTimeRemaining(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAutoAdvanceTimeRemaining>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.AutoAdvanceTimeRemaining(this, Scheduler, map, parent);
 
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusColor(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusColor>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusColor(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusText(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.CaptureStatusText(this, Scheduler, map, parent);
+
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ElapsedTime(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ElapsedTime(this, Scheduler, map, parent);
 
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.StatusText(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.StatusText(this, Scheduler, map, parent);
 
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ChordProChart(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ChordProChart(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ClockText(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ClockText(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ColorTrigger(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IColorTrigger>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ColorTrigger(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.FileFeed(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IFileFeed>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.FileFeed(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.GroupColor(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupColor>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.GroupColor(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.GroupName(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IGroupName>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.GroupName(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.OutputScreen(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.OutputScreen(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PcoLive(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PcoLive(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerIdentifier(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerIdentifier>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerIdentifier(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerText(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerText(this, Scheduler, map, parent);
+
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Name(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.IName>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Name(this, Scheduler, map, parent);
 
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Time(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITime>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.Time(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PlaylistItem(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaylistItem>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.PlaylistItem(this, Scheduler, map, parent);
 
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentation IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentation>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.Presentation(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentation IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPresentation>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.Presentation(this, Scheduler, map, parent);

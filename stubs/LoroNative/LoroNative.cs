@@ -560,7 +560,7 @@ static unsafe partial class Exports {
     static IntPtr InsertChild(IntPtr p, object key, IntPtr child, int type, CallStatus* st, bool replace = false, bool getOrCreate = false) => Call(st, () => {
         var c = Take<Cont>(p); var detached = Take<Cont>(child);
         if (getOrCreate && key is string k0 && c.Map.TryGetValue(k0, out var existing) && existing is Cont e && e.Type == type) return New(e);
-        var made = c.Doc != null ? c.Doc.Adopt(c, key, detached, type) : new Cont(type) { Id = detached.Id, Parent = c, KeyInParent = key };
+        var made = c.Doc != null ? c.Doc.Adopt(c, key, detached, type) : new Cont(type) { Id = detached.Id, Parent = c, KeyInParent = key, Map = detached.Map, List = detached.List, Text = detached.Text, Counter = detached.Counter };
         Put(c, key, made, replace);
         return New(made);
     });

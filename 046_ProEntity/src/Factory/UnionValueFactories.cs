@@ -129,6 +129,17 @@ partial interface IAudioInput
     }
 }
 
+partial interface IBackground
+{
+    partial class Types
+    {
+        partial class FillFactory : IUnionValueFactory<global::Pro.Entity.IBackground.Types.IFill>
+        {
+            global::Pro.Entity.IBackground.Types.IFill IUnionValueFactory<global::Pro.Entity.IBackground.Types.IFill>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
+        }
+    }
+}
+
 partial interface ICommunicationDeviceLocal
 {
     partial class Types
@@ -257,6 +268,58 @@ partial interface IGraphics
                         partial class FillFactory : IUnionValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill>
                         {
                             global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill IUnionValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
+
+partial interface IGraphics
+{
+    partial class Types
+    {
+        partial interface IText
+        {
+            partial class Types
+            {
+                partial interface IAttributes
+                {
+                    partial class Types
+                    {
+                        partial interface ICustomAttribute
+                        {
+                            partial class Types
+                            {
+                                partial class AttributeFactory : IUnionValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute>
+                                {
+                                    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute IUnionValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
+
+partial interface ILayer
+{
+    partial class Types
+    {
+        partial interface IBlending
+        {
+            partial class Types
+            {
+                partial interface IMatte
+                {
+                    partial class Types
+                    {
+                        partial class MatteTypeFactory : IUnionValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType>
+                        {
+                            global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType IUnionValueFactory<global::Pro.Entity.ILayer.Types.IBlending.Types.IMatte.Types.IMatteType>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
                         }
                     }
                 }
@@ -565,6 +628,70 @@ partial interface ISlide
                                 partial class TextTypeFactory : IUnionValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType>
                                 {
                                     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType IUnionValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
+
+partial interface ISlide
+{
+    partial class Types
+    {
+        partial interface IElement
+        {
+            partial class Types
+            {
+                partial interface IDataLink
+                {
+                    partial class Types
+                    {
+                        partial interface IPlaybackMarkerText
+                        {
+                            partial class Types
+                            {
+                                partial class TextTypeFactory : IUnionValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType>
+                                {
+                                    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType IUnionValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPlaybackMarkerText.Types.ITextType>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
+
+partial interface ISlide
+{
+    partial class Types
+    {
+        partial interface IElement
+        {
+            partial class Types
+            {
+                partial interface IDataLink
+                {
+                    partial class Types
+                    {
+                        partial interface IVisibilityLink
+                        {
+                            partial class Types
+                            {
+                                partial interface ICondition
+                                {
+                                    partial class Types
+                                    {
+                                        partial class ConditionTypeFactory : IUnionValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType>
+                                        {
+                                            global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType IUnionValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType>.CreateDefault(LoroMap map) => CreateDefault(map, null, null, out _);
+                                        }
+                                    }
                                 }
                             }
                         }
