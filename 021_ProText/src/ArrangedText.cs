@@ -7,6 +7,7 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Localization;
 using Pro.ssAPI;
+using ScaleBehavior = Pro.Text.Fills.TextFillScaleBehavior;
 using Pro.Text.Fills;
 using Pro.Text.Runs;
 using System.Diagnostics.CodeAnalysis;

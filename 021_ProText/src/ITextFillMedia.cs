@@ -4,6 +4,7 @@ using Pro.Common.Components;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI;
+using ScaleBehavior = Pro.Text.Fills.TextFillScaleBehavior;
 
 namespace Pro.Text;
 

@@ -66,11 +66,11 @@ public partial interface IGraphics : IDisposable
                                         public IObservable<string> WhenFieldChanges =>
                                             _CutOutFill_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 
-                                        public IObservable<ICutOutFill> WhenValueChanges => _CutOutFill_.WhenValueChanges;
+                                        public IObservable<IGraphics.Types.IText.Types.ICutOutFill> WhenValueChanges => _CutOutFill_.WhenValueChanges;
 
-                                        public ICutOutFill Value => _CutOutFill_.Value;
+                                        public IGraphics.Types.IText.Types.ICutOutFill Value => _CutOutFill_.Value;
 
-                                        public void Set(ICutOutFill value)
+                                        public void Set(IGraphics.Types.IText.Types.ICutOutFill value)
                                         {
                                             _CutOutFill_.Set(value);
                                         }
@@ -165,7 +165,7 @@ public partial interface IGraphics : IDisposable
                                             // IInternalValueFactory<IMediaFill>. Otherwise the
                                             // cast throws InvalidCastException and no instance is
                                             // created.
-                                            _MediaFill_ = new ComplexObservableProperty<IMediaFill>("media_fill", LoroMap, (IInternalValueFactory<IMediaFill>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                                            _MediaFill_ = new ComplexObservableProperty<IGraphics.Types.IText.Types.IMediaFill>("media_fill", LoroMap, (IInternalValueFactory<IGraphics.Types.IText.Types.IMediaFill>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                                         }
 
                                         public void Connect(IParent parent)
@@ -216,11 +216,11 @@ public partial interface IGraphics : IDisposable
                                         public IObservable<string> WhenFieldChanges =>
                                             _MediaFill_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 
-                                        public IObservable<IMediaFill> WhenValueChanges => _MediaFill_.WhenValueChanges;
+                                        public IObservable<IGraphics.Types.IText.Types.IMediaFill> WhenValueChanges => _MediaFill_.WhenValueChanges;
 
-                                        public IMediaFill Value => _MediaFill_.Value;
+                                        public IGraphics.Types.IText.Types.IMediaFill Value => _MediaFill_.Value;
 
-                                        public void Set(IMediaFill value)
+                                        public void Set(IGraphics.Types.IText.Types.IMediaFill value)
                                         {
                                             _MediaFill_.Set(value);
                                         }
@@ -298,7 +298,7 @@ public partial interface IGraphics : IDisposable
                                             // valuesFactory must implement
                                             // IInternalValueFactory<IBackgroundEffect>, or the
                                             // cast throws InvalidCastException.
-                                            _BackgroundEffect_ = new ComplexObservableProperty<IBackgroundEffect>("background_effect", LoroMap, (IInternalValueFactory<IBackgroundEffect>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                                            _BackgroundEffect_ = new ComplexObservableProperty<IGraphics.Types.IBackgroundEffect>("background_effect", LoroMap, (IInternalValueFactory<IGraphics.Types.IBackgroundEffect>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                                         }
 
                                         public void Connect(IParent parent)
@@ -337,11 +337,11 @@ public partial interface IGraphics : IDisposable
                                         public IObservable<string> WhenFieldChanges =>
                                             _BackgroundEffect_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 
-                                        public IObservable<IBackgroundEffect> WhenValueChanges => _BackgroundEffect_.WhenValueChanges;
+                                        public IObservable<IGraphics.Types.IBackgroundEffect> WhenValueChanges => _BackgroundEffect_.WhenValueChanges;
 
-                                        public IBackgroundEffect Value => _BackgroundEffect_.Value;
+                                        public IGraphics.Types.IBackgroundEffect Value => _BackgroundEffect_.Value;
 
-                                        public void Set(IBackgroundEffect value)
+                                        public void Set(IGraphics.Types.IBackgroundEffect value)
                                         {
                                             _BackgroundEffect_.Set(value);
                                         }

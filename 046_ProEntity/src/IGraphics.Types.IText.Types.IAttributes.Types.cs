@@ -25,6 +25,7 @@ public partial interface IGraphics : IEntity
                             Center,
                             Justified,
                             Natural,
+                            CanvasLeft,
                         }
 
                         /// <summary>

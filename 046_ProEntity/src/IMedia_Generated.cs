@@ -3131,7 +3131,7 @@ public partial interface IMedia : IDisposable
                 public void Set(IMedia.Types.IAudioTypeProperties value) => _Audio_.Set(value);
             }
 
-            internal class Image : ITypeProperties
+            internal partial class Image : ITypeProperties
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;
@@ -3243,7 +3243,7 @@ public partial interface IMedia : IDisposable
                 public void Set(IMedia.Types.IImageTypeProperties value) => _Image_.Set(value);
             }
 
-            internal class Video : ITypeProperties
+            internal partial class Video : ITypeProperties
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;

@@ -137,6 +137,8 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectBlur>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundBlur>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundInvert>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IEdgeInsets>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IElement>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IFeather>
@@ -151,6 +153,20 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAlternateText>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IBackgroundEffect>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICapitalization>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IChord>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICutOutFill>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IMediaFill>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFont>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFontSize>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IShouldPreserveForegroundColor>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ITextGradientFill>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IBackgroundEffect>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ICutOutFill>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IMediaFill>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextGradientFill>
+    , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextSolidFill>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITabStop>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph.Types.ITextList>
@@ -198,6 +214,8 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.ILiveVideoTypeProperties>
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.IMetadata>
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.ITransportProperties>
+    , IInternalValueFactory<global::Pro.Entity.IMedia.Types.ITypeProperties.IImage>
+    , IInternalValueFactory<global::Pro.Entity.IMedia.Types.ITypeProperties.IVideo>
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.IVideoDevice>
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.IVideoDevice.Types.IAirCast>
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.IVideoProperties>
@@ -815,6 +833,12 @@ public partial class ValuesFactory
     global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert IFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.BackgroundEffectInvert(this, Scheduler);
     global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IBackgroundEffectInvert>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.BackgroundEffectInvert(this, Scheduler, map, parent);
 
+    global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundBlur IFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundBlur>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.BackgroundBlur(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundBlur IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundBlur>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.BackgroundBlur(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundInvert IFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundInvert>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.BackgroundInvert(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundInvert IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.IBackgroundInvert>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IBackgroundEffect.Types.IEffectType.BackgroundInvert(this, Scheduler, map, parent);
+
     global::Pro.Entity.IGraphics.Types.IEdgeInsets IFactory<global::Pro.Entity.IGraphics.Types.IEdgeInsets>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.EdgeInsets(this, Scheduler);
     global::Pro.Entity.IGraphics.Types.IEdgeInsets IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IEdgeInsets>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.EdgeInsets(this, Scheduler, map, parent);
 
@@ -856,6 +880,48 @@ public partial class ValuesFactory
 
     global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.CustomAttribute(this, Scheduler);
     global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.CustomAttribute(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IBackgroundEffect IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IBackgroundEffect>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.BackgroundEffect(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IBackgroundEffect IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IBackgroundEffect>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.BackgroundEffect(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICapitalization IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICapitalization>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.Capitalization(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICapitalization IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICapitalization>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.Capitalization(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IChord IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IChord>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.Chord(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IChord IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IChord>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.Chord(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICutOutFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICutOutFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.CutOutFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICutOutFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ICutOutFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.CutOutFill(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IMediaFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IMediaFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.MediaFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IMediaFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IMediaFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.MediaFill(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFont IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFont>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.OriginalFont(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFont IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFont>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.OriginalFont(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFontSize IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFontSize>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.OriginalFontSize(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFontSize IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IOriginalFontSize>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.OriginalFontSize(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IShouldPreserveForegroundColor IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IShouldPreserveForegroundColor>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ShouldPreserveForegroundColor(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IShouldPreserveForegroundColor IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.IShouldPreserveForegroundColor>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ShouldPreserveForegroundColor(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ITextGradientFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ITextGradientFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.TextGradientFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ITextGradientFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.ITextGradientFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.ICustomAttribute.Types.IAttribute.TextGradientFill(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IBackgroundEffect IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IBackgroundEffect>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.BackgroundEffect(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IBackgroundEffect IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IBackgroundEffect>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.BackgroundEffect(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ICutOutFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ICutOutFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.CutOutFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ICutOutFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ICutOutFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.CutOutFill(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IMediaFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IMediaFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.MediaFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IMediaFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.IMediaFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.MediaFill(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextGradientFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextGradientFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.TextGradientFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextGradientFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextGradientFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.TextGradientFill(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextSolidFill IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextSolidFill>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.TextSolidFill(this, Scheduler);
+    global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextSolidFill IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.ITextSolidFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IFill.TextSolidFill(this, Scheduler, map, parent);
 
     global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph IFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph>.CreateInstance() => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.Paragraph(this, Scheduler);
     global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.IParagraph>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IText.Types.IAttributes.Types.Paragraph(this, Scheduler, map, parent);
@@ -997,6 +1063,12 @@ public partial class ValuesFactory
 
     global::Pro.Entity.IMedia.Types.ITransportProperties IFactory<global::Pro.Entity.IMedia.Types.ITransportProperties>.CreateInstance() => new global::Pro.Entity.IMedia.Types.TransportProperties(this, Scheduler);
     global::Pro.Entity.IMedia.Types.ITransportProperties IInternalValueFactory<global::Pro.Entity.IMedia.Types.ITransportProperties>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMedia.Types.TransportProperties(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IMedia.Types.ITypeProperties.IImage IFactory<global::Pro.Entity.IMedia.Types.ITypeProperties.IImage>.CreateInstance() => new global::Pro.Entity.IMedia.Types.ITypeProperties.Image(this, Scheduler);
+    global::Pro.Entity.IMedia.Types.ITypeProperties.IImage IInternalValueFactory<global::Pro.Entity.IMedia.Types.ITypeProperties.IImage>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMedia.Types.ITypeProperties.Image(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IMedia.Types.ITypeProperties.IVideo IFactory<global::Pro.Entity.IMedia.Types.ITypeProperties.IVideo>.CreateInstance() => new global::Pro.Entity.IMedia.Types.ITypeProperties.Video(this, Scheduler);
+    global::Pro.Entity.IMedia.Types.ITypeProperties.IVideo IInternalValueFactory<global::Pro.Entity.IMedia.Types.ITypeProperties.IVideo>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMedia.Types.ITypeProperties.Video(this, Scheduler, map, parent);
 
     global::Pro.Entity.IMedia.Types.IVideoDevice IFactory<global::Pro.Entity.IMedia.Types.IVideoDevice>.CreateInstance() => new global::Pro.Entity.IMedia.Types.VideoDevice(this, Scheduler);
     global::Pro.Entity.IMedia.Types.IVideoDevice IInternalValueFactory<global::Pro.Entity.IMedia.Types.IVideoDevice>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMedia.Types.VideoDevice(this, Scheduler, map, parent);
