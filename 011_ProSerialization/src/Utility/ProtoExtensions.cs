@@ -397,11 +397,11 @@ namespace Pro.Serialization.Utility
             switch (protoScaleBehavior)
             {
                 case ScaleBehavior.CropToFit:
-                    return ssAPI.ScaleBehavior.CropToFit;
+                    return ssAPI.ScaleBehavior.ScaleToFill;
                 case ScaleBehavior.FillFrame:
                     return ssAPI.ScaleBehavior.FillFrame;
                 case ScaleBehavior.StretchToFit:
-                    return ssAPI.ScaleBehavior.StretchToFit;
+                    return ssAPI.ScaleBehavior.StretchToFill;
                 case ScaleBehavior.ScaleToFit:
                     return ssAPI.ScaleBehavior.ScaleToFit;
                 default:
@@ -415,13 +415,13 @@ namespace Pro.Serialization.Utility
         {
             switch (scaleBehavior)
             {
-                case ssAPI.ScaleBehavior.CropToFit:
+                case ssAPI.ScaleBehavior.ScaleToFill:
                     return ScaleBehavior.CropToFit;
                 case ssAPI.ScaleBehavior.FillFrame:
                     return ScaleBehavior.FillFrame;
                 case ssAPI.ScaleBehavior.ScaleToFit:
                     return ScaleBehavior.ScaleToFit;
-                case ssAPI.ScaleBehavior.StretchToFit:
+                case ssAPI.ScaleBehavior.StretchToFill:
                     return ScaleBehavior.StretchToFit;
                 default:
                     throw new NotSupportedException("Unknown scale behavior");
@@ -473,7 +473,7 @@ namespace Pro.Serialization.Utility
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.CropToFit;
                 case ScaleMode.FillFrame:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.FillFrame;
-                case ScaleMode.ScaleToFit:
+                case ScaleMode.UpOrDown:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.ScaleToFit;
                 case ScaleMode.StretchToFit:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.StretchToFit;
@@ -493,7 +493,7 @@ namespace Pro.Serialization.Utility
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.FillFrame:
                     return ScaleMode.FillFrame;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.ScaleToFit:
-                    return ScaleMode.ScaleToFit;
+                    return ScaleMode.UpOrDown;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.StretchToFit:
                     return ScaleMode.StretchToFit;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.None:
@@ -757,7 +757,7 @@ namespace Pro.Serialization.Utility
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Dash;
 
                         case BulletType.Custom:
-                        case BulletType.Check:
+                        case BulletType.Checkmark:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Check;
 
                         default:
@@ -843,7 +843,7 @@ namespace Pro.Serialization.Utility
                 switch (protoParagraph.TextList.NumberType)
                 {
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Check:
-                        bulletType = BulletType.Check;
+                        bulletType = BulletType.Checkmark;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Dash:
                         bulletType = BulletType.Dash;
