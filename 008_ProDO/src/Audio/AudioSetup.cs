@@ -24,6 +24,7 @@ using System.Linq;
 using IDevice = Pro.Entity.IDigitalAudio.Types.IDevice;
 using ProtoAudio = Pro.SerializationInterop.RVProtoData.Audio.Types;
 using ProtoDigitalAudio = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types;
+using Action = System.Action;
 
 namespace Pro.DO.Audio;
 

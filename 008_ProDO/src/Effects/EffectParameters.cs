@@ -17,7 +17,6 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
-using ParameterType = Pro.SerializationInterop.RVProtoData.EffectType.Types.ParameterType;
 
 namespace Pro.DO.Effects;
 
@@ -564,8 +563,8 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
                         break;
                     case ParameterType.Direction:
                         paramVariable.Direction = new Effect.Types.EffectVariable.Types.EffectDirection {
-                            DefaultDirection = (param as DirectionParameterDescription)!.DefaultDirection,
-                            Direction = GetValue<Direction>(param),
+                            DefaultDirection = (Effect.Types.EffectVariable.Types.EffectDirection.Types.EffectDirection)(param as DirectionParameterDescription)!.DefaultDirection,
+                            Direction = (Effect.Types.EffectVariable.Types.EffectDirection.Types.EffectDirection)GetValue<Direction>(param),
                             AvailableDirections = (uint)(param as DirectionParameterDescription)!.AllowedDirections
                         };
                         break;

@@ -10,6 +10,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Reactive.Linq;
 using Color = System.Windows.Media.Color;
+using Key = System.Windows.Input.Key;
 
 namespace Pro.DO.Label;
 

@@ -1,5 +1,6 @@
 using Pro.Entity;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Utility;
 

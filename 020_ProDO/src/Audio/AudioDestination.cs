@@ -4,6 +4,7 @@ using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI.Devices;
 using Device = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device;
+using Action = System.Action;
 
 namespace Pro.DO.Audio;
 

@@ -10,6 +10,7 @@ using static Pro.SerializationInterop.RVProtoData.Audio.Types;
 using Pro.ssAPI.Devices;
 using AudioType = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Setup;
 using AudioDevice = Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device;
+using Action = System.Action;
 
 namespace Pro.DO.Audio
 {

@@ -9,6 +9,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.DO.Effects
 {
@@ -244,8 +246,8 @@ namespace Pro.DO.Effects
 						case ParameterType.Direction:
 							protoVariable.Direction = new Effect.Types.EffectVariable.Types.EffectDirection
 							{
-								DefaultDirection = (parameter as DirectionParameterDescription).DefaultDirection,
-								Direction = this.GetValue<Direction>(parameter),
+								DefaultDirection = (Effect.Types.EffectVariable.Types.EffectDirection.Types.EffectDirection)(parameter as DirectionParameterDescription).DefaultDirection,
+								Direction = (Effect.Types.EffectVariable.Types.EffectDirection.Types.EffectDirection)this.GetValue<Direction>(parameter),
 								AvailableDirections = (uint)(parameter as DirectionParameterDescription).AllowedDirections
 							};
 							break;

@@ -5,6 +5,8 @@ using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Utility;
 using System;
 using System.Windows.Media;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.DO.Label
 {

@@ -7,6 +7,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Input;
 using System.Windows.Media;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
+using Key = System.Windows.Input.Key;
 
 namespace Pro.DO.Label
 {

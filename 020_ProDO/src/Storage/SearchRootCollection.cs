@@ -8,6 +8,7 @@ using Pro.SerializationInterop.RVProtoData;
 
 using System;
 using System.Collections.Generic;
+using Action = System.Action;
 
 namespace Pro.DO.Storage;
 

@@ -14,6 +14,8 @@ using Pro.Serialization;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using ICloneable = Pro.Common.Components.ICloneable<Pro.DO.Triggering.IMacro>;
+using Action = System.Action;
+using Color = System.Windows.Media.Color;
 
 namespace Pro.DO.Triggering
 {

@@ -6,6 +6,7 @@ using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
 using M = Pro.Entity.IMedia.Types;
 using P = Pro.SerializationInterop.RVProtoData.Media.Types;
+using ProData = Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -2,6 +2,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using ProData = Pro.SerializationInterop.RVProtoData;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

@@ -91,7 +91,7 @@ public class EffectDescription : IEquatable<EffectDescription>
                     deserializedVariables.Add(new DirectionParameterDescription(
                         protoVariable.Name,
                         protoVariable.Description,
-                        protoVariable.Direction.DefaultDirection,
+                        (Direction)protoVariable.Direction.DefaultDirection,
                         (Direction)protoVariable.Direction.AvailableDirections));
                     break;
                 case Effect.Types.EffectVariable.TypeOneofCase.Double:
