@@ -579,7 +579,7 @@ namespace ProPresenter.DO.Actions
                 Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Image => mediaFactory.CreateVisualMedia(),
                 Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Video => mediaFactory.CreateVideoMedia(),
                 Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.LiveVideo => mediaFactory.CreateLiveVideoMedia(),
-                Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Web => mediaFactory.CreateWebMedia(),
+                Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.WebContent => mediaFactory.CreateWebMedia(),
                 Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.None => new UnsupportedMedia(),
                 _ => throw new ArgumentOutOfRangeException(nameof(element), element.TypePropertiesCase, "Value not supported")
             };
