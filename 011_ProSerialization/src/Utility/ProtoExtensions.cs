@@ -398,8 +398,6 @@ namespace Pro.Serialization.Utility
             {
                 case ScaleBehavior.CropToFit:
                     return ssAPI.ScaleBehavior.ScaleToFill;
-                case ScaleBehavior.FillFrame:
-                    return ssAPI.ScaleBehavior.FillFrame;
                 case ScaleBehavior.StretchToFit:
                     return ssAPI.ScaleBehavior.StretchToFill;
                 case ScaleBehavior.ScaleToFit:
@@ -417,8 +415,6 @@ namespace Pro.Serialization.Utility
             {
                 case ssAPI.ScaleBehavior.ScaleToFill:
                     return ScaleBehavior.CropToFit;
-                case ssAPI.ScaleBehavior.FillFrame:
-                    return ScaleBehavior.FillFrame;
                 case ssAPI.ScaleBehavior.ScaleToFit:
                     return ScaleBehavior.ScaleToFit;
                 case ssAPI.ScaleBehavior.StretchToFill:
@@ -469,14 +465,8 @@ namespace Pro.Serialization.Utility
         {
             switch (fontScaleBehavior)
             {
-                case ScaleMode.CropToFit:
-                    return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.CropToFit;
-                case ScaleMode.FillFrame:
-                    return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.FillFrame;
                 case ScaleMode.UpOrDown:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.ScaleToFit;
-                case ScaleMode.StretchToFit:
-                    return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.StretchToFit;
                 case ScaleMode.None:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.None;
                 default:
@@ -488,14 +478,8 @@ namespace Pro.Serialization.Utility
         {
             switch (protoFontScaleBehavior)
             {
-                case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.CropToFit:
-                    return ScaleMode.CropToFit;
-                case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.FillFrame:
-                    return ScaleMode.FillFrame;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.ScaleToFit:
                     return ScaleMode.UpOrDown;
-                case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.StretchToFit:
-                    return ScaleMode.StretchToFit;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.ScaleBehavior.None:
                     return ScaleMode.None;
                 default:
@@ -571,7 +555,7 @@ namespace Pro.Serialization.Utility
         }
 
         /// <summary>
-        /// None, AllSmall, AllCaps, SmallCaps and Title map one to one; any other value throws.
+        /// None, AllCaps, SmallCaps and Title map one to one; any other value throws.
         /// </summary>
         static SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization ToProtoCapitalization(this CapitalizationType capitalizationType)
         {
@@ -579,8 +563,6 @@ namespace Pro.Serialization.Utility
             {
                 case CapitalizationType.None:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.None;
-                case CapitalizationType.AllSmall:
-                    return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.AllSmall;
                 case CapitalizationType.AllCaps:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.AllCaps;
                 case CapitalizationType.SmallCaps:
@@ -598,8 +580,6 @@ namespace Pro.Serialization.Utility
             {
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.None:
                     return CapitalizationType.None;
-                case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.AllSmall:
-                    return CapitalizationType.AllSmall;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.AllCaps:
                     return CapitalizationType.AllCaps;
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization.SmallCaps:
@@ -723,40 +703,24 @@ namespace Pro.Serialization.Utility
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.None;
                 }
 
-                // The bullet mapping folds pairs of bullet types into one protobuf value, so it is
-                // lossy. For example Circle is saved as HollowCircle and loads back as Disc, and
-                // Square is saved as Square and loads back as Star.
+                // A bullet type with a protobuf value loads back as itself; the others are saved
+                // as Unset and load back as Dash.
                 if (levelSettings.IsBullet)
                 {
                     switch (levelSettings.BulletType)
                     {
-                        case BulletType.None:
-                        case BulletType.Unspecified:
-                            return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Unset;
-
-                        case BulletType.Disc:
                         case BulletType.Circle:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.HollowCircle;
 
-                        case BulletType.Star:
                         case BulletType.Square:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Square;
 
-                        case BulletType.Lozenge:
                         case BulletType.Diamond:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Diamond;
 
-                        case BulletType.Arrow:
-                        case BulletType.Triangle:
-                            // Arrow and Triangle are saved as NumberType.None, which
-                            // ToParagraphSettings turns back into Arrow.
-                            return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.None;
-
-                        case BulletType.Tadpole:
                         case BulletType.Dash:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Dash;
 
-                        case BulletType.Custom:
                         case BulletType.Checkmark:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Check;
 
@@ -766,29 +730,22 @@ namespace Pro.Serialization.Utility
                 }
                 else
                 {
-                    // Arabic, Letter and Roman all save as Decimal and load back as Arabic; the
-                    // alternate and meeting schemes likewise load back as one representative each.
+                    // Schemes without a protobuf value save as Decimal and load back as Arabic.
                     switch (levelSettings.NumberingScheme)
                     {
                         case NumberingScheme.Arabic:
-                        case NumberingScheme.Letter:
-                        case NumberingScheme.Roman:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Decimal;
 
-                        case NumberingScheme.Outline:
+                        case NumberingScheme.UppercaseRomanNumeral:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.UpperRoman;
 
-                        case NumberingScheme.Indent:
+                        case NumberingScheme.UppercaseLetter:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.UpperAlpha;
 
-                        case NumberingScheme.Meeting:
-                        case NumberingScheme.MeetingSimple:
-                        case NumberingScheme.MeetingSimpleAlt:
+                        case NumberingScheme.LowercaseRomanNumeral:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.LowerRoman;
 
-                        case NumberingScheme.LetterAlt:
-                        case NumberingScheme.MeetingSimpleAlt2:
-                        case NumberingScheme.RomanAlt:
+                        case NumberingScheme.LowercaseLetter:
                             return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.LowerAlpha;
 
                         default:
@@ -834,10 +791,10 @@ namespace Pro.Serialization.Utility
 
             if (protoParagraph.TextList?.IsEnabled ?? false)
             {
-                // Defaults cover a NumberType not handled by the switch: a bullet list with
-                // BulletType None.
+                // Defaults cover a NumberType not handled by the switch: a bullet list with the
+                // Dash bullet, as LevelSettings falls back to for an unknown glyph.
                 bool isBullet = true;
-                BulletType bulletType = BulletType.None;
+                BulletType bulletType = BulletType.Dash;
                 NumberingScheme numberingScheme = NumberingScheme.Arabic;
 
                 switch (protoParagraph.TextList.NumberType)
@@ -852,10 +809,10 @@ namespace Pro.Serialization.Utility
                         bulletType = BulletType.Diamond;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Square:
-                        bulletType = BulletType.Star;
+                        bulletType = BulletType.Square;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.HollowCircle:
-                        bulletType = BulletType.Disc;
+                        bulletType = BulletType.Circle;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Decimal:
                         isBullet = false;
@@ -863,27 +820,19 @@ namespace Pro.Serialization.Utility
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.LowerAlpha:
                         isBullet = false;
-                        numberingScheme = NumberingScheme.LetterAlt;
+                        numberingScheme = NumberingScheme.LowercaseLetter;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.LowerRoman:
-                        numberingScheme = NumberingScheme.Meeting;
+                        numberingScheme = NumberingScheme.LowercaseRomanNumeral;
                         isBullet = false;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.UpperAlpha:
-                        numberingScheme = NumberingScheme.Indent;
+                        numberingScheme = NumberingScheme.UppercaseLetter;
                         isBullet = false;
                         break;
                     case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.UpperRoman:
-                        numberingScheme = NumberingScheme.Outline;
+                        numberingScheme = NumberingScheme.UppercaseRomanNumeral;
                         isBullet = false;
-                        break;
-                    // NumberType.None here means the Arrow bullet, matching the mapping used when
-                    // saving.
-                    case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.None:
-                        bulletType = BulletType.Arrow;
-                        break;
-                    case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Paragraph.Types.TextList.Types.NumberType.Unset:
-                        bulletType = BulletType.Unspecified;
                         break;
                 }
 
@@ -989,9 +938,6 @@ namespace Pro.Serialization.Utility
         {
             switch (lineStyle)
             {
-                case BarStyle.Dash:
-                    return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Style.Dash;
-
                 case BarStyle.Double:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Style.ThickMedium;
 
@@ -1010,9 +956,6 @@ namespace Pro.Serialization.Utility
         {
             switch (protoUnderlineStyle)
             {
-                case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Style.Dash:
-                    return BarStyle.Dash;
-
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Style.Single:
                     return BarStyle.Single;
 
@@ -1028,22 +971,17 @@ namespace Pro.Serialization.Utility
         }
 
         /// <summary>
-        /// Unknown is saved as Solid and therefore loads back as Solid. The other patterns pair
-        /// with ToBarType, which must be kept in step.
+        /// The patterns pair with ToBarType, which must be kept in step; any other value throws.
         /// </summary>
         static SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern ToProtoUnderlinePattern(this BarType lineType)
         {
             switch (lineType)
             {
                 case BarType.Solid:
-                case BarType.Unknown:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.Solid;
 
-                case BarType.Circles:
+                case BarType.DotDotDash:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.DashDotDot;
-
-                case BarType.Wavy:
-                    return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDash;
 
                 case BarType.Dash:
                     return SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDashDot;
@@ -1064,10 +1002,7 @@ namespace Pro.Serialization.Utility
                     return BarType.Solid;
 
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.DashDotDot:
-                    return BarType.Circles;
-
-                case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDash:
-                    return BarType.Wavy;
+                    return BarType.DotDotDash;
 
                 case SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Underline.Types.Pattern.ShortDashDot:
                     return BarType.Dash;
