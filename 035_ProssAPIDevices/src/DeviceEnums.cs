@@ -33,6 +33,11 @@ namespace Pro.ssAPI.Devices
         ASIO,
         SDI,
         NDI,
-        AVFoundation
+        AVFoundation,
+        /// <summary>
+        /// Devices take the engine's type by cast, and the engine's 7 is AirCast, so Output is
+        /// pinned past it.
+        /// </summary>
+        Output = 8
     }
 }

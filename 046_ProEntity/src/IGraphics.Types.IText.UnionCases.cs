@@ -147,10 +147,28 @@ partial interface IMedia
     {
         partial interface ITypeProperties
         {
-            public interface IImage : ITypeProperties
+            public interface IImage : ITypeProperties, global::Pro.Entity.Properties.IObservableProperty<IImageTypeProperties>
             {
             }
-            public interface IVideo : ITypeProperties
+            public interface IVideo : ITypeProperties, global::Pro.Entity.Properties.IObservableProperty<IVideoTypeProperties>
+            {
+            }
+            public interface IAudio : ITypeProperties, global::Pro.Entity.Properties.IObservableProperty<IAudioTypeProperties>
+            {
+            }
+            public interface ILiveVideo : ITypeProperties, global::Pro.Entity.Properties.IObservableProperty<ILiveVideoTypeProperties>
+            {
+            }
+            public interface IWebContent : ITypeProperties, global::Pro.Entity.Properties.IObservableProperty<IWebContentTypeProperties>
+            {
+            }
+            partial class Audio : IAudio
+            {
+            }
+            partial class LiveVideo : ILiveVideo
+            {
+            }
+            partial class WebContent : IWebContent
             {
             }
             partial class Image : IImage

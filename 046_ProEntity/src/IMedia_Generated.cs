@@ -3019,7 +3019,7 @@ public partial interface IMedia : IDisposable
 
         public partial interface ITypeProperties : IDisposable
         {
-            internal class Audio : ITypeProperties
+            internal partial class Audio : ITypeProperties
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;
@@ -3355,7 +3355,7 @@ public partial interface IMedia : IDisposable
                 public void Set(IMedia.Types.IVideoTypeProperties value) => _Video_.Set(value);
             }
 
-            internal class LiveVideo : ITypeProperties
+            internal partial class LiveVideo : ITypeProperties
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;
@@ -3467,7 +3467,7 @@ public partial interface IMedia : IDisposable
                 public void Set(IMedia.Types.ILiveVideoTypeProperties value) => _LiveVideo_.Set(value);
             }
 
-            internal class WebContent : ITypeProperties
+            internal partial class WebContent : ITypeProperties
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;

@@ -128,6 +128,16 @@ public record Url(
                     Show,
                     UserDesktop,
                     CurrentResource,
+                    ModuleResourceFile,
+                    ModuleAppData,
+                    ModuleAppDataSharingGroup,
+                    ModuleLibrarySupport,
+                    ModuleCaches,
+                    ModuleSharedPublic,
+                    ModuleTemporary,
+                    UserApplicationSupport,
+                    ModuleLibraryPreferences,
+                    UserMovies,
                 }
             }
         }
@@ -269,6 +279,7 @@ public record Url(
             Macos,
             Win32,
             Web,
+            Android,
         }
     }
 }

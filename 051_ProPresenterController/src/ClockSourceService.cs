@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.ssAPI.Devices;
 using ProPresenterCore.ProCore.Interop;
 

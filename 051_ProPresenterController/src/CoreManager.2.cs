@@ -37,6 +37,7 @@ using Pro.Log;
 using Pro.Network;
 using Pro.Network.REST;
 using Pro.SerializationInterop.RVProtoData;
+using AudioInput = ProPresenter.DO.Audio.AudioInput;
 using Pro.ssAPI;
 using Pro.ssAPI.Devices;
 using Pro.ssAPI.Outputs;

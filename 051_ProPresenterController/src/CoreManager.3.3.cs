@@ -30,7 +30,6 @@ using ProPresenter.Controller.Inputs.LiveVideo;
 using ProPresenter.Controller.Outputs;
 using ProPresenter.Controller.Outputs.IDDisplay;
 using ProPresenter.Controller.Outputs.NDI;
-using ProPresenter.Controller.SerializationInterop;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;

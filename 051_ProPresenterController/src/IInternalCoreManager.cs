@@ -1,5 +1,6 @@
 using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
+using Timer = Pro.SerializationInterop.RVProtoData.Timer;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO;
 using ProPresenter.DO.Arrangements;

@@ -1,6 +1,7 @@
 using Pro.Common.Collections;
 using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
+using Timer = Pro.SerializationInterop.RVProtoData.Timer;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO;
 using ProPresenter.DO.Arrangements;

@@ -20,6 +20,7 @@ using ProPresenter.DO.Settings;
 using ProPresenter.DO.Timecode;
 
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using ProPresenter.Controller.Repos;
 
 using System.ComponentModel;

@@ -10,13 +10,13 @@ using Pro.Common.Components;
 using Pro.Common.Logging;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Common.Utility.Observables;
 using Pro.DO.Effects.Descriptions;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using IEffectVariable = Pro.Entity.IEffect.Types.IEffectVariable;
 
 namespace Pro.DO.Effects;
 
@@ -441,7 +441,7 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
     /// <summary>
     /// The constructor passes ignoreLock so a locked instance can still get its defaults.
     /// </summary>
-    protected void Reset(bool ignoreLock, bool raiseNotification)
+    protected void Reset(bool ignoreLock, bool raiseNotification = true)
     {
         if (!ignoreLock)
         {

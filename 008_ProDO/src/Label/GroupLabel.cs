@@ -2,6 +2,7 @@ using Pro.Common.Components;
 using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
+using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
@@ -58,7 +59,7 @@ public class GroupLabel : LabelBase<GroupLabel>, IIdentifiable
 	{
 	}
 
-	public GroupLabel(string text, Color? color, Key key) : this(text, color, new(key))
+	public GroupLabel(string text, Color? color, Key key) : this(text, color, new Hotkey(key))
 	{
 	}
 

@@ -39,7 +39,7 @@ namespace Pro.DO.Triggering
             ExecuteActionWithFactory(x => x.RegisterActionType(type, callback));
         }
 
-        public static IAction ConstructAction(this ActionType type, Action data, string containerId)
+        public static IAction ConstructAction(this ActionType type, Action data = null, string containerId = "")
         {
             return ExecuteFuncWithFactory(x => x.ConstructAction(type, data, containerId));
         }

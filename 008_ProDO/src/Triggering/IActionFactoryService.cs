@@ -20,7 +20,7 @@ namespace Pro.DO.Triggering
         /// </summary>
         void RegisterActionType<T>(ActionType type, Action<T> callback) where T : ActionBase, new();
 
-        IAction ConstructAction(ActionType type, Action data, string containerId);
+        IAction ConstructAction(ActionType type, Action data = null, string containerId = "");
 
         void UnRegisterActionType(ActionType type);
     }

@@ -171,7 +171,7 @@ namespace Pro.DO.Utility
                 body();
                 return;
             }
-            lists.entities.Scheduler(() =>
+            lists.entities.Scheduler.Invoke(() =>
             {
                 // _depth counts nested runs on the scheduler. _runningOn is restored to the
                 // enclosing value when this run exits.

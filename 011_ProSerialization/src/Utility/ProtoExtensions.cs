@@ -621,10 +621,10 @@ namespace Pro.Serialization.Utility
         /// and load back as Regular. Null names become empty strings because protobuf string fields
         /// do not accept null.
         /// </summary>
-        static SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Font ToProtoFont(this RunBase run)
+        static SerializationInterop.RVProtoData.Font ToProtoFont(this RunBase run)
         {
             FontInfo font = run.Settings.Font;
-            return new SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Font
+            return new SerializationInterop.RVProtoData.Font
             {
                 Bold = font.Weight == FontWeights.Bold,
                 Italic = font.IsItalic,
@@ -638,7 +638,7 @@ namespace Pro.Serialization.Utility
         /// <summary>
         /// Stretch is not saved, so loaded fonts always have Normal stretch.
         /// </summary>
-        static FontInfo ToFont(this SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Font protoFont)
+        static FontInfo ToFont(this SerializationInterop.RVProtoData.Font protoFont)
         {
             return new FontInfo(
                 protoFont.Family,

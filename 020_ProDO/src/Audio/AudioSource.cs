@@ -226,7 +226,7 @@ public class AudioSource : Common.Components.NotifyPropertyChangedBase
 
 	public AudioSource(ChannelSet<Bus> buses, IAudioMapRecallService<DeviceChannel, Bus> audioMapRecallService)
 	{
-		Routing = new AudioRouting<DeviceChannel, Bus>(useDelays: true, (ChannelSet<DeviceChannel> channelSet) => new AudioMap<DeviceChannel, Bus>(channelSet, buses));
+		Routing = new AudioRouting<DeviceChannel, Bus>(inputToOutput: true, (ChannelSet<DeviceChannel> channelSet) => new AudioMap<DeviceChannel, Bus>(channelSet, buses));
 		Routing.DataModified += OnDataModified;
 		_audioMapRecallService = audioMapRecallService;
 	}

@@ -6,7 +6,7 @@ namespace Pro.DO.Transitions
     /// <summary>
     /// Provides a collection of <see cref="TransitionDescription"/>s.
     /// </summary>
-    public class TransitionDescriptionCollection : ImmutableObservableCollection<TransitionDescription>
+    public class TransitionDescriptionCollection : ImmutableObservableCollection<TransitionDescription>, ITransitionDescriptionCollection
     {
         /// <summary>
         /// The collection is filled once from the given sequence.

@@ -117,7 +117,7 @@ namespace Pro.DO.Transitions
 
         #region Constructors
 
-        internal TransitionParameters(TransitionDescriptionCollection transitionDescriptions, Transition protoTransition) : this(transitionDescriptions.FindDescription(Guid.Parse(protoTransition.Effect.RenderId)))
+        internal TransitionParameters(ITransitionDescriptionCollection transitionDescriptions, Transition protoTransition) : this(transitionDescriptions.FindDescription(Guid.Parse(protoTransition.Effect.RenderId)))
         {
             // Runs after the description constructor has applied defaults, so the stored duration
             // and effect values overwrite those defaults.
@@ -235,7 +235,7 @@ namespace Pro.DO.Transitions
             return other != null && Equals(other, false, true);
         }
 
-        public bool Equals(TransitionParameters other, bool ignoreDuration, bool ignoreName)
+        public bool Equals(TransitionParameters other, bool ignoreDuration, bool ignoreName = false)
         {
             if (!base.Equals(other))
                 return false;

@@ -38,7 +38,7 @@ namespace Pro.DO.Transitions
         /// <summary>
         ///     Initializes a new instance of <see cref="TransitionPreset" />.
         /// </summary>
-        internal TransitionPreset(TransitionDescriptionCollection transitionDescriptions, Transition.Types.Preset protoPreset, bool canRename) : this(
+        internal TransitionPreset(ITransitionDescriptionCollection transitionDescriptions, Transition.Types.Preset protoPreset, bool canRename) : this(
             protoPreset.Name,
             new TransitionParameters(transitionDescriptions, protoPreset.Transition),
             canRename)
@@ -78,7 +78,7 @@ namespace Pro.DO.Transitions
         /// <summary>
         ///     Gets the unique ID
         /// </summary>
-        public Guid ID { get; } = Guid.NewGuid();
+        public Guid ID { get; internal set; } = Guid.NewGuid();
 
         /// <summary>
         ///     Gets the name of the preset

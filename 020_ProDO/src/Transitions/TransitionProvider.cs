@@ -39,8 +39,8 @@ namespace Pro.DO.Transitions
                 case TransitionStoreType.Cut:
                     return set.CutTransition?.LoadParameters();
                 case TransitionStoreType.Auto:
-                    // The AutoTranstion spelling is the member name the set exposes.
-                    return set.AutoTranstion?.LoadParameters();
+                    // The AutoTransition spelling is the member name the set exposes.
+                    return set.AutoTransition?.LoadParameters();
                 case TransitionStoreType.Advanced:
                     return null;
                 default:

@@ -23,10 +23,10 @@ namespace Pro.DO.Transitions
 
         public TransitionBase CutTransition { get; }
 
-        public TransitionBase AutoTranstion { get; }
+        public TransitionBase AutoTransition { get; }
 
 
-        public TransitionSet(ISyncDataFactory syncDataFactory, TransitionDescriptionCollection transitionDescriptions, RelativePath favoriteTransitionsPath, IEnumerable<Transition.Types.Preset> recentTransitions)
+        public TransitionSet(ISyncDataFactory syncDataFactory, ITransitionDescriptionCollection transitionDescriptions, RelativePath favoriteTransitionsPath, IEnumerable<Transition.Types.Preset> recentTransitions)
         {
             StandardTransitions = new StandardTransitionCollection(transitionDescriptions);
             FavoriteTransitions = new FavoriteTransitionCollection(syncDataFactory, favoriteTransitionsPath, transitionDescriptions);
@@ -38,7 +38,7 @@ namespace Pro.DO.Transitions
                 ?? StandardTransitions.FirstOrDefault();
             // Uses the same fallback as the cut transition, so cut and auto can resolve to the
             // same entry.
-            AutoTranstion = StandardTransitions.FirstOrDefault(t => t.Preset.Parameters != null && t.Preset.Parameters.EffectDescription != null && t.Preset.Parameters.EffectDescription.ID == TransitionDescription.AutoTransitionID)
+            AutoTransition = StandardTransitions.FirstOrDefault(t => t.Preset.Parameters != null && t.Preset.Parameters.EffectDescription != null && t.Preset.Parameters.EffectDescription.ID == TransitionDescription.AutoTransitionID)
                 ?? StandardTransitions.FirstOrDefault();
         }
     }

@@ -13,6 +13,7 @@ using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using System.Xml.Linq;
 using Pro.Serialization;
+using ProtoCue = Pro.SerializationInterop.RVProtoData.Cue;
 
 namespace Pro.DO.Triggering
 {
@@ -122,7 +123,7 @@ namespace Pro.DO.Triggering
             DataModified?.Invoke();
         }
 
-        internal void Deserialize(Cue data, ApplicationData applicationData)
+        internal void Deserialize(ProtoCue data, ApplicationData applicationData)
         {
             Deserialize(data.Actions, applicationData);
         }
@@ -163,7 +164,7 @@ namespace Pro.DO.Triggering
         /// <summary>
         /// Appends to data.Actions without clearing it, in collection order.
         /// </summary>
-        internal void Serialize(Cue data)
+        internal void Serialize(ProtoCue data)
         {
             data.Actions.AddRange(Collection.Select(a => a.Serialize()));
         }

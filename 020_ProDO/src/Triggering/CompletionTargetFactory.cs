@@ -6,6 +6,7 @@ using Pro.DO.Triggering.CompletionTargets;
 using Pro.DO.Utility;
 
 using Pro.SerializationInterop.RVProtoData;
+using ProtoCue = Pro.SerializationInterop.RVProtoData.Cue;
 
 namespace Pro.DO.Triggering
 {
@@ -15,19 +16,19 @@ namespace Pro.DO.Triggering
         /// Builds the target from the saved cue; only the Cue kind reads CompletionTargetUuid, the
         /// others need no data.
         /// </summary>
-        internal static CompletionTargetBase GenerateCompletionTarget(Cue data)
+        internal static CompletionTargetBase GenerateCompletionTarget(ProtoCue data)
         {
             switch (data.CompletionTargetType)
             {
-            case Cue.Types.CompletionTargetType.None:
+            case ProtoCue.Types.CompletionTargetType.None:
                 return new NoTarget();
-            case Cue.Types.CompletionTargetType.Next:
+            case ProtoCue.Types.CompletionTargetType.Next:
                 return new NextTarget();
-            case Cue.Types.CompletionTargetType.Random:
+            case ProtoCue.Types.CompletionTargetType.Random:
                 return new RandomTarget();
-            case Cue.Types.CompletionTargetType.Cue:
+            case ProtoCue.Types.CompletionTargetType.Cue:
                 return new CueTarget(data.CompletionTargetUuid.ToGuid());
-            case Cue.Types.CompletionTargetType.First:
+            case ProtoCue.Types.CompletionTargetType.First:
                 return new FirstTarget();
             default:
                 // An unknown target kind throws NotSupportedException and so stops the cue from
@@ -40,15 +41,15 @@ namespace Pro.DO.Triggering
         /// Same mapping as ToProtoCompletionTarget in CompletionTargetTypeExtensions; keep the two
         /// in step.
         /// </summary>
-        internal static Cue.Types.CompletionTargetType ToProtoCompletionTargetType(this CompletionTargetType type)
+        internal static ProtoCue.Types.CompletionTargetType ToProtoCompletionTargetType(this CompletionTargetType type)
         {
             switch(type)
             {
-            case CompletionTargetType.None: return Cue.Types.CompletionTargetType.None;
-            case CompletionTargetType.Next: return Cue.Types.CompletionTargetType.Next;
-            case CompletionTargetType.Random: return Cue.Types.CompletionTargetType.Random;
-            case CompletionTargetType.Cue: return Cue.Types.CompletionTargetType.Cue;
-            case CompletionTargetType.First: return Cue.Types.CompletionTargetType.First;
+            case CompletionTargetType.None: return ProtoCue.Types.CompletionTargetType.None;
+            case CompletionTargetType.Next: return ProtoCue.Types.CompletionTargetType.Next;
+            case CompletionTargetType.Random: return ProtoCue.Types.CompletionTargetType.Random;
+            case CompletionTargetType.Cue: return ProtoCue.Types.CompletionTargetType.Cue;
+            case CompletionTargetType.First: return ProtoCue.Types.CompletionTargetType.First;
             default: throw new NotSupportedException();
             }
         }

@@ -1,6 +1,7 @@
 using System;
 
 using Pro.SerializationInterop.RVProtoData;
+using ProtoCue = Pro.SerializationInterop.RVProtoData.Cue;
 
 namespace Pro.DO.Triggering
 {
@@ -10,15 +11,15 @@ namespace Pro.DO.Triggering
         /// Public counterpart of the internal factory mapping; the names on both sides are the
         /// same.
         /// </summary>
-        public static Cue.Types.CompletionTargetType ToProtoCompletionTarget(this CompletionTargetType type)
+        public static ProtoCue.Types.CompletionTargetType ToProtoCompletionTarget(this CompletionTargetType type)
         {
             switch (type)
             {
-            case CompletionTargetType.None: return Cue.Types.CompletionTargetType.None;
-            case CompletionTargetType.Next: return Cue.Types.CompletionTargetType.Next;
-            case CompletionTargetType.Random: return Cue.Types.CompletionTargetType.Random;
-            case CompletionTargetType.Cue: return Cue.Types.CompletionTargetType.Cue;
-            case CompletionTargetType.First: return Cue.Types.CompletionTargetType.First;
+            case CompletionTargetType.None: return ProtoCue.Types.CompletionTargetType.None;
+            case CompletionTargetType.Next: return ProtoCue.Types.CompletionTargetType.Next;
+            case CompletionTargetType.Random: return ProtoCue.Types.CompletionTargetType.Random;
+            case CompletionTargetType.Cue: return ProtoCue.Types.CompletionTargetType.Cue;
+            case CompletionTargetType.First: return ProtoCue.Types.CompletionTargetType.First;
             default: throw new NotSupportedException();
             }
         }
@@ -27,15 +28,15 @@ namespace Pro.DO.Triggering
         /// Converts the kind only; use CompletionTargetFactory to build the target object with its
         /// UUID.
         /// </summary>
-        public static CompletionTargetType ToCompletionTarget(this Cue.Types.CompletionTargetType type)
+        public static CompletionTargetType ToCompletionTarget(this ProtoCue.Types.CompletionTargetType type)
         {
             switch (type)
             {
-            case Cue.Types.CompletionTargetType.None: return CompletionTargetType.None;
-            case Cue.Types.CompletionTargetType.Next: return CompletionTargetType.Next;
-            case Cue.Types.CompletionTargetType.Random: return CompletionTargetType.Random;
-            case Cue.Types.CompletionTargetType.Cue: return CompletionTargetType.Cue;
-            case Cue.Types.CompletionTargetType.First: return CompletionTargetType.First;
+            case ProtoCue.Types.CompletionTargetType.None: return CompletionTargetType.None;
+            case ProtoCue.Types.CompletionTargetType.Next: return CompletionTargetType.Next;
+            case ProtoCue.Types.CompletionTargetType.Random: return CompletionTargetType.Random;
+            case ProtoCue.Types.CompletionTargetType.Cue: return CompletionTargetType.Cue;
+            case ProtoCue.Types.CompletionTargetType.First: return CompletionTargetType.First;
             default: throw new NotSupportedException();
             }
         }

@@ -11,7 +11,6 @@ using Pro.DO.Reversibility;
 using Pro.DO.Utility;
 using Pro.Localization;
 using Pro.Serialization;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using ICloneable = Pro.Common.Components.ICloneable<Pro.DO.Triggering.IMacro>;
 using Action = System.Action;

@@ -45,7 +45,7 @@ public static partial class ProtoExtensions
             // while it is null, every access repeats the lookup.
             if (_mediaFactory == null)
             {
-                _mediaFactory = ServiceManager.DependencyManager.GetInstance<ITextFillMediaFactory>();
+                _mediaFactory = Pro.Common.ServiceManager.DependencyManager.GetInstance<ITextFillMediaFactory>();
             }
             return _mediaFactory;
         }
@@ -255,7 +255,14 @@ public static partial class ProtoExtensions
     /// are applied and layout, fill, font, margins and paragraph style are left as the RTF produced
     /// them.
     /// </summary>
-    public static TextDocument ToDocument(this Pro.SerializationInterop.RVProtoData.Graphics.Types.Text protoText, ApplicationData applicationData = null, bool ignoreVisualProperties = false)
+    /// <summary>
+    /// Media fills are built by the given factory. The container id is not used: the fill media of
+    /// this version keep no container.
+    /// </summary>
+    public static TextDocument ToDocument(this Pro.SerializationInterop.RVProtoData.Graphics.Types.Text protoText, ITextFillMediaFactory fillMediaFactory, string containerId, ApplicationData applicationData = null) =>
+        protoText.ToDocument(applicationData, false, fillMediaFactory);
+
+    public static TextDocument ToDocument(this Pro.SerializationInterop.RVProtoData.Graphics.Types.Text protoText, ApplicationData applicationData = null, bool ignoreVisualProperties = false, ITextFillMediaFactory fillMediaFactory = null)
     {
         TextDocument document = null;
         try
@@ -293,7 +300,7 @@ public static partial class ProtoExtensions
             if (protoText.ChordPro != null)
             {
                 document.Settings.ChordPro.Enabled = protoText.ChordPro.Enabled;
-                document.Settings.ChordPro.Notation = protoText.ChordPro.Notation;
+                document.Settings.ChordPro.Notation = (ChordProNotationType)protoText.ChordPro.Notation;
                 document.Settings.ChordPro.Color = protoText.ChordPro.Color.ToColor();
             }
         }
@@ -327,7 +334,7 @@ public static partial class ProtoExtensions
                             iterateRange(r => r.Settings.Fill = customAttribute.TextGradientFill.ToGradientTextFill());
                             break;
                         case ProtoPropertiesCase.MediaFill:
-                            iterateRange(r => r.Settings.Fill = customAttribute.MediaFill.ToMediaTextFill());
+                            iterateRange(r => r.Settings.Fill = customAttribute.MediaFill.ToMediaTextFill(fillMediaFactory));
                             break;
                         case ProtoPropertiesCase.CutOutFill:
                             iterateRange(r => r.Settings.Fill = customAttribute.CutOutFill.ToCutOutTextFill());
@@ -386,7 +393,7 @@ public static partial class ProtoExtensions
                                 document.Attributes.RunSettings.Fill = customAttribute.TextGradientFill.ToGradientTextFill();
                                 break;
                             case ProtoPropertiesCase.MediaFill:
-                                document.Attributes.RunSettings.Fill = customAttribute.MediaFill.ToMediaTextFill();
+                                document.Attributes.RunSettings.Fill = customAttribute.MediaFill.ToMediaTextFill(fillMediaFactory);
                                 break;
                             case ProtoPropertiesCase.CutOutFill:
                                 document.Attributes.RunSettings.Fill = customAttribute.CutOutFill.ToCutOutTextFill();
@@ -481,7 +488,7 @@ public static partial class ProtoExtensions
                     document.Attributes.RunSettings.Fill = protoText.Attributes.CutOutFill.ToCutOutTextFill();
                     break;
                 case Text.Types.Attributes.FillOneofCase.MediaFill:
-                    document.Attributes.RunSettings.Fill = protoText.Attributes.MediaFill.ToMediaTextFill();
+                    document.Attributes.RunSettings.Fill = protoText.Attributes.MediaFill.ToMediaTextFill(fillMediaFactory);
                     break;
                 case Text.Types.Attributes.FillOneofCase.BackgroundEffect:
                     if (protoText.Attributes != null)
@@ -571,7 +578,7 @@ public static partial class ProtoExtensions
         {
             case DocumentAlignment.Top:
                 return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Top;
-            case DocumentAlignment.Center:
+            case DocumentAlignment.Middle:
                 return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Center;
             case DocumentAlignment.Bottom:
                 return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment.Bottom;
@@ -588,32 +595,23 @@ public static partial class ProtoExtensions
                 return DocumentAlignment.Top;
 
             case Text.Types.VerticalAlignment.Center:
-                return DocumentAlignment.Center;
+                return DocumentAlignment.Middle;
 
             case Text.Types.VerticalAlignment.Bottom:
                 return DocumentAlignment.Bottom;
         }
-        return DocumentAlignment.Center;
+        return DocumentAlignment.Middle;
     }
 
     private static Text.Types.ScaleBehavior ToProtoFontScaleBehavior(this ScaleMode fontScaleBehavior)
     {
         switch (fontScaleBehavior)
         {
-            case ScaleMode.Auto:
-                return Text.Types.ScaleBehavior.Auto;
-
-            case ScaleMode.Maximum:
-                return Text.Types.ScaleBehavior.Max;
-
-            case ScaleMode.OnlyShrink:
+            case ScaleMode.Down:
                 return Text.Types.ScaleBehavior.OnlyShrink;
 
-            case ScaleMode.Static:
+            case ScaleMode.None:
                 return Text.Types.ScaleBehavior.Static;
-
-            case ScaleMode.Minimum:
-                return Text.Types.ScaleBehavior.Min;
         }
         return Text.Types.ScaleBehavior.Auto;
     }
@@ -622,26 +620,74 @@ public static partial class ProtoExtensions
     {
         switch (protoFontScaleBehavior)
         {
-            case Text.Types.ScaleBehavior.Auto:
-                return ScaleMode.Auto;
-
-            case Text.Types.ScaleBehavior.Max:
-                return ScaleMode.Maximum;
-
-            case Text.Types.ScaleBehavior.Min:
-                return ScaleMode.Minimum;
-
             case Text.Types.ScaleBehavior.OnlyShrink:
-                return ScaleMode.OnlyShrink;
+                return ScaleMode.Down;
 
             case Text.Types.ScaleBehavior.Static:
-                return ScaleMode.Static;
+                return ScaleMode.None;
         }
-        return ScaleMode.Auto;
+        return ScaleMode.None;
     }
     #endregion
 
     #region Text Attributes
+
+    /// <summary>
+    /// Writes the document-wide run and paragraph settings, the counterpart of what ToDocument
+    /// reads back; per-run formatting travels in the RTF.
+    /// </summary>
+    private static Text.Types.Attributes ToProtoAttributes(this TextDocument document)
+    {
+        var runSettings = document.Attributes.RunSettings;
+        var attributes = new Text.Types.Attributes
+        {
+            Capitalization = runSettings.CapitalizationType.ToProtoCapitalization(),
+            Font = runSettings.ToProtoFont(),
+            Kerning = runSettings.CharacterSpacing,
+            ParagraphStyle = document.Attributes.ParagraphSettings.ToProtoParagraph(document),
+            StrokeColor = runSettings.StrokeColor.ToProtoColor(),
+            StrokeWidth = runSettings.StrokeThickness,
+            TextColor = runSettings.FillColor.ToProtoColor(),
+            Superscript = runSettings.ScriptLevel,
+            LigatureStyle = runSettings.LigaturesEnabled ? Text.Types.Attributes.Types.LigatureStyle.Default : Text.Types.Attributes.Types.LigatureStyle.None,
+        };
+
+        if (runSettings.Underline)
+        {
+            attributes.UnderlineStyle = new Underline { Pattern = Underline.Types.Pattern.Solid, Style = Underline.Types.Style.Single };
+            attributes.UnderlineColor = runSettings.FillColor.ToProtoColor();
+        }
+
+        if (runSettings.Strikethrough)
+        {
+            attributes.StrikethroughStyle = new Underline { Pattern = Underline.Types.Pattern.Solid, Style = Underline.Types.Style.Single };
+            attributes.StrikethroughColor = runSettings.FillColor.ToProtoColor();
+        }
+
+        switch (runSettings.Fill)
+        {
+            case GradientTextFill gradientFill:
+                attributes.TextGradientFill = gradientFill.ToProtoGradientFill();
+                break;
+            case MediaTextFill mediaFill:
+                attributes.MediaFill = mediaFill.ToProtoMediaFill();
+                break;
+            case CutOutTextFill cutOutFill:
+                attributes.CutOutFill = cutOutFill.ToProtoCutOutTextFill();
+                break;
+            case BackgroundBlurTextFill blurFill:
+                attributes.BackgroundEffect = new BackgroundEffect { BackgroundBlur = blurFill.ToProtoBackgroundBlurTextFill() };
+                break;
+            case BackgroundInvertTextFill invertFill:
+                attributes.BackgroundEffect = new BackgroundEffect { BackgroundInvert = invertFill.ToProtoBackgroundInvertTextFill() };
+                break;
+            default:
+                attributes.TextSolidFill = runSettings.FillColor.ToProtoColor();
+                break;
+        }
+
+        return attributes;
+    }
 
     private static Text.Types.Attributes.Types.Capitalization ToProtoCapitalization(
         this CapitalizationType capitalizationType)
@@ -651,17 +697,11 @@ public static partial class ProtoExtensions
             case CapitalizationType.None:
                 return Text.Types.Attributes.Types.Capitalization.None;
 
-            case CapitalizationType.AllCap:
+            case CapitalizationType.AllCaps:
                 return Text.Types.Attributes.Types.Capitalization.AllCaps;
 
             case CapitalizationType.SmallCaps:
                 return Text.Types.Attributes.Types.Capitalization.SmallCaps;
-
-            case CapitalizationType.CapAsNeeded:
-                return Text.Types.Attributes.Types.Capitalization.CapsAsNeeded;
-
-            case CapitalizationType.Initial:
-                return Text.Types.Attributes.Types.Capitalization.Initial;
         }
         return Text.Types.Attributes.Types.Capitalization.None;
     }
@@ -675,13 +715,7 @@ public static partial class ProtoExtensions
                 return CapitalizationType.None;
 
             case Text.Types.Attributes.Types.Capitalization.AllCaps:
-                return CapitalizationType.AllCap;
-
-            case Text.Types.Attributes.Types.Capitalization.CapsAsNeeded:
-                return CapitalizationType.CapAsNeeded;
-
-            case Text.Types.Attributes.Types.Capitalization.Initial:
-                return CapitalizationType.Initial;
+                return CapitalizationType.AllCaps;
 
             case Text.Types.Attributes.Types.Capitalization.SmallCaps:
                 return CapitalizationType.SmallCaps;
@@ -757,25 +791,26 @@ public static partial class ProtoExtensions
     /// If the media factory is null, the calling method should provide custom means to create the object.
     /// </summary>
     private static MediaTextFill ToMediaTextFill(
-        this Text.Types.MediaFill mediaFill)
+        this Text.Types.MediaFill mediaFill, ITextFillMediaFactory fillMediaFactory)
     {
-        // With no media factory registered, or with no media in the message, this returns an empty
-        // MediaTextFill instead of failing.
-        if (MediaFactory == null || mediaFill?.Media == null)
+        // Without a given factory the registered one is used. With none, or with no media in the
+        // message, this returns an empty MediaTextFill instead of failing.
+        ITextFillMediaFactory mediaFactory = fillMediaFactory ?? MediaFactory;
+        if (mediaFactory == null || mediaFill?.Media == null)
             return new MediaTextFill();
 
         ITextFillMedia fillMedia;
         switch (mediaFill.Media.TypePropertiesCase)
         {
             case Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Image:
-                fillMedia = MediaFactory.CreateImageMedia();
+                fillMedia = mediaFactory.CreateImageMedia();
                 break;
             case Pro.SerializationInterop.RVProtoData.Media.TypePropertiesOneofCase.Video:
-                fillMedia = MediaFactory.CreateVideoMedia();
+                fillMedia = mediaFactory.CreateVideoMedia();
                 break;
             // A media case that is neither image nor video is decoded as an image.
             default:
-                fillMedia = MediaFactory.CreateImageMedia();
+                fillMedia = mediaFactory.CreateImageMedia();
                 break;
         }
 
@@ -837,7 +872,7 @@ public static partial class ProtoExtensions
         return new()
         {
             Enabled = chordPro.Enabled,
-            Notation = chordPro.Notation,
+            Notation = (Text.Types.ChordPro.Types.Notation)chordPro.Notation,
             Color = chordPro.Color?.ToProtoColor()
         };
     }
@@ -893,8 +928,8 @@ public static partial class ProtoExtensions
     #region Paragraph Attributes
 
     /// <summary>
-    /// Line height is stored as a multiple only in Multiplier mode; every other spacing mode writes
-    /// 1.0. On the way back the mode is always Multiplier, so other modes do not round-trip.
+    /// Line height is stored as a multiple only in Multiple mode; every other spacing mode writes
+    /// 1.0. On the way back the mode is always Multiple, so other modes do not round-trip.
     /// </summary>
     private static Paragraph ToProtoParagraph(this ParagraphSettings paragraphSettings, TextDocument document)
     {
@@ -904,7 +939,7 @@ public static partial class ProtoExtensions
             FirstLineHeadIndent = paragraphSettings.FirstLineIndent,
             HeadIndent = paragraphSettings.LeftIndent,
 
-            LineHeightMultiple = paragraphSettings.SpacingMode == LineSpacingMode.Multiplier ? paragraphSettings.LineSpacing : 1.0,
+            LineHeightMultiple = paragraphSettings.SpacingMode == LineSpacingMode.Multiple ? paragraphSettings.LineSpacing : 1.0,
             LineSpacing = paragraphSettings.AdditionalLineSpacing,
             ParagraphSpacing = paragraphSettings.AfterParagraph,
             ParagraphSpacingBefore = paragraphSettings.BeforeParagraph,
@@ -933,33 +968,17 @@ public static partial class ProtoExtensions
             {
                 switch (levelSettings.BulletType)
                 {
-                    case BulletType.DiamondFilled_Black:
-                    case BulletType.DiamondEmpty_Black:
+                    case BulletType.Diamond:
                         return Paragraph.Types.TextList.Types.NumberType.Diamond;
 
-                    case BulletType.CheckboxEmpty_Red:
-                    case BulletType.Check_Red:
+                    case BulletType.Checkmark:
                         return Paragraph.Types.TextList.Types.NumberType.Checkmark;
 
-                    case BulletType.ArrowFilled_Black:
-                    case BulletType.ArrowEmpty_Black:
-                        return Paragraph.Types.TextList.Types.NumberType.Arrow;
-
-                    case BulletType.ArrowThickFilled_Black:
-                    case BulletType.ArrowThickEmpty_Black:
-                        return Paragraph.Types.TextList.Types.NumberType.ArrowBold;
-
-                    case BulletType.SquareFilled_Red:
-                    case BulletType.SquareEmpty_Red:
+                    case BulletType.Square:
                         return Paragraph.Types.TextList.Types.NumberType.Square;
 
-                    case BulletType.CircleFilled_Red:
-                    case BulletType.CircleEmpty_Red:
+                    case BulletType.Circle:
                         return Paragraph.Types.TextList.Types.NumberType.Circle;
-
-                    case BulletType.StarFilled_Yellow:
-                    case BulletType.StarEmpty_Yellow:
-                        return Paragraph.Types.TextList.Types.NumberType.Star;
 
                     default:
                         return Paragraph.Types.TextList.Types.NumberType.Diamond;
@@ -967,25 +986,13 @@ public static partial class ProtoExtensions
             }
             switch (levelSettings.NumberingScheme)
             {
-                case NumberingScheme.OneTwoThreeInRed:
-                case NumberingScheme.OneTwoThreeInBlack:
-                case NumberingScheme.OneTwoThreeDot:
+                case NumberingScheme.Arabic:
                     return Paragraph.Types.TextList.Types.NumberType.ArabicNumeral;
 
-                case NumberingScheme.B_zBold:
-                    return Paragraph.Types.TextList.Types.NumberType.BzBold;
-
-                case NumberingScheme.B_zCaps:
-                    return Paragraph.Types.TextList.Types.NumberType.BzCaps;
-
-                case NumberingScheme.Roman_I_IIBlue:
-                case NumberingScheme.SingleParenthesis:
-                case NumberingScheme.DoubleParenthesis:
+                case NumberingScheme.LowercaseRomanNumeral:
                     return Paragraph.Types.TextList.Types.NumberType.LowerRoman;
 
-                case NumberingScheme.Roman_I_IIGold:
-                case NumberingScheme.Roman_I_IIInPink:
-                case NumberingScheme.DoubleBracket:
+                case NumberingScheme.UppercaseRomanNumeral:
                     return Paragraph.Types.TextList.Types.NumberType.UpperRoman;
 
                 default:
@@ -1018,9 +1025,9 @@ public static partial class ProtoExtensions
     /// </summary>
     private static ParagraphSettings ToParagraphSettings(this Paragraph protoParagraph, TextDocument document)
     {
-        // There is no such setting for now, so we always set it to LineSpacingMode.Multiplier
+        // There is no such setting for now, so we always set it to LineSpacingMode.Multiple
         var settings = new ParagraphSettings(protoParagraph.Alignment.ToParagraphAlignment(),
-                                             LineSpacingMode.Multiplier,
+                                             LineSpacingMode.Multiple,
                                              protoParagraph.LineHeightMultiple,
                                              protoParagraph.LineSpacing,
                                              protoParagraph.ParagraphSpacingBefore,
@@ -1033,57 +1040,39 @@ public static partial class ProtoExtensions
         if (protoParagraph.TextList?.IsEnabled == true)
         {
             var generateBullet = true;
-            var bulletType = BulletType.DiamondFilled_Black;
-            var numberingScheme = NumberingScheme.OneTwoThreeDot;
-            // Bullets come back as their filled or empty variant as chosen here, so the exact
-            // bullet style and the numbering colours are not preserved. A number type not handled
-            // below keeps the defaults: a filled black diamond bullet.
+            var bulletType = BulletType.Dash;
+            var numberingScheme = NumberingScheme.Arabic;
+            // A number type not handled below keeps the defaults: the Dash bullet, as LevelSettings
+            // falls back to for an unknown glyph.
             switch (protoParagraph.TextList.NumberType)
             {
                 case Paragraph.Types.TextList.Types.NumberType.Circle:
-                    bulletType = BulletType.CircleEmpty_Red;
+                    bulletType = BulletType.Circle;
                     break;
                 case Paragraph.Types.TextList.Types.NumberType.Diamond:
-                    bulletType = BulletType.DiamondEmpty_Black;
-                    break;
-                case Paragraph.Types.TextList.Types.NumberType.Arrow:
-                    bulletType = BulletType.ArrowEmpty_Black;
+                    bulletType = BulletType.Diamond;
                     break;
                 case Paragraph.Types.TextList.Types.NumberType.Checkmark:
-                    bulletType = BulletType.Check_Red;
-                    break;
-                case Paragraph.Types.TextList.Types.NumberType.Star:
-                    bulletType = BulletType.StarEmpty_Yellow;
+                    bulletType = BulletType.Checkmark;
                     break;
                 case Paragraph.Types.TextList.Types.NumberType.Square:
-                    bulletType = BulletType.SquareEmpty_Red;
-                    break;
-                case Paragraph.Types.TextList.Types.NumberType.ArrowBold:
-                    bulletType = BulletType.ArrowThickEmpty_Black;
+                    bulletType = BulletType.Square;
                     break;
                 case Paragraph.Types.TextList.Types.NumberType.UpperRoman:
                     generateBullet = false;
-                    numberingScheme = NumberingScheme.Roman_I_IIGold;
+                    numberingScheme = NumberingScheme.UppercaseRomanNumeral;
                     break;
                 case Paragraph.Types.TextList.Types.NumberType.LowerRoman:
-                    numberingScheme = NumberingScheme.Roman_I_IIBlue;
+                    numberingScheme = NumberingScheme.LowercaseRomanNumeral;
                     generateBullet = false;
                     break;
                 case Paragraph.Types.TextList.Types.NumberType.ArabicNumeral:
                     generateBullet = false;
-                    numberingScheme = NumberingScheme.OneTwoThreeDot;
-                    break;
-                case Paragraph.Types.TextList.Types.NumberType.BzCaps:
-                    numberingScheme = NumberingScheme.B_zCaps;
-                    generateBullet = false;
-                    break;
-                case Paragraph.Types.TextList.Types.NumberType.BzBold:
-                    numberingScheme = NumberingScheme.B_zBold;
-                    generateBullet = false;
+                    numberingScheme = NumberingScheme.Arabic;
                     break;
             }
 
-            var listSettings = document.ListSettingsCollection.AddList(ListPreset.Custom, out var listIndex);
+            var listSettings = document.ListSettingsCollection.AddList(ListPreset.None, out var listIndex);
             var levelSettings = new LevelSettings()
             {
                 IsBullet = generateBullet,
@@ -1237,9 +1226,6 @@ public static partial class ProtoExtensions
     {
         switch (elementTextLinkTransform)
         {
-            case TextTransform.AllCaps: return TextTransformOption.AllCaps;
-            case TextTransform.FirstLetterCapitalized: return TextTransformOption.Capitalized;
-            case TextTransform.LowerCase: return TextTransformOption.Lower;
             default: return TextTransformOption.None;
         }
     }
@@ -1250,10 +1236,6 @@ public static partial class ProtoExtensions
         switch (elementTextLinkTransform)
         {
             case TextTransform.None: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.None;
-            case TextTransform.AllCaps: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.AllCaps;
-            case TextTransform.LowerCase: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Lower;
-            case TextTransform.FirstLetterCapitalized: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Capitalized;
-            case TextTransform.LowerCaseNoLeadingSpace: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.LowerNoSpace;
             default: return Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.None;
         }
     }
@@ -1264,9 +1246,6 @@ public static partial class ProtoExtensions
         switch (protoTextTransformOption)
         {
             case TextTransformOption.None: return TextTransform.None;
-            case TextTransformOption.AllCaps: return TextTransform.AllCaps;
-            case TextTransformOption.Lower: return TextTransform.LowerCase;
-            case TextTransformOption.Capitalized: return TextTransform.FirstLetterCapitalized;
             default: return TextTransform.None;
         }
     }
@@ -1277,10 +1256,6 @@ public static partial class ProtoExtensions
         switch (protoTextTransform)
         {
             case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.None: return TextTransform.None;
-            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.AllCaps: return TextTransform.AllCaps;
-            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Lower: return TextTransform.LowerCase;
-            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.Capitalized: return TextTransform.FirstLetterCapitalized;
-            case Pro.SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Transform.LowerNoSpace: return TextTransform.LowerCaseNoLeadingSpace;
             default: return TextTransform.None;
         }
     }
@@ -1310,7 +1285,9 @@ public static partial class ProtoExtensions
     /// <summary>
     /// A null input, a malformed message or an RTF parse failure all give null.
     /// </summary>
-    public static TextDocument FromByteArray(this Byte[] byteArr)
+    public static TextDocument FromByteArray(this Byte[] byteArr) => byteArr.FromByteArray(null, null);
+
+    public static TextDocument FromByteArray(this Byte[] byteArr, ITextFillMediaFactory fillMediaFactory, string containerId)
     {
         if (byteArr is null)
             return null;
@@ -1318,7 +1295,7 @@ public static partial class ProtoExtensions
         {
             var protoText = new Pro.SerializationInterop.RVProtoData.Graphics.Types.Text();
             protoText.MergeFrom(byteArr);
-            return protoText.ToDocument();
+            return protoText.ToDocument(fillMediaFactory, containerId);
         }
         catch
         {

@@ -10,6 +10,7 @@ using ProPresenter.DO.APlay;
 using ProPresenter.DO.Actions;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.SendDataResponse.Types;
 
 using System;
 using System.Collections.Generic;

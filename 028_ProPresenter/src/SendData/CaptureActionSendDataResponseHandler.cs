@@ -3,6 +3,7 @@ using ProPresenter.DO.Resi;
 using ProPresenter.ViewModels.Capture;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 

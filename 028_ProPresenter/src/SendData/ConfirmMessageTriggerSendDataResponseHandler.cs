@@ -6,6 +6,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.Messages;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 

@@ -8,6 +8,7 @@ using ProPresenter.DO.Events;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Settings;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 

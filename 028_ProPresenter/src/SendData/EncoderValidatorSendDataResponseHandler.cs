@@ -2,6 +2,7 @@ using Pro.Common.Dispatcher;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Capture;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 

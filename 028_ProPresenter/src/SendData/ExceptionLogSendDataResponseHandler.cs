@@ -1,5 +1,6 @@
 using Pro.Common.ErrorReporting;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 
@@ -22,7 +23,7 @@ public class ExceptionLogSendDataResponseHandler : ISendDataResponseHandler
 
     public async Task Handle(ProSerialization.SendDataResponse sendDataResponse)
     {
-        ProSerialization.HandledException? handled = sendDataResponse.HandledException;
+        ProSerialization.SendDataResponse.Types.HandledException? handled = sendDataResponse.HandledException;
 
         if (handled == null)
         {

@@ -1,6 +1,7 @@
 using Pro.Reporting;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 
@@ -41,19 +42,19 @@ public class LeaveBreadcrumbSendDataResponseHandler : ISendDataResponseHandler
     /// Public, and it does not check the delegate itself, so any caller other than Handle must make
     /// sure it is set.
     /// </summary>
-    public void HandleBreadcrumb(ProSerialization.LeaveBreadcrumb breadcrumb)
+    public void HandleBreadcrumb(ProSerialization.SendDataResponse.Types.LeaveBreadcrumb breadcrumb)
     {
         // Unknown or newer wire types fall back to Custom, so the breadcrumb is still recorded.
         BreadcrumbType type = breadcrumb.Type switch
         {
-            ProSerialization.LeaveBreadcrumb.Types.Type.Click => BreadcrumbType.Click,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Command => BreadcrumbType.Command,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Custom => BreadcrumbType.Custom,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Error => BreadcrumbType.Error,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Http => BreadcrumbType.Http,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Navigation => BreadcrumbType.Navigation,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Query => BreadcrumbType.Query,
-            ProSerialization.LeaveBreadcrumb.Types.Type.Transaction => BreadcrumbType.Transaction,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Click => BreadcrumbType.Click,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Command => BreadcrumbType.Command,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Custom => BreadcrumbType.Custom,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Error => BreadcrumbType.Error,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Http => BreadcrumbType.Http,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Navigation => BreadcrumbType.Navigation,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Query => BreadcrumbType.Query,
+            ProSerialization.SendDataResponse.Types.LeaveBreadcrumb.Types.Type.Transaction => BreadcrumbType.Transaction,
             _ => BreadcrumbType.Custom
         };
         // Protobuf map keys are unique, so ToDictionary cannot hit a duplicate key here.

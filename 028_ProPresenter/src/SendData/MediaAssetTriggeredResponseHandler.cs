@@ -1,5 +1,6 @@
 using Pro.CoreApplication.Media.V2;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 

@@ -90,7 +90,7 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
         }) ?? Task.CompletedTask);
     }
 
-    private MediaBase GetMedia(GetMediaThumbnail request)
+    private MediaBase GetMedia(SendDataResponse.Types.GetMediaThumbnail request)
     {
         Pro.SerializationInterop.RVProtoData.Media media = request.Media;
         // A request carries either Media or an Action; Media takes precedence when both are

@@ -14,6 +14,7 @@ using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 using Google.Protobuf;
+using ProSerialization = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.SendData;
 
@@ -90,7 +91,7 @@ public class MediaThumbnailRequestSendDataResponseHandler : ISendDataResponseHan
     /// Media takes precedence over Action. Returns null when both are null, or when the fill is
     /// neither a live video fill nor a media fill.
     /// </summary>
-    private MediaBase? GetMedia(GetMediaThumbnail request)
+    private MediaBase? GetMedia(SendDataResponse.Types.GetMediaThumbnail request)
     {
         if (request.Media != null)
         {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Data;
 using ProPresenter.UI.ViewModels.Workspaces;
 using Pro.SerializationInterop.RVProtoData.Analytics;
+using TrackedEvents = Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 
 namespace ProPresenter.UI.Converters
 {

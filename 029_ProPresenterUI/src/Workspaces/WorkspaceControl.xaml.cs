@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
+using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
 
 namespace ProPresenter.UI.Workspaces;
 

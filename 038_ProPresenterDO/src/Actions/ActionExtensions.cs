@@ -1,6 +1,10 @@
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.SerializationInterop.RVProtoData.Cue;
+using CaptureType = ProPresenter.DO.Actions.Capture.CaptureType;
+using AudioInput = ProPresenter.DO.Audio.AudioInput;
+using ActionType = Pro.DO.Triggering.ActionType;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,6 +28,7 @@ using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using Pro.Text;
 using ProPresenter.DO.Looks;
 using static Pro.SerializationInterop.RVProtoData.Action.Types;
+using Message = ProPresenter.DO.Messages.Message;
 
 namespace ProPresenter.DO.Actions
 {

@@ -20,6 +20,8 @@ using Pro.DO.Label;
 using Pro.DO.Triggering;
 using Pro.Serialization;
 using Pro.SerializationInterop.RVProtoData;
+using Message = ProPresenter.DO.Messages.Message;
+using AudioInput = ProPresenter.DO.Audio.AudioInput;
 
 namespace ProPresenter.DO.Actions;
 

@@ -1,4 +1,5 @@
 using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 using IAction = Pro.Entity.IAction;
 
 namespace ProPresenter.DO.Actions

@@ -19,6 +19,7 @@ using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Entity;
 using Pro.Text.Fills;
 using Pro.Entity.Extensions;

@@ -2,6 +2,7 @@ using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 
 namespace ProPresenter.DO.Actions

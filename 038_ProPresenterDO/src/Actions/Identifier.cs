@@ -3,6 +3,7 @@ using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Actions;
 

@@ -10,6 +10,7 @@ using Pro.Common.Utility;
 using Pro.Common.Dispatcher;
 using Pro.DO.Triggering;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Cues;
 using IAction = Pro.DO.Triggering.IAction;
 using IPlaceholder = Pro.Entity.IPlaylistItem.Types.IPlaceholder;

@@ -422,8 +422,8 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
             // An unknown or unset trigger case falls back to Trigger.
             PropTrigger = propData.TriggerTypeCase switch
             {
-                Pro.SerializationInterop.RVProtoData.Action.Types.PropType.TriggerTypeOneofCase.TriggerType_ => new PropActionTrigger(),
-                Pro.SerializationInterop.RVProtoData.Action.Types.PropType.TriggerTypeOneofCase.TriggerType_Clear => new PropActionClear(),
+                Pro.SerializationInterop.RVProtoData.Action.Types.PropType.TriggerTypeOneofCase.Trigger => new PropActionTrigger(),
+                Pro.SerializationInterop.RVProtoData.Action.Types.PropType.TriggerTypeOneofCase.Clear => new PropActionClear(),
                 _ => new PropActionTrigger()
             };
             // The trigger reads its fields from the whole action message, not from the prop part.

@@ -13,6 +13,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 using ProPresenter.DO.Presentation;
 using HookAction = Pro.Entity.IAction;
 using ActionSlideDestination = Pro.Entity.IAction.Types.ISlideDestinationType;

@@ -1,4 +1,5 @@
 using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 using Pro.Common.Time;
 using Pro.DO.Triggering;
 using Pro.Localization;

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Actions
 {

@@ -30,7 +30,7 @@ public record BackgroundColorEvent(ColorType ColorType, SelectionType SelectionT
 
     /// <inheritdoc cref="IAnalyticEvent.Serialize" />
     public IMessage Serialize()
-        => ProtoEventExtensions.Build(e => e.UiTextinspectorBackgroundColor = new UI.TextInspectorBackgroundColor {
+        => ProtoEventExtensions.Build(e => e.UiTextinspectorBackgroundColor = new UI.Types.TextInspectorBackgroundColor {
             ColorType = this.ColorType.ToColorType(),
             SelectionMode = this.SelectionType.ToSelectionMode(),
         });

@@ -20,7 +20,7 @@ public record ClearGroupShownEvent(ClearGroupShownSource Source) : IAnalyticEven
         => ProtoEventExtensions.Build(e =>
         {
             // Source is mapped to its protocol enum by ToProto.
-            e.UiClearGroups = new ClearGroups()
+            e.UiClearGroups = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ClearGroups()
             {
                 Source = this.Source.ToProto()
             };

@@ -30,7 +30,7 @@ public record ForegroundEvent(FillType FillType, SelectionType SelectionType) : 
 
     /// <inheritdoc cref="IAnalyticEvent.Serialize" />
     public IMessage Serialize()
-        => ProtoEventExtensions.Build(e => e.UiTextinspectorForeground = new UI.TextInspectorForeground {
+        => ProtoEventExtensions.Build(e => e.UiTextinspectorForeground = new UI.Types.TextInspectorForeground {
             FillType = this.FillType.ToFillType(),
             SelectionMode = this.SelectionType.ToSelectionMode(),
         });

@@ -1,7 +1,7 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using MessageReceived_ = Pro.SerializationInterop.RVProtoData.Analytics.API.MessageReceived;
+using MessageReceived_ = Pro.SerializationInterop.RVProtoData.Analytics.API.Types.MessageReceived;
 
 namespace ProPresenter.DO.Analytics;
 

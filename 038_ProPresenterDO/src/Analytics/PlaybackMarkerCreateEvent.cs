@@ -17,10 +17,10 @@ public record PlaybackMarkerCreateEvent(PlaybackMarkerCreateLocation Location) :
 		{
 			// The lambda sets only the PlaybackMarker field. Location converts through its own
 			// named extension rather than a plain ToProto.
-			e.PlaybackMarker = new CreateMarker
+			e.PlaybackMarker = new() { Create = new CreateMarker
 			{
 				Location = Location.ToProtoPlaybackMarkerCreateLocation()
-			};
+			} };
 		});
 	}
 }

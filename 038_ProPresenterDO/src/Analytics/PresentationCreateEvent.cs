@@ -4,6 +4,8 @@ using static Pro.SerializationInterop.RVProtoData.Analytics.Create.Types;
 
 namespace ProPresenter.DO.Analytics
 {
+    using Presentation = Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Presentation;
+
     public record PresentationCreateEvent(
         PresentationCreateSource Source
     ) : IAnalyticEvent

@@ -9,6 +9,8 @@ using ProtoTemplatePlaylistCreateSource = Pro.SerializationInterop.RVProtoData.A
 
 namespace ProPresenter.DO.Analytics
 {
+    using Presentation = Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Presentation;
+
     public static class ProtoCreateEventExtensions
     {
         /// <summary>

@@ -40,7 +40,7 @@ namespace ProPresenter.DO.Analytics
 
         public static Timeline Timeline(this Event protoEvent) => protoEvent.Timeline = new Timeline();
 
-        public static Sync Sync(this Event protoEvent) => protoEvent.Sync = new Sync();
+        public static Sync.Types.Local Sync(this Event protoEvent) => protoEvent.SyncLocal = new Sync.Types.Local();
 
         public static API API(this Event protoEvent) => protoEvent.Api = new API();
 

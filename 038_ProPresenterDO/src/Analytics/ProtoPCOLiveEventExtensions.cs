@@ -19,7 +19,7 @@ namespace ProPresenter.DO.Analytics
 
         private static VelreRelLive VelreRelLive(this UI protoUI) => protoUI.VelreRelLive = new VelreRelLive();
 
-        private static VelreRelLive.Types.Shown Shown(this VelreRelLive protoPCOLive, VelreRelLive.Types.Shown.Types.WindowType windowType) =>
+        private static VelreRelLive.Types.Shown Shown(this VelreRelLive protoPCOLive, VelreRelLive.Types.WindowType windowType) =>
             protoPCOLive.Shown = new VelreRelLive.Types.Shown { WindowType = windowType };
     }
 

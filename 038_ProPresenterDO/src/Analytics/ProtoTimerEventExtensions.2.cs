@@ -1,4 +1,4 @@
-using PU = Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using PU = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics;
 

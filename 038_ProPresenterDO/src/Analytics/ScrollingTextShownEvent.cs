@@ -15,7 +15,7 @@ public record ScrollingTextShownEvent(bool Enabled) : IAnalyticEvent {
 
     /// <inheritdoc cref="IAnalyticEvent.Serialize" />
     public IMessage Serialize()
-        => ProtoEventExtensions.Build(e => e.UiTextinspectorScrollingText = new UI.TextInspectorScrollingText {
+        => ProtoEventExtensions.Build(e => e.UiTextinspectorScrollingText = new UI.Types.TextInspectorScrollingText {
             Enabled = this.Enabled,
         });
 }

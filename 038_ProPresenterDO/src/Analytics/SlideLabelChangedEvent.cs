@@ -22,7 +22,7 @@ public record SlideLabelChangedEvent(int SlidesAffected, SlideLabelChangeSource 
     public SlideLabelChangedEvent(SlideLabelChangeSource source) : this(0, source) { }
 
     /// <inheritdoc />
-    public IMessage Serialize() => this.Build(e =>
+    public IMessage Serialize() => ProtoEventExtensions.Build(e =>
     {
         // Only ContextMenu and Popover are mapped. Any other source value throws
         // NotSupportedException when the event is serialized, so a new SlideLabelChangeSource

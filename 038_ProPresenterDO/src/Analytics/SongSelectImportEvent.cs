@@ -1,8 +1,9 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using SongSelect = Pro.SerializationInterop.RVProtoData.Analytics.Import.Types.SongSelect;
 
 namespace ProPresenter.DO.Analytics;
+
+using SongSelect = Pro.SerializationInterop.RVProtoData.Analytics.Import.Types.SongSelect;
 
 /// <summary>
 /// Captures details about a SongSelect Content Manager import operation.
@@ -20,7 +21,7 @@ namespace ProPresenter.DO.Analytics;
 public record SongSelectImportEvent(bool DidOpenEditView, bool ImportIntoPlaylist, LineDelimiter LineDelimiter, int LineDelimiterCount, int TemplateSlideTextElementCount) : IAnalyticEvent
 {
     /// <inheritdoc />
-    public IMessage Serialize() => this.Build(e =>
+    public IMessage Serialize() => ProtoEventExtensions.Build(e =>
     {
         // Unlike the slide label event, an unmapped LineDelimiter does not throw. It falls through
         // to the default value of the protobuf enum, so it is recorded without an error and cannot

@@ -19,7 +19,7 @@ public record StageMessageStateEvent(StageMessageStatus State) : IAnalyticEvent
     public static void Publish(StageMessageStatus state)
         => EventPublisher.Publish(new StageMessageStateEvent(state));
 
-    public IMessage Serialize() => ProtoEvent.Build(e =>
+    public IMessage Serialize() => ProtoEventExtensions.Build(e =>
     {
         // Only Show and Clear map directly; any other status, including an integer cast to
         // StageMessageStatus, becomes None instead of throwing.

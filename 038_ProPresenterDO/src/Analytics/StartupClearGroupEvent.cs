@@ -19,7 +19,7 @@ public record StartupClearGroupEvent(int GroupCount, int HiddenGroupCount, int D
     public static void Publish(int groupCount, int hiddenGroupCount, int defaultIconCount, int customIconCount, int iconTintCount)
         => EventPublisher.Publish(new StartupClearGroupEvent(groupCount, hiddenGroupCount, defaultIconCount, customIconCount, iconTintCount));
 
-    public IMessage Serialize() => ProtoEvent.Build(e =>
+    public IMessage Serialize() => ProtoEventExtensions.Build(e =>
     {
         // Each count is copied as given; nothing here relates hidden to total groups or rejects
         // negatives.

@@ -99,7 +99,7 @@ public record StartupContentEvent(
 		// to MediaBinTotalPlaylistCount, MediaBinStandardPlaylistCount to
 		// MediaBinNormalPlaylistCount, and MacrosCustomIconsCount to MacrosCustomIcons. Match new
 		// fields by meaning, not by name.
-		return Event.Build(e => e.StartupContent = new Content
+		return ProtoEventExtensions.Build(e => e.StartupContent = new Content
 		{
 			LibraryCount = this.LibraryCount,
 			LibraryPlaylistCount = this.LibraryPlaylistCount,

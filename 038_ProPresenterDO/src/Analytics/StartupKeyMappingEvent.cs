@@ -38,7 +38,7 @@ public record StartupKeyMappingEvent(
 	/// </summary>
 	public IMessage Serialize()
 	{
-		return Event.Build(e => e.StartupKeyMapping = new KeyMapping
+		return ProtoEventExtensions.Build(e => e.StartupKeyMapping = new KeyMapping
 		{
 			TotalMapped = this.TotalMapped,
 			ClearGroups = this.ClearGroups,

@@ -15,7 +15,7 @@ public record StartupNetworkLinkEvent(bool IsEnabled, uint MemberCount) : IAnaly
     public static void Publish(bool isEnabled, uint memberCount) => EventPublisher.Publish(new StartupNetworkLinkEvent(isEnabled, memberCount));
 
     /// <inheritdoc cref="IAnalyticEvent.Serialize" />
-    public IMessage Serialize() => ProtoEventExtensions.Build(e => e.StartupNetworkLink = new Startup.NetworkLink {
+    public IMessage Serialize() => ProtoEventExtensions.Build(e => e.StartupNetworkLink = new Startup.Types.NetworkLink {
         Enabled = this.IsEnabled,
         MemberCount = this.MemberCount,
     });

@@ -10,7 +10,7 @@ namespace ProPresenter.DO.Analytics;
 public record StartupScreenConfigSummaryEvent(int AudienceScreenCount, int StageScreenCount) : IAnalyticEvent
 {
     /// <inheritdoc />
-    public IMessage Serialize() => this.Build(e =>
+    public IMessage Serialize() => ProtoEventExtensions.Build(e =>
     {
         // TotalScreens is the sum of the two counts, so 2 audience screens and 1 stage screen
         // report 3 in total.

@@ -14,7 +14,7 @@ public record StartupSongSelectEvent(bool IsLoggedIn) : IAnalyticEvent {
     public static void Publish(bool isLoggedIn) => EventPublisher.Publish(new StartupSongSelectEvent(isLoggedIn));
 
     /// <inheritdoc cref="IAnalyticEvent.Serialize" />
-    public IMessage Serialize() => ProtoEventExtensions.Build(e => e.StartupSongselect = new Startup.SongSelect {
+    public IMessage Serialize() => ProtoEventExtensions.Build(e => e.StartupSongselect = new Startup.Types.SongSelect {
         LoggedIn = this.IsLoggedIn,
     });
 }

@@ -1,6 +1,6 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using PU = Pro.SerializationInterop.RVProtoData.Analytics.UI;
+using PU = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
 
 namespace ProPresenter.DO.Analytics;
 

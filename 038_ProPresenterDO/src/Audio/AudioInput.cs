@@ -21,6 +21,8 @@ using static Pro.Entity.IMedia.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Localization.Services;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI.Devices;
 using ProPresenter.DO.Analytics.Events.TrackedEvents;
 

@@ -9,8 +9,11 @@ using Pro.Common.Utility;
 using Pro.Serialization;
 using Pro.SerializationInterop;
 using Pro.SerializationInterop.RVProtoData;
+using Group = System.Text.RegularExpressions.Group;
 
 namespace ProPresenter.DO.Bibles;
+
+using Presentation = Pro.SerializationInterop.RVProtoData.Presentation;
 
 public static partial class BibleHelper
 {

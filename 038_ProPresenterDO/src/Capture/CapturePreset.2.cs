@@ -11,6 +11,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Merged.Entities;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Capture
 {

@@ -31,7 +31,7 @@ namespace ProPresenter.DO.Capture;
 	UnmatchedSourceNames = [nameof(Codec.ProRes422Proxy), nameof(Codec.ProRes422LT), nameof(Codec.ProRes422), nameof(Codec.ProRes422HQ), nameof(Codec.ProRes4444), nameof(Codec.ProRes4444XQ), nameof(Codec.HAP), nameof(Codec.HAPAlpha), nameof(Codec.HAPQ), nameof(Codec.HAPQAlpha)],
 	UnmatchedDestinationNames = [nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Prores422Proxy), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Prores422Lt), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Prores422), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Prores422Hq), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Prores4444), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Prores4444Xq), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.Hap), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.HapAlpha), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.HapQ), nameof(Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Codec.HapQAlpha)]
 )]
-public static class CodecExtensions
+public static partial class CodecExtensions
 {
 	// Maps the native capture codec; any value not listed, including unknown ones, becomes
 	// Automatic.

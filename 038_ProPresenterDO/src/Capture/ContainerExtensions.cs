@@ -27,6 +27,6 @@ namespace ProPresenter.DO.Capture;
 	UnmatchedSourceNames = [nameof(Container.MOV), nameof(Container.MP4)],
 	UnmatchedDestinationNames = [nameof(IStream.Types.Container.Mov), nameof(IStream.Types.Container.Mp4)]
 )]
-public static class ContainerExtensions
+public static partial class ContainerExtensions
 {
 }

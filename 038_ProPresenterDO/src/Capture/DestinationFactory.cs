@@ -1,5 +1,6 @@
 using System;
 using static Pro.SerializationInterop.RVProtoData.Recording.Types;
+using StreamProto = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
 
 namespace ProPresenter.DO.Capture;
 
@@ -18,14 +19,14 @@ public class DestinationFactory : IDestinationFactory
 	/// None gives null, not a destination. A null argument matches no case and throws
 	/// NotSupportedException.
 	/// </summary>
-	public IDestination Create(Stream.Types.Destination.DestinationOneofCase? protoDestination)
+	public IDestination Create(StreamProto.Types.Destination.DestinationOneofCase? protoDestination)
 	{
 		return protoDestination switch
 		{
-			Stream.Types.Destination.DestinationOneofCase.None => null,
-			Stream.Types.Destination.DestinationOneofCase.Disk => new DiskDestination(),
-			Stream.Types.Destination.DestinationOneofCase.Rtmp => new RtmpDestination(),
-			Stream.Types.Destination.DestinationOneofCase.Resi => new ResiDestination(),
+			StreamProto.Types.Destination.DestinationOneofCase.None => null,
+			StreamProto.Types.Destination.DestinationOneofCase.Disk => new DiskDestination(),
+			StreamProto.Types.Destination.DestinationOneofCase.Rtmp => new RtmpDestination(),
+			StreamProto.Types.Destination.DestinationOneofCase.Resi => new ResiDestination(),
 			_ => throw new NotSupportedException(),
 		};
 	}

@@ -1,4 +1,5 @@
 using static Pro.SerializationInterop.RVProtoData.Recording.Types;
+using StreamProto = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
 
 namespace ProPresenter.DO.Capture;
 
@@ -7,11 +8,11 @@ public static class DestinationTypeExtensions
 	/// <summary>
 	/// Disk, None and any unknown case all map to Disk.
 	/// </summary>
-	public static DestinationType ToDestinationType(this Stream.Types.Destination.DestinationOneofCase protoDestinationType) =>
+	public static DestinationType ToDestinationType(this StreamProto.Types.Destination.DestinationOneofCase protoDestinationType) =>
 		protoDestinationType switch
 		{
-			Stream.Types.Destination.DestinationOneofCase.Rtmp => DestinationType.RTMP,
-			Stream.Types.Destination.DestinationOneofCase.Resi => DestinationType.Resi,
+			StreamProto.Types.Destination.DestinationOneofCase.Rtmp => DestinationType.RTMP,
+			StreamProto.Types.Destination.DestinationOneofCase.Resi => DestinationType.Resi,
 			_ => DestinationType.Disk
 		};
 

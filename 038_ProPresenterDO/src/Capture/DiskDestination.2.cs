@@ -6,6 +6,7 @@ using Pro.Common.Utility;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.DO.Storage;
 using Pro.Common.Components;
 using static Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types;

@@ -8,7 +8,9 @@ using Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenterCore.ProCore.Interop;
 
 namespace ProPresenter.DO.Capture;

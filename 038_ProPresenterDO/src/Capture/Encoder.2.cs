@@ -1,6 +1,7 @@
 using System;
 using Pro.Common.Mathematics;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Resi;
 
 namespace ProPresenter.DO.Capture;

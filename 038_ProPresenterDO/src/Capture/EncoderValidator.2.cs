@@ -67,7 +67,7 @@ public partial class EncoderValidator(
 
         SendData data = new()
         {
-            ValidateEncoderRequest = new ValidateEncoderRequest()
+            ValidateEncoderRequest = new SendData.Types.ValidateEncoderRequest()
             {
                 Encoder = encoder.Serialize()
             }

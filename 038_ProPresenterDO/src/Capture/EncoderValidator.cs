@@ -91,7 +91,7 @@ public partial class EncoderValidator : ObservableObject, IEncoderValidator
 
         SendData msg = new SendData()
         {
-            ValidateEncoderRequest = new ValidateEncoderRequest()
+            ValidateEncoderRequest = new SendData.Types.ValidateEncoderRequest()
             {
                 Encoder = encoder.Serialize()
             }

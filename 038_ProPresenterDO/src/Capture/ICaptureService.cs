@@ -7,6 +7,7 @@ using Pro.Common.Collections;
 using Pro.Common.Time;
 using Pro.DO.Storage;
 using static Pro.SerializationInterop.RVProtoData.Recording.Types;
+using StreamProto = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Resi;
 using ProPresenterCore.ProCore.Interop;
@@ -47,8 +48,8 @@ namespace ProPresenter.DO.Capture
         void Clear();
         event Action DataModified;
         event Action<DestinationType> DestinationChanged;
-        void Deserialize(Stream protoStream);
-        Stream Serialize();
+        void Deserialize(StreamProto protoStream);
+        StreamProto Serialize();
     }
     public interface ICaptureSettingsDocument : INotifyPropertyChanged
     {
@@ -137,8 +138,8 @@ namespace ProPresenter.DO.Capture
         /// <summary>
         /// Converts to and from the Destination message nested in the recording Stream type.
         /// </summary>
-        Stream.Types.Destination Serialize();
-        void Deserialize(Stream.Types.Destination protoDestination);
+        StreamProto.Types.Destination Serialize();
+        void Deserialize(StreamProto.Types.Destination protoDestination);
         Pro.Common.ObjectBinding.IReadOnlyObjectBinder Bind(Pro.Entity.Merged.Factory.IMergedEntityFactory mergedEntityFactory, Pro.Entity.Merged.Entities.IMergedCaptureDestination entity);
         /// <summary>
         /// Named Equal, not Equals, so it does not override object.Equals. It compares this
@@ -153,7 +154,7 @@ namespace ProPresenter.DO.Capture
         /// The oneof case is nullable, so an implementation has to decide what a missing case
         /// creates.
         /// </summary>
-        IDestination Create(Stream.Types.Destination.DestinationOneofCase? protoDestination);
+        IDestination Create(StreamProto.Types.Destination.DestinationOneofCase? protoDestination);
         IDestination Create(DestinationType destinationType);
     }
 
@@ -217,7 +218,7 @@ namespace ProPresenter.DO.Capture
         void Clear();
         void RemoveStream(IStream stream);
         void Reset();
-        IEnumerable<Stream> Serialize();
+        IEnumerable<StreamProto> Serialize();
         Pro.Common.ObjectBinding.IReadOnlyObjectBinder<IStreamCollection, Pro.Entity.Merged.Collections.IMergedCollection<Pro.Entity.Merged.Entities.IMergedCaptureStream>> CreateBinder(Pro.Common.Dispatcher.IUiScheduler scheduler, Pro.Entity.IEntityFactory entityFactory,
             Pro.Entity.Merged.Factory.IMergedEntityFactory mergedEntityFactory, Pro.Entity.Merged.Collections.IMergedCollection<Pro.Entity.Merged.Entities.IMergedCaptureStream> right);
     }

@@ -1,7 +1,7 @@
 using System;
 using Pro.Common.Components;
 using Pro.SerializationInterop;
-using Stream = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
+using StreamProto = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
 
 namespace ProPresenter.DO.Capture
 {
@@ -74,11 +74,11 @@ namespace ProPresenter.DO.Capture
         /// <summary>
         /// Null address or key is written as empty, since protobuf string fields do not take null.
         /// </summary>
-        public Stream.Types.Destination Serialize()
+        public StreamProto.Types.Destination Serialize()
         {
-            return new Stream.Types.Destination()
+            return new StreamProto.Types.Destination()
             {
-                Rtmp = new Stream.Types.RTMPDestination
+                Rtmp = new StreamProto.Types.RTMPDestination
                 {
                     Address = Address ?? string.Empty,
                     Key = Key ?? string.Empty
@@ -89,7 +89,7 @@ namespace ProPresenter.DO.Capture
         /// <summary>
         /// A null message or one without an RTMP part leaves the current values untouched.
         /// </summary>
-        public void Deserialize(Stream.Types.Destination protoDestination)
+        public void Deserialize(StreamProto.Types.Destination protoDestination)
         {
             if (protoDestination?.Rtmp is null) return;
 

@@ -6,6 +6,7 @@ using Pro.Entity;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Common.Utility;
 using Pro.Entity.Extensions;
 

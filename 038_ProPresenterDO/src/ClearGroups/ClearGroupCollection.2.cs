@@ -18,6 +18,7 @@ using Pro.Entity.Persistence;
 using Pro.Localization;
 using Pro.Serialization.DataManagement;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;

@@ -1,6 +1,7 @@
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.ClearGroups;
 

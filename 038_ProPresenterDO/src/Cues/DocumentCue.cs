@@ -4,6 +4,7 @@ using Pro.DO.Application;
 using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Librarian;

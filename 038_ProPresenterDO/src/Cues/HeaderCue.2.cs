@@ -4,6 +4,7 @@ using Pro.Common.Collections;
 using Pro.DO.Cueing;
 using Pro.DO.Triggering;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
 using Actions = Actions;
 
 public class HeaderCue : ProPresenterCue, IHeaderCue

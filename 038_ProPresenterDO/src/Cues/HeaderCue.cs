@@ -6,6 +6,7 @@ using Pro.Common.Collections;
 using Pro.Entity.Properties;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
 using ProPresenter.DO.Actions;
 
 namespace ProPresenter.DO.Cues

@@ -17,6 +17,7 @@ using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
 
 namespace ProPresenter.DO.Cues;
 

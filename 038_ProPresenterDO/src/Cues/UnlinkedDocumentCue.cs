@@ -9,6 +9,7 @@ using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
 
 namespace ProPresenter.DO.Cues
 {

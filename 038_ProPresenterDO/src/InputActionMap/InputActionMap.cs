@@ -1,6 +1,7 @@
 using Pro.Common.Collections;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.UI.InputActions;
 using ProPresenter.DO.Props;
 using System;

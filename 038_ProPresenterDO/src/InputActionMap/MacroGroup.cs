@@ -1,6 +1,7 @@
 using Pro.Common.Collections;
 using Pro.DO.Utility;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.UI.InputActions;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.MacroGroups;

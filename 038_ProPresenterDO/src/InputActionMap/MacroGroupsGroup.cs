@@ -1,6 +1,7 @@
 using Pro.Common;
 using Pro.Common.Collections;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.UI.InputActions;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.InputActionMap;

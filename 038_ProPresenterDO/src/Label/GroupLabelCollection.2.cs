@@ -25,6 +25,7 @@ using Pro.Entity.Collections;
 using Pro.Entity.Persistence;
 using Pro.Serialization.DataManagement;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Common.FeatureFlag;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.ChangeDirectory;

@@ -4,6 +4,8 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.DO.Label;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
+using Action = System.Action;
 using System;
 using System.Windows.Media;
 using ProPresenter.DO.Workspaces;

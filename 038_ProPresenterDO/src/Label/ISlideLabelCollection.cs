@@ -5,6 +5,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.DO.Label;
 using ProPresenter.DO.Workspaces;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 
 namespace ProPresenter.DO.Label

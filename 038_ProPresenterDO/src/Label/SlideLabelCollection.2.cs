@@ -22,6 +22,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Persistence;
 using Pro.Serialization.DataManagement;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.Linq;

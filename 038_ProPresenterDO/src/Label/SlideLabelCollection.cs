@@ -25,6 +25,7 @@ using Pro.Entity.IAction.Types;
 using Pro.Entity.Persistence;
 using Pro.Serialization.DataManagement;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;

@@ -14,6 +14,8 @@ using Pro.Entity.Merged.Factory;
 using Pro.Entity.Merged.Registries;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
+using Action = System.Action;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Presentation;

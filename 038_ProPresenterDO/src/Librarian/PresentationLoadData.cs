@@ -3,6 +3,7 @@ using System.Linq;
 using Google.Protobuf;
 using Pro.DO.Utility;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Bibles;
 
 namespace ProPresenter.DO.Librarian

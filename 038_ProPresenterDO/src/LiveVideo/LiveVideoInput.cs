@@ -23,6 +23,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Merged.Entities;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.ssAPI.Devices;
 using Pro.Localization;
 using AlphaType = ProPresenter.DO.Media.AlphaType;

@@ -10,6 +10,7 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Collections.Response;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.OutputConfiguration;
 using ProCore.Interop.Shared;
 using Pro.DO.Triggering;

@@ -11,6 +11,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.OutputConfiguration;
 
 namespace ProPresenter.DO.Looks;

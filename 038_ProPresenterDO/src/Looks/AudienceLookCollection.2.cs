@@ -15,6 +15,7 @@ using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.OutputConfiguration;
 

@@ -10,6 +10,7 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProScreenLook = Pro.SerializationInterop.RVProtoData.ProAudienceLook.Types.ProScreenLook;
 using IProScreenLook = Pro.Entity.IProAudienceLook.Types.IProScreenLook;
 using Pro.Common.Components;

@@ -5,6 +5,7 @@ using Pro.Entity;
 using Pro.Serialization;
 using Pro.DO.Triggering;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Macros;
 using System;
 using System.Collections.Generic;

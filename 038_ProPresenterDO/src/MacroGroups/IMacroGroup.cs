@@ -5,6 +5,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Macros;
 using Pro.DO.Triggering;

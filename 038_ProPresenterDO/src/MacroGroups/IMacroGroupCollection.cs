@@ -5,6 +5,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using ProPresenter.DO.Macros;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.MacroGroups
 {

@@ -23,6 +23,7 @@ using Pro.Entity.Factory;
 using Pro.Entity.IMacrosDocument.Types;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Macros;
 using Pro.DO.Utility;
 using ProPresenter.DO.Actions;

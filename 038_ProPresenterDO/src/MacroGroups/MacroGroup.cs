@@ -12,6 +12,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Macros;
 using ProPresenter.DO.Settings;

@@ -31,6 +31,7 @@ using Pro.Entity.Streaming;
 using Pro.Localization.Services;
 using Pro.Serialization.DataManagement;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Extensions;
 

@@ -8,6 +8,7 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Themes;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 using Pro.Common.Components.Reversibility;
 using System.Collections.Generic;

@@ -12,6 +12,7 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using ProPresenter.DO.Themes;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Masks
 {

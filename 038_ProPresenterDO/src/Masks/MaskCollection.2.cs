@@ -24,6 +24,7 @@ using Pro.Entity.Operation;
 using Pro.Entity.Operation.OperationDescriptions;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Masks
 {

@@ -13,6 +13,7 @@ using Pro.Entity.Factory;
 using Pro.Entity.Collections;
 using Pro.Entity.EntityFactory.Masks;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Cues;

@@ -13,6 +13,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using FileProperties = ProPresenter.DO.Media.Properties.FileProperties;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Media.Properties;
 using ProPresenter.DO.Media.Properties.File;

@@ -9,9 +9,12 @@ using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using Pro.DO.Effects;
 using Pro.DO.Utility;
+using Pro.Serialization.Utility;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using Pro.ssAPI;
 using ProPresenter.DO.Playlists;
+using ScaleAlignment = Pro.ssAPI.ScaleAlignment;
+using ScaleBehavior = Pro.ssAPI.ScaleBehavior;
 
 namespace ProPresenter.DO.Media
 {

@@ -13,6 +13,7 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Serialization.Utility;
 using System;
 using System.Collections.Concurrent;

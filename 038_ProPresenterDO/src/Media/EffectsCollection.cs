@@ -24,6 +24,7 @@ using Pro.Entity.Factory;
 using Pro.Serialization.Utility;
 using Pro.Serialization.V2;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Timeline;
 using Pro.UI.Effects.Presets;
 using Effect = Pro.SerializationInterop.RVProtoData.Effect;

@@ -6,6 +6,7 @@ using Pro.DO.Storage;
 using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
+using FileProperties = ProPresenter.DO.Media.Properties.FileProperties;
 using ProPresenter.DO.Media.Properties;
 using ProPresenter.DO.Media.Properties.File;
 

@@ -20,6 +20,7 @@ using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.Common.ObjectBinding;
 using Pro.SerializationInterop.RVProtoData;
+using FileProperties = ProPresenter.DO.Media.Properties.FileProperties;
 using static ProPresenter.DO.Media.IMetadataLoader;
 using System.Reactive.Subjects;
 

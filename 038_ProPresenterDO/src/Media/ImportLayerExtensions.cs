@@ -1,4 +1,5 @@
 using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 
 namespace ProPresenter.DO.Media;
 

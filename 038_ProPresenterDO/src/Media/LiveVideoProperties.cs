@@ -8,6 +8,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.DO;
 using Pro.DO.Effects;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using ProPresenter.DO.LiveVideo;
 

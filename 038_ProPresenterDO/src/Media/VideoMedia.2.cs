@@ -12,6 +12,7 @@ using Pro.Serialization;
 using Pro.Serialization.Json;
 using Pro.Serialization.Settings;
 using Pro.SerializationInterop.RVProtoData;
+using FileProperties = ProPresenter.DO.Media.Properties.FileProperties;
 using Pro.Common.Background;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;

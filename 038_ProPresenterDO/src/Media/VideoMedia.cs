@@ -15,6 +15,7 @@ using Pro.DO.Storage;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using FileProperties = ProPresenter.DO.Media.Properties.FileProperties;
 
 namespace ProPresenter.DO.Media;
 

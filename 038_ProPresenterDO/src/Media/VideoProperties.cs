@@ -135,7 +135,7 @@ namespace ProPresenter.DO.Media
                 FrameRate = FrameRate,
                 FieldType = _fieldType.ToProtoFieldType(),
                 ThumbnailPosition = ThumbnailPosition,
-                EndBehavior = EndBehavior.ToProtoEndBehavior(),
+                EndBehavior = EndBehavior.GetProtoEndBehavior(),
                 SoftLoop = SoftLoop,
                 SoftLoopDuration = SoftLoopDuration.TotalSeconds
             };
@@ -152,7 +152,7 @@ namespace ProPresenter.DO.Media
             FrameRate = video.FrameRate;
             FieldType = FieldTypeExtensions.ToFieldType(video.FieldType);
             ThumbnailPosition = video.ThumbnailPosition;
-            EndBehavior = video.EndBehavior.ToEndBehavior();
+            EndBehavior = video.EndBehavior.GetEndBehaviorType();
             SoftLoop = video.SoftLoop;
             SoftLoopDuration = TimeSlice.FromSeconds(video.SoftLoopDuration);
         }

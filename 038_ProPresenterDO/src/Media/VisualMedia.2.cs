@@ -17,6 +17,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Media.Properties;
 using ProPresenter.DO.Media.Services;
 using ProPresenter.DO.Presentation;

@@ -16,6 +16,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
+using FileProperties = ProPresenter.DO.Media.Properties.FileProperties;
 using Pro.ssAPI;
 using Pro.Text;
 using ProPresenter.DO.Media.Properties;

@@ -25,6 +25,7 @@ using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Themes;

@@ -21,6 +21,7 @@ using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
 using ProPresenter.DO.DependencyInjection;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Entity.Collections;
 using Pro.Common.ObjectBinding;
 using Pro.CoreApplication.Document;

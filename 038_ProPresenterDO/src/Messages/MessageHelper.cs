@@ -17,7 +17,6 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
 using API_v1 = Pro.SerializationInterop.RVProtoData.API_v1_Message.Types;
-using RVElements = Pro.SerializationInterop.RVProtoData.Graphics.Types.ElementPathData.Types;
 using Token = Pro.SerializationInterop.RVProtoData.Message.Types.Token;
 using TokenValue = Pro.SerializationInterop.RVProtoData.Message.Types.TokenValue;
 using VisibilityState = Pro.SerializationInterop.RVProtoData.Message.Types.VisibilityState;

@@ -2,7 +2,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.DO.Utility;
 using Pro.Serialization.Utility;
-using Pro.SerializationInterop.RVProtoData.ProLink.Types;
+using static Pro.SerializationInterop.RVProtoData.ProLink.Types;
 using ProtoMemberStatus = Pro.SerializationInterop.RVProtoData.ProLink.Types.MemberStatus;
 
 namespace ProPresenter.DO.NetworkLink;

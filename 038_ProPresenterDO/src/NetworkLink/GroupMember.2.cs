@@ -1,7 +1,7 @@
 using System;
 using Pro.Common.Components;
 using Pro.DO.Application;
-using Pro.SerializationInterop.RVProtoData.ProLink.Types;
+using static Pro.SerializationInterop.RVProtoData.ProLink.Types;
 
 namespace ProPresenter.DO.NetworkLink;
 

@@ -226,7 +226,7 @@ namespace ProPresenter.DO.OutputConfiguration
         {
             var proto = new Pro.SerializationInterop.RVProtoData.Audio.Types.SettingsDocument()
             {
-                OutputSetup = new OutputSetup()
+                OutputSetup = new SettingsDocument.Types.OutputSetup()
                 {
                     Uuid = ID.ToUUID(),
                     AudioDevice = new Pro.SerializationInterop.RVProtoData.Audio.Types.Device()

@@ -6,6 +6,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using BlackmagicOutputDisplayOptionsProto = Pro.SerializationInterop.RVProtoData.OutputDisplay.Types.Blackmagic;
 using BlackmagicOutputDiplayOptions = Pro.Entity.IOutputDisplay.Types.IBlackmagic;
 using BlackmagicOutputDiplayOptionsKeyModePassthrough = Pro.Entity.IOutputDisplay.Types.IBlackmagic.Types.KeyMode;

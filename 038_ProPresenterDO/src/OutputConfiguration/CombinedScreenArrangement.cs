@@ -2,6 +2,7 @@ using Pro.Common.Components.Composition;
 using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;

@@ -3,6 +3,8 @@ using Pro.ssAPI.Devices;
 
 namespace ProPresenter.DO.OutputConfiguration
 {
+	using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 	/// <summary>
 	/// A display mode outside the device's own mode list, marked by the index -1.
 	/// </summary>

@@ -3,6 +3,8 @@ using Pro.ssAPI.Devices;
 
 namespace ProPresenter.DO.OutputConfiguration;
 
+using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 public class CustomDeviceMode : DeviceMode
 {
 	/// <summary>

@@ -6,6 +6,7 @@ using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,6 +4,7 @@ using Pro.Common.ObjectBinding;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.Reactive.Linq;

@@ -10,6 +10,8 @@ using Pro.ssAPI.Devices;
 
 namespace ProPresenter.DO.OutputConfiguration;
 
+using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 /// <summary>
 /// A video mode of one output device, kept in step with its stored display-mode entity through
 /// Bind.

@@ -10,6 +10,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using IEdgeBlend = Pro.Entity.IEdgeBlend;
 
 namespace ProPresenter.DO.OutputConfiguration;

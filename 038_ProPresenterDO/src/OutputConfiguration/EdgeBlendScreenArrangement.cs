@@ -10,6 +10,7 @@ using Pro.Entity;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Mathematics;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.OutputConfiguration.EntityBinders;
 using Pro.Common.Xml;
 using System.Xml.Linq;

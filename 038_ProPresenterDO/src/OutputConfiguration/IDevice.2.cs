@@ -2,6 +2,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,6 +4,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System.ComponentModel;
 
 namespace ProPresenter.DO.OutputConfiguration;

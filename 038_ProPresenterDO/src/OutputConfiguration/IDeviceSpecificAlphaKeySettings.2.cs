@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

@@ -5,6 +5,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.DO.Audio;
 
 using ProPresenter.DO.Audio;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Pro.Common.Time;
 using Pro.Common.Components.Reversibility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.Looks;

@@ -26,6 +26,7 @@ using Pro.Entity.Persistence;
 using Pro.Localization;
 using Pro.Localization.Services;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.ssAPI.Devices;
 using ProPresenter.DO.Analytics.Events;
 using ProPresenter.DO.Audio;

@@ -10,6 +10,8 @@ using Pro.ssAPI.Devices;
 
 namespace ProPresenter.DO.OutputConfiguration
 {
+    using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
     /// <summary>
     /// Hardware output that tracks a render engine device by its UUID. One instance exists per ID
     /// in the shared registry, and it survives the device being unplugged and plugged back in.

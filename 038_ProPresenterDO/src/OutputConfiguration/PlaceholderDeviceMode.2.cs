@@ -3,6 +3,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using System;
 using System.ComponentModel;
 using System.Reactive.Linq;

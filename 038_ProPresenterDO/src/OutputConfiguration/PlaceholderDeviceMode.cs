@@ -5,6 +5,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

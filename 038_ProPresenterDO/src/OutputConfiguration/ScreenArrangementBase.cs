@@ -16,6 +16,7 @@ using Pro.Entity.IProPresenterScreen.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Point = System.Windows.Point;
 using ProtoPresenterScreen = Pro.SerializationInterop.RVProtoData.ProPresenterScreen;
 using ProtoScreen = Pro.SerializationInterop.RVProtoData.Screen;

@@ -2,6 +2,7 @@ using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Merged.Entities;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Common;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Mathematics;

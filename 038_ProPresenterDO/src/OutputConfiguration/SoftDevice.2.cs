@@ -18,6 +18,8 @@ using Pro.ssAPI.Devices;
 
 namespace ProPresenter.DO.OutputConfiguration;
 
+using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 /// <summary>
 /// Represents a configuration of an output display created by software (NDI)
 /// </summary>

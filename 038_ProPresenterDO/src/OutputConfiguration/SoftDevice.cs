@@ -17,6 +17,8 @@ using Pro.Common.Utility;
 
 namespace ProPresenter.DO.OutputConfiguration;
 
+using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 /// <summary>
 /// Software output device whose name must be unique on this machine. All instances share one static
 /// name registry, and every access to it goes through _registryGate.

@@ -10,6 +10,7 @@ using Pro.Entity.IStage;
 using Pro.Entity.IStage.Enums.Extensions;
 using Pro.Entity.IStage.Types;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Events;

@@ -10,6 +10,8 @@ using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
+using Action = System.Action;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Media;

@@ -8,6 +8,7 @@ using Pro.DO.Transitions;
 using Pro.DO.Utility;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Media;

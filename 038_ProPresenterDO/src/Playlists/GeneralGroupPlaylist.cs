@@ -18,6 +18,7 @@ using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Media;

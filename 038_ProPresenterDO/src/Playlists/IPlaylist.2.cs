@@ -6,6 +6,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.DO.Application;
 using Pro.DO.Triggering;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 using ProPresenter.DO.Cues;
 using System;

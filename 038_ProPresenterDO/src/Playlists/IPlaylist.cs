@@ -14,6 +14,7 @@ using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;

@@ -24,6 +24,8 @@ using Pro.Localization;
 using Pro.Search;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
+using Action = System.Action;
 using ProPresenter.DO.Application;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Exceptions;

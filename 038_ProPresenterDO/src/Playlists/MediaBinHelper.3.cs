@@ -16,6 +16,8 @@ using Pro.DO.Utility;
 using Pro.DO.Video;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
+using Action = System.Action;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;

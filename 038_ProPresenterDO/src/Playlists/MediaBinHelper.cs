@@ -9,6 +9,8 @@ using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.DO.Triggering.Cue;
+using Action = System.Action;
 using System;
 using System.Collections.Generic;
 using System.Linq;

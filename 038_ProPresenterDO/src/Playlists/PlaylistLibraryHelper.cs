@@ -8,6 +8,7 @@ using Pro.DO.Storage;
 using Pro.DO.Transitions;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Serialization.Utility;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;

@@ -15,6 +15,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Merged.Entities;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.ssAPI;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;

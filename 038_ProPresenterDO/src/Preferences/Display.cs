@@ -3,6 +3,7 @@ using System.Windows.Media;
 using Pro.Common.DataStore;
 using Pro.DO.Effects;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using Pro.ssAPI.Devices;
 using Pro.Serialization.Utility;
 using ProPresenter.DO;

@@ -19,6 +19,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Components;
 using Pro.DO.Transitions;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.Text;
 using Pro.Text.Fills;
 using Pro.Text.Logging;

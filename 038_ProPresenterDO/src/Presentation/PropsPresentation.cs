@@ -11,6 +11,7 @@ using Pro.Localization;
 using Pro.Serialization.DataManagement;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Cue = Pro.SerializationInterop.RVProtoData.Cue;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Cues;

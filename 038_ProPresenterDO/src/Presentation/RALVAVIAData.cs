@@ -147,7 +147,7 @@ namespace ProPresenter.DO.Presentation
 
 		internal Pro.SerializationInterop.RVProtoData.Presentation.Types.RALVAVIA Serialize()
 		{
-			return new RALVAVIA
+			return new Pro.SerializationInterop.RVProtoData.Presentation.Types.RALVAVIA
 			{
 				Author = Author ?? string.Empty,
 				Album = Album ?? string.Empty,

@@ -31,6 +31,7 @@ namespace ProPresenter.DO.Presentation
     using Pro.Localization;
     using Pro.Serialization.DataManagement;
     using static Pro.SerializationInterop.RVProtoData.Stage.Types;
+    using Layout = Pro.SerializationInterop.RVProtoData.Stage.Types.Layout;
     using Pro.UI.DialogService;
     using ProPresenter.DO.Arrangements;
     using ProPresenter.DO.ChangeDirectory;

@@ -7,6 +7,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Themes;

@@ -19,6 +19,7 @@ using Pro.Entity.Persistence;
 using Pro.Localization.Services;
 using Pro.Serialization.DataManagement;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Events;

@@ -1,6 +1,7 @@
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using TCopyrightLayout = Pro.SerializationInterop.RVProtoData.CopyrightLayout;
 using System;
 using System.ComponentModel;

@@ -5,6 +5,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.DO;
 using Pro.DO.Token;
 

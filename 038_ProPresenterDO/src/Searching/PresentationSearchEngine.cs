@@ -10,6 +10,7 @@ using Pro.Common.Time;
 using Pro.DO.Utility;
 using Pro.Search;
 using Pro.SerializationInterop.RVProtoData;
+using Clock = Pro.Common.Time.Clock;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Indexing;
 using ProPresenter.DO.Librarian;

@@ -16,6 +16,8 @@ using Pro.Data.SQLite.Migration;
 using Pro.Localization;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Version = System.Version;
+using Color = System.Windows.Media.Color;
 using Pro.Text;
 using Pro.UI;
 using System;

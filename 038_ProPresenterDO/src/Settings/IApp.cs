@@ -8,6 +8,8 @@ using Pro.DO.Transitions;
 using Pro.Entity.Persistence;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Version = System.Version;
+using Color = System.Windows.Media.Color;
 using Pro.Text;
 using ProPresenter.DO.Export;
 using ProPresenter.DO.Import;

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Media;
 using Pro.DO.Effects;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Settings
 {

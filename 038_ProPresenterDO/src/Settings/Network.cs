@@ -12,7 +12,7 @@ using Pro.Common.Utility;
 using Pro.Serialization.Utility;
 using ProPresenter.DO.NetworkLink;
 using Google.Protobuf;
-using Pro.SerializationInterop.RVProtoData.ProLink.Types;
+using static Pro.SerializationInterop.RVProtoData.ProLink.Types;
 
 namespace ProPresenter.DO.Settings;
 

@@ -17,6 +17,7 @@ using Pro.DO.Transitions;
 using Pro.DO.Utility;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Pro.Text;
 using TransitionHelper = Transitions.TransitionHelper;

@@ -2,6 +2,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using Pro.Serialization.Utility;
 using System;
 using System.Windows.Media;

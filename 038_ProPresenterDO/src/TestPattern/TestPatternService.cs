@@ -12,6 +12,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using static Pro.SerializationInterop.RVProtoData.SendDataResponse.Types;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 using ProPresenter.DO.TestPattern.Properties;

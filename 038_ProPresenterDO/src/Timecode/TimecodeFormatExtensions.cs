@@ -1,6 +1,7 @@
 using System;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Timecode;
 

@@ -14,6 +14,7 @@ using Pro.DO.Application;
 using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;

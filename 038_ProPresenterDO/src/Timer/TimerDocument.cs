@@ -22,6 +22,7 @@ using Pro.Entity;
 using Pro.Entity.Persistence;
 using Pro.Entity.Persistence.Exporter;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.DO.Timer

@@ -6,9 +6,12 @@ using Pro.DO.Transitions.Descriptions;
 using Pro.Entity;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Transitions
 {
+    using Transition = Pro.SerializationInterop.RVProtoData.Transition;
+
     public static class TransitionHelper
     {
         public static TransitionParameters? ToTransition(this Transition? protoTransition, IReadOnlyList<TransitionDescription> availableTransitions)

@@ -12,6 +12,7 @@ using Pro.DO.Transitions.Descriptions;
 using Pro.DO.Transitions.Favorite;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.Transitions
 {

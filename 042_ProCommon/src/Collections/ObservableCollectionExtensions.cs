@@ -73,6 +73,9 @@ public static class ObservableCollectionExtensions
     public static int ClampIndexExclusive<T>(this ICollection<T> collection, int index)
         => Math.Max(0, Math.Min(index, collection.Count - 1));
 
+    public static int ClampIndexExclusive<T>(this IImmutableObservableCollection<T> collection, int index)
+        => Math.Max(0, Math.Min(index, collection.Count - 1));
+
     /// <summary>An index clamped to a valid insert position, 0 to Count.</summary>
     public static int ClampIndexToCount<T>(this ICollection<T> collection, int index)
         => Math.Max(0, Math.Min(index, collection.Count));
@@ -110,6 +113,9 @@ public static class ObservableCollectionExtensions
         Arrange(collection, after);
         undoStack?.Commit(() => Arrange(collection, before), () => Arrange(collection, after));
     }
+
+    /// <summary>Moves one item as <see cref="MoveTo{T}(IList{T}, IEnumerable{T}, int, UndoStack)"/> does.</summary>
+    public static void MoveTo<T>(this IList<T> collection, T item, int index) => collection.MoveTo([item], index);
 
     /// <summary>Inserts the items at <paramref name="index"/>, attaching each; undo removes and detaches them.</summary>
     public static void InsertTo<T>(this IList<T> list, IEnumerable<T> items, int index, UndoStack undoStack,

@@ -49,12 +49,17 @@ public abstract class NotifyPropertyChangedBase : INotifyPropertyChanged
     public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged)
         => SetValue(propertyName, ref field, value, onChanged, null, false);
 
-    public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged, EqualityComparer<T> comparer, bool force)
-        => SetValue(propertyName, ref field, value, onChanged is null ? null : (_, _) => onChanged(), comparer, force);
+    /// <summary>Stores the value only while <paramref name="canChange"/> (when given) accepts it.</summary>
+    public bool SetValue<T>(string propertyName, ref T field, T value, Action onChanged, Func<T, bool> canChange, bool force)
+        => (canChange is null || canChange(value))
+           && SetValue(propertyName, ref field, value, onChanged is null ? null : (_, _) => onChanged(), null, force);
 
     public bool SetValue<T>(ref T field, T value, Action<T, T> onChanged = null, string[] additionalPropertyNames = null,
         [CallerMemberName] string propertyName = null)
         => SetValue(propertyName, ref field, value, onChanged, relatedProperties: additionalPropertyNames);
+
+    public bool SetValue<T>(ref T field, T value, Action<T, T> onChanged, bool force, [CallerMemberName] string propertyName = null)
+        => SetValue(propertyName, ref field, value, onChanged, null, force);
 
     public bool SetValue<T>(ref T field, T value, Action onChanged, [CallerMemberName] string propertyName = null)
         => SetValue(propertyName, ref field, value, onChanged);

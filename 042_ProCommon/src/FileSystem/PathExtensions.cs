@@ -16,7 +16,7 @@ namespace Pro.Common.FileSystem {
         }
 
         // Both paths name the same place (full paths compared case-insensitively, trailing separators ignored).
-        public static bool IsPathEqual(string? a, string? b) {
+        public static bool IsPathEqual(this string? a, string? b) {
             if (string.IsNullOrEmpty(a) || string.IsNullOrEmpty(b))
                 return string.IsNullOrEmpty(a) && string.IsNullOrEmpty(b);
             return TryNormalizePath(a, out var x, false) && TryNormalizePath(b, out var y, false)

@@ -21,6 +21,7 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
     private readonly List<Func<IDisposable>> _children = new();
     private readonly List<Action> _beforeLeftFromRight = new();
     private readonly List<Action> _beforeRightFromLeft = new();
+    private readonly List<Action> _onRightFromLeft = new();
     private int _applying;
     private IScheduler _leftToRightScheduler;
     private IScheduler _rightToLeftScheduler;
@@ -93,6 +94,8 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
             action();
         foreach (Binding binding in _bindings.Where(b => b.Initialize).ToArray())
             binding.LeftToRight?.Invoke();
+        foreach (Action action in _onRightFromLeft.ToArray())
+            action();
     }
 
     public void InitializeLeftFromRight()
@@ -106,6 +109,13 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
     public ObjectBinder<TLeft, TRight> DoBeforeInitializeRightFromLeft(Action action)
     {
         _beforeRightFromLeft.Add(action);
+        return this;
+    }
+
+    /// <summary>Runs <paramref name="action"/> after the bindings when the right is initialized from the left.</summary>
+    public ObjectBinder<TLeft, TRight> DoOnInitializeRightFromLeft(Action action)
+    {
+        _onRightFromLeft.Add(action);
         return this;
     }
 

@@ -19,5 +19,17 @@ public static class ColorExtensions
     /// <summary>Whether the colour is light (Rec. 709 luma above one half), so dark text reads on it.</summary>
     public static bool IsLuminous(this Color color) => (0.2126 * color.R + 0.7152 * color.G + 0.0722 * color.B) / 255 > 0.5;
 
+    /// <summary>The colour as text: its 0–1 red, green, blue and alpha values, space-separated.</summary>
+    public static string EncodeColor(this Color color) =>
+        string.Join(" ", new[] { color.R, color.G, color.B, color.A }.Select(c => (c / 255.0).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+
+    /// <summary>Reads the text EncodeColor writes; alpha is 1 when left out.</summary>
+    public static Color DecodeColor(this string text)
+    {
+        double[] c = text.Split(' ', StringSplitOptions.RemoveEmptyEntries)
+            .Select(v => double.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+        return FromNormalizedRGBA(c[0], c[1], c[2], c.Length > 3 ? c[3] : 1.0);
+    }
+
     private static byte ToByte(double component) => (byte)Math.Round(component * 255);
 }

@@ -6,6 +6,8 @@ namespace Pro.Entity.Collections;
 /// </summary>
 public interface IKeyedList<T> : ICollection<T>
 {
+    IEntityScheduler Scheduler { get; }
+
     void Insert<TKey>(TKey key, IReadOnlyList<TKey> precedingKeys, Func<T, TKey> keyOf, Func<T> create);
 
     void Remove<TKey>(TKey key, Func<T, TKey> keyOf);

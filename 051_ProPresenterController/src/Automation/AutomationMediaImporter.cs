@@ -15,6 +15,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Workspaces;
 using CueMediaAction = ProPresenter.DO.Cues.MediaCue;
+using Workspace = Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace;
 
 namespace ProPresenter.Controller.Automation;
 

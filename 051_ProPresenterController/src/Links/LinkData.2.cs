@@ -6,6 +6,7 @@ using Pro.Common.HTTP;
 using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Links;

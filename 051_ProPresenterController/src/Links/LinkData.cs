@@ -2,6 +2,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.HTTP;
 using Pro.Common.Utility;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Links;

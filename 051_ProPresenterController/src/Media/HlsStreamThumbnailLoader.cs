@@ -4,6 +4,7 @@ using Pro.Common.Logging;
 using Pro.Common.Mathematics;
 using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
+using AlphaType = Pro.SerializationInterop.RVProtoData.AlphaType;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Media;
 using ProPresenterCore.ProCore.Interop;

@@ -133,6 +133,11 @@ internal static class Common
 	public static NetworkAPI_v1 Build(Action<NetworkAPI_v1> action)
 		=> new NetworkAPI_v1().Apply(action);
 
+	private static NetworkAPI_v1 Apply(this NetworkAPI_v1 v1, Action<NetworkAPI_v1> action) {
+		action(v1);
+		return v1;
+	}
+
 	public static NetworkAPI_v1.Types.Action Action(this NetworkAPI_v1 v1)
 		=> v1.Action ??= new NetworkAPI_v1.Types.Action();
 

@@ -11,6 +11,8 @@ using TimeSlice = Pro.Common.Time.TimeSlice;
 
 namespace ProPresenter.Controller.NetworkAPI;
 
+using Data = Pro.SerializationInterop.RVProtoData;
+
 public static partial class MessageHandler
 {
     public static NetworkAPI_v1 Handle(IAPIv1Service service, API_v1_Message_Request request)
@@ -657,7 +659,7 @@ public static partial class MessageHandler
     }
 
     [MustUseReturnValue]
-    private static TimeFormat ToTimeFormat(this API_v1_Timer.Types.API_v1_TimePeriod period)
+    internal static TimeFormat ToTimeFormat(this API_v1_Timer.Types.API_v1_TimePeriod period)
     {
         // An unrecognised period falls back to 24-hour instead of throwing, unlike the other enum
         // mappings here.

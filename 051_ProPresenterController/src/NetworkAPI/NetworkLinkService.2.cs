@@ -5,6 +5,8 @@ using Pro.Common.Logging;
 using Pro.Common.Network;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.SerializationInterop.RVProtoData;
+using Group = ProPresenter.DO.NetworkLink.Group;
+using Action = System.Action;
 using ProPresenter.Controller.NetworkAPI.Transmit;
 using ProPresenter.DO.NetworkLink;
 using Pro.Common.GenerateId;

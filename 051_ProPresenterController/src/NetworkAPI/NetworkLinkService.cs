@@ -10,6 +10,8 @@ using Pro.Common.Network;
 using Pro.Common.SourceGenerator.Attributes;
 using System.Net.NetworkInformation;
 using Pro.SerializationInterop.RVProtoData;
+using Group = ProPresenter.DO.NetworkLink.Group;
+using Action = System.Action;
 
 namespace ProPresenter.Controller.NetworkAPI;
 

@@ -3,6 +3,7 @@ using Pro.Localization;
 using ProPresenter.DO.NetworkLink;
 using Pro.Common.Versioning;
 using Pro.SerializationInterop.RVProtoData;
+using Group = ProPresenter.DO.NetworkLink.Group;
 
 namespace ProPresenter.Controller.NetworkAPI
 {

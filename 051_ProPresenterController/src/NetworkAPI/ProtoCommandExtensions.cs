@@ -7,6 +7,7 @@ using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types;
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Transport.Types;
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Prop.Types;
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Timer.Types;
+using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.GroupChange.Types;
 using ProtoNetworkAPI = Pro.SerializationInterop.RVProtoData.NetworkAPI;
 
 namespace ProPresenter.Controller.NetworkAPI

@@ -57,7 +57,7 @@ public static class TimerHandler
 		var (timer, index) = createTimer switch
 		{
 			{ Countdown: { } countdown } => AddNewCountdownTimer(timers, name, countdown.Duration, allowOverrun, dispatcher),
-			{ CountDownToTime: { } countDownToTime } => AddNewCountdownToTimeTimer(timers, name, countDownToTime.TimeOfDay, countDownToTime.Period.Deserialize(), allowOverrun, dispatcher),
+			{ CountDownToTime: { } countDownToTime } => AddNewCountdownToTimeTimer(timers, name, countDownToTime.TimeOfDay, countDownToTime.Period.ToTimeFormat(), allowOverrun, dispatcher),
 			{ Elapsed: { } elapsed } => AddNewElapsedTimer(timers, name, elapsed.StartTime, elapsed.EndTime, elapsed.HasEndTime, allowOverrun, dispatcher),
 			_ => throw new NotSupportedException(),
 		};
@@ -146,7 +146,7 @@ public static class TimerHandler
 				var success = timer switch
 				{
 					{ Countdown: { } countdown } => UpdateCountdownTimer(packet.Item, countdown.Duration, timer.AllowsOverrun),
-					{ CountDownToTime: { } countDownToTime } => UpdateCountdownToTimeTimer(packet.Item, countDownToTime.TimeOfDay, countDownToTime.Period.Deserialize(), timer.AllowsOverrun),
+					{ CountDownToTime: { } countDownToTime } => UpdateCountdownToTimeTimer(packet.Item, countDownToTime.TimeOfDay, countDownToTime.Period.ToTimeFormat(), timer.AllowsOverrun),
 					{ Elapsed: { } elapsed } => UpdateElapsedTimer(packet.Item, elapsed.EndTime, elapsed.HasEndTime, timer.AllowsOverrun),
 					_ => false,
 				};
@@ -221,7 +221,7 @@ public static class TimerHandler
 				var success = timer switch
 				{
 					{ Countdown: { } countdown } => UpdateCountdownTimer(packet.Item, countdown.Duration, timer.AllowsOverrun),
-					{ CountDownToTime: { } countDownToTime } => UpdateCountdownToTimeTimer(packet.Item, countDownToTime.TimeOfDay, countDownToTime.Period.Deserialize(), timer.AllowsOverrun),
+					{ CountDownToTime: { } countDownToTime } => UpdateCountdownToTimeTimer(packet.Item, countDownToTime.TimeOfDay, countDownToTime.Period.ToTimeFormat(), timer.AllowsOverrun),
 					{ Elapsed: { } elapsed } => UpdateElapsedTimer(packet.Item, elapsed.EndTime, elapsed.HasEndTime, timer.AllowsOverrun),
 					_ => false,
 				};

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.ssAPI.Devices;
 using Pro.Common.Dispatcher;
 using ProPresenterCore.ProCore.Interop;

@@ -1,6 +1,7 @@
 using System.Collections.Concurrent;
 using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
+using Clock = Pro.Common.Time.Clock;
 using ProPresenter.DO;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;

@@ -4,6 +4,7 @@ using Pro.Common.Mathematics;
 using Pro.DO.Transitions;
 using Pro.SerializationInterop;
 using Pro.SerializationInterop.RVProtoData;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.Text;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO.DependencyInjection;

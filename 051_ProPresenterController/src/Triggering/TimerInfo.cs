@@ -1,5 +1,6 @@
 using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
+using Timer = Pro.SerializationInterop.RVProtoData.Timer;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using System;

@@ -1,4 +1,5 @@
 using Pro.SerializationInterop.RVProtoData;
+using Timer = Pro.SerializationInterop.RVProtoData.Timer;
 using ProPresenter.DO.Themes;
 using System;
 using System.Collections.Generic;

@@ -5,6 +5,7 @@ using Pro.Common.Logging;
 using Pro.Common.Time;
 using Pro.DO.Transitions;
 using Pro.SerializationInterop.RVProtoData;
+using Clock = Pro.Common.Time.Clock;
 using static Pro.SerializationInterop.RVProtoData.Action.Types;
 using static Pro.SerializationInterop.RVProtoData.Stage.Types;
 using Pro.Standard;

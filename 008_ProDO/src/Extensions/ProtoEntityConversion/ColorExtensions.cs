@@ -32,9 +32,9 @@ public static class ColorExtensions
     /// </summary>
     public static EntityColor ToEntityColor(this ProtoColor source) =>
         new(
-            red: source.Red,
-            green: source.Green,
-            blue: source.Blue,
-            alpha: source.Alpha
+            Red: source.Red,
+            Green: source.Green,
+            Blue: source.Blue,
+            Alpha: source.Alpha
         );
 }

@@ -5,6 +5,8 @@ using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
+    using Label = Pro.SerializationInterop.RVProtoData.Action.Types.Label;
+
     /// <summary>
     /// Maps a cue action's label between the saved exchange message and the editable entity; either
     /// field may be absent on either side.

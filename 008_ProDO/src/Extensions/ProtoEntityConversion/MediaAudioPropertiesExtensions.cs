@@ -2,10 +2,11 @@ using System.Linq;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
-using Audio = Pro.SerializationInterop.RVProtoData.Media.Types.Audio;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
+    using Audio = Pro.SerializationInterop.RVProtoData.Media.Types.Audio;
+
     /// <summary>
     /// Audio settings round-trip with the channel list and each channel's output list in their
     /// original order.

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion

@@ -1,10 +1,12 @@
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IAction.Types;
+using static Pro.Entity.IAction.Types;
 using static Pro.SerializationInterop.RVProtoData.Action.Types;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {
+    using Label = Pro.SerializationInterop.RVProtoData.Action.Types.Label;
+
     public static class SlideLabelExtensions
     {
         /// <summary>

@@ -1,8 +1,8 @@
-using Pro.Common.TypeExtensions;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Utility;
+using TemplateIdentification = Pro.SerializationInterop.RVProtoData.TemplateIdentification;
 
 namespace Pro.DO.Extensions.ProtoEntityConversion
 {

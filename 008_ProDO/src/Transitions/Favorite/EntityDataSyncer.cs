@@ -5,8 +5,7 @@ using Pro.DO.Transitions.Descriptions;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Persistence;
-using Pro.Entity.ITransition.Types;
-using Pro.DO.Entity;
+using static Pro.Entity.ITransition.Types;
 using Pro.DO.Utility;
 using System.Collections.Concurrent;
 
@@ -114,7 +113,7 @@ public sealed partial class EntityDataSyncer : IDataSyncer<FavoriteTransition>
             },
             () => model.Preset.Serialize().ToByteArray(),
             string.Empty,
-            DocumentType.PresetTransition);
+            DocumentType.Transition);
 
         model.Preset.PropertyChanged += (s, e) =>
         {

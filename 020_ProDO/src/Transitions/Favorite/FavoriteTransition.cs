@@ -1,4 +1,3 @@
-using Pro.Common.Serialization.DataManagement;
 using Pro.Common.Utility;
 using Pro.DO.Transitions.Descriptions;
 using Pro.SerializationInterop.RVProtoData;
@@ -33,7 +32,7 @@ namespace Pro.DO.Transitions.Favorite
 
         #region Constructors
 
-        internal FavoriteTransition(TransitionDescriptionCollection transitionDescriptions, Transition.Types.Preset protoPreset, FavoriteTransitionCollection collection)
+        internal FavoriteTransition(ITransitionDescriptionCollection transitionDescriptions, Transition.Types.Preset protoPreset, FavoriteTransitionCollection collection)
             : base(new TransitionPreset(transitionDescriptions, protoPreset, true))
         {
             Collection = collection;

@@ -2,11 +2,9 @@ using System.Linq;
 using System.Collections.Generic;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.Common.Utility;
-using Pro.Common.Serialization.DataManagement;
 
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.DO.Utility;
-using Pro.Common.Serialization.ValidationSerialization;
 using Pro.Common.Collections;
 using Pro.Serialization.DataManagement;
 using Pro.DO.Storage;
@@ -30,7 +28,7 @@ namespace Pro.DO.Transitions.Favorite
         private readonly ProtoSyncedFileData<Transition.Types.Preset, TransitionPreset> _syncedData;
 
         // The transition descriptions
-        private readonly TransitionDescriptionCollection _descriptions;
+        private readonly ITransitionDescriptionCollection _descriptions;
 
         #endregion
 
@@ -40,7 +38,7 @@ namespace Pro.DO.Transitions.Favorite
 
         #region Constructors
 
-        internal FavoriteTransitionCollection(ISyncDataFactory syncDataFactory, RelativePath path, TransitionDescriptionCollection transitionDescriptions)
+        internal FavoriteTransitionCollection(ISyncDataFactory syncDataFactory, RelativePath path, ITransitionDescriptionCollection transitionDescriptions)
         {
             _descriptions = transitionDescriptions;
             // Files with the .transitionPreset extension in the given folder are loaded, and

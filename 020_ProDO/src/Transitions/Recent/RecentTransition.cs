@@ -24,7 +24,7 @@ namespace Pro.DO.Transitions.Recent
 
         #region Constructors
 
-        internal RecentTransition(TransitionDescriptionCollection transitionDescriptions, Transition.Types.Preset protoPreset)
+        internal RecentTransition(ITransitionDescriptionCollection transitionDescriptions, Transition.Types.Preset protoPreset)
             : base(new TransitionPreset(transitionDescriptions, protoPreset, false)) { }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Pro.DO.Transitions.Recent
 
         #region Constructors
         
-        internal RecentTransitionCollection(TransitionDescriptionCollection transitionDescriptions, IEnumerable<Transition.Types.Preset> recentTransitionData)
+        internal RecentTransitionCollection(ITransitionDescriptionCollection transitionDescriptions, IEnumerable<Transition.Types.Preset> recentTransitionData)
         {
             List<RecentTransition> recentTransitions = new List<RecentTransition>();
 

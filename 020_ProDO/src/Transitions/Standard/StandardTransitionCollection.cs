@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Collections.Generic;
-using Pro.Common.Serialization.ValidationSerialization;
 using Pro.Common.Collections;
 using Pro.DO.Transitions.Descriptions;
 
@@ -17,7 +16,7 @@ namespace Pro.DO.Transitions.Standard
 
         #region Constructors
 
-        public StandardTransitionCollection(TransitionDescriptionCollection transitionDescriptions)
+        public StandardTransitionCollection(ITransitionDescriptionCollection transitionDescriptions)
         {
             // Adds one entry per description, in the collection's order.
             Collection.AddRange(transitionDescriptions.Select(d => new StandardTransition(d, this)), true);

@@ -1,4 +1,5 @@
 using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 using ProPresenter.DO.Capture;
 
 namespace ProPresenter.DO.Actions.Capture;

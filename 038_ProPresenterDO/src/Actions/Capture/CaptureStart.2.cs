@@ -1,6 +1,7 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.Components.Reversibility;
 using Pro.SerializationInterop.RVProtoData;
+using Action = Pro.SerializationInterop.RVProtoData.Action;
 using ProPresenter.DO.Capture;
 
 namespace ProPresenter.DO.Actions.Capture

@@ -19,6 +19,7 @@ using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
+using Timestamp = Pro.Entity.Timestamp;
 using Semver;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Actions.PCO;

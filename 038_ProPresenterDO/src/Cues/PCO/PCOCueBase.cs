@@ -5,6 +5,7 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using Timestamp = Pro.Entity.Timestamp;
 using System.ComponentModel;
 using ProPresenter.DO.Actions;
 using Pro.DO.Triggering;

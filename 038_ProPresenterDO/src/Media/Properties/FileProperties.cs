@@ -11,6 +11,7 @@ using Pro.DO.Storage;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using SourceInfoType = Pro.Entity.ISourceInfo.Types;
 
 /// <summary>

@@ -3,11 +3,12 @@ namespace ProPresenter.DO.Media.Properties;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
+using ProtoVideoProperties = Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties;
 
 /// <summary>
 /// Extensions for <see cref="HardwareDecodingBehaviorType"/>.
 /// </summary>
-[MapEnum(typeof(HardwareDecodingBehaviorType), typeof(VideoProperties.Types.HardwareDecodingType), SourceToDestinationMethodName = "ToProtoVideoHardwareDecodingBehavior",
+[MapEnum(typeof(HardwareDecodingBehaviorType), typeof(ProtoVideoProperties.Types.HardwareDecodingType), SourceToDestinationMethodName = "ToProtoVideoHardwareDecodingBehavior",
     DestinationToSourceMethodName = "ToHardwareDecodingBehavior", DestinationDefaultValue = "Automatic", SourceDefaultValue = "Automatic")]
 [MapEnum(typeof(HardwareDecodingBehaviorType), typeof(IMedia.Types.IVideoProperties.Types.HardwareDecodingType), SourceToDestinationMethodName = "ToEntityVideoHardwareDecodingBehavior",
     DestinationToSourceMethodName = "ToHardwareDecodingBehavior", DestinationDefaultValue = "Automatic", SourceDefaultValue = "Automatic")]
@@ -17,13 +18,13 @@ public static partial class HardwareDecodingBehaviorTypeExtensions
     /// Unlike field order, unmapped values fall back to Automatic rather than throwing, as the
     /// MapEnum defaults declare.
     /// </summary>
-    public static VideoProperties.Types.HardwareDecodingType ToProtoVideoHardwareDecodingBehavior(this HardwareDecodingBehaviorType source)
+    public static ProtoVideoProperties.Types.HardwareDecodingType ToProtoVideoHardwareDecodingBehavior(this HardwareDecodingBehaviorType source)
     {
         return source switch
         {
-            HardwareDecodingBehaviorType.Automatic => VideoProperties.Types.HardwareDecodingType.Automatic,
-            HardwareDecodingBehaviorType.Disabled => VideoProperties.Types.HardwareDecodingType.DecodingDisabled,
-            _ => VideoProperties.Types.HardwareDecodingType.Automatic,
+            HardwareDecodingBehaviorType.Automatic => ProtoVideoProperties.Types.HardwareDecodingType.Automatic,
+            HardwareDecodingBehaviorType.Disabled => ProtoVideoProperties.Types.HardwareDecodingType.DecodingDisabled,
+            _ => ProtoVideoProperties.Types.HardwareDecodingType.Automatic,
         };
     }
 
@@ -31,12 +32,12 @@ public static partial class HardwareDecodingBehaviorTypeExtensions
     /// Unknown wire values, including any added later, read as Automatic, so loading never fails on
     /// this field.
     /// </summary>
-    public static HardwareDecodingBehaviorType ToHardwareDecodingBehavior(this VideoProperties.Types.HardwareDecodingType source)
+    public static HardwareDecodingBehaviorType ToHardwareDecodingBehavior(this ProtoVideoProperties.Types.HardwareDecodingType source)
     {
         return source switch
         {
-            VideoProperties.Types.HardwareDecodingType.Automatic => HardwareDecodingBehaviorType.Automatic,
-            VideoProperties.Types.HardwareDecodingType.DecodingDisabled => HardwareDecodingBehaviorType.Disabled,
+            ProtoVideoProperties.Types.HardwareDecodingType.Automatic => HardwareDecodingBehaviorType.Automatic,
+            ProtoVideoProperties.Types.HardwareDecodingType.DecodingDisabled => HardwareDecodingBehaviorType.Disabled,
             _ => HardwareDecodingBehaviorType.Automatic,
         };
     }

@@ -11,6 +11,7 @@ using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI;
 
 using static Pro.Common.Utility.ObservableHelpers;

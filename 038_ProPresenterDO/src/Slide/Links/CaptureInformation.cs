@@ -4,6 +4,7 @@ using Pro.Common.Rendering;
 using Pro.Common.Time;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using System.Diagnostics.CodeAnalysis;

@@ -7,6 +7,7 @@ using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenter.DO.Slide.Types;
 using ProPresenter.DO.Slide.Types.CueGroup;
 using Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using Pro.DO.Utility;

@@ -13,6 +13,7 @@ using Pro.Entity.ISlide.Types.IElement.Types.IDataLink;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
+using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using ProPresenter.DO.Slide.Links.Text.RssFeed;
 
 namespace ProPresenter.DO.Slide.Links;

@@ -7,6 +7,7 @@ using Pro.Entity.ISlide.Types.IElement.Types.IDataLink;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
+using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using Pro.Common.Logging;
 
 namespace ProPresenter.DO.Slide.Links;

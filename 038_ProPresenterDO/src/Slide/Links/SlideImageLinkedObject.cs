@@ -8,6 +8,7 @@ using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.Extensions;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
+using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;

@@ -4,6 +4,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.DO;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Links.VisibilityObjects;
 

@@ -6,6 +6,8 @@ using Pro.Text;
 
 namespace ProPresenter.DO.TestPattern.Properties;
 
+using TestPatternDefinition = Pro.SerializationInterop.RVProtoData.TestPatternDefinition;
+
 /// <summary>
 /// Tells a consumer which typed property interface to cast an ITestPatternProperty to.
 /// </summary>

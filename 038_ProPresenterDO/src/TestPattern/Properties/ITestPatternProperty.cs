@@ -3,6 +3,8 @@ using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.TestPattern.Properties;
 
+using TestPatternDefinition = Pro.SerializationInterop.RVProtoData.TestPatternDefinition;
+
 /// <summary>
 /// None is member 0, so a default TestPatternPropertyType reads as None rather than a real kind.
 /// </summary>

@@ -10,13 +10,13 @@ public class TestPatternPropertyFactory :
 		// Each proto oneof case maps to one property class; an unset or unknown case yields null.
 		ITestPatternProperty? property = protoProperty.PropertyTypeCase switch
 		{
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.ColorType => new ColorProperty(),
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.DoubleType => new DoubleProperty(),
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.IntType => new IntProperty(),
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.BoolType => new BoolProperty(this),
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.StringType => new StringProperty(),
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.FontType => new FontProperty(),
-			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.SelectorType => new SelectorProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.ColorProperty => new ColorProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.DoubleProperty => new DoubleProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.IntProperty => new IntProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.BoolProperty => new BoolProperty(this),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.StringProperty => new StringProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.FontProperty => new FontProperty(),
+			TestPatternDefinition.Types.Property.PropertyTypeOneofCase.SelectorProperty => new SelectorProperty(),
 			_ => null,
 		};
 

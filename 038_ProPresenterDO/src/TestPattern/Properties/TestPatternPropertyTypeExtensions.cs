@@ -9,13 +9,13 @@ public static class TestPatternPropertyTypeExtensions
 	public static TestPatternPropertyType ToPropertyType(this Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase type) =>
 		type switch
 		{
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.ColorType => TestPatternPropertyType.Color,
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.DoubleType => TestPatternPropertyType.Double,
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.IntType => TestPatternPropertyType.Int,
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.BoolType => TestPatternPropertyType.Bool,
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.StringType => TestPatternPropertyType.String,
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.FontType => TestPatternPropertyType.Font,
-			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.SelectorType => TestPatternPropertyType.Selector,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.ColorProperty => TestPatternPropertyType.Color,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.DoubleProperty => TestPatternPropertyType.Double,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.IntProperty => TestPatternPropertyType.Int,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.BoolProperty => TestPatternPropertyType.Bool,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.StringProperty => TestPatternPropertyType.String,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.FontProperty => TestPatternPropertyType.Font,
+			Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property.PropertyTypeOneofCase.SelectorProperty => TestPatternPropertyType.Selector,
 			_ => TestPatternPropertyType.None,
 		};
 
@@ -26,13 +26,13 @@ public static class TestPatternPropertyTypeExtensions
 	public static TestPatternPropertyType ToPropertyType(this Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase type) =>
 		type switch
 		{
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.ColorType => TestPatternPropertyType.Color,
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.DoubleType => TestPatternPropertyType.Double,
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.IntType => TestPatternPropertyType.Int,
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.BoolType => TestPatternPropertyType.Bool,
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.StringType => TestPatternPropertyType.String,
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.FontType => TestPatternPropertyType.Font,
-			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.SelectorType => TestPatternPropertyType.Selector,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.ColorProperty => TestPatternPropertyType.Color,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.DoubleProperty => TestPatternPropertyType.Double,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.IntProperty => TestPatternPropertyType.Int,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.BoolProperty => TestPatternPropertyType.Bool,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.StringProperty => TestPatternPropertyType.String,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.FontProperty => TestPatternPropertyType.Font,
+			Pro.SerializationInterop.RVProtoData.TestPatternDocument.Types.TestPatternData.Types.Property.PropertyTypeOneofCase.SelectorProperty => TestPatternPropertyType.Selector,
 			_ => TestPatternPropertyType.None,
 		};
 }

@@ -1,4 +1,5 @@
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.TestPattern.State;
 

@@ -47,10 +47,10 @@ public interface ITestPatternState : INotifyPropertyChanged
     /// One overload reads the live state and the other reads the per-document data, and each pairs
     /// with the matching Serialize method below.
     /// </summary>
-    void Deserialize(TestPatternState protoTestPatternState);
+    void Deserialize(Pro.SerializationInterop.RVProtoData.TestPatternState protoTestPatternState);
     void Deserialize(TestPatternDocument.Types.TestPatternStateData protoTestPatternStateData);
 
-    TestPatternState Serialize();
+    Pro.SerializationInterop.RVProtoData.TestPatternState Serialize();
     TestPatternDocument.Types.TestPatternStateData SerializeData();
 
     #endregion
@@ -61,7 +61,7 @@ public interface ITestPatternState : INotifyPropertyChanged
 /// </summary>
 public interface ITestPatternStateFactory
 {
-    ITestPatternState Create(TestPatternState protoTestPatternState);
+    ITestPatternState Create(Pro.SerializationInterop.RVProtoData.TestPatternState protoTestPatternState);
 }
 
 /// <summary>

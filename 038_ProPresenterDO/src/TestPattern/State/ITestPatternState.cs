@@ -61,13 +61,13 @@ public interface ITestPatternState : INotifyPropertyChanged
 	/// Two proto forms: TestPatternState pairs with Serialize, and TestPatternStateData pairs with
 	/// SerializeData.
 	/// </summary>
-	void Deserialize(TestPatternState protoTestPatternState);
+	void Deserialize(Pro.SerializationInterop.RVProtoData.TestPatternState protoTestPatternState);
 	void Deserialize(TestPatternDocument.Types.TestPatternStateData protoTestPatternStateData);
-	TestPatternState Serialize();
+	Pro.SerializationInterop.RVProtoData.TestPatternState Serialize();
 	TestPatternDocument.Types.TestPatternStateData SerializeData();
 }
 
 public interface ITestPatternStateFactory
 {
-	ITestPatternState Create(TestPatternState protoTestPatternState);
+	ITestPatternState Create(Pro.SerializationInterop.RVProtoData.TestPatternState protoTestPatternState);
 }

@@ -1,5 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using ProPresenter.DO.Registration.Model;
+using ProPresenter.DO.Registration.Model.Extensions;
 using ProPresenter.Registration.Model.Extensions;
 using ProPresenter.Registration.Operations.UpDowngrade;
 using Pro.SerializationInterop.RVProtoData.Registration;

@@ -2,7 +2,7 @@
 
 using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 using static Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Types;
-using ProStartupRVEventData = Pro.SerializationInterop.RVProtoData.Analytics.Startup;
+using ProStartupRVEventData = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
 
 #endregion
 

@@ -29,7 +29,7 @@ namespace ProPresenter.DO.Analytics.Events.Startup
         /// unchanged. Each call builds a new Preferences message.
         /// </summary>
         public IMessage Serialize() =>
-            ProtoEventExtensions.Build(e => e.Startup().Preferences = new Preferences
+            ProtoEventExtensions.Build(e => e.Startup().Preferences = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Preferences
                     {
                         HouseOfWorship = HouseOfWorship,
                         HasCustomLogo = CustomLogo,

@@ -26,7 +26,7 @@ public record StartupSettingsEvent(bool HouseOfWorship, bool CustomLogo, bool Co
     /// </summary>
     public IMessage Serialize() => ProtoEventExtensions.Build(e =>
     {
-        e.StartupPreferences = new Preferences()
+        e.StartupPreferences = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Preferences()
         {
             HouseOfWorship = HouseOfWorship,
             HasCustomLogo = CustomLogo,

@@ -26,7 +26,7 @@ public record StartupThemesEvent(int ThemeCount, int ThemeFolderCount, int Theme
     /// side must keep this pairing. Values are copied unchanged, without clamping.
     /// </summary>
     public IMessage Serialize()
-        => this.Build(e => e.StartupThemes = new Themes
+        => ProtoEventExtensions.Build(e => e.StartupThemes = new Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Themes
         {
             ThemeCount = ThemeCount,
             ThemeFolderCount = ThemeFolderCount,

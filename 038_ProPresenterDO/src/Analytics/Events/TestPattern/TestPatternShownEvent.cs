@@ -16,7 +16,7 @@ namespace ProPresenter.DO.Analytics.Events.TestPattern {
             return ProtoEventExtensions.Build ( e => {
                 // The AnalyticsUI alias keeps the proto TestPatterns type apart from the
                 // CueInterop TestPatterns namespace.
-                e.UiTestPatterns = new AnalyticsUI.TestPatterns {
+                e.UiTestPatterns = new AnalyticsUI.Types.TestPatterns {
                     Source = Source.ToProto ()
                 };
             } );

@@ -30,7 +30,7 @@ public record ApplicationLaunchEvent(string HardwareId, string AppVersion, strin
 
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             var eventObj = new ApplicationLaunch
             {

@@ -16,7 +16,7 @@ public record AudioInputAutoOnChangeEvent(uint InputCount) : IAnalyticEvent
 
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             e.AudioInputAutoOnChange = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.AudioInputAutoOnChange
             {

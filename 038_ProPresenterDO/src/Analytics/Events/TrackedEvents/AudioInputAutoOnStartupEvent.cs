@@ -16,7 +16,7 @@ public record AudioInputAutoOnStartupEvent(uint InputCount) : IAnalyticEvent
 
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             e.AudioInputAutoOnStartup = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.AudioInputAutoOnStartup
             {

@@ -35,7 +35,7 @@ public record AudioInputModeSelectionEvent(BehaviorMode ModeType) : IAnalyticEve
 
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             e.AudioInputModeSelection = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.AudioInputModeSelection
             {

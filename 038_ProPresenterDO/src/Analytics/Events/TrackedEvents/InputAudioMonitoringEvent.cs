@@ -17,9 +17,9 @@ public record InputAudioMonitoringEvent (InputAudioMonitoringEvent.InputTypes In
     private static InputAudioMonitoring.Types.InputType TranslateEnumToProtoEnum (InputTypes inputType) =>
         inputType switch
         {
-            InputTypes.Audio => Audio,
+            InputTypes.Audio => InputAudioMonitoring.Types.InputType.Audio,
             InputTypes.Video => Video,
-            _ => Audio,
+            _ => InputAudioMonitoring.Types.InputType.Audio,
         };
 
     public static void Publish (InputTypes inputType)

@@ -48,7 +48,7 @@ public record PrintEvent(uint DocumentCount, PrintEvent.PrintMode Mode, PrintEve
     {
         // Build supplies the outer message; the lambda only fills the Print payload. PrintToDevice
         // is copied as given, with no null check here.
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             e.Print = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.Print()
             {

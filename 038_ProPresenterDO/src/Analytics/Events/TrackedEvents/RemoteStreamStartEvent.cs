@@ -39,7 +39,7 @@ public record RemoteStreamStartEvent(StartStreamResult Result) : IAnalyticEvent
     public Google.Protobuf.IMessage Serialize()
     {
         // Only the RemoteStreamStart payload is set; the surrounding message comes from Build.
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             e.RemoteStreamStart = new()
             {

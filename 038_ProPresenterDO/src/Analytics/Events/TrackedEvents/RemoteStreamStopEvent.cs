@@ -21,7 +21,7 @@ public record RemoteStreamStopEvent(bool Success) : IAnalyticEvent
     /// </summary>
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             // The bool maps straight onto the proto Success field with no translation.
             e.RemoteStreamStop = new()

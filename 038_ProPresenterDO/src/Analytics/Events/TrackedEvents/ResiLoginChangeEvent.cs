@@ -30,7 +30,7 @@ public record ResiLoginChangeEvent(bool LogedIn) : IAnalyticEvent
     /// </summary>
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             // State is the only field set on the payload.
             e.ResiLoginChange = new Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.ResiLoginChange()

@@ -21,7 +21,7 @@ public record ResiStartUpEvent : IAnalyticEvent
     /// </summary>
     public Google.Protobuf.IMessage Serialize()
     {
-        return this.Build(e =>
+        return ProtoEventExtensions.Build(e =>
         {
             // The empty initializer still assigns the ResiStartUp payload, which is what marks
             // this event type in the message.

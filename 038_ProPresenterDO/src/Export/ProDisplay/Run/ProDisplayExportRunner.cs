@@ -11,6 +11,8 @@ using System.Threading.Tasks;
 
 namespace ProPresenter.DO.Export.ProDisplay.Run
 {
+    using Presentation = Pro.SerializationInterop.RVProtoData.Presentation;
+
     public partial class ProDisplayExportRunner : IProDisplayExportRunner
     {
         private readonly IProDisplayService _proDisplayService;

@@ -1,5 +1,6 @@
 using Pro.DO.Transitions.Descriptions;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.Common.ServiceManager;
 using Pro.Common.Strings;
 using ProPresenter.DO;

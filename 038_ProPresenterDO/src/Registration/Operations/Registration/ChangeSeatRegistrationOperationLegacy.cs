@@ -28,7 +28,7 @@ public class ChangeSeatRegistrationOperationLegacy : AwaitableRegistrationOperat
             return RegistrationOperationHandleResponse.Unhandled;
         }
         
-        VerificationCompleteMessage response = responseCallback.VerificationComplete;
+        VerificationComplete response = responseCallback.VerificationComplete;
 
         // Any result other than NoSeatsAvailable ends the operation as handled, failures included.
         return response.Result == Status.NoSeatsAvailable

@@ -40,7 +40,7 @@ public class RegisterWithUnlockCodeOperationLegacy : IAwaitableRegistrationOpera
             return RegistrationOperationHandleResponse.Unhandled;
         }
         
-        VerificationCompleteMessage response = responseCallback.VerificationComplete;
+        VerificationComplete response = responseCallback.VerificationComplete;
         bool handledResponse;
         switch (response.Result)
         {

@@ -35,6 +35,7 @@ using Pro.Entity.Extensions;
 using Pro.Localization;
 using Pro.Reporting;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI;
 using Pro.Text;
 using Pro.UI;

@@ -9,6 +9,7 @@ using ProPresenter.DO.Slide.Links;
 using Pro.Common.Collections;
 using Pro.DO.Utility;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.Text;
 
 /// <summary>

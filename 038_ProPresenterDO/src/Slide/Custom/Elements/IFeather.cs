@@ -4,6 +4,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using Feather = Pro.SerializationInterop.RVProtoData.Graphics.Types.Feather;
 using ProPresenter.DO.Slide.Custom.Elements.Feathers;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

@@ -6,6 +6,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Entity.IGraphics.Types;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using Stroke = Pro.SerializationInterop.RVProtoData.Graphics.Types.Stroke;
 using ProPresenter.DO.Slide.Custom.Elements.Strokes;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

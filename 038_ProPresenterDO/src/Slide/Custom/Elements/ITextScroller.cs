@@ -4,6 +4,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
+using TextScroller = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.TextScroller;
 using ProPresenter.DO.Slide.Custom.Elements.Scrollers;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

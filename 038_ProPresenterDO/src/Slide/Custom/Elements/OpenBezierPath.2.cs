@@ -10,6 +10,7 @@ using Pro.Editor.Canvas.Transforming;
 using Pro.Entity.Serializable;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using Path = Pro.SerializationInterop.RVProtoData.Graphics.Types.Path;
 using ProPresenter.DO.Slide.Custom.Elements.Handles;
 
 namespace ProPresenter.DO.Slide.Custom.Elements

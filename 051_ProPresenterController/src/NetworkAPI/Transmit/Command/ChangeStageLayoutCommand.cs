@@ -1,5 +1,4 @@
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Transport.Types;
-using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_StageDisplayLayouts.Types;
 
 namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 {
@@ -17,7 +16,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 
         public Pro.SerializationInterop.RVProtoData.NetworkAPI GetCommandProto()
         {
-            return Build(c =>
+            return ProtoCommandExtensions.Build(c =>
             {
                 // The sequence is enumerated here, each time a proto is built.
                 c.ChangeStageLayout(_assignments); 

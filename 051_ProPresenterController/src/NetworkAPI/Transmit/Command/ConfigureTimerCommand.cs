@@ -20,7 +20,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 
         public Pro.SerializationInterop.RVProtoData.NetworkAPI GetCommandProto()
         {
-            return Build(c =>
+            return ProtoCommandExtensions.Build(c =>
             {
                 // A null timer is passed on as a null serialized timer.
                 c.ConfigureTimer(_index, _timer?.Serialize());

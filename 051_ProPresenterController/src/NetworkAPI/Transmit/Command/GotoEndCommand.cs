@@ -1,4 +1,5 @@
 using ProPresenterCore.ProCore.Interop;
+using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types;
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Transport.Types;
 
 namespace ProPresenter.Controller.NetworkAPI.Transmit.Command

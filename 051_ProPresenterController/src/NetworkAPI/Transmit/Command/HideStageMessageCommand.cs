@@ -1,5 +1,4 @@
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Transport.Types;
-using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_StageMessage.Types;
 namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 {
     /// <summary>
@@ -9,7 +8,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
     {
         public Pro.SerializationInterop.RVProtoData.NetworkAPI GetCommandProto()
         {
-            return Build(c=>
+            return ProtoCommandExtensions.Build(c=>
             {
                 c.HideStageMessage(); 
             });

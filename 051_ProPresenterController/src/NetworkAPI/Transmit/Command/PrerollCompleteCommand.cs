@@ -1,4 +1,3 @@
-using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Preroll.Types;
 
 namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 {
@@ -18,7 +17,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
         
         public Pro.SerializationInterop.RVProtoData.NetworkAPI GetCommandProto()
         {
-            return Build(c =>
+            return ProtoCommandExtensions.Build(c =>
             {
                 c.PrerollComplete( _clientId, _failed );
             });

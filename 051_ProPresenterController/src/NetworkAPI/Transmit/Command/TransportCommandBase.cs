@@ -1,5 +1,6 @@
 using ProPresenter.Controller.NetworkAPI;
 using ProPresenterCore.ProCore.Interop;
+using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types;
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.Types.API_Transport.Types;
 
 namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
@@ -19,11 +20,11 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 
         public Pro.SerializationInterop.RVProtoData.NetworkAPI GetCommandProto()
         {
-            var protoCommand = Build( c =>
+            var protoCommand = ProtoCommandExtensions.Build( c =>
             {
                 // Built with no action set, so OnTransportCommand must set one; the base override
                 // leaves it empty.
-                c.Transport( TransportActionOneofCase.None, ToProtoTransportLayer( _layer ) );
+                c.Transport( API_Transport.TransportActionOneofCase.None, ToProtoTransportLayer( _layer ) );
             } );
 
             OnTransportCommand( protoCommand.Action.Transport );

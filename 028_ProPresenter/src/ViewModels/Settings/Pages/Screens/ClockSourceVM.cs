@@ -4,6 +4,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Localization;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI.Devices;
 using Pro.UI.Components;
 using ProPresenter.Controller.RenderClockSource;

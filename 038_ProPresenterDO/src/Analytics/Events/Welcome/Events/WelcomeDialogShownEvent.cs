@@ -19,14 +19,14 @@ namespace ProPresenter.DO.Analytics.Events.Welcome.Events
         public IMessage Serialize() => ProtoEventExtensions.Build(e =>
         {
             // Each launch location maps to one protobuf source, and FirstLaunch is reported as
-            // NewLibrary_FirstLaunch. Any other value, such as a new enum member or an undefined
+            // NewLibraryFirstLaunch. Any other value, such as a new enum member or an undefined
             // cast, throws NotSupportedException, so a new location needs a case here before it
             // can be logged.
             e.UiWelcome = new()
             {
                 Source = LaunchLocation switch
                 {
-                    WelcomeToProPresenterLaunchLocation.FirstLaunch => Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Welcome.Types.Source.NewLibrary_FirstLaunch,
+                    WelcomeToProPresenterLaunchLocation.FirstLaunch => Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Welcome.Types.Source.NewLibraryFirstLaunch,
                     WelcomeToProPresenterLaunchLocation.ApplicationMenu => Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.Welcome.Types.Source.ApplicationMenu,
                     _ => throw new NotSupportedException()
                 }

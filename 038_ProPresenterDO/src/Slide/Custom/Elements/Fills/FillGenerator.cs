@@ -1,4 +1,5 @@
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Media;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills;

@@ -8,6 +8,7 @@ using Pro.Editor.Canvas.Handles;
 using Pro.Editor.Canvas.Transforming;
 using Pro.Localization;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Slide.Custom.Elements.Handles;
 

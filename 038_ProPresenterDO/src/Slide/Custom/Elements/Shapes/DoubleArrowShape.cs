@@ -77,7 +77,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		{
 			// Reuses the base Arrow payload so Corner is saved, then replaces the type tag.
 			var shape = base.SerializeShape();
-			shape.Type = ShapeType.DoubleArrow;
+			shape.Type = Shape.Types.Type.DoubleArrow;
 			return shape;
 		}
 

@@ -84,7 +84,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		{
 			return new Shape
 			{
-				Type = ShapeType.Ellipse,
+				Type = Shape.Types.Type.Ellipse,
 			};
 		}
 

@@ -58,7 +58,7 @@ public class IsoscelesTriangleShape : ClosedBezierPath
 	{
 		return new Shape
 		{
-			Type = ShapeType.Triangle,
+			Type = Shape.Types.Type.Triangle,
 		};
 	}
 

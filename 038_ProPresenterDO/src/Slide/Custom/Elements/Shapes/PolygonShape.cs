@@ -142,7 +142,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		{
 			return new Shape
 			{
-				Type = ShapeType.Polygon,
+				Type = Shape.Types.Type.Polygon,
 				Polygon = new Shape.Types.Polygon
 				{
 					NumberSides = (uint)PointCount,

@@ -59,7 +59,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		{
 			return new Shape
 			{
-				Type = ShapeType.Rectangle,
+				Type = Shape.Types.Type.Rectangle,
 			};
 		}
 

@@ -58,7 +58,7 @@ public class RhombusShape : ClosedBezierPath
 	{
 		return new Shape
 		{
-			Type = ShapeType.Rhombus,
+			Type = Shape.Types.Type.Rhombus,
 		};
 	}
 

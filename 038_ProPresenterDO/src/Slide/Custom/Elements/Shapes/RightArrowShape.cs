@@ -120,7 +120,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		{
 			return new Shape
 			{
-				Type = ShapeType.RightArrow,
+				Type = Shape.Types.Type.RightArrow,
 				Arrow = new Shape.Types.Arrow
 				{
 					Corner = Corner.ToProtoPoint()

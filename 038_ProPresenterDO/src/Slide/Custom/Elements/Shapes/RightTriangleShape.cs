@@ -57,7 +57,7 @@ public class RightTriangleShape : ClosedBezierPath
 	{
 		return new Shape
 		{
-			Type = ShapeType.RightTriangle,
+			Type = Shape.Types.Type.RightTriangle,
 		};
 	}
 

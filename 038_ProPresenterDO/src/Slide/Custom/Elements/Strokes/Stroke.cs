@@ -10,6 +10,7 @@ using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Strokes
 {

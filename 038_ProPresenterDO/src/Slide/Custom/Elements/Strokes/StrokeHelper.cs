@@ -1,6 +1,7 @@
 using System;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.SerializationInterop;
+using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Strokes
 {
