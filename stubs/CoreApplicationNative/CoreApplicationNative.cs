@@ -270,7 +270,7 @@ static unsafe class Exports
             var key = Varint(bytes, ref i);
             var wire = (int)(key & 7);
             if (wire == 0) { var value = Varint(bytes, ref i); if ((int)(key >> 3) == field) found = value; }
-            else if (wire == 2) i += (int)Varint(bytes, ref i);
+            else if (wire == 2) { var size = (int)Varint(bytes, ref i); i += size; }
             else if (wire == 1) i += 8;
             else if (wire == 5) i += 4;
             else break;
