@@ -1541,6 +1541,8 @@ namespace Pro.Entity
 
                 IObservableProperty<string?> Name { get; }
 
+                IKeyedList<Guid> GroupIdentifiersV2 { get; }
+
 #if LEGACY_ENTITY_GENERATION // older member; the built Arrangement has no such field
                 Entity.Collections.ICollection<Guid> GroupIdentifiers { get; }
 #endif

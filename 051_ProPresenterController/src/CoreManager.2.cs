@@ -55,6 +55,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.Properties;
 using ProPresenter.DO.Media.Projector;
 using ProPresenter.DO.Messages;
+using Message = ProPresenter.DO.Messages.Message;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Props;

@@ -19,6 +19,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Reactive.Concurrency;
+using ProtoMessage = Pro.SerializationInterop.RVProtoData.Message;
 
 namespace ProPresenter.DO.Messages;
 
@@ -160,11 +161,11 @@ public class MessageTokenCollection : TokenCollection<MessageTokenBase>
         }
     }
 
-    public IEnumerable<Message.Types.Token> SerializeTokens() => Collection.Select(t => t.SerializeToken());
+    public IEnumerable<ProtoMessage.Types.Token> SerializeTokens() => Collection.Select(t => t.SerializeToken());
 
-    public IEnumerable<Message.Types.TokenValue> SerializeTokenValues() => Collection.Select(t => t.SerializeTokenValue());
+    public IEnumerable<ProtoMessage.Types.TokenValue> SerializeTokenValues() => Collection.Select(t => t.SerializeTokenValue());
 
-    public void DeserializeTokens(IEnumerable<Message.Types.Token> tokens)
+    public void DeserializeTokens(IEnumerable<ProtoMessage.Types.Token> tokens)
     {
         // Loading runs inside an ignore context, so replacing tokens is not recorded as undoable
         // steps. With no undo stack, the using disposes nothing.
@@ -177,7 +178,7 @@ public class MessageTokenCollection : TokenCollection<MessageTokenBase>
         });
     }
 
-    public void DeserializeTokenValues(IEnumerable<Message.Types.TokenValue>? tokenValues)
+    public void DeserializeTokenValues(IEnumerable<ProtoMessage.Types.TokenValue>? tokenValues)
     {
         if (tokenValues == null) return;
         using var _ = UndoStack?.StartIgnoreContext();
@@ -186,15 +187,15 @@ public class MessageTokenCollection : TokenCollection<MessageTokenBase>
             DeserializeTokenValue(tokenValue);
     }
 
-    private MessageTokenBase? DeserializeToken(Message.Types.Token token)
+    private MessageTokenBase? DeserializeToken(ProtoMessage.Types.Token token)
     {
         switch (token.TokenTypeCase)
         {
-            case Message.Types.Token.TokenTypeOneofCase.Text:
+            case ProtoMessage.Types.Token.TokenTypeOneofCase.Text:
                 return new TextToken(new MessageTextData(token.Text.Name, string.Empty));
-            case Message.Types.Token.TokenTypeOneofCase.Timer:
+            case ProtoMessage.Types.Token.TokenTypeOneofCase.Timer:
                 return new TimerToken(token.Timer.TimerUuid.ToGuid(), token.Timer.Name);
-            case Message.Types.Token.TokenTypeOneofCase.Clock:
+            case ProtoMessage.Types.Token.TokenTypeOneofCase.Clock:
                 return new ClockToken();
             default:
                 // Unlike the entity path, which logs and skips, an unknown oneof case here throws
@@ -203,7 +204,7 @@ public class MessageTokenCollection : TokenCollection<MessageTokenBase>
         }
     }
 
-    private void DeserializeTokenValue(Message.Types.TokenValue tokenValue)
+    private void DeserializeTokenValue(ProtoMessage.Types.TokenValue tokenValue)
     {
         if (tokenValue is null) return;
         // Matches by ID first and falls back to matching Content against the token name, so a

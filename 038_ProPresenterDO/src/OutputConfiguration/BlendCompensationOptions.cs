@@ -41,9 +41,9 @@ public class BlendCompensationOptions : LinkedNotifyPropertyChangedBase, IClonea
     public event Action<BlendCompensationOptions> BlendCompensationChanged;
     private void OnBlendCompensationChanged() => BlendCompensationChanged?.Invoke(this);
 
-    protected internal Screen.Types.BlendCompensation Serialize()
+    protected internal Pro.SerializationInterop.RVProtoData.Screen.Types.BlendCompensation Serialize()
     {
-        return new Screen.Types.BlendCompensation
+        return new Pro.SerializationInterop.RVProtoData.Screen.Types.BlendCompensation
         {
             BlackLevel = BlackLevel,
         };
@@ -52,7 +52,7 @@ public class BlendCompensationOptions : LinkedNotifyPropertyChangedBase, IClonea
     /// <summary>
     /// A null message leaves the current black level as it is rather than resetting it to zero.
     /// </summary>
-    protected internal void Deserialize(Screen.Types.BlendCompensation blendCompensation)
+    protected internal void Deserialize(Pro.SerializationInterop.RVProtoData.Screen.Types.BlendCompensation blendCompensation)
     {
         if (blendCompensation is null)
         {

@@ -5,7 +5,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
-using Pro.Entity.IEdgeBlend.Types;
+using static Pro.Entity.IEdgeBlend.Types;
 using static Pro.SerializationInterop.RVProtoData.EdgeBlend;
 using static Pro.SerializationInterop.RVProtoData.EdgeBlend.Types;
 using static Pro.SerializationInterop.RVProtoData.Screen.Types;

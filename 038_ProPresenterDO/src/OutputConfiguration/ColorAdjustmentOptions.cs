@@ -2,7 +2,7 @@ using System;
 using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.IScreen.Types;
+using static Pro.Entity.IScreen.Types;
 using static Pro.SerializationInterop.RVProtoData.Screen.Types;
 
 namespace ProPresenter.DO.OutputConfiguration;

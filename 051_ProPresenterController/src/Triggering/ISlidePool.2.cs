@@ -2,6 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Mathematics;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Messages;
+using Message = ProPresenter.DO.Messages.Message;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;

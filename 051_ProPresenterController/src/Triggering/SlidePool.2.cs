@@ -9,6 +9,7 @@ using Pro.Text;
 using ProPresenter.Controller.Triggering;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Messages;
+using Message = ProPresenter.DO.Messages.Message;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;

@@ -10,6 +10,7 @@ using Pro.SerializationInterop.RVProtoData;
 using Pro.Text;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Messages;
+using Message = ProPresenter.DO.Messages.Message;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Scrollers;

@@ -21,6 +21,7 @@ using ProPresenter.DO.Import;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.HlsStream;
 using ProPresenter.DO.Messages;
+using Message = ProPresenter.DO.Messages.Message;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Props;

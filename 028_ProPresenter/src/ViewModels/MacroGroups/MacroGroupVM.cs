@@ -37,6 +37,7 @@ namespace ProPresenter.ViewModels.MacroGroups
     using ProPresenter.DO.Playlists;
     using ProPresenter.DO.Cues;
     using ProPresenter.DO.Messages;
+    using Message = ProPresenter.DO.Messages.Message;
     using ProPresenter.DO.Props;
     using Pro.SerializationInterop.RVProtoData;
     using Action = System.Action;

@@ -34,6 +34,7 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.InputActionMap;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Messages;
+using Message = ProPresenter.DO.Messages.Message;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Props;
