@@ -200,4 +200,11 @@ public enum UndoActionTypes
 				
 	[LocalizedString("UNDO_EDITOR_TEXT_SET_ITALIC")]
 	Italic,
+
+	/// <summary>
+	/// Typed input with the caret and selection moves recorded in the same commit; shown with the
+	/// text label.
+	/// </summary>
+	[LocalizedString("UNDO_GLOBAL_TEXT")]
+	Format,
 }

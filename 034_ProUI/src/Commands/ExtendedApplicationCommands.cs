@@ -9,14 +9,6 @@ namespace Pro.UI.Commands
     /// </summary>
     public static class ExtendedApplicationCommands
     {
-        /// <summary>
-        /// Wraps a single gesture so it can be passed as the default input gestures of a routed
-        /// command, which take a collection. The collection is built new on each call, so no two
-        /// commands share gesture objects. Being an extension method, it is visible on any
-        /// InputGesture wherever this namespace is imported.
-        /// </summary>
-        public static InputGestureCollection AsCollection(this InputGesture gesture)
-            => new InputGestureCollection(new List<InputGesture> { gesture });
         #region RoutedCommands
 
         /// <summary>

@@ -10,3 +10,10 @@ public interface ICommand<in T, in V>: ICommand
     void Execute(T parameter);
     bool CanExecute(V parameter);
 }
+
+/// <summary>
+/// The typed command whose execute and can-execute parameters are of one type.
+/// </summary>
+public interface ICommand<in T> : ICommand<T, T>
+{
+}

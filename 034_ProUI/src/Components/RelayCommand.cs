@@ -80,6 +80,22 @@ public class RelayCommand<T, V> : ICommand<T, V>, ICommand
     public void NotifyCanExecuteChanged() => _canExecuteChanged?.Invoke(this, new EventArgs());
 }
 
+/// <summary>
+/// Relay command whose execute and can-execute delegates take one parameter type.
+/// </summary>
+public class RelayCommand<T> : RelayCommand<T, T>, ICommand<T>
+{
+    public RelayCommand(Action<T?> execute)
+        : base(execute)
+    {
+    }
+
+    public RelayCommand(Action<T?> execute, Predicate<T?>? canExecute)
+        : base(execute, canExecute)
+    {
+    }
+}
+
 public class RelayCommand : RelayCommand<object>
 {
     public RelayCommand(Action execute)

@@ -48,6 +48,21 @@ namespace Pro.UI.Controls
             // A null Runs value leaves the text block empty.
             Inlines.AddRange(newValue ?? Enumerable.Empty<Run>());
         }
+        /// <summary>
+        /// A removal takes the runs out; any other change rebuilds the inlines from the collection.
+        /// </summary>
+        void Runs_CollectionChanged(object? sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.Action == NotifyCollectionChangedAction.Remove)
+            {
+                foreach (Run r in e.OldItems!)
+                    RemoveRun(r);
+                return;
+            }
+
+            Inlines.Clear();
+            Inlines.AddRange((IEnumerable<Run>)sender!);
+        }
         void RemoveRun(Run r) => Inlines.Remove(r);
     }
 }

@@ -819,7 +819,7 @@ namespace Pro.UI.Controls
                     // Here the device only opens shared textures, so the desktop window serves as
                     // its device window.
                     var windowHandle = GetDesktopWindow();
-                    var presentParameters = new PresentParameters
+                    var presentParameters = new Vortice.Direct3D9.PresentParameters
                     {
                         Windowed = true,
                         SwapEffect = Vortice.Direct3D9.SwapEffect.Discard,

@@ -12,13 +12,13 @@ namespace Pro.UI.Controls
     public partial class DocumentAlignmentSelector : UserControl
     {
         /// <summary>
-        /// Nullable so that a two-way binding can clear the selection. The default is Center, and
+        /// Nullable so that a two-way binding can clear the selection. The default is Middle, and
         /// the binding is two-way unless set otherwise.
         /// </summary>
         public static readonly DependencyProperty SelectedAlignmentProperty = DependencyProperty.Register(nameof(SelectedAlignment),
                                                                                                            typeof(DocumentAlignment?),
                                                                                                            typeof(DocumentAlignmentSelector),
-                                                                                                           new FrameworkPropertyMetadata(DocumentAlignment.Center,
+                                                                                                           new FrameworkPropertyMetadata(DocumentAlignment.Middle,
                                                                                                                                          FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         /// <summary>

@@ -395,8 +395,8 @@ public abstract class DragDropDataGrid<T> : DataGridBase<T, DataGridRow> where T
 
         // arrange a new drop indicator in an adorner layer on top of the target row
         TargetRow.ShowDropIndicator(DropIndex < 0 || DropIndex > GetTargetItemIndex()
-            ? (AdornerPosition.FullRange | AdornerPosition.After)
-            : AdornerPosition.Center,
+            ? AdornerPosition.Bottom
+            : AdornerPosition.Top,
             0);
     }
 

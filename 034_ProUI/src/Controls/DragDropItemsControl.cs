@@ -327,6 +327,16 @@ public abstract partial class DragDropItemsControl<T, C> : ItemsControlBase wher
         UpdateDropIndicator(insideOnly);
     }
 
+    /// <summary>
+    /// Clears the marker and shows it again on the current target row, if there is one.
+    /// </summary>
+    private void UpdateDropIndicator(bool insideOnly)
+    {
+        this.ResetDropIndicator();
+        var targetItemIndex = _dropTargetItem != null && SourceCollection != null ? SourceCollection.IndexOf(_dropTargetItem) : -1;
+        _dropTargetVisual?.ShowDropIndicator(GetAdornerPosition(_dropIndex, targetItemIndex, insideOnly));
+    }
+
     private AdornerPosition GetAdornerPosition(int dropIndex, int targetItemIndex, bool insideOnly)
     {
         if (insideOnly)

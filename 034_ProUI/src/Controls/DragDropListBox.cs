@@ -308,12 +308,12 @@ namespace Pro.UI.Controls
         }
 
         /// <summary>
-        /// The multi-selection list is only replaced when selection is enabled, but the single
-        /// selected item is always set. It becomes null when items is empty.
+        /// The multi-selection list is only replaced when more than one item may be selected, but
+        /// the single selected item is always set. It becomes null when items is empty.
         /// </summary>
         private void UpdateSelection(IEnumerable<T> items)
         {
-            if (SelectionMode != SelectionMode.Disabled)
+            if (SelectionMode != SelectionMode.Single)
             {
                 SelectedListItems?.Clear();
                 SelectedListItems?.AddRange(items);

@@ -478,6 +478,23 @@ public abstract class DragDropTreeViewBase<T, I> : TreeViewBase<T, I> where T : 
 		_dropCollection = null;
 	}
 
+	/// <summary>
+	/// Marks the hovered row: a frame for a drop inside it, else, where a line is allowed, a line
+	/// above or below it.
+	/// </summary>
+	private void UpdateDropIndicator(bool showsLine)
+	{
+		this.ResetDropIndicator();
+		if (TargetItem is null)
+			return;
+		if (_dropInside)
+			TargetItem.ShowDropIndicator(AdornerPosition.Inside);
+		else if (showsLine && _dropIndex >= 0)
+			TargetItem.ShowDropIndicator(_dropIndex > (ItemsControlFromItemContainer(TargetItem) ?? this).ItemContainerGenerator.IndexFromContainer(TargetItem)
+				? AdornerPosition.Bottom
+				: AdornerPosition.Top);
+	}
+
 	private void UpdateDropLocation(DragEventArgs e, bool onlyInside = false)
 	{
 		UpdateDropPosition(e, onlyInside);

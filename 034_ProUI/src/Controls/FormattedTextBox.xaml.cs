@@ -8,6 +8,7 @@ using Pro.DO.Utility;
 using Pro.Text;
 using Pro.Text.Reversibility;
 using Pro.UI.Commands;
+using Pro.UI.DragDropHelper;
 using Pro.UI.DependencyInjection;
 using Pro.UI.Utility;
 using System;
@@ -22,7 +23,9 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Media;
 using DataObject = System.Windows.DataObject;
+using Logging = Pro.Common.Logging;
 using Range = Pro.Text.Range;
+using Strings = Pro.Common.Strings;
 using TextComposition = Pro.Text.TextComposition;
 
 namespace Pro.UI.Controls
@@ -831,7 +834,7 @@ namespace Pro.UI.Controls
                 {
                     _arrangedText.FindCharacterFillRanges(Range.All, (subRange, _, fill) =>
                     {
-                        var isShadowCasting = fill.TextFillType is not TextFillType.Picture;
+                        var isShadowCasting = fill.TextFillType is not TextFillType.Media;
                         ranges.Add((subRange, isShadowCasting));
                         if (!isShadowCasting)
                         {
@@ -1286,7 +1289,7 @@ namespace Pro.UI.Controls
                     // that level plus one, so runs with mixed levels end up at one common level.
                     // With no active settings, each run steps from its own level.
                     var level = ActiveRunSettings?.ScriptLevel;
-                    Document.IterateRuns(SelectionRanges, subset: true, r =>
+                    Document.IterateRuns(SelectionRanges, splitRuns: true, r =>
                         r.Settings.ScriptLevel = (level ?? r.Settings.ScriptLevel) + 1
                     );
                     handled = true;
@@ -1296,7 +1299,7 @@ namespace Pro.UI.Controls
                 if (key is Key.OemComma)
                 {
                     var level = ActiveRunSettings?.ScriptLevel;
-                    Document.IterateRuns(SelectionRanges, subset: true, r =>
+                    Document.IterateRuns(SelectionRanges, splitRuns: true, r =>
                         r.Settings.ScriptLevel = (level ?? r.Settings.ScriptLevel) - 1
                     );
                     handled = true;
@@ -1521,7 +1524,7 @@ namespace Pro.UI.Controls
             // then plain Unicode text.
             if (TryGetCustomData(out var byteArr))
             {
-                HandleTextInput(_textDocumentFactory?.Create(byteArr));
+                HandleTextInput(_textDocumentFactory?.Create(byteArr, null));
             }
             else if (TryGetRtfData(out var rtfString))
             {

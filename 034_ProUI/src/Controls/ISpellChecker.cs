@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Pro.Text;
+using Range = Pro.Text.Range;
 
 namespace Pro.UI.Controls;
 

@@ -156,7 +156,7 @@ public class LastItemExpander : Panel
 	private FrameworkElement[] GetLayoutChildren()
 		=> InternalChildren
 			.OfType<FrameworkElement>()
-			.Except(_scrollBar)
+			.Except([_scrollBar])
 			.NonNull()
 			.ToArray();
 }

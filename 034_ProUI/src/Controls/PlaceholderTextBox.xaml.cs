@@ -1,5 +1,4 @@
 using Pro.Common.Collections;
-using Pro.UI.Extension;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

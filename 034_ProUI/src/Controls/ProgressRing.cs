@@ -100,6 +100,15 @@ public class ProgressRing : IndeterminateIndicator
         drawingContext.DrawGeometry(null, pen, geometry);
     }
 
+    /// <summary>
+    /// Eases from 0 to 1 as t runs from 0 to 1, and holds 0 before and 1 after.
+    /// </summary>
+    private static double Shape(double t)
+    {
+        t = Math.Clamp(t, 0.0, 1.0);
+        return t * t * (3 - 2 * t);
+    }
+
     private static Point PointOnRing(Point centre, double radius, double degrees)
     {
         double radians = degrees * Math.PI / 180.0;

@@ -6,7 +6,6 @@ using System.Windows.Media;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Extensions;
-using Pro.Common.Numerics;
 using Pro.UI.DragDropHelper;
 using System;
 using System.Windows;
@@ -95,7 +94,7 @@ public abstract class ReorderTabControl<T> : TabControl
 
                 // If the collection is null the sum is null and the index falls back to -1.
                 _dropIndex = (SourceCollection?.IndexOf(hit) + (!isBeforeTarget ? 1 : 0)) ?? -1;
-                hitContainer.ShowDropIndicator(isBeforeTarget ? AdornerPosition.West : AdornerPosition.East);
+                hitContainer.ShowDropIndicator(isBeforeTarget ? AdornerPosition.Left : AdornerPosition.Right);
 
                 e.Handled = true;
             }

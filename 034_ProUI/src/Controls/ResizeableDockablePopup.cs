@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using Pro.Common.UI;
 
 namespace Pro.UI.Controls;
 

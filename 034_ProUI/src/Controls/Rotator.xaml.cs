@@ -1,5 +1,4 @@
 using Pro.Common.Mathematics;
-using Pro.Common.Numerics;
 using System;
 using System.Windows;
 using System.Windows.Controls.Primitives;
@@ -108,7 +107,7 @@ public partial class Rotator
 
         // A StepIncrements of 0 gives NaN here.
         angle = Math.Round(angle / StepIncrements) * StepIncrements;
-        Angle = new Angle<double>(new(angle, false), IsCartesian);
+        Angle = new Angle<double>(new Angle<double>(angle, false), IsCartesian);
 
         // Raised on every update, including repeated moves that give the same snapped angle.
         AngleUpdated?.Invoke(Angle);

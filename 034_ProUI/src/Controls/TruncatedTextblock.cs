@@ -44,7 +44,7 @@ namespace Pro.UI.Controls
 
         public static readonly DependencyProperty VerticalTextAlignmentProperty =
             DependencyProperty.Register(nameof(VerticalTextAlignment), typeof(DocumentAlignment),
-            typeof(TruncatedTextblock), new FrameworkPropertyMetadata(DocumentAlignment.Start,
+            typeof(TruncatedTextblock), new FrameworkPropertyMetadata(DocumentAlignment.Top,
             TextPropertiesChanged));
 
         public static readonly DependencyProperty TextProperty =
@@ -53,7 +53,7 @@ namespace Pro.UI.Controls
 
         public static readonly DependencyProperty TruncatingModeProperty =
             DependencyProperty.Register(nameof(TruncatingMode), typeof(TruncatingMode),
-            typeof(TruncatedTextblock), new FrameworkPropertyMetadata(TruncatingMode.CharacterEllipsisEnd,
+            typeof(TruncatedTextblock), new FrameworkPropertyMetadata(TruncatingMode.End,
             TextPropertiesChanged));
 
         public double LineHeight
@@ -151,7 +151,7 @@ namespace Pro.UI.Controls
                     // when the text is taller than the control.
                     position.Y = (ActualHeight - _formattedText.Height) / 2;
                 }
-                else if (VerticalTextAlignment == DocumentAlignment.End)
+                else if (VerticalTextAlignment == DocumentAlignment.Bottom)
                 {
                     position.Y = ActualHeight - _formattedText.Height;
                 }
@@ -209,7 +209,7 @@ namespace Pro.UI.Controls
 
                 switch (TruncatingMode)
                 {
-                    case TruncatingMode.CharacterEllipsis:
+                    case TruncatingMode.Beginning:
                         // For the start truncation,
                         // set text to everything after the first whitespace character,
                         // else all characters after the first.
@@ -227,7 +227,7 @@ namespace Pro.UI.Controls
                         truncationAnchorIndex = 0;
 
                         break;
-                    case TruncatingMode.CenterEllipsis:
+                    case TruncatingMode.Middle:
                         // Example: "ab cd ef" (length 8) gives anchor 4. The space at 2 and the
                         // space at 5 are found, "ab cd ef" becomes "ab ef", and the ellipsis goes
                         // at 2.
@@ -309,7 +309,7 @@ namespace Pro.UI.Controls
                         break;
                     // This case removes the last word, or the last character when there is no
                     // space, so the ellipsis stays at the end.
-                    case TruncatingMode.CharacterEllipsisEnd:
+                    case TruncatingMode.End:
                         // For the end truncation,
                         // set text to everything before the last whitespace character, else all characters but the last.
                         Int32 lastWhitespaceIndex = this.FindPreviousIndex(text, text.Length - 1, Char.IsWhiteSpace);
@@ -360,7 +360,7 @@ namespace Pro.UI.Controls
                     return TextAlignment.Center;
                 case ParagraphAlignment.Right:
                     return TextAlignment.Right;
-                case ParagraphAlignment.Justify:
+                case ParagraphAlignment.Justified:
                     return TextAlignment.Justify;
             }
 

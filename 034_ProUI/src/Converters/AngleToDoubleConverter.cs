@@ -1,3 +1,8 @@
+using System.Globalization;
+using Pro.Common.Mathematics;
+using Pro.UI.Components;
+using static System.Windows.Data.Binding;
+
 namespace Pro.UI.Converters;
 
 /// <summary>

@@ -1,3 +1,8 @@
+using System.Globalization;
+using System.Windows.Data;
+using Pro.Localization;
+using static System.Windows.Data.Binding;
+
 namespace Pro.UI.Converters;
 
 /// <summary>

@@ -1,3 +1,6 @@
+using System.Globalization;
+using System.Windows;
+
 namespace Pro.UI.Converters;
 
 public class BooleanToVisibilityConverter : ValueConverterBase<bool, Visibility>

@@ -1,3 +1,9 @@
+using System.Globalization;
+using System.Windows;
+using System.Windows.Data;
+using System.Windows.Media;
+using static System.Windows.Data.Binding;
+
 namespace Pro.UI.Converters;
 
 /// <summary>

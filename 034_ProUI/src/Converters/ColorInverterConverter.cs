@@ -1,3 +1,7 @@
+using System.Globalization;
+using System.Windows.Media;
+using Pro.Common.Utility;
+
 namespace Pro.UI.Converters;
 
 public class ColorInverterConverter : ValueConverterBase<object, SolidColorBrush>

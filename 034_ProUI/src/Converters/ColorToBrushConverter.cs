@@ -1,3 +1,8 @@
+using System.Globalization;
+using System.Windows.Data;
+using System.Windows.Media;
+using Pro.Common.Cache;
+
 namespace Pro.UI.Converters;
 
 public class ColorToBrushConverter : IValueConverter

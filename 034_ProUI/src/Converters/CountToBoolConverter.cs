@@ -1,3 +1,7 @@
+using System.Collections;
+using System.Globalization;
+using System.Windows.Data;
+
 namespace Pro.UI.Converters;
 
 public class CountToBoolConverter : IValueConverter

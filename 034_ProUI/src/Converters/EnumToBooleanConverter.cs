@@ -1,3 +1,7 @@
+using System.Globalization;
+using System.Windows.Data;
+using static System.Windows.Data.Binding;
+
 namespace Pro.UI.Converters;
 
 public class EnumToBooleanConverter : IValueConverter

@@ -1,3 +1,6 @@
+using System.Globalization;
+using Pro.Localization;
+
 namespace Pro.UI.Converters;
 
 public class EnumToContentConverter : ValueConverterBase<Enum, string>

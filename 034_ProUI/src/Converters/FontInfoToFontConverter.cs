@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Data;
 using Pro.Common;
 using Pro.Text;
-using Pro.Text.SharedTypefaceLibrary;
+using static Pro.Text.SharedTypefaceLibrary;
 
 namespace Pro.UI.Converters;
 

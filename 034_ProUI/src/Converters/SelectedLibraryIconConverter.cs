@@ -12,15 +12,14 @@ namespace Pro.UI.Converters;
 public class SelectedLibraryIconConverter : ValueConverterBase<LibraryItemType, ImageSource?>
 {
     /// <summary>
-    /// Only Library and PlayList have icons; Selected and every other value show none.
+    /// Only Library and Playlist have icons; every other value shows none.
     /// </summary>
     protected override ImageSource? ConvertValue(LibraryItemType value, Type targetType, object parameter, CultureInfo culture)
     {
         return value switch
                {
                    LibraryItemType.Library => Icons.GetIcon(Icons.Library),
-                   LibraryItemType.PlayList => Icons.GetIcon(Icons.Playlist),
-                   LibraryItemType.Selected => null,
+                   LibraryItemType.Playlist => Icons.GetIcon(Icons.Playlist),
                    _ => null,
                    };
     }

@@ -1,3 +1,11 @@
+using Jab;
+using Pro.Text;
+using Pro.UI.Controls;
+using Pro.UI.DialogService;
+using Pro.UI.Factories.LoginDialog;
+using Pro.UI.Themes;
+using Pro.UI.Utility;
+
 namespace Pro.UI.DependencyInjection;
 
 /// <summary>

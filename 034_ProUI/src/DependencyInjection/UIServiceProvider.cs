@@ -1,3 +1,7 @@
+using System.Windows;
+using Microsoft.Extensions.DependencyInjection;
+using Pro.Common.Nullability;
+
 namespace Pro.UI.DependencyInjection;
 
 public static class UIServiceProvider

@@ -1,3 +1,12 @@
+using System.Windows;
+using Pro.UI.Utility;
+using System.Windows.Automation;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Pro.Common.Collections;
+using Pro.Common.Extensions;
+using Pro.Common.Operations;
+using Pro.Localization;
 using static Pro.UI.Themes.Brushes;
 
 namespace Pro.UI.DialogService;
@@ -316,7 +325,7 @@ public static class MessageDialogService
         // Keeps every enum value sharing at least one bit with the mask. Values are tested as int,
         // so a zero member never matches, and a combined member such as OK | Cancel is shown too
         // when it is itself defined. Example: mask 0b011 against members 1, 2 and 4 keeps 1 and 2.
-        IEnumerable<T> valueCollection = Enum.GetValues<T>().Where(b => (b.Cast<int>() & buttons.Cast<int>()) != 0);
+        IEnumerable<T> valueCollection = Enum.GetValues<T>().Where(b => (b.Cast<int, T>() & buttons.Cast<int, T>()) != 0);
         // Order is by position in orderedButtons; values missing from it get index -1 and sort
         // first. OrderBy is stable, so ties keep declaration order.
         return orderedButtons == null ? valueCollection : valueCollection.OrderBy(v => orderedButtons.IndexOf(v));

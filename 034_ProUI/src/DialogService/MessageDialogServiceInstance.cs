@@ -1,3 +1,5 @@
+using System.Windows;
+
 namespace Pro.UI.DialogService;
 
 /// <summary>

@@ -50,12 +50,12 @@ public static class InputActionExtensions
 
         if (modifierKeys.HasFlag(ModifierKeys.Shift))
         {
-            yield return IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Shift;
+            yield return IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ShiftKey;
         }
 
         if (modifierKeys.HasFlag(ModifierKeys.Alt))
         {
-            yield return IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Option;
+            yield return IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.OptionKey;
         }
     }
 
@@ -100,16 +100,16 @@ public static class InputActionExtensions
         {
             switch (modifierFlag)
             {
-                case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Option:
+                case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.OptionKey:
                     modifierKeys |= ModifierKeys.Alt;
                     break;
                 case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.CommandKey:
                     modifierKeys |= ModifierKeys.Control;
                     break;
-                case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Shift:
+                case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ShiftKey:
                     modifierKeys |= ModifierKeys.Shift;
                     break;
-                case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.None:
+                case IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ControlKey:
                     break;
             }
         }
@@ -117,19 +117,19 @@ public static class InputActionExtensions
     }
 
     /// <summary>
-    /// Command becomes None and None becomes Command, so a round trip through both methods maps
+    /// Command becomes ControlKey and ControlKey becomes Command, so a round trip through both methods maps
     /// each value back to itself.
     /// </summary>
     public static IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags ToEntityModifierFlag(this KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags source)
     {
         return source switch
         {
-            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyOption => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Option,
+            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyOption => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.OptionKey,
             KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyControl => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.CommandKey,
-            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyShift => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Shift,
-            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyCommand => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.None,
-            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyFunction => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Function,
-            _ => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.None
+            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyShift => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ShiftKey,
+            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyCommand => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ControlKey,
+            KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyFunction => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.FunctionKey,
+            _ => IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ControlKey
         };
     }
 
@@ -140,11 +140,11 @@ public static class InputActionExtensions
     {
         return source switch
         {
-            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Option => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyOption,
+            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.OptionKey => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyOption,
             IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.CommandKey => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyControl,
-            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Shift => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyShift,
-            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.None => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyCommand,
-            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.Function => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyFunction,
+            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ShiftKey => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyShift,
+            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.ControlKey => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyCommand,
+            IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags.FunctionKey => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyFunction,
             _ => KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags.ComputerModifierKeyCommand
         };
     }

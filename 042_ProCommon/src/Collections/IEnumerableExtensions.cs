@@ -15,6 +15,9 @@ public static class IEnumerableExtensions
     public static IEnumerable<T> Flatten<T>(this IEnumerable<T> nodes) where T : Components.ITreeNode<T>
         => nodes.SelectMany(n => new[] { n }.Concat((n.Children ?? []).Flatten()));
 
+    /// <summary>The item as an array of one.</summary>
+    public static T[] MakeArray<T>(this T item) => [item];
+
     /// <summary>The item as a sequence of one.</summary>
     public static IEnumerable<T> ToEnumerable<T>(this T item)
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Pro.UI.ViewModels.Media;
 
 namespace Pro.UI.Controls.Audio;
 

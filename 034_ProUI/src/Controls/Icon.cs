@@ -1,0 +1,10 @@
+using System.Windows.Controls;
+
+namespace Pro.UI.Controls;
+
+/// <summary>
+/// An image shown as an icon.
+/// </summary>
+public class Icon : Image
+{
+}

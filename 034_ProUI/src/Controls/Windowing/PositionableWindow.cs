@@ -1,0 +1,67 @@
+using System.Windows;
+using Pro.Common.Mathematics;
+using Pro.Common.Win32;
+
+namespace Pro.UI.Controls.Windowing;
+
+/// <summary>
+/// A window that remembers where it was: once shown it keeps its last bounds and state in
+/// LastWindowRect and LastWindowState, and opens there again when IsPositionSaved.
+/// </summary>
+public class PositionableWindow : ChromedWindow
+{
+    // The Win32 show states of a minimised and a maximised window.
+    private const SW ShowMinimized = (SW)2;
+    private const SW ShowMaximized = (SW)3;
+
+    public static readonly DependencyProperty IsPositionSavedProperty =
+        DependencyProperty.Register(nameof(IsPositionSaved), typeof(bool), typeof(PositionableWindow), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+    public static readonly DependencyProperty LastWindowStateProperty =
+        DependencyProperty.Register(nameof(LastWindowState), typeof(SW), typeof(PositionableWindow), new FrameworkPropertyMetadata(SW.SHOWNORMAL, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+    public static readonly DependencyProperty LastWindowRectProperty =
+        DependencyProperty.Register(nameof(LastWindowRect), typeof(Rect<int>), typeof(PositionableWindow), new FrameworkPropertyMetadata(Rect<int>.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+
+    public bool IsPositionSaved { get => (bool)GetValue(IsPositionSavedProperty); set => SetValue(IsPositionSavedProperty, value); }
+
+    public SW LastWindowState { get => (SW)GetValue(LastWindowStateProperty); set => SetValue(LastWindowStateProperty, value); }
+
+    public Rect<int> LastWindowRect { get => (Rect<int>)GetValue(LastWindowRectProperty); set => SetValue(LastWindowRectProperty, value); }
+
+    /// <summary>
+    /// Raised after the saved bounds or state changed.
+    /// </summary>
+    public event Action<PositionableWindow>? WindowDimensionsChanged;
+
+    protected override void OnSourceInitialized(EventArgs e)
+    {
+        base.OnSourceInitialized(e);
+        if (IsPositionSaved && LastWindowRect.Width > 0 && LastWindowRect.Height > 0)
+        {
+            WindowStartupLocation = WindowStartupLocation.Manual;
+            (Left, Top, Width, Height) = (LastWindowRect.Left, LastWindowRect.Position.Y, LastWindowRect.Width, LastWindowRect.Height);
+            WindowState = LastWindowState == ShowMaximized ? WindowState.Maximized : WindowState.Normal;
+        }
+        SizeChanged += (_, _) => Save();
+        LocationChanged += (_, _) => Save();
+        StateChanged += (_, _) => Save();
+    }
+
+    private void Save()
+    {
+        // A maximised or minimised window keeps the bounds it had when it was normal.
+        if (WindowState == WindowState.Normal)
+        {
+            LastWindowRect = new Rect<int>((int)Left, (int)Top, (int)ActualWidth, (int)ActualHeight);
+        }
+        LastWindowState = WindowState switch
+        {
+            WindowState.Maximized => ShowMaximized,
+            WindowState.Minimized => ShowMinimized,
+            _ => SW.SHOWNORMAL
+        };
+        IsPositionSaved = true;
+        WindowDimensionsChanged?.Invoke(this);
+    }
+}
