@@ -11,6 +11,7 @@ using Pro.Common.Utility;
 using Pro.DO.Application;
 using Pro.DO.Transitions;
 using Pro.DO.Triggering;
+using Pro.Localization;
 using Pro.Entity.Persistence;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Slide.Custom;
@@ -98,7 +99,7 @@ public class Theme : NotifyPropertyChangedBase, IReadOnlyList<TemplateSlide>, IN
 	public void Insert(int index, TemplateSlide slide, bool undoable = false)
 	{
 		if (UseDefaultTemplateName && string.IsNullOrEmpty(slide.Name))
-			slide.Name = "Template".DuplicateName(_slides, s => s.Name);
+			slide.Name = LocalizedStrings.Get("THEMES_NEW_TEMPLATE_name").DuplicateName(_slides, s => s.Name);
 		InsertFromDocument(index, slide);
 		if (undoable)
 			UndoStack.Commit(() => Remove(slide, false), () => InsertFromDocument(index, slide));
