@@ -28,6 +28,7 @@ using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenter.DO.Slide.Custom.Elements.Shapes;
 using ProPresenter.DO.Themes;
+using Action = System.Action;
 using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.Automation;

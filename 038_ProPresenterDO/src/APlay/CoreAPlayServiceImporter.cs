@@ -17,7 +17,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using ContentProvider = Pro.CoreApplication.ContentProvider.CoreInteraction;
 
 namespace ProPresenter.DO.APlay;
 

@@ -1,4 +1,5 @@
 using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
+using ProtoClearGroupShownSource = Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.ClearGroups.Types.Source;
 
 namespace ProPresenter.DO.Analytics;
 
@@ -8,14 +9,14 @@ public static class ClearGroupShownSourceExtensions
     /// Maps the three menus a clear group can be shown from; any other value becomes Unspecified,
     /// so adding a source needs a case here.
     /// </summary>
-    public static ClearGroups.Types.Source ToProto(this ClearGroupShownSource clearGroupSource)
+    public static ProtoClearGroupShownSource ToProto(this ClearGroupShownSource clearGroupSource)
     {
         return clearGroupSource switch
         {
-            ClearGroupShownSource.ApplicationMenu => ClearGroups.Types.Source.ApplicationMenu,
-            ClearGroupShownSource.PreviewMenu => ClearGroups.Types.Source.PreviewMenu,
-            ClearGroupShownSource.ActionMenu => ClearGroups.Types.Source.ActionMenu,
-            _ => ClearGroups.Types.Source.Unspecified
+            ClearGroupShownSource.ApplicationMenu => ProtoClearGroupShownSource.ApplicationMenu,
+            ClearGroupShownSource.PreviewMenu => ProtoClearGroupShownSource.PreviewMenu,
+            ClearGroupShownSource.ActionMenu => ProtoClearGroupShownSource.ActionMenu,
+            _ => ProtoClearGroupShownSource.Unspecified
         };
     }
 }

@@ -1,4 +1,5 @@
 using static Pro.SerializationInterop.RVProtoData.Analytics.Create.Types;
+using ProtoPresentationCreateSource = Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Presentation.Types.Source;
 
 namespace ProPresenter.DO.Analytics;
 
@@ -10,12 +11,12 @@ public static class PresentationCreateSourceExtensions
     /// maps to Unspecified instead of throwing, so a new source gets reported as Unspecified until
     /// an arm is added here.
     /// </summary>
-    public static Presentation.Types.Source ToProto(this PresentationCreateSource source) => source switch
+    public static ProtoPresentationCreateSource ToProto(this PresentationCreateSource source) => source switch
     {
-        PresentationCreateSource.ApplicationMenu => Presentation.Types.Source.ApplicationMenu,
-        PresentationCreateSource.OutlineAddButton => Presentation.Types.Source.OutlineAddButton,
-        PresentationCreateSource.DetailAddButton => Presentation.Types.Source.DetailAddButton,
-        PresentationCreateSource.UnlinkedHeader => Presentation.Types.Source.UnlinkedHeader,
-        _ => Presentation.Types.Source.Unspecified,
+        PresentationCreateSource.ApplicationMenu => ProtoPresentationCreateSource.ApplicationMenu,
+        PresentationCreateSource.OutlineAddButton => ProtoPresentationCreateSource.OutlineAddButton,
+        PresentationCreateSource.DetailAddButton => ProtoPresentationCreateSource.DetailAddButton,
+        PresentationCreateSource.UnlinkedHeader => ProtoPresentationCreateSource.UnlinkedHeader,
+        _ => ProtoPresentationCreateSource.Unspecified,
     };
 }

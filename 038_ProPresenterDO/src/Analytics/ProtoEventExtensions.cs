@@ -50,11 +50,13 @@ namespace ProPresenter.DO.Analytics
 
         public static ProContent ProContent(this Event protoEvent) => protoEvent.ProContent = new ProContent();
 
+        public static WHMStore WHMStore(this Event protoEvent) => protoEvent.WhmStore = new WHMStore();
+
         /// <summary>
         /// Starts from an empty Event and lets the action fill it in. Exceptions from the action
         /// are not caught here.
         /// </summary>
-        public static Event Build(Action<Event> action)
+        public static Event Build(this Action<Event> action)
         {
             var protoEvent = new Event();
             action(protoEvent);

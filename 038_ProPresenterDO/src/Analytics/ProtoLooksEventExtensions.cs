@@ -14,7 +14,7 @@ namespace ProPresenter.DO.Analytics
         /// <summary>
         /// NumberPresets is copied straight from PresetCount with no range check.
         /// </summary>
-        private static Looks Looks(this Startup protoStartup, StartupLooksEvent @event) =>
-            protoStartup.Looks = new Looks { NumberPresets = @event.PresetCount };
+        private static Startup.Types.Looks Looks(this Startup protoStartup, StartupLooksEvent @event) =>
+            protoStartup.Looks = new Startup.Types.Looks { NumberPresets = @event.PresetCount };
     }
 }

@@ -30,9 +30,9 @@ namespace ProPresenter.DO.Analytics
         /// Always replaces Macros with a new message, so only the one action set afterwards
         /// survives.
         /// </summary>
-        private static Macros Macros(this Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRight protoLowerRight)
+        private static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRight.Types.Macros Macros(this Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRight protoLowerRight)
         {
-            return protoLowerRight.Macros = new Macros();
+            return protoLowerRight.Macros = new Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.LowerRight.Types.Macros();
         }
     }
 }

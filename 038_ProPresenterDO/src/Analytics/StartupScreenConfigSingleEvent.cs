@@ -2,6 +2,7 @@ using System.Text;
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
+using Single = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Single;
 using Google.Protobuf;
 
 namespace ProPresenter.DO.Analytics;

@@ -1,5 +1,5 @@
 using Pro.Text;
-using Pro.SerializationInterop.RVProtoData.Analytics.Text;
+using static Pro.SerializationInterop.RVProtoData.Analytics.Text;
 
 namespace ProPresenter.DO.Analytics
 {

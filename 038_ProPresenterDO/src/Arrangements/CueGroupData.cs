@@ -57,7 +57,7 @@ public class CueGroupData : LinkedNotifyPropertyChangedBase
         _id = id;
     }
 
-    internal void Deserialize(CueGroup? protoCueGroup, IEnumerable<Cue>? protoCues, ApplicationData applicationData)
+    internal void Deserialize(Pro.SerializationInterop.RVProtoData.Presentation.Types.CueGroup? protoCueGroup, IEnumerable<Cue>? protoCues, ApplicationData applicationData)
     {
         if (protoCueGroup == null) return;
 
@@ -75,7 +75,7 @@ public class CueGroupData : LinkedNotifyPropertyChangedBase
         Cues.Deserialize(ids.Select(i => protoCues.FirstOrDefault(c => c.Uuid.ToGuid() == i)).NotNull(), applicationData);
     }
 
-    private static GroupLabel? FindMasterLabel(CueGroup protoCueGroup)
+    private static GroupLabel? FindMasterLabel(Pro.SerializationInterop.RVProtoData.Presentation.Types.CueGroup protoCueGroup)
     {
         var appID = protoCueGroup.Group?.ApplicationGroupIdentifier?.ToGuid();
         var appName = protoCueGroup.Group?.ApplicationGroupName;

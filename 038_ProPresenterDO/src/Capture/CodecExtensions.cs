@@ -4,7 +4,7 @@ using System.Linq;
 using Pro.Common.Collections;
 using Pro.Common.SourceGenerator.Attributes;
 using ProPresenterCore.ProCore.Interop;
-using Pro.Entity.IRecording.Types;
+using static Pro.Entity.IRecording.Types;
 
 namespace ProPresenter.DO.Capture;
 
@@ -13,13 +13,13 @@ namespace ProPresenter.DO.Capture;
 // back to Automatic.
 [MapEnum(
 	typeof(Codec),
-	typeof(IStream.Types.Codec),
+	typeof(Pro.Entity.IRecording.Types.IStream.Types.Codec),
 	SourceToDestinationMethodName = "ToEntityCodec",
 	DestinationToSourceMethodName = "ToCodec",
 	SourceDefaultValue = nameof(Codec.Automatic),
-	DestinationDefaultValue = nameof(IStream.Types.Codec.Automatic),
+	DestinationDefaultValue = nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Automatic),
 	UnmatchedSourceNames = [nameof(Codec.ProRes422Proxy), nameof(Codec.ProRes422LT), nameof(Codec.ProRes422), nameof(Codec.ProRes422HQ), nameof(Codec.ProRes4444), nameof(Codec.ProRes4444XQ), nameof(Codec.HAP), nameof(Codec.HAPAlpha), nameof(Codec.HAPQ), nameof(Codec.HAPQAlpha)],
-	UnmatchedDestinationNames = [nameof(IStream.Types.Codec.Prores422Proxy), nameof(IStream.Types.Codec.Prores422Lt), nameof(IStream.Types.Codec.Prores422), nameof(IStream.Types.Codec.Prores422Hq), nameof(IStream.Types.Codec.Prores4444), nameof(IStream.Types.Codec.Prores4444Xq), nameof(IStream.Types.Codec.Hap), nameof(IStream.Types.Codec.HapAlpha), nameof(IStream.Types.Codec.HapQ), nameof(IStream.Types.Codec.HapQAlpha)]
+	UnmatchedDestinationNames = [nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Prores422Proxy), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Prores422Lt), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Prores422), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Prores422Hq), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Prores4444), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Prores4444Xq), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.Hap), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.HapAlpha), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.HapQ), nameof(Pro.Entity.IRecording.Types.IStream.Types.Codec.HapQAlpha)]
 )]
 [MapEnum(
 	typeof(Codec),

@@ -1,5 +1,5 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Entity.IRecording.Types;
+using static Pro.Entity.IRecording.Types;
 
 namespace ProPresenter.DO.Capture;
 
@@ -19,13 +19,13 @@ namespace ProPresenter.DO.Capture;
 )]
 [MapEnum(
 	typeof(Container),
-	typeof(IStream.Types.Container),
+	typeof(Pro.Entity.IRecording.Types.IStream.Types.Container),
 	SourceToDestinationMethodName = "ToEntityContainer",
 	DestinationToSourceMethodName = "ToContainer",
 	SourceDefaultValue = nameof(Container.Unknown),
-	DestinationDefaultValue = nameof(IStream.Types.Container.Unknown),
+	DestinationDefaultValue = nameof(Pro.Entity.IRecording.Types.IStream.Types.Container.Unknown),
 	UnmatchedSourceNames = [nameof(Container.MOV), nameof(Container.MP4)],
-	UnmatchedDestinationNames = [nameof(IStream.Types.Container.Mov), nameof(IStream.Types.Container.Mp4)]
+	UnmatchedDestinationNames = [nameof(Pro.Entity.IRecording.Types.IStream.Types.Container.Mov), nameof(Pro.Entity.IRecording.Types.IStream.Types.Container.Mp4)]
 )]
 public static partial class ContainerExtensions
 {

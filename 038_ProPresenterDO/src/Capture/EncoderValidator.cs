@@ -89,9 +89,9 @@ public partial class EncoderValidator : ObservableObject, IEncoderValidator
         // a result has already been set.
         cancellationToken.Register(() => { validationCompletionSource.TrySetCanceled(); });
 
-        SendData msg = new SendData()
+        Pro.SerializationInterop.RVProtoData.SendData msg = new Pro.SerializationInterop.RVProtoData.SendData()
         {
-            ValidateEncoderRequest = new SendData.Types.ValidateEncoderRequest()
+            ValidateEncoderRequest = new Pro.SerializationInterop.RVProtoData.SendData.Types.ValidateEncoderRequest()
             {
                 Encoder = encoder.Serialize()
             }

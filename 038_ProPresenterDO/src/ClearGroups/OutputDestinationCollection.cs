@@ -6,7 +6,7 @@ using Pro.Serialization.Utility;
 
 namespace ProPresenter.DO.ClearGroups;
 
-using IAction.Types;
+using static IAction.Types;
 
 /// <summary>
 /// Visible list of output destinations, kept in step with the stored content destinations in both

@@ -7,7 +7,6 @@ using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Playlists.Extensions;
 
 using Playlist = ProPresenter.DO.Playlists.Playlist;
-using ProPresenter.DO.Playlists.Types;
 using ProPresenter.DO.SerializationExt;
 using Google.Protobuf;
 using Pro.Localization;

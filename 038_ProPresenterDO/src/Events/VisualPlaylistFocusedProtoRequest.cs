@@ -1,3 +1,5 @@
+using API_v1_Media_Response = Pro.SerializationInterop.RVProtoData.API_v1_Media_Response;
+
 namespace ProPresenter.DO.Events;
 
 /// <summary>

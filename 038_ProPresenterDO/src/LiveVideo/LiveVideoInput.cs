@@ -15,6 +15,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using ProPresenter.DO.Analytics.Events;
+using TrackedEvents = ProPresenter.DO.Analytics.Events.TrackedEvents;
 using Pro.DO.Audio;
 using ProPresenter.DO.Media;
 using Pro.DO.Storage;

@@ -12,29 +12,29 @@ namespace ProPresenter.DO.OutputConfiguration
     {
         #region Public methods
 
-        public static BlackmagicAlphaKeySettings.Types.KeyMode ToProtoKeyMode(this AlphaKeyType alphaKeyType)
+        public static Blackmagic.Types.KeyMode ToProtoKeyMode(this AlphaKeyType alphaKeyType)
         {
             switch (alphaKeyType)
             {
                 case AlphaKeyType.External:
-                    return BlackmagicAlphaKeySettings.Types.KeyMode.External;
+                    return Blackmagic.Types.KeyMode.External;
 
                 case AlphaKeyType.Internal:
-                    return BlackmagicAlphaKeySettings.Types.KeyMode.Internal;
+                    return Blackmagic.Types.KeyMode.Internal;
 
                 default:
                     throw new NotSupportedException();
             }
         }
 
-        public static AlphaKeyType ToAlphaKeyType(this BlackmagicAlphaKeySettings.Types.KeyMode keyMode)
+        public static AlphaKeyType ToAlphaKeyType(this Blackmagic.Types.KeyMode keyMode)
         {
             switch (keyMode)
             {
-                case BlackmagicAlphaKeySettings.Types.KeyMode.Internal:
+                case Blackmagic.Types.KeyMode.Internal:
                     return AlphaKeyType.Internal;
 
-                case BlackmagicAlphaKeySettings.Types.KeyMode.External:
+                case Blackmagic.Types.KeyMode.External:
                     return AlphaKeyType.External;
 
                 default:

@@ -6,6 +6,8 @@ using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.OutputConfiguration;
 
+using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 /// <summary>
 /// Base of every device mode; holds the shared read-only shape and the conversion to the saved
 /// display mode.

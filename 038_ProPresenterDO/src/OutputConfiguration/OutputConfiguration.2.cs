@@ -29,6 +29,7 @@ using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
 using Pro.ssAPI.Devices;
 using ProPresenter.DO.Analytics.Events;
+using TrackedEvents = ProPresenter.DO.Analytics.Events.TrackedEvents;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.DependencyInjection;

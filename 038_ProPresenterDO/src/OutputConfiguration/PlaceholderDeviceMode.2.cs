@@ -10,6 +10,8 @@ using System.Reactive.Linq;
 
 namespace ProPresenter.DO.OutputConfiguration;
 
+using DisplayMode = Pro.SerializationInterop.RVProtoData.DisplayMode;
+
 /// <summary>
 /// Size-only mode for a placeholder screen; refresh rate is always zero and it is never interlaced.
 /// </summary>

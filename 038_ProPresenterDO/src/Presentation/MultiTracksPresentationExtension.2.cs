@@ -17,9 +17,9 @@ namespace ProPresenter.DO.Presentation;
 /// <summary>Custom presentation extensions for special features.</summary>
 public class MultiTracksPresentationExtension : NotifyPropertyChangedBase, IPresentationExtension
 {
-    public static void AppendBinding(ObjectBinder<PresentationBase, IPresentation> binder, IEntityFactory entityFactory)
+    public static void AppendBinding(ObjectBinder<PresentationBase, Pro.Entity.IPresentation> binder, IEntityFactory entityFactory)
     {
-        binder.Bind<Unit, IPresentation.Types.IMultiTracksLicensing>(
+        binder.Bind<Unit, Pro.Entity.IPresentation.Types.IMultiTracksLicensing>(
             null,
             r => r.MultiTracksLicensing.WhenValueChanges,
             (l, r) =>
@@ -29,7 +29,7 @@ public class MultiTracksPresentationExtension : NotifyPropertyChangedBase, IPres
                 // it.
                 if (l.Extension is MultiTracksPresentationExtension mt)
                 {
-                    var mtEntity = entityFactory.Create<IPresentation.Types.IMultiTracksLicensing>();
+                    var mtEntity = entityFactory.Create<Pro.Entity.IPresentation.Types.IMultiTracksLicensing>();
                     r.MultiTracksLicensing.Set(mtEntity);
 
                     // The extension's current values are pushed into the new entity, which starts
@@ -83,9 +83,9 @@ public class MultiTracksPresentationExtension : NotifyPropertyChangedBase, IPres
     }
 
     private static IReadOnlyObjectBinder CreateLicensingBinder(MultiTracksPresentationExtension mt,
-                                                               IPresentation.Types.IMultiTracksLicensing mtEntity)
+                                                               Pro.Entity.IPresentation.Types.IMultiTracksLicensing mtEntity)
     {
-        var mtBinder = new ObjectBinder<MultiTracksPresentationExtension, IPresentation.Types.IMultiTracksLicensing
+        var mtBinder = new ObjectBinder<MultiTracksPresentationExtension, Pro.Entity.IPresentation.Types.IMultiTracksLicensing
         >(mt, mtEntity);
 
         mtBinder.Bind(

@@ -7,6 +7,7 @@ using Pro.Common.Utility;
 using Pro.Entity.IPresentation.Types;
 using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using Pro.Serialization.Utility;
+using Pro.DO.Utility;
 
 namespace ProPresenter.DO.Presentation
 {

@@ -179,7 +179,7 @@ public class PresentationSearchEngine : SearchEngine
 
         base.IndexRange(ids?.NotNull() ?? [], (id, fieldName) =>
         {
-            Presentation? presentation = null;
+            Pro.SerializationInterop.RVProtoData.Presentation? presentation = null;
             // A missing entry or absent proto data makes every field of that id null.
             if (clonedPresentations != null &&
                 !clonedPresentations.TryGetValue(id, out presentation))

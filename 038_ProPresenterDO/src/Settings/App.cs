@@ -41,6 +41,8 @@ using System.Collections.ObjectModel;
 
 namespace ProPresenter.DO.Settings
 {
+    using Transition = Pro.SerializationInterop.RVProtoData.Transition;
+
     /// <summary>
     /// Application-wide preferences kept in a single key/value store file. Each property reads its
     /// own key (usually its name) with a default and writes back through SetValue. Renaming a

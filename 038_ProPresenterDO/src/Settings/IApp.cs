@@ -16,9 +16,10 @@ using ProPresenter.DO.Import;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.Registration.Model;
-using Transition = Pro.SerializationInterop.RVProtoData.Transition;
 
 namespace ProPresenter.DO.Settings;
+
+using Transition = Pro.SerializationInterop.RVProtoData.Transition;
 
 /// <summary>
 /// Settings for the whole application, persisted to the settings file; property changes are raised

@@ -1,6 +1,7 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
 using Pro.SerializationInterop.RVProtoData;
+using Pro.Serialization.Utility;
 using ProtoSocialMediaState = Pro.SerializationInterop.RVProtoData.SocialMediaState;
 
 namespace ProPresenter.DO.SocialMedia

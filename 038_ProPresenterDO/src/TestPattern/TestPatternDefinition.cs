@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media.Imaging;
 using ProtoTestPatternDefinition = Pro.SerializationInterop.RVProtoData.TestPatternDefinition;
+using Action = System.Action;
 
 namespace ProPresenter.DO.TestPattern;
 

@@ -29,7 +29,6 @@ using Pro.DO.Transitions;
 using Pro.Common.FeatureFlag;
 using Pro.Entity.ITemplate.Types;
 using ProPresenter.DO.Slide.Custom.Elements.Shapes.Constraints;
-using ProPresenter.DO.Actions.Types;
 
 namespace ProPresenter.DO.Themes;
 /// <summary>

@@ -7,6 +7,7 @@ using Pro.Common.Objects;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Strings;
 using Pro.DO.Effects;
+using Pro.DO.Extensions.ProtoEntityConversion;
 using Pro.DO.Transitions;
 using Pro.DO.Transitions.Descriptions;
 using Pro.DO.Transitions.Favorite;
@@ -56,6 +57,15 @@ namespace ProPresenter.DO.Transitions
 			parameters.Deserialize(protoTransition);
 
 			return parameters;
+		}
+
+		/// <summary>
+		/// Returns the <see cref="TransitionParameters"/> the entity transition holds, read through its protobuffer form.
+		/// </summary>
+		public static TransitionParameters ToTransition(this ITransition entityTransition, System.Collections.Generic.IReadOnlyList<TransitionDescription> availableTransitions)
+		{
+			// No effect means no transition, as for the protobuffer form.
+			return entityTransition.Effect.Value == null ? null : entityTransition.ToProtoTransition().ToTransition(availableTransitions);
 		}
 
 		/// <summary>

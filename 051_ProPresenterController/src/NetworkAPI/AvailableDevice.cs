@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.ProLink;
+using ProLink = Pro.SerializationInterop.RVProtoData.ProLink;
 
 namespace ProPresenter.Controller.NetworkAPI
 {

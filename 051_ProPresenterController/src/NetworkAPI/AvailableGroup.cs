@@ -1,5 +1,5 @@
 using System.Linq;
-using Pro.SerializationInterop.RVProtoData.ProLink;
+using ProLink = Pro.SerializationInterop.RVProtoData.ProLink;
 
 namespace ProPresenter.Controller.NetworkAPI
 {

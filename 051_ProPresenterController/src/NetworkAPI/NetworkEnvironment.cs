@@ -1,4 +1,4 @@
-using Pro.SerializationInterop.RVProtoData.ProLink;
+using ProLink = Pro.SerializationInterop.RVProtoData.ProLink;
 using Google.Protobuf;
 using Pro.Common.Collections;
 using System;

@@ -1,5 +1,4 @@
 using Pro.Common.Audio;
-using Pro.Common.Types;
 using Pro.DO;
 using Pro.DO.Automatons;
 using Pro.DO.Slide;

@@ -3,6 +3,7 @@
 using Pro.Common.Logging;
 using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
+using Log = Pro.SerializationInterop.RVProtoData.Registration.Log;
 
 namespace ProPresenter.Registration.CallbackHandlers;
 

@@ -1,6 +1,7 @@
 using ProPresenter.DO.Registration.State.ProPresenter;
 using ProPresenter.Registration.CallbackHandlers.State.Extensions.ProPresenter;
 using Pro.SerializationInterop.RVProtoData.Registration;
+using SeatType = ProPresenter.DO.Registration.State.ProPresenter.SeatType;
 
 namespace ProPresenter.Registration.CallbackHandlers
 {

@@ -4,7 +4,7 @@ using System;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using Pro.SerializationInterop.RVProtoData;
-using ProPresenter.DO.Utility;
+using Pro.DO.Utility;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.SendDataHandlers;
 

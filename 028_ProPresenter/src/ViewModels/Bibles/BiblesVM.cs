@@ -47,6 +47,8 @@ using Pro.Common.Nullability;
 using Pro.Common.FileSystem;
 using ProPresenter.DO.PanelViewSettings;
 using ProPresenter.DO.Presentation.Base.Trigger;
+using Action = System.Action;
+using TriggerSource = ProPresenter.Controller.TriggerSource;
 
 namespace ProPresenter.ViewModels.Bibles
 {

@@ -41,6 +41,8 @@ namespace ProPresenter.ViewModels.MacroGroups
     using ProPresenter.DO.Props;
     using Pro.SerializationInterop.RVProtoData;
     using Action = System.Action;
+    using Color = System.Windows.Media.Color;
+    using TriggerSource = ProPresenter.Controller.TriggerSource;
     using System.IO;
     using Pro.Common.Dispatcher;
     using ProPresenter.ViewModels.Props;

@@ -56,6 +56,7 @@ using ProPresenter.UI.ViewModels.ProContent.Group;
 using ProPresenter.ViewModels.ProContent;
 using ProPresenter.ViewModels.ProContent.Asset;
 using IFlagService = Pro.Common.FeatureFlag.IFlagService;
+using TriggerSource = ProPresenter.Controller.TriggerSource;
 
 namespace ProPresenter.ViewModels.MediaLibrary {
 	public partial class MediaLibraryVM : LinkedNotifyPropertyChangedBase, IMediaLibraryVM, ITransitionControl {

@@ -257,8 +257,8 @@ namespace ProPresenter.ViewModels.Preferences
 					                       .Types.Video
 				             {
 					             LayerType=VideoLayer.ToProtoImportLayer(),
-					             PlaybackBehavior=VideoPlaybackBehavior.ToProtoPlaybackBehavior(),
-					             EndBehavior=VideoEndBehavior.ToProtoEndBehavior(),
+					             PlaybackBehavior=VideoPlaybackBehavior.GetProtoPlaybackBehavior(),
+					             EndBehavior=VideoEndBehavior.GetProtoEndBehavior(),
 					             NextBehavior=VideoNextBehavior.ToProtoCompletionTarget()
 				             },
 

@@ -176,7 +176,7 @@ internal partial class Pro6RALVAVIATemplateHandler : IRequestHandler
 							throw new Exception("Failed to migrate Pro6 to Pro7 document");
 						}
 
-						if (FileHelper.WaitForFileAccess(tempFile) && ProtoHelper.TryReadFile<Presentation>(tempFile, out var ralvaviaLicense))
+						if (FileHelper.WaitForFileAccess(tempFile) && ProtoHelper.TryReadFile<Pro.SerializationInterop.RVProtoData.Presentation>(tempFile, out var ralvaviaLicense))
 						{
 							// extract the template slide from the migrated document
 							var slide = ralvaviaLicense?.Cues

@@ -8,6 +8,8 @@ using Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Import.Handlers
 {
+    using Media = Pro.SerializationInterop.RVProtoData.Media;
+
     /// <summary>
     /// Resolves a reference's resource path and corpus identity, recovering from a manifest whose declared paths are not the paths bundled on disk (a re-zipped or differently-normalized bundle).
     /// </summary>

@@ -17,6 +17,7 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using MediaChannel = Pro.DO.Audio.MediaChannel;
+using IChannel = Pro.Entity.IMedia.Types.IAudio.Types.IChannel;
 using AudioMap = Pro.DO.Audio.AudioMap<Pro.DO.Audio.MediaChannel, Pro.DO.Audio.Bus>;
 using Pro.Entity.Factory;
 

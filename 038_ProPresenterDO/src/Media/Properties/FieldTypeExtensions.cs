@@ -8,7 +8,7 @@ using static Pro.SerializationInterop.RVProtoData.Media.Types;
 /// <summary>
 /// Extensions for <see cref="FieldType"/>.
 /// </summary>
-[MapEnum(typeof(FieldType), typeof(VideoProperties.Types.FieldType), SourceToDestinationMethodName = "ToProtoVideoFieldType",
+[MapEnum(typeof(FieldType), typeof(Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType), SourceToDestinationMethodName = "ToProtoVideoFieldType",
     DestinationToSourceMethodName = "ToFieldType")]
 [MapEnum(typeof(FieldType), typeof(IMedia.Types.IVideoProperties.Types.FieldType), SourceToDestinationMethodName = "ToEntityVideoFieldType",
     DestinationToSourceMethodName = "ToFieldType")]
@@ -19,14 +19,14 @@ public static partial class FieldTypeExtensions
     /// added to FieldType without a case here throws ArgumentOutOfRangeException instead of passing
     /// silently.
     /// </summary>
-    public static VideoProperties.Types.FieldType ToProtoVideoFieldType(this FieldType source)
+    public static Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType ToProtoVideoFieldType(this FieldType source)
     {
         return source switch
         {
-            FieldType.Unknown => VideoProperties.Types.FieldType.Unknown,
-            FieldType.Progressive => VideoProperties.Types.FieldType.Progressive,
-            FieldType.InterlacedUpperFirst => VideoProperties.Types.FieldType.InterlacedUpperFirst,
-            FieldType.InterlacedLowerFirst => VideoProperties.Types.FieldType.InterlacedLowerFirst,
+            FieldType.Unknown => Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.Unknown,
+            FieldType.Progressive => Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.Progressive,
+            FieldType.InterlacedUpperFirst => Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.InterlacedUpperFirst,
+            FieldType.InterlacedLowerFirst => Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.InterlacedLowerFirst,
             _ => throw new ArgumentOutOfRangeException(nameof(source), source, "Value not found"),
         };
     }
@@ -35,14 +35,14 @@ public static partial class FieldTypeExtensions
     /// Reverse of the wire mapping. An unrecognised wire value, such as one sent by a newer writer,
     /// throws rather than falling back to Unknown.
     /// </summary>
-    public static FieldType ToFieldType(this VideoProperties.Types.FieldType source)
+    public static FieldType ToFieldType(this Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType source)
     {
         return source switch
         {
-            VideoProperties.Types.FieldType.Unknown => FieldType.Unknown,
-            VideoProperties.Types.FieldType.Progressive => FieldType.Progressive,
-            VideoProperties.Types.FieldType.InterlacedUpperFirst => FieldType.InterlacedUpperFirst,
-            VideoProperties.Types.FieldType.InterlacedLowerFirst => FieldType.InterlacedLowerFirst,
+            Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.Unknown => FieldType.Unknown,
+            Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.Progressive => FieldType.Progressive,
+            Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.InterlacedUpperFirst => FieldType.InterlacedUpperFirst,
+            Pro.SerializationInterop.RVProtoData.Media.Types.VideoProperties.Types.FieldType.InterlacedLowerFirst => FieldType.InterlacedLowerFirst,
             _ => throw new ArgumentOutOfRangeException(nameof(source), source, "Value not found"),
         };
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Components;
-using Pro.Common.Types.Protocol;
 using ProPresenter.DO.Slide.Custom.Elements;
 using Condition = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.Condition;
 

@@ -9,6 +9,8 @@ using Pro.DO.Data;
 
 namespace ProPresenter.DO.TestPattern.Properties;
 
+using TestPatternDefinition = Pro.SerializationInterop.RVProtoData.TestPatternDefinition;
+
 public partial class BoolProperty(ITestPatternPropertyFactory factory) : TestPatternPropertyBase, IBoolProperty
 {
 	private readonly ITestPatternPropertyFactory _factory = factory;

@@ -4,6 +4,7 @@ using Pro.SerializationInterop.RVProtoData;
 namespace ProPresenter.DO.TestPattern.Properties;
 
 using TestPatternDefinition = Pro.SerializationInterop.RVProtoData.TestPatternDefinition;
+using Action = System.Action;
 
 /// <summary>
 /// None is member 0, so a default TestPatternPropertyType reads as None rather than a real kind.

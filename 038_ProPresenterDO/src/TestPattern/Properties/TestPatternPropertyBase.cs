@@ -3,6 +3,7 @@ namespace ProPresenter.DO.TestPattern.Properties;
 using System.Diagnostics.CodeAnalysis;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 /// <summary>
 /// Base for one adjustable test pattern setting; any change to Name or a value raised through

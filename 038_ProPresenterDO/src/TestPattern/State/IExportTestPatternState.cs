@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 
 namespace ProPresenter.DO.TestPattern.State;
 

@@ -5,6 +5,7 @@ using Pro.DO.Storage;
 using Pro.DO.Utility;
 using System;
 using Pro.SerializationInterop.RVProtoData;
+using Action = System.Action;
 using Pro.DO.Data;
 
 namespace ProPresenter.DO.TestPattern.State;

@@ -10,6 +10,7 @@ using ProPresenter.DO.Registration.State.Subscription;
 using ProPresenter.Registration.CallbackHandlers.State.Extensions;
 using ProPresenter.Registration.CallbackHandlers.State.Extensions.Bible;
 using Callback = Pro.SerializationInterop.RVProtoData.Registration.Callback;
+using Log = Pro.Common.Logging.Log;
 
 namespace ProPresenter.DO.Registration.State;
 

@@ -41,9 +41,9 @@ public static class PreferencesRenderModeExtensions
     /// <returns>The corresponding proto enum value.</returns>
     public static ProStartupRVEventData.Preferences.Types.RenderMode ToProto(this RenderModeValue renderMode) => renderMode switch
     {
-        RenderModeValue.OpenGL => Preferences.Types.RenderMode.Opengl,
-        RenderModeValue.DirectX => Preferences.Types.RenderMode.Directx,
-        _ => Preferences.Types.RenderMode.Unknown
+        RenderModeValue.OpenGL => ProStartupRVEventData.Preferences.Types.RenderMode.Opengl,
+        RenderModeValue.DirectX => ProStartupRVEventData.Preferences.Types.RenderMode.Directx,
+        _ => ProStartupRVEventData.Preferences.Types.RenderMode.Unknown
     };
 
     /// <summary>
@@ -53,11 +53,11 @@ public static class PreferencesRenderModeExtensions
     /// <returns>The corresponding proto enum value.</returns>
     public static ProStartupRVEventData.Preferences.Types.CopyrightStyle ToProto(this CopyRightStyleValue copyRightStyleValue) => copyRightStyleValue switch
     {
-        CopyRightStyleValue.CopyrightStyleFirst => Preferences.Types.CopyrightStyle.CopyrightStyleFirst,
-        CopyRightStyleValue.CopyrightStyleLast => Preferences.Types.CopyrightStyle.CopyrightStyleLast,
-        CopyRightStyleValue.CopyrightStyleFirstAndLast => Preferences.Types.CopyrightStyle.CopyrightStyleFirstAndLast,
-        CopyRightStyleValue.CopyrightStyleAllSlides => Preferences.Types.CopyrightStyle.CopyrightStyleAllSlides,
-        _ => Preferences.Types.CopyrightStyle.Unknown
+        CopyRightStyleValue.CopyrightStyleFirst => ProStartupRVEventData.Preferences.Types.CopyrightStyle.CopyrightStyleFirst,
+        CopyRightStyleValue.CopyrightStyleLast => ProStartupRVEventData.Preferences.Types.CopyrightStyle.CopyrightStyleLast,
+        CopyRightStyleValue.CopyrightStyleFirstAndLast => ProStartupRVEventData.Preferences.Types.CopyrightStyle.CopyrightStyleFirstAndLast,
+        CopyRightStyleValue.CopyrightStyleAllSlides => ProStartupRVEventData.Preferences.Types.CopyrightStyle.CopyrightStyleAllSlides,
+        _ => ProStartupRVEventData.Preferences.Types.CopyrightStyle.Unknown
     };
 
     /// <summary>
@@ -81,9 +81,9 @@ public static class PreferencesRenderModeExtensions
     /// <returns>The corresponding proto enum value.</returns>
     public static ProStartupRVEventData.Preferences.Types.UpdateChannel ToProto(this UpdateChannelValue updateChannel) => updateChannel switch
     {
-        UpdateChannelValue.UpdateChannelRelease => Preferences.Types.UpdateChannel.UpdateChannelRelease,
-        UpdateChannelValue.UpdateChannelBeta => Preferences.Types.UpdateChannel.UpdateChannelBeta,
-        _ => Preferences.Types.UpdateChannel.Unknown
+        UpdateChannelValue.UpdateChannelRelease => ProStartupRVEventData.Preferences.Types.UpdateChannel.UpdateChannelRelease,
+        UpdateChannelValue.UpdateChannelBeta => ProStartupRVEventData.Preferences.Types.UpdateChannel.UpdateChannelBeta,
+        _ => ProStartupRVEventData.Preferences.Types.UpdateChannel.Unknown
     };
 
     /// <summary>

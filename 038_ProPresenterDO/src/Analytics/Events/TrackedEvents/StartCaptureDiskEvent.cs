@@ -4,6 +4,8 @@ using Pro.SerializationInterop.RVProtoData;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents;
 using ProPresenter.DO.Capture;
+using Codec = ProPresenter.DO.Capture.Codec;
+using FrameRate = ProPresenter.DO.Capture.FrameRate;
 
 namespace ProPresenter.DO.Analytics.Events.TrackedEvents
 {

@@ -10,7 +10,7 @@ namespace ProPresenter.DO.Media.Properties.File;
 
 public interface IRemoteFileProperties : ICloneable<IRemoteFileProperties>
 {
-	FileProperties.Types.RemoteProperties Serialize ( );
+	Pro.SerializationInterop.RVProtoData.FileProperties.Types.RemoteProperties Serialize ( );
 
 	string GetManufacture ( );
 	/// <summary>

@@ -1,5 +1,5 @@
 using Pro.Common.Logging;
-using Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
+using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
 using ProPresenter.Controller.Triggering;
 using ActionTypes = Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action;
 

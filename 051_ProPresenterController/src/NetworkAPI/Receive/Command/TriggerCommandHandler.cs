@@ -8,7 +8,7 @@ using DO.Cues.PCO;
 using DO.Librarian;
 using DO.Playlists;
 using Pro.DO.Utility;
-using Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
+using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
 using Triggering;
 using Action = Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action;
 

@@ -4,7 +4,7 @@ using DO.Librarian;
 using DO.Messages;
 using DO.Playlists;
 using DO.Presentation;
-using Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
+using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
 using Action = Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action;
 
 /// <summary>

@@ -160,12 +160,12 @@ public partial class UpdatesSettingsVM : LinkedNotifyPropertyChangedBase, IUpdat
     /// Captures the current toggle and channel as preferences. Any channel other than Beta is saved
     /// as Release.
     /// </summary>
-    public Preferences.Types.Updates Serialize()
+    public Pro.SerializationInterop.RVProtoData.Preferences.Types.Updates Serialize()
     {
-        Preferences.Types.Updates updates = new()
+        Pro.SerializationInterop.RVProtoData.Preferences.Types.Updates updates = new()
         {
             NotifyWhenAvailable = NotifyUpdatesAvailable,
-            UpdateChannel = ChannelSelected == UpdateChannel.Beta ? Preferences.Types.Updates.Types.Channel.Beta : Preferences.Types.Updates.Types.Channel.Release,
+            UpdateChannel = ChannelSelected == UpdateChannel.Beta ? Pro.SerializationInterop.RVProtoData.Preferences.Types.Updates.Types.Channel.Beta : Pro.SerializationInterop.RVProtoData.Preferences.Types.Updates.Types.Channel.Release,
         };
         return updates;
     }

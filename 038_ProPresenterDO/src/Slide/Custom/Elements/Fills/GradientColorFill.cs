@@ -13,6 +13,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.SerializationInterop;
+using Pro.Text;
 using ColorStop = Pro.SerializationInterop.RVProtoData.Graphics.Types.Gradient.Types.ColorStop;
 using Fill = Pro.SerializationInterop.RVProtoData.Graphics.Types.Fill;
 using Gradient = Pro.SerializationInterop.RVProtoData.Graphics.Types.Gradient;
