@@ -330,17 +330,17 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication,
             switch (log.Level)
             {
                 // Unspecified is logged at Debug level, so entries without a level still appear.
-                case SerializationInterop.AlraDor.Logging.LogLevel.Unspecified:
-                case SerializationInterop.AlraDor.Logging.LogLevel.Debug:
+                case SerializationInterop.RVProtoData.Logging.LogLevel.Unspecified:
+                case SerializationInterop.RVProtoData.Logging.LogLevel.Debug:
                     _logger.Debug(parts, RustCore, log.Message);
                     break;
-                case SerializationInterop.AlraDor.Logging.LogLevel.Info:
+                case SerializationInterop.RVProtoData.Logging.LogLevel.Info:
                     _logger.Info(parts, RustCore, log.Message);
                     break;
-                case SerializationInterop.AlraDor.Logging.LogLevel.Warning:
+                case SerializationInterop.RVProtoData.Logging.LogLevel.Warning:
                     _logger.Warning(parts, RustCore, log.Message);
                     break;
-                case SerializationInterop.AlraDor.Logging.LogLevel.Error:
+                case SerializationInterop.RVProtoData.Logging.LogLevel.Error:
                     _logger.Error(parts, RustCore, log.Message);
                     break;
             }

@@ -86,7 +86,7 @@ public class CloudWorkspaceService : ICloudWorkspaceService
         // Each operation maps Ok to success, Error to a typed exception, and any other case,
         // including an unset result, to an exception naming that case.
         ICoreCloudWorkspaceService interactionObject = await GetServiceAsync().ConfigureAwait(false);
-        SerializationInterop.AlraDor.Service.Workspace.Call.Rename request = new()
+        SerializationInterop.RVProtoData.Service.Workspace.Call.Rename request = new()
         {
             Name = newName,
             Uuid = id.ToString()
@@ -110,13 +110,13 @@ public class CloudWorkspaceService : ICloudWorkspaceService
         {
             Workspace = new LocalWorkspace
             {
-                Metadata = new SerializationInterop.AlraDor.Service.Workspace.Local.Metadata
+                Metadata = new SerializationInterop.RVProtoData.Service.Workspace.Local.Metadata
                 {
                     Name = name,
                     Path = path,
                     ProVersion = minimumVersion,
                 },
-                Documents = new SerializationInterop.AlraDor.Service.Document.DocumentSet(),
+                Documents = new SerializationInterop.RVProtoData.Service.Document.DocumentSet(),
             },
         };
         // A null id leaves Uuid unset.
@@ -140,7 +140,7 @@ public class CloudWorkspaceService : ICloudWorkspaceService
     public async Task<RemoteWorkspaceDocuments> OpenRemoteAsync(Guid id, string path)
     {
         // Static so it cannot capture request state.
-        static RemoteWorkspaceDocuments convert(Remote.Metadata info, SerializationInterop.AlraDor.Service.Document.DocumentSet documents) => 
+        static RemoteWorkspaceDocuments convert(Remote.Metadata info, SerializationInterop.RVProtoData.Service.Document.DocumentSet documents) => 
             RemoteWorkspaceDocuments.FromProto(info, documents);
 
         ICoreCloudWorkspaceService interactionObject = await GetServiceAsync().ConfigureAwait(false);
