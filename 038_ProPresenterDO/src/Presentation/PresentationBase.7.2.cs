@@ -27,6 +27,7 @@ using ProPresenter.DO.Ralvavia;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Entities;
 using ProPresenter.DO.Librarian;
+using CueGroup = ProPresenter.DO.Arrangements.CueGroup;
 using ICueGroupPlacementNode = Pro.Entity.IPresentation.Types.ICueGroupPlacementNode;
 using IMMKScale = Pro.Entity.IMusicKeyScale;
 using MKey = Pro.Entity.IMusicKeyScale.Types.MusicKey;
