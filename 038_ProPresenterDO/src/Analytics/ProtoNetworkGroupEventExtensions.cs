@@ -38,6 +38,6 @@ namespace ProPresenter.DO.Analytics
         /// <summary>
         /// Always attaches a fresh NetworkGroup to the UI, replacing any existing one.
         /// </summary>
-        private static NetworkGroup NetworkGroup(this Pro.SerializationInterop.RVProtoData.Analytics.UI protoUI) => protoUI.NetworkGroup = new NetworkGroup();
+        private static NetworkGroup NetworkGroup(this UI protoUI) => protoUI.NetworkGroup = new NetworkGroup();
     }
 }

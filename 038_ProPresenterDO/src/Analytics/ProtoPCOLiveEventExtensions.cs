@@ -17,7 +17,7 @@ namespace ProPresenter.DO.Analytics
                               .VelreRelLive()
                               .Shown(@event.WindowMode.ToProto()));
 
-        private static VelreRelLive VelreRelLive(this Pro.SerializationInterop.RVProtoData.Analytics.UI protoUI) => protoUI.VelreRelLive = new VelreRelLive();
+        private static VelreRelLive VelreRelLive(this UI protoUI) => protoUI.VelreRelLive = new VelreRelLive();
 
         private static VelreRelLive.Types.Shown Shown(this VelreRelLive protoPCOLive, VelreRelLive.Types.WindowType windowType) =>
             protoPCOLive.Shown = new VelreRelLive.Types.Shown { WindowType = windowType };

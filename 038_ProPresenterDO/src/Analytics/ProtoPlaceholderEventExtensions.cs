@@ -24,7 +24,7 @@ namespace ProPresenter.DO.Analytics
                               .Placeholder()
                               .Unlink());
 
-        private static Placeholder Placeholder(this Pro.SerializationInterop.RVProtoData.Analytics.UI protoUI) => protoUI.Placeholder = new Placeholder();
+        private static Placeholder Placeholder(this UI protoUI) => protoUI.Placeholder = new Placeholder();
 
         private static Placeholder.Types.Link Link(this Placeholder protoPlaceholder, PlaceholderLink.Types.Type type, PlaceholderLink.Types.Source source) =>
             protoPlaceholder.Link = new Placeholder.Types.Link

@@ -17,7 +17,7 @@ namespace ProPresenter.DO.Analytics
         public static Event Serialize(this InAppTrialCompleteEvent @event) =>
             ProtoEventExtensions.Build(e => e.UI().InAppStore().Trial().Complete(@event));
 
-        private static InAppStore InAppStore(this Pro.SerializationInterop.RVProtoData.Analytics.UI protoUI) => protoUI.InAppStore = new InAppStore();
+        private static InAppStore InAppStore(this UI protoUI) => protoUI.InAppStore = new InAppStore();
 
         private static InAppStore.Types.Trial Trial(this InAppStore protoInAppStore) => protoInAppStore.Trial = new InAppStore.Types.Trial();
 
@@ -25,6 +25,6 @@ namespace ProPresenter.DO.Analytics
         /// A false Succeeded always becomes Failed; there is no third outcome.
         /// </summary>
         private static InAppStore.Types.Trial.Types.Complete Complete(this InAppStore.Types.Trial protoTrial, InAppTrialCompleteEvent @event) =>
-            protoTrial.Complete = new InAppStore.Types.Trial.Types.Complete { Result = @event.Succeeded ? Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.InAppStore.Types.Trial.Types.Complete.Types.Result.Succeeded : Pro.SerializationInterop.RVProtoData.Analytics.UI.Types.InAppStore.Types.Trial.Types.Complete.Types.Result.Failed };
+            protoTrial.Complete = new InAppStore.Types.Trial.Types.Complete { Result = @event.Succeeded ? UI.Types.InAppStore.Types.Trial.Types.Complete.Types.Result.Succeeded : UI.Types.InAppStore.Types.Trial.Types.Complete.Types.Result.Failed };
     }
 }

@@ -89,9 +89,9 @@ public partial class EncoderValidator : ObservableObject, IEncoderValidator
         // a result has already been set.
         cancellationToken.Register(() => { validationCompletionSource.TrySetCanceled(); });
 
-        Pro.SerializationInterop.RVProtoData.SendData msg = new Pro.SerializationInterop.RVProtoData.SendData()
+        SendData msg = new SendData()
         {
-            ValidateEncoderRequest = new Pro.SerializationInterop.RVProtoData.SendData.Types.ValidateEncoderRequest()
+            ValidateEncoderRequest = new SendData.Types.ValidateEncoderRequest()
             {
                 Encoder = encoder.Serialize()
             }

@@ -150,7 +150,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
     /// <inheritdoc cref="ITestPatternService"/>
     public async Task LoadDefinitionsAsync()
     {
-        var sendData = new Pro.SerializationInterop.RVProtoData.SendData { TestPattern = 
+        var sendData = new SendData { TestPattern = 
             new TestPatternRequest { GetDefinitions = new TestPatternRequest.Types.GetDefinitions() }
         };
         // A previous request still pending is completed with false so its awaiter returns before
@@ -177,7 +177,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
         // thumbnails are requested.
         foreach(var pattern in _defaultTestPatterns ?? [])
         {
-            var sendData = new Pro.SerializationInterop.RVProtoData.SendData();
+            var sendData = new SendData();
             var completionSource = new TaskCompletionSource<bool>();
 
             sendData.TestPattern = new TestPatternRequest
@@ -208,7 +208,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
         if(_getCurrentStateCompletionSource?.TrySetResult(false) is true)
             _getCurrentStateCompletionSource = null;
 
-        var sendData = new Pro.SerializationInterop.RVProtoData.SendData 
+        var sendData = new SendData 
         { 
             TestPattern = new TestPatternRequest
             {
@@ -227,7 +227,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
 
     private void OnSetCurrentState(ITestPatternState? state)
     {
-        var sendData = new Pro.SerializationInterop.RVProtoData.SendData {
+        var sendData = new SendData {
             TestPattern = new TestPatternRequest { SetCurrentState = state?.Serialize() }
         };
         // The send result is ignored, so a failed update is not retried until the next state
@@ -235,7 +235,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
         _proCore.SendData(sendData, out _);
     }
 
-    private async Task SendData(Pro.SerializationInterop.RVProtoData.SendData sendData, TaskCompletionSource<bool> completionSource)
+    private async Task SendData(SendData sendData, TaskCompletionSource<bool> completionSource)
     {
         if(_proCore.SendData(sendData, out _) is ProResult.ProInterprocessResult_OK)
         {
