@@ -28,6 +28,7 @@ using Pro.Entity.Properties;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Chords;
 using ProPresenter.DO.Arrangements;
+using CueGroup = ProPresenter.DO.Arrangements.CueGroup;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide.Custom;

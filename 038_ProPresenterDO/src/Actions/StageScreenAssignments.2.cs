@@ -2,6 +2,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using ProPresenter.DO.Arrangements;
+using CueGroup = ProPresenter.DO.Arrangements.CueGroup;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Presentation;
