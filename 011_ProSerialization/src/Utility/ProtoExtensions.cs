@@ -297,13 +297,13 @@ namespace Pro.Serialization.Utility
             }
 
             // Capitalisation is stored per run range rather than in the RTF, so each range is
-            // reapplied here over the parsed runs. Only entries whose oneof case is Range are
-            // used; other cases are skipped.
+            // reapplied here over the parsed runs. Only entries whose oneof case is Capitalization
+            // are used; other cases are skipped.
             if (protoText.Attributes?.CustomAttributes != null)
             {
                 foreach (SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.CustomAttribute customAttribute in protoText.Attributes.CustomAttributes)
                 {
-                    if (customAttribute.AttributeCase == SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.CustomAttribute.AttributeOneofCase.Range)
+                    if (customAttribute.AttributeCase == SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.CustomAttribute.AttributeOneofCase.Capitalization)
                     {
                         document.IterateRuns(new Range(customAttribute.Range.Start, customAttribute.Range.End), true, r =>
                         {
