@@ -1,4 +1,3 @@
-using ProPresenter.Common.UI;
 using ProPresenter.Utilities;
 
 namespace ProPresenter.Model

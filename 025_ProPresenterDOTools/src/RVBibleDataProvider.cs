@@ -39,7 +39,7 @@ namespace ProPresenter.DO.Tools
         /// </summary>
         private void GetDBProvider()
         {
-            DBProvider = RVDBManager.GetDataAccessLayer(DataProviderType.SQLite, this.ConnectionString);
+            DBProvider = RVDBManager.GetDataAccessLayer(DataProviderType.SqlLite, this.ConnectionString);
         }
 
         /// <summary>

@@ -1,7 +1,5 @@
 using ProPresenter.BO.Common;
-using ProPresenter.BO.Common.FileWatcher;
 using ProPresenter.BO.Common.Preferences;
-using ProPresenter.BO.Common.Session;
 using System;
 using System.Security.Principal;
 using Microsoft.Office.Interop.PowerPoint;
@@ -53,7 +51,7 @@ namespace ProPresenter.BO.Session {
 
         #region IRVSession Members
         public RVSessionType Type {
-            get { return RVSessionType.Desktop; }
+            get { return RVSessionType.Windows; }
         }
 
         public RVPreferences ProPreferences {

@@ -4,7 +4,6 @@ using ProPresenter.BO.Common;
 using ProPresenter.Common;
 using System.Threading;
 using System.Security.Principal;
-using ProPresenter.BO.Common.FileWatcher;
 using ProPresenter.BO.LicenseManager;
 using System.Windows;
 
@@ -63,7 +62,7 @@ namespace ProPresenter.BO.Session {
             // whatever type they ask for.
             if (_proPresenterSession == null) {
                 switch (sessionType) {
-                    case RVSessionType.Desktop:
+                    case RVSessionType.Windows:
 
                         // The policy must be set before Thread.CurrentPrincipal is read, so that
                         // the current thread's principal is built from the Windows account.

@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
+using ProPresenter.DO.Serialization;
 
 
 namespace ProPresenter.BO.Logging

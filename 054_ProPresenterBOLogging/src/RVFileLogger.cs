@@ -7,7 +7,7 @@ using System.IO;
 using ProPresenter.BO.Common.Interface;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Enum;
-using ProPresenter.BO.Common.Type;
+using ProPresenter.Common;
 
 namespace ProPresenter.BO.Logging
 {

@@ -7,6 +7,7 @@ using System.IO;
 
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Enum;
+using ProPresenter.Common;
 
 namespace ProPresenter.BO.Logging
 {

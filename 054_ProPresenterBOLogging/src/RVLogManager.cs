@@ -4,6 +4,7 @@ using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Enum;
 using ProPresenter.BO.Common.Interface;
 using ProPresenter.BO.Common.Preferences;
+using ProPresenter.Common;
 using System.Text;
 
 

@@ -1,6 +1,5 @@
 using ProPresenter.BO.Common;
 using System.Windows;
-using ProPresenter.DO.Model.TemplateStyles;
 using System.Xml.Serialization;
 
 namespace ProPresenter.BO.Common

@@ -66,6 +66,7 @@ namespace ProPresenter.BO.Common
         Ripple = 6,     //The image change in a water ripple movement.
         FadeBlack,      //The current sildes fade to the black then new slide come from the black.
         Iris,           //Funny change at slide turn, the slide becomes smaller until the show is done.
+        Curtain,        //The current slide opens like a curtain onto the new one.
 
 		/*
          * Background Video, Image and PresentationSlide transitions: they work during running mode

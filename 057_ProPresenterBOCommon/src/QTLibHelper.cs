@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
 using System.Windows.Interop;
 using QTOLibrary;
-using ProPresenter.Common.Utilities;
 
 namespace ProPresenter.BO.Common
 {

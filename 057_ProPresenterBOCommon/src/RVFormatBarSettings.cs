@@ -11,10 +11,10 @@ namespace ProPresenter.BO.Common
     public class RVFormatBarSettings 
     {
         [DataMember]
-        public ProPresenter.Common.RVHorizontalAlignment HorizontalAlignment { get; set; }
+        public RVHorizontalAlignment HorizontalAlignment { get; set; }
 
         [DataMember]
-        public ProPresenter.Common.RVVerticalAlignment VerticalAlignment { get; set; }
+        public RVVerticalAlignment VerticalAlignment { get; set; }
 
         // do not change property order in following group of UI enabled controls
         [DataMember]
@@ -75,8 +75,8 @@ namespace ProPresenter.BO.Common
         private void LoadDefaults()
         {
             #region Default Values
-            this.HorizontalAlignment = ProPresenter.Common.RVHorizontalAlignment.Center;
-            this.VerticalAlignment = ProPresenter.Common.RVVerticalAlignment.Center;
+            this.HorizontalAlignment = RVHorizontalAlignment.Center;
+            this.VerticalAlignment = RVVerticalAlignment.Center;
 
             this.FontFamily = "Arial";
             this.ForeColor = Colors.White;

@@ -171,7 +171,7 @@ namespace ProPresenter.BO.Common
             {
                 // With no \q tag, text defaults to left alignment, and _fhorizontalalignment is
                 // left as it was.
-                RVHorizontalAlignment ha = RVHorizontalAlignment.hAlignLeft;
+                RVHorizontalAlignment ha = RVHorizontalAlignment.Left;
                 Match m = Regex.Match(_rtf, @"\\q(?<hAlignChar>[lrjc])");
                 if (m.Success)
                 {
@@ -179,21 +179,21 @@ namespace ProPresenter.BO.Common
                     switch (hAlignChar)
                     {
                         case "l":
-                            ha = RVHorizontalAlignment.hAlignLeft;
+                            ha = RVHorizontalAlignment.Left;
                             _fhorizontalalignment = System.Windows.Forms.HorizontalAlignment.Left;
                             break;
                         case "r":
-                            ha = RVHorizontalAlignment.hAlignRight;
+                            ha = RVHorizontalAlignment.Right;
                             _fhorizontalalignment = System.Windows.Forms.HorizontalAlignment.Right;
                             break;
                         case "j":
-                            ha = RVHorizontalAlignment.hAlignJustified;
+                            ha = RVHorizontalAlignment.Stretch;
                             // Windows Forms has no justified alignment, so justified text is
                             // reported as centred.
                             _fhorizontalalignment = System.Windows.Forms.HorizontalAlignment.Center;
                             break;
                         case "c":
-                            ha = RVHorizontalAlignment.hAlignCenter;
+                            ha = RVHorizontalAlignment.Center;
                             _fhorizontalalignment = System.Windows.Forms.HorizontalAlignment.Center;
                             break;
                     }

@@ -2,8 +2,6 @@ namespace ProPresenter.BO.Common
 {
 	using ProPresenter.BO.Common.Preferences;
 	using ProPresenter.Common;
-	using ProPresenter.DO.DBEngine.Model;
-	using ProPresenter.Common.Utility.Compression;
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
@@ -884,10 +882,10 @@ namespace ProPresenter.BO.Common
 
         public static string Serialize(this RVVerticalAlignment verticalAlignObj)
         {
-            // Middle is "0" and is also the fallback both ways.
+            // Center is "0" and is also the fallback both ways.
             switch (verticalAlignObj)
             {
-                case RVVerticalAlignment.Middle:
+                case RVVerticalAlignment.Center:
                     return "0";
                 case RVVerticalAlignment.Top:
                     return "1";
@@ -903,13 +901,13 @@ namespace ProPresenter.BO.Common
             switch (verticalAlignStr)
             {
                 case "0":
-                    return RVVerticalAlignment.Middle;
+                    return RVVerticalAlignment.Center;
                 case "1":
                     return RVVerticalAlignment.Top;
                 case "2":
                     return RVVerticalAlignment.Bottom;
                 default:
-                    return RVVerticalAlignment.Middle;
+                    return RVVerticalAlignment.Center;
             }
         }
 
@@ -1034,7 +1032,7 @@ namespace ProPresenter.BO.Common
             TEnum result = defaultValue;
             // TryParse overwrites result even when it fails, so unknown text gives default(TEnum),
             // not defaultValue.
-            Enum.TryParse(enumStr, out result);
+            System.Enum.TryParse(enumStr, out result);
 
             return result;
         }

@@ -5,7 +5,6 @@ using System.Windows.Media.Imaging;
 using System.IO;
 using System.Collections.Concurrent;
 using ProPresenter.Common;
-using ProPresenter.Common.Utilities;
 using ProPresenter.DO.Serialization;
 
 namespace ProPresenter.BO.Common

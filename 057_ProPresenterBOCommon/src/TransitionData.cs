@@ -132,7 +132,7 @@ namespace ProPresenter.BO.Common
 				// The field is set before GroupIndex is reset, so GroupIndex handlers already see
 				// the new action.
 				_slideBuildAction = value;
-				if (value == RVSlideBuildAction.Normal)
+				if (value == RVSlideBuildAction.RVWithSlideAction)
 					GroupIndex = 0; // this is so if they save RV and than change to a build slide schema, it will correctly update these settings.
 				OnPropertyChanged("SlideBuildAction");
 			}

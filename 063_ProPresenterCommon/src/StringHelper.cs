@@ -23,6 +23,14 @@ namespace ProPresenter.Common
         /// Matches the extension anywhere in the string, not only at the end, ignoring case with
         /// invariant culture.
         /// </summary>
+        /// <summary>
+        /// The text itself, or the fallback when it is null.
+        /// </summary>
+        public static String Safe(this String source, String fallback)
+        {
+            return source ?? fallback;
+        }
+
         public static Boolean ContainsFileExtension(this String source, String extension)
         {
             return source.IndexOf(extension, StringComparison.InvariantCultureIgnoreCase) >= 0;

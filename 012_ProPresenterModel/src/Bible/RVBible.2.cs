@@ -5,7 +5,6 @@
 	using	ProPresenter;
 	using	ProPresenter.Utilities;
 	using	ProPresenter.Common;
-	using	ProPresenter.Model.Utilities;
 #endregion
 
 

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using ProPresenter;
 using ProPresenter.Utilities;
 using ProPresenter.Common;
-using ProPresenter.Model.Utilities;
 
 #endregion
 

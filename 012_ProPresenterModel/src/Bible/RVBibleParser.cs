@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Compression;
 using ProPresenter.Common;
 using System.Net;
+using System.Xml;
 using ProPresenter.Utilities;
 
 namespace ProPresenter.Model.Bible
@@ -18,6 +19,32 @@ namespace ProPresenter.Model.Bible
         /// </summary>
         public RVBibleParser()
         {
+            Bible = new RVUsxBible();
+        }
+
+        /// <summary>
+        /// The Bible a parser fills.
+        /// </summary>
+        protected RVUsxBible Bible { get; set; }
+
+        /// <summary>
+        /// Base metadata handler: each "style" element becomes a style of the Bible; the children of
+        /// any other element are handled in turn.
+        /// </summary>
+        protected void handleMetaDataXml(XmlElement e)
+        {
+            if (e.Name.Equals("style"))
+            {
+                RVBibleStyle style = new RVBibleStyle();
+                style.initWithXMLElement(e);
+                Bible.AddStyle(style);
+                return;
+            }
+            foreach (XmlNode cn in e.ChildNodes)
+            {
+                if (cn is XmlElement)
+                    handleMetaDataXml((XmlElement)cn);
+            }
         }
 
 

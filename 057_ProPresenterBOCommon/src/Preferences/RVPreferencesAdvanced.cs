@@ -1,6 +1,5 @@
 using ProPresenter.Common;
 using ProPresenter.Common.Serializer;
-using ProPresenter.Common.ViewModel.Tokens.Contracts;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

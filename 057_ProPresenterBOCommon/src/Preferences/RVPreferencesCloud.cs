@@ -1,7 +1,6 @@
 using System.IO;
 using System.Runtime.Serialization;
 using ProPresenter.Common;
-using ProPresenter.Common.ViewModel.Tokens.Contracts;
 using System.Linq;
 using System.Collections.Concurrent;
 using ProPresenter.DO.Serialization;

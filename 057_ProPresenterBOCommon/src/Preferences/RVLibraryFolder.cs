@@ -1,0 +1,27 @@
+using System.Runtime.Serialization;
+
+namespace ProPresenter.BO.Common.Preferences
+{
+    /// <summary>
+    /// A library: a named folder of presentation documents on this computer.
+    /// </summary>
+    [DataContract]
+    public class RVLibraryFolder : RVParentLibraryFolder
+    {
+        public RVLibraryFolder()
+        {
+        }
+
+        public RVLibraryFolder(string name, string location)
+        {
+            this.Name = name;
+            this.Location = location;
+        }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Location { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+namespace ProPresenter.BO.Common.Preferences
+{
+    /// <summary>
+    /// All preferences of the program, one group each, as the preferences dialog shows them.
+    /// Each group is stored in its own file and loaded on first use.
+    /// </summary>
+    public class RVPreferences
+    {
+        private static readonly RVPreferences _instance = new RVPreferences();
+
+        public static RVPreferences GetInstance()
+        {
+            return _instance;
+        }
+
+        public RVPreferencesGeneral General
+        {
+            get { return RVPreferencesGeneral.GetInstance(); }
+        }
+
+        public RVPreferencesDisplay Display
+        {
+            get { return RVPreferencesDisplay.GetInstance(); }
+        }
+
+        public RVPreferencesMultiScreen MultiScreen
+        {
+            get { return RVPreferencesMultiScreen.GetInstance(); }
+        }
+
+        /// <summary>Writes every group to its file.</summary>
+        public void Save()
+        {
+            General.Save();
+            Display.Save();
+            MultiScreen.Save();
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Windows.Media;
+
+namespace ProPresenter.BO.Common
+{
+    /// <summary>
+    /// A label with a colour, as slides, groups and arrangements carry them.
+    /// </summary>
+    [DataContract]
+    public class RVColoredLabel : INotifyPropertyChanged
+    {
+        private string _label = string.Empty;
+        private Color _labelColor = Colors.White;
+
+        public RVColoredLabel()
+        {
+        }
+
+        public RVColoredLabel(string label, Color labelColor)
+        {
+            _label = label;
+            _labelColor = labelColor;
+        }
+
+        [DataMember]
+        public string Label
+        {
+            get { return _label; }
+            set
+            {
+                _label = value;
+                OnPropertyChanged("Label");
+            }
+        }
+
+        [DataMember]
+        public Color LabelColor
+        {
+            get { return _labelColor; }
+            set
+            {
+                _labelColor = value;
+                OnPropertyChanged("LabelColor");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

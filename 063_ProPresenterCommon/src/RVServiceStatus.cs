@@ -1,0 +1,14 @@
+namespace ProPresenter.Common
+{
+    /// <summary>
+    /// The state of a Windows service the program depends on.
+    /// </summary>
+    public enum RVServiceStatus
+    {
+        Running,
+        Started,
+        Stopped,
+        NotFound,
+        NotInstalled
+    }
+}
