@@ -13,6 +13,21 @@ namespace ProPresenterCore.ProCore.Interop
         MaxValue = int.MaxValue
     };
 
+#if DUPLICATE_DECLARATION // an older copy (kProScreenType* names); the built one, which callers use, is in CoreInterop.cs
+    /// <summary>
+    /// These are bit flags, so they can be combined; All, 0x1F, is the OR of all five.
+    /// </summary>
+    public enum ProScreenType
+    {
+        kProScreenTypeMain = 0x01,
+        kProScreenTypeAlternate = 0x02,
+        kProScreenTypeStage = 0x04,
+        kProScreenTypeAnnouncementsBackground = 0x08,
+        kProScreenTypeAnnouncementsForeground = 0x10,
+        kProScreenTypeAll = 0x1F,
+    };
+#endif
+
     public enum ProRenderStatus
     {
         idle = 0,

@@ -457,11 +457,9 @@ public partial interface IEffect : IEntity, IDisposable
                 public interface IEffectInt : IEntity, IDisposable
                 {
                     IObservableProperty<int> Value { get; }
-#if LEGACY_ENTITY_GENERATION // older member; the built EffectInt has no such field
                     IObservableProperty<int> DefaultValue { get; }
                     IObservableProperty<int> Min { get; }
                     IObservableProperty<int> Max { get; }
-#endif
                 }
 #if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectInt
@@ -553,11 +551,9 @@ public partial interface IEffect : IEntity, IDisposable
                 public interface IEffectFloat : IEntity, IDisposable
                 {
                     IObservableProperty<float> Value { get; }
-#if LEGACY_ENTITY_GENERATION // older member; the built EffectFloat has no such field
                     IObservableProperty<float> DefaultValue { get; }
                     IObservableProperty<float> Min { get; }
                     IObservableProperty<float> Max { get; }
-#endif
                 }
 #if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectFloat
@@ -649,9 +645,7 @@ public partial interface IEffect : IEntity, IDisposable
                 public interface IEffectColor : IEntity, IDisposable
                 {
                     IObservableProperty<Color> Color { get; }
-#if LEGACY_ENTITY_GENERATION // older member; the built EffectColor has no such field
                     IObservableProperty<Color> DefaultColor { get; }
-#endif
                 }
 #if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectColor
@@ -735,10 +729,8 @@ public partial interface IEffect : IEntity, IDisposable
                 public partial interface IEffectDirection : IEntity, IDisposable
                 {
                     IObservableProperty<Types.EffectDirection> Direction { get; }
-#if LEGACY_ENTITY_GENERATION // older member; the built EffectDirection has no such field
                     IObservableProperty<Types.EffectDirection> DefaultDirection { get; }
                     IObservableProperty<uint> AvailableDirections { get; }
-#endif
 
                     public partial class Types
                     {
@@ -845,11 +837,9 @@ public partial interface IEffect : IEntity, IDisposable
                 public interface IEffectDouble : IEntity, IDisposable
                 {
                     IObservableProperty<double> Value { get; }
-#if LEGACY_ENTITY_GENERATION // older member; the built EffectDouble has no such field
                     IObservableProperty<double> DefaultValue { get; }
                     IObservableProperty<double> Min { get; }
                     IObservableProperty<double> Max { get; }
-#endif
                 }
 #if LEGACY_ENTITY_GENERATION // older copy; the built one is in IEffect.cs
                 internal sealed class EffectDouble

@@ -38,6 +38,7 @@ partial interface IEffect
                     private global::Pro.Loro.IEntityScheduler _scheduler;
                     private global::Pro.Entity.ValuesFactory _valuesFactory;
                     private global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Color> Color_;
+                    private global::Pro.Entity.Properties.AtomicObservableProperty<global::Pro.Entity.Color> DefaultColor_;
                 }
             }
         }
@@ -62,6 +63,8 @@ partial interface IEffect
                     private global::Pro.Loro.IEntityScheduler _scheduler;
                     private global::Pro.Entity.ValuesFactory _valuesFactory;
                     private global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IEffect.Types.IEffectVariable.Types.IEffectDirection.Types.EffectDirection> Direction_;
+                    private global::Pro.Entity.Properties.EnumObservableProperty<global::Pro.Entity.IEffect.Types.IEffectVariable.Types.IEffectDirection.Types.EffectDirection> DefaultDirection_;
+                    private global::Pro.Entity.Properties.UintObservableProperty AvailableDirections_;
                 }
             }
         }
@@ -86,6 +89,9 @@ partial interface IEffect
                     private global::Pro.Loro.IEntityScheduler _scheduler;
                     private global::Pro.Entity.ValuesFactory _valuesFactory;
                     private global::Pro.Entity.Properties.DoubleObservableProperty Value_;
+                    private global::Pro.Entity.Properties.DoubleObservableProperty DefaultValue_;
+                    private global::Pro.Entity.Properties.DoubleObservableProperty Min_;
+                    private global::Pro.Entity.Properties.DoubleObservableProperty Max_;
                 }
             }
         }
@@ -110,6 +116,9 @@ partial interface IEffect
                     private global::Pro.Loro.IEntityScheduler _scheduler;
                     private global::Pro.Entity.ValuesFactory _valuesFactory;
                     private global::Pro.Entity.Properties.FloatObservableProperty Value_;
+                    private global::Pro.Entity.Properties.FloatObservableProperty DefaultValue_;
+                    private global::Pro.Entity.Properties.FloatObservableProperty Min_;
+                    private global::Pro.Entity.Properties.FloatObservableProperty Max_;
                 }
             }
         }
@@ -158,6 +167,9 @@ partial interface IEffect
                     private global::Pro.Loro.IEntityScheduler _scheduler;
                     private global::Pro.Entity.ValuesFactory _valuesFactory;
                     private global::Pro.Entity.Properties.IntObservableProperty Value_;
+                    private global::Pro.Entity.Properties.IntObservableProperty DefaultValue_;
+                    private global::Pro.Entity.Properties.IntObservableProperty Min_;
+                    private global::Pro.Entity.Properties.IntObservableProperty Max_;
                 }
             }
         }

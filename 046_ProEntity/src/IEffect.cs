@@ -543,6 +543,7 @@ partial interface IEffect
 
                         // The property is moved to the new map before the old one is disposed.
                         Color_.UpdateMap(_map);
+                        DefaultColor_.UpdateMap(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -560,6 +561,7 @@ partial interface IEffect
                         _map = value;
 
                         Color_.UpdateMapOnInternalMapUpdate(_map);
+                        DefaultColor_.UpdateMapOnInternalMapUpdate(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -577,6 +579,7 @@ partial interface IEffect
                         _map = value;
 
                         Color_.WriteInto(_map);
+                        DefaultColor_.WriteInto(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -612,15 +615,19 @@ partial interface IEffect
                                    _scheduler,
                                    _valuesFactory.ErrorReporter,
                                    parent);
+                        // The default colour stands beside it in the same map.
+                        DefaultColor_ = new AtomicObservableProperty<Color>("default_color", LoroMap, ColorExtension.Deserialize, ColorExtension.Serialize, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
                         Color_.AttachChangeSink(this, "Color");
+                        DefaultColor_.AttachChangeSink(this, "DefaultColor");
                     }
 
                     public void Connect(IParent parent)
                     {
                         Color_.Connect(parent);
+                        DefaultColor_.Connect(parent);
                     }
 
                     /// <summary>
@@ -631,6 +638,7 @@ partial interface IEffect
                     {
                         _linkedDisposables.Dispose();
                         Color_.Dispose();
+                        DefaultColor_.Dispose();
                         LoroMap.Dispose();
                         FieldChanges.Complete(ref __fieldChanges);
                     }
@@ -638,6 +646,7 @@ partial interface IEffect
                     public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         Color_.OnDiff(path, diff);
+                        DefaultColor_.OnDiff(path, diff);
                     }
 
                     public IDisposable RegisterLinkedDisposable(IDisposable disposable)
@@ -679,6 +688,7 @@ partial interface IEffect
                     public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 
                     public IObservableProperty<Color> Color => Color_;
+                    public IObservableProperty<Color> DefaultColor => DefaultColor_;
                 }
 
                 internal sealed partial class EffectDirection : IDisposable
@@ -696,6 +706,8 @@ partial interface IEffect
 
                         // The property is repointed before the previous map is disposed.
                         Direction_.UpdateMap(_map);
+                        DefaultDirection_.UpdateMap(_map);
+                        AvailableDirections_.UpdateMap(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -709,6 +721,8 @@ partial interface IEffect
                         _map = value;
 
                         Direction_.UpdateMapOnInternalMapUpdate(_map);
+                        DefaultDirection_.UpdateMapOnInternalMapUpdate(_map);
+                        AvailableDirections_.UpdateMapOnInternalMapUpdate(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -726,6 +740,8 @@ partial interface IEffect
                         _map = value;
 
                         Direction_.WriteInto(_map);
+                        DefaultDirection_.WriteInto(_map);
+                        AvailableDirections_.WriteInto(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -757,15 +773,22 @@ partial interface IEffect
                                    _scheduler,
                                    _valuesFactory.ErrorReporter,
                                    parent);
+                        // The default and the available directions stand beside it in the same map.
+                        DefaultDirection_ = new EnumObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectDirection.Types.EffectDirection>("default_direction", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        AvailableDirections_ = new UintObservableProperty("available_directions", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
                         Direction_.AttachChangeSink(this, "Direction");
+                        DefaultDirection_.AttachChangeSink(this, "DefaultDirection");
+                        AvailableDirections_.AttachChangeSink(this, "AvailableDirections");
                     }
 
                     public void Connect(IParent parent)
                     {
                         Direction_.Connect(parent);
+                        DefaultDirection_.Connect(parent);
+                        AvailableDirections_.Connect(parent);
                     }
 
                     /// <summary>
@@ -776,6 +799,8 @@ partial interface IEffect
                     {
                         _linkedDisposables.Dispose();
                         Direction_.Dispose();
+                        DefaultDirection_.Dispose();
+                        AvailableDirections_.Dispose();
                         LoroMap.Dispose();
                         FieldChanges.Complete(ref __fieldChanges);
                     }
@@ -783,6 +808,8 @@ partial interface IEffect
                     public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         Direction_.OnDiff(path, diff);
+                        DefaultDirection_.OnDiff(path, diff);
+                        AvailableDirections_.OnDiff(path, diff);
                     }
 
                     public IDisposable RegisterLinkedDisposable(IDisposable disposable)
@@ -822,6 +849,8 @@ partial interface IEffect
                     public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 
                     public IObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectDirection.Types.EffectDirection> Direction => Direction_;
+                    public IObservableProperty<IEffect.Types.IEffectVariable.Types.IEffectDirection.Types.EffectDirection> DefaultDirection => DefaultDirection_;
+                    public IObservableProperty<uint> AvailableDirections => AvailableDirections_;
                 }
 
                 internal sealed partial class EffectDouble : IDisposable
@@ -840,6 +869,9 @@ partial interface IEffect
 
                         // The property moves to the new map before the old map is disposed.
                         Value_.UpdateMap(_map);
+                        DefaultValue_.UpdateMap(_map);
+                        Min_.UpdateMap(_map);
+                        Max_.UpdateMap(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -853,6 +885,9 @@ partial interface IEffect
                         _map = value;
 
                         Value_.UpdateMapOnInternalMapUpdate(_map);
+                        DefaultValue_.UpdateMapOnInternalMapUpdate(_map);
+                        Min_.UpdateMapOnInternalMapUpdate(_map);
+                        Max_.UpdateMapOnInternalMapUpdate(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -866,6 +901,9 @@ partial interface IEffect
                         _map = value;
 
                         Value_.WriteInto(_map);
+                        DefaultValue_.WriteInto(_map);
+                        Min_.WriteInto(_map);
+                        Max_.WriteInto(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -896,15 +934,25 @@ partial interface IEffect
                                    _scheduler,
                                    _valuesFactory.ErrorReporter,
                                    parent);
+                        // The default and bounds stand beside it in the same map.
+                        DefaultValue_ = new DoubleObservableProperty("default_value", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        Min_ = new DoubleObservableProperty("min", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        Max_ = new DoubleObservableProperty("max", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
                         Value_.AttachChangeSink(this, "Value");
+                        DefaultValue_.AttachChangeSink(this, "DefaultValue");
+                        Min_.AttachChangeSink(this, "Min");
+                        Max_.AttachChangeSink(this, "Max");
                     }
 
                     public void Connect(IParent parent)
                     {
                         Value_.Connect(parent);
+                        DefaultValue_.Connect(parent);
+                        Min_.Connect(parent);
+                        Max_.Connect(parent);
                     }
 
                     /// <summary>
@@ -915,6 +963,9 @@ partial interface IEffect
                     {
                         _linkedDisposables.Dispose();
                         Value_.Dispose();
+                        DefaultValue_.Dispose();
+                        Min_.Dispose();
+                        Max_.Dispose();
                         LoroMap.Dispose();
                         FieldChanges.Complete(ref __fieldChanges);
                     }
@@ -922,6 +973,9 @@ partial interface IEffect
                     public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         Value_.OnDiff(path, diff);
+                        DefaultValue_.OnDiff(path, diff);
+                        Min_.OnDiff(path, diff);
+                        Max_.OnDiff(path, diff);
                     }
 
                     public IDisposable RegisterLinkedDisposable(IDisposable disposable)
@@ -957,6 +1011,9 @@ partial interface IEffect
                     public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 
                     public IObservableProperty<double> Value => Value_;
+                    public IObservableProperty<double> DefaultValue => DefaultValue_;
+                    public IObservableProperty<double> Min => Min_;
+                    public IObservableProperty<double> Max => Max_;
                 }
 
                 internal sealed partial class EffectFloat : IDisposable
@@ -974,6 +1031,9 @@ partial interface IEffect
 
                         // The property is repointed before the old map is disposed.
                         Value_.UpdateMap(_map);
+                        DefaultValue_.UpdateMap(_map);
+                        Min_.UpdateMap(_map);
+                        Max_.UpdateMap(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -987,6 +1047,9 @@ partial interface IEffect
                         _map = value;
 
                         Value_.UpdateMapOnInternalMapUpdate(_map);
+                        DefaultValue_.UpdateMapOnInternalMapUpdate(_map);
+                        Min_.UpdateMapOnInternalMapUpdate(_map);
+                        Max_.UpdateMapOnInternalMapUpdate(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -1000,6 +1063,9 @@ partial interface IEffect
                         _map = value;
 
                         Value_.WriteInto(_map);
+                        DefaultValue_.WriteInto(_map);
+                        Min_.WriteInto(_map);
+                        Max_.WriteInto(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -1030,15 +1096,25 @@ partial interface IEffect
                                    _scheduler,
                                    _valuesFactory.ErrorReporter,
                                    parent);
+                        // The default and bounds stand beside it in the same map.
+                        DefaultValue_ = new FloatObservableProperty("default_value", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        Min_ = new FloatObservableProperty("min", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        Max_ = new FloatObservableProperty("max", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
                         Value_.AttachChangeSink(this, "Value");
+                        DefaultValue_.AttachChangeSink(this, "DefaultValue");
+                        Min_.AttachChangeSink(this, "Min");
+                        Max_.AttachChangeSink(this, "Max");
                     }
 
                     public void Connect(IParent parent)
                     {
                         Value_.Connect(parent);
+                        DefaultValue_.Connect(parent);
+                        Min_.Connect(parent);
+                        Max_.Connect(parent);
                     }
 
                     /// <summary>
@@ -1049,6 +1125,9 @@ partial interface IEffect
                     {
                         _linkedDisposables.Dispose();
                         Value_.Dispose();
+                        DefaultValue_.Dispose();
+                        Min_.Dispose();
+                        Max_.Dispose();
                         LoroMap.Dispose();
                         FieldChanges.Complete(ref __fieldChanges);
                     }
@@ -1056,6 +1135,9 @@ partial interface IEffect
                     public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         Value_.OnDiff(path, diff);
+                        DefaultValue_.OnDiff(path, diff);
+                        Min_.OnDiff(path, diff);
+                        Max_.OnDiff(path, diff);
                     }
 
                     public IDisposable RegisterLinkedDisposable(IDisposable disposable)
@@ -1091,6 +1173,9 @@ partial interface IEffect
                     public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 
                     public IObservableProperty<float> Value => Value_;
+                    public IObservableProperty<float> DefaultValue => DefaultValue_;
+                    public IObservableProperty<float> Min => Min_;
+                    public IObservableProperty<float> Max => Max_;
                 }
 
                 internal sealed partial class EffectGrouping : IDisposable
@@ -1240,6 +1325,9 @@ partial interface IEffect
 
                         // The property is repointed before the previous map is disposed.
                         Value_.UpdateMap(_map);
+                        DefaultValue_.UpdateMap(_map);
+                        Min_.UpdateMap(_map);
+                        Max_.UpdateMap(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -1253,6 +1341,9 @@ partial interface IEffect
                         _map = value;
 
                         Value_.UpdateMapOnInternalMapUpdate(_map);
+                        DefaultValue_.UpdateMapOnInternalMapUpdate(_map);
+                        Min_.UpdateMapOnInternalMapUpdate(_map);
+                        Max_.UpdateMapOnInternalMapUpdate(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -1266,6 +1357,9 @@ partial interface IEffect
                         _map = value;
 
                         Value_.WriteInto(_map);
+                        DefaultValue_.WriteInto(_map);
+                        Min_.WriteInto(_map);
+                        Max_.WriteInto(_map);
 
                         if (!ReferenceEquals(previous, value))
                         {
@@ -1296,15 +1390,25 @@ partial interface IEffect
                                    _scheduler,
                                    _valuesFactory.ErrorReporter,
                                    parent);
+                        // The default and bounds stand beside it in the same map.
+                        DefaultValue_ = new IntObservableProperty("default_value", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        Min_ = new IntObservableProperty("min", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
+                        Max_ = new IntObservableProperty("max", LoroMap, _scheduler, _valuesFactory.ErrorReporter, parent);
 
 
                         _linkedDisposables = new CompositeDisposable();
                         Value_.AttachChangeSink(this, "Value");
+                        DefaultValue_.AttachChangeSink(this, "DefaultValue");
+                        Min_.AttachChangeSink(this, "Min");
+                        Max_.AttachChangeSink(this, "Max");
                     }
 
                     public void Connect(IParent parent)
                     {
                         Value_.Connect(parent);
+                        DefaultValue_.Connect(parent);
+                        Min_.Connect(parent);
+                        Max_.Connect(parent);
                     }
 
                     /// <summary>
@@ -1315,6 +1419,9 @@ partial interface IEffect
                     {
                         _linkedDisposables.Dispose();
                         Value_.Dispose();
+                        DefaultValue_.Dispose();
+                        Min_.Dispose();
+                        Max_.Dispose();
                         LoroMap.Dispose();
                         FieldChanges.Complete(ref __fieldChanges);
                     }
@@ -1322,6 +1429,9 @@ partial interface IEffect
                     public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
                     {
                         Value_.OnDiff(path, diff);
+                        DefaultValue_.OnDiff(path, diff);
+                        Min_.OnDiff(path, diff);
+                        Max_.OnDiff(path, diff);
                     }
 
                     public IDisposable RegisterLinkedDisposable(IDisposable disposable)
@@ -1357,6 +1467,9 @@ partial interface IEffect
                     public IObservable<Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => Unit.Default);
 
                     public IObservableProperty<int> Value => Value_;
+                    public IObservableProperty<int> DefaultValue => DefaultValue_;
+                    public IObservableProperty<int> Min => Min_;
+                    public IObservableProperty<int> Max => Max_;
                 }
 
                 internal sealed partial class EffectMotion : IDisposable

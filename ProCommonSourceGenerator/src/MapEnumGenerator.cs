@@ -23,10 +23,12 @@ public sealed class MapEnumGenerator : IIncrementalGenerator
         "MapEnum: {0}.{1} has no member of the same name in {2}; it maps to the default value {2}.{3}",
         "Pro.Common.SourceGenerator", DiagnosticSeverity.Warning, isEnabledByDefault: true);
 
+    private const string AttributeName = "Pro.Common.SourceGenerator.Attributes.MapEnumAttribute";
+
     public void Initialize(IncrementalGeneratorInitializationContext context)
     {
         var files = context.SyntaxProvider.ForAttributeWithMetadataName(
-            "Pro.Common.SourceGenerator.Attributes.MapEnumAttribute",
+            AttributeName,
             static (node, _) => node is TypeDeclarationSyntax,
             static (ctx, ct) => Generate(ctx, ct));
 
@@ -40,7 +42,10 @@ public sealed class MapEnumGenerator : IIncrementalGenerator
 
         var body = new StringBuilder();
         var diagnostics = new List<Diagnostic>();
-        foreach (var attribute in ctx.Attributes)
+        // Every [MapEnum] of the type, not only the ones on this declaration: each partial
+        // declaration carrying one is reached here, and of the files they give (same hint name)
+        // one is kept, so each must hold all of them.
+        foreach (var attribute in type.GetAttributes().Where(a => a.AttributeClass?.ToDisplayString() == AttributeName))
         {
             var args = AttributeArguments.Read(attribute, ctx.SemanticModel.Compilation, ct);
             if (args.Type("source") is not INamedTypeSymbol { TypeKind: TypeKind.Enum } source
@@ -66,8 +71,11 @@ public sealed class MapEnumGenerator : IIncrementalGenerator
         IEnumerable<string> fromSkipped, IEnumerable<string> toSkipped, string? defaultName,
         StringBuilder body, List<Diagnostic> diagnostics, Location? location)
     {
-        if (name is null || type.GetMembers(name).OfType<IMethodSymbol>().Any(m =>
-                m.Parameters.Length == 1 && SymbolEqualityComparer.Default.Equals(m.Parameters[0].Type, from)))
+        // A conversion written by hand is left alone; one declared as a partial method without a
+        // body is implemented here with the declaration's accessibility.
+        var declared = name is null ? null : type.GetMembers(name).OfType<IMethodSymbol>().FirstOrDefault(m =>
+                m.Parameters.Length == 1 && SymbolEqualityComparer.Default.Equals(m.Parameters[0].Type, from));
+        if (name is null || declared is { IsPartialDefinition: false } || declared?.PartialImplementationPart is not null)
             return;
 
         var fromSkip = new HashSet<string>(fromSkipped);
@@ -79,7 +87,8 @@ public sealed class MapEnumGenerator : IIncrementalGenerator
         var isPublic = IsPublic(type) && IsPublic(from) && IsPublic(to);
 
         body.Append(PartialType.GeneratedCode).Append('\n')
-            .Append(isPublic ? "public" : "internal").Append($" static {toName} {name}(")
+            .Append(declared is null ? (isPublic ? "public" : "internal") : Microsoft.CodeAnalysis.CSharp.SyntaxFacts.GetText(declared.DeclaredAccessibility))
+            .Append(declared is null ? " static " : " static partial ").Append($"{toName} {name}(")
             .Append(type.IsStatic ? "this " : "").Append($"{fromName} value) => value switch\n{{\n");
 
         var handled = new HashSet<object?>();
@@ -87,8 +96,7 @@ public sealed class MapEnumGenerator : IIncrementalGenerator
         {
             if (fromSkip.Contains(member.Name) || !handled.Add(member.ConstantValue))
                 continue;
-            var match = toMembers.FirstOrDefault(m => m.Name == member.Name)
-                        ?? toMembers.FirstOrDefault(m => string.Equals(m.Name, member.Name, StringComparison.OrdinalIgnoreCase));
+            var match = toMembers.FirstOrDefault(m => m.Name == member.Name);
             if (match is null || toSkip.Contains(match.Name))
             {
                 if (match is null)

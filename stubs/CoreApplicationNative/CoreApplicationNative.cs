@@ -175,7 +175,7 @@ static unsafe class Exports
     static void ApplicationMeasureLegacyWorkspaceLinkedMedia(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "ApplicationListLaunchCloudWorkspaces")]
     static void ApplicationListLaunchCloudWorkspaces(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
-    // ---- documents: kept as handed over; loads and patches are acknowledged ----
+    // ---- documents: kept as handed over; loads with a uuid and patches of them are acknowledged ----
     // Field 2 (string uuid) of Load and Patch.
     static string Uuid(byte* request, ulong length) => System.Text.Encoding.UTF8.GetString(Field(new ReadOnlySpan<byte>(request, (int)length), 2));
 
@@ -194,7 +194,14 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceLoad")]
     static void DocumentServiceLoad(void* service, byte* request, ulong length, void* receiver)
     {
-        lock (Gate) Documents[Uuid(request, length)] = new ReadOnlySpan<byte>(request, (int)length).ToArray();
+        // A load names its document by uuid; without one it is refused like an unknown patch.
+        var uuid = Uuid(request, length);
+        if (uuid.Length == 0)
+        {
+            Answer(receiver, Message(2, Varint(2, 5)));
+            return;
+        }
+        lock (Gate) Documents[uuid] = new ReadOnlySpan<byte>(request, (int)length).ToArray();
         Answer(receiver, ResultOk);
     }
 

@@ -19,6 +19,18 @@ namespace Microsoft.DirectX.Direct3D
         public int Adapter { get; internal set; }
 
         public AdapterDetails Information { get; internal set; }
+
+        public DisplayMode CurrentDisplayMode { get; internal set; }
+    }
+
+    /// <summary>A display mode of an adapter.</summary>
+    public struct DisplayMode
+    {
+        public int Width { get; set; }
+
+        public int Height { get; set; }
+
+        public Format Format { get; set; }
     }
 
     /// <summary>The adapters Direct3D can render on.</summary>
@@ -36,6 +48,12 @@ namespace Microsoft.DirectX.Direct3D
             get { return _adapters[index]; }
         }
 
+        /// <summary>The primary adapter: none when no adapter is present.</summary>
+        public AdapterInformation Default
+        {
+            get { return _adapters.Count > 0 ? _adapters[0] : null; }
+        }
+
         public IEnumerator GetEnumerator()
         {
             return _adapters.GetEnumerator();
@@ -50,6 +68,24 @@ namespace Microsoft.DirectX.Direct3D
         public static AdapterListCollection Adapters
         {
             get { return _adapters; }
+        }
+
+        /// <summary>The monitor an adapter drives: none without adapters.</summary>
+        public static IntPtr GetAdapterMonitor(int adapter)
+        {
+            return IntPtr.Zero;
+        }
+
+        /// <summary>Whether an adapter can convert between two formats: no adapter can.</summary>
+        public static bool CheckDeviceFormatConversion(int adapter, DeviceType checkType, Format sourceFormat, Format targetFormat)
+        {
+            return false;
+        }
+
+        public static bool CheckDeviceFormatConversion(int adapter, DeviceType checkType, Format sourceFormat, Format targetFormat, out int result)
+        {
+            result = (int)ResultCode.DeviceLost;
+            return false;
         }
     }
 }

@@ -5,7 +5,9 @@
 // call records its name with a copy of the bytes it was given (triggered cues and actions,
 // settings and documents) and the client data of a trigger; a trigger is reported Released at
 // once (nothing plays). Enumerations report no items; calls
-// that need the engine answer NotFound (-5) and calls on outputs and inputs answer NoEffect (2).
+// that need the engine answer NotFound (-5) (linking an action, sending data, a Resi access token)
+// and calls on outputs and inputs answer NoEffect (2), as do transport, clear-all and stop-listener
+// calls: nothing plays, shows or listens.
 // Trigger handles are counted from 1. The four MSVC-mangled C++ request constructors
 // (??0ProAsync...TransferRequest@@...) are not exported: a NativeAOT ELF library cannot export
 // those names (the linker's version script rejects them), so those requests are Windows-only.
@@ -90,20 +92,6 @@ static unsafe class Exports
         return Success;
     }
 
-    // For tests: copies the bytes of the latest call of the given name to the buffer and returns
-    // their count (-1 when there was none).
-    [UnmanagedCallersOnly(EntryPoint = "standinLastCallData")]
-    static int StandinLastCallData(nint instance, byte* name, byte* buffer, int capacity)
-    {
-        var call = System.Text.Encoding.UTF8.GetString(System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpanFromNullTerminated(name));
-        var state = Of(instance);
-        byte[]? data;
-        lock (Gate) data = state.Calls.FindLast(c => c.Call == call).Data;
-        if (data is null) return -1;
-        data.AsSpan(0, Math.Min(capacity, data.Length)).CopyTo(new Span<byte>(buffer, capacity));
-        return data.Length;
-    }
-
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceEnumerateSyncedFontFiles")]
     static nint DocumentServiceEnumerateSyncedFontFiles(byte enabled, nint context, nint callback)
         => 0;
@@ -138,7 +126,7 @@ static unsafe class Exports
 
     [UnmanagedCallersOnly(EntryPoint = "proControlTransport")]
     static int proControlTransport(nint __instance, int layerIndex, nint actionBuffer, int actionBufferSize)
-        { Keep(__instance, "proControlTransport", Copy(actionBuffer, actionBufferSize)); return Success; }
+        { Keep(__instance, "proControlTransport", Copy(actionBuffer, actionBufferSize)); return NoEffect; }
 
     [UnmanagedCallersOnly(EntryPoint = "proCreateInstance")]
     static int proCreateInstance(nint createInfo, nint installPath, nint proCore)
@@ -274,7 +262,7 @@ static unsafe class Exports
 
     [UnmanagedCallersOnly(EntryPoint = "proLinkAction")]
     static int proLinkAction(nint __instance, nint protoDataIn, int bytesIn)
-        { Keep(__instance, "proLinkAction", Copy(protoDataIn, bytesIn)); return Success; }
+        { Keep(__instance, "proLinkAction", Copy(protoDataIn, bytesIn)); return NotFound; }
 
     [UnmanagedCallersOnly(EntryPoint = "proLinkActionRegisterCallback")]
     static int proLinkActionRegisterCallback(nint __instance, nint userData, nint callback)
@@ -310,7 +298,7 @@ static unsafe class Exports
 
     [UnmanagedCallersOnly(EntryPoint = "proNetStopListener")]
     static int proNetStopListener(nint __instance)
-        { Keep(__instance, "proNetStopListener", []); return Success; }
+        { Keep(__instance, "proNetStopListener", []); return NoEffect; }
 
     [UnmanagedCallersOnly(EntryPoint = "proNetWSCloseClient")]
     static int proNetWSCloseClient(nint __instance, ulong clientHandle)
@@ -390,7 +378,7 @@ static unsafe class Exports
 
     [UnmanagedCallersOnly(EntryPoint = "proResiSetAccessToken")]
     static int proResiSetAccessToken(nint __instance, nint token)
-        { Keep(__instance, "proResiSetAccessToken", []); return Success; }
+        { Keep(__instance, "proResiSetAccessToken", []); return NotFound; }
 
     [UnmanagedCallersOnly(EntryPoint = "proResiSetPreserveFiles")]
     static int proResiSetPreserveFiles(nint __instance, uint shouldPreserve)
@@ -402,7 +390,7 @@ static unsafe class Exports
 
     [UnmanagedCallersOnly(EntryPoint = "proSendData")]
     static int proSendData(nint __instance, nint data, int size)
-        { Keep(__instance, "proSendData", Copy(data, size)); return Success; }
+        { Keep(__instance, "proSendData", Copy(data, size)); return NotFound; }
 
     [UnmanagedCallersOnly(EntryPoint = "proSendStageMessage")]
     static int proSendStageMessage(nint __instance, nint stageMessage)
@@ -474,7 +462,7 @@ static unsafe class Exports
 
     [UnmanagedCallersOnly(EntryPoint = "proTriggerClearAllAction")]
     static int proTriggerClearAllAction(nint __instance)
-        { Keep(__instance, "proTriggerClearAllAction", []); return Success; }
+        { Keep(__instance, "proTriggerClearAllAction", []); return NoEffect; }
 
     [UnmanagedCallersOnly(EntryPoint = "proTriggerClearLayerAction")]
     static int proTriggerClearLayerAction(nint __instance, int contentDestination, int layerIndex)

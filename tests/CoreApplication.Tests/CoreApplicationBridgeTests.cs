@@ -1,7 +1,8 @@
-using System.Text;
+using Google.Protobuf;
 using CoreApplication;
 using CoreApplication.Document;
 using CoreApplication.PowerPointImport;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 
 namespace CoreApplication.Tests;
 
@@ -34,13 +35,6 @@ public class CoreApplicationBridgeTests
         public ImportResult Run(byte[] request) => Import(request);
     }
 
-    // A request carrying the document uuid in field 2, as Load and Patch do.
-    private static byte[] Request(string uuid, byte field1)
-    {
-        var id = Encoding.UTF8.GetBytes(uuid);
-        return [0x0A, 1, field1, 0x12, (byte)id.Length, .. id];
-    }
-
     [Fact]
     public async Task Started_core_answers_a_document_load_and_patch()
     {
@@ -53,13 +47,16 @@ public class CoreApplicationBridgeTests
         var service = application.Documents(instance);
         var documents = new Documents();
         var uuid = Guid.NewGuid().ToString();
+        var operation = Guid.NewGuid().ToString();
         var load = new Receiver();
-        documents.Load(service, Request(uuid, 7), load);
-        Assert.IsType<byte[]>(await load.Answer.Task);
+        documents.Load(service, new Load { Uuid = uuid, Blob = ByteString.CopyFrom(7) }.ToByteArray(), load);
+        Assert.Equal(Load.Types.Result.ResultOneofCase.Ok, Load.Types.Result.Parser.ParseFrom((byte[])await load.Answer.Task).ResultCase);
 
         var patch = new Receiver();
-        documents.Patch(service, Request(uuid, 8), patch);
-        Assert.IsType<byte[]>(await patch.Answer.Task);
+        documents.Patch(service, new Patch { Uuid = uuid, OperationUuid = operation, Generation = 3, Patch_ = ByteString.CopyFrom(8) }.ToByteArray(), patch);
+        var accepted = Patch.Types.Result.Parser.ParseFrom((byte[])await patch.Answer.Task).Ok;
+        Assert.Equal(operation, accepted.OperationUuid);
+        Assert.Equal(3UL, accepted.AcceptedGeneration);
 
         var shutdown = new Receiver();
         application.Stop(instance, shutdown);

@@ -1,9 +1,12 @@
+using System.Reflection;
 using CoreRegistrationClient;
+using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace CoreRegistrationClient.Tests;
 
-public class RegistrationClientTests
+// The client runs on the refusing licence library (stubs/RegistrationNative).
+public unsafe class RegistrationClientTests
 {
   private sealed class Recorder : IRegistrationCallbacks
   {
@@ -29,16 +32,36 @@ public class RegistrationClientTests
     public void OnShowExpirationDialog(ShowExpirationDialog callback) => Received.Add(callback);
   }
 
+  // Hands bytes to the client as the library does: through the callback Start gives the library.
+  private static void Deliver(RegistrationClient client, byte[] message)
+  {
+    var callback = typeof(RegistrationClient).GetMethod("NativeCallback", BindingFlags.Instance | BindingFlags.NonPublic)!;
+    fixed (byte* data = message)
+      callback.Invoke(client, [Pointer.Box(null, typeof(void*)), Pointer.Box(data, typeof(byte*)), (ulong)message.Length]);
+  }
+
   [Fact]
-  public void RegistrationRequest_IsRefused_AndNothingIsActivated()
+  public void Command_is_unaccepted_without_a_session_and_when_the_library_refuses_it()
+  {
+    using var client = new RegistrationClient(new Recorder());
+    var request = new Request { RegistrationData = new RegistrationData() };
+
+    Assert.False(client.ExecuteCommand(request));
+    client.Start();
+    Assert.False(client.ExecuteCommand(request));
+  }
+
+  [Fact]
+  public void Library_callback_is_decoded_and_handed_to_its_handler_and_one_it_has_no_handler_for_is_dropped()
   {
     var recorder = new Recorder();
     using var client = new RegistrationClient(recorder);
     client.Start();
+    var watermark = new SetWatermark { IsRegistered = false, ActiveSeat = true };
 
-    bool accepted = client.ExecuteCommand(new Request { RegistrationData = new RegistrationData() });
+    Deliver(client, new Callback { SetWatermark = watermark }.ToByteArray());
+    Deliver(client, new Callback { VerificationComplete = new VerificationComplete() }.ToByteArray());
 
-    Assert.False(accepted);
-    Assert.Empty(recorder.Received);
+    Assert.Equal(watermark, Assert.Single(recorder.Received));
   }
 }

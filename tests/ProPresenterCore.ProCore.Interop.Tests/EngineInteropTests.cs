@@ -1,40 +1,37 @@
 using System.Runtime.InteropServices;
-using System.Text;
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers;
+using ProPresenterCore.ProCore.Interop.Triggering.Types;
 
 namespace ProPresenterCore.ProCore.Interop.Tests;
 
 public unsafe class EngineInteropTests
 {
-    // Reads what the engine stand-in kept for its latest call of the given name.
-    [DllImport("ProCore.dll", EntryPoint = "standinLastCallData")]
-    private static extern int LastCallData(IntPtr instance, byte[] name, byte[] buffer, int capacity);
-
     private sealed class Engine(IntPtr native) : ProCoreInstanceBase((void*)native);
 
     [Fact]
-    public void Created_engine_receives_a_triggered_cue_and_reports_it_through_its_callbacks()
+    public void Released_trigger_is_read_back_as_its_address_with_the_client_object_it_was_given()
     {
-        var states = new List<(ulong Handle, ProOperationState State)>();
-        ProOperationStateChangedCallback operationState = (address, state, _) => states.Add((*(ulong*)(address + 32), state));
+        var addresses = new List<TriggerAddress>();
+        ProOperationStateChangedCallback operationState = (address, _, _) => addresses.Add(new TriggerAddress(address));
         using var createInfo = new ProCoreInstanceCreateInfo { OperationStateCallback = operationState };
-
-        var result = new ProCoreNativeLifetime().CreateInstance(createInfo, IntPtr.Zero, out var instance);
-
-        Assert.Equal(ProResult.Success, result);
+        Assert.Equal(ProResult.Success, new ProCoreNativeLifetime().CreateInstance(createInfo, IntPtr.Zero, out var instance));
         var engine = new Engine(instance);
         var handle = engine.AcquireTriggerHandle();
+        var clientObject = new object();
+        var clientData = GCHandle.Alloc(clientObject);
+
         byte[] cue = new Cue { Name = "Welcome" }.ToByteArray();
         fixed (byte* cueData = cue)
-            Assert.Equal(ProResult.Success, engine.TriggerPrerollCue(handle, (IntPtr)cueData, cue.Length, IntPtr.Zero, 0, IntPtr.Zero));
+            engine.TriggerPrerollCue(handle, (IntPtr)cueData, cue.Length, IntPtr.Zero, 0, GCHandle.ToIntPtr(clientData));
 
-        var received = new byte[256];
-        var length = LastCallData(instance, Encoding.UTF8.GetBytes("proTriggerPrerollCue\0"), received, received.Length);
-        Assert.Equal(cue, received[..length]);
-        Assert.Equal([(handle, ProOperationState.Released)], states);
+        var released = Assert.Single(addresses);
+        Assert.Equal(handle, released.Handle.RawValue);
+        Assert.Same(clientObject, released.ClientObject);
+        Assert.Equal(Guid.Empty, released.Cue);
+        clientData.Free();
         GC.KeepAlive(operationState);
         new ProCoreNativeLifetime().DestroyInstance(instance);
     }

@@ -389,6 +389,16 @@ namespace Pro.CoreApplication.Workspace
         Task ResumeSyncAsync();
     }
 
+#if DUPLICATE_DECLARATION // a second copy; the built one (with FromProto) is in SyncStatus.cs
+    /// <summary>
+    /// Exposes only the paused state and is emitted through WhenSyncingChanged.
+    /// </summary>
+    public interface ISyncStatus
+    {
+        bool IsPaused { get; }
+    }
+#endif
+
     /// <summary>
     /// Unrecognized is last and implicitly numbered at 29. Inserting a member before it shifts that
     /// value to 30.
@@ -426,6 +436,34 @@ namespace Pro.CoreApplication.Workspace
         Conversion,
         Unrecognized,
     }
+
+#if DUPLICATE_DECLARATION // a second copy; the built one is in LegacyMigrationShortfall.cs
+    /// <summary>
+    /// Presentations is the zero value, so a default kind reads as Presentations.
+    /// </summary>
+    public enum LegacyMigrationShortfallKind
+    {
+        Presentations,
+        Themes,
+        EffectsAndTransitions,
+        MediaFiles,
+        Libraries,
+        LibraryOrder,
+        PresentationPlaylists,
+        MediaPlaylists,
+        AudioPlaylists,
+        PlaylistTemplates,
+        Macros,
+        Props,
+        StageLayouts,
+        Messages,
+        Timers,
+        Calendar,
+        KeyboardShortcuts,
+        CommunicationDevices,
+        WorkspaceSettings,
+    }
+#endif
 
     /// <summary>
     /// Removed is the zero value, so an unset discard result reads as a successful removal.

@@ -9,6 +9,34 @@ namespace Pro.CoreApplication.Workspace;
 
 
 
+#if DUPLICATE_DECLARATION // a second copy; the built one (the members CloudWorkspaceService maps to) is in ICloudWorkspaceService.cs
+/// <summary>
+/// A phase of the exclusive legacy desktop export (run off-thread by
+/// LegacyWorkspaceMigrationSession). Drives the progress sheet - exports are not
+/// user-cancelled or interruptible, so the sheet has no Cancel control and the driver carries no
+/// cancellation token.
+/// </summary>
+public enum LegacyWorkspaceExportPhase
+{
+	/// <summary>
+	/// The export sheet follows these phases. Counts are zero in every phase except Documents and
+	/// Publishing.
+	/// </summary>
+	Queued,
+	Reading,
+	/// <summary>
+	/// Counts here are documents. For example, 3 of 4 gives Fraction 0.75 and a determinate bar.
+	/// With TotalUnits 0 the bar stays indeterminate and Fraction is 0.
+	/// </summary>
+	Documents,
+	Publishing,
+	/// <summary>
+	/// Counts may move here, but only in steps. IsDeterminate is false, so the sheet keeps its
+	/// weighted fill.
+	/// </summary>
+	Finalizing
+}
+#endif
 
 /// <summary>
 /// One overall progress point for the exclusive legacy desktop export (the migration
