@@ -142,7 +142,7 @@ namespace ProPresenter.ViewModel
                             if (_updateMultiScreenModuleTabVisibility != null)
                             {
                                 _updateMultiScreenModuleTabVisibility(false);
-                                RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.NonLinearEditor);
+                                RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.MultiScreen);
                             }
 
                             break;
@@ -169,7 +169,7 @@ namespace ProPresenter.ViewModel
                             if (_updateSdiModuleTabVisibility != null)
                             {
                                 _updateSdiModuleTabVisibility(false);
-                                RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.SDIOutput);
+                                RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.SDI);
                             }
 
                             break;
@@ -189,7 +189,7 @@ namespace ProPresenter.ViewModel
 
                             // Unlike the other modules, the Pro registration is deleted even when
                             // no tab listener is attached.
-                            RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.Pro);
+                            RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.Advanced);
                             break;
                     }
                 }
@@ -541,7 +541,7 @@ namespace ProPresenter.ViewModel
             switch (moduleKey)
             {
                 case "ADV":
-                    RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.Pro);
+                    RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.Advanced);
                     break;
                 case "ALP":
                     RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.AlphaKey);
@@ -553,10 +553,10 @@ namespace ProPresenter.ViewModel
                     RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.MasterControl);
                     break;
                 case "SDI":
-                    RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.SDIOutput);
+                    RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.SDI);
                     break;
                 case "MTS":
-                    RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.NonLinearEditor);
+                    RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.MultiScreen);
                     break;
             }
         }

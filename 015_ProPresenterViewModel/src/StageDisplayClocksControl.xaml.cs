@@ -1,14 +1,9 @@
 using System.Media;
 using System.Windows;
 using System.Windows.Controls;
-using ProPresenter.ViewModel.EventArgs;
-using ProPresenter.ViewModel.Helpers;
-using ProPresenter.Model.TimerItems;
 using ProPresenter.Utilities;
-using ProPresenter.Utilities.Timer;
 using ProPresenter.BO.Common;
 using System.Windows.Threading;
-using ProPresenter.BO.Common.Extensions;
 
 namespace ProPresenter.ViewModel
 {

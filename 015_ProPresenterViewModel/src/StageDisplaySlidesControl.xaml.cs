@@ -4,15 +4,9 @@ using System.Threading;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 using ProPresenter.Model;
-using ProPresenter.ViewModel.EventArgs;
-using ProPresenter.ViewModel.Helpers;
-using UIHelpers = ProPresenter.Common.UIHelpers;
 using System.Timers;
-using ProPresenter.Model.ExternalSource;
 using System.Windows.Interop;
 using ProPresenter.BO.Common;
-using ProPresenter.BO.Common.Media;
-using ProPresenter.Common.Helpers.Media.Core;
 using System.Net.NetworkInformation;
 using Timer = System.Timers.Timer;
 

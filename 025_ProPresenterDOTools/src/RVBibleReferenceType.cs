@@ -9,6 +9,11 @@ namespace ProPresenter.DO.Tools
         PassageEach,
         PassageLast,
         NoReference,
+        // Where the rendering engine places the reference on the slides.
+        Above,
+        Below,
+        Combined,
+        Overlay,
     }
 
     /// <summary>

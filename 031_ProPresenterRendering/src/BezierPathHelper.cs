@@ -10,13 +10,19 @@ namespace ProPresenter.Rendering;
 public static class BezierPathHelper
 {
     /// <summary>
+    /// The middle of the element's frame (position plus half its size), the point it turns and
+    /// flips about.
+    /// </summary>
+    public static Vector2<double> Center(this BezierPath path) => path.Position + path.Size / 2d;
+
+    /// <summary>
     /// Generates a WPF Transform that flips the bezier path according to its FlipMode.
     /// Returns an identity transform when no flipping is needed.
     /// </summary>
     public static Transform GenerateFlipTransform(BezierPath path, Vector2<double> center)
     {
-        var flipX = path.FlipMode.HasFlag(ElementFlipMode.FlipX) ? -1.0 : 1.0;
-        var flipY = path.FlipMode.HasFlag(ElementFlipMode.FlipY) ? -1.0 : 1.0;
+        var flipX = path.FlipMode.HasFlag(ElementFlipMode.Horizontal) ? -1.0 : 1.0;
+        var flipY = path.FlipMode.HasFlag(ElementFlipMode.Vertical) ? -1.0 : 1.0;
         // Scaling by -1 about the center mirrors the shape in place. With no flags set, both
         // factors are 1.
         return new ScaleTransform(flipX, flipY, center.X, center.Y);
@@ -27,7 +33,7 @@ public static class BezierPathHelper
     /// </summary>
     /// <param name="path">A Closed BezierPath to render.</param>
     /// <returns>Frozen Geometry. Caller owns it.</returns>
-    public static Geometry GenerateClosedPathGeometry(BezierPath path)
+    public static Geometry GenerateClosedPathGeometry(this BezierPath path)
     {
         var bounds = new Rect<double>(Vector2<double>.Zero, path.Size).Abs();
 
@@ -68,7 +74,7 @@ public static class BezierPathHelper
     /// </summary>
     /// <param name="path">An Open BezierPath to render.</param>
     /// <returns>Frozen Geometry. Caller owns it.</returns>
-    public static Geometry GenerateOpenPathGeometry(BezierPath path)
+    public static Geometry GenerateOpenPathGeometry(this BezierPath path)
     {
         var bounds = new Rect<double>(Vector2<double>.Zero, path.Size).Abs();
 

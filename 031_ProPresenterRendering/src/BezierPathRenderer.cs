@@ -58,6 +58,16 @@ public static class BezierPathRenderer
 
     private static readonly DrawerSet _drawers = new();
 
+    /// <summary>
+    /// Drops every cached text arrangement and text layer set, so the next draw arranges text anew
+    /// (after the installed fonts change).
+    /// </summary>
+    public static void ClearTextCaches()
+    {
+        _arrangedTextCache.Clear();
+        _textLayersCache.Clear();
+    }
+
     public static IBitmapHandle RenderBezierPath(BezierPath path, RenderingMode renderMode)
     {
         // Linked text or fill can change without the path changing, so a cached bitmap would never
@@ -72,6 +82,7 @@ public static class BezierPathRenderer
 
         var key = new BezierPathBitmapKey(path, renderMode);
         var cachedBitmap = _bitmapCache.Get(key);
+        CachedBitmapHandle? handle = null;
 
         lock (cachedBitmap.Gate)
         {
@@ -79,7 +90,7 @@ public static class BezierPathRenderer
             // Both are redrawn while the gate is held, so a single thread renders the entry.
             if (!cachedBitmap.IsBitmapValid || cachedBitmap.CurrentRenderedBitmap == null)
             {
-                cachedBitmap.UpdateBitmap(DrawBezierPath(path, renderMode));
+                handle = cachedBitmap.UpdateBitmapAndCreateHandle(DrawBezierPath(path, renderMode));
                 cachedBitmap.IsBitmapValid = true;
             }
 
@@ -98,7 +109,7 @@ public static class BezierPathRenderer
                 cachedBitmap.IsInvalidateAttached = true;
             }
 
-            return cachedBitmap.CreateHandle();
+            return handle ?? cachedBitmap.TryCreateHandle()!;
         }
     }
 
@@ -180,14 +191,14 @@ public static class BezierPathRenderer
         }
     }
 
-    public static RenderedBitmapHandle DrawBezierPath(BezierPath path, BezierPathRenderParams renderParams)
+    public static RenderedBitmapHandle DrawBezierPath(this BezierPath path, BezierPathRenderParams renderParams)
     {
         var drawingVisual = new DrawingVisual();
         DrawBezierPath(path, drawingVisual, renderParams);
         return ToBitmap(drawingVisual, renderParams);
     }
 
-    public static RenderedBitmapHandle[] DrawBezierPathSegmented(BezierPath path, BezierPathRenderParams renderParams)
+    public static RenderedBitmapHandle[] DrawBezierPathSegmented(this BezierPath path, BezierPathRenderParams renderParams)
     {
         var drawingVisual = new DrawingVisual();
         
@@ -338,7 +349,7 @@ public static class BezierPathRenderer
         bool displayPlaceholder = !hasText
                                && renderParams.IncludeTextPlaceholder
                                && !path.IsInlineEditActive
-                               && (path.AdditionalInfo.HasFlag(AdditionalInfo.TextShownAsPlaceholder)
+                               && (path.AdditionalInfo.HasFlag(AdditionalInfo.Text)
                                 || path.TextLink.LinkedObject is { SupportsPlaceholderText: true });
         
         var maskBrush = default(Brush);
@@ -347,7 +358,7 @@ public static class BezierPathRenderer
         {
             // Output with a build reveal draws from Text rather than DisplayText. The reveal is
             // done through the text layers.
-            if (renderParams.RenderingMode.IsOutputMode() && path.RevealType != RevealType.Instant)
+            if (renderParams.RenderingMode.IsOutputMode() && path.RevealType != RevealType.None)
             {
                 // Text will be built in
                 renderTextDocument = path.Text;
@@ -367,7 +378,7 @@ public static class BezierPathRenderer
             var layers = GetTextLayers(renderTextDocument, path.Size,
                 path.RevealType, path.ChildBuilds.Select(b => b.Range).ToArray(), !DoesPathRequireLayers(path));
             
-            if (layers.Any(l => l.Fill is { TextFillType: TextFillType.Mask }))
+            if (layers.Any(l => l.Fill is { IsMask: true }))
             {
                 var arrangedText = GetCachedArrangedText(renderTextDocument, path.Size);
                 if (arrangedText != null)
@@ -384,7 +395,7 @@ public static class BezierPathRenderer
                         {
                             // Only mask layers that carry a mask fill are drawn into the opacity
                             // mask.
-                            if (textLayer.Fill is not { TextFillType: TextFillType.Mask }
+                            if (textLayer.Fill is not { IsMask: true }
                              || textLayer.Type != TextLayerType.Mask)
                             {
                                 continue;
@@ -394,9 +405,8 @@ public static class BezierPathRenderer
                             {
                                 foreach (var range in ranges)
                                 {
-                                    arrangedText.RenderText(maskDC, new TextRenderParams(TextRenderOptions.NoStroke
-                                                                                       | flags,
-                                        range, false, true, true, true, true, null, true, null));
+                                    arrangedText.RenderText(maskDC, new TextRenderParams(flags,
+                                        range, false, true, false, true, true, null, true, null));
                                 }
                             }
                         }
@@ -630,7 +640,7 @@ public static class BezierPathRenderer
             bounds.Top += lineFillMask.VerticalOffset - lineFillMask.HeightOffset / 2;
             bounds.Height += lineFillMask.HeightOffset;
 
-            if (lineFillMask.MaskStyle != LineMaskStyle.RoundedRectangle)
+            if (lineFillMask.MaskStyle != LineMaskStyle.FullWidth)
             {
                 bounds.Left += lineFillMask.HorizontalOffset - lineFillMask.WidthOffset / 2;
                 bounds.Width += lineFillMask.WidthOffset;
@@ -647,9 +657,9 @@ public static class BezierPathRenderer
                 return;
             }
             
-            if (lineFillMask.MaskStyle == LineMaskStyle.RoundedRectangle)
+            if (lineFillMask.MaskStyle == LineMaskStyle.FullWidth)
             {
-                // Rounded rectangle masks span the full geometry width, so the horizontal offsets
+                // Full-width masks span the full geometry width, so the horizontal offsets
                 // are not applied to them.
                 bounds.Left = 0;
                 bounds.Width = geometry.Bounds.Width;
@@ -659,13 +669,13 @@ public static class BezierPathRenderer
         }
 
         var maxLineWidth = 0.0;
-        if (lineFillMask.MaskStyle != LineMaskStyle.Block)
+        if (lineFillMask.MaskStyle != LineMaskStyle.MaxLineWidth)
         {
             arrangedText.IterateLines(GenerateMask);
         }
         else
         {
-            // Block style needs two passes. The first finds the widest line that has text, and the
+            // Max-line-width style needs two passes. The first finds the widest line that has text, and the
             // second widens every line to that width.
             arrangedText.IterateLines((alignment, bounds, hasNonWhitespaceCharacters) =>
             {
@@ -787,7 +797,7 @@ public static class BezierPathRenderer
             
             // Mask-filled layers are left out of stage output. The transform is popped before the
             // early return.
-            if (layer.Fill is { TextFillType: TextFillType.Mask })
+            if (layer.Fill is { IsMask: true })
             {
                 // Skip filled mask bounds/text
                 dc.Pop();
@@ -802,9 +812,9 @@ public static class BezierPathRenderer
                     {
                         TextLayerType.Composite => new TextRenderParams(flags, range,
                             true, true, true, true, false, null, true, null),
-                        TextLayerType.Mask => new TextRenderParams(TextRenderOptions.NoStroke | flags, range,
-                            false, true, true, true, true, null, true, null),
-                        TextLayerType.Over => new TextRenderParams(TextRenderOptions.NoFill | flags, range,
+                        TextLayerType.Mask => new TextRenderParams(flags, range,
+                            false, true, false, true, true, null, true, null),
+                        TextLayerType.Over => new TextRenderParams(flags, range,
                             false, false, true, true, false, null, true, null),
                         TextLayerType.Under => new TextRenderParams(flags, range,
                             true, true, true, true, false, null, true, null),
@@ -823,7 +833,7 @@ public static class BezierPathRenderer
             bool hasNonShadowCastingRanges = false;
             arrangedText.FindCharacterFillRanges(Range.All, (subRange, isMask, fill) =>
             {
-                bool noShadow = fill.TextFillType != TextFillType.Mask;
+                bool noShadow = !fill.IsMask;
                 ranges.Add((subRange, noShadow));
                 if (!noShadow) hasNonShadowCastingRanges = true;
             });
@@ -937,7 +947,7 @@ public static class BezierPathRenderer
         void GenerateTextLayersInternal(Range range, int buildIndex = -1, TextRenderOptions flags = default)
         {
             // Detect the shadow (under), symbol (under), fill (over), stroke (over), underline fill (under+over)
-            if (!flags.HasFlag(TextRenderOptions.NoSymbols))
+            if (!flags.HasFlag(TextRenderOptions.UnderlineOnly))
             {
                 bool hasShadow = arrangedText.HasShadow;
                 if (hasShadow)
@@ -974,7 +984,7 @@ public static class BezierPathRenderer
             }
             
             // Underline fill
-            if (!flags.HasFlag(TextRenderOptions.NoUnderlines))
+            if (!flags.HasFlag(TextRenderOptions.NoUnderline))
             {
                 arrangedText.FindUnderlineFillRanges(range, (subRange, isMask, fill) =>
                 {
@@ -1004,7 +1014,7 @@ public static class BezierPathRenderer
         
         // Null or empty build ranges are handled like an instant reveal. Without mask ranges, all
         // text becomes one composite layer.
-        if (revealType == RevealType.Instant || buildRanges?.Empty() != false)
+        if (revealType == RevealType.None || buildRanges?.Empty() != false)
         {
             if (!arrangedText.HasMaskRanges())
             {
@@ -1016,7 +1026,7 @@ public static class BezierPathRenderer
                 GenerateTextLayersInternal(new Range(0, lastCharacterIndex));
             }
         }
-        else if (revealType == RevealType.Legacy)
+        else if (revealType == RevealType.Bullet)
         {
             int buildIndex = 0;
             // The legacy reveal puts the text before the first build range in a layer with no
@@ -1028,7 +1038,7 @@ public static class BezierPathRenderer
                 GenerateTextLayersInternal(range, buildIndex++);
             }
         }
-        else if (revealType == RevealType.TypeWriter)
+        else if (revealType == RevealType.Underline)
         {
             int buildIndex = 0;
             int renderedCharacters = 0;
@@ -1039,8 +1049,8 @@ public static class BezierPathRenderer
                 // build index, then its underlines without a build index, and then the rest with
                 // the build index.
                 GenerateTextLayersInternal(new Range(renderedCharacters, range.Start));
-                GenerateTextLayersInternal(range, flags: TextRenderOptions.NoSymbols);
-                GenerateTextLayersInternal(range, buildIndex: buildIndex++, flags: TextRenderOptions.NoUnderlines);
+                GenerateTextLayersInternal(range, flags: TextRenderOptions.UnderlineOnly);
+                GenerateTextLayersInternal(range, buildIndex: buildIndex++, flags: TextRenderOptions.NoUnderline);
                 renderedCharacters = range.End;
             }
 
@@ -1129,7 +1139,7 @@ public static class BezierPathRenderer
         
         // The key ignores reveal type and builds, so all layer sets for the same document and size
         // share one arrangement.
-        var cacheEntry = _arrangedTextCache.Get(new TextDocumentKey(document, size, RevealType.Instant, null, false));
+        var cacheEntry = _arrangedTextCache.Get(new TextDocumentKey(document, size, RevealType.None, null, false));
         if (cacheEntry == null)
         {
             Log.Warning("Failed to get an arranged text cache entry for a document");

@@ -22,7 +22,7 @@ public static class HlsStreamThumbnailRenderer
     /// <summary>
     /// The wave+dot mark in 16-unit mark space, shared by <see cref="Render"/> and <see cref="MarkImage"/>.
     /// </summary>
-    private static readonly Drawing MarkDrawing = CreateMarkDrawing();
+    private static readonly System.Windows.Media.Drawing MarkDrawing = CreateMarkDrawing();
 
     /// <summary>
     /// MarkDrawing must stay declared above this. Static initializers run in text order, and
@@ -67,7 +67,7 @@ public static class HlsStreamThumbnailRenderer
     // Ignore method length warning
 #pragma warning disable MA0051
 
-    private static Drawing CreateMarkDrawing()
+    private static System.Windows.Media.Drawing CreateMarkDrawing()
     {
         var markBrush = new SolidColorBrush(Color.FromRgb(0xC8, 0xC8, 0xCC));
         markBrush.Freeze();

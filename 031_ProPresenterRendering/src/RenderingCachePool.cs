@@ -1,17 +1,11 @@
 using System;
 using Pro.Common.Cache;
 using ProPresenter.DO.Media;
-using Pro.Common.Types;
-using ProPresenter.DO.Media.Cue;
-using ProPresenter.DO.Media.Image;
 using Pro.Common.Utility;
 using ProPresenter.DO.Slide;
-using ProPresenter.DO.Slide.Structure;
 using ProPresenter.DO.Slide.Custom;
 using System.Windows.Media.TextFormatting;
-using ProPresenter.DO.Slide.Elements;
 using System.Windows.Media.Imaging;
-using ProPresenter.DO.Media.Playlist;
 using System.Windows.Media;
 
 namespace ProPresenter.Rendering

@@ -18,19 +18,13 @@ using Pro.Common.Logging;
 using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using Pro.Editor;
-using ProPresenter.DO.Data;
 using ProPresenter.DO.Export;
 using ProPresenter.DO.Media;
-using ProPresenter.DO.Settings.Advanced;
+using static ProPresenter.DO.Settings.Advanced;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
-using ProPresenter.DO.Slide.Custom.Editable;
-using ProPresenter.DO.Slide.Custom.EditModes;
-using ProPresenter.DO.Slide.Custom.EditModes.EditTypes;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.DO.Slide.Custom.Text;
 using Pro.ssAPI;
-using ProPresenter.DO.Storage;
 using ProPresenter.Rendering.Jobs;
 using Rect = System.Windows.Rect;
 
@@ -88,7 +82,7 @@ public static class SlidePreviewRenderer
 				fullSizeMedia[visualMedia] = bitmapSource;
 			}
 		}
-		return DrawSlidePreviewToBitmap(slide, new SlidePreviewRenderParams(slide.Size.Cast<int>(), includeBackground, includeMedia, secondaryBackgroundColor, ElementsRenderOption.None, null, include_note: false, include_thumbnail: false, force_include_background_color_draw: true, use_screen_scalar: false), fullSizeMedia);
+		return DrawSlidePreviewToBitmap(slide, new SlidePreviewRenderParams(slide.Size.Cast<int>(), includeBackground, includeMedia, secondaryBackgroundColor, ElementsRenderOption.None, null, IncludeTextPlaceholder: false, IncludeLinkIndicator: false, ForceBackgroundColorDraw: true, UseScreenScalar: false), fullSizeMedia);
 	}
 
 	/// <summary>
@@ -230,14 +224,14 @@ public static class SlidePreviewRenderer
 					Vector2<double> imageSize = new Vector2<double>(source.Width, source.Height);
 					switch (mediaInfo.ScaleBehavior)
 					{
-					case ScaleBehavior.ASPECT_FIT:
-					case ScaleBehavior.ASPECT_PAN_AND_SCAN:
+					case ScaleBehavior.ScaleToFit:
+					case ScaleBehavior.ScaleAndBlur:
 						imageSize = ScaleHelper.ScaleToFitSize(imageSize, in previewSize);
 						break;
-					case ScaleBehavior.ASPECT_FILL:
+					case ScaleBehavior.ScaleToFill:
 						imageSize = ScaleHelper.ScaleToFillSize(imageSize, in previewSize);
 						break;
-					case ScaleBehavior.NATIVE_SIZE:
+					case ScaleBehavior.StretchToFill:
 						imageSize = previewSize;
 						break;
 					}
@@ -245,11 +239,11 @@ public static class SlidePreviewRenderer
 					// image 160x90 leaves 0x30, which alignment turns into an offset.
 					Vector2<double> imagePosition = previewSize - imageSize;
 					ScaleBehavior scaleBehavior = mediaInfo.ScaleBehavior;
-					if (scaleBehavior == ScaleBehavior.ASPECT_FIT || scaleBehavior == ScaleBehavior.ASPECT_FILL || scaleBehavior == ScaleBehavior.ASPECT_PAN_AND_SCAN)
+					if (scaleBehavior == ScaleBehavior.ScaleToFit || scaleBehavior == ScaleBehavior.ScaleToFill || scaleBehavior == ScaleBehavior.ScaleAndBlur)
 					{
-						// Pan-and-scan is always centered, whatever alignment is set. Flips still
+						// Scale-and-blur is always centered, whatever alignment is set. Flips still
 						// apply.
-						imagePosition = ScaleAlignmentHelper.GetAlignedPosition((mediaInfo.ScaleBehavior == ScaleBehavior.ASPECT_PAN_AND_SCAN) ? ScaleAlignment.CENTER : mediaInfo.ScaleAlignment, mediaInfo.FlipHorizontally, mediaInfo.FlipVertically, in imagePosition);
+						imagePosition = ScaleAlignmentHelper.GetAlignedPosition((mediaInfo.ScaleBehavior == ScaleBehavior.ScaleAndBlur) ? ScaleAlignment.MiddleCenter : mediaInfo.ScaleAlignment, mediaInfo.FlipHorizontally, mediaInfo.FlipVertically, imagePosition);
 					}
 					drawingContext.DrawImage(source, (Rect)new global::Pro.Common.Mathematics.Rect<double>(imagePosition, imageSize));
 				}
@@ -278,14 +272,14 @@ public static class SlidePreviewRenderer
 				{
 					// Scale comes from width only. A 192-wide preview of a 1920-wide slide gives
 					// 0.1.
-					BezierPathRenderParams bezierPathRenderParams = new BezierPathRenderParams(includeBaseLayer, exclusiveHighlight, center_pivot: true, include_effect: true, renderParams.IncludeTextPlaceholder, renderParams.PreviewSize.X / slide.Size.X, fullSizeMedia, RenderingMode.Preview, 0, renderParams.IncludeLinkIndicator);
+					BezierPathRenderParams bezierPathRenderParams = new BezierPathRenderParams(includeBaseLayer, exclusiveHighlight, includeRotation: true, includePosition: true, renderParams.IncludeTextPlaceholder, renderParams.PreviewSize.X / slide.Size.X, fullSizeMedia, RenderingMode.Preview, 0, renderParams.IncludeLinkIndicator);
 					BezierPathRenderer.DrawBezierPath(bezierPath, drawingContext, bezierPathRenderParams);
 				}
 			}
 		}
 		Vector2<double> dpiScalar = (renderParams.UseScreenScalar && _getCurrentDPIScalar != null) ? _getCurrentDPIScalar() : Vector2<double>.One;
 		// Rounded up: a 101-wide preview at scalar 1.25 gives 126.25 and becomes 127 pixels.
-		Vector2<int> pixelSize = (renderParams.PreviewSize.Cast<double>().ComponentwiseProduct(in dpiScalar).Ceiling()).Cast<int>();
+		Vector2<int> pixelSize = (renderParams.PreviewSize.Cast<double>().ComponentwiseProduct(dpiScalar).Ceiling()).Cast<int>();
 		// DPI follows the scalar (1.5 gives 144), so the bitmap's size in device-independent units
 		// stays the preview size.
 		Vector2<double> dpi = dpiScalar * 96.0;

@@ -5,7 +5,6 @@ namespace ProPresenter.Rendering {
 	using Pro.Common.Mathematics;
 	using Pro.Common.Utility;
 	using ProPresenter.DO.TestPattern;
-	using ProPresenter.DO.TestPattern.Interfaces;
 
 	/// <summary>
 	/// Static helpers that draw each test pattern into a WPF drawing context sized to an output;
@@ -51,14 +50,14 @@ namespace ProPresenter.Rendering {
 					case TestPatternType.Focus:
 						DrawFocusSource(dc, naturalSize);
 						break;
-					case TestPatternType.ColorBar:
+					case TestPatternType.ColorBars:
 						DrawColorBarSource(dc, naturalSize);
 						break;
-					case TestPatternType.Grayscale:
+					case TestPatternType.GrayScale:
 						DrawGrayScaleSource(dc, naturalSize);
 						break;
-					case TestPatternType.Black:
-					case TestPatternType.White:
+					case TestPatternType.BlackColor:
+					case TestPatternType.WhiteColor:
 						DrawMonotoneColorSource(pattern, dc, naturalSize);
 						break;
 					case TestPatternType.CustomColor:
@@ -377,7 +376,7 @@ namespace ProPresenter.Rendering {
 		/// <param name="targetArea">The target area in which to render</param>
 		private static void DrawMonotoneColorSource(PatternBase pattern, DrawingContext dc, Vector2<double> targetArea) {
 			double level;
-			if (pattern.TestPatternType == TestPatternType.Black) {
+			if (pattern.TestPatternType == TestPatternType.BlackColor) {
 				// Black fields never go brighter than mid-gray and white fields never go below it,
 				// assuming ToTargetRange maps the level into the given range.
 				level = (pattern as BlackColorPattern).BlackLevel.ToTargetRange(0, 0.5);

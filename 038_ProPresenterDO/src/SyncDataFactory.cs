@@ -7,7 +7,6 @@ using Pro.Serialization.DataManagement;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Settings.Sync;
 namespace ProPresenter.DO
 {
     public class SyncDataFactory : IPresentationCapableSyncDataFactory, ISyncDataFactory
@@ -29,7 +28,7 @@ namespace ProPresenter.DO
         /// <summary>
         /// Creates a store for a single protobuf message in one file; validateParse may be null.
         /// </summary>
-        public IProtoSyncedData<T> GetSyncedData<T>(string targetDirectory, string targetFilename, Action<T> dataUpdated, Action<DataClearSource> dataCleared, SyncedFileValidateParseDelegate<ProtoSyncedData<T>, T> validateParse = null) where T : class, IMessage<T>, new()
+        public IProtoSyncedData<T> GetSyncedData<T>(string targetDirectory, string targetFilename, Action<T> dataUpdated, Action<DataClearSource> dataCleared, SyncedFileValidateParseDelegate<ProtoSyncedData<T>, T> validateParse = null) where T : IMessage<T>, new()
         {
             return new ProtoSyncedData<T>(targetDirectory, targetFilename, dataUpdated, dataCleared, validateParse);
         }
@@ -38,7 +37,7 @@ namespace ProPresenter.DO
         /// Creates a store for a directory of files with the given extension, where each file
         /// parses to K and is exposed as T through the supplied delegates.
         /// </summary>
-        public IProtoSyncedFileData<K, T> GetSyncedFileData<K, T>(string targetExtension, string targetDirectory, SyncedFileDeserializeDelegate<ProtoSyncedFileData<K, T>, K, T> deserializeFile, SyncedFileLoadedDelegate<ProtoSyncedFileData<K, T>, T> fileLoaded, SyncedFileDeletedDelegate<ProtoSyncedFileData<K, T>, T> fileDeleted, SyncedFileRenamedDelegate<ProtoSyncedFileData<K, T>, T> fileRenamed, SyncedFileUpdatedDelegate<ProtoSyncedFileData<K, T>, K, T> fileUpdated, SyncedFileValidateParseDelegate<ProtoSyncedFileData<K, T>, K> validateParse = null, SyncedFilePrefixFileDelegate prefixFile = null) where K : class, IMessage<K>, new() where T : class
+        public ProtoSyncedFileData<K, T> GetSyncedFileData<K, T>(string targetExtension, string targetDirectory, SyncedFileDeserializeDelegate<ProtoSyncedFileData<K, T>, K, T> deserializeFile, SyncedFileLoadedDelegate<ProtoSyncedFileData<K, T>, T> fileLoaded, SyncedFileDeletedDelegate<ProtoSyncedFileData<K, T>, T> fileDeleted, SyncedFileRenamedDelegate<ProtoSyncedFileData<K, T>, T> fileRenamed, SyncedFileUpdatedDelegate<ProtoSyncedFileData<K, T>, K, T> fileUpdated, SyncedFileValidateParseDelegate<ProtoSyncedFileData<K, T>, K> validateParse = null, SyncedFilePrefixFileDelegate prefixFile = null) where K : class, IMessage<K>, new() where T : class
         {
             return new ProtoSyncedFileData<K, T>(_errorReporter, targetExtension, targetDirectory, deserializeFile, fileLoaded, fileDeleted, fileRenamed, fileUpdated, validateParse, prefixFile);
         }

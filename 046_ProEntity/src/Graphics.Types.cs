@@ -844,7 +844,7 @@ public partial interface IGraphics : IDisposable
                             // Must be assigned before the property is built, because LoroMap reads
                             // _map.
                             _map = values;
-                            _Gradient_ = new ComplexObservableProperty<IGradient>("gradient", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            _Gradient_ = new ComplexObservableProperty<IGraphics.Types.IGradient>("gradient", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                         }
                         public void Connect(IParent parent)
                         {
@@ -889,10 +889,10 @@ public partial interface IGraphics : IDisposable
                         /// </summary>
                         public IObservable<string> WhenFieldChanges => _Gradient_.WhenChangeHappens.Skip(1).Select(_ => nameof(Value));
 
-                        public IObservable<IGradient> WhenValueChanges => _Gradient_.WhenValueChanges;
-                        public IGradient Value => _Gradient_.Value;
+                        public IObservable<IGraphics.Types.IGradient> WhenValueChanges => _Gradient_.WhenValueChanges;
+                        public IGraphics.Types.IGradient Value => _Gradient_.Value;
 
-                        public void Set(IGradient value)
+                        public void Set(IGraphics.Types.IGradient value)
                         {
                             _Gradient_.Set(value);
                         }
@@ -961,7 +961,7 @@ public partial interface IGraphics : IDisposable
                             // Must be assigned before the property is built, because LoroMap reads
                             // _map.
                             _map = values;
-                            _Media_ = new ComplexObservableProperty<IMedia>("media", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            _Media_ = new ComplexObservableProperty<global::Pro.Entity.IMedia>("media", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                         }
                         public void Connect(IParent parent)
                         {

@@ -3579,7 +3579,7 @@ public partial interface IMedia : IDisposable
                 public void Set(IMedia.Types.IWebContentTypeProperties value) => _WebContent_.Set(value);
             }
 
-            internal class HlsStream : ITypeProperties
+            internal class HlsStream : ITypeProperties, ITypeProperties.IHlsStream
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;

@@ -95,7 +95,7 @@ public partial interface ISlide
                                     // _map is set first because LoroMap reads it. Building the
                                     // property earlier would hand it null.
                                     _map = values;
-                                    _PcoLive_ = new ComplexObservableProperty<IPcoLive>(
+                                    _PcoLive_ = new ComplexObservableProperty<ISlide.Types.IElement.Types.IDataLink.Types.IPcoLive>(
                                         "pco_live", LoroMap, _valuesFactory, _scheduler,
                                         _valuesFactory.ErrorReporter, parent);
                                 }

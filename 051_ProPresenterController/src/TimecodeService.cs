@@ -30,7 +30,6 @@ using ProPresenter.DO;
 using ProPresenter.DO.Slide.Links;
 using System.Windows.Media;
 using Pro.Common.Logging;
-using Pro.Common.Time.Apple.CoreFoundation;
 
 using TriggerHandle = ProPresenterCore.ProCore.Interop.Triggering.Types.TriggerHandle;
 using TimedPlaybackState = ProPresenterCore.ProCore.Interop.TimedPlaybackState;

@@ -4,7 +4,6 @@ using Pro.Common.Mathematics;
 using Pro.Common.Win32;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
-using ProPresenter.DO.Actions.ActionValues.Properties;
 using ProPresenter.DO.Arrangements;
 using Pro.Common.Components;
 using CommunityToolkit.Mvvm.ComponentModel;

@@ -39,7 +39,10 @@ namespace ProPresenter.BO.Common
         Full,
         Unique,
         FullGlobal,
-        UniqueGlobal
+        UniqueGlobal,
+        All,
+        DataIn,
+        Image
     }
 
 
@@ -144,6 +147,67 @@ namespace ProPresenter.BO.Common
         RevealBL,
         RevealBC,
         RevealBR,
+        // Names the rendering engine uses (transition choices, fly-ins, wipes, media effects); they follow RevealBR.
+        ColorCorrector,
+        BlurEdge,
+        RedactMask,
+        Bottom_Left_To_Top_Right_Fly_In,
+        Bottom_Right_To_Top_Left_Fly_In,
+        Bottom_To_Top_Fly_In,
+        Bottom_To_Top_Message_In,
+        ClockWipeCenter,
+        ClockWipeDown,
+        ClockWipeLeft,
+        ClockWipeLeftDown,
+        ClockWipeLeftUp,
+        ClockWipeRight,
+        ClockWipeRightDown,
+        ClockWipeRightUp,
+        ClockWipeUp,
+        Corner_To_Middle_Fly_In,
+        Default,
+        Extended,
+        Fade,
+        Flip_In,
+        FlyInTransitionBottomLeft,
+        FlyInTransitionBottomRight,
+        FlyInTransitionDown,
+        FlyInTransitionLeft,
+        FlyInTransitionRight,
+        FlyInTransitionTopLeft,
+        FlyInTransitionTopRight,
+        FlyInTransitionUp,
+        FlyOutTransitionBottomLeft,
+        FlyOutTransitionBottomRight,
+        FlyOutTransitionCenter,
+        FlyOutTransitionDown,
+        FlyOutTransitionLeft,
+        FlyOutTransitionRight,
+        FlyOutTransitionTopLeft,
+        FlyOutTransitionTopRight,
+        FlyOutTransitionUp,
+        Left_To_Right_Fly_In,
+        Left_To_Right_Fly_In_From_Middle,
+        Message_Fly_In_From_Middle,
+        Messages_Fly_In_With_Cascade,
+        Middle_To_Corners_Fly_In,
+        Middle_To_Sides_Fly_In,
+        ModT1,
+        ModernShade,
+        PageCurl,
+        Picture_Lift,
+        Right_To_Left_Fly_In_From_Middle,
+        Side_To_Side_Messages_Fly_In,
+        Unspecified,
+        WipeCenter,
+        WipeDown,
+        WipeLeft,
+        WipeLeftDown,
+        WipeLeftUp,
+        WipeRight,
+        WipeRightDown,
+        WipeRightUp,
+        WipeUp,
     }
 
     public interface IRVClone
@@ -255,7 +319,8 @@ namespace ProPresenter.BO.Common
         NORMAL_ROUND    = 0x25CF,  //Normal solid round bullet
         TINY_ROUND      = 0x2022,  //Appropriate for font sizes of 32 points or more
         DASH            = 0x2500,  //Dash bullet
-        SQUARE          = 0x25A0   //Square bullet
+        SQUARE          = 0x25A0,  //Square bullet
+        DECIMAL         = 0x0031   //Numbered paragraphs start with the digit one
     }
 
     [DataContract]
@@ -435,6 +500,15 @@ namespace ProPresenter.BO.Common
         ScaleToFill, //uniform scaling , cropping    || Corresponds to Stretch.UniformToFill
         CustomFit, //non-uniform scaling , no cropping Maintains aspect ratio of page.
         StretchToFill, //non-uniform scaling , no cropping Does not maintain aspect ratio of page.
+        // Modes of the rendering engine and the media cues.
+        None,
+        Fill,
+        FillRect,
+        ActualScale,
+        AdjustToFill,
+        HighQualityScale,
+        ScaleToZero,
+        ScaleByMediaDescription,
     };
 
     [DataContract]
@@ -619,6 +693,8 @@ namespace ProPresenter.BO.Common
         [EnumMember]
         BulletList,
         [EnumMember]
-        FillInTheBlank
+        FillInTheBlank,
+        [EnumMember]
+        ByTextElement
     }
 }

@@ -45,6 +45,23 @@ namespace ProPresenter.BO.Common
             }
         }
 
+        private string _hotKeyValue;
+
+        /// <summary>The key that triggers the group with this label; null for none.</summary>
+        [DataMember]
+        public string HotKeyValue
+        {
+            get { return _hotKeyValue; }
+            set
+            {
+                _hotKeyValue = value;
+                OnPropertyChanged("HotKeyValue");
+            }
+        }
+
+        /// <summary>Whether the label is in the preferences' list of group labels.</summary>
+        public bool IsAdded { get; set; }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         protected void OnPropertyChanged(string propertyName)

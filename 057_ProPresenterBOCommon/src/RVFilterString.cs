@@ -10,6 +10,24 @@ namespace ProPresenter.BO.Common
     public static class RVFilterString
     {
         private static readonly string[] QuickTimeExtensions = { ".mov", ".qt", ".m4v", ".mp4" };
+        private static readonly string[] PictureExtensions = { ".jpg", ".jpeg", ".png", ".bmp", ".gif", ".tif", ".tiff" };
+        private static readonly string[] MovieExtensions = { ".mov", ".qt", ".m4v", ".mp4", ".avi", ".wmv", ".mpg", ".mpeg", ".flv", ".mkv" };
+        private static readonly string[] AudioExtensions = { ".mp3", ".wav", ".wma", ".m4a", ".aac", ".aif", ".aiff" };
+
+        public static bool IsPictureFile(string path) { return HasExtension(path, PictureExtensions); }
+
+        public static bool IsMovieFile(string path) { return HasExtension(path, MovieExtensions); }
+
+        public static bool IsAudioFile(string path) { return HasExtension(path, AudioExtensions); }
+
+        /// <summary>A picture or a movie (what a background or a media cue shows).</summary>
+        public static bool IsMediaFile(string path) { return IsPictureFile(path) || IsMovieFile(path); }
+
+        private static bool HasExtension(string path, string[] extensions)
+        {
+            string extension = Path.GetExtension(path);
+            return !string.IsNullOrEmpty(extension) && extensions.Contains(extension, StringComparer.OrdinalIgnoreCase);
+        }
 
         /// <summary>A movie QuickTime opens.</summary>
         public static bool IsQTMovieFile(string path)

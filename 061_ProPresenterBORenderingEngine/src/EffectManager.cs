@@ -76,7 +76,7 @@ namespace ProPresenter.BO.RenderingEngine
         public void RefreshEffects(RVMediaEffectsCollection collection)
         {
             // Only these four types are refreshed, and a type not yet created is ignored.
-            CopyMediaEffectToREEffect(EffectType.HSV, collection.HSV);
+            CopyMediaEffectToREEffect(EffectType.BrightnessHueSaturation, collection.HSV);
             CopyMediaEffectToREEffect(EffectType.ColorFilter, collection.ColorFilter);
             CopyMediaEffectToREEffect(EffectType.EdgeBlur, collection.EdgeBlur);
             CopyMediaEffectToREEffect(EffectType.ImageBlur, collection.ImageBlur);

@@ -4,6 +4,7 @@ using ProPresenter.BO.RenderingEngine.Transition;
 using System;
 using System.Drawing;
 using System.Threading.Tasks;
+using TransitionData = ProPresenter.BO.Common.TransitionData;
 
 namespace ProPresenter.BO.RenderingEngine
 {

@@ -1,6 +1,4 @@
-using ProPresenter.BO.Common.Utility;
 using ProPresenter.DO.DBEngine;
-using ProPresenter.DO.PCO;
 
 namespace ProPresenter.BO.RenderingEngine
 {
@@ -47,6 +45,39 @@ namespace ProPresenter.BO.RenderingEngine
             SlideDirectionX = new RVEffectPropertyType();
             SlideDirectionY = new RVEffectPropertyType();
             UseAlpha = new RVEffectPropertyType();
+        }
+
+        public override bool SetParameter(Microsoft.DirectX.Direct3D.Texture sampleTexture, Microsoft.DirectX.Direct3D.Texture newTexture)
+        {
+            this.InputTexture = sampleTexture ?? this.PlainTexture;
+            if (newTexture != null)
+            {
+                this.NewTexture = newTexture;
+            }
+
+            return _isInProgress;
+        }
+
+        /// <summary>
+        /// Moves the progress and both slide offsets by their deltas (set by FlyInsTransition); a
+        /// step that would leave a parameter's range is skipped. True while any parameter moved.
+        /// </summary>
+        protected override bool UpdateParametersValue()
+        {
+            bool moved = false;
+            foreach (var parameter in new[] { this.Progress, this.SlideX, this.SlideY })
+            {
+                float next = parameter.Value + parameter.Delta;
+                if (parameter.Delta != 0f
+                    && next >= System.Math.Min(parameter.MinValue, parameter.MaxValue)
+                    && next <= System.Math.Max(parameter.MinValue, parameter.MaxValue))
+                {
+                    parameter.Value = next;
+                    moved = true;
+                }
+            }
+
+            return moved;
         }
     }
 }

@@ -45,7 +45,7 @@ namespace ProPresenter.BO.RenderingEngine
 
         public HSVEffect()
         {
-            this.Type = EffectType.HSV;
+            this.Type = EffectType.BrightnessHueSaturation;
             this.Brightness = new RVEffectPropertyType() { MaxValue = 1.0f, MinValue = -1.0f, Value = 0.0f };
             // Hue ranges from -180 to 180, while the other three range from -1 to 1. All of them
             // start at 0, so a new effect renders nothing.

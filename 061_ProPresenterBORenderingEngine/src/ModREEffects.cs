@@ -1,6 +1,5 @@
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
-using ProPresenter.BO.Common.Utility;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

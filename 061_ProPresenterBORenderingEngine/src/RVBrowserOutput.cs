@@ -691,19 +691,19 @@ namespace ProPresenter.BO.RenderingEngine
                             screenOffsetTop = this.Height - _renderingControl.Height;
                             break;
                         }
-                    case VallaVelPosition.Center:
+                    case VallaVelPosition.MidCenter:
                         {
                             screenOffsetLeft = (this.Width - _renderingControl.Width) / 2;
                             screenOffsetTop = (this.Height - _renderingControl.Height) / 2;
                             break;
                         }
-                    case VallaVelPosition.CenterLeft:
+                    case VallaVelPosition.MidLeft:
                         {
                             screenOffsetLeft = 0;
                             screenOffsetTop = (this.Height - _renderingControl.Height) / 2;
                             break;
                         }
-                    case VallaVelPosition.CenterRight:
+                    case VallaVelPosition.MidRight:
                         {
                             screenOffsetLeft = this.Width - _renderingControl.Width;
                             screenOffsetTop = (this.Height - _renderingControl.Height) / 2;

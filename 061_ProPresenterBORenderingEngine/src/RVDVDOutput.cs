@@ -644,7 +644,7 @@ namespace ProPresenter.BO.RenderingEngine
             {
                 switch (displayPreferences.ScreenPosition)
                 {
-                    case VallaVelPosition.Bottom:
+                    case VallaVelPosition.BottomCenter:
                         xPos = (this.Width - _renderingControl.Width) / 2;
                         yPos = this.Height - _renderingControl.Height;
                         break;
@@ -656,19 +656,19 @@ namespace ProPresenter.BO.RenderingEngine
                         xPos = this.Width - _renderingControl.Width;
                         yPos = this.Height - _renderingControl.Height;
                         break;
-                    case VallaVelPosition.Center:
+                    case VallaVelPosition.MidCenter:
                         xPos = (this.Width - _renderingControl.Width) / 2;
                         yPos = (this.Height - _renderingControl.Height) / 2;
                         break;
-                    case VallaVelPosition.Left:
+                    case VallaVelPosition.MidLeft:
                         xPos = 0;
                         yPos = (this.Height - _renderingControl.Height) / 2;
                         break;
-                    case VallaVelPosition.Right:
+                    case VallaVelPosition.MidRight:
                         xPos = this.Width - _renderingControl.Width;
                         yPos = (this.Height - _renderingControl.Height) / 2;
                         break;
-                    case VallaVelPosition.Top:
+                    case VallaVelPosition.TopCenter:
                         xPos = (this.Width - _renderingControl.Width) / 2;
                         yPos = 0;
                         break;

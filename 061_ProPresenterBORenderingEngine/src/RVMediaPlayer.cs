@@ -4,8 +4,7 @@ namespace ProPresenter.BO.RenderingEngine
     using ProPresenter.BO.RenderingEngine.Entities;
     using ProPresenter.BO.RenderingEngine.Entities.Enum;
     using ProPresenter.BO.RenderingEngine.Entities.Interface;
-    using ProPresenter.BO.RenderingEngine.Foundation;
-    using ProPresenter.BO.RenderingEngine.Renderer;
+        using ProPresenter.BO.RenderingEngine.Renderer;
     using ProPresenter.BO.RenderingEngine.Renderer.Enum;
     using ProPresenter.BO.RenderingEngine.Transition;
     using ProPresenter.Model.SSAPI;
@@ -269,7 +268,7 @@ namespace ProPresenter.BO.RenderingEngine
             MediaInfo info = new MediaInfo();
             if(_hasVideo)
             {
-                info.CurrentState = _isVideoPaused ? VideoState.Stopped : VideoState.Playing;
+                info.CurrentState = _isVideoPaused ? VideoState.Stopped : VideoState.Running;
                 info.CurrentPosition = TimeSpan.FromSeconds(SSFunctions.GetBackgroundPosCI());
                 info.Duration = TimeSpan.FromSeconds(SSFunctions.GetBackgroundDurationCI());
             }

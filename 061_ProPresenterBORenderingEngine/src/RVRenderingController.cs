@@ -9,7 +9,6 @@ using System.Threading;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.Common;
-using ProPresenter.BO.Common.Slides;
 
 namespace ProPresenter.BO.RenderingEngine
 {

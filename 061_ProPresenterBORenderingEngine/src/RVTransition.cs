@@ -142,19 +142,19 @@ namespace ProPresenter.BO.RenderingEngine
             TransitionEffect transitionEffect = null;
             switch (effectType)
             {
-                case ProPresenter.BO.Common.EffectType.DISSOLVE:
+                case ProPresenter.BO.Common.EffectType.Dissolve:
                     transitionEffect = new DissolveTransitionEffect();
                     break;
-                case ProPresenter.BO.Common.EffectType.FLIP:
+                case ProPresenter.BO.Common.EffectType.Flip:
                     transitionEffect = new FlipTransitionEffect();
                     break;
-                case ProPresenter.BO.Common.EffectType.DOOR:
+                case ProPresenter.BO.Common.EffectType.Door:
                     transitionEffect = new DoorTransitionEffect();
                     break;
-                case ProPresenter.BO.Common.EffectType.RIPPLE:
+                case ProPresenter.BO.Common.EffectType.Ripple:
                     transitionEffect = new RippleTransitionEffect();
                     break;
-                case ProPresenter.BO.Common.EffectType.IRIS:
+                case ProPresenter.BO.Common.EffectType.Iris:
                     transitionEffect = new IrisTransitionEffect();
                     break;
                 // Unlisted effect types fall back to NoneTransitionEffects, which ends on the

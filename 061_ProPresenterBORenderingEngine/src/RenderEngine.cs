@@ -10,8 +10,6 @@ using ProPresenter.BO.RenderingEngine.Controller.PowerPointController;
 using System.Threading;
 using ProPresenter.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.Model.Telestrator.Interfaces;
-using ProPresenter.Model.Telestrator;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using ProPresenter.BO.RenderingEngine.Controller;

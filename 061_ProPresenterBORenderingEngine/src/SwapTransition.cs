@@ -1,7 +1,6 @@
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.Exceptions;
 using ProPresenter.BO.RenderingEngine.Transition;
 using Microsoft.DirectX.Direct3D;
 using System;

@@ -1,8 +1,7 @@
 namespace ProPresenter.BO.RenderingEngine
 {
     using Microsoft.DirectX.Direct3D;
-    using ProPresenter.BO.RenderingEngine.Renderer.Effect;
-    using ProPresenter.BO.RenderingEngine.Transition;
+        using ProPresenter.BO.RenderingEngine.Transition;
     using System.Threading;
 
 

@@ -2,6 +2,7 @@ using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Transition;
 using Microsoft.DirectX.Direct3D;
+using TransitionData = ProPresenter.BO.Common.TransitionData;
 
 namespace ProPresenter.BO.RenderingEngine
 {

@@ -32,8 +32,8 @@ namespace ProPresenter.UI.Common
 
 		public Brush LineBrush
 		{
-			get { return (Brush)GetValue(BorderBrushProperty); }
-			set { SetValue(BorderBrushProperty, value); }
+			get { return (Brush)GetValue(LineBrushProperty); }
+			set { SetValue(LineBrushProperty, value); }
 		}
 	}
 }

@@ -145,9 +145,10 @@ namespace ProPresenter.UI.Registration
         {
             var regServices = RVRegistrationServices.GetInstance();
 
-            // The NotChecked test adds nothing, because the equality check already excludes it.
-            // The message and timer appear only after a successful server check.
-            if (regServices.Disabler.RegistrationState != ServerCheckStatus.NotChecked && regServices.Disabler.RegistrationState == ServerCheckStatus.CheckSuccessful)
+            // The incomplete-check test adds nothing, because the equality check already excludes
+            // it. The message and timer appear only after a server check that found the licence
+            // disabled.
+            if (regServices.Disabler.RegistrationState != ServerCheckStatus.CHECK_INCOMPLETE && regServices.Disabler.RegistrationState == ServerCheckStatus.CHECK_FAILED)
             {
                 var regService = RVRegistrationServices.GetInstance();
                 RVMessageBox.Show(regService.Disabler.Message);
@@ -164,7 +165,7 @@ namespace ProPresenter.UI.Registration
                 }
             }
 
-            if (regServices.Disabler.ModuleRegistrationState != ServerCheckStatus.NotChecked && regServices.Disabler.ModuleRegistrationState == ServerCheckStatus.CheckSuccessful)
+            if (regServices.Disabler.ModuleRegistrationState != ServerCheckStatus.CHECK_INCOMPLETE && regServices.Disabler.ModuleRegistrationState == ServerCheckStatus.CHECK_FAILED)
             {
                 Dictionary<string, string> moduleErrorMessage = regServices.Disabler.ModuleErrorMessages;
                 foreach (string key in moduleErrorMessage.Keys)
@@ -181,14 +182,14 @@ namespace ProPresenter.UI.Registration
             if (regService.Disabler.DoesDeactivatorExist() == null)
             {
 
-                if (regService.Disabler.RegistrationState == ServerCheckStatus.CheckSuccessful)
+                if (regService.Disabler.RegistrationState == ServerCheckStatus.CHECK_FAILED)
                 {
                     // The deactivator is created before ActNow, so on later ticks the else branch
                     // runs and skips the server state checks.
                     regService.Disabler.CreateDeactivator();//this shall run the deactivation process only once
                     ActNow();
                 }
-                else if (regService.Disabler.RegistrationState == ServerCheckStatus.FileNotFound)
+                else if (regService.Disabler.RegistrationState == ServerCheckStatus.CHECK_INCOMPLETE)
                 {
                     regService.Disabler.CheckRegistrationState();
                 }

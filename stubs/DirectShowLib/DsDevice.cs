@@ -16,6 +16,9 @@ namespace DirectShowLib
 
         public string DevicePath { get; private set; }
 
+        /// <summary>The device's moniker (its property bag is read through it).</summary>
+        public System.Runtime.InteropServices.ComTypes.IMoniker Mon { get; private set; }
+
         /// <summary>The devices registered in a filter category: none here.</summary>
         public static DsDevice[] GetDevicesOfCat(Guid filterCategory)
         {

@@ -28,7 +28,7 @@ namespace Microsoft.DirectX.Direct3D
     public enum DepthFormat { Unknown = 0, D16 = 80, D24S8 = 75, D24X8 = 77, D32 = 71 }
 
     [Flags]
-    public enum Usage { None = 0, RenderTarget = 1, DepthStencil = 2, WriteOnly = 8, Dynamic = 0x200 }
+    public enum Usage { None = 0, RenderTarget = 1, DepthStencil = 2, WriteOnly = 8, SoftwareProcessing = 0x10, Dynamic = 0x200 }
 
     public enum Pool { Default = 0, Managed = 1, SystemMemory = 2, Scratch = 3 }
 
@@ -102,7 +102,7 @@ namespace Microsoft.DirectX.Direct3D
     }
 
     /// <summary>The rectangle of the render target a device draws into.</summary>
-    public struct Viewport
+    public class Viewport
     {
         public int X { get; set; }
         public int Y { get; set; }
@@ -418,6 +418,28 @@ namespace Microsoft.DirectX.Direct3D
         public void ReleaseDC(IntPtr hdc)
         {
         }
+
+        /// <summary>The native COM pointer of the surface: there is none.</summary>
+        public IntPtr GetObjectByValue(int uniqueKey)
+        {
+            return IntPtr.Zero;
+        }
+
+        /// <summary>A surface of the bitmap's size holding its pixels.</summary>
+        public static Surface FromBitmap(Device device, Bitmap image, Pool pool)
+        {
+            var surface = new Surface(device, image.Width, image.Height, Format.A8R8G8B8);
+            var data = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            try
+            {
+                System.Runtime.InteropServices.Marshal.Copy(data.Scan0, surface._pixels, 0, surface._pixels.Length);
+            }
+            finally
+            {
+                image.UnlockBits(data);
+            }
+            return surface;
+        }
     }
 
     /// <summary>A vertex buffer: its memory, written through Lock.</summary>
@@ -719,5 +741,19 @@ namespace Microsoft.DirectX.Direct3D
     /// <summary>A Direct3D failure.</summary>
     public class GraphicsException : DirectXException
     {
+    }
+
+    /// <summary>A failure reported by DirectX.</summary>
+    public class DirectXException : Exception
+    {
+        public DirectXException()
+        {
+        }
+
+        public DirectXException(string message) : base(message)
+        {
+        }
+
+        public int ErrorCode { get; set; }
     }
 }

@@ -177,8 +177,24 @@ namespace Microsoft.DirectX
     /// <summary>A stream over locked resource memory.</summary>
     public class GraphicsStream : System.IO.MemoryStream
     {
+        private System.Runtime.InteropServices.GCHandle _pin;
+
         public GraphicsStream(byte[] buffer) : base(buffer, true)
         {
+            _pin = System.Runtime.InteropServices.GCHandle.Alloc(buffer, System.Runtime.InteropServices.GCHandleType.Pinned);
+        }
+
+        /// <summary>The locked memory itself, pinned while the stream is open.</summary>
+        public IntPtr InternalData
+        {
+            get { return _pin.IsAllocated ? _pin.AddrOfPinnedObject() : IntPtr.Zero; }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (_pin.IsAllocated)
+                _pin.Free();
+            base.Dispose(disposing);
         }
 
         /// <summary>Writes an array of blittable values (vertices) at the current position.</summary>
@@ -197,19 +213,5 @@ namespace Microsoft.DirectX
             }
             Write(bytes, 0, bytes.Length);
         }
-    }
-
-    /// <summary>A failure reported by DirectX.</summary>
-    public class DirectXException : Exception
-    {
-        public DirectXException()
-        {
-        }
-
-        public DirectXException(string message) : base(message)
-        {
-        }
-
-        public int ErrorCode { get; set; }
     }
 }

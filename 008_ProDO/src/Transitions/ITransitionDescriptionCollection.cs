@@ -10,5 +10,10 @@ namespace Pro.DO.Transitions
     public interface ITransitionDescriptionCollection : IImmutableObservableCollection<TransitionDescription>
     {
         TransitionDescription FindDescription(Guid id);
+
+        /// <summary>
+        /// The favorites a transition of these descriptions can be linked to.
+        /// </summary>
+        Favorite.ITransitionFavorites Favorites { get; }
     }
 }

@@ -9,6 +9,6 @@ namespace Pro.DO.Triggering
         /// </summary>
         IReadOnlyObjectBinder<IAction, Entity.IAction> CreateBinder(IAction left, Entity.IAction right);
 
-        IAction CreateAction(Entity.IAction right, string containerId);
+        bool TryCreateAction(Entity.IAction right, [System.Diagnostics.CodeAnalysis.NotNullWhen(true)] out IAction? action);
     }
 }

@@ -11,6 +11,10 @@ public interface ITextDocumentFactory
     /// </summary>
     TextDocument Create(Graphics.Types.Text protoText, string containerId, ApplicationData? applicationData = null);
     /// <summary>
+    /// A document with no container id, as slides and notes read their text.
+    /// </summary>
+    TextDocument Create(Graphics.Types.Text protoText, ApplicationData? applicationData) => Create(protoText, string.Empty, applicationData);
+    /// <summary>
     /// Builds a text document from raw bytes, without application data.
     /// </summary>
     TextDocument Create(byte[] byteArr, string containerId);

@@ -1,7 +1,6 @@
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 using ProPresenter.ViewModel.UserControls;
-using ProPresenter.ViewModel.EventArgs;
 using ProPresenter.Model;
 using ProPresenter.Common;
 using ProPresenter.BO.Common;

@@ -89,7 +89,7 @@ namespace ProPresenter.ViewModel.UserControls
         public RVCuePaletteViewModel()
         {
             // Either module counts, whether it is registered or running in demo mode.
-            if (CMS(RVProPresenterModuleType.CMSModuleType) || CMS(RVProPresenterModuleType.MultiScreenModuleType))
+            if (CMS(RVProPresenterModuleType.Advanced) || CMS(RVProPresenterModuleType.MultiScreen))
                 this.IsMultiScreenRegistered = true;
             else
                 this.IsMultiScreenRegistered = false;

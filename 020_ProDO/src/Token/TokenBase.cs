@@ -85,6 +85,9 @@ public abstract class TokenBase : LinkedNotifyPropertyChangedBase, ICloneable<To
             UndoStack?.StopIgnoring();
     }
 
+    /// <summary>Sets the index as read from stored data, without an undo step.</summary>
+    public void SetIndex(int index) => AdjustIndex(index, true);
+
     /// <summary>Notifies when the undo stack has changed.</summary>
     protected virtual void OnUndoStackChanged(UndoStack value)
     { }

@@ -17,6 +17,11 @@ namespace Pro.DO.Transitions
         }
 
         /// <summary>
+        /// Set by the favorites collection made over these descriptions.
+        /// </summary>
+        public Favorite.ITransitionFavorites Favorites { get; internal set; }
+
+        /// <summary>
         /// Returns the <see cref="TransitionDescription"/> with the provided
         /// <paramref name="id"/>.
         /// </summary>

@@ -281,6 +281,23 @@ namespace Pro.DO.Transitions
         /// <summary>
         ///     Serializes this transition
         /// </summary>
+        /// <summary>
+        /// The ID of the favorite these parameters are linked to, if any.
+        /// </summary>
+        public Guid? FavoriteId => Preset is { IsFavorite: true } preset ? preset.ID : null;
+
+        /// <summary>
+        /// Links these parameters to <paramref name="favorite"/>, which became available after
+        /// they were read, when the favorite has the same transition.
+        /// </summary>
+        public void ResolveFavorite(TransitionPreset favorite)
+        {
+            if (favorite?.Parameters?.EffectDescription == EffectDescription)
+            {
+                Preset = favorite;
+            }
+        }
+
         public Transition Serialize()
         {
             // Duration is stored in seconds. FavoriteUuid is null when no preset is attached.

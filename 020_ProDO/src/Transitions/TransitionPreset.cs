@@ -76,6 +76,11 @@ namespace Pro.DO.Transitions
         public bool CanRename { get; }
 
         /// <summary>
+        /// Favorites are the presets the user made and names; only they can be renamed.
+        /// </summary>
+        public bool IsFavorite => CanRename;
+
+        /// <summary>
         ///     Gets the unique ID
         /// </summary>
         public Guid ID { get; internal set; } = Guid.NewGuid();

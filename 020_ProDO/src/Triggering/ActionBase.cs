@@ -18,7 +18,7 @@ namespace Pro.DO.Triggering
     /// Base for every cue action; holds the shared name, enabled flag, delay, duration and label,
     /// and routes edits to DataModified and the undo stack.
     /// </summary>
-    public abstract class ActionBase : LinkedNotifyPropertyChangedBase, IAction
+    public abstract class ActionBase : LinkedNotifyPropertyChangedBase, IAction, IDisposable
     {
         private string _name = string.Empty;
         private bool _isEnabled = true;
@@ -255,6 +255,24 @@ namespace Pro.DO.Triggering
         }
 
         protected virtual void OnUndoStackChanged(UndoStack undoStack)
+        {
+        }
+
+        /// <summary>
+        /// Takes up again what Dispose released (subscriptions, held inputs); the base holds
+        /// nothing.
+        /// </summary>
+        public virtual void Reattach()
+        {
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
         {
         }
 

@@ -1,3 +1,5 @@
+using Pro.Common.Mathematics;
+
 namespace Pro.Editor
 {
     /// <summary>
@@ -5,5 +7,11 @@ namespace Pro.Editor
     /// </summary>
     public interface ICanvasElement
     {
+        Vector2<double> Position { get; set; }
+        Vector2<double> Size { get; }
+        Angle<double> Rotation { get; }
+        ICanvasElement? CanvasParent { get; }
+        int ZOrder { get; set; }
+        Rect<double> SnapBounds { get; }
     }
 }

@@ -1,4 +1,4 @@
-namespace Pro.Editor
+namespace Pro.Editor.Canvas.Transforming
 {
     /// <summary>
     /// Something whose state the editor shows in a tooltip while a drag or transform runs.

@@ -41,7 +41,7 @@ namespace ProPresenter.Rendering.Drawing
 
         public DrawerSet()
         {
-            // BackgroundEffects and PredefinedBackgrounds both map to BackgroundEffectsFillDrawer,
+            // BackgroundEffectBlur and BackgroundEffectInvert both map to BackgroundEffectsFillDrawer,
             // but each key gets its own instance, so per-drawer state is not shared between the
             // two kinds. The collection initializer calls Add, so a repeated key throws
             // ArgumentException here, during construction, rather than silently replacing an
@@ -50,15 +50,15 @@ namespace ProPresenter.Rendering.Drawing
             {
                 {FillType.Solid,                    new SolidFillDrawer()},
                 {FillType.Gradient,                 new GradientFillDrawer()},
-                {FillType.StillImage,               new MediaFillDrawer()},
-                {FillType.LiveVideo,                new LiveVideoFillDrawer()},
+                {FillType.Media,                    new MediaFillDrawer()},
+                {FillType.Live,                     new LiveVideoFillDrawer()},
                 {FillType.HTML,                     new HTMLFillDrawer()},
                 {FillType.SlidePreview,             new SlidePreviewFillDrawer() },
                 {FillType.OutputScreen,             new OutputScreenFillDrawer() },
                 {FillType.PDF,                      new PDFFillDrawer()},
                 {FillType.Bitmap,                   new BitmapFillDrawer()},
-                {FillType.BackgroundEffects,        new BackgroundEffectsFillDrawer()},
-                {FillType.PredefinedBackgrounds,    new BackgroundEffectsFillDrawer()},
+                {FillType.BackgroundEffectBlur,     new BackgroundEffectsFillDrawer()},
+                {FillType.BackgroundEffectInvert,   new BackgroundEffectsFillDrawer()},
             });
 
             // Shadow, stroke and feather each register a single kind, so any other value of those
@@ -70,7 +70,7 @@ namespace ProPresenter.Rendering.Drawing
 
             StrokeDrawers = new ReadOnlyDictionary<StrokeType, IDrawer<IStroke>>(new Dictionary<StrokeType, IDrawer<IStroke>>()
             {
-                {StrokeType.Stroke,         new StrokeDrawer() }
+                {StrokeType.Default,        new StrokeDrawer() }
             });
 
             FeatherDrawers = new ReadOnlyDictionary<FeatherType, IDrawer<IFeather>>(new Dictionary<FeatherType, IDrawer<IFeather>>()
@@ -83,27 +83,28 @@ namespace ProPresenter.Rendering.Drawing
             // passed in, not from the drawer.
             TextLinkDrawers = new ReadOnlyDictionary<LinkedTextType, IDrawer<ILinkedTextObject>>(new Dictionary<LinkedTextType, IDrawer<ILinkedTextObject>>()
             {
-                { LinkedTextType.RALVAVIA,                  new RALVAVIATextDrawer() },
+                { LinkedTextType.RALVAVIATemplate,      new RALVAVIATextDrawer() },
                 { LinkedTextType.Clock,                 new ClockDrawer() },
+                { LinkedTextType.Ticker,                new TickerDrawer() },
                 { LinkedTextType.Element,               new ElementTextDrawer() },
-                { LinkedTextType.Countdown,             new TimerDrawer() },
-                { LinkedTextType.Messages,              new StageMessageDrawer() },
+                { LinkedTextType.Timer,                 new TimerDrawer() },
+                { LinkedTextType.StageMessage,          new StageMessageDrawer() },
                 { LinkedTextType.NextSlide,             new SlideTextDrawer() },
                 { LinkedTextType.CurrentSlide,          new SlideTextDrawer() },
                 { LinkedTextType.SlideLabel,            new SlideLabelTextDrawer() },
                 { LinkedTextType.VideoCountdown,        new VideoCountdownDrawer() },
                 { LinkedTextType.AudioCountdown,        new AudioCountdownDrawer() },
                 { LinkedTextType.GroupName,             new GroupNameDrawer() },
-                { LinkedTextType.PlaylistItemName,      new PlaylistItemDrawer() },
-                { LinkedTextType.AutoAdvance,           new AutoAdvanceDrawer() },
+                { LinkedTextType.PlaylistItem,          new PlaylistItemDrawer() },
+                { LinkedTextType.AutoAdvanceTimeRemaing, new AutoAdvanceDrawer() },
                 { LinkedTextType.PresentationName,      new PresentationNameDrawer() },
                 { LinkedTextType.PresentationNotes,     new PresentationNotesDrawer() },
                 { LinkedTextType.Capture,               new CaptureTextDrawer() },
                 { LinkedTextType.SlideCount,            new SlideCountDrawer() },
                 { LinkedTextType.FileFeed,              new FileFeedDrawer() },
-                { LinkedTextType.RSSFeed,               new RssFeedDrawer() },
+                { LinkedTextType.RssFeed,               new RssFeedDrawer() },
                 { LinkedTextType.PlaybackMarkerText,    new PlaybackMarkerTextDrawer() },
-                { LinkedTextType.Timecode,              new TimecodeTextDrawer() }
+                { LinkedTextType.TimecodeText,          new TimecodeTextDrawer() }
             });
 
             FillLinkDrawers = new ReadOnlyDictionary<LinkedFillType, IDrawer<ILinkedFillObject>>(new Dictionary<LinkedFillType, IDrawer<ILinkedFillObject>>()

@@ -1,7 +1,6 @@
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.Rendering.Library.Caching;
 
 namespace ProPresenter.Rendering.Drawing;
 

@@ -9,6 +9,7 @@ using Pro.Common.Logging;
 using Pro.Common.Mathematics;
 using Pro.Localization;
 using Pro.UI.Themes;
+using Brushes = System.Windows.Media.Brushes;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenter.DO.Slide.Links;
@@ -74,7 +75,7 @@ namespace ProPresenter.Rendering.Drawing
 			{
 				// A fill counts only if it is a solid or gradient fill that is unlinked or linked
 				// to resolved content.
-				hasFill = shape.Fill.IsEnabled && shape.Fill.Type.IsAnyOf(FillType.Gradient, FillType.Solid) && (shape.FillLink.LinkedObject == null || shape.FillLink.LinkedObject.LinkedFillType == LinkedFillType.ResolvedContent);
+				hasFill = shape.Fill.IsEnabled && shape.Fill.Type.IsAnyOf(FillType.Gradient, FillType.Solid) && (shape.FillLink.LinkedObject == null || shape.FillLink.LinkedObject.LinkedFillType == LinkedFillType.Element);
 				fillSubLinkStr = hasFill ? LocalizedStrings.Get("EDITOR_SHAPE_FILL_LINK_label", shape.Fill.DisplayName) : string.Empty;
 				fillLinkString = shape.FillLink.DisplayText;
 				textLinkString = shape.TextLink.DisplayText;

@@ -159,6 +159,6 @@ public sealed partial class PCOLiveRenderer : LinkedNotifyPropertyChangedBase, I
         /// Returns the PCO Live URL for the given plan, or an empty string when no plan is set
         public string GenerateUrl(string? planId)
             => planId.NullableIsNullOrEmpty() ? string.Empty
-                   : PCOLiveLinkGenerator.Generate(planId, PCOLiveLayout.Now, CountdownType, Theme);
+                   : PCOLiveLinkGenerator.Generate(planId, PCOLiveLayout.Normal, CountdownType, Theme);
     }
 }

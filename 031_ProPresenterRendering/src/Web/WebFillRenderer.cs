@@ -28,9 +28,9 @@ namespace ProPresenter.Rendering.Web
             
             // The factory lambdas can run more than once under contention; when the count has
             // dropped to zero, a new browser is started in place of the disposed one.
-            return (await _browsers.AddOrUpdate(key, _ => new AsyncBrowserReference(1, CreateAndNavigateBrowserAsync(key.Url, key.WindowSize, cookies, script)), (key, oldValue) =>
+            return await _browsers.AddOrUpdate(key, _ => new AsyncBrowserReference(1, CreateAndNavigateBrowserAsync(key.Url, key.WindowSize, cookies, script)), (key, oldValue) =>
                    oldValue.ReferenceCount > 0 ? oldValue with { ReferenceCount = oldValue.ReferenceCount + 1 }
-                       : new AsyncBrowserReference(1, CreateAndNavigateBrowserAsync(key.Url, key.WindowSize, cookies, script)))).BrowserPromise;
+                       : new AsyncBrowserReference(1, CreateAndNavigateBrowserAsync(key.Url, key.WindowSize, cookies, script))).BrowserPromise;
         }
 
         private async Task<IWebFillBrowser?> CreateAndNavigateBrowserAsync(string url, Vector2<double> windowSize, IList<Cookie>? cookies = null, string? script = null)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using ProPresenter.DO.Actions.Capture;
-using ProPresenter.DO.Actions.Triggers;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.ClearGroups;

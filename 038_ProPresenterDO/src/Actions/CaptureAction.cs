@@ -14,6 +14,7 @@ using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Actions.Capture;
 using ProPresenter.DO.Capture;
 using static Pro.Entity.IAction.Types;
+using ActionType = Pro.DO.Triggering.ActionType;
 
 namespace ProPresenter.DO.Actions;
 

@@ -6,7 +6,6 @@ using Pro.Common.Nullability;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using ProPresenter.DO.ClearGroups;
-using Pro.DO.Collections;
 using ProPresenter.DO.Presentation;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;

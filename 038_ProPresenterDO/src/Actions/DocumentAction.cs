@@ -37,6 +37,7 @@ using Pro.Text;
 using IAction = Pro.DO.Triggering.IAction;
 using ChordsKey = ProPresenter.DO.Chords.Key;
 using IPresentationType = Pro.Entity.IPlaylistItem.Types.IPresentation;
+using IPresentation = ProPresenter.DO.Presentation.IPresentation;
 
 namespace ProPresenter.DO.Actions
 {

@@ -1,7 +1,6 @@
 using Pro.Common.Time;
 using ProPresenter.DO.Presentation;
 using Pro.DO.Application;
-using Pro.DO.Media;
 using Pro.DO.Triggering;
 using System;
 using System.ComponentModel;
@@ -14,6 +13,7 @@ using Pro.Common.ObjectBinding;
 using ProtoPlaybackMarker = Pro.SerializationInterop.RVProtoData.Action.Types.MediaType.Types.PlaybackMarker;
 using Pro.Common.Dispatcher;
 using ActionEntity = Pro.Entity.IAction.Types.IMediaType.Types.IPlaybackMarker;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Actions
 {

@@ -10,7 +10,6 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Application;
-using Pro.DO.Media;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Entity;

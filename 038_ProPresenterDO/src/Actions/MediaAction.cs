@@ -18,7 +18,6 @@ using Pro.Common.Utility;
 using Pro.DO.Application;
 using Pro.DO.Transitions;
 using Pro.DO.Triggering;
-using Pro.DO.Validation;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;

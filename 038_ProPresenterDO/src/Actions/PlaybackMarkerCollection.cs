@@ -16,9 +16,7 @@ using Pro.SerializationInterop;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
-using Pro.Serialization.Utility;
 using System.Windows.Media;
-using Pro.DO.Persistence.Utility;
 
 namespace ProPresenter.DO.Actions;
 

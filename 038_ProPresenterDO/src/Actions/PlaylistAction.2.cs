@@ -9,7 +9,6 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Application;
-using Pro.DO.Properties;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Entity;

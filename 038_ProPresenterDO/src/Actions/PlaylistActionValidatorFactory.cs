@@ -1,4 +1,3 @@
-using ProPresenter.DO.Screens;
 using System;
 
 namespace ProPresenter.DO.Actions

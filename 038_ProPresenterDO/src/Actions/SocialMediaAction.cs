@@ -22,6 +22,8 @@ namespace ProPresenter.DO.Actions
         /// </summary>
         public bool IsEditable => false;
         public bool HandleListPanelView => false; 
+        public DisplayMode DisplayMode => DisplayMode.Label;
+        public ListViewType ListViewType => ListViewType.None;
 
         public SocialMediaActionType SocialMediaActionType
         {
@@ -69,9 +71,9 @@ namespace ProPresenter.DO.Actions
             return protoAction;
         }
 
-        public override void Deserialize(Action data)
+        public override void Deserialize(Action data, Pro.DO.Application.ApplicationData applicationData)
         {
-            base.Deserialize(data);
+            base.Deserialize(data, applicationData);
 
             // Setting the properties fires OnDataModified during deserialisation.
             SocialMediaActionType = ToSocialMediaActionType(data.SocialMedia.ActionType);

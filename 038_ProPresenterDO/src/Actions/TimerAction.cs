@@ -15,6 +15,7 @@ using Pro.Entity.Extensions;
 using Pro.DO.Utility;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Logging;
+using ITimer = Pro.Entity.ITimer;
 
 namespace ProPresenter.DO.Actions
 {

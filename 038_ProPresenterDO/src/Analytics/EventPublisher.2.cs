@@ -18,7 +18,7 @@ public interface IAnalyticsCallbackHandler
 	/// <summary>
 	/// Properties arrive as an ordered array of name and data pairs.
 	/// </summary>
-	void Handle(string name, (string Name, string Data)[] properties);
+	void Handle(string name, (string key, string value)[] properties);
 }
 
 public interface IAnalyticsConsole

@@ -1,4 +1,3 @@
-using ProPresenter.DO.Analytics.Events.Ui;
 
 namespace ProPresenter.DO.Analytics
 {

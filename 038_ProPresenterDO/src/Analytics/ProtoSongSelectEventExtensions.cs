@@ -1,4 +1,3 @@
-using ProPresenter.DO.Analytics.Events.Import;
 
 namespace ProPresenter.DO.Analytics
 {

@@ -1,4 +1,3 @@
-using ProPresenter.DO.Analytics.Events.Ui;
 using Google.Protobuf.WellKnownTypes;
 
 namespace ProPresenter.DO.Analytics {

@@ -1,4 +1,3 @@
-using ProPresenter.DO.Analytics.Events.Timecode;
 
 namespace ProPresenter.DO.Analytics {
     /// <summary>

@@ -21,6 +21,8 @@ namespace ProPresenter.DO.Analytics
         /// Arguments are positional and many share the bool type, so swapping two of them compiles
         /// without error; keep the order matched to the properties.
         /// </summary>
+        public Google.Protobuf.IMessage Serialize() => ProtoStartupEventExtensions.Serialize(this);
+
         public StartupPreferencesEvent(
             bool houseOfWorship, 
             bool customLogo, 

@@ -1,5 +1,3 @@
-using ProPresenter.DO.Interface.Analytics;
-using ProPresenter.Models.Enums.Theme;
 
 #nullable enable
 

@@ -1,4 +1,3 @@
-using ProPresenter.DO.Interface.Analytics.Timecode;
 
 #nullable enable
 

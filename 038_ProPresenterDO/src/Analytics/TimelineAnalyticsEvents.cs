@@ -1,5 +1,3 @@
-using ProPresenter.DO.Interface.Analytics.Timeline;
-using ProPresenter.Models.Timeline;
 
 namespace ProPresenter.DO.Analytics
 {

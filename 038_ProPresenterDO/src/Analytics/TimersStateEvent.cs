@@ -6,6 +6,8 @@ namespace ProPresenter.DO.Analytics {
     {
         public TimerEventState State { get; }
 
+        public Google.Protobuf.IMessage Serialize() => new Events.Timer.TimersStateEvent(State).Serialize();
+
         public TimersStateEvent(TimerEventState state) {
             State = state; 
         }

@@ -1,11 +1,9 @@
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Scripting;
 using Pro.Common.Strings;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;
 using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
-using Pro.Serialization.Utility;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

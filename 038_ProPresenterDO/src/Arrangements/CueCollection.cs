@@ -7,7 +7,6 @@ using Pro.DO.Application;
 using Pro.DO.Transitions;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
-using Pro.Serialization.Utility;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Presentation;

@@ -7,7 +7,7 @@ using Pro.DO.Reversibility;
 using Pro.DO.Transitions;
 using Pro.DO.Utility;
 using Pro.Entity.Extensions;
-using Pro.Entity.IPresentation.Types;
+using static Pro.Entity.IPresentation.Types;
 using Pro.Entity.Properties;
 using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using System;

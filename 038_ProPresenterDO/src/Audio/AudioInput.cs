@@ -188,7 +188,7 @@ namespace ProPresenter.DO.Audio
         /// Used when this side changes. The new entity is filled from Source, which is the opposite
         /// direction to the storage path in Bind.
         /// </summary>
-        private static ISource CreateAudioSourceDeviceAndBind(AudioSource source, IEntityFactory entityFactory, IUiScheduler scheduler, Func<IDevice, IAudioInputDevice?> findDevice)
+        private static ISource CreateAudioSourceDeviceAndBind(AudioSource source, IEntityFactory entityFactory, IUiScheduler scheduler, Func<IDigitalAudio.Types.IDevice, IAudioInputDevice?> findDevice)
         {
             var audioSource = entityFactory.Create<ISource.IAudioDevice>();
             var binder = source.Bind(scheduler, entityFactory, audioSource.Value, findDevice);

@@ -1,3 +1,4 @@
+using System.IO;
 using System.ComponentModel;
 using Pro.Common.Collections;
 using Pro.Common.Dispatcher;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Pro.Common.Cache;
 using Pro.Common.Components;
-using Pro.Common.Data;
-using Pro.Common.Debugging;
 using Pro.Common.Logging;
 using Pro.Common.Nullability;
 

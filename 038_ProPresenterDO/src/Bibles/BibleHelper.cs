@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Text.RegularExpressions;
 using Pro.Common.Collections;
-using Pro.Common.Integers;
 using Pro.Common.Logging;
 using Pro.Common.Mathematics;
 using Pro.Common.Strings;

@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.Common.Logging;
 using ProPresenter.DO.Bibles.Formats;
 

@@ -1,12 +1,8 @@
 using Pro.Common.Components;
-using Pro.Common.Data;
 using Pro.Common.IO;
-using Pro.Common.WeakEvents;
 using Pro.Localization;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.DO.Slide.Layers;
-using ProPresenter.DO.Slide.Layers.Notifications;
 
 namespace ProPresenter.DO.Bibles;
 

@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Collections;
 using Pro.Common.Components;
-using ProPresenter.DO.Settings.BibleSettings;
+using static ProPresenter.DO.Settings.BibleSettings;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Collections.Specialized;
 using System.IO.Compression;
 using ProPresenter.DO.Registration.Operations;

@@ -8,7 +8,6 @@ using System.Text;
 using System.Threading.Channels;
 using Pro.Common.Background;
 using Pro.Common.Concurrency;
-using Pro.Common.Constants;
 using Pro.Common.HTTP;
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;

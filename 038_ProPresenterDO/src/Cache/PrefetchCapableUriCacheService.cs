@@ -61,6 +61,14 @@ public class PrefetchCapableUriCacheService<T> : DisposableBase, IPrefetchCapabl
 
     public Task<T> GetAsync(Uri uri) => _cache.GetAsync(uri);
 
+    public void Prefetch(Uri uri) => _ = PrefetchAsync(uri);
+
+    public ValueTask DisposeAsync()
+    {
+        Dispose();
+        return ValueTask.CompletedTask;
+    }
+
     public async Task<T> PrefetchAsync(Uri uri)
     {
         var fetchItem = new FetchItem(uri, _cancellationTokenSource.Token, _defaultValue);

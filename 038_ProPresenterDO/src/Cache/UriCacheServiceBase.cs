@@ -44,6 +44,15 @@ public abstract class UriCacheServiceBase<TValue> : IUriCacheService<TValue>
     public Task<TValue> GetAsync(Uri uri)
         => uri == null! ? Task.FromResult(DefaultValue) : _cache.GetOrAddAsync(uri, FetchAsync);
 
+    /// <summary>Starts fetching the address into the cache without waiting for it.</summary>
+    public void Prefetch(Uri uri) => _ = GetAsync(uri);
+
+    public ValueTask DisposeAsync()
+    {
+        (_cache as IDisposable)?.Dispose();
+        return ValueTask.CompletedTask;
+    }
+
     protected async Task<byte[]> FetchOnlineAsync(Uri uri)
     {
         int downloadAttemptIndex = 0;

@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.Common.Animation;
 using Pro.Common.Background;
 using Pro.Common.Logging;

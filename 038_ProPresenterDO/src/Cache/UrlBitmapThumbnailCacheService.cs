@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.Common.Background;
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;

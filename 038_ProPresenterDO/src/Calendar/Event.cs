@@ -17,6 +17,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using Pro.Entity.Properties;
 using ICalendarEvent = Pro.Entity.ICalendar.Types.IEvent;
+using IAction = Pro.DO.Triggering.IAction;
 
 namespace ProPresenter.DO.Calendar;
 

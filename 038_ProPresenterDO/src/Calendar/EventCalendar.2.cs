@@ -10,6 +10,8 @@ using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Document.Intrinsic;
 using Pro.DO.Triggering;
 using Pro.Entity;
+using IAction = Pro.DO.Triggering.IAction;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 using Pro.Entity.Extensions;
 using Pro.Entity.Persistence;
 using Pro.Serialization.DataManagement;

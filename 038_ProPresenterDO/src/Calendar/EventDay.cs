@@ -1,4 +1,3 @@
-using Pro.Common.Attributes;
 using Pro.Localization;
 using System;
 

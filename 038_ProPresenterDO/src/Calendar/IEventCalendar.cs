@@ -1,6 +1,7 @@
 using Pro.Common.Collections;
 using Pro.DO.Triggering;
 using Pro.Entity;
+using IAction = Pro.DO.Triggering.IAction;
 using ProPresenter.DO.Workspaces;
 using System;
 using System.Collections.Generic;

@@ -68,6 +68,29 @@ namespace ProPresenter.DO.Capture
 
     #endregion
 
+    /// <summary>
+    /// Keeps ID, Name and the streams in step with the merged preset; a name that arrives from the
+    /// entity is not recorded for undo.
+    /// </summary>
+    public ObjectBinder<CapturePreset, IMergedCapturePreset> Bind(Pro.Common.Dispatcher.IUiScheduler scheduler, IEntityFactory entityFactory,
+        Pro.Entity.Merged.Factory.IMergedEntityFactory mergedEntityFactory, IMergedCapturePreset right)
+    {
+        var streamsBinder = Streams.CreateBinder(scheduler, entityFactory, mergedEntityFactory, right.Streams);
+
+        return new ObjectBinder<CapturePreset, IMergedCapturePreset>(this, right)
+            .Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Id.WhenValueChanges,
+                (l, r) => r.Id.Set(l.ID),
+                (r, l) => l.ID = r.Id.Value,
+                uiScheduler: scheduler.Scheduler)
+            .Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges,
+                (l, r) => r.Name.Set(l.Name),
+                (r, l) => l.SetValue(nameof(Name), ref l._name, r.Name.Value ?? string.Empty, (o, n) => l.OnNameChanged(o, n, false)),
+                uiScheduler: scheduler.Scheduler)
+            .DoBeforeInitializeLeftFromRight(streamsBinder.InitializeLeftFromRight)
+            .DoBeforeInitializeRightFromLeft(streamsBinder.InitializeRightFromLeft)
+            .RegisterChildDisposable(streamsBinder);
+    }
+
     internal void OnNameChanged(string oldValue, string newValue, bool isReversible)
     {
       OnDataModified();

@@ -1,5 +1,4 @@
 using Pro.Common.Mathematics ;
-using Pro.Common.Validation ;
 using Stream_Encoder = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Encoder;
 using ProPresenter.DO.Resi ;
 

@@ -7,11 +7,10 @@ using Pro.DO.Audio;
 using Pro.DO.Utility;
 using Pro.Entity.Extensions;
 
-using Pro.Entity.IRecording.Types;
+using static Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Entities;
 using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using ProPresenterCore.ProCore.Interop;
-using IScreen = Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen;
 using Serialization = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
 
 namespace ProPresenter.DO.Capture;

@@ -2,7 +2,7 @@ using System.Reactive.Linq;
 using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.IRecording.Types.IStream.Types;
+using static Pro.Entity.IRecording.Types.IStream.Types;
 using ISEnc = Pro.Entity.IRecording.Types.IStream.Types.IEncoder;
 
 namespace ProPresenter.DO.Capture;

@@ -1,5 +1,7 @@
+using System.IO;
 using System.IO.Abstractions;
 using Pro.Common.Logging;
+using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.DO.ChangeDirectory;
 
@@ -14,6 +16,27 @@ public class CrdtProtoDirectoryFileScanner : ICrdtProtoDirectoryFileScanner
     {
         _fileSystem = fileSystem;
         _logger = logger;
+    }
+
+    /// <summary>
+    /// Looks through the workspace's configuration, libraries, playlists, presets and themes and
+    /// sets ShouldLoadLegacy when any of them holds a legacy file to load; missing folders count
+    /// as having none.
+    /// </summary>
+    public void ValidateWorkspace(IWorkspace workspaceFolder)
+    {
+        bool Check(string folder, Func<IDirectoryInfo, bool> process)
+        {
+            var directory = _fileSystem.DirectoryInfo.New(_fileSystem.Path.Combine(workspaceFolder.Path, folder));
+            return directory.Exists && process(directory);
+        }
+
+        ShouldLoadLegacy = Check(CommonPaths.ConfigurationPostfix, ProcessConfigurationFiles) ||
+                           Check(CommonPaths.LibraryPostfix, ProcessLibrary) ||
+                           Check(CommonPaths.PlaylistPostfix, ProcessPlaylists) ||
+                           Check(CommonPaths.PresetsPostFix, ProcessPresets) ||
+                           Check(CommonPaths.ThemesPostfix, ProcessThemes);
+        _logger.Info("Workspace {0} {1} legacy files to load.", workspaceFolder.Path, ShouldLoadLegacy ? "has" : "has no");
     }
 
     /// <summary>

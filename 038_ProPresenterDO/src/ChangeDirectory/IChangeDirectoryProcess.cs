@@ -28,7 +28,7 @@ namespace ProPresenter.DO.ChangeDirectory
         IWorkspace OldWorkspace { get; }
         event Action<IChangeDirectoryProcess> Started;
         event Action<WorkspaceMigrationProgress> MigrationProgressChanged;
-        event Action<(IChangeDirectoryProcess process, WorkspaceChangeOutcome outcome)> Completed;
+        event Action<(IChangeDirectoryProcess Process, WorkspaceChangeOutcome Outcome)> Completed;
         void Start();
         Task<WorkspaceChangeOutcome> Completion { get; }
     }

@@ -29,4 +29,5 @@ public sealed record RemoteWorkspaceActivation(
 /// </summary>
 public sealed record LocalCopyActivation(
   Guid SourceLocalId,
-  Action<IReadOnlyList<LegacyWorkspaceImportDiagnostic>>? ReportDiagnostics) : WorkspaceActivation;
+  Action<IReadOnlyList<LegacyWorkspaceImportDiagnostic>>? ReportDiagnostics,
+  CancellationToken CancellationToken = default) : WorkspaceActivation;

@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.DO;
 
 namespace ProPresenter.DO.ChangeDirectory;

@@ -24,6 +24,7 @@ using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Workspaces;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 namespace ProPresenter.DO.ClearGroups;
 

@@ -16,11 +16,11 @@ public partial class ClearTargetCollection : ImmutableObservableCollection<Clear
     /// <summary>
     /// Stored action data that this view mirrors; every change made here is written to it as well.
     /// </summary>
-    private readonly ICollection<IAction.Types.ClearType> _layerTargets;
+    private readonly Pro.Entity.Collections.ICollection<IAction.Types.ClearType> _layerTargets;
     private readonly IEntityFactory _entityFactory;
     private readonly DisposableCollection _subscriptions;
 
-    public ClearTargetCollection(ICollection<IAction.Types.ClearType> layerTargets, IEntityFactory entityFactory)
+    public ClearTargetCollection(Pro.Entity.Collections.ICollection<IAction.Types.ClearType> layerTargets, IEntityFactory entityFactory)
     {
         _layerTargets = layerTargets;
         _entityFactory = entityFactory;

@@ -14,9 +14,9 @@ using static IAction.Types;
 /// </summary>
 public class OutputDestinationCollection : ImmutableObservableCollection<OutputDestination>
 {
-    private readonly ICollection<ContentDestination> _destinations;
+    private readonly Pro.Entity.Collections.ICollection<ContentDestination> _destinations;
 
-    public OutputDestinationCollection(ICollection<ContentDestination> destinations)
+    public OutputDestinationCollection(Pro.Entity.Collections.ICollection<ContentDestination> destinations)
     {
         _destinations = destinations;
 

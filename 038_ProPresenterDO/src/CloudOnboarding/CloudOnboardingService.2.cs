@@ -4,7 +4,6 @@ using Pro.Common.FeatureFlag;
 using Pro.Common.Internet;
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.CoreApplication.Registration.State.Serials;
 using Pro.Localization.Services;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace;
 using ProPresenter.DO.CloudOnboarding.Model;

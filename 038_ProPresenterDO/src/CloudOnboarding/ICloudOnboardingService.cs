@@ -48,10 +48,10 @@ namespace ProPresenter.DO.CloudOnboarding
 
         /// <summary>Walks the workspace and reports where cross-workspace scenarios are
         /// in the way of a cloud conversion. See <see cref="WorkspaceIssueFlags"/>.</summary>
-        public Task<(long totalNbrOfFiles, WorkspaceIssueFlags workspaceIssues)> InspectWorkspaceAsync(CancellationToken ct);
+        public Task<(long SizeBytes, WorkspaceIssueFlags Issues)> InspectWorkspaceAsync(CancellationToken ct);
 
         /// <summary>Same inspection as <see cref="InspectWorkspaceAsync"/>, then fetches cloud pricing.</summary>
-        public Task<(bool hasPricingOptions, PricingOptionsResponse pricingOptions, WorkspaceIssueFlags workspaceIssues)> InspectAndGetPricingOptionsAsync(CancellationToken ct);
+        public Task<(bool Success, PricingOptionsResponse Pricing, WorkspaceIssueFlags Issues)> InspectAndGetPricingOptionsAsync(CancellationToken ct);
 
         /// <summary>
         /// Removes cross-workspace references (cloud to local), then

@@ -8,8 +8,6 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using ProPresenter.DO.Actions;
 using Pro.DO.Application;
-using Pro.DO.Collections;
-using Pro.DO.Controlling;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;

@@ -5,8 +5,6 @@ using Pro.Common.Dispatcher;
 using Pro.Common.Logging;
 using Pro.Common.ObjectBinding;
 using Pro.DO.Application;
-using Pro.DO.Cues;
-using Pro.DO.Settings;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Entity;

@@ -29,6 +29,7 @@ using System.Linq;
 using System.Windows.Input;
 using ILayout = Pro.Entity.IStage.Types.ILayout;
 using IPresentation = ProPresenter.DO.Presentation.IPresentation;
+using IAction = Pro.DO.Triggering.IAction;
 
 namespace ProPresenter.DO.Cues
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ProPresenter.DO.Actions;
+using ProPresenter.DO.Librarian;
 using Pro.Common;
 using Pro.Common.FileSystem;
 using Pro.Common.ObjectBinding;
@@ -15,10 +16,13 @@ namespace ProPresenter.DO.Cues
 {
     public class UnlinkedDocumentCue : ProPresenterCue, IFileResource, IMaybeUnresolvedCue
     {
-        public override IReadOnlyObjectBinder<ProPresenterCue, IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler scheduler, Pro.Common.Concurrency.IThreadPoolScheduler backgroundScheduler, IEntityFactory entityFactory, Pro.DO.Triggering.IActionBinderFactory actionBinderFactory, IPlaylistItem right)
+        public override IReadOnlyObjectBinder<ProPresenterCue, IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler scheduler, IEntityFactory entityFactory, Pro.DO.Triggering.IActionBinderFactory actionBinderFactory, IPlaylistItem right)
         {
             return new ObjectBinder<UnlinkedDocumentCue, IPlaylistItem>(this, right);
         }
+
+        public override IReadOnlyObjectBinder<ProPresenterCue, IPlaylistNode> Bind(Pro.Common.Dispatcher.IUiScheduler scheduler, IEntityFactory entityFactory, Pro.DO.Triggering.IActionBinderFactory actionBinderFactory, IPlaylistNode right)
+            => new ObjectBinder<UnlinkedDocumentCue, IPlaylistNode>(this, right);
 
         public override CueType Type => CueType.Document;
 
@@ -65,6 +69,8 @@ namespace ProPresenter.DO.Cues
             // library.
             return OnResolve(DataVault.LibraryCollection.FindDocument(DocumentPath)?.Clone() as DocumentCue);
         }
+
+        public ProPresenterCue Resolve(ILibraryCollection libraries) => OnResolve(libraries.FindDocument(DocumentPath)?.Clone() as DocumentCue);
 
         public ProPresenterCue Resolve(IEnumerable<DocumentCue> cues)
         {

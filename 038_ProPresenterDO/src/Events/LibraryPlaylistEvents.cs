@@ -4,10 +4,7 @@ using Pro.SerializationInterop.RVProtoData;
 using static Pro.SerializationInterop.RVProtoData.API_v1_Playlist_Response.Types;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
-using ProPresenter.DO.Playlists.Extensions;
 
-using Playlist = ProPresenter.DO.Playlists.Playlist;
-using ProPresenter.DO.SerializationExt;
 using Google.Protobuf;
 using Pro.Localization;
 

@@ -1,4 +1,3 @@
-using ProPresenter.DO.Models.Interfaces.Repository;
 
 namespace ProPresenter.DO.Events
 {

@@ -1,3 +1,6 @@
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.Playlists;
+
 namespace ProPresenter.DO.Events;
 
 /// <summary>

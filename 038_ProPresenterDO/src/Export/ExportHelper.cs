@@ -2,7 +2,6 @@ using System.IO;
 using Pro.Common.FileSystem;
 using Pro.Localization;
 using Pro.UI.DialogService;
-using ProPresenter.DO.Properties.Resources;
 
 namespace ProPresenter.DO.Export
 {

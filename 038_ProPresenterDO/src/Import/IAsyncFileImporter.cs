@@ -15,7 +15,7 @@ namespace ProPresenter.DO.Import
         /// <param name="file">Full path to the file.</param>
         /// <param name="configureRequest">Optional hook invoked on the internally created request.</param>
         /// <returns>A tuple of the destination file path, the source file path, and the imported media.</returns>
-        Task<(string destination, string source, FileMediaBase? media)> ImportMediaFileAsync(
+        Task<(string OriginalPath, string Path, FileMediaBase? Media)> ImportMediaFileAsync(
             string file,
             System.Action<Import.Requests.FileImportRequest>? configureRequest = null);
 

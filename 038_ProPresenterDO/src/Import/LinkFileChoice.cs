@@ -1,5 +1,4 @@
 using Pro.Common.FileSystem;
-using Pro.Common.Utility.Text;
 using ProPresenter.DO.Import.Requests;
 using System;
 using System.Collections.Generic;

@@ -65,7 +65,7 @@ public sealed class SameNameMediaPrompt : ISameNameMediaPrompt
     /// </summary>
     public bool IsEnabled => !_Advanced.KeepSameNameMediaAutomatically;
 
-    public (SameNameMediaChoice Choice, bool ApplyToAllChanged) Ask(string fileName, bool offersApplyToAll)
+    public (SameNameMediaChoice Choice, bool ApplyToAll) Ask(string fileName, bool offersApplyToAll)
     {
         // The dialog is built and shown through the UI dispatcher, and its result is returned to
         // the caller.

@@ -28,7 +28,7 @@ namespace ProPresenter.DO.Import {
 		/// and that are neither document-only nor chord chart imports.
 		/// </summary>
 		public static bool Asks(FileImportRequest request) => request.AsksAboutSameNameMedia && !request.DocumentsOnly
-			&& request.ParentRequest == null && request.ImportIntent == ImportIntent.Normal
+			&& request.ParentRequest == null && request.ImportIntent == MediaImportIntent.NewOccurrence
 			&& !request.IsChordChartImport && request.Filename.IsMediaFile();
 
 		/// <summary>

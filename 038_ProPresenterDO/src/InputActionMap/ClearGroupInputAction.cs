@@ -2,7 +2,6 @@ using ProPresenter.DO.Actions;
 using Pro.UI.InputActions;
 using System.Collections.Generic;
 using Pro.Entity;
-using Pro.UI.Inputs;
 
 namespace ProPresenter.DO.InputActionMap;
 

@@ -3,7 +3,6 @@ using Pro.Common.Components.Reversibility;
 using Pro.UI.InputActions;
 using ProPresenter.DO.Workspaces;
 using ProPresenter.DO.OutputConfiguration;
-using Pro.Common.Events;
 
 namespace ProPresenter.DO.InputActionMap {
   /// <summary>

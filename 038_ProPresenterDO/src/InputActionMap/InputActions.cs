@@ -11,7 +11,6 @@ using Pro.CoreApplication.Document.Intrinsic;
 using Pro.DO;
 using Pro.Entity;
 using Pro.Entity.Persistence;
-using Pro.Entity.TemporaryCode;
 using Pro.Localization.Services;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.UI.Commands;

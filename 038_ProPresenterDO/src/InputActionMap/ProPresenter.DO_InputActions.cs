@@ -2,7 +2,6 @@ namespace ProPresenter.DO.InputActionMap
 {
 	using Pro.Common.Collections;
 	using Pro.Common.Nullability;
-	using Pro.Common.Runtime;
 	using Pro.DO;
 	using Pro.DO.Label;
 	using Pro.Entity;

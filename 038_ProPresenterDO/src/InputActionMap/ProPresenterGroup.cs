@@ -1,7 +1,6 @@
 using System.Windows.Input;
 using Pro.Common.Collections;
 using Pro.Common.FeatureFlag;
-using Pro.Common.Input;
 using Pro.Localization;
 using Pro.UI.InputActions;
 

@@ -9,12 +9,10 @@ using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using System.Windows.Media;
 using Pro.Common.Collections;
-using Pro.Common.Collections.Concurrent;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
-using Pro.Common.Pattern;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.CoreApplication.Document;
@@ -32,10 +30,11 @@ using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Workspaces;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Label;
 
-public interface IGroupLabelCollection;
+public partial interface IGroupLabelCollection;
 
 [AsyncDisposable(nameof(_syncer), nameof(_changeSubscription), nameof(_changeDirectoryRegistration))]
 public partial class GroupLabelCollection : ImmutableObservableCollection<GroupLabel>, IGroupLabelCollection, IDragDropCollection<GroupLabel>, IDocumentProvider
@@ -359,6 +358,7 @@ public partial class GroupLabelCollection : ImmutableObservableCollection<GroupL
     public Guid DocumentId => _syncer?.Id ?? Guid.Empty;
 }
 
+#if LEGACY_COPY // GroupLabelContext.cs holds the same class (null-safe Targets)
 public class GroupLabelContext : ILabelContext
 {
     private readonly ArrangedCue? _targetCue;
@@ -378,3 +378,4 @@ public class GroupLabelContext : ILabelContext
         _targetCue = targetCue;
     }
 }
+#endif

@@ -1,4 +1,3 @@
-using Pro.DO.Controllers;
 using Pro.Localization;
 using Pro.UI.DialogService;
 

@@ -8,7 +8,7 @@ using Pro.DO.Label;
 
 namespace ProPresenter.DO.Label
 {
-    public interface IGroupLabelCollection : INotifyEnumerableChanged<GroupLabel>, IDragDropCollection<GroupLabel>, IDocumentProvider
+    public partial interface IGroupLabelCollection : INotifyEnumerableChanged<GroupLabel>, IDragDropCollection<GroupLabel>, IDocumentProvider
     {
         event System.Action? ContentsModified;
 

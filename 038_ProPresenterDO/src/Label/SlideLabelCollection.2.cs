@@ -28,6 +28,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Media;
+using Color = System.Windows.Media.Color;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 #endregion Namespaces
 

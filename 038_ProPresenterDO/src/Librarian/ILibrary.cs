@@ -11,7 +11,6 @@ using Pro.Common.ObjectBinding;
 using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.Entity.Merged.Factory;
-using Pro.Entity.Merged.Registries;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
 using Cue = Pro.DO.Triggering.Cue;
@@ -19,7 +18,6 @@ using Action = System.Action;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Presentation;
-using SemanticVersion = Semver.SemanticVersion;
 
 namespace ProPresenter.DO.Librarian
 {

@@ -1,12 +1,10 @@
 using Pro.Common.Collections;
-using Pro.Common.Collections.Synchronization;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Audio;
-using Pro.DO.Components;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Merged.Collections;

@@ -4,7 +4,6 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
-using ProPresenter.DO.Looks.Elements.Strokes;
 using ProPresenter.DO.OutputConfiguration;
 using System;
 using System.Collections.Generic;

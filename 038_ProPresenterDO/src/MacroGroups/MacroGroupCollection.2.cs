@@ -1,16 +1,11 @@
 using Pro.Common.Collections;
-using Pro.Common.Collections.Concurrent;
-using Pro.Common.Collections.DragDrop;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Components.Signals;
 using Pro.Common.Dispatcher;
 using Pro.Common.FeatureFlag;
 using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Strings;
-using Pro.Common.Utility.Errors;
-using Pro.Common.Utility.Observability;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Document.Intrinsic;
 using Pro.DO.Application;
@@ -24,7 +19,6 @@ using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Macros;
-using ProPresenter.DO.Serializable;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Workspaces;
 using Pro.Serialization.DataManagement;
@@ -35,6 +29,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Threading.Tasks;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 namespace ProPresenter.DO.MacroGroups;
 

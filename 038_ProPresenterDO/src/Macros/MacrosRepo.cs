@@ -2,8 +2,6 @@ namespace ProPresenter.DO.Macros;
 
 using MacroGroups;
 using Pro.Common.Components.Reversibility;
-using Pro.CoreApplication.Services;
-using Pro.DO.Triggering.Storing;
 using Pro.Entity;
 using ProPresenter.DO.Actions;
 

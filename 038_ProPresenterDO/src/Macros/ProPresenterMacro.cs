@@ -3,12 +3,8 @@ namespace ProPresenter.DO.Macros;
 using System.Diagnostics.CodeAnalysis;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Media;
-using Pro.Common.Collections.Bases;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Data.Entity;
 using Pro.DO.Triggering;
-using Pro.DO.Triggering.Storing;
-using Pro.Entity.v7.Triggering;
 using Pro.Localization;
 using Pro.Serialization;
 

@@ -233,7 +233,7 @@ namespace ProPresenter.DO.Media
 						File.Deserialize(protoMedia.Audio.Source, protoMedia.Audio.File, protoMedia.Provider);
 				}
 
-				Metadata = LoadMetadataFromProtoMedia(protoMedia);
+				Metadata = LoadMetadataFromProtoMedia(protoMedia, false);
 				// Stored file metadata is not trusted when its duration is zero or shorter than
 				// the out point. The asynchronous reload then sets the loaded state instead of the
 				// two lines below.
@@ -396,12 +396,12 @@ namespace ProPresenter.DO.Media
 		}
 
 		public override Task AddToMediaServiceAsync(bool userInitiated)
-			=> HasRegistrableLocation ? Helpers.AddToMediaServiceAsync(new(this), userInitiated, false) : Task.CompletedTask;
+			=> HasRegistrableLocation ? Helpers.AddToMediaServiceAsync([this], userInitiated, false) : Task.CompletedTask;
 
 		public override void AddToMediaService(bool userInitiated)
 		{
 			if (HasRegistrableLocation)
-				Helpers.AddToMediaService(new(this), userInitiated, false);
+				Helpers.AddToMediaService([this], userInitiated, false);
 		}
 
 		public override void AddToMediaServiceAndApplyTransform(bool userInitiated)
@@ -409,19 +409,19 @@ namespace ProPresenter.DO.Media
 			// Unlike the other add methods, content-file remote properties also qualify here, and
 			// the transform is applied.
 			if (HasRegistrableLocation || File.RemoteProperties is ProContentFileProperties)
-				Helpers.AddToMediaService(new(this), userInitiated, true);
+				Helpers.AddToMediaService([this], userInitiated, true);
 		}
 
 		public override Task RemoveFromMediaServiceAsync(bool deleteAssets, bool userInitiated = true)
-			=> Helpers.RemoveFromMediaServiceAsync(new(this), deleteAssets, userInitiated);
+			=> Helpers.RemoveFromMediaServiceAsync([this], deleteAssets, userInitiated);
 
 		public override void RemoveFromMediaService(bool deleteAssets, bool userInitiated = true)
-			=> Helpers.RemoveFromMediaService(new(this), deleteAssets, userInitiated);
+			=> Helpers.RemoveFromMediaService([this], deleteAssets, userInitiated);
 
 		public override Task WithdrawFromMediaServiceAsync(bool userInitiated = true)
-			=> Helpers.WithdrawAsync(new(this), userInitiated);
+			=> Helpers.WithdrawAsync([this], userInitiated);
 
 		public override void WithdrawFromMediaService(bool userInitiated = true)
-			=> Helpers.Withdraw(new(this), userInitiated);
+			=> Helpers.Withdraw([this], userInitiated);
 	}
 }

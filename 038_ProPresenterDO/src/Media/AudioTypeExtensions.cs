@@ -13,8 +13,8 @@ public static class AudioTypeExtensions
 	{
 		return layer switch
 		{
-			ProLayerIndex.AudioTrack => AudioType.AudioTrack,
-			ProLayerIndex.SoundEffect => AudioType.SoundEffect,
+			ProLayerIndex.Music => AudioType.AudioTrack,
+			ProLayerIndex.SoundEffects => AudioType.SoundEffect,
 			_ => throw new InvalidOperationException(),
 		};
 	}
@@ -23,8 +23,8 @@ public static class AudioTypeExtensions
 	{
 		return audioType switch
 		{
-			AudioType.AudioTrack => ProLayerIndex.AudioTrack,
-			AudioType.SoundEffect => ProLayerIndex.SoundEffect,
+			AudioType.AudioTrack => ProLayerIndex.Music,
+			AudioType.SoundEffect => ProLayerIndex.SoundEffects,
 			_ => throw new NotSupportedException(),
 		};
 	}

@@ -10,7 +10,7 @@ using Pro.DO.Effects.Descriptions;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IEffect.Types;
+using static Pro.Entity.IEffect.Types;
 using Pro.Entity.Persistence;
 using ProPresenter.DO.DependencyInjection;
 

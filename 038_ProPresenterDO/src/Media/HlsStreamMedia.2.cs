@@ -491,7 +491,7 @@ public partial class HlsStreamMedia : MediaBase, IDrawMedia, ITransportMedia, IA
 			// address or while no channels exist yet, so a channel layout set by hand survives
 			// later reloads.
 			if (seekTime is null &&
-			    (_urlRetyped || Audio.InputChannelSet.Count == 0) &&
+			    (_urlRetyped || Audio.InputChannelSet.ChannelCount == 0) &&
 			    result.AudioChannelCount is { } channelCount)
 			{
 				_urlRetyped = false;

@@ -20,9 +20,9 @@ using Pro.Common.Time;
 namespace ProPresenter.DO.Media;
 
 /// <summary>
-/// Marked obsolete with error set to true, so any remaining use fails to compile; AudioChannelCount
-/// stays null when the channel count was not reported.
+/// Still returned by IHlsStreamThumbnailLoader, so marked obsolete as a warning only;
+/// AudioChannelCount stays null when the channel count was not reported.
 /// </summary>
 [SuppressMessage("Minor Code Smell", "S1133:Deprecated code should be removed")]
-[Obsolete("This class is no longer used and will be removed in a future version.", true)]
+[Obsolete("This class is no longer used and will be removed in a future version.")]
 public sealed record HlsStreamThumbnailResult(BitmapSource Thumbnail, Vector2<int> Resolution, TimeSlice Duration, int? AudioChannelCount = null);

@@ -18,9 +18,9 @@ using Pro.Common.Time;
 namespace ProPresenter.DO.Media;
 
 /// <summary>
-/// Obsolete as an error, so referencing it breaks the build; Duration is carried alongside Validity
-/// rather than implied by it.
+/// Still returned by IHlsStreamUrlValidator, so marked obsolete as a warning only; Duration is
+/// carried alongside Validity rather than implied by it.
 /// </summary>
 [SuppressMessage("Minor Code Smell", "S1133:Deprecated code should be removed")]
-[Obsolete("This class is no longer used and will be removed in a future version.", true)]
+[Obsolete("This class is no longer used and will be removed in a future version.")]
 public sealed record HlsStreamValidationResult(HlsStreamValidity Validity, TimeSlice Duration);

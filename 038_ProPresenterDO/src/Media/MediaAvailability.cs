@@ -12,5 +12,9 @@ namespace ProPresenter.DO.Media
 		Unreadable,
 		Unreachable,
 		PermissionDenied,
+		/// <summary>
+		/// Core has the reference but has not reported where its asset stands yet.
+		/// </summary>
+		Pending,
 	}
 }

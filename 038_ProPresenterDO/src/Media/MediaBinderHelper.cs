@@ -5,7 +5,7 @@ using Pro.Common.FileSystem;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 using Pro.Entity.Properties;
 using Pro.Search;
 

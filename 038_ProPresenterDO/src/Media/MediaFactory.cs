@@ -9,7 +9,7 @@ using Pro.DO.Effects.Descriptions;
 using Pro.DO.Storage;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Media.Properties.File;
 using ProPresenter.DO.Media.Services;

@@ -1,5 +1,8 @@
 using Pro.Common.Background;
+using Pro.Common.Dispatcher;
+using Pro.Common.FeatureFlag;
 using Pro.DO.Audio;
+using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Media.Properties.File;
 using ProPresenter.DO.Media.Services;
 using ProPresenter.DO.Repositories;
@@ -14,29 +17,31 @@ IAsyncExecutor executor,
 ITrackedMediaHelpers mediaHelpers,
 IRemoteFileLoader remoteFileLoader,
 IOutputRepository outputRepository,
-IAudioSetup audioSetup) : IMediaFactoryProvider
+IAudioSetup audioSetup,
+ILiveVideoInputCollection liveVideoInputs,
+IFlagService flagService,
+IHlsStreamThumbnailLoader hlsStreamThumbnailLoader,
+IUiDispatcher uiDispatcher) : IMediaFactoryProvider
 {
+    // The media factory keeps no container id, so every factory below is made alike.
+    private MediaFactory CreateFactory() => new MediaFactory(metadataLoader, executor, mediaHelpers, remoteFileLoader, liveVideoInputs, audioSetup,
+        outputRepository.AvailableEffects, flagService, hlsStreamThumbnailLoader, uiDispatcher);
+
     /// <inheritdoc />
     public IMediaFactory Create(string containerId)
     {
-        // Each factory is tied to one container id. The other methods below pass fixed or prefixed
-        // ids, for example "Playlist-Sunday".
-        return new MediaFactory(metadataLoader, executor, mediaHelpers, remoteFileLoader, outputRepository, audioSetup, containerId);
+        return CreateFactory();
     }
 
     /// <inheritdoc />
-    public IMediaFactory CreateForWorkspace() => new MediaFactory(metadataLoader, executor, mediaHelpers, 
-        remoteFileLoader, outputRepository, audioSetup, "Workspace");
+    public IMediaFactory CreateForWorkspace() => CreateFactory();
 
     /// <inheritdoc />
-    public IMediaFactory CreateForTheme(string themeFileName) => new MediaFactory(metadataLoader, executor, mediaHelpers, 
-        remoteFileLoader, outputRepository, audioSetup, $"Theme-{themeFileName}");
+    public IMediaFactory CreateForTheme(string themeFileName) => CreateFactory();
 
     /// <inheritdoc />
-    public IMediaFactory CreateForPlaylist(string playlistFileName) => new MediaFactory(metadataLoader, executor, mediaHelpers, 
-        remoteFileLoader, outputRepository, audioSetup, $"Playlist-{playlistFileName}");
+    public IMediaFactory CreateForPlaylist(string playlistFileName) => CreateFactory();
 
     /// <inheritdoc />
-    public IMediaFactory CreatePlaceholder() => new MediaFactory(metadataLoader, executor, mediaHelpers, 
-        remoteFileLoader, outputRepository, audioSetup, string.Empty);
+    public IMediaFactory CreatePlaceholder() => CreateFactory();
 }

@@ -481,7 +481,7 @@ public static partial class MediaHelper
     }
 
     // Only audio, video and image media are returned; actions without media are skipped.
-    public static IEnumerable<MediaBase> FindAllMedia(this IEnumerable<IAction> actions)
+    public static IEnumerable<MediaBase> FindAllMedia(this IEnumerable<Pro.DO.Triggering.IAction> actions)
     {
         foreach (var action in actions.OfType<MediaAction>())
         {
@@ -492,7 +492,7 @@ public static partial class MediaHelper
         }
     }
 
-    public static IEnumerable<string> FindAllMediaFiles(this IEnumerable<IAction> actions)
+    public static IEnumerable<string> FindAllMediaFiles(this IEnumerable<Pro.DO.Triggering.IAction> actions)
     {
         return actions
             .FindAllMedia()
@@ -519,7 +519,7 @@ public static partial class MediaHelper
     {
         var filePaths = new List<string>();
 
-        foreach(ILibrary lib in resourceService.LibraryCollection)
+        foreach(ProPresenter.DO.Librarian.ILibrary lib in resourceService.LibraryCollection)
         {
             foreach(DocumentCue cue in lib)
             {

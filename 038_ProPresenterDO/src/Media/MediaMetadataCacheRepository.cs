@@ -124,7 +124,13 @@ public class MediaMetadataCacheRepository : DisposableBase, IMediaMetadataCacheR
                         (int)(long)reader["ChannelCount"],
                         (NativeRotation)(long)reader["Rotation"],
                         (string)reader["Title"],
-                        ToNullableBool((int)(long)reader["SupportsAlphaChannel"]));
+                        ToNullableBool((int)(long)reader["SupportsAlphaChannel"]),
+                        // The cache keeps no HDR, gamma, source or availability columns: those
+                        // take the values of MediaMetadata.Empty.
+                        MediaMetadata.Empty.IsHdrContent,
+                        MediaMetadata.Empty.GammaVariant,
+                        MediaMetadata.Empty.SourceUrl,
+                        MediaMetadata.Empty.Availability);
 
                     return true;
                 }

@@ -80,20 +80,20 @@ public static class NativeRotationExtensions
     public static NativeRotationType ToEntityNativeRotationType(this NativeRotation source) =>
         source switch
         {
-            NativeRotation.RotateStandard => NativeRotationType.Standard,
-            NativeRotation.Rotate90 => NativeRotationType.Rotation90,
-            NativeRotation.Rotate180 => NativeRotationType.Rotation180,
-            NativeRotation.Rotate270 => NativeRotationType.Rotation270,
+            NativeRotation.RotateStandard => NativeRotationType.RotateStandard,
+            NativeRotation.Rotate90 => NativeRotationType.Rotate90,
+            NativeRotation.Rotate180 => NativeRotationType.Rotate180,
+            NativeRotation.Rotate270 => NativeRotationType.Rotate270,
             _ => throw new ArgumentOutOfRangeException(nameof(source), source, "Value not found")
         };
 
     public static NativeRotation ToNativeRotation(this NativeRotationType source) =>
         source switch
         {
-            NativeRotationType.Standard => NativeRotation.RotateStandard,
-            NativeRotationType.Rotation90 => NativeRotation.Rotate90,
-            NativeRotationType.Rotation180 => NativeRotation.Rotate180,
-            NativeRotationType.Rotation270 => NativeRotation.Rotate270,
+            NativeRotationType.RotateStandard => NativeRotation.RotateStandard,
+            NativeRotationType.Rotate90 => NativeRotation.Rotate90,
+            NativeRotationType.Rotate180 => NativeRotation.Rotate180,
+            NativeRotationType.Rotate270 => NativeRotation.Rotate270,
             _ => throw new ArgumentOutOfRangeException(nameof(source), source, "Value not found")
         };
 }

@@ -53,7 +53,7 @@ namespace ProPresenter.DO.Media
 		private bool _previewIsNewerThanCoreThumbnail;
 		private ProContentImportFailureState _proContentImportFailureState = new ProContentImportFailureState();
 
-		public virtual void SerializeToEntity(IEntityFactory entityFactory, IMedia media)
+		public override void SerializeToEntity(IEntityFactory entityFactory, IMedia media)
 		{
 			SerializeIdentityToEntity(media);
 			var data = media.TypeProperties.Value as IMedia.Types.ITypeProperties.IImage;
@@ -67,7 +67,7 @@ namespace ProPresenter.DO.Media
 			File.SerializeToEntity(data.Value.Source.Value, media, entityFactory);
 		}
 
-		public virtual void DeserializeEntity(IMedia media)
+		public override void DeserializeEntity(IMedia media)
 		{
 			DeserializeIdentityFromEntity(media);
 			if (media.TypeProperties.Value is IMedia.Types.ITypeProperties.IImage data)
@@ -238,7 +238,7 @@ namespace ProPresenter.DO.Media
 						{
 							// The replaced source is withdrawn before the new one loads; a refusal
 							// fails the load and stops.
-							if (await Helpers.WithdrawAsync(new(this), true).ConfigureAwait(false) is IMediaServiceErrorResponse withdrawError)
+							if (await Helpers.WithdrawAsync([this], true).ConfigureAwait(false) is IMediaServiceErrorResponse withdrawError)
 							{
 								Log.Error("Core refused to withdraw the replaced source of media {0}: {1}", ID, withdrawError);
 								await UiDispatcher.InvokeAsync(MetadataLoadFail).ConfigureAwait(false);
@@ -812,34 +812,34 @@ namespace ProPresenter.DO.Media
 
 		public override Task AddToMediaServiceAsync(bool userInitiated) =>
 			HasRegistrableLocation
-				? Helpers.AddToMediaServiceAsync(new(this), userInitiated, false)
+				? Helpers.AddToMediaServiceAsync([this], userInitiated, false)
 				: Task.CompletedTask;
 
 		public override void AddToMediaService(bool userInitiated)
 		{
 			// Only media with a registrable location is added.
 			if (HasRegistrableLocation)
-				Helpers.AddToMediaService(new(this), userInitiated, false);
+				Helpers.AddToMediaService([this], userInitiated, false);
 		}
 
 		public override void AddToMediaServiceAndApplyTransform(bool userInitiated)
 		{
 			// Transform edits need a Core request even for ProContent slides.
 			if (HasRegistrableLocation || File.RemoteProperties is ProContentFileProperties)
-				Helpers.AddToMediaService(new(this), userInitiated, true);
+				Helpers.AddToMediaService([this], userInitiated, true);
 		}
 
 		public override Task RemoveFromMediaServiceAsync(bool deleteAssets, bool userInitiated = true) =>
-			Helpers.RemoveFromMediaServiceAsync(new(this), deleteAssets, userInitiated);
+			Helpers.RemoveFromMediaServiceAsync([this], deleteAssets, userInitiated);
 
 		public override void RemoveFromMediaService(bool deleteAssets, bool userInitiated = true) =>
-			Helpers.RemoveFromMediaService(new(this), deleteAssets, userInitiated);
+			Helpers.RemoveFromMediaService([this], deleteAssets, userInitiated);
 
 		public override Task WithdrawFromMediaServiceAsync(bool userInitiated = true) =>
-			Helpers.WithdrawAsync(new(this), userInitiated);
+			Helpers.WithdrawAsync([this], userInitiated);
 
 		public override void WithdrawFromMediaService(bool userInitiated = true) =>
-			Helpers.Withdraw(new(this), userInitiated);
+			Helpers.Withdraw([this], userInitiated);
 
 		/// <summary>
 		/// Failure flag shared by a media instance and its clones; members are held weakly so the

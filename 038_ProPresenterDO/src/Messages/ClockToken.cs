@@ -2,7 +2,6 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.DO.Editor.Messages.Tokens;
 using Pro.DO.Token;
 using Pro.Entity;
 using Pro.Entity.Extensions;

@@ -31,6 +31,7 @@ using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Themes;
 using ProPresenter.DO.Workspaces;
 using Pro.CoreApplication.Document;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 namespace ProPresenter.DO.Messages {
 	/// <summary>
@@ -136,7 +137,7 @@ namespace ProPresenter.DO.Messages {
 		}
 
 		private ObjectBinder<MessageCollection, IMergedCollection<IMergedMessage>> Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory, IComplexCollection<IMessage> remoteMessages, IComplexCollection<ILocalMessage> localMessages) {
-			IMergedCollection<IMergedMessage> mergedCollection = mergedEntityFactory.CreateCollection(remoteMessages, localMessages);
+			IMergedCollection<IMergedMessage> mergedCollection = mergedEntityFactory.CreateMessageCollection(remoteMessages, localMessages);
 			var binder = new ObjectBinder<MessageCollection, IMergedCollection<IMergedMessage>>(this, mergedCollection);
 			binder.Bind<IImmutableObservableCollection<Message>, IReadOnlyList<IMergedMessage>>(
 				left => left.WhenCollectionChanges(),
@@ -146,7 +147,7 @@ namespace ProPresenter.DO.Messages {
 					// entity is created for each unmatched message and first filled from that
 					// message.
 					right.SynchronizeFrom(left.Collection, (m, e) => m.ID == e.Uuid.Value, m => {
-						IMergedMessage e = mergedEntityFactory.Create<IMergedMessage>(m.ID);
+						IMergedMessage e = mergedEntityFactory.CreateMergedMessage(m.ID);
 						IReadOnlyObjectBinder<Message, IMergedMessage> binder = m.Bind(scheduler, entityFactory, mergedEntityFactory, e);
 						binder.InitializeRightFromLeft();
 						e.RegisterLinkedDisposable(binder);

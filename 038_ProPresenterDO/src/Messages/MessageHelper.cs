@@ -8,7 +8,6 @@ using ProPresenter.DO.Events;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Themes;
-using ProPresenter.DO.Utility;
 
 using Pro.Common;
 using Pro.Common.Components;

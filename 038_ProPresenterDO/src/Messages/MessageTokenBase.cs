@@ -8,7 +8,8 @@ using Pro.DO.Utility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Dispatcher;
 using Pro.Data.Entities;
-using Pro.Entity.IMessage.Types;
+using Pro.Entity.Merged.Entities;
+using static Pro.Entity.IMessage.Types;
 using Token = Pro.SerializationInterop.RVProtoData.Message.Types.Token;
 using TokenValue = Pro.SerializationInterop.RVProtoData.Message.Types.TokenValue;
 
@@ -45,6 +46,25 @@ public abstract class MessageTokenBase : Pro.DO.Token.TokenBase
 			);
 
 		return valueBinder;
+	}
+
+	/// <summary>
+	/// Binds the token to its merged stored form: the ID to the token's UUID, and the ID and name
+	/// to its value as BindValue does. Kinds override this to give the stored token its type.
+	/// </summary>
+	public virtual ObjectBinder<MessageTokenBase, IMergedMessageToken> Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IMergedMessageToken right)
+	{
+		var valueBinder = BindValue(scheduler, entityFactory, right);
+		return new ObjectBinder<MessageTokenBase, IMergedMessageToken>(this, right)
+			.Bind(
+				l => l.WhenPropertyChanges(nameof(ID)),
+				r => r.Uuid.WhenValueChanges,
+				(l, r) => r.Uuid.Set(l.ID),
+				(r, l) => l.ID = r.Uuid.Value
+			)
+			.DoOnInitializeRightFromLeft(valueBinder.InitializeRightFromLeft)
+			.DoBeforeInitializeLeftFromRight(valueBinder.InitializeLeftFromRight)
+			.RegisterChildDisposable(valueBinder);
 	}
 
 	/// <summary>

@@ -464,8 +464,8 @@ namespace ProPresenter.DO.MultiTracks
                                     // following slides of that section join it.
                                     if (first)
                                     {
-                                       String title = (String)section.title;
-                                       GroupLabel label = ImportHelper.FindExistingLabel(title) ?? new GroupLabel(title);
+                                       String sectionTitle = (String)section.title;
+                                       GroupLabel label = ImportHelper.FindExistingLabel(sectionTitle) ?? new GroupLabel(sectionTitle);
 
                                        newPresentation.AssignGroupLabel(label, new[] { newPresentation.DefaultArrangement.ArrangedCues.First(a => a.Source == cue) });
                                        // The last entry in ArrangementGroups is taken to be the

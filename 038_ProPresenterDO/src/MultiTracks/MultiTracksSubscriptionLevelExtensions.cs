@@ -1,5 +1,5 @@
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Entity.IPresentation.Types;
+using static Pro.Entity.IPresentation.Types;
 using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 
 namespace ProPresenter.DO.MultiTracks;

@@ -1,7 +1,6 @@
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.DO.Utility;
-using Pro.Serialization.Utility;
 using static Pro.SerializationInterop.RVProtoData.ProLink.Types;
 using ProtoMemberStatus = Pro.SerializationInterop.RVProtoData.ProLink.Types.MemberStatus;
 

@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.Common.AuthenticatingApiConsumer;
 using Pro.Common.AuthenticatingApiConsumer.OAuth2;
 using Pro.Common.FeatureFlag;

@@ -1,5 +1,4 @@
 using Pro.Common.SourceGenerator.Attributes;
-using ProPresenter.DO.Properties;
 
 namespace ProPresenter.DO.OutputConfiguration;
 

@@ -1,6 +1,5 @@
 using System;
 using Pro.Common.Components;
-using Pro.Common.Factory;
 using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;

@@ -1,4 +1,3 @@
-using Pro.Common.Components.Composition;
 using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.SerializationInterop.RVProtoData;

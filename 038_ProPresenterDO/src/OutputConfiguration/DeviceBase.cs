@@ -81,7 +81,7 @@ public abstract class DeviceBase : NotifyPropertyChangedBase, IDevice
 		set => SetValue(nameof(VideoDelay), ref _videoDelay, value, OnDataChanged);
 	}
 
-	public (string owner, string? device)? ValidationError { get; set; }
+	public (string Message, string FixPath)? ValidationError { get; set; }
 
 	public event Action? DataChanged;
 

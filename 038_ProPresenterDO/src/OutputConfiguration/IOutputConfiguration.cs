@@ -66,5 +66,5 @@ public interface IOutputConfiguration : INotifyPropertyChanged, IDocumentProvide
 	/// reported is optional. When present, it pairs a look with its follower count as a ulong. The
 	/// bool result reports whether activation happened.
 	/// </summary>
-	bool ActivateLiveLookFromCore ( Guid lookId, (ProAudienceLook Look, ulong Followers)? reported, int workspaceGeneration );
+	bool ActivateLiveLookFromCore ( Guid lookId, (ProAudienceLook Documented, ulong Generation)? reported, int workspaceGeneration );
 }

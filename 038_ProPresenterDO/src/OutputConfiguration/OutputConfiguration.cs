@@ -47,6 +47,8 @@ using IBus = Pro.Entity.IDigitalAudio.Types.IBus;
 using ISetup = Pro.Entity.IDigitalAudio.Types.ISetup;
 using ISettingsDocument = Pro.Entity.IRecording.Types.ISettingsDocument;
 using ISettingsLocalDocument = Pro.Entity.IRecording.Types.ISettingsLocalDocument;
+using IDocument = Pro.CoreApplication.Document.IDocument;
+using IPresentation = ProPresenter.DO.Presentation.IPresentation;
 
 namespace ProPresenter.DO.OutputConfiguration
 {

@@ -11,13 +11,14 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.IGraphics.Types;
-using Pro.Entity.IProPresenterScreen.Types;
+using static Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IProPresenterScreen.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Properties;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
 using Point = System.Windows.Point;
+using Color = System.Windows.Media.Color;
 using ProtoPresenterScreen = Pro.SerializationInterop.RVProtoData.ProPresenterScreen;
 using ProtoScreen = Pro.SerializationInterop.RVProtoData.Screen;
 

@@ -1,5 +1,4 @@
 using Pro.Common.Collections;
-using Pro.Common.Disposables;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.ObjectBinding;

@@ -12,6 +12,7 @@ using ProPresenter.DO.PCO.Items;
 using System.Collections.Generic;
 using System.Reactive;
 using System.Text.Json.Serialization;
+using System.IO;
 using PlanItem = Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types.PlanItem;
 
 namespace ProPresenter.DO.PCO

@@ -1,4 +1,3 @@
-using ProPresenter.Common;
 
 namespace ProPresenter.DO.PCO;
 

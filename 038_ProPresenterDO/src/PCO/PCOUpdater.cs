@@ -1,4 +1,3 @@
-using ProPresenter.Common;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Settings;
 using Pro.Common;

@@ -1,5 +1,3 @@
-using ProPresenter.DO.PCO.Entities;
-using ProPresenter.DO.PCO.Models;
 
 namespace ProPresenter.DO.PCO;
 

@@ -6,7 +6,6 @@ using Pro.Common.FeatureFlag;
 using Pro.DO.Application;
 using Pro.DO.Transitions;
 using Pro.DO.Utility;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
 using ProPresenter.DO.Cues;

@@ -14,7 +14,6 @@ using Pro.DO.Transitions;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.DO.Video;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Cue = Pro.DO.Triggering.Cue;
 using Action = System.Action;

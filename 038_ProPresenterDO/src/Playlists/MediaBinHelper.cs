@@ -7,7 +7,6 @@ using Pro.DO.Application;
 using Pro.DO.Effects;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Cue = Pro.DO.Triggering.Cue;
 using Action = System.Action;

@@ -3,8 +3,6 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Logging;
 using ProPresenter.DO.Librarian;
-using ProPresenter.DO.Storage;
-using ProPresenter.DO.Text;
 using System;
 using System.Collections.Specialized;
 using System.Linq;

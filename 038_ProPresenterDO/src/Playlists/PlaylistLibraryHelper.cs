@@ -9,7 +9,6 @@ using Pro.DO.Transitions;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
-using Pro.Serialization.Utility;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;

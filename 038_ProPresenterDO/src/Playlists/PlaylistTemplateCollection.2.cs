@@ -12,7 +12,6 @@ using Pro.Common.Logging;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Common.SourceGenerator.GenerationOptions;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Document.Intrinsic;
 using Pro.DO.Triggering;
@@ -202,7 +201,7 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 		newItems.OfType<GeneralPlaylist>().ForEach(ResolveDocuments);
 	}
 
-	private void LibraryCollection_Changed(ILibrary library, NotifyCollectionChangedEventArgs e)
+	private void LibraryCollection_Changed(Librarian.ILibrary library, NotifyCollectionChangedEventArgs e)
 	{
 		// Any library change can make missing documents findable again, so every template is
 		// rescanned.
@@ -214,7 +213,7 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 		Collection.OfType<GeneralPlaylist>().ForEach(template => template.RelocateDocuments(previousPath, source));
 	}
 
-	private void LibraryCollection_LibraryRelocated(string previousFolder, ILibrary library)
+	private void LibraryCollection_LibraryRelocated(string previousFolder, Librarian.ILibrary library)
 	{
 		Collection.OfType<GeneralPlaylist>().ForEach(template => template.RelocateLibrary(previousFolder, library, _libraryCollection));
 	}
@@ -236,7 +235,7 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 	/// Returns null while no syncer exists, for example between teardown and setup during a folder
 	/// change.
 	/// </summary>
-	public IDocument? GetDocument()
+	public Pro.CoreApplication.Document.IDocument? GetDocument()
 	{
 		if (_syncer is null)
 		{

@@ -56,7 +56,7 @@ namespace ProPresenter.DO.Playlists
 
 		public ProPresenterCue CreateDocumentCue(IDocumentAction action, bool clone) => new DocumentCue(action, clone);
 
-		public ProPresenterCue CreateDocumentCue(IPresentation documentItem) => new DocumentCue(new DocumentAction(documentItem));
+		public ProPresenterCue CreateDocumentCue(IPlaylistItem.Types.IPresentation documentItem) => new DocumentCue(new DocumentAction(documentItem));
 
 		public ProPresenterCue CreateMediaCue(MediaBase? media)
 		{

@@ -7,9 +7,7 @@ using Pro.Common.FileSystem;
 using Pro.Common.Time;
 using Pro.UI.Utility;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Presentation.Quick;
 using ProPresenter.DO.Slide;
-using ProPresenter.DO.Stage;
 
 namespace ProPresenter.DO.Preferences
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using Ext.System;
 using Pro;
 using ProPresenter.DO.Media;
 

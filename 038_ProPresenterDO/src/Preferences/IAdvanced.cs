@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 using Pro.DO.Storage;
 using ProPresenter.DO.Media;
-using ProPresenter.DO.Media.Keynote;
 
 namespace ProPresenter.DO.Preferences
 {

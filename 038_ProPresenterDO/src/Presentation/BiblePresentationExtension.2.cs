@@ -8,7 +8,6 @@ using Pro.Common.Utility;
 using Pro.DO.Transitions;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.ObjectBinding;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Bibles;
 using ProPresenter.DO.Cues;

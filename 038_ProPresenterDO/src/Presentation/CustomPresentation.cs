@@ -1,16 +1,10 @@
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
-using ProPresenter.DO.Cues.Collections;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
-using ProPresenter.DO.Data;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.DO.Arrangements.Collections;
-using ProPresenter.DO.Slide.Custom.Actions;
-using ProPresenter.DO.Actions.Trigger;
-using ProPresenter.DO.Presentation.Collections;
 using ProPresenter.DO.Themes;
 using Pro.Common.Collections;
 using Pro.Common.Time;
@@ -22,9 +16,6 @@ using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
 using Pro.Text;
 using Pro.Text.Fills;
-using Pro.Text.Logging;
-using ProCore.Interop.Collections;
-using SlideElementBaseCollection = ProPresenter.DO.Slide.Custom.Collections.SlideElementBaseCollection;
 
 using ProPresenter.DO.DependencyInjection;
 

@@ -7,7 +7,6 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Themes;
-using ProPresenter.DO.Timers;
 using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.DO.Presentation

@@ -3,7 +3,6 @@ using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.DO.Presentation.Collections;
 using ProPresenter.DO.Settings;
 
 namespace ProPresenter.DO.Presentation {

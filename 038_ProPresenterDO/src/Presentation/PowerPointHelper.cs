@@ -3,8 +3,6 @@ using Pro.Common.Win32;
 using Pro.Common.Mathematics;
 using Pro.PPT;
 using Pro.PPTViewer;
-using Pro.PPTViewer.PowerConvert;
-using Pro.Presentation;
 using System;
 using System.Collections.Generic;
 using Pro.Common.Utility;

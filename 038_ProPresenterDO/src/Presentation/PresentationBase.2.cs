@@ -32,7 +32,7 @@ namespace ProPresenter.DO.Presentation
 		private IPresentationExtension _extension = new DefaultPresentationExtension();
 		public void SetExtension(IPresentationExtension extension) => SetValue(nameof(Extension), ref _extension, extension, () => OnPropertyChanged(nameof(PresentationType)));
 		
-		protected string DefaultGroupName { get; } = LocalizedStrings.Get("PRESENTATION_HEADER_ARRANGEMENTS_DEFAULT_GROUP_name");
+		protected virtual string DefaultGroupName { get; } = LocalizedStrings.Get("PRESENTATION_HEADER_ARRANGEMENTS_DEFAULT_GROUP_name");
 																																																		
 		private readonly List<ArrangedCue> _clickedCues = new List<ArrangedCue>();
 		private readonly RALVAVIAData _ralvaviaData = new RALVAVIAData();

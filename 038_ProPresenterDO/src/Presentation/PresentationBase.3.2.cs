@@ -11,11 +11,8 @@ using Pro.Common.Strings;
 using Pro.Common.Time;
 using Pro.Common.Time.Timer;
 using Pro.DO;
-using Pro.DO.Helpers;
 using Pro.DO.Label;
 using Pro.DO.Reversibility;
-using Pro.DO.Scriptural;
-using Pro.DO.Text;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Props;
@@ -34,7 +31,7 @@ namespace ProPresenter.DO.Presentation
             UndoStack.EndCommit();
         }
 
-        public void AssignHotkey(SlideCue cue, Hotkey hotkey)
+        public void AssignHotkey(SlideCue cue, Hotkey.SlideHotkey hotkey)
         {
             UndoStack.BeginCommit(UndoActionTypes.AddHotkey.ToAction());
             // A hotkey belongs to at most one cue. Clearing it elsewhere inside the same commit

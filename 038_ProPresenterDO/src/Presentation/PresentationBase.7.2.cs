@@ -5,36 +5,22 @@ using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Nito.AsyncEx;
 using Pro.Common;
-using Pro.Common.Extensions.NotifyPropertyChanged;
-using Pro.Common.Media.Image;
+using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
-using Pro.DO.Disposing;
-using Pro.DO.Entities.Implementation;
-using Pro.DO.Entity;
 using Pro.DO.Transitions;
 using Pro.DO.Triggering;
-using Pro.DO.Triggering.Implementation.Implementation;
-using Pro.DO.Triggering.Implementation.Implementation.Types;
-using Pro.DO.Utility.Implementation;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.ObjectBinding;
-using Pro.Entity.Properties.Implementation;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Arrangements;
-using ProPresenter.DO.Ralvavia;
 using ProPresenter.DO.DependencyInjection;
-using ProPresenter.DO.Entities;
 using ProPresenter.DO.Librarian;
 using CueGroup = ProPresenter.DO.Arrangements.CueGroup;
 using ICueGroupPlacementNode = Pro.Entity.IPresentation.Types.ICueGroupPlacementNode;
 using IMMKScale = Pro.Entity.IMusicKeyScale;
 using MKey = Pro.Entity.IMusicKeyScale.Types.MusicKey;
 using MScale = Pro.Entity.IMusicKeyScale.Types.MusicScale;
-using Result = Pro.Common.Result;
-using UpdatePresentationOperation = Pro.Common.DataModification.Operation<ProPresenter.DO.Operations.UpdatePresentationOperationData, ProPresenter.DO.Operations.UpdatePresentationOperationResult, ProPresenter.DO.Operations.OperationRequirements>;
-using UpdatePresentationOperationResult = Pro.Common.DataModification.OperationResult<ProPresenter.DO.Operations.UpdatePresentationOperationResult, ProPresenter.DO.Operations.OperationRequirements>;
 
 namespace ProPresenter.DO.Presentation
 {

@@ -18,7 +18,6 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Time.Timer;
 using Pro.Common.Utility;
-using Pro.Common.Utility.Extensions;
 using Pro.CoreApplication;
 using Pro.DO;
 using Pro.DO.Storage;
@@ -27,14 +26,10 @@ using Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.Serialization;
 using ProPresenter.DO.Arrangements;
-using ProPresenter.DO.Bible;
 using ProPresenter.DO.Chords;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Media;
-using ProPresenter.DO.Providers;
-using ProPresenter.DO.Stage;
-using ProPresenter.DO.Stage.Arrangement;
 using Entity = Pro.Entity;
 
 namespace ProPresenter.DO.Presentation

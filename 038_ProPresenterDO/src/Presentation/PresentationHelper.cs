@@ -1,8 +1,6 @@
 using Pro.Common;
 using Pro.Common.Collections;
 using Pro.Common.Mathematics;
-using Pro.Core.Application;
-using Pro.DO.Drawing.Windows;
 using Pro.DO.Label;
 using Pro.DO.Triggering;
 using Pro.Localization;
@@ -12,7 +10,6 @@ using Pro.Text.Fills;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
-using ProPresenter.DO.Library;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.Slide;

@@ -9,7 +9,6 @@ using Pro.Common.Time.Timer;
 using Pro.Common.Utility;
 using Pro.Localization;
 using Pro.Serialization.DataManagement;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Cue = Pro.SerializationInterop.RVProtoData.Cue;
 using ProPresenter.DO.Actions;

@@ -4,9 +4,8 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.IPresentation.Types;
+using static Pro.Entity.IPresentation.Types;
 using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
-using Pro.Serialization.Utility;
 using Pro.DO.Utility;
 
 namespace ProPresenter.DO.Presentation
@@ -165,7 +164,7 @@ namespace ProPresenter.DO.Presentation
 		/// <summary>
 		/// A null record leaves every field unchanged.
 		/// </summary>
-		internal void Deserialize(RALVAVIA? data)
+		internal void Deserialize(Pro.SerializationInterop.RVProtoData.Presentation.Types.RALVAVIA? data)
 		{
 			if (data is null)
 			{

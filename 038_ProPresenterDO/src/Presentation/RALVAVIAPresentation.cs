@@ -19,6 +19,7 @@ using Pro.Common.FeatureFlag;
 using Pro.DO.Application;
 using Pro.DO.Transitions;
 using Pro.DO;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 namespace ProPresenter.DO.Presentation;
 

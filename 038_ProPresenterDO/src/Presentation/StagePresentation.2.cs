@@ -12,7 +12,6 @@ namespace ProPresenter.DO.Presentation
     using Pro.Common;
     using Pro.Common.Components.Reversibility;
     using Pro.Common.Dispatcher;
-    using Pro.Common.Factory;
     using Pro.Common.FeatureFlag;
     using Pro.Common.ObjectBinding;
     using Pro.Common.SourceGenerator.Attributes;
@@ -26,7 +25,9 @@ namespace ProPresenter.DO.Presentation
     using Pro.Entity.Collections;
     using Pro.Entity.Extensions;
     using Pro.Entity.Factory;
-    using Pro.Entity.IStage.Types;
+    using static Pro.Entity.IStage.Types;
+    using IDocument = Pro.Entity.IStage.Types.IDocument;
+    using ILayout = Pro.Entity.IStage.Types.ILayout;
     using Pro.Entity.Persistence;
     using Pro.Localization;
     using Pro.Serialization.DataManagement;
@@ -39,7 +40,6 @@ namespace ProPresenter.DO.Presentation
     using ProPresenter.DO.DependencyInjection;
     using ProPresenter.DO.Events;
     using ProPresenter.DO.Extensions;
-    using ProPresenter.DO.Features;
     using ProPresenter.DO.OutputConfiguration;
     using ProPresenter.DO.Settings;
     using ProPresenter.DO.Slide;

@@ -5,7 +5,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.DO.Triggering;
-using Pro.Entity.IPresentation.Types.ITimeline.Types;
+using static Pro.Entity.IPresentation.Types.ITimeline.Types;
 using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Presentation;

@@ -1,11 +1,9 @@
 using Pro.Common.Collections;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
-using Pro.CoreApplication.States;
 using Pro.DO;
 using ProPresenter.DO.Cues;
 using Pro.DO.Label;
-using Pro.DO.Print;
 using Pro.Localization;
 using Pro.Text;
 using Pro.UI.DialogService;

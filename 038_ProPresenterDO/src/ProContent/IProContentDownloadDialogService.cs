@@ -1,4 +1,4 @@
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Collection;
 using ProPresenter.DO.Playlists;

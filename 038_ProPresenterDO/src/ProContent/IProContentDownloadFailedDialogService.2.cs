@@ -1,4 +1,4 @@
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 
 namespace ProPresenter.DO.ProContent;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.Downloads;
 
 namespace ProPresenter.DO.ProContent;

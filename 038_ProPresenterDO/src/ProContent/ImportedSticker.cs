@@ -1,6 +1,6 @@
 using Pro.Common.Mathematics;
 using ProPresenter.DO.Media;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 
 namespace ProPresenter.DO.ProContent;
 

@@ -70,7 +70,7 @@ public class MediaManagementProContentDownloader(
     public override async Task ImportAssetAsync(
         Model.Asset.IProContentDownloadableAsset asset,
         Playlists.VisualPlaylist playlist,
-        Action<Downloads.IDownloadObserverCallbackData>? importCallback = null)
+        Action<DO.Downloads.IDownloadObserverCallbackData>? importCallback = null)
     {
         var downloadInfo = GetDownloadInfo(asset, playlist);
 
@@ -82,7 +82,7 @@ public class MediaManagementProContentDownloader(
 
     private async Task DoDownloadWithMediaManagement(
         IProContentDownloadInfo downloadInfo,
-        Action<Downloads.IDownloadObserverCallbackData>? importCallback = null)
+        Action<DO.Downloads.IDownloadObserverCallbackData>? importCallback = null)
     {
         // A playlist that is not a VisualPlaylist ends the download quietly, with no failure
         // dialog.
@@ -96,13 +96,13 @@ public class MediaManagementProContentDownloader(
         // before any network request is made.
         if (string.IsNullOrWhiteSpace(workspacePath))
         {
-            downloadFailedDialogService.Show(new Consumer.Model.Result.ErrorResult());
+            downloadFailedDialogService.Show(new Pro.Common.HTTP.Results.ErrorResult());
             return;
         }
 
         var downloadResult = await consumer.GetDownloadDataAsync(downloadInfo.Format.Id);
 
-        if (downloadResult is not Consumer.Model.Result.SuccessResult<Consumer.Model.Download.DownloadAssets> success)
+        if (downloadResult is not Pro.Common.HTTP.Results.SuccessResult<Consumer.Model.Download.DownloadAssets> success)
         {
             downloadFailedDialogService.Show(downloadResult);
             return;
@@ -174,7 +174,7 @@ public class MediaManagementProContentDownloader(
                 logger.Error(
                     "Failed to add media content reference with error {0} - {1}",
                     errorResponse.Error.Code, asset.DisplayName);
-                downloadFailedDialogService.Show(new Consumer.Model.Result.ErrorResult());
+                downloadFailedDialogService.Show(new Pro.Common.HTTP.Results.ErrorResult());
                 continue;
             }
 
@@ -190,7 +190,7 @@ public class MediaManagementProContentDownloader(
                 // item with no success analytics, thumbnail seed, or imported event.
                 logger.Error("Registering {0} returned no authoritative asset identity", asset.DisplayName);
                 await ReleaseReferenceAsync(mediaCue.MediaAction.FileMedia.ID, workspacePath);
-                downloadFailedDialogService.Show(new Consumer.Model.Result.ErrorResult());
+                downloadFailedDialogService.Show(new Pro.Common.HTTP.Results.ErrorResult());
                 continue;
             }
 
@@ -283,7 +283,7 @@ public class MediaManagementProContentDownloader(
 
                 if (reportFailure)
                 {
-                    downloadFailedDialogService.Show(new Consumer.Model.Result.ErrorResult());
+                    downloadFailedDialogService.Show(new Pro.Common.HTTP.Results.ErrorResult());
                 }
             }
         }
@@ -293,7 +293,7 @@ public class MediaManagementProContentDownloader(
 
             if (reportFailure)
             {
-                downloadFailedDialogService.Show(new Consumer.Model.Result.ErrorResult());
+                downloadFailedDialogService.Show(new Pro.Common.HTTP.Results.ErrorResult());
             }
         }
     }

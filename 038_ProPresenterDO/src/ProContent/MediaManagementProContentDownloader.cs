@@ -17,15 +17,14 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.ProContent.Consumer;
 using ProPresenter.DO.ProContent.Consumer.Model.Download;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Collection;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.Analytics.Events.ProContent;
 using ProPresenter.DO.Cache;
 using ProPresenter.DO.Settings;
-using Testably.Abstractions;
-using AssetTypeExtensions = ProPresenter.DO.ProContent.Consumer.Model.Download.AssetTypeExtensions;
+using AssetTypeExtensions = ProPresenter.DO.ProContent.AssetTypeExtensions;
 
 namespace ProPresenter.DO.ProContent
 {

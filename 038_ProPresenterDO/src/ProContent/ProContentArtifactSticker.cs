@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using Pro.Common.Mathematics;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.Media;
 
 namespace ProPresenter.DO.ProContent;

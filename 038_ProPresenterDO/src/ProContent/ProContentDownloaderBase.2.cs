@@ -28,7 +28,7 @@ public abstract class ProContentDownloaderBase : IProContentDownloader
     public abstract Task ImportAssetAsync(
         Model.Asset.IProContentDownloadableAsset asset,
         Playlists.VisualPlaylist playlist,
-        Action<Downloads.IDownloadObserverCallbackData>? importCallback = null);
+        Action<DO.Downloads.IDownloadObserverCallbackData>? importCallback = null);
 
     /// <summary>
     /// The command stays disabled for null and for assets that cannot be downloaded, so

@@ -5,7 +5,6 @@ using ProPresenter.DO.ProContent.Downloads;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Collection;
 using ProPresenter.DO.Playlists;
-using ProPresenter.DO.Playlists.Entries;
 
 namespace ProPresenter.DO.ProContent;
 

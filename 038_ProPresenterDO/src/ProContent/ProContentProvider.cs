@@ -20,7 +20,7 @@ using ProPresenter.DO.ProContent.Model.Format;
 using ProPresenter.DO.ProContent.Model.Group;
 using ProPresenter.DO.ProContent;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Downloads;
 using ProContentCollection = ProPresenter.DO.ProContent.Model.Collection.ProContentCollection;
 
@@ -65,8 +65,8 @@ namespace ProPresenter.DO.ProContent
             // The time to live is at least one minute, so a zero or negative policy value still
             // gives a usable expiry. Both caches share this policy but differ in capacity (50
             // groups versus 10 search terms).
-            _groupCache = cacheFactory.CreateAsyncCache<string, Consumer.Model.Content.Group>(GROUP_CACHE_CAPACITY, TimeSpan.FromMinutes(Math.Max(app.ProContentCachingPolicyGroupTimeToLive, 1)));
-            _searchGroupCache = cacheFactory.CreateAsyncCache<string, Consumer.Model.Content.Group>(GROUP_SEARCH_CACHE_CAPACITY, TimeSpan.FromMinutes(Math.Max(app.ProContentCachingPolicyGroupTimeToLive, 1)));
+            _groupCache = cacheFactory.CreateAsyncCache<string, Consumer.Model.Content.Group>(GROUP_CACHE_CAPACITY, TimeSpan.FromMinutes(Math.Max(app.ProContentCachingPolicyGroupTimeToLive, (ushort)1)));
+            _searchGroupCache = cacheFactory.CreateAsyncCache<string, Consumer.Model.Content.Group>(GROUP_SEARCH_CACHE_CAPACITY, TimeSpan.FromMinutes(Math.Max(app.ProContentCachingPolicyGroupTimeToLive, (ushort)1)));
             // The subscription is never disposed, so it lives as long as the access check holds
             // this provider.
             internetAccessCheck.WhenIsAvailableChanged.Subscribe(InternetAccessStateChanged);

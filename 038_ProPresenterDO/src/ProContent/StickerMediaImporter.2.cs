@@ -11,7 +11,7 @@ using Pro.DO.Storage;
 using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
 using ProPresenter.DO.ProContent.Consumer;
 using ProPresenter.DO.ProContent.Consumer.Model.Download;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.ProContent.Model.Format;
@@ -109,7 +109,7 @@ public class StickerMediaImporter : IStickerMediaImporter
             null,
             null,
             null,
-            ProContentDownloadAssetType.None
+            ProContentDownloadAssetType.Unknown
         );
 
         // Settled with the download's outcome; never faulted.

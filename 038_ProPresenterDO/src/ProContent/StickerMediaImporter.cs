@@ -11,7 +11,7 @@ using Pro.DO;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.Properties.File;
 using ProPresenter.DO.ProContent.Consumer;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.ProContent.Model.Format;
@@ -22,8 +22,8 @@ using System.IO.Abstractions;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Media.Imaging;
-using RequestResult = ProPresenter.DO.ProContent.Consumer.Model.Result.IRequestResult;
-using SuccessResult = ProPresenter.DO.ProContent.Consumer.Model.Result.SuccessResult<ProPresenter.DO.ProContent.Consumer.Model.Download.DownloadAssets>;
+using RequestResult = Pro.Common.HTTP.Results.IRequestResult;
+using SuccessResult = Pro.Common.HTTP.Results.SuccessResult<ProPresenter.DO.ProContent.Consumer.Model.Download.DownloadAssets>;
 
 namespace ProPresenter.DO.ProContent {
   /// <summary>
@@ -88,7 +88,7 @@ namespace ProPresenter.DO.ProContent {
         // A premium Sticker with a free account shows the unauthorized page.
         var signIn = new Uri(_consumer.ProContentApiBaseUrl + "/unauthorized");
         _registrationOperationFactory.Refresh();
-        _dialogService.Show(new Consumer.Model.Result.RedirectResult(signIn));
+        _dialogService.Show(new Pro.Common.HTTP.Results.RedirectResult(signIn));
         return null;
       }
       // Having no Lottie format is logged but shows no dialog.

@@ -142,6 +142,8 @@ namespace ProPresenter.DO.Props
             SlideAction?.Slide.ChangeSize(size);
         }
 
+        public override Pro.DO.Triggering.Cue Clone() => (PropCue)((ICloneable<IPropCue>)this).Clone();
+
         IPropCue ICloneable<IPropCue>.Clone()
         {
             var cue = new PropCue(_app, _factoryProvider, _transitionDescriptions)

@@ -10,7 +10,6 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Strings;
 using Pro.Common.Utility;
-using Pro.Data.Extensions;
 using Pro.DO;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
@@ -312,6 +311,22 @@ public partial class PropGroup : ImmutableObservableCollection<IPropCue>, IPropG
 	public void RemoveProp(IPropCue cue, bool isReversible = true)
 	{
 		RemoveProps(cue.ToEnumerable(), isReversible);
+	}
+
+	public void RemoveProps(IEnumerable<IPropCue> cues, bool isReversible = true)
+	{
+		// Indexes are taken before removal, so undo puts each prop back where it was; all
+		// removals undo as one step.
+		var removed = cues.Select(c => (Cue: c, Index: base.Collection.IndexOf(c))).Where(r => r.Index >= 0).OrderBy(r => r.Index).ToArray();
+		foreach (var (cue, _) in removed)
+		{
+			cue.DataModified -= OnDataModified;
+			base.Collection.Remove(cue);
+		}
+		if (isReversible)
+		{
+			UndoStack?.Commit(() => removed.ForEach(r => InsertProp(r.Cue, r.Index, false)), () => RemoveProps(removed.Select(r => r.Cue), false));
+		}
 	}
 
 	public RVProtoData.PropDocument.Types.PropCollection Serialize()

@@ -12,6 +12,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Strings;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Document.Intrinsic;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 using Pro.DO.Application;
 using Pro.DO.Transitions;
 using Pro.Entity;
@@ -222,6 +223,21 @@ public partial class PropGroupCollection : ImmutableObservableCollection<IPropGr
         RemoveGroups(group.ToEnumerable(), isReversible);
     }
 
+    public void RemoveGroups(IEnumerable<IPropGroup> groups, bool isReversible = true)
+    {
+        // Indexes are taken before removal, so undo puts each group back where it was; all
+        // removals undo as one step.
+        var removed = groups.Select(g => (Group: g, Index: Collection.IndexOf(g))).Where(r => r.Index >= 0).OrderBy(r => r.Index).ToArray();
+        foreach (var (group, _) in removed)
+        {
+            group.DataModified -= OnDataModified;
+            Collection.Remove(group);
+        }
+
+        if (isReversible)
+            UndoStack?.Commit(UndoActionTypes.RemovePropGroup.ToAction(), () => removed.ForEach(r => InsertGroup(r.Group, r.Index, false)), () => RemoveGroups(removed.Select(r => r.Group), false));
+    }
+
     #endregion Remove
 
     #region Drag-Drop
@@ -295,6 +311,7 @@ public partial class PropGroupCollection : ImmutableObservableCollection<IPropGr
 }
 
 
+#if LEGACY_COPY // PropGroupCollectionSource.cs holds this class with all IPropSource members
 /// <summary>
 /// Forwards change events from every group and every cue, and keeps subscriptions in step as groups
 /// and cues come and go.
@@ -368,3 +385,4 @@ public class PropGroupCollectionSource : IPropSource
         PropPropertyChanged?.Invoke(sender, e);
     }
 }
+#endif

@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using Pro.Common.Collections;
 using Pro.Common.Mathematics;
-using Pro.DO.Cues;
 namespace ProPresenter.DO.Props;
 /// <summary>
 /// Relays group and prop changes as two events, keeping a handler on every group and every prop in

@@ -22,6 +22,7 @@ using Action = Pro.SerializationInterop.RVProtoData.Action;
 using Entity = Pro.Entity;
 using EntityAction = Pro.Entity.IAction;
 using IAction = Pro.DO.Triggering.IAction;
+using TransitionHelper = ProPresenter.DO.Transitions.TransitionHelper;
 
 namespace ProPresenter.DO.Props;
 

@@ -3,12 +3,10 @@ using Pro.Common.Logging;
 using Pro.DO.Effects.Descriptions;
 using Pro.DO.Transitions;
 using Pro.ssAPI.Devices;
-using Pro.ssAPI.OutputTemplates;
 using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.OutputConfiguration;
-using ProPresenter.DO.Usage;
 using ProPresenterCore.ProCore.Interop;
 
 namespace ProPresenter.DO.Repositories;

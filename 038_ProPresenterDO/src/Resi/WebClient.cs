@@ -3,6 +3,7 @@ using System.IO;
 using Pro.Common;
 using Pro.Common.Components;
 using Pro.Common.Logging;
+using Pro.Common.FeatureFlag;
 using Pro.Common.OAuth;
 using Pro.Registration;
 using ProPresenter.DO.Preferences;

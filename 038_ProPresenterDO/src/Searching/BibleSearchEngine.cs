@@ -19,7 +19,7 @@ public class BibleSearchEngine : SearchEngine
     /// </summary>
     private const int MaxSearchResults = 125;
     private readonly BibleBase _bible;
-    private static readonly IndexField[] IndexFields =
+    private static readonly SearchField[] IndexFields =
     [
         new(nameof(VerseContent), 1d, MatchType.AnyWordsPartialWord, AnalyzerType.Basic)
     ];

@@ -33,7 +33,7 @@ public class PresentationSearchEngine : SearchEngine
     /// <summary>
     /// Weights rank match kinds within a field. A song number counts only as an exact phrase.
     /// </summary>
-    private static readonly IEnumerable<IndexField> IndexFields =
+    private static readonly IEnumerable<SearchField> IndexFields =
     [
         new("Content",    AnalyzerType.Sordino, [
             new(0.8, MatchType.TermPrefixFront),

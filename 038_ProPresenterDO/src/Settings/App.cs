@@ -1,12 +1,8 @@
-using CommonPaths =Pro.Common.Config.CommonPaths;
-using ApplicationController=Pro.CoreApplication.ApplicationController;
 using Pro.Web.Cookies;
 
 using Pro.Common;
 using Pro.Common.Collections;
-using Pro.Common.Config;
 using Pro.Common.DataStore;
-using Pro.Common.Diagnostics;
 using Pro.Common.Nullability;
 using Pro.Common.Time;
 using Pro.Common.Versioning;
@@ -26,9 +22,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Windows.Media;
-using Pro.Common.Diagnostics.FileSystem;
 using Pro.Entity.Persistence;
-using ProPresenter.DO.AudioUtility;
 using ProPresenter.DO.Export;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Media;

@@ -10,7 +10,6 @@ namespace ProPresenter.DO.Settings
   using DO.Communication;
   using DO.Communication.MIDI;
   using DO.Communication.Devices;
-  using Serialization;
 
   public class Communications : Pro.Common.DataStore.StoreBase, ICommunicationDeviceProvider
   {

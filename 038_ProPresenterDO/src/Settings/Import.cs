@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Pro.Common.DataStore;
 using Pro.Common.Time;
-using Pro.DO.Resolution;
 using Pro.DO.Triggering;
 using Pro.ssAPI;
 using ProPresenter.DO.Cues;

@@ -16,11 +16,13 @@ using static Pro.SerializationInterop.RVProtoData.ProLink.Types;
 
 namespace ProPresenter.DO.Settings;
 
+#if LEGACY_COPY // a shorter copy of the interface in INetwork.cs, which is built
 public interface INetwork : INotifyPropertyChanged
 {
     void RemoveValue(string key);
     void UpdateSettingsFile();
 }
+#endif
 public class Network : StoreBase, INetwork
 {
     private const string SettingsFile = "NetworkPreferences.proPref";

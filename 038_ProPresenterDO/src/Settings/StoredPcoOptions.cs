@@ -4,11 +4,10 @@ using CommunityToolkit.Mvvm.DependencyInjection;
 using Pro.Common;
 using Pro.Common.DataStore;
 using Pro.DO;
-using Pro.DO.DataVault.Singletons;
-using Pro.Text.Macros;
 
 namespace ProPresenter.DO.Settings;
 
+#if LEGACY_COPY // a shorter copy of the interface in IStoredPcoOptions.cs, which is built
 public interface IStoredPcoOptions : INotifyPropertyChanged
 {
     bool AutoPlanUpdate { get; set; }
@@ -20,6 +19,7 @@ public interface IStoredPcoOptions : INotifyPropertyChanged
     string TargetLibrary { get; set; }
     string OrganizationName { get; }
 }
+#endif
 public class StoredPcoOptions : StoreBase, IStoredPcoOptions
 {
     /// <summary>

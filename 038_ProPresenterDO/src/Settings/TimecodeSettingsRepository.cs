@@ -1,4 +1,3 @@
-using Pro.App.Interfaces;
 using ProPresenter.DO.Timecode;
 
 namespace ProPresenter.DO.Settings;

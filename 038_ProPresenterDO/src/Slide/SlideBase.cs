@@ -10,12 +10,10 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using Pro.Common.Nullability;
-using Pro.Common.Rendering;
-using ProPresenter.DO.Settings.Advanced;
+using static ProPresenter.DO.Settings.Advanced;
 using Pro.DO.Storage;
 using Pro.DO.Transitions;
 using Pro.DO.Utility;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
@@ -343,7 +341,7 @@ public abstract class SlideBase : LinkedNotifyPropertyChangedBase, IRenderEquata
     {
         // Notes are always written. Without a note they get empty RTF bytes and default
         // attributes.
-        var note = Note?.ToProtoText();
+        var note = Note is null ? null : Pro.Serialization.Utility.ProtoExtensions.ToProtoText(Note);
 
         var protoSlide = new PresentationSlide
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Pro.Common.Background;
 using Pro.Common.Components;
 using Pro.Common.Logging;
-using Pro.Common.Settings;
 using ProPresenter.DO.SocialMedia.Twitter;
 
 namespace ProPresenter.DO.SocialMedia

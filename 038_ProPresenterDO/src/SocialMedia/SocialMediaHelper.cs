@@ -9,12 +9,9 @@ using System.Windows.Threading;
 using Pro.Common.Background;
 using Pro.Common.Collections;
 using Pro.Common.FileSystem;
-using Pro.Common.Health;
 using Pro.Common.Logging;
-using Pro.Common.ResourceHandling;
 using Pro.Common.Strings;
 using Pro.DO.Storage;
-using Pro.Editor.Models;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.Serialization.Utility;
 using Pro.Text;
@@ -23,11 +20,11 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
-using ProPresenter.DO.Slide.Elements;
 using ProPresenter.DO.Themes;
 
 
 using TextDocument = Pro.Text.TextDocument;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.DO.SocialMedia
 {

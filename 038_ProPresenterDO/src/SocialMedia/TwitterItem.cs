@@ -5,6 +5,7 @@ using Pro.Serialization.Utility;
 using Pro.Text;
 using ProPresenter.DO.Themes;
 using ProtoSocialMediaState = Pro.SerializationInterop.RVProtoData.SocialMediaState;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.DO.SocialMedia
 {

@@ -222,6 +222,17 @@ namespace ProPresenter.DO.SongSelect
 			};
 		}
 
+		/// <summary>
+		/// Loads the lyrics of a search result and hands them, parts separated by a blank line, to
+		/// <paramref name="loaded"/>; a failed request hands nothing.
+		/// </summary>
+		internal void LoadPreview(SongSelectSearchResult result, Action<string> loaded) =>
+			GetSongDetailsAsync(result.SongNumber).ContinueWith(task =>
+			{
+				if (task.Status == TaskStatus.RanToCompletion && task.Result is { } song)
+					loaded(string.Join(LineBreaks.NewLine + LineBreaks.NewLine, song.Lyrics.Select(part => part.LyricText)));
+			});
+
 		public async Task<IEnumerable<string>> ReportUsagesAsync(IEnumerable<SongSelectUsageReport> usages)
 		{
 			// A null or empty input returns nothing and sends no request.

@@ -1,6 +1,6 @@
 using Pro.Common.FileSystem;
 using Pro.DO.Storage;
-using ProPresenter.DO.Settings.Sync;
+using static ProPresenter.DO.Settings.Sync;
 namespace ProPresenter.DO.Sync
 {
     public static class SyncHelper

@@ -43,6 +43,10 @@ namespace ProPresenter.DO.Tags
 
         public bool HandleListPanelView => false;
 
+        public DisplayMode DisplayMode => DisplayMode.Label;
+
+        public ListViewType ListViewType => ListViewType.None;
+
         public UndoStack UndoStack { get; set; }
 
         public Tag(string name, Color color)

@@ -12,6 +12,7 @@ using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.TestPattern.Properties;
 using ProPresenter.DO.TestPattern.State;
+using ITestPatternState = ProPresenter.DO.TestPattern.State.ITestPatternState;
 
 namespace ProPresenter.DO.TestPattern;
 

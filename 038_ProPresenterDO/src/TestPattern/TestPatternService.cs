@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Pro.Common.BaseClasses.ComponentModel;
 using Pro.Common.Collections;
 using Pro.Common.Dispatcher;
 using Pro.Common.Mathematics;
@@ -223,6 +222,18 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
     public void SetCurrentState()
     {
         _stateDebouncer.Invoke(CurrentState);
+    }
+
+    /// <summary>
+    /// Sends the current state at once, without the debounce of <see cref="SetCurrentState"/>,
+    /// and tells whether the core accepted it.
+    /// </summary>
+    public bool ApplyCurrentState()
+    {
+        var sendData = new SendData {
+            TestPattern = new TestPatternRequest { SetCurrentState = CurrentState?.Serialize() }
+        };
+        return _proCore.SendData(sendData, out _) is ProResult.ProInterprocessResult_OK;
     }
 
     private void OnSetCurrentState(ITestPatternState? state)

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Media;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.DO.Themes
 {

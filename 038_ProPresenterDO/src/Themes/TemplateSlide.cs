@@ -1,7 +1,6 @@
 using System;
 using Pro.Common.Components;
 using System.Collections.Generic;
-using Pro.PDF.PDFDocumentHandling.Implementations;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Media;
@@ -17,18 +16,13 @@ using Pro.DO.Triggering;
 using static Pro.SerializationInterop.RVProtoData.Template.Types;
 using System.Collections.Specialized;
 using Pro.Common.Nullability;
-using Pro.DO.Expressions;
-using ProPresenter.DO.Logic.Expressions;
 using ProPresenter.DO.Cues;
-using Pro.Editor.ContentPipeline.Expressions;
-using Pro.UI.Templates.Slide.Backgrounds;
 using Semver;
 using System.Text.Json;
 using Pro.Common.Components.Reversibility;
 using Pro.DO.Transitions;
 using Pro.Common.FeatureFlag;
-using Pro.Entity.ITemplate.Types;
-using ProPresenter.DO.Slide.Custom.Elements.Shapes.Constraints;
+using static Pro.Entity.ITemplate.Types;
 
 namespace ProPresenter.DO.Themes;
 /// <summary>
@@ -38,7 +32,7 @@ namespace ProPresenter.DO.Themes;
 public class TemplateSlide : NotifyPropertyChangedBase, ICloneable<TemplateSlide>, IIdentifiable
 {
     public event Action<string, TemplateSlide> DataModified;
-    private readonly DependencyInjection.IProPresenterDOFactoryProvider _factoryProvider;
+    private readonly DO.DependencyInjection.IProPresenterDOFactoryProvider _factoryProvider;
     private readonly IFlagService _flagService;
     public Guid ID => _slide.ID;
 

@@ -4,7 +4,7 @@ using Pro.DO;
 using Pro.DO.Transitions;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.ITemplate.Types;
+using static Pro.Entity.ITemplate.Types;
 using Pro.Entity.Persistence;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Workspaces;

@@ -34,6 +34,6 @@ public interface ITimecodeSettings : INotifyPropertyChanged
 	/// DataModified is a separate event from PropertyChanged.
 	/// </summary>
 	event Action? DataModified;
-	void Deserialize(TimecodeSettings settings);
-	TimecodeSettings Serialize();
+	void Deserialize(Pro.SerializationInterop.RVProtoData.TimecodeSettings settings);
+	Pro.SerializationInterop.RVProtoData.TimecodeSettings Serialize();
 }

@@ -24,7 +24,7 @@ namespace ProPresenter.DO.Timer {
 				ref this._startTime,
 				value,
 				(oldValue, newValue) => {
-					// Duration follows a new StartTime only while the state is Invalid, so
+					// Duration follows a new StartTime only while the state is Reset, so
 					// changing StartTime never alters a countdown already in progress.
 					this.ResetDuration(newValue);
 					this.OnDataModified();
@@ -160,7 +160,7 @@ namespace ProPresenter.DO.Timer {
 
 		// Utility...
 		private void ResetDuration(TimeSlice duration) {
-			if (this.State == TimerState.Invalid) {
+			if (this.State == TimerState.Reset) {
 				this.Duration = duration;
 			}
 		}

@@ -19,6 +19,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Workspaces;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 namespace ProPresenter.DO.Timer;
 

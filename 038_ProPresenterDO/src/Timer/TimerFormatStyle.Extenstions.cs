@@ -1,5 +1,6 @@
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Entity;
+using ITimer = Pro.Entity.ITimer;
 using Pro.SerializationInterop.RVProtoData;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
 

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Pro.Common.Objects;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Strings;
 using Pro.DO.Effects;

@@ -6,13 +6,14 @@ using System.Threading.Tasks;
 
 using CommunityToolkit.Mvvm.ComponentModel;
 
-using ProPresenter.DO.UserFeedback.Model;
 
 using Pro.Common;
 using Pro.Common.HTTP;
 using Pro.Common.HTTP.Results;
-using Pro.Common.IoC;
 using Pro.Common.Logging;
+using Pro.Common.FeatureFlag;
+using Pro.Reporting.UserFeedback;
+using Pro.Reporting.UserFeedback.AttachmentUpload.Model;
 
 using RestSharp;
 

@@ -139,11 +139,13 @@ public enum ResourceType
 /// <summary>
 /// Bibles and Renewal also appear as the ResourceType members InAppBibles and InAppRenewal.
 /// </summary>
+#if IN_APP_STORE_TYPE_HERE // the same enum stands in InAppStoreType.cs, which is built
 public enum InAppStoreType
 {
 	Bibles,
 	Renewal
 }
+#endif
 
 public interface IWebSourceProvider
 {

@@ -9,7 +9,7 @@ using Semver;
 
 namespace ProPresenter.DO.Workspaces;
 
-public partial class Workspace : ObservableObject, IWorkspace
+public partial class Workspace : ObservableObject, IWorkspace, IActivatableWorkspace
 {
     public static SemVersion CurrentDataModelVersion { get; } = new SemVersion( 22, 9 );
     public static SemVersion FallbackDataModelVersion { get; } = new SemVersion( 0 );

@@ -1,17 +1,13 @@
-using Pro.Auth.Core.Model;
 using Pro.Common.Background;
 using Pro.Common.FileSystem;
 using Pro.Common.Logging;
 using Pro.Common.MessageService.AppMessages;
 using Pro.Common.MessageService;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Common.Utility.EnumUtilities;
 using Pro.Common.Utility.Zip;
 using Pro.CoreApplication.Media;
 using Pro.CoreApplication.Media.CoreInteraction;
 using Pro.CoreApplication.Media.V2;
-using Pro.CoreApplication.Workspaces;
-using Pro.LaminatedClient.Workspaces.PathWrapping;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.LocalWorkspaces;
 using ProPresenter.DO.CommonPathsWrapper;
 using System;

@@ -15,6 +15,9 @@ public static class IEnumerableExtensions
     public static IEnumerable<T> Flatten<T>(this IEnumerable<T> nodes) where T : Components.ITreeNode<T>
         => nodes.SelectMany(n => new[] { n }.Concat((n.Children ?? []).Flatten()));
 
+    /// <summary>Each item with its position (0-based).</summary>
+    public static IEnumerable<(T Item, int Index)> Enumerate<T>(this IEnumerable<T> items) => items.Select((item, index) => (item, index));
+
     /// <summary>The item as an array of one.</summary>
     public static T[] MakeArray<T>(this T item) => [item];
 
@@ -83,6 +86,9 @@ public static class IEnumerableExtensions
 
     public static IEnumerable<T> CloneItems<T>(this IEnumerable<T> items) where T : Components.ICloneable<T>
         => items.Select(i => i.Clone()).ToList();
+
+    /// <summary>Same count and equal items in the same order (usable as a two-argument comparison).</summary>
+    public static bool ContentsMatchExactly<T>(this IEnumerable<T> items, IEnumerable<T> other) => ContentsMatchExactly(items, other, null);
 
     /// <summary>Same count and pairwise equal items in the same order.</summary>
     public static bool ContentsMatchExactly<T>(this IEnumerable<T> items, IEnumerable<T> other, Func<T, T, bool> equals = null)

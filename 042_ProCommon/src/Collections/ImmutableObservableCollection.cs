@@ -43,4 +43,25 @@ public class ImmutableObservableCollection<T> : IImmutableObservableCollection<T
     protected virtual void OnCollectionChanged(NotifyCollectionChangedEventArgs e) => CollectionChanged?.Invoke(this, e);
 
     protected virtual void OnPropertyChanged(PropertyChangedEventArgs e) => PropertyChanged?.Invoke(this, e);
+
+    protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        => OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+
+    /// <summary>
+    /// Stores the value when it differs, raises PropertyChanged for it, then calls
+    /// <paramref name="onChanged"/> with the old and new value. Returns whether the value was stored.
+    /// </summary>
+    protected bool SetValue<TValue>(string propertyName, ref TValue field, TValue value, Action<TValue, TValue> onChanged = null)
+    {
+        if (EqualityComparer<TValue>.Default.Equals(field, value))
+            return false;
+        TValue old = field;
+        field = value;
+        OnPropertyChanged(propertyName);
+        onChanged?.Invoke(old, value);
+        return true;
+    }
+
+    protected bool SetValue<TValue>(string propertyName, ref TValue field, TValue value, Action onChanged)
+        => SetValue(propertyName, ref field, value, onChanged is null ? null : (_, _) => onChanged());
 }

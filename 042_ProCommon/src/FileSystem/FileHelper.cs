@@ -61,7 +61,7 @@ namespace Pro.Common.FileSystem {
         }
 
         // Replaces characters not allowed in a file name.
-        public static string SanitizeFilename(string? name, string replacement = "") {
+        public static string SanitizeFilename(this string? name, string replacement = "") {
             if (string.IsNullOrEmpty(name))
                 return string.Empty;
 

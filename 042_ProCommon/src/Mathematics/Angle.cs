@@ -26,6 +26,8 @@ namespace Pro.Common.Mathematics {
         public Angle<TOther> Cast<TOther>() => new(Converter<T, TOther>.Convert(Value), IsCartesian);
 
         public static Angle<T> operator -(Angle<T> a) => new(Arithmetic<T>.Negate(a.Value), a.IsCartesian);
+        // The difference of two angles, held as a Cartesian angle.
+        public static Angle<T> operator -(Angle<T> a, Angle<T> b) => new(Arithmetic<T>.Subtract(a.CartesianValue, b.CartesianValue), true);
         public static bool operator ==(Angle<T> a, Angle<T> b) => a.Equals(b);
         public static bool operator !=(Angle<T> a, Angle<T> b) => !a.Equals(b);
 

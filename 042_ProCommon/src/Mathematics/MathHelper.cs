@@ -18,6 +18,10 @@ namespace Pro.Common.Mathematics {
 
         public static double Cubed(this double value) => value * value * value;
 
+        public static double Sqrt(this double value) => Math.Sqrt(value);
+
+        public static double Cbrt(this double value) => Math.Cbrt(value);
+
         // The remainder with the sign of the divisor, so negative values wrap into [0, m).
         public static T Mod<T>(this T value, T m) {
             var r = Arithmetic<T>.Modulo(value, m);
@@ -47,7 +51,7 @@ namespace Pro.Common.Mathematics {
         public static double ToFeatureRange(double value, double min, double max) => (value - min) / (max - min);
 
         // Maps a [0, 1] value into [min, max].
-        public static double ToTargetRange(double value, double min, double max) => min + value * (max - min);
+        public static double ToTargetRange(this double value, double min, double max) => min + value * (max - min);
 
         // The point with `primary` along the orientation's axis and `secondary` across it.
         public static Vector2<double> Orient(bool isHorizontal, double primary, double secondary) =>

@@ -10,6 +10,10 @@ namespace Pro.Common.Mathematics {
 
         public static Vector2<T> Max<T>(this Vector2<T> a, T b) => a.Max(new Vector2<T>(b, b));
 
+        // Inside or on the ellipse around `center` with the given radii.
+        public static bool IsWithin(this Vector2<double> point, Vector2<double> center, double radiusX, double radiusY) =>
+            ((point.X - center.X) / radiusX).Squared() + ((point.Y - center.Y) / radiusY).Squared() <= 1;
+
         // From the unit space of `bounds` (0..1 per axis, rotated with the box) into world space.
         public static Vector2<T> ProjectIntoWorldSpace<T>(this Vector2<T> point, Rect<T> bounds, Angle<T> rotation) =>
             point.ProjectIntoWorldSpace(bounds).Rotate(bounds.Center, Arithmetic<T>.ToDouble(rotation.InvertedCartesianValue));

@@ -128,6 +128,10 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
     /// <summary>Disposes <paramref name="child"/> with the binder.</summary>
     public ObjectBinder<TLeft, TRight> RegisterChildDisposable(IDisposable child) => RegisterChildDisposable(() => child);
 
+    /// <summary>Disposes each of the disposables <paramref name="children"/> returns when the binder is disposed.</summary>
+    public ObjectBinder<TLeft, TRight> RegisterChildDisposable(Func<IDisposable[]> children)
+        => RegisterChildDisposable(() => new CompositeDisposable(children()));
+
     /// <summary>Disposes whatever <paramref name="child"/> returns when the binder is disposed.</summary>
     public ObjectBinder<TLeft, TRight> RegisterChildDisposable(Func<IDisposable> child)
     {

@@ -19,6 +19,9 @@ public static class ColorExtensions
     /// <summary>Whether the colour is light (Rec. 709 luma above one half), so dark text reads on it.</summary>
     public static bool IsLuminous(this Color color) => (0.2126 * color.R + 0.7152 * color.G + 0.0722 * color.B) / 255 > 0.5;
 
+    /// <summary>The colour with each RGB channel inverted (255 − value); alpha is kept.</summary>
+    public static Color InvertColor(this Color color) => Color.FromArgb(color.A, (byte)(255 - color.R), (byte)(255 - color.G), (byte)(255 - color.B));
+
     /// <summary>The colour as text: its 0–1 red, green, blue and alpha values, space-separated.</summary>
     public static string EncodeColor(this Color color) =>
         string.Join(" ", new[] { color.R, color.G, color.B, color.A }.Select(c => (c / 255.0).ToString(System.Globalization.CultureInfo.InvariantCulture)));

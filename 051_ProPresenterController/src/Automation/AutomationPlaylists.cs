@@ -1,9 +1,7 @@
 namespace ProPresenter.Controller.Automation;
 
-using Pro.DO.Media;
 using Pro.DO.Triggering;
 using Pro.CoreApplication.Automation;
-using ProPresenter.DO.Presentations;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Cues;
 

@@ -10,7 +10,6 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media.Properties;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;
-using ProPresenter.DO.Storage;
 using ProPresenter.DO.Workspaces;
 using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;

@@ -10,7 +10,6 @@ using ProPresenter.DO.ProContent;
 using ProPresenter.DO.ProContent.Consumer;
 using ProPresenter.DO.ProContent.Consumer.Model.Content;
 using ProPresenter.DO.ProContent.Consumer.Model.Download;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
 using ProPresenter.DO.ProContent.Model;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.ProContent.Model.Format;

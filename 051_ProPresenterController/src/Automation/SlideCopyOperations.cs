@@ -4,8 +4,6 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Documents;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Serialization.File.Registries;
-using ProPresenter.DO.Shared.ReplaceableContent.Generation;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Transitions;

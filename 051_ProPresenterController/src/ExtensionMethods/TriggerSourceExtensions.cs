@@ -1,6 +1,5 @@
 namespace ProPresenter.Controller.ExtensionMethods;
 
-using DO.Preferences.Network;
 
 public static class TriggerSourceExtensions
 {

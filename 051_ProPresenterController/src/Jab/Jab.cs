@@ -85,7 +85,7 @@ namespace ProPresenter.Controller
         void EndScrub(TimeSlice time, DO.Cues.IDocumentCue documentCue);
         IReadOnlyList<DO.Cues.IDocumentCue> FindTimelineCues(Guid presentationId);
         Task<TimedPlaybackStatus> GetCurrentStatusAsync(DO.Cues.IDocumentCue document);
-        (bool, bool, TimeSlice) GetInfo(DO.Cues.IDocumentCue cue);
+        (bool isPlaying, bool isRecording, TimeSlice time) GetInfo(DO.Cues.IDocumentCue cue);
         void JumpToTime(TimeSlice time, DO.Cues.IDocumentCue documentCue);
         void Pause(DO.Cues.IDocumentCue documentCue);
         void Play(DO.Cues.IDocumentCue documentCue, TimeSlice? initialTime = null);

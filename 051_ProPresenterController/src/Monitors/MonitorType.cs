@@ -1,6 +1,4 @@
-using Pro.DO.Attributes;
 using Pro.Localization.Services;
-using ProPresenter.Localization;
 
 namespace ProPresenter.Controller.Monitors;
 

@@ -10,7 +10,6 @@ using Pro.Common.Time;
 using Pro.Common.Time.Timer;
 using ProPresenter.DO.RSS;
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.DO.Slide.Links.Text.RssFeed;
 
 namespace ProPresenter.Controller.Monitors;
 

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using ProCore.Common;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Documents;

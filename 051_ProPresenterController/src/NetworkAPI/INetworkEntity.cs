@@ -3,8 +3,8 @@ namespace ProPresenter.Controller.NetworkAPI;
 public interface INetworkEntity
 {
 	/// <summary>
-	/// GetConnectionInfo returns an unnamed tuple, so callers rely on element order.
+	/// GetConnectionInfo returns the address and port, named as its implementers name them.
 	/// </summary>
 	string Name { get; }
-	(string, int) GetConnectionInfo ();
+	(string Ip, int Port) GetConnectionInfo ();
 }

@@ -1,7 +1,4 @@
 using CommunityToolkit.Mvvm.Messaging;
-using ProCore.Common;
-using ProCore.Common.Reactive;
-using ProCore.Common.Reactive.Collections;
 using ProPresenter.DO;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Documents;

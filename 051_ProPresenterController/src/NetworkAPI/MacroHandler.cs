@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProPresenter.DO.MacroGroups;
 using ProPresenter.DO.Macros;
-using ProPresenter.DO.Triggering;
 using Pro.DO.Triggering;
 using Pro.Serialization.Utility;
 using static Pro.SerializationInterop.RVProtoData.API_v1_Macro_Request;

@@ -8,7 +8,6 @@ using Pro.DO.Triggering;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
-using ProPresenter.DO.Collections;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Documents;

@@ -3,7 +3,6 @@ using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Cues;
-using ProPresenter.Serialization;
 
 namespace ProPresenter.Controller.NetworkAPI
 {

@@ -2,7 +2,6 @@ using Newtonsoft.Json.Linq;
 
 namespace ProPresenter.Controller.Remote;
 
-using Pro.Network.Protocol;
 using ProPresenterCore.ProCore.Interop;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 
 using Pro.Common.Collections;
-using Pro.Network.Protocol;
 
 using ProPresenterCore.ProCore.Interop;
 

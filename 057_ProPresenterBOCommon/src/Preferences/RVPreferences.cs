@@ -28,12 +28,27 @@ namespace ProPresenter.BO.Common.Preferences
             get { return RVPreferencesMultiScreen.GetInstance(); }
         }
 
+        public RVPreferencesLabels Labels
+        {
+            get { return RVPreferencesLabels.GetInstance(); }
+        }
+
+        public RVPreferencesLiveVideo LiveVideo
+        {
+            get { return RVPreferencesLiveVideo.GetInstance(); }
+        }
+
+        /// <summary>Set while the library folder changes, so playlists don't resolve items meanwhile.</summary>
+        public static bool isLibraryPathChanged;
+
         /// <summary>Writes every group to its file.</summary>
         public void Save()
         {
             General.Save();
             Display.Save();
             MultiScreen.Save();
+            Labels.Save();
+            LiveVideo.Save();
         }
     }
 }

@@ -22,6 +22,7 @@ namespace ProPresenter.BO.Common.Preferences
         private string _crashReportPath;
         private bool _manageMediaAutomatically;
         private RVObservableCollection<string> _mediaFileSearchPaths;
+        private string _versionToSkip;
 
         public RVPreferencesGeneral()
         {
@@ -64,6 +65,55 @@ namespace ProPresenter.BO.Common.Preferences
             }
         }
 
+        /// <summary>A newer version the user chose not to be offered again; null for none.</summary>
+        [DataMember]
+        public string VersionToSkip
+        {
+            get { return _versionToSkip; }
+            set
+            {
+                _versionToSkip = value;
+                OnPropertyChanged("VersionToSkip");
+            }
+        }
+
+        /// <summary>The library shown and searched; set through SetSelectedLibraryFolder.</summary>
+        [DataMember]
+        public RVLibraryFolder SelectedLibraryFolder { get; private set; }
+
+        public void SetSelectedLibraryFolder(RVLibraryFolder folder)
+        {
+            SelectedLibraryFolder = folder;
+            OnPropertyChanged("SelectedLibraryFolder");
+        }
+
+        [DataMember]
+        public RVObservableCollection<RVLibraryFolder> LibraryFolders { get; set; }
+
+        /// <summary>The library in the program's data folder, used when no other can be.</summary>
+        public RVLibraryFolder DefaultLibraryFolder
+        {
+            get { return new RVLibraryFolder("Default", Path.Combine(GarroNexDataFolders.Instance.ProAppData, "Libraries", "Default")); }
+        }
+
+        /// <summary>Where managed media is copied (Audio, Images, Video, ImportedImages below it).</summary>
+        [DataMember]
+        public string MediaRepositoryPath { get; set; }
+
+        /// <summary>The picture shown by the logo command; empty for none.</summary>
+        [DataMember]
+        public string LogoPath { get; set; }
+
+        [DataMember]
+        public bool LogoPreserveAspectRatio { get; set; }
+
+        /// <summary>The licence number printed on song slides (RALVAVIA); empty until entered.</summary>
+        [DataMember]
+        public string RALVAVIANumber { get; set; }
+
+        [DataMember]
+        public string LastSelectedPresentationName { get; set; }
+
         [OnDeserializing]
         private void OnDeserializing(StreamingContext context)
         {
@@ -74,6 +124,11 @@ namespace ProPresenter.BO.Common.Preferences
         {
             _crashReportPath = GarroNexDataFolders.Instance.CrashReportPath;
             _mediaFileSearchPaths = new RVObservableCollection<string>();
+            LibraryFolders = new RVObservableCollection<RVLibraryFolder>();
+            SelectedLibraryFolder = DefaultLibraryFolder;
+            LibraryFolders.Add(SelectedLibraryFolder);
+            MediaRepositoryPath = GarroNexDataFolders.Instance.DefaultMediaPath;
+            LogoPreserveAspectRatio = true;
         }
 
         public static RVPreferencesGeneral GetInstance()

@@ -10,6 +10,9 @@ namespace ProPresenter.BO.Registration.Enums
         WindowsSingle,
         Site,
         TimeExpiring,
-        MultiSeat
+        MultiSeat,
+        Standard,
+        StandardDailyUse,
+        DailyUse
     }
 }

@@ -20,5 +20,17 @@ namespace ProPresenter.BO.Registration.Modules
         [EnumMember]SDI,
         [EnumMember]AlphaKey,
         [EnumMember]MultiScreen,
+        [EnumMember]AudioOutput,
+        [EnumMember]BibleImport,
+        [EnumMember]LicenseProPresenterCore,
+        [EnumMember]LicenseProPresenterScreenMessages,
+        [EnumMember]LicenseProPresenterSongsScripture,
+        [EnumMember]LicenseProPresenterVideoMedia,
+        [EnumMember]LicenseProPresenterWebPresentations,
+        [EnumMember]AudienceInteraction,
+        [EnumMember]MusicCountdown,
+        [EnumMember]ElectronicDataBridge,
+        [EnumMember]StageDisplay,
+        [EnumMember]AudioListen,
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
-using PropMAC;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.Model.SSAPI;

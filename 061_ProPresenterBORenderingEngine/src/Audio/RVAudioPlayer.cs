@@ -6,7 +6,6 @@ using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using ProPresenter.Model.SSAPI;
 using ProPresenter.BO.Common;
 using System.IO;
-using DragDropLibrary;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using System.Timers;
@@ -180,7 +179,7 @@ namespace ProPresenter.BO.RenderingEngine.Audio
                 {
                     MediaInfo mediaInfo = new MediaInfo();
                     // Meters read zero while paused.
-                    mediaInfo.CurrentState = _isPlaying ? VideoState.Playing : VideoState.Paused;
+                    mediaInfo.CurrentState = _isPlaying ? VideoState.Running : VideoState.Paused;
                     mediaInfo.CurrentPosition = TimeSpan.FromSeconds(curTime);
                     mediaInfo.Duration = TimeSpan.FromSeconds(duration);
 

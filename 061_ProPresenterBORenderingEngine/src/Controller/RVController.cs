@@ -154,7 +154,7 @@ namespace ProPresenter.BO.RenderingEngine.Controller
                     // This dereferences _currentPresentation without a null check, so this branch
                     // assumes a presentation was already current whenever a paused timer is being
                     // resumed.
-                    if (_currentPresentation.TimeLine.TimelineTimer.State == RVState.Playing)
+                    if (_currentPresentation.TimeLine.TimelineTimer.State == RVState.Running)
                     {   // stop the currently running presentation
                         PausePresentation(_currentPresentation);
                     }
@@ -181,7 +181,7 @@ namespace ProPresenter.BO.RenderingEngine.Controller
             {   // stopped presentation
                 if (_currentPresentation != null && _currentPresentation != presentation)
                 {   // different presentation                    
-                    if (_currentPresentation.TimeLine.TimelineTimer.State == RVState.Playing)
+                    if (_currentPresentation.TimeLine.TimelineTimer.State == RVState.Running)
                     {   // stop the currently running presentation
                         PausePresentation(_currentPresentation);
                     }
@@ -225,7 +225,7 @@ namespace ProPresenter.BO.RenderingEngine.Controller
                     _presentationTimer.StartTimer();
                 }
             }
-            timeline.State = RVState.Playing;
+            timeline.State = RVState.Running;
         }
 
         public void ResetAudioPlayer()
@@ -649,7 +649,7 @@ namespace ProPresenter.BO.RenderingEngine.Controller
                 IRVTimeline timeline = _currentPresentation.TimeLine;
                 timeline.ElapsedTime = TimeSpan.Zero;
                 timeline.TimelineTimer.StopTimer();
-                timeline.State = RVState.Stop;
+                timeline.State = RVState.Stopped;
                 // Only the lower bound of CurrentAudioIndex is checked here before indexing
                 // AudioTracks.
                 if (timeline.CurrentAudioIndex >= 0)
@@ -675,6 +675,20 @@ namespace ProPresenter.BO.RenderingEngine.Controller
         public void StopAutoSlideShow()
         {
             SlideTimer.StopTimer();
+        }
+
+        /// <summary>
+        /// Escape ends a running auto slide show; no other key is handled here.
+        /// </summary>
+        public bool ProcessKey(System.Windows.Forms.Keys key)
+        {
+            if (key == System.Windows.Forms.Keys.Escape && IsPlayingSlideShow)
+            {
+                StopAutoSlideShow();
+                return true;
+            }
+
+            return false;
         }
 
         private void _slideTimer_Tick(object sender, EventArgs e)
@@ -777,7 +791,7 @@ namespace ProPresenter.BO.RenderingEngine.Controller
                     // While the timeline is playing, replaying the same slide steps through the
                     // highlight cues of the last timeline cue one at a time instead of
                     // re-rendering the slide.
-                    if (CurrentSlideIndex != slide.Presentation.Slides.IndexOf(slide) || slide.Presentation.TimeLine.State != RVState.Playing)
+                    if (CurrentSlideIndex != slide.Presentation.Slides.IndexOf(slide) || slide.Presentation.TimeLine.State != RVState.Running)
                     {
                         TriggerSlide(slide, clearSlideLayer, bForceDisplay, mode);
                     }
@@ -1186,7 +1200,7 @@ namespace ProPresenter.BO.RenderingEngine.Controller
             {
                 case "CurrentAudioIndex":
                     {
-                        if (_currentPresentation.TimeLine.State == RVState.Playing)
+                        if (_currentPresentation.TimeLine.State == RVState.Running)
                         {
                             PlayAudioTrack();
                         }

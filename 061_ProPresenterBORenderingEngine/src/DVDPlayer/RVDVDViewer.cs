@@ -207,7 +207,7 @@ namespace ProPresenter.BO.RenderingEngine.DVDPlayer
                 return;
             // 如果即将播放的光盘为当前光盘且当前光盘正在播放或暂停
             if (DVDClip != null &&
-                DVDClip.CurrentState != Renderer.Enum.VideoState.UnInitialized &&
+                DVDClip.CurrentState != Renderer.Enum.VideoState.UnInitialize &&
                 DVDClip.CurrentState != Renderer.Enum.VideoState.Stopped &&
                 DVDClip.DvdId == dvdClip.DvdId
 
@@ -362,7 +362,7 @@ namespace ProPresenter.BO.RenderingEngine.DVDPlayer
             {
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Add:
                     if (DVDClip == null ||
-                        DVDClip.CurrentState == Renderer.Enum.VideoState.UnInitialized ||
+                        DVDClip.CurrentState == Renderer.Enum.VideoState.UnInitialize ||
                         DVDClip.CurrentState == Renderer.Enum.VideoState.Stopped ||
                         DVDClip.CurrentState == Renderer.Enum.VideoState.Paused)
                     {

@@ -1,8 +1,7 @@
 namespace ProPresenter.BO.RenderingEngine.Entities
 {
     using ProPresenter.BO.Common;
-    using ProPresenter.BO.Common.Entities;
-    using ProPresenter.BO.RenderingEngine.Entities.Enum;
+        using ProPresenter.BO.RenderingEngine.Entities.Enum;
     using ProPresenter.BO.RenderingEngine.Renderer;
     using ProPresenter.BO.RenderingEngine.Renderer.Enum;
     using ProPresenter.BO.RenderingEngine.Renderer.Entities;

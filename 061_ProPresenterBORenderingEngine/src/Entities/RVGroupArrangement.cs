@@ -64,8 +64,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         public Guid ID { get; private set; }
 
-        private Common.Preferences.RVColoredLabel _label;
-        public Common.Preferences.RVColoredLabel Label
+        private ProPresenter.BO.Common.RVColoredLabel _label;
+        public ProPresenter.BO.Common.RVColoredLabel Label
         {
             get { return _label; }
             set

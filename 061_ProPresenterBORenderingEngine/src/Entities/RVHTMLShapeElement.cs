@@ -11,7 +11,6 @@ using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.WebRendering;
 using ProPresenter.BO.Common;
 using ProPresenter.Common;
-using MessageBox = ProPresenter.BO.Common.RVMessageBox;
 
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Type;

@@ -103,7 +103,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             // FillRect is the default; the preference switches the logo to PreserveAspectRatio.
             rvMediaCue.ScaleType = RVScaleBehavior.FillRect;
             if (instance.General.LogoPreserveAspectRatio)
-              rvMediaCue.ScaleType = RVScaleBehavior.PreserveAspectRatio;
+              rvMediaCue.ScaleType = RVScaleBehavior.ScaleToFit;
             this._logo = RVDisplaySlide.CreateSlide((Interface.RVCue) rvMediaCue, false);
           }
         }
@@ -185,7 +185,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
       // When the option is off, the live logo gets ScaleToFill, although a newly built logo starts
       // as FillRect.
       if (RVPreferencesGeneral.GetInstance().LogoPreserveAspectRatio)
-        logoCue.ScaleType = RVScaleBehavior.PreserveAspectRatio;
+        logoCue.ScaleType = RVScaleBehavior.ScaleToFit;
       else
         logoCue.ScaleType = RVScaleBehavior.ScaleToFill;
     }

@@ -23,14 +23,10 @@ using RDColor = System.Drawing.Color;
 using System.Xml;
 using System.Xml.Linq;
 
-using ProPresenter.BO.Common.Serialization;
-using ProPresenter.Common.Serialization;
 using ProPresenter.BO.RenderingEngine.Entities.Type;
 using System.Windows.Media;
 
-using ProPresenter.Common.Logging;
 using ProPresenter.BO.RenderingEngine.Entities;
-using ProPresenter.BO.RenderingEngine.Renderer.Entities.Effects;
 using ProPresenter.BO.RenderingEngine;
 
 namespace ProPresenter.BO.RenderingEngine.Entities
@@ -99,7 +95,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         private Guid _nextCueUUID = Guid.Empty;
 
-        private VallaVelPosition _screenPosition = VallaVelPosition.Center;
+        private VallaVelPosition _screenPosition = VallaVelPosition.MidCenter;
 
         private RVDisplayElementType _mediaType = RVDisplayElementType.Invalid;
 

@@ -4,7 +4,6 @@ using System.Windows.Media;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.Common;
-using ProPresenter.Common.Comparers;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 
 namespace ProPresenter.BO.RenderingEngine.Entities

@@ -1,4 +1,3 @@
-using ProPresenter.BO.RenderingEngine.Factories;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

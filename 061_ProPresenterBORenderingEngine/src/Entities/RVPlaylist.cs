@@ -14,8 +14,6 @@ using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Media;
-using ProPresenter.BO.RenderingEngine.Entities.Publish.PCO;
 using ProPresenter.BO.RenderingEngine.Entities.Resources;
 using ProPresenter.Common;
 using SerializerHelper = ProPresenter.BO.Common.RVSerializerHelper;

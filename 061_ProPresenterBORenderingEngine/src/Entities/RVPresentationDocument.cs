@@ -1793,8 +1793,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 ProFileType fileType = MigrationClient.DetermineFileType(Path.GetExtension(importPath));
                 switch (fileType)
                 {
-                    case ProFileType.ProFile:
-                    case ProFileType.PropresFile:
+                    case ProFileType.Pro4:
+                    case ProFileType.Pro5:
 
                         string processedFile;
                         MigrationClient.ImportProFileUsingXsl(importPath, Path.GetTempPath(), out processedFile);
@@ -1934,7 +1934,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                             txtitem = LDat[0].Substring((labelloc + label.Length + 2));
                             txtitem = txtitem.Trim(new char[] { '\r', '\n'});                        
                         }
-                        displaySlide.Label = new ProPresenter.BO.Common.Preferences.RVColoredLabel();
+                        displaySlide.Label = new ProPresenter.BO.Common.RVColoredLabel();
                         displaySlide.Label.Label = label;
                         labelset = true;
                     }
@@ -2261,8 +2261,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                                         ProFileType fileType = MigrationClient.DetermineFileType(Path.GetExtension(item.FileName));
                                         switch (fileType)
                                         {
-                                            case ProFileType.ProFile:
-                                            case ProFileType.PropresFile:
+                                            case ProFileType.Pro4:
+                                            case ProFileType.Pro5:
 
                                                 string processedFile;
                                                 MigrationClient.ImportProFileUsingXsl(tempDirectoryPath, Path.GetTempPath() , out processedFile);

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Windows;
 using ProPresenter.Model;
 using ProPresenter.BO.Common;
-using ProPresenter.BO.RenderingEngine.Serializers;
 using ProPresenter.Common;
 using System.Reflection;
 using System.Collections.Specialized;

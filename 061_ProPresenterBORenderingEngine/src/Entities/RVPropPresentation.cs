@@ -348,7 +348,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     if (!String.IsNullOrEmpty(pref.General.LogoPath))
                     {
                         RVMediaCue cue = new RVMediaCue(pref.General.LogoPath);
-                        cue.ScaleType = RVScaleBehavior.Stretch;
+                        cue.ScaleType = RVScaleBehavior.StretchToFill;
 
                         if(pref.General.LogoPreserveAspectRatio)
                         { 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml;
-using ProPresenter.BO.RenderingEngine.Entities.Serialization;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using System.Collections.Generic;

@@ -1,13 +1,9 @@
 using System.Xml.Serialization;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.Routines.Playlist;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Cue;
-using ProPresenter.BO.RenderingEngine.Entities.Database;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
-using ProPresenter.BO.RenderingEngine.Entities.Singleton;
-using ProPresenter.BO.Common.Addict;
 using System.Xml.Linq;
 using ProPresenter.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;

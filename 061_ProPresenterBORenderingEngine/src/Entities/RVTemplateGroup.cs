@@ -13,7 +13,6 @@ using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.Common;
 using ProPresenter.BO.Common;
-using ProPresenter.BO.RenderingEngine.BusinessLogic;
 
 namespace ProPresenter.BO.RenderingEngine.Entities
 {

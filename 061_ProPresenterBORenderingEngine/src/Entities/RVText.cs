@@ -22,6 +22,7 @@ using ProPresenter.Common;
 using ProPresenter.BO.Common.Preferences;
 
 using System.Threading;
+using RVFont = ProPresenter.BO.Common.RVFont;
 
 namespace ProPresenter.BO.RenderingEngine.Entities
 {
@@ -84,8 +85,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             }
         }
 
-        private RVHorizontalAlignment _horizontalAlignment = RVHorizontalAlignment.RVTextHorizontalCenter;
-        private RVVerticalAlignment _verticalAlignment = RVVerticalAlignment.RVTextVerticalCenter;
+        private RVHorizontalAlignment _horizontalAlignment = RVHorizontalAlignment.Center;
+        private RVVerticalAlignment _verticalAlignment = RVVerticalAlignment.Center;
 
 
         public override IRVDisplaySlide Slide
@@ -631,8 +632,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
             RVFlowDocumentHelper.DispatchIfRequired(textElement.Document, () =>
             {
-                textElement.HorizontalAlignment = RVHorizontalAlignment.RVTextHorizontalCenter;
-                textElement.VerticalAlignment = RVVerticalAlignment.RVTextVerticalCenter;
+                textElement.HorizontalAlignment = RVHorizontalAlignment.Center;
+                textElement.VerticalAlignment = RVVerticalAlignment.Center;
             });
             return textElement;
         }
@@ -970,16 +971,16 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             switch (HorizontalAlignment)
             {
-                case RVHorizontalAlignment.RVTextHorizontalCenter:
+                case RVHorizontalAlignment.Center:
                     ApplyTextAlignment(TextAlignment.Center);
                     break;
-                case RVHorizontalAlignment.RVTextHorizontalLeft:
+                case RVHorizontalAlignment.Left:
                     ApplyTextAlignment(TextAlignment.Left);
                     break;
-                case RVHorizontalAlignment.RVTextHorizontalRight:
+                case RVHorizontalAlignment.Right:
                     ApplyTextAlignment(TextAlignment.Right);
                     break;
-                case RVHorizontalAlignment.RVTextHorizontalJust:
+                case RVHorizontalAlignment.Stretch:
                     ApplyTextAlignment(TextAlignment.Justify);
                     break;
             }
@@ -1033,10 +1034,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
             TextRange range = new TextRange(position.Paragraph.ContentStart, position.Paragraph.ContentEnd);
 
-			var exisitingBullet = new System.Text.RegularExpressions.Regex(@"\s\s\s\s\s[" + Convert.ToChar(RVBulletType.RVBulletTypeDecimal).ToString() +
-				Convert.ToChar(RVBulletType.RVBulletTypeSolid).ToString() +
-				Convert.ToChar(RVBulletType.RVBulletTypeSquare).ToString() +
-				Convert.ToChar(RVBulletType.RVBulletTypeHyphenMinus).ToString() +
+			var exisitingBullet = new System.Text.RegularExpressions.Regex(@"\s\s\s\s\s[" + Convert.ToChar(RVBulletType.DECIMAL).ToString() +
+				Convert.ToChar(RVBulletType.NORMAL_ROUND).ToString() +
+				Convert.ToChar(RVBulletType.SQUARE).ToString() +
+				Convert.ToChar(RVBulletType.DASH).ToString() +
 				"]+\\s\\s[.]*");
 				
             if (exisitingBullet.IsMatch(range.Text))
@@ -1049,7 +1050,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 }
             }
 
-            if (bulletingType != RVBulletType.RVBulletTypeNone)
+            if (bulletingType != RVBulletType.NONE)
             {
                 position.Paragraph.ContentStart.InsertTextInRun("     " + Convert.ToChar(bulletingType).ToString() + "  ");
             }
@@ -1149,7 +1150,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             bool needRefresh = false;
             int bulletCount = 0;
 
-            if (this.RevealType == TextRevealType.ByUnderlined)
+            if (this.RevealType == TextRevealType.BulletList)
             {
                 this.TextRevealWordIndexs.Clear();
                 // find number of paragraphs
@@ -1165,7 +1166,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     this.TextRevealWordIndexs.Add(startIndex + 1);
                 }
             }
-            else if (this.RevealType == TextRevealType.ByUnderlineOnly)
+            else if (this.RevealType == TextRevealType.FillInTheBlank)
             {
                 RVBOHelper.DispatchIfRequired(delegate()
                 {
@@ -1383,13 +1384,13 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             System.Xml.Linq.XElement rtfElement = new System.Xml.Linq.XElement("richtext");
             switch (this.VerticalAlignment)
             {
-                case RVVerticalAlignment.RVTextVerticalTop:
+                case RVVerticalAlignment.Top:
                     rtfElement.SetAttributeValue("vertical-alignment", "0");
                     break;
-                case RVVerticalAlignment.RVTextVerticalCenter:
+                case RVVerticalAlignment.Center:
                     rtfElement.SetAttributeValue("vertical-alignment", "1");
                     break;
-                case RVVerticalAlignment.RVTextVerticalBottom:
+                case RVVerticalAlignment.Bottom:
                     rtfElement.SetAttributeValue("vertical-alignment", "2");
                     break;
                 default:

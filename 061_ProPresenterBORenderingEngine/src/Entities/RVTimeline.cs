@@ -99,7 +99,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 				var ret = TimeSpan.Zero;
 				switch (MeasureUnit)
 				{
-					case RVTimelineMeasureUnit.TwelveHours:
+					case RVTimelineMeasureUnit.Hour:
 						ret = TimeSpan.FromHours(Duration);
 						break;
 					case RVTimelineMeasureUnit.Minutes:
@@ -124,7 +124,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 					case RVTimelineMeasureUnit.Minutes:
 						Duration = value.TotalMinutes;
 						break;
-					case RVTimelineMeasureUnit.TwelveHours:
+					case RVTimelineMeasureUnit.Hour:
 						Duration = value.TotalHours;
 						break;
 				}
@@ -387,7 +387,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 			AudioTracks.ObservableCollectionChanged += AudioTracks_ObservableCollectionChanged;
 
 			MeasureUnit = RVTimelineMeasureUnit.Seconds;
-			State = RVState.onStop;
+			State = RVState.Stopped;
 			IsAudioTrackPresent = false;
 
 			RVUndoRedoManager.Register(this);
@@ -1056,7 +1056,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 					// Audio cues are written as RVDispatchCue, which the reader turns back into
 					// RVMediaCue.
-					if (((cue as RVMediaCue).MediaType) == MediaType.mtAudio)
+					if (((cue as RVMediaCue).MediaType) == RVDisplayElementType.Audio)
 					{
 						cueName = "RVDispatchCue";
 					}

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml;
 
-using ProPresenter.DO.Indexing;
 using ProPresenter.DO.Serialization;
 using ProPresenter.BO.Common;
 

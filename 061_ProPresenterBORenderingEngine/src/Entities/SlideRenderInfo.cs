@@ -1,16 +1,7 @@
 using System.Windows;
-using ProPresenter.BO.RenderingEngine.AbstractElements;
-using ProPresenter.BO.RenderingEngine.ColorSlides;
-using ProPresenter.BO.RenderingEngine.Common;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.MapSlides;
 using ProPresenter.BO.RenderingEngine.Renderer;
-using ProPresenter.BO.RenderingEngine.Renderer.Extensions;
-using ProPresenter.BO.RenderingEngine.WebKit;
-using ProPresenter.BO.RenderingEngine.WebServices.Entities;
-using ProPresenter.BO.RenderingEngine.WebServices.ResponseTypes;
-using ProPresenter.BO.RenderingEngine.WindowsServices.BasicServices;
 using ProPresenter.Common.WpfHelpers;
 
 namespace ProPresenter.BO.RenderingEngine.Entities

@@ -6,7 +6,6 @@ using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Entities.Pro6Cue;
 using ProPresenter.BO.RenderingEngine.Renderer.Entities;
-using ProPresenter.Common.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -125,7 +124,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                         multiScreenDisplaySlide.RemoveAllCues();
                         multiScreenRESlide = new RESlide(render);
                         multiScreenRESlide.CreateSlide(multiScreenDisplaySlide);
-                        tempScreenSlideTextureCollection.Add(RVMultiScreenPosition.LeftScreen, GetTemplateScreenLayer(multiScreenRESlide, render));
+                        tempScreenSlideTextureCollection.Add(RVMultiScreenPosition.Left, GetTemplateScreenLayer(multiScreenRESlide, render));
                     }
 
                     slideTemplateID = multiscreenConfig.RightScreenTemplateId;
@@ -141,12 +140,12 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                         multiScreenDisplaySlide.RemoveAllCues();
                         multiScreenRESlide = new RESlide(render);
                         multiScreenRESlide.CreateSlide(multiScreenDisplaySlide);
-                        tempScreenSlideTextureCollection.Add(RVMultiScreenPosition.RightScreen, GetTemplateScreenLayer(multiScreenRESlide, render));
+                        tempScreenSlideTextureCollection.Add(RVMultiScreenPosition.Right, GetTemplateScreenLayer(multiScreenRESlide, render));
                     }
 
                     // The centre screen is built only in the triple layout, while left and right
                     // depend only on their template ids.
-                    if (!multiscreenConfig.CenterScreenTemplateId.Equals(Guid.Empty) && multiScreenPref.SelectedMultiScreenLayout == RVMultiScreenLayout.TripleScreen)
+                    if (!multiscreenConfig.CenterScreenTemplateId.Equals(Guid.Empty) && multiScreenPref.SelectedMultiScreenLayout == RVMultiScreenLayout.TripleHead2Go)
                     {
                         multiScreenTemplate = RVTemplateDocument.GetTemplateFromId(multiscreenConfig.CenterScreenTemplateId);
                         if (multiScreenDisplaySlide == null)
@@ -158,7 +157,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                         multiScreenDisplaySlide.RemoveAllCues();
                         multiScreenRESlide = new RESlide(render);
                         multiScreenRESlide.CreateSlide(multiScreenDisplaySlide);
-                        tempScreenSlideTextureCollection.Add(RVMultiScreenPosition.CenterScreen, GetTemplateScreenLayer(multiScreenRESlide, render));
+                        tempScreenSlideTextureCollection.Add(RVMultiScreenPosition.Center, GetTemplateScreenLayer(multiScreenRESlide, render));
                     }
                 }
 
@@ -200,21 +199,21 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
 			RVMultiScreenPosition position;
 			if (screenIndex == 1)
 			{
-				position = RVMultiScreenPosition.LeftScreen;
+				position = RVMultiScreenPosition.Left;
 			}
 			else if (screenIndex == 3)
 			{
-				position = RVMultiScreenPosition.RightScreen;
+				position = RVMultiScreenPosition.Right;
 			}
 			else
 			{
-				if (RVPreferencesMultiScreen.GetInstance().SelectedMultiScreenLayout == RVMultiScreenLayout.DualScreen)
+				if (RVPreferencesMultiScreen.GetInstance().SelectedMultiScreenLayout == RVMultiScreenLayout.DualHead2Go)
 				{
-					position = RVMultiScreenPosition.RightScreen;
+					position = RVMultiScreenPosition.Right;
 				}
 				else
 				{
-					position = RVMultiScreenPosition.CenterScreen;
+					position = RVMultiScreenPosition.Center;
 				}
 			}
 

@@ -192,26 +192,26 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
 			var multiScreenPreference = RVPreferencesMultiScreen.GetInstance();
 			if (multiScreenPreference.IsMultiScreenEnabled)
 			{
-				RVMultiScreenPosition position = RVMultiScreenPosition.AllScreens;
+				RVMultiScreenPosition position = RVMultiScreenPosition.All;
 
 				if (screenIndex == 1)
 				{
-					position = RVMultiScreenPosition.LeftScreen;
+					position = RVMultiScreenPosition.Left;
 				}
 				else if (screenIndex == 3)
 				{
-					position = RVMultiScreenPosition.RightScreen;
+					position = RVMultiScreenPosition.Right;
 				}
 				else if (screenIndex == 2)
 				{
 					// In the dual layout the second output is the right screen.
 					if (screenCount == 2)
 					{
-						position = RVMultiScreenPosition.RightScreen;
+						position = RVMultiScreenPosition.Right;
 					}
 					else
 					{
-						position = RVMultiScreenPosition.CenterScreen;
+						position = RVMultiScreenPosition.Center;
 					}
 				}
 

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Renderer.Entities;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
-using ProPresenter.BO.RenderingEngine.Renderer.Utils;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Transition;
-using RenderingEngine.Renderer.Serialization;
 
 
 namespace ProPresenter.BO.RenderingEngine.Renderer

@@ -330,7 +330,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             // width.
             if (UseMultiScreen && multiScreenPref.IsMultiScreenEnabled)
             {
-                if (multiScreenPref.SelectedMultiScreenLayout == RVMultiScreenLayout.DualScreen)
+                if (multiScreenPref.SelectedMultiScreenLayout == RVMultiScreenLayout.DualHead2Go)
                 {
                     // Each screen gets an equal slice of the output width, and integer division
                     // drops any remainder. For example, 1920 becomes 960 for two screens and 640

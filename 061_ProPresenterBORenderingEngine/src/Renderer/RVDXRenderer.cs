@@ -1043,7 +1043,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                 case RenderingMode.Remove:
                     if (this._currentSlide != null)
                     {
-                        if (elementToRender.MediaType == MediaType.Voice)
+                        if (elementToRender.MediaType == RVDisplayElementType.Audio)
                         {
                         }
                     }

@@ -6,23 +6,14 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Media;
 using ProPresenter.BO.RenderingEngine.Entities;
-using ProPresenter.BO.ShowBased;
-using ProPresenter.BO.RenderingEngine.Elements;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using System.Drawing;
-using ProPresenter.BO.RenderingEngine.Captures;
-using ProPresenter.BO.RenderingEngine.Renderer.TextureProviders;
 using ProPresenter.BO.RenderingEngine.Renderer.Entities;
-using ProPresenter.BO.RenderingEngine.Renderer.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Renderer.Interface;
 using ProPresenter.Common;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
-using ProPresenter.Model.ShowBased;
-using Microsoft.DirectX.Direct3DX;
 using System.Windows;
 using Color = System.Drawing.Color;
-using ProPresenter.BO.RenderingEngine.Renderer.VisualProviders;
-using ProPresenter.BO.RenderingEngine.Shadows;
 
 namespace ProPresenter.BO.RenderingEngine.Renderer
 {

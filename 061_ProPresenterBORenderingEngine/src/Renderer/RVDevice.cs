@@ -309,15 +309,15 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                         x = _displayControl.Width - _renderingControl.Width;
                         y = _displayControl.Height - _renderingControl.Height;
                         break;
-                    case VallaVelPosition.CenterCenter:                        
+                    case VallaVelPosition.MidCenter:                        
                         x = (_displayControl.Width - _renderingControl.Width) / 2;
                         y = (_displayControl.Height - _renderingControl.Height) / 2;
                         break;
-                    case VallaVelPosition.CenterLeft:                        
+                    case VallaVelPosition.MidLeft:                        
                         x = 0;
                         y = (_displayControl.Height - _renderingControl.Height) / 2;
                         break;
-                    case VallaVelPosition.CenterRight:                        
+                    case VallaVelPosition.MidRight:                        
                         x = _displayControl.Width - _renderingControl.Width;
                         y = (_displayControl.Height - _renderingControl.Height) / 2;
                         break;

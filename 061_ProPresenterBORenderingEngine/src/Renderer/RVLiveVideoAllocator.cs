@@ -1,4 +1,3 @@
-using ProPresenter.BO.Common.Helpers;
 using PC = ProPresenter.BO.Common;
 namespace ProPresenter.BO.RenderingEngine.Renderer
 {

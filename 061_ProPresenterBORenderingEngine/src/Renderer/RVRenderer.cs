@@ -3,11 +3,9 @@ using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using ProPresenter.BO.RenderingEngine.Renderer.Interface;
-using ProPresenter.BO.RenderingEngine.Utilities;
 using System;
 using System.Windows;
 using ProPresenter.BO.Common;
-using ProPresenter.BO.RenderingEngine.RenderUtilities;
 using ProPresenter.BO.RenderingEngine.Transition;
 using System.Windows.Controls;
 

@@ -198,7 +198,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             if (preferences.IsMultiScreenEnabled)
             {
 
-                if (preferences.SelectedMultiScreenLayout == RVMultiScreenLayout.TwoScreens)
+                if (preferences.SelectedMultiScreenLayout == RVMultiScreenLayout.DualHead2Go)
                 {
                     _screenCount = 2;
                 }

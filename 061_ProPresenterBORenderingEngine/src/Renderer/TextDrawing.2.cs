@@ -23,8 +23,9 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
     /// Draws one text box (fill, border, text shadow, outline, blur) into a texture and applies
     /// bullet or fill-in-the-blank reveal to the runs only for the duration of one draw.
     /// </summary>
-    internal class TextDrawing
+    internal partial class TextDrawing
     {
+#if DUPLICATE_DECLARATION // fields, properties and constructor: TextDrawing.cs holds the built copy
        int _xOffset;
        int _yOffset;
        int _textHeight;
@@ -96,6 +97,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
           Initialize();
        }
 
+#endif
        /// <summary>
        /// Reveal changes the shared Text runs in place; EndRevealSetting runs after the texture is
        /// built so the next draw starts from the unrevealed runs.
@@ -209,13 +211,14 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
           _shadowLocation = new Point(_xOffset + shadowOffsetX, _yOffset - shadowOffsetY);
        }
 
+#if DUPLICATE_DECLARATION // the reveal steps: TextDrawing.cs holds the built copy
        private void SetTextReveal()
        {
           if (this.RevealType == TextRevealType.Bullets)
           {
              SetTextRevealForBulletList();
           }
-          else if (this.RevealType == TextRevealType.FillInTheBlanks)
+          else if (this.RevealType == TextRevealType.FillInTheBlank)
           {
              SetTextRevealForFillInTheBlanks();
           }
@@ -351,7 +354,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                 });
           }
 
-          if (this.RevealType == TextRevealType.FillInTheBlanks)
+          if (this.RevealType == TextRevealType.FillInTheBlank)
           {
              this.Text.TextSource.Runs.ForEach(run =>
              {
@@ -384,5 +387,6 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
              });
           }
        }
+#endif
     }
 }

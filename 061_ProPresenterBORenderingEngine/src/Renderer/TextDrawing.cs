@@ -8,6 +8,7 @@ using System.Windows.Media.TextFormatting;
 using ProPresenter.Common;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Geometry = System.Windows.Media.Geometry;
 
 namespace ProPresenter.BO.RenderingEngine.Renderer
 {
@@ -15,7 +16,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
     /// Draws one text box into a WPF visual: background box, outline, text, optional blur or drop
     /// shadow, and step-by-step reveal of bullets or blanks.
     /// </summary>
-    internal class TextDrawing
+    internal partial class TextDrawing
     {
         int _xOffset;
         int _yOffset;
@@ -312,7 +313,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                     SetTextRevealForBulletList();
                     break;
 
-                case TextRevealType.FillInTheBlanks:
+                case TextRevealType.FillInTheBlank:
                     SetTextRevealForFillInTheBlanks();
                     break;
             }
@@ -460,7 +461,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                     });
                     break;
 
-                case TextRevealType.FillInTheBlanks:
+                case TextRevealType.FillInTheBlank:
                     Text.TextSource.Runs.ForEach(run =>
                     {
                         Int32 index = Text.TextSource.Runs.IndexOf(run);

@@ -10,12 +10,9 @@ using ProPresenter.BO.Common.Enum;
 using System.Windows.Forms;
 using Microsoft.DirectX.Direct3D;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.Common.Type;
 using System.Xml.Schema;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
-using ProPresenter.BO.RenderingEngine.Renderer.Utils;
 using ProPresenter.BO.RenderingEngine;
-using ProPresenter.BO.RenderingEngine.Render;
 
 
 

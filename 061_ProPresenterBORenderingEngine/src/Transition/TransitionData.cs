@@ -7,10 +7,7 @@ using ProPresenter.BO.Logging;
 using ProPresenter.BO.RenderingEngine.Transition;
 using ProPresenter.BO.Common.Enum;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
-using ProPresenter.BO.RenderingEngine.Renderer.Utils;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.Render;
-using RenderingEngine.Renderer.Serialization;
 
 namespace ProPresenter.BO.RenderingEngine.Transition
 {

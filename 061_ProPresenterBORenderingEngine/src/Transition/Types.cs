@@ -3,7 +3,6 @@ using ProPresenter.BO.RenderingEngine.Renderer.Entities;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Logging;
 using ProPresenter.BO.Common.Enum;
-using ProPresenter.BO.RenderingEngine.Renderer.Utils;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 
 namespace ProPresenter.BO.RenderingEngine.Transition

@@ -6,6 +6,7 @@ using System.Windows.Media;
 using ProPresenter.BO.RenderingEngine.Entities;
 using System.Windows.Documents;
 using ProPresenter.UI.Common.WPFToolKit;
+using ProPresenter.UI.Common.Enums;
 
 namespace ProPresenter.UI.Common.DragDropFramework
 {

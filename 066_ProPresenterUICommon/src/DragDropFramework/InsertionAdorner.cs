@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System;
 using ProPresenter.UI.Common;
 using System.Linq;
+using ProPresenter.UI.Common.Enums;
 
 namespace ProPresenter.UI.Common.DragDropFramework
 {

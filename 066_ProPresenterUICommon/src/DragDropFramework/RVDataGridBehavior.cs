@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Media3D;
 using System.Windows.Documents;
+using ProPresenter.UI.Common.Enums;
 
 
 namespace ProPresenter.UI.Common.DragDropFramework

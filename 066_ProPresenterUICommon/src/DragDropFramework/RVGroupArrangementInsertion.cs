@@ -1,4 +1,5 @@
 using System.Windows.Media;
+using ProPresenter.UI.Common.Enums;
 
 namespace ProPresenter.UI.Common.DragDropFramework
 {

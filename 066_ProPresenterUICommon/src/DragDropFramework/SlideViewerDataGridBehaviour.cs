@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.UI.Common.WPFToolKit;
+using ProPresenter.UI.Common.Enums;
 
 namespace ProPresenter.UI.Common.DragDropFramework
 {

@@ -88,3 +88,6 @@ public interface TextRange
 {
   string Text { get; }
 }
+
+/// <summary>Raised by the application after a presentation is saved.</summary>
+public delegate void EApplication_PresentationSaveEventHandler(Presentation Pres);

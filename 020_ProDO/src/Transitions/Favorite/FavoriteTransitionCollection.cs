@@ -16,7 +16,7 @@ namespace Pro.DO.Transitions.Favorite
     ///     Favorite transition collection
     /// </summary>
     [Disposable(nameof(_syncedData))]
-    public partial class FavoriteTransitionCollection : TransitionCollectionBase<FavoriteTransition>
+    public partial class FavoriteTransitionCollection : TransitionCollectionBase<FavoriteTransition>, ITransitionFavorites
     {
         /*************************************************************************
          * Private Fields
@@ -41,6 +41,10 @@ namespace Pro.DO.Transitions.Favorite
         internal FavoriteTransitionCollection(ISyncDataFactory syncDataFactory, RelativePath path, ITransitionDescriptionCollection transitionDescriptions)
         {
             _descriptions = transitionDescriptions;
+            if (transitionDescriptions is TransitionDescriptionCollection descriptions)
+            {
+                descriptions.Favorites = this;
+            }
             // Files with the .transitionPreset extension in the given folder are loaded, and
             // changes on disk are reported through the callbacks below.
             _syncedData = syncDataFactory.GetSyncedFileData<Transition.Types.Preset, TransitionPreset>(".transitionPreset", (string)path, SyncedFileParse, SyncedFileLoaded, SyncedFileDeleted, SyncedFileRenamed, SyncedFileUpdated);
@@ -54,6 +58,29 @@ namespace Pro.DO.Transitions.Favorite
          * ***********************************************************************/
 
         #region Methods
+
+        public TransitionPreset Find(Guid id) => Collection.FirstOrDefault(f => f.Preset.ID == id)?.Preset;
+
+        public IDisposable WhenAvailable(Guid id, Action<TransitionPreset> onAvailable)
+        {
+            if (Find(id) is { } preset)
+            {
+                onAvailable(preset);
+                return System.Reactive.Disposables.Disposable.Empty;
+            }
+
+            void OnChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+            {
+                if (Find(id) is { } added)
+                {
+                    CollectionChanged -= OnChanged;
+                    onAvailable(added);
+                }
+            }
+
+            CollectionChanged += OnChanged;
+            return System.Reactive.Disposables.Disposable.Create(() => CollectionChanged -= OnChanged);
+        }
 
         internal FavoriteTransition Add(string name, TransitionParameters parameters)
         {

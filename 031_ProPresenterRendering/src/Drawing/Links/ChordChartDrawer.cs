@@ -1,7 +1,4 @@
 using Pro.Common.Extensions;
-using Pro.Common.Settings;
-using ProPresenter.DO.App;
-using ProPresenter.DO.Library;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Links;
 

@@ -23,11 +23,11 @@ namespace ProPresenter.Rendering.Drawing.Links
 			{
 				if (data is ElementLinkedFillObject elementData)
 				{
-					var fill = elementData.GetFill();
+					var fill = elementData.GetFill(null);
 					var shape = elementData.Element;
 					// Only when the linked shape has no active fill link of its own, which keeps a
 					// chain of links from being followed, and only for solid or gradient fills.
-					if (shape is not null && ((!shape.FillLink.IsEnabled) || shape.FillLink.LinkedObject is null) && fill is not null && fill.IsEnabled && fill.Type.IsAnyOf(FillType.Solid, FillType.LinearGradient, FillType.RadialGradient))
+					if (shape is not null && ((!shape.FillLink.IsEnabled) || shape.FillLink.LinkedObject is null) && fill is not null && fill.IsEnabled && fill.Type.IsAnyOf(FillType.Solid, FillType.Gradient))
 					{
 						// Resizes the borrowed fill to this path so its gradient spans the current
 						// element.

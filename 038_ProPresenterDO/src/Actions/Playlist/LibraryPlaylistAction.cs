@@ -4,7 +4,6 @@ using Pro.Common.ObjectBinding;
 using Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.Localization;
-using ProPresenter.DO.Stage;
 using IAction = Pro.DO.Triggering.IAction;
 
 namespace ProPresenter.DO.Actions.Playlist

@@ -21,18 +21,13 @@ using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Playlists;
 using Pro.DO.Application;
-using Pro.DO.Application.Services;
-using ProPresenter.DO.Triggering;
 using ProPresenter.DO.Actions.PCO;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Timeline;
 using Pro.DO.Transitions;
-using Pro.UI.Services;
-using Rv.Linq;
 using System.Text.Json.Serialization;
-using Pro.DO.Documents;
 using Pro.Common;
 using Action = Pro.SerializationInterop.RVProtoData.Action;
+using IPresentation = ProPresenter.DO.Presentation.IPresentation;
 
 namespace ProPresenter.DO.Cues.PCO
 {

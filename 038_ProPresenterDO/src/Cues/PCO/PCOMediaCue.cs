@@ -15,5 +15,7 @@ namespace ProPresenter.DO.Cues.PCO
         : PCOCueBase(mediaFactory, new PCOMediaAction(app), planMedia, planID, serviceID, transitionDescriptions, null)
     {
         public override PCOItemType PCOItemType => PCOItemType.Media;
+
+        public override Pro.DO.Triggering.Cue Clone() => CopyProperties(new PCOMediaCue(planMedia, planID, serviceID, app, mediaFactory, transitionDescriptions));
     }
 }

@@ -15,5 +15,7 @@ namespace ProPresenter.DO.Cues.PCO
         : PCOCueBase(mediaFactory, new PCOPlanAction(app), planItem, planID, serviceID, transitionDescriptions, null)
     {
         public override PCOItemType PCOItemType => PCOItemType.Plan;
+
+        public override Pro.DO.Triggering.Cue Clone() => CopyProperties(new PCOPlanCue(planItem, planID, serviceID, app, mediaFactory, transitionDescriptions));
     }
 }

@@ -18,5 +18,7 @@ namespace ProPresenter.DO.Cues.PCO
         : PCOCueBase(mediaFactory, new PCOSongAction(app, StoredPcoOptions.Settings), planSong, planID, serviceID, transitionDescriptions, libraries)
     {
         public override PCOItemType PCOItemType => PCOItemType.Song;
+
+        public override Pro.DO.Triggering.Cue Clone() => CopyProperties(new PCOSongCue(planSong, planID, serviceID, app, mediaFactory, transitionDescriptions, libraries));
     }
 }

@@ -19,10 +19,8 @@ using Pro.SerializationInterop.RVProtoData;
 using static Pro.SerializationInterop.RVProtoData.PlaylistDocument.Types;
 using static Pro.SerializationInterop.RVProtoData.Playlist.Types;
 using static Pro.SerializationInterop.RVProtoData.PlaylistItem.Types;
-using Playlist = ProPresenter.DO.Playlists.Playlist;
 using PlaylistHelper = ProPresenter.DO.Playlists.PlaylistHelper;
 using Pro.Common.Time;
-using Pro.Serialization.Utility;
 using FileAccess = System.IO.FileAccess;
 
 namespace ProPresenter.DO.Export.Handlers

@@ -6,7 +6,6 @@ using Pro.CoreApplication.Workspace;
 using Pro.Common.Dispatcher;
 using Pro.Common.FileSystem;
 using Pro.DO.Storage;
-using ProPresenter.DO.Utilities.Conversions;
 using ProPresenterCore.ProCore.Interop;
 using System;
 using System.IO;

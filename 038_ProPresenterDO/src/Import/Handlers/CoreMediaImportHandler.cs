@@ -54,7 +54,7 @@ namespace ProPresenter.DO.Import.Handlers
 					// is reported before the dispatcher has applied the identity.
 					var ( media, owned, modelApplied ) = await HandleCoreAuthoritativeAsync( process, fileRequest )
 						.ConfigureAwait( false );
-					handlingComplete( fileRequest, RequestHandlerType.Unknown, new MediaImportResult( media, owned, modelApplied ) );
+					handlingComplete( fileRequest, RequestHandlerType.Unknown, new MediaManagementFileImportResult( media, owned, modelApplied ) );
 				}
 				catch ( Exception e )
 				{

@@ -3,7 +3,7 @@ using Pro.Common.FileSystem;
 using Pro.Common.Nullability;
 using ProPresenter.DO.Import.Results;
 using ProPresenter.DO.Import.Requests;
-using ProPresenter.DO.Settings.Advanced;
+using static ProPresenter.DO.Settings.Advanced;
 using ProPresenterCore.ProCore.Interop;
 using System;
 using System.IO;

@@ -5,7 +5,7 @@ using Pro.Common.Logging;
 using Pro.Common.Nullability;
 using ProPresenter.DO.Import.Requests;
 using ProPresenter.DO.Import.Results;
-using ProPresenter.DO.Settings.Advanced;
+using static ProPresenter.DO.Settings.Advanced;
 
 using ProCore = ProPresenterCore.ProCore.Interop;
 

@@ -10,7 +10,7 @@ using ProPresenter.DO.Import.Results;
 using ProPresenter.DO.Import.Requests;
 using ProPresenter.DO.Migration.RVData;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.General;
+using static ProPresenter.DO.Settings.General;
 using ProPresenterCore.ProCore.Interop;
 using System.Threading.Tasks;
 using System;

@@ -3,7 +3,6 @@ namespace ProPresenter.DO.Import.Handlers;
 using Pro.Common.FileSystem;
 using Pro.Common.Mathematics;
 using Pro.DO.Utility;
-using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using System;
 using System.IO;

@@ -1,3 +1,4 @@
+using System.IO;
 using ProPresenter.DO.Cues;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.DependencyInjection;

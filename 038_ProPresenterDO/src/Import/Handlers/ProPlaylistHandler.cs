@@ -12,7 +12,6 @@ using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Workspace;
 using Pro.DO.Application;
 using Pro.DO.Storage;
-using Pro.DO.Utility;
 using Pro.Entity.Persistence;
 using Pro.Localization;
 using Pro.Serialization.Utility;

@@ -1,6 +1,6 @@
+using ProPresenter.DO.CommonPathsWrapper;
 using Pro.CoreApplication.Workspace;
 using Pro.Common.FileSystem;
-using Pro.DO.CommonPathsWrapper;
 using Pro.Entity.Persistence;
 using Pro.Localization;
 using System.IO.Abstractions;

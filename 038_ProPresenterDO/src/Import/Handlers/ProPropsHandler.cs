@@ -1,3 +1,4 @@
+using System.IO;
 using System.IO.Abstractions;
 using Pro.Common.FileSystem;
 using Pro.Common.Logging;

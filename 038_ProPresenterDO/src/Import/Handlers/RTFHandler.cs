@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.Common.Logging;
 using Pro.Common.FileSystem;
 using ProPresenter.DO.Import.Requests;

@@ -1,3 +1,4 @@
+using System.IO;
 using System.IO.Abstractions;
 using Google.Protobuf;
 using Pro.Common.Utility;

@@ -4,7 +4,6 @@ using System.IO.Abstractions;
 using System.Linq;
 using System.Threading.Tasks;
 
-using ProPresenter.DO.Theme.Text.Serializer;
 
 using ProPresenterCore.ProCore.Interop;
 
@@ -16,7 +15,6 @@ using Pro.Common.Logging;
 using DO.Import.Requests;
 using DO.Import.Results;
 using DO.Media;
-using DO.Theme;
 using Settings;
 
 /// <summary>

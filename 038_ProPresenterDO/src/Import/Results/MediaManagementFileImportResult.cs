@@ -19,4 +19,10 @@ public sealed partial class MediaManagementFileImportResult : IImportResult
 	public bool AssetIsManaged { get; }
 
 	public Task ModelApplied { get; }
+
+	/// <summary>
+	/// The media is already in place when the result is made; completing waits until its model
+	/// has been applied.
+	/// </summary>
+	public Task CompleteImportAsync(IImportProcess process, IImportRequest request, string name, IUiDispatcher dispatcher) => ModelApplied;
 }

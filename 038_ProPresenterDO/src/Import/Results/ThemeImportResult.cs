@@ -1,7 +1,6 @@
 using System.IO.Abstractions;
 using Pro.Common.Background;
 using Pro.DO.Storage;
-using Pro.Common.Constants;
 using Pro.Common.Dispatcher;
 using Pro.Common.FileSystem;
 using ProPresenter.DO.Themes;

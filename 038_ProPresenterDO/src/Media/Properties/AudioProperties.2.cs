@@ -8,10 +8,10 @@ using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 using Pro.Common.Components;
-using Pro.Entity.IMedia.Types.IAudio;
-using Pro.Entity.IMedia.Types.IAudio.Types;
+using static Pro.Entity.IMedia.Types.IAudio;
+using static Pro.Entity.IMedia.Types.IAudio.Types;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
 using System.Reactive;
 using System.Reactive.Linq;
@@ -319,7 +319,7 @@ public partial class AudioProperties : NotifyPropertyChangedBase, ICloneable<Aud
             return;
         }
 
-        for (int i = 0; i < InputChannelSet.Count; i++)
+        for (int i = 0; i < InputChannelSet.ChannelCount; i++)
         {
             MediaChannel channel = InputChannelSet[i];
 

@@ -19,11 +19,8 @@ using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.Utils;
 using Pro.ssAPI;
-using ProPresenter.DO.Media.Layout;
 using ProPresenter.DO.Playlists;
-using SerializationUtil;
 using E = Pro.Entity;
 using IEntityProperties = Pro.Entity.IMedia.Types.IDrawingProperties;
 using ProtoData = Pro.SerializationInterop.RVProtoData;
@@ -259,7 +256,7 @@ namespace ProPresenter.DO.Media.Properties
 			set => SetValue(nameof(ScaleBehavior), ref _scaleBehavior, value, (o, n) => OnScaleBehaviorChanged(o, n, true));
 		}
 
-		private ScaleAlignment _scaleAlignment = ScaleAlignment.Center;
+		private ScaleAlignment _scaleAlignment = ScaleAlignment.MiddleCenter;
 		public ScaleAlignment ScaleAlignment
 		{
 			get => _scaleAlignment;
@@ -282,9 +279,9 @@ namespace ProPresenter.DO.Media.Properties
 					{
 						scaleAlignment = ScaleAlignment.TopRight;
 					}
-					else if (scaleAlignment == ScaleAlignment.Left)
+					else if (scaleAlignment == ScaleAlignment.MiddleLeft)
 					{
-						scaleAlignment = ScaleAlignment.Right;
+						scaleAlignment = ScaleAlignment.MiddleRight;
 					}
 					else if (scaleAlignment == ScaleAlignment.BottomLeft)
 					{
@@ -294,9 +291,9 @@ namespace ProPresenter.DO.Media.Properties
 					{
 						scaleAlignment = ScaleAlignment.TopLeft;
 					}
-					else if (scaleAlignment == ScaleAlignment.Right)
+					else if (scaleAlignment == ScaleAlignment.MiddleRight)
 					{
-						scaleAlignment = ScaleAlignment.Left;
+						scaleAlignment = ScaleAlignment.MiddleLeft;
 					}
 					else if (scaleAlignment == ScaleAlignment.BottomRight)
 					{
@@ -311,9 +308,9 @@ namespace ProPresenter.DO.Media.Properties
 					{
 						scaleAlignment = ScaleAlignment.BottomLeft;
 					}
-					else if (scaleAlignment == ScaleAlignment.Top)
+					else if (scaleAlignment == ScaleAlignment.TopCenter)
 					{
-						scaleAlignment = ScaleAlignment.Bottom;
+						scaleAlignment = ScaleAlignment.BottomCenter;
 					}
 					else if (scaleAlignment == ScaleAlignment.TopRight)
 					{
@@ -323,9 +320,9 @@ namespace ProPresenter.DO.Media.Properties
 					{
 						scaleAlignment = ScaleAlignment.TopLeft;
 					}
-					else if (scaleAlignment == ScaleAlignment.Bottom)
+					else if (scaleAlignment == ScaleAlignment.BottomCenter)
 					{
-						scaleAlignment = ScaleAlignment.Top;
+						scaleAlignment = ScaleAlignment.TopCenter;
 					}
 					else if (scaleAlignment == ScaleAlignment.BottomRight)
 					{

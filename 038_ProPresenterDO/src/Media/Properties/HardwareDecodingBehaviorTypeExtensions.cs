@@ -43,20 +43,20 @@ public static partial class HardwareDecodingBehaviorTypeExtensions
     }
 
     /// <summary>
-    /// Disabled maps to the entity's DecodingDisabled, and anything else becomes Automatic.
+    /// Disabled maps to the entity's Disabled, and anything else becomes Automatic.
     /// </summary>
     public static IMedia.Types.IVideoProperties.Types.HardwareDecodingType ToEntityVideoHardwareDecodingBehavior(this HardwareDecodingBehaviorType source)
     {
         return source switch
         {
             HardwareDecodingBehaviorType.Automatic => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Automatic,
-            HardwareDecodingBehaviorType.Disabled => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.DecodingDisabled,
+            HardwareDecodingBehaviorType.Disabled => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Disabled,
             _ => IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Automatic,
         };
     }
 
     /// <summary>
-    /// Any stored value other than DecodingDisabled reads as Automatic, so a round trip can turn an
+    /// Any stored value other than Disabled reads as Automatic, so a round trip can turn an
     /// unknown value into Automatic.
     /// </summary>
     public static HardwareDecodingBehaviorType ToHardwareDecodingBehavior(this IMedia.Types.IVideoProperties.Types.HardwareDecodingType source)
@@ -64,7 +64,7 @@ public static partial class HardwareDecodingBehaviorTypeExtensions
         return source switch
         {
             IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Automatic => HardwareDecodingBehaviorType.Automatic,
-            IMedia.Types.IVideoProperties.Types.HardwareDecodingType.DecodingDisabled => HardwareDecodingBehaviorType.Disabled,
+            IMedia.Types.IVideoProperties.Types.HardwareDecodingType.Disabled => HardwareDecodingBehaviorType.Disabled,
             _ => HardwareDecodingBehaviorType.Automatic,
         };
     }

@@ -7,7 +7,7 @@ using System.Collections.Specialized;
 using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 using Pro.Common.Components.Reversibility;
 using LiveVideoPropertiesProtoType = Pro.SerializationInterop.RVProtoData.Media.Types.LiveVideoProperties;
 

@@ -7,7 +7,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 using ProPresenter.DO.LiveVideo;
 using ProtoLiveVideoProperties = Pro.SerializationInterop.RVProtoData.Media.Types.LiveVideoProperties;
 

@@ -2,7 +2,7 @@ using System;
 
 using ProPresenter.DO.Media.Properties.Interface;
 using static Pro.SerializationInterop.RVProtoData.Media.Types;
-using Pro.Entity.IMedia.Types;
+using static Pro.Entity.IMedia.Types;
 
 using Pro.Entity;
 using Pro.Common.Components;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Pro.Common.Nullability;
 using Pro.Serialization.Control;
+using ProPresenter.DO.Migration.TorneLix;
 
 namespace ProPresenter.DO.Migration.RVData;
 

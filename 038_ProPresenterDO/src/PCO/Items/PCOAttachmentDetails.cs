@@ -7,6 +7,8 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Storage;
 using Pro.DO.Utility;
+using Pro.DO.Extensions.ProtoEntityConversion;
+using System.Reactive;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.PCO.Extensions;
@@ -68,6 +70,22 @@ public class PCOAttachmentDetails : PCODetailsBase, IPCOContent
 	}
 
 	/// <summary>
+	/// Binds these details to a stored attachment: the base fields, the file name and the local
+	/// working path.
+	/// </summary>
+	public static IReadOnlyObjectBinder CreateBinder(PCOAttachmentDetails left, IAttachment right)
+	{
+		var binder = left.CreateDetailsBinder(right);
+		binder.Bind<Unit, string>(null, r => r.Name.WhenValueChanges,
+			(l, r) => r.Name.Set(((PCOAttachmentDetails)l).Filename ?? string.Empty),
+			(r, l) => ((PCOAttachmentDetails)l).Filename = r.Name.Value);
+		binder.Bind<Unit, Pro.Entity.Url>(null, r => r.LinkedPath.WhenValueChanges,
+			(l, r) => r.LinkedPath.Set(((PCOAttachmentDetails)l).LocalWorkingPath?.Serialize().ToEntityUrl()),
+			(r, l) => ((PCOAttachmentDetails)l).LocalWorkingPath = r.LinkedPath.Value is { } path ? new RelativePath(path.ToProtoUrl()) : null);
+		return binder;
+	}
+
+	/// <summary>
 	/// Writes only Filename and the working path on top of the base fields; LocalDownloadPath,
 	/// FileSize, ThumbnailURL and SongID are not stored.
 	/// </summary>
@@ -105,7 +123,7 @@ public class PCODetailsBase : NotifyPropertyChangedBase
 	{
 		ObjectBinder<PCODetailsBase, IAttachment> detailsBinder = new ObjectBinder<PCODetailsBase, IAttachment>(this, right);
 
-		detailsBinder.Bind(
+		detailsBinder.Bind<Unit, Unit>(
 			null,
 			r => Observable.Merge(r.PcoIdNum.WhenValueChanges.ToUnit(), r.PcoIdStr.WhenValueChanges.ToUnit()),
 			(l, r) =>
@@ -117,7 +135,7 @@ public class PCODetailsBase : NotifyPropertyChangedBase
 			},
 			(r, l) => l.ID = IdExtensions.FromProto(r.PcoIdStr.Value, r.PcoIdNum.Value));
 
-		detailsBinder.Bind(
+		detailsBinder.Bind<Unit, Unit>(
 			null,
 			r => r.Url.WhenValueChanges.ToUnit(),
 			(l, r) =>
@@ -127,13 +145,13 @@ public class PCODetailsBase : NotifyPropertyChangedBase
 			},
 			(r, l) => l.Url = ToWebUrl(r.Url.Value));
 
-		detailsBinder.Bind(
+		detailsBinder.Bind<Unit, Unit>(
 			null,
 			r => r.CreatedDate.WhenValueChanges.ToUnit(),
 			(l, r) => r.CreatedDate.Set(new Pro.Entity.Timestamp(l.CreatedDate?.ToUnixTimestamp() ?? 0, 0)),
 			(r, l) => l.CreatedDate = r.CreatedDate.Value.Seconds.FromUnixTimestamp());
 
-		detailsBinder.Bind(
+		detailsBinder.Bind<Unit, Unit>(
 			null,
 			r => r.UpdateDate.WhenValueChanges.ToUnit(),
 			(l, r) => r.UpdateDate.Set(new Pro.Entity.Timestamp(l.UpdatedAt?.ToUnixTimestamp() ?? 0, 0)),

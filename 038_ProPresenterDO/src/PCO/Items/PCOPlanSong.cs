@@ -7,9 +7,9 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IVelreRelPlan.Types;
-using Pro.Entity.IVelreRelPlan.Types.IPlanItem.Types;
-using Pro.Entity.IPresentation.Types;
+using static Pro.Entity.IVelreRelPlan.Types;
+using static Pro.Entity.IVelreRelPlan.Types.IPlanItem.Types;
+using static Pro.Entity.IPresentation.Types;
 using Pro.Entity.Properties;
 using static Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types;
 using ProPresenter.DO.PCO.Extensions;
@@ -97,6 +97,19 @@ namespace ProPresenter.DO.PCO.Items
             Arrangement = sequence != null
                             ? new PCOSongArrangement(FromProto(sequence.PcoIdStr.Value, sequence.PcoIdNum.Value), sequence.Name.Value, sequence.GroupNames.Value)
                             : null;
+        }
+
+        /// <summary>
+        /// Binds the linked song: the model writes a new song entity, a changed entity refills the
+        /// model.
+        /// </summary>
+        protected override void CreateLinkedDataBinder(IEntityFactory entityFactory,
+            ObjectBinder<PCOItem, IVelreRelPlan.Types.IPlanItem> itemBinder)
+        {
+            itemBinder.Bind<System.Reactive.Unit, ISongItem>(null,
+                r => r.LinkedSong.WhenValueChanges,
+                (l, r) => r.LinkedSong.Set(CreateSongItem(entityFactory, (PCOPlanSong)l)),
+                (r, l) => ((PCOPlanSong)l).ReadSongItem(r.LinkedSong.Value));
         }
 
         #endregion // ENTITY BINDING

@@ -5,7 +5,7 @@ using System.Reactive;
 using Pro.Common.FileSystem;
 using Pro.Common.ObjectBinding;
 using Pro.DO.Storage;
-using Pro.Entity.IPresentation.Types;
+using static Pro.Entity.IPresentation.Types;
 using static Pro.SerializationInterop.RVProtoData.Presentation.Types;
 using ProPresenter.DO.PCO.RemoteDataModel.Services.Song;
 using RalvaviaDefinition = Pro.SerializationInterop.RVProtoData.Presentation.Types.RALVAVIA;

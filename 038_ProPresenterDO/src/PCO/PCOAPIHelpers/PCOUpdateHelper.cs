@@ -586,7 +586,7 @@ namespace ProPresenter.DO.PCO.PCOAPIHelpers
 		/// <param name="consumer">The <see cref="PCOConsumer"/> object used to make the request.</param>
 		/// <returns>True if the response data contained all the required JSON key, value pairs, false otherwise.</returns>
 		public static bool IsValidResults(string updateResults, PCOUpdateInformation updateRequest,
-			PCOUpdateRequestParameters parameters, PCOConsumer consumer)
+			PCOUpdateRequestParameters parameters, IPCOConsumer consumer)
 		{
 			// An empty or null reply is always treated as a failed request.
 			if (!string.IsNullOrEmpty(updateResults))

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
 using ProPresenter.DO.CloudOnboarding.Model;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model;
 
 namespace ProPresenter.DO.ProContent.Consumer

@@ -1,11 +1,8 @@
-using DryIoc;
-using ProPresenter.DO.Artboards.MediaImporters;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.ProContent.Consumer;
 using ProPresenter.DO.ProContent.Downloads;
-using ProPresenter.DO.ProContent.Signal;
 using Pro.Common.Internet;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Media.V2;

@@ -9,7 +9,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.ProContent.Consumer;
 using ProPresenter.DO.ProContent.Consumer.Model.Download;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.Settings;
 

@@ -1,5 +1,4 @@
 using ProPresenter.DO.Analytics.Events.ProContent;
-using ProPresenter.DO.ProContent.Analytics.Events;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Pro.Common;
+using Pro.Common.Downloads;
 using ProPresenter.DO.ProContent.Model.Download;
 using System.Threading.Tasks;
 

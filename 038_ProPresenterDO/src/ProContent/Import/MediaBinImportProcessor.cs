@@ -4,6 +4,7 @@ using System.IO.Abstractions;
 using System.Linq;
 using System.Threading.Tasks;
 using Pro.Common;
+using Pro.Common.Downloads;
 using Pro.Common.Collections;
 using Pro.Common.FileSystem;
 using Pro.Common.Logging;

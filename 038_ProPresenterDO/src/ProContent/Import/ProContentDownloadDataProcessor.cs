@@ -4,6 +4,7 @@ using System.IO.Abstractions;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using Pro.Common;
+using Pro.Common.Downloads;
 using ProPresenter.DO.ProContent.Model.Download;
 
 namespace ProPresenter.DO.ProContent.Import
@@ -46,7 +47,7 @@ namespace ProPresenter.DO.ProContent.Import
         {
             string destinationFile = CreateDestinationFile(download);
 
-            return _downloadManager.DownloadFileAsync(download.DownloadUrl, destinationFile, download.ThumbnailUrl,
+            return _downloadManager.DownloadFileAsync(download.DownloadUrl.ToString(), destinationFile, download.ThumbnailUrl,
                 download.DisplayName);
         }
 

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using ProPresenter.DO.Analytics.Events.ProContent;
 using ProPresenter.DO.ProContent.Consumer;
 using ProPresenter.DO.ProContent.Consumer.Model.Download;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Download;
 
 namespace ProPresenter.DO.ProContent.Import

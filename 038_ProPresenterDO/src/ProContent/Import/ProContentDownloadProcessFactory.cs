@@ -1,5 +1,6 @@
 using System;
 using Pro.Common;
+using Pro.Common.Downloads;
 using Pro.Common.Logging;
 using ProPresenter.DO.Analytics.Events.ProContent;
 using ProPresenter.DO.ProContent.Consumer;

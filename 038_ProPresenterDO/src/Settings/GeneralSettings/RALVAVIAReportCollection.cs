@@ -7,11 +7,13 @@ using ProPresenter.DO.Settings.GeneralSettings;
 
 namespace ProPresenter.DO.Settings.GeneralSettings;
 
+#if LEGACY_COPY // a shorter copy of the interface in ReportStatusMonitor.cs, which is built
 public interface ICCLIReportCollection : INotifyEnumerableChanged<RALVAVIAReport>
 {
     RALVAVIAReport Add(RALVAVIAReport report);
     void Clear();
 }
+#endif
 public class RALVAVIAReportCollection : ImmutableObservableCollection<RALVAVIAReport>, ICCLIReportCollection
 {
     public event Action? DataModified;

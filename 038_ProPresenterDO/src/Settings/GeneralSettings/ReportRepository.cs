@@ -13,13 +13,11 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.FileSystem;
 using Pro.Common.Internet;
-using Pro.Common.Linq;
 using Pro.Common.Logging;
 using Pro.Common.MessageService;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Time;
 using Pro.Common.Utility;
-using Pro.DO.Settings.CoreInterfaces;
 using ProPresenter.DO.SongSelect;
 
 namespace ProPresenter.DO.Settings.GeneralSettings;

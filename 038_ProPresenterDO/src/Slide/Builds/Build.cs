@@ -20,6 +20,7 @@ using Pro.Entity.Extensions;
 using Pro.Localization;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Transitions;
+using TransitionHelper = ProPresenter.DO.Transitions.TransitionHelper;
 using IBuildEntity = Pro.Entity.ISlide.Types.IElement.Types.IBuild;
 using ProtoBuild = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.Build;
 

@@ -6,11 +6,10 @@ using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
-using Pro.DO.Container;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.ISlide.Types.IElement.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types;
 using ProPresenter.DO.Slide.Custom.Elements;
 
 namespace ProPresenter.DO.Slide.Builds;

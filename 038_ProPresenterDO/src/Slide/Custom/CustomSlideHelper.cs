@@ -4,6 +4,7 @@ using Pro.Text.Fills;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using System.Linq;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.DO.Slide.Custom
 {

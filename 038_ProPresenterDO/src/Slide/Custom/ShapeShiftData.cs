@@ -1,4 +1,4 @@
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using ProPresenter.DO.Slide.Custom.Elements;
 
 namespace ProPresenter.DO.Slide.Custom;

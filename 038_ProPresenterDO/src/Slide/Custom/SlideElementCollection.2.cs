@@ -10,12 +10,9 @@ using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Shapes;
 using Pro.Common.Collections;
-using Pro.Common.Collections.Collection;
 using Pro.Common.Components;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
-using Pro.Common.Event;
-using Pro.Common.Events;
 using Pro.Common.Extensions;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
@@ -24,7 +21,7 @@ using Pro.Editor;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
-using Pro.Entity.ISlide.Types;
+using static Pro.Entity.ISlide.Types;
 using Pro.Entity.Properties;
 
 #endregion

@@ -8,13 +8,13 @@ using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
-using Pro.Entity.ITimer.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ITimer.Types;
 using Pro.Localization;
-using Pro.ProPresenterData;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using Pro.Text;
 using ProPresenter.DO.Timer;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.DO.Slide.Links;
 

@@ -1,6 +1,5 @@
 namespace ProPresenter.DO.Slide.Links;
 
-using Pro.Common.Rendering;
 using Pro.Common.Time;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;

@@ -5,7 +5,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Entity.Properties;
 using Pro.Localization;
 using ProPresenter.DO.Timer;

@@ -1,5 +1,4 @@
 using Pro.Common.Utility;
-using Pro.Common.OperationResults;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;

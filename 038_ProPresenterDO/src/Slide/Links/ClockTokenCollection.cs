@@ -51,6 +51,8 @@ namespace ProPresenter.DO.Slide.Links
 		/// </summary>
 		public bool Add(TokenBase token, bool isReversible = true) => true;
 		public bool Remove(TokenBase token, bool isReversible = true) => false;
+		bool ITokenCollection<TokenBase>.Add(TokenBase token) => Add(token);
+		bool ITokenCollection<TokenBase>.Remove(TokenBase token) => Remove(token);
 
 		public void SortTokens(IEnumerable<TokenBase> referenceItems) { }
 

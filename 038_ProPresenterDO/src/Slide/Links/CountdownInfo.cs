@@ -22,7 +22,7 @@ namespace ProPresenter.DO.Slide.Links
 		/// </summary>
 		/// <param name="timeRemaining">The time remaining</param>
 		/// <param name="isLooping">Whether it loops or not</param>
-		public CountdownData(TimeSlice timeRemaining, bool isLooping)
+		public CountdownData(TimeSlice timeRemaining, bool isLooping = false)
 		{
 			// Being a struct, a CountdownData read through a CountdownInfo property is a copy.
 			// Setting IsLooping on that copy never reaches the stored value.

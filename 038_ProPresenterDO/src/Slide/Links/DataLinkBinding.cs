@@ -1,6 +1,6 @@
 using System;
 using System.Reactive.Disposables;
-using Pro.Entity.ISlide.Types.IElement.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types;
 
 namespace ProPresenter.DO.Slide.Links
 {

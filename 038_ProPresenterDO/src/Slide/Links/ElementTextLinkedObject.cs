@@ -11,7 +11,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
 using Pro.Text;

@@ -4,7 +4,7 @@ using Pro.Common.Nullability;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Strings;
 using Pro.Common.Utility;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using Pro.Text.RTF;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Components.StatefulCollections;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
 using Pro.Entity.Extensions;
@@ -25,7 +24,7 @@ namespace ProPresenter.DO.Slide.Links
         /// Model-to-records direction: rebuilds the record list's fill entries from the shape's
         /// FillLink. Shapes that are not ClosedBezierPath have no fill and are left alone.
         /// </summary>
-        public static void HandleModelChanges(IEntityFactory entityFactory, BezierPath bezierPath, ICollection<IDataLink> entity, DataLinkBinding binding)
+        public static void HandleModelChanges(IEntityFactory entityFactory, BezierPath bezierPath, Pro.Entity.Collections.ICollection<IDataLink> entity, DataLinkBinding binding)
         {
             if (bezierPath is not ClosedBezierPath closedBezierPath)
             {
@@ -60,7 +59,7 @@ namespace ProPresenter.DO.Slide.Links
         /// Records-to-model direction. Presence of a fill entry decides IsEnabled; if several
         /// exist, the last one wins.
         /// </summary>
-        public static void HandleEntityChanges(BezierPath bezierPath, ICollection<IDataLink> entity, DataLinkBinding binding)
+        public static void HandleEntityChanges(BezierPath bezierPath, Pro.Entity.Collections.ICollection<IDataLink> entity, DataLinkBinding binding)
         {
             if (bezierPath is not ClosedBezierPath closedBezierPath)
             {

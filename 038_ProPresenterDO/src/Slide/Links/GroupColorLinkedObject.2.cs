@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using ProPresenter.DO.Slide.Custom.Elements;

@@ -1,10 +1,7 @@
 using Pro.Common.Components;
-using Pro.Common.Components.Exceptions;
 using Pro.Common.Components.Reversibility;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types;
-using ProPresenter.DO.Slide.Abstract;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.DO.Slide.Custom.Geometry;
 
 namespace ProPresenter.DO.Slide.Links;
 

@@ -13,7 +13,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Slide.Custom.Elements;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using IOutputScreenEntity = Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen;

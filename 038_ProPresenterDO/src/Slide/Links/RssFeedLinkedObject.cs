@@ -9,12 +9,11 @@ using Pro.Common.Utility;
 using Pro.DO.Storage;
 using Pro.DO.Utility;
 using Pro.Entity;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
-using ProPresenter.DO.Slide.Links.Text.RssFeed;
 
 namespace ProPresenter.DO.Slide.Links;
 

@@ -4,8 +4,7 @@ using System.Reactive.Concurrency;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
-using Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.Extensions;
+using static Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
@@ -98,7 +97,7 @@ namespace ProPresenter.DO.Slide.Links
 			}
 
 			// linkData cannot be null here, because customSlide was read from it.
-			return new SlidePreviewFill(customSlide, drawBackground: true, linkData!.PresentationBackgroundColor);
+			return new SlidePreviewFill(customSlide, includeBackground: true, linkData!.PresentationBackgroundColor);
 		}
 
 		public override ILinkedFillObject Clone()

@@ -6,7 +6,6 @@ using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
-using Pro.Common.ObjectBinding.Interfaces;
 using Pro.Common.Utility;
 using Pro.Localization;
 using ISlideLabelColor = Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor;

@@ -1,11 +1,6 @@
 using Pro.Localization;
 using Pro.Common.Utility;
-using Pro.Common.Cataloguing;
-using Pro.Common.Components.IO;
-using Pro.Common.Components.Localization;
 using Pro.Common.ObjectBinding;
-using Pro.Common.React;
-using Pro.Common.SourceGenerator.Catalogue;
 using Pro.Common.Utility;
 using Pro.DO;
 using Pro.Entity;

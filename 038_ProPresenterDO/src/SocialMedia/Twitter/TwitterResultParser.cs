@@ -4,6 +4,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Web;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.DO.SocialMedia.Twitter
 {

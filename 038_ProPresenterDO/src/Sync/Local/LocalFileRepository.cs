@@ -6,7 +6,7 @@ using Pro.Serialization.DataManagement;
 using System.Windows.Threading;
 using Pro.Serialization.Utility;
 using ProPresenter.DO.OutputConfiguration;
-using ProPresenter.DO.Settings.Sync;
+using static ProPresenter.DO.Settings.Sync;
 using ProPresenter.DO.InputActionMap;
 using System;
 

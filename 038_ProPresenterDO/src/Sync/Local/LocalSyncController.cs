@@ -1,14 +1,11 @@
 using Pro.Common;
 using Pro.Common.Collections;
-using Pro.Common.DataStructures;
 using Pro.Common.FileSystem;
 using Pro.Common.Logging;
-using Pro.Common.Preferences.SyncPreferences;
 using Pro.Common.Utility;
 using ProPresenter.DO.CloudSync;
 using ProPresenter.DO.Localization;
 using ProPresenter.DO.Preferences;
-using ProPresenter.DO.Preferences.Sync;
 using ProPresenter.DO.Sync;
 using System;
 using System.Collections.Generic;

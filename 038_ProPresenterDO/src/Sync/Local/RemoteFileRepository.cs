@@ -1,6 +1,6 @@
 using Pro.Common.ErrorReporting;
 using Pro.DO.Storage;
-using ProPresenter.DO.Settings.Sync;
+using static ProPresenter.DO.Settings.Sync;
 using System;
 
 namespace ProPresenter.DO.Sync.Local

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using Pro.DO.Storage;
 using Pro.Common.FileSystem;
-using ProPresenter.DO.Configuration;
-using SyncSettings = ProPresenter.DO.Settings.Sync.Settings;
+using SyncSettings = ProPresenter.DO.Settings.Sync;
 
 namespace ProPresenter.DO.Sync.Local;
 
@@ -21,7 +20,7 @@ public class SyncDataProvider : ISyncDataProvider
 	{
 		// The overload without flags takes every category switch from the current sync settings,
 		// so results follow whatever those settings hold at call time.
-		return GetSyncData(folder, SyncSettings.LocalSyncIncludeLibraryDoc, SyncSettings.LocalSyncIncludePlaylists, SyncSettings.LocalSyncIncludeMedia, SyncSettings.LocalSyncIncludeTemplates, SyncSettings.LocalSyncIncludeUserData, fileAccess);
+		return GetSyncData(folder, SyncSettings.Settings.LocalSyncIncludeLibraryDoc, SyncSettings.Settings.LocalSyncIncludePlaylists, SyncSettings.Settings.LocalSyncIncludeMedia, SyncSettings.Settings.LocalSyncIncludeTemplates, SyncSettings.Settings.LocalSyncIncludeUserData, fileAccess);
 	}
 
 	public IReadOnlyCollection<ISyncData> GetSyncData(RelativePath folder, bool includeLibrary, bool includePlaylists, bool includeMedia, bool includeThemes, bool includeConfiguration, FileAccess fileAccess)

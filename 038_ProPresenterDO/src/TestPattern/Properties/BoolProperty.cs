@@ -1,11 +1,8 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using ProPresenter.DO.Enums;
-using ProPresenter.DO.TestPattern.Serialize;
 using Pro.Common.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.DO.Data;
 
 namespace ProPresenter.DO.TestPattern.Properties;
 

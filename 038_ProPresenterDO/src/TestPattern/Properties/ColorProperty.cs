@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Pro.DO.Property.Interfaces;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using UiColor = System.Windows.Media.Color;

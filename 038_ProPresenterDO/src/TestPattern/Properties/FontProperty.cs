@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using Pro.DO.Property.Interfaces;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.Text;

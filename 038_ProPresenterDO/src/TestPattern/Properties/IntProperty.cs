@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.Mathematics;
-using Pro.DO.Property.Interfaces;
 using Pro.SerializationInterop.RVProtoData;
 using PropertyTypes = Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property;
 using IntTypes = Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.IntProperty;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Pro.DO.Property.Interfaces;
 using Pro.SerializationInterop.RVProtoData;
 using PropertyTypes = Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property;
 using SelectorTypes = Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.SelectorProperty;

@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Pro.DO.Property.Interfaces;
 using Pro.SerializationInterop.RVProtoData;
 using PropertyTypes = Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.Property;
 using StringTypes = Pro.SerializationInterop.RVProtoData.TestPatternDefinition.Types.StringProperty;

@@ -9,7 +9,7 @@ using Action = System.Action;
 /// Base for one adjustable test pattern setting; any change to Name or a value raised through
 /// OnDataModified fires DataModified.
 /// </summary>
-public abstract class TestPatternPropertyBase :
+public abstract partial class TestPatternPropertyBase :
 	ObservableObject,
 	ITestPatternProperty
 {
@@ -69,7 +69,7 @@ public abstract class TestPatternPropertyBase :
 	/// <summary>
 	/// Called by the generated Name setter only when the value actually changes.
 	/// </summary>
-	private void OnNameChanged(string oldValue, string newValue)
+	partial void OnNameChanged(string oldValue, string newValue)
 	{
 		OnDataModified();
 	}

@@ -1,12 +1,9 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using ProPresenter.DO.Display;
-using ProPresenter.DO.TestPattern.Serialize;
 using Pro.DO.Storage;
 using Pro.DO.Utility;
 using System;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;
-using Pro.DO.Data;
 
 namespace ProPresenter.DO.TestPattern.State;
 

@@ -117,9 +117,10 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     /// <summary>
     /// Closes the entry opened by BeginCommit. <paramref name="before"/> and <paramref name="after"/>
     /// run around each replay of the entry. An entry that recorded nothing is dropped unless
-    /// <paramref name="canUndoEmpty"/>.
+    /// <paramref name="canUndoEmpty"/>; with <paramref name="stopDuplicateCheck"/> it stays an
+    /// entry of its own instead of joining a like entry below it.
     /// </summary>
-    public void EndCommit(Action before = null, Action after = null, bool autoFinalize = true, bool canUndoEmpty = false)
+    public void EndCommit(Action before = null, Action after = null, bool autoFinalize = true, bool canUndoEmpty = false, bool stopDuplicateCheck = false)
     {
         if (_openDepth == 0 || --_openDepth > 0)
             return;
@@ -128,9 +129,11 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
         entry.Before = before;
         entry.After = after;
         if (entry.Action.Steps.Length > 0 || canUndoEmpty)
-            Record(entry, autoFinalize);
+            Record(entry, autoFinalize, !stopDuplicateCheck);
         OnPropertyChanged(nameof(IsRecording));
     }
+
+    void IUndoStack.EndCommit(Action before, Action after, bool autoFinalize, bool canUndoEmpty) => EndCommit(before, after, autoFinalize, canUndoEmpty);
 
     /// <summary>Closes the entry opened by BeginCommit; <paramref name="action"/> runs after each replay of it.</summary>
     public void EndCommit(Action action) => EndCommit(null, action);
@@ -240,10 +243,10 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     }
 
     /// <summary>Adds the entry's steps to an unfinalized entry on top that takes them, else pushes the entry.</summary>
-    private void Record(Entry entry, bool autoFinalize)
+    private void Record(Entry entry, bool autoFinalize, bool mayJoin = true)
     {
         Entry top = _undo.Count > 0 ? _undo[^1] : null;
-        if (top is not null && _redo.Count == 0 && top.Action.Takes(entry.Action))
+        if (mayJoin && top is not null && _redo.Count == 0 && top.Action.Takes(entry.Action))
         {
             top.Action.AddRange(entry.Action.Steps);
         }

@@ -1,4 +1,4 @@
 namespace Pro.Common.HTTP.Results {
-    // The outcome of a web request: SuccessResult<T>, ErrorResult or CancelledResult.
+    // The outcome of a web request: SuccessResult<T>, ErrorResult, RedirectResult or CancelledResult.
     public interface IRequestResult { }
 }

@@ -14,6 +14,11 @@ public interface IMergedRecordSettings : IEntity
 /// <summary>A capture preset merged from its shared and its device-local record.</summary>
 public interface IMergedCapturePreset : IEntity
 {
+    IObservableProperty<Guid> Id { get; }
+
+    IObservableProperty<string> Name { get; }
+
+    IMergedCollection<IMergedCaptureStream> Streams { get; }
 }
 
 /// <summary>A disk destination of a capture preset, merged from its shared and device-local parts.</summary>

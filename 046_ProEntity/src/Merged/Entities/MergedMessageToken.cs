@@ -14,7 +14,7 @@ namespace Pro.Entity.Merged.Entities;
 /// The merge of a token's identity (remote) with its value (local).  The state-projecting
 /// properties are rebound to the correlated pieces.
 /// </summary>
-public sealed class MergedMessageToken : IDisposable, IReleasesBinders, IMessage.Types.ITokenValue
+public sealed class MergedMessageToken : IDisposable, IReleasesBinders, IMergedMessageToken
 {
     private readonly ReverseCompositeDisposable _disposables = new();
     /// <summary>

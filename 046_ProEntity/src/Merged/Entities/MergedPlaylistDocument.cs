@@ -15,7 +15,7 @@ namespace Pro.Entity.Merged.Entities;
 /// properties and the local's node states are exposed directly; the two playlist trees are
 /// supplied by the caller.
 /// </summary>
-public sealed class MergedPlaylistDocument : IDisposable
+public sealed class MergedPlaylistDocument : IMergedPlaylistDocument
 {
     /// <summary>
     /// Holds only what RegisterLinkedDisposable adds; the remote, the local and both trees are

@@ -1,7 +1,6 @@
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Librarian;
 using ProPresenter.Controller.Triggering;
-using ProCore.Interop.Services.NetworkAPI;
 
 namespace ProPresenter.Controller.AsyncTransferHandlers.NetworkTriggerDataHandlers
 {

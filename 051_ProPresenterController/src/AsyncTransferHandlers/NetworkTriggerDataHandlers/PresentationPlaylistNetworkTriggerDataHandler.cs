@@ -1,4 +1,3 @@
-using Pro.Serialization.Cloning;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;

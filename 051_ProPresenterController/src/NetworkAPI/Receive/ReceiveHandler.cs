@@ -2,7 +2,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Pro.Common.Components;
 using Pro.Common.Logging;
-using Pro.Extensions;
 using ProPresenter.Controller.NetworkAPI.Receive.Command;
 
 namespace ProPresenter.Controller.NetworkAPI.Receive

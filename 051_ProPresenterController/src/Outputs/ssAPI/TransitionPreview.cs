@@ -7,7 +7,6 @@ using Pro.Common.Background;
 using Pro.Common.Cache;
 using Pro.Common.Components;
 using Pro.Common.Logging;
-using Pro.Common.Text;
 using ProPresenterCore.ProCore.Interop;
 using System.Windows.Threading;
 

@@ -14,7 +14,6 @@ using Pro.Common.Versioning;
 using Pro.DO.Storage;
 using Pro.DO.Token;
 using Pro.DO.Triggering;
-using Pro.Network.Protocol;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Arrangements;

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Linq;
+using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.UndoRedo;
 using ProPresenter.Common;
 using ProPresenter.DO.Serialization;

@@ -30,6 +30,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         [EnumMember]
         Dvd,
         [EnumMember]
-        Message
+        Message,
+        [EnumMember]
+        None
     }
 }

@@ -19,5 +19,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         GoToSelection,
         [EnumMember]
         SoftLoop,
+        [EnumMember]
+        None,
     };
 }

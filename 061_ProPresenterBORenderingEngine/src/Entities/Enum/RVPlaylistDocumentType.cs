@@ -18,5 +18,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         Library,
         [EnumMember]
         Media,
+        [EnumMember]
+        None,
+        [EnumMember]
+        Production,
     };
 }

@@ -23,6 +23,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         [EnumMember]
         Template,
         [EnumMember]     
-		SongSelect
+		SongSelect,
+        [EnumMember]
+        None
     };
 }

@@ -14,7 +14,7 @@ using ProPresenter.BO.Common;
 using Word = Microsoft.Office.Interop.Word;
 using System.Xml.Linq;
 using System.IO.Packaging;
-using ProPresenter.Common.RVLogManager;
+using RVLogManager = ProPresenter.Common.RVLogManager;
 
 
 namespace ProPresenter.BO.RenderingEngine.Entities.Importers

@@ -129,7 +129,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
 						// extracted Misc label.
 						if (!isLabelAssigned && nativeSlide.Label == null)
 						{
-							nativeSlide.Label = new ProPresenter.BO.Common.Preferences.RVColoredLabel();
+							nativeSlide.Label = new ProPresenter.BO.Common.RVColoredLabel();
 							if (!isMisc)
 							{
 								nativeSlide.Label.Label = songPart.Name;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Windows;
 
 using ProPresenter.BO.Common;
-using ProPresenter.BO.RenderingEngine.BLL;
 
 namespace ProPresenter.BO.RenderingEngine.Entities.Importers
 {

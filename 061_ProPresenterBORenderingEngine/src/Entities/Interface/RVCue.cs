@@ -442,7 +442,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Interface
         /// </summary>
         private void SetDisplayName()
         {
-            if (this is RVClearCue)
+            if (this is RVActionControlCue)
             {
                 switch (this._actionType)
                 {

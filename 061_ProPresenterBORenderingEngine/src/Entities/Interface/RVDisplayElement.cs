@@ -815,7 +815,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Interface
         /// </summary>
         void WriteTransitionInData(RVSerializerMode mode, XElement node)
         {
-            if (TransitionInData.TransitionType != TransitionType.None)
+            if (TransitionInData.TransitionType != EffectType.None)
             {
                 XElement transition = TransitionInData.WriteXElement(mode);
                 transition.SetElementIvarName("transitionInObject");
@@ -825,7 +825,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Interface
 
         void WriteTransitionOutData(RVSerializerMode mode, XElement node)
         {
-            if (TransitionOutData.TransitionType != TransitionType.None)
+            if (TransitionOutData.TransitionType != EffectType.None)
             {
                 XElement transition = TransitionOutData.WriteXElement(mode);
                 transition.SetElementIvarName("transitionOutObject");

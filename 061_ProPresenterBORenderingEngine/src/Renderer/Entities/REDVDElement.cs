@@ -2,7 +2,6 @@ using Ionic.Zip;
 using Microsoft.DirectX.Direct3D;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using RVShared.AllocatorAutoPresent;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,9 +17,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
     using ProPresenter.BO.Common;
     using ProPresenter.BO.RenderingEngine.Renderer.Enum;
     using ProPresenter.BO.RenderingEngine.Renderer.Interface;
-    using ProPresenter.BO.RenderingEngine.Renderer.Interface.Properties;
-    using ProPresenter.BO.RenderingEngine.Renderer.Util;
-    using ProPresenter.Common;
+            using ProPresenter.Common;
     using System.Threading;
 
     internal class REDVDElement : REVideoElement
@@ -1020,7 +1017,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             // state, or reading the attributes fails.
             int aspectX = 4;
             int aspectY = 3;
-            if (_dVDInfo != null && GraphState != VideoState.None)
+            if (_dVDInfo != null && GraphState != VideoState.UnInitialize)
             {
                 try
                 {

@@ -11,7 +11,6 @@ using MD3D = Microsoft.DirectX.Direct3D;
 using MDX = Microsoft.DirectX;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.Common.Preferences;
-using ProPresenter.BO.RenderingEngine.Renderer.Helpers;
 
 namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 {

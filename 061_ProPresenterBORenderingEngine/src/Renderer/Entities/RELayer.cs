@@ -10,6 +10,7 @@ using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using ProPresenter.BO.RenderingEngine.Transition;
 using ProPresenter.BO.RenderingEngine.Entities;
+using TransitionData = ProPresenter.BO.Common.TransitionData;
 
 namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 {

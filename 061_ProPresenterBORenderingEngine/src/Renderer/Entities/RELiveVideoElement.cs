@@ -71,7 +71,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 
                 if (_audioSource.IsAudioGraphInitialized)
                 {
-                    RVRenderer parent = this.ParentRenderer as RVRenderer;
+                    RVDXRenderer parent = this.ParentRenderer as RVDXRenderer;
 
                     if (parent != null)
                     {
@@ -90,7 +90,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
         {
             if (_audioSource != null)
             {
-                RVRenderer parent = this.ParentRenderer as RVRenderer;
+                RVDXRenderer parent = this.ParentRenderer as RVDXRenderer;
 
                 if (parent != null)
                 {
@@ -123,9 +123,9 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 if (IsBackground)
                 {
                     if (Preferences.RVPreferences.GetInstance().LiveVideo.PreserveAspectRatio)
-                        SizeMode = RVScaleBehaviour.ScaleProportionally;
+                        SizeMode = RVScaleBehavior.ScaleToFit;
                     else
-                        SizeMode = RVScaleBehaviour.Fit;
+                        SizeMode = RVScaleBehavior.StretchToFill;
                 }
                 // Sizes the output before frames arrive through FrameChanged.
                 GetImageSize(null);
@@ -143,11 +143,11 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             RVPreferencesMultiScreen configuration = RVPreferencesMultiScreen.GetInstance();
             if (configuration.IsMultiScreenEnabled)
             {
-                if (configuration.SelectedMultiScreenLayout == RVMultiScreenLayout.Horizontal)
+                if (configuration.SelectedMultiScreenLayout == RVMultiScreenLayout.DualHead2Go)
                 {
                     activeScreenCount = 2;
                 }
-                else if (configuration.SelectedMultiScreenLayout == RVMultiScreenLayout.Vertical)
+                else if (configuration.SelectedMultiScreenLayout == RVMultiScreenLayout.TripleHead2Go)
                 {
                     // Vertical layout maps to 3 screens and horizontal to 2, as written; other
                     // layouts count as one.

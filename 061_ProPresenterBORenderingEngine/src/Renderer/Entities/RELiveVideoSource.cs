@@ -3,16 +3,11 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
-using ProPresenter.BO.RenderingEngine.Geometry;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using ProPresenter.BO.RenderingEngine.Renderer.Interface;
 using ProPresenter.BO.RenderingEngine.Entities;
-using ProPresenter.BO.RenderingEngine.Renderer.RenderEngine.Effects;
 using ProPresenter.BO.Common;
-using ProPresenter.Common.IO;
 using ProPresenter.Common;
-using ProPresenter.Common.Utilities;
-using ProPresenter.Common.Utility;
 
 using DirectShowLib;
 
@@ -46,14 +41,14 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
         public bool IsGraphInitialized;
 
         /// <summary>
-        /// The parent renderer must be an RVRenderer; any other IRVRenderer leaves the cast null
+        /// The parent renderer must be an RVDXRenderer; any other IRVRenderer leaves the cast null
         /// and the constructor throws.
         /// </summary>
         public RELiveVideoSource(IRVRenderer parentRenderer, RVLiveVideo rvLive)
         {
             iStreams = 1;
 
-            parentDevice = (parentRenderer as RVRenderer).Device;
+            parentDevice = (parentRenderer as RVDXRenderer).Device;
             Initialize(rvLive);
         }
 
@@ -96,8 +91,8 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 
                         // The object's IUnknown is passed as the event parameter so the hook can
                         // tell this graph's notifications from other sources.
-                        _mediaEventEx.SetNotifyWindow(RVRenderer.MessageHandler.Handle, WM_GRAPH_NOTIFY, Marshal.GetIUnknownForObject(this));
-                        RVRenderer.MessageHandler.AddHook(WndProcHook);
+                        _mediaEventEx.SetNotifyWindow(RVDXRenderer.MessageHandler.Handle, WM_GRAPH_NOTIFY, Marshal.GetIUnknownForObject(this));
+                        RVDXRenderer.MessageHandler.AddHook(WndProcHook);
 
                         // The renderer filter must already be in the graph, so SetRendererConfig
                         // has to run first.

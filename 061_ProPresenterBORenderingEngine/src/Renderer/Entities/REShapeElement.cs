@@ -331,7 +331,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
         {
             try
             {
-                Texture texture = TextureCreator.GetDXTexture(drawingVisual =>
+                Texture texture = TextureCreator.GetTexture(drawingVisual =>
                 {
                     // Retrieve the DrawingContext in order to create new drawing content.
                     DrawingContext dc = drawingVisual.RenderOpen();

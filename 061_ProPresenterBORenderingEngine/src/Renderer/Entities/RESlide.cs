@@ -307,7 +307,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                     // RV and Bible presentations always switch back to the configuration selected
                     // in preferences. Other presentations keep the current shared configuration
                     // unless none is set.
-                    if (parentSlide.Presentation.Type == RVPresentationType.RV || parentSlide.Presentation.Type == RVPresentationType.Bible)
+                    if (parentSlide.Presentation.Type == RVPresentationType.Normal || parentSlide.Presentation.Type == RVPresentationType.Bible)
                     {
                         ResetMutliScreenConfig(prefMultiscreen.SelectedConfiguration);
                         return;

@@ -2,11 +2,10 @@ using System;
 using Microsoft.DirectX.Direct3D;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
-using ProPresenter.BO.RenderingEngine.DXTexture;
 using System.Windows.Media.Imaging;
 using ProPresenter.Common;
 
-namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
+namespace ProPresenter.BO.RenderingEngine.Renderer
 {
     /// <summary>
     /// Lazily created singleton that renders a WPF visual into a reusable bitmap and copies its
@@ -116,6 +115,48 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             catch(Exception exc)
             {
                 // Any failure is logged and null is returned, so callers must check for it.
+                RVLogManager.Logger.Error("Application Crashed." + exc.ToString());
+                return null;
+            }
+        }
+
+
+        /// <summary>
+        /// Draws with the routine and returns the pixels (Pbgra32) of the region it reports, placed
+        /// where that region lies; null when drawing fails.
+        /// </summary>
+        public static RVOutputTextureBuffer Create(Func<RVDrawingVisual, System.Windows.Int32Rect> drawingRoutine)
+        {
+            try
+            {
+                if (_instance == null)
+                {
+                    _instance = new TextureCreator();
+                }
+                lock (_instance._lockObject)
+                {
+                    _instance.DrawingVisualWorkspace.Effect = null;
+                    System.Windows.Int32Rect region = drawingRoutine(_instance.DrawingVisualWorkspace);
+                    _instance.BitmapWorkspace.Clear();
+                    _instance.BitmapWorkspace.Render(_instance.DrawingVisualWorkspace);
+
+                    // The region is kept inside the workspace.
+                    int x = Math.Max(0, region.X);
+                    int y = Math.Max(0, region.Y);
+                    int width = Math.Min(region.Width, _instance.BitmapWorkspace.PixelWidth - x);
+                    int height = Math.Min(region.Height, _instance.BitmapWorkspace.PixelHeight - y);
+                    if (width <= 0 || height <= 0)
+                    {
+                        return null;
+                    }
+                    int stride = width * 4;
+                    byte[] buffer = new byte[stride * height];
+                    _instance.BitmapWorkspace.CopyPixels(new System.Windows.Int32Rect(x, y, width, height), buffer, stride, 0);
+                    return new RVOutputTextureBuffer(buffer, x, y, width, height, stride);
+                }
+            }
+            catch (Exception exc)
+            {
                 RVLogManager.Logger.Error("Application Crashed." + exc.ToString());
                 return null;
             }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows;
 
-using ProPresenter.BO.RenderingEngine.Geometry;
 using D3D = Microsoft.DirectX.Direct3D;
 
 using ProPresenter.BO.RenderingEngine.Entities;

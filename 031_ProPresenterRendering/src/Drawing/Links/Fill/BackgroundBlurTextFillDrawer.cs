@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Pro.Common.Mathematics;
 using Pro.Text;
 using Pro.Text.Fills;
+using Range = Pro.Text.Range;
 using System.Windows;
 using System.Windows.Media;
 
@@ -53,7 +54,7 @@ namespace ProPresenter.Rendering.Drawing.Links.Fill
 						// A transparent rectangle over the text bounds keeps the mask brush's
 						// extent equal to the rectangle it masks, so the glyphs line up.
 						drawingContext.DrawRectangle(Brushes.Transparent, null, size);
-						arrangedText.RenderText(drawingContext, null, null, null, null, range, ArrangedText.RenderMode.All, forceCustomBrushes: true, clearBackground: false, drawCursor: false);
+						arrangedText.RenderText(drawingContext, new TextRenderParams(range));
 					}
 
 					// Only the rendered glyphs are opaque in the mask, so the marker brush shows

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Pro.Common.Mathematics;
 using Pro.Text;
 using Pro.Text.Fills;
+using Range = Pro.Text.Range;
 using System.Windows;
 using System.Windows.Media;
 
@@ -53,7 +54,7 @@ namespace ProPresenter.Rendering.Drawing.Links.Fill
 						// The transparent rectangle sets the mask's bounds to the text bounds so
 						// the mask and the filled rectangle match.
 						drawingContext.DrawRectangle(Brushes.Transparent, null, size);
-						arrangedText.RenderText(drawingContext, null, null, null, null, range, ArrangedText.RenderMode.All, forceCustomBrushes: true, clearBackground: false, drawCursor: false);
+						arrangedText.RenderText(drawingContext, new TextRenderParams(range));
 					}
 
 					dc.PushOpacityMask(new VisualBrush(visual));

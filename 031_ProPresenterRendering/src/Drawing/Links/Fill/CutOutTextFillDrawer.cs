@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using Pro.Common.Mathematics;
 using Pro.Text;
+using Pro.Text.Fills;
+using Range = Pro.Text.Range;
 using System.Windows;
 using System.Windows.Media;
 
@@ -51,7 +53,7 @@ namespace ProPresenter.Rendering.Drawing.Links.Fill
 						// Pins the mask's extent to the text bounds; without it the brush would
 						// stretch the glyphs to their own bounds.
 						drawingContext.DrawRectangle(Brushes.Transparent, null, size);
-						arrangedText.RenderText(drawingContext, null, null, null, null, range, ArrangedText.RenderMode.All, forceCustomBrushes: true, clearBackground: false, drawCursor: false);
+						arrangedText.RenderText(drawingContext, new TextRenderParams(range));
 					}
 
 					dc.PushOpacityMask(new VisualBrush(visual));

@@ -5,6 +5,8 @@ using System.Windows.Media;
 using Pro.Common.Mathematics;
 using ProPresenter.DO.Media;
 using Pro.Text;
+using Pro.Text.Fills;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.Rendering.Drawing.Links.Fill
 {
@@ -38,19 +40,19 @@ namespace ProPresenter.Rendering.Drawing.Links.Fill
 				Range = range;
 				Bounds = bounds;
 
-				// Shrink fits the whole media inside, Crop fills and trims, Stretch and any other
+				// ScaleToFit fits the whole media inside, ScaleToFill fills and trims, StretchToFill and any other
 				// value distort to fill.
 				switch (scaleBehavior)
 				{
-					case Pro.ssAPI.ScaleBehavior.Shrink:
+					case Pro.ssAPI.ScaleBehavior.ScaleToFit:
 						Stretch = Stretch.Uniform;
 						break;
 
-					case Pro.ssAPI.ScaleBehavior.Crop:
+					case Pro.ssAPI.ScaleBehavior.ScaleToFill:
 						Stretch = Stretch.UniformToFill;
 						break;
 
-					case Pro.ssAPI.ScaleBehavior.Stretch:
+					case Pro.ssAPI.ScaleBehavior.StretchToFill:
 						Stretch = Stretch.Fill;
 						break;
 
@@ -114,7 +116,7 @@ namespace ProPresenter.Rendering.Drawing.Links.Fill
 								// The mask spans the same bounds as the media rectangle, which may
 								// be the whole text box, so the glyphs stay in place.
 								drawingContext.DrawRectangle(Brushes.Transparent, null, info.Bounds);
-								arrangedText.RenderText(drawingContext, null, null, null, null, info.Range, ArrangedText.RenderMode.All, forceCustomBrushes: true, clearBackground: false, drawCursor: false);
+								arrangedText.RenderText(drawingContext, new TextRenderParams(info.Range));
 							}
 							dc.PushOpacityMask(new VisualBrush(visual));
 							// A still preview image is drawn, not the playing video.

@@ -65,12 +65,12 @@ public static class PreferencesRenderModeExtensions
     /// </summary>
     /// <param name="ralvaviaDisplayType">The RALVAVIADisplayType value to convert.</param>
     /// <returns>The corresponding CopyRightStyleValue enum value.</returns>
-    public static CopyRightStyleValue ToCopyRightStyleValue(this Settings.RALVAVIADisplayType ralvaviaDisplayType) => ralvaviaDisplayType switch
+    public static CopyRightStyleValue ToCopyRightStyleValue(this DO.Settings.RALVAVIADisplayType ralvaviaDisplayType) => ralvaviaDisplayType switch
     {
-        Settings.RALVAVIADisplayType.First => CopyRightStyleValue.CopyrightStyleFirst,
-        Settings.RALVAVIADisplayType.Last => CopyRightStyleValue.CopyrightStyleLast,
-        Settings.RALVAVIADisplayType.FirstAndLast => CopyRightStyleValue.CopyrightStyleFirstAndLast,
-        Settings.RALVAVIADisplayType.AllSlides => CopyRightStyleValue.CopyrightStyleAllSlides,
+        DO.Settings.RALVAVIADisplayType.First => CopyRightStyleValue.CopyrightStyleFirst,
+        DO.Settings.RALVAVIADisplayType.Last => CopyRightStyleValue.CopyrightStyleLast,
+        DO.Settings.RALVAVIADisplayType.FirstAndLast => CopyRightStyleValue.CopyrightStyleFirstAndLast,
+        DO.Settings.RALVAVIADisplayType.AllSlides => CopyRightStyleValue.CopyrightStyleAllSlides,
         _ => CopyRightStyleValue.Unknown
     };
 

@@ -1,7 +1,6 @@
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using static Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types;
-using ProPresenter.DO.Analytics.Events.Shared;
 using Preferences = Pro.SerializationInterop.RVProtoData.Analytics.Startup.Types.Preferences;
 
 namespace ProPresenter.DO.Analytics.Events.Startup

@@ -1,5 +1,4 @@
 using ProPresenter.DO.Preferences;
-using ProPresenter.DO.Render;
 
 namespace ProPresenter.DO.Analytics.Events.Startup
 {

@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using Pro.DO.Analytics;
-using Pro.Global;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 
 namespace ProPresenter.DO.Analytics.Events.Sync

@@ -1,6 +1,5 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
-using ProPresenter.DO.CueInterop.TestPatterns;
 using AnalyticsUI = Pro.SerializationInterop.RVProtoData.Analytics.UI;
 
 namespace ProPresenter.DO.Analytics.Events.TestPattern {

@@ -16,6 +16,8 @@ namespace ProPresenter.DO.Analytics.Events.Timeline
             EventPublisher.Publish(new TimelineActionEvent(type));
         }
 
+        public Google.Protobuf.IMessage Serialize() => ProtoTimelineActionEventExtentions.Serialize(this);
+
         public TimelineActionEvent(TimelineActionType type)
         {
             // Type is fixed at construction and has no setter, so a published event cannot be

@@ -13,5 +13,7 @@ namespace ProPresenter.DO.Analytics.Events.Timeline
             // Carries no data, so every record cue counts the same regardless of timeline or cue.
             EventPublisher.Publish(new TimelineRecordCueEvent());
         }
+
+        public Google.Protobuf.IMessage Serialize() => ProtoTimelineRecordCueEventExtensions.Serialize(this);
     }
 }

@@ -1,7 +1,6 @@
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;
 using static Pro.SerializationInterop.RVProtoData.Analytics.UI.Types;
-using ProPresenter.DO.UI.Timers;
 
 namespace ProPresenter.DO.Analytics.Events.Timer {
     /// <summary>

@@ -1,3 +1,4 @@
+using System.IO;
 using ProPresenter.DO.Organization.Avatar.RemoteModel;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ProPresenter.DO.Organization.Avatar.Model;

@@ -1,3 +1,4 @@
+using System.IO;
 namespace ProPresenter.DO.Organization.Avatar.RemoteModel;
 
 /// <summary>

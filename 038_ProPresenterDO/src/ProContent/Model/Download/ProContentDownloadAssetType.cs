@@ -9,6 +9,10 @@ namespace ProPresenter.DO.ProContent.Model.Download;
 public enum ProContentDownloadAssetType
 {
 	/// <summary>
+	/// No type recorded (the zero value).
+	/// </summary>
+	Unknown = 0,
+	/// <summary>
 	/// Single bits, so several types can be OR-combined. For example, Loop | Image is 5.
 	/// </summary>
 	Loop = 1,

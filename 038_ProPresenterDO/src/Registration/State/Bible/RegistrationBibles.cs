@@ -1,4 +1,3 @@
-using ProPresenter.DO.Data;
 
 namespace ProPresenter.DO.Registration.State.Bible;
 

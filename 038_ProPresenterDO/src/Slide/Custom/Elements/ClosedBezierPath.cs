@@ -10,23 +10,19 @@ using System.Windows;
 using Pro.Common;
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Components.Undo;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Mathematics;
 using Pro.Common.Nullability;
 using Pro.Common.ObjectBinding;
-using Pro.Common.Reactive;
 using Pro.Common.Strings;
 using Pro.Common.Utility;
 using Pro.DO.Application;
-using Pro.DO.Dispatcher;
 using Pro.DO.Utility;
 using Pro.Editor;
 using Pro.Entity;
 using Pro.Entity.Collections;
-using Pro.Entity.IGraphics.Builders;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using Pro.Entity.Properties;
 using Pro.Editor.Canvas.Handles;
 using Pro.Editor.Canvas.Transforming;
@@ -40,7 +36,6 @@ using Pro.ssAPI;
 using Pro.Text;
 using Pro.UI;
 using Pro.UI.Controls;
-using ProPresenter.DO.Application;
 using ProPresenter.DO.Chords;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Media;
@@ -52,7 +47,6 @@ using ProPresenter.DO.Slide.Custom.Elements.Scrollers;
 using ProPresenter.DO.Slide.Links;
 using SlideCustomElement = Pro.SerializationInterop.RVProtoData.Slide.Types.Element;
 using ITextLineMask = Pro.Entity.IGraphics.Types.IElement.Types.IMask.ITextLineMask;
-using ProCore.CoreAPI;
 using Range = Pro.Text.Range;
 using static ProPresenter.DO.Slide.Custom.Elements.Fills.FillBinderHelper;
 
@@ -281,7 +275,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     /// Order is BuildIn, then child builds, then BuildOut, with nulls removed. RevealFromIndex is
     /// skipped from the front of this whole sequence, so it counts BuildIn when BuildIn is present.
     /// </summary>
-    public override IEnumerable<IBuild> AllBuilds => ChildBuilds.Prepend(BuildIn).Append(BuildOut).NonNull().Skip(RevealFromIndex);
+    public override IEnumerable<IBuild> AllBuilds => ChildBuilds.Prepend<IBuild>(BuildIn).Append(BuildOut).NonNull().Skip(RevealFromIndex);
 
     public int RevealFromIndex
     {
@@ -544,7 +538,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
                     }
                     
                     var fill = entityFactory.Create<Pro.Entity.IGraphics.Types.IFill>();
-                    var fillBinder = CreateFillBinder(path, uiScheduler, factoryProvider, fill);
+                    var fillBinder = path.CreateFillBinder(uiScheduler, factoryProvider, fill);
 
                     fillBinder.InitializeRightFromLeft();
                     fillBinding.Disposable = fill.RegisterLinkedDisposable(fillBinder);
@@ -558,7 +552,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
                         return;
                     }
                     
-                    var fillBinder = CreateFillBinder(path, uiScheduler, factoryProvider, r.Fill.Value);
+                    var fillBinder = path.CreateFillBinder(uiScheduler, factoryProvider, r.Fill.Value);
 
                     fillBinder.InitializeLeftFromRight();
                     fillBinding.Disposable = r.Fill.Value.RegisterLinkedDisposable(fillBinder);
@@ -577,32 +571,32 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
             leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.IsEnabled)),
             rightToLeftSelector: r => r.Value.Enabled.WhenValueChanges,
             sideEffectLeftToRight: (l, r) => r.Value.Enabled.Set(l.IsEnabled),
-            sideEffectRightToLeft: (r, l) => l.SetIsEnabled(r.Value.Enabled.Value, modifyHandleType: false))
+            sideEffectRightToLeft: (r, l) => l.SetIsEnabled(r.Value.Enabled.Value, isReversible: false))
         .Bind(
             leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.HeightOffset)),
             rightToLeftSelector: r => r.Value.HeightOffset.WhenValueChanges,
             sideEffectLeftToRight: (l, r) => r.Value.HeightOffset.Set(l.HeightOffset),
-            sideEffectRightToLeft: (r, l) => l.SetHeightOffset(r.Value.HeightOffset.Value, modifyHandleType: false))
+            sideEffectRightToLeft: (r, l) => l.SetHeightOffset(r.Value.HeightOffset.Value, isReversible: false))
         .Bind(
             leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.VerticalOffset)),
             rightToLeftSelector: r => r.Value.VerticalOffset.WhenValueChanges,
             sideEffectLeftToRight: (l, r) => r.Value.VerticalOffset.Set(l.VerticalOffset),
-            sideEffectRightToLeft: (r, l) => l.SetVerticalOffset(r.Value.VerticalOffset.Value, modifyHandleType: false))
+            sideEffectRightToLeft: (r, l) => l.SetVerticalOffset(r.Value.VerticalOffset.Value, isReversible: false))
         .Bind(
             leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.MaskStyle)),
             rightToLeftSelector: r => r.Value.MaskStyle.WhenValueChanges,
             sideEffectLeftToRight: (l, r) => r.Value.MaskStyle.Set(l.MaskStyle.ToEntityLineMaskStyle()),
-            sideEffectRightToLeft: (r, l) => l.SetMaskStyle(r.Value.MaskStyle.Value.ToLineMaskStyle(), modifyHandleType: false))
+            sideEffectRightToLeft: (r, l) => l.SetMaskStyle(r.Value.MaskStyle.Value.ToLineMaskStyle(), isReversible: false))
         .Bind(
             leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.WidthOffset)),
             rightToLeftSelector: r => r.Value.WidthOffset.WhenValueChanges,
             sideEffectLeftToRight: (l, r) => r.Value.WidthOffset.Set(l.WidthOffset),
-            sideEffectRightToLeft: (r, l) => l.SetWidthOffset(r.Value.WidthOffset.Value, modifyHandleType: false))
+            sideEffectRightToLeft: (r, l) => l.SetWidthOffset(r.Value.WidthOffset.Value, isReversible: false))
         .Bind(
             leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.HorizontalOffset)),
             rightToLeftSelector: r => r.Value.HorizontalOffset.WhenValueChanges,
             sideEffectLeftToRight: (l, r) => r.Value.HorizontalOffset.Set(l.HorizontalOffset),
-            sideEffectRightToLeft: (r, l) => l.SetHorizontalOffset(r.Value.HorizontalOffset.Value, modifyHandleType: false));
+            sideEffectRightToLeft: (r, l) => l.SetHorizontalOffset(r.Value.HorizontalOffset.Value, isReversible: false));
 
         return maskBinder;
     }
@@ -1393,7 +1387,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
                     out var superscriptRanges);
 
                 run.Settings.ChordAnnotation = transposed;
-                run.Settings.ChordSuperscriptRanges = superscriptRanges.Select(r => new Range(r.start, r.end)).ToArray();
+                run.Settings.ChordSuperscriptRanges = superscriptRanges.Select(r => new Range(r.StartIndex, r.EndIndex)).ToArray();
             });
         }
     }

@@ -8,6 +8,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.Collections;
 using Pro.Editor;
 
+#if LEGACY_COPY // AdditionalInfo.cs, DistributionType.cs and ZOrderDirection.cs hold these enums with the members callers name
 /// <summary>
 /// Types of alignement for a selection of element
 /// </summary>
@@ -88,6 +89,7 @@ public enum ZOrderDirection
     Front,
 }
 
+#endif
 /// <summary>
 /// The class defines element ordonnring on the canvas
 /// </summary>

@@ -5,7 +5,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using Pro.Editor;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Color = System.Windows.Media.Color;
 

@@ -6,7 +6,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Entity;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Color = System.Windows.Media.Color;
 

@@ -4,7 +4,7 @@ using System.Windows.Media;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Stroke = Pro.SerializationInterop.RVProtoData.Graphics.Types.Stroke;
 using ProPresenter.DO.Slide.Custom.Elements.Strokes;

@@ -1,6 +1,6 @@
 using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;
-using Pro.Entity.IGraphics.Types.IText.Types;
+using static Pro.Entity.IGraphics.Types.IText.Types;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.DO.Slide.Custom.Elements;

@@ -8,6 +8,6 @@ namespace ProPresenter.DO.Slide.Custom.Elements
 		/// <summary>
 		/// A drop shadow.
 		/// </summary>
-		Drop
+		DropShadow
 	}
 }

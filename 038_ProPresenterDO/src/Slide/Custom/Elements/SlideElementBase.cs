@@ -9,10 +9,9 @@ using Pro.DO.Application;
 using ProPresenter.DO.Slide.Builds;
 using ProPresenter.DO.Slide.Links;
 using Pro.Editor;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using Pro.SerializationInterop.RVProtoData;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
-using ProPresenter.DO.Slide.Text;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -27,7 +26,6 @@ using Point = System.Windows.Point;
 using Color = System.Windows.Media.Color;
 using ProtoSlide = Pro.SerializationInterop.RVProtoData.Slide;
 using ProPresenter.DO.Transitions;
-using ProPresenter.DO.Slide.Custom.Substitution;
 
 namespace ProPresenter.DO.Slide.Custom.Elements
 {

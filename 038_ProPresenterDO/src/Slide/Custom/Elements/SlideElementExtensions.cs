@@ -8,7 +8,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements
         /// </summary>
         public static bool IsTextElement(this SlideElementBase element)
         {
-            if (!element.AdditionalInfo.HasFlag(Slide.AdditionalInfo.Text))
+            if (!element.AdditionalInfo.HasFlag(AdditionalInfo.Text))
             {
                 return element is ClosedBezierPath { Text.HasText: true };
             }
@@ -18,7 +18,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements
 
         public static bool IsTextElement(this Pro.Entity.ISlide.Types.IElement element)
         {
-            return ((Slide.AdditionalInfo)element.Info.Value).HasFlag(Slide.AdditionalInfo.Text);
+            return ((AdditionalInfo)element.Info.Value).HasFlag(AdditionalInfo.Text);
         }
     }
 }

@@ -1,6 +1,5 @@
 using Pro.Common.Collections;
 using Pro.Common.Nullability;
-using Pro.Extensions;
 using ProPresenter.DO;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Presentation;

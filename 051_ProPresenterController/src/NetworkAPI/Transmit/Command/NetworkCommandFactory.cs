@@ -1,6 +1,4 @@
 using Pro.Common.Collections;
-using Pro.Extensions;
-using ProPresenter.Controller.NetworkAPI.Collection;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Timer;

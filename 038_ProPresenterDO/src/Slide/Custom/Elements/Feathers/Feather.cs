@@ -4,7 +4,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Feathers;

@@ -8,11 +8,12 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
 using Pro.Entity.Extensions;
-using Pro.Entity.IGraphics.Types.IBackgroundEffect;
-using Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
+using static Pro.Entity.IGraphics.Types.IBackgroundEffect.Types;
+using static Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
 using Pro.Entity.Properties;
 using Pro.Localization;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {
@@ -36,30 +37,30 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
                 right.Value.EffectType.Set(entityFactory.Create<IEffectType.IBackgroundBlur>());
             return new ObjectBinder<BackgroundEffectBlurFill, IBackgroundEffect>(left, right)
                .Bind(
-                    leftNotifier: l => l.WhenPropertyChanges(nameof(l.BlurAmount)),
-                    rightNotifier: r => r.Value.EffectType.WhenCaseChanges(e => (e as IEffectType.IBackgroundBlur)?.Value.BlurAmount.WhenValueChanges),
-                    rightGetter: (l, r) =>
+                    leftToRightSelector: l => l.WhenPropertyChanges(nameof(l.BlurAmount)),
+                    rightToLeftSelector: r => r.Value.EffectType.WhenCaseChanges(e => (e as IEffectType.IBackgroundBlur)?.Value.BlurAmount.WhenValueChanges),
+                    sideEffectLeftToRight: (l, r) =>
                     {
                         // A null result means the effect has switched to another case, so the
                         // write is skipped rather than recreating the blur.
                         if (BlurData(r) is { } blurData)
                             blurData.BlurAmount.Set(l.BlurAmount);
                     },
-                    leftGetter: (r, l) =>
+                    sideEffectRightToLeft: (r, l) =>
                     {
                         if (BlurData(r) is { } blurData)
                             l.SetValue(nameof(l.BlurAmount), ref l._blurAmount, blurData.BlurAmount.Value, (o, n) => l.OnBlurAmountChanged(o, n, false));
                     }
                 )
                .Bind(
-                    leftNotifier: l => l.WhenPropertyChanges(nameof(l.Saturation)),
-                    rightNotifier: r => r.Value.EffectType.WhenCaseChanges(e => (e as IEffectType.IBackgroundBlur)?.Value.Saturation.WhenValueChanges),
-                    rightGetter: (l, r) =>
+                    leftToRightSelector: l => l.WhenPropertyChanges(nameof(l.Saturation)),
+                    rightToLeftSelector: r => r.Value.EffectType.WhenCaseChanges(e => (e as IEffectType.IBackgroundBlur)?.Value.Saturation.WhenValueChanges),
+                    sideEffectLeftToRight: (l, r) =>
                     {
                         if (BlurData(r) is { } blurData)
                             blurData.Saturation.Set(l.Saturation);
                     },
-                    leftGetter: (r, l) =>
+                    sideEffectRightToLeft: (r, l) =>
                     {
                         if (BlurData(r) is { } blurData)
                             l.SetValue(nameof(l.Saturation), ref l._saturation, blurData.Saturation.Value, (o, n) => l.OnSaturationChanged(o, n, false));

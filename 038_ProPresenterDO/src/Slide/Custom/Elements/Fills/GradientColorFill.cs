@@ -19,6 +19,7 @@ using Fill = Pro.SerializationInterop.RVProtoData.Graphics.Types.Fill;
 using Gradient = Pro.SerializationInterop.RVProtoData.Graphics.Types.Gradient;
 using IGradient = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IGradient;
 using IColorStop = Pro.Entity.IGraphics.Types.IGradient.Types.IColorStop;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills;
 

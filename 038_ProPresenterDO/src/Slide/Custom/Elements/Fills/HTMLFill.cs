@@ -15,6 +15,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Web;
 using IMedia = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IMedia;
 using RVProtoMedia = Pro.SerializationInterop.RVProtoData.Media;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {

@@ -13,6 +13,7 @@ using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using ProPresenter.DO.Media;
 using IMedia = Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IMedia;
 using RVProtoMedia = Pro.SerializationInterop.RVProtoData.Media;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 {

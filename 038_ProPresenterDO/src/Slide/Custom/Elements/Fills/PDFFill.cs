@@ -16,6 +16,13 @@ public class PDFFill : FillBase
     #region Con-/Destructors
 
     /// <summary>
+    /// A fill of this kind before a file is chosen.
+    /// </summary>
+    public PDFFill() : this(string.Empty)
+    {
+    }
+
+    /// <summary>
     /// The page number defaults to the first page; it is not range-checked here.
     /// </summary>
     public PDFFill(string filename, int pageNumber = 1)

@@ -25,6 +25,13 @@ public class SlidePreviewFill : FillBase
         SecondaryBackgroundColor = secondaryBackgroundColor;
     }
 
+    /// <summary>
+    /// A fill of this kind before a slide is chosen: it previews no slide, with the background.
+    /// </summary>
+    public SlidePreviewFill() : this(null!, true, null)
+    {
+    }
+
     public override IFill Clone()
     {
         // The clone shares the same TargetSlide reference rather than copying the slide.

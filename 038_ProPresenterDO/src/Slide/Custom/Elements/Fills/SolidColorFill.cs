@@ -5,7 +5,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Utility;
-using Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
+using static Pro.Entity.IGraphics.Types.IFill.Types.IFillType;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using static Pro.Entity.ColorExtensions;
 
@@ -33,7 +33,7 @@ public class SolidColorFill : FillBase
                               // undo stack.
                               l.OnColorChanged(o, n, false);
                           }),
-                          uiRightToLeft: uiScheduler.Scheduler);
+                          uiScheduler: uiScheduler.Scheduler);
 
         return binder;
     }

@@ -6,7 +6,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Scrollers;
 [MapEnum(
 	typeof(ScrollingType),
 	typeof(Pro.Entity.ISlide.Types.IElement.Types.ITextScroller.Types.Direction),
-	SourceDefaultValue = nameof(Left),
+	SourceDefaultValue = nameof(ScrollingType.Left),
 	DestinationDefaultValue = nameof(Pro.Entity.ISlide.Types.IElement.Types.ITextScroller.Types.Direction.Left),
 	SourceToDestinationMethodName = "ToEntityDirection",
 	DestinationToSourceMethodName = "ToScrollingType"
@@ -14,7 +14,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Scrollers;
 [MapEnum(
 	typeof(ScrollingType),
 	typeof(Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.TextScroller.Types.Direction),
-	SourceDefaultValue = nameof(Left),
+	SourceDefaultValue = nameof(ScrollingType.Left),
 	DestinationDefaultValue = nameof(Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.TextScroller.Types.Direction.Left),
 	SourceToDestinationMethodName = "ToProtoDirection",
 	DestinationToSourceMethodName = "ToScrollingType"

@@ -8,7 +8,7 @@ public class DropShadow : ShadowBase
   #region Public Properties
 
   /// <inheritdoc />
-  public override ShadowType Type => ShadowType.Drop;
+  public override ShadowType Type => ShadowType.DropShadow;
 
   #endregion Public Properties
 

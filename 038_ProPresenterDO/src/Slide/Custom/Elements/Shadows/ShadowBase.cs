@@ -11,7 +11,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
-using Pro.Entity.IGraphics.Types;
+using static Pro.Entity.IGraphics.Types;
 using static Pro.SerializationInterop.RVProtoData.Graphics.Types;
 using Color = System.Windows.Media.Color;
 

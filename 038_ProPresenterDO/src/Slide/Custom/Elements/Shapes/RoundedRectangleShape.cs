@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ProPresenter.DO.DependencyInjection;
-using ProPresenter.DO.Slide.Custom.Utilities;
 using ProPresenter.DO.Media;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Mathematics;

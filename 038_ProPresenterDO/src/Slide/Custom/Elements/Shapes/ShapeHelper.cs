@@ -1,5 +1,4 @@
 using ProPresenter.DO.DependencyInjection;
-using ProPresenter.DO.Slide.Custom.Utilities;
 using Pro.Entity;
 using IPath = Pro.Entity.IGraphics.Types.IPath;
 

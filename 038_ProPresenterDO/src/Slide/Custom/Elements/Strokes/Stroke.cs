@@ -11,6 +11,7 @@ using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Slide.Custom.Elements.Strokes
 {

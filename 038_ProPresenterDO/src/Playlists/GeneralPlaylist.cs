@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reactive;
+using Pro.Common.Collections;
+using Pro.Common.Components.Reversibility;
+using Pro.Common.Dispatcher;
+using Pro.Common.Logging;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
+using Pro.DO.Application;
+using Pro.DO.Triggering;
+using Pro.Entity;
+using Pro.Entity.Merged.Collections;
+using Pro.Entity.Merged.Entities;
+using Pro.Entity.Merged.Factory;
+using ProPresenter.DO.Actions;
+using ProPresenter.DO.Cues;
+using ProtoPlaylist = Pro.SerializationInterop.RVProtoData.Playlist;
+
+namespace ProPresenter.DO.Playlists;
+
+/// <summary>
+/// A library playlist: presentations, headers, placeholders and media cues, made by the cue
+/// factory when read from a saved playlist or from the bound playlist tree.
+/// </summary>
+public class GeneralPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPresenterCue>
+{
+	private readonly ILogger _logger;
+	private readonly IProPresenterCueFactory _cueFactory;
+
+	public GeneralPlaylist(ILogger logger, IProPresenterCueFactory cueFactory, UndoStack undoStack = null, string name = "", bool continueOnExit = false)
+		: base(undoStack, name)
+	{
+		_logger = logger;
+		_cueFactory = cueFactory;
+		ContinueOnExit = continueOnExit;
+	}
+
+	/// <summary>Whether playback goes on to the next item when an item ends.</summary>
+	public bool ContinueOnExit { get; set; }
+
+	public override IPlaylist<ProPresenterCue> Clone() =>
+		CopyProperties(new GeneralPlaylist(_logger, _cueFactory, UndoStack, Name, ContinueOnExit));
+
+	public void AddPresentationItem(IEnumerable<ProPresenterCue> cues, int pos) => InsertItems(cues, pos);
+
+	public void AddPresentationItem(ProPresenterCue cue, int pos) => InsertItems(new[] { cue }, pos);
+
+	public void AddPresentationItem(IDocumentAction action) => AddItem(_cueFactory.CreateDocumentCue(action, true));
+
+	/// <summary>Adds a placeholder with the name at the index (the end for -1).</summary>
+	public void AddPlaceholderPlaylistItem(string name, int index) => InsertItem(_cueFactory.CreatePlaceholder(name), null, index);
+
+	/// <summary>Puts the given cues in place of the playlist's items.</summary>
+	public void SetItems(IEnumerable<ProPresenterCue> items) => ReplacePlaylistWith(items);
+
+	public override void ProtoDeserialize(ProtoPlaylist data, ApplicationData applicationData, bool removeExisting = true)
+	{
+		if (data is null)
+			return;
+		base.ProtoDeserialize(data, applicationData, removeExisting);
+		if (data.Items is null)
+			return;
+		_cueFactory.Deserialize(Collection, data.Items.Items, applicationData, removeExisting);
+		foreach (var cue in Collection)
+		{
+			cue.DataModified -= CueChanged;
+			cue.DataModified += CueChanged;
+		}
+	}
+
+	public override IReadOnlyObjectBinder Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory,
+		IActionBinderFactory actionBinderFactory, IMergedPlaylistNode node)
+	{
+		var binder = new ObjectBinder<GeneralPlaylist, IMergedPlaylistNode>(this, node);
+		Bind(binder);
+		binder.Bind<Unit, IMergedPlaylistNodeChildren>(null, r => r.Children.WhenValueChanges, (l, r) => { }, (r, l) =>
+		{
+			var children = r.Children.Value as IMergedPlaylistNodeChildren.IItems ?? r.Tree.CreateItemChildren(r);
+			if (r.Children.Value != children)
+				r.Children.Set(children);
+			var itemsBinder = BindItems(scheduler, binder, entityFactory, actionBinderFactory, children.Items);
+			children.RegisterLinkedDisposable(itemsBinder);
+		});
+		return binder;
+	}
+
+	public override IReadOnlyObjectBinder BindItems(IUiScheduler scheduler, IReadOnlyObjectBinder baseBinder, IEntityFactory entityFactory,
+		IActionBinderFactory actionBinderFactory, IMergedTreeCollection items)
+	{
+		var binder = new ObjectBinder<GeneralPlaylist, IMergedTreeCollection>(this, items);
+		binder.Bind<NotifyCollectionChangedEventArgs, IReadOnlyList<IMergedPlaylistNode>>(l => l.WhenCollectionChangeArgs(),
+			r => r.WhenCollectionChanges,
+			(l, change, r) => PlaylistHelper.PushChangeToTree(l, change, r, (cue, e) =>
+			{
+				var cueBinder = cue.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
+				cueBinder.InitializeRightFromLeft();
+				e.RegisterLinkedDisposable(cueBinder);
+			}),
+			(r, l) => CollectionHelper.SynchronizeTo(r.Items, l,
+				(e, cue) => cue.ID == e.Uuid.Value,
+				(e, i) =>
+				{
+					var cue = _cueFactory.CreateCue(e.Remote);
+					var cueBinder = cue.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
+					cueBinder.InitializeLeftFromRight();
+					e.RegisterLinkedDisposable(cueBinder);
+					l.InsertItem(cue, null, i, false);
+				},
+				l.Collection.Move,
+				i =>
+				{
+					if (l.ElementAtOrDefault(i) is { } cue)
+						l.RemoveCues([cue], false);
+				}),
+			null,
+			scheduler.Scheduler);
+		return binder;
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reactive;
+using System.Reactive.Linq;
+using Pro.Common.Components;
+using Pro.Common.Dispatcher;
+using Pro.Entity.Merged.Collections;
+using Pro.Entity.Merged.Entities;
+using ProPresenter.DO.Cues;
+using PlaylistItem = Pro.SerializationInterop.RVProtoData.PlaylistItem;
+
+namespace ProPresenter.DO.Playlists;
+
+/// <summary>
+/// Playlist tree walks and the steps that keep a playlist and its node of the bound playlist tree
+/// in step, by ID.
+/// </summary>
+public static class PlaylistHelper
+{
+    /// <summary>Every playlist of the tree, depth first, each folder before its children.</summary>
+    public static IEnumerable<IPlaylist<T>> GetPlaylists<T>(IEnumerable<IPlaylist<T>> items) where T : ProPresenterCue
+    {
+        foreach (var item in items)
+        {
+            yield return item;
+            foreach (var child in GetPlaylists(item.Children))
+                yield return child;
+        }
+    }
+
+    /// <summary>A media cue for a saved media item, to be filled from the item; null for other items.</summary>
+    public static MediaCue ToMediaCue(this PlaylistItem item) => item?.Cue is null ? null : new MediaCue(null, true);
+
+    /// <summary>The node's playlist children, made and attached when it has none yet.</summary>
+    public static IMergedPlaylistNodeChildren.IPlaylists GroupChildren(this IMergedPlaylistNode node, Action<IMergedPlaylistNodeChildren> attach)
+    {
+        if (node.Children.Value is IMergedPlaylistNodeChildren.IPlaylists existing)
+            return existing;
+        var created = node.Tree.CreateGroupChildren(node);
+        attach(created);
+        return created;
+    }
+
+    /// <summary>Fires when the nodes change or any node changes its kind.</summary>
+    public static IObservable<Unit> WhenCollectionOrKindChanges(this IMergedTreeCollection items) =>
+        items.WhenCollectionChanges.StartWith(items.Items)
+            .Select(nodes => nodes.Select(node => node.Kind.WhenValueChanges.Select(_ => Unit.Default)).Merge().StartWith(Unit.Default))
+            .Switch();
+
+    /// <summary>Applies a change of a playlist's cues to its node's items.</summary>
+    public static void PushChangeToTree<T>(Playlist<T> playlist, NotifyCollectionChangedEventArgs change, IMergedTreeCollection items,
+        Action<T, IMergedPlaylistNode> bind) where T : ProPresenterCue =>
+        Push(playlist.ToList(), cue => cue.ID, change, items, bind);
+
+    /// <summary>Applies a change of a folder's playlists to its node's children.</summary>
+    public static void PushChildChangeToTree<T>(this GroupPlaylist<T> group, NotifyCollectionChangedEventArgs change, IMergedTreeCollection items,
+        Action<IPlaylist<T>, IMergedPlaylistNode> bind) where T : ProPresenterCue =>
+        Push(group.ToList(), playlist => playlist.ID, change, items, bind);
+
+    /// <summary>
+    /// Takes the nodes of items dragged out of the playlist out of its node at once, so the nodes
+    /// can be placed where the items are dropped.
+    /// </summary>
+    public static IDisposable DetachOnDragOut(IObservable<IReadOnlyList<Guid>> whenDraggedOut, IMergedTreeCollection items, IEnumerable<Guid> ids,
+        IUiScheduler scheduler) =>
+        whenDraggedOut.ObserveOn(scheduler.Scheduler).Subscribe(dragged =>
+        {
+            var keys = dragged.Where(id => items.Items.Any(node => node.Uuid.Value == id)).ToList();
+            if (keys.Count > 0)
+                items.Remove(keys);
+        });
+
+    private static void Push<TItem>(IReadOnlyList<TItem> current, Func<TItem, Guid> idOf, NotifyCollectionChangedEventArgs change,
+        IMergedTreeCollection items, Action<TItem, IMergedPlaylistNode> bind)
+    {
+        // The keys before an index, nearest first, tell the tree where to place items.
+        IReadOnlyList<Guid> Preceding(int index) => current.Take(Math.Max(0, index)).Reverse().Select(idOf).ToList();
+
+        switch (change.Action)
+        {
+            case NotifyCollectionChangedAction.Add when change.NewItems is not null:
+            {
+                var added = change.NewItems.Cast<TItem>().ToList();
+                items.Insert(added.Select(idOf).ToList(), Preceding(change.NewStartingIndex), (i, node) => bind(added[i], node));
+                break;
+            }
+            case NotifyCollectionChangedAction.Remove when change.OldItems is not null:
+                items.Remove(change.OldItems.Cast<TItem>().Select(idOf).Where(id => items.Items.Any(node => node.Uuid.Value == id)).ToList());
+                break;
+            case NotifyCollectionChangedAction.Move when change.NewItems is not null:
+                foreach (var item in change.NewItems.Cast<TItem>())
+                    items.Move(idOf(item), Preceding(change.NewStartingIndex));
+                break;
+            default:
+                items.SynchronizeFrom(current, (item, node) => idOf(item) == node.Uuid.Value, idOf, bind);
+                break;
+        }
+    }
+}

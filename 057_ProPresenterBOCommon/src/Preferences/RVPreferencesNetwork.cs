@@ -1,0 +1,135 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Runtime.Serialization;
+using ProPresenter.Common;
+using ProPresenter.DO.Serialization;
+
+namespace ProPresenter.BO.Common.Preferences
+{
+    /// <summary>
+    /// The network preferences, stored in NetworkPreferences.pro6pref in the preferences folder:
+    /// the Planning Center sign-in shown to the user and which plans are listed. Obtain them
+    /// through GetInstance; a missing file gives the defaults.
+    /// </summary>
+    [DataContract]
+    public class RVPreferencesNetwork : INotifyPropertyChanged
+    {
+        private static readonly RVSerializer<RVPreferencesNetwork> _serializer = new RVSerializer<RVPreferencesNetwork>();
+        private static readonly string NETWORK_PREFS_PATH = Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "NetworkPreferences.pro6pref");
+        private static volatile RVPreferencesNetwork _instance;
+        private static readonly object syncRoot = new Object();
+
+        private bool _isUserLogin;
+        private string _organizationName;
+        private string _ownerName;
+        private bool _showHistoricalPlans;
+        private bool _matchSongsInLibrary;
+        private bool _isMasterControlActivated;
+
+        /// <summary>Whether a Planning Center account is signed in.</summary>
+        [DataMember]
+        public bool IsUserLogin
+        {
+            get { return _isUserLogin; }
+            set
+            {
+                _isUserLogin = value;
+                OnPropertyChanged("IsUserLogin");
+            }
+        }
+
+        [DataMember]
+        public string OrganizationName
+        {
+            get { return _organizationName; }
+            set
+            {
+                _organizationName = value;
+                OnPropertyChanged("OrganizationName");
+            }
+        }
+
+        [DataMember]
+        public string OwnerName
+        {
+            get { return _ownerName; }
+            set
+            {
+                _ownerName = value;
+                OnPropertyChanged("OwnerName");
+            }
+        }
+
+        /// <summary>Whether past plans are listed with the upcoming ones.</summary>
+        [DataMember]
+        public bool ShowHistoricalPlans
+        {
+            get { return _showHistoricalPlans; }
+            set
+            {
+                _showHistoricalPlans = value;
+                OnPropertyChanged("ShowHistoricalPlans");
+            }
+        }
+
+        /// <summary>Whether plan songs are matched against the local library.</summary>
+        [DataMember]
+        public bool MatchSongsInLibrary
+        {
+            get { return _matchSongsInLibrary; }
+            set
+            {
+                _matchSongsInLibrary = value;
+                OnPropertyChanged("MatchSongsInLibrary");
+            }
+        }
+
+        /// <summary>
+        /// Whether the Master Control module is active: set from the module registration on each
+        /// run, so it is not saved with the preferences.
+        /// </summary>
+        public bool IsMasterControlActivated
+        {
+            get { return _isMasterControlActivated; }
+            set
+            {
+                _isMasterControlActivated = value;
+                OnPropertyChanged("IsMasterControlActivated");
+            }
+        }
+
+        public static RVPreferencesNetwork GetInstance()
+        {
+            if (_instance == null)
+            {
+                lock (syncRoot)
+                {
+                    if (_instance == null)
+                        Load();
+                }
+            }
+            return _instance;
+        }
+
+        private static void Load()
+        {
+            RVPreferencesNetwork loaded = File.Exists(NETWORK_PREFS_PATH) ? _serializer.Load(NETWORK_PREFS_PATH) : null;
+            _instance = loaded ?? new RVPreferencesNetwork();
+        }
+
+        internal void Save()
+        {
+            _serializer.Save(this, NETWORK_PREFS_PATH);
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using ProPresenter.Common;
+using ProPresenter.DO.Serialization;
+
+namespace ProPresenter.BO.Common
+{
+    /// <summary>
+    /// Choices the user made in the program's windows (which templates are the defaults), kept in
+    /// VisualSettings.pro6pref in the preferences folder.
+    /// </summary>
+    [DataContract]
+    public class RVProPresenterVisualSettings
+    {
+        private static readonly RVSerializer<RVProPresenterVisualSettings> _serializer = new RVSerializer<RVProPresenterVisualSettings>();
+        private static readonly string VISUAL_SETTINGS_PATH = Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "VisualSettings.pro6pref");
+        private static volatile RVProPresenterVisualSettings _instance;
+        private static readonly object syncRoot = new Object();
+
+        [DataMember]
+        public Guid SelectedPresentationTemplate { get; set; }
+
+        [DataMember]
+        public Guid SelectedMessagesTemplate { get; set; }
+
+        [DataMember]
+        public Guid SelectedBibleTemplate { get; set; }
+
+        [DataMember]
+        public Guid SelectedTwitterTemplate { get; set; }
+
+        [DataMember]
+        public Guid SelectedTwitterMediaTemplate { get; set; }
+
+        [DataMember]
+        public Guid SelectedInstagramTemplate { get; set; }
+
+        public static RVProPresenterVisualSettings GetInstance()
+        {
+            if (_instance == null)
+            {
+                lock (syncRoot)
+                {
+                    if (_instance == null)
+                        _instance = (File.Exists(VISUAL_SETTINGS_PATH) ? _serializer.Load(VISUAL_SETTINGS_PATH) : null) ?? new RVProPresenterVisualSettings();
+                }
+            }
+            return _instance;
+        }
+    }
+}

@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Controls;
+using ProPresenter.BO.Common;
+using ProPresenter.BO.RenderingEngine.Entities;
+using ProPresenter.BO.RenderingEngine.Entities.Enum;
+using ProPresenter.BO.RenderingEngine.Entities.Interface;
+using ProPresenter.BO.RenderingEngine.Renderer;
+using ProPresenter.BO.RenderingEngine.Renderer.Enum;
+using ProPresenter.Model.SSAPI;
+
+namespace ProPresenter.BO.RenderingEngine
+{
+    /// <summary>
+    /// The one render engine of the output (ssAPI.dll through SSFunctions). Playback commands go to
+    /// the engine; what is shown on which layer is kept here.
+    /// </summary>
+    public class RVSSRenderEngine
+    {
+        private static RVSSRenderEngine _instance;
+        private IntPtr _cueInspector = IntPtr.Zero;
+        private RVMediaCue _backgroundCue;
+
+        private RVSSRenderEngine()
+        {
+        }
+
+        public static RVSSRenderEngine GetInstance()
+        {
+            if (_instance == null)
+            {
+                _instance = new RVSSRenderEngine();
+            }
+            return _instance;
+        }
+
+        public RVDeviceManager DeviceManager { get; set; }
+
+        public bool OutputShown { get; private set; }
+
+        /// <summary>
+        /// Position and duration of the background movie; empty while none plays.
+        /// </summary>
+        public MediaInfo BackgroundMediaInfo
+        {
+            get
+            {
+                MediaInfo info = new MediaInfo();
+                if (_backgroundCue != null)
+                {
+                    info.CurrentMedia = _backgroundCue;
+                    info.Duration = TimeSpan.FromSeconds(SSFunctions.GetBackgroundDuration());
+                    info.CurrentPosition = TimeSpan.FromSeconds(SSFunctions.GetBackgroundPos());
+                }
+                return info;
+            }
+        }
+
+        /// <summary>
+        /// Effect pointers of the selected effects, with their option values set.
+        /// </summary>
+        public static RVSSFXWrapper CreateFXWrapper(IEnumerable<EffectItem> effectItems)
+        {
+            List<IntPtr> fxPtrs = new List<IntPtr>();
+            foreach (EffectItem item in effectItems.Where(x => x.IsSelected))
+            {
+                IntPtr fx = SSFunctions.GetFXPtr(item.UUID);
+                foreach (EffectOption option in item.EffectOptions)
+                {
+                    SSFunctions.SetFXVarFloatValue(fx, option.Name, new float[] { option.Value, 0, 0, 0 });
+                }
+                fxPtrs.Add(fx);
+            }
+            return new RVSSFXWrapper(fxPtrs);
+        }
+
+        /// <summary>
+        /// Slides, elements, telestrator and logo reach no output here: nothing is drawn.
+        /// </summary>
+        public void RenderSlide(IRVDisplaySlide slide, bool clearSlideLayer, RenderingMode mode, LayerType layer)
+        {
+        }
+
+        public void UpdateRenderedElement(RVDisplayElement element)
+        {
+        }
+
+        public void UpdateTelestrator(Canvas canvas, bool isClear)
+        {
+        }
+
+        public void DisplayLogo()
+        {
+        }
+
+        public void Deprecated_MakeAllDevicesVisible(bool visible)
+        {
+        }
+
+        /// <summary>
+        /// A cue played from the controller becomes the background.
+        /// </summary>
+        public void PlayMedia(RVMediaCue mediaCue)
+        {
+            _backgroundCue = mediaCue;
+        }
+
+        public void ClearLayer(LayerType layer)
+        {
+            if (layer == LayerType.All || layer == LayerType.Background)
+            {
+                _backgroundCue = null;
+            }
+            if (layer == LayerType.All)
+            {
+                SSFunctions.ClearAll();
+            }
+        }
+
+        public void ShowOutput()
+        {
+            SSFunctions.ShowOutput(1);
+            this.OutputShown = true;
+        }
+
+        public void HideOutput()
+        {
+            SSFunctions.ShowOutput(0);
+            this.OutputShown = false;
+        }
+
+        public void SetAudioLevel(double level)
+        {
+            SSFunctions.SetAudioLevel((float)level);
+        }
+
+        #region Background
+
+        public void PlayBackground() { SSFunctions.PlayBackground(); }
+        public void PauseBackground() { SSFunctions.PauseBackground(); }
+        public void ForwardBackground() { SSFunctions.FwdBackground(); }
+        public void RewindBackground() { SSFunctions.RewindBackground(); }
+        public void GotoStartBackground() { SSFunctions.GotoStartBackground(); }
+        public void GotoEndBackground() { SSFunctions.GotoEndBackground(); }
+
+        public void SetBackgroundPositionInPercent(double percent)
+        {
+            SSFunctions.SetBackgroundPos(0, SSFunctions.GetBackgroundDuration() * percent / 100.0);
+        }
+
+        #endregion
+
+        #region Cue inspector
+
+        public void StartCueInspector(IntPtr hWnd, int width, int height)
+        {
+            _cueInspector = SSFunctions.CreateCI(AppDomain.CurrentDomain.BaseDirectory, width, height, hWnd);
+            SSFunctions.OpenCI(_cueInspector);
+        }
+
+        public void StopCueInspector()
+        {
+            if (_cueInspector != IntPtr.Zero)
+            {
+                SSFunctions.CloseCI(_cueInspector);
+                SSFunctions.DestroyCI(_cueInspector);
+                _cueInspector = IntPtr.Zero;
+            }
+        }
+
+        /// <summary>
+        /// Loads a video cue into the cue inspector, paused; other cues are not shown there.
+        /// </summary>
+        public bool TriggerCIMedia(RVMediaCue cue)
+        {
+            if (cue.MediaType != RVDisplayElementType.Video)
+            {
+                SSFunctions.ClearCI();
+                return false;
+            }
+            backgroundProps props = new backgroundProps();
+            props.rate = (float)cue.Rate;
+            RVSSFXWrapper fx = CreateFXWrapper(cue.EffectsItems);
+            SSFunctions.TriggerCIVideo(cue.MediaPath, 0, 0, props, fx.FXList, 1.0f, 1.0f);
+            return true;
+        }
+
+        public int GetFieldModeCI() { return SSFunctions.GetFieldModeCI(); }
+        public void PlayBackgroundCI() { SSFunctions.PlayBackgroundCI(); }
+        public void PauseBackgroundCI() { SSFunctions.PauseBackgroundCI(); }
+        public void StepForwardBackgroundCI() { SSFunctions.StepForwardBackgroundCI(); }
+        public void StepBackwardBackgroundCI() { SSFunctions.StepBackwardBackgroundCI(); }
+        public void GotoStartBackgroundCI() { SSFunctions.GotoStartBackgroundCI(); }
+        public void GotoEndBackgroundCI() { SSFunctions.GotoEndBackgroundCI(); }
+        public void SetCIPlayRate(float rate) { SSFunctions.SetPlayRateCI(rate); }
+
+        /// <summary>
+        /// Flip mode: bit 0 horizontal, bit 1 vertical.
+        /// </summary>
+        public void SetCIFlip(bool flipHorizontal, bool flipVertical)
+        {
+            SSFunctions.ChangeFlipModeCI((flipHorizontal ? 1 : 0) | (flipVertical ? 2 : 0));
+        }
+
+        public void SetScaleModeCI(RVScaleBehavior scaleBehavior) { SSFunctions.ChangeScaleModeCI((int)scaleBehavior); }
+        public void SetPlacementCI(VallaVelPosition position) { SSFunctions.ChangePlacementCI((int)position); }
+
+        #endregion
+    }
+}

@@ -1,0 +1,26 @@
+namespace ProPresenter.UI.Common.DragDropFramework
+{
+    /// <summary>
+    /// What a drag carries: the data and the format it is offered under (by default the full name
+    /// of its type), with the number of items it stands for.
+    /// </summary>
+    public class RVDataObject
+    {
+        public RVDataObject(string format, object data)
+        {
+            Format = format;
+            Data = data;
+        }
+
+        public RVDataObject(object data)
+            : this(data.GetType().FullName, data)
+        {
+        }
+
+        public string Format { get; private set; }
+
+        public object Data { get; private set; }
+
+        public int ItemCount { get; set; }
+    }
+}
