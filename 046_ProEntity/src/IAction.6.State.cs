@@ -37,7 +37,7 @@ partial interface IAction
                     /// <summary>The state of <see cref="IAction.Types.IMediaType.Types.IMediaType.Audio"/>.</summary>
                     partial class Audio : global::Pro.Entity.IAction.Types.IMediaType.Types.IMediaType, global::Pro.Entity.IInternalEntity
                     {
-                        private global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IAction.Types.IMediaType.Types.IMediaType.IAudio> _Audio_;
+                        private global::Pro.Entity.Properties.ComplexObservableProperty<global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio> _Audio_;
                         private global::Pro.Loro.LoroMap _map;
                         private global::Pro.Loro.IEntityScheduler _scheduler;
                         private global::Pro.Entity.ValuesFactory _valuesFactory;

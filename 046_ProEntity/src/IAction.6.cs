@@ -296,7 +296,7 @@ public partial interface IAction : IDisposable
                             // _map is assigned first because the property reads it via LoroMap.
                             // The cast to IInternalValueFactory<IAudio> throws if the factory
                             // lacks it, and the key "audio" matches the tag.
-                            this._Audio_ = new ComplexObservableProperty<IAudio>("audio", LoroMap, (IInternalValueFactory<IAudio>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            this._Audio_ = new ComplexObservableProperty<global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio>("audio", LoroMap, (IInternalValueFactory<global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio>)_valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 
                         }
 
@@ -339,12 +339,12 @@ public partial interface IAction : IDisposable
                         /// </summary>
                         public IObservable<string> WhenFieldChanges => _Audio_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 
-                        public IObservable<IAudio> WhenValueChanges => _Audio_.WhenValueChanges;
+                        public IObservable<global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio> WhenValueChanges => _Audio_.WhenValueChanges;
 
-                        public IAudio Value => _Audio_.Value;
+                        public global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio Value => _Audio_.Value;
 
 
-                        public void Set(IAudio value)
+                        public void Set(global::Pro.Entity.IAction.Types.IMediaType.Types.IAudio value)
                         {
                             _Audio_.Set(value);
                         }

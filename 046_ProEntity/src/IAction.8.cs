@@ -1056,7 +1056,7 @@ public partial interface IAction : IEntity
                 {
                     #region IAudio
 
-                    public interface IAudio : IAction.Types.IMediaType.Types.IMediaType
+                    public interface IAudio : IAction.Types.IMediaType.Types.IMediaType, IObservableProperty<IAction.Types.IMediaType.Types.IAudio>
                     {
                     }
 

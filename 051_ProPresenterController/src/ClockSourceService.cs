@@ -57,7 +57,7 @@ public class ClockSourceService : IClockSourceService
             return clockSources;
         }
 
-        internal void RefreshClockSources()
+        public void RefreshClockSources()
         {
             SourceChanged?.Invoke();
         }

@@ -10,7 +10,7 @@ using ProPresenter.Controller.Triggering;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
-using ProPresenter.DO.DataVault;
+using static ProPresenter.DO.DataVault;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.Properties;

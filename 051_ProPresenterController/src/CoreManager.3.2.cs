@@ -32,7 +32,7 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.Advanced;
+using static ProPresenter.DO.Settings.Advanced;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenterCore.ProCore.Interop;
@@ -41,7 +41,6 @@ using ProPresenter.Controller.NetworkAPI.Transmit;
 using ProPresenter.Rendering;
 using A = Pro.SerializationInterop.RVProtoData.Action;
 using Cue = Pro.SerializationInterop.RVProtoData.Cue;
-using Action = Pro.DO.Triggering.Action;
 
 
 namespace ProPresenter.Controller

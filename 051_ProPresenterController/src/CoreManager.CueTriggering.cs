@@ -21,8 +21,6 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
-using HorizontalTextAlignment = ProPresenter.DO.Text.HorizontalTextAlignment;
-using VerticalTextAlignment = ProPresenter.DO.Text.VerticalTextAlignment;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
 
 namespace ProPresenter.Controller;

@@ -22,7 +22,6 @@ using ProPresenter.Controller.Triggering;
 using Action = Pro.SerializationInterop.RVProtoData.Action;
 using Cue = Pro.SerializationInterop.RVProtoData.Cue;
 using Slide = Pro.SerializationInterop.RVProtoData.Slide;
-using Group = ProPresenter.Rendering.Group;
 using Point = System.Windows.Point;
 using Size = System.Windows.Size;
 

@@ -75,12 +75,13 @@ namespace ProPresenter.BO.Common
         }
 
         /// <summary>
-        /// Queues the action on the UI thread and returns; runs it at once without an application.
+        /// Runs the action at once on the UI thread (or without an application); from another
+        /// thread, or with queueOnUIThread, queues it there and returns.
         /// </summary>
-        public static void DispatchIfRequiredAsync(Action action)
+        public static void DispatchIfRequiredAsync(Action action, bool queueOnUIThread = false)
         {
             var application = System.Windows.Application.Current;
-            if (application == null)
+            if (application == null || (!queueOnUIThread && application.Dispatcher.CheckAccess()))
                 action();
             else
                 application.Dispatcher.BeginInvoke(action);
@@ -188,8 +189,9 @@ namespace ProPresenter.BO.Common
         /// <summary>
         /// The picture read into memory at once, so the file is not held open.
         /// </summary>
-        public static BitmapSource UriToCachedImage(Uri uri)
+        public static BitmapSource UriToCachedImage(string path)
         {
+            Uri uri = new Uri(path, UriKind.RelativeOrAbsolute);
             BitmapImage image = new BitmapImage();
             image.BeginInit();
             image.CacheOption = BitmapCacheOption.OnLoad;

@@ -62,7 +62,7 @@ namespace ProPresenter.BO.Common
             }
         }
 
-        public static string Default(string propertyName, string defaultValue)
+        public static T Default<T>(string propertyName, T defaultValue)
         {
             return defaultValue;
         }
@@ -955,7 +955,7 @@ namespace ProPresenter.BO.Common
             return guidObj.ToString().ToUpper();
         }
 
-        public static Guid DeserializeGuid(string guidStr)
+        public static Guid DeserializeGuid(this string guidStr)
         {
             try
             {
@@ -1027,7 +1027,7 @@ namespace ProPresenter.BO.Common
         /// <param name="enumStr"></param>
         /// <param name="defaultValue"></param>
         /// <returns></returns>
-        public static TEnum DeserializeEnum<TEnum>(string enumStr, TEnum defaultValue) where TEnum : struct
+        public static TEnum DeserializeEnum<TEnum>(this string enumStr, TEnum defaultValue) where TEnum : struct
         {
             TEnum result = defaultValue;
             // TryParse overwrites result even when it fails, so unknown text gives default(TEnum),
@@ -1186,7 +1186,7 @@ namespace ProPresenter.BO.Common
         /// </summary>
         /// <param name="timeSpanStr"></param>
         /// <returns></returns>
-        public static TimeSpan DeserializeTimeSpan(string timeSpanStr)
+        public static TimeSpan DeserializeTimeSpan(this string timeSpanStr)
         {
             if (string.IsNullOrWhiteSpace(timeSpanStr))
             {
@@ -1312,7 +1312,7 @@ namespace ProPresenter.BO.Common
         /// </summary>
         /// <param name="dateTimeStr"></param>
         /// <returns></returns>
-        public static DateTime? DeserializeDateTimeOrNull(string dateTimeStr)
+        public static DateTime? DeserializeDateTimeOrNull(this string dateTimeStr)
         {
             if (string.IsNullOrWhiteSpace(dateTimeStr))
             {
@@ -1909,7 +1909,7 @@ namespace ProPresenter.BO.Common
             return playbackBehaviourStrValue;
         }
 
-        public static string DeserializePlaybackBehavior(string playbackBehaviourValue, RVSerializerInfo si)
+        public static string DeserializePlaybackBehavior(string playbackBehaviourValue, RVSerializerInfo si = null)
         {
             string strPlaybackBehaviourStrValue = string.Empty;
             playbackBehaviourValue = playbackBehaviourValue.ToLower();

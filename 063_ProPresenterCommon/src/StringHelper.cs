@@ -60,7 +60,7 @@ namespace ProPresenter.Common
             return defaultValue;
         }
 
-        public static String Attribute(this XElement element, XName name, String defaultValue, Boolean allowNull = false)
+        public static String Attribute(this XElement element, XName name, String defaultValue = null, Boolean allowNull = false)
         {
             XAttribute x = element.Attribute(name);
             if(x != null)

@@ -142,6 +142,15 @@ namespace DirectShowLib
 
     public interface IFilterGraph2 : IGraphBuilder
     {
+        int AddSourceFilter(string lpcwstrFileName, string lpcwstrFilterName, out IBaseFilter ppFilter);
+        int RenderEx(IPin pPinOut, AMRenderExFlags dwFlags, IntPtr pvContext);
+    }
+
+    [Flags]
+    public enum AMRenderExFlags
+    {
+        None = 0,
+        RenderToExistingRenderers = 1
     }
 
     public interface IMediaControl
@@ -384,6 +393,18 @@ namespace DirectShowLib
         }
 
         public int RenderFile(string lpcwstrFile, string lpcwstrPlayList)
+        {
+            return Hr.CannotRender;
+        }
+
+        /// <summary>No source filter reads a file here.</summary>
+        public int AddSourceFilter(string lpcwstrFileName, string lpcwstrFilterName, out IBaseFilter ppFilter)
+        {
+            ppFilter = null;
+            return Hr.CannotRender;
+        }
+
+        public int RenderEx(IPin pPinOut, AMRenderExFlags dwFlags, IntPtr pvContext)
         {
             return Hr.CannotRender;
         }

@@ -117,7 +117,8 @@ namespace Microsoft.DirectX.Direct3D
     {
         public int AdapterOrdinal { get; set; }
         public DeviceType DeviceType { get; set; }
-        public IntPtr FocusWindow { get; set; }
+        /// <summary>The window the device was made for (null when the handle is no control of this program).</summary>
+        public System.Windows.Forms.Control FocusWindow { get; set; }
         public CreateFlags Behavior { get; set; }
     }
 
@@ -196,7 +197,7 @@ namespace Microsoft.DirectX.Direct3D
         public Device(int adapter, DeviceType deviceType, IntPtr renderWindowHandle, CreateFlags behaviorFlags, params PresentParameters[] presentationParameters)
         {
             _presentParameters = presentationParameters;
-            CreationParameters = new DeviceCreationParameters { AdapterOrdinal = adapter, DeviceType = deviceType, FocusWindow = renderWindowHandle, Behavior = behaviorFlags };
+            CreationParameters = new DeviceCreationParameters { AdapterOrdinal = adapter, DeviceType = deviceType, FocusWindow = System.Windows.Forms.Control.FromHandle(renderWindowHandle), Behavior = behaviorFlags };
             RenderState = new RenderStateManager();
             TextureState = new TextureStateManagerCollection();
             Transform = new Transforms();

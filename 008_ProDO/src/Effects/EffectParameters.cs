@@ -127,35 +127,35 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
                 binder.Bind(l => owningParameters.WhenParameterValueChanges.Where(p => p is null || p == l),
                             r => colorVariable.Value.Color.WhenValueChanges,
                             (l, r) => colorVariable.Value.Color.Set(owningParameters.GetValue<System.Windows.Media.Color>(l).ToEntityColor()),
-                            (r, l) => owningParameters.SetValue(l, colorVariable.Value.Color.ToColor()));
+                            (r, l) => owningParameters.ApplyRemoteChange(() => owningParameters.SetValue(l, colorVariable.Value.Color.ToColor())));
                 break;
 
             case IEffectVariable.Types.IType.IDirection directionVariable:
                 binder.Bind(l => owningParameters.WhenParameterValueChanges.Where(p => p is null || p == l), 
                             r => directionVariable.Value.Direction.WhenValueChanges,
                             (l, r) => directionVariable.Value.Direction.Set(owningParameters.GetValue<Direction>(l).ToEntityDirection()),
-                            (r, l) => owningParameters.SetValue(l, directionVariable.Value.Direction.Value.ToDirection()));
+                            (r, l) => owningParameters.ApplyRemoteChange(() => owningParameters.SetValue(l, directionVariable.Value.Direction.Value.ToDirection())));
                 break;
 
             case IEffectVariable.Types.IType.IDouble doubleVariable:
                 binder.Bind(l => owningParameters.WhenParameterValueChanges.Where(p => p is null || p == l),
                             r => doubleVariable.Value.Value.WhenValueChanges,
                             (l, r) => doubleVariable.Value.Value.Set(owningParameters.GetValue<double>(l)),
-                            (r, l) => owningParameters.SetValue(l, doubleVariable.Value.Value.Value));
+                            (r, l) => owningParameters.ApplyRemoteChange(() => owningParameters.SetValue(l, doubleVariable.Value.Value.Value)));
                 break;
 
             case IEffectVariable.Types.IType.IFloat floatVariable:
                 binder.Bind(l => owningParameters.WhenParameterValueChanges.Where(p => p is null || p == l),
                             r => floatVariable.Value.Value.WhenValueChanges,
                             (l, r) => floatVariable.Value.Value.Set(owningParameters.GetValue<float>(l)),
-                            (r, l) => owningParameters.SetValue(l, floatVariable.Value.Value.Value));
+                            (r, l) => owningParameters.ApplyRemoteChange(() => owningParameters.SetValue(l, floatVariable.Value.Value.Value)));
                 break;
 
             case IEffectVariable.Types.IType.IInt intVariable:
                 binder.Bind(l => owningParameters.WhenParameterValueChanges.Where(p => p is null || p == l),
                             r => intVariable.Value.Value.WhenValueChanges,
                             (l, r) => intVariable.Value.Value.Set(owningParameters.GetValue<int>(l)),
-                            (r, l) => owningParameters.SetValue(l, intVariable.Value.Value.Value));
+                            (r, l) => owningParameters.ApplyRemoteChange(() => owningParameters.SetValue(l, intVariable.Value.Value.Value)));
                 break;
         }
         return binder;
@@ -218,6 +218,23 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
             entityVariable.Name.Set(parameter.Name);
             entityVariable.Description.Set(parameter.Description);
             SerializeVariableToEntity(parameter, entityVariable.Type.Value);
+        }
+    }
+
+    /// <summary>
+    /// Writes only the values into an entity whose variables SerializeToEntity already built,
+    /// matching variables to parameters by name.
+    /// </summary>
+    public void SerializeValuesToEntity(IEntityFactory entityFactory, IEffect effect)
+    {
+        foreach (IEffectVariable entityVariable in effect.Variables.Items)
+        {
+            ParameterDescriptionBase? parameter = EffectDescription?.Parameters.FirstOrDefault(p => p.Name == entityVariable.Name.Value);
+
+            if (parameter is not null)
+            {
+                SerializeVariableToEntity(parameter, entityVariable.Type.Value);
+            }
         }
     }
 
@@ -332,6 +349,34 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
     public EffectParameters(EffectDescription? description, bool isEnabled = false, bool isLocked = false)
         : this(description, isEnabled, isLocked, true)
     {}
+
+    /// <summary>
+    /// An effect stored in an entity: the description is the available one whose ID the render id
+    /// names; with none, the parameters have no description.
+    /// </summary>
+    public EffectParameters(Guid id, string renderId, IReadOnlyList<EffectDescription> availableEffects, bool isEnabled = false)
+        : this(id, availableEffects.FirstOrDefault(d => d.ID.ToString() == renderId), isEnabled)
+    {}
+
+    /// <summary>
+    /// True while a value read from the entity is being set, so listeners can tell it from a local
+    /// edit.
+    /// </summary>
+    public bool IsApplyingRemoteChange { get; private set; }
+
+    private void ApplyRemoteChange(System.Action apply)
+    {
+        bool wasApplying = IsApplyingRemoteChange;
+        IsApplyingRemoteChange = true;
+        try
+        {
+            apply();
+        }
+        finally
+        {
+            IsApplyingRemoteChange = wasApplying;
+        }
+    }
 
     /// <summary>
     /// loadParams lets derived classes skip filling defaults here, for example when OnReset depends

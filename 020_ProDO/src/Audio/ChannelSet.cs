@@ -41,6 +41,35 @@ public class ChannelSet<T> : IEnumerable<T>, IEnumerable, INotifyCollectionChang
 		}
 	}
 
+	public void Insert(int index, T channel)
+	{
+		List<T> channels = new List<T>(_channels);
+		channels.Insert(index, channel);
+		_channels = channels.ToArray();
+		this.SizeChanged?.Invoke();
+		this.CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, channel, index));
+	}
+
+	public void Move(int fromIndex, int toIndex)
+	{
+		List<T> channels = new List<T>(_channels);
+		T channel = channels[fromIndex];
+		channels.RemoveAt(fromIndex);
+		channels.Insert(toIndex, channel);
+		_channels = channels.ToArray();
+		this.CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, channel, toIndex, fromIndex));
+	}
+
+	public void RemoveAt(int index)
+	{
+		List<T> channels = new List<T>(_channels);
+		T channel = channels[index];
+		channels.RemoveAt(index);
+		_channels = channels.ToArray();
+		this.SizeChanged?.Invoke();
+		this.CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, channel, index));
+	}
+
 	public IEnumerator<T> GetEnumerator()
 	{
 		return ((IEnumerable<T>)_channels).GetEnumerator();

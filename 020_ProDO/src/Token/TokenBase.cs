@@ -85,8 +85,8 @@ public abstract class TokenBase : LinkedNotifyPropertyChangedBase, ICloneable<To
             UndoStack?.StopIgnoring();
     }
 
-    /// <summary>Sets the index as read from stored data, without an undo step.</summary>
-    public void SetIndex(int index) => AdjustIndex(index, true);
+    /// <summary>Sets the index; as read from stored data it records no undo step unless <paramref name="isReversible"/>.</summary>
+    public void SetIndex(int index, bool isReversible = false) => AdjustIndex(index, !isReversible);
 
     /// <summary>Notifies when the undo stack has changed.</summary>
     protected virtual void OnUndoStackChanged(UndoStack value)

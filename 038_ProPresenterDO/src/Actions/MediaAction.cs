@@ -25,6 +25,7 @@ using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
 using Action = Pro.SerializationInterop.RVProtoData.Action;
 using IAction = Pro.Entity.IAction;
+using TransitionHelper = ProPresenter.DO.Transitions.TransitionHelper;
 
 namespace ProPresenter.DO.Actions
 {

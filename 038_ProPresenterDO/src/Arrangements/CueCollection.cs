@@ -158,7 +158,7 @@ namespace ProPresenter.DO.Arrangements
         {
             SerializationHelper.DeserializeCollection(Collection, data,
                                                       (c, p) => c.ID == p.Uuid?.ToGuid(),
-                                                      p => new SlideCue(_factoryProvider, null),
+                                                      p => new SlideCue(_factoryProvider),
                                                       c => { },
                                                       RemoveCue,
                                                       (c, p) =>

@@ -10,6 +10,7 @@ using Pro.DO.Transitions;
 using Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.Entity.Properties;
+using IPresentation = ProPresenter.DO.Presentation.IPresentation;
 
 namespace ProPresenter.DO.Cues;
 

@@ -46,15 +46,15 @@ namespace ProPresenter.DO.Media
 					// stored values read back as an audio track.
 					r.Value.AudioType.Set(l.AudioType switch
 					{
-						AudioType.AudioTrack => MediaActionAudioType.VideoAudioTrack,
-						AudioType.SoundEffect => MediaActionAudioType.SoundEffect,
-						_ => MediaActionAudioType.VideoAudioTrack
+						AudioType.AudioTrack => MediaActionAudioType.Tune,
+						AudioType.SoundEffect => MediaActionAudioType.Sound,
+						_ => MediaActionAudioType.Tune
 					});
 				},
 				(r, l) => l.AudioType = r.Value.AudioType.Value switch
 				{
-					MediaActionAudioType.VideoAudioTrack => AudioType.AudioTrack,
-					MediaActionAudioType.SoundEffect => AudioType.SoundEffect,
+					MediaActionAudioType.Tune => AudioType.AudioTrack,
+					MediaActionAudioType.Sound => AudioType.SoundEffect,
 					_ => AudioType.AudioTrack
 				});
 			return binder;

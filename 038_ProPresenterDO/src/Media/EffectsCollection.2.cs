@@ -407,6 +407,23 @@ namespace ProPresenter.DO.Media
 			});
 		}
 
+		public Effect.Types.Preset SerializePreset()
+		{
+			Effect.Types.Preset preset = new Effect.Types.Preset
+			{
+				Uuid = ID.ToUUID(),
+				Name = Name
+			};
+			preset.Effects.AddRange(SerializeEffects());
+			return preset;
+		}
+
+		public void DeserializePreset(string name, Effect.Types.Preset preset, IReadOnlyList<EffectDescription> availableEffects)
+		{
+			Name = name;
+			DeserializeEffects(preset.Uuid.ToGuid(), preset.Effects, availableEffects);
+		}
+
 		private void OnDataModified()
 		{
 			this.DataModified?.Invoke(this);

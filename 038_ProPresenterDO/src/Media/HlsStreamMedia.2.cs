@@ -137,7 +137,7 @@ public partial class HlsStreamMedia : MediaBase, IDrawMedia, ITransportMedia, IA
 		this(
 			new DrawingProperties(Array.Empty<EffectDescription>()),
 			new AudioProperties(audioSetup),
-			new TransportProperties {PlaybackBehaviorType = PlaybackBehaviorType.Looping},
+			new TransportProperties {PlaybackBehaviorType = PlaybackBehaviorType.Loop},
 			new VideoProperties(),
 			thumbnailLoader,
 			flagService)

@@ -123,8 +123,8 @@ public static partial class MediaHelper
                         audio.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
                         cue.CompletionTarget = new NoTarget();
                         break;
-                    case AudioBehaviorType.Play:
-                        audio.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Play;
+                    case AudioBehaviorType.Loop:
+                        audio.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Loop;
                         cue.CompletionTarget = new NoTarget();
                         break;
                     // Next keeps playback at Stop and moves the cue on through a NextTarget
@@ -134,7 +134,7 @@ public static partial class MediaHelper
                         cue.CompletionTarget = new NextTarget();
                         break;
                 }
-                // Streams are forced back to Stop after the behavior switch, overriding a Play
+                // Streams are forced back to Stop after the behavior switch, overriding a Loop
                 // setting; this must stay after the switch to win.
                 if (audio.IsStream)
                     audio.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
@@ -190,7 +190,7 @@ public static partial class MediaHelper
 
     public static void ApplyImportSettings(MediaCue cue)
     {
-        ApplyImportSettings(cue, Import.Settings);
+        ApplyImportSettings(cue, Settings.Import.Settings);
     }
 
     // Slide media actions have no cue or layer, so only playback and scaling are set, and scaling
@@ -207,7 +207,7 @@ public static partial class MediaHelper
             case AudioMedia audio:
                 audio.Transport.PlaybackBehaviorType = settings.AudioPlaybackBehavior switch
                 {
-                    AudioBehaviorType.Play => PlaybackBehaviorType.Play,
+                    AudioBehaviorType.Loop => PlaybackBehaviorType.Loop,
                     AudioBehaviorType.Next => PlaybackBehaviorType.Stop,
                     _ => PlaybackBehaviorType.Stop
                 };
@@ -229,16 +229,16 @@ public static partial class MediaHelper
     }
 
     // The stored form has a single Fit value; the isBlurred flag chooses between the blurred and
-    // black fill. Unknown values become FillWithBlack.
+    // black fill. Unknown values become ScaleToFit.
     public static ScaleBehavior ToScaleBehavior(this ProtoData.Media.Types.ScaleBehavior protoScaleBehavior, bool isBlurred)
     {
         return protoScaleBehavior switch
         {
-            ProtoData.Media.Types.ScaleBehavior.Fit => isBlurred ? ScaleBehavior.FillWithBlur : ScaleBehavior.FillWithBlack,
-            ProtoData.Media.Types.ScaleBehavior.Fill => ScaleBehavior.Fill,
-            ProtoData.Media.Types.ScaleBehavior.Stretch => ScaleBehavior.Stretch,
-            ProtoData.Media.Types.ScaleBehavior.Center => ScaleBehavior.Center,
-            _ => ScaleBehavior.FillWithBlack
+            ProtoData.Media.Types.ScaleBehavior.Fit => isBlurred ? ScaleBehavior.ScaleAndBlur : ScaleBehavior.ScaleToFit,
+            ProtoData.Media.Types.ScaleBehavior.Fill => ScaleBehavior.ScaleToFill,
+            ProtoData.Media.Types.ScaleBehavior.Stretch => ScaleBehavior.StretchToFill,
+            ProtoData.Media.Types.ScaleBehavior.Center => ScaleBehavior.CustomFit,
+            _ => ScaleBehavior.ScaleToFit
         };
     }
 
@@ -246,15 +246,15 @@ public static partial class MediaHelper
     {
         return entityScaleBehavior switch
         {
-            IMedia.Types.ScaleBehavior.Fit => isBlurred ? ScaleBehavior.FillWithBlur : ScaleBehavior.FillWithBlack,
-            IMedia.Types.ScaleBehavior.Fill => ScaleBehavior.Fill,
-            IMedia.Types.ScaleBehavior.Stretch => ScaleBehavior.Stretch,
-            IMedia.Types.ScaleBehavior.Center => ScaleBehavior.Center,
-            _ => ScaleBehavior.FillWithBlack
+            IMedia.Types.ScaleBehavior.Fit => isBlurred ? ScaleBehavior.ScaleAndBlur : ScaleBehavior.ScaleToFit,
+            IMedia.Types.ScaleBehavior.Fill => ScaleBehavior.ScaleToFill,
+            IMedia.Types.ScaleBehavior.Stretch => ScaleBehavior.StretchToFill,
+            IMedia.Types.ScaleBehavior.Custom => ScaleBehavior.CustomFit,
+            _ => ScaleBehavior.ScaleToFit
         };
     }
 
-    // Reverse of ToScaleBehavior: FillWithBlur and FillWithBlack both become Fit, and isBlurred
+    // Reverse of ToScaleBehavior: ScaleAndBlur and ScaleToFit both become Fit, and isBlurred
     // carries the difference, so callers must store the flag too or the blur is lost.
     public static ProtoData.Media.Types.ScaleBehavior ToProtoScaleBehavior(this ScaleBehavior scaleBehavior,
         out bool isBlurred)
@@ -263,15 +263,15 @@ public static partial class MediaHelper
 
         switch (scaleBehavior)
         {
-            case ScaleBehavior.FillWithBlack:
+            case ScaleBehavior.ScaleToFit:
                 return ProtoData.Media.Types.ScaleBehavior.Fit;
-            case ScaleBehavior.Fill:
+            case ScaleBehavior.ScaleToFill:
                 return ProtoData.Media.Types.ScaleBehavior.Fill;
-            case ScaleBehavior.Center:
+            case ScaleBehavior.CustomFit:
                 return ProtoData.Media.Types.ScaleBehavior.Center;
-            case ScaleBehavior.Stretch:
+            case ScaleBehavior.StretchToFill:
                 return ProtoData.Media.Types.ScaleBehavior.Stretch;
-            case ScaleBehavior.FillWithBlur:
+            case ScaleBehavior.ScaleAndBlur:
                 isBlurred = true;
                 return ProtoData.Media.Types.ScaleBehavior.Fit;
             default:
@@ -287,15 +287,15 @@ public static partial class MediaHelper
 
         switch (scaleBehavior)
         {
-            case ScaleBehavior.FillWithBlack:
+            case ScaleBehavior.ScaleToFit:
                 return IMedia.Types.ScaleBehavior.Fit;
-            case ScaleBehavior.Fill:
+            case ScaleBehavior.ScaleToFill:
                 return IMedia.Types.ScaleBehavior.Fill;
-            case ScaleBehavior.Center:
-                return IMedia.Types.ScaleBehavior.Center;
-            case ScaleBehavior.Stretch:
+            case ScaleBehavior.CustomFit:
+                return IMedia.Types.ScaleBehavior.Custom;
+            case ScaleBehavior.StretchToFill:
                 return IMedia.Types.ScaleBehavior.Stretch;
-            case ScaleBehavior.FillWithBlur:
+            case ScaleBehavior.ScaleAndBlur:
                 isBlurred = true;
                 return IMedia.Types.ScaleBehavior.Fit;
             default:

@@ -118,7 +118,15 @@ namespace ProPresenter.DO.Media
 
 		public System.Windows.Media.Imaging.BitmapSource PreviewImage => Drawing?.PreviewImage;
 
-		public ScaleBehavior ScaleBehavior => Drawing?.ScaleBehavior ?? ScaleBehavior.StretchToFit;
+		public ScaleBehavior ScaleBehavior => Drawing?.ScaleBehavior ?? ScaleBehavior.StretchToFill;
+
+		Pro.Text.Fills.TextFillScaleBehavior ITextFillMedia.ScaleBehavior => ScaleBehavior switch
+		{
+			ScaleBehavior.ScaleToFill => Pro.Text.Fills.TextFillScaleBehavior.FullCrop,
+			ScaleBehavior.StretchToFill => Pro.Text.Fills.TextFillScaleBehavior.Stretch,
+			ScaleBehavior.CustomFit => Pro.Text.Fills.TextFillScaleBehavior.Center,
+			_ => Pro.Text.Fills.TextFillScaleBehavior.Uniform
+		};
 
 		protected IRemoteFileLoader RemoteFileLoader { get; }
 

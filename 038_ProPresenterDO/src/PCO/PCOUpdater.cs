@@ -79,7 +79,7 @@ public class PCOUpdater : IPCOUpdater
         {
             // Throws on a PCO playlist with no plan ID, which ends this run before the remaining
             // playlists.
-            ObjectExtensions.ThrowWhenNull(pcoPlaylist.PCOPlan?.ID);
+            Pro.Common.Nullability.ObjectExtensions.ThrowWhenNull(pcoPlaylist.PCOPlan?.ID);
             DateTime? lastUpdateTime = await _consumer.GetLastUpdateTimeForPlanAsync(pcoPlaylist.PCOPlan!.ServiceTypeID!, pcoPlaylist.PCOPlan.ID!);
             // Plans are queried one after another, and each result is applied through the UI
             // dispatcher.

@@ -4,7 +4,9 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Reactive;
 using System.Reactive.Linq;
+using Pro.Common.Collections;
 using Pro.Common.Components;
+using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
@@ -27,6 +29,78 @@ public static class PlaylistHelper
             yield return item;
             foreach (var child in GetPlaylists(item.Children))
                 yield return child;
+        }
+    }
+
+    /// <summary>The playlists of the tree, depth first, that <paramref name="predicate"/> accepts.</summary>
+    public static IEnumerable<IPlaylist<T>> GetPlaylists<T>(this IEnumerable<IPlaylist<T>> items, Func<IPlaylist<T>, bool> predicate) where T : ProPresenterCue
+        => GetPlaylists(items).Where(predicate);
+
+    /// <summary>Visits every playlist of the tree, depth first, with its depth (1 for the top level).</summary>
+    public static void IteratePlaylists<T>(IEnumerable<IPlaylist<T>> playlists, Action<IPlaylist<T>, int> visit, int depth = 1) where T : ProPresenterCue
+    {
+        foreach (var playlist in playlists)
+        {
+            visit(playlist, depth);
+            IteratePlaylists(playlist.Children, visit, depth + 1);
+        }
+    }
+
+    /// <summary>Takes the dragged playlists out of the collection; undo puts each back at its index.</summary>
+    public static void DraggedFrom<T>(IList<IPlaylist<T>> collection, IReadOnlyList<IPlaylist<T>> items, UndoStack undoStack,
+        Action<IPlaylist<T>> remove, Action<IPlaylist<T>> redoRemove, Action<int, IPlaylist<T>> undoInsert) where T : ProPresenterCue
+    {
+        var removed = items.Select(item => (Item: item, Index: collection.IndexOf(item))).Where(p => p.Index >= 0).OrderBy(p => p.Index).ToArray();
+        foreach (var (item, _) in removed)
+            remove(item);
+        undoStack?.Commit(UndoActionTypes.MovePlaylist.ToAction(),
+            () => removed.ForEach(p => undoInsert(p.Index, p.Item)),
+            () => removed.ForEach(p => redoRemove(p.Item)));
+    }
+
+    /// <summary>Inserts the dropped playlists at the index under the parent (null for the top level).</summary>
+    public static void DroppedInto<T>(IList<IPlaylist<T>> collection, int index, IEnumerable<IPlaylist<T>> items, UndoStack undoStack,
+        IPlaylist<T> parent, Action<IPlaylist<T>> undoRemove, Action dataModified) where T : ProPresenterCue
+    {
+        var dropped = items.ToArray();
+        var at = Math.Clamp(index < 0 ? collection.Count : index, 0, collection.Count);
+        void Insert()
+        {
+            for (var i = 0; i < dropped.Length; i++)
+            {
+                dropped[i].PlaylistParent = parent;
+                collection.Insert(Math.Min(at + i, collection.Count), dropped[i]);
+            }
+            dataModified?.Invoke();
+        }
+        Insert();
+        undoStack?.Commit(UndoActionTypes.MovePlaylist.ToAction(), () => { dropped.ForEach(undoRemove); dataModified?.Invoke(); }, Insert);
+    }
+
+    /// <summary>Moves the playlists to the index (counted before the move), in one undoable step.</summary>
+    public static void MoveTo<T>(IList<IPlaylist<T>> collection, int index, IEnumerable<IPlaylist<T>> items, UndoStack undoStack, Action dataModified)
+        where T : ProPresenterCue
+    {
+        using (undoStack?.Transaction(UndoActionTypes.MovePlaylist.ToAction(), null, dataModified, true))
+        {
+            collection.MoveTo(items, index, undoStack);
+        }
+        dataModified?.Invoke();
+    }
+
+    /// <summary>Adds a copy of each playlist right after it, in one undoable step.</summary>
+    public static void Duplicate<T>(PlaylistCollectionBase<T> collection, IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
+    {
+        using (collection.UndoStack?.Transaction(UndoActionTypes.DuplicatePlaylists.ToAction(), null, null, true))
+        {
+            foreach (var playlist in playlists.ToArray())
+            {
+                var copy = playlist.Clone();
+                if (playlist.PlaylistParent is GroupPlaylist<T> group)
+                    group.AddChild(group.IndexOf(playlist) + 1, copy);
+                else
+                    collection.AddPlaylist(copy, null, collection.IndexOf(playlist) + 1);
+            }
         }
     }
 

@@ -31,6 +31,7 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Media;
 using Entity = Pro.Entity;
+using Color = System.Windows.Media.Color;
 
 namespace ProPresenter.DO.Presentation
 {

@@ -162,7 +162,7 @@ namespace ProPresenter.DO.ProContent
                 MediaCue[] toPlace = placed.ToArray();
                 if ( toPlace.Length > 0 )
                 {
-                    insert( () => playlist.InsertItemsAt( toPlace, index ) );
+                    insert( () => playlist.InsertItems( toPlace, index ) );
                 }
                 // On success nothing is left pending, so the release loop below does nothing.
                 placed.Clear();
@@ -528,7 +528,7 @@ namespace ProPresenter.DO.ProContent
                     if ( mediaCue.MediaAction.VideoMedia is not null )
                     {
                         mediaCue.MediaAction.VideoMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Loop;
-                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior          = Pro.ssAPI.ScaleBehavior.Fill;
+                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior          = Pro.ssAPI.ScaleBehavior.ScaleToFill;
                     }
                 }
             }
@@ -540,8 +540,8 @@ namespace ProPresenter.DO.ProContent
                     mediaCue.MediaAction.TriggerLayer = TriggerLayer.Foreground;
                     if ( mediaCue.MediaAction.VideoMedia is not null )
                     {
-                        mediaCue.MediaAction.VideoMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Normal;
-                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior          = Pro.ssAPI.ScaleBehavior.Fill;
+                        mediaCue.MediaAction.VideoMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Stop;
+                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior          = Pro.ssAPI.ScaleBehavior.ScaleToFill;
                     }
                 }
             }
@@ -551,7 +551,7 @@ namespace ProPresenter.DO.ProContent
                 import.ApplyImportSettings( mediaCue );
             }
 
-            mediaCue.MediaAction?.FileMedia?.UpdateSource( importDirect: true, destination: new Pro.DO.Storage.RelativePath( destination, false ), disposeConverted: true );
+            mediaCue.MediaAction?.FileMedia?.UpdateSource( true, new Pro.DO.Storage.RelativePath( destination, false ), true );
 
             if ( mediaCue.MediaAction?.Media is IFileMedia fileMedia )
             {

@@ -56,7 +56,7 @@ namespace ProPresenter.DO.SocialMedia
 		{
 			// Only a deletion from the sync file clears the state; other clear sources keep what
 			// is shown.
-			if (clearSource != DataClearSource.SyncFile) return;
+			if (clearSource != DataClearSource.FileRemoved) return;
 			Columns.Clear();
 			ApprovedItems.Clear();
 		}

@@ -38,6 +38,47 @@ public class TemplateSlide : NotifyPropertyChangedBase, ICloneable<TemplateSlide
 
     private ProPresenter.DO.Slide.Custom.CustomSlide _slide;
 
+    /// <summary>
+    /// Keeps a theme slide and its entity in step: its name, its slide and its actions.
+    /// </summary>
+    public static Pro.Common.ObjectBinding.IReadOnlyObjectBinder CreateBinder(Pro.Common.Dispatcher.IUiScheduler scheduler, IActionBinderFactory actionBinderFactory, TemplateSlide left, Pro.Entity.ITemplate.Types.ISlide right)
+    {
+        var entityFactory = left._factoryProvider.EntityFactory;
+        var slideBinder = CustomSlide.CreateBinder(scheduler, left.Slide, right.BaseSlide.Value);
+
+        return new Pro.Common.ObjectBinding.ObjectBinder<TemplateSlide, Pro.Entity.ITemplate.Types.ISlide>(left, right)
+            .Bind(l => Pro.Common.Utility.ObservableHelpers.WhenPropertyChanges(l, nameof(Name)), r => r.Name.WhenValueChanges,
+                (l, r) => r.Name.Set(l.Name),
+                (r, l) => l.SetValue(nameof(Name), ref l._name, r.Name.Value ?? string.Empty),
+                uiScheduler: scheduler.Scheduler)
+            // Actions match records by ID; each pair gets its own binder, tied to the record.
+            .Bind(l => Pro.Common.Utility.ObservableHelpers.WhenCollectionChanges(l.Actions), r => r.Actions.WhenCollectionChanges,
+                (l, r) => r.Actions.SynchronizeFrom(l.Actions, (a, e) => e.Uuid.Value == a.ID, action =>
+                {
+                    var entity = entityFactory.Create<Pro.Entity.IAction>();
+                    var actionBinder = actionBinderFactory.CreateBinder(action, entity);
+                    entity.RegisterLinkedDisposable(actionBinder);
+                    actionBinder.InitializeRightFromLeft();
+                    return entity;
+                }),
+                (r, l) => Pro.Common.ObjectBinding.CollectionHelper.SynchronizeTo(r.Actions.Items, l.Actions,
+                    (e, a) => a.ID == e.Uuid.Value,
+                    (e, i) =>
+                    {
+                        if (!actionBinderFactory.TryCreateAction(e, out var action)) { return; }
+                        var actionBinder = actionBinderFactory.CreateBinder(action, e);
+                        e.RegisterLinkedDisposable(actionBinder);
+                        actionBinder.InitializeLeftFromRight();
+                        l.Actions.Insert(action, i);
+                    },
+                    (from, to) => { var moved = l.Actions[from]; l.Actions.Remove(moved); l.Actions.Insert(moved, to); },
+                    i => l.Actions.Remove(l.Actions[i])),
+                uiScheduler: scheduler.Scheduler)
+            .DoBeforeInitializeLeftFromRight(slideBinder.InitializeLeftFromRight)
+            .DoBeforeInitializeRightFromLeft(slideBinder.InitializeRightFromLeft)
+            .RegisterChildDisposable(slideBinder);
+    }
+
     private string _name = string.Empty;
     public string Name
     {

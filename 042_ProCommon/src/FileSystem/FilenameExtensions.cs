@@ -46,6 +46,7 @@ namespace Pro.Common.FileSystem {
         public static bool IsWordXMLFile(this string? path) => Has(path, ".docx");
         public static bool IsZipFile(this string? path) => Has(path, ".zip");
         public static bool IsLottieFile(this string? path) => Has(path, ".json", ".lottie");
+        public static bool IsImportableVisualMediaFile(this string? path, bool includeLottie = false) => IsVisualMediaFile(path) || (includeLottie && IsLottieFile(path));
         public static bool IsChordChartFile(this string? path) => IsPDFFile(path) || IsImageFile(path);
 
         private static bool Has(string? path, params string[] extensions) {

@@ -12,6 +12,11 @@ namespace Pro.Common.Utility {
                 .Select(e => e.EventArgs)
                 .Where(e => string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == propertyName);
 
+        // Changes of any property of `source`.
+        public static IObservable<PropertyChangedEventArgs> WhenAnyPropertyChanges(this INotifyPropertyChanged source) =>
+            Observable.FromEventPattern<PropertyChangedEventHandler, PropertyChangedEventArgs>(h => source.PropertyChanged += h, h => source.PropertyChanged -= h)
+                .Select(e => e.EventArgs);
+
         public static IObservable<NotifyCollectionChangedEventArgs> WhenCollectionChangeArgs(this INotifyCollectionChanged collection) =>
             Observable.FromEventPattern<NotifyCollectionChangedEventHandler, NotifyCollectionChangedEventArgs>(h => collection.CollectionChanged += h, h => collection.CollectionChanged -= h)
                 .Select(e => e.EventArgs);

@@ -19,10 +19,7 @@ using ProPresenter.DO.Documents;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Repositories;
-using PresentationConfiguration = ProPresenter.DO.Presentation.PresentationConfiguration;
 using ProPresenter.Controller.Media;
-using Stage = ProPresenter.DO.Stage.Stage;
-using ProPresenterSharedDataInterchangeLayer = ProPresenter.DO.Layouts.ProPresenterSharedDataInterchangeLayer;
 
 /// <summary>
 /// Describes one arrangement in an automation reply. Record equality compares Groups by array

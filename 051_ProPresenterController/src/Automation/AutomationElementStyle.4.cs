@@ -9,13 +9,15 @@ using TransitionParameters = Pro.DO.Transitions.TransitionParameters;
 
 namespace ProPresenter.Controller.Automation
 {
-    public static class AutomationElementStyle
+    public static partial class AutomationElementStyle
 	{
+#if DUPLICATE_DECLARATION // declared in AutomationElementStyle.3.cs, which is built
 		/// <summary>
 		/// Record equality compares Colors by reference, so two gradients with identical colour
 		/// contents are unequal.
 		/// </summary>
 		public sealed record NativeGradient(Color[] Colors, double? Angle, bool? Stretch);
+#endif
 		public sealed record NativeBuild(Func<TransitionParameters> Transition, StartMode Start, double Delay, RevealType? Delivery, bool IsTextAnimation);
 		public sealed record NativeScrolling(
 			bool Enabled, ScrollingType? Direction, double? Speed, bool? StartOffScreen,
@@ -25,7 +27,7 @@ namespace ProPresenter.Controller.Automation
 			double? VerticalPadding, double? HorizontalPadding,
 			double? VerticalAdjustment, double? HorizontalAdjustment);
 
-		public sealed record NativeCharacterStyle(
+		public sealed partial record NativeCharacterStyle(
             bool? Underline, bool UnderlineColorSet, Color? UnderlineColor,
             bool? Strikethrough, double? CharacterSpacing, CapitalizationType? Capitalization,
             int? Superscript)

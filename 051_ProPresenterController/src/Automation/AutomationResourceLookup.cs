@@ -19,7 +19,6 @@ using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Props;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Updates;
-using ProPresenterSharedDataInterchangeLayer = ProPresenter.DO.Layouts.ProPresenterSharedDataInterchangeLayer;
 
 namespace ProPresenter.Controller.Automation;
 using ProPresenter.DO.Audio;
@@ -29,9 +28,7 @@ using ProPresenter.DO.Communication.Devices;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Media;
-using PresentationConfiguration = ProPresenter.DO.Presentation.PresentationConfiguration;
 using ProPresenter.Controller.Media;
-using Stage = ProPresenter.DO.Stage.Stage;
 
 /// <summary>
 /// Resolves automation targets by ID or name from the app's resources. A stale, ambiguous or

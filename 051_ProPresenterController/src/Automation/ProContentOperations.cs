@@ -15,6 +15,7 @@ using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.DO.ProContent.Model.Format;
 using ProPresenter.DO.Settings;
 using ProContentAsset = ProPresenter.DO.ProContent.Consumer.Model.Content.Asset;
+using Group = ProPresenter.DO.ProContent.Consumer.Model.Content.Group;
 using ProContentCollection = ProPresenter.DO.ProContent.Consumer.Model.Content.Collection;
 using ProContentPackAsset = ProPresenter.DO.ProContent.Consumer.Model.Content.Pack;
 

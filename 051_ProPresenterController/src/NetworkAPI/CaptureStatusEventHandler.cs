@@ -1,7 +1,6 @@
 using ProPresenter.DO;
 using ProPresenter.DO.Events;
 using Pro.SerializationInterop.RVProtoData;
-using Status = ProPresenter.DO.Events.CaptureStatusUpdated;
 
 namespace ProPresenter.Controller.NetworkAPI;
 

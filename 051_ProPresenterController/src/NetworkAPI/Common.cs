@@ -3,6 +3,7 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Media;
+using Color = System.Windows.Media.Color;
 using System.Windows.Media.Imaging;
 using Google.Protobuf;
 using Pro.Common.Collections;
@@ -177,7 +178,7 @@ internal static class Common
 			Index = index
 		};
 
-	public static API_v1_Identifier ID(Identification identification)
+	public static API_v1_Identifier ID(this Identification identification)
 		=> ID(identification.ID, identification.Name, identification.Index);
 
 	public static API_v1_Identifier ID(IIdentifiable identifiable, uint index)
@@ -358,14 +359,14 @@ internal static class Common
 				: Build(v1 => v1.Action().NotFound());
 
 	public static bool TryFindNode<T>(string path, IEnumerable<T>? nodes, [NotNullWhen(true)] out ItemPacket<T>? packet)
-		where T : ITreeNode<T>, IIdentifiable
+		where T : Pro.Common.Components.ITreeNode<T>, IIdentifiable
 	{
 		IEnumerable<string> identifiers = path.Split('/');
 		return TryFindNode(ref identifiers, nodes, out packet);
 	}
 
 	public static bool TryFindNode<T>(ref IEnumerable<string> identifiers, IEnumerable<T>? nodes, [NotNullWhen(true)] out ItemPacket<T>? packet)
-		where T : ITreeNode<T>, IIdentifiable
+		where T : Pro.Common.Components.ITreeNode<T>, IIdentifiable
 	{
 		var identifier = identifiers.First();
 		if (!TryFindItem(nodes, identifier, out packet)) {

@@ -1,7 +1,6 @@
 using ProPresenter.DO;
 using ProPresenter.DO.Events;
 using ProPresenterCore.ProCore.Interop;
-using Status = ProPresenter.DO.Events.LayersStatusUpdated;
 
 namespace ProPresenter.Controller.NetworkAPI;
 

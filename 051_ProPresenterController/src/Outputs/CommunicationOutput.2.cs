@@ -32,6 +32,7 @@ using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Settings.Communication;
 using ProPresenterCore.ProCore.Interop;
 using deviceAction=ProPresenter.DO.Communication.MIDI.MIDIAction;
+using IDocument = Pro.CoreApplication.Document.IDocument;
 
 namespace ProPresenter.Controller.Outputs;
 

@@ -6,6 +6,7 @@ using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.Model.SSAPI;
 using ProPresenter.BO.RenderingEngine.Renderer;
+using ProPresenter.BO.RenderingEngine.Entities.Enum;
 
 namespace ProPresenter.BO.RenderingEngine.Audio
 {

@@ -1258,6 +1258,19 @@ namespace ProPresenter.BO.RenderingEngine.Controller
             }
         }
 
+        /// <summary>
+        /// Makes the presentation the one "next" continues in; with assignNextSlide the slide
+        /// before nextIndex counts as shown, so the next slide played is the one at nextIndex.
+        /// </summary>
+        public void NextInLinePresentation(IRVPresentation presentation, bool assignNextSlide, int nextIndex)
+        {
+            _currentPresentation = presentation;
+            if (assignNextSlide)
+            {
+                CurrentSlideIndex = nextIndex - 1;
+            }
+        }
+
         public void SetCurrentPresentation(IRVPresentation currentPresentation)
         {
             if (_currentPresentation != currentPresentation)

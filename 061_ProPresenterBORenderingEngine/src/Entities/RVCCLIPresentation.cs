@@ -10,6 +10,7 @@ using System.Windows.Media;
 using System.Text.RegularExpressions;
 using ProPresenter.BO.Common.Preferences;
 using System.Xml.Linq;
+using ProPresenter.BO.Common;
 
 namespace ProPresenter.BO.RenderingEngine.Entities
 {

@@ -113,7 +113,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// <summary>
         /// A new slide holding the cue; with a default text element when withDefaultText is set.
         /// </summary>
-        public static RVDisplaySlide CreateSlide(RVCue cue, bool withDefaultText)
+        public static RVDisplaySlide CreateSlide(RVCue cue, bool withDefaultText = false)
         {
             RVDisplaySlide slide = CreateSlide(withDefaultText);
             if (cue != null)
@@ -325,18 +325,29 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             get { return _parentGroup == null; }
         }
 
+        private int _slideNumber;
+
         /// <summary>
-        /// One-based position of the slide in its presentation; 0 when it is in none.
+        /// One-based position of the slide in its presentation, as the presentation last numbered
+        /// it; 0 until then. The number it replaces is kept in LastSlideIndex.
         /// </summary>
         public int SlideNumber
         {
-            get
+            get { return _slideNumber; }
+            set
             {
-                if (_presentation == null || _presentation.Slides == null)
-                    return 0;
-                return _presentation.Slides.IndexOf(this) + 1;
+                LastSlideIndex = _slideNumber;
+                _slideNumber = value;
+                OnPropertyChanged("SlideNumber");
             }
         }
+
+        public int LastSlideIndex { get; private set; }
+
+        /// <summary>
+        /// While false, changes of the slide's elements are not passed on (a batch of changes).
+        /// </summary>
+        public bool EnableRefresh { get; set; } = true;
 
         [DataMember]
         public bool LoopToFirst
@@ -440,15 +451,19 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public int CurrentRevealIndex
         {
             get { return _currentRevealIndex; }
-            set { _currentRevealIndex = value; OnPropertyChanged("CurrentRevealIndex"); OnPropertyChanged("IsRevealStarted"); }
+            set { _currentRevealIndex = value; IsRevealStarted = _isTextRevealOn && value > 0; OnPropertyChanged("CurrentRevealIndex"); }
         }
 
+        private bool _isRevealStarted;
+
         /// <summary>
-        /// Whether at least one reveal step has been shown.
+        /// Whether at least one reveal step has been shown; the renderer clears it when the slide
+        /// leaves.
         /// </summary>
         public bool IsRevealStarted
         {
-            get { return _isTextRevealOn && _currentRevealIndex > 0; }
+            get { return _isRevealStarted; }
+            set { _isRevealStarted = value; OnPropertyChanged("IsRevealStarted"); }
         }
 
         [DataMember]
@@ -544,6 +559,49 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public void Remove(RVDisplayElement element)
         {
             DisplayElements.Remove(element);
+        }
+
+        /// <summary>
+        /// The slide's text element at the index (in element order); null past the last.
+        /// </summary>
+        public RVText GetTextAt(int index)
+        {
+            return DisplayElements.OfType<RVText>().ElementAtOrDefault(index);
+        }
+
+        /// <summary>
+        /// Lays the slide out as the template: the template's background and elements replace the
+        /// slide's, and each template text takes the text of the slide's text at the same place.
+        /// </summary>
+        public void ApplyTemplate(RVTemplate template)
+        {
+            if (template == null)
+                return;
+            RVDisplaySlide layout = template.NewSlideFromTemplate();
+            List<string> texts = DisplayElements.OfType<RVText>().Select(text => text.PlainText).ToList();
+            foreach (RVDisplayElement element in DisplayElements.ToList())
+                Remove(element);
+            int index = 0;
+            foreach (RVDisplayElement element in layout.DisplayElements.ToList())
+            {
+                layout.Remove(element);
+                RVText text = element as RVText;
+                if (text != null)
+                    text.PlainText = index < texts.Count ? texts[index++] : string.Empty;
+                Add(element);
+            }
+            UseBackgroundColor = layout.UseBackgroundColor;
+            BackgroundColor = layout.BackgroundColor;
+        }
+
+        /// <summary>
+        /// Takes every cue off the slide, the background and go-to-next cues included.
+        /// </summary>
+        public void RemoveAllCues()
+        {
+            BackgroundMediaCue = null;
+            GoToNextCue = null;
+            Cues.Clear();
         }
 
         public void Remove(RVCue cue)
@@ -787,10 +845,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             ID = RVSerializerHelper.DeserializeGuid(node.Attribute("UUID", "", false));
             if (ID == Guid.Empty)
                 ID = Guid.NewGuid();
-            BackgroundColor = RVSerializerHelper.DeserializeColor(node.Attribute("backgroundColor", "0 0 0 1", false));
+            BackgroundColor = RVSerializerHelper.DeserializeDrawingColor(node.Attribute("backgroundColor", "0 0 0 1", false));
             UseBackgroundColor = RVSerializerHelper.DeserializeBool(node.Attribute("drawingBackgroundColor", "0", false));
             Enabled = RVSerializerHelper.DeserializeBool(node.Attribute("enabled", "1", false));
-            HighlightColor = RVSerializerHelper.DeserializeColor(node.Attribute("highlightColor", "0 0 0 0", false));
+            HighlightColor = RVSerializerHelper.DeserializeDrawingColor(node.Attribute("highlightColor", "0 0 0 0", false));
             string hotKey = node.Attribute("hotKey", "", false);
             HotKey = string.IsNullOrEmpty(hotKey) ? (char?)null : hotKey[0];
             Label = new RVColoredLabel { Label = node.Attribute("label", "", false) };
@@ -932,7 +990,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             ID = RVSerializerHelper.DeserializeGuid(reader.GetAttribute("UUID"));
             if (ID == Guid.Empty)
                 ID = Guid.NewGuid();
-            BackgroundColor = RVSerializerHelper.DeserializeColor(reader.GetAttribute("backgroundColor") ?? "0 0 0 1");
+            BackgroundColor = RVSerializerHelper.DeserializeDrawingColor(reader.GetAttribute("backgroundColor") ?? "0 0 0 1");
             UseBackgroundColor = RVSerializerHelper.DeserializeBool(reader.GetAttribute("drawingBackgroundColor"));
             Enabled = reader.GetAttribute("enabled") == null || RVSerializerHelper.DeserializeBool(reader.GetAttribute("enabled"));
             string hotKey = reader.GetAttribute("hotKey");

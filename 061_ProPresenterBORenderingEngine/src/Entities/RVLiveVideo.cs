@@ -73,6 +73,16 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 			}
 		}
 
+		/// <summary>
+		/// The DirectShow capture devices of the renderer's live video (device path in ID); null
+		/// when none is chosen. The audio device is used while IsAudioInputEnable is set.
+		/// </summary>
+		public RVVideoInputDevice InputSource { get; set; }
+
+		public RVVideoInputDevice AudioInputSource { get; set; }
+
+		public bool IsAudioInputEnable { get; set; }
+
 		public RVLiveVideo ()
 		{
 			Initialize ();

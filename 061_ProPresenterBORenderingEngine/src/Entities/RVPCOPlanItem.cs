@@ -1455,7 +1455,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 			this.Name = this.Title;
 			// Enum.Parse throws when the type attribute is missing or not a member of
 			// RVPlaylistItemType.
-			this.ItemType = (RVPlaylistItemType)Enum.Parse(typeof(RVPlaylistItemType), reader.GetAttribute("type"));
+			this.ItemType = (RVPlaylistItemType)System.Enum.Parse(typeof(RVPlaylistItemType), reader.GetAttribute("type"));
 			this.Description = reader.GetAttribute("description");
 			// A missing attribute reads as false. WriteXmlAttributes writes "True"/"False", which
 			// Boolean.Parse reads back.
@@ -1918,7 +1918,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 			IsHeader = RVSerializerHelper.DeserializeBool(ReadXElementValuePair(node, "is_header", "false"));
 			Length = RVPCOPlaylistHelper.ParseStringToInt(ReadXElementValuePair(node, "length", "0"));
 			Title = ReadXElementValuePair(node, "title", "");
-			ItemType = (RVPlaylistItemType)Enum.Parse(typeof(RVPlaylistItemType), ReadXElementValuePair(node, "type", "PlanItem"));
+			ItemType = (RVPlaylistItemType)System.Enum.Parse(typeof(RVPlaylistItemType), ReadXElementValuePair(node, "type", "PlanItem"));
 			Sequence_To_S = ReadXElementValuePair(node, "arrangement_sequence_to_s", "");
 			ArrangementId = RVPCOPlaylistHelper.ParseStringToInt(ReadXElementValuePair(node, "arrangement_id", "0"));
 			IsPostservice = RVSerializerHelper.DeserializeBool(ReadXElementValuePair(node, "is_postservice", "false"));

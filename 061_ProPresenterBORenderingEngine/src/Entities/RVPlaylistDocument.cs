@@ -2334,7 +2334,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             playListNode.SetAttributeValue("modifiedDate", RVSerializerHelper.SerializeDateTime(this.ModifiedDate));
             playListNode.SetAttributeValue("type", "0");
             playListNode.SetAttributeValue("isExpanded", "0");
-            playListNode.SetAttributeValue("hotFolderType", RVSerializerHelper.Serialize((int)RVSmartDirectoryType.None));
+            playListNode.SetAttributeValue("hotFolderType", RVSerializerHelper.Serialize((int)RVHotFolderType.None));
             playListNode.SetAttributeValue("rvXMLIvarName", "rootNode");
             var playListsNode = new XElement("array");
             StringHelper.SetElementIvarName(playListsNode, "children");

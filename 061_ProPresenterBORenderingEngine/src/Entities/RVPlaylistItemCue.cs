@@ -397,7 +397,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                                     continue;
                                 }
                                 
-                                PcoPlanItem.SetMediaAttachment(mediaItem, isDirty: PcoPlanItem.HasLocalChanges);
+                                PcoPlanItem.SetMediaAttachment(mediaItem, isLocalChange: PcoPlanItem.HasLocalChanges);
                                 continue;
 
                             default:
@@ -419,7 +419,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                                 {
                                     case RVPlaylistItemType.PlanItem:
                                     case RVPlaylistItemType.PlanMedia:
-                                        PcoPlanItem.SetPresentationAttachment(p, isDirty: PcoPlanItem.HasLocalChanges);
+                                        PcoPlanItem.SetPresentationAttachment(p, isLocalChange: PcoPlanItem.HasLocalChanges);
                                         break;
                                     default:
                                         continue;
@@ -447,7 +447,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                             {
                                 case RVPlaylistItemType.PlanItem:
                                 case RVPlaylistItemType.PlanMedia:
-                                    PcoPlanItem.SetPresentationAttachment(pcoAttach, isDirty: PcoPlanItem.HasLocalChanges);
+                                    PcoPlanItem.SetPresentationAttachment(pcoAttach, isLocalChange: PcoPlanItem.HasLocalChanges);
                                     break;
                             }
                             reader.Read();
@@ -586,7 +586,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 // Returns early: once a media cue is found any document cue is ignored, matching
                 // WriteXElement, which writes only one of the two. PcoPlanItem must be set before
                 // this point or this throws.
-                PcoPlanItem.SetMediaAttachment(ele, isDirty: PcoPlanItem.HasLocalChanges);
+                PcoPlanItem.SetMediaAttachment(ele, isLocalChange: PcoPlanItem.HasLocalChanges);
                 return;
             }
 
@@ -601,7 +601,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 if (!string.IsNullOrWhiteSpace(deserialzedPath))
                 {
                     var p = new RVPCOAttachment(deserialzedPath);
-                    PcoPlanItem.SetPresentationAttachment(p, isDirty: PcoPlanItem.HasLocalChanges);
+                    PcoPlanItem.SetPresentationAttachment(p, isLocalChange: PcoPlanItem.HasLocalChanges);
                 }
             }
         }
@@ -661,7 +661,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                             if (!string.IsNullOrEmpty(Path))
                             {
                                 var p = new RVPCOAttachment(Path);
-                                PcoPlanItem.SetPresentationAttachment(p, isDirty: PcoPlanItem.HasLocalChanges);
+                                PcoPlanItem.SetPresentationAttachment(p, isLocalChange: PcoPlanItem.HasLocalChanges);
                             }
                             continue;
                         }
@@ -675,7 +675,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                                 pcoAttach.AttachmentPath = reader.GetAttribute("serialization-native-value");
                                 reader.Read();
                             }
-                            PcoPlanItem.SetPresentationAttachment(pcoAttach, isDirty: PcoPlanItem.HasLocalChanges);
+                            PcoPlanItem.SetPresentationAttachment(pcoAttach, isLocalChange: PcoPlanItem.HasLocalChanges);
                             reader.Read();
                         }
                         else
@@ -812,7 +812,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 if (!string.IsNullOrWhiteSpace(deserialzedPath))
                 {
                     var p = new RVPCOAttachment(deserialzedPath);
-                    PcoPlanItem.SetPresentationAttachment(p, isDirty: PcoPlanItem.HasLocalChanges);
+                    PcoPlanItem.SetPresentationAttachment(p, isLocalChange: PcoPlanItem.HasLocalChanges);
                 }
             }
 

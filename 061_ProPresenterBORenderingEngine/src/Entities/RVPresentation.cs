@@ -1553,7 +1553,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Add:
                     foreach (RVSlideGroup item in e.NewItems)
                     {
-                        item.Slides.CollectionChanged += Slides_CollectionChanged;
+                        ((System.Collections.Specialized.INotifyCollectionChanged)item.Slides).CollectionChanged += Slides_CollectionChanged;
                     }
 
                     UpdateMasterArrangement();
@@ -1561,7 +1561,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Remove:
                     foreach (RVSlideGroup item in e.OldItems)
                     {
-                        item.Slides.CollectionChanged -= Slides_CollectionChanged;
+                        ((System.Collections.Specialized.INotifyCollectionChanged)item.Slides).CollectionChanged -= Slides_CollectionChanged;
                     }
                     break;
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
@@ -1570,8 +1570,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     {
                         // Unhooking before hooking keeps a group from getting the handler twice
                         // when a Reset arrives for groups already hooked.
-                        item.Slides.CollectionChanged -= Slides_CollectionChanged;
-                        item.Slides.CollectionChanged += Slides_CollectionChanged;
+                        ((System.Collections.Specialized.INotifyCollectionChanged)item.Slides).CollectionChanged -= Slides_CollectionChanged;
+                        ((System.Collections.Specialized.INotifyCollectionChanged)item.Slides).CollectionChanged += Slides_CollectionChanged;
                     }
 
                     UpdateMasterArrangement();

@@ -2809,6 +2809,52 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// image, with notes kept. A failed render is logged, and the slide still refers to the
         /// missing image.
         /// </summary>
+        /// <summary>
+        /// The deck as a PowerPoint presentation: one slide per deck slide, showing the slide's
+        /// exported picture and keeping the deck path and slide number so it can be shown live.
+        /// Failures are logged and reported; what was read by then is returned.
+        /// </summary>
+        public static IRVPresentation ImportAsPowerPoint(string pptOriginalPath)
+        {
+            RVPowerPointPresentation presentation = null;
+            try
+            {
+                string presentationName = RVBOHelper.GetNameFromPath(pptOriginalPath);
+                presentation = new RVPowerPointPresentation(presentationName);
+
+                Microsoft.Office.Interop.PowerPoint.Application powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
+                Microsoft.Office.Interop.PowerPoint.Presentation pptFile = powerPoint.Presentations.Open(
+                      pptOriginalPath, MsoTriState.msoFalse, MsoTriState.msoFalse, MsoTriState.msoFalse);
+
+                string path = GetPowerPointFolderPath(presentationName, presentation.ID);
+                presentation.ResourcesDirectory = path;
+                Directory.CreateDirectory(path);
+
+                for (int slideIndex = 1; slideIndex <= pptFile.Slides.Count; slideIndex++)
+                {
+                    Microsoft.Office.Interop.PowerPoint.Slide pptSlide = pptFile.Slides[slideIndex];
+                    string imagePath = Path.Combine(path, slideIndex + ".jpg");
+                    pptSlide.Export(imagePath, "jpg", (int)presentation.Width, (int)presentation.Height);
+
+                    RVImage image = new RVImage();
+                    image.FilePath = imagePath;
+                    image.Position = new RVRect3D(new RVRect3D(0, 0, presentation.Width, presentation.Height),
+                        new RectangleF(0, 0, presentation.Width, presentation.Height));
+
+                    RVPowerPointDisplaySlide slide = new RVPowerPointDisplaySlide(image);
+                    slide.PowerPointSlideData = new RVPowerPointData { SlideNumber = slideIndex, PresentationPath = pptOriginalPath };
+                    slide.Notes = GetNotesForSlide(pptSlide);
+                    presentation.AddSlide(slide);
+                }
+            }
+            catch (Exception e)
+            {
+                RVLogManager.ShowMessage(new RVException(e));
+                RVLogManager.Logger.Error(e.ToString());
+            }
+            return presentation;
+        }
+
         public static IRVPresentation ImportPowerPointAsBackground(string pptOriginalPath)
         {
             RVPresentation presentation = null;

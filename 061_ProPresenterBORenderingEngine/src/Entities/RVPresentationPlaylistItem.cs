@@ -79,6 +79,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public string Path
         {
             get { return _path; }
+            set { _path = value; }
         }
 
         public Guid ActualParentID { get; set; }

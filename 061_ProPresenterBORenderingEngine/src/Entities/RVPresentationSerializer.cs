@@ -65,7 +65,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// </summary>
         public void Save(RVPresentation presentation, string path)
         {
-            Type type = presentation.GetType();
+            System.Type type = presentation.GetType();
             if (type == typeof(RVPresentation))
             {
                 RVXmlSerializer<RVPresentation> presentationSerializer = new RVXmlSerializer<RVPresentation>();
@@ -91,7 +91,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public RVPresentation Clone(RVPresentation presentation)
         {
             RVPresentation newPresentation = null;
-            Type type = presentation.GetType();
+            System.Type type = presentation.GetType();
             if (type == typeof(RVPresentation))
             {
                 RVXmlSerializer<RVPresentation> presentationSerializer = new RVXmlSerializer<RVPresentation>();

@@ -64,7 +64,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     /// </summary>
     public void Save(RVPresentationInfo presentation, string path)
     {
-      Type type = presentation.GetType();
+      System.Type type = presentation.GetType();
       if (type == typeof (RVPresentationInfo))
       {
         new RVXmlSerializer<RVPresentationInfo>().Save(presentation, path);

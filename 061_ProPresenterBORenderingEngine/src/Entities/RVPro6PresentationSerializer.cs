@@ -67,7 +67,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     /// </summary>
     public bool Save(RVPresentation presentation, string path)
     {
-      Type type = presentation.GetType();
+      System.Type type = presentation.GetType();
       if (type == typeof (RVPresentation))
       {
         RVPro6Serializer<RVPresentation> pro6Serializer = new RVPro6Serializer<RVPresentation>();
@@ -91,7 +91,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     public RVPresentation Clone(RVPresentation presentation)
     {
       RVPresentation rvPresentation = (RVPresentation) null;
-      Type type = presentation.GetType();
+      System.Type type = presentation.GetType();
       if (type == typeof (RVPresentation))
       {
         RVPro6Serializer<RVPresentation> pro6Serializer = new RVPro6Serializer<RVPresentation>();

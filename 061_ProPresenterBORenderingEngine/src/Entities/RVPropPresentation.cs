@@ -41,7 +41,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             // Hooked before any slide is added, so every slide gets its elements moved to the prop
             // layer.
-            this.Slides.CollectionChanged += new NotifyCollectionChangedEventHandler(Slides_CollectionChanged);
+            ((INotifyCollectionChanged)this.Slides).CollectionChanged += new NotifyCollectionChangedEventHandler(Slides_CollectionChanged);
             // Also subscribed in PostLoadProcessing; an instance that goes through both gets the
             // preference handler twice.
             RVPreferencesGeneral.GetInstance().PropertyChanged += RVPropPresentation_PropertyChanged;
@@ -279,8 +279,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             RVPreferencesGeneral.GetInstance().PropertyChanged += RVPropPresentation_PropertyChanged;
             // Removed first so the subscription from the constructor is not doubled after
             // deserialization.
-            this.Slides.CollectionChanged -= new NotifyCollectionChangedEventHandler(Slides_CollectionChanged);
-            this.Slides.CollectionChanged += new NotifyCollectionChangedEventHandler(Slides_CollectionChanged);
+            ((INotifyCollectionChanged)this.Slides).CollectionChanged -= new NotifyCollectionChangedEventHandler(Slides_CollectionChanged);
+            ((INotifyCollectionChanged)this.Slides).CollectionChanged += new NotifyCollectionChangedEventHandler(Slides_CollectionChanged);
             this.UseBackgroundColor = false;
               
         }

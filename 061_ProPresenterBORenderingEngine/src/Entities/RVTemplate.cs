@@ -6,6 +6,7 @@ using ProPresenter.BO.RenderingEngine.Entities.Pro6Cue;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.DO.Serialization;
 using ProPresenter.BO.Common.Preferences;
+using ProPresenter.BO.Common;
 
 namespace ProPresenter.BO.RenderingEngine.Entities
 {

@@ -16,6 +16,7 @@ using System.Xml.Schema;
 using System.IO;
 using System.Collections.Specialized;
 using System.Linq;
+using ProPresenter.BO.RenderingEngine.Entities.Enum;
 
 
 namespace ProPresenter.BO.RenderingEngine.Entities

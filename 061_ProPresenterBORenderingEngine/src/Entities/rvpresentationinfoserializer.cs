@@ -87,7 +87,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// </summary>
         public void Save(RVPresentationInfo presentation, string path)
         {
-            Type type = presentation.GetType();
+            System.Type type = presentation.GetType();
 
             if (type == typeof(RVPresentationInfo))
             {

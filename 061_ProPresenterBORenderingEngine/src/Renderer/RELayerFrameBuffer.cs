@@ -6,6 +6,7 @@ using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using ProPresenter.BO.Common;
 
 namespace ProPresenter.BO.RenderingEngine.Renderer
 {
@@ -337,7 +338,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                     // for three, while 1366 becomes 455 for three screens.
                     frameBufferWidth = pref.OutputScreenWidth / 2;
                 }
-                else if (multiScreenPref.SelectedMultiScreenLayout == RVMultiScreenLayout.ThreeScreen)
+                else if (multiScreenPref.SelectedMultiScreenLayout == RVMultiScreenLayout.TripleHead2Go)
                 {
                     frameBufferWidth = pref.OutputScreenWidth / 3;
                 }

@@ -9,5 +9,16 @@ public enum MsoTriState
 
 public enum MsoShapeType
 {
-  msoPlaceholder = 14
+  msoAutoShape = 1,
+  msoPlaceholder = 14,
+  msoTextBox = 17
+}
+
+public enum MsoVerticalAnchor
+{
+  msoAnchorTop = 1,
+  msoAnchorTopBaseline = 2,
+  msoAnchorMiddle = 3,
+  msoAnchorBottom = 4,
+  msoAnchorBottomBaseLine = 5
 }

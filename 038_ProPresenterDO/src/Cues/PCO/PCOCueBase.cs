@@ -518,7 +518,7 @@ namespace ProPresenter.DO.Cues.PCO
                             var builtCue = entityFactory.Create<ICue>();
                             builtItemType.Set(builtCue);
 
-                            var action = entityFactory.Create<IAction>();
+                            var action = entityFactory.Create<Pro.Entity.IAction>();
                             builtCue.Actions.Add(action);
                             var actionBinder = actionBinderFactory.CreateBinder(l.PCOAction.MediaAction, action);
                             actionBinder.InitializeRightFromLeft();

@@ -280,11 +280,11 @@ public class TransportProperties: NotifyPropertyChangedBase, ICloneable<Transpor
 
     #region Private Methods
     /// <summary>
-    /// Forces PlayOnce without an undo entry. It still raises PropertyChanged and DataModified.
+    /// Forces Stop (play once) without an undo entry. It still raises PropertyChanged and DataModified.
     /// </summary>
     internal void DeserializeMissingStreamTransport()
     {
-        SetValue(nameof(PlaybackBehaviorType), ref _playbackBehaviorType, PlaybackBehaviorType.PlayOnce,
+        SetValue(nameof(PlaybackBehaviorType), ref _playbackBehaviorType, PlaybackBehaviorType.Stop,
                  (o, n) =>
                  {
                      OnPlaybackBehaviorTypeChanged(o, n, false);

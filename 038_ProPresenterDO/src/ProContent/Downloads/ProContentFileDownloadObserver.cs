@@ -98,7 +98,7 @@ namespace ProPresenter.DO.ProContent.Downloads
                     if (mediaCue.MediaAction.VideoMedia != null)
                     {
                         mediaCue.MediaAction.VideoMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Loop;
-                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior = ScaleBehavior.Zoom;
+                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior = ScaleBehavior.ScaleToFill;
                     }
                 }
             }
@@ -112,8 +112,8 @@ namespace ProPresenter.DO.ProContent.Downloads
                     {
                         // Countdowns play once and stop on the foreground layer, where loops
                         // repeat on the background layer.
-                        mediaCue.MediaAction.VideoMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.PlayAndStop;
-                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior = ScaleBehavior.Zoom;
+                        mediaCue.MediaAction.VideoMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
+                        mediaCue.MediaAction.VideoMedia.Drawing.ScaleBehavior = ScaleBehavior.ScaleToFill;
                     }
                 }
             }

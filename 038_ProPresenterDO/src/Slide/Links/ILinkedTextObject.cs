@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
+using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;

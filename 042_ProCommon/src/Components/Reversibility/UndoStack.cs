@@ -86,6 +86,14 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     public void Commit(UndoAction action, Action undo, Action redo, Action before = null, Action after = null, bool autoFinalize = true)
         => Commit(action, new CallbackStep(Around(undo, before, after), Around(redo, before, after)), autoFinalize);
 
+    /// <summary>Commits the change of a property; with <paramref name="ignoreSimilarMove"/> it starts an entry of its own instead of joining a similar one on top.</summary>
+    public void Commit<T>(UndoAction action, object target, string propertyName, T oldValue, T newValue, bool ignoreSimilarMove)
+    {
+        if (ignoreSimilarMove)
+            FinalizeNextAction();
+        Commit(action, target, propertyName, oldValue, newValue);
+    }
+
     /// <summary>Commits the change of a property of <paramref name="target"/>; undo sets it back to <paramref name="oldValue"/>.</summary>
     public void Commit<T>(UndoAction action, object target, string propertyName, T oldValue, T newValue,
         Action before = null, Action after = null, bool autoFinalize = true)

@@ -37,5 +37,6 @@ namespace ProPresenter.BO.RenderingEngine.Controller.Interface
         /// Requests a render even when no slide or presentation state has changed.
         /// </summary>
         void ForceToRender();
+        void NextInLinePresentation(IRVPresentation presentation, bool assignNextSlide, int nextIndex);
     }
 }

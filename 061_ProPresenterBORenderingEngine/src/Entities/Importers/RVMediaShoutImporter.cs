@@ -281,6 +281,29 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
             linemarkers = lplist.ToArray();
         }
 
+        /// <summary>
+        /// The song text as a presentation document in the XML form this import writes (slides as
+        /// the base importer makes them), with the song attributes present so the header lines
+        /// can fill them.
+        /// </summary>
+        private XmlDocument GetPresentationFromStringBufferI(string presentationText, RVDisplaySlide templateSlide, RichTextBox converter)
+        {
+            RVPresentation presentation = (RVPresentation)GetPresentationFromStringBuffer(presentationText);
+            XmlDocument document = new XmlDocument();
+            using (XmlWriter writer = document.CreateNavigator().AppendChild())
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(RVPresentation)).Serialize(writer, presentation);
+            }
+            foreach (string name in new[] { "RALVAVIASongTitle", "author", "RALVAVIACopyrightInfo", "RALVAVIAPublisher", "RALVAVIALicenseNumber", "notes" })
+            {
+                if (document.DocumentElement.Attributes[name] == null)
+                {
+                    document.DocumentElement.SetAttribute(name, string.Empty);
+                }
+            }
+            return document;
+        }
+
         #endregion
     }
 }

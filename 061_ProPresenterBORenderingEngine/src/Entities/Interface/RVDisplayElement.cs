@@ -558,7 +558,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Interface
 
         #region --Private Methods--
 
-        protected void OnPropertyChanged(String propertyName, Object oldValue, Object newValue, Boolean needUndoRedo)
+        protected void OnPropertyChanged(String propertyName, Object oldValue, Object newValue, Boolean needUndoRedo = true)
         {
             OnPropertyChanged(propertyName, oldValue, newValue, needUndoRedo, true);
         }

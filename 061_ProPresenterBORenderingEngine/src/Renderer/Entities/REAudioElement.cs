@@ -11,6 +11,7 @@ using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Renderer.Interface;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
+using ProPresenter.BO.RenderingEngine.Renderer.PowerPointRenderer.RVPowerPointAppRenderer;
 namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 {
     internal partial class REAudioElement : REDisplayElement

@@ -122,7 +122,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 // Background live video takes its scaling mode from the live video preference.
                 if (IsBackground)
                 {
-                    if (Preferences.RVPreferences.GetInstance().LiveVideo.PreserveAspectRatio)
+                    if (RVPreferences.GetInstance().LiveVideo.PreserveAspectRatio)
                         SizeMode = RVScaleBehavior.ScaleToFit;
                     else
                         SizeMode = RVScaleBehavior.StretchToFill;

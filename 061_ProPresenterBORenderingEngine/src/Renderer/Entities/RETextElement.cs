@@ -47,9 +47,9 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
       {
          Texture texture = null;
 
-         if ((this.ParentRenderer as RVRenderer).Device != null)
+         if ((this.ParentRenderer as RVDXRenderer).Device != null)
          {
-            texture = text.GetTexture((this.ParentRenderer as RVRenderer).Device);
+            texture = text.GetTexture((this.ParentRenderer as RVDXRenderer).Device);
          }
 
          return texture;
@@ -66,7 +66,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
       protected override void CreatePrivateTexture()
       {
          var rvText = this.ParentProElement as RVText;
-         _textPrivateSprite = new Microsoft.DirectX.Direct3D.Sprite((this.ParentRenderer as RVRenderer).Device);
+         _textPrivateSprite = new Microsoft.DirectX.Direct3D.Sprite((this.ParentRenderer as RVDXRenderer).Device);
 
          // The sprite is created even for an empty box so Initialize has one to swap in.
          if (IsDrawingEmpty())
@@ -199,7 +199,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
          {
             var rvText = this.ParentProElement as RVText;
 
-            _textShadowSprite = new Microsoft.DirectX.Direct3D.Sprite((this.ParentRenderer as RVRenderer).Device);
+            _textShadowSprite = new Microsoft.DirectX.Direct3D.Sprite((this.ParentRenderer as RVDXRenderer).Device);
 
             _shadowDrawing = new TextDrawing();
 
@@ -335,7 +335,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
          // one.
          if (tmpTexture!=null && !tmpTexture.Disposed)
          {
-            var currentTexture = _textDrawing.GetTexture((this.ParentRenderer as RVRenderer).Device);
+            var currentTexture = _textDrawing.GetTexture((this.ParentRenderer as RVDXRenderer).Device);
             this._texture = currentTexture;
 
             tmpTexture.Dispose();
@@ -350,7 +350,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             tmpTexture = this._shadowTexture;
             if (this._shadowTexture!=null && !this._shadowTexture.Disposed)
             {
-               var currentTexture = _shadowDrawing.GetTexture((this.ParentRenderer as RVRenderer).Device);
+               var currentTexture = _shadowDrawing.GetTexture((this.ParentRenderer as RVDXRenderer).Device);
                this._shadowTexture = currentTexture;
                tmpTexture.Dispose();
             }

@@ -23,7 +23,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
     /// <summary>
     /// Defines the mdeia information.
     /// </summary>
-    internal class REVideoElement : REImageElement
+    internal partial class REVideoElement : REImageElement
     {
         #region " Event Variables "
 

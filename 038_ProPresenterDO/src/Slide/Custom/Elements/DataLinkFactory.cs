@@ -141,14 +141,13 @@ internal static class DataLinkFactory
         {
             // A nonzero TextTransformOptions value takes priority and is cast to the option enum;
             // zero falls back to the TextTransform field.
-            textTransformNullable = (alternateTextLink.TextTransformOptions != 0 ?
+            textTransformNullable = Pro.DO.Utility.ProtoExtensions.Deserialize(alternateTextLink.TextTransformOptions != 0 ?
                 (RVProtoData.Slide.Types.Element.Types.DataLink.Types.AlternateElementText.Types.TextTransformOption)alternateTextLink.TextTransformOptions
-                : alternateTextLink.TextTransform)
-                    .Deserialize();
+                : alternateTextLink.TextTransform);
         }
         else if (protoDataLinks?.FirstOrDefault()?.SlideText is { } slideTextLink)
         {
-            textTransformNullable = slideTextLink.ElementTextTransform.Deserialize();
+            textTransformNullable = Pro.DO.Utility.ProtoExtensions.Deserialize(slideTextLink.ElementTextTransform);
         }
 
         // The out value is always set, to None when nothing was read, so callers can rely on the

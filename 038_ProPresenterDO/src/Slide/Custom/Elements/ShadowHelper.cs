@@ -64,7 +64,7 @@ public static class ShadowHelper
     /// <param name="type">The type of shadow</param>
     /// <returns>The shadow type as a proto shadow type</returns>
     /// <exception cref="NotSupportedException">Thrown if the shadow is not supported currently</exception>
-    public static Shadow.Types.Style GetProtoShadowType(ShadowType type)
+    public static Shadow.Types.Style GetProtoShadowType(this ShadowType type)
     {
         // This is the inverse of the mapping in GenerateShadow, and the two must list the same
         // types.

@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using Pro.Common.DataStore;
+using Pro.Common.Time;
+
+namespace ProPresenter.DO.Preferences
+{
+	/// <summary>
+	/// Preferences of the social media search and its display, stored in a preferences file.
+	/// </summary>
+	public class SocialMediaSettings : StoreBase
+	{
+		private const string SettingsFile = "SocialMediaPreferences.proPref";
+
+		public static SocialMediaSettings Settings { get; } = new SocialMediaSettings();
+
+		/// <summary>A search term without a leading '#' is searched as a hashtag.</summary>
+		public bool SearchHashtags
+		{
+			get => GetValue<bool>(nameof(SearchHashtags), false);
+			set
+			{
+				SetValue(nameof(SearchHashtags), value);
+				OnPropertyChanged(nameof(SearchHashtags));
+			}
+		}
+
+		public bool FilterLinks
+		{
+			get => GetValue<bool>(nameof(FilterLinks), false);
+			set
+			{
+				SetValue(nameof(FilterLinks), value);
+				OnPropertyChanged(nameof(FilterLinks));
+			}
+		}
+
+		public bool FilterRetweets
+		{
+			get => GetValue<bool>(nameof(FilterRetweets), false);
+			set
+			{
+				SetValue(nameof(FilterRetweets), value);
+				OnPropertyChanged(nameof(FilterRetweets));
+			}
+		}
+
+		/// <summary>Approved items are removed once shown.</summary>
+		public bool AutoRemoveOnShow
+		{
+			get => GetValue<bool>(nameof(AutoRemoveOnShow), false);
+			set
+			{
+				SetValue(nameof(AutoRemoveOnShow), value);
+				OnPropertyChanged(nameof(AutoRemoveOnShow));
+			}
+		}
+
+		/// <summary>How long each item is shown while the display plays on its own.</summary>
+		public TimeSlice DisplayDuration
+		{
+			get => GetValue(nameof(DisplayDuration), TimeSlice.FromSeconds(10));
+			set
+			{
+				SetValue(nameof(DisplayDuration), value);
+				OnPropertyChanged(nameof(DisplayDuration));
+			}
+		}
+
+		public Guid SelectedTextTemplateID
+		{
+			get => GetValue(nameof(SelectedTextTemplateID), Guid.Empty);
+			set
+			{
+				SetValue(nameof(SelectedTextTemplateID), value);
+				OnPropertyChanged(nameof(SelectedTextTemplateID));
+			}
+		}
+
+		public Guid SelectedMediaTemplateID
+		{
+			get => GetValue(nameof(SelectedMediaTemplateID), Guid.Empty);
+			set
+			{
+				SetValue(nameof(SelectedMediaTemplateID), value);
+				OnPropertyChanged(nameof(SelectedMediaTemplateID));
+			}
+		}
+
+		private SocialMediaSettings() : base(Path.Combine(CommonPaths.Preferences, SettingsFile), true, true)
+		{
+		}
+	}
+}
