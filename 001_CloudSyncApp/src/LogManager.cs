@@ -1,3 +1,5 @@
+using ProPresenter.Common;
+
 namespace CloudSyncApp
 {
     public class LogManager

@@ -146,6 +146,7 @@ public partial interface IGraphics
                             RightArrow,
                             DoubleArrow,
                             RoundedRectangle,
+                            OpenBezier,
                         }
                     }
                 }

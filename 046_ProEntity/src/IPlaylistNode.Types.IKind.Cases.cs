@@ -17,6 +17,40 @@ public partial interface IPlaylistNode
             internal partial class Group : IGroup { }
 
             internal partial class Playlist : IPlaylist { }
+
+            public interface IItem : IKind, IObservableProperty<IPlaylistNode.Types.IItem> { }
+
+            internal partial class Item : IItem { }
+        }
+
+        // The node item's type union cases, like IPlaylistItem's item type cases.
+        public partial interface IItem
+        {
+            public partial class Types
+            {
+                public partial interface IItemType
+                {
+                    public interface IHeader : IItemType, IObservableProperty<IPlaylistItem.Types.IHeader> { }
+
+                    public interface IPresentation : IItemType, IObservableProperty<IPlaylistItem.Types.IPresentation> { }
+
+                    public interface ICue : IItemType, IObservableProperty<global::Pro.Entity.ICue> { }
+
+                    public interface IVelreRel : IItemType, IObservableProperty<IPlaylistItem.Types.IVelreRel> { }
+
+                    public interface IPlaceholder : IItemType, IObservableProperty<IPlaylistItem.Types.IPlaceholder> { }
+
+                    internal partial class Header : IHeader { }
+
+                    internal partial class Presentation : IPresentation { }
+
+                    internal partial class Cue : ICue { }
+
+                    internal partial class VelreRel : IVelreRel { }
+
+                    internal partial class Placeholder : IPlaceholder { }
+                }
+            }
         }
     }
 }

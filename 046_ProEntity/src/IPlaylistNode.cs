@@ -1171,7 +1171,7 @@ public
               this._valuesFactory = valuesFactory;
               this._scheduler = scheduler;
               this._map = values;
-              this._Cue_ = new ComplexObservableProperty<ICue>("cue", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+              this._Cue_ = new ComplexObservableProperty<global::Pro.Entity.ICue>("cue", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
             }
             public void Connect(IParent parent)
             {
@@ -1214,21 +1214,21 @@ public
                 return _Cue_.WhenChangeHappens.Skip(1).Select(_ => "Value");
               }
             }
-            public IObservable<ICue> WhenValueChanges
+            public IObservable<global::Pro.Entity.ICue> WhenValueChanges
             {
               get
               {
                 return _Cue_.WhenValueChanges;
               }
             }
-            public ICue Value
+            public global::Pro.Entity.ICue Value
             {
               get
               {
                 return this._Cue_.Value;
               }
             }
-            public void Set(ICue value)
+            public void Set(global::Pro.Entity.ICue value)
             {
               this._Cue_.Set(value);
             }

@@ -1544,36 +1544,43 @@ public partial interface ITestPatternDocument : IEntity, System.IDisposable
 #endif
 
                             /// <summary>
-                            /// Empty marker interfaces. Inside IPropertyType they shadow the
-                            /// setting interfaces of the same names, and each union member
-                            /// implements its marker.
+                            /// Case interfaces. Inside IPropertyType they shadow the setting
+                            /// interfaces of the same names; each union member implements its case
+                            /// and hands out its setting as Value.
                             /// </summary>
-                            public interface IColorProperty
+                            public interface IColorProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.IColorProperty Value { get; }
                             }
 
-                            public interface IDoubleProperty
+                            public interface IDoubleProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.IDoubleProperty Value { get; }
                             }
 
-                            public interface IIntProperty
+                            public interface IIntProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.IIntProperty Value { get; }
                             }
 
-                            public interface IBoolProperty
+                            public interface IBoolProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.IBoolProperty Value { get; }
                             }
 
-                            public interface IStringProperty
+                            public interface IStringProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.IStringProperty Value { get; }
                             }
 
-                            public interface IFontProperty
+                            public interface IFontProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.IFontProperty Value { get; }
                             }
 
-                            public interface ISelectorProperty
+                            public interface ISelectorProperty : IPropertyType
                             {
+                                ITestPatternDocument.Types.ITestPatternData.Types.ISelectorProperty Value { get; }
                             }
                         }
                     }

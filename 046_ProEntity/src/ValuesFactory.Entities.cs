@@ -281,6 +281,12 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IGroup>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IItem>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IVelreRel>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPlaceholder>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IPlaylist>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNodeLocal>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistTemplate>
@@ -1267,6 +1273,18 @@ public partial class ValuesFactory
 
     global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist IFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IKind.Playlist(this, Scheduler);
     global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IKind.Playlist(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IKind.IItem IFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IItem>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IKind.Item(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IKind.IItem IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IItem>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IKind.Item(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Header(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Header(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Presentation(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Presentation(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Cue(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Cue(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IVelreRel IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IVelreRel>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.VelreRel(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IVelreRel IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IVelreRel>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.VelreRel(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPlaceholder IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPlaceholder>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Placeholder(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPlaceholder IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPlaceholder>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Placeholder(this, Scheduler, map, parent);
 
     global::Pro.Entity.IPlaylistNode.Types.IPlaylist IFactory<global::Pro.Entity.IPlaylistNode.Types.IPlaylist>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.Playlist(this, Scheduler);
     global::Pro.Entity.IPlaylistNode.Types.IPlaylist IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IPlaylist>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.Playlist(this, Scheduler, map, parent);

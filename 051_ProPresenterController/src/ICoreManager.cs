@@ -111,6 +111,8 @@ public interface ICoreManager : INotifyPropertyChanged
     TransitionParameters? BackgroundTransition { get; set; }
     TransitionParameters? BibleTransition { get; set; }
     TransitionParameters? PropsTransition { get; set; }
+    TransitionParameters? MessagesTransition { get; set; }
+    TransitionParameters? ForegroundTransition { get; set; }
 
     void ClearAll();
     void ClearVideoInput(TriggerSource triggerSource);

@@ -39,7 +39,7 @@ public class TimelineManager : ITimelineManager
     private readonly ITimelineService _timelineService;
     private readonly ITimelineAnalyticsEvents _timelineAnalyticsEvents;
     private readonly ITimecodeService _timecodeService;
-    private readonly IEntityFactory _entityFactory;
+    private readonly Pro.Entity.IEntityFactory _entityFactory;
     private readonly IDebouncerFactory _debouncerFactory;
     private readonly IOutputConfiguration _outputConfiguration;
     private readonly List<ActiveTimeline> _activeTimelines = new();
@@ -60,7 +60,7 @@ public class TimelineManager : ITimelineManager
         IMessageService messageService,
         ITimelineAnalyticsEvents timelineAnalyticsEvents,
         ITimecodeService timecodeService,
-        IEntityFactory entityFactory,
+        Pro.Entity.IEntityFactory entityFactory,
         IDebouncerFactory debouncerFactory,
         IOutputConfiguration outputConfiguration,
         IApplicationEventPublisher applicationEventPublisher)

@@ -384,6 +384,8 @@ namespace ProPresenter.BO.Common
         ManualOnly,
         [EnumMember]
         AtInterval,
+        [EnumMember]
+        Automatic,
     }
 
     /// <summary>
@@ -405,7 +407,9 @@ namespace ProPresenter.BO.Common
         [EnumMember]
         Master,
         [EnumMember]
-        Slave
+        Slave,
+        [EnumMember]
+        StandAlone
     }
 
     /// <summary>

@@ -23,6 +23,27 @@ namespace ProPresenter.BO.Common
         /// <summary>A picture or a movie (what a background or a media cue shows).</summary>
         public static bool IsMediaFile(string path) { return IsPictureFile(path) || IsMovieFile(path); }
 
+        /// <summary>The file dialog filter ("name|*.a;*.b") for a filter type; other types show all files.</summary>
+        public static string GetDialogFilter(RVFilterType filterType)
+        {
+            switch (filterType)
+            {
+                case RVFilterType.Images: return DialogFilter("Images", PictureExtensions);
+                case RVFilterType.Video: return DialogFilter("Video", MovieExtensions);
+                case RVFilterType.Audio: return DialogFilter("Audio", AudioExtensions);
+                case RVFilterType.Media:
+                case RVFilterType.VideoImage: return DialogFilter("Media", PictureExtensions.Concat(MovieExtensions).Distinct(StringComparer.OrdinalIgnoreCase).ToArray());
+                case RVFilterType.PDF: return DialogFilter("PDF", new[] { ".pdf" });
+                default: return "All Files|*.*";
+            }
+        }
+
+        private static string DialogFilter(string name, string[] extensions)
+        {
+            string patterns = string.Join(";", extensions.Select(extension => "*" + extension));
+            return name + " (" + patterns + ")|" + patterns;
+        }
+
         private static bool HasExtension(string path, string[] extensions)
         {
             string extension = Path.GetExtension(path);

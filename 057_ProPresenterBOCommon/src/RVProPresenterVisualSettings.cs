@@ -36,6 +36,38 @@ namespace ProPresenter.BO.Common
         [DataMember]
         public Guid SelectedInstagramTemplate { get; set; }
 
+        /// <summary>The signed-in Twitter account: its OAuth token, token secret, verifier and user name.</summary>
+        [DataMember]
+        public string TwitterUserToken { get; set; }
+
+        [DataMember]
+        public string TwitterUserTokenSecret { get; set; }
+
+        [DataMember]
+        public string TwitterUserVerifier { get; set; }
+
+        [DataMember]
+        public string TwitterUserUsername { get; set; }
+
+        /// <summary>The signed-in Instagram account: its access token and user name.</summary>
+        [DataMember]
+        public string InstagramUserToken { get; set; }
+
+        [DataMember]
+        public string InstagramUserUsername { get; set; }
+
+        /// <summary>Whether hashtags stand out in social media posts.</summary>
+        [DataMember]
+        public bool SocialMediaHighlightHashtags { get; set; }
+
+        /// <summary>The user name of the signed-in SongSelect account.</summary>
+        [DataMember]
+        public string SongSelectUserName { get; set; }
+
+        /// <summary>The custom colours of the colour dialog, as Windows Forms keeps them (BGR integers).</summary>
+        [DataMember]
+        public int[] CustomColors { get; set; }
+
         public static RVProPresenterVisualSettings GetInstance()
         {
             if (_instance == null)

@@ -546,7 +546,7 @@ namespace ProPresenter.BO.Plugin
 
             foreach (RVPlaceholder nPlaceHolder in Placeholders)
             {
-                if (nPlaceHolder.PlaceholderType == RVPlaceholderType.TEXT)
+                if (nPlaceHolder.PlaceholderType == RVPlaceholderType.Normal)
                 {
                     if (presetFieldsNames.Contains(nPlaceHolder.FieldName))
                     {
@@ -759,18 +759,18 @@ namespace ProPresenter.BO.Plugin
                     if (rvTimerDocument != null)
                     {
                         string dateString = string.Empty;
-                        if (rvTimerDocument.DateFormat != RVDateFormatType.NONE)
+                        if (rvTimerDocument.DateFormat != RVDateFormatType.None)
                         {
                             dateString = DateTime.Now.Date.ToString(RVDateTimeFormatHelper.GetDateFormatPattern(rvTimerDocument.DateFormat));
                         }
                         string timeString = string.Empty;
                         if (((RVPlaceholder)obj).TimeFormat == "H:MM:SS")
                         {
-                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.Hours, rvTimerDocument.Is24HourClock));
+                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.HHMMSS, rvTimerDocument.Is24HourClock));
                         }
                         else
                         {
-                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.Minutes, rvTimerDocument.Is24HourClock));
+                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.HHMM, rvTimerDocument.Is24HourClock));
                         }
                         completeMessage = completeMessage + dateString + " " + timeString;
                     }
@@ -924,18 +924,18 @@ namespace ProPresenter.BO.Plugin
                     if (rvTimerDocument != null)
                     {
                         string dateString = string.Empty;
-                        if (rvTimerDocument.DateFormat != RVDateFormatType.NONE)
+                        if (rvTimerDocument.DateFormat != RVDateFormatType.None)
                         {
                             dateString = DateTime.Now.Date.ToString(RVDateTimeFormatHelper.GetDateFormatPattern(rvTimerDocument.DateFormat));
                         }
                         string timeString = string.Empty;
                         if (((RVPlaceholder)obj).TimeFormat == "H:MM:SS")
                         {
-                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.Hours, rvTimerDocument.Is24HourClock));
+                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.HHMMSS, rvTimerDocument.Is24HourClock));
                         }
                         else
                         {
-                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.Minutes, rvTimerDocument.Is24HourClock));
+                            timeString = DateTime.Now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.HHMM, rvTimerDocument.Is24HourClock));
                         }
                         completeMessage = completeMessage + dateString + " " + timeString;
                     }

@@ -444,7 +444,7 @@ namespace ProPresenter.BO.Plugin
             _fields.Add(new RVPlaceholder(FIRSTNAME, "", true));
 
             // Only the clock field gets a distinct placeholder type; the others are plain text.
-            _fields.Add(new RVPlaceholder(CLOCK, "", true, RVPlaceholderType.ClockPlaceholder));
+            _fields.Add(new RVPlaceholder(CLOCK, "", true, RVPlaceholderType.Clock));
 
             _fields.Add(new RVPlaceholder(MESSAGE, "", true));
             _fields.Add(new RVPlaceholder(ROOM, "", true));

@@ -93,7 +93,7 @@ namespace ProPresenter.BO.Plugin
 
             if (File.Exists(pro4MediaPlaylist))
             {
-                ReplaceDocument(pro4MediaPlaylist, RVPlaylistDocumentType.MediaPlaylist);
+                ReplaceDocument(pro4MediaPlaylist, RVPlaylistDocumentType.Media);
             }
         }
 
@@ -103,7 +103,7 @@ namespace ProPresenter.BO.Plugin
 
             if (File.Exists(pro4AudioPlaylist))
             {
-                ReplaceDocument(pro4AudioPlaylist, RVPlaylistDocumentType.AudioPlaylist);
+                ReplaceDocument(pro4AudioPlaylist, RVPlaylistDocumentType.Audio);
             }
         }
 

@@ -11,10 +11,7 @@ using System.ComponentModel;
 using System.Drawing.Text;
 using System.Drawing;
 using ProPresenter.Common;
-using ProPresenter.BO.Base;
-using ProPresenter.BO.HelperClasses;
 using ProPresenter.BO.RenderingEngine;
-using ProPresenter.BO.RenderingEngine.UnitTransformation;
 using System.Web.Script.Serialization;
 namespace ProPresenter.BO.Plugin
 {

@@ -12,6 +12,11 @@ namespace ProPresenter.BO.Tools
 
         public IRVMasterSlaveCommand Command { get; private set; }
 
+        public RVMasterSlaveEventArgs(IRVMasterSlaveCommand command)
+            : this(null, command)
+        {
+        }
+
         public RVMasterSlaveEventArgs(XElement commandNode, IRVMasterSlaveCommand command)
         {
             CommandNode = commandNode;

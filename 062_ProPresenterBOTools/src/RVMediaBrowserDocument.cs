@@ -6,7 +6,6 @@ using System.Collections.Specialized;
 
 namespace ProPresenter.BO.Tools
 {
-    using ProPresenter.BO.Common.Attributes;
     using System;
     using System.IO;
     using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using ProPresenter.BO.Common.Models;
 
 namespace ProPresenter.BO.Tools {
     public class RVNodeActionPrerollSlide :  IRVMasterSlaveCommand {

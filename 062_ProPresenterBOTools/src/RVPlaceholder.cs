@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Windows.Input;
 using ProPresenter.BO.Common;
+using ProPresenter.ViewModel;
 
 namespace ProPresenter.BO.Tools
 {

@@ -1,5 +1,4 @@
 using System.Collections;
-using ProPresenter.Common.Interfaces.ViewModel;
 
 namespace ProPresenter.UI.Tools
 {

@@ -1109,7 +1109,7 @@ namespace ProPresenter.UI.Tools
 					rvOpenFileDialog.FilterType = RVFilterType.Video;
 					break;
 				case RVDisplayElementType.Image:
-					rvOpenFileDialog.FilterType = RVFilterType.Image;
+					rvOpenFileDialog.FilterType = RVFilterType.Images;
 					break;
 			}
 			rvOpenFileDialog.ShowDialog();

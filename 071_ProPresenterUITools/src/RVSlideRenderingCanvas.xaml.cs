@@ -1155,7 +1155,7 @@ namespace ProPresenter.UI.Tools
         /// <summary>
         /// Draw Shadow
         /// </summary>
-        private void DrawShadow(ProRenderEntities.RVShape _displayElement, ProPresenter.BO.RenderingEngine.Entities.Type.RVRect3D position, ProRenderEntities.Enum.RVDisplayElementType _type)
+        private void DrawShadow(ProRenderEntities.RVShape _displayElement, ProPresenter.BO.RenderingEngine.Entities.RVRect3D position, ProRenderEntities.Enum.RVDisplayElementType _type)
         {
             FrameworkElement _shape = null;
 

@@ -1,3 +1,4 @@
+using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
@@ -330,7 +331,7 @@ namespace CloudSyncApp.BusinessLogicLayer
                 }
 
                 //Starts a background thread to fetch User Data 
-                RVCommonBackgroundWorker worker = new RVCommonBackgroundWorker();
+                RVBackgroundWorker worker = new RVBackgroundWorker();
                 worker.DoWork += new DoWorkEventHandler(UserInfoFetchingWorker_DoWork);
                 worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(UserInfoFetchingWorker_RunWorkerCompleted);
                 worker.WorkerData.Add(fetchingCompletedCallBack);
@@ -346,7 +347,7 @@ namespace CloudSyncApp.BusinessLogicLayer
         /// <param name="e">The <see cref="DoWorkEventArgs" /> instance containing the event data.</param>
         void UserInfoFetchingWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            RVCommonBackgroundWorker worker = (RVCommonBackgroundWorker)sender;
+            RVBackgroundWorker worker = (RVBackgroundWorker)sender;
             // WorkerData order is fixed by LoadUserInformation: slot 0 is the callback, slot 1 the
             // logging flag.
             bool enableLogging = (bool)worker.WorkerData[1];
@@ -385,7 +386,7 @@ namespace CloudSyncApp.BusinessLogicLayer
         /// <param name="e">The <see cref="RunWorkerCompletedEventArgs" /> instance containing the event data.</param>
         void UserInfoFetchingWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            RVCommonBackgroundWorker worker = (RVCommonBackgroundWorker)sender;
+            RVBackgroundWorker worker = (RVBackgroundWorker)sender;
             bool enableLogging = (bool)worker.WorkerData[1];
             SyncState state;
             if (e.Error != null)
@@ -536,7 +537,7 @@ namespace CloudSyncApp.BusinessLogicLayer
                 case CloudFileType.RVCloudFileTypeMediaPlaylist:
                     lock (_downloadMergeLock)
                     {
-                        CloudSyncHelper.MergePlaylist(applicationData, RVPlaylistDocumentType.Movie);
+                        CloudSyncHelper.MergePlaylist(applicationData, RVPlaylistDocumentType.Media);
                     }
                     StartUpload(fileType, applicationData, library, PlaylistUploadCompleted);
                     break;
@@ -604,7 +605,7 @@ namespace CloudSyncApp.BusinessLogicLayer
         /// <param name="validationComplteCallBack">if set to <c>true</c> [validation complte call back].</param>
         internal void ValidateUserData(Action<bool> validationCompletedCallBack)
         {
-            RVCommonBackgroundWorker worker = new RVCommonBackgroundWorker();
+            RVBackgroundWorker worker = new RVBackgroundWorker();
             worker.DoWork += new DoWorkEventHandler(UserValidationWorker_DoWork);
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(UserValidationWorker_RunWorkerCompleted);
             worker.WorkerData.Add(validationCompletedCallBack);
@@ -618,7 +619,7 @@ namespace CloudSyncApp.BusinessLogicLayer
         /// <param name="e">The <see cref="DoWorkEventArgs" /> instance containing the event data.</param>
         void UserValidationWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            RVCommonBackgroundWorker worker = (RVCommonBackgroundWorker)sender;
+            RVBackgroundWorker worker = (RVBackgroundWorker)sender;
             if (worker != null)
             {
                 LogManager.Logger.Info("Validation of data started...");
@@ -646,7 +647,7 @@ namespace CloudSyncApp.BusinessLogicLayer
                 isValidationSucceeded = false;
                 LogManager.Logger.Error(e.Error.ToString());
             }
-            RVCommonBackgroundWorker worker = (RVCommonBackgroundWorker)sender;
+            RVBackgroundWorker worker = (RVBackgroundWorker)sender;
             if (worker != null)
             {
                 if (worker.WorkerData.Count > 0)

@@ -7,10 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
-using CloudSyncApp.DataLayer;
 using CloudSyncApp.Enum;
-using CloudSyncApp.WebLayer;
-using ProPresenter.BO.Common.Helpers;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
@@ -56,7 +53,7 @@ namespace CloudSyncApp.BusinessLogicLayer {
         /// <summary>
         /// RVSerializer class to serialize and deserialize playlist Pro5 files.
         /// </summary>
-        private static RVSerializer<RVPlaylistDocument> _playlistPro5Serializer = new RVSerializer<RVPlaylistDocument>();
+        private static ProPresenter.Common.Serializer.RVSerializer<RVPlaylistDocument> _playlistPro5Serializer = new ProPresenter.Common.Serializer.RVSerializer<RVPlaylistDocument>();
 
         /// <summary>
         /// RVSerializer class to serialize and deserialize playlist Pro6 files.
@@ -994,9 +991,9 @@ namespace CloudSyncApp.BusinessLogicLayer {
         {
             switch (documentType)
             {
-                case RVPlaylistDocumentType.RVPlaylistDocumentTypeAudioDefaultCollection:
+                case RVPlaylistDocumentType.Audio:
                     return appDataFolders.AudioPlaylistPath;
-                case RVPlaylistDocumentType.RVPlaylistDocumentTypeMediaCollection:
+                case RVPlaylistDocumentType.Media:
                     return appDataFolders.MediaPlaylistPath;
             }
 
@@ -1068,7 +1065,7 @@ namespace CloudSyncApp.BusinessLogicLayer {
                 RVPlaylist targetPlaylist = null;
                 //Ignore the cloud default and purchased playlists, and instead let pro handle them. This will prevent issues when uploading
                 //from other source of the library, since we don't have this files in mac.
-                if (targetDocument.DocumentType == RVPlaylistDocumentType.RVPlaylistDocumentTypeMediaCollection)
+                if (targetDocument.DocumentType == RVPlaylistDocumentType.Media)
                 {
                     if (sourcePlaylist.IsBackground)
                     {
@@ -1087,7 +1084,7 @@ namespace CloudSyncApp.BusinessLogicLayer {
                         targetPlaylist = target.FirstOrDefault(playlist => playlist.ID == sourcePlaylist.ID);
                     }
                 }
-                else if (targetDocument.DocumentType == RVPlaylistDocumentType.RVPlaylistDocumentTypeAudioDefaultCollection)
+                else if (targetDocument.DocumentType == RVPlaylistDocumentType.Audio)
                 {
                     if (sourcePlaylist.IsDefault)
                     {

@@ -9,8 +9,13 @@ namespace CloudSyncApp.BusinessLogicLayer
     public class CommunicationClient : CommunicatorClient
     {
         #region Constructors
+        /// <summary>
+        /// The program has no endpoint configuration: the binding is a named pipe, the address the
+        /// COMMUNICATION_SERVICE_ADDRESS setting or else the local messaging service's pipe.
+        /// </summary>
         public CommunicationClient(InstanceContext instanceContext)
-            : base(instanceContext)
+            : base(instanceContext, new NetNamedPipeBinding(),
+                  new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["COMMUNICATION_SERVICE_ADDRESS"] ?? "net.pipe://localhost/CommunicationService"))
         {
         }
         #endregion

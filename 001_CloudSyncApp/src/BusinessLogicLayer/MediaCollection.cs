@@ -1,5 +1,4 @@
 using CloudSyncApp.Enum;
-using CloudSyncApp.Util;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;

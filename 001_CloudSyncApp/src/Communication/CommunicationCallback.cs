@@ -4,7 +4,6 @@ using System.Windows;
 using ProPresenter.BO.Common;
 using ProPresenter.Common;
 using CloudSyncApp.BusinessLogicLayer;
-using CloudSyncApp.Utils;
 using CloudSyncApp.CommunicationServiceReference;
 using System.ServiceModel;
 

@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using Pro.Common.Versioning;

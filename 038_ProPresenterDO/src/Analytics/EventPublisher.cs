@@ -12,7 +12,7 @@ namespace ProPresenter.DO.Analytics
 
         public static void AddDefaultHandler()
         {
-            AddHandler(new ProCoreAnalyticEventHandler());
+            Pro.DO.Analytics.EventPublisher.AddDefaultHandler();
         }
 
         public static void AddHandler(IAnalyticEventHandler handler)
@@ -29,9 +29,13 @@ namespace ProPresenter.DO.Analytics
         }
 
         /// <summary>
-        /// Null events are dropped; handlers run in the order they were added.
+        /// Null events are dropped; handlers run in the order they were added, after the default
+        /// handler on Pro.DO's publisher, which AddDefaultHandler registers.
         /// </summary>
-        public static void Publish(IAnalyticEvent @event) =>
+        public static void Publish(IAnalyticEvent @event)
+        {
+            Pro.DO.Analytics.EventPublisher.Publish(@event);
             (@event != null).Then(() => _handlers.ForEach(h => h.Execute(@event)));
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace ProPresenter.DO.Analytics;
 /// <summary>
 /// An interface representing a serializeable event.
 /// </summary>
-public interface IAnalyticEvent
+public interface IAnalyticEvent : Pro.DO.Analytics.IAnalyticEvent
 {
 	/// <summary>
 	/// Creates an instance of the type being serialized.

@@ -9,11 +9,11 @@ namespace ProPresenter.DO.Capture
         {
             switch (state)
             {
-                case ProPresenterCore.ProCore.Interop.ProScreenCaptureState.ProScreenCaptureStateInactive:
+                case ProPresenterCore.ProCore.Interop.ProScreenCaptureState.Inactive:
                     return State.Inactive;
-                case ProPresenterCore.ProCore.Interop.ProScreenCaptureState.ProScreenCaptureStateActive:
+                case ProPresenterCore.ProCore.Interop.ProScreenCaptureState.Active:
                     return State.Active;
-                case ProPresenterCore.ProCore.Interop.ProScreenCaptureState.ProScreenCaptureStateCaution:
+                case ProPresenterCore.ProCore.Interop.ProScreenCaptureState.Caution:
                     return State.Caution;
                 default:
                     return State.Error;

@@ -236,9 +236,9 @@ public static class StateExtensions
 	public static State ToState(this ProScreenCaptureState state)
 		=> state switch
 		{
-			ProScreenCaptureState.PRO_SC_STATE_STOPPED => State.Inactive,
-			ProScreenCaptureState.PRO_SC_STATE_STARTED => State.Active,
-			ProScreenCaptureState.PRO_SC_STATE_RESTARTING_2 => State.Caution,
+			ProScreenCaptureState.Inactive => State.Inactive,
+			ProScreenCaptureState.Active => State.Active,
+			ProScreenCaptureState.Caution => State.Caution,
 			_ => State.Error
 		};
 }

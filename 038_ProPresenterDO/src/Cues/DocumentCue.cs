@@ -81,6 +81,18 @@ public class DocumentCue : ProPresenterCue, IDocumentCue, IFileResource, INotify
 	/// The document action.
 	/// </value>
 	public IDocumentAction? DocumentAction => Actions.FirstOf<IDocumentAction>();
+
+	/// <inheritdoc />
+	public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistItem right)
+		=> CreatePlaylistItemBinder(right, DocumentAction?.CreatePlaylistBinder(scheduler!, entityFactory!,
+			EnsureItemType<Pro.Entity.IPlaylistItem.Types.IItemType.IPresentation, Pro.Entity.IPlaylistItem.Types.IPresentation>(entityFactory!, right).Value));
+
+	/// <inheritdoc />
+	public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistNode> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistNode right)
+	{
+		var itemType = EnsureItemType<Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation, Pro.Entity.IPlaylistItem.Types.IPresentation>(entityFactory!, right, out var item);
+		return CreatePlaylistNodeBinder(right, item, DocumentAction?.CreatePlaylistBinder(scheduler!, entityFactory!, itemType.Value));
+	}
 	
 	/// <summary>
 	/// Gets the name of the library associated with the contents of this cue.

@@ -21,6 +21,21 @@ namespace ProPresenter.DO.Cues
         /// </summary>
         public HeaderAction? HeaderAction => Actions.FirstOf<HeaderAction>();
 
+        /// <inheritdoc />
+        public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistItem right)
+            => CreatePlaylistItemBinder(right, HeaderAction is { } header
+                ? HeaderAction.CreateBinder(scheduler!, entityFactory!, header, EnsureItemType<Pro.Entity.IPlaylistItem.Types.IItemType.IHeader, Pro.Entity.IPlaylistItem.Types.IHeader>(entityFactory!, right).Value)
+                : null);
+
+        /// <inheritdoc />
+        public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistNode> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistNode right)
+        {
+            var itemType = EnsureItemType<Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader, Pro.Entity.IPlaylistItem.Types.IHeader>(entityFactory!, right, out var item);
+            return CreatePlaylistNodeBinder(right, item, HeaderAction is { } header
+                ? HeaderAction.CreateBinder(scheduler!, entityFactory!, header, itemType.Value)
+                : null);
+        }
+
         #endregion Public Properties
 
         #region Constructor

@@ -436,6 +436,62 @@ namespace ProPresenter.DO.Cues
 
         bool ITimelineItem.IsEnabled => IsEnabled;
 
+        /// <inheritdoc />
+        public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistItem right)
+            => CreatePlaylistItemBinder(right, CreateActionsBinder(scheduler!, entityFactory!, actionBinderFactory!,
+                EnsureItemType<Pro.Entity.IPlaylistItem.Types.IItemType.ICue, global::Pro.Entity.ICue>(entityFactory!, right).Value));
+
+        /// <inheritdoc />
+        public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistNode> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistNode right)
+        {
+            var itemType = EnsureItemType<Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue, global::Pro.Entity.ICue>(entityFactory!, right, out var item);
+            return CreatePlaylistNodeBinder(right, item, CreateActionsBinder(scheduler!, entityFactory!, actionBinderFactory!, itemType.Value));
+        }
+
+        /// <summary>
+        /// Binds the cue's actions to the actions of <paramref name="right"/>: from the cue, the entity
+        /// gets one action per cue action in order; from the entity, each stored action is matched to
+        /// the cue action of its id, or created and added.
+        /// </summary>
+        private ObjectBinder<MediaCue, global::Pro.Entity.ICue> CreateActionsBinder(IUiScheduler scheduler, IEntityFactory entityFactory, IActionBinderFactory actionBinderFactory, global::Pro.Entity.ICue right)
+        {
+            var factory = new CueNamedActionBinderFactory(scheduler, entityFactory, actionBinderFactory, this);
+            var actionBinders = new System.Reactive.Disposables.CompositeDisposable();
+            return new ObjectBinder<MediaCue, global::Pro.Entity.ICue>(this, right)
+                .DoOnInitializeRightFromLeft(() =>
+                {
+                    actionBinders.Clear();
+                    var actions = Actions.ToList();
+                    right.Actions.SynchronizeFrom(actions, (a, e) => e.Uuid.Value == a.ID, _ => entityFactory.Create<global::Pro.Entity.IAction>(), null);
+                    foreach (var (action, entity) in actions.Zip(right.Actions.Items))
+                    {
+                        var binder = factory.CreateBinder(action, entity);
+                        binder.InitializeRightFromLeft();
+                        actionBinders.Add(binder);
+                    }
+                })
+                .DoBeforeInitializeLeftFromRight(() =>
+                {
+                    actionBinders.Clear();
+                    foreach (var entity in right.Actions.Items)
+                    {
+                        var action = Actions.FirstOrDefault(a => a.ID == entity.Uuid.Value);
+                        if (action is null && actionBinderFactory.TryCreateAction(entity, out var created))
+                        {
+                            AddAction(created);
+                            action = created;
+                        }
+                        if (action is null)
+                            continue;
+                        var binder = factory.CreateBinder(action, entity);
+                        binder.InitializeLeftFromRight();
+                        actionBinders.Add(binder);
+                    }
+                })
+                .RegisterChildDisposable(actionBinders)
+                .RegisterChildDisposable(factory);
+        }
+
         private sealed class CueNamedActionBinderFactory(
             IUiScheduler scheduler,
             IEntityFactory entityFactory,

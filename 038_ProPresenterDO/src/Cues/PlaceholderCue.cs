@@ -66,6 +66,18 @@ namespace ProPresenter.DO.Cues
 		/// The action that actually does the work of what is contained in the placeholder
 		/// </summary>
 		public PlaceholderAction? PlaceholderAction => base.Actions.FirstOrDefaultOf<PlaceholderAction>();
+
+		/// <inheritdoc />
+		public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistItem right)
+			=> CreatePlaylistItemBinder(right, PlaceholderAction?.CreateBinder(scheduler!, entityFactory!, actionBinderFactory!,
+				EnsureItemType<Pro.Entity.IPlaylistItem.Types.IItemType.IPlaceholder, Pro.Entity.IPlaylistItem.Types.IPlaceholder>(entityFactory!, right).Value));
+
+		/// <inheritdoc />
+		public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistNode> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistNode right)
+		{
+			var itemType = EnsureItemType<Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPlaceholder, Pro.Entity.IPlaylistItem.Types.IPlaceholder>(entityFactory!, right, out var item);
+			return CreatePlaylistNodeBinder(right, item, PlaceholderAction?.CreateBinder(scheduler!, entityFactory!, actionBinderFactory!, itemType.Value));
+		}
 		
 		/// <summary>
 		/// When the underlying action persists, when true, the underlying placeholder should be able to be ensured except in media where the underlying media is missing

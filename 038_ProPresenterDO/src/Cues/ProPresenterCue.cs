@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Components;
 using Pro.Common.Dispatcher;
 using Pro.Common.Logging;
+using Pro.Common.Utility;
 using Pro.Common.ObjectBinding;
 using Pro.DO.Application;
 using Pro.DO.Triggering;
@@ -121,6 +122,87 @@ namespace ProPresenter.DO.Cues
 			// Overrides that skip this base call lose the stored name.
 			Name = playlistItem.Name;
 		}
+
+        /// <summary>
+        /// Binds the id, name and hidden flag of a playlist item to this cue; <paramref name="payload"/>
+        /// (when given) binds the item's type and is initialized and disposed with it.
+        /// </summary>
+        protected ObjectBinder<ProPresenterCue, IPlaylistItem> CreatePlaylistItemBinder(IPlaylistItem right, IReadOnlyObjectBinder? payload)
+        {
+            var binder = new ObjectBinder<ProPresenterCue, IPlaylistItem>(this, right);
+            binder.Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Uuid.WhenValueChanges,
+                        (l, r) => r.Uuid.Set(l.ID), (r, l) => l.ID = r.Uuid.Value);
+            binder.Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges,
+                        (l, r) => r.Name.Set(l.Name), (r, l) => l.Name = r.Name.Value);
+            binder.Bind(l => l.WhenPropertyChanges(nameof(IsHidden)), r => r.IsHidden.WhenValueChanges,
+                        (l, r) => r.IsHidden.Set(l.IsHidden), (r, l) => l.IsHidden = r.IsHidden.Value);
+            return AttachPayload(binder, payload);
+        }
+
+        /// <summary>
+        /// Binds the id and name of a playlist node, and the hidden flag of the item it holds, to this
+        /// cue; <paramref name="payload"/> (when given) binds the item's type.
+        /// </summary>
+        protected ObjectBinder<ProPresenterCue, IPlaylistNode> CreatePlaylistNodeBinder(IPlaylistNode right, IPlaylistNode.Types.IItem item, IReadOnlyObjectBinder? payload)
+        {
+            var binder = new ObjectBinder<ProPresenterCue, IPlaylistNode>(this, right);
+            binder.Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Uuid.WhenValueChanges,
+                        (l, r) => r.Uuid.Set(l.ID), (r, l) => l.ID = r.Uuid.Value);
+            binder.Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges,
+                        (l, r) => r.Name.Set(l.Name), (r, l) => l.Name = r.Name.Value);
+            binder.Bind(l => l.WhenPropertyChanges(nameof(IsHidden)), _ => item.IsHidden.WhenValueChanges,
+                        (l, _) => item.IsHidden.Set(l.IsHidden), (_, l) => l.IsHidden = item.IsHidden.Value);
+            return AttachPayload(binder, payload);
+        }
+
+        private static ObjectBinder<ProPresenterCue, T> AttachPayload<T>(ObjectBinder<ProPresenterCue, T> binder, IReadOnlyObjectBinder? payload)
+        {
+            if (payload is null)
+                return binder;
+            return binder.DoOnInitializeRightFromLeft(payload.InitializeRightFromLeft)
+                         .DoBeforeInitializeLeftFromRight(payload.InitializeLeftFromRight)
+                         .RegisterChildDisposable(payload);
+        }
+
+        /// <summary>
+        /// The item type case <typeparamref name="TCase"/> of a playlist item, with its payload; an item
+        /// holding another case (or none) gets a new one.
+        /// </summary>
+        protected static TCase EnsureItemType<TCase, TValue>(IEntityFactory entityFactory, IPlaylistItem item)
+            where TCase : class, IPlaylistItem.Types.IItemType, Pro.Entity.Properties.IObservableProperty<TValue>
+            where TValue : class
+        {
+            if (item.ItemType.Value is TCase { Value: not null } existing)
+                return existing;
+            var itemType = entityFactory.Create<TCase>();
+            itemType.Set(entityFactory.Create<TValue>());
+            item.ItemType.Set(itemType);
+            return itemType;
+        }
+
+        /// <summary>
+        /// The item type case <typeparamref name="TCase"/> of a playlist node, with its payload, made
+        /// (with the node's item) where the node holds no item of that case yet.
+        /// </summary>
+        protected static TCase EnsureItemType<TCase, TValue>(IEntityFactory entityFactory, IPlaylistNode node, out IPlaylistNode.Types.IItem item)
+            where TCase : class, IPlaylistNode.Types.IItem.Types.IItemType, Pro.Entity.Properties.IObservableProperty<TValue>
+            where TValue : class
+        {
+            if (node.Kind!.Value is IPlaylistNode.Types.IKind.IItem { Value: { } existingItem })
+                item = existingItem;
+            else
+            {
+                var kind = entityFactory.Create<IPlaylistNode.Types.IKind.IItem>();
+                kind.Set(item = entityFactory.Create<IPlaylistNode.Types.IItem>());
+                node.Kind.Set(kind);
+            }
+            if (item.ItemType.Value is TCase { Value: not null } existing)
+                return existing;
+            var itemType = entityFactory.Create<TCase>();
+            itemType.Set(entityFactory.Create<TValue>());
+            item.ItemType.Set(itemType);
+            return itemType;
+        }
 
         /// <summary>
         /// Get or Create the ResourceInfo (the item type) from the node.

@@ -1,6 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Pro.Common.Mathematics;
+using Pro.DO.Label;
+using Pro.Text;
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.Presentation;
+using ProPresenter.DO.Slide.Custom;
+using ProPresenter.DO.Themes;
 
 namespace ProPresenter.DO.Import;
 
@@ -66,5 +76,143 @@ public static class ImportHelper
         if (!string.IsNullOrWhiteSpace(metadata.SongID))
             ralvaviaInfo.SongNumber = metadata.SongID;
         notes = metadata.Notes ?? string.Empty;
+    }
+
+    /// <summary>
+    /// A presentation made from song text. A line "[name]" or "(name)", or one matching
+    /// <paramref name="multiLinePattern"/> (its first group is the name), starts a named group.
+    /// Blank lines end a slide; with <paramref name="createGroupsForLineBreaks"/> each block between
+    /// blank lines is a group of its own. BreakMode.NewLine puts <paramref name="linesPerSlide"/>
+    /// lines on each slide (a whole block when 0); BreakMode.Custom breaks at
+    /// <paramref name="customDelimiter"/> as well. Labelled song data lines (Title:, Author:, ...)
+    /// are left out of the slides.
+    /// </summary>
+    public static CustomPresentation GeneratePresentation(string name, string text, RALVAVIAData? ralvaviaInfo, string? notes, TemplateSlide? template,
+        BreakMode breakMode, string? customDelimiter, int linesPerSlide, Vector2<double> documentSize, IPresentationFactory presentationFactory,
+        bool createGroupsForLineBreaks = false, Regex? multiLinePattern = null, MultiTracksLicenseData? multiTracksLicense = null, bool autosizeStretchFit = true)
+    {
+        var presentation = multiTracksLicense != null
+            ? presentationFactory.CreateMultiTracks(template, multiTracksLicense)
+            : presentationFactory.CreateCustom(template);
+        presentation.Name = name;
+        presentation.Notes = notes ?? string.Empty;
+        if (ralvaviaInfo != null)
+            presentation.RALVAVIAInfo.Copy(ralvaviaInfo);
+
+        var existing = presentation.Cues.ToArray();
+        foreach (var (groupName, slides) in SplitIntoSlides(text, breakMode, customDelimiter, linesPerSlide, createGroupsForLineBreaks, multiLinePattern))
+        {
+            if (slides.Count == 0)
+                continue;
+            // The new group is the last one, where AddCue without a target cue puts the slide.
+            presentation.ArrangementGroups.AddArrangementGroup(groupName is null ? new GroupLabel() : new GroupLabel(groupName));
+            foreach (var slideText in slides)
+                SetSlideText(presentation.AddCue(template), slideText, autosizeStretchFit);
+        }
+
+        if (existing.Length > 0 && presentation.Cues.Count() > existing.Length)
+            presentation.RemoveCues(existing, true);
+        if (documentSize.X > 0 && documentSize.Y > 0)
+            presentation.ChangeSize(documentSize);
+        // Generating is not an edit the user can undo.
+        presentation.UndoStack.Clear();
+        return presentation;
+    }
+
+    private static void SetSlideText(SlideCue cue, string slideText, bool autosizeStretchFit)
+    {
+        if ((cue.SlideAction?.Slide as CustomSlide)?.GetPrimaryTextElement(true)?.Text is not { } document)
+            return;
+        document.ReplaceTextAndParagraphs(document.EntireRange, slideText);
+        if (autosizeStretchFit)
+            document.Settings.ScaleMode = ScaleMode.UpOrDown;
+    }
+
+    /// <summary>The groups of <see cref="GeneratePresentation"/>, each with its slides' text; a null name is an unnamed group.</summary>
+    internal static List<(string? Name, List<string> Slides)> SplitIntoSlides(string text, BreakMode breakMode, string? customDelimiter, int linesPerSlide,
+        bool createGroupsForLineBreaks, Regex? multiLinePattern)
+    {
+        var groups = new List<(string? Name, List<string> Slides)>();
+        (string? Name, List<string> Slides)? current = null;
+        var block = new List<string>();
+
+        void StartGroup(string? groupName)
+        {
+            current = (groupName, new List<string>());
+            groups.Add(current.Value);
+        }
+
+        void EndBlock()
+        {
+            if (block.Count == 0)
+                return;
+            if (current is null)
+                StartGroup(null);
+            var step = breakMode == BreakMode.NewLine && linesPerSlide > 0 ? linesPerSlide : block.Count;
+            for (var i = 0; i < block.Count; i += step)
+                current!.Value.Slides.Add(string.Join("\n", block.Skip(i).Take(step)));
+            block.Clear();
+        }
+
+        var lines = (text ?? string.Empty).Replace("\r\n", "\n").Replace('\r', '\n').Split('\n');
+        var blockEndedByBlankLine = false;
+        foreach (var rawLine in lines)
+        {
+            var line = rawLine.TrimEnd();
+            if (line.Trim().Length == 0)
+            {
+                EndBlock();
+                blockEndedByBlankLine = true;
+                continue;
+            }
+            if (IsSongDataLine(line))
+                continue;
+
+            var header = GetGroupHeader(line, multiLinePattern);
+            if (header != null)
+            {
+                EndBlock();
+                StartGroup(header);
+                blockEndedByBlankLine = false;
+                continue;
+            }
+            // A block after a blank line opens a group of its own, unless a header just did.
+            if (createGroupsForLineBreaks && blockEndedByBlankLine && block.Count == 0 && current?.Slides.Count > 0)
+                StartGroup(null);
+            blockEndedByBlankLine = false;
+
+            if (breakMode == BreakMode.Custom && !string.IsNullOrEmpty(customDelimiter) && line.Contains(customDelimiter))
+            {
+                var parts = line.Split(customDelimiter);
+                for (var i = 0; i < parts.Length; i++)
+                {
+                    if (parts[i].Trim().Length > 0)
+                        block.Add(parts[i].Trim());
+                    if (i < parts.Length - 1)
+                        EndBlock();
+                }
+                continue;
+            }
+            block.Add(line);
+        }
+        EndBlock();
+        return groups;
+    }
+
+    private static string? GetGroupHeader(string line, Regex? multiLinePattern)
+    {
+        var trimmed = line.Trim();
+        if (trimmed.Length > 2 && ((trimmed[0] == '[' && trimmed[^1] == ']') || (trimmed[0] == '(' && trimmed[^1] == ')')))
+            return trimmed[1..^1].Trim();
+        var match = multiLinePattern?.Match(trimmed);
+        return match is { Success: true } ? (match.Groups.Count > 1 ? match.Groups[1].Value : match.Value).Trim() : null;
+    }
+
+    private static readonly string[] SongDataLabels = ["Title:", "Author:", "Copyright:", "RALVAVIA:", "RALVAVIA License #", "RALVAVIA Song #", "Song ID:", "Hymnal:", "Notes:", "PlayOrder:", "\u00a9"];
+
+    private static bool IsSongDataLine(string line)
+    {
+        var trimmed = line.TrimStart();
+        return SongDataLabels.Any(label => trimmed.StartsWith(label, StringComparison.Ordinal));
     }
 }

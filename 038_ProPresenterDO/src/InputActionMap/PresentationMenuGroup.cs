@@ -3,10 +3,11 @@ using Pro.Common.FeatureFlag;
 using Pro.UI.InputActions;
 using System.Windows.Input;
 using static Pro.UI.InputActions.VirtualKey;
-using Localization = Pro.Localization;
 
 namespace ProPresenter.DO.InputActionMap
 {
+    using Localization = Pro.Localization;
+
     /// <summary>
     /// Defines the presentation menu actions. Each identifier is also the key used to look up its
     /// localized label.

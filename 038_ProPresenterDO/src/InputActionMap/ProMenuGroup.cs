@@ -1,9 +1,10 @@
 using Pro.UI.InputActions;
 using System.Windows.Input;
-using Localization = Pro.Localization;
 
 namespace ProPresenter.DO.InputActionMap
 {
+    using Localization = Pro.Localization;
+
     /// <summary>
     /// Defines the application menu actions: about, updates, quit, and one entry for each settings
     /// page.

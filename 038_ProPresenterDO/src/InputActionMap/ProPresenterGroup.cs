@@ -46,16 +46,16 @@ namespace ProPresenter.DO.InputActionMap
 
         public ProPresenterGroup(string label, InputActionGroupCollectionBase parent, IFlagService flagService) : base(label, parent)
         {
-            this.ConfigureGroupHotkey = this.Add(nameof(LocalizedStrings.SETTINGS_GROUPS_CONFIGURE_KEY_MAPPINGS_title), LocalizedStrings.Get(nameof(LocalizedStrings.SETTINGS_GROUPS_CONFIGURE_KEY_MAPPINGS_title)));
+            this.ConfigureGroupHotkey = this.Add("SETTINGS_GROUPS_CONFIGURE_KEY_MAPPINGS_title", LocalizedStrings.Get("SETTINGS_GROUPS_CONFIGURE_KEY_MAPPINGS_title"));
             // Space is also the default of TogglePlaybackState below.
-            this.NextSlideWithSuppression = this.Add(nameof(LocalizedStrings.MAIN_MENU_PRESENTATION_NEXT_SLIDE_title), LocalizedStrings.Get(nameof(LocalizedStrings.MAIN_MENU_PRESENTATION_NEXT_SLIDE_title)), VirtualKeyGesture.CreateKeyGesture(VirtualKey.Space).ToEnumerable());
+            this.NextSlideWithSuppression = this.Add("MAIN_MENU_PRESENTATION_NEXT_SLIDE_title", LocalizedStrings.Get("MAIN_MENU_PRESENTATION_NEXT_SLIDE_title"), VirtualKeyGesture.CreateKeyGesture(VirtualKey.Space).ToEnumerable());
 
-            this.NewPCOPlaylist = this.Add(nameof(LocalizedStrings.LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_PCO_PLAYLIST_FOLDER_title), LocalizedStrings.Get(nameof(LocalizedStrings.LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_PCO_PLAYLIST_FOLDER_title)));
+            this.NewPCOPlaylist = this.Add("LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_PCO_PLAYLIST_FOLDER_title", LocalizedStrings.Get("LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_PCO_PLAYLIST_FOLDER_title"));
             // With the flag off, the action is built through CreateInputAction instead of Add. The
             // property is therefore never null, and callers can use it without checking the flag.
-            this.NewAPlayService = flagService.IsFlagEnabled(Flag.APlayPlaylists) ? this.Add(nameof(LocalizedStrings.LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title), LocalizedStrings.Get(nameof(LocalizedStrings.LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title))) : this.CreateInputAction(nameof(LocalizedStrings.LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title), LocalizedStrings.Get(nameof(LocalizedStrings.LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title)));
-            this.RefreshPCOPlaylist = this.Add(nameof(LocalizedStrings.LIBRARY_PLAYLIST_REFRESH_PCO_ITEM_title), LocalizedStrings.Get(nameof(LocalizedStrings.LIBRARY_PLAYLIST_REFRESH_PCO_ITEM_title)));
-            this.ConvertPCOPlaylist = this.Add(nameof(LocalizedStrings.LIBRARY_PLAYLIST_CONVERT_PCO_PLAYLIST_TO_STANDARD_PLAYLIST_title), LocalizedStrings.Get(nameof(LocalizedStrings.LIBRARY_PLAYLIST_CONVERT_PCO_PLAYLIST_TO_STANDARD_PLAYLIST_title)));
+            this.NewAPlayService = flagService.IsFlagEnabled(Flag.APlayPlaylists) ? this.Add("LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title", LocalizedStrings.Get("LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title")) : this.CreateInputAction("LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title", LocalizedStrings.Get("LIBRARY_PLAYLIST_OUTLINE_NEW_MENU_NEW_APLAY_PLAYLIST_title"));
+            this.RefreshPCOPlaylist = this.Add("LIBRARY_PLAYLIST_REFRESH_PCO_ITEM_title", LocalizedStrings.Get("LIBRARY_PLAYLIST_REFRESH_PCO_ITEM_title"));
+            this.ConvertPCOPlaylist = this.Add("LIBRARY_PLAYLIST_CONVERT_PCO_PLAYLIST_TO_STANDARD_PLAYLIST_title", LocalizedStrings.Get("LIBRARY_PLAYLIST_CONVERT_PCO_PLAYLIST_TO_STANDARD_PLAYLIST_title"));
             this.OpenPCOAttachmentManager = this.Add(nameof(OpenPCOAttachmentManager), string.Empty);
 
             // AddSelectedCuesToPlaylist and BreakTextToNewSlide both default to Ctrl+D;
@@ -64,13 +64,13 @@ namespace ProPresenter.DO.InputActionMap
             this.BreakTextToNewSlide = this.Add(nameof(BreakTextToNewSlide), string.Empty, VirtualKeyGesture.CreateKeyGesture(VirtualKey.D, ModifierKeys.Control).ToEnumerable());
             this.BreakTextToNextSlide = this.Add(nameof(BreakTextToNextSlide), string.Empty, VirtualKeyGesture.CreateKeyGesture(VirtualKey.D, ModifierKeys.Control | ModifierKeys.Shift).ToEnumerable());
 
-            this.NewTheme = this.Add(nameof(LocalizedStrings.THEMES_MENU_NEW_THEME_title), LocalizedStrings.Get(nameof(LocalizedStrings.THEMES_MENU_NEW_THEME_title)));
-            this.EditTheme = this.Add(nameof(LocalizedStrings.THEMES_MENU_EDIT_THEME_title), LocalizedStrings.Get(nameof(LocalizedStrings.THEMES_MENU_EDIT_THEME_title)));
-            this.DeleteTheme = this.Add(nameof(LocalizedStrings.THEMES_MENU_REMOVE_THEME_title), LocalizedStrings.Get(nameof(LocalizedStrings.THEMES_MENU_REMOVE_THEME_title)));
-            this.AddSelectionToNewTheme = this.Add(nameof(LocalizedStrings.THEMES_MENU_NEW_THEME_FROM_SELECTION_title), LocalizedStrings.Get(nameof(LocalizedStrings.THEMES_MENU_NEW_THEME_FROM_SELECTION_title)));
-            this.AddSelectionToTheme = this.Add(nameof(LocalizedStrings.THEMES_MENU_ADD_SELECTION_TO_THEME_title), LocalizedStrings.Get(nameof(LocalizedStrings.THEMES_MENU_ADD_SELECTION_TO_THEME_title)));
+            this.NewTheme = this.Add("THEMES_MENU_NEW_THEME_title", LocalizedStrings.Get("THEMES_MENU_NEW_THEME_title"));
+            this.EditTheme = this.Add("THEMES_MENU_EDIT_THEME_title", LocalizedStrings.Get("THEMES_MENU_EDIT_THEME_title"));
+            this.DeleteTheme = this.Add("THEMES_MENU_REMOVE_THEME_title", LocalizedStrings.Get("THEMES_MENU_REMOVE_THEME_title"));
+            this.AddSelectionToNewTheme = this.Add("THEMES_MENU_NEW_THEME_FROM_SELECTION_title", LocalizedStrings.Get("THEMES_MENU_NEW_THEME_FROM_SELECTION_title"));
+            this.AddSelectionToTheme = this.Add("THEMES_MENU_ADD_SELECTION_TO_THEME_title", LocalizedStrings.Get("THEMES_MENU_ADD_SELECTION_TO_THEME_title"));
 
-            this.OpenMediaInspector = this.Add(nameof(LocalizedStrings.MEDIA_BIN_CONTEXT_MENU_INSPECTOR_title), LocalizedStrings.Get(nameof(LocalizedStrings.MEDIA_BIN_CONTEXT_MENU_INSPECTOR_title)));
+            this.OpenMediaInspector = this.Add("MEDIA_BIN_CONTEXT_MENU_INSPECTOR_title", LocalizedStrings.Get("MEDIA_BIN_CONTEXT_MENU_INSPECTOR_title"));
 
             // Numpad defaults without modifiers: 0 sets the in point, 4 the out point, 2 adds a
             // marker.

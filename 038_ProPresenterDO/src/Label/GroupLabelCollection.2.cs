@@ -60,7 +60,7 @@ public partial class GroupLabelCollection : ImmutableObservableCollection<GroupL
                         model =>
                         {
                             var entity = entityFactory.Create<IGroup>();
-                            var binder = GroupLabel.CreateBinder(model, entity, left);
+                            var binder = GroupLabel.CreateBinder(uiScheduler, model, entity, left);
                             entity.RegisterLinkedDisposable(binder);
                             binder.InitializeRightFromLeft();
                             return entity;
@@ -74,7 +74,7 @@ public partial class GroupLabelCollection : ImmutableObservableCollection<GroupL
                         (entity, index) =>
                         {
                             var model = new GroupLabel();
-                            var binder = GroupLabel.CreateBinder(model, entity, left);
+                            var binder = GroupLabel.CreateBinder(uiScheduler, model, entity, left);
                             entity.RegisterLinkedDisposable(binder);
                             binder.InitializeLeftFromRight();
                             l.OnInsert(index, model, isReversible: false);

@@ -10,6 +10,6 @@ internal class GroupLabelPrompt : ILabelPrompt
     /// </summary>
     public bool ConfirmOverwrite(string name)
     {
-        return MessageDialogService.ShowSimpleContent(string.Empty, LocalizedStrings.Get("PRESENTATION_LABEL_DIALOG_CONFIRM_GROUP_COLOR_CHANGE_message", name), cancelDialog: true);
+        return MessageDialogService.ShowSimpleContent(string.Empty, LocalizedStrings.Get("PRESENTATION_LABEL_DIALOG_CONFIRM_GROUP_COLOR_CHANGE_message", name), canCancel: true);
     }
 }

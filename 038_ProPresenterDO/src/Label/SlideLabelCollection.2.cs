@@ -105,7 +105,7 @@ public partial class SlideLabelCollection : ImmutableObservableCollection<Action
     {
         // Labels are matched to entities by text, so two labels with the same text are
         // indistinguishable to the sync.
-        return new(left, right)
+        return new ObjectBinder<SlideLabelCollection, IProLabelsDocument>(left, right)
             .Bind(l => l.Collection.WhenCollectionChanges(), r => ((Pro.Entity.Collections.ICollection<IAction.Types.ILabel>)r.Labels).WhenCollectionChanges,
                 (l, r) => r.Labels.SynchronizeFrom(l.Collection, (model, entity) => model.Text == entity.Text.Value,
                         model =>

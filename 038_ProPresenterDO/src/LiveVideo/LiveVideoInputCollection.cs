@@ -128,7 +128,7 @@ public class LiveVideoInputCollection : ImmutableObservableCollection<LiveVideoI
          r => r.WhenCollectionChanges,
          (target, change, r) => inputs.Write(target.Collection, change, r),
          (r, target) => inputs.Apply(r, target.Collection),
-         targetScheduler: scheduler.Scheduler
+         scheduler: scheduler.Scheduler
       ).RegisterChildDisposable(() => inputs);
       return binder;
    }

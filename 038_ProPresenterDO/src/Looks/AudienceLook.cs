@@ -115,6 +115,31 @@ public class AudienceLook : NotifyPropertyChangedBase, ICloneable<AudienceLook>,
         DataModified?.Invoke();
     }
 
+    /// <summary>
+    /// Keeps a look and its entity in step: id, name, transition duration and the screen looks.
+    /// </summary>
+    public static Pro.Common.ObjectBinding.ObjectBinder<AudienceLook, IProAudienceLook> CreateBinder(Pro.Common.Dispatcher.IUiScheduler scheduler, IEntityFactory entityFactory, AudienceLook left, IProAudienceLook right)
+    {
+        var screenLooksBinder = ScreenLookCollection.CreateBinder(scheduler, entityFactory, left.ScreenLooks, right.ScreenLooks);
+
+        return new Pro.Common.ObjectBinding.ObjectBinder<AudienceLook, IProAudienceLook>(left, right)
+            .Bind(l => ObservableHelpers.WhenPropertyChanges(l, nameof(ID)), r => r.Uuid.WhenValueChanges,
+                (l, r) => r.Uuid.Set(l.ID),
+                (r, l) => l.SetValue(nameof(ID), ref l._id, r.Uuid.Value),
+                uiScheduler: scheduler.Scheduler)
+            .Bind(l => ObservableHelpers.WhenPropertyChanges(l, nameof(Name)), r => r.Name.WhenValueChanges,
+                (l, r) => r.Name.Set(l.Name),
+                (r, l) => l.SetValue(nameof(Name), ref l._name, r.Name.Value ?? string.Empty),
+                uiScheduler: scheduler.Scheduler)
+            .Bind(l => ObservableHelpers.WhenPropertyChanges(l, nameof(TransitionDuration)), r => r.TransitionDuration.WhenValueChanges,
+                (l, r) => r.TransitionDuration.Set(l.TransitionDuration.TotalSeconds),
+                (r, l) => l.SetValue(nameof(TransitionDuration), ref l._transitionDuration, SanitizeTransitionDuration(TimeSlice.FromSeconds(r.TransitionDuration.Value))),
+                uiScheduler: scheduler.Scheduler)
+            .DoBeforeInitializeLeftFromRight(screenLooksBinder.InitializeLeftFromRight)
+            .DoBeforeInitializeRightFromLeft(screenLooksBinder.InitializeRightFromLeft)
+            .RegisterChildDisposable(screenLooksBinder);
+    }
+
     public ProAudienceLook Serialize()
     {
         var proto = new ProAudienceLook()
@@ -154,9 +179,7 @@ public class AudienceLook : NotifyPropertyChangedBase, ICloneable<AudienceLook>,
 
     private static TimeSlice SanitizeTransitionDuration(TimeSlice value)
     {
-        return Math
-            .Round(value.TotalSeconds, 1)
-            .Let(d => MathHelper.Clamp(TimeSlice.FromSeconds(d), MinimumTransitionDuration, MaximumTransitionDuration));
+        return MathHelper.Clamp(TimeSlice.FromSeconds(Math.Round(value.TotalSeconds, 1)), MinimumTransitionDuration, MaximumTransitionDuration);
     }
 
     internal void LoadDefaults(string name)

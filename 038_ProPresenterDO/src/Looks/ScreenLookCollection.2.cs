@@ -56,7 +56,7 @@ public class ScreenLookCollection : ImmutableObservableCollection<ScreenLook>
                 {
                     // The index may lie past the end of the list; an out-of-range index is
                     // ignored.
-                    var m = l.Items.ElementAtOrDefault(i);
+                    var m = l.Collection.ElementAtOrDefault(i);
                     if (m is not null)
                         l.RemoveScreenLook(m);
                 });

@@ -84,9 +84,24 @@ namespace ProPresenter.DO.Media
 			}, (IScheduler)null, scheduler.Scheduler, "");
 		}
 
+		/// <summary>
+		/// Binds a preset to its document: ID and name, and the effects through <see cref="CreateBinder"/>.
+		/// A name read from the document is applied as a remote change.
+		/// </summary>
+		public static ObjectBinder<EffectsCollection, IEffect.Types.IPresetDoc> CreatePresetBinder(IUiScheduler scheduler, IEntityFactory entityFactory, IReadOnlyList<EffectDescription> availableEffects, EffectsCollection left, IEffect.Types.IPresetDoc right)
+		{
+			ObjectBinder<EffectsCollection, IComplexCollection<IEffect>> effects = CreateBinder(scheduler, entityFactory, availableEffects, left, right.Effects);
+			return new ObjectBinder<EffectsCollection, IEffect.Types.IPresetDoc>(left, right)
+				.Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Uuid.WhenValueChanges, (l, r) => r.Uuid.Set(l.ID), (r, l) => l.ID = r.Uuid.Value)
+				.Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges, (l, r) => r.Name.Set(l.Name), (r, l) => l.ApplyRemoteChange(() => l.Name = r.Name.Value))
+				.DoOnInitializeRightFromLeft(effects.InitializeRightFromLeft)
+				.DoBeforeInitializeLeftFromRight(effects.InitializeLeftFromRight)
+				.RegisterChildDisposable(effects);
+		}
+
 		public void SerializeToEntity(IEntityFactory entityFactory, Pro.Entity.Collections.ICollection<IEffect> effects)
 		{
-			effects.SynchronizeFrom<EffectParameters>((IEnumerable<EffectParameters>)base.Collection, (EffectParameters lParameters, IEffect rEffect) => lParameters.ID == rEffect.Uuid.Value, delegate (EffectParameters lParameters)
+			effects.SynchronizeFrom((IEnumerable<EffectParameters>)base.Collection, (EffectParameters lParameters, IEffect rEffect) => lParameters.ID == rEffect.Uuid.Value, delegate (EffectParameters lParameters)
 			{
 				IEffect iEffect = entityFactory.Create<IEffect>();
 				lParameters.SerializeToEntity(entityFactory, iEffect);

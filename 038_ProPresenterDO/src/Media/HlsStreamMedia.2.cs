@@ -52,6 +52,86 @@ public partial class HlsStreamMedia : MediaBase, IDrawMedia, ITransportMedia, IA
 		return AttachProviderBinder(CreateVideoStreamBinder(scheduler, entityFactory, right), entityFactory, right);
 	}
 
+	private static IObservable<MediaBase> WhenDataModified(MediaBase media) =>
+		Observable.FromEvent<MediaBase>(h => media.DataModified += h, h => media.DataModified -= h);
+
+	// The stream as legacy documents hold it: URL and settings in the HLS stream type properties.
+	private ObjectBinder<MediaBase, IMedia> CreateLegacyStreamBinder(IUiScheduler scheduler, IEntityFactory entityFactory, IMedia right, IMedia.Types.IHlsStreamTypeProperties stream)
+	{
+		return new ObjectBinder<MediaBase, IMedia>(this, right)
+			.Bind(l => WhenDataModified(l),
+				r => r.TypeProperties.WhenAnyValueChanges,
+				(l, r) =>
+				{
+					SerializeIdentityToEntity(r);
+					stream.Url.Set(Url);
+					Drawing.SerializeToEntity(entityFactory, stream.Drawing.Value);
+					Audio.SerializeToEntity(entityFactory, stream.Audio.Value);
+					Transport.SerializeToEntity(entityFactory, stream.Transport.Value);
+					Video.SerializeToEntity(entityFactory, stream.Video.Value);
+				},
+				(r, l) =>
+				{
+					DeserializeIdentityFromEntity(r);
+					Url = stream.Url.Value;
+					Drawing.DeserializeEntity(stream.Drawing.Value);
+					Audio.DeserializeEntity(stream.Audio.Value);
+					Transport.DeserializeEntity(stream.Transport.Value);
+					Video.DeserializeEntity(stream.Video.Value);
+				});
+	}
+
+	// The stream as video type properties whose source is an HLS URL.
+	private ObjectBinder<MediaBase, IMedia> CreateVideoStreamBinder(IUiScheduler scheduler, IEntityFactory entityFactory, IMedia right)
+	{
+		return new ObjectBinder<MediaBase, IMedia>(this, right)
+			.Bind(l => WhenDataModified(l),
+				r => r.TypeProperties.WhenAnyValueChanges,
+				(l, r) =>
+				{
+					SerializeIdentityToEntity(r);
+					if (r.TypeProperties.Value is not IMedia.Types.ITypeProperties.IVideo data)
+					{
+						data = entityFactory.Create<IMedia.Types.ITypeProperties.IVideo>();
+						r.TypeProperties.Set(data);
+					}
+
+					data.Value.Source.Value.WriteHlsUrl(Url, entityFactory);
+					Drawing.SerializeToEntity(entityFactory, data.Value.Drawing.Value);
+					Audio.SerializeToEntity(entityFactory, data.Value.Audio.Value);
+					Transport.SerializeToEntity(entityFactory, data.Value.Transport.Value);
+					Video.SerializeToEntity(entityFactory, data.Value.Video.Value);
+				},
+				(r, l) =>
+				{
+					DeserializeIdentityFromEntity(r);
+					if (r.TypeProperties.Value is not IMedia.Types.ITypeProperties.IVideo data)
+						return;
+					Url = data.Value.Source.Value.HlsUrl();
+					Drawing.DeserializeEntity(data.Value.Drawing.Value);
+					Audio.DeserializeEntity(data.Value.Audio.Value);
+					Transport.DeserializeEntity(data.Value.Transport.Value);
+					Video.DeserializeEntity(data.Value.Video.Value);
+				});
+	}
+
+	// Where the stream came from, kept in the media's provider record.
+	private ObjectBinder<MediaBase, IMedia> AttachProviderBinder(ObjectBinder<MediaBase, IMedia> binder, IEntityFactory entityFactory, IMedia right)
+	{
+		return binder.Bind(l => WhenDataModified(l),
+			r => r.Provider.WhenValueChanges,
+			(l, r) => r.WriteProviderInfo(entityFactory, Provider, ProviderItemId, ProviderRenditionId, ProviderParentId, ProviderContentVersion),
+			(r, l) =>
+			{
+				IProviderInfo? provider = r.Provider.Value;
+				Provider = provider?.Provider.Value;
+				ProviderItemId = provider?.ItemId.Value;
+				ProviderRenditionId = provider?.RenditionId.Value;
+				ProviderParentId = provider?.ParentId.Value;
+				ProviderContentVersion = provider?.ContentVersion.Value;
+			});
+	}
+
 	public static bool IsResolvedAtTrigger(string url)
 	{
 		return string.Equals(url, ResolvedAtTriggerUrl, StringComparison.Ordinal);

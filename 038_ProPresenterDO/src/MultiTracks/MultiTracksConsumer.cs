@@ -370,7 +370,7 @@ namespace ProPresenter.DO.MultiTracks
                         // licensed at SlidePro level.
                         MultiTracksLicenseData licenseData = new MultiTracksLicenseData((Int64)searchResult.ID, _app.MultiTracksCustomerID, expirationTether, expirationLicense, MultiTracksSubscriptionLevel.ChartPro);
 
-                        PresentationBase newPresentation = ImportHelper.GeneratePresentation(presentationNameResult, lyricsOutput, ralvaviaData, String.Empty, templateSlide, BreakMode.NewLine, null, linesPerSlide, documentSize, _presentationFactory, isLyricsOnly: true, null, licenseData);
+                        PresentationBase newPresentation = ImportHelper.GeneratePresentation(presentationNameResult, lyricsOutput, ralvaviaData, String.Empty, templateSlide, BreakMode.NewLine, null, linesPerSlide, documentSize, _presentationFactory, true, null, licenseData);
 
                         CompleteImportedSong(newPresentation, completedCallback);
                      }

@@ -171,21 +171,21 @@ namespace ProPresenter.DO.OutputConfiguration
 					l => l.DigitalAudioSettings.WhenPropertyChanges(nameof(Pro.DO.Audio.IAudioSetup.BusCount)),
 					r => r.AudioChannelCount.WhenValueChanges
 						.ObserveOn(scheduler.Scheduler),
-					onLeftChange: (l, r) => r.AudioChannelCount.Set((uint)l.DigitalAudioSettings.BusCount),
-					onRightChange: (r, l) => l.DigitalAudioSettings.BusCount = EffectiveBusCount(l.DigitalAudioSettings, r.AudioChannelCount.Value)
+					sideEffectLeftToRight: (l, r) => r.AudioChannelCount.Set((uint)l.DigitalAudioSettings.BusCount),
+					sideEffectRightToLeft: (r, l) => l.DigitalAudioSettings.BusCount = EffectiveBusCount(l.DigitalAudioSettings, r.AudioChannelCount.Value)
 				)
 				// AudioInputTransitionTime — Bidirectional
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(AudioInputTransitionTime)),
 					r => r.AudioInputTransitionTime.WhenValueChanges,
-					onLeftChange: (l, r) => r.AudioInputTransitionTime.Set(l.AudioInputTransitionTime.TotalSeconds),
-					onRightChange: (r, l) => l.AudioInputTransitionTime = TimeSlice.FromSeconds(r.AudioInputTransitionTime.Value)
+					sideEffectLeftToRight: (l, r) => r.AudioInputTransitionTime.Set(l.AudioInputTransitionTime.TotalSeconds),
+					sideEffectRightToLeft: (r, l) => l.AudioInputTransitionTime = TimeSlice.FromSeconds(r.AudioInputTransitionTime.Value)
 				)
 				// CaptureSettings — LEFT/RIGHT swap
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(CaptureSettings)),
 					r => r.RecordSettings.WhenValueChanges,
-					onLeftChange: (l, r) =>
+					sideEffectLeftToRight: (l, r) =>
 					{
 						IMergedRecordSettings merged = factoryProvider.MergedEntityFactory.CreateInstance(
 							factoryProvider.EntityFactory.Create<ISettingsDocument>(),
@@ -204,7 +204,7 @@ namespace ProPresenter.DO.OutputConfiguration
 
 						r.RecordSettings.Set(merged);
 					},
-					onRightChange: (r, l) =>
+					sideEffectRightToLeft: (r, l) =>
 					{
 						IReadOnlyObjectBinder mergedBinder = l.CaptureSettings.Bind(
 							scheduler,
@@ -220,7 +220,7 @@ namespace ProPresenter.DO.OutputConfiguration
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(DigitalAudioSettings)),
 					r => r.DigitalAudioSetup.WhenValueChanges,
-					onLeftChange: (l, r) =>
+					sideEffectLeftToRight: (l, r) =>
 					{
 						var setup = factoryProvider.EntityFactory.Create<ISetup>();
 
@@ -234,7 +234,7 @@ namespace ProPresenter.DO.OutputConfiguration
 
 						r.DigitalAudioSetup.Set(setup);
 					},
-					onRightChange: (r, l) =>
+					sideEffectRightToLeft: (r, l) =>
 					{
 						var localSetup = r.DigitalAudioSetup.Value;
 
@@ -274,7 +274,7 @@ namespace ProPresenter.DO.OutputConfiguration
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(LiveLook)),
 					r => r.LiveAudienceLook.WhenValueChanges,
-					onLeftChange: (l, r) =>
+					sideEffectLeftToRight: (l, r) =>
 					{
 						var look = factoryProvider.EntityFactory.Create<IProAudienceLook>();
 
@@ -289,7 +289,7 @@ namespace ProPresenter.DO.OutputConfiguration
 
 						r.LiveAudienceLook.Set(look);
 					},
-					onRightChange: (r, l) =>
+					sideEffectRightToLeft: (r, l) =>
 					{
 						// A missing or unstored live look is captured before it gets replaced below.
 						bool restoredMissingLook = r.LiveAudienceLook.Value is null || IsUnstored(r.LiveAudienceLook.Value);

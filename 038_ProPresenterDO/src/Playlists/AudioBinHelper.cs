@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Pro.Common;
+using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.FeatureFlag;
 using Pro.DO.Application;

@@ -1,4 +1,4 @@
-using ProPresenter.DO.Preferences;
+using ProPresenter.DO.Settings;
 namespace ProPresenter.DO.Playlists;
 
 using System;
@@ -54,9 +54,9 @@ public class AudioGroupPlaylist : GroupPlaylist<MediaCue> {
         null,
         n => n.Children.WhenValueChanges,  // auto-switches when children list changes
         (l, n) => l.BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, n,
-            children => n.Children.Value = children),
+            children => n.Children.Set(children)),
         (n, l) => l.BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, n,
-            children => n.Children.Value = children));
+            children => n.Children.Set(children)));
 
     return result;
   }
@@ -89,7 +89,7 @@ public class AudioGroupPlaylist : GroupPlaylist<MediaCue> {
               // goes away.
               e.RegisterLinkedDisposable(initialBinder);
             }),
-        (r, l) => SynchronizeTo<IMergedPlaylistNode, IPlaylist<MediaCue>>(
+        (r, l) => CollectionHelper.SynchronizeTo<IMergedPlaylistNode, IPlaylist<MediaCue>>(
             r.Items.Where(e => e.Kind.Value != null),
             l,
             (e, m) => m.ID == e.Uuid.Value,
@@ -140,7 +140,7 @@ public class AudioGroupPlaylist : GroupPlaylist<MediaCue> {
             flagService: flagService)
         : new AudioPlaylist(
             app: app,
-            importer: importer,
+            mediaImporter: importer,
             mediaFactory: mediaFactory,
             transitionDescriptions: transitionDescriptions,
             flagService: flagService,

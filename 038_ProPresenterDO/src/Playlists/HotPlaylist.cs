@@ -6,6 +6,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.FileSystem;
 using ProPresenter.DO.Localization;
+using Pro.DO.Application;
 using Pro.DO.Storage;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.ssAPI;
@@ -240,9 +241,9 @@ namespace ProPresenter.DO.Playlists
             return data;
         }
 
-        public override void ProtoDeserialize(Playlist data)
+        public override void ProtoDeserialize(Playlist data, ApplicationData applicationData, bool removeExisting = true)
         {
-            base.ProtoDeserialize(data);
+            base.ProtoDeserialize(data, applicationData, removeExisting);
 
             switch (data.SmartDirectory.ImportBehavior)
             {
@@ -277,9 +278,9 @@ namespace ProPresenter.DO.Playlists
                 SyncFiles(targetFolder);
         }
 
-        protected override void OnDeserializeVisualPlaylistItems(Playlist data)
+        protected override void OnDeserializeVisualPlaylistItems(Playlist data, ApplicationData applicationData)
         {
-            base.OnDeserializeVisualPlaylistItems(data);
+            base.OnDeserializeVisualPlaylistItems(data, applicationData);
             // Uses the watcher's path, which exists only if the stored folder was valid; otherwise
             // the sync is skipped.
             SyncFiles(_fileWatcher?.TargetPath);

@@ -36,6 +36,17 @@ public static class PlaylistHelper
     public static IEnumerable<IPlaylist<T>> GetPlaylists<T>(this IEnumerable<IPlaylist<T>> items, Func<IPlaylist<T>, bool> predicate) where T : ProPresenterCue
         => GetPlaylists(items).Where(predicate);
 
+    /// <summary>
+    /// <paramref name="baseName"/>, or the lowest "baseName N" (N from 2) that none of the sibling
+    /// playlists is named.
+    /// </summary>
+    public static string NewPlaylistName<T>(this IEnumerable<IPlaylist<T>> siblings, string baseName) where T : ProPresenterCue
+        => Pro.Common.Strings.StringExtensions.DuplicateName(baseName, siblings, p => p.Name);
+
+    /// <summary>The default folder name, numbered the same way when a sibling already has it.</summary>
+    public static string NewFolderName<T>(this IEnumerable<IPlaylist<T>> siblings) where T : ProPresenterCue
+        => siblings.NewPlaylistName(Pro.Localization.LocalizedStrings.Get("PLAYLIST_GLOBAL_NEW_PLAYLIST_FOLDER_name"));
+
     /// <summary>Visits every playlist of the tree, depth first, with its depth (1 for the top level).</summary>
     public static void IteratePlaylists<T>(IEnumerable<IPlaylist<T>> playlists, Action<IPlaylist<T>, int> visit, int depth = 1) where T : ProPresenterCue
     {

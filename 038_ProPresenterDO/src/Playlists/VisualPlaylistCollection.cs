@@ -612,7 +612,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
         /* Capture the settings of this object */
         PlaylistDocument document_out = new PlaylistDocument()
         {
-            ApplicationInfo = new ApplicationData(ApplicationType.PROPRESENTER).Serialize(),
+            ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize(),
             Type = PlaylistDocument.Types.Type.Playlist
         };
 
@@ -654,7 +654,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
     private PlaylistDocument CompleteLegacyExport(PlaylistDocument exported)
     {
         UpdateCoreOfAvailableSmartPlaylists();
-        exported.ApplicationInfo = new ApplicationData(ApplicationType.PROPRESENTER).Serialize();
+        exported.ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize();
         exported.DownloadsPlaylist = null;
         // The root and its child array are created when the conversion produced none. This makes
         // ReplacePlaylists always have a root to search.

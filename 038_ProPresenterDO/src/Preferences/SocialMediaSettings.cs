@@ -59,10 +59,10 @@ namespace ProPresenter.DO.Preferences
 		/// <summary>How long each item is shown while the display plays on its own.</summary>
 		public TimeSlice DisplayDuration
 		{
-			get => GetValue(nameof(DisplayDuration), TimeSlice.FromSeconds(10));
+			get => TimeSlice.FromSeconds(GetValue(nameof(DisplayDuration), 10.0));
 			set
 			{
-				SetValue(nameof(DisplayDuration), value);
+				SetValue(nameof(DisplayDuration), value.TotalSeconds);
 				OnPropertyChanged(nameof(DisplayDuration));
 			}
 		}

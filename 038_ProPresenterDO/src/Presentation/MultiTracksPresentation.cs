@@ -36,17 +36,17 @@ public class MultiTracksPresentation : CustomPresentation
 
     // Serialized Properties Binding ----------------------------------------------
 
-    public override ObjectBinder<PresentationBase, IPresentationDoc> Bind(IUiScheduler scheduler, IProPresenterDOFactoryProvider factoryProvider, ITransitionDescriptionCollection transitionDescriptions, IActionBinderFactory actionBinderFactory)
+    public override ObjectBinder<PresentationBase, Pro.Entity.IPresentation> Bind(IUiScheduler scheduler, IProPresenterDOFactoryProvider factoryProvider, IActionBinderFactory actionBinderFactory, Pro.Entity.IPresentation entityDoc)
     {
-        ObjectBinder<PresentationBase, IPresentationDoc> presentationBinder = base.Bind(scheduler, factoryProvider, transitionDescriptions, actionBinderFactory);
+        ObjectBinder<PresentationBase, Pro.Entity.IPresentation> presentationBinder = base.Bind(scheduler, factoryProvider, actionBinderFactory, entityDoc);
 
         // bind the licensing entity as a linked object with its own lifetime
 
         presentationBinder.Bind<Unit, Unit>
         (
-            leftValueChangesGenerator: null,
-            rightValueChangesGenerator: r => ((IPresentation)r).MultiTracksLicensing.WhenValueChanges.ToUnit(),
-            linkedObjectCreator: (l, r) =>
+            leftToRightSelector: null,
+            rightToLeftSelector: r => r.MultiTracksLicensing.WhenValueChanges.ToUnit(),
+            sideEffectLeftToRight: (l, r) =>
             {
                 // The linked entity is created only for MultiTracks presentations; any other
                 // presentation type gets no licensing entity from this binder.
@@ -54,7 +54,7 @@ public class MultiTracksPresentation : CustomPresentation
                 {
                     IMultiTracksLicensing licensing = factoryProvider.EntityFactory.Create<IMultiTracksLicensing>();
 
-                    ((IPresentation)r).MultiTracksLicensing.Set(licensing);
+                    r.MultiTracksLicensing.Set(licensing);
 
                     // Each licensing entity gets its own binder, so its property changes flow into
                     // this presentation and the reverse.
@@ -67,21 +67,21 @@ public class MultiTracksPresentation : CustomPresentation
                     ((IEntity)licensing).RegisterLinkedDisposable(licensingBinder);
                 }
             },
-            rightChangedHandler: (r, l) =>
+            sideEffectRightToLeft: (r, l) =>
             {
                 if (l is MultiTracksPresentation mtPresentation)
                 {
                     // A non-null entity arriving from stored data is treated as authoritative; the
                     // presentation takes its values from it.
-                    if (((IPresentation)r).MultiTracksLicensing.Value != null)
+                    if (r.MultiTracksLicensing.Value != null)
                     {
-                        ObjectBinder<MultiTracksPresentation, IMultiTracksLicensing> coordinateBinder = CreateLicensingBinder((MultiTracksPresentation)l, ((IPresentation)r).MultiTracksLicensing.Value);
+                        ObjectBinder<MultiTracksPresentation, IMultiTracksLicensing> coordinateBinder = CreateLicensingBinder((MultiTracksPresentation)l, r.MultiTracksLicensing.Value);
 
                         // Stored values are applied to the presentation first, the reverse of the
                         // creation path above.
                         coordinateBinder.InitializeLeftFromRight();
 
-                        ((IEntity)((IPresentation)r).MultiTracksLicensing.Value).RegisterLinkedDisposable(coordinateBinder);
+                        ((IEntity)r.MultiTracksLicensing.Value).RegisterLinkedDisposable(coordinateBinder);
                     }
                     else
                     {

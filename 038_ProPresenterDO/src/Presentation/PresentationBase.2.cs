@@ -16,6 +16,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
+using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenter.DO.Settings;
 using System;
 using System.Collections.Generic;
@@ -112,6 +113,29 @@ namespace ProPresenter.DO.Presentation
 				UndoStack.Commit(UndoActionTypes.ChangeDocumentColor.ToAction(), this, nameof(BackgroundColor), o, n);
 			}
 			OnDataModified();
+		}
+
+		/// <summary>
+		/// Shape fills of the slides that share one media id (a clone keeps its source's id) get new
+		/// ids, the first of each id keeping it; returns how many were given a new id.
+		/// </summary>
+		public int FixDuplicatedFillMediaIds()
+		{
+			var seen = new HashSet<Guid>();
+			var fixedCount = 0;
+			foreach (var media in Cues.Select(c => (c.SlideAction?.Slide as CustomSlide)?.Elements).NonNull()
+			                          .SelectMany(e => e.OfType<ClosedBezierPath>()).Select(e => e.Fill).OfType<MediaFill>()
+			                          .Select(f => f.Media).NonNull())
+			{
+				if (seen.Add(media.ID))
+					continue;
+				media.AssignNewReferenceId();
+				seen.Add(media.ID);
+				fixedCount++;
+			}
+			if (fixedCount > 0)
+				OnDataModified();
+			return fixedCount;
 		}
 
 		public IEnumerable<string> GetAllMediaFilePaths()

@@ -41,16 +41,16 @@ public static class ErrorCodeExtensions
                 return ErrorCode.UnknownStopError;
             }
             // The names differ, so this case cannot be matched by name.
-            case ProResiErrorCode.AvailableErrorDestinationGroupInUse:
+            case ProResiErrorCode.DestinationGroupInUse:
             {
                 return ErrorCode.DestinationGroupInUse;
             }
             // The native offline code maps to NetworkOffline.
-            case ProResiErrorCode.OS_Offline:
+            case ProResiErrorCode.NetworkOffline:
             {
                 return ErrorCode.NetworkOffline;
             }
-            case ProResiErrorCode.AvailableErrorDestinationGroupDeleted:
+            case ProResiErrorCode.DestinationGroupDeleted:
             {
                 return ErrorCode.DestinationGroupDeleted;
             }

@@ -37,17 +37,17 @@ namespace ProPresenter.DO.Resi
             }
             switch (proResiTransferType)
             {
-                case ProResiTransferType.GetResiEncoderProfiles:
+                case ProResiTransferType.kProResiTransferEncoderProfiles:
                     MessageDialogService.ShowDialog(
                         LocalizedStrings.Get("RECORDING_WINDOW_CHECK_NETWORK_SETTINGS_info"),
                         LocalizedStrings.Get("RECORDING_WINDOW_GET_RESI_ENCODER_PROFILES_ERROR_message"),
-                        DefaultButtons.Ok, DefaultButtons.Ok);
+                        DefaultButtons.OK, DefaultButtons.OK);
                     break;
-                case ProResiTransferType.GetResiDestinationGroups:
+                case ProResiTransferType.kProResiTransferDestinationGroups:
                     MessageDialogService.ShowDialog(
                         LocalizedStrings.Get("RECORDING_WINDOW_CHECK_NETWORK_SETTINGS_info"),
                         LocalizedStrings.Get("RECORDING_WINDOW_GET_RESI_DESTINATION_GROUPS_ERROR_message"),
-                        DefaultButtons.Ok, DefaultButtons.Ok);
+                        DefaultButtons.OK, DefaultButtons.OK);
                     break;
             }
         }
@@ -65,7 +65,7 @@ namespace ProPresenter.DO.Resi
                 _shownErrorCode |= ErrorCode.DestinationGroupInUse;
                 MessageDialogService.ShowDialog(LocalizedStrings.Get("RESI_STREAM_ERROR_CODE_DESTINATION_GROUP_IN_USE_title"),
                     LocalizedStrings.Get("RESI_STREAM_ERROR_CODE_DESTINATION_GROUP_IN_USE_message"),
-                    DefaultButtons.Ok, DefaultButtons.Ok);
+                    DefaultButtons.OK, DefaultButtons.OK);
             }
             else if (errorCode.HasFlag(ErrorCode.DestinationGroupDeleted) && !_shownErrorCode.HasFlag(ErrorCode.DestinationGroupDeleted))
             {
@@ -73,7 +73,7 @@ namespace ProPresenter.DO.Resi
                 MessageDialogService.ShowDialog(
                     LocalizedStrings.Get("RESI_STREAM_ERROR_CODE_DESTINATION_GROUP_DELETED_title"),
                     LocalizedStrings.Get("RESI_STREAM_ERROR_CODE_DESTINATION_GROUP_DELETED_message"),
-                    DefaultButtons.Ok, DefaultButtons.Ok);
+                    DefaultButtons.OK, DefaultButtons.OK);
             }
         }
 

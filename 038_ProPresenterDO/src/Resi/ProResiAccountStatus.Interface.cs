@@ -10,8 +10,8 @@ public static class AccountStatusExtensions
         return proResiAccountStatus switch
         {
             ProResiAccountStatus.Active => AccountStatus.Active,
-            ProResiAccountStatus.Invalid => AccountStatus.Invalid,
-            ProResiAccountStatus.Inactive => AccountStatus.Inactive,
+            ProResiAccountStatus.InValid => AccountStatus.Invalid,
+            ProResiAccountStatus.InActive => AccountStatus.Inactive,
             _ => AccountStatus.Unknown,
         };
     }

@@ -14,14 +14,14 @@ public static class ResiStatusExtensions
         {
             // Each phase keeps its own status, so StartCheck and StopCheck stay distinct from
             // Started and Stopped.
-            case ProResiStreamState.ProResiStreamStarting:      return ResiStreamStatus.Starting;
-            case ProResiStreamState.ProResiStreamStartingCheck: return ResiStreamStatus.StartCheck;
-            case ProResiStreamState.ProResiStreamStartSucceeded:return ResiStreamStatus.Started;
-            case ProResiStreamState.ProResiStreamStartFailed:   return ResiStreamStatus.StartError;
-            case ProResiStreamState.ProResiStreamStopping:      return ResiStreamStatus.Stopping;
-            case ProResiStreamState.ProResiStreamStoppingCheck: return ResiStreamStatus.StopCheck;
-            case ProResiStreamState.ProResiStreamStopSucceeded: return ResiStreamStatus.Stopped;
-            case ProResiStreamState.ProResiStreamStopFailed:    return ResiStreamStatus.StopError;
+            case ProResiStreamState.Starting:      return ResiStreamStatus.Starting;
+            case ProResiStreamState.StartCheck: return ResiStreamStatus.StartCheck;
+            case ProResiStreamState.Started:return ResiStreamStatus.Started;
+            case ProResiStreamState.StartError:   return ResiStreamStatus.StartError;
+            case ProResiStreamState.Stopping:      return ResiStreamStatus.Stopping;
+            case ProResiStreamState.StopCheck: return ResiStreamStatus.StopCheck;
+            case ProResiStreamState.Stopped: return ResiStreamStatus.Stopped;
+            case ProResiStreamState.StopError:    return ResiStreamStatus.StopError;
             default: return ResiStreamStatus.Unknown;
         }
     }

@@ -12,9 +12,9 @@ public static class UploadHealthExtensions
     {
         switch (proResiUploadHealth)
         {
-            case ProResiUploadHealth.ProResiUploadHealthHealthy: return UploadHealth.Healthy;
-            case ProResiUploadHealth.ProResiUploadHealthWarning: return UploadHealth.Warning;
-            case ProResiUploadHealth.ProResiUploadHealthError:   return UploadHealth.Error;
+            case ProResiUploadHealth.Healthy: return UploadHealth.Healthy;
+            case ProResiUploadHealth.Warning: return UploadHealth.Warning;
+            case ProResiUploadHealth.Error:   return UploadHealth.Error;
             default:                                             return UploadHealth.Unknown;
         }
     }

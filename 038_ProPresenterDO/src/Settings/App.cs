@@ -746,6 +746,16 @@ namespace ProPresenter.DO.Settings
 			}
 		}
 
+		public string BetaUpdatesOfferedVersion
+		{
+			get => GetValue(nameof(BetaUpdatesOfferedVersion), string.Empty) ?? string.Empty;
+			set
+			{
+				SetValue(nameof(BetaUpdatesOfferedVersion), value);
+				OnPropertyChanged(nameof(BetaUpdatesOfferedVersion));
+			}
+		}
+
 		public Guid SelectedAudioPlaylist
 		{
 			get => GetValue(nameof(SelectedAudioPlaylist), Guid.Empty);

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;

@@ -279,6 +279,11 @@ public interface IApp : INotifyPropertyChanged, ICollaborationPeerIdProvider
     string ResiToken { get; set; }
 
     /// <summary>
+    /// The app version for which beta updates were last offered; empty until the first offer.
+    /// </summary>
+    string BetaUpdatesOfferedVersion { get; set; }
+
+    /// <summary>
     /// Selections are stored by ID so they survive renames; a missing ID means nothing is selected.
     /// </summary>
     Guid SelectedAudioPlaylist { get; set; }

@@ -1,3 +1,4 @@
+using System.IO;
 using System.ComponentModel;
 using Pro.Common.DataStore;
 using Pro.Common.Time;

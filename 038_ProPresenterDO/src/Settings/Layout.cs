@@ -1,3 +1,4 @@
+using System.IO;
 using System.ComponentModel;
 using System.Windows;
 using Pro.Common;

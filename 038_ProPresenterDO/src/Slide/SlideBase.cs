@@ -349,7 +349,7 @@ public abstract class SlideBase : LinkedNotifyPropertyChangedBase, IRenderEquata
             ChordChart = SerializeChordChart()?.Serialize(),
             Notes = new()
             {
-                RtfData = note?.RtfData ?? ProtoHelper.ToByteString(Array.Empty<byte>()),
+                RtfData = note?.RtfData ?? Pro.Serialization.Utility.ProtoHelper.ToByteString(Array.Empty<byte>()),
                 Attributes = note?.Attributes ?? new()
             },
             Transition = SelectedTransition?.Serialize(),

@@ -344,42 +344,40 @@ public static class TestPatternDocumentEntityCodec
     };
 
     /// <summary>
-    /// Unknown values fall back to LogoProPresenter in both directions.
+    /// Unknown values fall back to Propresenter in both directions.
     /// </summary>
     private static RVProtoData.LogoType ToProtoLogoType(LogoType logoType) => logoType switch
     {
-        LogoType.LogoProPresenter => RVProtoData.LogoType.LogoProPresenter,
-        LogoType.LogoCustom => RVProtoData.LogoType.LogoCustom,
-        LogoType.LogoNone => RVProtoData.LogoType.LogoNone,
-        _ => RVProtoData.LogoType.LogoProPresenter,
+        LogoType.Propresenter => RVProtoData.LogoType.Propresenter,
+        LogoType.User => RVProtoData.LogoType.User,
+        LogoType.None => RVProtoData.LogoType.None,
+        _ => RVProtoData.LogoType.Propresenter,
     };
 
     private static LogoType ToEntityLogoType(RVProtoData.LogoType logoType) => logoType switch
     {
-        RVProtoData.LogoType.LogoProPresenter => LogoType.LogoProPresenter,
-        RVProtoData.LogoType.LogoCustom => LogoType.LogoCustom,
-        RVProtoData.LogoType.LogoNone => LogoType.LogoNone,
-        _ => LogoType.LogoProPresenter,
+        RVProtoData.LogoType.Propresenter => LogoType.Propresenter,
+        RVProtoData.LogoType.User => LogoType.User,
+        RVProtoData.LogoType.None => LogoType.None,
+        _ => LogoType.Propresenter,
     };
 
     /// <summary>
-    /// Unknown placements fall back to Center in both directions.
+    /// Unknown placements fall back to AllScreens in both directions.
     /// </summary>
     private static RVProtoData.TestPatternState.Types.DisplayLocation ToProtoDisplayLocation(ITestPatternState.Types.DisplayLocation displayLocation) => displayLocation switch
     {
-        ITestPatternState.Types.DisplayLocation.Center => RVProtoData.TestPatternState.Types.DisplayLocation.Center,
-        ITestPatternState.Types.DisplayLocation.Stretch => RVProtoData.TestPatternState.Types.DisplayLocation.Stretch,
-        ITestPatternState.Types.DisplayLocation.TileInRows => RVProtoData.TestPatternState.Types.DisplayLocation.TileInRows,
-        ITestPatternState.Types.DisplayLocation.TileInColumns => RVProtoData.TestPatternState.Types.DisplayLocation.TileInColumns,
-        _ => RVProtoData.TestPatternState.Types.DisplayLocation.Center,
+        ITestPatternState.Types.DisplayLocation.AudienceScreens => RVProtoData.TestPatternState.Types.DisplayLocation.AudienceScreens,
+        ITestPatternState.Types.DisplayLocation.StageScreens => RVProtoData.TestPatternState.Types.DisplayLocation.StageScreens,
+        ITestPatternState.Types.DisplayLocation.SpecificScreen => RVProtoData.TestPatternState.Types.DisplayLocation.SpecificScreen,
+        _ => RVProtoData.TestPatternState.Types.DisplayLocation.AllScreens,
     };
 
     private static ITestPatternState.Types.DisplayLocation ToEntityDisplayLocation(RVProtoData.TestPatternState.Types.DisplayLocation displayLocation) => displayLocation switch
     {
-        RVProtoData.TestPatternState.Types.DisplayLocation.Center => ITestPatternState.Types.DisplayLocation.Center,
-        RVProtoData.TestPatternState.Types.DisplayLocation.Stretch => ITestPatternState.Types.DisplayLocation.Stretch,
-        RVProtoData.TestPatternState.Types.DisplayLocation.TileInRows => ITestPatternState.Types.DisplayLocation.TileInRows,
-        RVProtoData.TestPatternState.Types.DisplayLocation.TileInColumns => ITestPatternState.Types.DisplayLocation.TileInColumns,
-        _ => ITestPatternState.Types.DisplayLocation.Center,
+        RVProtoData.TestPatternState.Types.DisplayLocation.AudienceScreens => ITestPatternState.Types.DisplayLocation.AudienceScreens,
+        RVProtoData.TestPatternState.Types.DisplayLocation.StageScreens => ITestPatternState.Types.DisplayLocation.StageScreens,
+        RVProtoData.TestPatternState.Types.DisplayLocation.SpecificScreen => ITestPatternState.Types.DisplayLocation.SpecificScreen,
+        _ => ITestPatternState.Types.DisplayLocation.AllScreens,
     };
 }

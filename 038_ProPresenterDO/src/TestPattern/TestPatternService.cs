@@ -192,7 +192,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
             _getThumbnailRequests.TryAdd(pattern.Uuid.ToGuid(), completionSource);
             // A failed send completes at once with false, so the WhenAll below does not hang on
             // it.
-            if (_proCore.SendData(sendData, out _) != ProResult.ProInterprocessResult_OK)
+            if (_proCore.SendData(sendData, out _) != ProResult.Success)
                 completionSource.TrySetResult(false);
         }
 
@@ -233,7 +233,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
         var sendData = new SendData {
             TestPattern = new TestPatternRequest { SetCurrentState = CurrentState?.Serialize() }
         };
-        return _proCore.SendData(sendData, out _) is ProResult.ProInterprocessResult_OK;
+        return _proCore.SendData(sendData, out _) is ProResult.Success;
     }
 
     private void OnSetCurrentState(ITestPatternState? state)
@@ -248,7 +248,7 @@ public partial class TestPatternService : ObservableObject, ITestPatternService,
 
     private async Task SendData(SendData sendData, TaskCompletionSource<bool> completionSource)
     {
-        if(_proCore.SendData(sendData, out _) is ProResult.ProInterprocessResult_OK)
+        if(_proCore.SendData(sendData, out _) is ProResult.Success)
         {
             // On a successful send, completion relies on Handle receiving the matching reply;
             // nothing here times out.

@@ -322,9 +322,9 @@ public static class BibleTemplateHelper
 							{
 								var referenceString = string.Empty;
 
-								if(displayOptions.ReferenceType == ReferenceType.SinglePassage)
+								if(displayOptions.ReferenceType == ReferenceType.VerseRefs)
 								{
-									// SinglePassage references only the verses on this slide.
+									// VerseRefs references only the verses on this slide.
 									// PassageEach and PassageLast reference the whole selection in
 									// that translation.
 									referenceString = BuildReferenceText(verses[0].Key, verses[^1].Key);
@@ -831,14 +831,14 @@ public static class BibleTemplateHelper
 	{
 		var arrangedText = new ArrangedText(SharedTypefaceLibrary.Library)
 		{
-			OverflowMode = stopWithPadding ? OverflowMode.StopWithPadding : OverflowMode.StopAndCutText,
+			OverflowMode = stopWithPadding ? OverflowMode.StopWithPadding : OverflowMode.Stop,
 			Document = element.Text,
 			MaxSize = element.Size
 		};
 
-		// With line scaling, the height available is the slide's height, not the element's height,
+		// When the container height adjusts to the text, the height available is the slide's height, not the element's height,
 		// so text can grow before it counts as overflow.
-		if(element.Text is not null && element.Text.Settings.ScaleMode == ScaleMode.AutomaticLineScale && currentSlide is not null)
+		if(element.Text is not null && element.Text.Settings.ScaleMode == ScaleMode.AdjustContainerHeight && currentSlide is not null)
 			arrangedText.MaxSize = new(arrangedText.MaxSize.X, currentSlide.Size.Y);
 
 		return arrangedText;

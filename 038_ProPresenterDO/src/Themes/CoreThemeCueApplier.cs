@@ -168,7 +168,7 @@ namespace ProPresenter.DO.Themes
                                TemplateHelper.CopyTemplateMediaAsset(mediaBase,
                                                                      Path.Combine(CommonPaths.MediaAssets, mediaBase.SourceFile.Filename ?? string.Empty));
 
-                           cue.AddAction(action, register: false);
+                           cue.AddAction(action, addMediaReferences: false);
                        }
                    };
         }

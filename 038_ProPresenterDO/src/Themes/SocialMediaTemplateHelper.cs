@@ -82,14 +82,14 @@ public static class SocialMediaTemplateHelper
 					newShape.Text.InsertTextAndParagraphs(0, socialMediaItem.CreatedOn.ToString());
 					break;
 				case SocialMediaTemplateMappings.Image:
-					AddMedia(newShape, media);
+					AddMedia(newShape, media, template.FactoryProvider.MediaFactory);
 					break;
 				case SocialMediaTemplateMappings.Name:
 					// User must be non-null here, or this throws.
 					newShape.Text.InsertTextAndParagraphs(0, socialMediaItem.User.Name);
 					break;
 				case SocialMediaTemplateMappings.ProfileImage:
-					AddMedia(newShape, profile);
+					AddMedia(newShape, profile, template.FactoryProvider.MediaFactory);
 					break;
 				case SocialMediaTemplateMappings.ScreenName:
 					newShape.Text.InsertTextAndParagraphs(0, socialMediaItem.User.ScreenName);
@@ -134,13 +134,13 @@ public static class SocialMediaTemplateHelper
 	/// Method to add media to the given shape.
 	/// </summary>
 	/// <param name="shape">The shape to add media to.</param>
-	private static void AddMedia(ClosedBezierPath shape, VisualMedia media)
+	private static void AddMedia(ClosedBezierPath shape, VisualMedia media, IMediaFactory mediaFactory)
 	{
 		//Add a fill to the shape
-		shape.Fill = new MediaFill()
+		shape.Fill = new MediaFill(mediaFactory)
 		{
 			Media = media,
-			ScaleType = ScaleBehavior.StretchUniform,
+			ScaleType = ScaleBehavior.ScaleToFit,
 		};
 	}
 

@@ -34,6 +34,7 @@ public class TemplateSlide : NotifyPropertyChangedBase, ICloneable<TemplateSlide
     public event Action<string, TemplateSlide> DataModified;
     private readonly DO.DependencyInjection.IProPresenterDOFactoryProvider _factoryProvider;
     private readonly IFlagService _flagService;
+    internal DO.DependencyInjection.IProPresenterDOFactoryProvider FactoryProvider => _factoryProvider;
     public Guid ID => _slide.ID;
 
     private ProPresenter.DO.Slide.Custom.CustomSlide _slide;

@@ -50,12 +50,19 @@ public class Theme : NotifyPropertyChangedBase, IReadOnlyList<TemplateSlide>, IN
 
 	public event Action<string, Theme, TemplateSlide?>? DataModified;
 
+	/// <summary>Raised after Name changes, so the theme's file can be renamed.</summary>
+	public event Action<Theme>? Renamed;
+
 	public Guid ID { get; }
 
 	public string Name
 	{
 		get => _name;
-		set => SetValue(nameof(Name), ref _name, value, () => OnDataModified(nameof(Name)));
+		set => SetValue(nameof(Name), ref _name, value, () =>
+		{
+			OnDataModified(nameof(Name));
+			Renamed?.Invoke(this);
+		});
 	}
 
 	/// <summary>The folder that holds the theme's file.</summary>

@@ -188,7 +188,7 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
     public void Add(string themeName, string? path = null)
     {
         Add(themeName, new TemplateSlide(_factoryProvider, _transitionDescriptions, _flagService)
-                       .Yield(),
+                       .ToEnumerable(),
             path);
     }
 
@@ -357,7 +357,7 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
 
         var outcome = await _syncer.RenameAsync(theme, newName);
         // A successful rename changes the path, so order and tree are rebuilt.
-        if (outcome.Outcome == DocumentRelocationOutcome.Success)
+        if (outcome.Outcome == DocumentRelocationOutcome.Relocated)
             OnRelocateTheme();
 
         return outcome;
@@ -379,7 +379,7 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
         // "B").
         var logicalPath = newPathComponents.Aggregate(string.Empty, LogicalPath.Combine);
         var outcome = await _syncer.MoveAsync(theme, logicalPath);
-        if (outcome.Outcome == DocumentRelocationOutcome.Success)
+        if (outcome.Outcome == DocumentRelocationOutcome.Relocated)
             OnRelocateTheme();
 
         return outcome;

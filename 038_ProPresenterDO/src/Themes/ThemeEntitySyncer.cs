@@ -6,13 +6,12 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Dispatcher;
 using Pro.DO;
-using Pro.DO.Templating;
 using Pro.DO.Transitions;
 using Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Persistence;
-using Pro.Entity.ITemplate.Types;
+using static Pro.Entity.ITemplate.Types;
 
 namespace ProPresenter.DO.Themes;
 

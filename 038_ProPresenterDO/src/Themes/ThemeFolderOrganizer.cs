@@ -391,7 +391,7 @@ namespace ProPresenter.DO.Themes
 				var outcome = await _themes.MoveAsync(theme, path);
 				// A move the collection declines counts as failed. Exceptions propagate to the
 				// caller, which logs and counts them.
-				if (outcome.Outcome != DocumentRelocationOutcome.Applied)
+				if (outcome.Outcome != DocumentRelocationOutcome.Relocated)
 				{
 					Log.Warning("Core declined to move theme {0}: {1}",
 						theme.Name, outcome.Outcome);

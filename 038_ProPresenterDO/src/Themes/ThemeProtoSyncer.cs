@@ -36,7 +36,7 @@ public sealed partial class ThemeProtoSyncer : IDataSyncer<Theme>
         _syncedData.AddSyncedFile(filename, model.Serialize(), model);
     }
 
-    private void OnDataModified(string propName, Theme model)
+    private void OnDataModified(string propName, Theme model, TemplateSlide? slide)
     {
         _syncedData.UpdateSyncedFile(model.Serialize(), model);
         _updateTheme(propName, model);

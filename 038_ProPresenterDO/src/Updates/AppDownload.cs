@@ -97,7 +97,7 @@ public sealed partial class AppDownload : ObservableObject, IAppDownload
         // final 100.
         using var subscription = download.WhenDownloadProgressChanged.Subscribe(p =>
         {
-            DownloadPercentComplete = p.PercentComplete;
+            DownloadPercentComplete = (int)p.PercentComplete;
             TotalBytes = p.TotalBytes;
             BytesDownloaded = p.ReceivedBytes;
         });

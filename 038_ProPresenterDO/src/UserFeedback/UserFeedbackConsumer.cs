@@ -30,7 +30,7 @@ namespace ProPresenter.DO.UserFeedback
 
          // The flag is read once at construction, so changing TestServices later never moves an
          // existing consumer between servers.
-         BaseUrl = flagService.IsFlagSet(Flag.TestServices) ? CONTENT_BASE_URL_STAGING : CONTENT_BASE_URL;
+         BaseUrl = flagService.IsFlagEnabled(Flag.TestServices) ? CONTENT_BASE_URL_STAGING : CONTENT_BASE_URL;
       }
 
       #endregion

@@ -35,10 +35,10 @@ namespace Pro.Common.DataStore {
 
         protected static IStoreStorage MakeRegistryStorage(string keyPath, bool machineWide = false) => new RegistryStoreStorage(keyPath, machineWide);
 
-        protected void OnPropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
         // The stored value, or `defaultValue` when there is none or it cannot be read.
-        protected T GetValue<T>(string key, T defaultValue) {
+        protected T GetValue<T>(string key, T defaultValue = default!) {
             string? text;
             lock (_lock)
                 _values.TryGetValue(key, out text);
@@ -53,12 +53,17 @@ namespace Pro.Common.DataStore {
             }
         }
 
-        protected void SetValue<T>(string key, T value) {
+        // True when the stored text differs from the one before.
+        protected bool SetValue<T>(string key, T value) {
             var text = Encode(typeof(T), value);
-            lock (_lock)
+            bool changed;
+            lock (_lock) {
+                changed = !_values.TryGetValue(key, out var old) || old != text;
                 _values[key] = text;
+            }
             if (_saveOnChanges)
                 UpdateSettingsFile();
+            return changed;
         }
 
         protected void RemoveValue(string key) {
@@ -100,6 +105,9 @@ namespace Pro.Common.DataStore {
 
                 return list;
             });
+
+        protected void RegisterListType<TItem, TList>(bool allowDuplicates = true) where TList : ICollection<TItem>, new() =>
+            RegisterListType<TItem, TList>((item, list) => list.Add(item), allowDuplicates);
 
         protected void RegisterDictionaryType<TKey, TValue, TDictionary>() where TKey : notnull where TDictionary : IDictionary<TKey, TValue>, new() =>
             _types[typeof(TDictionary)] = (v => JsonSerializer.Serialize(((IDictionary<TKey, TValue>)v!).ToDictionary(p => Encode(typeof(TKey), p.Key), p => Encode(typeof(TValue), p.Value))),

@@ -12,6 +12,10 @@ namespace Pro.Common.Utility {
                 .Select(e => e.EventArgs)
                 .Where(e => string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == propertyName);
 
+        // Changes of the property that `property` names (e.g. s => s.Gamma).
+        public static IObservable<PropertyChangedEventArgs> WhenPropertyChanges<T, TProperty>(this T source, System.Linq.Expressions.Expression<Func<T, TProperty>> property) where T : INotifyPropertyChanged =>
+            source.WhenPropertyChanges(((System.Linq.Expressions.MemberExpression)property.Body).Member.Name);
+
         // Changes of any property of `source`.
         public static IObservable<PropertyChangedEventArgs> WhenAnyPropertyChanges(this INotifyPropertyChanged source) =>
             Observable.FromEventPattern<PropertyChangedEventHandler, PropertyChangedEventArgs>(h => source.PropertyChanged += h, h => source.PropertyChanged -= h)

@@ -10,32 +10,30 @@ namespace Pro.Entity;
 /// </summary>
 public static class CollectionSynchronizeExtensions
 {
-    extension<T>(Collections.ICollection<T> destination)
+    public static void SynchronizeFrom<T, TSource>(this Collections.ICollection<T> destination, IEnumerable<TSource> source,
+        Func<TSource, T, bool> equal, Func<TSource, T> create)
     {
-        public void SynchronizeFrom<TSource>(IEnumerable<TSource> source, Func<TSource, T, bool> equal, Func<TSource, T> create)
+        var index = 0;
+        foreach (var item in source)
         {
-            var index = 0;
-            foreach (var item in source)
+            var found = -1;
+            for (var j = index; j < destination.Items.Count; j++)
             {
-                var found = -1;
-                for (var j = index; j < destination.Items.Count; j++)
+                if (equal(item, destination.Items[j]))
                 {
-                    if (equal(item, destination.Items[j]))
-                    {
-                        found = j;
-                        break;
-                    }
+                    found = j;
+                    break;
                 }
-
-                if (found < 0)
-                    destination.Insert(index, create(item));
-                else if (found != index)
-                    destination.Move(found, index);
-                index++;
             }
 
-            while (destination.Items.Count > index)
-                destination.RemoveAt(destination.Items.Count - 1);
+            if (found < 0)
+                destination.Insert(index, create(item));
+            else if (found != index)
+                destination.Move(found, index);
+            index++;
         }
+
+        while (destination.Items.Count > index)
+            destination.RemoveAt(destination.Items.Count - 1);
     }
 }

@@ -1,3 +1,4 @@
+using System.IO;
 using Pro.DO;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Workspaces;

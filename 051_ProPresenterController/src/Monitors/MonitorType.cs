@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Pro.Localization.Services;
 
 namespace ProPresenter.Controller.Monitors;

@@ -23,5 +23,9 @@ namespace ProPresenter.BO.Common.Preferences
 
         [DataMember]
         public string Location { get; set; }
+
+        /// <summary>The ID of the cloud library this folder syncs with.</summary>
+        [DataMember]
+        public int CloudID { get; set; }
     }
 }

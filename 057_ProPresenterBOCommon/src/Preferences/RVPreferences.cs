@@ -38,6 +38,11 @@ namespace ProPresenter.BO.Common.Preferences
             get { return RVPreferencesLiveVideo.GetInstance(); }
         }
 
+        public RVPreferencesNetwork Network
+        {
+            get { return RVPreferencesNetwork.GetInstance(); }
+        }
+
         /// <summary>Set while the library folder changes, so playlists don't resolve items meanwhile.</summary>
         public static bool isLibraryPathChanged;
 

@@ -144,6 +144,24 @@ namespace ProPresenter.BO.Common.Preferences
             return _instance;
         }
 
+        public static void Reload()
+        {
+            lock (syncRoot)
+            {
+                Load();
+            }
+        }
+
+        /// <summary>
+        /// The general preferences of the earlier program version, read from its preferences folder
+        /// on every call; the singleton is not touched.
+        /// </summary>
+        public static RVPreferencesGeneral GetInstanceOfPro5()
+        {
+            string path = Path.Combine(RVPro5AppDataFolders.Instance.PreferencesPath, "GeneralPreferences.pro5pref");
+            return (File.Exists(path) ? _serializer.Load(path) : null) ?? new RVPreferencesGeneral();
+        }
+
         private static void Load()
         {
             RVPreferencesGeneral loaded = File.Exists(GENERAL_PREFS_PATH) ? _serializer.Load(GENERAL_PREFS_PATH) : null;

@@ -26,6 +26,147 @@ namespace ProPresenter.BO.Common.Preferences
         private bool _showHistoricalPlans;
         private bool _matchSongsInLibrary;
         private bool _isMasterControlActivated;
+        private RVMasterSlaveMode _masterSlaveMode = RVMasterSlaveMode.StandAlone;
+        private RVObservableCollection<RVSlaveInfo> _slaveCollection = new RVObservableCollection<RVSlaveInfo>();
+        private string _slaveName;
+        private string _slavePort;
+        private bool _isProNetworkEnabled;
+        private bool _isProRemoteEnabled;
+        private bool _remoteStageDisplayEnable;
+        private string _proNetworkName;
+        private string _proNetworkPort;
+        private bool _isConnectedToMaster;
+        private string _masterIPString;
+
+        /// <summary>Whether the network features (web server, remote, stage display) run.</summary>
+        [DataMember]
+        public bool IsProNetworkEnabled
+        {
+            get { return _isProNetworkEnabled; }
+            set
+            {
+                _isProNetworkEnabled = value;
+                OnPropertyChanged("IsProNetworkEnabled");
+            }
+        }
+
+        /// <summary>Whether remote-control apps may connect.</summary>
+        [DataMember]
+        public bool IsProRemoteEnabled
+        {
+            get { return _isProRemoteEnabled; }
+            set
+            {
+                _isProRemoteEnabled = value;
+                OnPropertyChanged("IsProRemoteEnabled");
+            }
+        }
+
+        /// <summary>Whether remote stage displays may connect.</summary>
+        [DataMember]
+        public bool RemoteStageDisplayEnable
+        {
+            get { return _remoteStageDisplayEnable; }
+            set
+            {
+                _remoteStageDisplayEnable = value;
+                OnPropertyChanged("RemoteStageDisplayEnable");
+            }
+        }
+
+        /// <summary>The name this machine announces its services under.</summary>
+        [DataMember]
+        public string ProNetworkName
+        {
+            get { return _proNetworkName; }
+            set
+            {
+                _proNetworkName = value;
+                OnPropertyChanged("ProNetworkName");
+            }
+        }
+
+        /// <summary>The port of the network features, as typed.</summary>
+        [DataMember]
+        public string ProNetworkPort
+        {
+            get { return _proNetworkPort; }
+            set
+            {
+                _proNetworkPort = value;
+                OnPropertyChanged("ProNetworkPort");
+            }
+        }
+
+        /// <summary>Whether a master-control master is connected now (not stored).</summary>
+        public bool IsConnectedToMaster
+        {
+            get { return _isConnectedToMaster; }
+            set
+            {
+                _isConnectedToMaster = value;
+                OnPropertyChanged("IsConnectedToMaster");
+            }
+        }
+
+        /// <summary>The address:port of the connected master (not stored).</summary>
+        public string MasterIPString
+        {
+            get { return _masterIPString; }
+            set
+            {
+                _masterIPString = value;
+                OnPropertyChanged("MasterIPString");
+            }
+        }
+
+        /// <summary>Whether this machine controls other nodes, is controlled by a master, or stands alone.</summary>
+        [DataMember]
+        public RVMasterSlaveMode MasterSlaveMode
+        {
+            get { return _masterSlaveMode; }
+            set
+            {
+                _masterSlaveMode = value;
+                OnPropertyChanged("MasterSlaveMode");
+            }
+        }
+
+        /// <summary>The slave nodes a master has met, with their connection settings.</summary>
+        [DataMember]
+        public RVObservableCollection<RVSlaveInfo> SlaveCollection
+        {
+            get { return _slaveCollection ?? (_slaveCollection = new RVObservableCollection<RVSlaveInfo>()); }
+            set
+            {
+                _slaveCollection = value;
+                OnPropertyChanged("SlaveCollection");
+            }
+        }
+
+        /// <summary>The name this machine publishes as a slave node.</summary>
+        [DataMember]
+        public string SlaveName
+        {
+            get { return _slaveName; }
+            set
+            {
+                _slaveName = value;
+                OnPropertyChanged("SlaveName");
+            }
+        }
+
+        /// <summary>The port this machine listens on as a slave node, as typed.</summary>
+        [DataMember]
+        public string SlavePort
+        {
+            get { return _slavePort; }
+            set
+            {
+                _slavePort = value;
+                OnPropertyChanged("SlavePort");
+            }
+        }
 
         /// <summary>Whether a Planning Center account is signed in.</summary>
         [DataMember]

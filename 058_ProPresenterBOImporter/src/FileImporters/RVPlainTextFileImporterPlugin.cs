@@ -9,7 +9,6 @@ using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Script;
 using ProPresenter.Common;
 
 namespace ProPresenter.BO.Importer.FileImporters

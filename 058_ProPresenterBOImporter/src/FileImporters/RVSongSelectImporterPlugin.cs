@@ -10,7 +10,6 @@ using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Script;
 using ProPresenter.Common;
 
 namespace ProPresenter.BO.Importer.FileImporters
@@ -201,7 +200,7 @@ namespace ProPresenter.BO.Importer.FileImporters
 
             // The first block, normally the song title, names the presentation. Empty input makes
             // this index throw.
-            presentation.SetName(lines[0]);
+            presentation.SetName(lines[0], false);
             presentation.Title = PresentationName;
             presentation.IsCopyrightDisplayed = true;
 

@@ -7,12 +7,11 @@ using System.Text;
 using System.Text.RegularExpressions;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Importer.Interfaces;
-using ProPresenter.BO.Importer.UsrFileParser;
+using ProPresenter.BO.UsrFileParser;
 using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Rendering;
 using ProPresenter.Common;
 
 namespace ProPresenter.BO.Importer.FileImporters
@@ -187,7 +186,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                 string[] del = DelimiterString.ToArray();
 
                 //Parsing the Usr File to create the object for the File
-                UsrSongSelectDocument document = new UsrSongSelectDocument();
+                SongSelectDocument document = new SongSelectDocument();
                 document.Load(FilePath);
                 //Creating the presentation
                 if (PresentationParams != null)
@@ -244,7 +243,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                 StringBuilder tempText = new StringBuilder();
                 int index = 0;
                 RVDisplaySlide slide = null;
-                foreach (UsrSongPart part in document.SongParts)
+                foreach (SongPart part in document.SongParts)
                 {
                     // Empty pieces are kept, so consecutive delimiters still count toward the
                     // per-slide total.

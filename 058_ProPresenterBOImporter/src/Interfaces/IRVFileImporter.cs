@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Settings;
 
 namespace ProPresenter.BO.Importer.Interfaces
 {

@@ -6,6 +6,7 @@ namespace ProPresenter.BO.Plugin.Instagram
     public enum RequestType
     {
         Authentication,
-        Data
+        Data,
+        API_CALL
     }
 }

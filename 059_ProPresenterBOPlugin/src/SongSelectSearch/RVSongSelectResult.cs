@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows;
 using ProPresenter.BO.UndoRedo;
 using ProPresenter.Common;
-using ProPresenter.Common.Entities;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.Common;
@@ -110,7 +109,7 @@ namespace ProPresenter.BO.Plugin.SongSelectSearch
         /// <returns>The presentation type</returns>
         public override RVPresentationType Type
         {
-            get { return RVPresentationType.SONGSELECT; }
+            get { return RVPresentationType.SongSelect; }
         }
 
         /// <summary>Gets and Sets InfoType</summary>

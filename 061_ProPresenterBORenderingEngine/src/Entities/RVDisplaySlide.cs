@@ -491,6 +491,15 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             set { var old = _transitionData; _transitionData = value; OnPropertyChanged("TransitionData", old, value, true); }
         }
 
+        /// <summary>The slide's elements front to back (the last added first).</summary>
+        public IEnumerable<RVDisplayElement> ReversedDisplayElements
+        {
+            get { return DisplayElements.Reverse(); }
+        }
+
+        /// <summary>The text shown for the slide where its own text is not (set by the message slides).</summary>
+        public string DisplayText { get; set; }
+
         /// <summary>
         /// The first text element of the slide, if any.
         /// </summary>

@@ -186,7 +186,7 @@ namespace ProPresenter.BO.Tools.FileFormatInterop
         {
             List<IRVPresentation> returnList = new List<IRVPresentation>();
 
-            RVPlaylistDocument presentationDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Presentation);
+            RVPlaylistDocument presentationDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
             RVPlaylistDocument audioDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Audio);
             var preferences = RVPreferences.GetInstance();
             string libraryFolder = preferences.General.SelectedLibraryFolder.Location;
@@ -288,15 +288,15 @@ namespace ProPresenter.BO.Tools.FileFormatInterop
 
                                     switch (mediaCue.MediaType)
                                     {
-                                        case RVDisplayElementType.DisplayAudio:
+                                        case RVDisplayElementType.Audio:
                                             importPathDirectory = Path.Combine(GarroNexDataFolders.Instance.DefaultMediaPath, "Audio");
                                             break;
 
-                                        case RVDisplayElementType.DisplayImage:
+                                        case RVDisplayElementType.Image:
                                             importPathDirectory = Path.Combine(GarroNexDataFolders.Instance.DefaultMediaPath, "Images");
                                             break;
 
-                                        case RVDisplayElementType.DisplayMovie:
+                                        case RVDisplayElementType.Video:
                                             importPathDirectory = Path.Combine(GarroNexDataFolders.Instance.DefaultMediaPath, "Video");
                                             break;
 
@@ -348,12 +348,12 @@ namespace ProPresenter.BO.Tools.FileFormatInterop
                                     // Add to the default media playlist.
                                     switch (newMC.MediaType)
                                     {
-                                        case RVDisplayElementType.DisplayAudio:
+                                        case RVDisplayElementType.Audio:
                                             audioDoc.DefaultPlaylist.AddItem(new RVMediaPlaylistItem(newMC));
                                             break;
 
-                                        case RVDisplayElementType.DisplayImage:
-                                        case RVDisplayElementType.DisplayMovie:
+                                        case RVDisplayElementType.Image:
+                                        case RVDisplayElementType.Video:
                                             presentationDoc.DefaultPlaylist.AddItem(new RVMediaPlaylistItem(newMC));
                                             break;
                                     }
@@ -411,18 +411,18 @@ namespace ProPresenter.BO.Tools.FileFormatInterop
                         presentationBundle.AddFile(presentation.PresentationPath);
                         AddItemsToBundle(presentation.GetPowerPointFiles(), presentationBundle, "media");
 
-                        if (exportMode.HasFlag(RVImportExportMode.MediaBackgroundMusic))
+                        if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithBackgroundMusic))
                             AddItemsToBundle(presentation.GetBackgroundMusicFiles(), presentationBundle, "media");
-                        if (exportMode.HasFlag(RVImportExportMode.MediaBackgroundVideo))
+                        if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithBackgroundMovies))
                             AddItemsToBundle(presentation.GetBackgroundMovieFiles(), presentationBundle, "media");
-                        if (exportMode.HasFlag(RVImportExportMode.MediaBackgroundPicture))
+                        if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithBackgroundPictures))
                             AddItemsToBundle(presentation.GetBackgroundPictureFiles(), presentationBundle, "media");
 
-                        if (exportMode.HasFlag(RVImportExportMode.MediaForegroundMusic))
+                        if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithForegroundMusic))
                             AddItemsToBundle(presentation.GetForegroundMusicFiles(), presentationBundle, "media");
-                        if (exportMode.HasFlag(RVImportExportMode.MediaForegroundVideo))
+                        if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithForegroundMovies))
                             AddItemsToBundle(presentation.GetForegroundMovieFiles(), presentationBundle, "media");
-                        if (exportMode.HasFlag(RVImportExportMode.MediaForegroundPicture))
+                        if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithForegroundPictures))
                             AddItemsToBundle(presentation.GetForegroundPictureFiles(), presentationBundle, "media");
 
                         if (ms != null)

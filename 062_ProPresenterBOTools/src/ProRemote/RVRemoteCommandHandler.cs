@@ -46,7 +46,7 @@ namespace ProPresenter.BO.Tools.ProRemote
         /// </summary>
         public static string GetPresentationIndex(IRVPresentation currentPresentationPresentation)
         {
-            RVObservableCollection<RVPlaylist> lPList = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.PLAYLIST).Playlists;
+            RVObservableCollection<RVPlaylist> lPList = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library).Playlists;
 
             int LRVPlaylistTotalIndex = -1;
             int LRVPresentationIndex = -1;
@@ -82,7 +82,7 @@ namespace ProPresenter.BO.Tools.ProRemote
         {
         }
 
-        public Func<string, string, GarroNexAccessMode> RemoteLoginCmdExecute;
+        public Func<string, RVRemoteAccessMode> RemoteLoginCmdExecute;
         public Func<List<RVPresentationInfo>> RemoteLibraryRequestCmdExecute;
         public Func<List<RVPlaylist>> RemotePlaylistRequestCmdExecute;
         public Func<string, string, object> RemotePresentationRequestCmdExecute;
@@ -129,5 +129,7 @@ namespace ProPresenter.BO.Tools.ProRemote
         public Action<int, string> RemoteNotifyClockEndTimeUpdate;
         public Action<int, bool> RemoteNotifyClockOverrunUpdate;
         public Action RemoteNotifyClockDeleteAdd;
+        public Action<ProRemote_Commands.RVRemoteSocialMediaApprovedTweetData> RemoteSocialMediaApprovedTweetCommand;
+        public Action<ProRemote_Commands.RVRemoteTimerUpdateAttributesData> RemoteTimerUpdateAttributesCommand;
     }
 }

@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using ProPresenter.BO.RenderingEngine.Entities;
-using ProPresenter.BO.RenderingEngine.Models;
 
 namespace ProPresenter.BO.Tools.TextStream
 {

@@ -278,12 +278,12 @@ namespace ProPresenter.BO.Tools.TextStream
                 // The slide's own transition wins; the default is used only when the slide has
                 // none. If neither has a transition, both transition and duration are left out.
                 // Slides that are not RVDisplaySlide never carry a transition.
-                if (rvSlide.TransitionData.TransitionType != VideoTransitionType.NONE)
+                if (rvSlide.TransitionData.TransitionType != EffectType.None)
                 {
                     slideElement.SetAttributeValue("transition", RVSerializerHelper.Serialize((int)rvSlide.TransitionData.TransitionType));
                     slideElement.SetAttributeValue("duration", RVSerializerHelper.Serialize(rvSlide.TransitionData.Duration));
                 }
-                else if (defaultTransition.TransitionType != VideoTransitionType.NONE)
+                else if (defaultTransition.TransitionType != EffectType.None)
                 {
                     slideElement.SetAttributeValue("transition", RVSerializerHelper.Serialize((int)defaultTransition.TransitionType));
                     slideElement.SetAttributeValue("duration", RVSerializerHelper.Serialize(defaultTransitionDuration));

@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
 using ProPresenter.BO.Common;
+using ProPresenter.ViewModel;
 using ProPresenter.BO.Tools.ProRemote;
 
 namespace ProPresenter.BO.Tools.TimerControl

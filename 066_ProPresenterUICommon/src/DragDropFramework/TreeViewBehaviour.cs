@@ -334,7 +334,7 @@ namespace ProPresenter.UI.Common.DragDropFramework
                     {
                         ShowRoundedRectangleAdorner(this._itemContainer);
                     }
-                    else if (!objrvPlayListItem.IsDefault || objrvPlayListItem.IsPurchase || (objrvPlayListItem.IsDefault && objrvPlayListItem.PlaylistType == RVPlaylistDocumentType.PLAYLIST && objrvPlayListItem.Name == "Library"))
+                    else if (!objrvPlayListItem.IsDefault || objrvPlayListItem.IsPurchase || (objrvPlayListItem.IsDefault && objrvPlayListItem.PlaylistType == RVPlaylistDocumentType.Library && objrvPlayListItem.Name == "Library"))
                     {
                         RVTreeViewItem objRVTreeViewItem = null;
                         objRVTreeViewItem = dragOnItem.FindVisualParent<RVTreeViewItem>();

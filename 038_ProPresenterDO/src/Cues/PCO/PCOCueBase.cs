@@ -478,6 +478,19 @@ namespace ProPresenter.DO.Cues.PCO
         }
 
         #region RV3 entity binding
+
+        /// <inheritdoc />
+        public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistItem> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistItem right)
+            => CreatePlaylistItemBinder(right, CreateVelreRelBinder(scheduler!, entityFactory!, actionBinderFactory!,
+                EnsureItemType<Pro.Entity.IPlaylistItem.Types.IItemType.IVelreRel, Pro.Entity.IPlaylistItem.Types.IVelreRel>(entityFactory!, right).Value));
+
+        /// <inheritdoc />
+        public override Pro.Common.ObjectBinding.IReadOnlyObjectBinder<ProPresenterCue, Pro.Entity.IPlaylistNode> Bind(Pro.Common.Dispatcher.IUiScheduler? scheduler, Pro.Entity.IEntityFactory? entityFactory, Pro.DO.Triggering.IActionBinderFactory? actionBinderFactory, Pro.Entity.IPlaylistNode right)
+        {
+            var itemType = EnsureItemType<Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IVelreRel, Pro.Entity.IPlaylistItem.Types.IVelreRel>(entityFactory!, right, out var item);
+            return CreatePlaylistNodeBinder(right, item, CreateVelreRelBinder(scheduler!, entityFactory!, actionBinderFactory!, itemType.Value));
+        }
+
         protected virtual void CreateLinkDataBinder(IUiScheduler scheduler, IEntityFactory entityFactory, IActionBinderFactory actionBinderFactory, ObjectBinder<PCOCueBase, IPlaylistItem.Types.IVelreRel> cueBinder)
         {
             var linkedDataBinding = new LinkedDataBinding();

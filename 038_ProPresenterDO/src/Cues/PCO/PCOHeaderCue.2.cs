@@ -24,6 +24,11 @@ public class PCOHeaderCue : PCOCueBase, IHeaderCue
 
     #endregion
 
+    // Makes a cue of the same plan header, as the other PCO cues' Clone does from their constructor arguments.
+    private readonly Func<PCOHeaderCue> _clone;
+
+    public override Pro.DO.Triggering.Cue Clone() => CopyProperties(_clone());
+
     public PCOHeaderCue(
       PCOPlanHeader planHeader,
       string planID,
@@ -31,6 +36,7 @@ public class PCOHeaderCue : PCOCueBase, IHeaderCue
       IMediaFactory mediaFactory,
       ITransitionDescriptionCollection transitionDescriptions)
       : base(mediaFactory, new HeaderAction(), planHeader, planID, serviceID, transitionDescriptions) {
+        _clone = () => new PCOHeaderCue(planHeader, planID, serviceID, mediaFactory, transitionDescriptions);
         // The base may not keep the HeaderAction it was given, so the name copy is skipped when
         // none is found.
         if (HeaderAction is null) { return; }

@@ -19,6 +19,12 @@ internal class MediaHandler : IRequestHandler
 	/// </summary>
 	public bool CanHandle(IImportRequest request) => request is FileImportRequest fileRequest && fileRequest.Filename.IsMediaFile();
 
+	public System.Threading.Tasks.ValueTask HandleAsync(ImportProcess process, ProPresenterCore.ProCore.Interop.IProCoreInstance proCore, IImportRequest[] requests, UpdateStatusDelegate updateStatus, HandlingCompleteDelegate handlingComplete, AddRequestDelegate addRequest)
+	{
+		Handle(process, proCore, requests, updateStatus, handlingComplete, addRequest);
+		return System.Threading.Tasks.ValueTask.CompletedTask;
+	}
+
 	public void Handle(ImportProcess process, ProCore.IProCoreInstance proCore, IImportRequest[] requests, UpdateStatusDelegate updateStatus, HandlingCompleteDelegate handlingComplete, AddRequestDelegate addRequest)
 	{
 		foreach (var request in requests)

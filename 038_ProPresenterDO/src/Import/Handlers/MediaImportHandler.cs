@@ -13,6 +13,12 @@ namespace ProPresenter.DO.Import.Handlers
     public abstract void Handle(ImportProcess process, ProPresenterCore.ProCore.Interop.IProCoreInstance proCore, IImportRequest[] requests, UpdateStatusDelegate updateStatus, HandlingCompleteDelegate handlingComplete,
       AddRequestDelegate addRequest);
 
+    public System.Threading.Tasks.ValueTask HandleAsync(ImportProcess process, ProPresenterCore.ProCore.Interop.IProCoreInstance proCore, IImportRequest[] requests, UpdateStatusDelegate updateStatus, HandlingCompleteDelegate handlingComplete, AddRequestDelegate addRequest)
+    {
+      Handle(process, proCore, requests, updateStatus, handlingComplete, addRequest);
+      return System.Threading.Tasks.ValueTask.CompletedTask;
+    }
+
     public bool CanHandle(IImportRequest request)
     {
       var asFile = request as FileImportRequest;

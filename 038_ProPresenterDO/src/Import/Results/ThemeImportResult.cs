@@ -44,6 +44,12 @@ public class ThemeImportResult : IImportResult
 		return string.Empty;
 	}
 
+	public System.Threading.Tasks.Task CompleteImportAsync(IImportProcess process, IImportRequest request, string name, IUiDispatcher dispatcher)
+	{
+		CompleteImport(process, request, name, false, dispatcher);
+		return System.Threading.Tasks.Task.CompletedTask;
+	}
+
 	//Copy the assets to their new home and move media into our custom theme asset location
 	public void CompleteImport(IImportProcess process, IImportRequest request, string name, bool overwrite, IUiDispatcher? dispatcher)
 	{

@@ -290,7 +290,7 @@ public partial class ReportRepository : LinkedNotifyPropertyChangedBase, IReport
         var time = TimeSlice.FromSeconds(5);
         // The action runs only if the file becomes available within 5 seconds; otherwise the read
         // or write is quietly skipped.
-        if (_fileService?.WaitForFileAccess(_file, timeOut: time, fileAccess: FileAccess.ReadWrite) == FileIOResult.OK)
+        if (_fileService?.WaitForFileAccess(_file, timeout: time, fileAccess: FileAccess.ReadWrite) == FileIOResult.OK)
         {
             action(_file);
         }

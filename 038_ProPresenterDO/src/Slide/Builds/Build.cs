@@ -201,13 +201,13 @@ public class Build : LinkedNotifyPropertyChangedBase, IBuild
 	private readonly ITransitionDescriptionCollection _transitionDescriptions;
 
 	/// <summary>
-	/// Duration is ignored but transform origin is compared, so builds differing only in transition
+	/// Duration (and the preset name) are ignored, so builds differing only in transition
 	/// length render alike.
 	/// </summary>
 	public bool RenderEquals([NotNullWhen(true)] IBuild? other)
 	{
 		return other is Build rightBuild
-			&& SelectedTransition.Equals(rightBuild._selectedTransition, considerDuration: false, considerTransformOrigin: true)
+			&& SelectedTransition.Equals(rightBuild._selectedTransition, ignoreDuration: true, ignoreName: true)
 			&& Start == rightBuild._start
 			&& Delay == rightBuild._delay;
 	}

@@ -132,7 +132,7 @@ public class ChildBuild : LinkedNotifyPropertyChangedBase, IBuild
         _element = element;
         Index = index;
 
-        LinkProperties(nameof(SelectedTransition), nameof(Description));
+        LinkProperties(nameof(Build.SelectedTransition), nameof(Description));
 
         if (_element.BuildIn != null)
             _element.BuildIn.PropertyChanged += RaiseLinkedValues;

@@ -29,8 +29,8 @@ namespace ProPresenter.DO.Slide.Custom
             slide.BackgroundMediaSampler = () =>
             {
                 var mediaDrawing = media.Drawing;
-                var scaleBehavior = mediaDrawing?.ScaleBehavior ?? ScaleBehavior.NoBleed;
-                var scaleAlignment = mediaDrawing?.ScaleAlignment ?? ScaleAlignment.Middle_Center;
+                var scaleBehavior = mediaDrawing?.ScaleBehavior ?? ScaleBehavior.ScaleToFit;
+                var scaleAlignment = mediaDrawing?.ScaleAlignment ?? ScaleAlignment.MiddleCenter;
                 var flipH = mediaDrawing?.FlipHorizontally ?? false;
                 var flipV = mediaDrawing?.FlipVertically ?? false;
 

@@ -260,10 +260,10 @@ public static class ElementHelper
                 // Removal drops the whole linked object, ID and name included, so a later
                 // ResolveElementLinks cannot reconnect it.
                 case FillLink { LinkedObject: ElementLinkedFillObject linkedFillObject } when linkedFillObject.Element == removedElement:
-                    dataLink.LinkedObject = null;
+                    ((FillLink)dataLink).LinkedObject = null;
                     break;
                 case TextLink { LinkedObject: ElementTextLinkedObject linkedTextObject } when linkedTextObject.Element == removedElement:
-                    dataLink.LinkedObject = null;
+                    ((TextLink)dataLink).LinkedObject = null;
                     break;
                 case VisibilityLink visibilityLink:
                     foreach (var linkedCondition in visibilityLink.Conditions)

@@ -200,7 +200,7 @@ namespace ProPresenter.DO.Slide.Links
 			}
 
 			if(isReversible)
-				UndoStack?.Commit(UndoActionTypes.LinkElement.ToAction(), this, nameof(Element), o, n, mergeChanges: true);
+				UndoStack?.Commit(UndoActionTypes.LinkElement.ToAction(), this, nameof(Element), o, n);
 		}
 		
 		private void Element_PropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)

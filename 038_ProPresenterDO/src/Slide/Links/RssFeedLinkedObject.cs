@@ -34,7 +34,7 @@ public class RssFeedLinkedObject : LinkedTextObjectBase
 		             ( l, r ) => r.Url.Set( RelativePath.CreateWeb( l.Url ) ),
 		             ( r, l ) => l.SetValue( nameof( Url ),
 		                                     ref l._url,
-		                                     ( r.Url.Value.Storage as IAbsoluteString )?.AbsoluteString ?? String.Empty,
+		                                     ( r.Url.Value.Storage as Pro.Entity.Url.Types.Storage.AbsoluteString )?._AbsoluteString ?? String.Empty,
 		                                     ( o, n ) => l.OnUrlChanged( o, n, false ) ) );
 		minder.Bind( l => l.WhenPropertyChanges( nameof( ContentMode ) ),
 		             r => r.Content.WhenValueChanges,

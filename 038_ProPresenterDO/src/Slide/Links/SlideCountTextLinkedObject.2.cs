@@ -135,8 +135,8 @@ namespace ProPresenter.DO.Slide.Links
             {
                 // Don't raise a property change here, otherwise there will be an infinite loop. See OnDataModified
                 UndoStack?.Commit(
-                    undoAction: UndoActionTypes.LinkSlideCount.ToAction(),
-                    sender: this,
+                    action: UndoActionTypes.LinkSlideCount.ToAction(),
+                    target: this,
                     propertyName: nameof(SlideCountTextLinkedObject.SlideCountType),
                     oldValue: oldValue,
                     newValue: newValue,

@@ -42,7 +42,7 @@ public partial interface IMergedCaptureDestination : IDisposable
 			/// Remote and local views come from delegates on every access, so they always reflect
 			/// the current backing data rather than a snapshot.
 			/// </summary>
-			internal sealed class Disk : Case
+			internal sealed class Disk : Case, IDisk
 			{
 				private readonly IObservableProperty<IMergedDiskDestination> _baseValue;
 				private readonly Func<IRecording.Types.IStream.Types.IDestination.Types.IDestination> _getRemote;
@@ -73,7 +73,7 @@ public partial interface IMergedCaptureDestination : IDisposable
 				}
 			}
 			
-			internal sealed class Rtmp : Case
+			internal sealed class Rtmp : Case, IRtmp
 			{
 				private readonly IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp _remote;
 
@@ -96,7 +96,7 @@ public partial interface IMergedCaptureDestination : IDisposable
 				public void Set(IRecording.Types.IStream.Types.IRtmpDestination value) => _remote.Set(value);
 			}
 			
-			internal sealed class Hls : Case
+			internal sealed class Hls : Case, IHls
 			{
 				private readonly IRecording.Types.IStream.Types.IDestination.Types.IDestination.IHls _remote;
 
@@ -115,7 +115,7 @@ public partial interface IMergedCaptureDestination : IDisposable
 				public void Set(IRecording.Types.IStream.Types.IHlsDestination value) => _remote.Set(value);
 			}
 			
-			internal sealed class Resi : Case
+			internal sealed class Resi : Case, IResi
 			{
 				private readonly IRecording.Types.IStream.Types.IDestination.Types.IDestination.IResi _remote;
 

@@ -24,4 +24,7 @@ public interface IMergedCapturePreset : IEntity
 /// <summary>A disk destination of a capture preset, merged from its shared and device-local parts.</summary>
 public interface IMergedDiskDestination : IEntity, IReleasesBinders
 {
+    IObservableProperty<Url> Location { get; }
+
+    IObservableProperty<IRecording.Types.IStream.Types.Container> Container { get; }
 }

@@ -32,6 +32,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         [EnumMember]
         Message,
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        Announcements
     }
 }

@@ -20,6 +20,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
                        BundleFormatWithForegroundMusic |
                        BundleFormatWithForegroundMovies |
                        BundleFormatWithForegroundPictures,
-        UsrFormat = 0x80
+        UsrFormat = 0x80,
+        SongSelect = 0x100,
+        MediaInfoString = 0x200
     }
 }

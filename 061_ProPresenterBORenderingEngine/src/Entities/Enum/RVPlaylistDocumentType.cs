@@ -22,5 +22,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         None,
         [EnumMember]
         Production,
+        [EnumMember]
+        RVPlaylistDocumentTypeMediaCollectionNDI,
     };
 }

@@ -84,7 +84,7 @@ namespace ProPresenter.BO.Tools.ProRemote.ProRemote_Commands
                     xd.Root.SetAttributeValue("timerIsPM" + index, (int) timer.Meridiem);
                     xd.Root.SetAttributeValue("timerDisplay" + index, GetStringFromTimeSpan(timer.CountDown));
                     // "1" means stopped and "0" means any other state.
-                    xd.Root.SetAttributeValue("timerState" + index, (timer.CountDownState == timer.STOP) ? "1" : "0");
+                    xd.Root.SetAttributeValue("timerState" + index, (timer.CountDownState == RVTimerPlaceholder.STOP) ? "1" : "0");
                 });
 
             return xd.ToString();

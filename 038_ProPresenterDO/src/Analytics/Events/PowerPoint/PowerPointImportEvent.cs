@@ -1,3 +1,4 @@
+using System.IO;
 using Google.Protobuf;
 using Pro.DO.Analytics;
 using Pro.SerializationInterop.RVProtoData.Analytics;

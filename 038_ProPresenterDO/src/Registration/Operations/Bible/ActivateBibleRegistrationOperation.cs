@@ -26,6 +26,6 @@ public class ActivateBibleRegistrationOperation : AwaitableRegistrationOperation
             or Callback.CallbackOneofCase.InvalidBibleLicenseKey
             or Callback.CallbackOneofCase.VerificationComplete;
         
-        return new RegistrationOperationHandleResponse(stopObserving: false, handledResponse: handledResponse);
+        return new RegistrationOperationHandleResponse(OperationCompleted: false, MessageHandled: handledResponse);
     }
 }

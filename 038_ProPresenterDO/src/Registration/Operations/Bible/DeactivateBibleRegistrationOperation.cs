@@ -26,6 +26,6 @@ public class DeactivateBibleRegistrationOperation : AwaitableRegistrationOperati
                                                      or Callback.CallbackOneofCase.InvalidBibleLicenseKey
                                                      or Callback.CallbackOneofCase.VerificationComplete;
         
-        return new RegistrationOperationHandleResponse(stopObserving: false, handledResponse: isFinal);
+        return new RegistrationOperationHandleResponse(OperationCompleted: false, MessageHandled: isFinal);
     }
 }

@@ -29,8 +29,8 @@ public class ApplicationDownloadOperation : DownloadOperationBase
         // stopObserving is always true. handledResponse is true only once the download completes
         // or fails.
         return new RegistrationOperationHandleResponse(
-            stopObserving: true,
-            handledResponse: HandleDownloadProgress(response.Status, response.Progress, response.Complete));
+            OperationCompleted: true,
+            MessageHandled: HandleDownloadProgress(response.Status, response.Progress, response.Complete));
     }
 
     public override Request Start()

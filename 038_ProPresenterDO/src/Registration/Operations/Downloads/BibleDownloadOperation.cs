@@ -35,8 +35,8 @@ public class BibleDownloadOperation : DownloadOperationBase
         
         // handledResponse becomes true only when the download completes or fails.
         return new RegistrationOperationHandleResponse(
-            stopObserving: true,
-            handledResponse: HandleDownloadProgress(response.Status, response.Progress, response.Complete));
+            OperationCompleted: true,
+            MessageHandled: HandleDownloadProgress(response.Status, response.Progress, response.Complete));
     }
     
     public override Request Start() => 

@@ -33,9 +33,9 @@ public class ChangeSeatRegistrationOperationLegacy : AwaitableRegistrationOperat
         // Any result other than NoSeatsAvailable ends the operation as handled, failures included.
         return response.Result == Status.NoSeatsAvailable
             ? new RegistrationOperationHandleResponse(
-                stopObserving: true, 
-                handledResponse: HandleInactiveSeat(requestSender))
-            : new RegistrationOperationHandleResponse(stopObserving: true, handledResponse: true);
+                OperationCompleted: true, 
+                MessageHandled: HandleInactiveSeat(requestSender))
+            : new RegistrationOperationHandleResponse(OperationCompleted: true, MessageHandled: true);
     }
     
     public override Request Start() => 

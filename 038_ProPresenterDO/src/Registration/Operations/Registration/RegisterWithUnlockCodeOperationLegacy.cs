@@ -52,7 +52,7 @@ public class RegisterWithUnlockCodeOperationLegacy : IAwaitableRegistrationOpera
                 break;
             default:
                 _operationCompletion.SetResult(false);
-                return new RegistrationOperationHandleResponse(stopObserving: true, handledResponse: true);
+                return new RegistrationOperationHandleResponse(OperationCompleted: true, MessageHandled: true);
         }
 
         // False means a follow-up request was just sent, so the task stays pending.
@@ -61,7 +61,7 @@ public class RegisterWithUnlockCodeOperationLegacy : IAwaitableRegistrationOpera
             _operationCompletion.SetResult(true);    
         }
 
-        return new RegistrationOperationHandleResponse(stopObserving: true, handledResponse: handledResponse);
+        return new RegistrationOperationHandleResponse(OperationCompleted: true, MessageHandled: handledResponse);
     }
     public Request Start() => GetRegisterRequest(SeatType.Active);
 

@@ -13,5 +13,5 @@ public class UnregisterRegistrationOperation : AwaitableRegistrationOperation
     /// is always false here.
     /// </summary>
     protected override RegistrationOperationHandleResponse InternalHandleResponse(Callback responseCallback, IRegistrationRequestSender requestSender) =>
-        new(stopObserving: false, handledResponse: responseCallback.CallbackCase is Callback.CallbackOneofCase.Unregister or Callback.CallbackOneofCase.VerificationComplete);
+        new(OperationCompleted: false, MessageHandled: responseCallback.CallbackCase is Callback.CallbackOneofCase.Unregister or Callback.CallbackOneofCase.VerificationComplete);
 }

@@ -46,7 +46,7 @@ public abstract class GetUpDowngradeOperationBase<T> : IAwaitableRegistrationOpe
             
             // Observing stops after the first matching reply because the completion source can be
             // set only once.
-            return new RegistrationOperationHandleResponse(stopObserving: true, handledResponse: true);
+            return new RegistrationOperationHandleResponse(OperationCompleted: true, MessageHandled: true);
         }
 
         return RegistrationOperationHandleResponse.Unhandled;

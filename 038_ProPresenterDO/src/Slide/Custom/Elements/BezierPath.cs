@@ -48,6 +48,9 @@ public abstract class BezierPath : SlideElementBase
     /// </summary>
     public override Rect<double> SnapBounds => BezierPathMath.CalculateTightBounds(this);
 
+    /// <summary>The bounds of the drawn outline, flip and rotation included.</summary>
+    public Rect<double> TightBounds => BezierPathMath.CalculateTightBounds(this);
+
     public IStroke Stroke
     {
         get => _stroke;
@@ -100,6 +103,7 @@ public abstract class BezierPath : SlideElementBase
         _points = null;
         OnPropertyChanged(nameof(Points));
         OnPropertyChanged(nameof(SnapBounds));
+        OnPropertyChanged(nameof(TightBounds));
         OnVisualInvalidated();
         OnDataModified();
     }

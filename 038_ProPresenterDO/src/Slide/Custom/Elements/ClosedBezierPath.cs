@@ -126,10 +126,10 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     public override bool IsAspectRatioLockForced => Fill is { Type: FillType.Media, IsAspectRatioLockForced: true };
     public virtual bool SupportsFill => true;
     /// <summary>
-    /// No handles while editing. In Height scale mode the height follows the text, so only edge and
+    /// No handles while editing. In AdjustContainerHeight scale mode the height follows the text, so only edge and
     /// corner handles are offered.
     /// </summary>
-    public override HandleLocation SupportedCanvasHandles => IsEditModeActive ? 0 : _originalText?.Settings.ScaleMode == ScaleMode.Height ? HandleLocation.Edges | HandleLocation.Corners : base.SupportedCanvasHandles;
+    public override HandleLocation SupportedCanvasHandles => IsEditModeActive ? 0 : _originalText?.Settings.ScaleMode == ScaleMode.AdjustContainerHeight ? HandleLocation.Edges | HandleLocation.Corners : base.SupportedCanvasHandles;
 
     public double MaxAutoSizeHeight
     {
@@ -140,8 +140,8 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     public bool IsTextOverflowing
     {
         // The stored flag is reported only when a display document exists and its scale mode is
-        // not Scale or Fill. OnTextDocumentSettingsChanged re-raises this on ScaleMode changes.
-        get => _isTextOverflowing && DisplayText?.Settings.ScaleMode is not (null or ScaleMode.Scale or ScaleMode.Fill);
+        // not one that shrinks the text (Down, UpOrDown). OnTextDocumentSettingsChanged re-raises this on ScaleMode changes.
+        get => _isTextOverflowing && DisplayText?.Settings.ScaleMode is not (null or ScaleMode.Down or ScaleMode.UpOrDown);
         private set => SetValue(nameof(IsTextOverflowing), ref _isTextOverflowing, value);
     }
         
@@ -1076,7 +1076,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     {
         UpdateTextOverflow(textHeight);
 
-        if (_ignoreSizeChanged || DisplayText?.Settings.ScaleMode != ScaleMode.Height)
+        if (_ignoreSizeChanged || DisplayText?.Settings.ScaleMode != ScaleMode.AdjustContainerHeight)
         {
             return;
         }
@@ -1128,10 +1128,10 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     {
         textHeight = Math.Min(textHeight, GetMaxAutoHeight());
         
-        // For Right alignment, the bottom anchor is the visible part only, capped at the distance
+        // For Bottom alignment, the bottom anchor is the visible part only, capped at the distance
         // from the top to MaxAutoSizeHeight. An element that runs past that bound therefore
         // anchors at the bound, not at its own bottom.
-        var boundsHeight = DisplayText?.Settings.Alignment == DocumentAlignment.Right
+        var boundsHeight = DisplayText?.Settings.Alignment == DocumentAlignment.Bottom
             ? Math.Min(Size.Y, Math.Abs(MaxAutoSizeHeight - Position.Y))
             : Size.Y;
         var delta = (boundsHeight - textHeight) * GetAutoPositionScalar();
@@ -1184,9 +1184,9 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     {
         return DisplayText?.Settings.Alignment switch
         {
-            DocumentAlignment.Left => 0,
-            DocumentAlignment.Center => 0.5,
-            DocumentAlignment.Right => 1,
+            DocumentAlignment.Top => 0,
+            DocumentAlignment.Middle => 0.5,
+            DocumentAlignment.Bottom => 1,
             _ => throw new NotSupportedException()
         };
     }
@@ -1218,9 +1218,9 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
         // Any other alignment, including a missing DisplayText, throws.
         return DisplayText?.Settings.Alignment switch
         {
-            DocumentAlignment.Left => MaxAutoSizeHeight - top,
-            DocumentAlignment.Center => MaxAutoSizeHeight - Math.Abs(ElementCenter() - BoundsCenter()) * 2,
-            DocumentAlignment.Right => top + AdjustedBottom(),
+            DocumentAlignment.Top => MaxAutoSizeHeight - top,
+            DocumentAlignment.Middle => MaxAutoSizeHeight - Math.Abs(ElementCenter() - BoundsCenter()) * 2,
+            DocumentAlignment.Bottom => top + AdjustedBottom(),
             _ => throw new NotSupportedException()
         };
     }
@@ -1550,7 +1550,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     {
         if (isReversible)
         {
-            UndoStack?.Commit(UndoActionTypes.ElementRevealFromIndex.ToAction(), this, nameof(RevealFromIndex), o, n, isReversible: true);
+            UndoStack?.Commit(UndoActionTypes.ElementRevealFromIndex.ToAction(), this, nameof(RevealFromIndex), o, n);
         }
 
         OnPropertyChanged(nameof(RevealCount));

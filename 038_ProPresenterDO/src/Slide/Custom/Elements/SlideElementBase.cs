@@ -212,8 +212,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements
             {
                 OnVisualInvalidated();
 
-                // Flip changes are committed as stub entries, unlike every other property here.
-                UndoStack?.Commit(UndoActionTypes.ElementFlip.ToAction(), this, nameof(FlipMode), o, n, isStub: true);
+                UndoStack?.Commit(UndoActionTypes.ElementFlip.ToAction(), this, nameof(FlipMode), o, n);
             });
         }
         public override int ZOrder

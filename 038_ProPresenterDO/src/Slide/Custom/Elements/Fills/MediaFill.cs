@@ -203,7 +203,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 
 		public ScaleBehavior ScaleType
 		{
-			get { return _media?.Drawing.ScaleBehavior ?? ScaleBehavior.AspectFit; }
+			get { return _media?.Drawing.ScaleBehavior ?? ScaleBehavior.ScaleToFit; }
 			set
 			{
 				if (_media is not null && _media.Drawing.ScaleBehavior != value)
@@ -223,7 +223,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 
 		public ScaleAlignment Alignment
 		{
-			get { return _media?.Drawing.ScaleAlignment ?? ScaleAlignment.Center; }
+			get { return _media?.Drawing.ScaleAlignment ?? ScaleAlignment.MiddleCenter; }
 			set
 			{
 				if (_media is not null && _media.Drawing.ScaleAlignment != value)
@@ -358,7 +358,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 			using (isReversible ? UndoStack?.Transaction(UndoActionTypes.ElementMediaFillMedia.ToAction()) : null)
 			{
 				if (isReversible)
-					UndoStack?.Commit(UndoActionTypes.ElementMediaFillMedia.ToAction(), this, nameof(Media), value1: o, value2: n);
+					UndoStack?.Commit(UndoActionTypes.ElementMediaFillMedia.ToAction(), this, nameof(Media), o, n);
 
 				// The old media is unhooked first so that its events no longer reach this fill.
 				if (o is not null)
@@ -569,13 +569,13 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 
 			SetCropSize(MediaScaleHelper.Scale(size, _parentSize, scaleBehavior), isReversible: false);
 
-			if (scaleBehavior == ScaleBehavior.AspectFill ||
-				scaleBehavior == ScaleBehavior.AspectFit ||
-				scaleBehavior == ScaleBehavior.Stretch)
+			if (scaleBehavior == ScaleBehavior.ScaleToFill ||
+				scaleBehavior == ScaleBehavior.ScaleToFit ||
+				scaleBehavior == ScaleBehavior.StretchToFill)
 			{
 				// Stretch fills the parent, so it is always centred.
-				var alignment = scaleBehavior == ScaleBehavior.Stretch
-					? ScaleAlignment.Center
+				var alignment = scaleBehavior == ScaleBehavior.StretchToFill
+					? ScaleAlignment.MiddleCenter
 					: Alignment;
 
 				// Alignment places the crop in the space left over. For example, parent 1920x1080

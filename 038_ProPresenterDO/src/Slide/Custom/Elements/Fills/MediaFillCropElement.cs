@@ -56,7 +56,7 @@ public class MediaFillCropElement : SimpleCanvasElement, IFilledElement
             _fill.IsAspectRatioLocked = value;
             // Any manual edit to the mask switches the fill to custom scaling so a preset scale
             // type no longer drives the crop.
-            _fill.ScaleType = ScaleBehavior.Custom;
+            _fill.ScaleType = ScaleBehavior.CustomFit;
         }
     }
 
@@ -71,7 +71,7 @@ public class MediaFillCropElement : SimpleCanvasElement, IFilledElement
             if (_fill is null) return;
 
             _fill.CropPosition = FlipAdjustedPosition(value);
-            _fill.ScaleType = ScaleBehavior.Custom;
+            _fill.ScaleType = ScaleBehavior.CustomFit;
             OnPropertyChanged();
         }
     }
@@ -84,7 +84,7 @@ public class MediaFillCropElement : SimpleCanvasElement, IFilledElement
             if (_fill is null) return;
 
             _fill.CropRotation = FlipAdjustedRotation(value);
-            _fill.ScaleType = ScaleBehavior.Custom;
+            _fill.ScaleType = ScaleBehavior.CustomFit;
             OnPropertyChanged();
         }
     }
@@ -114,7 +114,7 @@ public class MediaFillCropElement : SimpleCanvasElement, IFilledElement
             // CropSize must be stored before Position is reassigned, because FlipAdjustedPosition
             // reads Size.
             _fill.CropSize = croppedSize;
-            _fill.ScaleType = ScaleBehavior.Custom;
+            _fill.ScaleType = ScaleBehavior.CustomFit;
 
             if (flipOffset != Vector2<double>.Zero)
                 Position += flipOffset;

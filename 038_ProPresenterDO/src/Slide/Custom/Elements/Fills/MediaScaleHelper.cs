@@ -8,22 +8,19 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills;
 public static class MediaScaleHelper
 {
     /// <summary>
-    /// Fit and Stretch share the fit computation. None returns the target size unchanged, and
-    /// Custom is among the values that throw.
+    /// Fit, scale-and-blur and stretch share the fit computation; CustomFit throws.
     /// </summary>
     public static Vector2<double> Scale(Vector2<double> originalSize, Vector2<double> targetSize, ScaleBehavior scaleType)
     {
         switch (scaleType)
         {
-            case ScaleBehavior.Fit:
-            case ScaleBehavior.Stretch:
+            case ScaleBehavior.ScaleToFit:
+            case ScaleBehavior.ScaleAndBlur:
+            case ScaleBehavior.StretchToFill:
                 return ScaleHelper.ScaleToFitSize(originalSize, targetSize);
 
-            case ScaleBehavior.Fill:
+            case ScaleBehavior.ScaleToFill:
                 return ScaleHelper.ScaleToFillSize(originalSize, targetSize);
-
-            case ScaleBehavior.None:
-                return targetSize;
 
             default:
                 throw new NotSupportedException();

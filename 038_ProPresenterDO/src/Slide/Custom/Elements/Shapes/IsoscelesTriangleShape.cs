@@ -64,6 +64,6 @@ public class IsoscelesTriangleShape : ClosedBezierPath
 
 	protected override bool IsSyncCompatibleShape(IGraphics.Types.IPath.Types.Shape.Types.Type type)
 	{
-		return type == IGraphics.Types.IPath.Types.Shape.Types.Type.Triangle;
+		return type == IGraphics.Types.IPath.Types.Shape.Types.Type.IsoscelesTriangle;
 	}
 }

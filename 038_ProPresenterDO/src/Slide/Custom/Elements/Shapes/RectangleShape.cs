@@ -68,7 +68,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		/// </summary>
 		protected override bool IsSyncCompatibleShape(IGraphics.Types.IPath.Types.Shape.Types.Type type)
 		{
-			return type == IGraphics.Types.IPath.Types.Shape.Types.Type.Shape || type == IGraphics.Types.IPath.Types.Shape.Types.Type.Rectangle;
+			return type == IGraphics.Types.IPath.Types.Shape.Types.Type.Rectangle;
 		}
 	}
 }

@@ -155,7 +155,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 
 		protected override bool IsSyncCompatibleShape(IGraphics.Types.IPath.Types.Shape.Types.Type type)
 		{
-			return type == IGraphics.Types.IPath.Types.Shape.Types.Type.Arrow;
+			return type == IGraphics.Types.IPath.Types.Shape.Types.Type.RightArrow;
 		}
 
 		/// <summary>

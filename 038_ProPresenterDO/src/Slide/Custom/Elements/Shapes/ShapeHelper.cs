@@ -55,7 +55,7 @@ public static class ShapeHelper
     // default styling, so the stored fill and text settings are not overwritten.
     BezierPath path = shape.Type switch
     {
-      IPath.Types.Shape.Types.Type.Backdrop or IPath.Types.Shape.Types.Type.Rectangle => isTextElement ? new TextShape(factoryProvider, false) : new RectangleShape(factoryProvider),
+      IPath.Types.Shape.Types.Type.Rectangle => isTextElement ? new TextShape(factoryProvider, false) : new RectangleShape(factoryProvider),
       IPath.Types.Shape.Types.Type.Ellipse => new EllipseShape(factoryProvider),
       IPath.Types.Shape.Types.Type.IsoscelesTriangle => new IsoscelesTriangleShape(factoryProvider),
       IPath.Types.Shape.Types.Type.RightTriangle => new RightTriangleShape(factoryProvider),

@@ -1,0 +1,19 @@
+using ProPresenter.Controller.TransferHandlers;
+using ProPresenter.DO;
+using ProPresenterCore.ProCore.Interop;
+
+namespace ProPresenter.Controller;
+
+/// <summary>
+/// Builds the handler for a transfer the engine sends: element text data and new trigger contexts.
+/// Other transfer types have no handler here (null).
+/// </summary>
+public class TransferHandlerFactory(IProPresenterResourceService resources, ITimecodeService timecodeService) : ITransferHandlerFactory
+{
+    public ITransferHandler CreateTransferHandler(ICoreManager manager, ProTriggerTransferType type) => type switch
+    {
+        ProTriggerTransferType.SlideElementTextData => new SlideElementTextDataTransferHandler(manager),
+        ProTriggerTransferType.GetNewContext => new NewContextTransferHandler(manager, resources, timecodeService),
+        _ => null!
+    };
+}
