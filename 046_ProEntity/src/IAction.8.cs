@@ -2064,7 +2064,7 @@ public partial interface IAction : IEntity
                 {
                     #region IPresentation
 
-                    public interface IPresentation : IAction.Types.ISlideType.Types.ISlide
+                    public interface IPresentation : IAction.Types.ISlideType.Types.ISlide, IObservableProperty<IPresentationSlide>
                     {
                     }
 
@@ -2626,7 +2626,7 @@ public partial interface IAction : IEntity
                 {
                     #region IStart
 
-                    public interface IStart : ICaptureType.Types.ICaptureAction
+                    public interface IStart : ICaptureType.Types.ICaptureAction, IObservableProperty<ICaptureType.Types.ICaptureStart>
                     {
                     }
 
@@ -2698,7 +2698,7 @@ public partial interface IAction : IEntity
 
                     #region IStop
 
-                    public interface IStop : ICaptureType.Types.ICaptureAction
+                    public interface IStop : ICaptureType.Types.ICaptureAction, IObservableProperty<ICaptureType.Types.ICaptureStop>
                     {
                     }
 
@@ -3523,7 +3523,7 @@ public partial interface IAction : IEntity
         {
             #region PlaylistItem
 
-            public interface IPlaylistItem : IActionTypeData
+            public interface IPlaylistItem : IActionTypeData, IObservableProperty<IPlaylistItemType>
             {
             }
 
@@ -3601,7 +3601,7 @@ public partial interface IAction : IEntity
 
             #region Media
 
-            public interface IMedia : IActionTypeData
+            public interface IMedia : IActionTypeData, IObservableProperty<IAction.Types.IMediaType>
             {
             }
 
@@ -3672,7 +3672,7 @@ public partial interface IAction : IEntity
 
             #region Slide
 
-            public interface ISlide : IActionTypeData
+            public interface ISlide : IActionTypeData, IObservableProperty<IAction.Types.ISlideType>
             {
             }
 
@@ -3743,7 +3743,7 @@ public partial interface IAction : IEntity
 
             #region Timer
 
-            public interface ITimer : IActionTypeData
+            public interface ITimer : IActionTypeData, IObservableProperty<ITimerType>
             {
             }
 
@@ -3814,7 +3814,7 @@ public partial interface IAction : IEntity
 
             #region Clear
 
-            public interface IClear : IActionTypeData
+            public interface IClear : IActionTypeData, IObservableProperty<IAction.Types.ClearType>
             {
             }
 
@@ -3897,7 +3897,7 @@ public partial interface IAction : IEntity
 
             #region Stage
 
-            public interface IStage : IActionTypeData
+            public interface IStage : IActionTypeData, IObservableProperty<IStageLayoutType>
             {
             }
 
@@ -3968,7 +3968,7 @@ public partial interface IAction : IEntity
 
             #region Prop
 
-            public interface IProp : IActionTypeData
+            public interface IProp : IActionTypeData, IObservableProperty<IPropType>
             {
             }
 
@@ -4039,7 +4039,7 @@ public partial interface IAction : IEntity
 
             #region Mask
 
-            public interface IMask : IActionTypeData
+            public interface IMask : IActionTypeData, IObservableProperty<IMaskType>
             {
             }
 
@@ -4110,7 +4110,7 @@ public partial interface IAction : IEntity
 
             #region Message
 
-            public interface IMessage : IActionTypeData
+            public interface IMessage : IActionTypeData, IObservableProperty<IMessageType>
             {
             }
 
@@ -4181,7 +4181,7 @@ public partial interface IAction : IEntity
 
             #region Communication
 
-            public interface ICommunication : IActionTypeData
+            public interface ICommunication : IActionTypeData, IObservableProperty<ICommunicationType>
             {
             }
 
@@ -4252,7 +4252,7 @@ public partial interface IAction : IEntity
 
             #region MultiScreen
 
-            public interface IMultiScreen : IActionTypeData
+            public interface IMultiScreen : IActionTypeData, IObservableProperty<IMultiScreenType>
             {
             }
 
@@ -4323,7 +4323,7 @@ public partial interface IAction : IEntity
 
             #region PresentationDocument
 
-            public interface IPresentationDocument : IActionTypeData
+            public interface IPresentationDocument : IActionTypeData, IObservableProperty<IDocumentType>
             {
             }
 
@@ -4394,7 +4394,7 @@ public partial interface IAction : IEntity
 
             #region ExternalPresentation
 
-            public interface IExternalPresentation : IActionTypeData
+            public interface IExternalPresentation : IActionTypeData, IObservableProperty<IExternalPresentationType>
             {
             }
 
@@ -4465,7 +4465,7 @@ public partial interface IAction : IEntity
 
             #region AudienceLook
 
-            public interface IAudienceLook : IActionTypeData
+            public interface IAudienceLook : IActionTypeData, IObservableProperty<IAudienceLookType>
             {
             }
 
@@ -4536,7 +4536,7 @@ public partial interface IAction : IEntity
 
             #region AudioInput
 
-            public interface IAudioInput : IActionTypeData
+            public interface IAudioInput : IActionTypeData, IObservableProperty<IAudioInputType>
             {
             }
 
@@ -4607,7 +4607,7 @@ public partial interface IAction : IEntity
 
             #region SlideDestination
 
-            public interface ISlideDestination : IActionTypeData
+            public interface ISlideDestination : IActionTypeData, IObservableProperty<ISlideDestinationType>
             {
             }
 
@@ -4678,7 +4678,7 @@ public partial interface IAction : IEntity
 
             #region Macro
 
-            public interface IMacro : IActionTypeData
+            public interface IMacro : IActionTypeData, IObservableProperty<IMacroType>
             {
             }
 
@@ -4749,7 +4749,7 @@ public partial interface IAction : IEntity
 
             #region ClearGroup
 
-            public interface IClearGroup : IActionTypeData
+            public interface IClearGroup : IActionTypeData, IObservableProperty<IClearGroupType>
             {
             }
 
@@ -4820,7 +4820,7 @@ public partial interface IAction : IEntity
 
             #region Capture
 
-            public interface ICapture : IActionTypeData
+            public interface ICapture : IActionTypeData, IObservableProperty<ICaptureType>
             {
             }
 

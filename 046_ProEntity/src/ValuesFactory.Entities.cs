@@ -247,6 +247,12 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IMedia.Types.IWebContentTypeProperties>
     , IInternalValueFactory<global::Pro.Entity.IMessage>
     , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken>
+    , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IClock>
+    , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IText>
+    , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.ITimer>
+    , IInternalValueFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IClock>
+    , IInternalValueFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IText>
+    , IInternalValueFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.ITimer>
     , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeClock>
     , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeText>
     , IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeTimer>
@@ -1174,6 +1180,18 @@ public partial class ValuesFactory
 
     global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeClock IFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeClock>.CreateInstance() => new global::Pro.Entity.IMessage.Types.IToken.Types.TokenTypeClock(this, Scheduler);
     global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeClock IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeClock>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.IToken.Types.TokenTypeClock(this, Scheduler, map, parent);
+    global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IClock IFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IClock>.CreateInstance() => new global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.Clock(this, Scheduler);
+    global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IClock IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IClock>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.Clock(this, Scheduler, map, parent);
+    global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IText IFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IText>.CreateInstance() => new global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.Text(this, Scheduler);
+    global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IText IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.IText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.Text(this, Scheduler, map, parent);
+    global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.ITimer IFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.ITimer>.CreateInstance() => new global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.Timer(this, Scheduler);
+    global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.ITimer IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.ITimer>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.IToken.Types.ITokenType.Timer(this, Scheduler, map, parent);
+    global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IClock IFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IClock>.CreateInstance() => new global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.Clock(this, Scheduler);
+    global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IClock IInternalValueFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IClock>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.Clock(this, Scheduler, map, parent);
+    global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IText IFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IText>.CreateInstance() => new global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.Text(this, Scheduler);
+    global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IText IInternalValueFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.IText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.Text(this, Scheduler, map, parent);
+    global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.ITimer IFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.ITimer>.CreateInstance() => new global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.Timer(this, Scheduler);
+    global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.ITimer IInternalValueFactory<global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.ITimer>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.ITokenValue.Types.ITokenValueType.Timer(this, Scheduler, map, parent);
 
     global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeText IFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeText>.CreateInstance() => new global::Pro.Entity.IMessage.Types.IToken.Types.TokenTypeText(this, Scheduler);
     global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeText IInternalValueFactory<global::Pro.Entity.IMessage.Types.IToken.Types.ITokenTypeText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IMessage.Types.IToken.Types.TokenTypeText(this, Scheduler, map, parent);

@@ -162,6 +162,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
 
     private void UpdateAutoAdvance(ResourceAddress address, AutoAdvancedUpdateInfo autoAdvanceInfo)
     {
+        _autoAdvance[address.Layer] = autoAdvanceInfo.WillAutoAdvance;
         WillGotoNextUpdated?.Invoke(address.Layer, autoAdvanceInfo.WillAutoAdvance, autoAdvanceInfo.Progress);
     }
 

@@ -72,12 +72,20 @@ using ProPresenter.Controller.NetworkAPI;
 using ProPresenter.Controller.NetworkAPI.Transmit;
 using ProPresenter.Controller.Outputs;
 using ProPresenter.DO.Librarian;
+using ProPresenter.DO.Arrangements;
+using ProPresenter.DO.Slide.Custom.Elements;
+using ProPresenterCore.ProCore.Interop.Triggering.Transfers;
+using static Pro.SerializationInterop.RVProtoData.Stage.Types;
 using ProPresenter.DO.ClearGroups;
 using ProPresenter.Controller.Monitors;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using Message = ProPresenter.DO.Messages.Message;
 using Timer = Pro.SerializationInterop.RVProtoData.Timer;
+using ControlTransport = Pro.SerializationInterop.RVProtoData.ControlTransport;
+using ProtoAction = Pro.SerializationInterop.RVProtoData.Action;
+using TriggerOptions = Pro.SerializationInterop.RVProtoData.TriggerOptions;
+using ClearGroup = ProPresenter.DO.ClearGroups.ClearGroup;
 using TriggerSource = ProPresenter.Controller.TriggerSource;
 
 namespace ProPresenter.Controller;
@@ -114,7 +122,7 @@ public partial class CoreManager
         get => _audienceScreensVisible;
         private set => SetValue(nameof(AudienceEnable), ref _audienceScreensVisible, value, (_, n) =>
         {
-            Settings.AudienceScreensEnabled = n;
+            ProPresenter.DO.Settings.General.Settings.AudienceScreensEnabled = n;
             _applicationEventPublisher.Publish(new ToggleAudienceScreensUpdated(n));
         });
     }

@@ -72,12 +72,20 @@ using ProPresenter.Controller.NetworkAPI;
 using ProPresenter.Controller.NetworkAPI.Transmit;
 using ProPresenter.Controller.Outputs;
 using ProPresenter.DO.Librarian;
+using ProPresenter.DO.Arrangements;
+using ProPresenter.DO.Slide.Custom.Elements;
+using ProPresenterCore.ProCore.Interop.Triggering.Transfers;
+using static Pro.SerializationInterop.RVProtoData.Stage.Types;
 using ProPresenter.DO.ClearGroups;
 using ProPresenter.Controller.Monitors;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using Message = ProPresenter.DO.Messages.Message;
 using Timer = Pro.SerializationInterop.RVProtoData.Timer;
+using ControlTransport = Pro.SerializationInterop.RVProtoData.ControlTransport;
+using ProtoAction = Pro.SerializationInterop.RVProtoData.Action;
+using TriggerOptions = Pro.SerializationInterop.RVProtoData.TriggerOptions;
+using ClearGroup = ProPresenter.DO.ClearGroups.ClearGroup;
 using TriggerSource = ProPresenter.Controller.TriggerSource;
 
 namespace ProPresenter.Controller;
@@ -144,7 +152,6 @@ public partial class CoreManager
 
     private StageData _stageDoc = new(null);
     private IDisposable? _activeCuesChangedSubscription;
-    private MessagePresentation? _renderMessageSlide;
     private bool _audienceScreensVisible;
     private bool _stageScreensVisible;
     private bool _slideOnStageDisplayOnly;

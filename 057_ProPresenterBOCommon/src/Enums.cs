@@ -42,7 +42,14 @@ namespace ProPresenter.BO.Common
         UniqueGlobal,
         All,
         DataIn,
-        Image
+        Image,
+        // Targets the transition picker and its image converter use.
+        AudioLayer,
+        BackgroundLayer,
+        BACKGROUND,
+        FOREGROUND,
+        BACKGROUND_GREEN,
+        FOREGROUND_GREEN
     }
 
 
@@ -200,14 +207,38 @@ namespace ProPresenter.BO.Common
         Side_To_Side_Messages_Fly_In,
         Unspecified,
         WipeCenter,
-        WipeDown,
-        WipeLeft,
         WipeLeftDown,
         WipeLeftUp,
-        WipeRight,
         WipeRightDown,
         WipeRightUp,
-        WipeUp,
+        // Names the transition picker and the effect converters of the UI tools use.
+        BasicInnerShadow, BasicInnerShadow3DSmall, BasicInnerShadowLight, BasicInnerShadowNoOverlap,
+        BasicInnerShadowPerspective, BasicOuterShadow, BasicOuterShadowLight, BasicOuterShadowNoOverlap,
+        BasicOuterShadowPerspective, Center, Clock, FLY_IN_BOTTOM, FLY_IN_BOTTOM_LEFT, FLY_IN_BOTTOM_RIGHT,
+        FLY_IN_LEFT, FLY_IN_RIGHT, FLY_IN_TOP, FLY_IN_TOP_LEFT, FLY_IN_TOP_RIGHT, HorizontalReflection,
+        InnerShadow3D, InnerShadow3DExtraSmall, InnerShadow3DHalo, InnerShadow3DLarge, InnerShadow3DSmall,
+        InnerShadow3DSmallBevel, InnerShadow3DSmallOffset, InnerShadowBackdropLight,
+        InnerShadowLargeAllAround, InnerShadowLargeBottomOnly, InnerShadowLight, Innerglow, IrisRect,
+        MOVE_IN_BOTTOM, MOVE_IN_BOTTOM_LEFT, MOVE_IN_LEFT, MOVE_IN_RIGHT, MOVE_IN_TOP, MOVE_IN_TOP_LEFT,
+        MOVE_IN_TOP_RIGHT, OuterShadowBackdropLight, OuterShadowLargeAllAround, OuterShadowLargeBottomOnly,
+        OuterShadowLight, Outerglow, PUSH_LEFT, PUSH_RIGHT, PUSH_SPLIT, Padlock, Push, REVEAL_BOTTOM,
+        REVEAL_BOTTOM_LEFT, REVEAL_LEFT, REVEAL_RIGHT, REVEAL_TOP, REVEAL_TOP_LEFT, REVEAL_TOP_RIGHT, Reveal,
+        ReverseWipe, Split, VerticalReflection, WIPE_DOWN, WIPE_LEFT, WIPE_LEFT_DOWN, WIPE_LEFT_UP,
+        WIPE_RIGHT, WIPE_RIGHT_DOWN, WIPE_RIGHT_UP, ZOOM_IN_BOTTOM, ZOOM_IN_BOTTOM_LEFT, ZOOM_IN_BOTTOM_RIGHT,
+        ZOOM_IN_LEFT, ZOOM_IN_RIGHT, ZOOM_IN_TOP, ZOOM_IN_TOP_LEFT, ZOOM_IN_TOP_RIGHT,
+        // Directional groups: the picker finds a group's member for a direction by an offset from
+        // its Left member (UpdateDirectionInfo), so each group keeps this order without gaps.
+        WipeUpRight, WipeUpLeft, WipeDown, WipeLeft, WipeCross, WipeRight, WipeDownRight, WipeUp,
+        WipeDownLeft,
+        SplitUpRight, SplitUpLeft, SplitDown, SplitLeft, SplitV, SplitRight, SplitDownRight, SplitUp,
+        SplitDownLeft,
+        ReverseWipeUpRight, ReverseWipeUpLeft, ReverseWipeDown, ReverseWipeLeft, ReverseWipeRight,
+        ReverseWipeDownRight, ReverseWipeUp, ReverseWipeDownLeft,
+        RevealUpRight, RevealUpLeft, RevealDown, RevealLeft, RevealRight, RevealDownRight, RevealUp,
+        RevealDownLeft,
+        PadlockUpRight, PadlockUpLeft, PadlockDown, PadlockLeft, PadlockRight, PadlockDownRight, PadlockUp,
+        PadlockDownLeft,
+        DiagonalIrisOut, DiagonalIrisIn, StarIrisIn, StarIrisOut,
     }
 
     public interface IRVClone
@@ -513,6 +544,12 @@ namespace ProPresenter.BO.Common
         HighQualityScale,
         ScaleToZero,
         ScaleByMediaDescription,
+        // Modes the media preview and player of the UI tools use.
+        ASPECT_FILL,
+        ASPECT_FIT,
+        SCALE_TO_FILL,
+        CenterFit,
+        StretchToFit,
     };
 
     [DataContract]

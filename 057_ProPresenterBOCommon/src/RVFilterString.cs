@@ -20,6 +20,8 @@ namespace ProPresenter.BO.Common
 
         public static bool IsAudioFile(string path) { return HasExtension(path, AudioExtensions); }
 
+        public static bool IsPDFFile(string path) { return HasExtension(path, new[] { ".pdf" }); }
+
         /// <summary>A picture or a movie (what a background or a media cue shows).</summary>
         public static bool IsMediaFile(string path) { return IsPictureFile(path) || IsMovieFile(path); }
 

@@ -18,5 +18,14 @@ namespace ProPresenter.BO.Common
             else
                 document.Dispatcher.Invoke(action);
         }
+
+        /// <summary>
+        /// A copy of the document with its blocks and properties, for a second RichTextBox: a
+        /// flow document can be hosted by only one at a time.
+        /// </summary>
+        public static FlowDocument CloneDocument(FlowDocument document)
+        {
+            return (FlowDocument)System.Windows.Markup.XamlReader.Parse(System.Windows.Markup.XamlWriter.Save(document));
+        }
     }
 }

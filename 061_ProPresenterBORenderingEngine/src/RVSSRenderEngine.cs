@@ -186,6 +186,59 @@ namespace ProPresenter.BO.RenderingEngine
             return true;
         }
 
+        /// <summary>The cue inspector stops drawing while its window is hidden.</summary>
+        public void DisableCueInspectorRendering()
+        {
+            if (_cueInspector != IntPtr.Zero)
+                SSFunctions.CloseCI(_cueInspector);
+        }
+
+        public void EnableCueInspectorRendering()
+        {
+            if (_cueInspector != IntPtr.Zero)
+                SSFunctions.OpenCI(_cueInspector);
+        }
+
+        /// <summary>Adds a newly selected effect to the cue inspector's picture, or removes an unselected one.</summary>
+        public void ToggleCIFX(EffectItem item)
+        {
+            IntPtr fx = GetFXWithOptions(item);
+            if (item.IsSelected)
+                SSFunctions.AddFXCI(fx);
+            else
+                SSFunctions.RemoveFXCI(fx);
+        }
+
+        /// <summary>Applies changed option values of an effect to the cue inspector.</summary>
+        public void UpdateCIFX(EffectItem item)
+        {
+            SSFunctions.UpdateFXCI(GetFXWithOptions(item));
+        }
+
+        /// <summary>A copy of the cue inspector's current picture (32-bit BGRA from the engine); null when it has none.</summary>
+        public System.Drawing.Bitmap GetSnapshotCI()
+        {
+            int width = 0, height = 0;
+            IntPtr pixels = SSFunctions.GetSnapshotCI(ref width, ref height);
+            if (pixels == IntPtr.Zero || width <= 0 || height <= 0)
+                return null;
+            using (var view = new System.Drawing.Bitmap(width, height, width * 4, System.Drawing.Imaging.PixelFormat.Format32bppArgb, pixels))
+            {
+                // The engine owns the pixel memory, so the bitmap returned holds its own copy.
+                return new System.Drawing.Bitmap(view);
+            }
+        }
+
+        private static IntPtr GetFXWithOptions(EffectItem item)
+        {
+            IntPtr fx = SSFunctions.GetFXPtr(item.UUID);
+            foreach (EffectOption option in item.EffectOptions)
+            {
+                SSFunctions.SetFXVarFloatValue(fx, option.Name, new float[] { option.Value, 0, 0, 0 });
+            }
+            return fx;
+        }
+
         public int GetFieldModeCI() { return SSFunctions.GetFieldModeCI(); }
         public void PlayBackgroundCI() { SSFunctions.PlayBackgroundCI(); }
         public void PauseBackgroundCI() { SSFunctions.PauseBackgroundCI(); }

@@ -14,13 +14,13 @@ namespace ProPresenter.UI.Common
         public Bookmark(double position, Brush brush)
         {
             Position = position;
-            Brush = brush;
+            HighlightColor = brush;
         }
 
         /// <summary>Percent of the duration (0 to 100).</summary>
         public double Position { get; private set; }
 
-        public Brush Brush { get; private set; }
+        public Brush HighlightColor { get; private set; }
 
         /// <summary>The position as a left margin, which <see cref="BookmarkRangeConverter"/> scales to the timeline.</summary>
         public Thickness Margin
@@ -60,7 +60,7 @@ namespace ProPresenter.UI.Common
             foreach (Bookmark mark in Bookmarks)
             {
                 double x = ActualWidth * mark.Position / 100;
-                drawingContext.DrawRectangle(mark.Brush, null, new Rect(x - MarkWidth / 2, 0, MarkWidth, ActualHeight));
+                drawingContext.DrawRectangle(mark.HighlightColor, null, new Rect(x - MarkWidth / 2, 0, MarkWidth, ActualHeight));
             }
         }
     }

@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using ProPresenter.BO.RenderingEngine;
+using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.UndoRedo;
 using ProPresenter.BO.Common;
 using ProPresenter.UI.Common;

@@ -26,7 +26,7 @@ using ProPresenter.BO.UndoRedo;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Common.Resources;
 using DirectShowLib;
-using ProPresenter.BO.Common.Utility;
+using WindowState = System.Windows.WindowState;
 using ProPresenter.Common.Resources;
 
 namespace ProPresenter.UI.Tools
@@ -665,7 +665,7 @@ namespace ProPresenter.UI.Tools
 			}
 
 			// If Video/Audio Ends
-			if(obj.CurrentState == VideoState.Done)
+			if(obj.CurrentState == VideoState.Complete)
 				this.previewProgress.Value = (double)obj.Duration.TotalMilliseconds;
 		}
 

@@ -11,6 +11,7 @@ namespace ProPresenter.UI.Tools
     using ProPresenter.UI.Common;
     using ProPresenter.UI.Tools.Interface;
     using ProPresenter.UI.Tools.Resources;
+    using ProPresenter.ViewModel;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -977,13 +977,13 @@ namespace ProPresenter.UI.Tools
 
                 switch (_textElement.VerticalAlignment)
                 {
-                    case ProPresenter.Common.RVVerticalAlignment.Bottom:
+                    case RVVerticalAlignment.Bottom:
                         readOnlyTextBox.VerticalContentAlignment = VerticalAlignment.Bottom;
                         break;
-                    case ProPresenter.Common.RVVerticalAlignment.Top:
+                    case RVVerticalAlignment.Top:
                         readOnlyTextBox.VerticalContentAlignment = VerticalAlignment.Top;
                         break;
-                    case ProPresenter.Common.RVVerticalAlignment.Center:
+                    case RVVerticalAlignment.Center:
                         readOnlyTextBox.VerticalContentAlignment = VerticalAlignment.Center;
                         break;
                 }

@@ -19,6 +19,7 @@ namespace Pro.DO.Triggering;
 public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>
 {
     protected string _name = string.Empty;
+    private Hotkey? _hotkey;
     private bool _isEnabled = true;
     private CompletionTargetBase _completionTarget = new NoTarget();
     private CompletionAction _completionAction;
@@ -77,6 +78,19 @@ public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>
     {
         get => _completionTime;
         set => SetValue(nameof(CompletionTime), ref _completionTime, value, OnDataModified);
+    }
+
+    /// <summary>
+    /// The key that triggers the cue; null when it has none. A change is recorded on the undo stack.
+    /// </summary>
+    public Hotkey? Hotkey
+    {
+        get => _hotkey;
+        set => SetValue(nameof(Hotkey), ref _hotkey, value, (o, n) =>
+        {
+            UndoStack?.Commit(UndoActionTypes.AssignHotkey.ToAction(), this, nameof(Hotkey), o, n);
+            OnDataModified();
+        });
     }
 
     public ActionCollection Actions { get; }
@@ -194,6 +208,7 @@ public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>
         cue._completionTarget = _completionTarget;
         cue._completionAction = _completionAction;
         cue._completionTime = _completionTime;
+        cue._hotkey = _hotkey?.Clone();
         Actions.ForEach(a => cue.Actions.Add(a.Clone()));
         return cue;
     }

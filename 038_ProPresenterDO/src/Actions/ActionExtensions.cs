@@ -67,7 +67,7 @@ namespace ProPresenter.DO.Actions
                 case ActionType.AudioInput:
                 case ActionType.PropTrigger:
                 case ActionType.SlideDestination:
-                case ActionType.Stage:
+                case ActionType.StageLayout:
                 case ActionType.Message:
                 case ActionType.Timer:
                 case ActionType.ClearGroup:
@@ -95,7 +95,7 @@ namespace ProPresenter.DO.Actions
                 case ActionType.AudioInput:
                 case ActionType.PropTrigger:
                 case ActionType.SlideDestination:
-                case ActionType.Stage:
+                case ActionType.StageLayout:
                 case ActionType.Message:
                 case ActionType.Timer:
                 case ActionType.ClearGroup:
@@ -111,7 +111,7 @@ namespace ProPresenter.DO.Actions
             if (assignments is null)
                 return null;
 
-            if (ActionFactory.ConstructAction(ActionType.Stage) is StageAction stageAction)
+            if (ActionFactory.ConstructAction(ActionType.StageLayout) is StageAction stageAction)
             {
                 foreach (var assignment in assignments)
                 {
@@ -184,7 +184,7 @@ namespace ProPresenter.DO.Actions
                 AudioPlaylist => ActionType.Playlist,
                 GeneralPlaylist => ActionType.PCOPlaylist,
                 PCOPlaylist => ActionType.PCOPlaylist,
-                _ => ActionType.Stage
+                _ => ActionType.StageLayout
             };
 
             if (ActionFactory.ConstructAction(actionType.Value) is PlaylistAction { } playlistAction)
@@ -201,7 +201,7 @@ namespace ProPresenter.DO.Actions
             if (screen is null)
                 return null;
 
-            if (ActionFactory.ConstructAction(ActionType.Stage) is StageAction { } stageAction)
+            if (ActionFactory.ConstructAction(ActionType.StageLayout) is StageAction { } stageAction)
             {
                 if (stageAction.ScreenAssignments is not null)
                 {

@@ -234,7 +234,7 @@ public class ActionGateway(
         {
             ActionType.Media or ActionType.VisualPlaylist or ActionType.AudioPlaylist or ActionType.StageDisplay
                 or ActionType.NetworkMessage or ActionType.AudienceLook or ActionType.SlideDestination
-                or ActionType.Props or ActionType.Macro or ActionType.ClearGroup => true,
+                or ActionType.Prop or ActionType.Macro or ActionType.ClearGroup => true,
             ActionType.AudioInput => _audioInputProvider?.GetAvailableInputs().Any() == true,
             ActionType.LiveVideo => _actions.OfType<MediaAction>().None(m => m.LiveVideo != null),
             ActionType.Clear or ActionType.System or ActionType.Capture

@@ -95,55 +95,55 @@ namespace ProPresenter.DO.Actions
     {
         /// <inheritdoc />
         public string AudioInput() =>
-            Localization.LocalizedStrings.Get("AUDIO_INPUT_ACTION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("AUDIO_INPUT_ACTION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Playlist() =>
-            Localization.LocalizedStrings.Get("PLAYLIST_ACTION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PLAYLIST_ACTION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Media(string name) =>
-            Localization.LocalizedStrings.Get("PRESENTATION_MEDIA_ACTION_VALIDATION_ERROR_tooltip", name);
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_MEDIA_ACTION_VALIDATION_ERROR_tooltip", name);
 
         /// <inheritdoc />
         public string UnsupportedMedia() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_MEDIA_ACTION_VALIDATION_ERROR_UNSUPPORTED_TYPE_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_MEDIA_ACTION_VALIDATION_ERROR_UNSUPPORTED_TYPE_tooltip");
 
         /// <inheritdoc />
         public string MediaFill(string name) =>
-            Localization.LocalizedStrings.Get("PRESENTATION_SLIDE_ACTION_VALIDATION_ELEMENT_MISSING_MEDIA_ERROR_tooltip", name);
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_SLIDE_ACTION_VALIDATION_ELEMENT_MISSING_MEDIA_ERROR_tooltip", name);
 
         /// <inheritdoc />
         public string Stage() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_STAGE_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_STAGE_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Timer() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_TIMER_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_TIMER_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Look(string name) =>
-            Localization.LocalizedStrings.Get("PRESENTATION_LOOK_ACTION_VALIDATION_ERROR_tooltip", name);
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_LOOK_ACTION_VALIDATION_ERROR_tooltip", name);
 
         /// <inheritdoc />
         public string Communication() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_COMMUNICATION_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_COMMUNICATION_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Prop() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_PROP_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_PROP_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Message() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_MESSAGE_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_MESSAGE_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Macro() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_MACRO_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_MACRO_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string ClearGroup() =>
-            Localization.LocalizedStrings.Get("PRESENTATION_CLEAR_GROUP_ACTION_VALIDATION_ERROR_tooltip");
+            Pro.Localization.LocalizedStrings.Get("PRESENTATION_CLEAR_GROUP_ACTION_VALIDATION_ERROR_tooltip");
 
         /// <inheritdoc />
         public string Capture(Capture.ICapture capture)
@@ -151,7 +151,7 @@ namespace ProPresenter.DO.Actions
             // Only a capture start has a preset name to show; any other capture gives an empty
             // warning line.
             if (capture is Capture.CaptureStart captureStart)
-                return Localization.LocalizedStrings.Get("CAPTURE_ACTION_INVALID_tooltip", captureStart.PresetIdentifier.Name);
+                return Pro.Localization.LocalizedStrings.Get("CAPTURE_ACTION_INVALID_tooltip", captureStart.PresetIdentifier.Name);
 
             return string.Empty;
         }

@@ -75,7 +75,7 @@ namespace ProPresenter.DO.Actions
 		}
 
 		/// <inheritdoc/>
-		public override ActionType ActionType => ActionType.HeaderType;
+		public override ActionType ActionType => ActionType.Header;
 
 		/// <summary>
 		/// Gets the color.

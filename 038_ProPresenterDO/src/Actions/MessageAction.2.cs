@@ -121,7 +121,7 @@ public class MessageAction : ActionBase, IScrimSource, IActionDataIdentifier, IT
         }, () =>
         {
             RestoreMessage(newIdentification, newValues);
-        }, commitCoalescence:true);
+        }, autoFinalize: false);
     }
 
     private void RestoreMessage(Identification identification, TokenValue[] values)

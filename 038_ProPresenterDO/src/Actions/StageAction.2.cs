@@ -155,7 +155,7 @@ namespace ProPresenter.DO.Actions
 			return (action.ActionTypeData.Value as IEntityActionTypeData.IStage)?.Value;
 		}
 
-		public override ActionType ActionType => ActionType.Stage;
+		public override ActionType ActionType => ActionType.StageLayout;
 
 		public ScrimPosition Position => ScrimPosition.TopLeft;
 

@@ -6,7 +6,7 @@ public static class FillTypeExtensions
   {
     switch (textFillType)
     {
-      case Pro.Text.TextFillType.Solid:
+      case Pro.Text.TextFillType.SolidColor:
         return FillType.Solid;
       case Pro.Text.TextFillType.Gradient:
         return FillType.Gradient;

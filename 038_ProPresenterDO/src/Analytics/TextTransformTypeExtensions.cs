@@ -13,8 +13,8 @@ namespace ProPresenter.DO.Analytics
             {
                 TextTransform.RemoveLineReturns => TextTransformType.RemoveLineReturns,
                 TextTransform.ReplaceLineReturns => TextTransformType.ReplaceLineReturns,
-                TextTransform.OneWordPerLine => TextTransformType.OneWordPerLine,
-                TextTransform.OneCharacterPerLine => TextTransformType.OneCharacterPerLine,
+                TextTransform.SingleWordPerLine => TextTransformType.OneWordPerLine,
+                TextTransform.SingleCharacterPerLine => TextTransformType.OneCharacterPerLine,
                 _ => TextTransformType.None,
             };
         }

@@ -101,7 +101,7 @@ namespace ProPresenter.DO.Arrangements
             GroupLabel labelClone = label.Clone();
             labelClone.MasterLabel = label;
             // The old label is read as an argument before the assignment below replaces it.
-            _undoStack.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.AssignGroupLabel), _data, nameof(CueGroupData.Label), _data.Label, labelClone);
+            _undoStack.Commit(Pro.DO.Reversibility.UndoActionTypes.AssignLabel.ToAction(), _data, nameof(CueGroupData.Label), _data.Label, labelClone);
             _data.Label = labelClone;
         }
 

@@ -210,7 +210,7 @@ public class Event : NotifyPropertyChangedBase, ICloneable<Event>
             TriggerDate = newValue;
 
             /// Update the invalid days to be valid when the start date is manually changed.
-            if (!fromEntitySync && RecurrenceDays != EventDay.None && !RecurrenceDays.HasFlag(newValue.DayOfWeek.ToEventDay()))
+            if (!fromEntitySync && RecurrenceDays != EventDay.Unknown && !RecurrenceDays.HasFlag(newValue.DayOfWeek.ToEventDay()))
             {
                 // DayOfWeek runs from Sunday=0 to Saturday=6. Moving from Monday to Wednesday
                 // gives +2, and from Wednesday to Monday gives -2.
@@ -335,7 +335,7 @@ public class Event : NotifyPropertyChangedBase, ICloneable<Event>
     #endregion
     #endregion
     public DayOfWeek[] GetRecurrenceDays() => Enum.GetValues<EventDay>()
-        .Where(d => d != EventDay.None && RecurrenceDays.HasFlag(d))
+        .Where(d => d != EventDay.Unknown && RecurrenceDays.HasFlag(d))
         .Select(e => e.ToDayOfWeek())
         .ToArray();
 

@@ -15,5 +15,8 @@ namespace ProPresenter.DO.Capture
 
 		[LocalizedString("RECORDING_WINDOW_DESTINATION_RESI_title")]
 		Resi,
+
+		[LocalizedString("RECORDING_WINDOW_DESTINATION_HLS_title")]
+		HLS,
 	}
 }

@@ -100,7 +100,7 @@ public partial class EncoderValidator : ObservableObject, IEncoderValidator
         // SendData assigns the id. OnValidationDone uses the same id to match the reply to this
         // request.
         int id = 0;
-        if (_procore.SendData(msg, out id) != ProResult.ProSuccess)
+        if (_procore.SendData(msg, out id) != ProResult.Success)
             return Task.FromResult(false);
 
         _validationRequests[id] = validationCompletionSource;

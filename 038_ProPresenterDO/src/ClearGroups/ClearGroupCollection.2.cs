@@ -260,7 +260,7 @@ public partial class ClearGroupCollection
 
 	public ClearGroupsDocument Serialize() => new()
 	{
-		ApplicationInfo = new ApplicationData(ApplicationType.Pro6).Serialize(),
+		ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize(),
 		Groups = { Collection.Select(c => c.Serialize()) }
 	};
 

@@ -161,7 +161,7 @@ namespace ProPresenter.DO.Cues
             // instance, and the completion properties are mirrored from it.
             set => SetValue(nameof(GotoNext), ref _gotoNext, value, (o, n) =>
             {
-                UndoStack?.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.Field), this, nameof(GotoNext), o, n);
+                UndoStack?.Commit(Pro.DO.Reversibility.UndoActionTypes.AddAction.ToAction(), this, nameof(GotoNext), o, n);
                 FollowGotoNext(o, n);
                 UpdateFromGotoNext(n);
             });
@@ -394,7 +394,7 @@ namespace ProPresenter.DO.Cues
             // A null key leaves the current hotkey as it is.
             if (key.HasValue)
             {
-                Hotkey = new Hotkey(key.Value);
+                Hotkey = new Pro.DO.Hotkey(key.Value);
             }
         }
 

@@ -88,11 +88,11 @@ namespace ProPresenter.DO.Cues {
                 // playlists and an audio one only audio playlists.
                 replace(actions.Where(l => l.GetType() == playlistAction.GetType()));
 
-                if (playlistAction.ActionType == ActionType.VisualPlaylistAction)
+                if (playlistAction.ActionType == ActionType.VisualPlaylist)
                 {
                     replace(actions.OfType<MediaAction>().Where(m => m.IsGraphicMedia));
                 }
-                else if (playlistAction.ActionType == ActionType.AudioPlaylistAction)
+                else if (playlistAction.ActionType == ActionType.AudioPlaylist)
                 {
                     replace(actions.OfType<MediaAction>().Where(n => n.IsAudioMedia));
                 }

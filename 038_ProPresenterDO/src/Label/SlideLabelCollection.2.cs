@@ -113,18 +113,18 @@ public partial class SlideLabelCollection : ImmutableObservableCollection<Action
                             // A new entity is filled from the model, and the binder's lifetime is
                             // tied to that entity.
                             var label = entityFactory.Create<IAction.Types.ILabel>();
-                            var binder = model.Bind(label);
+                            var binder = ActionLabel.CreateBinder(model, label);
                             binder.InitializeRightFromLeft();
                             label.RegisterLinkedDisposable(binder);
                             return label;
                         }),
-                (r, l) => r.Labels.SynchronizeTo(l.Collection, (entity, model) => model.Text == entity.Text.Value,
+                (r, l) => r.Labels.Items.SynchronizeTo(l.Collection, (entity, model) => model.Text == entity.Text.Value,
                         (entity, i) =>
                         {
                             // Inserts coming from the document are not reversible, so remote
                             // changes never reach the undo stack.
                             var label = new ActionLabel(entity.Text.Value);
-                            var binder = label.Bind(entity);
+                            var binder = ActionLabel.CreateBinder(label, entity);
                             binder.InitializeLeftFromRight();
                             entity.RegisterLinkedDisposable(binder);
                             l.OnInsert(i, label, false, false);

@@ -200,8 +200,8 @@ namespace ProPresenter.DO.MacroGroups
             if (isReversible)
             {
                 UndoStack?.Commit(UndoActionTypes.AddMacro.ToAction(),
-                    do_: () => RemoveMacro(macro, isReversible: true),
-                    undo: () =>
+                    undo: () => RemoveMacro(macro, isReversible: true),
+                    redo: () =>
                     {
                         macro.DataModified += OnDataModified;
                         macro.PropertyChanged += OnMacroPropertyChanged;
@@ -273,7 +273,7 @@ namespace ProPresenter.DO.MacroGroups
             if (isReversible)
             {
                 UndoStack?.Commit(UndoActionTypes.RemoveMacro.ToAction(),
-                    do_: () => itemIndices.ForEach(m =>
+                    undo: () => itemIndices.ForEach(m =>
                     {
                         m.Value.DataModified += OnDataModified;
                         // Reinserting in ascending order restores the original positions. For
@@ -281,7 +281,7 @@ namespace ProPresenter.DO.MacroGroups
                         // at 1, then D at 3, gives back [A,B,C,D,E].
                         Collection.Insert(m.Key, m.Value);
                     }),
-                    undo: action
+                    redo: action
                 );
             }
         }
@@ -350,8 +350,8 @@ namespace ProPresenter.DO.MacroGroups
             Collection.MoveTo(items, index);
 
             UndoStack?.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.MoveMacro),
-                do_: () => MoveTo(items, origIndex),
-                undo: () => MoveTo(items, index)
+                undo: () => MoveTo(items, origIndex),
+                redo: () => MoveTo(items, index)
             );
         }
 

@@ -167,7 +167,7 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         // autoLoad is false, so the document is not loaded here. Listeners are told about the new
         // location right after.
         _syncer = _entitySyncerFactory.CreateIntrinsicSyncer<IMacrosDocumentDoc>(
-            IntrinsicDocumentType.MacrosDocumentType,
+            IntrinsicDocumentType.Macros,
             doc => CreateBinder(_uiScheduler, _actionBinderFactory, _entityFactory, _app, this, doc), autoLoad: false);
         // Any change arriving through the synced document clears local undo history, because
         // recorded indices and items may no longer match the list.
@@ -213,8 +213,8 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         if (isReversible)
         {
             UndoStack?.Commit(UndoActionTypes.AddMacroGroup.ToAction(),
-                undoAction: RemoveFromCollection,
-                redoAction: AddToCollection,
+                undo: RemoveFromCollection,
+                redo: AddToCollection,
                 null, null, false);
         }
     }
@@ -261,12 +261,12 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         if (isReversible)
         {
             UndoStack?.Commit(UndoActionTypes.RemoveMacroGroup.ToAction(),
-                undoAction: () => itemIndices.ForEach(m =>
+                undo: () => itemIndices.ForEach(m =>
                 {
                     m.Value.DataModified += OnDataModified;
                     Collection.Insert(m.Key, m.Value);
                 }),
-                redoAction: redoAction);
+                redo: redoAction);
         }
     }
 
@@ -343,8 +343,8 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
 
         Collection.MoveTo(items, index);
         UndoStack?.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.MoveMacroGroup),
-            undoAction: () => MoveTo(items, origIndex),
-            redoAction: () => MoveTo(items, index));
+            undo: () => MoveTo(items, origIndex),
+            redo: () => MoveTo(items, index));
     }
 
     public void SetTriggerOnStartup(ProPresenterMacro macro, bool triggerOnStartUp)
@@ -364,8 +364,8 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         availableMacros.Except(macro).ForEach(m => m.SetTriggerOnstartup(false));
 
         UndoStack?.Commit(
-            undoAction: () => SetTriggerOnStartup(existing, triggerOnStartUp),
-            redoAction: () => SetTriggerOnStartup(macro, triggerOnStartUp));
+            undo: () => SetTriggerOnStartup(existing, triggerOnStartUp),
+            redo: () => SetTriggerOnStartup(macro, triggerOnStartUp));
         
         UndoStack?.EndCommit();
     }

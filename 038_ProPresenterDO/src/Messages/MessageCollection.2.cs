@@ -194,7 +194,7 @@ namespace ProPresenter.DO.Messages {
 			// with the entity syncer.
 			var localMessageSyncer = _localDocumentSyncerFactory.CreateMessages();
 			_syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IMessageDocumentDoc>(
-				IntrinsicDocumentType.MessagesDocument,
+				IntrinsicDocumentType.Messages,
 				doc => Bind(_uiScheduler, _factoryProvider.EntityFactory, _factoryProvider.MergedEntityFactory, doc.Messages, localMessageSyncer.Document.Messages),
 				false
 			);

@@ -416,7 +416,7 @@ namespace ProPresenter.DO.Messages
 		{
 			MessageDocument rvData = new MessageDocument
 			{
-				ApplicationInfo = new Pro.DO.Application.ApplicationData(Pro.DO.Application.ApplicationType.Pro).Serialize(),
+				ApplicationInfo = new Pro.DO.Application.ApplicationData(Pro.DO.Application.ApplicationType.ProPresenter).Serialize(),
 			};
 
 			rvData.Messages.AddRange(Collection.Select(m => m.Serialize()));

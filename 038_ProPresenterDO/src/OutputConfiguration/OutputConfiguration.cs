@@ -804,12 +804,12 @@ namespace ProPresenter.DO.OutputConfiguration
 
 		private void OnDataModified()
 		{
-			WorkspaceChanged?.Invoke(new WorkspaceChangedArgs());
+			WorkspaceChanged?.Invoke(new WorkspaceChangedArgs(Immediate: false));
 		}
 
 		private void OnAudioLevelChanged()
 		{
-			WorkspaceChanged?.Invoke(new WorkspaceChangedArgs(isLevelChange: true));
+			WorkspaceChanged?.Invoke(new WorkspaceChangedArgs(Immediate: true));
 		}
 
 		private void LiveLook_DataModified()
@@ -820,7 +820,7 @@ namespace ProPresenter.DO.OutputConfiguration
 				return;
 			}
 
-			WorkspaceChanged?.Invoke(new WorkspaceChangedArgs(isLookChange: true));
+			WorkspaceChanged?.Invoke(new WorkspaceChangedArgs(Immediate: false, LiveLookChanged: true));
 		}
 
 		private void StageScreenLayoutMap_DataModified()

@@ -121,7 +121,7 @@ public class SoftDevice : DeviceBase, IAlphaSettings
             (l, r) => { r.RenderId.Set(l.DeviceID); },
             (r, l) => ((SoftDevice) l)._deviceID = r.RenderId.Value
         );
-        binder.DoBeforeInitializeRightFromLeft(() => { entity.RenderFormat.Set(IOutputDisplay.Types.RenderFormat.None); });
+        binder.DoBeforeInitializeRightFromLeft(() => { entity.RenderFormat.Set(IOutputDisplay.Types.RenderFormat.Sdr); });
         // RenderId is read before the other bindings apply, so the name check can match this
         // device's existing registry entry by DeviceID.
         binder.DoBeforeInitializeLeftFromRight(() => { _deviceID = entity.RenderId.Value; });

@@ -38,17 +38,17 @@ namespace ProPresenter.DO.Preferences
 		{
 			// Reads the value under the plain key first and uses it as the fallback for the "_new"
 			// key, defaulting to Fit.
-			int sb = base.GetValue<int>(name, (int)ScaleBehavior.Fit);
+			int sb = base.GetValue<int>(name, (int)ScaleBehavior.ScaleToFit);
 			int sbn = base.GetValue<int>(name + "_new", sb);
 			// Undefined values and ScaleAndCrop read back as Fit, so callers always get a
 			// supported behavior.
-			return (Enum.IsDefined(typeof(ScaleBehavior), sbn) && sbn != (int)ScaleBehavior.ScaleAndCrop) ? (ScaleBehavior)sbn : ScaleBehavior.Fit;
+			return (Enum.IsDefined(typeof(ScaleBehavior), sbn) && sbn != (int)ScaleBehavior.CustomFit) ? (ScaleBehavior)sbn : ScaleBehavior.ScaleToFit;
 		}
 
 		private void SetScaleBehavior(string name, ScaleBehavior value)
 		{
 			// ScaleAndCrop is never stored; the call is ignored and no change is raised.
-			if (value == ScaleBehavior.ScaleAndCrop) return;
+			if (value == ScaleBehavior.CustomFit) return;
 			// Writes only the "_new" key, leaving the plain key untouched as the fallback.
 			base.SetValue<int>(name + "_new", (int)value);
 			OnPropertyChanged(name);
@@ -138,7 +138,7 @@ namespace ProPresenter.DO.Preferences
 
 		public EndBehaviorType VideoEndBehavior
 		{
-			get => base.GetValue("VideoEndBehavior", EndBehaviorType.KeepLastFrame);
+			get => base.GetValue("VideoEndBehavior", EndBehaviorType.HoldLastFrame);
 			set
 			{
 				base.SetValue("VideoEndBehavior", value);

@@ -39,7 +39,7 @@ namespace ProPresenter.DO.Presentation {
                 // of the same change are not recorded twice.
                 base.SetValue( nameof( ActiveTemplate ), ref _activeTemplate, value,
                                ( o, n ) => UndoStack.Commit( UndoActionTypes.ApplyTemplate.ToAction(), this,
-                                                             nameof( ActiveTemplate ), o, n, allowDuplicateCommit: false ) );
+                                                             nameof( ActiveTemplate ), o, n, ignoreSimilarMove: true ) );
             }
         }
         #endregion //ActiveSlide/ActiveTemplate

@@ -101,7 +101,7 @@ namespace ProPresenter.DO.Presentation
 		{
 			if (isReversible)
 			{
-				UndoStack.Commit(UndoActionTypes.UseDocumentColor.ToAction(), this, nameof(UseBackgroundColor), o, n, mergeUndoTag: true);
+				UndoStack.Commit(UndoActionTypes.UseDocumentColor.ToAction(), this, nameof(UseBackgroundColor), o, n, autoFinalize: false);
 			}
 			OnDataModified();
 		}
@@ -171,7 +171,7 @@ namespace ProPresenter.DO.Presentation
 		{
 			// A null action returns at once, before any undo commit is opened.
 			if (action == null) return action;
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignSlideSetting.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AddAction.ToAction());
 
 			IAction actionToEdit = null;
 			bool actionIsPlaced = false;
@@ -189,7 +189,7 @@ namespace ProPresenter.DO.Presentation
 					actionToEdit = actionToAdd;
 				}
 			});
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 
 			return actionToEdit;
 		}
@@ -197,7 +197,7 @@ namespace ProPresenter.DO.Presentation
 
 		public void AddGoToNextTimer(IEnumerable<SlideCue> targetSlideCues, TimeSlice time, bool loopToBeginning)
 		{
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignSlideSetting.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AddAction.ToAction());
 
 			targetSlideCues.ForEach(cue => cue.GotoNext = new GotoNext(time));
 			// Last throws on an empty sequence, so targetSlideCues must hold at least one cue.
@@ -207,12 +207,12 @@ namespace ProPresenter.DO.Presentation
 			{
 				lastGotoNext.LoopToBeginning = loopToBeginning;
 			}
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 		}
 
 		public void AssignSlideLabel(ActionLabel label, IEnumerable<SlideCue> cues)
 		{
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.ChangeSequenceLabel.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignSlideLabel.ToAction());
 			cues.ForEach(c =>
 			{
 				if (c.SlideAction != null)
@@ -220,7 +220,7 @@ namespace ProPresenter.DO.Presentation
 					c.SlideAction.Label = CloneForAssignment(label);
 				}
 			});
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 		}
 
 		/// <summary>
@@ -236,14 +236,14 @@ namespace ProPresenter.DO.Presentation
 
 		public void AssignSlideColor(Color color, IEnumerable<SlideCue> cues)
 		{
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.ChangeSequenceLabel.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.LabelColor.ToAction());
 			cues.Select(s => s.SlideAction?.Label).NonNull().ForEach(l => l.Color = color);
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 		}
 
 		public void AssignGroupLabel(GroupLabel label, IEnumerable<ArrangedCue> cues)
 		{
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.ChangeGroupLabel.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignLabel.ToAction());
 			foreach (var cue in GetGroupHeaders(cues))
 			{
 				var group = cue.Group;
@@ -257,19 +257,19 @@ namespace ProPresenter.DO.Presentation
 					SplitGroup(label ?? new GroupLabel(), cue, group);
 				}
 			}
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 		}
 		public void AssignGroupColor(Color color, IEnumerable<ArrangedCue> cues)
 		{
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.ChangeGroupLabel.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignLabel.ToAction());
 			// Distinct sets a label shared by several selected cues only once.
 			cues?.Select(s => s.Group.Label).NonNull().Distinct().ForEach(l => l.Color = color);
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 		}
 		public void UngroupCues(IEnumerable<ArrangedCue> cues)
 		{
 			var arrangement = ActiveArrangement ?? DefaultArrangement;
-			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.ChangeGroupLabel.ToAction());
+			UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignLabel.ToAction());
 
 			var groupHeaders = GetGroupHeaders(cues).ToArray();
 			// If any header starts its group, the selected groups are merged away; otherwise each
@@ -288,7 +288,7 @@ namespace ProPresenter.DO.Presentation
 					SplitGroup(new GroupLabel(DefaultGroupName), header, header.Group);
 				}
 			}
-			UndoStack.EndCommit(mergeUndoTag: true);
+			UndoStack.EndCommit(autoFinalize: false);
 		}
 
 		/// <summary>

@@ -25,7 +25,7 @@ namespace ProPresenter.DO.Presentation
     {
         public void ToggleCues(IEnumerable<ArrangedCue> cues, bool isEnabled)
         {
-            UndoStack.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.DisableSlide));
+            UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.CueEnabled.ToAction());
             // Several arranged cues can share one source, so each source is toggled once.
             cues.Select(c => c.Source).Distinct().ForEach(a => a.IsEnabled = isEnabled);
             UndoStack.EndCommit();
@@ -33,11 +33,12 @@ namespace ProPresenter.DO.Presentation
 
         public void AssignHotkey(SlideCue cue, Hotkey.SlideHotkey hotkey)
         {
-            UndoStack.BeginCommit(UndoActionTypes.AddHotkey.ToAction());
+            UndoStack.BeginCommit(Pro.DO.Reversibility.UndoActionTypes.AssignHotkey.ToAction());
             // A hotkey belongs to at most one cue. Clearing it elsewhere inside the same commit
             // lets one undo restore both cues.
-            Cues.Where(c => c != cue && c.Hotkey == hotkey).ForEach(c => c.Hotkey = null);
-            cue.Hotkey = hotkey;
+            var key = hotkey is null ? null : new Pro.DO.Hotkey(hotkey.Key);
+            Cues.Where(c => c != cue && c.Hotkey == key).ForEach(c => c.Hotkey = null);
+            cue.Hotkey = key;
             UndoStack.EndCommit();
         }
 

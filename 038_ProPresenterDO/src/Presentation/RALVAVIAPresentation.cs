@@ -248,7 +248,7 @@ public class RALVAVIAPresentation : Theme, ICCLIPresentation
         // The bind callback receives each loaded document, so the presentation is rebound on every
         // new syncer.
         _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IRalvaviaDocumentDoc>(
-            IntrinsicDocumentType.Ralvavia,
+            IntrinsicDocumentType.RALVAVIA,
             doc => Bind(_uiScheduler, _factoryProvider, _actionBinderFactory, this, doc));
 
         // Any change to the shared document clears both undo stacks, since local undo steps may no

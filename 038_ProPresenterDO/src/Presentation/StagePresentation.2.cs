@@ -192,7 +192,7 @@ namespace ProPresenter.DO.Presentation
         {
             var serializedLayoutGroup = new Pro.SerializationInterop.RVProtoData.Stage.Types.Document
             {
-                ApplicationInfo = new Pro.DO.Application.ApplicationData(Pro.DO.Application.ApplicationType.ProClassic).Serialize(),
+                ApplicationInfo = new Pro.DO.Application.ApplicationData(Pro.DO.Application.ApplicationType.ProPresenter).Serialize(),
             };
 
             foreach (var layout in Cues)

@@ -34,14 +34,14 @@ public class Import : StoreBase, IImport, INotifyPropertyChanged
     private ScaleBehavior ReadScaleBehavior(string name)
     {
         // After moving ScaleToMax and ScaleToFill to ssAPI we need to hack the enum value in preferences.
-        int oldValue = GetValue(name, (int)ScaleBehavior.FIT_TO_SCREEN);
+        int oldValue = GetValue(name, (int)ScaleBehavior.ScaleToFit);
         // Values written by the setter live under the "_new" key; the old key is only read as the
         // default, so older preference files still load.
         int newValue = GetValue(name + "_new", oldValue);
         // Undefined numbers and 3 both fall back to fit-to-screen, so a value that no longer maps
         // to a supported behaviour never reaches callers.
         if ((!Enum.IsDefined(typeof(ScaleBehavior), newValue) || newValue == 3)) // use newvalue
-            return ScaleBehavior.FIT_TO_SCREEN; // fallback
+            return ScaleBehavior.ScaleToFit; // fallback
         return (ScaleBehavior)newValue;
     }
 
@@ -68,7 +68,7 @@ public class Import : StoreBase, IImport, INotifyPropertyChanged
     public CompletionTargetType ImageNextBehavior { get => GetValue(nameof(ImageNextBehavior), CompletionTargetType.None); set { SetValue(nameof(ImageNextBehavior), value); OnPropertyChanged(nameof(ImageNextBehavior)); } }
     public ImportLayer VideoLayer { get => GetValue(nameof(VideoLayer), ImportLayer.Background); set { SetValue(nameof(VideoLayer), value); OnPropertyChanged(nameof(VideoLayer)); } }
     public PlaybackBehaviorType VideoPlaybackBehavior { get => GetValue(nameof(VideoPlaybackBehavior), PlaybackBehaviorType.Loop); set { SetValue(nameof(VideoPlaybackBehavior), value); OnPropertyChanged(nameof(VideoPlaybackBehavior)); } }
-    public EndBehaviorType VideoEndBehavior { get => GetValue(nameof(VideoEndBehavior), EndBehaviorType.Hold); set { SetValue(nameof(VideoEndBehavior), value); OnPropertyChanged(nameof(VideoEndBehavior)); } }
+    public EndBehaviorType VideoEndBehavior { get => GetValue(nameof(VideoEndBehavior), EndBehaviorType.HoldLastFrame); set { SetValue(nameof(VideoEndBehavior), value); OnPropertyChanged(nameof(VideoEndBehavior)); } }
     public CompletionTargetType VideoNextBehavior { get => GetValue(nameof(VideoNextBehavior), CompletionTargetType.None); set { SetValue(nameof(VideoNextBehavior), value); OnPropertyChanged(nameof(VideoNextBehavior)); } }
     public AudioBehaviorType AudioPlaybackBehavior { get => GetValue(nameof(AudioPlaybackBehavior), AudioBehaviorType.PlayThrough); set { SetValue(nameof(AudioPlaybackBehavior), value); OnPropertyChanged(nameof(AudioPlaybackBehavior)); } }
 

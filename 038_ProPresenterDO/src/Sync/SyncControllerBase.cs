@@ -73,6 +73,15 @@ namespace ProPresenter.DO.Sync
 		{
 		}
 
+		/// <summary>The files in the folder matching the pattern (all for null); none when the folder is missing.</summary>
+		protected static IEnumerable<FileInfo> GetFilesInPath(string path, string? searchPattern = null, bool subDirectories = false)
+		{
+			var directory = new DirectoryInfo(path);
+			if (!directory.Exists)
+				return [];
+			return directory.EnumerateFiles(searchPattern ?? "*", subDirectories ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly).ToArray();
+		}
+
 		/// <summary>Whether files of this kind take part, as chosen in the sync preferences.</summary>
 		protected bool IsSelectedFileType(SyncFileTypes fileType, string filename)
 		{

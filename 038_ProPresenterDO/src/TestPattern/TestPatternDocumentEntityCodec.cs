@@ -136,7 +136,7 @@ public static class TestPatternDocumentEntityCodec
         SetIfChanged(state.IdentifyScreens, source.IdentifyScreens);
         SetIfChanged(state.LogoType, ToEntityLogoType(source.LogoType));
         SetIfChanged(state.DisplayLocation, ToEntityDisplayLocation(source.DisplayLocation));
-        SetIfChanged(state.UserLogoLocation, source.UserLogoLocation is null ? null : RelativePath.CreateForCrdt(new RelativePath(source.UserLogoLocation)));
+        SetIfChanged(state.UserLogoLocation, source.UserLogoLocation is null ? null : RelativePath.Create(new RelativePath(source.UserLogoLocation)));
     }
 
     private static TestPatternDocument.Types.TestPatternData ReadPattern(ITestPatternDocument.Types.ITestPatternData pattern)

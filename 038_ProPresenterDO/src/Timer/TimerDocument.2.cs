@@ -98,7 +98,7 @@ public partial class TimerDocument : NotifyPropertyChangedBase, IDocumentProvide
         // The bind callback captures the local syncer created above, so both the shared and local
         // timer lists come from the same setup pass.
         _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer(
-            IntrinsicDocumentType.TimersDocument,
+            IntrinsicDocumentType.Timers,
             doc => Timers.Bind(_scheduler, _factoryProvider.EntityFactory, _factoryProvider.MergedEntityFactory, doc.Timers, localTimerSyncer.Document.Timers));
         
         // Changes arriving from either synced document clear undo history, because local undo
@@ -111,7 +111,7 @@ public partial class TimerDocument : NotifyPropertyChangedBase, IDocumentProvide
 
     public Pro.SerializationInterop.RVProtoData.TimersDocument Serialize() => new()
     {
-        ApplicationInfo = new ApplicationData(ApplicationType.LocalApplication).Serialize(),
+        ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize(),
         Timers = { Timers.Serialize() }
     };
 

@@ -18,6 +18,9 @@ public static class IEnumerableExtensions
     /// <summary>Each item with its position (0-based).</summary>
     public static IEnumerable<(T Item, int Index)> Enumerate<T>(this IEnumerable<T> items) => items.Select((item, index) => (item, index));
 
+    /// <summary>The first item of each key, in order.</summary>
+    public static IEnumerable<T> Distinct<T, TKey>(this IEnumerable<T> items, Func<T, TKey> keySelector) => items.DistinctBy(keySelector);
+
     /// <summary>The item as an array of one.</summary>
     public static T[] MakeArray<T>(this T item) => [item];
 

@@ -5,8 +5,15 @@ namespace Pro.Entity.Persistence
     /// <summary>
     /// Owns one document on disk. Disposing it ends its use of that document.
     /// </summary>
-    public interface IEntityDocumentSyncer<out TDocument> : IDisposable where TDocument : IEntityDocument
+    public interface IEntityDocumentSyncer<out TDocument> : IDisposable, IAsyncDisposable where TDocument : IEntityDocument
     {
+        /// <summary>Disposing ends the use of the document at once; the task is complete on return.</summary>
+        ValueTask IAsyncDisposable.DisposeAsync()
+        {
+            Dispose();
+            return ValueTask.CompletedTask;
+        }
+
         TDocument Document { get; }
         
         Guid Id { get; }

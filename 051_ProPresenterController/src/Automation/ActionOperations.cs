@@ -11,7 +11,9 @@ using ProPresenter.DO.Presentation;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.FileSystem;
 using Pro.CoreApplication.Automation;
+using Pro.DO;
 using Pro.DO.Triggering;
+using ProPresenter.DO;
 using Pro.SerializationInterop.RVProtoData;
 using Action = Pro.SerializationInterop.RVProtoData.Action;
 

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Text.Json;
 using System.Text.RegularExpressions;
+using Pro.Common.HTTP.Results;
 using Pro.Common.Logging;
 using ProPresenter.DO;
 using ProPresenter.DO.Cues;

@@ -30,7 +30,7 @@ namespace ProPresenter.Controller.Outputs {
     public class RemoteAppOutput : LinkedNotifyPropertyChangedBase {
         public const string WebResourcesRoot = "web/";
 
-        private const ProNetworkEndpointType ProRemoteEndpoint = ProNetworkEndpointType.ProRemoteConduit;
+        private const ProNetworkEndpointType ProRemoteEndpoint = ProNetworkEndpointType.kProNetworkEndpointRemote;
         private const string ProRemoteActionKey = "action";
         
         private readonly ICoreManager _manager;

@@ -46,6 +46,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         private RVDisplaySlideType _slideType;
         private Color _backgroundColor = Color.Black;
         private bool _useBackgroundColor;
+        private bool _enableRefreshBackground;
         private RVMediaCue _backgroundMediaCue;
         private bool _isGroupAnchor;
         private bool _loopToFirst;
@@ -255,6 +256,21 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             get { return _useBackgroundColor; }
             set { var old = _useBackgroundColor; _useBackgroundColor = value; OnPropertyChanged("UseBackgroundColor", old, value, true); }
+        }
+
+        /// <summary>
+        /// Set to have views redraw only the slide's background (they observe this property).
+        /// </summary>
+        public bool EnableRefreshBackground
+        {
+            get { return _enableRefreshBackground; }
+            set { var old = _enableRefreshBackground; _enableRefreshBackground = value; OnPropertyChanged("EnableRefreshBackground", old, value, false); }
+        }
+
+        /// <summary>The screen colour of the display preferences, seen where the slide has no background.</summary>
+        public System.Windows.Media.Color ScreenColor
+        {
+            get { return RVPreferencesDisplay.GetInstance().ScreenColor; }
         }
 
         [DataMember]

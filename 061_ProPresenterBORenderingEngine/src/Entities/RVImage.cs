@@ -702,7 +702,12 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             Primary = 4,
             IncludeRadius = 8,
             FullElement = Background | Foreground | Primary,
-            FullElementWithRadius = FullElement | IncludeRadius
+            FullElementWithRadius = FullElement | IncludeRadius,
+            // The slide canvas's names for the same passes: the fill under the image, the outline
+            // over it, and the image clipped to the element's rounded corners.
+            IncludeFill = Background,
+            IncludeStroke = Foreground,
+            IncludeClipping = Primary | IncludeRadius
         }
     }
 }

@@ -56,9 +56,9 @@ namespace ProPresenter.UI.Tools.Converters
                 bitmapUri = new Uri("/ProPresenter.UI.Tools;component/Images/Transitions/" + values[0] + "Green.png", UriKind.RelativeOrAbsolute);
             }
             
-            // NONE always maps to the plain image, overriding any "Green" suffix chosen above, so
-            // no green variant of NONE is needed.
-            if((EffectType)values[0] == EffectType.NONE)
+            // None always maps to the plain image, overriding any "Green" suffix chosen above, so
+            // no green variant of None is needed.
+            if((EffectType)values[0] == EffectType.None)
             {
                 bitmapUri = new Uri("/ProPresenter.UI.Tools;component/Images/Transitions/" + values[0] + ".png", UriKind.RelativeOrAbsolute);
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using ProPresenter.BO.Common;
+using ProPresenter.ViewModel;
 using RVTransitionTypeTargetInfo = ProPresenter.UI.Tools.RVTransitionInfo;
 
 namespace ProPresenter.UI.Tools.ViewModel

@@ -103,7 +103,7 @@ public sealed class CaptureStart : ObservableObject, ICapture
             if (isReversible)
             {
                 UndoStack?.Commit(UndoActionTypes.ActionCaptureStartSetPreset.ToAction(), this,
-                    nameof(PresetIdentifier), oldValue, newValue, isTopMost: false);
+                    nameof(PresetIdentifier), oldValue, newValue, autoFinalize: false);
             }
         }
         SetProperty(oldValue, value, undo, nameof(PresetIdentifier));

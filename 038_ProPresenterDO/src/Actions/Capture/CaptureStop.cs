@@ -66,7 +66,7 @@ public sealed class CaptureStop : ObservableObject, ICapture
             if (isReversible)
             {
                 UndoStack?.Commit(UndoActionTypes.ActionCaptureStopShowAlert.ToAction(), this,
-                    nameof(ShowAlertBeforeStopping), oldValue, value, isTopMost: false);
+                    nameof(ShowAlertBeforeStopping), oldValue, value, autoFinalize: false);
             }
             OnDataModified();
         }

@@ -33,9 +33,9 @@ namespace ProPresenter.DO.Sync.Local
 			{
 				// Local files can be replaced only when sync down is on and file replacement is
 				// allowed.
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncDown)
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncDown)
 				{
-					return ProPresenter.DO.Preferences.Sync.Settings.ReplaceFiles;
+					return ProPresenter.DO.Settings.Sync.Settings.ReplaceFiles;
 				}
 				return false;
 			}
@@ -47,9 +47,9 @@ namespace ProPresenter.DO.Sync.Local
 			{
 				// Remote files can be replaced only when sync up is on and file replacement is
 				// allowed.
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncUp)
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncUp)
 				{
-					return ProPresenter.DO.Preferences.Sync.Settings.ReplaceFiles;
+					return ProPresenter.DO.Settings.Sync.Settings.ReplaceFiles;
 				}
 				return false;
 			}
@@ -316,26 +316,26 @@ namespace ProPresenter.DO.Sync.Local
 			{
 				// Each category folder is created only when its category is selected. The library
 				// folder is also created for playlists.
-				Directory.CreateDirectory(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource);
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeLibraryDoc || ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludePlaylists)
+				Directory.CreateDirectory(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource);
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeLibraryDoc || ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludePlaylists)
 				{
-					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, LibraryFolder));
+					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, LibraryFolder));
 				}
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeMedia)
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeMedia)
 				{
-					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, MediaFolder));
+					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, MediaFolder));
 				}
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeTemplates)
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeTemplates)
 				{
-					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ThemeFolder));
+					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ThemeFolder));
 				}
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeUserData)
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeUserData)
 				{
-					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ConfigurationFolder));
+					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ConfigurationFolder));
 				}
-				if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludePlaylists)
+				if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludePlaylists)
 				{
-					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, PlaylistFolder));
+					Directory.CreateDirectory(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, PlaylistFolder));
 				}
 				return true;
 			}
@@ -350,7 +350,7 @@ namespace ProPresenter.DO.Sync.Local
 		{
 			if (IsSelectedFileType(fileType, filename))
 			{
-				return filename.StartsWith(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource);
+				return filename.StartsWith(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource);
 			}
 			return false;
 		}
@@ -367,9 +367,9 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<IRemoteFile> CompileRemoteDocumentFiles()
 		{
-			if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeLibraryDoc)
+			if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeLibraryDoc)
 			{
-				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, LibraryFolder), null, subDirectories: true))
+				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, LibraryFolder), null, subDirectories: true))
 				{
 					yield return GenerateRemoteFileInfo(item, BreakRemoteFilePathToRelativePath(item.FullName, SyncFileTypes.Presentation), SyncFileTypes.Presentation);
 				}
@@ -381,9 +381,9 @@ namespace ProPresenter.DO.Sync.Local
 			// Unlike the other lists, this one is built eagerly, so the playlist folder is read as
 			// soon as this method is called.
 			List<IRemoteFile> assets = new List<IRemoteFile>();
-			if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludePlaylists)
+			if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludePlaylists)
 			{
-				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, PlaylistFolder), null, subDirectories: true))
+				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, PlaylistFolder), null, subDirectories: true))
 				{
 					assets.Add(GenerateRemoteFileInfo(item, BreakRemoteFilePathToRelativePath(item.FullName, SyncFileTypes.LibraryPlaylist), SyncFileTypes.LibraryPlaylist));
 				}
@@ -393,11 +393,11 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<IRemoteFile> CompileRemoteUserDataFiles()
 		{
-			if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeUserData)
+			if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeUserData)
 			{
 				// Configuration files are read only from the top level, with no subfolders, to
 				// match the local configuration listing.
-				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ConfigurationFolder)))
+				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ConfigurationFolder)))
 				{
 					yield return GenerateRemoteFileInfo(item, BreakRemoteFilePathToRelativePath(item.FullName, SyncFileTypes.Data), SyncFileTypes.Data);
 				}
@@ -406,9 +406,9 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<IRemoteFile> CompileRemoteThemeFiles()
 		{
-			if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeTemplates)
+			if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeTemplates)
 			{
-				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ThemeFolder), null, subDirectories: true))
+				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ThemeFolder), null, subDirectories: true))
 				{
 					yield return GenerateRemoteFileInfo(item, BreakRemoteFilePathToRelativePath(item.FullName, SyncFileTypes.Template), SyncFileTypes.Template);
 				}
@@ -417,9 +417,9 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<IRemoteFile> CompileRemoteMediaFiles()
 		{
-			if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeMedia)
+			if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeMedia)
 			{
-				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, MediaFolder), null, subDirectories: true))
+				foreach (FileInfo item in GetFilesInPath(Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, MediaFolder), null, subDirectories: true))
 				{
 					yield return GenerateRemoteFileInfo(item, BreakRemoteFilePathToRelativePath(item.FullName, SyncFileTypes.Media), SyncFileTypes.Media);
 				}
@@ -428,7 +428,7 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<FileInfo> CompileLocalDocumentFiles()
 		{
-			if (!ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeLibraryDoc)
+			if (!ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeLibraryDoc)
 			{
 				return new FileInfo[0];
 			}
@@ -437,7 +437,7 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<FileInfo> CompileLocalPlaylists()
 		{
-			if (!ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludePlaylists)
+			if (!ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludePlaylists)
 			{
 				return new FileInfo[0];
 			}
@@ -446,7 +446,7 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<FileInfo> CompileLocalUserDataFiles()
 		{
-			if (!ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeUserData)
+			if (!ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeUserData)
 			{
 				return new FileInfo[0];
 			}
@@ -455,7 +455,7 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<FileInfo> CompileLocalTemplatesFiles()
 		{
-			if (!ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeTemplates)
+			if (!ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeTemplates)
 			{
 				return new FileInfo[0];
 			}
@@ -464,7 +464,7 @@ namespace ProPresenter.DO.Sync.Local
 
 		private IEnumerable<FileInfo> CompileLocalMediaFiles()
 		{
-			if (!ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeMedia)
+			if (!ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeMedia)
 			{
 				return new FileInfo[0];
 			}
@@ -537,29 +537,29 @@ namespace ProPresenter.DO.Sync.Local
 			// exception.
 			if (path.StartsWith(CommonPaths.Configuration))
 			{
-				return path.Replace(CommonPaths.Configuration, Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ConfigurationFolder) + Path.DirectorySeparatorChar);
+				return path.Replace(CommonPaths.Configuration, Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ConfigurationFolder) + Path.DirectorySeparatorChar);
 			}
 			if (path.IsProPresentationFile())
 			{
-				return path.Replace(CommonPaths.Libraries, Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, LibraryFolder) + Path.DirectorySeparatorChar);
+				return path.Replace(CommonPaths.Libraries, Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, LibraryFolder) + Path.DirectorySeparatorChar);
 			}
 			if (path.StartsWith(CommonPaths.Libraries))
 			{
 				// Unlike the other branches, no separator is appended here, so the library root is
 				// replaced by the remote library folder alone.
-				return path.Replace(CommonPaths.Libraries, Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, LibraryFolder));
+				return path.Replace(CommonPaths.Libraries, Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, LibraryFolder));
 			}
 			if (path.IsProPlaylistFile() || path.StartsWith(CommonPaths.Playlists))
 			{
-				return path.Replace(CommonPaths.Playlists, Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, PlaylistFolder) + Path.DirectorySeparatorChar);
+				return path.Replace(CommonPaths.Playlists, Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, PlaylistFolder) + Path.DirectorySeparatorChar);
 			}
 			if (path.StartsWith(CommonPaths.Media))
 			{
-				return path.Replace(CommonPaths.Media, Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, MediaFolder) + Path.DirectorySeparatorChar);
+				return path.Replace(CommonPaths.Media, Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, MediaFolder) + Path.DirectorySeparatorChar);
 			}
 			if (path.StartsWith(CommonPaths.Themes))
 			{
-				return path.Replace(CommonPaths.Themes, Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ThemeFolder) + Path.DirectorySeparatorChar);
+				return path.Replace(CommonPaths.Themes, Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ThemeFolder) + Path.DirectorySeparatorChar);
 			}
 			return string.Empty;
 		}
@@ -570,21 +570,21 @@ namespace ProPresenter.DO.Sync.Local
 			switch (syncFileType)
 			{
 			case SyncFileTypes.Presentation:
-				rootPath = Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, LibraryFolder);
+				rootPath = Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, LibraryFolder);
 				break;
 			case SyncFileTypes.LibraryPlaylist:
-				rootPath = Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, PlaylistFolder);
+				rootPath = Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, PlaylistFolder);
 				break;
 			case SyncFileTypes.Media:
 			case SyncFileTypes.Audio:
-				rootPath = Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, MediaFolder);
+				rootPath = Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, MediaFolder);
 				break;
 			case SyncFileTypes.Template:
 			case SyncFileTypes.AltTemplate:
-				rootPath = Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ThemeFolder);
+				rootPath = Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ThemeFolder);
 				break;
 			case SyncFileTypes.Data:
-				rootPath = Path.Combine(ProPresenter.DO.Preferences.Sync.Settings.LocalSyncSource, ConfigurationFolder);
+				rootPath = Path.Combine(ProPresenter.DO.Settings.Sync.Settings.LocalSyncSource, ConfigurationFolder);
 				break;
 			}
 			// The relative path is the part after the category root plus one separator, e.g.
@@ -654,7 +654,7 @@ namespace ProPresenter.DO.Sync.Local
 
 		protected override void OnSyncDone()
 		{
-			if (ProPresenter.DO.Preferences.Sync.Settings.LocalSyncIncludeLibraryDoc)
+			if (ProPresenter.DO.Settings.Sync.Settings.LocalSyncIncludeLibraryDoc)
 			{
 				// After presentations have been synced, library directories are resolved again so
 				// new or removed library folders show up.

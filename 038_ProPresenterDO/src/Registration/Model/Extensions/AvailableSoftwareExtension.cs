@@ -12,7 +12,7 @@ public static class AvailableSoftwareExtension
     public static AvailableSoftware ToAvailableSoftware(this DowngradeAvailable downgrade) => new(
         ReleaseNotes: downgrade.ReleaseNotes,
         IsNonProductionActive: false,
-        Builds: new[] { downgrade.Downgrade.ToBuildInformation() });
+        BuildInformation: new[] { downgrade.Downgrade.ToBuildInformation() with { IsDowngrade = true } });
 
     /// <summary>
     /// Upgrade builds keep the order the service sent them in.
@@ -20,5 +20,5 @@ public static class AvailableSoftwareExtension
     public static AvailableSoftware ToAvailableSoftware(this UpgradesAvailable upgrade) => new(
         ReleaseNotes: upgrade.ReleaseNotes,
         IsNonProductionActive: upgrade.IsNonProductionActive,
-        Builds: upgrade.Upgrades.Select(BuildInformationExtension.ToBuildInformation).ToArray());
+        BuildInformation: upgrade.Upgrades.Select(BuildInformationExtension.ToBuildInformation).ToArray());
 }

@@ -5,8 +5,8 @@ namespace ProPresenter.DO.Registration.Model.Extensions;
 public static class BuildInformationExtension
 {
     /// <summary>
-    /// A field-for-field copy. The arguments are positional, so their order must match the model
-    /// constructor.
+    /// A field-for-field copy; the message has no downgrade flag, so a downgrade sets it after.
+    /// The arguments are positional, so their order must match the model constructor.
     /// </summary>
     public static BuildInformation ToBuildInformation(this P.BuildInformation buildInformation) =>
         new(buildInformation.BuildNumber, 
@@ -14,5 +14,6 @@ public static class BuildInformationExtension
             buildInformation.MinOsVersion, 
             buildInformation.DownloadUrl, 
             buildInformation.IsBeta,
-            buildInformation.IsAvailable);
+            buildInformation.IsAvailable,
+            IsDowngrade: false);
 }

@@ -1,0 +1,52 @@
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
+using Pro.DO.Triggering;
+using Pro.Entity;
+using IAction = Pro.DO.Triggering.IAction;
+
+namespace ProPresenter.DO.Actions
+{
+    /// <summary>
+    /// Acts on one audio input, named by its index.
+    /// </summary>
+    public class AudioInputAction : ActionBase
+    {
+        private int _index;
+
+        public override ActionType ActionType => ActionType.AudioInput;
+
+        public int Index
+        {
+            get => _index;
+            set => SetValue(nameof(Index), ref _index, value, OnDataModified);
+        }
+
+        public override IAction Clone()
+        {
+            var clone = CopyProperties(new AudioInputAction());
+            clone._index = _index;
+            return clone;
+        }
+
+        /// <summary>
+        /// Binds the index to the action's audio input payload; an entity holding another payload gets
+        /// an empty audio input one first.
+        /// </summary>
+        public static IReadOnlyObjectBinder<IAction, Pro.Entity.IAction> CreateBinder(IUiScheduler scheduler, IEntityFactory entityFactory, AudioInputAction left, Pro.Entity.IAction right)
+        {
+            if (right.ActionTypeData.Value is not Pro.Entity.IAction.Types.IActionTypeData.IAudioInput { Value: not null })
+            {
+                var data = entityFactory.Create<Pro.Entity.IAction.Types.IActionTypeData.IAudioInput>();
+                data.Set(entityFactory.Create<Pro.Entity.IAction.Types.IAudioInputType>());
+                right.ActionTypeData.Set(data);
+            }
+            var input = ((Pro.Entity.IAction.Types.IActionTypeData.IAudioInput)right.ActionTypeData.Value).Value;
+            return new ObjectBinder<AudioInputAction, Pro.Entity.IAction>(left, right)
+                .Bind(l => l.WhenPropertyChanges(nameof(Index)), _ => input.Index.WhenValueChanges,
+                      (l, _) => input.Index.Set(l.Index),
+                      (_, l) => l.Index = input.Index.Value,
+                      uiScheduler: scheduler.Scheduler);
+        }
+    }
+}
