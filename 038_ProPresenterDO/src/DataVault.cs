@@ -21,6 +21,7 @@ using Pro.DO.Triggering;
 using Pro.Entity.Persistence;
 using Pro.Localization.Services;
 using Pro.Reporting;
+using Pro.Reporting.CrashRecovery;
 using Pro.UI.DialogService;
 using Pro.UI.InputActions;
 using ProPresenter.DO.Actions;

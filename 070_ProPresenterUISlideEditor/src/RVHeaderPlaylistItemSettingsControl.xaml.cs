@@ -7,17 +7,12 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Data;
 using ProPresenter.BO.Common;
+using ProPresenter.BO.Tools;
 using ProPresenter.BO.Tools.TimerControl;
 using ProPresenter.UI.Common;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.UI.Tools.Resources;
 using ProPresenter.BO.RenderingEngine.Entities.Cue;
-using ProPresenter.BO.PCO;
-using ProPresenter.DO.Database.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Placeholders;
-using ProPresenter.BO.Common.Placeholders;
-using ProPresenter.BO.Common.Registration;
-using ProPresenter.BO.Common.Serializable;
 
 namespace ProPresenter.UI.SlideEditor
 {
@@ -51,8 +46,8 @@ namespace ProPresenter.UI.SlideEditor
             set { this._selectedTimer = value; }
         }
 
-        private TimeMeridiemEnum _meridiem;
-        public TimeMeridiemEnum Meridiem
+        private RVTimeMeridiemEnum _meridiem;
+        public RVTimeMeridiemEnum Meridiem
         {
             get { return this._meridiem; }
             set { this._meridiem = value; }
@@ -487,7 +482,7 @@ namespace ProPresenter.UI.SlideEditor
 
             // In AM/PM mode the hour may be at most 12. Minutes and seconds may be at most 59 in
             // both modes.
-            if (TimeMeridiemEnum.HRS != Meridiem)
+            if (RVTimeMeridiemEnum.HRS != Meridiem)
             {
 
                 if ((parsedTime[0] > 12) || (parsedTime[1] > 59) || (parsedTime[2] > 59))

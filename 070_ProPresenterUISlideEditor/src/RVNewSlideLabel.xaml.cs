@@ -12,7 +12,6 @@ using System.Threading;
 using ProPresenter.BO.Common.Preferences;
 using System.Windows.Interop;
 using ProPresenter.BO.Common;
-using ProPresenter.BO.Common.Exceptions;
 
 namespace ProPresenter.UI.SlideEditor
 {

@@ -9,7 +9,6 @@ using System.Windows.Input;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.Helpers;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.SlideEditor.ViewModel;
 using RVPlaylistItem = ProPresenter.UI.SlideEditor.RVPlaylistItem;

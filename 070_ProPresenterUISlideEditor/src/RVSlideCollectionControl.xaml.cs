@@ -17,7 +17,7 @@ using System.ComponentModel;
 
 using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.Common.Type;
+using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.Common.Preferences;
 
@@ -1593,7 +1593,7 @@ namespace ProPresenter.UI.SlideEditor
             {
                 proceed = true;
 
-                ProPresenter.BO.Common.Type.RVBackgroundWorker bgWorker = new RVBackgroundWorker();
+                ProPresenter.BO.Common.RVBackgroundWorker bgWorker = new RVBackgroundWorker();
                 bgWorker.WorkerReportsProgress = true;
                 bgWorker.DoWork += new DoWorkEventHandler(bgWorker_DoWork);
 

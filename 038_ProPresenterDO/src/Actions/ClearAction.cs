@@ -27,10 +27,10 @@ public class ClearAction : ActionBase, IScrimSource
 
 		var binder = new ObjectBinder<ActionBase, Pro.Entity.IAction>(left, right);
 
-		binder.Bind(getLeft: l => l.WhenPropertyChanges(nameof(left.ClearType)),
-			getRight: r => r.ActionTypeData.WhenCaseChanges(m => (m as Pro.Entity.IAction.Types.IActionTypeData.IClear)?.WhenValueChanges),
-			leftUpdate: (l, r) => ClearData(r)?.Set(value: left.ClearType.ToEntityClearType()),
-			rightUpdate: (r, l) =>
+		binder.Bind(leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.ClearType)),
+			rightToLeftSelector: r => r.ActionTypeData.WhenCaseChanges(m => (m as Pro.Entity.IAction.Types.IActionTypeData.IClear)?.WhenValueChanges),
+			sideEffectLeftToRight: (l, r) => ClearData(r)?.Set(value: left.ClearType.ToEntityClearType()),
+			sideEffectRightToLeft: (r, l) =>
 						 {
 							 // Null when the entity's action data is not the Clear case; the local
 							 // ClearType is then left unchanged.
@@ -38,8 +38,8 @@ public class ClearAction : ActionBase, IScrimSource
 							 if (clearData != null)
 								 left.ClearType = clearData.Value.ToClearType();
 						 },
-			sourceScheduler: null,
-			leftUpdateScheduler: null);
+			scheduler: null,
+			uiScheduler: null);
 
 		return left.Bind(scheduler, entityFactory, right, binder);
 	}

@@ -34,9 +34,9 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 		ActionShape.Seed<Pro.Entity.IAction.Types.IActionTypeData.IClearGroup>(right, () => entityFactory.Create<Pro.Entity.IAction.Types.IActionTypeData.IClearGroup>());
 
 		var binder = new ObjectBinder<ClearGroupAction, Pro.Entity.IAction>(left, right);
-		binder.Bind(getLeft: l => l.WhenPropertyChanges(nameof(left.GroupIdentification)),
-			getRight: r => r.ActionTypeData.WhenCaseChanges(m => (m as Pro.Entity.IAction.Types.IActionTypeData.IClearGroup)?.Value.Identification.WhenAnyValueChanges),
-			leftUpdate: (l, r) =>
+		binder.Bind(leftToRightSelector: l => l.WhenPropertyChanges(nameof(left.GroupIdentification)),
+			rightToLeftSelector: r => r.ActionTypeData.WhenCaseChanges(m => (m as Pro.Entity.IAction.Types.IActionTypeData.IClearGroup)?.Value.Identification.WhenAnyValueChanges),
+			sideEffectLeftToRight: (l, r) =>
 						{
 							var clearGroupData = ClearGroupData(r);
 							if (clearGroupData == null)
@@ -47,7 +47,7 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 							clearGroupData.Identification.Value.ParameterUuid.Set(l.GroupID.NullIfEmpty());
 							clearGroupData.Identification.Value.ParameterName.Set(l.GroupName);
 						},
-			rightUpdate: (r, l) =>
+			sideEffectRightToLeft: (r, l) =>
 						 {
 							 var clearGroupData = ClearGroupData(r);
 							 if (clearGroupData == null)
@@ -62,8 +62,8 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 								 Name = element.ParameterName.Value ?? string.Empty
 							 };
 						 },
-			sourceScheduler: null,
-			leftUpdateScheduler: scheduler.Scheduler);
+			scheduler: null,
+			uiScheduler: scheduler.Scheduler);
 
 		return left.Bind(scheduler, entityFactory, right, binder);
 	}
@@ -222,13 +222,13 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 	{
 		if(data?.ClearGroup != null)
 		{
-			// The empty with-expression makes a copy. The fields are changed on that copy, not on
-			// the value the setter compares against.
+			// The with-expression makes a copy carrying the new fields; the value the setter
+			// compares against is not changed.
 			var id = this.GroupIdentification with
 			{
+				Id = data.ClearGroup.Identification?.ParameterUuid?.ToGuid() ?? Guid.Empty,
+				Name = data.ClearGroup.Identification?.ParameterName  ?? string.Empty
 			};
-			id.Id = data.ClearGroup.Identification?.ParameterUuid?.ToGuid() ?? Guid.Empty;
-			id.Name = data.ClearGroup.Identification?.ParameterName  ?? string.Empty;
 			GroupIdentification = id;
 		}
 	}

@@ -91,9 +91,9 @@ namespace ProPresenter.DO.Actions
             binder
             .Bind
             (
-                left: static l => l.WhenPropertyChanges(nameof(ActiveArrangement)),
-                right: static r => r.ActionTypeData.WhenCaseChanges(static d => (d as Pro.Entity.IAction.Types.IActionTypeData.IPresentationDocument)?.Value.SelectedArrangement.WhenValueChanges!),
-                leftToRight: static (l, r) =>
+                leftToRightSelector: static l => l.WhenPropertyChanges(nameof(ActiveArrangement)),
+                rightToLeftSelector: static r => r.ActionTypeData.WhenCaseChanges(static d => (d as Pro.Entity.IAction.Types.IActionTypeData.IPresentationDocument)?.Value.SelectedArrangement.WhenValueChanges!),
+                sideEffectLeftToRight: static (l, r) =>
                 {
                     // The comparison avoids writing back the value that just arrived from the
                     // record.
@@ -102,7 +102,7 @@ namespace ProPresenter.DO.Actions
                         document.SelectedArrangement.Set(l.ActiveArrangementId);
                     }
                 },
-                rightToLeft: static (r, l) =>
+                sideEffectRightToLeft: static (r, l) =>
                 {
                     if (DocumentData(r) is { } document)
                     {
@@ -113,17 +113,17 @@ namespace ProPresenter.DO.Actions
                 })
             .Bind
             (
-                left: static l => l.WhenPropertyChanges(nameof(Destination)),
-                right: static r => r.ActionTypeData.WhenCaseChanges(static d => (d as Pro.Entity.IAction.Types.IActionTypeData.IPresentationDocument)?.Value.ContentDestination.WhenValueChanges!),
-                leftToRight: static (l, r) =>
+                leftToRightSelector: static l => l.WhenPropertyChanges(nameof(Destination)),
+                rightToLeftSelector: static r => r.ActionTypeData.WhenCaseChanges(static d => (d as Pro.Entity.IAction.Types.IActionTypeData.IPresentationDocument)?.Value.ContentDestination.WhenValueChanges!),
+                sideEffectLeftToRight: static (l, r) =>
                 {
-                    var destination = Actions.OutputDestinationExtensions.ToContentDestination(l.Destination);
+                    var destination = OutputDestinationExtensions.ToContentDestination(l.Destination);
                     if (DocumentData(r) is { } document && document.ContentDestination.Value != destination)
                     {
                         document.ContentDestination.Set(destination);
                     }
                 },
-                rightToLeft: static (r, l) =>
+                sideEffectRightToLeft: static (r, l) =>
                 {
                     if (DocumentData(r) is { } document)
                     {
@@ -140,9 +140,9 @@ namespace ProPresenter.DO.Actions
             binder
             .Bind
             (
-                left: l => l.WhenPropertyChanges(nameof(ActiveArrangement)).Where(_ => !_isAdoptingRemoteDocumentPath),
-                right: r => Observable.Merge(r.Arrangement.WhenValueChanges.ToUnit(), r.ArrangementName.WhenValueChanges.ToUnit()),
-                leftToRight: (l, r) =>
+                leftToRightSelector: l => l.WhenPropertyChanges(nameof(ActiveArrangement)).Where(_ => !_isAdoptingRemoteDocumentPath),
+                rightToLeftSelector: r => Observable.Merge(r.Arrangement.WhenValueChanges.ToUnit(), r.ArrangementName.WhenValueChanges.ToUnit()),
+                sideEffectLeftToRight: (l, r) =>
                 {
                     var id = l.ActiveArrangementId;
                     // The name is written as empty whenever there is no id, matching
@@ -159,26 +159,26 @@ namespace ProPresenter.DO.Actions
                     r.Arrangement.Set(id);
                     r.ArrangementName.Set(name);
                 },
-                rightToLeft: (r, l) => l.AdoptArrangementLink(r.Arrangement.Value, r.ArrangementName.Value))
+                sideEffectRightToLeft: (r, l) => l.AdoptArrangementLink(r.Arrangement.Value, r.ArrangementName.Value))
             .Bind
             (
-                left: l => l.WhenPropertyChanges(nameof(Destination)).Where(_ => !_isAdoptingRemoteDocumentPath),
-                right: r => r.ContentDestination.WhenValueChanges,
-                leftToRight: static (l, r) =>
+                leftToRightSelector: l => l.WhenPropertyChanges(nameof(Destination)).Where(_ => !_isAdoptingRemoteDocumentPath),
+                rightToLeftSelector: r => r.ContentDestination.WhenValueChanges,
+                sideEffectLeftToRight: static (l, r) =>
                 {
-                    var destination = Actions.OutputDestinationExtensions.ToContentDestination(l.Destination);
+                    var destination = OutputDestinationExtensions.ToContentDestination(l.Destination);
 
                     if (r.ContentDestination.Value != destination)
                     {
                         r.ContentDestination.Set(destination);
                     }
                 },
-                rightToLeft: static (r, l) => l.Destination = r.ContentDestination.Value.ToOutputDestination())
+                sideEffectRightToLeft: static (r, l) => l.Destination = r.ContentDestination.Value.ToOutputDestination())
             .Bind
             (
-                left: l => l.WhenPropertyChanges(nameof(DocumentPath)),
-                right: r => r.DocumentPath.WhenValueChanges,
-                leftToRight: static (l, r) =>
+                leftToRightSelector: l => l.WhenPropertyChanges(nameof(DocumentPath)),
+                rightToLeftSelector: r => r.DocumentPath.WhenValueChanges,
+                sideEffectLeftToRight: static (l, r) =>
                 {
                     // Shape peers echo their own write without firing again.
                     if (r.DocumentPath.Value is { } written &&
@@ -189,14 +189,14 @@ namespace ProPresenter.DO.Actions
 
                     r.DocumentPath.Set(RelativePath.CreateForCrdt(l.DocumentPath));
                 },
-                rightToLeft: static (r, l) => l.AdoptRemoteDocumentPath(RelativePath.Create(r.DocumentPath.Value, out _)),
+                sideEffectRightToLeft: static (r, l) => l.AdoptRemoteDocumentPath(RelativePath.Create(r.DocumentPath.Value, out _)),
                 null,
                 scheduler.Scheduler)
             .Bind
             (
-                left: l => l.WhenPropertyChanges(nameof(TargetKey)).Where(_ => !_isAdoptingRemoteDocumentPath),
-                right: r => r.UserMusicKey.WhenAnyValueChanges,
-                leftToRight: (l, r) =>
+                leftToRightSelector: l => l.WhenPropertyChanges(nameof(TargetKey)).Where(_ => !_isAdoptingRemoteDocumentPath),
+                rightToLeftSelector: r => r.UserMusicKey.WhenAnyValueChanges,
+                sideEffectLeftToRight: (l, r) =>
                 {
                     var userKey = l._targetKey;
 
@@ -227,14 +227,14 @@ namespace ProPresenter.DO.Actions
                     musicKey.MusicScale.Set(scale);
                     r.UserMusicKey.Set(musicKey);
                 },
-                rightToLeft: static (r, l) => l.TargetKey = r.UserMusicKey.Value is { } value
+                sideEffectRightToLeft: static (r, l) => l.TargetKey = r.UserMusicKey.Value is { } value
                     ? new ChordsKey(value.MusicKey.Value.ToNote(), value.MusicScale.Value.ToScale())
                     : null)
             .Bind
             (
-                left: l => l.WhenPropertyChanges(nameof(PlaylistProvider)),
-                right: r => r.Provider.WhenAnyValueChanges.ToUnit(),
-                leftToRight: (l, r) =>
+                leftToRightSelector: l => l.WhenPropertyChanges(nameof(PlaylistProvider)),
+                rightToLeftSelector: r => r.Provider.WhenAnyValueChanges.ToUnit(),
+                sideEffectLeftToRight: (l, r) =>
                 {
                     // Rewrites after the echo of our own value would churn the
                     // owning record on every configure.
@@ -261,7 +261,7 @@ namespace ProPresenter.DO.Actions
                         r.Provider.Set(info);
                     }
                 },
-                rightToLeft: static (r, l) => l.PlaylistProvider = ProviderReference.From(r.Provider.Value));
+                sideEffectRightToLeft: static (r, l) => l.PlaylistProvider = ProviderReference.From(r.Provider.Value));
 
             return binder;
         }

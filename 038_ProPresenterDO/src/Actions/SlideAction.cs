@@ -47,9 +47,9 @@ public class SlideAction : ActionBase
             destinationPredicate: slideTypeData => slideTypeData.Value.Slide.Value is Entity.IAction.Types.ISlideType.Types.ISlide.IPresentation);
         ObjectBinder<SlideAction, Entity.IAction> binder = new ObjectBinder<SlideAction, Entity.IAction>(left, right);
         binder.Bind<PropertyChangedEventArgs, Entity.ISlide>(
-                leftCollectionSelector: l => l.WhenPropertyChanges(nameof(SlideAction.Slide)),
-                rightCollectionSelector: a => WhenPresentationSlideChanges(a, r => r.BaseSlide.WhenValueChanges),
-                forwardBinder: (l, a) =>
+                leftToRightSelector: l => l.WhenPropertyChanges(nameof(SlideAction.Slide)),
+                rightToLeftSelector: a => WhenPresentationSlideChanges(a, r => r.BaseSlide.WhenValueChanges),
+                sideEffectLeftToRight: (l, a) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     // Any case other than the presentation slide makes every binder in this method
@@ -66,7 +66,7 @@ public class SlideAction : ActionBase
                     slide.RegisterLinkedDisposable(slideBinder);
                     entity.BaseSlide.Set(slide);
                 },
-                reverseBinder: (a, l) =>
+                sideEffectRightToLeft: (a, l) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }
@@ -76,9 +76,9 @@ public class SlideAction : ActionBase
                     entity.BaseSlide.Value!.RegisterLinkedDisposable(slideBinder);
                 });
         binder.Bind<PropertyChangedEventArgs, Entity.ITransition>(
-                leftCollectionSelector: l => l.Slide.WhenPropertyChanges(nameof(SlideAction.Slide.SelectedTransition)),
-                rightCollectionSelector: a => WhenPresentationSlideChanges(a, r => r.Transition.WhenAnyValueChanges),
-                forwardBinder: (l, a) =>
+                leftToRightSelector: l => l.Slide.WhenPropertyChanges(nameof(SlideAction.Slide.SelectedTransition)),
+                rightToLeftSelector: a => WhenPresentationSlideChanges(a, r => r.Transition.WhenAnyValueChanges),
+                sideEffectLeftToRight: (l, a) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }
@@ -97,37 +97,37 @@ public class SlideAction : ActionBase
                     ProPresenter.DO.Transitions.TransitionHelper.BindOutboundTransition(transition, entityFactory, outbound);
                     entity.Transition.Set(transition);
                 },
-                reverseBinder: (a, l) =>
+                sideEffectRightToLeft: (a, l) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }
                     l.Slide.BindInboundTransition(entity.Transition.Value, entityFactory);
                 });
         binder.Bind<Unit, Entity.IPresentationSlide.Types.INotes?>(
-                leftCollectionSelector: l => WhenNoteChanges(l.Slide),
-                rightCollectionSelector: a => WhenPresentationSlideChanges(a, r => r.Notes.WhenAnyValueChanges),
-                forwardBinder: (l, a) =>
+                leftToRightSelector: l => WhenNoteChanges(l.Slide),
+                rightToLeftSelector: a => WhenPresentationSlideChanges(a, r => r.Notes.WhenAnyValueChanges),
+                sideEffectLeftToRight: (l, a) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }
                     SerializeNotes(entityFactory, l.Slide, entity);
                 },
-                reverseBinder: (a, l) =>
+                sideEffectRightToLeft: (a, l) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }
                     DeserializeNotes(factoryProvider.TextFillMediaFactory, entity, l.Slide);
                 });
         binder.Bind<PropertyChangedEventArgs, Url?>(
-                leftCollectionSelector: l => l.Slide.WhenPropertyChanges(nameof(ProPresenter.DO.Slide.Custom.CustomSlide.ChordChart)),
-                rightCollectionSelector: a => WhenPresentationSlideChanges(a, r => r.ChordChart.WhenValueChanges),
-                forwardBinder: (l, a) =>
+                leftToRightSelector: l => l.Slide.WhenPropertyChanges(nameof(ProPresenter.DO.Slide.Custom.CustomSlide.ChordChart)),
+                rightToLeftSelector: a => WhenPresentationSlideChanges(a, r => r.ChordChart.WhenValueChanges),
+                sideEffectLeftToRight: (l, a) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }
                     SerializeChordChart((CustomSlide)l.Slide, entity);
                 },
-                reverseBinder: (a, l) =>
+                sideEffectRightToLeft: (a, l) =>
                 {
                     Entity.IPresentationSlide? entity = PresentationSlideData(a);
                     if (entity is null) { return; }

@@ -77,7 +77,7 @@ namespace ProPresenter.DO.Actions
                             l.SetValue(nameof(l.TimerID), ref l._timerID, timerData.TimerIdentification.Value.ParameterUuid.ToGuidOrEmpty(), (o, n) => l.OnTimerIDChanged(o, n, false));
                             l.SetValue(nameof(l.TimerName), ref l._timerName, timerData.TimerIdentification.Value.ParameterName.Value, (o, n) => l.OnTimerNameChanged(o, n, false));
                         },
-                        sourceScheduler: scheduler.Scheduler)
+                        scheduler: scheduler.Scheduler)
                     .Bind(
                         l => Observable.Merge(
                             l.WhenPropertyChanges(nameof(TimerActionType)),
@@ -158,7 +158,7 @@ namespace ProPresenter.DO.Actions
                             bnd.InitializeLeftFromRight();
                             sourceBinding.Disposable = ((Pro.Entity.IEntity) config).RegisterLinkedDisposable(bnd);
                         },
-                        sourceScheduler: scheduler.Scheduler)
+                        scheduler: scheduler.Scheduler)
                     .RegisterChildDisposable(()=>sourceBinding);
             return left.Bind(scheduler, entityFactory, right, binder);
         }

@@ -140,8 +140,8 @@ namespace ProPresenter.DO.Analytics {
             {
                 Account = new Pro.SerializationInterop.RVProtoData.Analytics.MultiTracks.Types.Account
                 {
-                    ChartPro = @event.ChartProStatus.ToMultiTracksAccountStatus(),
-                    PropresenterAddon = @event.SlideProStatus.ToMultiTracksAccountStatus(),
+                    ChartPro = ProtoMultiTracksEventExtensions.ToMultiTracksAccountStatus(@event.ChartProStatus),
+                    PropresenterAddon = ProtoMultiTracksEventExtensions.ToMultiTracksAccountStatus(@event.SlideProStatus),
                 }
             };
 

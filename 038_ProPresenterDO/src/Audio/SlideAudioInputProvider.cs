@@ -21,7 +21,7 @@ public class SlideAudioInputProvider : IAudioInputProvider
 	)
 	{
 		// Explicit inputs win, then the vault's list, then an empty set.
-		_inputs = inputs ?? OutputVault.AvailableAudioInputs ?? Array.Empty<AudioInput>();
+		_inputs = inputs ?? (IEnumerable<AudioInput>?)OutputVault.AvailableAudioInputs ?? Array.Empty<AudioInput>();
 		_getActions = getActions;
 	}
 

@@ -201,7 +201,7 @@ namespace ProPresenter.DO.Calendar
         /// </summary>
         private void SetupDocumentSyncer()
         {
-            _syncer = _factoryProvider.EntityDocumentSyncerFactory!.CreateIntrinsicSyncer<ICalendarDoc>(IntrinsicDocumentType.Event,
+            _syncer = _factoryProvider.EntityDocumentSyncerFactory!.CreateIntrinsicSyncer<ICalendarDoc>(IntrinsicDocumentType.Calendar,
                 doc => CreateBinder(_factoryProvider.EntityFactory!, _scheduler, _actionBinderFactory!, this, doc), false);
         }
         #endregion //Construction

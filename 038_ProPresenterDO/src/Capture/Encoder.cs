@@ -1,3 +1,4 @@
+using Pro.Common.Utility;
 using Pro.Common.Mathematics ;
 using Stream_Encoder = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream.Types.Encoder;
 using ProPresenter.DO.Resi ;
@@ -63,7 +64,7 @@ public record Encoder(uint VideoWidth = 0, uint VideoHeight = 0, FrameRate Frame
 	public override string ToString()
 	{
 		string interlaced = IsInterlaced ? "i" : "p";
-		string frameRate  = FrameRate.GetString(); 
+		string frameRate  = FrameRate.GetEnumDescription(); 
 		string bitrate    = VideoBitrate.BitrateToString();
 		string resolution = VideoHeight.ToString();
 		// The four preset sizes show only their height, as in "720p" plus the frame rate. Any

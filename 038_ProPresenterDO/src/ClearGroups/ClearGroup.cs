@@ -32,12 +32,12 @@ public class ClearGroup : NotifyPropertyChangedBase, ICloneable<ClearGroup>, IId
             .Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Uuid.WhenValueChanges, (l, r) => r.Uuid.Set(l.ID), (r, l) => l._id = r.Uuid.Value)
             .Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges, (l, r) => r.Name.Set(l.Name), (r, l) => l.SetValue(nameof(Name), ref l._name, r.Name.Value, (o, n) => l.OnNameChanged(o, n, false)))
             .Bind(
-                l => l.WhenCollectionChanges(l._clearTargets),
+                l => l._clearTargets.WhenCollectionChanges(),
                 r => r.LayerTargets.WhenValueChanges,
                 (l, r) => r.LayerTargets.Set([..l.ClearTargets.Select(t => t.ToEntityClearType())]),
                 (r, l) => r.LayerTargets.Value.SynchronizeTo(l._clearTargets, Equals, (a, index) => l._clearTargets.Insert(index, a.ToClearType()), l._clearTargets.Move, l._clearTargets.RemoveAt), uiScheduler: uiScheduler.Scheduler)
             .Bind(
-                l => l.WhenCollectionChanges(l._timelineTargets),
+                l => l._timelineTargets.WhenCollectionChanges(),
                 r => r.TimelineTargets.WhenValueChanges,
                 (l, r) => r.TimelineTargets.Set([..l.TimelineTargets.Select(t => t.ToContentDestination())]),
                 (r, l) => r.TimelineTargets.Value.SynchronizeTo(l._timelineTargets, Equals, (a, index) => l._timelineTargets.Insert(index, a.ToOutputDestination()), l._timelineTargets.Move, l._timelineTargets.RemoveAt), uiScheduler: uiScheduler.Scheduler)

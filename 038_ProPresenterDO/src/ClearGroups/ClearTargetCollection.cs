@@ -63,13 +63,9 @@ public partial class ClearTargetCollection : ImmutableObservableCollection<Clear
     {
         Collection.Add(clearType);
 
-        // The entity keeps a layer and a content destination as separate fields, and
-        // ToEntityClearType supplies the destination through its out parameter.
-        var newClearType = _entityFactory.Create<IAction.Types.ClearType>() with
-        {
-            TargetLayer = clearType.ToEntityClearType(out var contentDestination),
-            ContentDestination = contentDestination
-        };
+        // The entity keeps a layer and a content destination as separate fields; ToEntityClearType
+        // fills both.
+        var newClearType = clearType.ToEntityClearType();
         _layerTargets.Add(newClearType);
     }
 
@@ -92,7 +88,7 @@ public partial class ClearTargetCollection : ImmutableObservableCollection<Clear
     {
         // Copies the items first so that removing them one at a time does not change the sequence
         // being walked.
-        _layerTargets.Items.ToArray().ForEach(c => _layerTargets.Remove(c));
+        _layerTargets.Items.ToArray().ForEach(c => _layerTargets.RemoveAt(_layerTargets.Items.IndexOf(c)));
         Collection.Clear();
     }
 }

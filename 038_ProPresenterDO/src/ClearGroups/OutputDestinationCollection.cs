@@ -48,14 +48,16 @@ public class OutputDestinationCollection : ImmutableObservableCollection<OutputD
 
     public void Remove(OutputDestination outputDestination)
     {
-        _destinations.Remove(outputDestination.ToContentDestination());
+        var index = _destinations.Items.IndexOf(outputDestination.ToContentDestination());
+        if (index >= 0)
+            _destinations.RemoveAt(index);
         Collection.Remove(outputDestination);
     }
 
     public void Clear()
     {
         // Takes a snapshot, because each removal changes the stored items.
-        _destinations.Items.ToArray().ForEach(c => _destinations.Remove(c));
+        _destinations.Items.ToArray().ForEach(c => _destinations.RemoveAt(_destinations.Items.IndexOf(c)));
         Collection.Clear();
     }
 }

@@ -52,10 +52,10 @@ public sealed class CloudSyncActivationGate : ICloudSyncActivationGate
 			_localization.Get("CLOUDWORKSPACE_CONVERT_WHILE_PAUSED_description"),
 			new[]
 			{
-				new ButtonDescriptor(LocalizedStrings.Get("CLOUDWORKSPACE_CONVERT_WHILE_PAUSED_RESUME_button"), defaultButton: true, accessCheckRequired: false, () => userConfirmedResume = true),
-				new ButtonDescriptor(LocalizedStrings.Get("GLOBAL_CANCEL_BUTTON_title"), defaultButton: false, accessCheckRequired: false, null),
+				new ButtonDescriptor(LocalizedStrings.Get("CLOUDWORKSPACE_CONVERT_WHILE_PAUSED_RESUME_button"), isDefault: true, action: () => userConfirmedResume = true),
+				new ButtonDescriptor(LocalizedStrings.Get("GLOBAL_CANCEL_BUTTON_title"), isDefault: false, action: null),
 			},
-			icon: DialogIcon.Default);
+			dialogIcon: DialogIcon.Default);
 
 		if (!userConfirmedResume)
 		{

@@ -1,6 +1,8 @@
 using System.IO.Abstractions;
 using Pro.DO.Storage;
+using ProPresenter.DO.Documents;
 using ProPresenter.DO.Looks;
+using ProPresenter.DO.Masks;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.OutputConfiguration;
 
@@ -13,15 +15,20 @@ public sealed class MediaFileProvider : IMediaFileProvider
 {
     private readonly IProPresenterResourceService _resourceService;
     private readonly IAudienceLookCollection _looks;
+    private readonly IMaskCollection _masks;
+    private readonly IDocumentLifecycleService _lifecycleService;
     private readonly IFileSystem _fileSystem;
 
     public MediaFileProvider(
         IProPresenterResourceService resourceService,
         IOutputConfiguration outputConfiguration,
-        IFileSystem fileSystem)
+        IFileSystem fileSystem,
+        IDocumentLifecycleService lifecycleService)
     {
         _resourceService = resourceService;
         _looks = outputConfiguration.AudienceLooks;
+        _masks = outputConfiguration.Masks;
+        _lifecycleService = lifecycleService;
         _fileSystem = fileSystem;
     }
 
@@ -32,7 +39,7 @@ public sealed class MediaFileProvider : IMediaFileProvider
     /// </summary>
     public Task<long> GetUnmanagedMediaBytesAsync()
         => Task.Run(()
-            => MediaHelper.GetAllMediaFiles(_resourceService, _looks)
+            => MediaHelper.GetAllMediaFiles(_resourceService, _looks, _masks, _lifecycleService)
                 .Select(file => new RelativePath(file, false))
                 .Where(relPath => _fileSystem.File.Exists(relPath) && !IsManagedFile(relPath))
                 .Sum(relPath => _fileSystem.FileInfo.New(relPath).Length));

@@ -461,7 +461,7 @@ namespace ProPresenter.DO.CloudSync
             {
                 return SyncFileTypes.Presentation;
             }
-            if (filename.StartsWith(CommonPaths.Media) && filename.IsMediaFile())
+            if (filename.StartsWith(Path.Combine(CommonPaths.Base, CommonPaths.MediaPostfix)) && filename.IsMediaFile())
             {
                 return SyncFileTypes.Media;
             }

@@ -35,7 +35,7 @@ public sealed class DocumentRelocator : IDocumentRelocator
 		// Only a committed move is mirrored in the catalogue; any other outcome is returned
 		// without touching it.
 		if (relocation.Outcome == DocumentRelocationOutcome.Moved
-			&& !_snapshotProvider.RelocateDocument(documentId, documentType, logicalPath, ref recordedPath))
+			&& !_snapshotProvider.RelocateDocument(documentId, documentType, logicalPath, out recordedPath))
 		{
 			// A catalogue failure is logged but not thrown: the file has already moved, and the
 			// caller still gets the relocation result.

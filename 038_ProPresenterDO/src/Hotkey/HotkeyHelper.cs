@@ -45,7 +45,7 @@ namespace ProPresenter.DO.Hotkey
                 // On cancel the cue keeps its current hotkey.
                 if (!overwriteHotkey()) return;
             }
-            presentationDocument.AssignHotkey(cue, hotkey);
+            presentationDocument.AssignHotkey(cue, new SlideHotkey(hotkey.Key));
         }
     }
 }

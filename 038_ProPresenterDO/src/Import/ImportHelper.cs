@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
 using Pro.Common.Mathematics;
+using Pro.DO.Storage;
 using Pro.DO.Label;
 using Pro.Text;
 using ProPresenter.DO.Cues;
@@ -11,6 +14,10 @@ using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Themes;
+
+using Playlist = Pro.SerializationInterop.RVProtoData.Playlist;
+using PlaylistItem = Pro.SerializationInterop.RVProtoData.PlaylistItem;
+using ProtoMedia = Pro.SerializationInterop.RVProtoData.Media;
 
 namespace ProPresenter.DO.Import;
 
@@ -214,5 +221,82 @@ public static class ImportHelper
     {
         var trimmed = line.TrimStart();
         return SongDataLabels.Any(label => trimmed.StartsWith(label, StringComparison.Ordinal));
+    }
+
+    /// <summary>
+    /// Calls <paramref name="mediaCallback"/> for every media reference held in the serialized
+    /// message (a presentation, a prop or mask document, a playlist or a playlist item), and
+    /// <paramref name="presentationCallback"/> for every presentation item of a playlist.
+    /// </summary>
+    public static void FindMedia(IMessage? message, Action<ProtoMedia> mediaCallback, Action<PlaylistItem.Types.Presentation>? presentationCallback = null)
+    {
+        switch (message)
+        {
+            case null:
+                return;
+            case ProtoMedia media:
+                mediaCallback(media);
+                return;
+            case PlaylistItem.Types.Presentation presentationItem:
+                presentationCallback?.Invoke(presentationItem);
+                break;
+        }
+
+        foreach (var field in message.Descriptor.Fields.InFieldNumberOrder())
+        {
+            if (field.FieldType != FieldType.Message)
+                continue;
+            var value = field.Accessor.GetValue(message);
+            if (field.IsMap)
+            {
+                foreach (System.Collections.DictionaryEntry entry in (System.Collections.IDictionary)value)
+                    FindMedia(entry.Value as IMessage, mediaCallback, presentationCallback);
+            }
+            else if (field.IsRepeated)
+            {
+                foreach (var item in (System.Collections.IEnumerable)value)
+                    FindMedia(item as IMessage, mediaCallback, presentationCallback);
+            }
+            else
+                FindMedia(value as IMessage, mediaCallback, presentationCallback);
+        }
+    }
+
+    /// <summary>The media references of every message in the list (e.g. the cues of a document).</summary>
+    public static void FindMedia(this IEnumerable<IMessage> messages, Action<ProtoMedia> mediaCallback)
+    {
+        foreach (var message in messages)
+            FindMedia(message, mediaCallback);
+    }
+
+    /// <summary>
+    /// Points every media reference of the cues at the path <paramref name="importedPath"/> gives
+    /// for it; references it gives no path for keep their link.
+    /// </summary>
+    public static void Relink(IEnumerable<IMessage> cues, Func<ProtoMedia, string?> importedPath)
+    {
+        foreach (var cue in cues)
+            FindMedia(cue, media => RelinkMedia(media, importedPath));
+    }
+
+    /// <summary>
+    /// Relinks the media of an imported playlist tree, and points its presentation items at the
+    /// documents imported alongside it (<paramref name="importedDocumentNames"/>: source file name
+    /// without extension to final name) in the library folder <paramref name="folderName"/> gives.
+    /// </summary>
+    public static void Relink(Playlist playlist, Func<string> folderName, Func<ProtoMedia, string?> importedPath, IReadOnlyDictionary<string, string> importedDocumentNames)
+    {
+        FindMedia(playlist, media => RelinkMedia(media, importedPath), item =>
+        {
+            var source = new RelativePath(item.DocumentPath);
+            if (importedDocumentNames.TryGetValue(source.Name, out var finalName))
+                item.DocumentPath = new RelativePath(Path.Combine(CommonPaths.Libraries, folderName(), finalName + Path.GetExtension(source.Filename))).Serialize();
+        });
+    }
+
+    private static void RelinkMedia(ProtoMedia media, Func<ProtoMedia, string?> importedPath)
+    {
+        if (importedPath(media) is { } path)
+            media.Url = new RelativePath(path).Serialize();
     }
 }

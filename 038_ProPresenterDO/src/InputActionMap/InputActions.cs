@@ -225,7 +225,7 @@ public partial class InputActions : InputActionGroupCollectionBase, IInputAction
         ViewMenu = new ViewMenuGroup(localization.Get("KEYMAPPING_PREFERENCES_SECTION_HEADER_MENU_SUFFIX_title", localization.Get("MAIN_MENU_VIEW_MENU_title")), this);
         AddGroup(ViewMenu);
 
-        WindowMenu = new WindowMenuGroup(localization.Get("KEYMAPPING_PREFERENCES_SECTION_HEADER_MENU_SUFFIX_title", localization.Get("MAIN_MENU_WINDOW_MENU_title")), this, flagService);
+        WindowMenu = new WindowMenuGroup(localization.Get("KEYMAPPING_PREFERENCES_SECTION_HEADER_MENU_SUFFIX_title", localization.Get("MAIN_MENU_WINDOW_MENU_title")), this);
         AddGroup(WindowMenu);
 
         HelpMenu = new HelpMenuGroup(localization.Get("KEYMAPPING_PREFERENCES_SECTION_HEADER_MENU_SUFFIX_title", localization.Get("MAIN_MENU_HELP_MENU_title")), this);

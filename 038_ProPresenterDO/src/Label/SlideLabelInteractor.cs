@@ -46,13 +46,13 @@ public class SlideLabelInteractor : LabelInteractorBase
         {
             // A null label is applied as an empty-text label.
             presentation.AssignSlideLabel(label as ActionLabel ?? new ActionLabel(string.Empty), cues);
-            AnalyticsHelper.ToChangedEvent(_context).Publish();
+            EventPublisher.Publish(AnalyticsHelper.ToChangedEvent(_context));
         }
         else if (_prompt.ConfirmOverwrite(label?.Text))
         {
             Labels?.Where(l => cues.Select(c => c.SlideAction?.Label?.Text).Contains(l.Text)).ForEach(l => l.Color = label?.Color);
             presentation.AssignSlideColor(label?.Color ?? System.Windows.Media.Colors.Transparent, cues);
-            AnalyticsHelper.ToChangedEvent(_context).Publish();
+            EventPublisher.Publish(AnalyticsHelper.ToChangedEvent(_context));
         }
     }
 

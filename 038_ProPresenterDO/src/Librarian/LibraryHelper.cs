@@ -148,6 +148,8 @@ public static partial class LibraryHelper
         : value.IndexOfAny(_invalidManagedDocumentNameCharacters) >= 0 ? DocumentNameInvalidReason.InvalidCharacters
         : null;
 
+    public static bool IsInvalidManagedDocumentName(string? value) => InvalidManagedDocumentNameReason(value) is not null;
+
     public static Timeline? GetTimeline(this IDocumentCue document)
         => document.DocumentAction?.Presentation?.PresentationTimeline;
 

@@ -83,7 +83,7 @@ namespace ProPresenter.DO.MacroGroups
                 r => r.Macros.WhenCollectionChanges,
                 (l, change, r) => macros.Write(l.Collection, change, r.Macros),
                 (r, l) => macros.Apply(r.Macros, l.Collection),
-                writeScheduler: scheduler.Scheduler
+                scheduler: scheduler.Scheduler
             ).RegisterChildDisposable(
                 () => macros
             );

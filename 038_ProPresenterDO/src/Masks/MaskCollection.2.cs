@@ -180,7 +180,7 @@ namespace ProPresenter.DO.Masks
                 }
             }
 
-            Collection.InsertRange(index, masks, true);
+            Collection.InsertRange(index, masks);
         }
 
         public void Remove(SlideCue mask)

@@ -182,7 +182,7 @@ namespace ProPresenter.DO.Messages {
 						}
 					);
 				},
-				synchronizationScheduler: scheduler.Scheduler
+				scheduler: scheduler.Scheduler
 			);
 			// The merged collection is disposed together with the binder that owns it.
 			binder.RegisterChildDisposable(() => mergedCollection);

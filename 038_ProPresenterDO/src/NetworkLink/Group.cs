@@ -114,7 +114,7 @@ public class Group : ImmutableObservableCollection<GroupMember>, ICloneable<Grou
         {
             Name = Name ?? string.Empty,
             Secret = Secret ?? string.Empty,
-            Timestamp = TimeStamp?.ToTimeStamp() ?? DateTime.Now.ToTimeStamp(),
+            Timestamp = Google.Protobuf.WellKnownTypes.Timestamp.FromDateTime((TimeStamp ?? DateTime.Now).ToUniversalTime()),
         };
         serialized.Members.AddRange(Collection.Select(m => m.Serialize()));
 

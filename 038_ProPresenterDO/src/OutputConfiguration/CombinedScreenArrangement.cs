@@ -98,7 +98,7 @@ namespace ProPresenter.DO.OutputConfiguration
                     l.ColumnCount = Math.Max(1, (int)r.Columns.Value);
                     // The local screen array is resized first, so l.Screens[i] exists in the
                     // insert callback below.
-                    ChangeScreenCount(r.Screens.Items.Count, forceMismatch:false);
+                    ChangeScreenCount(r.Screens.Items.Count, update: false);
 
                     r.Screens.Items.SynchronizeTo(
                         l.Screens,

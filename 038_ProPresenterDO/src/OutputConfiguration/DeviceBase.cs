@@ -1,6 +1,7 @@
 using Pro.Common.Components;
 using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.SerializationInterop.RVProtoData;

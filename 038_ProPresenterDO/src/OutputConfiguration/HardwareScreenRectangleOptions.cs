@@ -27,7 +27,7 @@ public partial class HardwareScreenRectangleOptions : ObservableObject, Pro.Comm
 		{
 			if (!OutputDevice?.IsAttached ?? true)
 			{
-				return "SCREEN_CONFIGURATION_HARDWARE_TAB_DEVICE_MENU_UNCONFIGURED_title".Localize();
+				return LocalizedStrings.Get("SCREEN_CONFIGURATION_HARDWARE_TAB_DEVICE_MENU_UNCONFIGURED_title");
 			}
 			return OutputDevice.Name;
 		}

@@ -507,7 +507,7 @@ namespace ProPresenter.DO.OutputConfiguration
 			AudioSettingsSdiNdiStateEvent.Publish((uint)DigitalAudioSettings.BusCount);
 
 			TrackedEvents.AudioInputStartUpEvent.Publish(
-				(uint)AvailableAudioInputs.Count,
+				(uint)AvailableAudioInputs.Count(),
 				(uint)AvailableAudioInputs.Count(i => i.BehaviorMode == BehaviorMode.On),
 				(uint)AvailableAudioInputs.Count(i => i.BehaviorMode == BehaviorMode.Off),
 				(uint)AvailableAudioInputs.Count(i => i.BehaviorMode == BehaviorMode.AutoOn),
@@ -779,7 +779,7 @@ namespace ProPresenter.DO.OutputConfiguration
 				// Each arrangement is checked against the screens of every other arrangement,
 				// audience and stage alike, but never against its own screens.
 				Screen[] otherScreens = arrangements
-					.Except(arrangement)
+					.Except([arrangement])
 					.SelectMany(other => other.Screens)
 					.ToArray();
 

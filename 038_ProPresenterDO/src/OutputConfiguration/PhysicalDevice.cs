@@ -268,7 +268,7 @@ namespace ProPresenter.DO.OutputConfiguration
             if (!device.DeviceType.IsHardOutput())
                 throw new System.NotSupportedException("Can't create a physical device from a soft output.");
 
-            if(device.DeviceType == VideoOutputDeviceType.ScreenOutputDevice)
+            if(device.DeviceType == VideoOutputDeviceType.DVI)
             {
                 _deviceType = DeviceType.Screen;
 

@@ -162,6 +162,29 @@ namespace ProPresenter.DO.OutputConfiguration
 			Collection.Insert(index, screenArrangement);
 		}
 
+		/// <summary>
+		/// Like InsertScreenArrangementWithoutSideEffects, but at the screen limit nothing is
+		/// changed and false is returned.
+		/// </summary>
+		internal bool TryInsertScreenArrangementWithoutSideEffects(int index, ScreenArrangementBase screenArrangement)
+		{
+			if (!_canAddMoreScreens())
+			{
+				return false;
+			}
+
+			InsertScreenArrangementWithoutSideEffects(index, screenArrangement);
+			return true;
+		}
+
+		/// <summary>
+		/// Removes count arrangements from index on, each through RemoveScreenArrangementWithoutSideEffects.
+		/// </summary>
+		internal void RemoveRange(int index, int count)
+		{
+			Collection.Skip(index).Take(count).ToArray().ForEach(RemoveScreenArrangementWithoutSideEffects);
+		}
+
 		private void OnRemoveScreen(ScreenArrangementBase screenArrangement)
 		{
 			// Runs as one undo transaction, so removing an arrangement counts as a single undoable
@@ -270,6 +293,8 @@ namespace ProPresenter.DO.OutputConfiguration
 		private sealed partial class ScreenStep : CallbackStep
 		{
 			private Guid _id;
+
+			public ScreenStep(Guid id, System.Action undo, System.Action redo) : base(undo, redo) => _id = id;
 
 			public override bool References(object target)
 			{

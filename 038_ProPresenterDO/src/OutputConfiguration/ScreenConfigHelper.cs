@@ -29,7 +29,7 @@ namespace ProPresenter.DO.OutputConfiguration
             int matches = sharedDevice?.Count() ?? 0;
             if (targetDevice != null && matches == 1)
             {
-                devices = devices.Except(targetDevice);
+                devices = devices.Except([targetDevice]);
             }
             // A placeholder already in the list keeps its existing name.
             if (newDevice is not null && !devices.Contains(newDevice))

@@ -123,7 +123,7 @@ namespace ProPresenter.DO.OutputConfiguration
             });
             // A newly created single arrangement is installed on the entity. An existing one is
             // already there, so no action is passed.
-            return base.Bind(entityFactory, entity, errorReporter).WithArrangement(binder, existingSingle == null ? () => entity.Arrangement.Set(localSingle) : null);
+            return WithArrangement(base.Bind(entityFactory, entity, errorReporter), binder, existingSingle == null ? () => entity.Arrangement.Set(localSingle) : null);
         }
 
         protected override void UpdateScreenRects()

@@ -10,6 +10,7 @@ using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Cue = Pro.DO.Triggering.Cue;
 using Action = System.Action;
+using SerializationHelper = Pro.Common.Collections.SerializationHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;

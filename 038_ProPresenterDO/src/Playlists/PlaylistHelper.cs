@@ -57,6 +57,27 @@ public static class PlaylistHelper
         }
     }
 
+    /// <summary>
+    /// Reports the files the playlists of the tree use, item by item: for a presentation what its
+    /// FindMedia reports (its source file, then its media when <paramref name="includeMedia"/>),
+    /// for a media item its media files when <paramref name="includeMedia"/>.
+    /// </summary>
+    public static void FindMedia<T>(IEnumerable<IPlaylist<T>> playlists, Action<string> callback, bool includeMedia) where T : ProPresenterCue
+    {
+        foreach (var cue in GetPlaylists(playlists).OfType<Playlist<T>>().SelectMany(p => p))
+        {
+            if (cue is IDocumentCue { DocumentAction.Presentation: { } presentation })
+                global::ProPresenter.DO.Presentation.PresentationHelper.FindMedia(presentation, callback, includeMedia);
+            else if (includeMedia && cue is IMediaCue { MediaAction.Media: { } media })
+                global::ProPresenter.DO.Media.MediaHelper.FindMedia(media, callback);
+        }
+    }
+
+    /// <summary>The presentations of the items of every playlist of the tree, in tree order.</summary>
+    public static IEnumerable<global::ProPresenter.DO.Presentation.IPresentation> FindPresentations<T>(IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
+        => GetPlaylists(playlists).OfType<Playlist<T>>().SelectMany(p => p).OfType<IDocumentCue>()
+            .Select(c => c.DocumentAction?.Presentation).OfType<global::ProPresenter.DO.Presentation.IPresentation>();
+
     /// <summary>Takes the dragged playlists out of the collection; undo puts each back at its index.</summary>
     public static void DraggedFrom<T>(IList<IPlaylist<T>> collection, IReadOnlyList<IPlaylist<T>> items, UndoStack undoStack,
         Action<IPlaylist<T>> remove, Action<IPlaylist<T>> redoRemove, Action<int, IPlaylist<T>> undoInsert) where T : ProPresenterCue

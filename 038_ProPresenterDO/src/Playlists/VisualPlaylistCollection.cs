@@ -180,7 +180,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
 
         using (UndoStack?.StartIgnoreContext())
         {
-            var playlists = Collection.Except(LiveVideoPlaylist).ToArray();
+            var playlists = Collection.Except([LiveVideoPlaylist]).ToArray();
 
             RemovePlaylists(playlists, true);
 
@@ -623,7 +623,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
         };
         document_out.RootNode.Type = Playlist.Types.Type.Playlist;
         document_out.RootNode.Playlists = new Playlist.Types.PlaylistArray();
-        document_out.RootNode.Playlists.Playlists.AddRange(this.Collection.Except(this.LiveVideoPlaylist).Select(p => p.ProtoSerialize()));
+        document_out.RootNode.Playlists.Playlists.AddRange(this.Collection.Except([this.LiveVideoPlaylist]).Select(p => p.ProtoSerialize()));
 
         /* Capture the special playlist */
         document_out.DownloadsPlaylist = null;

@@ -109,7 +109,7 @@ namespace ProPresenter.DO.Preferences {
 				parts.ElementAtOrDefault(5) ?? string.Empty,
 				(Enum.TryParse<GeneralPreference.ReportState>(parts.ElementAtOrDefault(6) ?? string.Empty, out reportState)
 					? reportState
-					: GeneralPreference.ReportState.Default)
+					: GeneralPreference.ReportState.Unknown)
 			);
 		}
 

@@ -50,7 +50,7 @@ namespace ProPresenter.DO.Preferences
 			// Any change to the collection schedules a debounced save of the whole file.
 			this._reports.DataModified += new Action(this.Save);
 			this._saveReportsDebouncer = new Debouncer<ICCLIReportCollection>(
-				arg => { SaveReports(arg).ExecuteAsync(); }, 100);
+				arg => { SaveReports(arg).ExecuteAsync(); }, 100, null);
 
 			// Entries older than seven days are marked skipped on load so they are never sent.
 			this.Load().ForEach(report =>
@@ -171,7 +171,7 @@ namespace ProPresenter.DO.Preferences
 		{
 			this.EnsureFileExists();
 			// Several saves within 100 ms write the file once.
-			this._saveReportsDebouncer.Invoke(this._reports, false);
+			this._saveReportsDebouncer.Invoke(this._reports);
 		}
 
 		private async Task SaveReports(ICCLIReportCollection reports)

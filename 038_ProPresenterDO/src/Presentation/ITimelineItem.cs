@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using Pro.DO.Triggering;
 
 namespace ProPresenter.DO.Presentation
@@ -6,7 +7,7 @@ namespace ProPresenter.DO.Presentation
 	/// <summary>
 	/// Timeline entries are triggerable; TimelineItemType reports which kind of entry each one is.
 	/// </summary>
-	public interface ITimelineItem : ITriggerable
+	public interface ITimelineItem : ITriggerable, INotifyPropertyChanged
 	{
 		Guid ID { get; }
 

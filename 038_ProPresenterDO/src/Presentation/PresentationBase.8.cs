@@ -213,7 +213,7 @@ namespace ProPresenter.DO.Presentation
 					{
 						l.TransposeChord(offset.Inverse);
 					}
-					l.RaisePropertyChanged("BaseKey");
+					l.OnPropertyChanged("BaseKey");
 				}
 				if (r.Music.Value.TargetKey.Value is Entity.Chords.IKey key2)
 				{
@@ -222,7 +222,7 @@ namespace ProPresenter.DO.Presentation
 					{
 						l.OnTargetKeyChanged(o, n, false);
 					}, null, false);
-					l.RaisePropertyChanged("TargetKey");
+					l.OnPropertyChanged("TargetKey");
 				}
 			}, null, null, "", false);
 			binder.Bind((Func<PresentationBase, IObservable<Unit>>)((PresentationBase l) => Observable.Merge(l.WhenPropertyChanges("SlideShowEnabled").ToUnit(), l.WhenPropertyChanges("SlideShowDuration").ToUnit())), (Func<Entity.IPresentation, IObservable<Entity.IPresentation.Types.ISlideShow>>)((Entity.IPresentation r) => r.SlideShow.WhenValueChanges), (Action<PresentationBase, Entity.IPresentation>)delegate

@@ -20,6 +20,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Xps;
 using System.Windows.Xps.Packaging;
+using Paragraph = System.Windows.Documents.Paragraph;
 
 namespace ProPresenter.DO.Print
 {

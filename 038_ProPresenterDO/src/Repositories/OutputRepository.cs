@@ -111,7 +111,7 @@ public class OutputRepository : IOutputRepository
         // not listed publish nothing.
         switch (screenArrangement)
         {
-            case SingleScreenArrangement single when single.ArrangementType == ArrangementType.Single:
+            case SingleScreenArrangement single when single.ArrangementType == ScreenArrangementType.Single:
                 StartupScreenConfigSingleEvent.Publish(screenTargetType, backgroundEnabled);
                 break;
             case SingleScreenArrangement single:

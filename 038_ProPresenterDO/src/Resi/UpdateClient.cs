@@ -150,7 +150,7 @@ namespace ProPresenter.DO.Resi
                 IsDownloading = true;
                 DownloadProgress = IsDownloading ? downloadProgress.PercentComplete : 0;
 
-                if (downloadProgress.Status == Pro.Common.Downloads.DownloadStatus.Done)
+                if (downloadProgress.Status == Pro.Common.Downloads.DownloadStatus.Completed)
                 {
                     OnDownloadComplete();
 

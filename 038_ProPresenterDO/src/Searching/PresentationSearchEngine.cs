@@ -11,6 +11,7 @@ using Pro.DO.Utility;
 using Pro.Search;
 using Pro.SerializationInterop.RVProtoData;
 using Clock = Pro.Common.Time.Clock;
+using MatchType = Pro.Search.MatchType;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Indexing;
 using ProPresenter.DO.Librarian;
@@ -217,7 +218,7 @@ public class PresentationSearchEngine : SearchEngine
 
     public void RemoveIndex(DocumentCue cue)
     {
-        base.RemoveIndex(cue.DocumentAction.Presentation.ID);
+        base.RemoveIndex(cue.DocumentAction.Presentation.ID.ToString());
     }
 
     public void RemoveOrphanedIndices(IEnumerable<IPresentationLoadData>? presentationData)
@@ -225,7 +226,7 @@ public class PresentationSearchEngine : SearchEngine
         // This selection is lazy. presentationData is read again on the worker thread each time
         // the predicate runs, so it must not change until the job finishes. A null argument gives
         // an empty set, which removes every entry.
-        var existingIDs = presentationData?.Select(data => data?.PresentationID) ?? Enumerable.Empty<Guid?>();
+        var existingIDs = presentationData?.Select(data => data?.PresentationID?.ToString()) ?? Enumerable.Empty<string?>();
         SharedWorkerPool.Queue.AddJob(() =>
         {
             base.RemoveIndexIf(id => !existingIDs.Contains(id));
@@ -236,6 +237,6 @@ public class PresentationSearchEngine : SearchEngine
     {
         // Each hit is resolved by a linear scan of cues. Ids without a matching cue resolve to
         // null.
-        return base.Search(searchTerm, id => cues.FirstOrDefault(p => p.DocumentAction.Presentation.ID == id));
+        return base.Search(searchTerm, id => cues.FirstOrDefault(p => p.DocumentAction.Presentation.ID.ToString() == id));
     }
 }

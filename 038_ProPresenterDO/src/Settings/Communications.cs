@@ -77,7 +77,7 @@ namespace ProPresenter.DO.Settings
     IEnumerable<IDevice> ICommunicationDeviceProvider.Devices => Devices;
     public event Action<IEnumerable<IDevice>, IEnumerable<IDevice>> DevicesChanged;
 
-    private Communications() : base(System.IO.Path.Combine(Pro.Common.IO.CommonPaths.Preferences, SettingsFile), true, true)
+    private Communications() : base(System.IO.Path.Combine(ProPresenter.DO.CommonPaths.Preferences, SettingsFile), true, true)
     {
       this.RegisterEnumType<MIDIAction>();
       this.RegisterDictionaryType<MIDIAction, int, Dictionary<MIDIAction, int>>();

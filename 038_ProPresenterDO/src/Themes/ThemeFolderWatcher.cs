@@ -81,7 +81,7 @@ public class ThemeFolderWatcher : SyncedFolder, IThemeFolderWatcher
         // The name check is an exact, case-sensitive match, and the event below is raised whether
         // or not a refresh happened.
         if (Path.GetFileName(fullPath) == "Themes")
-            Themes?.Refresh();
+            _ = Themes?.RefreshAsync();
         ThemesFolderCreated?.Invoke(this, new ThemeFolderWatcherEventArgs(fullPath));
     }
 
@@ -107,7 +107,7 @@ public class ThemeFolderWatcher : SyncedFolder, IThemeFolderWatcher
         // Only a rename back to "Themes" reloads; any other name empties the list until the right
         // folder reappears.
         if (Path.GetFileName(e.FullPath) == "Themes")
-            Themes?.Refresh();
+            _ = Themes?.RefreshAsync();
         else
             ClearAllThemes();
         ThemesFolderRenamed?.Invoke(this, new ThemeFolderWatcherEventArgs(e.FullPath));

@@ -35,7 +35,7 @@ namespace ProPresenter.DO.Updates {
 				try {
 					var request = new RestRequest(UpdateInfoResource, Method.Get);
 					request.AddParameter(PlatformParameter, "win32");
-					request.AddParameter(OSVersionParameter, VersionInfo.OSVersion);
+					request.AddParameter(OSVersionParameter, VersionInfo.OSVersion.ToString());
 					request.AddParameter(AppVersionParameter, VersionInfo.ShortDisplayAppVersion);
 					request.AddParameter(BuildNumberParameter, VersionInfo.AppVersion.Build);
 					request.AddParameter(IncludeNotesParameter, true);

@@ -12,6 +12,7 @@ namespace ProPresenter.DO.Workspaces;
 /// </summary>
 public enum WorkspaceType
 {
+	Unknown = 0,
 	Local = 1,
 	Cloud = 2,
 	Synced = 3

@@ -296,7 +296,7 @@ public class WorkspaceDocumentOrchestrator : IWorkspaceDocumentOrchestrator
                 throw;
             }
 
-            CommonPaths.Base = downloaded.RootPath;
+            CommonPaths.Base = downloaded.Path;
             await RebindSnapshotsIfActivationFailsAsync(async () =>
             {
                 workspace.LocalId = downloaded.LocalId;
@@ -306,7 +306,7 @@ public class WorkspaceDocumentOrchestrator : IWorkspaceDocumentOrchestrator
                 await ApplyRegistryForActiveWorkspaceAsync(entry => entry.LocalId == downloaded.LocalId).ConfigureAwait(false);
                 workspace.WorkspaceType = WorkspaceType.Synced;
                 workspace.MinimumRequiredAppVersion = Workspace.CurrentDataModelVersion;
-                workspace.Path = downloaded.RootPath;
+                workspace.Path = downloaded.Path;
                 await BindSnapshotsAfterReadyAsync(CommonPaths.Base).ConfigureAwait(false);
             }).ConfigureAwait(false);
 

@@ -54,7 +54,7 @@ public partial class WorkspaceService : IWorkspaceService
     public IWorkspace ActiveWorkspace =>
         Workspaces.FirstOrDefault(w => w.Active) ??
         throw new InvalidOperationException(
-            $"No workspace is marked active out of the {Workspaces.Count} the client holds.");
+            $"No workspace is marked active out of the {Workspaces.Count()} the client holds.");
 
     // Mostly to prevent cases whenever the user first adds a workspace and then removes the last one very fast, it can cause a mismatch in the 2 updates sent
     private readonly SemaphoreSlim _updateWorkspacesSemaphore = new SemaphoreSlim(1, 1);
@@ -86,7 +86,7 @@ public partial class WorkspaceService : IWorkspaceService
         // made this session.
         messageService.SubscribeToMessage<MainWindowClosingMessage>(message =>
         {
-            localStatsEventPuplisher.Publish(Workspaces.Count, _workspaceSwitchCount);
+            localStatsEventPuplisher.Publish(Workspaces.Count(), _workspaceSwitchCount);
         });
 
         // Remove changes are skipped by this handler, because RemoveWorkspaceAsync sends its own

@@ -22,6 +22,7 @@ using static Pro.SerializationInterop.RVProtoData.PlaylistItem.Types;
 using PlaylistHelper = ProPresenter.DO.Playlists.PlaylistHelper;
 using Pro.Common.Time;
 using FileAccess = System.IO.FileAccess;
+using ProtoHelper = Pro.Serialization.Utility.ProtoHelper;
 
 namespace ProPresenter.DO.Export.Handlers
 {

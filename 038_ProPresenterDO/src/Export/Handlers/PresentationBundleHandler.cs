@@ -76,7 +76,7 @@ public class PresentationBundleHandler : IRequestHandler
         // An existing destination is deleted only once it can be accessed.
         if (_fileSystem.File.Exists(process.Destination))
         {
-            if (FileHelper.WaitForFileAccess(process.Destination) is true)
+            if (FileHelper.WaitForFileAccess(process.Destination))
                 _fileSystem.File.Delete(process.Destination);
         }
 

@@ -95,7 +95,7 @@ public class ThemeHandler : IRequestHandler
         var themeIds = themes.Select(theme => theme.ID).Distinct().ToArray();
         var export = await _cloudWorkspaceService.ExportLegacyThemeBundleAsync(stage, themeIds);
 
-        if (export.DocumentCount != themeIds.Length)
+        if (export.DocumentCount != (ulong)themeIds.Length)
         {
             throw new InvalidOperationException(
                 $"Core staged {export.DocumentCount} of {themeIds.Length} selected theme(s) in '{export.TargetPath}'.");
@@ -134,7 +134,7 @@ public class ThemeHandler : IRequestHandler
             var assetsStagePath = _fileSystem.Path.Combine(themeStagePath, "Assets");
 
             // Wait for themes to save so we export one's modified to disk
-            if (_fileService.WaitForFileAccess(themeDirectory, false) is true)
+            if (_fileService.WaitForFileAccess(themeDirectory, false))
                 _fileService.CopyFiles(themeDirectory, themeStagePath, true);
 
             // Get paths to each slide's media files that lie outside the theme's

@@ -180,7 +180,7 @@ namespace ProPresenter.DO.Import.Handlers
       // occurrence for a different reference.
       if (!_documentService.TryGetMediaOccurrenceLocation(media.ID, out occurrence)
         || occurrence == null
-        || occurrence.ReferenceId != media.ID)
+        || occurrence.OccurrenceId != media.ID)
       {
         throw new InvalidOperationException(
           "Managing an existing media occurrence requires complete Core projection identity.");

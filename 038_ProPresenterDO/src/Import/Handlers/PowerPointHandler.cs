@@ -20,6 +20,7 @@ using ProPresenter.DO.Import.Results;
 using ProPresenterCore.ProCore.Interop;
 using System.Runtime.InteropServices;
 using System.Windows.Interop;
+using PowerPointHelper = ProPresenter.DO.PowerPoint.PowerPointHelper;
 using Pro.CoreApplication.PowerPoint;
 
 namespace ProPresenter.DO.Import.Handlers
@@ -117,7 +118,7 @@ namespace ProPresenter.DO.Import.Handlers
 
 						if (useProtoPowerpoint)
 						{
-							if (_powerPointImportService.TryCreatePresentationFromPPTX(GetTargetFilename(request), importSize, ignoreBackgrounds, ref outputDirectory, ref result))
+							if (_powerPointImportService.TryCreatePresentationFromPPTX(GetTargetFilename(request), importSize, ignoreBackgrounds, out outputDirectory, out result))
 							{
 								// Each file the converter wrote becomes a child request; this
 								// request then completes with NOPResult, so the real content

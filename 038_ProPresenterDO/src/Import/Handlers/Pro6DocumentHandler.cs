@@ -17,7 +17,7 @@ internal class Pro6DocumentHandler : IRequestHandler
     /// <summary>
     /// The <see cref="ProMigrationType"/> to be passed to ProCore.MigrateDocument()
     /// </summary>
-    protected virtual ProMigrationType MigrationType => ProMigrationType.Document;
+    protected virtual ProMigrationType MigrationType => ProMigrationType.Presentation;
 
     /// <summary>
     /// The file extension for the document being processed. Typically just ".pro" unless different migration types require other extensions.
@@ -65,7 +65,7 @@ internal class Pro6DocumentHandler : IRequestHandler
                 string tempFileName = ImportHelper.GetTempFile(FileExtension);
                 // A missing ProCore instance and any result other than kSuccess are treated the
                 // same, as a failed migration.
-                if (proCore is null || proCore.MigrateDocument(fileRequest.FullName, tempFileName, MigrationType) != Pro.ProCore.ProError.kSuccess)
+                if (proCore is null || proCore.MigrateDocument(fileRequest.FullName, tempFileName, MigrationType) != ProResult.Success)
                     throw new Exception("Failed to migrate Pro6 to Pro7 document");
 
                 // On success the request is redirected to the migrated temp file, and
@@ -77,7 +77,7 @@ internal class Pro6DocumentHandler : IRequestHandler
                 Pro.Common.Logging.Log.Error(ex);
                 // Completing with Unknown and no result marks this request as finished without an
                 // imported file.
-                handlingComplete(request, RequestHandlerType.Unknown);
+                handlingComplete(request, RequestHandlerType.Unknown, null);
             }
         }
     }

@@ -51,7 +51,7 @@ internal class Pro6MaskHandler : IRequestHandler
                 string tempFileName = ImportHelper.GetTempFile(string.Empty);
                 // Masks go through the plain Document migration type; there is no mask-specific
                 // type.
-                if (proCore is null || proCore.MigrateDocument(request.FullName, tempFileName, ProMigrationType.Document) != Pro.ProCore.ProError.kSuccess)
+                if (proCore is null || proCore.MigrateDocument(request.FullName, tempFileName, ProMigrationType.Presentation) != ProResult.Success)
                     throw new Exception("Failed to migrate Pro6 to Pro7 document");
 
                 // On success the request points at the migrated file and is left open for later
@@ -61,7 +61,7 @@ internal class Pro6MaskHandler : IRequestHandler
             {
                 Pro.Common.Logging.Log.Error(ex);
                 // Failure ends the request with no result.
-                handlingComplete(request, RequestHandlerType.Unknown);
+                handlingComplete(request, RequestHandlerType.Unknown, null);
             }
         }
     }

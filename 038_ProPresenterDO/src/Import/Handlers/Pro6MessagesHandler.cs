@@ -130,8 +130,8 @@ internal class Pro6MessagesHandler : IRequestHandler
                         }
 
                     // Write
-                    if (tempFileName.WaitForFileAccess(fileAccess: FileAccess.ReadWrite) == true)
-                        tempFileName.WriteFile(messageDocument);
+                    if (Pro.Common.FileSystem.FileHelper.WaitForFileAccess(tempFileName, access: FileAccess.ReadWrite))
+                        Pro.Serialization.Utility.ProtoHelper.WriteFile(tempFileName, messageDocument);
 
                     // The request is renamed to "Messages" and completed with a result that
                     // targets the configuration folder, not the library.
@@ -142,7 +142,7 @@ internal class Pro6MessagesHandler : IRequestHandler
             } catch (Exception ex)
             {
                 Pro.Common.Logging.Log.Error(ex);
-                handlingComplete(request, RequestHandlerType.Unknown);
+                handlingComplete(request, RequestHandlerType.Unknown, null);
             }
         }
     }

@@ -42,7 +42,7 @@ internal class Pro6PlaylistHandler : IRequestHandler
                 string tempFileName = ImportHelper.GetTempFile(string.Empty);
                 // This uses the Playlist migration type, which is what sets it apart from the
                 // document handler.
-                if (proCore is null || proCore.MigrateDocument(request.FullName, tempFileName, ProMigrationType.Playlist) != Pro.ProCore.ProError.kSuccess)
+                if (proCore is null || proCore.MigrateDocument(request.FullName, tempFileName, ProMigrationType.Playlist) != ProResult.Success)
                     throw new Exception("Failed to migrate Pro6 to Pro7 document");
 
                 request.ChangeFile(tempFileName);
@@ -53,7 +53,7 @@ internal class Pro6PlaylistHandler : IRequestHandler
             {
                 Pro.Common.Logging.Log.Error(ex);
                 // A failure ends the request with no result.
-                handlingComplete(request, RequestHandlerType.Unknown);
+                handlingComplete(request, RequestHandlerType.Unknown, null);
             }
         }
     }

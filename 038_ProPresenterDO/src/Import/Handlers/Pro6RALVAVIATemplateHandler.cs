@@ -171,7 +171,7 @@ internal partial class Pro6RALVAVIATemplateHandler : IRequestHandler
 						var tempFile = ImportHelper.GetTempFile(string.Empty);
 
 						// migrate the RALVAVIA slide document from pro6 to pro7
-						if (proCore is null || proCore.MigrateDocument(legacyFile, tempFile, ProMigrationType.Templates) != 0)
+						if (proCore is null || proCore.MigrateDocument(legacyFile, tempFile, ProMigrationType.Template) != 0)
 						{
 							throw new Exception("Failed to migrate Pro6 to Pro7 document");
 						}

@@ -107,10 +107,10 @@ internal class Pro6StageLayoutsHandler : IRequestHandler
             try
             {
                 var filename = ImportHelper.GetTempFile(string.Empty);
-                if (proCore?.MigrateDocument(request.FullName, filename, ProMigrationType.StageDisplayLayoutUpgrade5x) != ProCoreResult.Success)
+                if (proCore?.MigrateDocument(request.FullName, filename, ProMigrationType.StageDisplay) != ProResult.Success)
                     throw new Exception(@"Failed to migrate Pro6 to Pro7 document");
 
-                if (filename.TryReadFile(out Stage.Types.Document? document))
+                if (Pro.Serialization.Utility.ProtoHelper.TryReadFile(filename, out Stage.Types.Document? document))
                 {
                     foreach (Slide.Types.Element? element in document?.Layouts.Select(l => l.Slide)
                                  .SelectMany(s => s.Elements) ??
@@ -123,7 +123,7 @@ internal class Pro6StageLayoutsHandler : IRequestHandler
 
                     if (FileHelper.WaitForFileAccess(filename, false,
                             access: FileAccess.ReadWrite) && document != null)
-                        filename.WriteFile(document);
+                        Pro.Serialization.Utility.ProtoHelper.WriteFile(filename, document);
                 }
 
                 request.ChangeFile(filename);

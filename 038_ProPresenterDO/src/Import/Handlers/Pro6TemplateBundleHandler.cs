@@ -116,7 +116,7 @@ internal class Pro6TemplateBundleHandler : IRequestHandler
                     Directory.CreateDirectory(extractedDirectoryName);
                     string themeStorage = Path.Combine(extractedDirectoryName, @"Theme");
 
-                    if (proCore?.MigrateDocument(file, themeStorage, ProMigrationType.TemplateUpgrade5X) != ProCoreResult.Success)
+                    if (proCore?.MigrateDocument(file, themeStorage, ProMigrationType.Template) != ProResult.Success)
                         throw new Exception("Failed to migrate Pro6 template");
                     ImportHelper.RelinkThemeAssets(themeStorage, extractedDirectoryName, tempAssetsFolder, assetUpdate: m =>
                     {

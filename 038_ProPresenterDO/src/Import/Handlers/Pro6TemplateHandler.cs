@@ -108,7 +108,7 @@ internal class Pro6TemplateHandler : IRequestHandler
                 string tempAssetsFolder = Path.Combine(extractedDirectoryName, @"Assets");
                 Directory.CreateDirectory(extractedDirectoryName);
                 string themeStorage = Path.Combine(extractedDirectoryName, @"Theme");
-                if (proCore?.MigrateDocument(request.FullName, themeStorage, ProMigrationType.TemplateUpgrade5X) != ProCoreResult.Success)
+                if (proCore?.MigrateDocument(request.FullName, themeStorage, ProMigrationType.Template) != ProResult.Success)
                     throw new Exception("Failed to migrate Pro6 template");
                 ImportHelper.RelinkThemeAssets(themeStorage, extractedDirectoryName, tempAssetsFolder, assetUpdate: m =>
                 {

@@ -133,7 +133,7 @@ internal class Pro6TimersHandler : IRequestHandler
                     };
                     timersDocument.Timers.Add(timerData.Select(t => t.Serialize()));
                     if (FileHelper.WaitForFileAccess(filename, false, access: FileAccess.ReadWrite))
-                        filename.WriteFile(timersDocument);
+                        Pro.Serialization.Utility.ProtoHelper.WriteFile(filename, timersDocument);
 
                     request.ChangeFile(filename);
                     request.ChangeName(@"Timers");

@@ -86,7 +86,7 @@ namespace ProPresenter.DO.Import.Handlers
 							{
 								foreach (var cue in protoPresentation.Cues)
 								{
-									var slideCue = new SlideCue(_factoryProvider, null);
+									var slideCue = new SlideCue(_factoryProvider);
 									slideCue.Deserialize(cue, applicationData);
 									cues.Add(slideCue);
 								}

@@ -73,7 +73,7 @@ namespace ProPresenter.DO.Import.Handlers
                 }
                 catch (Exception e)
                 {
-                    Common.Logging.Log.Error(e);
+                    Pro.Common.Logging.Log.Error(e);
                     // Completion is reported with a null result so the process does not wait on a
                     // request that failed.
                     handlingComplete(request, RequestHandlerType.Unknown, null);

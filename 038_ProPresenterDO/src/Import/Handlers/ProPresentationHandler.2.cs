@@ -185,7 +185,7 @@ namespace ProPresenter.DO.Import.Handlers
                 }
                 catch (System.Exception e)
                 {
-                    Common.Logging.Log.Error(e);
+                    Pro.Common.Logging.Log.Error(e);
                     handlingComplete(request, RequestHandlerType.Presentation, new ErrorResult(LocalizedStrings.Get("IMPORT_ERROR_IMPORT_FAILED_description"), e.Message));
                 }
             }

@@ -136,7 +136,7 @@ internal class ProPresentationMediaHandler : IRequestHandler
             updateStatus(request, ImportStatus.Importing);
             try
             {
-                if (request.FullName.TryReadFile(out Presentation? presentation))
+                if (Pro.Serialization.Utility.ProtoHelper.TryReadFile(request.FullName, out Presentation? presentation))
                 {
                     var mediaToAdd = new List<FileImportRequest>();
                     

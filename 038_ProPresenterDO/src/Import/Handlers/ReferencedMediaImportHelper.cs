@@ -53,7 +53,7 @@ namespace ProPresenter.DO.Import.Handlers
             }
 
             // The manifest path is authoritative whenever it resolves on disk; only a miss falls through to name recovery.
-            string bundlePath = new BundlePathStrategy().GetFilename(mediaPath);
+            string bundlePath = new BundlePathStrategy().GetRelativePath(mediaPath);
             RelativePath fromManifest = new RelativePath(_fileSystem.Path.Combine(_bundleExtractionDirectory, bundlePath), false);
 
             if (fromManifest.IsValid)

@@ -77,7 +77,7 @@ namespace ProPresenter.DO.Import.Handlers
                 }
                 catch (System.Exception e)
                 {
-                    Common.Logging.Log.Error(e);
+                    Pro.Common.Logging.Log.Error(e);
                     handlingComplete(request, RequestHandlerType.Unknown, null);
                 }
             }

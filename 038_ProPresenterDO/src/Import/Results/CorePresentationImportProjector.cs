@@ -5,6 +5,7 @@ using ProPresenter.DO.Playlists;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Workspace;
 using Pro.Entity.Persistence;
+using DocumentType = Pro.Entity.Persistence.DocumentType;
 
 namespace ProPresenter.DO.Import.Results {
 	/// <summary>Projects Core-imported presentations into existing Collection Store view shapes.</summary>

@@ -66,15 +66,15 @@ public sealed class CorePresentationImportResult : IImportResult
 
 		// The final name comes from the path core chose, which can differ from the requested
 		// logical path when the name was already taken.
-		request.FinalName = System.IO.Path.GetFileName(imported.LogicalPath);
-		CoreImportMediaLog.LogImportedMedia(DocumentType.Presentation, imported.LogicalPath, imported.ImportedMediaCount, imported.UnresolvedMediaCount);
-		process.RecordUnresolvedMediaImport(imported.LogicalPath, imported.UnresolvedMediaCount);
+		request.FinalName = System.IO.Path.GetFileName(imported.Path);
+		CoreImportMediaLog.LogImportedMedia(DocumentType.Presentation, imported.Path, imported.ImportedMediaCount, imported.UnresolvedMediaCount);
+		process.RecordUnresolvedMediaImport(imported.Path, imported.UnresolvedMediaCount);
 		// The document is announced as expected before projection, so the process is already
 		// waiting for it when the projected document arrives.
 		process.ExpectImportedDocument(imported.DocumentId);
 		await _projector.ProjectAsync(
 			imported.DocumentId,
-			imported.LogicalPath,
+			imported.Path,
 			imported.Generation,
 			imported.DurableVersionVector);
 	}

@@ -11,6 +11,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.Background;
 using Pro.CoreApplication.Document;
 using Pro.Entity.Persistence;
+using DocumentType = Pro.Entity.Persistence.DocumentType;
 using SysPath = System.IO.Path;
 
 namespace ProPresenter.DO.Import.Results {

@@ -1,4 +1,5 @@
 using System.IO.Abstractions;
+using FileAccess = System.IO.FileAccess;
 using Pro.Common.Background;
 using Pro.DO.Storage;
 using Pro.Common.Dispatcher;

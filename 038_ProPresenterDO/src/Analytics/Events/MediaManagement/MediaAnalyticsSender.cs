@@ -16,7 +16,7 @@ public class MediaAnalyticsSender : IMediaAnalyticsSender
     {
         // A timeout is reported as a separate unresponsive event instead of a state change, so it
         // never counts as connected or disconnected.
-        if (status == ConnectionStatus.ConnectionTimedOut)
+        if (status == ConnectionStatus.Unresponsive)
         {
             UnresponsiveEvent.Publish();
         }

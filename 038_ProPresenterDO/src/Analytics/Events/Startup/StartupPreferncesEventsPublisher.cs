@@ -31,16 +31,16 @@ namespace ProPresenter.DO.Analytics.Events.Startup
 			// cannot silently swap the neighbouring bool values.
 			EventPublisher.Publish(
 				new StartupPreferencesEvent(
-					houseOfWorship: houseOfWorship,
-					customLogo: customLogo,
-					copyrightEnabled: copyrightEnabled,
-					copyrightStyle: copyrightStyle,
-					copyrightHasLicense: copyrightHasLicense,
-					renderMode: renderMode,
-					suppressAutoStart: suppressAutoStart,
-					manageMediaAutomatically: manageMediaAutomatically,
-					searchPathsRelink: searchPathsRelink,
-					updateChannel: updateChannel)
+					HouseOfWorship: houseOfWorship,
+					CustomLogo: customLogo,
+					CopyrightEnabled: copyrightEnabled,
+					CopyRightStyleValue: copyrightStyle,
+					CopyrightHasLicense: copyrightHasLicense,
+					RenderModeValue: renderMode,
+					SupressAutoStart: suppressAutoStart,
+					ManageMediaAutomatically: manageMediaAutomatically,
+					SearchPathsRelink: searchPathsRelink,
+					UpdateChannelValue: updateChannel)
 				);
 		}
 	}

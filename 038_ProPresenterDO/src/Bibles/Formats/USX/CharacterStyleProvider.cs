@@ -19,7 +19,7 @@ internal static class CharacterStyleProvider
     {
         // Unknown is left out so it never matches; it is only the fallback result.
         _styleInfo = Enum.GetValues<CharacterStyle>()
-                         .Except(CharacterStyle.Unknown)
+                         .Except([CharacterStyle.Unknown])
                          .Select(s => new CharacterStyleInfo(s))
                          .ToArray();
     }

@@ -19,7 +19,7 @@ internal static class NoteStyleProvider
     {
         // Unknown is excluded so it only comes back when nothing matches.
         _styleInfo = Enum.GetValues<NoteStyle>()
-                         .Except(NoteStyle.Unknown)
+                         .Except([NoteStyle.Unknown])
                          .Select(s => new NoteStyleInfo(s))
                          .ToArray();
     }

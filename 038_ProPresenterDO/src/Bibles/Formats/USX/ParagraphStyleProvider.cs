@@ -18,7 +18,7 @@ internal static class ParagraphStyleProvider
     static ParagraphStyleProvider()
     {
         _styleInfo = Enum.GetValues<ParagraphStyle>()
-                         .Except(ParagraphStyle.Unknown)
+                         .Except([ParagraphStyle.Unknown])
                          .Select(s => new ParagraphStyleInfo(s))
                          .ToArray();
     }

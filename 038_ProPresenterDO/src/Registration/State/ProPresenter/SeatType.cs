@@ -7,6 +7,7 @@ namespace ProPresenter.DO.Registration.State.ProPresenter
 	{
 		LocalEditor,
 		CloudEditor,
-		Presenter
+		Presenter,
+		StudioMachine
 	}
 }
