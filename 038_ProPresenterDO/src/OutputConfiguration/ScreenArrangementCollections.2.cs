@@ -52,7 +52,7 @@ namespace ProPresenter.DO.OutputConfiguration {
 					r.SynchronizeFrom(models,
 					                  (m, e) => Equal(e, m),
 					                  m => {
-						                  IMergedScreen entity = mergedEntityFactory.CreateInstance(m.ID, m.ScreenTargetType.ToEntityScreenType());
+						                  IMergedScreen entity = mergedEntityFactory.CreateMergedScreen(m.ID, m.ScreenTargetType.ToEntityScreenType());
 						                  var           binder = m.Bind(entityFactory, entity, errorReporter);
 						                  binder.InitializeRightFromLeft();
 						                  entity.RegisterLinkedDisposable(binder);

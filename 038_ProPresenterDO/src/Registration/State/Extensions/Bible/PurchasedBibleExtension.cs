@@ -21,7 +21,7 @@ namespace ProPresenter.DO.Registration.State.Extensions.Bible
             return new StateBible.LicensingInfo(licensingInfo.IsActiveLocally,
                                            licensingInfo.AvailableCopies,
                                            licensingInfo.TotalCopies,
-                                           licensingInfo.OtherActiveCopies.Select(c => ToActiveCopy(c)).ToArray());
+                                           licensingInfo.OtherActiveCopies.Select(ToActiveCopy).ToArray());
         }
 
         private static StateBible.ActiveCopy ToActiveCopy(this ActiveCopy activeCopy)
