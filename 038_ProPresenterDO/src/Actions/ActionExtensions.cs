@@ -43,7 +43,7 @@ namespace ProPresenter.DO.Actions
 
             // Transport media loses its playback behavior whether or not its layer changed above.
             if (mediaAction?.Media is ProPresenter.DO.Media.ITransportMedia transportMedia)
-                transportMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.None;
+                transportMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Stop;
         }
 
         /// <summary>
@@ -61,11 +61,11 @@ namespace ProPresenter.DO.Actions
                         return false;
                 case ActionType.Playlist:
                 case ActionType.Macro:
-                case ActionType.MIDI:
+                case ActionType.Communication:
                 case ActionType.AudienceLook:
                 case ActionType.Clear:
                 case ActionType.AudioInput:
-                case ActionType.PropTrigger:
+                case ActionType.Prop:
                 case ActionType.SlideDestination:
                 case ActionType.StageLayout:
                 case ActionType.Message:
@@ -89,11 +89,11 @@ namespace ProPresenter.DO.Actions
                 case ActionType.Playlist:
                 case ActionType.PlaylistArchiveAndTrigger:
                 case ActionType.Macro:
-                case ActionType.MIDI:
+                case ActionType.Communication:
                 case ActionType.AudienceLook:
                 case ActionType.Clear:
                 case ActionType.AudioInput:
-                case ActionType.PropTrigger:
+                case ActionType.Prop:
                 case ActionType.SlideDestination:
                 case ActionType.StageLayout:
                 case ActionType.Message:

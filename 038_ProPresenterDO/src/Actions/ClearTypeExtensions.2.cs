@@ -141,31 +141,31 @@ namespace ProPresenter.DO.Actions
 
     /// <summary>
     /// Builds the entity clear type, using the same pairing as the proto conversion: Announcement
-    /// becomes AllLayers with the Announcement destination, and every other value keeps the Normal
+    /// becomes AllLayers with the Announcement destination, and every other value keeps the Global
     /// destination.
     /// </summary>
     public static IAction.Types.ClearType ToEntityClearType(this ClearType type)
     {
-      var contentDestination = IAction.Types.ContentDestination.Normal;
+      var contentDestination = IAction.Types.ContentDestination.Global;
       var targetLayer = type switch
       {
-        ClearType.All => IAction.Types.ClearType.Types.ClearTargetLayer.AllLayers,
+        ClearType.All => IAction.Types.ClearType.Types.ClearTargetLayer.All,
         ClearType.Audio => IAction.Types.ClearType.Types.ClearTargetLayer.Audio,
         ClearType.AudioEffects => IAction.Types.ClearType.Types.ClearTargetLayer.AudioEffects,
         ClearType.Background => IAction.Types.ClearType.Types.ClearTargetLayer.Background,
         ClearType.LiveVideo => IAction.Types.ClearType.Types.ClearTargetLayer.LiveVideo,
-        ClearType.Props => IAction.Types.ClearType.Types.ClearTargetLayer.Props,
+        ClearType.Props => IAction.Types.ClearType.Types.ClearTargetLayer.Prop,
         ClearType.Messages => IAction.Types.ClearType.Types.ClearTargetLayer.Messages,
         ClearType.Slide => IAction.Types.ClearType.Types.ClearTargetLayer.Slide,
-        ClearType.ToLogo => IAction.Types.ClearType.Types.ClearTargetLayer.ToLogo,
-        ClearType.Announcement => IAction.Types.ClearType.Types.ClearTargetLayer.AllLayers,
-        _ => IAction.Types.ClearType.Types.ClearTargetLayer.AllLayers
+        ClearType.ToLogo => IAction.Types.ClearType.Types.ClearTargetLayer.Logo,
+        ClearType.Announcement => IAction.Types.ClearType.Types.ClearTargetLayer.All,
+        _ => IAction.Types.ClearType.Types.ClearTargetLayer.All
       };
 
       // This destination check is what separates Announcement from All, since both map to the
-      // AllLayers target.
+      // All target.
       if (type == ClearType.Announcement)
-        contentDestination = IAction.Types.ContentDestination.Announcement;
+        contentDestination = IAction.Types.ContentDestination.Announcements;
 
       return new IAction.Types.ClearType(targetLayer, contentDestination);
     }
@@ -180,18 +180,18 @@ namespace ProPresenter.DO.Actions
 
       // Any clear with the Announcement destination becomes Announcement whatever its target
       // layer, so Announcement with Slide also maps to Announcement.
-      if (clearType.ContentDestination == IAction.Types.ContentDestination.Announcement)
+      if (clearType.ContentDestination == IAction.Types.ContentDestination.Announcements)
         return ClearType.Announcement;
 
       return targetLayer switch
       {
-        IAction.Types.ClearType.Types.ClearTargetLayer.AllLayers => ClearType.All,
+        IAction.Types.ClearType.Types.ClearTargetLayer.All => ClearType.All,
         IAction.Types.ClearType.Types.ClearTargetLayer.Audio => ClearType.Audio,
         IAction.Types.ClearType.Types.ClearTargetLayer.Background => ClearType.Background,
         IAction.Types.ClearType.Types.ClearTargetLayer.LiveVideo => ClearType.LiveVideo,
-        IAction.Types.ClearType.Types.ClearTargetLayer.Props => ClearType.Props,
+        IAction.Types.ClearType.Types.ClearTargetLayer.Prop => ClearType.Props,
         IAction.Types.ClearType.Types.ClearTargetLayer.Slide => ClearType.Slide,
-        IAction.Types.ClearType.Types.ClearTargetLayer.ToLogo => ClearType.ToLogo,
+        IAction.Types.ClearType.Types.ClearTargetLayer.Logo => ClearType.ToLogo,
         IAction.Types.ClearType.Types.ClearTargetLayer.Messages => ClearType.Messages,
         IAction.Types.ClearType.Types.ClearTargetLayer.AudioEffects => ClearType.AudioEffects,
         _ => ClearType.All,

@@ -98,13 +98,13 @@ public class CommunicationAction : ActionBase, IScrimSource, ITimelineItem
 		ob.Bind(
 			(CommunicationAction l) => l.WhenPropertyChanges(nameof(Command)),
 			(Pro.Entity.IAction r) => CommunicationAction.WhenMidiChanges(r, (Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand m) => m.State.WhenValueChanges),
-			(CommunicationAction l, Pro.Entity.IAction r) => EnsureMidiData(entityFactory, r)?.State.Set((l.Command == ProPresenter.DO.Communication.MIDICommand.NoteOff) ? Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State.NoteOff : Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State.NoteOn),
+			(CommunicationAction l, Pro.Entity.IAction r) => EnsureMidiData(entityFactory, r)?.State.Set((l.Command == ProPresenter.DO.Communication.MIDICommand.NoteOff) ? Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State.Off : Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State.On),
 			(Pro.Entity.IAction r, CommunicationAction l) =>
 			{
 				Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand value = MidiData(r);
 				if ((object?)value != null)
 				{
-					l.SetValue("Command", ref l._command, (value.State.Value == Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State.NoteOff) ? ProPresenter.DO.Communication.MIDICommand.NoteOff : ProPresenter.DO.Communication.MIDICommand.NoteOn, delegate(MIDICommand o, MIDICommand n)
+					l.SetValue("Command", ref l._command, (value.State.Value == Pro.Entity.IAction.Types.ICommunicationType.Types.IMidiCommand.Types.State.Off) ? ProPresenter.DO.Communication.MIDICommand.NoteOff : ProPresenter.DO.Communication.MIDICommand.NoteOn, delegate(MIDICommand o, MIDICommand n)
 					{
 						l.OnCommandChanged(o, n, isReversible: false);
 					});

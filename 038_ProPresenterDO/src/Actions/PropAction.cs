@@ -49,9 +49,9 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
         ActionShape.Seed(right, () => entityFactory.Create<IActionTypeData.IProp>());
         var binder = new ObjectBinder<PropAction, Pro.Entity.IAction>(left, right);
         binder.Bind(
-            leftWhenChanges: l => l.WhenPropertyChanges(nameof(PropIdentification)),
-            rightWhenChanges: r => r.ActionTypeData.WhenCaseChanges(d => (d as IActionTypeData.IProp)?.Value.Identification.WhenAnyValueChanges),
-            setRight: (l, r) =>
+            l => l.WhenPropertyChanges(nameof(PropIdentification)),
+            r => r.ActionTypeData.WhenCaseChanges(d => (d as IActionTypeData.IProp)?.Value.Identification.WhenAnyValueChanges),
+            (l, r) =>
             {
                 var propData = PropData(r);
                 if (propData is null) return;
@@ -65,7 +65,7 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
                 parent.ParameterName.Set(l.PropParentCollectionName);
                 propData.Identification.Value.ParentCollection.Set(parent);
             },
-            setLeft: (r, l) =>
+            (r, l) =>
             {
                 var propData = PropData(r);
                 if (propData is null) return;
@@ -80,9 +80,9 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
             null,
             scheduler.Scheduler);
         binder.Bind(
-            leftWhenChanges: l => l.WhenPropertyChanges(nameof(PropTrigger)),
-            rightWhenChanges: r => r.ActionTypeData.WhenCaseChanges(d => (d as IActionTypeData.IProp)?.Value.TriggerType.WhenValueChanges),
-            setRight: (l, r) =>
+            l => l.WhenPropertyChanges(nameof(PropTrigger)),
+            r => r.ActionTypeData.WhenCaseChanges(d => (d as IActionTypeData.IProp)?.Value.TriggerType.WhenValueChanges),
+            (l, r) =>
             {
                 var propData = PropData(r);
                 if (propData is null) return;
@@ -107,7 +107,7 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
                 batchData.InitializeRightFromLeft();
                 propData.TriggerType.Set(childDataObject);
             },
-            setLeft: (r, l) =>
+            (r, l) =>
             {
                 var propData = PropData(r);
                 if (propData is null) return;
@@ -147,22 +147,22 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
     {
         var batch = new ObjectBinder<PropActionTrigger, IPropType.Types.IPropTrigger>(model, entity);
         batch.Bind<PropertyChangedEventArgs, bool>(
-            leftWhenChanges: l => l.WhenPropertyChanges(nameof(AutoClearEnabled)),
-            rightWhenChanges: r => r.AutoClearEnabled.WhenValueChanges,
-            setRight: (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
-            setLeft: (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value);
+            l => l.WhenPropertyChanges(nameof(AutoClearEnabled)),
+            r => r.AutoClearEnabled.WhenValueChanges,
+            (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
+            (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value);
         // The entity keeps the duration as seconds in a double, while the model keeps a TimeSlice.
         // For example, 1.5 maps to TimeSlice.FromSeconds(1.5).
         batch.Bind<PropertyChangedEventArgs, double>(
-            leftWhenChanges: l => l.WhenPropertyChanges(nameof(AutoClearDuration)),
-            rightWhenChanges: r => r.AutoClearDuration.WhenValueChanges,
-            setRight: (l, r) => r.AutoClearDuration.Set(l.AutoClearDuration.TotalSeconds),
-            setLeft: (r, l) => l.AutoClearDuration = TimeSlice.FromSeconds(r.AutoClearDuration.Value));
+            l => l.WhenPropertyChanges(nameof(AutoClearDuration)),
+            r => r.AutoClearDuration.WhenValueChanges,
+            (l, r) => r.AutoClearDuration.Set(l.AutoClearDuration.TotalSeconds),
+            (r, l) => l.AutoClearDuration = TimeSlice.FromSeconds(r.AutoClearDuration.Value));
         batch.Bind<PropertyChangedEventArgs, bool>(
-            leftWhenChanges: l => l.WhenPropertyChanges(nameof(AutoClearFollowsPropDuration)),
-            rightWhenChanges: r => r.AutoClearFollowsPropDuration.WhenValueChanges,
-            setRight: (l, r) => r.AutoClearFollowsPropDuration.Set(l.AutoClearFollowsPropDuration),
-            setLeft: (r, l) => l.AutoClearFollowsPropDuration = r.AutoClearFollowsPropDuration.Value);
+            l => l.WhenPropertyChanges(nameof(AutoClearFollowsPropDuration)),
+            r => r.AutoClearFollowsPropDuration.WhenValueChanges,
+            (l, r) => r.AutoClearFollowsPropDuration.Set(l.AutoClearFollowsPropDuration),
+            (r, l) => l.AutoClearFollowsPropDuration = r.AutoClearFollowsPropDuration.Value);
         return batch;
     }
 

@@ -28,7 +28,7 @@ public class CueGroupData : LinkedNotifyPropertyChangedBase
 
         Cues = cues;
 
-        LinkProperties(["Color", "Text", "Hotkey"], "Label");
+        foreach (var source in new[] { "Color", "Text", "Hotkey" }) LinkProperties(source, "Label");
     }
 
     public Guid ID => _id;

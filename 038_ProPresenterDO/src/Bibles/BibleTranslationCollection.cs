@@ -28,7 +28,7 @@ public class BibleTranslationCollection
         {
             if (_primaryTranslation == null) 
             {
-                _primaryTranslation = BibleSettings.Settings.PrimaryTranslation;
+                _primaryTranslation = ProPresenter.DO.Settings.BibleSettings.Settings.PrimaryTranslation;
                 _primaryTranslation.PropertyChanged += PrimaryTranslationChanged;
             }
 
@@ -238,7 +238,7 @@ public class BibleTranslationCollection
     private void PrimaryTranslationChanged(object? sender, PropertyChangedEventArgs e)
     {
         // Edits to the primary are saved to settings before they are forwarded.
-        BibleSettings.Settings.PrimaryTranslation = PrimaryTranslation;
+        ProPresenter.DO.Settings.BibleSettings.Settings.PrimaryTranslation = PrimaryTranslation;
         TranslationChanged(sender, e);
     }
 

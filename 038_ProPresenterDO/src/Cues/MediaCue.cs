@@ -322,11 +322,11 @@ namespace ProPresenter.DO.Cues
         /// </summary>
         public void ClearCompletionTargetIfLooping()
         {
-            if (CompletionTarget.Type == CompletionTargetType.NoTarget)
+            if (CompletionTarget.Type == CompletionTargetType.None)
                 return;
 
             if (MediaAction?.Media is ITransportMedia transport
-                && (transport.Transport.PlaybackBehaviorType == PlaybackBehaviorType.LoopIndefinitely
+                && (transport.Transport.PlaybackBehaviorType == PlaybackBehaviorType.Loop
                     || MediaAction?.Media is IVideoMedia { Video.SoftLoop: true }))
             {
                 CompletionTarget = new NoTarget();
@@ -337,15 +337,15 @@ namespace ProPresenter.DO.Cues
         {
             // Only looping video and HLS media are switched to play once. A soft-looping video
             // with another playback behavior is left as it is.
-            if (newCompletionTarget.Type != CompletionTargetType.NoTarget
-                && MediaAction?.Media is ITransportMedia { Transport.PlaybackBehaviorType: PlaybackBehaviorType.LoopIndefinitely } transport
+            if (newCompletionTarget.Type != CompletionTargetType.None
+                && MediaAction?.Media is ITransportMedia { Transport.PlaybackBehaviorType: PlaybackBehaviorType.Loop } transport
                 && (MediaAction.Media is IVideoMedia || MediaAction.Media is HlsStreamMedia))
             {
                 if (MediaAction.Media is IVideoMedia video)
                     video.Video.SoftLoop = false;
 
                 // Don't let the transport loop while something responds to finishing.
-                transport.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Once;
+                transport.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
             }
         }
 
@@ -416,9 +416,9 @@ namespace ProPresenter.DO.Cues
             // set to play once.
             if (MediaAction?.Media.MediaType == MediaType.Audio &&
                 CompletionTarget.Type == CompletionTargetType.ExternalPlaylist &&
-                MediaAction.AudioMedia is { Transport.PlaybackBehaviorType: PlaybackBehaviorType.LoopIndefinitely })
+                MediaAction.AudioMedia is { Transport.PlaybackBehaviorType: PlaybackBehaviorType.Loop })
             {
-                MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Once;
+                MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
             }
         }
 

@@ -66,10 +66,10 @@ public sealed class ShellMemberSettings
         if (memberCue?.MediaAction is not { } member) return;
         action.TakeMemberSettings(member);
 
-        // A completion target other than `None` resets `PlaybackBehaviorType` to `None`;
+        // A completion target other than `None` resets `PlaybackBehaviorType` to `Stop`;
         // otherwise the member's own setting copied above stands.
         if (memberCue.CompletionTarget.Type is not CompletionTargetType.None && action.Media is ITransportMedia t)
-            t.Transport.PlaybackBehaviorType = PlaybackBehaviorType.None;
+            t.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
     }
 
     /// Apply member `file`'s action-level settings and completion target onto an

@@ -221,7 +221,7 @@ namespace ProPresenter.DO.Cues {
                 case ActionType.AudioInput:
                     return _audioInputProvider.GetAvailableInputs().Any();
 
-                case ActionType.LiveVideoInput:
+                case ActionType.LiveVideo:
                     return _actions.OfType<MediaAction>().None(m => m.LiveVideo != null);
 
                 default:
@@ -261,7 +261,7 @@ namespace ProPresenter.DO.Cues {
 
         private bool CanAddAction(LiveVideoInput a)
         {
-            return CanAddAction(ActionType.LiveVideoInput);
+            return CanAddAction(ActionType.LiveVideo);
         }
     }
 }

@@ -34,7 +34,7 @@ public sealed class DocumentRelocator : IDocumentRelocator
 		string? recordedPath = null;
 		// Only a committed move is mirrored in the catalogue; any other outcome is returned
 		// without touching it.
-		if (relocation.Outcome == DocumentRelocationOutcome.Moved
+		if (relocation.Outcome == DocumentRelocationOutcome.Relocated
 			&& !_snapshotProvider.RelocateDocument(documentId, documentType, logicalPath, out recordedPath))
 		{
 			// A catalogue failure is logged but not thrown: the file has already moved, and the

@@ -7,9 +7,9 @@ namespace ProPresenter.DO.Events
         /// <summary>
         /// Publish returns nothing, so the active playlist can only come back through Callback.
         /// </summary>
-        public static void Publish(System.Action<API_v1_Playlist_Response.Types.GetActivePlaylist> callback)
+        public static void Publish(IApplicationEventPublisher eventPublisher, System.Action<API_v1_Playlist_Response.Types.GetActivePlaylist> callback)
         {
-            ApplicationEventPublisher.Publish(
+            eventPublisher.Publish(
                 new LibraryPlaylistActiveProtoRequest(callback));
         }
     }

@@ -8,9 +8,9 @@ namespace ProPresenter.DO.Events
     /// </summary>
     public record MediaUpdated(MediaBase Media, ProLayerIndex LayerIndex, bool IsPlaying) : IApplicationEvent
     {
-        public static void Publish(MediaBase media, ProLayerIndex layerIndex, bool isPlaying)
+        public static void Publish(IApplicationEventPublisher eventPublisher, MediaBase media, ProLayerIndex layerIndex, bool isPlaying)
         {
-            ApplicationEventPublisher.Publish(
+            eventPublisher.Publish(
                 new MediaUpdated(media, layerIndex, isPlaying));
         }
     }

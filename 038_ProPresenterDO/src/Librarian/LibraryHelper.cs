@@ -83,9 +83,9 @@ public static partial class LibraryHelper
     public static string? RelocationRefusalReason(ILocalization localization, DocumentRelocation relocation, string attemptedName)
         => relocation.Outcome switch
         {
-            DocumentRelocationOutcome.NameInUse => localization.Get("INVALID_FILENAME_NAME_IN_USE_message", attemptedName),
+            DocumentRelocationOutcome.PathCollision => localization.Get("INVALID_FILENAME_NAME_IN_USE_message", attemptedName),
             DocumentRelocationOutcome.InvalidName => InvalidManagedDocumentNameMessage(localization, relocation.InvalidNameReason.GetValueOrDefault(), attemptedName),
-            DocumentRelocationOutcome.CloudWorkspaceRestricted => localization.Get("CLOUDWORKSPACE_CLOUD_TERMINATED_REFUSED_message"),
+            DocumentRelocationOutcome.CloudTerminated => localization.Get("CLOUDWORKSPACE_CLOUD_TERMINATED_REFUSED_message"),
             _ => null,
         };
 

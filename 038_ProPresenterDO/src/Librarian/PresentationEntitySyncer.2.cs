@@ -786,12 +786,12 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
 
                 switch (relocation.Outcome)
                 {
-                    case DocumentRelocationOutcome.NameConflict:
+                    case DocumentRelocationOutcome.PathCollision:
                         _messageDialogService
                             .ShowAlert(_localization.Get("INVALID_FILENAME_NAME_IN_USE_message", newName));
                         break;
 
-                    case DocumentRelocationOutcome.InvalidDocumentName:
+                    case DocumentRelocationOutcome.InvalidName:
                         var reason = relocation.InvalidNameReason.GetValueOrDefault();
                         _messageDialogService
                             .ShowAlert(LibraryHelper.InvalidManagedDocumentNameMessage(_localization, reason, newName));
@@ -911,7 +911,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
             DocumentRelocation result;
             try { result = await relocate(name); }
             catch (Exception ex) { Pro.Common.Logging.Log.Error(ex); return (DocumentRelocation.Failed, name); }
-            if (result.Outcome != DocumentRelocationOutcome.NameConflict || result.SuggestedName is null)
+            if (result.Outcome != DocumentRelocationOutcome.PathCollision || result.SuggestedName is null)
                 return (result, name);
             // Retry at most once: a second conflict returns the suggested name and the conflict as
             // they stand.

@@ -333,7 +333,7 @@ namespace ProPresenter.DO.Playlists
                     action.TriggerLayer = TriggerLayer.Foreground;
 
                     if (media is ITransportMedia tmedia)
-                        tmedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.OneTime;
+                        tmedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
 
                     break;
             }

@@ -191,12 +191,12 @@ namespace ProPresenter.DO.Playlists
 
                 return RootState switch
                 {
-                    SmartPlaylistRootState.NotFound => SmartPlaylistBinState.NotConfigured,
-                    SmartPlaylistRootState.Missing or SmartPlaylistRootState.MissingDrive => SmartPlaylistBinState.FolderNotFound,
-                    SmartPlaylistRootState.PermissionDeniedLocal => SmartPlaylistBinState.PermissionDenied,
+                    SmartPlaylistRootState.NotConfigured => SmartPlaylistBinState.NotConfigured,
+                    SmartPlaylistRootState.Missing or SmartPlaylistRootState.Inaccessible => SmartPlaylistBinState.FolderNotFound,
+                    SmartPlaylistRootState.PermissionDenied => SmartPlaylistBinState.PermissionDenied,
 
-                    SmartPlaylistRootState.Resolved when _snapshotMediaCount == 0 => SmartPlaylistBinState.Empty,
-                    SmartPlaylistRootState.Resolved when Collection.Count == 0 => SmartPlaylistBinState.NotLoaded,
+                    SmartPlaylistRootState.Available when _snapshotMediaCount == 0 => SmartPlaylistBinState.Empty,
+                    SmartPlaylistRootState.Available when Collection.Count == 0 => SmartPlaylistBinState.NotLoaded,
 
                     _ => SmartPlaylistBinState.Items,
                 };
@@ -306,9 +306,9 @@ namespace ProPresenter.DO.Playlists
 
             // Other states, such as denied permission or a missing drive, leave the current cues
             // in place. Only the state changes.
-            if (snapshot.State is SmartPlaylistRootState.Resolved
+            if (snapshot.State is SmartPlaylistRootState.Available
                                or SmartPlaylistRootState.Missing
-                               or SmartPlaylistRootState.NotFound)
+                               or SmartPlaylistRootState.NotConfigured)
                 ReconcileMembership(snapshot);
 
             // The awaited flag is cleared first, so BinState stops reading Loading before the new
@@ -581,13 +581,13 @@ namespace ProPresenter.DO.Playlists
 
             // Background imports trigger on the background layer and play once. Foreground imports
             // trigger on the video layer and loop.
-            mediaAction.TriggerLayer = importLayer == ImportLayer.Background ? TriggerLayer.Background : TriggerLayer.Video;
+            mediaAction.TriggerLayer = importLayer == ImportLayer.Background ? TriggerLayer.Background : TriggerLayer.Foreground;
 
             if (mediaAction.Media is not ITransportMedia transportMedia)
                 return;
 
             transportMedia.Transport.PlaybackBehaviorType = importLayer == ImportLayer.Background
-                ? PlaybackBehaviorType.OneShot
+                ? PlaybackBehaviorType.Stop
                 : PlaybackBehaviorType.Loop;
         }
 

@@ -202,7 +202,7 @@ public class BiblePresentationExtension : NotifyPropertyChangedBase, IPresentati
 		if (!newAutoNextVerseReference.IsValid)
 			return;
 
-		ObjectExtensions.ThrowWhenNull(_host.ActiveTemplate, "_host.ActiveTemplate");
+		Pro.Common.Nullability.ObjectExtensions.ThrowWhenNull(_host.ActiveTemplate, "_host.ActiveTemplate");
 
 		// The reference change and the slide insertion are grouped into one undoable step. The
 		// undo and redo lambdas restore the old or new edge.
@@ -248,7 +248,7 @@ public class BiblePresentationExtension : NotifyPropertyChangedBase, IPresentati
 		BibleTemplateHelper.IsGenerateSlideCancelledDelegate isCancelledCallback,
 		BibleTranslationCollection translations)
 	{
-		ObjectExtensions.ThrowWhenNull(_host.ActiveTemplate);
+		Pro.Common.Nullability.ObjectExtensions.ThrowWhenNull(_host.ActiveTemplate);
 		StartReference = startReference;
 		EndReference = endReference;
 		// Translations are compared by reference, so an equal but distinct collection still

@@ -31,7 +31,7 @@ public class AudioTrackHandler
         {
             if (action.Media is ITransportMedia transportMedia)
             {
-                transportMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Normal;
+                transportMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Stop;
             }
 
             // The caller's callback may be null; the playback change still happens.

@@ -131,9 +131,9 @@ public class RALVAVIAPresentation : Theme, ICCLIPresentation
     /// </summary>
     private static Settings.RALVAVIADisplayType ToDisplayType(IRalvaviaDocument.Types.DisplayType value) => value switch
     {
-        IRalvaviaDocument.Types.DisplayType.First => Settings.RALVAVIADisplayType.First,
-        IRalvaviaDocument.Types.DisplayType.Last => Settings.RALVAVIADisplayType.Last,
-        IRalvaviaDocument.Types.DisplayType.FirstAndLast => Settings.RALVAVIADisplayType.FirstAndLast,
+        IRalvaviaDocument.Types.DisplayType.FirstSlide => Settings.RALVAVIADisplayType.First,
+        IRalvaviaDocument.Types.DisplayType.LastSlide => Settings.RALVAVIADisplayType.Last,
+        IRalvaviaDocument.Types.DisplayType.FirstAndLastSlide => Settings.RALVAVIADisplayType.FirstAndLast,
         IRalvaviaDocument.Types.DisplayType.AllSlides => Settings.RALVAVIADisplayType.AllSlides,
         _ => Settings.RALVAVIADisplayType.First
     };
@@ -145,11 +145,11 @@ public class RALVAVIAPresentation : Theme, ICCLIPresentation
     private static IRalvaviaDocument.Types.DisplayType ToEntityDisplayType(Settings.RALVAVIADisplayType ralvaViaDisplayType) =>
         ralvaViaDisplayType switch
         {
-            Settings.RALVAVIADisplayType.First => IRalvaviaDocument.Types.DisplayType.First,
-            Settings.RALVAVIADisplayType.Last => IRalvaviaDocument.Types.DisplayType.Last,
-            Settings.RALVAVIADisplayType.FirstAndLast => IRalvaviaDocument.Types.DisplayType.FirstAndLast,
+            Settings.RALVAVIADisplayType.First => IRalvaviaDocument.Types.DisplayType.FirstSlide,
+            Settings.RALVAVIADisplayType.Last => IRalvaviaDocument.Types.DisplayType.LastSlide,
+            Settings.RALVAVIADisplayType.FirstAndLast => IRalvaviaDocument.Types.DisplayType.FirstAndLastSlide,
             Settings.RALVAVIADisplayType.AllSlides => IRalvaviaDocument.Types.DisplayType.AllSlides,
-            _ => IRalvaviaDocument.Types.DisplayType.First
+            _ => IRalvaviaDocument.Types.DisplayType.FirstSlide
         };
 
     private readonly IProPresenterDOFactoryProvider _factoryProvider;

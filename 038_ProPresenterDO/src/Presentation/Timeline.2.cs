@@ -471,7 +471,7 @@ namespace ProPresenter.DO.Presentation
 
 		public void RemoveItems(IEnumerable<ITimelineItem> slides)
 		{
-			var toRemove = Items.Where(i => slides.Contains(i.Item)).ToArray();
+			var toRemove = Collection.Where(i => slides.Contains(i.Item)).ToArray();
 			if (UndoStack?.IsRecording ?? false)
 			{
 				UndoStack.Commit(() => AddItems(toRemove), () => RemoveItems(toRemove));
@@ -484,7 +484,7 @@ namespace ProPresenter.DO.Presentation
 		{
 			// A set keeps the ID lookup constant-time per timeline item.
 			var ids = slides.Select(s => s.ID).ToHashSet();
-			var toRemove = Items.Where(i => i.Item.TimelineItemType == TimelineItemType.Slide && ids.Contains(i.Item.ID)).ToArray();
+			var toRemove = Collection.Where(i => i.Item.TimelineItemType == TimelineItemType.Slide && ids.Contains(i.Item.ID)).ToArray();
 			if (UndoStack?.IsRecording ?? false)
 			{
 				UndoStack.Commit(() => AddItems(toRemove), () => RemoveItems(toRemove));
@@ -511,7 +511,7 @@ namespace ProPresenter.DO.Presentation
 				TimecodeOffset = TimecodeOffset.TotalSeconds
 			};
 
-			foreach (var item in Items)
+			foreach (var item in Collection)
 			{
 				var cue = new RVProtoData.Presentation.Types.Timeline.Types.Cue()
 				{
@@ -543,7 +543,7 @@ namespace ProPresenter.DO.Presentation
 
 			// Only the first audio media action is also written as the separate AudioAction; any
 			// others exist only in CuesV2.
-			serialized.AudioAction = Items.Select(i => i.Item).OfType<MediaAction>().FirstOrDefault(m => m.IsAudioMedia)?.Serialize();
+			serialized.AudioAction = Collection.Select(i => i.Item).OfType<MediaAction>().FirstOrDefault(m => m.IsAudioMedia)?.Serialize();
 
 			return serialized;
 		}
@@ -564,7 +564,7 @@ namespace ProPresenter.DO.Presentation
 				IsTimecodeEnabled = data.TimecodeEnable;
 				TimecodeOffset = TimeSlice.FromSeconds(data.TimecodeOffset);
 
-				Items.Clear();
+				Collection.Clear();
 
 				IEnumerable<RVProtoData.Presentation.Types.Timeline.Types.Cue> cues = Array.Empty<RVProtoData.Presentation.Types.Timeline.Types.Cue>();
 

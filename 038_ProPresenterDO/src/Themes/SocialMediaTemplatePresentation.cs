@@ -1,4 +1,7 @@
+using Pro.Common.FeatureFlag;
 using Pro.Common.Utility;
+using Pro.DO.Transitions;
+using ProPresenter.DO.DependencyInjection;
 using Pro.Serialization.DataManagement;
 using Document = Pro.SerializationInterop.RVProtoData.Template.Types.Document;
 
@@ -12,13 +15,14 @@ namespace ProPresenter.DO.Themes
 public class SocialMediaTemplatePresentation : Theme
 {
 	#region Constructor
-	public SocialMediaTemplatePresentation()
+	public SocialMediaTemplatePresentation(IProPresenterDOFactoryProvider factoryProvider, ITransitionDescriptionCollection transitionDescriptions, IFlagService flagService)
+		: base(factoryProvider, transitionDescriptions, flagService)
 	{
 		_ = UnitTestDetector.IsInUnitTest;
 
 		// Each modification serializes the whole theme, so the synced copy always holds the latest
 		// full state.
-		DataModified += theme => UpdateSyncedFile();
+		DataModified += (_, _, _) => UpdateSyncedFile();
 	}
 	#endregion
 

@@ -395,6 +395,12 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
         return true;
     }
 
+    /// <summary>The theme's folder is gone from disk: drops it here without asking the syncer.</summary>
+    public void Remove(Theme theme) => OnRemoveTheme(theme);
+
+    /// <summary>The theme's folder was renamed on disk to <paramref name="path"/>, whose last segment is <paramref name="name"/>.</summary>
+    public void RenameTheme(Theme theme, string name, string path) => theme.Relocate(path);
+
     // The old syncer is fully disposed and its themes removed before a new one loads.
     public async Task RefreshAsync()
     {

@@ -136,7 +136,7 @@ namespace ProPresenter.DO.Cues.PCO
 
             // Changes to the action's LinkState surface as Name and IsLinked changes. The
             // linked-data binder watches IsLinked.
-            LinkProperties("LinkState", [nameof(Name), nameof(IsLinked)], null);
+            LinkProperties("LinkState", nameof(Name), nameof(IsLinked));
 
             LinkProperties(nameof(DocumentAction), nameof(DocumentAction), null);
             LinkProperties(nameof(MediaAction), nameof(MediaAction), null);

@@ -155,7 +155,7 @@ namespace ProPresenter.DO.Import.Handlers
 				{
 					// Runs for every request that reached the try, including failures; it assumes
 					// the request is a FileImportRequest.
-					_powerPointEvents.ImportFromFile((request as FileImportRequest).FullName, importTypeProtoCore ? PowerPointImportType.FromPPTX : PowerPointImportType.FromPPT);
+					_powerPointEvents.ImportFromFile((request as FileImportRequest).FullName, importTypeProtoCore ? PowerPointImportType.CoreOpenXml : PowerPointImportType.SlidesAsImages);
 				}
 			}
 		}

@@ -72,7 +72,7 @@ public class ProDisplayPreflightAnalyzer : IProDisplayPreflightAnalyzer
             }
             else
             {
-                findings.Add(new(PreflightSeverity.Error, PreflightCode.MissingMedia, index, null));
+                findings.Add(new(PreflightSeverity.Error, PreflightCode.MediaMissing, index, null));
             }
         }
 

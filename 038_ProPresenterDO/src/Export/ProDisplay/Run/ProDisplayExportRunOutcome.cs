@@ -12,6 +12,6 @@ namespace ProPresenter.DO.Export.ProDisplay.Run
         /// <summary>
         /// True only for the cancelled error code; false when there is no error.
         /// </summary>
-        public bool WasCancelled => Error?.Code == ProDisplayErrorCode.OperationCancelled;
+        public bool WasCancelled => Error?.Code == ProDisplayErrorCode.Cancelled;
     }
 }

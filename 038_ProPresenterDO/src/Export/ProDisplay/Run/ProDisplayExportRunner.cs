@@ -46,13 +46,13 @@ namespace ProPresenter.DO.Export.ProDisplay.Run
             {
                 // Cancellation is reported with its own error code so callers can tell it apart
                 // from a failure.
-                return new ProDisplayExportRunOutcome(false, new ProDisplayExportError(ProDisplayErrorCode.OperationCancelled));
+                return new ProDisplayExportRunOutcome(false, new ProDisplayExportError(ProDisplayErrorCode.Cancelled));
             }
             catch (Exception ex)
             {
                 _logger.Error("[{0}] The ProDisplay export faulted before a structured response was returned. {1}",
                     nameof(ProDisplayExportRunner), ex);
-                return new ProDisplayExportRunOutcome(false, new ProDisplayExportError(ProDisplayErrorCode.UnknownError, ex.Message));
+                return new ProDisplayExportRunOutcome(false, new ProDisplayExportError(ProDisplayErrorCode.Unknown, ex.Message));
             }
 
             return MapOutcome(response);
@@ -79,7 +79,7 @@ namespace ProPresenter.DO.Export.ProDisplay.Run
         {
             // A new service gets every presentation; any other destination replaces with a single
             // one.
-            if (selection.Destination.Kind == ProDisplayDestinationKind.NewService)
+            if (selection.Destination.Kind == ProDisplayDestinationKind.NewInFolder)
             {
                 var request = new ProDisplayCreateRequest(selection.Destination.Id, selection.TagIds, presentations);
                 return _proDisplayService.CreateAsync(request, cancellationToken);
@@ -121,7 +121,7 @@ namespace ProPresenter.DO.Export.ProDisplay.Run
 
             _logger.Error("[{0}] The ProDisplay export returned an unexpected response of type {1}.",
                 nameof(ProDisplayExportRunner), response.GetType().FullName ?? response.GetType().Name);
-            return new ProDisplayExportError(ProDisplayErrorCode.UnknownError, "ProDisplay returned an unexpected response.");
+            return new ProDisplayExportError(ProDisplayErrorCode.Unknown, "ProDisplay returned an unexpected response.");
         }
     }
 }
