@@ -15,8 +15,10 @@ namespace ProPresenter.BO.UndoRedo
     {
         private static readonly RVUndoRedoManager _instance = new RVUndoRedoManager();
 
-        private readonly Stack<List<Action<bool>>> _undo = new Stack<List<Action<bool>>>();
-        private readonly Stack<List<Action<bool>>> _redo = new Stack<List<Action<bool>>>();
+        private Stack<List<Action<bool>>> _undo = new Stack<List<Action<bool>>>();
+        private Stack<List<Action<bool>>> _redo = new Stack<List<Action<bool>>>();
+        private readonly Dictionary<Guid, Stack<List<Action<bool>>>[]> _histories = new Dictionary<Guid, Stack<List<Action<bool>>>[]>();
+        private Guid _activePresentationID = Guid.Empty;
         private List<Action<bool>> _nested;
         private int _nestingLevel;
         private bool _replaying;
@@ -24,6 +26,25 @@ namespace ProPresenter.BO.UndoRedo
         public static RVUndoRedoManager GetInstance()
         {
             return _instance;
+        }
+
+        /// <summary>
+        /// The presentation whose history undo and redo act on: each presentation keeps its own
+        /// history, and changes are recorded into the active one.
+        /// </summary>
+        public Guid ActivePresentationID
+        {
+            get { return _activePresentationID; }
+            set
+            {
+                _histories[_activePresentationID] = new[] { _undo, _redo };
+                Stack<List<Action<bool>>>[] history;
+                if (!_histories.TryGetValue(value, out history))
+                    history = new[] { new Stack<List<Action<bool>>>(), new Stack<List<Action<bool>>>() };
+                _undo = history[0];
+                _redo = history[1];
+                _activePresentationID = value;
+            }
         }
 
         public static bool CanUndo

@@ -405,7 +405,8 @@ namespace ProPresenter.BO.Common
         Media = 0x8,
         AllFiles =  0x10,
         PDF = 0x20,
-        VideoImage = 0x40
+        VideoImage = 0x40,
+        TextFiles = 0x80
     }
 
     [DataContract]

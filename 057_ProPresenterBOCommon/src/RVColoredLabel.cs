@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows.Media;
@@ -57,6 +58,16 @@ namespace ProPresenter.BO.Common
                 _hotKeyValue = value;
                 OnPropertyChanged("HotKeyValue");
             }
+        }
+
+        private ObservableCollection<string> _pcoKeys = new ObservableCollection<string>();
+
+        /// <summary>The Planning Center item names matched to this group label.</summary>
+        [DataMember]
+        public ObservableCollection<string> PCOKeys
+        {
+            get { return _pcoKeys ?? (_pcoKeys = new ObservableCollection<string>()); }
+            set { _pcoKeys = value; }
         }
 
         /// <summary>Whether the label is in the preferences' list of group labels.</summary>

@@ -36,6 +36,7 @@ namespace ProPresenter.BO.Common
                 case RVFilterType.Media:
                 case RVFilterType.VideoImage: return DialogFilter("Media", PictureExtensions.Concat(MovieExtensions).Distinct(StringComparer.OrdinalIgnoreCase).ToArray());
                 case RVFilterType.PDF: return DialogFilter("PDF", new[] { ".pdf" });
+                case RVFilterType.TextFiles: return DialogFilter("Text Files", new[] { ".txt" });
                 default: return "All Files|*.*";
             }
         }

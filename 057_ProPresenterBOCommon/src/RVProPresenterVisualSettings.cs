@@ -68,6 +68,16 @@ namespace ProPresenter.BO.Common
         [DataMember]
         public int[] CustomColors { get; set; }
 
+        private RVFormatBarSettings _formatBarSettings;
+
+        /// <summary>The slide editor's format bar: the text settings it applies and restores.</summary>
+        [DataMember]
+        public RVFormatBarSettings FormatBarSettings
+        {
+            get { return _formatBarSettings ?? (_formatBarSettings = new RVFormatBarSettings()); }
+            set { _formatBarSettings = value; }
+        }
+
         public static RVProPresenterVisualSettings GetInstance()
         {
             if (_instance == null)

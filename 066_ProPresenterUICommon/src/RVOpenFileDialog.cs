@@ -37,6 +37,8 @@ namespace ProPresenter.UI.Common
 
         public bool RestoreDirectory { get; set; }
 
+        public string InitialDirectory { get; set; }
+
         public string FileName { get; private set; }
 
         public string[] FileNames { get; private set; }
@@ -49,6 +51,7 @@ namespace ProPresenter.UI.Common
                 dialog.FilterIndex = FilterIndex;
                 dialog.Multiselect = Multiselect;
                 dialog.RestoreDirectory = RestoreDirectory;
+                dialog.InitialDirectory = InitialDirectory;
                 DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {

@@ -1,4 +1,5 @@
 using System.Windows;
+using System.Windows.Media;
 
 namespace ProPresenter.UI.Common
 {
@@ -30,6 +31,24 @@ namespace ProPresenter.UI.Common
         public Size ScaledCanvasSize
         {
             get { return new Size(CanvasSize.Width * ZoomFactor / 100, CanvasSize.Height * ZoomFactor / 100); }
+        }
+
+        private VisualCollection _rulerGuides;
+
+        /// <summary>The guides placed on the ruler (<see cref="RVRulerGuide"/>), hosted as its visual children.</summary>
+        public VisualCollection RulerGuides
+        {
+            get { return _rulerGuides ?? (_rulerGuides = new VisualCollection(this)); }
+        }
+
+        protected override int VisualChildrenCount
+        {
+            get { return RulerGuides.Count; }
+        }
+
+        protected override Visual GetVisualChild(int index)
+        {
+            return RulerGuides[index];
         }
     }
 }

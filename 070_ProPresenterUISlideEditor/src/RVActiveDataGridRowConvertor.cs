@@ -35,7 +35,7 @@ namespace ProPresenter.UI.SlideEditor
                 {
                     // The row's position in the grid is compared with the active index, e.g.
                     // active 3 and row at 3 gives true.
-                    int index2 = dataGrid.GetIndex(row);
+                    int index2 = row.GetIndex();
 
                     isActive = index.Equals(index2);
                 }

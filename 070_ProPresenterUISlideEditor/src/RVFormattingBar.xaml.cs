@@ -215,7 +215,7 @@ namespace ProPresenter.UI.SlideEditor
                     HorizontalRightAlign.IsChecked = true;
                     break;
 
-                case RVHorizontalAlignment.Justify:
+                case RVHorizontalAlignment.Stretch:
                     Justify.IsChecked = true;
                     break;
             }

@@ -86,6 +86,18 @@ namespace ProPresenter.UI.SlideEditor
             pcoPlanItem.ResetPlanItem();
         }
 
+        private void btnGear_Click(object sender, RoutedEventArgs e)
+        {
+            // The gear opens the button's menu under it.
+            Button gear = sender as Button;
+            if (gear != null && gear.ContextMenu != null)
+            {
+                gear.ContextMenu.PlacementTarget = gear;
+                gear.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;
+                gear.ContextMenu.IsOpen = true;
+            }
+        }
+
         private void SearchPathBtn_Click(object sender, RoutedEventArgs e)
         {
             // Uses the path shown in the text block. A file that is missing produces a message and

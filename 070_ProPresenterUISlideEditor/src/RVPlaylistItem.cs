@@ -117,10 +117,10 @@ namespace ProPresenter.UI.SlideEditor
             {
                 // Only these item types host a presentation control; for all other types the field
                 // stays null and slide navigation falls back to switching playlist entries.
-                case RVPlaylistItemType.PRESENTATION:
-                case RVPlaylistItemType.WEB:
-                case RVPlaylistItemType.DVD_CUE:
-                case RVPlaylistItemType.PCO_PLAN_MEDIA_ITEM:
+                case RVPlaylistItemType.Presentation:
+                case RVPlaylistItemType.Web:
+                case RVPlaylistItemType.DVDCue:
+                case RVPlaylistItemType.PlanMedia:
                     _presentationPlaylistControl = RVHelper.FindVisualChild<RVPresentationPlaylistItemControl>(this, typeof(RVPresentationPlaylistItemControl));
                     break;
                 default:
@@ -278,6 +278,16 @@ namespace ProPresenter.UI.SlideEditor
                 // playlist entry.
                 SwitchControl(true);
             }
+        }
+
+        /// <summary>
+        /// The presentation view the entry's item makes of itself (media, web, DVD and plan items
+        /// show as a one-slide presentation), or the entry's own presentation when it makes none.
+        /// </summary>
+        private IRVPresentation GetValidPresenationView()
+        {
+            IRVPresentation view = playlistItem != null ? playlistItem.GetPresentationView() : null;
+            return view ?? PlaylistPresentation;
         }
 
         private void SwitchControl(bool forward)

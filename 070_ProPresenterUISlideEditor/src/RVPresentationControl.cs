@@ -135,7 +135,7 @@ namespace ProPresenter.UI.SlideEditor
                     // method returns false and selection stays unchanged.
                     if (item != null && EditorVM.Mode == ViewMode.SlideEditor)
                     {
-                        if (item.ItemType == RVPlaylistItemType.PRESENTATION || item.ItemType == RVPlaylistItemType.PCO_PLAN_MEDIA_ITEM || item.ItemType == RVPlaylistItemType.WEB || item.ItemType == RVPlaylistItemType.DVD_CUE)
+                        if (item.ItemType == RVPlaylistItemType.Presentation || item.ItemType == RVPlaylistItemType.PlanMedia || item.ItemType == RVPlaylistItemType.Web || item.ItemType == RVPlaylistItemType.DVDCue)
                         {
                             // For presentation-like entries the editor's active presentation is
                             // replaced only when the entry yields one; other types clear it.
@@ -186,7 +186,7 @@ namespace ProPresenter.UI.SlideEditor
                         // Going backward, only presentation entries set an active presentation,
                         // taken from their document item; all other types, including web and DVD
                         // cues, clear it.
-                        if (item.ItemType == RVPlaylistItemType.PRESENTATION)
+                        if (item.ItemType == RVPlaylistItemType.Presentation)
                         {
                             RVPresentationPlaylistItem presentationItem = item as RVPresentationPlaylistItem;
                             if (presentationItem != null)

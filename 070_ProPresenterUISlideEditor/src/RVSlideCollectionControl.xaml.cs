@@ -36,6 +36,8 @@ using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.UndoRedo;
 using System.ComponentModel.Design;
 using ProPresenter.UI.Common.WPFToolKit;
+using ProPresenter.BO.RenderingEngine.Entities.Cue.Pro6;
+using ProPresenter.DO.Serialization;
 
 #endregion #using Directives
 
@@ -611,7 +613,7 @@ namespace ProPresenter.UI.SlideEditor
 
         private void SetSlideLabelCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            RVSlideLabel label = e.Parameter as RVSlideLabel;
+            RVColoredLabel label = e.Parameter as RVColoredLabel;
 
             // All label changes form one undo step.
             RVUndoRedoManager.StartNestedActionRecord("Label");
@@ -621,7 +623,7 @@ namespace ProPresenter.UI.SlideEditor
 
                 // Each slide receives its own clone of the label, so slides never share one label
                 // instance. A null parameter clears the labels.
-                slide.Label = label == null ? null : RVSerializer<RVSlideLabel>.CloneProObject(label);
+                slide.Label = label == null ? null : RVSerializer<RVColoredLabel>.CloneProObject(label);
             }
             RVUndoRedoManager.StopNestedActionRecord("Label");
         }
@@ -637,7 +639,7 @@ namespace ProPresenter.UI.SlideEditor
                     labelText = _currentSlide.Label.LabelColor.ToString();
                 }
 
-                RVSlideColor slideColor = e.Parameter as RVSlideColor;
+                RVNamedColor slideColor = e.Parameter as RVNamedColor;
 
                 if (LayoutVM != null && LayoutVM.SelectedSlides != null && LayoutVM.SelectedSlides.Count > 0)
                 {
@@ -647,7 +649,7 @@ namespace ProPresenter.UI.SlideEditor
 
                     if (slideColor != null)
                     {
-                        clrToApply = slideColor.SlideColor;
+                        clrToApply = slideColor.Color;
                     }
 
                     RVUndoRedoManager.StartNestedActionRecord("Apply Color");
@@ -655,11 +657,11 @@ namespace ProPresenter.UI.SlideEditor
                     {
                         if (selectedSlide.Label == null)
                         {
-                            selectedSlide.Label = new RVSlideLabel(String.Empty, clrToApply);
+                            selectedSlide.Label = new RVColoredLabel(String.Empty, clrToApply);
                         }
                         else
                         {
-                            selectedSlide.Label = new RVSlideLabel(selectedSlide.Label.Label, clrToApply);
+                            selectedSlide.Label = new RVColoredLabel(selectedSlide.Label.Label, clrToApply);
                         }
                     }
                     RVUndoRedoManager.StopNestedActionRecord("Apply Color");
@@ -766,7 +768,7 @@ namespace ProPresenter.UI.SlideEditor
 
             // Holding Shift, or any mode other than Edit, skips this custom handling and leaves
             // the click to the list or grid.
-            if (Keyboard.Modifiers != ModifierKeys.Shift && LayoutVM.Mode == RVSlidesShowMode.Edit)
+            if (Keyboard.Modifiers != ModifierKeys.Shift && LayoutVM.Mode == ViewMode.SlideGrid)
             {
 
                 //Get the perspective item that was clicked on.
@@ -930,7 +932,7 @@ namespace ProPresenter.UI.SlideEditor
         {
             if (LayoutVM != null)
             {
-                if (LayoutVM.Mode == RVSlidesShowMode.Edit)
+                if (LayoutVM.Mode == ViewMode.SlideGrid)
                 {
                     var source = e.OriginalSource as DependencyObject;
                     FrameworkElement slideItem = FindSlideItem(source);
@@ -959,11 +961,11 @@ namespace ProPresenter.UI.SlideEditor
                         if (item != null)
                         {
                             //Slides from itinerary slides are always clickable.
-                            if (item.ItemType != RVPlaylistItemType.ItineraryPresentation)
+                            if (item.ItemType != RVPlaylistItemType.PlanSong)
                             {
                                 proceed = true;
                             }
-                            else if (item.ItemType == RVPlaylistItemType.ItineraryPresentation && LayoutVM.IsLocked)
+                            else if (item.ItemType == RVPlaylistItemType.PlanSong && LayoutVM.IsLocked)
                             {
                                 proceed = true;
                             }
@@ -997,9 +999,9 @@ namespace ProPresenter.UI.SlideEditor
 
                     // Cues are recorded only while the timeline is recording and its state is
                     // Recording.
-                    if (timeline.IsRecording && timeline.State == RVState.Recording)
+                    if (timeline.IsRecording && timeline.State == RVState.Running)
                     {
-                        RVControlCue slideCue = new RVControlCue(currentDisplaySlide);
+                        RVTimelineCue slideCue = new RVTimelineCue(currentDisplaySlide);
                         timeline.AddCue(slideCue);
                         slideCue.ActualOffset = LayoutVM.CurrentTimelinePos;
                         LayoutVM.LastAddedCueInTimeline = slideCue;
@@ -1046,11 +1048,11 @@ namespace ProPresenter.UI.SlideEditor
 
                     if (highlightedTextElement != null)
                     {
-                        RVHighlightCue highlightCue = new RVHighlightCue(currentDisplaySlide);
+                        RVTimelineHighlightCue highlightCue = new RVTimelineHighlightCue(currentDisplaySlide);
 
                         LayoutVM.LastAddedCueInTimeline.AddHighlightCue(highlightCue);
 
-                        highlightCue.OriginalHighlitedTextElement = highlightedTextElement;
+                        highlightCue.OriginalHighlightedTextElement = highlightedTextElement;
                         highlightCue.HighlightedWordID = textNumber;
                         highlightCue.ActualOffset = LayoutVM.CurrentTimelinePos;
 
@@ -1134,7 +1136,7 @@ namespace ProPresenter.UI.SlideEditor
 
         public void MoveActiveSlideForward()
         {
-            if (LayoutVM.Mode == RVSlidesShowMode.Edit)
+            if (LayoutVM.Mode == ViewMode.SlideGrid)
             {
                 // Keyboard stepping works only in Edit mode while the layout is locked.
                 if (LayoutVM.IsLocked)
@@ -1283,7 +1285,7 @@ namespace ProPresenter.UI.SlideEditor
 
         public void MoveActiveSlideBackward()
         {
-            if (LayoutVM.Mode == RVSlidesShowMode.Edit)
+            if (LayoutVM.Mode == ViewMode.SlideGrid)
             {
                 if (LayoutVM.IsLocked)
                 {
@@ -1916,7 +1918,7 @@ namespace ProPresenter.UI.SlideEditor
                         {
                             if (slideItem.Label == null)
                             {
-                                slideItem.Label = new RVSlideLabel();
+                                slideItem.Label = new RVColoredLabel();
                             }
                             slideItem.Label.Label = cue.DisplayName;
                         }
@@ -1950,7 +1952,7 @@ namespace ProPresenter.UI.SlideEditor
                     {
                         // Web and text slides do not take the cue, but their label is still
                         // renamed to the cue's display name below.
-                        if (slideItem.Type != RVSlideType.Web && slideItem.Type != RVSlideType.Text)
+                        if (slideItem.Type != RVSlideType.WebSlide && slideItem.Type != RVSlideType.Text)
                         {
                             slideItem.Add(cue);
                         }
@@ -1958,7 +1960,7 @@ namespace ProPresenter.UI.SlideEditor
                         {
                             if (slideItem.Label == null)
                             {
-                                slideItem.Label = new RVSlideLabel();
+                                slideItem.Label = new RVColoredLabel();
                             }
                             slideItem.Label.Label = cue.DisplayName;
                         }

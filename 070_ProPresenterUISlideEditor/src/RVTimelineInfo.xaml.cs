@@ -252,7 +252,7 @@ namespace ProPresenter.UI.SlideEditor
                 {
                     // Media cues of unknown type have nothing to inspect, so the button stays
                     // hidden.
-                    if ((CueInformation as RVMediaCue).MediaType != ProPresenter.BO.RenderingEngine.Entities.Enum.RVDisplayElementType.Unknown)
+                    if ((CueInformation as RVMediaCue).MediaType != ProPresenter.BO.RenderingEngine.Entities.Enum.RVDisplayElementType.Invalid)
                     {
                         this.ButtonMediaCueDetails.Visibility = Visibility.Visible;
                     }

@@ -435,7 +435,7 @@ namespace ProPresenter.UI.SlideEditor
                 { 
                     // Example: posResult 90 gives 1 hour 30 minutes. Fractions below a minute are
                     // dropped by the int casts.
-                    case RVTimelineMeasureUnit.Hours:
+                    case RVTimelineMeasureUnit.Hour:
                         {
                             hours = (int)(posResult / 60);
                             minutes = (int)(posResult % 60);

@@ -93,7 +93,7 @@ namespace ProPresenter.UI.SlideEditor
                                     position = timeOffset.TotalMinutes;
                                     break;
                                 }
-                            case RVTimelineMeasureUnit.Hours:
+                            case RVTimelineMeasureUnit.Hour:
                                 {
                                     position = timeOffset.TotalHours;
                                     break;

@@ -47,17 +47,17 @@ namespace ProPresenter.UI.SlideEditor
 
                         double durationInCurrentMeasureUnit = 0;
 
-                        var measureUnit = RVTimelineMeasureUnit.Second;
+                        var measureUnit = RVTimelineMeasureUnit.Seconds;
 
                         // Throws when the name is not a member of RVTimelineMeasureUnit.
                         measureUnit = (RVTimelineMeasureUnit)Enum.Parse(typeof(RVTimelineMeasureUnit), values[1].ToString());
 
                         switch ((RVTimelineMeasureUnit)measureUnit)
                         {
-                            case RVTimelineMeasureUnit.Second:
+                            case RVTimelineMeasureUnit.Seconds:
                                 durationInCurrentMeasureUnit = duration.TotalSeconds;
                                 break;
-                            case RVTimelineMeasureUnit.Minute:
+                            case RVTimelineMeasureUnit.Minutes:
                                 durationInCurrentMeasureUnit = duration.TotalMinutes;
                                 break;
                             case RVTimelineMeasureUnit.Hour:

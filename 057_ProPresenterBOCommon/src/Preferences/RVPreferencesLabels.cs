@@ -29,6 +29,10 @@ namespace ProPresenter.BO.Common.Preferences
         [DataMember]
         public RVObservableCollection<RVLibraryCategory> LibraryCategories { get; set; }
 
+        /// <summary>The named slide labels offered when labelling slides.</summary>
+        [DataMember]
+        public RVObservableCollection<RVColoredLabel> SlideLabels { get; set; }
+
         [OnDeserializing]
         private void OnDeserializing(StreamingContext context)
         {
@@ -39,6 +43,7 @@ namespace ProPresenter.BO.Common.Preferences
         {
             GroupLabels = new RVObservableCollection<RVColoredLabel>();
             LibraryCategories = new RVObservableCollection<RVLibraryCategory>();
+            SlideLabels = new RVObservableCollection<RVColoredLabel>();
         }
 
         public static RVPreferencesLabels GetInstance()

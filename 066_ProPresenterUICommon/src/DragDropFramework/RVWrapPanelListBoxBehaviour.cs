@@ -30,6 +30,12 @@ namespace ProPresenter.UI.Common.DragDropFramework
         public Action<ListBoxItem, bool> ItemHighlighter;
 
         /// <summary>
+        /// Answers whether a drag started in the list itself is under way (items are being moved
+        /// within it); the list's owner supplies it.
+        /// </summary>
+        public Func<bool> IsDraggingOn;
+
+        /// <summary>
         /// Each index is -1 when there is no neighbour on that side, and the matching item property
         /// is then null.
         /// </summary>

@@ -40,15 +40,15 @@ namespace ProPresenter.UI.SlideEditor.Converters
                 // falls through to UnsetValue.
                 switch (cue.ActionType)
                 {
-                    case RVCueAction.ClearAudio:
+                    case RVCueAction.RVClearAudioCue:
                         return @"/ProPresenter.UI.SlideEditor;component/Images/RVIcon_Clear_Audio_16x16.png";
-                    case RVCueAction.ClearFront:
+                    case RVCueAction.RVClearBackgroundCue:
                         return @"/ProPresenter.UI.SlideEditor;component/Images/RVIcon_Clear_Background2_16x16.png";
-                    case RVCueAction.ClearProps:
+                    case RVCueAction.RVClearPropsCue:
                         return @"/ProPresenter.UI.SlideEditor;component/Images/RVIcon_Clear_Props_16x16.png";
-                    case RVCueAction.ClearLiveVideo:
+                    case RVCueAction.RVClearLiveBackgroundCue:
                         return @"/ProPresenter.UI.Plugin;component/Images/RVIcon_Clear_Live_Video.png";
-                    case RVCueAction.All:
+                    case RVCueAction.RVClearAllCue:
                         return @"/ProPresenter.UI.SlideEditor;component/Images/RVIcon_Clear_All_16x16.png";
                 }
             }

@@ -49,6 +49,17 @@ namespace ProPresenter.UI.SlideEditor.Drawing
             }
         }
 
+        /// <summary>The left and top of the bounds, whichever way they were dragged.</summary>
+        public double ActualLeft
+        {
+            get { return ActualRectangle.Left; }
+        }
+
+        public double ActualTop
+        {
+            get { return ActualRectangle.Top; }
+        }
+
         public override int HandleCount
         {
             get { return 8; }

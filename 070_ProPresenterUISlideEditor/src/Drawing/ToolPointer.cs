@@ -877,7 +877,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                         ProPresenter.BO.RenderingEngine.Entities.RVLiveVideo rvlv = glv.DisplayElement as ProPresenter.BO.RenderingEngine.Entities.RVLiveVideo;
                         if (rvlv != null)
                         {
-                            ProPresenter.UI.SlideEditor.Drawing.RVLiveSource rvrsc = new RVLiveSource(rvlv);
+                            ProPresenter.UI.SlideEditor.RVLiveSource rvrsc = new RVLiveSource(rvlv);
                             bool? result = rvrsc.ShowDialog();
                             // Sources change only when the dialog returns true. The drawing
                             // refreshes either way.

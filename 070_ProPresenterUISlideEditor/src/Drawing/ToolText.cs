@@ -19,6 +19,7 @@ using ProPresenter.UI.SlideEditor.Properties;
 using ProPresenter.UI.SlideEditor.ViewModel;
 using ProPresenter.UI.Tools;
 using Process = System.Diagnostics.Process;
+using RVFont = ProPresenter.BO.Common.RVFont;
 
 namespace ProPresenter.UI.SlideEditor.Drawing
 {

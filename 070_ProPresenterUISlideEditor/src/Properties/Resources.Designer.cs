@@ -35,6 +35,16 @@ namespace ProPresenter.UI.SlideEditor.Properties {
         }
         
         /// <summary>
+        ///   The rectangle tool's cursor (.cur file bytes).
+        /// </summary>
+        internal static byte[] Rectangle {
+            get {
+                object obj = ResourceManager.GetObject("Rectangle", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        /// <summary>
         ///   The text tool's cursor (.cur file bytes).
         /// </summary>
         internal static byte[] Text {

@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Windows;
 using ProPresenter.BO.Plugin;
+using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Entities.Pro6Cue;
 
@@ -67,10 +68,10 @@ namespace ProPresenter.UI.SlideEditor.Slide
       InitializeComponent();
       switch (cue.ActionType)
       {
-        case RVCue.ActionTypeKey.SuppressSlideOnOutput:
+        case RVCueAction.RVSuppressSlideOnOutput:
           this.SuppressSlideOnOutputRadioButton.IsChecked = true;
           break;
-        case RVCue.ActionTypeKey.EnableSlideOnOutput:
+        case RVCueAction.RVEnableSlideOnOutput:
           this.EnableSlideOnOutputRadioButton.IsChecked = true;
           break;
         // Any action type other than suppress or enable selects change layout, so new or unknown

@@ -68,10 +68,10 @@ namespace ProPresenter.UI.SlideEditor.Slide
                 // Only these four actions are offered, in this display order.
                 return new ObservableCollection<RVCueAction>() 
                 {
-                    RVCueAction.RV_CUE_ACTION_SHOW_TIMER,
-                    RVCueAction.RV_CUE_ACTION_SHOW_SINGLE_DIGIT_TIMER,
-                    RVCueAction.RV_CUE_ACTION_RESET_TIMER,
-                    RVCueAction.RV_CUE_ACTION_HIDE_TIMER,
+                    RVCueAction.RVShowTimer,
+                    RVCueAction.RVShowSingleDigitTimer,
+                    RVCueAction.RVResetTimer,
+                    RVCueAction.RVHideTimer,
                 };
             }
         }

@@ -1,15 +1,22 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Windows;
+using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Entities;
+using ProPresenter.BO.RenderingEngine.Entities.Cue.Pro6;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
+using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 
 namespace ProPresenter.UI.SlideEditor.ViewModel
 {
     /// <summary>
     /// State of the slide editor shared by its views (one instance, reached through GetInstance):
     /// the slide being edited, the selected shapes and the inspectors whose settings new text
-    /// boxes and shapes take.
-    /// Holds the members the drawing layer uses; the views' other members are still to be added.
+    /// boxes and shapes take; the view mode, the active playlist, presentation and slide, the
+    /// selected slides and presentations, the slide clipboard, and where timeline recording
+    /// stands (the last cue added, the last highlighted word, the current position).
     /// </summary>
     public class RVEditorLayoutViewModel : INotifyPropertyChanged
     {
@@ -77,6 +84,126 @@ namespace ProPresenter.UI.SlideEditor.ViewModel
                 OnPropertyChanged("ShapePropertyInspector");
             }
         }
+
+        private ViewMode mode;
+        private bool isLocked;
+        private IRVPresentation activePresentation;
+        private RVPlaylist activePlaylist;
+        private IRVDisplaySlide activeSlide;
+        private List<RVDisplaySlide> selectedSlides = new List<RVDisplaySlide>();
+        private List<RVPresentationInfo> selectedPresentations = new List<RVPresentationInfo>();
+
+        public ViewMode Mode
+        {
+            get { return mode; }
+            set
+            {
+                mode = value;
+                OnPropertyChanged("Mode");
+            }
+        }
+
+        /// <summary>
+        /// Whether the slides are locked against editing (clicks then show slides rather than
+        /// toggling their selection, and deleting asks first).
+        /// </summary>
+        public bool IsLocked
+        {
+            get { return isLocked; }
+            set
+            {
+                isLocked = value;
+                OnPropertyChanged("IsLocked");
+            }
+        }
+
+        public IRVPresentation ActivePresentation
+        {
+            get { return activePresentation; }
+            set
+            {
+                activePresentation = value;
+                OnPropertyChanged("ActivePresentation");
+            }
+        }
+
+        public RVPlaylist ActivePlaylist
+        {
+            get { return activePlaylist; }
+            set
+            {
+                activePlaylist = value;
+                OnPropertyChanged("ActivePlaylist");
+            }
+        }
+
+        /// <summary>
+        /// The slide shown on the output; setting a slide shows it (see SetActiveSlide).
+        /// </summary>
+        public IRVDisplaySlide ActiveSlide
+        {
+            get { return activeSlide; }
+            set { SetActiveSlide(value, true); }
+        }
+
+        /// <summary>
+        /// Makes the slide the active one and, when show is true, shows it on the output in place
+        /// of the slide there. A null slide only clears the active slide.
+        /// </summary>
+        public void SetActiveSlide(IRVDisplaySlide slide, bool show)
+        {
+            activeSlide = slide;
+            OnPropertyChanged("ActiveSlide");
+            if (show && slide != null)
+            {
+                RenderEngine.GetInstance().PlaySlide(slide, false, false, RenderingMode.Replace, true);
+            }
+        }
+
+        /// <summary>
+        /// The slides selected in the slide views, in the order they were selected.
+        /// </summary>
+        public List<RVDisplaySlide> SelectedSlides
+        {
+            get { return selectedSlides; }
+            set { selectedSlides = value; }
+        }
+
+        /// <summary>
+        /// The presentations selected in the library, which formatting can be applied to at once.
+        /// </summary>
+        public List<RVPresentationInfo> SelectedPresentations
+        {
+            get { return selectedPresentations; }
+            set { selectedPresentations = value; }
+        }
+
+        /// <summary>
+        /// Copies of the slides last cut or copied; null or empty when there is nothing to paste.
+        /// </summary>
+        public List<RVDisplaySlide> SlidesClipboard { get; set; }
+
+        /// <summary>
+        /// The screen point the quick-edit menu of a right-clicked slide opens at.
+        /// </summary>
+        public Point QuickEditLocation { get; set; }
+
+        /// <summary>
+        /// The slide cue added last while recording a timeline; highlight cues are added to it.
+        /// </summary>
+        public RVTimelineCue LastAddedCueInTimeline { get; set; }
+
+        /// <summary>
+        /// The text element and the word in it highlighted last while recording.
+        /// </summary>
+        public int LastHighlightedTextNumber { get; set; }
+
+        public int LastHighlightedWordNumber { get; set; }
+
+        /// <summary>
+        /// The recording position on the timeline, which newly recorded cues take.
+        /// </summary>
+        public TimeSpan CurrentTimelinePos { get; set; }
 
         protected void OnPropertyChanged(string propertyName)
         {

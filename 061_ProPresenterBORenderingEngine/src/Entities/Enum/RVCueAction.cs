@@ -41,6 +41,16 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         [EnumMember]
         RVSlideAdvanceModuleCue = 14,
         [EnumMember]
-        RVResetAndStartTimer = 15
+        RVResetAndStartTimer = 15,
+        [EnumMember]
+        RVSuppressSlideOnOutput = 16,
+        [EnumMember]
+        RVEnableSlideOnOutput = 17,
+        [EnumMember]
+        RVShowTimer = 18,
+        [EnumMember]
+        RVShowSingleDigitTimer = 19,
+        [EnumMember]
+        RVHideTimer = 20
     };
 }

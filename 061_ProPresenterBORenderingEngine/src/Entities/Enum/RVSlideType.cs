@@ -24,6 +24,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         RALVAVIA,
         [EnumMember]
         Template,
+        [EnumMember]
+        Text,
+        [EnumMember]
+        Audio,
 
 
     };
