@@ -11,7 +11,7 @@ namespace ProPresenter.BO.Common
     /// VisualSettings.pro6pref in the preferences folder.
     /// </summary>
     [DataContract]
-    public class RVProPresenterVisualSettings
+    public partial class RVProPresenterVisualSettings
     {
         private static readonly RVSerializer<RVProPresenterVisualSettings> _serializer = new RVSerializer<RVProPresenterVisualSettings>();
         private static readonly string VISUAL_SETTINGS_PATH = Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "VisualSettings.pro6pref");

@@ -5,7 +5,6 @@ using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.UI.Common;
-using ProPresenter.UI.SlideEditor.ContentControl.Helpers;
 using ProPresenter.UI.Tools;
 using ProPresenter.Utilities;
 

@@ -15,16 +15,12 @@ using ProPresenter.Model;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Plugin.Toolbar;
 using ProPresenter.UI.SlideEditor;
-using ProPresenter.UI.Tools.PrintTranscript;
 using Application = System.Windows.Application;
 using DataFormats = System.Windows.DataFormats;
 using DragDropEffects = System.Windows.DragDropEffects;
 using DragEventArgs = System.Windows.DragEventArgs;
-using MessageBox = ProPresenter.UI.Common.MessageBox;
 using Panel = System.Windows.Controls.Panel;
-using PreviewStageCanvas = ProPresenter.UI.Common.PreviewStageCanvas;
 using Rectangle = System.Windows.Shapes.Rectangle;
-using RVTransition = ProPresenter.BO.Common.RVTransition;
 using Thumb = System.Windows.Controls.Primitives.Thumb;
 #endregion
 

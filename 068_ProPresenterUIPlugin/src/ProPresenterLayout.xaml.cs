@@ -23,25 +23,18 @@ using ProPresenter.DO.Tools;
 using ProPresenter.UI.Tools;
 using ProPresenter.BO.Common;
 using ProPresenter.UI.Common;
-using ProPresenter.Common.CommonExceptions;
-using ProPresenter.UI.Plugin.Properties;
 using ProPresenter.UI.Plugin.Resources;
-using ProPresenter.Common.Enums.Messages;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.UI.Plugin.ViewModel;
-using ProPresenter.BO.RenderingEngine.Text;
-using ProPresenter.BO.Common.UndoRedo;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.RenderingEngine.Entities;
-using ProPresenter.BO.RenderingEngine.Exceptions;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.WebRendering.Entities;
-using ProPresenter.BO.RenderingEngine.OutputHandler;
 using ProPresenter.DO.DBEngine;
 using System.Windows.Threading;
 using ProPresenter.UI.Registration;
 using ProPresenter.UI.AutoUpdate;
+using ProPresenter.BO.RenderingEngine;
 
 namespace ProPresenter.UI.Plugin
 {
@@ -69,8 +62,8 @@ namespace ProPresenter.UI.Plugin
                 return;
             }
 
-            double firstColWidth = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.ColOneWidth];
-            double secondAndThirdColWidth = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SecondAndThirdColWidth];
+            double firstColWidth = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.FirstColumnWidth];
+            double secondAndThirdColWidth = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SecondAndThirdColumnWidth];
 
             if (rvVisSettings != null && rvVisSettings.IsValid)
             {
@@ -149,12 +142,12 @@ namespace ProPresenter.UI.Plugin
                     LibaryRowDef.Height = new GridLength(libraryHeight, GridUnitType.Star);
                 }
 
-                EditorSection.RowDefinitions[1].Height = new GridLength(rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.BackgroundHeight]);
+                EditorSection.RowDefinitions[1].Height = new GridLength(rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.MediaBinHeight]);
                 // The background row height is kept in a field as well as applied, so the saved
                 // value survives until it is next used.
-                _backgroundViewHeight = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.BackgroundHeight];
+                _backgroundViewHeight = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.MediaBinHeight];
 
-                SlidesEditorRowDef.Height = new GridLength(rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.EditorSectionHeight], GridUnitType.Star);
+                SlidesEditorRowDef.Height = new GridLength(rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SlideEditorHeight], GridUnitType.Star);
 
                 _layoutVM.EditorVM.IsRulerVisibleInEditor = rvVisSettings.IsRulerVisible;
             }
@@ -203,8 +196,8 @@ namespace ProPresenter.UI.Plugin
                 }
             }
 
-            if (settings.SavedDimensions[RVProPresenterVisualDimensions.ColOneWidth] <= 0.0 ||
-                settings.SavedDimensions[RVProPresenterVisualDimensions.SecondAndThirdColWidth] <= 0.0)
+            if (settings.SavedDimensions[RVProPresenterVisualDimensions.FirstColumnWidth] <= 0.0 ||
+                settings.SavedDimensions[RVProPresenterVisualDimensions.SecondAndThirdColumnWidth] <= 0.0)
             {
                 return false;
             }
@@ -223,14 +216,14 @@ namespace ProPresenter.UI.Plugin
             RVProPresenterVisualSettings rvVisSettings = RVProPresenterVisualSettings.GetInstance();
             // Actual pixel sizes are saved, but the restore applies column and library widths as
             // star values, so they act as proportions of the available space.
-            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.ColOneWidth] = FirstColDef.ActualWidth;
-            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SecondAndThirdColWidth] = SecondAndThirdColDef.ActualWidth;
-            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.ColTwoWidth] = SecondColDef.ActualWidth;
+            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.FirstColumnWidth] = FirstColDef.ActualWidth;
+            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SecondAndThirdColumnWidth] = SecondAndThirdColDef.ActualWidth;
+            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SecondColumnWidth] = SecondColDef.ActualWidth;
             rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.AudioBinWidth] = AudioSection.ActualWidth;
             rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.LibraryHeight] = LibaryRowDef.ActualHeight;
             rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.PlaylistHeight] = PlaylistRowDef.ActualHeight;
             rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.VideoSectionHeight] = VideoSectionRowDef.ActualHeight;
-            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.EditorSectionHeight] = SlidesEditorRowDef.ActualHeight;
+            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.SlideEditorHeight] = SlidesEditorRowDef.ActualHeight;
 
             if (_layoutVM != null)
             {
@@ -262,7 +255,7 @@ namespace ProPresenter.UI.Plugin
 
             // The background height comes from row 1 of the editor grid, matching the row that
             // LoadWindowState restores.
-            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.BackgroundHeight] = EditorSection.RowDefinitions[1].ActualHeight;
+            rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.MediaBinHeight] = EditorSection.RowDefinitions[1].ActualHeight;
             LibraryPlayList.SaveDimensions();
             MediaBin.SaveDimensions();
             // The sub-panels save their own dimensions first so the final settings save writes a
@@ -608,11 +601,11 @@ namespace ProPresenter.UI.Plugin
             
             // When several handlers are attached, all but the last are detached so the action runs
             // once; the loop is capped at 1000 removals.
-            if (nc != null && nc.GetInvocationList().Length > 1)
+            if (_ShowPrefAndAddEditRemoveLibraryFolder != null && _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList().Length > 1)
             {
-                var num = nc.GetInvocationList().Length - 1;
+                var num = _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList().Length - 1;
                 var cnt = 0;
-                foreach (var del in nc.GetInvocationList())
+                foreach (var del in _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList())
                 {
                     _ShowPrefAndAddEditRemoveLibraryFolder -= (ShowPrefAndAddEditRemoveLibraryFolder)del;
                     cnt++;
@@ -624,9 +617,9 @@ namespace ProPresenter.UI.Plugin
                 }
             }
 
-            if (nc != null)
+            if (_ShowPrefAndAddEditRemoveLibraryFolder != null)
             {
-                nc.Invoke();
+                _ShowPrefAndAddEditRemoveLibraryFolder.Invoke();
             }
         }
 

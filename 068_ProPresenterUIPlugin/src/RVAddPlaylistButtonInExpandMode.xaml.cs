@@ -1,12 +1,9 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using ProPresenter.BO.Common.Library;
-using ProPresenter.BO.Common.Models;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.UI.Common.WPFToolKit;
-using ProPresenter.UI.Common.Library;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.UI.Plugin.ViewModel;
 using ProPresenter.UI.PCO;

@@ -10,7 +10,6 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.ComponentModel;
 using System.Windows.Markup;
-using ProPresenter.Model.Song;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities;

@@ -16,6 +16,7 @@ namespace ProPresenter.UI.Plugin
 	using ProPresenter.Common;
 	using ProPresenter.UI.Plugin.ViewModel;
 	using ProPresenter.UI.Tools;
+	using RVFileExistsUserResponses = ProPresenter.Common.RVFileExistsUserResponses;
 
 	public class RVConvertPro4FilesManager
 	{

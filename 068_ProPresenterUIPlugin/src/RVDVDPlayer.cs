@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using ProPresenter.UI.Plugin.ViewModel;
 using System.ComponentModel;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.Common.Extensions;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.RenderingEngine.Entities.Pro6Cue;
 

@@ -13,7 +13,6 @@ using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.Registration;
-using ProPresenter.BO.RenderingEngine.Renderer.DirectX;
 using System.IO;
 using System.Windows.Forms;
 using ProPresenter.UI.SlideEditor;
@@ -25,6 +24,7 @@ using ProPresenter.UI.SlideEditor.ViewModel;
 using System.Linq;
 using System.IO;
 using System.Xml.XPath;
+using ProPresenter.BO.RenderingEngine;
 
 
 namespace ProPresenter.UI.Plugin

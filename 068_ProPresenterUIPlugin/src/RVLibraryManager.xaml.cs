@@ -10,7 +10,6 @@ namespace ProPresenter.UI.Plugin
     using System.Windows.Controls;
     using System.Windows.Input;
 
-    using RVResources = ProPresenter.UI.Common.Resources.RVResources;
 
     using RVTextBox = ProPresenter.UI.Common.RVTextBox;
     using RVMessageBox = ProPresenter.UI.Common.RVMessageBox;

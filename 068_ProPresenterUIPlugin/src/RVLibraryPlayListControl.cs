@@ -23,7 +23,6 @@ using ProPresenter.BO.UndoRedo;
 using ProPresenter.Common;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Common.DragDropFramework;
-using ProPresenter.UI.ColorPicker;
 using ProPresenter.UI.PCO;
 using ProPresenter.UI.Plugin.ViewModel;
 using ProPresenter.UI.SlideEditor;
@@ -1575,7 +1574,7 @@ namespace ProPresenter.UI.Plugin
                         RVPCOPlaylist pcoPlaylist = Playlist as RVPCOPlaylist;
                         // Online plan playlists check for updates automatically only when the
                         // network preference is set to automatic.
-                        if (pcoPlaylist != null &&!pcoPlaylist.IsOffline && _preferencesNetwork.CheckPlanUpdatesMode == RVUpdateMode.Automatic)
+                        if (pcoPlaylist != null &&!pcoPlaylist.IsOffline && _preferencesNetwork.CheckPlanUpdatesMode == RVUpdateMode.Auto)
                         {
                             LeftView.CheckForUpdate(); 
                         }

@@ -5,7 +5,6 @@ using ProPresenter.BO.Common;
 using ProPresenter.UI.Common;
 
 using ProPresenter.BO.RenderingEngine.Entities;
-using ProPresenter.UI.Common.Commands;
 using ProPresenter.UI.Plugin.ViewModel;
 using ProPresenter.Common;
 

@@ -123,8 +123,8 @@ namespace ProPresenter.UI.Plugin
             {
                 // True only when the multiscreen module is registered or in demo, and multiscreen
                 // is also enabled in preferences.
-                return (this.registerationServices.IsModuleRegistered(RVProPresenterModuleType.ProPresenter_Multiscreen) ||
-                       this.registerationServices.IsModuleInDemoMode(RVProPresenterModuleType.ProPresenter_Multiscreen)) && this.PreferencesMultiscreen.IsMultiScreenEnabled;
+                return (this.registerationServices.IsModuleRegistered(RVProPresenterModuleType.MultiScreen) ||
+                       this.registerationServices.IsModuleInDemoMode(RVProPresenterModuleType.MultiScreen)) && this.PreferencesMultiscreen.IsMultiScreenEnabled;
             }
         }
 

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using System.Windows.Shapes;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.UI.Tools.RVMediaViewer;
 
 namespace ProPresenter.UI.Plugin
 {

@@ -1,3 +1,4 @@
+using ProPresenter.BO.Common;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;

@@ -7,14 +7,10 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Interface;
 using System.Windows.Input;
 using ProPresenter.UI.Common;
-using ProPresenter.UI.Tools.Themes;
 using ProPresenter.UI.Plugin.Resources;
-using ProPresenter.BO.Importer.Control;
 
 namespace ProPresenter.UI.Plugin
 {

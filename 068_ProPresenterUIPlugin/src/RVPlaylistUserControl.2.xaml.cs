@@ -475,12 +475,12 @@ namespace ProPresenter.UI.Plugin
             this.PutInEditMode(newPlaylist);
 
             // Listeners get the new playlist as the added list, with null for the removed side.
-            if (ol != null)
+            if (SelectedPlaylistItemChanged != null)
             {
                 var addedItemList = new List<RVPlaylist>();
                 addedItemList.Add(newPlaylist);
                 SelectedPlaylistChangedEventArgs args = new SelectedPlaylistChangedEventArgs(null, addedItemList);
-                ol(this, args);
+                SelectedPlaylistItemChanged(this, args);
             }
 
         }

@@ -4,12 +4,10 @@ using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.Tools;
-using ProPresenter.BO.Tools.Common;
 using ProPresenter.BO.UndoRedo;
 using ProPresenter.Common;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Common.DragDropFramework;
-using ProPresenter.UI.Common.Search;
 using ProPresenter.UI.Tools;
 using Ionic.Zip;
 using System;
@@ -43,9 +41,6 @@ using TreeViewItem = System.Windows.Controls.TreeViewItem;
 using UserControl = System.Windows.Controls.UserControl;
 using Path = System.IO.Path;
 using File = System.IO.File;
-using ProPresenter.UI.Common.Actions;
-using ProPresenter.View.Dialogs;
-using ProPresenter.View.WebServer;
 
 namespace ProPresenter.UI.Plugin
 {
@@ -188,7 +183,7 @@ namespace ProPresenter.UI.Plugin
                                 // both adding the same path.
                                 if (!purchaseFilesList.Contains(e.FullPath))
                                 {
-                                    ok(playlist, new List<string>() { e.FullPath });
+                                    UpdatePurchasePlaylist(playlist, new List<string>() { e.FullPath });
                                     purchaseFilesList.Add(e.FullPath);
                                 }
                             }
@@ -210,7 +205,7 @@ namespace ProPresenter.UI.Plugin
                                 {
                                     purchaseFilesList.Remove(e.FullPath);
                                 }
-                                ok(playlist, new List<string> { e.FullPath });
+                                UpdatePurchasePlaylist(playlist, new List<string> { e.FullPath });
                                 if (!purchaseFilesList.Contains(e.FullPath))
                                 {
                                     purchaseFilesList.Add(e.FullPath);
@@ -225,7 +220,7 @@ namespace ProPresenter.UI.Plugin
                             {
                                 if (!purchaseFilesList.Contains(e.FullPath))
                                 {
-                                    ok(playlist, new List<string> { e.FullPath });
+                                    UpdatePurchasePlaylist(playlist, new List<string> { e.FullPath });
                                     purchaseFilesList.Add(e.FullPath);
                                 }
                             }
@@ -336,7 +331,7 @@ namespace ProPresenter.UI.Plugin
                     }
                 }
                 // The watcher is paused while files are moved in, so the moves don't each raise
-                // Created events; ok below adds them in one batch.
+                // Created events; UpdatePurchasePlaylist below adds them in one batch.
                 SwitchPurchaseWatch(false);
                 var filenames = new List<String>();
                 foreach (var extractedFile in extractedFileList.ToArray())
@@ -346,7 +341,7 @@ namespace ProPresenter.UI.Plugin
                     filenames.Add(destFileName);
                     // An existing file with the same name is kept as is; the name drops out of the
                     // package's pending list and the download shows MediaAlreadyExist. The path is
-                    // still passed to ok.
+                    // still passed to UpdatePurchasePlaylist.
                     if (!File.Exists(destFileName))
                     {
                         File.Move(sourceFileName, destFileName);
@@ -371,7 +366,7 @@ namespace ProPresenter.UI.Plugin
                 }
 
                 UpdateDownloadingStatus(filePath, DownloadCompleted);
-                ok(purchasedPlaylist, filenames);
+                UpdatePurchasePlaylist(purchasedPlaylist, filenames);
             }
             // The zip is deleted only after a successful read and move; an exception from the
             // steps above leaves it in place for the next scan.

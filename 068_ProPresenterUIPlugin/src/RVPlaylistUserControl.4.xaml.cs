@@ -84,7 +84,7 @@ namespace ProPresenter.UI.Plugin
                         // and handed over whole otherwise; isChanged is set even when nothing was
                         // added.
                         if (Directory.Exists(item)){
-                            if (oh != null)
+                            if (addFolderData != null)
                             {
                                 if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Video)
                                 {
@@ -92,7 +92,7 @@ namespace ProPresenter.UI.Plugin
                                 }               
                                 else                  
                                 {                        
-                                    oh(item, targetPResItem);
+                                    addFolderData(item, targetPResItem);
                                 }
                             }
                             isChanged = true;
@@ -117,7 +117,7 @@ namespace ProPresenter.UI.Plugin
                             {
                                 RVPlaylistDocument.Import(item, targetPResItem, (RVPlaylistDocument)this.PlaylistDocument);
                             }
-                            if (oh != null)
+                            if (addFolderData != null)
                             {
                                 if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Video)
                                 {
@@ -131,7 +131,7 @@ namespace ProPresenter.UI.Plugin
                                 }
                                 else
                                 {
-                                    oh(item, targetPResItem);
+                                    addFolderData(item, targetPResItem);
                                     SelectSingleItem(targetPResItem);
                                 }
                             }
@@ -290,7 +290,7 @@ namespace ProPresenter.UI.Plugin
 	                        {
 	                            parent.IsSelected = true;
 	                            SelectedPlaylistChangedEventArgs realEventArgs = new SelectedPlaylistChangedEventArgs(null, SelectedItems);
-	                            ol(this, realEventArgs);
+	                            SelectedPlaylistItemChanged(this, realEventArgs);
 	                        }
 	                    }
                     }
@@ -537,7 +537,7 @@ namespace ProPresenter.UI.Plugin
 			// current selection.
 			DeleteAllSelectedItems();
             e.Handled = true;
-            if (ol != null)
+            if (SelectedPlaylistItemChanged != null)
             {
                 List<RVPlaylist> changedItems = new List<RVPlaylist>();
                 changedItems.AddRange(this.SelectedItems);
@@ -553,7 +553,7 @@ namespace ProPresenter.UI.Plugin
                 }
                 
                 SelectedPlaylistChangedEventArgs realEventArgs = new SelectedPlaylistChangedEventArgs(null, changedItems);
-                ol(this, realEventArgs);
+                SelectedPlaylistItemChanged(this, realEventArgs);
             }
         }
 
@@ -582,9 +582,9 @@ namespace ProPresenter.UI.Plugin
             changedItems.AddRange(this.SelectedItems);
             
             SelectedPlaylistChangedEventArgs realEventArgs = new SelectedPlaylistChangedEventArgs(null, changedItems);
-            if (ol != null)
+            if (SelectedPlaylistItemChanged != null)
             {
-                ol(this, realEventArgs);
+                SelectedPlaylistItemChanged(this, realEventArgs);
             }
             
             RVExportPlaylistDialog.ExportPlaylist(new List<RVPlaylist> {this.SelectedItem});
@@ -737,10 +737,10 @@ namespace ProPresenter.UI.Plugin
                         }
                     }
                     
-                    if (ol != null)
+                    if (SelectedPlaylistItemChanged != null)
                     {
                         SelectedPlaylistChangedEventArgs realEventArgs = new SelectedPlaylistChangedEventArgs(null, changedItems);
-                        ol(this, realEventArgs); 
+                        SelectedPlaylistItemChanged(this, realEventArgs); 
                     }
                 }
         }

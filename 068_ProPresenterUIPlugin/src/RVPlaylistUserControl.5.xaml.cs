@@ -24,8 +24,6 @@ using Microsoft.Win32;
 using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
-using ProPresenter.BO.RenderingEngine.Entities.Slide;
-using ProPresenter.BO.RenderingEngine.Factory;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using System.Windows.Forms;
 using ProPresenter.BO.RenderingEngine.Entities.Cue;
@@ -33,7 +31,6 @@ using ProPresenter.UI.SlideEditor;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.Model;
 using ProPresenter.UI.PCO;
-using ProPresenter.BO.RenderingEngine.Entities.RVLive.PCO;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ProPresenter.UI.Plugin
@@ -264,21 +261,21 @@ namespace ProPresenter.UI.Plugin
                 // selected and the view refreshed.
                 _isAllSelected = false;
                 SelectedItemChanged(pcoPlaylist);
-                if (ol != null)
+                if (SelectedPlaylistItemChanged != null)
                 {
                     List<RVPlaylist> selectedItems = new List<RVPlaylist>();
                     selectedItems.Add(pcoPlaylist);
                     var eventArg = new SelectedPlaylistChangedEventArgs(SelectedItem, selectedItems);
-                    ol(this, eventArg);
+                    SelectedPlaylistItemChanged(this, eventArg);
                 }
                 pcoPlaylist.IsSelected = true;
                 UpdateVisualState();
-                if (oi != null)
+                if (addUpdates != null)
                 {
                     // After SelectedItemChanged, the selected item is expected to be the plan just
                     // added.
                     var selectedPlaylistCheck = this.SelectedItem as RVPCOPlaylist;
-                    oi(false, selectedPlaylistCheck.HasConflicts);
+                    addUpdates(false, selectedPlaylistCheck.HasConflicts);
                 }
             }
         }
@@ -397,12 +394,12 @@ namespace ProPresenter.UI.Plugin
                     selectedPlaylist.PlaylistItems.Add(planItemCue);
             }
             this.SelectedItemChanged(selectedPlaylist);
-            if (this.ol != null)
+            if (this.SelectedPlaylistItemChanged != null)
             {
                 List<RVPlaylist> selectedItems = new List<RVPlaylist>();
                 selectedItems.Add(selectedPlaylist);
                 var eventArg = new SelectedPlaylistChangedEventArgs(null, selectedItems);
-                this.ol(
+                this.SelectedPlaylistItemChanged(
                     this, eventArg);
             }
 
@@ -430,9 +427,9 @@ namespace ProPresenter.UI.Plugin
             // This runs on the worker thread. The callback is raised there only when the service
             // reports the plan as editable.
             var isServiceEditable = RVPCOManager.GetInstance().RefreshPcoPlaylist(selectedPlaylist);
-            if (isServiceEditable && oi != null)
+            if (isServiceEditable && addUpdates != null)
             {
-                oi(false, selectedPlaylist.HasConflicts);
+                addUpdates(false, selectedPlaylist.HasConflicts);
             }
         }
 
@@ -529,11 +526,11 @@ namespace ProPresenter.UI.Plugin
                 SelectedItems.Clear();
                 SelectedItem = null;
                 _latestSelectedItemInAllTreeViewInstant = this.SelectedItem;
-                if (this.ol != null)
+                if (this.SelectedPlaylistItemChanged != null)
                 {
                     // Listeners get an empty selection list with a null current item.
                     var eventArg = new SelectedPlaylistChangedEventArgs(null, this.SelectedItems);
-                    this.ol(
+                    this.SelectedPlaylistItemChanged(
                         this, eventArg);
                 }
             }
@@ -566,8 +563,8 @@ namespace ProPresenter.UI.Plugin
 
         private void Paste_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            if (oj != null)
-                oj();
+            if (pasteClipboardData != null)
+                pasteClipboardData();
         }
 
         #endregion Paste_Code

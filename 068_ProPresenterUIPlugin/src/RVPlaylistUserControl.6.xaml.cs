@@ -13,7 +13,6 @@ namespace ProPresenter.UI.Plugin
     using System.IO;
     using ProPresenter.BO.RenderingEngine.Entities.Enum;
     using ProPresenter.Common;
-    using ProPresenter.BO.RenderingEngine.Entities.Helpers;
     using System.Collections.Generic;
     using ProPresenter.UI.Plugin.Print;
     using System.Windows.Controls.Primitives;
@@ -562,9 +561,9 @@ namespace ProPresenter.UI.Plugin
             // No single item is passed; listeners receive the selection as it stands after the
             // drop.
             SelectedPlaylistChangedEventArgs args = new SelectedPlaylistChangedEventArgs(null, this.SelectedItems);
-            if (ol != null)
+            if (SelectedPlaylistItemChanged != null)
             {
-                ol(this, args);
+                SelectedPlaylistItemChanged(this, args);
             }
         }
 
@@ -627,9 +626,9 @@ namespace ProPresenter.UI.Plugin
 
             // Re-raises the selection change so listeners pick up the new tag colour.
             args = new SelectedPlaylistChangedEventArgs(this.SelectedItem, this.SelectedItems);
-            if (ol != null)
+            if (SelectedPlaylistItemChanged != null)
             {
-                ol(this, args);
+                SelectedPlaylistItemChanged(this, args);
             }
         }
 

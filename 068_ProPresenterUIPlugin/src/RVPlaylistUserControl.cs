@@ -284,7 +284,7 @@ namespace ProPresenter.UI.Plugin
             // Listeners receive only leaf playlists; folder playlists stay selected in the tree
             // but are left out of the event.
             var args = new SelectedPlaylistChangedEventArgs(oldPlaylist, copyOfSelectedPlayList);
-            if (ol != null) { ol(this, args); }
+            if (SelectedPlaylistItemChanged != null) { SelectedPlaylistItemChanged(this, args); }
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace ProPresenter.UI.Plugin
                 // The old playlist is null because this is a programmatic restore, not a user
                 // change.
                 var args = new SelectedPlaylistChangedEventArgs(null, list);
-                if (ol != null) { ol(this, args); }
+                if (SelectedPlaylistItemChanged != null) { SelectedPlaylistItemChanged(this, args); }
             }
         }
 
@@ -631,7 +631,7 @@ namespace ProPresenter.UI.Plugin
             }
 
             var args = new SelectedPlaylistChangedEventArgs(null, list);
-            if (ol != null) { ol(this, args); }
+            if (SelectedPlaylistItemChanged != null) { SelectedPlaylistItemChanged(this, args); }
         }
 
         /// <summary>

@@ -24,10 +24,7 @@
     #region BO
 
     using ProPresenter.BO.Common;
-    using ProPresenter.BO.Common.OperationFramework;
     using ProPresenter.BO.Common.Preferences;
-    using ProPresenter.BO.Importer.GeneralImporter;
-    using ProPresenter.BO.Plugin.ExportPlugin;
     using ProPresenter.BO.RenderingEngine.Entities;
     using ProPresenter.BO.RenderingEngine.Entities.Enum;
     using ProPresenter.BO.Session;
@@ -38,11 +35,9 @@
     using ProPresenter.Common;
     using ProPresenter.DO.PCO;
     using ProPresenter.UI.Common;
-    using ProPresenter.UI.Common.ChangeRecord;
     using ProPresenter.UI.Common.Controls;
     using ProPresenter.UI.Common.DragDropFramework;
     using ProPresenter.UI.PCO;
-    using ProPresenter.UI.Plugin.Common;
     using ProPresenter.UI.Tools;
 
     #endregion

@@ -7,7 +7,6 @@ using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.Common;
 using ProPresenter.UI.AutoUpdate;
-using ProPresenter.UI.ColorPicker;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Common.DragDropFramework;
 using ProPresenter.UI.Common.WPFToolKit;
@@ -70,7 +69,7 @@ namespace ProPresenter.UI.Plugin
         private bool _isEdgeBlendActivated = false;
         private bool _isMasterControlActivated = false;
         private bool _isDemoMode = false;
-        private ProPresenter.BO.Common.RelayCommand _removeLibraryCategoryCommand;
+        private ProPresenter.ViewModel.RelayCommand _removeLibraryCategoryCommand;
         #endregion
 
         ProPresenter.ViewModel.ModuleRegistrationViewModel ModuleRegistrationViewModel;
@@ -264,28 +263,28 @@ namespace ProPresenter.UI.Plugin
             //show the modules
             foreach (var item in RVRegistrationServices.GetInstance().AllModules)
             {
-                if (item.RegistrationStatus != BO.Registration.Enums.RVRegistrationStatus.NotRegistered)
+                if (item.RegistrationStatus != BO.Registration.Enums.RVRegistrationStatus.Unregistered)
                 {
                     BO.Registration.Modules.RVProPresenterModuleType module = item.Type;
                     switch (module)
                     {
-                        case BO.Registration.Modules.RVProPresenterModuleType.MultiScreenModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.MultiScreen:
                             this.MultiScreenTabItem.Visibility = System.Windows.Visibility.Visible;
                             _isMultiScreenActivated = true; 
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.AdvancedConfigurationModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.Advanced:
                             // The advanced configuration module also unlocks the multi screen tab.
                             this.MultiScreenTabItem.Visibility = System.Windows.Visibility.Visible;
                             _isAdvancedActivated = true;
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.MasterControlModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.MasterControl:
                             RVPreferencesNetwork.GetInstance().IsMasterControlActivated = true;
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlendingModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlend:
                             this.EdgeBlendTabItem.Visibility = Visibility.Visible;
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.SDIModule:
-                        case BO.Registration.Modules.RVProPresenterModuleType.AlphaKeyModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.SDI:
+                        case BO.Registration.Modules.RVProPresenterModuleType.AlphaKey:
                             if (!isModuleUpdated)
                             {
                                 this.HDSDITabItem.Visibility = Visibility.Visible;
@@ -295,12 +294,12 @@ namespace ProPresenter.UI.Plugin
                             break;
                     }
                 }
-                else if (item.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.NotRegistered)
+                else if (item.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Unregistered)
                 {
                     RVProPresenterVisualSettings visual = RVProPresenterVisualSettings.GetInstance();
                     switch (item.Type)
                     {
-                        case BO.Registration.Modules.RVProPresenterModuleType.MultiScreenModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.MultiScreen:
                             // If the tab being hidden is the one currently selected, selection
                             // falls back to General at index 0.
                             if (visual.SelectedPreferencesTab == PreferencesTabControl.Items.IndexOf(MultiScreenTabItem))
@@ -309,7 +308,7 @@ namespace ProPresenter.UI.Plugin
                             }
                             _isMultiScreenActivated = false;
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.AdvancedConfigurationModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.Advanced:
                             if (visual.SelectedPreferencesTab == PreferencesTabControl.Items.IndexOf(MultiScreenTabItem))
                             {
                                 PreferencesTabControl.SelectedIndex = 0;// GeneralTabLabel;
@@ -319,10 +318,10 @@ namespace ProPresenter.UI.Plugin
                             // SDI or alpha key entry later in the list shows it again.
                             this.HDSDITabItem.Visibility = Visibility.Collapsed;
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.MasterControlModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.MasterControl:
                             RVPreferencesNetwork.GetInstance().IsMasterControlActivated = false;
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlendingModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlend:
                             if (visual.SelectedPreferencesTab == PreferencesTabControl.Items.IndexOf(EdgeBlendTabItem))
                             {
                                 PreferencesTabControl.SelectedIndex = 0;
@@ -337,8 +336,8 @@ namespace ProPresenter.UI.Plugin
                                 }
                             }
                             break;
-                        case BO.Registration.Modules.RVProPresenterModuleType.SDIModule:
-                        case BO.Registration.Modules.RVProPresenterModuleType.AlphaKeyModule:
+                        case BO.Registration.Modules.RVProPresenterModuleType.SDI:
+                        case BO.Registration.Modules.RVProPresenterModuleType.AlphaKey:
                             if (visual.SelectedPreferencesTab == PreferencesTabControl.Items.IndexOf(HDSDITabItem))
                             {
                                 PreferencesTabControl.SelectedIndex = 0;// GeneralTabLabel;
@@ -1420,7 +1419,7 @@ namespace ProPresenter.UI.Plugin
             }
         }
 
-        ProPresenter.BO.Common.RelayCommand _RemoveGroupLabelCommand;
+        ProPresenter.ViewModel.RelayCommand _RemoveGroupLabelCommand;
 
         private bool RemoveGroupLabelCommandCanExecute()
         {
@@ -1464,7 +1463,7 @@ namespace ProPresenter.UI.Plugin
             }
         }
 
-        ProPresenter.BO.Common.RelayCommand _RemoveSlideLabelCommand;
+        ProPresenter.ViewModel.RelayCommand _RemoveSlideLabelCommand;
 
         private bool RemoveSlideLabelCommandCanExecute()
         {
@@ -1508,7 +1507,7 @@ namespace ProPresenter.UI.Plugin
             }
         }
 
-        ProPresenter.BO.Common.RelayCommand _removeMediaSearchPathCommand;
+        ProPresenter.ViewModel.RelayCommand _removeMediaSearchPathCommand;
 
         private bool RemoveMediaSearchPathCommandCanExecute()
         {
@@ -1728,7 +1727,7 @@ namespace ProPresenter.UI.Plugin
         private void ModuleStatusButton_Click(object sender, RoutedEventArgs e)
         {
             var module = (sender as FrameworkElement).DataContext as BO.Registration.Modules.IRVProPresenterModule;
-            if (module != null && module.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.NotRegistered)
+            if (module != null && module.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Unregistered)
             {
                 var purchaseWindow = RVPurchaseProWindow.GetInstance();
                 purchaseWindow.WindowMode = RVPurchaseProWindowMode.PurchaseModule;
@@ -1758,20 +1757,20 @@ namespace ProPresenter.UI.Plugin
                 {
                     case "ADV":
                     case "MTS":
-                        return BO.Registration.Modules.RVProPresenterModuleType.AdvancedConfigurationModule;
+                        return BO.Registration.Modules.RVProPresenterModuleType.Advanced;
                     case "ALP":
-                        return BO.Registration.Modules.RVProPresenterModuleType.AlphaKeyModule;
+                        return BO.Registration.Modules.RVProPresenterModuleType.AlphaKey;
                     case "EDB":
-                        return BO.Registration.Modules.RVProPresenterModuleType.EdgeBlendingModule;
+                        return BO.Registration.Modules.RVProPresenterModuleType.EdgeBlend;
                     case "MCL":
-                        return BO.Registration.Modules.RVProPresenterModuleType.MasterControlModule;
+                        return BO.Registration.Modules.RVProPresenterModuleType.MasterControl;
                     case "SDI":
-                        return BO.Registration.Modules.RVProPresenterModuleType.SDIModule;
+                        return BO.Registration.Modules.RVProPresenterModuleType.SDI;
                     default:
-                        return BO.Registration.Modules.RVProPresenterModuleType.NoModule;
+                        return BO.Registration.Modules.RVProPresenterModuleType.None;
                 }
             }
-            return BO.Registration.Modules.RVProPresenterModuleType.NoModule;
+            return BO.Registration.Modules.RVProPresenterModuleType.None;
         }
 
         private void RemoveModuleButton_Click(object sender, RoutedEventArgs e)
@@ -1779,7 +1778,7 @@ namespace ProPresenter.UI.Plugin
             var module = (sender as FrameworkElement).DataContext as BO.Registration.Modules.IRVProPresenterModule;
             // Only a registered or demo module can be removed, and only after the user confirms
             // with OK.
-            if (module != null && module.RegistrationStatus != BO.Registration.Enums.RVRegistrationStatus.NotRegistered)
+            if (module != null && module.RegistrationStatus != BO.Registration.Enums.RVRegistrationStatus.Unregistered)
             {
                 var result = System.Windows.MessageBox.Show(string.Format(RVPreferencesResources.MESSAGE_REMOVE_ANY_MODULE, module.Name), "", MessageBoxButton.OKCancel);
                 if (result == MessageBoxResult.OK)
@@ -1808,11 +1807,11 @@ namespace ProPresenter.UI.Plugin
             }
             RVRegistrationServices registrationService = RVRegistrationServices.GetInstance();
             var module = registrationService.AllModules.FirstOrDefault(module1 => module1.Type == BO.
-                Registration.Modules.RVProPresenterModuleType.MasterControlModule);
+                Registration.Modules.RVProPresenterModuleType.MasterControl);
             if (module != null)
             {
                 // The timed-out demo module goes back to NotRegistered.
-                module.RegistrationStatus = BO.Registration.Enums.RVRegistrationStatus.NotRegistered;
+                module.RegistrationStatus = BO.Registration.Enums.RVRegistrationStatus.Unregistered;
             }
             RVPreferencesNetwork.GetInstance().IsMasterControlActivated = false;
             if (isMasterControlDisplayed)
@@ -1858,7 +1857,7 @@ namespace ProPresenter.UI.Plugin
                     // Turning demo on moves every NotRegistered module to Demo. Turning it off
                     // moves every Demo module back to NotRegistered. Registered modules are never
                     // touched.
-                    if (!registrationService.IsDemoModuleActivate && item.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.NotRegistered)
+                    if (!registrationService.IsDemoModuleActivate && item.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Unregistered)
                     {
                         item.RegistrationStatus = BO.Registration.Enums.RVRegistrationStatus.Demo;
                         isActivatedDemoModule = true;
@@ -1868,19 +1867,19 @@ namespace ProPresenter.UI.Plugin
                         // is cleared.
                         switch (item.Type)
                         {
-                            case BO.Registration.Modules.RVProPresenterModuleType.AdvancedConfigurationModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.Advanced:
                                 RVPreferencesMultiScreen.GetInstance().IsMultiScreenEnabled = false;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlendingModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlend:
                                 RVPreferencesEdgeBlend.GetInstance().EnableEdgeBlending = false;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.SDIModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.SDI:
                                 RVPreferencesSDI.GetInstance().SelectedSSOutputDevice = null;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.AlphaKeyModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.AlphaKey:
                                 RVPreferencesSDI.GetInstance().AlphaKeyType = 0;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.MasterControlModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.MasterControl:
                                 RVMasterSlaveController.GetInstance().ActivateMasterDemo();
                                 // The handler is detached before it is attached so that repeated
                                 // demo starts leave only one subscription.
@@ -1891,24 +1890,24 @@ namespace ProPresenter.UI.Plugin
                     }
                     else if (registrationService.IsDemoModuleActivate && item.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Demo)
                     {
-                        item.RegistrationStatus = BO.Registration.Enums.RVRegistrationStatus.NotRegistered;
+                        item.RegistrationStatus = BO.Registration.Enums.RVRegistrationStatus.Unregistered;
                         isActivatedDemoModule = false;
 
                         switch (item.Type)
                         {
-                            case BO.Registration.Modules.RVProPresenterModuleType.AdvancedConfigurationModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.Advanced:
                                 RVPreferencesMultiScreen.GetInstance().IsMultiScreenEnabled = false;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlendingModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.EdgeBlend:
                                 RVPreferencesEdgeBlend.GetInstance().EnableEdgeBlending = false;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.SDIModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.SDI:
                                 RVPreferencesSDI.GetInstance().SelectedSSOutputDevice = null;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.AlphaKeyModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.AlphaKey:
                                 RVPreferencesSDI.GetInstance().AlphaKeyType = 0;
                                 break;
-                            case BO.Registration.Modules.RVProPresenterModuleType.MasterControlModule:
+                            case BO.Registration.Modules.RVProPresenterModuleType.MasterControl:
                                 // When the demo ends, the master control demo is stopped and the
                                 // timeout handler detached.
                                 RVMasterSlaveController.GetInstance().DeactivateMasterControlDemo();
@@ -1918,7 +1917,7 @@ namespace ProPresenter.UI.Plugin
                     }
                 }
                 var module = RVRegistrationServices.GetInstance().AllModules.FirstOrDefault(module1 => module1.Type 
-                                        == BO.Registration.Modules.RVProPresenterModuleType.AdvancedConfigurationModule);
+                                        == BO.Registration.Modules.RVProPresenterModuleType.Advanced);
                 // The module lookup runs after the loop. It reads the advanced module's final
                 // status to choose between the wide and the narrow layout.
                 if (isActivatedDemoModule || module.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Registered) {

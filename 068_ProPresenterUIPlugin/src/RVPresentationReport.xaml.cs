@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Forms;
 using ProPresenter.BO.Importer;
-using ProPresenter.BO.Importer.Resources;
 using ProPresenter.UI.Common;
 using SW = System.Windows;
 using SWF = System.Windows.Forms;

@@ -3,7 +3,7 @@ namespace ProPresenter.UI.Plugin
   /// <summary>
   /// None is first, so it is the zero default value.
   /// </summary>
-  enum RVServerSyncMode
+  public enum RVServerSyncMode
   {
     None,
     UpdateClient,

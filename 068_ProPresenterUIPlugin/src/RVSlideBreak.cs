@@ -1,5 +1,5 @@
+using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
-using ProPresenter.Resources;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,3 +1,4 @@
+using ProPresenter.BO.Common;
 using System;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.Plugin.SongSelectSearch;
@@ -18,7 +19,7 @@ namespace ProPresenter.UI.Plugin
         private RVSongSelectSearchServices _songServices;
         private RVPreferencesGeneral _generalPrefs;
         private bool _isUserAuthorized;
-        private RVCommonBackgroundWorker _fetchSongWorker;
+        private RVBackgroundWorker _fetchSongWorker;
 
         /// <summary>
         /// Private constructor, the public access is GetInstance()
@@ -138,7 +139,7 @@ namespace ProPresenter.UI.Plugin
             this.ResetWorker();
 
             // Set up the background worker
-            this._fetchSongWorker = new RVCommonBackgroundWorker();
+            this._fetchSongWorker = new RVBackgroundWorker();
             // Each search gets a fresh worker; ResetWorker above unhooks the previous one's
             // completion handler so a superseded search never reaches its callback.
             this._fetchSongWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.fetchSongWorker_DoWork);
@@ -174,7 +175,7 @@ namespace ProPresenter.UI.Plugin
         private void fetchSongWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
 
-            RVCommonBackgroundWorker worker = sender as RVCommonBackgroundWorker;
+            RVBackgroundWorker worker = sender as RVBackgroundWorker;
             if (worker == null) { return; }
 
             string searchText = worker.WorkerData[0] as string;
@@ -211,7 +212,7 @@ namespace ProPresenter.UI.Plugin
             {
                 RVLogManager.Logger.Error(e.Error.ToString());
             }
-            RVCommonBackgroundWorker worker = sender as RVCommonBackgroundWorker;
+            RVBackgroundWorker worker = sender as RVBackgroundWorker;
             if (worker == null) { return; }
 
             Action<RVSongSelectSearch> callback = worker.WorkerData[3] as Action<RVSongSelectSearch>;

@@ -13,7 +13,6 @@ namespace ProPresenter.UI.Plugin
 	using System.Windows;
 	using System.Windows.Input;
     using System.Xml.Serialization;
-    using ProPresenter.ViewModel.Actions;
     using System.Windows.Threading;
     using ProPresenter.UI.Plugin.ViewModel;
     using System.ComponentModel;

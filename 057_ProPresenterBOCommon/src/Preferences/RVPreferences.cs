@@ -43,6 +43,36 @@ namespace ProPresenter.BO.Common.Preferences
             get { return RVPreferencesNetwork.GetInstance(); }
         }
 
+        public RVPreferencesDVD DVD
+        {
+            get { return RVPreferencesDVD.GetInstance(); }
+        }
+
+        public RVPreferencesSynchronization Sync
+        {
+            get { return RVPreferencesSynchronization.GetInstance(); }
+        }
+
+        public RVPreferencesAdvanced Advanced
+        {
+            get { return RVPreferencesAdvanced.GetInstance(); }
+        }
+
+        public RVPreferencesCloud CloudSync
+        {
+            get { return RVPreferencesCloud.GetInstance(); }
+        }
+
+        public RVPreferencesSDI SDI
+        {
+            get { return RVPreferencesSDI.GetInstance(); }
+        }
+
+        public RVPreferencesEdgeBlend EdgeBlend
+        {
+            get { return RVPreferencesEdgeBlend.GetInstance(); }
+        }
+
         /// <summary>Set while the library folder changes, so playlists don't resolve items meanwhile.</summary>
         public static bool isLibraryPathChanged;
 
@@ -54,6 +84,8 @@ namespace ProPresenter.BO.Common.Preferences
             MultiScreen.Save();
             Labels.Save();
             LiveVideo.Save();
+            SDI.Save();
+            EdgeBlend.Save();
         }
     }
 }

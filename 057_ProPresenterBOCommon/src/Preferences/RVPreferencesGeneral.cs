@@ -12,7 +12,7 @@ namespace ProPresenter.BO.Common.Preferences
     /// Obtain them through GetInstance; a missing file gives the defaults.
     /// </summary>
     [DataContract]
-    public class RVPreferencesGeneral : INotifyPropertyChanged
+    public partial class RVPreferencesGeneral : INotifyPropertyChanged
     {
         private static readonly RVSerializer<RVPreferencesGeneral> _serializer = new RVSerializer<RVPreferencesGeneral>();
         private static readonly string GENERAL_PREFS_PATH = Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "GeneralPreferences.pro6pref");

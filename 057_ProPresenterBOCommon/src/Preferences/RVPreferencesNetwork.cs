@@ -13,7 +13,7 @@ namespace ProPresenter.BO.Common.Preferences
     /// through GetInstance; a missing file gives the defaults.
     /// </summary>
     [DataContract]
-    public class RVPreferencesNetwork : INotifyPropertyChanged
+    public partial class RVPreferencesNetwork : INotifyPropertyChanged
     {
         private static readonly RVSerializer<RVPreferencesNetwork> _serializer = new RVSerializer<RVPreferencesNetwork>();
         private static readonly string NETWORK_PREFS_PATH = Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "NetworkPreferences.pro6pref");

@@ -8,7 +8,6 @@ using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.Plugin;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
-using ProPresenter.BO.RenderingEngine.Factories;
 using ProPresenter.Common;
 using ProPresenter.Model;
 using DesktopMigration = ProPresenter.Model.MigrationClient;

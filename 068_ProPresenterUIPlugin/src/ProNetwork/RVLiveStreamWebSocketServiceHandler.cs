@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 using ProPresenter.BO.Plugin.ProNetwork;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.HTTPServer.Classes;
+using ProPresenter.BO.RenderingEngine;
 
 namespace ProPresenter.UI.Plugin.ProNetwork
 {

@@ -3,7 +3,6 @@ using ProPresenter.BO.RenderingEngine;
 using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.Tools.ProRemote;
 using ProPresenter.UI.Common;
-using ProPresenter.UI.Common.UndoRedo;
 using ProPresenter.UI.Plugin.Telestrator.Drawings;
 using ProPresenter.UI.Plugin.Telestrator.Tools;
 using ProPresenter.UI.Plugin.ViewModel;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
-using ProPresenter.Common.Attributes;
 
 namespace ProPresenter.UI.Plugin.Toolbar
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ProPresenter.Utilities.Extensions;
 
 namespace ProPresenter.UI.Plugin.Toolbar
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using ProPresenter.UI.Common;
-using ProPresenter.UI.Tools.Interactivity;
 using ProPresenter.BO.RenderingEngine.Entities;
 
 

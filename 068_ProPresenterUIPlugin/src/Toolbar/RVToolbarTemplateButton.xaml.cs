@@ -1,12 +1,10 @@
 using ProPresenter.UI.Common;
-using ProPresenter.UI.Common.Skins;
 using ProPresenter.UI.Tools;
 using System;
 
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using ProPresenter.BO.Plugin.Settings;
 using ProPresenter.UI.Plugin.Toolbar;
 
 namespace ProPresenter.UI.Plugin.Toolbar

@@ -1,5 +1,4 @@
 using ProPresenter.UI.Common;
-using ProPresenter.UI.Common.Skins;
 using System;
 
 using System.Windows;
@@ -9,7 +8,6 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
-using ProPresenter.BO.Plugin.Settings;
 
 namespace ProPresenter.UI.Plugin.Toolbar
 {

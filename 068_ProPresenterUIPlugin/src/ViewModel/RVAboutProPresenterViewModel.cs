@@ -4,7 +4,6 @@ using System.IO;
 using System.Management;
 using System.Reflection;
 using ProPresenter.BO.Common;
-using ProPresenter.UI.Common.ViewModel;
 
 namespace ProPresenter.UI.Plugin.ViewModel
 {

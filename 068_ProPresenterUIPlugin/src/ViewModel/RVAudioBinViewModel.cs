@@ -12,6 +12,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 	using System.ComponentModel;
 	using System.Windows.Input;
 	using System.Windows.Media;
+	using ProPresenter.ViewModel;
 
 	/// <summary>
 	/// View model for the audio bin. Player callbacks, UI commands and network notifications all

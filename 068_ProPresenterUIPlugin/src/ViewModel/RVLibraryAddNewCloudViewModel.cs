@@ -7,6 +7,7 @@ using ProPresenter.BO.Common.Preferences;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using CommunicationService;
+using ProPresenter.ViewModel;
 
 namespace ProPresenter.UI.Plugin.ViewModel
 {

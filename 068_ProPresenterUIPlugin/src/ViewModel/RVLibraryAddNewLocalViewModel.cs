@@ -6,6 +6,7 @@ using System.Windows.Input;
 using ProPresenter.BO.Common;
 using System.Linq;
 using System.IO;
+using ProPresenter.ViewModel;
 
 namespace ProPresenter.UI.Plugin.ViewModel
 {

@@ -2,8 +2,6 @@ namespace ProPresenter.UI.Plugin.ViewModel
 {
     using System.ComponentModel;
     using System.Windows.Threading;
-    using ProPresenter.BO.ApplicationEnvironment;
-    using ProPresenter.Common.Extensions;
     using ProPresenter.Model;
     using ProPresenter.ViewModel;
 

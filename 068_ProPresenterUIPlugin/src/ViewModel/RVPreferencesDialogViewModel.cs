@@ -17,12 +17,15 @@ using ProPresenter.BO.Session;
 using ProPresenter.Common;
 using ProPresenter.Common.WpfHelpers;
 using ProPresenter.UI.Common;
-using ProPresenter.UI.Plugin.Communication;
 using ProPresenter.UI.Plugin.Resources;
 using ProPresenter.UI.Plugin.Sync_Cloud;
 using ProPresenter.UI.Registration;
 using ProPresenter.UI.Tools;
 using Path = System.IO.Path;
+using ProPresenter.ViewModel;
+using ProPresenter.UI.Plugin.Communication;
+using CommunicationService;
+using RVPreferencesAdvanced = ProPresenter.BO.Common.Preferences.RVPreferencesAdvanced;
 
 
 namespace ProPresenter.UI.Plugin.ViewModel

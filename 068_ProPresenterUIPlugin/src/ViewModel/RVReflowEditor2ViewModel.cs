@@ -1,5 +1,3 @@
-using ProPresenter.BO.UndoRedo.Entities;
-using ProPresenter.UI.Common.ViewModel;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.Common;
 

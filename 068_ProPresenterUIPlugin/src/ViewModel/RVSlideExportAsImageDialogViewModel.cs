@@ -2,8 +2,6 @@ using System;
 
 using ProPresenter.BO.Common;
 using ProPresenter.Common.WpfHelpers;
-using ProPresenter.UI.Common.Utilities;
-using ProPresenter.UI.Common.ViewModel;
 
 namespace ProPresenter.UI.Plugin.ViewModel
 {

@@ -7,6 +7,7 @@ using ProPresenter.BO.Plugin.SongSelectSearch;
 using System.Windows.Input;
 using System.Net;
 using System;
+using ProPresenter.ViewModel;
 
 namespace ProPresenter.UI.Plugin.ViewModel
 {
@@ -359,7 +360,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 		/// Side effects run before subscribers are notified. A page change fetches, a page size
 		/// change recomputes the page count, and empty search text cancels the search.
 		/// </summary>
-		public override void RaisePropertyChanged(string propertyName)
+		protected override void RaisePropertyChanged(string propertyName)
 		{
 			switch (propertyName)
 			{

@@ -1,6 +1,5 @@
 namespace ProPresenter.UI.Plugin.ViewModel
 {
-    using ProPresenter.UI.Model;
 
     /// <summary>
     /// Name is the zero value, so an unset sort mode sorts by name.

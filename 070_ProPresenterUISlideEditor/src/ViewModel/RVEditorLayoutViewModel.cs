@@ -29,6 +29,19 @@ namespace ProPresenter.UI.SlideEditor.ViewModel
 
         public event PropertyChangedEventHandler PropertyChanged;
 
+        /// <summary>Main-window view settings the older main window keeps for the editor.</summary>
+        public bool IsRulerVisibleInEditor { get; set; }
+        public bool ContiguousView { get; set; }
+        public bool ShouldShowMediaBinTransition { get; set; }
+        public ProPresenter.BO.Common.TransitionData TransitionData { get; set; }
+
+        /// <summary>The editor's slide commands, handled by the editor layout (RVEditorLayout).</summary>
+        public static readonly System.Windows.Input.RoutedCommand TriggerNextSlideCommand = new System.Windows.Input.RoutedCommand();
+        public static readonly System.Windows.Input.RoutedCommand TriggerPreviousSlideCommand = new System.Windows.Input.RoutedCommand();
+        public static readonly System.Windows.Input.RoutedCommand TriggerSlideByIndexCommand = new System.Windows.Input.RoutedCommand();
+        public static readonly System.Windows.Input.RoutedCommand AddSoundTrackCommand = new System.Windows.Input.RoutedCommand();
+        public static readonly System.Windows.Input.RoutedCommand RemoveSoundTrackCommand = new System.Windows.Input.RoutedCommand();
+
         public static RVEditorLayoutViewModel GetInstance()
         {
             if (instance == null)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using ProPresenter.UI.Plugin.Telestrator.Drawings;
-using ProPresenter.BO.Common.Extensions;
 using System.ComponentModel;
 
 namespace ProPresenter.UI.Plugin.Telestrator.Tools
