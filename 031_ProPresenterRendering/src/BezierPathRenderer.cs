@@ -478,8 +478,7 @@ public static class BezierPathRenderer
         bool shouldApplyFeather = featherDrawer != null && feather is { IsEnabled: true, Radius: > 0 };
         
         // Shadow
-        if (shadowDrawer != null && shadow.IsEnabled && 
-            (fill.Type != FillType.Stamp || renderParams.RenderingMode != RenderingMode.Preview))
+        if (shadowDrawer != null && shadow.IsEnabled)
         {
             shadowDrawer.Draw(dc, renderParams.RenderingMode, shadow, drawingParams);
         }
@@ -878,11 +877,8 @@ public static class BezierPathRenderer
     {
         // A disabled fill also counts as needing layers.
         return fill is { IsEnabled: false }
-            || fill?.Type == FillType.TextFill
-            || fill?.Type == FillType.VideoFill
-            || fill?.Type == FillType.MediaFill
-            || fill?.Type == FillType.LedVideoFill
-            || fill?.Type == FillType.CutOut;
+            || fill?.Type == FillType.Live
+            || fill?.Type == FillType.Media;
     }
     
     public static TextLayerInfo[] GetTextLayers(TextDocument document, Vector2<double> size, RevealType revealType, 

@@ -31,5 +31,7 @@ namespace Pro.ssAPI.Devices
         bool SupportsInternalAlphaKey { get; }
 
         bool SupportsExternalAlphaKey { get; }
+
+        bool SupportsHdrOutput { get; }
     }
 }

@@ -36,6 +36,8 @@ namespace Pro.ssAPI.Devices
 
         public bool SupportsExternalAlphaKey { get; }
 
+        public bool SupportsHdrOutput { get; }
+
         internal VideoOutputDevice(ProVideoOutputDevice nativeDevice)
             : base(nativeDevice.DeviceID, nativeDevice.Name, nativeDevice.DeviceName, nativeDevice.VendorID, nativeDevice.ModelName)
         {
@@ -50,6 +52,7 @@ namespace Pro.ssAPI.Devices
             SupportsAlphaKey = nativeDevice.SupportsAlphaKey;
             SupportsInternalAlphaKey = nativeDevice.SupportsInternalAlphaKey;
             SupportsExternalAlphaKey = nativeDevice.SupportsExternalAlphaKey;
+            SupportsHdrOutput = nativeDevice.SupportsHdrOutput;
         }
     }
 }

@@ -355,7 +355,7 @@ namespace ProPresenter.DO
 		/// <summary>
 		/// Gets the Media folder
 		/// </summary>
-		static string Media => Path.Combine(Base, MediaPostfix);
+		public static string Media => Path.Combine(Base, MediaPostfix);
 
 		/// <summary>
 		/// Gets the media assets folder
@@ -705,7 +705,7 @@ namespace ProPresenter.DO
 					}
 					else
 					{
-						workspace = Workspaces.Add(entry.Name, entry.Path, type, version ?? Workspace.CurrentDataModelVersion, entry.CloudId);
+						workspace = Workspaces.Add(entry.Name, entry.Path, type, version ?? Workspace.CurrentDataModelVersion, entry.CloudId, null);
 						workspace.LocalId = entry.LocalId;
 					}
 					workspace.IsUnavailable = !entry.Available;

@@ -68,6 +68,14 @@ namespace ProPresenter.DO
     /// </remarks>
     public static class DataVault
     {
+        /// <summary>
+        /// Why Initialize could not build the vault; carried by <see cref="DataVaultException"/>.
+        /// </summary>
+        public enum ErrorCode
+        {
+            FileNotFound = 1,
+        }
+
         public static LibraryCollection LibraryCollection { get; private set; }
         public static LibraryPlaylistCollection LibraryPlaylistCollection { get; private set; }
         public static VisualPlaylistCollection VisualPlaylistCollection { get; private set; }
@@ -473,7 +481,7 @@ namespace ProPresenter.DO
                 countCues(StagePresentation),
                 MacroSource.MacroGroups.Sum(mg => mg.Count),
                 MacroSource.MacroGroups.Count(),
-                MacroSource.MacroGroups.Sum(mg => mg.Count(p => p.ImageType == Pro.DO.Triggering.ImageType.KeyboardShortcut)),
+                MacroSource.MacroGroups.Sum(mg => mg.Count(p => p.ImageType == Pro.DO.Triggering.ImageType.Custom)),
                 PropSource.PropGroups.Sum(pg => pg.Select(p => p?.SlideAction).NonNull().Count(s => s.AutoClearEnabled)),
                 PropSource.PropGroups.Count(),
                 PropSource.PropGroups.Count(g => g.SingleMode));

@@ -8,19 +8,19 @@ namespace ProPresenter.DO;
 public static class LayerStatusExtensions
 {
 	/// <summary>
-	/// Stage and Confidence both become Announcements, so this mapping cannot be reversed. Layers
-	/// not listed give None instead of throwing.
+	/// Both announcement layers become Announcements, and both sound layers Audio, so this mapping
+	/// cannot be reversed. Layers not listed give None instead of throwing.
 	/// </summary>
 	public static LayerStatus ToLayerStatus(this ProLayerIndex proLayer) => proLayer switch
 	{
-		ProLayerIndex.eLayerIndex_VideoInput => LayerStatus.VideoInput,
-		ProLayerIndex.eLayerIndex_Slide => LayerStatus.Slide,
-		ProLayerIndex.eLayerIndex_Media => LayerStatus.Media,
+		ProLayerIndex.VideoInput => LayerStatus.VideoInput,
+		ProLayerIndex.Slide => LayerStatus.Slide,
+		ProLayerIndex.Background => LayerStatus.Media,
 
-		ProLayerIndex.eLayerIndex_Stage or ProLayerIndex.eLayerIndex_Confidence => LayerStatus.Announcements,
-		ProLayerIndex.eLayerIndex_Props => LayerStatus.Prop,
-		ProLayerIndex.eLayerIndex_Messages => LayerStatus.Messages,
-		ProLayerIndex.eLayerIndex_Audio => LayerStatus.Audio,
+		ProLayerIndex.AnnouncementsBackground or ProLayerIndex.AnnouncementsForeground => LayerStatus.Announcements,
+		ProLayerIndex.Props => LayerStatus.Prop,
+		ProLayerIndex.Messages => LayerStatus.Messages,
+		ProLayerIndex.Music or ProLayerIndex.SoundEffects => LayerStatus.Audio,
 
 		_ => LayerStatus.None
 	};

@@ -591,4 +591,8 @@ public enum UndoActionTypes
 
 	// Live content libraries
 	[LocalizedString("UNDO_LIBRARY_ADD_ITEM")] AddLibraryItems,
+
+	// Playlist tags
+	[LocalizedString("UNDO_GLOBAL_SET_NAME")] ChangeTagName,
+	[LocalizedString("UNDO_LABEL_COLOR")] ChangeTagColor,
 }

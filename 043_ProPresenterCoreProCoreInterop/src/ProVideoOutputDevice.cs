@@ -132,6 +132,7 @@ namespace ProPresenterCore.ProCore.Interop
         public ProRect SystemFrame => new ProRect(((__Internal*)__Instance)->systemFrame);
 
         public bool SupportsAlphaKey => ((__Internal*)__Instance)->supportsAlphaKey != 0;
+        public bool SupportsHdrOutput => ((__Internal*)__Instance)->supportsHdrOutput != 0;
 
         public bool SupportsInternalAlphaKey => ((__Internal*)__Instance)->supportsInternalAlphaKey != 0;
 

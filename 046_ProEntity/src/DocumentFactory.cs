@@ -55,6 +55,12 @@ public class DocumentFactory : IDocumentFactory, IDocFactory<IRalvaviaDocumentDo
 	ILibraryDoc IDocFactory<ILibraryDoc>.CreateInstance(ulong peerId) => new LibraryDoc(_valuesFactory, _scheduler, peerId);
 	ILibraryDoc IDocFactory<ILibraryDoc>.CreateInstance(byte[] document, ulong peerId) => new LibraryDoc(_valuesFactory, _scheduler, document.ToLoroDoc(), peerId);
 
+	ILibraryTreeDocumentDoc IDocFactory<ILibraryTreeDocumentDoc>.CreateInstance(ulong peerId) => new LibraryTreeDocumentDoc(_valuesFactory, _scheduler, peerId);
+	ILibraryTreeDocumentDoc IDocFactory<ILibraryTreeDocumentDoc>.CreateInstance(byte[] document, ulong peerId) => new LibraryTreeDocumentDoc(_valuesFactory, _scheduler, document.ToLoroDoc(), peerId);
+
+	IPlaylistLocalDocumentDoc IDocFactory<IPlaylistLocalDocumentDoc>.CreateInstance(ulong peerId) => new PlaylistLocalDocumentDoc(_valuesFactory, _scheduler, peerId);
+	IPlaylistLocalDocumentDoc IDocFactory<IPlaylistLocalDocumentDoc>.CreateInstance(byte[] document, ulong peerId) => new PlaylistLocalDocumentDoc(_valuesFactory, _scheduler, document.ToLoroDoc(), peerId);
+
 
 	IMacrosDocumentDoc IDocFactory<IMacrosDocumentDoc>.CreateInstance(ulong peerId) => new MacrosDocumentDoc(_valuesFactory, _scheduler, peerId);
 	IMacrosDocumentDoc IDocFactory<IMacrosDocumentDoc>.CreateInstance(byte[] document, ulong peerId) => new MacrosDocumentDoc(_valuesFactory, _scheduler, document.ToLoroDoc(), peerId);

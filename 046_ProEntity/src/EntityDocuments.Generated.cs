@@ -40,7 +40,7 @@ public interface IPlaylistDocumentDoc : IEntityDocument, IPlaylistDocument
 {
 }
 
-public interface IPlaylistLocalDocumentDoc : IEntityDocument
+public interface IPlaylistLocalDocumentDoc : IEntityDocument, IPlaylistLocalDocument
 {
 }
 

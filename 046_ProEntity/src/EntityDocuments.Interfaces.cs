@@ -8,6 +8,8 @@ partial interface ITransition { partial class Types { partial class PresetDoc : 
 partial class MessageDocumentDoc : global::Pro.Entity.IMessageDocumentDoc { }
 partial class MessageLocalDocumentDoc : global::Pro.Entity.IMessageLocalDocumentDoc { }
 partial class PlaylistDocumentDoc : global::Pro.Entity.IPlaylistDocumentDoc { }
+partial class PlaylistLocalDocumentDoc : global::Pro.Entity.IPlaylistLocalDocumentDoc { }
+partial class LibraryTreeDocumentDoc : global::Pro.Entity.ILibraryTreeDocumentDoc { }
 partial class PlaylistTemplateDoc : global::Pro.Entity.IPlaylistTemplateDoc { }
 partial class PresentationDoc : global::Pro.Entity.IPresentationDoc { }
 partial class ProLabelsDocumentDoc : global::Pro.Entity.IProLabelsDocumentDoc { }

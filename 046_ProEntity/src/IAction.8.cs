@@ -1793,7 +1793,7 @@ public partial interface IAction : IEntity
                 {
                     #region ITrigger
 
-                    public interface ITrigger : IAction.Types.IPropType.Types.ITriggerType
+                    public interface ITrigger : IAction.Types.IPropType.Types.ITriggerType, IObservableProperty<IAction.Types.IPropType.Types.IPropTrigger>
                     {
                     }
 
@@ -2135,7 +2135,7 @@ public partial interface IAction : IEntity
 
                     #region IProp
 
-                    public interface IProp : IAction.Types.ISlideType.Types.ISlide
+                    public interface IProp : IAction.Types.ISlideType.Types.ISlide, IObservableProperty<IPropSlide>
                     {
                     }
 

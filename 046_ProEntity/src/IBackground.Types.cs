@@ -67,7 +67,11 @@ public partial interface IBackground : IDisposable
         
         public interface IFill : IDisposable
         {
-            internal class Color : IFill, IDisposable
+            public interface IColor : IFill, global::Pro.Entity.Properties.IObservableProperty<Pro.Entity.Color>
+            {
+            }
+
+            internal class Color : IColor, IDisposable
             {
                 private readonly ValuesFactory _valuesFactory;
                 private readonly IEntityScheduler _scheduler;

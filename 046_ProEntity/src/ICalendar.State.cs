@@ -36,6 +36,8 @@ partial interface ICalendar
                 /// <summary>The state of <see cref="ICalendar.Types.IEvent.Types.Action"/>.</summary>
                 partial class Action : global::Pro.Entity.ICalendar.Types.IEvent.Types.IAction, global::Pro.Entity.IInternalEntity, global::Pro.Entity.IChangeSink
                 {
+                    private global::Pro.Entity.Properties.OptionalComplexObservableProperty<global::Pro.Entity.ICalendar.Types.IEvent.Types.IAction.Types.IMacro> Macro_;
+                    private global::Pro.Entity.Properties.OptionalComplexObservableProperty<global::Pro.Entity.ICalendar.Types.IEvent.Types.IAction.Types.IPlaylist> Playlist_;
                     private global::Pro.Entity.ChangeSinkLink __changeSink;
                     private global::System.Reactive.Subjects.Subject<string>? __fieldChanges;
                     private global::System.Reactive.Disposables.CompositeDisposable _linkedDisposables;

@@ -238,8 +238,8 @@ namespace Pro.Entity
                     internal sealed partial class Action : System.IDisposable
                     {
                         /// <summary>
-                        /// Action holds no fields of its own, only its map. Connect and OnDiff have
-                        /// nothing to forward, and the map methods only swap and dispose.
+                        /// Action holds the macro or the playlist the event runs; the binder sets
+                        /// one and clears the other.
                         /// </summary>
                         public Pro.Loro.LoroMap LoroMap 
                         { 
@@ -250,6 +250,8 @@ namespace Pro.Entity
                         { 
                             var oldMap = _map; 
                             _map = value;
+                            Macro_.UpdateMap(_map);
+                            Playlist_.UpdateMap(_map);
                             // Passing the current map back leaves it live. Only a replaced
                             // instance is disposed.
                             if (!ReferenceEquals(oldMap, value)) 
@@ -260,6 +262,8 @@ namespace Pro.Entity
                         {
                             var oldMap = _map;
                             _map = value;
+                            Macro_.UpdateMapOnInternalMapUpdate(_map);
+                            Playlist_.UpdateMapOnInternalMapUpdate(_map);
                             if (!ReferenceEquals(oldMap, value))
                                 oldMap.Dispose();
                         }
@@ -268,6 +272,8 @@ namespace Pro.Entity
                         {
                             var oldMap = _map;
                             _map = value;
+                            Macro_.WriteInto(_map);
+                            Playlist_.WriteInto(_map);
                             if (!ReferenceEquals(oldMap, value))
                                 oldMap.Dispose();
                         }
@@ -282,15 +288,23 @@ namespace Pro.Entity
                             _valuesFactory = valuesFactory;
                             _scheduler = scheduler;
                             _map = values;
+                            Macro_ = new Pro.Entity.Properties.OptionalComplexObservableProperty<IAction.Types.IMacro>("macro", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
+                            Playlist_ = new Pro.Entity.Properties.OptionalComplexObservableProperty<IAction.Types.IPlaylist>("playlist", LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
                             _linkedDisposables = new System.Reactive.Disposables.CompositeDisposable();
+                            Macro_.AttachChangeSink(this, nameof(Macro));
+                            Playlist_.AttachChangeSink(this, nameof(Playlist));
                         }
                         public void Connect(IParent parent)
                         {
+                            Macro_.Connect(parent);
+                            Playlist_.Connect(parent);
                         }
 
                         public void Dispose()
                         {
                             _linkedDisposables.Dispose();
+                            Macro_.Dispose();
+                            Playlist_.Dispose();
         
                             // The map given to the constructor or last swapped in is owned here
                             // and disposed with the entity.
@@ -299,6 +313,8 @@ namespace Pro.Entity
                         }
                         public void OnDiff(ReadOnlySpan<Pro.Loro.PathItem> path, Pro.Loro.Diff diff)
                         {
+                            Macro_.OnDiff(path, diff);
+                            Playlist_.OnDiff(path, diff);
                         }
 
                         public System.IDisposable RegisterLinkedDisposable(System.IDisposable disposable)
@@ -318,6 +334,8 @@ namespace Pro.Entity
                             {
                                 _linkedDisposables.Dispose();
                             }
+                            Macro_.ReleaseLinkedDisposables(reusable);
+                            Playlist_.ReleaseLinkedDisposables(reusable);
                         }
 
                         public void AttachChangeSink(Pro.Entity.IChangeSink sink, string name) => __changeSink.Attach(sink, name);
@@ -328,6 +346,9 @@ namespace Pro.Entity
                         }
                         public System.IObservable<string> WhenFieldChanges => Pro.Entity.FieldChanges.Observe(ref __fieldChanges);
                         public System.IObservable<System.Reactive.Unit> WhenChangeHappens => WhenFieldChanges.Select(_ => System.Reactive.Unit.Default);
+
+                        public Pro.Entity.Properties.IComplexObservableProperty<IAction.Types.IMacro> Macro => Macro_;
+                        public Pro.Entity.Properties.IComplexObservableProperty<IAction.Types.IPlaylist> Playlist => Playlist_;
                     }
                     public partial interface IAction : System.IDisposable
                     {

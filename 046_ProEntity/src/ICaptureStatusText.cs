@@ -238,7 +238,7 @@ public partial interface ISlide
 											_valuesFactory = valuesFactory;
 											_scheduler = scheduler;
 											_map = values;
-											_ElapsedTime_ = new ComplexObservableProperty<IElapsedTime>("elapsed_time",
+											_ElapsedTime_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>("elapsed_time",
 											LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 										}
 
@@ -278,7 +278,7 @@ public partial interface ISlide
 										public IObservable<string> WhenFieldChanges => _ElapsedTime_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 										public IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime> WhenValueChanges => _ElapsedTime_.WhenValueChanges;
 										public ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime Value => _ElapsedTime_.Value;
-										public void Set(IElapsedTime value)
+										public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime value)
 										{
 											_ElapsedTime_.Set(value);
 										}
@@ -349,7 +349,7 @@ public partial interface ISlide
 											_valuesFactory = valuesFactory;
 											_scheduler = scheduler;
 											_map = values;
-											_StatusText_ = new ComplexObservableProperty<IStatusText>("status_text",
+											_StatusText_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>("status_text",
 											LoroMap, _valuesFactory, _scheduler, _valuesFactory.ErrorReporter, parent);
 										}
 
@@ -389,7 +389,7 @@ public partial interface ISlide
 										public IObservable<string> WhenFieldChanges => _StatusText_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 										public IObservable<ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText> WhenValueChanges => _StatusText_.WhenValueChanges;
 										public ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText Value => _StatusText_.Value;
-										public void Set(IStatusText value)
+										public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText value)
 										{
 											_StatusText_.Set(value);
 										}

@@ -29,6 +29,8 @@ public interface IDocumentFactory :
     IDocFactory<IClearGroupsDocumentDoc>,
     IDocFactory<IProGroupsDocumentDoc>,
     IDocFactory<ILibraryDoc>,
+    IDocFactory<ILibraryTreeDocumentDoc>,
+    IDocFactory<IPlaylistLocalDocumentDoc>,
     IDocFactory<IKeyMappingDocumentDoc>,
     IDocFactory<IMacrosDocumentDoc>,
     IDocFactory<ITransition.Types.IPresetDoc>

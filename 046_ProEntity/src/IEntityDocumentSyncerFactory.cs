@@ -27,7 +27,8 @@ public interface IEntityDocumentSyncerFactory :
     IEntityDocSyncerFactory<ITestPatternDocumentDoc>,
     IEntityDocSyncerFactory<IClearGroupsDocumentDoc>,
     IEntityDocSyncerFactory<IProGroupsDocumentDoc>,
-    IEntityDocSyncerFactory<ILibraryDoc>,
+    IEntityDocSyncerFactory<ILibraryTreeDocumentDoc>,
+    IEntityDocSyncerFactory<IPlaylistLocalDocumentDoc>,
     IEntityDocSyncerFactory<IKeyMappingDocumentDoc>,
     IEntityDocSyncerFactory<IMacrosDocumentDoc>,
     IEntityDocSyncerFactory<ITransition.Types.IPresetDoc>

@@ -232,7 +232,8 @@ public partial interface IOutputDisplay : IEntity, IDisposable
 			[ProEnumName("Card__5")] Card = 2,
 			[ProEnumName("Ndi__6")] Ndi = 3,
 			[ProEnumName("Syphon__7")] Syphon = 4,
-			[ProEnumName("Custom__8")] Custom = 5
+			[ProEnumName("Custom__8")] Custom = 5,
+			[ProEnumName("Placeholder__2")] Placeholder = 6
 		}
 
 		public enum RenderFormat

@@ -123,6 +123,8 @@ namespace Pro.Entity
                     {
                         Background,
                         Foreground,
+                        FromBackground,
+                        FromSecondaryOutput,
                     }
                 }
             }

@@ -23,6 +23,24 @@ public partial interface IPlaylistNode
             internal partial class Item : IItem { }
         }
 
+        // The playlist's link data union: the smart-folder and plan cases as properties holding their payload.
+        public partial interface IPlaylist
+        {
+            public partial class Types
+            {
+                public partial interface ILinkData
+                {
+                    public interface ISmartDirectory : ILinkData, IEntity, IObservableProperty<global::Pro.Entity.IPlaylist.Types.IFolderDirectory> { }
+
+                    internal partial class SmartDirectory : ISmartDirectory { }
+
+                    public interface IPcoPlan : ILinkData, IEntity, IObservableProperty<IVelreRelPlan> { }
+
+                    internal partial class PcoPlan : IPcoPlan { }
+                }
+            }
+        }
+
         // The node item's type union cases, like IPlaylistItem's item type cases.
         public partial interface IItem
         {

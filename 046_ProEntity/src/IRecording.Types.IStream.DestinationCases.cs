@@ -2,8 +2,8 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity;
 
-// The stream destination union's cases as their own types, each a property holding its payload
-// (the case classes in IRecording.cs), as the merged capture destinations read them.
+// The stream source and destination unions' cases as their own types, each a property holding its
+// payload (the case classes in IRecording.cs), as the capture stream and destination binders read them.
 public partial interface IRecording
 {
     public partial class Types
@@ -12,6 +12,13 @@ public partial interface IRecording
         {
             public partial class Types
             {
+                public partial interface ISource
+                {
+                    public interface IOutputScreen : ISource, IObservableProperty<IStream.Types.IOutputScreenSource> { }
+
+                    internal partial class OutputScreen : IOutputScreen { }
+                }
+
                 public partial interface IDestination
                 {
                     public partial class Types

@@ -95,7 +95,7 @@ public partial interface ISlide
                                     // _map is set first because LoroMap reads it. Building the
                                     // property earlier would hand it null.
                                     _map = values;
-                                    _ChordChart_ = new ComplexObservableProperty<IChordChart>(
+                                    _ChordChart_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>(
                                         "chord_chart", LoroMap, _valuesFactory, _scheduler,
                                         _valuesFactory.ErrorReporter, parent);
                                 }
@@ -150,11 +150,11 @@ public partial interface ISlide
                                 public IObservable<string> WhenFieldChanges =>
                                     _ChordChart_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 
-                                public IObservable<IChordChart> WhenValueChanges => _ChordChart_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart> WhenValueChanges => _ChordChart_.WhenValueChanges;
 
-                                public IChordChart Value => _ChordChart_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart Value => _ChordChart_.Value;
 
-                                public void Set(IChordChart value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart value)
                                 {
                                     _ChordChart_.Set(value);
                                 }

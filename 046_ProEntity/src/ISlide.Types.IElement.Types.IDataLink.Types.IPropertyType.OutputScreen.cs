@@ -95,7 +95,7 @@ public partial interface ISlide
                                     // _map is set first because LoroMap reads it. Building the
                                     // property earlier would hand it null.
                                     _map = values;
-                                    _OutputScreen_ = new ComplexObservableProperty<IOutputScreen>(
+                                    _OutputScreen_ = new ComplexObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen>(
                                         "output_screen", LoroMap, _valuesFactory, _scheduler,
                                         _valuesFactory.ErrorReporter, parent);
                                 }
@@ -150,11 +150,11 @@ public partial interface ISlide
                                 public IObservable<string> WhenFieldChanges =>
                                     _OutputScreen_.WhenChangeHappens.Skip(1).Select(_ => "Value");
 
-                                public IObservable<IOutputScreen> WhenValueChanges => _OutputScreen_.WhenValueChanges;
+                                public IObservable<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen> WhenValueChanges => _OutputScreen_.WhenValueChanges;
 
-                                public IOutputScreen Value => _OutputScreen_.Value;
+                                public global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen Value => _OutputScreen_.Value;
 
-                                public void Set(IOutputScreen value)
+                                public void Set(global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen value)
                                 {
                                     _OutputScreen_.Set(value);
                                 }

@@ -19,7 +19,13 @@ partial interface ISlide
                     {
                         partial interface IPropertyType
                         {
-                                public interface IAlternateFill : IPropertyType
+                                public interface IAlternateFill : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAlternateElementFill>
+                                {
+                                }
+                                public interface IChordChart : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>
+                                {
+                                }
+                                public interface IOutputScreen : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IOutputScreen>
                                 {
                                 }
                                 public interface IAlternateText : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IAlternateElementText>
@@ -73,7 +79,7 @@ partial interface ISlide
                                 public interface ISlideCount : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideCount>
                                 {
                                 }
-                                public interface ISlideImage : IPropertyType
+                                public interface ISlideImage : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideImage>
                                 {
                                 }
                                 public interface ISlideLabelColor : IPropertyType, global::Pro.Entity.Properties.IObservableProperty<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ISlideLabelColor>
@@ -101,6 +107,12 @@ partial interface ISlide
                                 {
                                 }
                                 partial class AlternateFill : IAlternateFill
+                                {
+                                }
+                                partial class ChordChart : IChordChart
+                                {
+                                }
+                                partial class OutputScreen : IOutputScreen
                                 {
                                 }
                                 partial class AlternateText : IAlternateText

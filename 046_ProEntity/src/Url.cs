@@ -138,6 +138,8 @@ public record Url(
                     UserApplicationSupport,
                     ModuleLibraryPreferences,
                     UserMovies,
+                    Theme,
+                    ProAudienceLookRemote,
                 }
             }
         }
@@ -280,6 +282,7 @@ public record Url(
             Win32,
             Web,
             Android,
+            RelativeFile,
         }
     }
 }

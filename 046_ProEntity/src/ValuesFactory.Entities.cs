@@ -145,6 +145,8 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IFill.Types.IFillType.IBackgroundEffect>
     , IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IElement.Types.IMask.ITextLineMask>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateFill>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IChordChart>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IOutputScreen>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateText>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAutoAdvanceTimeRemaining>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.ICaptureStatusColor>
@@ -288,6 +290,7 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IGroup>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IItem>
+    , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.ISmartDirectory>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation>
     , IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.ICue>
@@ -347,6 +350,7 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IHlsDestination>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IOutputScreenSource>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IRtmpDestination>
+    , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen>
     , IInternalValueFactory<global::Pro.Entity.IScreen>
     , IInternalValueFactory<global::Pro.Entity.IScreen.Types.IAlphaSettings>
     , IInternalValueFactory<global::Pro.Entity.IScreen.Types.IAlphaSettings.Types.IAlphaDevice>
@@ -365,6 +369,8 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IElapsedTime>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IElapsedTime>
+    , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IStatusText>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordProChart>
     , IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IClockText>
@@ -889,6 +895,10 @@ public partial class ValuesFactory
     global::Pro.Entity.IGraphics.Types.IElement.Types.IMask.ITextLineMask IInternalValueFactory<global::Pro.Entity.IGraphics.Types.IElement.Types.IMask.ITextLineMask>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IGraphics.Types.IElement.Types.IMask.TextLineMask(this, Scheduler, map, parent);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateFill IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateFill>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.AlternateFill(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateFill IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateFill>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.AlternateFill(this, Scheduler, map, parent);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IChordChart IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IChordChart>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.ChordChart(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IChordChart IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IChordChart>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.ChordChart(this, Scheduler, map, parent);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IOutputScreen IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IOutputScreen>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.OutputScreen(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IOutputScreen IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IOutputScreen>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.OutputScreen(this, Scheduler, map, parent);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.AlternateText(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAlternateText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.AlternateText(this, Scheduler, map, parent);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAutoAdvanceTimeRemaining IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.IAutoAdvanceTimeRemaining>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.AutoAdvanceTimeRemaining(this, Scheduler);
@@ -1293,6 +1303,8 @@ public partial class ValuesFactory
     global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IPlaylist>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IKind.Playlist(this, Scheduler, map, parent);
     global::Pro.Entity.IPlaylistNode.Types.IKind.IItem IFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IItem>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IKind.Item(this, Scheduler);
     global::Pro.Entity.IPlaylistNode.Types.IKind.IItem IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IKind.IItem>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IKind.Item(this, Scheduler, map, parent);
+    global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.ISmartDirectory IFactory<global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.ISmartDirectory>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.SmartDirectory(this, Scheduler);
+    global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.ISmartDirectory IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.ISmartDirectory>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IPlaylist.Types.ILinkData.SmartDirectory(this, Scheduler, map, parent);
     global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Header(this, Scheduler);
     global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader IInternalValueFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IHeader>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Header(this, Scheduler, map, parent);
     global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation IFactory<global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.IPresentation>.CreateInstance() => new global::Pro.Entity.IPlaylistNode.Types.IItem.Types.IItemType.Presentation(this, Scheduler);
@@ -1448,6 +1460,9 @@ public partial class ValuesFactory
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp IFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp>.CreateInstance() => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.Rtmp(this, Scheduler);
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.Rtmp(this, Scheduler, map, parent);
 
+    global::Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen IFactory<global::Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen>.CreateInstance() => new global::Pro.Entity.IRecording.Types.IStream.Types.ISource.OutputScreen(this, Scheduler);
+    global::Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.IStream.Types.ISource.OutputScreen(this, Scheduler, map, parent);
+
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IResi IFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IResi>.CreateInstance() => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.Resi(this, Scheduler);
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IResi IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IResi>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.Resi(this, Scheduler, map, parent);
 
@@ -1519,6 +1534,12 @@ public partial class ValuesFactory
 
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.StatusText(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.IStatusText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.StatusText(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IElapsedTime IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IElapsedTime>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.ElapsedTime(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IElapsedTime IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IElapsedTime>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.ElapsedTime(this, Scheduler, map, parent);
+
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IStatusText IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IStatusText>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.StatusText(this, Scheduler);
+    global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IStatusText IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.IStatusText>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ICaptureStatusText.Types.ITextType.StatusText(this, Scheduler, map, parent);
 
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart IFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>.CreateInstance() => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, Scheduler);
     global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart IInternalValueFactory<global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IChordChart>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.ChordChart(this, Scheduler, map, parent);

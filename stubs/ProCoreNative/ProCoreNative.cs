@@ -7,7 +7,7 @@
 // once (nothing plays). Enumerations report no items; calls
 // that need the engine answer NotFound (-5) (linking an action, sending data, a Resi access token)
 // and calls on outputs and inputs answer NoEffect (2), as do transport, clear-all and stop-listener
-// calls: nothing plays, shows or listens.
+// calls: nothing plays, shows or listens, and a chord to transpose comes back as written.
 // Trigger handles are counted from 1. The four MSVC-mangled C++ request constructors
 // (??0ProAsync...TransferRequest@@...) are not exported: a NativeAOT ELF library cannot export
 // those names (the linker's version script rejects them), so those requests are Windows-only.
@@ -123,6 +123,22 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "proCancelAutoAdvance")]
     static int proCancelAutoAdvance(nint __instance, int layer)
         { Keep(__instance, "proCancelAutoAdvance", []); return Success; }
+
+    // Chords are not transposed: the chord is handed back as written, with no raised ranges.
+    [UnmanagedCallersOnly(EntryPoint = "proChordTranspose")]
+    static void proChordTranspose(int fromNote, int fromScale, int toNote, int toScale, int notationStyle, nint chord, nint transposedChord, uint maxLength, nint superscriptRanges)
+    {
+        byte[] written = chord == 0 ? [] : MemoryMarshal.CreateReadOnlySpanFromNullTerminated((byte*)chord).ToArray();
+        Keep(0, "proChordTranspose", written);
+        if (transposedChord != 0 && maxLength > 0)
+        {
+            var length = Math.Min(written.Length, (int)maxLength - 1);
+            written.AsSpan(0, length).CopyTo(new Span<byte>((void*)transposedChord, length));
+            ((byte*)transposedChord)[length] = 0;
+        }
+        if (superscriptRanges != 0)
+            *(uint*)superscriptRanges = 0;
+    }
 
     [UnmanagedCallersOnly(EntryPoint = "proControlTransport")]
     static int proControlTransport(nint __instance, int layerIndex, nint actionBuffer, int actionBufferSize)

@@ -8,4 +8,6 @@ public enum DataClearSource
 {
     FileRemoved,
     TargetChanging,
+    FileRead,
+    NewTemplate,
 }

@@ -43,5 +43,19 @@ namespace Pro.Serialization.Utility
             => new MessageParser<T>(() => new T()).ParseFrom(Convert.FromBase64String(text));
 
         public static ByteString ToByteString(byte[] bytes) => ByteString.CopyFrom(bytes);
+
+        /// <summary>
+        /// Encodes <paramref name="image"/> as PNG, or as JPEG when the API asks for JPEG.
+        /// </summary>
+        public static ByteString ToByteString(this System.Windows.Media.Imaging.BitmapSource image, Pro.SerializationInterop.RVProtoData.API_v1_ContentType contentType)
+        {
+            System.Windows.Media.Imaging.BitmapEncoder encoder = contentType == Pro.SerializationInterop.RVProtoData.API_v1_ContentType.Jpeg
+                ? new System.Windows.Media.Imaging.JpegBitmapEncoder()
+                : new System.Windows.Media.Imaging.PngBitmapEncoder();
+            encoder.Frames.Add(System.Windows.Media.Imaging.BitmapFrame.Create(image));
+            using var stream = new MemoryStream();
+            encoder.Save(stream);
+            return ByteString.CopyFrom(stream.ToArray());
+        }
     }
 }

@@ -1,6 +1,12 @@
+using System.Reactive.Linq;
 using Pro.Common.Components;
 using Pro.Common.Collections;
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
+using Pro.Entity;
 using static Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device.Types;
+using IEntityRouting = Pro.Entity.IDigitalAudio.Types.IDevice.Types.IRouting;
 
 namespace Pro.DO.Audio
 {
@@ -61,6 +67,25 @@ namespace Pro.DO.Audio
     {
       DataModified?.Invoke();
     }
+    #endregion
+
+    #region binding
+
+    /// <summary>
+    /// Keeps this routing and a stored routing in step: any change of the channels, the map or the
+    /// master channel here rewrites the stored routing, and a stored change is read back in. Both
+    /// directions go through the serialized form, so they follow Serialize and Deserialize.
+    /// </summary>
+    public ObjectBinder<AudioRouting<I, O>, IEntityRouting> Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IEntityRouting routing)
+    {
+      return new ObjectBinder<AudioRouting<I, O>, IEntityRouting>(this, routing)
+        .Bind(l => Observable.FromEvent(h => l.DataModified += h, h => l.DataModified -= h),
+          r => Observable.Merge(r.Channels.WhenAnyValueChanges, r.Map.WhenAnyValueChanges, r.IsCustomMap.WhenValueChanges.ToUnit(), r.MasterChannel.WhenAnyValueChanges.ToUnit()),
+          (l, r) => AudioEntityConversion.Write(entityFactory, l.Serialize(), r),
+          (r, l) => l.Deserialize(AudioEntityConversion.Read(r)),
+          uiScheduler: scheduler.Scheduler);
+    }
+
     #endregion
 
     #region serialization

@@ -178,6 +178,26 @@ namespace Pro.DO.Audio
             AudioSettingsCustomMapEvent.Publish(isCustomMap);
         }
 
+        /// <summary>
+        /// Keeps this setup and its stored entity in step both ways: any change here rewrites the
+        /// entity, a stored change is read back in; both through the serialized form.
+        /// </summary>
+        public Pro.Common.ObjectBinding.IReadOnlyObjectBinder<AudioSetup, Pro.Entity.IDigitalAudio.Types.ISetup> Bind(Pro.Common.Dispatcher.IUiScheduler scheduler, Pro.Entity.IEntityFactory entityFactory, Pro.Entity.IDigitalAudio.Types.ISetup right)
+        {
+            return new Pro.Common.ObjectBinding.ObjectBinder<AudioSetup, Pro.Entity.IDigitalAudio.Types.ISetup>(this, right)
+                .Bind(l => System.Reactive.Linq.Observable.FromEvent(h => l.DataModified += h, h => l.DataModified -= h),
+                    r => System.Reactive.Linq.Observable.Merge(r.Buses.WhenAnyValueChanges,
+                        Pro.Common.Utility.ObservableHelpers.ToUnit(r.MainOutputDevice.WhenAnyValueChanges),
+                        Pro.Common.Utility.ObservableHelpers.ToUnit(r.MonitorDevice.WhenAnyValueChanges),
+                        Pro.Common.Utility.ObservableHelpers.ToUnit(r.SdiNdiDevice.WhenAnyValueChanges),
+                        Pro.Common.Utility.ObservableHelpers.ToUnit(r.MonitorOnMains.WhenValueChanges),
+                        Pro.Common.Utility.ObservableHelpers.ToUnit(r.EnableSdiNdiDevice.WhenValueChanges),
+                        Pro.Common.Utility.ObservableHelpers.ToUnit(r.DisableMainOutputDevice.WhenValueChanges)),
+                    (l, r) => AudioEntityConversion.Write(entityFactory, l.Serialize(), r),
+                    (r, l) => l.Deserialize(AudioEntityConversion.Read(r)),
+                    uiScheduler: scheduler.Scheduler);
+        }
+
         public AudioType Serialize()
         {
             var protoAudioSetup = new AudioType

@@ -1,7 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
+using Pro.Entity;
 using Pro.ssAPI.Devices;
+using IEntityAudioDevice = Pro.Entity.IDigitalAudio.Types.IDevice;
+using IEntityVideoDevice = Pro.Entity.IMedia.Types.IVideoDevice;
+using IEntityRouting = Pro.Entity.IDigitalAudio.Types.IDevice.Types.IRouting;
 
 namespace Pro.DO.Audio;
 
@@ -9,7 +19,7 @@ namespace Pro.DO.Audio;
 /// Source of audio for routing. Holds either an audio input device or a video input device, never
 /// both, plus the saved name and render ID so a selection survives while the device is absent.
 /// </summary>
-public class AudioSource : Common.Components.NotifyPropertyChangedBase
+public class AudioSource : Common.Components.NotifyPropertyChangedBase, IDisposable
 {
 	public enum SourceDeviceType
 	{
@@ -35,6 +45,10 @@ public class AudioSource : Common.Components.NotifyPropertyChangedBase
 	private bool _isMonitoring;
 
 	private readonly IAudioMapRecallService<DeviceChannel, Bus> _audioMapRecallService;
+
+	private int _selectionChangeDepth;
+
+	private bool _isAttached = true;
 
 	public SourceDeviceType DeviceType
 	{
@@ -112,15 +126,18 @@ public class AudioSource : Common.Components.NotifyPropertyChangedBase
 		}
 		set
 		{
-			// Clearing the other kind first keeps the two device fields exclusive. Setting null
-			// does not touch the other field.
-			if (value != null)
+			ChangeSelection(delegate
 			{
-				VideoDevice = null;
-			}
-			SetValue("AudioDevice", ref _audioDevice, value, delegate(IAudioInputDevice? o, IAudioInputDevice? n)
-			{
-				OnAudioDeviceChanged(o, n);
+				// Clearing the other kind first keeps the two device fields exclusive. Setting null
+				// does not touch the other field.
+				if (value != null)
+				{
+					VideoDevice = null;
+				}
+				SetValue("AudioDevice", ref _audioDevice, value, delegate(IAudioInputDevice? o, IAudioInputDevice? n)
+				{
+					OnAudioDeviceChanged(o, n);
+				});
 			});
 		}
 	}
@@ -133,14 +150,17 @@ public class AudioSource : Common.Components.NotifyPropertyChangedBase
 		}
 		set
 		{
-			// Mirror of AudioDevice: a non-null video device clears any audio device.
-			if (value != null)
+			ChangeSelection(delegate
 			{
-				AudioDevice = null;
-			}
-			SetValue("VideoDevice", ref _videoDevice, value, delegate(IVideoInputDevice? o, IVideoInputDevice? n)
-			{
-				OnVideoDeviceChanged(o, n);
+				// Mirror of AudioDevice: a non-null video device clears any audio device.
+				if (value != null)
+				{
+					AudioDevice = null;
+				}
+				SetValue("VideoDevice", ref _videoDevice, value, delegate(IVideoInputDevice? o, IVideoInputDevice? n)
+				{
+					OnVideoDeviceChanged(o, n);
+				});
 			});
 		}
 	}
@@ -224,6 +244,12 @@ public class AudioSource : Common.Components.NotifyPropertyChangedBase
 
 	public event Action? DataModified;
 
+	/// <summary>Raised before the user's device selection changes (once for nested changes).</summary>
+	public event Action? DeviceSelectionChanging;
+
+	/// <summary>Raised after the user's device selection changed (once for nested changes).</summary>
+	public event Action? DeviceSelectionChanged;
+
 	public AudioSource(ChannelSet<Bus> buses, IAudioMapRecallService<DeviceChannel, Bus> audioMapRecallService)
 	{
 		Routing = new AudioRouting<DeviceChannel, Bus>(inputToOutput: true, (ChannelSet<DeviceChannel> channelSet) => new AudioMap<DeviceChannel, Bus>(channelSet, buses));
@@ -238,27 +264,179 @@ public class AudioSource : Common.Components.NotifyPropertyChangedBase
 
 	public void SelectVideoDevice(IVideoInputDevice? videoDevice, IVideoMode? videoMode)
 	{
-		VideoDevice = videoDevice;
-		// Runs after VideoDevice is set, because the mode check needs HasVideoDevice already true.
-		// A null mode falls back to index 0.
-		VideoDeviceModeIndex = videoMode?.ModeIndex ?? 0;
+		ChangeSelection(delegate
+		{
+			VideoDevice = videoDevice;
+			// Runs after VideoDevice is set, because the mode check needs HasVideoDevice already true.
+			// A null mode falls back to index 0.
+			VideoDeviceModeIndex = videoMode?.ModeIndex ?? 0;
+		});
 	}
 
 	public void ClearDeviceSelection()
 	{
-		if (HasAudioDevice && AudioDevice != null)
+		ChangeSelection(delegate
 		{
-			AudioDevice = null;
+			if (HasAudioDevice && AudioDevice != null)
+			{
+				AudioDevice = null;
+			}
+			else if (HasVideoDevice && VideoDevice != null)
+			{
+				VideoDevice = null;
+			}
+			else
+			{
+				// With no live device attached, only the stored identifiers are cleared. The device
+				// setters would see no change and raise nothing.
+				UpdateIdentifiers(null, SourceDeviceType.None);
+			}
+		});
+	}
+
+	/// <summary>
+	/// Runs one selection change between DeviceSelectionChanging and DeviceSelectionChanged; a change
+	/// made inside another (a setter clearing the other kind) raises nothing of its own.
+	/// </summary>
+	private void ChangeSelection(Action change)
+	{
+		if (_selectionChangeDepth++ == 0)
+		{
+			DeviceSelectionChanging?.Invoke();
 		}
-		else if (HasVideoDevice && VideoDevice != null)
+		try
 		{
-			VideoDevice = null;
+			change();
+		}
+		finally
+		{
+			if (--_selectionChangeDepth == 0)
+			{
+				DeviceSelectionChanged?.Invoke();
+			}
+		}
+	}
+
+	/// <summary>
+	/// Keeps this source and a stored audio device in step: the device name and render ID both
+	/// ways, and the routing through its own binder. A stored device is looked up with findDevice.
+	/// </summary>
+	public ObjectBinder<AudioSource, IEntityAudioDevice> Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IEntityAudioDevice entity, Func<IEntityAudioDevice, IAudioInputDevice?> findDevice)
+	{
+		var routingBinding = new SerialDisposable();
+		return new ObjectBinder<AudioSource, IEntityAudioDevice>(this, entity)
+			.Bind(l => Observable.Merge(l.WhenPropertyChanges(nameof(DeviceName)), l.WhenPropertyChanges(nameof(DeviceRenderID))),
+				r => Observable.Merge(r.Name.WhenValueChanges, r.RenderId.WhenValueChanges),
+				(l, r) =>
+				{
+					r.Name.Set(l.DeviceName);
+					r.RenderId.Set(l.DeviceRenderID);
+				},
+				(r, l) => l.DeserializeFromAudioDevice(new SerializationInterop.RVProtoData.DigitalAudio.Types.Device
+				{
+					Name = r.Name.Value ?? string.Empty,
+					RenderID = r.RenderId.Value ?? string.Empty
+				}, _ => findDevice(r)),
+				uiScheduler: scheduler.Scheduler)
+			.Bind(l => Observable.Never<Unit>(), r => r.Routing.WhenValueChanges,
+				(l, r) => r.Routing.Set(l.BindRouting(scheduler, entityFactory, entityFactory.Create<IEntityRouting>(), routingBinding, fromLeft: true)),
+				(r, l) => l.BindRouting(scheduler, entityFactory, r.Routing.Value, routingBinding, fromLeft: false),
+				uiScheduler: scheduler.Scheduler)
+			.RegisterChildDisposable(routingBinding);
+	}
+
+	/// <summary>
+	/// Keeps this source and a stored video device in step: name, unique ID and mode index both
+	/// ways, and the routing through its own binder. A stored device is looked up with findDevice.
+	/// </summary>
+	public ObjectBinder<AudioSource, IEntityVideoDevice> Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IEntityVideoDevice entity, Func<IEntityVideoDevice, IVideoInputDevice?> findDevice)
+	{
+		var routingBinding = new SerialDisposable();
+		return new ObjectBinder<AudioSource, IEntityVideoDevice>(this, entity)
+			.Bind(l => Observable.Merge(l.WhenPropertyChanges(nameof(DeviceName)), l.WhenPropertyChanges(nameof(DeviceRenderID)), l.WhenPropertyChanges(nameof(VideoDeviceModeIndex))),
+				r => Observable.Merge(r.Name.WhenValueChanges.ToUnit(), r.UniqueId.WhenValueChanges.ToUnit(), r.FormatIndex.WhenValueChanges.ToUnit()),
+				(l, r) =>
+				{
+					r.Name.Set(l.DeviceName);
+					r.UniqueId.Set(l.DeviceRenderID);
+					r.FormatIndex.Set((uint)l.VideoDeviceModeIndex);
+				},
+				(r, l) => l.DeserializeFromVideoDevice(new SerializationInterop.RVProtoData.Media.Types.VideoDevice
+				{
+					Name = r.Name.Value ?? string.Empty,
+					UniqueId = r.UniqueId.Value ?? string.Empty,
+					FormatIndex = r.FormatIndex.Value
+				}, _ => findDevice(r)),
+				uiScheduler: scheduler.Scheduler)
+			.Bind(l => Observable.Never<Unit>(), r => r.AudioRouting.WhenValueChanges,
+				(l, r) => r.AudioRouting.Set(l.BindRouting(scheduler, entityFactory, entityFactory.Create<IEntityRouting>(), routingBinding, fromLeft: true)),
+				(r, l) => l.BindRouting(scheduler, entityFactory, r.AudioRouting.Value, routingBinding, fromLeft: false),
+				uiScheduler: scheduler.Scheduler)
+			.RegisterChildDisposable(routingBinding);
+	}
+
+	/// <summary>
+	/// Binds Routing to a stored routing (held in routingBinding until the next one) and fills the
+	/// side that does not lead. A missing stored routing ends the previous binding only.
+	/// </summary>
+	private IEntityRouting? BindRouting(IUiScheduler scheduler, IEntityFactory entityFactory, IEntityRouting? routing, SerialDisposable routingBinding, bool fromLeft)
+	{
+		routingBinding.Disposable = null;
+		if (routing == null)
+		{
+			return null;
+		}
+		var binder = Routing.Bind(scheduler, entityFactory, routing);
+		if (fromLeft)
+		{
+			binder.InitializeRightFromLeft();
 		}
 		else
 		{
-			// With no live device attached, only the stored identifiers are cleared. The device
-			// setters would see no change and raise nothing.
-			UpdateIdentifiers(null, SourceDeviceType.None);
+			binder.InitializeLeftFromRight();
+		}
+		routingBinding.Disposable = binder;
+		return routing;
+	}
+
+	/// <summary>
+	/// Detaches this source from its devices' events and the map's invalidation; Reattach undoes
+	/// it (a source taken out of its collection and put back by undo).
+	/// </summary>
+	public void Dispose()
+	{
+		if (!_isAttached)
+		{
+			return;
+		}
+		_isAttached = false;
+		Routing.ChannelMap.MapInvalidated -= ChannelMap_MapInvalidated;
+		if (_audioDevice != null)
+		{
+			_audioDevice.ChannelCountChanged -= OnAudioDeviceChannelCountChanged;
+		}
+		if (_videoDevice is IAirCastVideoInputDevice airCastVideoInputDevice)
+		{
+			airCastVideoInputDevice.DataModified -= OnDataModified;
+		}
+	}
+
+	/// <summary>Hooks the events Dispose took off again; does nothing while attached.</summary>
+	public void Reattach()
+	{
+		if (_isAttached)
+		{
+			return;
+		}
+		_isAttached = true;
+		Routing.ChannelMap.MapInvalidated += ChannelMap_MapInvalidated;
+		if (_audioDevice != null)
+		{
+			_audioDevice.ChannelCountChanged += OnAudioDeviceChannelCountChanged;
+		}
+		if (_videoDevice is IAirCastVideoInputDevice airCastVideoInputDevice)
+		{
+			airCastVideoInputDevice.DataModified += OnDataModified;
 		}
 	}
 

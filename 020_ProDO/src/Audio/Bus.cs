@@ -1,3 +1,5 @@
+using System.Reactive.Linq;
+using Pro.Common.ObjectBinding;
 using Pro.Localization;
 
 namespace Pro.DO.Audio;
@@ -30,6 +32,18 @@ public class Bus : ChannelBase
 	public string DefaultName => LocalizedStrings.Get("AUDIO_PREFERENCES_ROUTING_PROPRESENTER_CHANNEL_INDEX_label", Index + 1);
 
 	public override bool CanRename => true;
+
+	/// <summary>
+	/// Keeps a bus and its stored entity in step both ways, through the serialized form.
+	/// </summary>
+	public static ObjectBinder<Bus, Pro.Entity.IDigitalAudio.Types.IBus> CreateBinder(Bus left, Pro.Entity.IDigitalAudio.Types.IBus right)
+	{
+		return new ObjectBinder<Bus, Pro.Entity.IDigitalAudio.Types.IBus>(left, right)
+			.Bind(l => Observable.FromEvent(h => l.DataModified += h, h => l.DataModified -= h),
+				r => Observable.Merge(r.Name.WhenValueChanges.Select(_ => true), r.Muted.WhenValueChanges, r.Solo.WhenValueChanges, r.TestTone.WhenValueChanges, r.MasterLevel.WhenValueChanges.Select(_ => true)),
+				(l, r) => AudioEntityConversion.Write(l.Serialize(), r),
+				(r, l) => l.Deserialize(AudioEntityConversion.Read(r)));
+	}
 
 	public SerializationInterop.RVProtoData.DigitalAudio.Types.Bus Serialize()
 	{

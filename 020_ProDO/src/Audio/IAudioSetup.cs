@@ -15,6 +15,9 @@ namespace Pro.DO.Audio
     int BusCount { get; set; }
     ChannelSet<Bus> Buses { get; }
 
+    /// <summary>Keeps this setup and its stored entity in step both ways.</summary>
+    Pro.Common.ObjectBinding.IReadOnlyObjectBinder<AudioSetup, Pro.Entity.IDigitalAudio.Types.ISetup> Bind(Pro.Common.Dispatcher.IUiScheduler scheduler, Pro.Entity.IEntityFactory entityFactory, Pro.Entity.IDigitalAudio.Types.ISetup right);
+
     /// <summary>
     /// Used together with MainOutputDestination to turn the main output on or off.
     /// </summary>

@@ -40,11 +40,12 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
         { URL.Types.LocalRelativePath.Types.Root.ResourceRoot, () => CurrentResourceRootHandle?.RootPath ?? string.Empty }
     } );
     /// <summary>
-    /// Roots are tried in reverse enum order so later, presumably more specific roots win; Unknown
-    /// is excluded because it has no entry in the root map and would throw on lookup.
+    /// Roots are tried in reverse enum order so later, presumably more specific roots win; roots with
+    /// no entry in the root map (Unknown and the ones no folder stands for here) are left out, as a lookup would throw.
     /// </summary>
-    private static readonly URL.Types.LocalRelativePath.Types.Root[] _rootLookupOrder = Enum.GetValues(typeof(URL.Types.LocalRelativePath.Types.Root)).Cast<URL.Types.LocalRelativePath.Types.Root>().Where(r => r != URL.Types.LocalRelativePath.Types.Root.Unknown).Reverse().ToArray();
+    private static readonly URL.Types.LocalRelativePath.Types.Root[] _rootLookupOrder = Enum.GetValues(typeof(URL.Types.LocalRelativePath.Types.Root)).Cast<URL.Types.LocalRelativePath.Types.Root>().Where(_localRootMap.ContainsKey).Reverse().ToArray();
     private static Func<string> _showRootProvider = null;
+    private WeakReference<RelativePath> _showRootReference;
     private static Func<SearchRootCollection> _searchRootsProvider = null;
     /// <summary>
     /// Thread-local, so each thread has at most one current resource root; other threads see null
@@ -56,6 +57,8 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
     /// path alive; dead entries are pruned in NotifySearchRootsUpdated.
     /// </summary>
     private static readonly List<WeakReference<RelativePath>> _searchRootPaths = new();
+    // Paths resolved against the show root, so they resolve again once that root moves.
+    private static readonly List<WeakReference<RelativePath>> _showRootPaths = new();
 
     private readonly URL _protoURL = null;
     /// <summary>
@@ -325,6 +328,23 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
         }
     }
 
+    /// <summary>
+    /// Paths stored relative to the show root resolve again on their next use; entries whose path
+    /// was collected are dropped.
+    /// </summary>
+    public static void NotifyShowRootUpdated()
+    {
+        lock( _showRootPaths )
+        {
+            _showRootPaths.RemoveAll( reference => !reference.TryGetTarget( out _ ) );
+            foreach( WeakReference<RelativePath> reference in _showRootPaths )
+            {
+                if( reference.TryGetTarget( out RelativePath path ) )
+                    path.TryResolve();
+            }
+        }
+    }
+
     public static string GetSearchRootPath( ISearchRoot searchRoot ) => GetSearchRootPath( searchRoot as SearchRoot );
 
     public static string GetSearchRootPath( SearchRoot searchRoot ) => searchRoot == null ? string.Empty :
@@ -428,6 +448,13 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
 
         if( _protoURL?.RelativeFilePathCase == URL.RelativeFilePathOneofCase.Local )
         {
+            if( (_protoURL.Local.Root == URL.Types.LocalRelativePath.Types.Root.Show) && (_showRootReference == null) )
+            {
+                _showRootReference = new WeakReference<RelativePath>( this );
+                lock( _showRootPaths )
+                    _showRootPaths.Add( _showRootReference );
+            }
+
             // Order of attempts: stored relative root, then the recorded volume or share, then the
             // absolute string, then active search roots in collection order.
             if( TryValidate( GetLocalRoot( _protoURL.Local ), _protoURL.Local.Path, false ) )

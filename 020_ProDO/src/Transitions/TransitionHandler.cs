@@ -381,6 +381,11 @@ namespace Pro.DO.Transitions
         }
 
         /// <summary>
+        /// Renames the favorite <paramref name="transition"/> in the <see cref="Set"/>.
+        /// </summary>
+        public Task RenameFavoriteAsync(FavoriteTransition transition, string newName) => Set.FavoriteTransitions.RenameAsync(transition, newName);
+
+        /// <summary>
         /// Applies the current <see cref="ActiveParameters"/> to the
         /// <see cref="ActiveTransition"/>.
         /// </summary>

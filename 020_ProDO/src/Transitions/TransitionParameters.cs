@@ -298,6 +298,13 @@ namespace Pro.DO.Transitions
             }
         }
 
+        /// <summary>
+        /// The transition a stored one stands for. A stored transition carries its effect (with
+        /// its render ID) and duration itself, so it is read as stored; the favorite it names is
+        /// linked afterwards (ResolveFavorite).
+        /// </summary>
+        public static Transition ResolveSerializedTransition(Transition protoTransition) => protoTransition;
+
         public Transition Serialize()
         {
             // Duration is stored in seconds. FavoriteUuid is null when no preset is attached.

@@ -7,6 +7,10 @@ using Pro.DO.Transitions.Recent;
 using Pro.DO.Transitions.Standard;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.DO.Effects.Descriptions;
+using Pro.Common.Dispatcher;
+using Pro.Common.ErrorReporting;
+using Pro.Entity;
+using Pro.Entity.Persistence;
 
 namespace Pro.DO.Transitions
 {
@@ -27,9 +31,27 @@ namespace Pro.DO.Transitions
 
 
         public TransitionSet(ISyncDataFactory syncDataFactory, ITransitionDescriptionCollection transitionDescriptions, RelativePath favoriteTransitionsPath, IEnumerable<Transition.Types.Preset> recentTransitions)
+            : this(transitionDescriptions, recentTransitions, new FavoriteTransitionCollection(syncDataFactory, favoriteTransitionsPath, transitionDescriptions))
+        {
+        }
+
+        /// <summary>
+        /// The favourites are kept in Core's transition-preset documents of the workspace
+        /// <paramref name="workspacePathProvider"/> follows; <paramref name="onRenameRefused"/> is told
+        /// (name, attempted name, relocation) of each favourite rename Core refuses.
+        /// </summary>
+        public TransitionSet(ITransitionDescriptionCollection transitionDescriptions, IEnumerable<Transition.Types.Preset> recentTransitions,
+            IWorkspacePathProvider workspacePathProvider, ICollectionStorage collectionStorage, IEntityDocumentSyncerFactory entityDocumentSyncerFactory,
+            IEntityFactory entityFactory, IUiScheduler scheduler, Action<string, string, DocumentRelocation> onRenameRefused, IErrorReporter errorReporter)
+            : this(transitionDescriptions, recentTransitions, new FavoriteTransitionCollection(transitionDescriptions, workspacePathProvider,
+                collectionStorage, entityDocumentSyncerFactory, entityFactory, scheduler, onRenameRefused, errorReporter))
+        {
+        }
+
+        private TransitionSet(ITransitionDescriptionCollection transitionDescriptions, IEnumerable<Transition.Types.Preset> recentTransitions, FavoriteTransitionCollection favoriteTransitions)
         {
             StandardTransitions = new StandardTransitionCollection(transitionDescriptions);
-            FavoriteTransitions = new FavoriteTransitionCollection(syncDataFactory, favoriteTransitionsPath, transitionDescriptions);
+            FavoriteTransitions = favoriteTransitions;
             RecentTransitions = new RecentTransitionCollection(transitionDescriptions, recentTransitions);
 
             // Falls back to the first built-in transition when no description has the known cut

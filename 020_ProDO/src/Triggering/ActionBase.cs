@@ -4,7 +4,11 @@ using System.ComponentModel;
 using Pro.Common;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
 using Pro.Common.Time;
+using Pro.Common.Utility;
+using System.Reactive;
 using Pro.SerializationInterop.RVProtoData;
 
 using Pro.DO.Application;
@@ -90,6 +94,15 @@ namespace Pro.DO.Triggering
             }
         }
 
+        /// <summary>
+        /// Renames as the Name setter does (still refused when CanRename is false) but raises no
+        /// DataModified.
+        /// </summary>
+        protected void SetNameWithoutDataModified(string name)
+        {
+            SetValue(nameof(Name), ref _name, name, () => { }, s => CanRename, false);
+        }
+
         protected virtual bool CanRename
         {
             get { return true; }
@@ -154,6 +167,111 @@ namespace Pro.DO.Triggering
         public event System.Action DataModified;
 
         #endregion Data members
+
+        #region Entity binding
+
+        /// <summary>
+        /// Binds what every action shares (uuid, type, name, enabled flag, delay, duration, label)
+        /// to <paramref name="right"/> and joins the subclass's own <paramref name="binder"/>, so
+        /// one binder initializes and disposes both. The type flows from the action to the entity
+        /// only. The name is kept in step only while <paramref name="syncsName"/> (when given)
+        /// answers true, e.g. not for an action a cue names after itself.
+        /// </summary>
+        protected IReadOnlyObjectBinder<IAction, Pro.Entity.IAction> Bind(
+            IUiScheduler scheduler,
+            Pro.Entity.IEntityFactory entityFactory,
+            Pro.Entity.IAction right,
+            IReadOnlyObjectBinder binder,
+            Func<bool> syncsName = null)
+        {
+            var common = new ObjectBinder<IAction, Pro.Entity.IAction>(this, right)
+                .Bind(l => l.WhenPropertyChanges(nameof(ID)),
+                      r => r.Uuid.WhenValueChanges,
+                      (l, r) => r.Uuid.Set(l.ID), (r, l) => ((ActionBase)l).ID = r.Uuid.Value)
+                .Bind<Unit, Unit>(null, null,
+                      (l, r) => r.Type.Set(l.ActionType.ToEntityActionType()), null)
+                .Bind(l => l.WhenPropertyChanges(nameof(Name)),
+                      r => r.Name.WhenValueChanges,
+                      (l, r) =>
+                      {
+                          if (syncsName?.Invoke() ?? true)
+                              r.Name.Set(l.Name);
+                      },
+                      (r, l) =>
+                      {
+                          if (syncsName?.Invoke() ?? true)
+                              l.Name = r.Name.Value;
+                      })
+                .Bind(l => l.WhenPropertyChanges(nameof(IsEnabled)),
+                      r => r.IsEnabled.WhenValueChanges,
+                      (l, r) => r.IsEnabled.Set(l.IsEnabled), (r, l) => l.IsEnabled = r.IsEnabled.Value)
+                .Bind(l => l.WhenPropertyChanges(nameof(DelayTime)),
+                      r => r.DelayTime.WhenValueChanges,
+                      (l, r) => r.DelayTime.Set(l.DelayTime.TotalSeconds),
+                      (r, l) => l.DelayTime = TimeSlice.FromSeconds(r.DelayTime.Value))
+                .Bind(l => l.WhenPropertyChanges(nameof(Duration)),
+                      r => r.Duration.WhenValueChanges,
+                      (l, r) => r.Duration.Set(l.Duration.TotalSeconds),
+                      (r, l) => l.Duration = TimeSlice.FromSeconds(r.Duration.Value))
+                .Bind(l => l.WhenPropertyChanges(nameof(Label)),
+                      r => r.Label.WhenValueChanges,
+                      (l, r) =>
+                      {
+                          // A new entity label is made even for a null label, so the entity never
+                          // keeps a stale one.
+                          var entityLabel = entityFactory.Create<Pro.Entity.IAction.Types.ILabel>();
+                          if (l.Label is not null)
+                          {
+                              var labelBinder = ActionLabel.CreateBinder(l.Label, entityLabel);
+                              labelBinder.InitializeRightFromLeft();
+                              entityLabel.RegisterLinkedDisposable(labelBinder);
+                          }
+                          r.Label.Set(entityLabel);
+                      },
+                      (r, l) =>
+                      {
+                          if (r.Label.Value is not { } entityLabel)
+                              return;
+                          l.Label = new ActionLabel(entityLabel.Text.Value ?? string.Empty, entityLabel.Color.Value is { } color ? Pro.Entity.ColorExtensions.ToColor(color) : null);
+                          var labelBinder = ActionLabel.CreateBinder(l.Label, entityLabel);
+                          labelBinder.InitializeLeftFromRight();
+                          entityLabel.RegisterLinkedDisposable(labelBinder);
+                      },
+                      null,
+                      scheduler?.Scheduler);
+            return new JoinedBinder(common, binder);
+        }
+
+        /// <summary>
+        /// The shared bindings and a subclass's own, initialized in that order and disposed
+        /// together.
+        /// </summary>
+        private sealed class JoinedBinder(ObjectBinder<IAction, Pro.Entity.IAction> common, IReadOnlyObjectBinder own)
+            : IReadOnlyObjectBinder<IAction, Pro.Entity.IAction>
+        {
+            public IAction Left => common.Left;
+            public Pro.Entity.IAction Right => common.Right;
+
+            public void InitializeRightFromLeft()
+            {
+                common.InitializeRightFromLeft();
+                own?.InitializeRightFromLeft();
+            }
+
+            public void InitializeLeftFromRight()
+            {
+                common.InitializeLeftFromRight();
+                own?.InitializeLeftFromRight();
+            }
+
+            public void Dispose()
+            {
+                common.Dispose();
+                own?.Dispose();
+            }
+        }
+
+        #endregion Entity binding
 
         #region Serialization
 

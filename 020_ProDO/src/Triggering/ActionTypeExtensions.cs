@@ -152,5 +152,51 @@ namespace Pro.DO.Triggering
                 throw new NotSupportedException();
             }
         }
+            /// <summary>
+        /// The entity's name for each action type; the names differ where the proto's do
+        /// (Document, Slide and the two media-bin playlists). Header, LiveVideo, GoToNext and
+        /// Placeholder have no entity type.
+        /// </summary>
+        public static Pro.Entity.IAction.Types.ActionType ToEntityActionType(this ActionType type) => type switch
+        {
+            ActionType.StageLayout => Pro.Entity.IAction.Types.ActionType.StageLayout,
+            ActionType.Media => Pro.Entity.IAction.Types.ActionType.Media,
+            ActionType.Timer => Pro.Entity.IAction.Types.ActionType.Timer,
+            ActionType.Communication => Pro.Entity.IAction.Types.ActionType.Communication,
+            ActionType.Clear => Pro.Entity.IAction.Types.ActionType.Clear,
+            ActionType.Prop => Pro.Entity.IAction.Types.ActionType.Prop,
+            ActionType.Message => Pro.Entity.IAction.Types.ActionType.Message,
+            ActionType.Slide => Pro.Entity.IAction.Types.ActionType.PresentationSlide,
+            ActionType.Document => Pro.Entity.IAction.Types.ActionType.PresentationDocument,
+            ActionType.PropSlide => Pro.Entity.IAction.Types.ActionType.PropSlide,
+            ActionType.AudienceLook => Pro.Entity.IAction.Types.ActionType.AudienceLook,
+            ActionType.AudioInput => Pro.Entity.IAction.Types.ActionType.AudioInput,
+            ActionType.VisualPlaylist => Pro.Entity.IAction.Types.ActionType.MediaBinPlaylist,
+            ActionType.AudioPlaylist => Pro.Entity.IAction.Types.ActionType.AudioBinPlaylist,
+            ActionType.SlideDestination => Pro.Entity.IAction.Types.ActionType.SlideDestination,
+            ActionType.Macro => Pro.Entity.IAction.Types.ActionType.Macro,
+            ActionType.ClearGroup => Pro.Entity.IAction.Types.ActionType.ClearGroup,
+            ActionType.Capture => Pro.Entity.IAction.Types.ActionType.Capture,
+            ActionType.LibraryPlaylist => Pro.Entity.IAction.Types.ActionType.LibraryPlaylist,
+            _ => Pro.Entity.IAction.Types.ActionType.Unknown,
+        };
+
+        /// <summary>
+        /// False for entity types this side has no action for (Unknown, Mask, Multiscreen, social
+        /// media, foreground/background media, external presentation).
+        /// </summary>
+        public static bool IsSupported(this Pro.Entity.IAction.Types.ActionType type, out ActionType actionType)
+        {
+            foreach (ActionType candidate in Enum.GetValues<ActionType>())
+            {
+                if (candidate.ToEntityActionType() == type && type != Pro.Entity.IAction.Types.ActionType.Unknown)
+                {
+                    actionType = candidate;
+                    return true;
+                }
+            }
+            actionType = default;
+            return false;
+        }
     }
 }

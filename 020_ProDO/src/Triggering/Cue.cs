@@ -16,7 +16,7 @@ namespace Pro.DO.Triggering;
 /// Base of every cue: a named, identified list of actions that can be disabled, with what follows
 /// when it completes (target, action and time). Saved as the protobuf Cue message.
 /// </summary>
-public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>
+public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>, IIdentifiable
 {
     protected string _name = string.Empty;
     private Hotkey? _hotkey;
@@ -115,6 +115,31 @@ public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>
     /// Writes the name; the rename is recorded on the undo stack only when
     /// <paramref name="commitUndo"/> is set (not while applying stored or remote values).
     /// </summary>
+    /// <summary>
+    /// Binds the cue to its stored record: uuid, name, enabled flag, completion time, and its
+    /// actions (a child binder initialized and disposed with this one). With
+    /// <paramref name="undoable"/> false, values from the record make no undo entries.
+    /// </summary>
+    public static Pro.Common.ObjectBinding.ObjectBinder<Cue, Pro.Entity.ICue> CreateBinder(
+        Pro.Common.Dispatcher.IUiScheduler scheduler, Pro.Entity.IEntityFactory entityFactory, IActionBinderFactory actionBinderFactory,
+        Cue left, Pro.Entity.ICue right, bool undoable)
+    {
+        var actions = ActionCollection.CreateBinder(scheduler, entityFactory, actionBinderFactory, left.Actions, right.Actions);
+        return new Pro.Common.ObjectBinding.ObjectBinder<Cue, Pro.Entity.ICue>(left, right)
+            .Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Uuid.WhenValueChanges,
+                  (l, r) => r.Uuid.Set(l.ID), (r, l) => l.ID = r.Uuid.Value, undoable: undoable)
+            .Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges,
+                  (l, r) => r.Name.Set(l.Name), (r, l) => l.SetCueName(r.Name.Value ?? string.Empty, undoable), undoable: undoable)
+            .Bind(l => l.WhenPropertyChanges(nameof(IsEnabled)), r => r.IsEnabled.WhenValueChanges,
+                  (l, r) => r.IsEnabled.Set(l.IsEnabled), (r, l) => l.IsEnabled = r.IsEnabled.Value, undoable: undoable)
+            .Bind(l => l.WhenPropertyChanges(nameof(CompletionTime)), r => r.CompletionTime.WhenValueChanges,
+                  (l, r) => r.CompletionTime.Set(l.CompletionTime.TotalSeconds),
+                  (r, l) => l.CompletionTime = TimeSlice.FromSeconds(r.CompletionTime.Value), undoable: undoable)
+            .DoOnInitializeRightFromLeft(actions.InitializeRightFromLeft)
+            .DoBeforeInitializeLeftFromRight(actions.InitializeLeftFromRight)
+            .RegisterChildDisposable(actions);
+    }
+
     protected void SetCueName(string name, bool commitUndo) =>
         SetValue(nameof(Name), ref _name, name, (o, n) => OnNameSetCallback(o, n, commitUndo));
 

@@ -6,6 +6,9 @@ using Google.Protobuf;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
 using Pro.DO.Application;
 using Pro.DO.Reversibility;
 using Pro.DO.Utility;
@@ -38,6 +41,42 @@ namespace Pro.DO.Triggering
         private bool _triggerOnStartup;
         private ImageType _imageType;
         private BitmapSource? _icon;
+
+        #endregion
+
+        #region Entity binding
+
+        /// <summary>
+        /// Binds the macro to its document entry: uuid, name, colour, start-up flag, and its
+        /// actions (a child binder initialized and disposed with this one). Values from the entity
+        /// are applied without undo entries.
+        /// </summary>
+        public static ObjectBinder<Macro, Pro.Entity.IMacrosDocument.Types.IMacro> CreateBinder(
+            IUiScheduler scheduler,
+            IActionBinderFactory actionBinderFactory,
+            Pro.Entity.IEntityFactory entityFactory,
+            Macro left,
+            Pro.Entity.IMacrosDocument.Types.IMacro right)
+        {
+            var actions = ActionCollection.CreateBinder(scheduler, entityFactory, actionBinderFactory, left.Actions, right.Actions);
+            return new ObjectBinder<Macro, Pro.Entity.IMacrosDocument.Types.IMacro>(left, right)
+                .Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Uuid.WhenValueChanges,
+                      (l, r) => r.Uuid.Set(l.ID), (r, l) => l.ID = r.Uuid.Value, undoable: false)
+                .Bind(l => l.WhenPropertyChanges(nameof(Name)), r => r.Name.WhenValueChanges,
+                      (l, r) => r.Name.Set(l.Name), (r, l) => l.Name = r.Name.Value ?? string.Empty, undoable: false)
+                .Bind(l => l.WhenPropertyChanges(nameof(Color)), r => r.Color.WhenValueChanges,
+                      (l, r) => r.Color.Set(Pro.Entity.ColorExtensions.ToEntityColor(l.Color)),
+                      (r, l) =>
+                      {
+                          if (r.Color.Value is { } color)
+                              l.Color = Pro.Entity.ColorExtensions.ToColor(color);
+                      }, undoable: false)
+                .Bind(l => l.WhenPropertyChanges(nameof(TriggerOnStartup)), r => r.TriggerOnStartup.WhenValueChanges,
+                      (l, r) => r.TriggerOnStartup.Set(l.TriggerOnStartup), (r, l) => l.TriggerOnStartup = r.TriggerOnStartup.Value, undoable: false)
+                .DoOnInitializeRightFromLeft(actions.InitializeRightFromLeft)
+                .DoBeforeInitializeLeftFromRight(actions.InitializeLeftFromRight)
+                .RegisterChildDisposable(actions);
+        }
 
         #endregion
 

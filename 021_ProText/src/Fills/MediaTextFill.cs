@@ -77,6 +77,12 @@ namespace Pro.Text.Fills {
 
 		public bool IsValid => this.Media?.IsValid == true;
 
+		/// <summary>
+		/// The document keeps no stretch setting for a media fill (only gradients have one), so the
+		/// media covers the text itself.
+		/// </summary>
+		public bool StretchToDocumentBounds => false;
+
 		public override bool IsMask => true;
 
 		public virtual ITextFillMedia Media { get; }

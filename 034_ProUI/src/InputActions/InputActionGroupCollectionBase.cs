@@ -18,11 +18,15 @@ public abstract class InputActionGroupCollectionBase : IReadOnlyCollection<Input
 
     public int Count => Collection.Count;
 
-    public event NotifyCollectionChangedEventHandler CollectionChanged
+    protected InputActionGroupCollectionBase()
     {
-        add => Collection.CollectionChanged += value;
-        remove => Collection.CollectionChanged -= value;
+        Collection.CollectionChanged += (_, e) => OnCollectionChanged(e);
     }
+
+    public event NotifyCollectionChangedEventHandler CollectionChanged;
+
+    /// <summary>Raises <see cref="CollectionChanged"/>; every change of <see cref="Collection"/> comes through here.</summary>
+    protected virtual void OnCollectionChanged(NotifyCollectionChangedEventArgs e) => CollectionChanged?.Invoke(this, e);
 
     public IEnumerator<InputActionGroupBase> GetEnumerator() => Collection.GetEnumerator();
 

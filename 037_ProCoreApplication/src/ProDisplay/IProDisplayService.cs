@@ -89,5 +89,9 @@ public enum ProDisplayErrorCode
     /// <summary>Not signed, or access token missing/expired. Reauthenticate.</summary>
     Unauthenticated,
     /// <summary>Cloud account needed to export to ProDisplay.</summary>
-    SubscriptionRequired
+    SubscriptionRequired,
+    /// <summary>No storage is set up for the export.</summary>
+    StorageNotConfigured,
+    /// <summary>The export's storage is set up but unusable.</summary>
+    StorageMisconfigured
 }

@@ -926,6 +926,7 @@ namespace Pro.CoreApplication.Workspace {
                 Core.Error.Types.Code.WorkspaceSignedOut => new WorkspaceSignedOutException(error),
                 Core.Error.Types.Code.AlreadyDownloaded => new AlreadyDownloadedException(error),
                 Core.Error.Types.Code.SmartPlaylistsNotRestored => new SmartPlaylistsNotRestoredException(error),
+                Core.Error.Types.Code.UnmanagedMediaRemains => new UnmanagedMediaRemainsException(error),
                 Core.Error.Types.Code.LegacySourceUnreadable => new LegacySourceUnreadableException(error),
                 Core.Error.Types.Code.UnsupportedThemeContent => new UnsupportedThemeContentException(error),
                 Core.Error.Types.Code.MediaSourcePermissionDenied => new MediaSourcePermissionDeniedException(error),
@@ -1785,7 +1786,8 @@ namespace Pro.CoreApplication.Workspace {
             // workspace exception hierarchy.
             return result.ResultCase switch {
                 Core.Publish.Types.Result.ResultOneofCase.Ok =>
-                    new PublishedCloudWorkspace(Guid.Parse(result.Ok.CloudUuid)),
+                    new PublishedCloudWorkspace(Guid.Parse(result.Ok.CloudUuid), result.Ok.UnavailableSmartPlaylistMedia,
+                        result.Ok.MissingSmartPlaylistMedia, result.Ok.UnavailableSmartPlaylists),
                 Core.Publish.Types.Result.ResultOneofCase.Error => throw ToWorkspaceException(result.Error),
                 _ => throw new WorkspaceApplicationException($"Unknown result type detected:{result.ResultCase}."),
             };

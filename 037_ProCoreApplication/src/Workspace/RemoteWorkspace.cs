@@ -90,5 +90,9 @@ public class WorkspaceApplicationException : Exception
     {
     }
 
+    public WorkspaceApplicationException(string? errorDescription, Exception? innerException) : base(errorDescription, innerException)
+    {
+    }
+
     public Error Error { get; }
 }

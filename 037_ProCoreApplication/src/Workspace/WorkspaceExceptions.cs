@@ -20,6 +20,7 @@ public class WorkspaceAccessDeniedException(Error error) : WorkspaceApplicationE
 public class WorkspaceSignedOutException(Error error) : WorkspaceApplicationException(error);
 public class AlreadyDownloadedException(Error error) : WorkspaceApplicationException(error);
 public class SmartPlaylistsNotRestoredException(Error error) : WorkspaceApplicationException(error);
+public class UnmanagedMediaRemainsException(Error error) : WorkspaceApplicationException(error);
 public class LegacySourceUnreadableException(Error error) : WorkspaceApplicationException(error);
 public class UnsupportedThemeContentException(Error error) : WorkspaceApplicationException(error);
 public class MediaSourcePermissionDeniedException(Error error) : WorkspaceApplicationException(error);

@@ -7,5 +7,5 @@ public sealed record WorkspaceRegistryEntry(
 	string DisplayName,
 	Guid? CloudId,
 	string SchemaVersion,
-	bool IsLocal,
+	bool IsAvailable,
 	bool DeletedFromCloud);

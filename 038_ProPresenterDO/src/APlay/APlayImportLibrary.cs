@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Pro.Common.Components;
+using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Settings;
 
 namespace ProPresenter.DO.APlay;
@@ -21,6 +22,6 @@ public static class APlayImportLibrary
         return dir is { Length: > 0 } ? dir : null;
     }
 
-    private static IEnumerable<IIdentifiable> libs(IProPresenterResourceService resources)
-        => resources.LibraryCollection.OfType<IIdentifiable>();
+    private static IEnumerable<ILibrary> libs(IProPresenterResourceService resources)
+        => resources.LibraryCollection.OfType<ILibrary>();
 }

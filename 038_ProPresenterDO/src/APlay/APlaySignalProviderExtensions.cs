@@ -14,4 +14,10 @@ public static partial class APlaySignalProviderExtensions
     /// <param name="cue">The media cue to check.</param>
     public static bool AllowsTrigger(this IAPlaySignalProvider? provider, MediaCue cue)
         => !cue.Actions.OfType<MediaAction>().Where(a => a.IsEnabled).Any(a => IsBlocked(provider, a));
+
+    /// <summary>
+    /// True when the provider's signals hold a block for the action's stream; no provider blocks nothing.
+    /// </summary>
+    public static bool IsBlocked(this IAPlaySignalProvider? provider, MediaAction action)
+        => provider?.Signals?.BlockFor(action) is not null;
 }

@@ -13,8 +13,8 @@ using Pro.Common.Dispatcher;
 using Pro.Common.Logging;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
-using Pro.DO.Actions;
 using Pro.DO.Triggering;
+using Triggering = Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Properties;
@@ -28,10 +28,10 @@ namespace ProPresenter.DO.Actions;
 
 public class ActionBinderFactory : IActionBinderFactory
 {
-    private readonly DependencyInjection.IProPresenterDOFactoryProvider _factoryProvider;
+    private readonly ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider _factoryProvider;
     private readonly IUiScheduler _scheduler;
     
-    public ActionBinderFactory(DependencyInjection.IProPresenterDOFactoryProvider factoryProvider, IUiScheduler scheduler)
+    public ActionBinderFactory(ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider, IUiScheduler scheduler)
     {
         _factoryProvider = factoryProvider;
         _scheduler = scheduler;

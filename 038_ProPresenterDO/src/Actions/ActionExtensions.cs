@@ -59,7 +59,7 @@ namespace ProPresenter.DO.Actions
                         return mediaAction.IsEditable;
                     else
                         return false;
-                case ActionType.Playlist:
+                case ActionType.AudioPlaylist:
                 case ActionType.Macro:
                 case ActionType.Communication:
                 case ActionType.AudienceLook:
@@ -86,8 +86,8 @@ namespace ProPresenter.DO.Actions
             switch (action.ActionType)
             {
                 case ActionType.Media:
-                case ActionType.Playlist:
-                case ActionType.PlaylistArchiveAndTrigger:
+                case ActionType.AudioPlaylist:
+                case ActionType.VisualPlaylist:
                 case ActionType.Macro:
                 case ActionType.Communication:
                 case ActionType.AudienceLook:
@@ -180,10 +180,10 @@ namespace ProPresenter.DO.Actions
             // playlists both map to PCOPlaylist.
             ActionType? actionType = playlist switch
             {
-                VisualPlaylist => ActionType.PlaylistArchiveAndTrigger,
-                AudioPlaylist => ActionType.Playlist,
-                GeneralPlaylist => ActionType.PCOPlaylist,
-                PCOPlaylist => ActionType.PCOPlaylist,
+                VisualPlaylist => ActionType.VisualPlaylist,
+                AudioPlaylist => ActionType.AudioPlaylist,
+                GeneralPlaylist => ActionType.LibraryPlaylist,
+                PCOPlaylist => ActionType.LibraryPlaylist,
                 _ => ActionType.StageLayout
             };
 
@@ -352,7 +352,7 @@ namespace ProPresenter.DO.Actions
             if (macro is null)
                 return null;
 
-            var action = new MacroAction();
+            var action = (MacroAction)ActionFactory.ConstructAction(ActionType.Macro);
             action.SetIdentifier(macro.ID, macro.Name, macro.ParentCollectionID, macro.ParentCollectionName);
             return action;
         }

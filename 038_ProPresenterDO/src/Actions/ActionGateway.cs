@@ -181,7 +181,7 @@ public class ActionGateway(
 
         // "Pings" the given actions to update them.
         void PingAction(IEnumerable<IAction> with)
-            => replacements.AddRange(with, true);
+            => replacements.AddRange(with.OfType<ActionBase>(), true);
     }
 
     public void HandleOutgoing(IAction action)
@@ -232,12 +232,12 @@ public class ActionGateway(
     private bool CanAddAction(ActionType actionType)
         => actionType switch
         {
-            ActionType.Media or ActionType.VisualPlaylist or ActionType.AudioPlaylist or ActionType.StageDisplay
-                or ActionType.NetworkMessage or ActionType.AudienceLook or ActionType.SlideDestination
+            ActionType.Media or ActionType.VisualPlaylist or ActionType.AudioPlaylist or ActionType.StageLayout
+                or ActionType.Communication or ActionType.AudienceLook or ActionType.SlideDestination
                 or ActionType.Prop or ActionType.Macro or ActionType.ClearGroup => true,
             ActionType.AudioInput => _audioInputProvider?.GetAvailableInputs().Any() == true,
             ActionType.LiveVideo => _actions.OfType<MediaAction>().None(m => m.LiveVideo != null),
-            ActionType.Clear or ActionType.System or ActionType.Capture
+            ActionType.Clear or ActionType.Header or ActionType.Capture
                 => _actions.None(a => a.ActionType == actionType),
             _ => true
         };

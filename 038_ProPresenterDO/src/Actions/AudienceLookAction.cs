@@ -16,7 +16,25 @@ namespace ProPresenter.DO.Actions
         private Guid _lookID;
         private string _lookName = string.Empty;
 
+        public AudienceLookAction()
+        {
+        }
+
+        /// <summary>
+        /// Made for a look of <paramref name="audienceLooks"/>; the action holds only the look's id
+        /// and name (SetIdentifier), so the collection itself is not kept.
+        /// </summary>
+        public AudienceLookAction(Looks.IAudienceLookCollection audienceLooks)
+        {
+        }
+
         public override ActionType ActionType => ActionType.AudienceLook;
+
+        public void SetIdentifier(Guid lookID, string lookName)
+        {
+            LookID = lookID;
+            LookName = lookName;
+        }
 
         public Guid LookID
         {

@@ -22,6 +22,14 @@ namespace ProPresenter.DO.Actions
             set => SetValue(nameof(Index), ref _index, value, OnDataModified);
         }
 
+        /// <summary>
+        /// The available audio inputs Index counts in.
+        /// </summary>
+        public System.Collections.ObjectModel.ReadOnlyCollection<Audio.AudioInput>? AudioInputs =>
+            OutputVault.AvailableAudioInputs?.ToList().AsReadOnly();
+
+        public void SetIndex(Audio.AudioInput input) => Index = input.Index;
+
         public override IAction Clone()
         {
             var clone = CopyProperties(new AudioInputAction());

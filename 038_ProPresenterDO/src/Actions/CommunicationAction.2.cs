@@ -330,7 +330,7 @@ public class CommunicationAction : ActionBase, IScrimSource, ITimelineItem
 		}
 	}
 
-	public override ActionType ActionType => ActionType.Command;
+	public override ActionType ActionType => ActionType.Communication;
 
 	public ScrimPosition Position => ScrimPosition.TopLeft;
 

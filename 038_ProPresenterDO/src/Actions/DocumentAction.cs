@@ -187,7 +187,7 @@ namespace ProPresenter.DO.Actions
                         return;
                     }
 
-                    r.DocumentPath.Set(RelativePath.CreateForCrdt(l.DocumentPath));
+                    r.DocumentPath.Set(RelativePath.Create(l.DocumentPath));
                 },
                 sideEffectRightToLeft: static (r, l) => l.AdoptRemoteDocumentPath(RelativePath.Create(r.DocumentPath.Value, out _)),
                 null,
@@ -277,7 +277,7 @@ namespace ProPresenter.DO.Actions
             return leftLocator is { Length: > 0 } && leftLocator.EqualsInComparisonForm(Cues.DocumentCue.LocatorFor(right), StringComparison.OrdinalIgnoreCase);
         }
 
-        public override ActionType ActionType => ActionType.PresentationDocument;
+        public override ActionType ActionType => ActionType.Document;
 
         public IPresentation? Presentation
         {
@@ -448,6 +448,23 @@ namespace ProPresenter.DO.Actions
         /// </summary>
         public DocumentAction(Guid documentId, RelativePath documentPath, bool overrideProperties = true)
         : this(documentPath, overrideProperties: overrideProperties) => _documentId = documentId;
+
+        /// <summary>
+        /// For a playlist item: its arrangement, key and destination are applied once, when the
+        /// document resolves.
+        /// </summary>
+        public DocumentAction(IPresentationType documentItem, bool overrideProperties = true)
+        : this(RelativePath.Create(documentItem.DocumentPath.Value, out _), overrideProperties) => _documentItem = documentItem;
+
+        /// <summary>
+        /// Holds <paramref name="presentation"/> itself, so nothing needs resolving.
+        /// </summary>
+        public DocumentAction(IPresentation presentation, bool overrideProperties = true)
+        : this(presentation.SourceFile ?? RelativePath.Empty(), overrideProperties)
+        {
+            _documentId = presentation.ID;
+            ChangePresentation(presentation, false);
+        }
 
         public DocumentAction(RelativePath documentPath, bool overrideProperties = true)
         {

@@ -150,7 +150,7 @@ namespace ProPresenter.DO.Actions
 			{
 				return;
 			}
-			_timerAction.Deserialize(timerAction);
+			_timerAction.Deserialize(timerAction, null);
 		}
 
 		protected override void OnUndoStackChanged(UndoStack undoStack)

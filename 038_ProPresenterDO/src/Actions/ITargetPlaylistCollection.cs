@@ -10,6 +10,6 @@ namespace ProPresenter.DO.Actions
 	public interface ITargetPlaylistCollection
 	{
 		event Action CollectionModified;
-		IIdentifiable GetPlaylist(Guid id, string name);
+		(Guid ID, string Name)? GetPlaylist(Guid id, string name);
 	}
 }

@@ -380,8 +380,9 @@ namespace ProPresenter.DO.Actions
 		/// of 0 that is not HLS yields Zero.
 		/// </summary>
 		public TimeSlice MediaDuration =>
-			((Media as ITransportMedia)?.Transport.InOutDuration ?? Duration).IfNot(TimeSlice.Zero) ??
-			((Media as HlsStreamMedia)?.StreamDuration ?? TimeSlice.Zero);
+			((Media as ITransportMedia)?.Transport.InOutDuration ?? Duration) is var duration && duration != TimeSlice.Zero
+				? duration
+				: (Media as HlsStreamMedia)?.StreamDuration ?? TimeSlice.Zero;
 
 		public event System.Action? VisualInvalidated;
 
@@ -421,7 +422,8 @@ namespace ProPresenter.DO.Actions
 			_triggerLayer = media.MediaType.ToTriggerLayer();
 			// DurationProperties is static, so it is already initialized here even though it is
 			// declared last.
-			LinkProperties(new[] { "InOutDuration", "StreamDuration" }, DurationProperties);
+			foreach (var durationSource in new[] { "InOutDuration", "StreamDuration" })
+				LinkProperties(durationSource, DurationProperties);
 			LinkProperties(nameof(IsValid), nameof(IsValid));
 
 			if (media is ITransportMedia transportMedia)
@@ -483,7 +485,7 @@ namespace ProPresenter.DO.Actions
 			_triggerLayer = data.Media.LayerType.ToTriggerLayer();
 			// When loading a video media from a v6.8 or earlier presentation, the always retrigger field
 			// needs to be migrated to the new enum system.
-			if (Media is ITransportMedia transportMedia && transportMedia.Transport.RetriggerBehavior == RetriggerBehavior.Default)
+			if (Media is ITransportMedia transportMedia && transportMedia.Transport.RetriggerBehavior == RetriggerBehavior.Unset)
 				transportMedia.Transport.RetriggerBehavior = data.Media.AlwaysRetrigger ? RetriggerBehavior.Always : RetriggerBehavior.Unset;
 			// Audio-exclusive settings now live on AudioMedia; set only when the media type matches.
 			if (Media.MediaType == MediaType.Audio && AudioMedia != null)
@@ -538,6 +540,42 @@ namespace ProPresenter.DO.Actions
 		}
 
 		private void Media_DataModified(MediaBase media) => OnDataModified();
+
+		/// <summary>
+		/// Whether the media restarts when triggered again, i.e. its transport's retrigger
+		/// behaviour is Always, as the saved AlwaysRetrigger flag reads it. Turning it off leaves
+		/// another chosen behaviour as it is and Always as Unset; media without a transport
+		/// ignores it.
+		/// </summary>
+		public bool AlwaysRetrigger
+		{
+			get => (Media as ITransportMedia)?.Transport.RetriggerBehavior == RetriggerBehavior.Always;
+			set
+			{
+				if (Media is not ITransportMedia transportMedia)
+					return;
+				if (value)
+					transportMedia.Transport.RetriggerBehavior = RetriggerBehavior.Always;
+				else if (transportMedia.Transport.RetriggerBehavior == RetriggerBehavior.Always)
+					transportMedia.Transport.RetriggerBehavior = RetriggerBehavior.Unset;
+			}
+		}
+
+		/// <summary>
+		/// The cue this action is named after (a media cue's own action), or null.
+		/// </summary>
+		internal void OwnNameBy(Cues.IActionNameOwner? owner) => _nameOwner = owner;
+
+		/// <summary>
+		/// The owner was renamed: this action takes its name.
+		/// </summary>
+		internal void OnOwnedNameChanged()
+		{
+			if (_nameOwner is not null)
+				Name = _nameOwner.Name;
+		}
+
+		private Cues.IActionNameOwner? _nameOwner;
 
 		private void Media_UpdateActionName(string oldDefaultName, string newDefaultName)
 		{

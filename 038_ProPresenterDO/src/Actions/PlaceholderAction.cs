@@ -89,7 +89,7 @@ public class PlaceholderAction
                     var presentationType = r.LinkedData.Value?.ItemType.Value as Pro.Entity.IPlaylistItem.Types.IItemType.IPresentation;
                     if (presentationType?.Value is { } itemType)
                     {
-                        var documentAction = new DocumentAction(itemType, isPlaceholder: true);
+                        var documentAction = new DocumentAction(itemType, overrideProperties: true);
                         var documentBinder = documentAction.CreatePlaylistBinder(scheduler, entityFactory, itemType);
                         documentBinder.InitializeLeftFromRight();
                         linkedDocument.Disposable = presentationType.RegisterLinkedDisposable(documentBinder);
@@ -313,7 +313,7 @@ public class PlaceholderAction
 
         // Relinking keeps the existing linked item id.
         Unlink(clearLinkedItemId: false);
-        DocumentAction = new DocumentAction(document, isPlaceholder: true);
+        DocumentAction = new DocumentAction(document, overrideProperties: true);
         State = LinkState.DocumentLinked;
         OnDataModified();
     }
@@ -323,7 +323,7 @@ public class PlaceholderAction
         Unlink(clearLinkedItemId: false);
         // Builds a separate placeholder action from the source's id and path and hydrates it,
         // instead of storing the source object.
-        var linked = new DocumentAction(source.Descriptor.ID, source.Descriptor.Path, isPlaceholder: true);
+        var linked = new DocumentAction(source.Descriptor.ID, source.Descriptor.Path, overrideProperties: true);
         linked.EnsureResolved(source);
         DocumentAction = linked;
         State = LinkState.DocumentLinked;
@@ -395,7 +395,7 @@ public class PlaceholderAction
         {
             case Pro.SerializationInterop.RVProtoData.PlaylistItem.ItemTypeOneofCase.Presentation:
                 var path = new Pro.DO.Storage.RelativePath(placeholderPlaylistItem.LinkedData.Presentation.DocumentPath);
-                var action = new DocumentAction(path, isPlaceholder: true);
+                var action = new DocumentAction(path, overrideProperties: true);
                 action.OnProtoDeserializePlaylistItem(placeholderPlaylistItem.LinkedData);
                 var resolved = _resourceService.LibraryCollection.FindDocument(path)?.DocumentAction;
                 if (resolved is not null)

@@ -219,7 +219,7 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
             {
                 UndoStack?.BeginCommit();
                 UndoStack?.Commit(UndoActionTypes.AutoClearTime.ToAction(), this, nameof(AutoClearDuration),
-                    AutoClearDuration, TimeSlice.FromSeconds(value));
+                    AutoClearDuration, value);
                 trigger.AutoClearDuration = TimeSlice.FromSeconds(value);
                 // Enabling follows the duration inside the same undo group, so one undo restores
                 // both: 0 turns auto-clear off and 2.5 turns it on.

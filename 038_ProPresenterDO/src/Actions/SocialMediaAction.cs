@@ -13,7 +13,7 @@ namespace ProPresenter.DO.Actions
         private SocialMediaActionType _sociaMediaActionType;
         private TimeSlice _playDuration;
 
-        public override ActionType ActionType => ActionType.SocialMedia;
+        public override ActionType ActionType => ActionType.Media;
 
         // Scrim Source Interface
         public ScrimPosition Position => ScrimPosition.TopLeft;

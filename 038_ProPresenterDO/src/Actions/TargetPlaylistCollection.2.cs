@@ -44,7 +44,7 @@ namespace ProPresenter.DO.Actions
 
         #region Methods
 
-        public IIdentifiable GetPlaylist(Guid id, string name)
+        public (Guid ID, string Name)? GetPlaylist(Guid id, string name)
         {
             PlaylistCollectionBase<T> source = _source;
             if (source is null)
@@ -52,11 +52,11 @@ namespace ProPresenter.DO.Actions
                 return null;
             }
 
-            IEnumerable<IPlaylist<T>> playlists = source.GetPlaylists();
+            IEnumerable<IPlaylist<T>> playlists = PlaylistHelper.GetPlaylists(source);
             // Null when nothing matches, which marks the action invalid.
             return playlists.FirstOrDefaultBy(
                 p => ((IIdentifiable)p).ID == id,
-                p => p.Name == name);
+                p => p.Name == name) is { } playlist ? (((IIdentifiable)playlist).ID, playlist.Name) : null;
         }
 
         #endregion Methods

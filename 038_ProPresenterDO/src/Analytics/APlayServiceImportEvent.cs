@@ -22,12 +22,12 @@ public record APlayServiceImportEvent(ProtoAPlayServiceImport.Types.Result Resul
             return null;
         }
 
-        // Outcomes other than Failed, NothingOpened and Complete produce no event.
+        // Outcomes other than NothingArrived and Imported produce no event.
         return import.Outcome switch
         {
-            APlayImportOutcome.Failed or APlayImportOutcome.NothingOpened => Failed,
-            APlayImportOutcome.Complete => new(
-                import.IsPartial // the converter lost something while the import returned Complete
+            APlayImportOutcome.NothingArrived => Failed,
+            APlayImportOutcome.Imported => new(
+                import.IsPartial // the converter lost something while the import returned Imported
                     ? ProtoAPlayServiceImport.Types.Result.Partial
                     : ProtoAPlayServiceImport.Types.Result.Complete,
                 (uint)import.Cues.Count(cue => cue is not HeaderCue)),

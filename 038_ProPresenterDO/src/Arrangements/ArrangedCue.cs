@@ -65,7 +65,7 @@ public class ArrangedCue : LinkedNotifyPropertyChangedBase, IThumbnailSource, IU
     {
         // A custom-named slide shows the cue's own name. Any other slide shows the group label
         // text, but only when ShowGroupLabel is set; otherwise it shows an empty string.
-        get => Source.SlideAction?.ActionType == Pro.DO.Triggering.ActionType.CustomName
+        get => Source.SlideAction?.ActionType == Pro.DO.Triggering.ActionType.PropSlide
             ? Source.Name
             : ShowGroupLabel ? GroupLabel?.Text ?? string.Empty : string.Empty;
         set => throw new NotSupportedException();
@@ -138,11 +138,11 @@ public class ArrangedCue : LinkedNotifyPropertyChangedBase, IThumbnailSource, IU
 
     public ScaleBehavior ScaleBehavior => Source.GetPreviewMedia() is IDrawMedia drawMedia
         ? drawMedia.Drawing.ScaleBehavior
-        : ScaleBehavior.Contain;
+        : ScaleBehavior.ScaleToFit;
 
     public ScaleAlignment ScaleAlignment => Source.GetPreviewMedia() is IDrawMedia drawMedia
         ? drawMedia.Drawing.EffectiveScaleAlignment
-        : ScaleAlignment.Center;
+        : ScaleAlignment.MiddleCenter;
 
     /// <summary>
     /// The first media action with a duration above zero supplies the value. When there is none,
@@ -211,7 +211,7 @@ public class ArrangedCue : LinkedNotifyPropertyChangedBase, IThumbnailSource, IU
             new[]
             {
                 nameof(SlideCue.Hotkey),
-                nameof(SlideCue.SelectedTransition),
+                nameof(SlideBase.SelectedTransition),
                 nameof(SlideCue.GotoNext),
                 nameof(SlideCue.CompletionTime),
                 nameof(SlideCue.CompletionTarget)
@@ -220,9 +220,9 @@ public class ArrangedCue : LinkedNotifyPropertyChangedBase, IThumbnailSource, IU
         );
 
         LinkProperties(nameof(SlideCue.Name), nameof(Name));
-        LinkProperties(nameof(IScaleBehavior.ScaleBehavior), nameof(ScaleBehavior));
-        LinkProperties(nameof(IHasScaleAlignment.EffectiveScaleAlignment), nameof(ScaleAlignment));
-        LinkProperties(nameof(MediaAction.Input), nameof(LiveVideoInput));
+        LinkProperties(nameof(Media.Properties.DrawingProperties.ScaleBehavior), nameof(ScaleBehavior));
+        LinkProperties(nameof(Media.Properties.DrawingProperties.EffectiveScaleAlignment), nameof(ScaleAlignment));
+        LinkProperties(nameof(Media.Properties.LiveVideoProperties.Input), nameof(LiveVideoInput));
         // Duration is linked to itself, so a change called "Duration" on a watched source is
         // raised again as this object's Duration.
         LinkProperties(nameof(Duration), nameof(Duration));
@@ -356,7 +356,7 @@ public class ArrangedCue : LinkedNotifyPropertyChangedBase, IThumbnailSource, IU
             newItems.AddRange(_scrimItems.OfType<WarningScrimItem>());
             // Every action that acts as its own badge is listed, except footer actions.
             newItems.AddRange(Source.Actions.Where(a =>
-                    a.ActionType != ActionType.Footer)
+                    a.ActionType != ActionType.Header)
                 .OfType<IScrimSource>());
 
             if (Source.GotoNext is not null)

@@ -4,6 +4,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Pro.Common.Collections;
 using Pro.Common.Components;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
+using Pro.DO;
 using Pro.DO.Application;
 using Pro.DO.Label;
 using Pro.DO.Utility;
@@ -51,6 +54,34 @@ public class CueGroupData : LinkedNotifyPropertyChangedBase
     public GroupLabel LabelReference => _label;
 
     public CueCollection Cues { get; }
+
+    /// <summary>
+    /// Binds the group's label to the group of a placement node: name, colour, hotkey, and the
+    /// application group it follows (its master label, looked up among DataVault.GroupLabels).
+    /// </summary>
+    internal static ObjectBinder<CueGroupData, Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode> CreatePlacementBinder(
+        CueGroupData left, Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode right) =>
+        new ObjectBinder<CueGroupData, Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IGroupNode>(left, right)
+            .Bind(l => l.WhenPropertyChanges(nameof(Label)), r => r.Name.WhenValueChanges,
+                (l, r) => r.Name.Set(l.Label.Text), (r, l) => l.Label.Text = r.Name.Value ?? string.Empty)
+            .Bind(l => l.WhenPropertyChanges(nameof(Label)), r => r.Color.WhenValueChanges,
+                (l, r) => r.Color.Set(l.Label.Color is { } color ? Pro.Entity.ColorExtensions.ToEntityColor(color) : null),
+                (r, l) => l.Label.Color = r.Color.Value is { } color ? Pro.Entity.ColorExtensions.ToColor(color) : null)
+            .Bind(l => l.WhenPropertyChanges(nameof(Label)), r => r.HotKey.WhenAnyValueChanges,
+                (l, r) => r.HotKey.Value?.Code.Set(HotkeyHelper.ToEntityKeyCode(l.Label.Hotkey.Key).GetValueOrDefault()),
+                (r, l) =>
+                {
+                    if (r.HotKey.Value is { } hotKey)
+                        l.Label.Hotkey.Key = HotkeyHelper.ToKey(hotKey.Code).GetValueOrDefault();
+                })
+            .Bind(l => l.WhenPropertyChanges(nameof(Label)), r => r.ApplicationGroupIdentifier.WhenValueChanges,
+                (l, r) => r.ApplicationGroupIdentifier.Set(l.Label.MasterLabel?.ID),
+                (r, l) =>
+                {
+                    var master = r.ApplicationGroupIdentifier.Value is { } id ? DataVault.GroupLabels?.FirstOrDefault(g => g.ID == id) : null;
+                    if (!ReferenceEquals(master, l.Label.MasterLabel))
+                        l.Label.MasterLabel = master;
+                });
 
     internal void SetIdentifierFromEntity(Guid id)
     {

@@ -145,8 +145,8 @@ namespace ProPresenter.DO.Audio
                     // or video stores null.
                     ISource? sourceDevice = l.Source.DeviceType switch
                     {
-                        AudioSource.SourceDeviceType.AudioDevice => CreateAudioSourceDeviceAndBind(l.Source, entityFactory, scheduler, d => audioDevices.FindDevice(d.RenderId.Value)),
-                        AudioSource.SourceDeviceType.VideoDevice => CreateVideoSourceDeviceAndBind(l.Source, entityFactory, scheduler, d => videoDevices.FindDevice(d.UniqueId.Value)),
+                        AudioSource.SourceDeviceType.Audio => CreateAudioSourceDeviceAndBind(l.Source, entityFactory, scheduler, d => audioDevices.FindDevice(d.RenderId.Value)),
+                        AudioSource.SourceDeviceType.Video => CreateVideoSourceDeviceAndBind(l.Source, entityFactory, scheduler, d => videoDevices.FindDevice(d.UniqueId.Value)),
                         _ => null,
                     };
                     r.Source.Set(sourceDevice);
@@ -233,7 +233,7 @@ namespace ProPresenter.DO.Audio
         {
             get => _index;
             // DefaultDescription is derived from Index, so it is notified whenever Index changes.
-            set => SetValue(nameof(Index), ref _index, value, dependentProperties: nameof(DefaultDescription));
+            set => SetValue(nameof(Index), ref _index, value, relatedProperty: nameof(DefaultDescription));
         }
         public string DefaultDescription => _localization.Get("EDITOR_SHAPE_VIDEO_INPUT_NAME_title", Index);
 
@@ -260,7 +260,7 @@ namespace ProPresenter.DO.Audio
             if (isReversible)
             {
                 // The undo step restores the old value through the Description property.
-                UndoStack?.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.AudioInputDescription), this, nameof(Description), oldValue, newValue, isReversible: true);
+                UndoStack?.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.AudioInputDescription), this, nameof(Description), oldValue, newValue);
             }
 
             OnDataModified();
@@ -295,12 +295,12 @@ namespace ProPresenter.DO.Audio
             };
             switch (Source.DeviceType)
             {
-                case AudioSource.SourceDeviceType.AudioDevice:
+                case AudioSource.SourceDeviceType.Audio:
                     // The null-forgiving operator assumes that an AudioDevice type always
                     // serialises to a value.
                     protoAudioInput.AudioDevice = Source.SerializeAsAudioDevice()!;
                     break;
-                case AudioSource.SourceDeviceType.VideoDevice:
+                case AudioSource.SourceDeviceType.Video:
                     protoAudioInput.VideoDevice = Source.SerializeAsVideoDevice()!;
                     break;
                 case AudioSource.SourceDeviceType.None:

@@ -70,7 +70,7 @@ public class AudioInputCollection : ImmutableObservableCollection<AudioInput>, I
                 {
                     // Index may be past the end after earlier removals; a missing item is skipped,
                     // not an error.
-                    var e = l.Items.ElementAtOrDefault(i);
+                    var e = l.ElementAtOrDefault(i);
                     if (e != null)
                     {
                         l.RemoveInput(e, false);

@@ -145,9 +145,8 @@ public static partial class BibleHelper
 
 	public static string BuildVerseNumber(Verse verse)
 	{
-		// A single verse, or one with no end number, prints only the start number; a range prints
-		// as "5-7".
-		if (verse.StartNumber is not int startNumber || verse.EndNumber is not int endNumber || startNumber == endNumber)
+		// A single verse prints only the start number; a range prints as "5-7".
+		if (verse.StartNumber == verse.EndNumber)
 		{
 			return verse.StartNumber.ToString();
 		}

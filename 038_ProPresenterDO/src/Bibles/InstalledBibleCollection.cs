@@ -145,7 +145,7 @@ public class InstalledBibleCollection
         string downloadFile,
         Guid installID)
     {
-        IDownloadOperation download = _registrationOperationFactory.DownloadBible(bible.ID, downloadFile, showDialogs);
+        IDownloadOperation download = _registrationOperationFactory.DownloadBible(bible.ID, downloadFile);
         IDisposable? subscription = null;
         // subscription is assigned only after Subscribe returns. If the download ends during
         // Subscribe, the null check skips Dispose.

@@ -44,7 +44,7 @@ public class Event : NotifyPropertyChangedBase, ICloneable<Event>
             .Bind(m => m.WhenPropertyChanges(nameof(m.StartDate)), e => e.Date.WhenValueChanges, (m, e) => e.Date.Set(m.StartDate.ToTimestamp()), (e, m) => m.ApplyStartDateFromEntity(e.Date.ToLocalDateTime()), scheduler: uiScheduler.Scheduler)
             .Bind(m => m.WhenPropertyChanges(nameof(m.EndDate)), e => e.RecurrenceLimitDate.WhenValueChanges, (m, e) => e.RecurrenceLimitDate.Set(m.EndDate?.ToTimestamp()), (e, m) => m.ApplyEndDateFromEntity(e.RecurrenceLimitDate.Value?.ToLocalDateTime()), scheduler: uiScheduler.Scheduler)
             .Bind(m => m.WhenPropertyChanges(nameof(m.RecurrenceDays)), e => e.RecurrenceDays.WhenValueChanges, (m, e) => e.RecurrenceDays.Set([.. m.RecurrenceDays.ToEntityRecurrenceDays()]), (e, m) => m.ApplyRecurrenceDaysFromEntity(((IEnumerable<ICalendarEvent.Types.DayOfWeek>)e.RecurrenceDays.Value).ToEventDay()), scheduler: uiScheduler.Scheduler)
-            .Bind(m => m.WhenCollectionChangeArgs(m.RecurrenceExcludedDates), e => e.RecurrenceExcludedDatesV2.WhenCollectionChanges, (m, change, e) =>
+            .Bind(m => m.RecurrenceExcludedDates.WhenCollectionChangeArgs(), e => e.RecurrenceExcludedDatesV2.WhenCollectionChanges, (m, change, e) =>
             {
                 // Skip the write-back while ApplyExcludedDates runs on this thread. Otherwise its
                 // edits to RecurrenceExcludedDates would echo straight back into the entity
@@ -61,7 +61,7 @@ public class Event : NotifyPropertyChangedBase, ICloneable<Event>
                 applyingOn = Environment.CurrentManagedThreadId;
                 try { m.ApplyExcludedDates(e.RecurrenceExcludedDatesV2, held); }
                 finally { applyingOn = prev; }
-            }, scheduler: uiScheduler.Scheduler, leftReadsRight: true)
+            }, scheduler: uiScheduler.Scheduler)
             .DoBeforeInitializeLeftFromRight(actionBinder.InitializeLeftFromRight)
             .DoBeforeInitializeRightFromLeft(actionBinder.InitializeRightFromLeft)
             .RegisterChildDisposable(new CompositeDisposable { actionBinder });

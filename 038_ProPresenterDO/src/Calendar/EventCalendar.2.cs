@@ -290,7 +290,7 @@ namespace ProPresenter.DO.Calendar
 
         private void SyncDataCleared(DataClearSource dataClearSource)
         {
-            if (dataClearSource == DataClearSource.ProjectSync)
+            if (dataClearSource == DataClearSource.FileRemoved)
             {
                 Collection.ForEach(RemoveEvent);
             }

@@ -58,6 +58,8 @@ namespace ProPresenter.DO.Capture
 
     public IResiDestination? ResiDestination => DefaultStream?.OfType<IResiDestination>().FirstOrDefault();
 
+    public IHlsDestination? HlsDestination => DefaultStream?.OfType<IHlsDestination>().FirstOrDefault();
+
     public UndoStack? UndoStack { get; set; }
 
     #endregion
@@ -148,6 +150,7 @@ namespace ProPresenter.DO.Capture
       OnPropertyChanged(nameof(DiskDestination));
       OnPropertyChanged(nameof(RTMPDestination));
       OnPropertyChanged(nameof(ResiDestination));
+      OnPropertyChanged(nameof(HlsDestination));
     }
 
     private void OnDataModified()

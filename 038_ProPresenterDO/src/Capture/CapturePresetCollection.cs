@@ -36,18 +36,18 @@ public class CapturePresetCollection(ICapturePresetFactory presetFactory)
         // Local and remote presets are matched by ID. Remote changes apply with isReversible
         // false, so syncing adds nothing to the undo history.
         var presets = new KeyedListBinding<ICapturePreset, IMergedCapturePreset>(
-            key: preset => preset.ID,
-            entityKey: entity => entity.Id.Value,
-            setupEntity: (preset, entity) => preset.Bind(scheduler, entityFactory, mergedEntityFactory, entity),
-            createEntity: preset => mergedEntityFactory.Create<IMergedCapturePreset>(preset.ID),
-            createLocal: _ => Factory.Create(),
-            insertLocal: (preset, index) => InsertPreset(preset, index, false),
-            moveLocal: Collection.Move,
-            removeLocal: preset => RemovePreset(preset, false)
+            preset => preset.ID,
+            entity => entity.Id.Value,
+            (preset, entity) => preset.Bind(scheduler, entityFactory, mergedEntityFactory, entity),
+            preset => mergedEntityFactory.Create<IMergedCapturePreset>(preset.ID),
+            _ => Factory.Create(),
+            (preset, index) => InsertPreset(preset, index, false),
+            Collection.Move,
+            preset => RemovePreset(preset, false)
         );
 
         binder.Bind(
-            local  => WhenCollectionChangeArgs(local.Collection!),
+            local  => local.Collection!.WhenCollectionChangeArgs(),
             remote => remote.WhenCollectionChanges,
             (local, change, remote) => presets.Write(local.Collection, change, remote),
             (remote, local) => presets.Apply(remote, local.Collection),

@@ -4,7 +4,7 @@ using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Storage;
 using Pro.Entity.Extensions;
-using Pro.Entity.IRecording.Types;
+using static Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using Pro.SerializationInterop;

@@ -26,6 +26,7 @@ namespace ProPresenter.DO.Capture
 		IDiskDestination DiskDestination { get; }
 		IRtmpDestination RTMPDestination { get; }
 		IResiDestination  ResiDestination { get; }
+		IHlsDestination? HlsDestination { get; }
 		event Action? DataModified;
 		UndoStack UndoStack { get; set; }
 

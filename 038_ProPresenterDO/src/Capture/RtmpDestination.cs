@@ -27,7 +27,8 @@ public class RtmpDestination : NotifyPropertyChangedBase, IRtmpDestination
 			ref _address,
 			value,
 			OnDataModified,
-			address => address.IsValidAddress()
+			address => address.IsValidAddress(),
+			false
 		);
 	}
 

@@ -5,13 +5,19 @@ using Pro.Common.Components;
 using Pro.Common.Mathematics;
 using Pro.DO.Audio;
 using Pro.DO.Utility;
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
 using Pro.Entity.Extensions;
+using Pro.Entity.Merged.Factory;
+using System.Reactive.Linq;
 
 using static Pro.Entity.IRecording.Types;
 using Pro.Entity.Merged.Entities;
 using static Pro.SerializationInterop.RVProtoData.Recording.Types;
 using ProPresenterCore.ProCore.Interop;
 using Serialization = Pro.SerializationInterop.RVProtoData.Recording.Types.Stream;
+using IOutputScreen = Pro.Entity.IRecording.Types.IStream.Types.ISource.IOutputScreen;
 
 namespace ProPresenter.DO.Capture;
 
@@ -76,6 +82,66 @@ public class Stream : ImmutableObservableCollection<IDestination>, IStream
 		OutputChannelSet.Resize(DefaultOutputChannelCount);
 		AudioOutputMap = new AudioMap<Bus, StreamAudioChannel>(buses, OutputChannelSet);
 		AudioOutputMap.MapInvalidated += OnDataModified;
+	}
+
+	/// <summary>
+	/// Keeps a stream and its merged entity in step both ways: the ID, the output screen of the
+	/// source, the encoder (through its own binder) and the device-local audio map. The
+	/// destinations are not bound here: the merged stream offers no merged destinations.
+	/// </summary>
+	public static ObjectBinder<Stream, IMergedCaptureStream> CreateBinder(IUiScheduler scheduler, Pro.Entity.IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory, Stream left, IMergedCaptureStream right)
+	{
+		var encoderBinder = StreamEncoder.CreateBinder(scheduler, left.Encoder, right.Encoder.Value);
+		return new ObjectBinder<Stream, IMergedCaptureStream>(left, right)
+			.Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Id.WhenValueChanges,
+				(l, r) => r.Id.Set(l.ID),
+				(r, l) => l.ID = r.Id.Value,
+				uiScheduler: scheduler.Scheduler)
+			.Bind(l => l.WhenPropertyChanges(nameof(ScreenID), nameof(ScreenName)),
+				r => r.Source.WhenCaseChanges(s => s is IOutputScreen o ? o.Value.ScreenId.WhenValueChanges.ToUnit().Merge(o.Value.ScreenName.WhenValueChanges.ToUnit()) : null),
+				(l, r) =>
+				{
+					// A stream with no source yet gets the output screen case, the only one there is.
+					if (r.Source.Value is not IOutputScreen source)
+					{
+						source = entityFactory.Create<IOutputScreen>();
+						r.Source.Set(source);
+					}
+					source.Value.ScreenId.Set(l.ScreenID);
+					source.Value.ScreenName.Set(l.ScreenName);
+				},
+				(r, l) =>
+				{
+					if (r.Source.Value is IOutputScreen source)
+					{
+						l.ScreenID = source.Value.ScreenId.Value ?? Guid.Empty;
+						l.ScreenName = source.Value.ScreenName.Value ?? string.Empty;
+					}
+				},
+				uiScheduler: scheduler.Scheduler)
+			// The audio map is stored keyed by output channel, as Serialize writes it.
+			.Bind(l => Observable.FromEvent(h => l.AudioOutputMap.MapInvalidated += h, h => l.AudioOutputMap.MapInvalidated -= h),
+				r => r.AudioMap.WhenCollectionChanges.ToUnit().Merge(r.IsAudioCustomMapped.WhenValueChanges.ToUnit()),
+				(l, r) =>
+				{
+					r.IsAudioCustomMapped.Set(l.AudioOutputMap.IsCustomMap);
+					r.AudioMap.Reset(l.AudioOutputMap.Serialize(false).Select(m =>
+					{
+						var map = entityFactory.Create<Pro.Entity.IDigitalAudio.Types.IDevice.Types.IMap>();
+						map.ChannelIndex.Set(m.ChannelIndex);
+						map.MappedIndices.Set([.. m.MappedIndices]);
+						return map;
+					}).ToList());
+				},
+				(r, l) => l.AudioOutputMap.Deserialize(r.AudioMap.Items.Select(m => new Pro.SerializationInterop.RVProtoData.DigitalAudio.Types.Device.Types.Map
+				{
+					ChannelIndex = m.ChannelIndex.Value,
+					MappedIndices = { m.MappedIndices.Value }
+				}), r.IsAudioCustomMapped.Value, false),
+				uiScheduler: scheduler.Scheduler)
+			.DoBeforeInitializeLeftFromRight(encoderBinder.InitializeLeftFromRight)
+			.DoBeforeInitializeRightFromLeft(encoderBinder.InitializeRightFromLeft)
+			.RegisterChildDisposable(encoderBinder);
 	}
 
 	private static DestinationType ToDestinationType(IMergedCaptureDestination destination)
@@ -167,7 +233,7 @@ public class Stream : ImmutableObservableCollection<IDestination>, IStream
 
 			AudioMap =
 			{
-				AudioOutputMap.Serialize()
+				AudioOutputMap.Serialize(false)
 			},
 
 			IsAudioCustomMapped = AudioOutputMap.IsCustomMap
@@ -207,7 +273,7 @@ public class Stream : ImmutableObservableCollection<IDestination>, IStream
 		// Detach while the map is restored so that loading it does not raise DataModified. The
 		// setters above still may.
 		AudioOutputMap.MapInvalidated -= OnDataModified;
-		AudioOutputMap.Deserialize(protoStream.AudioMap, protoStream.IsAudioCustomMapped);
+		AudioOutputMap.Deserialize(protoStream.AudioMap, protoStream.IsAudioCustomMapped, false);
 		AudioOutputMap.MapInvalidated += OnDataModified;
 	}
 

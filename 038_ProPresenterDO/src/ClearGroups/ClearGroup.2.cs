@@ -16,9 +16,8 @@ using Pro.Common.Utility;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
 using Pro.Entity;
-using Pro.Entity.IAction.Types;
-using Pro.Entity.IClearGroupsDocument.Types;
-using Pro.Serialization.Utility;
+using static Pro.Entity.IAction.Types;
+using static Pro.Entity.IClearGroupsDocument.Types;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Actions;
 using Action = System.Action;
@@ -319,8 +318,8 @@ namespace ProPresenter.DO.ClearGroups
 
             foreach (ClearType clearType in ClearTargets)
             {
-                // None is not a real target layer and is never written to the file.
-                if (clearType == ClearType.None)
+                // A value that is no target layer is never written to the file.
+                if (!System.Enum.IsDefined(clearType))
                     continue;
 
                 ClearTypes.ClearType proto = new()

@@ -128,7 +128,7 @@ public partial class ClearGroupCollection
 	{
 		// Only a remote clear refills the list with a single "clear all" group. A local clear
 		// leaves the collection as it is.
-		if (dataClearSource == DataClearSource.Remote)
+		if (dataClearSource == DataClearSource.FileRemoved)
 		{
 			using (UndoStack.StartIgnoreContext())
 			{

@@ -152,7 +152,7 @@ public class DocumentCue : ProPresenterCue, IDocumentCue, IFileResource, INotify
         Name = action.Presentation?.Name ?? string.Empty;
         LinkProperties(nameof(Name), nameof(Name));
         // A change of source file marks the cue's data as modified.
-        LinkAction(nameof(DocumentAction.SourceFile), OnDataModified);
+        LinkAction(nameof(IPresentation.SourceFile), OnDataModified);
         ((INotifyPropertyChanged)action).PropertyChanged += Action_PropertyChanged;
         // Follows the initial presentation; later replacements are picked up in
         // Action_PropertyChanged.

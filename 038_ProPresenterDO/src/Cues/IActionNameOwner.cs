@@ -5,4 +5,5 @@ namespace ProPresenter.DO.Cues;
 /// </summary>
 public interface IActionNameOwner
 {
+    string Name { get; }
 }

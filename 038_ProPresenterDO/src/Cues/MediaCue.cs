@@ -54,7 +54,7 @@ namespace ProPresenter.DO.Cues
         /// </summary>
         public IAction PrimaryAction =>
             PrimaryMediaAction
-            ?? Actions.FirstOrDefault(a => a.ActionType == ActionType.PlayStream)
+            ?? Actions.FirstOrDefault(a => a.ActionType == ActionType.LiveVideo)
             ?? Actions.FirstOrDefault();
         public MediaAction APlayStreamAction => Actions.OfType<MediaAction>().FirstOrDefault(a => a.APlayStreamItemId != null);
 
@@ -83,12 +83,25 @@ namespace ProPresenter.DO.Cues
         /// audio type.
         /// </summary>
         public ProLayerIndex? StreamLayer =>
-            StreamAction is { HlsStreamMedia: not null } ? ProLayerIndex.VisualSecondary :
+            StreamAction is { HlsStreamMedia: not null } ? ProLayerIndex.Background :
             StreamAction?.AudioMedia is { } a ? a.AudioType.ToProLayerIndex() : null;
 
         public bool HasActions => Actions.Count > 0;
 
         public bool DefersActions { get; init; }
+
+        /// <summary>
+        /// The actions this cue holds now.
+        /// </summary>
+        public IEnumerable<IAction> LoadedActions => Actions;
+
+        /// <summary>
+        /// The stored cue whose actions stand in while a deferring cue has not loaded them.
+        /// </summary>
+        private Pro.Entity.ICue? StoredWhileDeferred => _storedWhileDeferred;
+
+        private Pro.Entity.ICue? _storedWhileDeferred;
+        private System.Action? _loadDeferredActions;
 
         /// <summary>
         /// Pins every media action's media to its source file. Sticky: actions added later are pinned too.
@@ -112,7 +125,7 @@ namespace ProPresenter.DO.Cues
         private bool _keepsMediaSource;
         private bool _suppressMediaRegistration;
 
-        public bool HasNonSlideAction => Actions.Any(a => a.ActionType != ActionType.SlideShow);
+        public bool HasNonSlideAction => Actions.Any(a => a.ActionType != ActionType.Slide);
         public LiveVideoInput LiveVideoInput => (MediaAction?.Media as LiveVideoMedia)?.LiveVideo.Input;
         public double ThumbnailAspectRatio => 16d / 9d;
         public TimelineItemType TimelineItemType => TimelineItemType.VisualMedia;
@@ -159,7 +172,7 @@ namespace ProPresenter.DO.Cues
                     AddAction(action);
                 }
 
-                CompletionAction = CompletionAction.None;
+                CompletionAction = CompletionAction.First;
                 // A change to HasDuration is raised again as ShowsDuration.
                 LinkProperties(nameof(MediaAction.HasDuration), nameof(ShowsDuration));
 
@@ -415,7 +428,7 @@ namespace ProPresenter.DO.Cues
             // are read from the deserialized state. Looping audio aimed at an external playlist is
             // set to play once.
             if (MediaAction?.Media.MediaType == MediaType.Audio &&
-                CompletionTarget.Type == CompletionTargetType.ExternalPlaylist &&
+                CompletionTarget.Type == CompletionTargetType.Cue &&
                 MediaAction.AudioMedia is { Transport.PlaybackBehaviorType: PlaybackBehaviorType.Loop })
             {
                 MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
@@ -460,6 +473,8 @@ namespace ProPresenter.DO.Cues
             return new ObjectBinder<MediaCue, global::Pro.Entity.ICue>(this, right)
                 .DoOnInitializeRightFromLeft(() =>
                 {
+                    // Deferred actions are loaded first, so the stored ones are not written over.
+                    _loadDeferredActions?.Invoke();
                     actionBinders.Clear();
                     var actions = Actions.ToList();
                     right.Actions.SynchronizeFrom(actions, (a, e) => e.Uuid.Value == a.ID, _ => entityFactory.Create<global::Pro.Entity.IAction>(), null);
@@ -472,25 +487,44 @@ namespace ProPresenter.DO.Cues
                 })
                 .DoBeforeInitializeLeftFromRight(() =>
                 {
-                    actionBinders.Clear();
-                    foreach (var entity in right.Actions.Items)
+                    // A cue that defers its actions keeps the stored cue until LoadActions.
+                    if (DefersActions && Actions.Count == 0 && _storedWhileDeferred is null)
                     {
-                        var action = Actions.FirstOrDefault(a => a.ID == entity.Uuid.Value);
-                        if (action is null && actionBinderFactory.TryCreateAction(entity, out var created))
-                        {
-                            AddAction(created);
-                            action = created;
-                        }
-                        if (action is null)
-                            continue;
-                        var binder = factory.CreateBinder(action, entity);
-                        binder.InitializeLeftFromRight();
-                        actionBinders.Add(binder);
+                        _storedWhileDeferred = right;
+                        _loadDeferredActions = LoadFromRight;
+                        return;
                     }
+                    LoadFromRight();
                 })
                 .RegisterChildDisposable(actionBinders)
                 .RegisterChildDisposable(factory);
+
+            void LoadFromRight()
+            {
+                _storedWhileDeferred = null;
+                _loadDeferredActions = null;
+                actionBinders.Clear();
+                foreach (var entity in right.Actions.Items)
+                {
+                    var action = Actions.FirstOrDefault(a => a.ID == entity.Uuid.Value);
+                    if (action is null && actionBinderFactory.TryCreateAction(entity, out var created))
+                    {
+                        AddAction(created);
+                        action = created;
+                    }
+                    if (action is null)
+                        continue;
+                    var binder = factory.CreateBinder(action, entity);
+                    binder.InitializeLeftFromRight();
+                    actionBinders.Add(binder);
+                }
+            }
         }
+
+        /// <summary>
+        /// Loads the actions a deferring cue has not loaded yet from its stored cue.
+        /// </summary>
+        public override void LoadActions() => _loadDeferredActions?.Invoke();
 
         private sealed class CueNamedActionBinderFactory(
             IUiScheduler scheduler,

@@ -30,6 +30,14 @@ namespace ProPresenter.DO.Cues
 		public abstract CueType Type { get; }
 
 		/// <summary>
+		/// Loads the actions the cue has not loaded yet; a cue that loads them when bound has
+		/// nothing left to load.
+		/// </summary>
+		public virtual void LoadActions()
+		{
+		}
+
+		/// <summary>
 		/// Creates a new ProPresenter cue
 		/// </summary>
 		protected ProPresenterCue(bool newID = true) : base(newID)

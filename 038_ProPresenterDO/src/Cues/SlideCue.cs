@@ -216,7 +216,9 @@ namespace ProPresenter.DO.Cues
                 SlideAction?.Slide?.InvalidateVisual();
                 OnSlideTimeChanged();
             });
-            LinkProperties(["Label"], "Name", typeof(SlideAction));
+            // Only the slide action's Label names the cue; another source's Label change raises
+            // Name once more, which re-reads the same value.
+            LinkProperties("Label", "Name");
             LinkAction(nameof(Label), () =>
             {
                 OnPropertyChanged(nameof(GroupName));
@@ -605,7 +607,7 @@ namespace ProPresenter.DO.Cues
         {
             // A slide transition action can be removed only while more than one SlideAction is
             // present, so the cue keeps a slide.
-            return action.ActionType != ActionType.SlideTransition || action.ActionType == ActionType.SlideTransition && Actions.OfType<SlideAction>().ToArray().Length > 1;
+            return action.ActionType != ActionType.Slide || action.ActionType == ActionType.Slide && Actions.OfType<SlideAction>().ToArray().Length > 1;
         }
 
         void GotoNext_PropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -635,11 +637,11 @@ namespace ProPresenter.DO.Cues
 
             ProPresenter.DO.Slide.GotoNext? updatedGotoNext = null;
 
-            if (CompletionAction == CompletionAction.Bookmark)
+            if (CompletionAction == CompletionAction.AfterTime)
             {
                 // An Index target is read as "loop to beginning"; any other target type means go
                 // to the next slide.
-                bool loopToBeginning = CompletionTarget.Type == CompletionTargetType.Index;
+                bool loopToBeginning = CompletionTarget.Type == CompletionTargetType.First;
                 ProPresenter.DO.Slide.GotoNext? existing = _gotoNext;
                 // The existing instance is reused when time and loop flag already match, so no
                 // change is raised and its subscription is kept.
@@ -668,13 +670,13 @@ namespace ProPresenter.DO.Cues
 
                 if (gotoNext is not null)
                 {
-                    CompletionAction = CompletionAction.Bookmark;
+                    CompletionAction = CompletionAction.AfterTime;
                     CompletionTarget = gotoNext.LoopToBeginning ? new FirstTarget() : new NextTarget();
                 }
                 else
                 {
                     CompletionTarget = new NoTarget();
-                    CompletionAction = CompletionAction.None;
+                    CompletionAction = CompletionAction.First;
                 }
             }
             finally
@@ -830,7 +832,7 @@ namespace ProPresenter.DO.Cues
         public IReadOnlyList<ITrackedMedia> GetTrackedMediaFromElements()
         {
             if (SlideAction?.Slide is CustomSlide customSlide)
-                return CustomSlide.GetTrackedMediaFromElements(customSlide.Elements);
+                return CustomSlide.GetTrackedMediaFromElements(customSlide.Elements).OfType<ITrackedMedia>().ToArray();
             
             return [];
         }

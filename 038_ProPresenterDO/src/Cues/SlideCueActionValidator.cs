@@ -211,11 +211,11 @@ namespace ProPresenter.DO.Cues {
         {
             switch (actionType)
             {
-                case ActionType.FreeLook:
+                case ActionType.AudienceLook:
                 case ActionType.Clear:
-                case ActionType.StageTarget:
-                case ActionType.Playlist:
-                case ActionType.MediaPlayback:
+                case ActionType.StageLayout:
+                case ActionType.AudioPlaylist:
+                case ActionType.VisualPlaylist:
                     return _actions.None(a => a.ActionType == actionType);
 
                 case ActionType.AudioInput:

@@ -27,7 +27,7 @@ public sealed class PresentationRetentionPolicy(
         if (!worthRetaining)
         {
             lock (_gate) { _retained.Remove(documentId); }
-            _lifecycleService.TryUnloadUnused(documentId, promoteIfRetained: null);
+            _lifecycleService.TryUnloadUnused(documentId, stillEvictable: null);
             return;
         }
 

@@ -8,8 +8,10 @@ namespace ProPresenter.DO.Extensions
     internal static class CrdtSyncerExtensions
     {
         /// <summary>
-        /// Builds an intrinsic syncer from CRDT. On each callback it binds the document and adds
-        /// the resulting subscriptions to the document's Subscriptions.
+        /// Builds an intrinsic syncer from CRDT. On each callback it binds the document and ties
+        /// the binder to the document's lifetime. A stored document fills the model; a new one is
+        /// filled from the model. The binder subscribes as it is built, so
+        /// <paramref name="retainSynchronousSubscriptionsOnLoad"/> has nothing to keep.
         /// </summary>
         public static IEntityDocumentSyncer<TDocument> CreateIntrinsicSyncer<TDocument>(this IEntityDocSyncerFactory<TDocument> factory,
                                                                                         IntrinsicDocumentType kind,
@@ -19,15 +21,14 @@ namespace ProPresenter.DO.Extensions
         {
             // The key is the enum member name of kind, so renaming that member changes the key.
             return factory.CreateIntrinsicSyncerFromCrdt(kind.ToString(),
-                                                         (document, _) =>
+                                                         (document, isNew) =>
                                                          {
                                                              var binder = bind(document);
-                                                             // The flag passes through to Bind unchanged.
-                                                             var subscriptions = binder.Bind(document, retainSynchronousSubscriptionsOnLoad: retainSynchronousSubscriptionsOnLoad);
-                                                             foreach (var subscription in subscriptions)
-                                                             {
-                                                                 document.Subscriptions.Add(subscription);
-                                                             }
+                                                             if (isNew)
+                                                                 binder.InitializeRightFromLeft();
+                                                             else
+                                                                 binder.InitializeLeftFromRight();
+                                                             document.RegisterLinkedDisposable(binder);
                                                          });
         }
     }

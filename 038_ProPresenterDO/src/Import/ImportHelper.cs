@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Pro.Common.Mathematics;
+using Pro.Serialization.Utility;
 using Pro.DO.Storage;
 using Pro.DO.Label;
 using Pro.Text;
@@ -18,6 +19,8 @@ using ProPresenter.DO.Themes;
 using Playlist = Pro.SerializationInterop.RVProtoData.Playlist;
 using PlaylistItem = Pro.SerializationInterop.RVProtoData.PlaylistItem;
 using ProtoMedia = Pro.SerializationInterop.RVProtoData.Media;
+using Template = Pro.SerializationInterop.RVProtoData.Template;
+using URL = Pro.SerializationInterop.RVProtoData.URL;
 
 namespace ProPresenter.DO.Import;
 
@@ -36,6 +39,11 @@ public static class ImportHelper
         Directory.CreateDirectory(CommonPaths.Temp);
         return Path.Combine(CommonPaths.Temp, Guid.NewGuid().ToString("N") + extension);
     }
+
+    /// <summary>Tells the user that a media file could not be read as media.</summary>
+    public static void ShowMediaImportFailedDialog(Pro.UI.DialogService.IMessageDialogService messageDialogService, string file) =>
+        messageDialogService.ShowAlert(Pro.Localization.LocalizedStrings.Get("IMPORT_ERROR_UNKNOWN_MEDIA_FORMAT_info"),
+            Pro.Localization.LocalizedStrings.Get("IMPORT_ERROR_UNKNOWN_MEDIA_FORMAT_description", Path.GetFileName(file)));
 
     /// <summary>A new, empty folder in the temp folder.</summary>
     public static string GetTempDirectory()
@@ -215,6 +223,10 @@ public static class ImportHelper
         return match is { Success: true } ? (match.Groups.Count > 1 ? match.Groups[1].Value : match.Value).Trim() : null;
     }
 
+    /// <summary>The library's group label with this text, so imported sections reuse it.</summary>
+    public static GroupLabel? FindExistingLabel(string? text) =>
+        string.IsNullOrWhiteSpace(text) ? null : DataVault.GroupLabels?.FirstOrDefault(l => l.Text == text);
+
     private static readonly string[] SongDataLabels = ["Title:", "Author:", "Copyright:", "RALVAVIA:", "RALVAVIA License #", "RALVAVIA Song #", "Song ID:", "Hymnal:", "Notes:", "PlayOrder:", "\u00a9"];
 
     private static bool IsSongDataLine(string line)
@@ -298,5 +310,67 @@ public static class ImportHelper
     {
         if (importedPath(media) is { } path)
             media.Url = new RelativePath(path).Serialize();
+    }
+
+    /// <summary>
+    /// Points the media of the theme file (a template document in <paramref name="themeFolder"/>)
+    /// at files of the same name in <paramref name="assetsFolder"/> and writes the file back.
+    /// <paramref name="assetUpdate"/> is called with each media reference before it is relinked,
+    /// so it can copy the asset from its old place.
+    /// </summary>
+    public static void RelinkThemeAssets(string themeFile, string themeFolder, string assetsFolder, Action<ProtoMedia>? assetUpdate = null)
+    {
+        if (!ProtoHelper.TryReadFile(themeFile, out Template.Types.Document? document) || document is null)
+            return;
+        RelinkThemeAssets(document, assetsFolder, assetUpdate);
+        ProtoHelper.WriteFile(themeFile, document);
+    }
+
+    public static void RelinkThemeAssets(Template.Types.Document templateDocument, string assetsFolder, Action<ProtoMedia>? assetUpdate = null)
+    {
+        FindMedia(templateDocument, media =>
+        {
+            assetUpdate?.Invoke(media);
+            media.Url = new RelativePath(Path.Combine(assetsFolder, new RelativePath(media.Url).Filename)).Serialize();
+        });
+    }
+
+    /// <summary>
+    /// The library a playlist's document path names: the folder holding the document, or null
+    /// when the path has no folder.
+    /// </summary>
+    public static string? SourceLibraryName(URL documentPath)
+    {
+        var directory = Path.GetDirectoryName(new RelativePath(documentPath).RawPath?.Replace('\\', '/') ?? string.Empty);
+        var library = string.IsNullOrEmpty(directory) ? null : Path.GetFileName(directory);
+        return string.IsNullOrEmpty(library) ? null : library;
+    }
+
+    /// <summary>
+    /// Turns each presentation item of the playlist tree whose document <paramref name="exists"/>
+    /// does not find into a placeholder item linked to that presentation, keeping the item's name
+    /// and id.
+    /// </summary>
+    public static void ConvertMissingPresentationsToPlaceholders(Playlist playlist, Func<PlaylistItem.Types.Presentation, bool> exists)
+    {
+        foreach (var child in playlist.Playlists?.Playlists ?? Enumerable.Empty<Playlist>())
+            ConvertMissingPresentationsToPlaceholders(child, exists);
+
+        var items = playlist.Items?.Items;
+        if (items is null)
+            return;
+        for (var i = 0; i < items.Count; i++)
+        {
+            var item = items[i];
+            if (item.Presentation is null || exists(item.Presentation))
+                continue;
+            items[i] = new PlaylistItem
+            {
+                Name = item.Name,
+                Uuid = item.Uuid,
+                IsHidden = item.IsHidden,
+                Placeholder = new PlaylistItem.Types.Placeholder { LinkedData = item }
+            };
+        }
     }
 }

@@ -95,7 +95,7 @@ public sealed class SameNameMediaPrompt : ISameNameMediaPrompt
                     null,
                     OrderedButtons,
                     null,
-                    dismissable: true);
+                    canClose: true);
 
                 // The checkbox state is returned whichever button was pressed, Cancel included.
                 // Without the checkbox it stays false.

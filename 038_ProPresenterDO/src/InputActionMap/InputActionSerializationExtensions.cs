@@ -1,5 +1,8 @@
 using System.Windows.Input;
 using Pro.Common.Collections;
+using Pro.Common.Dispatcher;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.UI.InputActions;
@@ -120,6 +123,33 @@ public static class InputActionSerializationExtensions
 
             action.KeyboardGesture = VirtualKeyGesture.CreateKeyGesture(vKey, mods);
         }
+
+        /// <summary>
+        /// Keeps the action's keyboard gesture and its stored key mapping in step both ways. The
+        /// mapping is written as Serialize writes it, under the action's target identifier, and read
+        /// as DeserializeKeyboardGesture reads it.
+        /// </summary>
+        public ObjectBinder<InputAction, Pro.Entity.IKeyMapping> Bind(Pro.Entity.IKeyMapping entry, IUiScheduler scheduler)
+            => new ObjectBinder<InputAction, Pro.Entity.IKeyMapping>(action, entry)
+                .Bind(l => l.WhenPropertyChanges(nameof(InputAction.KeyboardGesture)),
+                    r => r.Keyboard.WhenAnyValueChanges,
+                    (l, r) =>
+                    {
+                        r.TargetIdentifier.Set(l.GetTargetIdentifier());
+                        r.Keyboard.Value.KeyEquivalentModifierFlags.Set([.. l.KeyboardGesture?.Modifiers.ToEntityModifierFlags() ?? []]);
+                        r.Keyboard.Value.KeyEquivalent.Set(l.Serialize()?.Keyboard.KeyEquivalent ?? string.Empty);
+                    },
+                    (r, l) =>
+                    {
+                        ModifierKeys mods = r.Keyboard.Value.KeyEquivalentModifierFlags.Value.ToModifierKeys();
+                        VirtualKey vKey = VirtualKeyGestureExtensions.FindVirtualKey(r.Keyboard.Value.KeyEquivalent.Value, out bool isShiftImplied);
+                        // As in DeserializeKeyboardGesture: an unknown key clears the gesture, and an
+                        // implied shift is added to the modifiers.
+                        l.KeyboardGesture = vKey == VirtualKey.None
+                            ? null
+                            : VirtualKeyGesture.CreateKeyGesture(vKey, isShiftImplied ? mods | ModifierKeys.Shift : mods);
+                    },
+                    uiScheduler: scheduler.Scheduler);
     }
 
 }

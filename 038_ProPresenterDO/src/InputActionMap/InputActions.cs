@@ -288,7 +288,7 @@ public partial class InputActions : InputActionGroupCollectionBase, IInputAction
 
     private void SetupDocumentSyncer(string configurationPath)
     {
-        _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer(Pro.CoreApplication.Document.IntrinsicDocumentType.KeyMappings, doc => Bind(_factoryProvider.EntityFactory, doc));
+        _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IKeyMappingDocumentDoc>(Pro.CoreApplication.Document.IntrinsicDocumentType.KeyMappings, doc => Bind(_factoryProvider.EntityFactory, doc));
         // A change to the document from elsewhere clears the local undo history, so undo never
         // replays over remote edits.
         _changeSubscription = _syncer.Document.ClearUndoStackWhenChangeHappened(UndoStack, _scheduler, RemoteChangeUndo.Explain("KEYMAPPING_PREFERENCES_WINDOW_title"));

@@ -327,7 +327,7 @@ public partial class GroupLabelCollection : ImmutableObservableCollection<GroupL
 
     private void SyncDataCleared(DataClearSource dataClearSource)
     {
-        if (dataClearSource == DataClearSource.User) Reset();
+        if (dataClearSource == DataClearSource.FileRemoved) Reset();
     }
 
     public ProGroupsDocument Serialize()

@@ -88,7 +88,7 @@ public partial class SlideLabelCollection : ImmutableObservableCollection<Action
 
     private void SetupDocumentSyncer()
     {
-        _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IProLabelsDocumentDoc>(IntrinsicDocumentType.ProLabelsDocument, doc => CreateBinder(_factoryProvider.EntityFactory, _scheduler, this, doc));
+        _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IProLabelsDocumentDoc>(IntrinsicDocumentType.Labels, doc => CreateBinder(_factoryProvider.EntityFactory, _scheduler, this, doc));
         // Any change to the stored document wipes local undo history, because earlier undo steps
         // could no longer match the document.
         _changeSubscription = _syncer.Document.ClearUndoStackWhenChangeHappened(UndoStack, _scheduler);
@@ -316,7 +316,7 @@ public partial class SlideLabelCollection : ImmutableObservableCollection<Action
 
     private void SyncDataCleared(DataClearSource dataClearSource)
     {
-        if (dataClearSource == DataClearSource.Reset) Reset();
+        if (dataClearSource == DataClearSource.FileRemoved) Reset();
     }
 
     private void OnDataModified()

@@ -33,6 +33,7 @@ namespace ProPresenter.DO.Librarian
 		INotifyPropertyChanged,
 		IDisposable
 	{
+		string Name { get; }
 		RelativePath Location { get; }
 		UndoStack UndoStack { get; }
 		IList<DocumentCue> SortedItems { get; }

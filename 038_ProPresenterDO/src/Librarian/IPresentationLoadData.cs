@@ -24,5 +24,8 @@ namespace ProPresenter.DO.Librarian {
 		/// Replaces the proto data the other members are read against.
 		/// </summary>
 		void UpdateProtoData(Pro.SerializationInterop.RVProtoData.Presentation protoData);
+
+		/// <summary>Writes the proto data to the presentation file at <paramref name="path"/>.</summary>
+		Pro.Common.FileSystem.FileIOResult WriteProtoData(string path);
 	}
 }

@@ -22,6 +22,7 @@ using ProPresenter.DO.CommonPathsWrapper;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Documents;
+using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Presentation;
 using Pro.UI.DialogService;
 using ADocumentType = Pro.CoreApplication.Document.DocumentType;
@@ -136,7 +137,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
         _isClaimedLibraryFolder = isClaimedLibraryFolder ?? (_ => false);
         _observationDetails = new Pro.Entity.Persistence.ICollectionStorage.ObservationDetails
         {
-            DocumentType = LibraryDocumentType.PresentationDocument,
+            DocumentType = LibraryDocumentType.Presentation,
             Folder = libraryName,
             // Unmaterialized documents are listed too.
             IncludeUnmaterialized = true
@@ -145,12 +146,12 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
             HandleStorageAdd,
             HandleStorageRemove,
             // Rename.
-            (id, path) =>
+            (id, path, movedHere) =>
             {
                 // Renames for documents with no residency gate are not held here and are ignored.
                 if (!_residencyGates.TryGetValue(id, out var gate))
                     return;
-                using var _ = gate.EnterScope();
+                using var scope = gate.EnterScope();
                 if (_unloaded.ContainsKey(id))
                 {
                     // An unloaded document only needs its recorded file name updated; there is no
@@ -315,7 +316,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
         // to lock.
         _residencyGates.GetOrAdd(documentId, _ => new Lock());
         _unloaded[documentId] = fileName;
-        _lifecycleService.MarkUnloaded(documentId, ADocumentType.PresentationDocument);
+        _lifecycleService.MarkUnloaded(documentId, ADocumentType.Presentation);
         return new DocumentCue(documentId, SourceFileFor(fileName), false, false);
     }
 
@@ -413,7 +414,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
             .OfType<string>()
             .ToArray();
         var result = await _factoryProvider.DocumentRelocator.AvailablePathAsync(
-                LibraryDocumentType.PresentationDocument, path, reservedPaths)
+                LibraryDocumentType.Presentation, path, reservedPaths)
             .ConfigureAwait(false);
         // Only the file name part is returned, relative to this library.
         return LogicalPath.GetFileName(result);
@@ -428,7 +429,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
     {
         // Subscribe for the documents. The syncer does various tasks in respect to the file.
         var syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateFromModel<IPresentationDoc>(
-            LibraryDocumentType.PresentationDocument, LibraryName, model.Name, model.ID, doc =>
+            LibraryDocumentType.Presentation, LibraryName, model.Name, model.ID, doc =>
             {
                 var presentationBinder = model.Bind(_scheduler, _factoryProvider, _actionBinderFactory, doc);
                 doc.RegisterLinkedDisposable(presentationBinder);
@@ -446,7 +447,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
         _syncers[model.ID] = new SyncerData(model, syncer, new PresentationLoadData(model.Serialize()), undoSubscription, new RemovalState(), model.Name);
         // The document is registered as unloaded first so the lease acquired next moves it to
         // loaded through the lifecycle service.
-        _lifecycleService.MarkUnloaded(model.ID, ADocumentType.PresentationDocument);
+        _lifecycleService.MarkUnloaded(model.ID, ADocumentType.Presentation);
         return _lifecycleService.Acquire(model.ID);
     }
 
@@ -578,7 +579,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
             Pro.Common.Logging.Log.Error("[{0}] Could not name presentation {1} {2} under [{3}].", nameof(PresentationEntitySyncer), documentId, fileName, folder);
             return Task.FromResult(DocumentRelocation.Failed);
         }
-        return _factoryProvider.DocumentRelocator.RelocateAsync(documentId, LibraryDocumentType.PresentationDocument, path);
+        return _factoryProvider.DocumentRelocator.RelocateAsync(documentId, LibraryDocumentType.Presentation, path);
     }
 
     private bool TryStartRelocation(Guid documentId, [NotNullWhen(true)] out Lock? gate)
@@ -1032,7 +1033,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
         if (!_syncers.TryGetValue(documentId, out var syncerData) || !ReferenceEquals(syncerData.Model, model) ||
             !_materialized.TryAdd(documentId, model))
             return;
-        _lifecycleService.MarkUnloaded(documentId, ADocumentType.PresentationDocument);
+        _lifecycleService.MarkUnloaded(documentId, ADocumentType.Presentation);
     }
 
     public void PublishUnloaded(Guid documentId)
@@ -1100,7 +1101,7 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
             syncerData.RenameGate.Release();
         }
         // Marked outside the RenameGate but still under the caller's residency gate.
-        _lifecycleService.MarkUnloaded(documentId, ADocumentType.PresentationDocument);
+        _lifecycleService.MarkUnloaded(documentId, ADocumentType.Presentation);
         return true;
     }
 

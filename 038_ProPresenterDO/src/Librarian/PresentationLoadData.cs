@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using Google.Protobuf;
+using Pro.Common.FileSystem;
 using Pro.DO.Utility;
 using Pro.SerializationInterop;
 using RVProtoData = Pro.SerializationInterop.RVProtoData;
@@ -94,6 +96,47 @@ namespace ProPresenter.DO.Librarian
             // Used for presentations that have no stored data yet: no arrangement, never used, and
             // DateTime.MinValue as the changed date.
             this._presentationMetadata = new PresentationMetadata(id, type, destination, null, null, DateTime.MinValue, Array.Empty<byte>());
+        }
+
+        /// <summary>
+        /// For a presentation file: its data is read from the file (none when it cannot be read)
+        /// and its metadata kept in the cache under the file's path.
+        /// </summary>
+        public PresentationLoadData(IPresentationMetadataCache metadataCache, string path)
+            : this(ReadFile(path))
+        {
+            metadataCache.CacheMetadata(path, this._presentationMetadata);
+        }
+
+        private static RVProtoData.Presentation? ReadFile(string path)
+        {
+            try
+            {
+                return RVProtoData.Presentation.Parser.ParseFrom(File.ReadAllBytes(path));
+            }
+            catch (Exception ex) when (ex is IOException or UnauthorizedAccessException or InvalidProtocolBufferException)
+            {
+                return null;
+            }
+        }
+
+        public FileIOResult WriteProtoData(string path)
+        {
+            if (this.ProtoData is null)
+                return new FileIOResult(IOResult.InvalidOp, path, "No presentation data to write.");
+            try
+            {
+                File.WriteAllBytes(path, this.ProtoData.ToByteArray());
+                return new FileIOResult(IOResult.CompletedSuccessful, path);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                return new FileIOResult(IOResult.NotAuthorized, path, ex.Message);
+            }
+            catch (IOException ex)
+            {
+                return new FileIOResult(IOResult.Exception, path, ex.Message);
+            }
         }
 
         private void ReadMetadata(RVProtoData.Presentation? protoData)

@@ -122,7 +122,7 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
                             // absent.
                             if (l.VideoDevice is IAirCastVideoInputDevice || l._storedAirCastSettings != null)
                             {
-                                videoDevice.Type.Set(Pro.Entity.IMedia.Types.IVideoDevice.Types.Type.AirCast);
+                                videoDevice.Type.Set(Pro.Entity.IMedia.Types.IVideoDevice.Types.Type.Aircast);
                                 var aircast = ef.Create<Pro.Entity.IMedia.Types.IVideoDevice.Types.IAirCast>();
                                 aircast.ServiceName.Set((l.VideoDevice as IAirCastVideoInputDevice)?.ServiceName ?? l._storedAirCastSettings?.ServiceName ?? string.Empty);
                                 aircast.Password.Set((l.VideoDevice as IAirCastVideoInputDevice)?.Password ?? l._storedAirCastSettings?.Password ?? string.Empty);
@@ -145,17 +145,17 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
                             ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.None);
                             ((Pro.Entity.IVideoInput)r).AltAudioSource.Set(null);
                             break;
-                        case AudioSource.SourceDeviceType.Standalone:
+                        case AudioSource.SourceDeviceType.Audio:
                         {
                             var audioSource = ef.Create<Pro.Entity.IVideoInput.Types.IAltAudioSource.IAudioDevice>();
                             var audioBinder = l.AudioSource.Bind(sched, ef, audioSource.Value, d => audioDevices.FindDevice(d.RenderId.Value));
                             audioBinder.InitializeRightFromLeft();
                             audioBinding.Disposable = (IDisposable)audioBinder;
                             ((Pro.Entity.IVideoInput)r).AltAudioSource.Set(audioSource);
-                            ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.AltAudioSource);
+                            ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.Alternate);
                         }
                             break;
-                        case AudioSource.SourceDeviceType.Embedded:
+                        case AudioSource.SourceDeviceType.Video:
                             
                             // Embedded audio taken from a different video device is stored as an
                             // alternate audio source, not as this input's embedded type.
@@ -166,12 +166,12 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
                                 audioBinder.InitializeRightFromLeft();
                                 audioBinding.Disposable = (IDisposable)audioBinder;
                                 ((Pro.Entity.IVideoInput)r).AltAudioSource.Set(videoSource);
-                                ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.AltAudioSource);
+                                ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.Alternate);
                                 
                             }
                             else
                             {
-                                ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.Embedded);
+                                ((Pro.Entity.IVideoInput)r).AudioType.Set(Pro.Entity.IVideoInput.Types.AudioDeviceType.Default);
                                 ((Pro.Entity.IVideoInput)r).AltAudioSource.Set(null);
                                 
                                 var videoDevice = ((Pro.Entity.IVideoInput)r).VideoInputDevice.Value;
@@ -210,7 +210,7 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
                     case Pro.Entity.IVideoInput.Types.AudioDeviceType.None:
                         l.AudioSource.ClearDeviceSelection();
                         break;
-                    case Pro.Entity.IVideoInput.Types.AudioDeviceType.AltAudioSource:
+                    case Pro.Entity.IVideoInput.Types.AudioDeviceType.Alternate:
                         if (((Pro.Entity.IVideoInput)r).AltAudioSource.Value is Pro.Entity.IVideoInput.Types.IAltAudioSource.IAudioDevice audioSource)
                         {
                             var audioBinder = l.AudioSource.Bind(sched, ef, audioSource.Value, d => audioDevices.FindDevice(d.RenderId.Value));
@@ -230,7 +230,7 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
                             l.AudioSource.ClearDeviceSelection();
                         }
                         break;
-                    case Pro.Entity.IVideoInput.Types.AudioDeviceType.Embedded:
+                    case Pro.Entity.IVideoInput.Types.AudioDeviceType.Default:
                         var videoDevice = ((Pro.Entity.IVideoInput)r).VideoInputDevice.Value;
                         if (videoDevice != null)
                         {
@@ -696,11 +696,11 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
             case AudioSource.SourceDeviceType.None:
                 input.AudioType = VideoInput.Types.AudioDeviceType.None;
                 break;
-            case AudioSource.SourceDeviceType.Standalone:
+            case AudioSource.SourceDeviceType.Audio:
                 input.AudioDevice = AudioSource.SerializeAsAudioDevice();
                 input.AudioType = VideoInput.Types.AudioDeviceType.AltAudioSource;
                 break;
-            case AudioSource.SourceDeviceType.Embedded:
+            case AudioSource.SourceDeviceType.Video:
                 // Embedded audio from this input's own device keeps its routing on the video
                 // device. Audio from any other device is stored as an alternate source.
                 if (IsUsingEmbeddedAudio(VideoDevice))

@@ -93,6 +93,23 @@ public class LiveAudienceLook : NotifyPropertyChangedBase
 		Live.Update(_original);
 	}
 
+	/// <summary>
+	/// Binds Live as an audience look, and the original look's UUID both ways: a stored UUID is
+	/// linked to its library look, or remembered until that look appears.
+	/// </summary>
+	public static ObjectBinder<LiveAudienceLook, IProAudienceLook> CreateBinder(Pro.Common.Dispatcher.IUiScheduler scheduler, IEntityFactory entityFactory, LiveAudienceLook left, IProAudienceLook right) {
+		var liveBinder = AudienceLook.CreateBinder(scheduler, entityFactory, left.Live, right);
+		return new ObjectBinder<LiveAudienceLook, IProAudienceLook>(left, right)
+			.Bind(l => l.WhenPropertyChanges(nameof(OriginalID)),
+				r => r.OriginalLookUuid.WhenValueChanges,
+				(l, r) => r.OriginalLookUuid.Set(l._originalId),
+				(r, l) => l.LinkOriginal(r.OriginalLookUuid.Value),
+				scheduler: scheduler.Scheduler)
+			.DoBeforeInitializeRightFromLeft(liveBinder.InitializeRightFromLeft)
+			.DoBeforeInitializeLeftFromRight(liveBinder.InitializeLeftFromRight)
+			.RegisterChildDisposable(liveBinder);
+	}
+
 	private void SetOriginal(AudienceLook? look, Guid? pendingId = null) {
 		// The previous original is unhooked so its edits no longer raise HasChanges.
 		if (_original is not null)

@@ -20,7 +20,7 @@ using Pro.DO.Triggering;
 using Pro.Entity;
 using Pro.Entity.Extensions;
 using Pro.Entity.Factory;
-using Pro.Entity.IMacrosDocument.Types;
+using static Pro.Entity.IMacrosDocument.Types;
 using Pro.Localization;
 using Pro.SerializationInterop.RVProtoData;
 using Action = System.Action;

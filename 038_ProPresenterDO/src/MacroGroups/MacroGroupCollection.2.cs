@@ -6,6 +6,7 @@ using Pro.Common.FeatureFlag;
 using Pro.Common.ObjectBinding;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Strings;
+using Pro.Common.Utility;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Document.Intrinsic;
 using Pro.DO.Application;
@@ -62,16 +63,16 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         var binder = new ObjectBinder<MacroGroupCollection, IMacrosDocument>(left, right);
 
         binder.Bind(
-            getLeftChangeNotifierFunc: static l => l.Collection.WhenCollectionChanges(),
-            getRightChangeNotifierFunc: static r => r.MacroCollections.WhenCollectionChanges,
-            syncLeftFromRightFunc: (l, r) =>
+            static l => l.Collection.WhenCollectionChanges(),
+            static r => r.MacroCollections.WhenCollectionChanges,
+            (l, r) =>
             {
                 // Model to entity: each new entity gets its own group binder, which is disposed
                 // with the entity. Groups are matched to entities by ID.
                 r.MacroCollections.SynchronizeFrom(
-                    flatList: l,
-                    isEquivalentFunc: static (model, entity) => entity.Uuid.Value == model.ID,
-                    selectFunc: model =>
+                    l,
+                    static (model, entity) => entity.Uuid.Value == model.ID,
+                    model =>
                     {
                         var entity = entityFactory.Create<IMacrosDocument.Types.IMacroCollection>();
                         var localBinder = MacroGroup.CreateBinder(uiScheduler, actionBinderFactory, entityFactory, model, entity);
@@ -80,14 +81,14 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
                         return entity;
                     });
             },
-            syncRightFromLeftFunc: (r, l) =>
+            (r, l) =>
             {
                 // Entity to model: groups built from incoming entities are inserted without undo
                 // entries, because the change did not come from this user's edit.
                 r.MacroCollections.Items.SynchronizeTo(
-                    flatList: l,
-                    isEquivalentFunc: static (e, m) => m.ID == e.Uuid.Value,
-                    insertRightAtLeftPositionAction: (e, i) =>
+                    l,
+                    static (e, m) => m.ID == e.Uuid.Value,
+                    (e, i) =>
                     {
                         var model = new MacroGroup(l._eventPublisher, app);
                         var localBinder =
@@ -96,8 +97,8 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
                         e.RegisterLinkedDisposable(localBinder);
                         l.InsertMacroGroup(model, i, false);
                     },
-                    moveLeftToIndexAction: l.Collection.Move,
-                    removeLeftAtIndexAction: i =>
+                    l.Collection.Move,
+                    i =>
                     {
                         // The index may already be past the end. In that case nothing is removed.
                         var macro = l.ElementAtOrDefault(i);
@@ -164,11 +165,10 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
 
     private void SetupDocumentSyncer()
     {
-        // autoLoad is false, so the document is not loaded here. Listeners are told about the new
-        // location right after.
+        // Listeners are told about the new location right after.
         _syncer = _entitySyncerFactory.CreateIntrinsicSyncer<IMacrosDocumentDoc>(
             IntrinsicDocumentType.Macros,
-            doc => CreateBinder(_uiScheduler, _actionBinderFactory, _entityFactory, _app, this, doc), autoLoad: false);
+            doc => CreateBinder(_uiScheduler, _actionBinderFactory, _entityFactory, _app, this, doc));
         // Any change arriving through the synced document clears local undo history, because
         // recorded indices and items may no longer match the list.
         _changeSubscription = _syncer.Document.ClearUndoStackWhenChangeHappened(UndoStack, _uiScheduler);
@@ -180,9 +180,9 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
     {
         var newMacroGroup = new MacroGroup(_eventPublisher, _app)
         {
-            Name = _localization.Get(nameof(Strings.MACRO_COLLECTION_ADD_name))
+            Name = _localization.Get("MACRO_COLLECTION_ADD_name")
         };
-        newMacroGroup.Name = newMacroGroup.Name.DuplicateName(Collection.Select(g => g.Name), n => n, capNameLength: true);
+        newMacroGroup.Name = newMacroGroup.Name.DuplicateName(Collection.Select(g => g.Name), n => n);
 
         AddMacroGroup(newMacroGroup);
         return newMacroGroup;
@@ -274,7 +274,7 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
     {
         var doc = new RVProtoData.MacrosDocument()
         {
-            ApplicationInfo = new ApplicationData().Serialize()
+            ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize()
         };
 
         // Each group writes into the same document, because Serialize receives doc.
@@ -288,7 +288,7 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
     {
         AddMacroGroup(new MacroGroup(_eventPublisher, _app)
         {
-            Name = _localization.Get(nameof(Strings.MACRO_COLLECTION_DEFAULT_name))
+            Name = _localization.Get("MACRO_COLLECTION_DEFAULT_name")
         });
     }
 
@@ -296,7 +296,7 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
     {
         // Only a clear started by the local user resets the list to one default group. Clears from
         // other sources leave the list as it is. The reset is not recorded for undo.
-        if (dataClearSource == DataClearSource.SignalledFromLocalUser)
+        if (dataClearSource == DataClearSource.FileRemoved)
         {
             using (UndoStack.StartIgnoreContext())
             {

@@ -48,7 +48,7 @@ public sealed partial class EffectsEntitySyncer : IDataSyncer<EffectsCollection>
         _onRenameRefused = onRenameRefused;
         // The storage callbacks add, remove and rename entries here. Entries are also added by Add
         // and removed by RemoveAsync.
-        _fileSubscription = collectionStorage.SubscribeForFiles(new ICollectionStorage.ObservationDetails { DocumentType = DocumentType.ProEffect, Folder = string.Empty }, (path, documentId) =>
+        _fileSubscription = collectionStorage.SubscribeForFiles(new ICollectionStorage.ObservationDetails { DocumentType = DocumentType.Effect, Folder = string.Empty }, (path, documentId) =>
         {
             var collection = new EffectsCollection(path);
             // The syncer entry is recorded before onAdd, so the model is already known here by the
@@ -96,7 +96,7 @@ public sealed partial class EffectsEntitySyncer : IDataSyncer<EffectsCollection>
             }
 
             // Only the document is deleted; deleteFileAsWell is false.
-            if (!await cached.Syncer.DeleteAsync(deleteFileAsWell: false))
+            if (!await cached.Syncer.DeleteAsync(unlist: false))
             {
                 return false;
             }
@@ -130,7 +130,7 @@ public sealed partial class EffectsEntitySyncer : IDataSyncer<EffectsCollection>
     {
         // The new document is filled from the model (right from left), under the model's name and
         // ID.
-        var syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateFromModel(DocumentType.ProEffect, string.Empty, model.Name, model.ID, doc =>
+        var syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateFromModel<IPresetDoc>(DocumentType.Effect, string.Empty, model.Name, model.ID, doc =>
         {
             var binder = EffectsCollection.CreatePresetBinder(_scheduler, _factoryProvider.EntityFactory, _availableEffects, model, doc);
             doc.RegisterLinkedDisposable(binder);
@@ -143,7 +143,7 @@ public sealed partial class EffectsEntitySyncer : IDataSyncer<EffectsCollection>
     {
         // fromModel picks the direction of the first copy: model to document when true, document
         // to model otherwise.
-        var syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateFromCrdt(documentId, (doc, fromModel) =>
+        var syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateFromCrdt<IPresetDoc>(documentId, (doc, fromModel) =>
         {
             var binder = EffectsCollection.CreatePresetBinder(_scheduler, _factoryProvider.EntityFactory, _availableEffects, model, doc);
             doc.RegisterLinkedDisposable(binder);

@@ -99,6 +99,11 @@ public partial interface IMetadataLoader
    /// </summary>
    public record PendingResult : IResult;
 
+   /// <summary>
+   /// Metadata and thumbnail loaded together, as the legacy and version 1 loaders report them.
+   /// </summary>
+   public record SuccessfulResult(MediaMetadata Metadata, BitmapSource Thumbnail) : IResult;
+
    public record ThumbnailDecodedResult : IResult;
 
    /// <summary>

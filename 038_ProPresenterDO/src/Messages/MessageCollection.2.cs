@@ -38,7 +38,7 @@ namespace ProPresenter.DO.Messages {
 	/// Collection of messages.
 	/// </summary>
 	[AsyncDisposable(nameof(_syncer), nameof(_localSyncer), nameof(_workspaceDisposables), nameof(_changeDirectoryRegistration), nameof(_themeSubscription))]
-	public partial class MessageCollection : ImmutableObservableCollection<Message>, IDragDropCollection<Message>, ICutPasteCollection<Message>, IDocumentProvider {
+	public partial class MessageCollection : ImmutableObservableCollection<Message>, IDragDropCollection<Message>, ICutPasteCollection<Message>, IDocumentProvider, IAsyncDisposable {
 		#region Fields 
 
 		private readonly IThemeCollection _themes;
@@ -106,6 +106,11 @@ namespace ProPresenter.DO.Messages {
 		/// nothing can reach a syncer while it is being disposed. Messages are purged only after
 		/// both syncers are gone.
 		/// </summary>
+		/// <summary>
+		/// Releases the document syncers (and with them this workspace's messages).
+		/// </summary>
+		public async ValueTask DisposeAsync() => await TeardownDocumentSyncerAsync();
+
 		private async Task TeardownDocumentSyncerAsync() {
 			var syncer = _syncer;
 			var localSyncer = _localSyncer;

@@ -32,7 +32,7 @@ public class MessageTokenCollection : TokenCollection<MessageTokenBase>
     public static ObjectBinder<MessageTokenCollection, IMergedCollection<IMergedMessageToken>> CreateTokensBinder(IUiScheduler scheduler, IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory, MessageTokenCollection left, IMergedCollection<IMergedMessageToken> right)
     {
         var binder = new ObjectBinder<MessageTokenCollection, IMergedCollection<IMergedMessageToken>>(left, right);
-        binder.Bind(l => ((INotifyCollectionChanged)l.Collection).WhenCollectionChanges(), null, (l, r) =>
+        binder.Bind<INotifyCollectionChanged, System.Reactive.Unit>(l => ((INotifyCollectionChanged)l.Collection).WhenCollectionChanges(), null, (l, r) =>
         {
             r.SynchronizeFrom(l, (m, e) => m.ID == e.Uuid.Value, m =>
             {

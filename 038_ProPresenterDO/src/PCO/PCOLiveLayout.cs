@@ -24,4 +24,7 @@ public enum PCOLiveLayout
 
 	[Description("mobile")]
 	Mobile,
+
+	[Description("video")]
+	Video,
 }

@@ -19,7 +19,7 @@ public abstract class PanelViewSettingsBase : NotifyPropertyChangedBase, IPanelV
     private Color _textColor = Colors.White;
     private ParagraphAlignment _horizontalAlignment;
     private DocumentAlignment _verticalAlignment;
-    private TruncatingMode _truncatingMode = TruncatingMode.TruncateWithEllipsis;
+    private TruncatingMode _truncatingMode = TruncatingMode.End;
     private bool _showMediaActions;
 
     /// <summary>

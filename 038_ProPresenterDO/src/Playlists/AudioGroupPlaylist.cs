@@ -129,7 +129,7 @@ public class AudioGroupPlaylist : GroupPlaylist<MediaCue> {
     return result;
   }
 
-  private IPlaylist<MediaCue> ConstuctPlaylist(IPlaylistNode node) {
+  private IPlaylist<MediaCue> ConstuctPlaylist(IMergedPlaylistNode node) {
     return node.Kind.Value is IPlaylistNode.Types.IKind.IGroup
         ? new AudioGroupPlaylist(
             undoStack: UndoStack,

@@ -63,8 +63,8 @@ namespace ProPresenter.DO.Playlists
             binder.Bind<Unit, IMergedPlaylistNodeChildren>(
                 null,
                 r => r.Children.WhenValueChanges,
-                (l, r) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Value = c),
-                (r, l) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Value = c)
+                (l, r) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Set(c)),
+                (r, l) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Set(c))
             );
 
             return binder;
@@ -124,7 +124,7 @@ namespace ProPresenter.DO.Playlists
                     r,
                     (m, e) =>
                     {
-                        var subBinder = m.Bind(scheduler, entityFactory, actionBinderFactory, e);
+                        var subBinder = m.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
 
                         // Cues added on the playlist side push their state into the new tree
                         // element.
@@ -140,7 +140,7 @@ namespace ProPresenter.DO.Playlists
                     {
                         var i2 = new MediaCue();
 
-                        var subBinder = i2.Bind(scheduler, entityFactory, actionBinderFactory, e);
+                        var subBinder = i2.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
 
                         // Elements added on the tree side build a new cue from the tree's state.
                         subBinder.InitializeLeftFromRight();
@@ -203,7 +203,7 @@ namespace ProPresenter.DO.Playlists
 
             if (isReversible)
             {
-                UndoStack?.Commit(UndoActionTypes.SortAudioItems, () => { Resort(oldSortType); }, () => { Resort(sortType); }, isSnapshot: true);
+                UndoStack?.Commit(UndoActionTypes.SortAudioItems, () => { Resort(oldSortType); }, () => { Resort(sortType); });
             }
 
             OnDataModified();
@@ -287,8 +287,7 @@ namespace ProPresenter.DO.Playlists
             UndoStack?.Commit(
                 UndoActionTypes.AddAudioFiles,
                 () => Collection.Remove(audioCue),
-                () => Collection.Add(audioCue),
-                isSnapshot: true
+                () => Collection.Add(audioCue)
             );
 
             OnDataModified();
@@ -378,7 +377,7 @@ namespace ProPresenter.DO.Playlists
                 if (importedMedia is null)
                 {
                     // will not store or add to media service unless we do this
-                    media.UpdateSource(userInitiated, path!, true);
+                    media.UpdateSource(userInitiated, (RelativePath)path!, true);
                 }
             }
         }
@@ -445,8 +444,7 @@ namespace ProPresenter.DO.Playlists
                 {
                     audioMedia.AddToMediaServiceAndApplyTransform(true);
                     Collection.Add(audioCue);
-                },
-                isSnapshot: true
+                }
             );
 
             OnDataModified();

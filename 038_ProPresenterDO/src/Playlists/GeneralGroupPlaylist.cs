@@ -56,10 +56,11 @@ public class GeneralGroupPlaylist : GroupPlaylist<ProPresenterCue>
                                                        (l, r) => BindChildren(scheduler, entityFactory,
                                                                               mergedEntityFactory,
                                                                               actionBinderFactory, r, nc =>
-                                                                                  ((IPlaylist)l).DataModified +=
-                                                                                  l.OnDataModified),
-                                                       (r, l) => r.DataModified +=
-                                                           ((IPlaylist)l).OnDataModified);
+                                                                                  r.Children.Set(nc)),
+                                                       (r, l) => l.BindChildren(scheduler, entityFactory,
+                                                                                mergedEntityFactory,
+                                                                                actionBinderFactory, r, nc =>
+                                                                                    r.Children.Set(nc)));
 
 
         #endregion
@@ -94,7 +95,7 @@ public class GeneralGroupPlaylist : GroupPlaylist<ProPresenterCue>
                         }),
                     (r, l) =>
                         CollectionHelper.SynchronizeTo(r.Items.Where(e => e.Kind.Value != null),
-                                l, (e, m) => m.ID == e.Uuid.Value, (e, i) =>
+                                l.Children, (e, m) => m.ID == e.Uuid.Value, (e, i) =>
                                 {
                                     var playlist = ConstructPlaylist(e);
                                     var childBinder = playlist.Bind(scheduler, entityFactory, mergedEntityFactory,
@@ -128,7 +129,7 @@ public class GeneralGroupPlaylist : GroupPlaylist<ProPresenterCue>
     /// <summary>
     /// Children get the same services and undo stack as this group.
     /// </summary>
-    private IPlaylist<ProPresenterCue> ConstructPlaylist(IPlaylistNode node)
+    private IPlaylist<ProPresenterCue> ConstructPlaylist(IMergedPlaylistNode node)
     {
         return PlaylistHelper.ConstructPlaylist(node, _resourceService, _importProcessFactory, _logger, _cueFactory,
                                                 _mediaFactory, UndoStack);

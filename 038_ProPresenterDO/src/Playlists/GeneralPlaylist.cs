@@ -10,13 +10,16 @@ using Pro.Common.Logging;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.DO.Application;
+using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.Entity;
+using Pro.Entity.Collections;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
 using Pro.Entity.Merged.Factory;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
+using ProPresenter.DO.Librarian;
 using ProtoPlaylist = Pro.SerializationInterop.RVProtoData.Playlist;
 
 namespace ProPresenter.DO.Playlists;
@@ -55,6 +58,34 @@ public class GeneralPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPr
 
 	/// <summary>Puts the given cues in place of the playlist's items.</summary>
 	public void SetItems(IEnumerable<ProPresenterCue> items) => ReplacePlaylistWith(items);
+
+	/// <summary>Items showing the document that was at <paramref name="previousPath"/> follow it to <paramref name="source"/>.</summary>
+	public void RelocateDocuments(RelativePath previousPath, IDocumentAction source)
+	{
+		foreach (var action in Collection.OfType<DocumentCue>().Select(cue => cue.DocumentAction))
+			if (action is not null && action.DocumentPath == previousPath)
+				action.EnsureResolved(source);
+	}
+
+	/// <summary>Items showing documents of the library's previous folder follow them to the library's new place.</summary>
+	public void RelocateLibrary(string previousFolder, Librarian.ILibrary library, ILibraryCollection libraries)
+	{
+		foreach (var action in Collection.OfType<DocumentCue>().Select(cue => cue.DocumentAction))
+		{
+			string path = action?.DocumentPath;
+			if (string.IsNullOrEmpty(path) || !string.Equals(System.IO.Path.GetDirectoryName(path), previousFolder?.TrimEnd('/', '\\'), StringComparison.OrdinalIgnoreCase))
+				continue;
+			if (libraries.FindDocument(library.Name, System.IO.Path.GetFileNameWithoutExtension(path), out _)?.DocumentAction is { } moved)
+				action.EnsureResolved(moved);
+		}
+	}
+
+	/// <summary>Resolves the items whose document was not found yet against the libraries.</summary>
+	public void ResolveMissingDocuments(ILibraryCollection libraries)
+	{
+		foreach (var cue in Collection.OfType<IMaybeUnresolvedCue>().Where(cue => cue.NeedsResolve()).ToList())
+			cue.Resolve(libraries);
+	}
 
 	public override void ProtoDeserialize(ProtoPlaylist data, ApplicationData applicationData, bool removeExisting = true)
 	{
@@ -105,6 +136,45 @@ public class GeneralPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPr
 				{
 					var cue = _cueFactory.CreateCue(e.Remote);
 					var cueBinder = cue.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
+					cueBinder.InitializeLeftFromRight();
+					e.RegisterLinkedDisposable(cueBinder);
+					l.InsertItem(cue, null, i, false);
+				},
+				l.Collection.Move,
+				i =>
+				{
+					if (l.ElementAtOrDefault(i) is { } cue)
+						l.RemoveCues([cue], false);
+				}),
+			null,
+			scheduler.Scheduler);
+		return binder;
+	}
+
+	/// <summary>
+	/// Binds the cues to a plain list of playlist items, as a playlist template keeps them: a cue
+	/// added here gets a new item, an item added there gets a cue made by the cue factory.
+	/// </summary>
+	public IReadOnlyObjectBinder BindItems(IUiScheduler scheduler, IReadOnlyObjectBinder baseBinder, IEntityFactory entityFactory,
+		IActionBinderFactory actionBinderFactory, IComplexCollection<IPlaylistItem> items)
+	{
+		var binder = new ObjectBinder<GeneralPlaylist, IComplexCollection<IPlaylistItem>>(this, items);
+		binder.Bind<NotifyCollectionChangedEventArgs, IReadOnlyList<IPlaylistItem>>(l => l.WhenCollectionChangeArgs(),
+			r => r.WhenCollectionChanges,
+			(l, r) => r.SynchronizeFrom(l.Collection, (cue, item) => cue.ID == item.Uuid.Value, cue =>
+			{
+				var item = entityFactory.Create<IPlaylistItem>();
+				var cueBinder = cue.Bind(scheduler, entityFactory, actionBinderFactory, item);
+				cueBinder.InitializeRightFromLeft();
+				item.RegisterLinkedDisposable(cueBinder);
+				return item;
+			}),
+			(r, l) => CollectionHelper.SynchronizeTo(r.Items, l,
+				(e, cue) => cue.ID == e.Uuid.Value,
+				(e, i) =>
+				{
+					var cue = _cueFactory.CreateCue(e);
+					var cueBinder = cue.Bind(scheduler, entityFactory, actionBinderFactory, e);
 					cueBinder.InitializeLeftFromRight();
 					e.RegisterLinkedDisposable(cueBinder);
 					l.InsertItem(cue, null, i, false);

@@ -59,6 +59,9 @@ public abstract class GroupPlaylist<T> : ImmutableObservableCollection<IPlaylist
 
 	public ProviderReference APlayService => null;
 
+	/// <summary>A folder's cues are the cues of its playlists, in order.</summary>
+	IEnumerator<T> IEnumerable<T>.GetEnumerator() => Collection.SelectMany(child => child).GetEnumerator();
+
 	public bool IsAPlayPlaylist => false;
 
 	public IPlaylist<T> Parent => PlaylistParent;

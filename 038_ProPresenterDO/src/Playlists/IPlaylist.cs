@@ -40,7 +40,7 @@ namespace ProPresenter.DO.Playlists
 	/// </list>
 	/// </summary>
 	public interface IPlaylist<T> : ITriggerable, IIdentifiable, INotifyPropertyChanged, ICloneable<IPlaylist<T>>,
-		IDragDropTreeCollection<IPlaylist<T>> where T : ProPresenterCue
+		IDragDropTreeCollection<IPlaylist<T>>, IEnumerable<T> where T : ProPresenterCue
 	{
 		#region Identifiable
 		string Name { get; set; }

@@ -26,7 +26,7 @@ namespace ProPresenter.DO.Playlists;
 /// The library's playlist tree: presentation playlists, planning-service playlists and folders,
 /// saved as one PlaylistDocument.
 /// </summary>
-public class LibraryPlaylistCollection : PlaylistCollectionBase<ProPresenterCue>
+public class LibraryPlaylistCollection : PlaylistCollectionBase<ProPresenterCue>, IAsyncDisposable
 {
     private readonly IProPresenterResourceService _resourceService;
     private readonly IImportProcessFactory _importProcessFactory;
@@ -157,4 +157,15 @@ public class LibraryPlaylistCollection : PlaylistCollectionBase<ProPresenterCue>
     }
 
     protected override P GetNewPlaylist<P>() => AddNewPlaylist() as P;
+
+    /// <summary>
+    /// Stops following its playlists' changes. The collection holds no document syncer of its own:
+    /// its document is written and read through <see cref="Serialize"/> and <see cref="Deserialize"/>.
+    /// </summary>
+    public ValueTask DisposeAsync()
+    {
+        foreach (var playlist in Collection)
+            playlist.DataModified -= OnDataModified;
+        return ValueTask.CompletedTask;
+    }
 }

@@ -112,7 +112,7 @@ namespace ProPresenter.DO.Playlists
             }
 
             // The handler is attached before StartImport, so completion cannot be missed.
-            var import = _importProcessFactory.Create(requests(), showErrorMessages: true);
+            var import = _importProcessFactory.Create(requests());
 
             import.ImportComplete += IfImported;
 

@@ -9,8 +9,13 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Entity.Merged.Collections;
+using Pro.Common.Logging;
+using Pro.Entity;
 using Pro.Entity.Merged.Entities;
 using ProPresenter.DO.Cues;
+using ProPresenter.DO.Import;
+using ProPresenter.DO.Media;
+using ProPresenter.DO.PCO;
 using PlaylistItem = Pro.SerializationInterop.RVProtoData.PlaylistItem;
 
 namespace ProPresenter.DO.Playlists;
@@ -35,6 +40,41 @@ public static class PlaylistHelper
     /// <summary>The playlists of the tree, depth first, that <paramref name="predicate"/> accepts.</summary>
     public static IEnumerable<IPlaylist<T>> GetPlaylists<T>(this IEnumerable<IPlaylist<T>> items, Func<IPlaylist<T>, bool> predicate) where T : ProPresenterCue
         => GetPlaylists(items).Where(predicate);
+
+    /// <summary>The first item, in any playlist of the tree, that <paramref name="predicate"/> accepts.</summary>
+    public static bool TryFindPlaylistItem<T>(IEnumerable<IPlaylist<T>> playlists, Func<T, bool> predicate, out T? item) where T : ProPresenterCue
+    {
+        item = GetPlaylists(playlists).OfType<IEnumerable<T>>().SelectMany(items => items).FirstOrDefault(predicate);
+        return item is not null;
+    }
+
+    /// <summary>
+    /// Walks <paramref name="path"/> from the top: each segment names a playlist (by name or ID) at
+    /// the current level, and the first segment that names none is looked up among the last
+    /// playlist's items. Segments after that (a slide, for example) are left to the caller. True
+    /// when the path names a playlist; <paramref name="item"/> stays null when no segment names one
+    /// of its items.
+    /// </summary>
+    public static bool TryFindPlaylistItem<T>(IEnumerable<string> path, IEnumerable<IPlaylist<T>> playlists, out IPlaylist<T>? playlist, out T? item) where T : ProPresenterCue
+    {
+        playlist = null;
+        item = null;
+        var level = playlists;
+        foreach (var segment in path)
+        {
+            var child = level.FirstOrDefault(p => p.Name == segment || p.ID.ToString() == segment);
+            if (child is not null)
+            {
+                playlist = child;
+                level = child.Children ?? [];
+                continue;
+            }
+            if (playlist is IEnumerable<T> items)
+                item = items.FirstOrDefault(c => c.Name == segment || c.ID.ToString() == segment);
+            break;
+        }
+        return playlist is not null;
+    }
 
     /// <summary>
     /// <paramref name="baseName"/>, or the lowest "baseName N" (N from 2) that none of the sibling
@@ -136,8 +176,31 @@ public static class PlaylistHelper
         }
     }
 
+    /// <summary>
+    /// Whether a document action's property is one its playlist item stores (document, path,
+    /// arrangement, destination, key).
+    /// </summary>
+    public static bool IsPlaylistRelevantProperty(string? propertyName) => propertyName is
+        nameof(Actions.DocumentAction.Presentation) or nameof(Actions.DocumentAction.DocumentPath)
+        or nameof(Actions.DocumentAction.ActiveArrangement) or nameof(Actions.DocumentAction.ActiveArrangementName)
+        or nameof(Actions.DocumentAction.Destination) or nameof(Actions.DocumentAction.TargetKey);
+
     /// <summary>A media cue for a saved media item, to be filled from the item; null for other items.</summary>
     public static MediaCue ToMediaCue(this PlaylistItem item) => item?.Cue is null ? null : new MediaCue(null, true);
+
+    /// <summary>
+    /// A library playlist for a stored node, by its kind: a folder for a group, a PCO playlist for a
+    /// playlist linked to a plan, else a playlist of items. It shares the given services and undo stack.
+    /// </summary>
+    public static IPlaylist<ProPresenterCue> ConstructPlaylist(IMergedPlaylistNode node, IProPresenterResourceService resourceService,
+        IImportProcessFactory importProcessFactory, ILogger logger, IProPresenterCueFactory cueFactory, IMediaFactory mediaFactory, UndoStack undoStack)
+    {
+        if (node.Kind.Value is IPlaylistNode.Types.IKind.IGroup)
+            return new GeneralGroupPlaylist(resourceService, importProcessFactory, logger, cueFactory, mediaFactory, undoStack);
+        if (node.Kind.Value is IPlaylistNode.Types.IKind.IPlaylist { Value.LinkData.Value: IPlaylistNode.Types.IPlaylist.Types.ILinkData.IPcoPlan })
+            return new PCOPlaylist(resourceService, importProcessFactory, logger, new PCOPlan(), undoStack, cueFactory, mediaFactory);
+        return new GeneralPlaylist(logger, cueFactory, undoStack);
+    }
 
     /// <summary>The node's playlist children, made and attached when it has none yet.</summary>
     public static IMergedPlaylistNodeChildren.IPlaylists GroupChildren(this IMergedPlaylistNode node, Action<IMergedPlaylistNodeChildren> attach)
@@ -156,14 +219,19 @@ public static class PlaylistHelper
             .Switch();
 
     /// <summary>Applies a change of a playlist's cues to its node's items.</summary>
-    public static void PushChangeToTree<T>(Playlist<T> playlist, NotifyCollectionChangedEventArgs change, IMergedTreeCollection items,
+    public static void PushChangeToTree<T>(this Playlist<T> playlist, NotifyCollectionChangedEventArgs change, IMergedTreeCollection items,
         Action<T, IMergedPlaylistNode> bind) where T : ProPresenterCue =>
         Push(playlist.ToList(), cue => cue.ID, change, items, bind);
 
     /// <summary>Applies a change of a folder's playlists to its node's children.</summary>
     public static void PushChildChangeToTree<T>(this GroupPlaylist<T> group, NotifyCollectionChangedEventArgs change, IMergedTreeCollection items,
         Action<IPlaylist<T>, IMergedPlaylistNode> bind) where T : ProPresenterCue =>
-        Push(group.ToList(), playlist => playlist.ID, change, items, bind);
+        Push(group.Children.ToList(), playlist => playlist.ID, change, items, bind);
+
+    /// <summary>Applies a change of a collection's playlists, given in their order, to its node's children.</summary>
+    public static void PushChildChangeToTree<T>(IReadOnlyList<IPlaylist<T>> playlists, NotifyCollectionChangedEventArgs change, IMergedTreeCollection items,
+        Action<IPlaylist<T>, IMergedPlaylistNode> bind) where T : ProPresenterCue =>
+        Push(playlists, playlist => playlist.ID, change, items, bind);
 
     /// <summary>
     /// Takes the nodes of items dragged out of the playlist out of its node at once, so the nodes

@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Reactive.Linq;
@@ -60,9 +61,9 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 	private static bool Equal(IPlaylist<ProPresenterCue> model, IPlaylistTemplate.Types.ITemplate entity) => model.Name == entity.Name.Value;
 	private static bool Equal(IPlaylistTemplate.Types.ITemplate entity, IPlaylist<ProPresenterCue> model) => model.Name == entity.Name.Value;
 
-	public ObjectBinder<ConcurrentObservableCollection<IPlaylist<ProPresenterCue>>, IPlaylistTemplate> Bind(IPlaylistTemplate entity)
+	public ObjectBinder<ObservableCollection<IPlaylist<ProPresenterCue>>, IPlaylistTemplate> Bind(IPlaylistTemplate entity)
 	{
-		var binder = new ObjectBinder<ConcurrentObservableCollection<IPlaylist<ProPresenterCue>>, IPlaylistTemplate>(Collection, entity);
+		var binder = new ObjectBinder<ObservableCollection<IPlaylist<ProPresenterCue>>, IPlaylistTemplate>(Collection, entity);
 		binder.Bind(static m => m.WhenCollectionChanges(), static e => e.Templates.WhenCollectionChanges, (model, entity) =>
 			{
 				// Model to entity: each new model playlist gets a fresh template entity whose item
@@ -98,7 +99,7 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 			{
 				// Entity to model: each stored template becomes a GeneralPlaylist inserted at the
 				// entity's index, keeping both orders aligned.
-				model.SynchronizeFrom(entity.Templates, Equal, (e, index) =>
+				entity.Templates.Items.SynchronizeTo(model, Equal, (e, index) =>
 					{
 						var playlist = new GeneralPlaylist(_logger, _cueFactory, UndoStack, e.Name.Value);
 						var playlistBinder = playlist.BindItems(_scheduler, binder, _factoryProvider.EntityFactory, _actionBinderFactory, e.PlaylistItems);
@@ -118,7 +119,7 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 						e.RegisterLinkedDisposable(playlistBinder);
 						e.RegisterLinkedDisposable(nameBinder);
 						model.Insert(index, playlist);
-					});
+					}, model.Move, model.RemoveAt);
 			},
 			null, _scheduler.Scheduler);
 		return binder;
@@ -173,9 +174,9 @@ public partial class PlaylistTemplateCollection : PlaylistCollectionBase<ProPres
 
 	private void SyncedDataCleared(DataClearSource source)
 	{
-		// Only a clear coming from CRDT sync empties the local templates; other clear sources
+		// Only a clear of the removed file empties the local templates; other clear sources
 		// leave them untouched.
-		if (source == DataClearSource.CrdtSync)
+		if (source == DataClearSource.FileRemoved)
 		{
 			RemovePlaylists(Collection, true);
 		}

@@ -384,7 +384,7 @@ namespace ProPresenter.DO.Playlists
             removedCues.SelectMany(cue => cue.Actions.OfType<MediaAction>())
                        .Select(action => action.Media)
                        .OfType<ITrackedMedia>()
-                       .ForEach(media => media.WithdrawFromMediaService(mediaCleanup: false));
+                       .ForEach(media => media.WithdrawFromMediaService(userInitiated: false));
             RemoveItems(removedCues, reportDataModified: false);
 
             var existingCues = Collection.Select(cue => (Cue: cue, Path: cue.MediaSourceFile))
@@ -412,14 +412,14 @@ namespace ProPresenter.DO.Playlists
                 var previousCount = Collection.Count;
 
                 // Member settings taken from the shell carry over to the cues the folder holds anew
-                AddFile(path, insertAtStart: false, index, reportDataModified: false, isAdding: true, SettingsForRebuild, keepForFolder: path);
+                AddFile(path, userInitiated: false, index, isReversible: false, applyImportSettings: true, SettingsForRebuild, sourceFile: path);
 
                 // AddFile may add nothing for a file it cannot import. Only an added cue is
                 // registered with the media service, counted, and moves the index on.
                 if (Collection.Count > previousCount)
                 {
                     if (Collection[index].MediaAction?.Media is ITrackedMedia media)
-                        media.AddToMediaService(mediaCleanup: false);
+                        media.AddToMediaService(userInitiated: false);
                     // Cues of a shell copy stay on this device, and cues of a follower are shared.
                     Collection[index].IsDeviceLocal = IsShell;
                     index++;
@@ -569,7 +569,7 @@ namespace ProPresenter.DO.Playlists
             var filePath = path.FullPath ?? string.Empty;
             // If normalizing fails, the raw path is the key, and a null path becomes the empty
             // string, so every path yields a key.
-            return filePath.TryNormalizePath(out var normalizedPath, excludeFileName: true)
+            return filePath.TryNormalizePath(out var normalizedPath, mustExist: false)
                 ? normalizedPath
                 : filePath;
         }
@@ -701,14 +701,14 @@ namespace ProPresenter.DO.Playlists
 
                 // A shell row with no matching cue becomes a new cue filled from the row. It is
                 // added at the end and kept local.
-                var newCue = new MediaCue(boundary: true);
+                var newCue = new MediaCue(null, supportsPlaybackMarkers: true);
                 BindShellMember(newCue, item, fromRow: true, scheduler, entityFactory, actionBinderFactory);
                 newCue.IsDeviceLocal = true;
 
                 InsertItem(newCue, null, Collection.Count, reportDataModified: false);
 
                 if (newCue.MediaAction?.Media is ITrackedMedia media)
-                    media.AddToMediaService(mediaCleanup: false);
+                    media.AddToMediaService(userInitiated: false);
             }
         }
 
@@ -731,7 +731,7 @@ namespace ProPresenter.DO.Playlists
 
                 var existing = shared[cue.ID];
                 // The shared node's values win over the local cue's.
-                var binder = cue.Bind(scheduler, entityFactory, actionBinderFactory, existing);
+                var binder = cue.Bind(scheduler, entityFactory, actionBinderFactory, existing.Remote);
                 binder.InitializeLeftFromRight();
                 existing.RegisterLinkedDisposable(binder);
             }
@@ -746,7 +746,7 @@ namespace ProPresenter.DO.Playlists
                 newCues.SelectMany(cue => cue.Actions.OfType<MediaAction>())
                        .Select(action => action.Media)
                        .OfType<ITrackedMedia>()
-                       .ForEach(media => media.WithdrawFromMediaService(mediaCleanup: false));
+                       .ForEach(media => media.WithdrawFromMediaService(userInitiated: false));
                 RemoveItems(newCues, reportDataModified: false);
             }
         }
@@ -771,7 +771,7 @@ namespace ProPresenter.DO.Playlists
             var takenFromShell = new List<MediaCue>();
             foreach (var (_, item) in node.ShellItems.ToArray())
             {
-                var cue = new MediaCue(boundary: true);
+                var cue = new MediaCue(null, supportsPlaybackMarkers: true);
                 // The binder is disposed after one copy, so the cue holds the row's values without
                 // staying linked to it.
                 using var binder = cue.Bind(scheduler, entityFactory, actionBinderFactory, item);

@@ -43,7 +43,7 @@ public class VisualGroupPlaylist : GroupPlaylist<MediaCue>
                 null
                 , static (IMergedPlaylistNode r) => r.Children.WhenValueChanges
                 , (l, r) => l.Collection.Clear()
-                , (r, l) => BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, r, l.AttachPlaylist));
+                , (r, l) => BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, r, children => r.Children.Set(children)));
 
         return obj;
     }
@@ -69,7 +69,7 @@ public class VisualGroupPlaylist : GroupPlaylist<MediaCue>
                     // ends its binding.
                     e.RegisterLinkedDisposable(mm);
                 })
-                , (r, l) => CollectionHelper.SynchronizeTo(r.Items.Where(static e => e.Kind.Value is not null), l,
+                , (r, l) => CollectionHelper.SynchronizeTo(r.Items.Where(static e => e.Kind.Value is not null), l.Children,
                         static (e, m) => m.ID == e.Uuid.Value,
                         (e, i) =>
                         {
@@ -108,7 +108,7 @@ public class VisualGroupPlaylist : GroupPlaylist<MediaCue>
         return obj;
     }
 
-    internal static IPlaylist<MediaCue> Construct(IPlaylistNode node, IApp app, IMediaImportService mediaImportService, IMediaFactory mediaFactory, UndoStack undoStack, ITransitionDescriptionCollection transitionDescriptions, IFlagService flagService)
+    internal static IPlaylist<MediaCue> Construct(IMergedPlaylistNode node, IApp app, IMediaImportService mediaImportService, IMediaFactory mediaFactory, UndoStack undoStack, ITransitionDescriptionCollection transitionDescriptions, IFlagService flagService)
     {
         // Groups become folders, playlists linked to a smart directory become smart playlists, and
         // every other kind falls through to an ordinary visual playlist.

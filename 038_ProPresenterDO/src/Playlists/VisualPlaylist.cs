@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Reactive;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;
@@ -33,7 +34,7 @@ namespace ProPresenter.DO.Playlists
             var binder = new ObjectBinder<VisualPlaylist, IMergedPlaylistNode>(this, node);
             Bind(binder);
 
-            binder.Bind(null,
+            binder.Bind<Unit, IMergedPlaylistNodeChildren>(null,
                 r => r.Children.WhenValueChanges,
                 (l, _) =>{},
                 (r, l) => BindChildren(scheduler,
@@ -106,7 +107,7 @@ namespace ProPresenter.DO.Playlists
                         {
                             // A cue pushed into the tree gets a binder initialized from the cue
                             // side, which lives as long as the tree entry.
-                            var mediaBinder = m.Bind(scheduler, entityFactory, actionBinderFactory, e);
+                            var mediaBinder = m.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
                             mediaBinder.InitializeRightFromLeft();
                             e.RegisterLinkedDisposable(mediaBinder);
                         });
@@ -125,7 +126,7 @@ namespace ProPresenter.DO.Playlists
                             // defers actions unless this is a smart playlist.
                             var media = new MediaCue(null, true) { DefersActions = l is not SmartPlaylist };
 
-                            var mediaBinder = media.Bind(scheduler, entityFactory, actionBinderFactory, e);
+                            var mediaBinder = media.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
                             mediaBinder.InitializeLeftFromRight();
                             e.RegisterLinkedDisposable(mediaBinder);
                             l.InsertItem(media, null, i, false);
@@ -485,7 +486,7 @@ namespace ProPresenter.DO.Playlists
 
         private void TakeOut(MediaCue item)
         {
-            (item.MediaAction?.Media as ITrackedMedia)?.RemoveFromMediaService(removeDisplays: false, removeAsLayer: true);
+            (item.MediaAction?.Media as ITrackedMedia)?.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
             Collection.Remove(item);
         }
 
@@ -515,13 +516,13 @@ namespace ProPresenter.DO.Playlists
 
             var addList = new List<MediaCue>();
             addList.AddRange(pasted.Where(item => !held.Contains(item)));
-            targetCollection.InsertAll(targetIndex , addList);
+            targetCollection.InsertRange(targetIndex , addList);
             
             UndoStack?.Commit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.PasteMediaItems),
                 () =>
                 {
-                    itemsToAdd.ForEach(x => x.RemoveFromMediaService(removeDisplays: false, removeAsLayer: true));
-                    Collection.RemoveAll(pasted);
+                    itemsToAdd.ForEach(x => x.RemoveFromMediaService(deleteAssets: false, userInitiated: true));
+                    Collection.RemoveRange(pasted);
                 }, () =>
                 {
                     itemsToAdd.ForEach(x => x.AddToMediaServiceAndApplyTransform(true));
@@ -533,7 +534,7 @@ namespace ProPresenter.DO.Playlists
                     
                     var addList = new List<MediaCue>();
                     addList.AddRange(pasted.Where(item => !held.Contains(item)));
-                    targetCollection.InsertAll(targetIndex , addList);
+                    targetCollection.InsertRange(targetIndex , addList);
                 },
                 null,
                 OnDataModified);

@@ -132,8 +132,8 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
         // the start of the next one.
         _changeDirectoryRegistration = changeDirectoryPrompt
             .RegisterDelegate(new ChangeDirectoryListener(
-                beginChangeAction: TeardownDocumentSyncerAsync,
-                endChangeAction: SetupDocumentSyncer));
+                TeardownDocumentSyncerAsync,
+                SetupDocumentSyncer));
     }
 
     private readonly IDisposable _smartPlaylistMembershipSubscription;
@@ -213,10 +213,10 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
             var localSyncer = _factoryProvider.LocalDocumentSyncerFactory.CreateMediaPlaylist();
             // --- Local
 
-            _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer(
-                documentType: IntrinsicDocumentType.MEDIA_PLAYLIST,
-                wrapDoc: doc => BindMerged(_factoryProvider.MergedEntityFactory.CreateInstance(doc, localSyncer.Document)),
-                synchronizeAsync: true);
+            _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IPlaylistDocumentDoc>(
+                IntrinsicDocumentType.PlaylistMedia,
+                doc => BindMerged(_factoryProvider.MergedEntityFactory.CreateInstance(doc, localSyncer.Document)),
+                true);
 
             // _localSyncer is assigned only after _syncer. ExportSnapshotsAsync needs both, so it
             // keeps returning null until setup reaches this point.
@@ -319,7 +319,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
 
     private ObjectBinder<VisualPlaylistCollection, IMergedPlaylistNode> Bind(IMergedPlaylistDocument entityDocument)
     {
-        entityDocument.Type.Set(IPlaylistDocument.Types.Type.Playlist);
+        entityDocument.Type.Set(IPlaylistDocument.Types.Type.Media);
 
         // Core seeds the root of the media bin playlist tree; the bindings below need it.
         var rootNode = entityDocument.PlaylistTree.AdoptRoot()
@@ -328,11 +328,11 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
         // registered shell ID still has a parent node.
         _playlistTree = rootNode.Tree;
         var newBinder = new ObjectBinder<VisualPlaylistCollection, IMergedPlaylistNode>(this, rootNode);
-        newBinder.Bind(
-                sourceValueChanged: null,
-                targetValueChanged: static node => node.Children.WhenValueChanges,
-                setLeftFromRight: (left, node) => { },
-                setRightFromLeft: (node, _) => BindChildren(node, children => node.Children.Set(children)));
+        newBinder.Bind<Unit, IMergedPlaylistNodeChildren>(
+                null,
+                static node => node.Children.WhenValueChanges,
+                (left, node) => { },
+                (node, _) => BindChildren(node, children => node.Children.Set(children)));
 
         // The live video playlist is bound to its own tree in the document.
         var liveVideoRootNode = entityDocument.LiveVideoPlaylistTree.AdoptRoot()
@@ -365,11 +365,11 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
 
         var binder = new ObjectBinder<VisualPlaylistCollection, IMergedTreeCollection>(this, groupedChildren.Playlists);
         binder.Bind(
-                sourceValueChanged: static l => l.WhenCollectionChangeArgs(),
-                targetValueChanged: static r => PlaylistHelper.WhenCollectionOrKindChanges(r),
-                setLeftFromRight: (l, change, r) =>
+                static l => l.WhenCollectionChangeArgs(),
+                static r => PlaylistHelper.WhenCollectionOrKindChanges(r),
+                (l, change, r) =>
                     PlaylistHelper.PushChildChangeToTree(
-                        l.Items.Where(i => i is not LiveVideoPlaylist).ToList(), change, r,
+                        l.Where(i => i is not global::ProPresenter.DO.Playlists.LiveVideoPlaylist).ToList(), change, r,
                         (m, e) =>
                         {
                             // A tree entry created from the model is filled from the model. Its
@@ -382,7 +382,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
                             childBinder.InitializeRightFromLeft();
                             e.RegisterLinkedDisposable(childBinder);
                         }),
-                setRightFromLeft: static (r, l) =>
+                static (r, l) =>
                 {
                     // Entries with no Kind are skipped. Entries are matched to playlists by ID
                     // against Uuid.
@@ -412,7 +412,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
                             if (existing is not null)
                                 l.RemovePlaylist(existing, isReversible: false);
                         });
-                }, throttleTime: default, backgroundScheduler: _scheduler.Scheduler);
+                }, null, _scheduler.Scheduler);
 
         // Dragging a playlist out detaches its entry from this tree level. The subscription is
         // released with the binder.
@@ -421,7 +421,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
         groupedChildren.RegisterLinkedDisposable(binder);
         return binder;
     }
-    protected IPlaylist<MediaCue> ConstructPlaylist(IPlaylistNode node)
+    protected IPlaylist<MediaCue> ConstructPlaylist(IMergedPlaylistNode node)
     {
         return VisualGroupPlaylist.Construct(node, _app, _mediaImportService, _mediaFactory, UndoStack, _transitionDescriptions, _flagService);
     }
@@ -517,7 +517,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
     public void RemovePlaylist(IPlaylist<MediaCue> playlist, bool isReversible = true)
     {
         //Do not allow the playlist to be removed if it is the constant playlist.
-        if (playlist is LiveVideoPlaylist)
+        if (playlist is global::ProPresenter.DO.Playlists.LiveVideoPlaylist)
             return;
 
         // The index is taken before removal so undo can reinsert at the same place. ClampIndex
@@ -533,14 +533,13 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
 
             this.UndoStack?.Commit(
                 new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.RemovePlaylist),
-                undoFunc: () => this.Collection.Insert(this.Collection.ClampIndex(index), playlist),
-                redoFunc: () =>
+                () => this.Collection.Insert(this.Collection.ClampIndexToCount(index), playlist),
+                () =>
                 {
                     playlist.ForEach(cue => cue.LoadActions());
                     Collection.Remove(playlist);
                 },
-                isHighFrequency: true,
-                onSuccess: OnDataModified);
+                after: OnDataModified);
         }
         else
         {
@@ -552,9 +551,9 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
 
     private void SyncedDataCleared(DataClearSource dataClearSource)
     {
-        // Only a local clear resets the bin to the default playlist. Clears from other sources
-        // leave the collection untouched.
-        if (dataClearSource == DataClearSource.LocalChange)
+        // Only a clear of the removed file resets the bin to the default playlist. Clears from
+        // other sources leave the collection untouched.
+        if (dataClearSource == DataClearSource.FileRemoved)
         {
             using (this.UndoStack?.StartIgnoreContext())
             {

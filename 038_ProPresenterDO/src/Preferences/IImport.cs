@@ -26,7 +26,7 @@ public interface IImport : INotifyPropertyChanged
 
 	CompletionTargetType ImageNextBehavior { get; set; }
 
-	ImportDurationType ImportDurationType { get; set; }
+	global::ProPresenter.DO.Settings.ImportDurationType ImportDurationType { get; set; }
 
 	/// <summary>
 	/// Paired with RandomMinTime to form the range used when ImportDurationType is Random. Nothing

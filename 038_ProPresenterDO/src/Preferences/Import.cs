@@ -14,7 +14,7 @@ namespace ProPresenter.DO.Preferences
 	/// Default settings applied to imported media cues, stored in a preferences file and shared
 	/// through Settings.
 	/// </summary>
-	public class Import : StoreBase, IImport
+	public class Import : StoreBase, IImport, global::ProPresenter.DO.Settings.IImport
 	{
 		private const string SettingsFile = "ImportPreferences.proPref";
 
@@ -64,9 +64,9 @@ namespace ProPresenter.DO.Preferences
 			}
 		}
 
-		public ImportDurationType ImportDurationType
+		public global::ProPresenter.DO.Settings.ImportDurationType ImportDurationType
 		{
-			get => base.GetValue("ImportDurationType", ImportDurationType.None);
+			get => base.GetValue("ImportDurationType", global::ProPresenter.DO.Settings.ImportDurationType.None);
 			set
 			{
 				base.SetValue("ImportDurationType", value);
@@ -175,7 +175,7 @@ namespace ProPresenter.DO.Preferences
 			RegisterEnumType<CompletionTargetType>();
 			RegisterEnumType<EndBehaviorType>();
 			RegisterEnumType<PlaybackBehaviorType>();
-			RegisterEnumType<ImportDurationType>();
+			RegisterEnumType<global::ProPresenter.DO.Settings.ImportDurationType>();
 			RegisterEnumType<AudioBehaviorType>();
 		}
 

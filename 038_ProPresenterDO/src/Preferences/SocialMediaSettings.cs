@@ -14,6 +14,27 @@ namespace ProPresenter.DO.Preferences
 
 		public static SocialMediaSettings Settings { get; } = new SocialMediaSettings();
 
+		/// <summary>The Twitter sign-in kept between starts; empty when signed out.</summary>
+		public string TwitterAccessToken
+		{
+			get => GetValue(nameof(TwitterAccessToken), string.Empty) ?? string.Empty;
+			set
+			{
+				SetValue(nameof(TwitterAccessToken), value);
+				OnPropertyChanged(nameof(TwitterAccessToken));
+			}
+		}
+
+		public string TwitterAccessTokenSecret
+		{
+			get => GetValue(nameof(TwitterAccessTokenSecret), string.Empty) ?? string.Empty;
+			set
+			{
+				SetValue(nameof(TwitterAccessTokenSecret), value);
+				OnPropertyChanged(nameof(TwitterAccessTokenSecret));
+			}
+		}
+
 		/// <summary>A search term without a leading '#' is searched as a hashtag.</summary>
 		public bool SearchHashtags
 		{

@@ -68,6 +68,20 @@ public partial class BiblePresentation : CustomPresentation
 		EndReference = endReference;
 	}
 
+	public BiblePresentation(
+		IApp app,
+		ITimerFactory timerFactory,
+		IProPresenterDOFactoryProvider factoryProvider,
+		ITransitionDescriptionCollection transitionDescriptions,
+		IMessageDialogService messageDialogService,
+		ICurrentTime currentTime,
+		TemplateSlide? template,
+		BibleTranslationCollection? translations)
+		: base(app, timerFactory, factoryProvider, transitionDescriptions, messageDialogService, currentTime, template)
+	{
+		_translations = translations;
+	}
+
 	public override PresentationBase Clone()
 	{
 		BiblePresentation newBP = new BiblePresentation(App, TimerFactory, FactoryProvider, TransitionDescriptions, MessageDialogService, CurrentTime, ActiveTemplate, _translations?.Clone())

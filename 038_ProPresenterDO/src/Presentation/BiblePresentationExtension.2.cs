@@ -206,7 +206,7 @@ public class BiblePresentationExtension : NotifyPropertyChangedBase, IPresentati
 
 		// The reference change and the slide insertion are grouped into one undoable step. The
 		// undo and redo lambdas restore the old or new edge.
-		using var undoStackCompositeOnDemand = _host.UndoStack.Transaction(UndoActionTypes.ChangeBibleReference.ToAction(), showComposite: true);
+		using var undoStackCompositeOnDemand = _host.UndoStack.Transaction(UndoActionTypes.ChangeBibleReference.ToAction());
 		// Update reference
 		if (isForward)
 		{

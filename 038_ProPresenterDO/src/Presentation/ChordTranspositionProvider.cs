@@ -50,7 +50,7 @@ public static class ChordTranspositionProvider
                     maxLength,
                     proSuperscriptRangeData);
 
-                transposedChord = StringMarshalling.StringFromCString(transposed);
+                transposedChord = StringMarshalling.StringFromCString((IntPtr)transposed);
 
                 // Range indices are copied out of the native result before leaving the fixed
                 // block; RangeCount limits how many entries are read.
@@ -106,14 +106,14 @@ public static class ChordTranspositionProvider
     
     private static ProChordNotationStyle GetNotationStyle(ChordProNotationType chordProNotationType)
     {
-        // Unknown notation types use the plain C letter style.
+        // Unknown notation types use the plain chord letter style.
         return chordProNotationType switch
         {
-            ChordProNotationType.C => ProChordNotationStyle.C,
-            ChordProNotationType.Cis => ProChordNotationStyle.Cis,
-            ChordProNotationType.Nashville => ProChordNotationStyle.Nashville,
-            ChordProNotationType.Numeral => ProChordNotationStyle.Numeral,
-            _ => ProChordNotationStyle.C
+            ChordProNotationType.Chords => ProChordNotationStyle.Chord,
+            ChordProNotationType.Numbers => ProChordNotationStyle.NashvilleNumber,
+            ChordProNotationType.Numerals => ProChordNotationStyle.RomanNumeral,
+            ChordProNotationType.DoReMi => ProChordNotationStyle.Solfege,
+            _ => ProChordNotationStyle.Chord
         };
     }
 }

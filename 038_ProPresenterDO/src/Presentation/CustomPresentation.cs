@@ -30,8 +30,8 @@ namespace ProPresenter.DO.Presentation {
         TemplateSlide _activeTemplate = null;
         public TemplateSlide ActiveTemplate {
             // Lazily falls back to the first template of the default theme, so the getter can
-            // still return null when no theme collection or default theme is resolved.
-            get => _activeTemplate ??= FactoryProvider.Resolve<IThemeCollection>()
+            // still return null when no theme collection or default theme is loaded.
+            get => _activeTemplate ??= DataVault.Themes
                 ?.DefaultTheme
                 ?.FirstOrDefault();
             set {
@@ -128,11 +128,11 @@ namespace ProPresenter.DO.Presentation {
             // Undo re-registers the removed media and redo removes it again; this is committed
             // before the removal so undo order mirrors it.
             UndoStack.Commit( () => itemsToRemove.ForEach( x => x.AddToMediaServiceAndApplyTransform( true )), 
-                              () => itemsToRemove.ForEach( x => x.RemoveFromMediaService( onlyCleanupAbandoned: false, immediate: true ) ) );
+                              () => itemsToRemove.ForEach( x => x.RemoveFromMediaService( deleteAssets: false, userInitiated: true ) ) );
 
             // Media is gathered up front because the cues and their text no longer reach it once
             // removed.
-            itemsToRemove.ForEach( x => x.RemoveFromMediaService( onlyCleanupAbandoned: false, immediate: true ) );
+            itemsToRemove.ForEach( x => x.RemoveFromMediaService( deleteAssets: false, userInitiated: true ) );
 
             OnRemoveCues( targetCues, true );
             // A presentation never ends up with zero slides unless the caller allows it; a blank
@@ -200,7 +200,7 @@ namespace ProPresenter.DO.Presentation {
                               .Where( fill => !existingFills.Contains( fill ) )
                               .Select( fill => fill.Media )
                               .OfType<ITrackedMedia>()
-                              .Distinct( ReferenceEqualityComparer.Instance )
+                              .Distinct<ITrackedMedia>( ReferenceEqualityComparer.Instance )
                               .ToArray();
 
             if( breakToNewSlide ) {
@@ -228,7 +228,7 @@ namespace ProPresenter.DO.Presentation {
             if( clonedMedia.Length != 0 ) {
                 clonedMedia.ForEach( x => x.AddToMediaServiceAndApplyTransform( true ) );
 
-                UndoStack?.Commit( () => clonedMedia.ForEach( x => x.RemoveFromMediaService( onlyCleanupAbandoned: false, immediate: true ) ),
+                UndoStack?.Commit( () => clonedMedia.ForEach( x => x.RemoveFromMediaService( deleteAssets: false, userInitiated: true ) ),
                                   () => clonedMedia.ForEach( x => x.AddToMediaServiceAndApplyTransform( true ) ) );
             } 
 

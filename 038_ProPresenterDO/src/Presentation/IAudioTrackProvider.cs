@@ -6,6 +6,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Settings;
 using Pro.Common.Collections;
 using Pro.DO.Storage;
+using Pro.DO.Transitions;
 
 namespace ProPresenter.DO.Presentation;
 
@@ -43,33 +44,42 @@ public class AudioTrackHandler
 public class AudioTrackProvider : IAudioTrackProvider
 {
     private readonly IApp _app;
+    private readonly IImportProcessFactory _importProcessFactory;
+    private readonly IMediaFactory _mediaFactory;
+    private readonly ITransitionDescriptionCollection _transitionDescriptions;
 
-    public AudioTrackProvider(IApp app)
+    public AudioTrackProvider(IApp app, IImportProcessFactory importProcessFactory, IMediaFactory mediaFactory,
+        ITransitionDescriptionCollection transitionDescriptions)
     {
         _app = app;
+        _importProcessFactory = importProcessFactory;
+        _mediaFactory = mediaFactory;
+        _transitionDescriptions = transitionDescriptions;
     }
 
     public void Import(string file, Action<MediaAction> callback)
     {
-        new ImportProcess(new FileImportRequest(file, OnFileProcessed).ToEnumerable(), null, null).StartImport();
+        _importProcessFactory.Create(new FileImportRequest(file, OnFileProcessed)).StartImport();
         return;
 
         // Runs once per imported file; the media is created from the new path, not the old one.
-        void OnFileProcessed(string oldPath, string newPath)
+        void OnFileProcessed(ImportedItem item)
         {
-            var audioMedia = new AudioMedia(null, null, null, null);
+            if (item is not ImportedMedia imported)
+                return;
+            var audioMedia = _mediaFactory.CreateAudioMedia();
             // The callback fires only after metadata loads successfully, so a failed load never
             // produces a MediaAction.
             audioMedia.MetadataLoadSuccessful += OnMetadataLoadSuccessful;
-            audioMedia.UpdateSource((RelativePath)newPath, true);
+            audioMedia.UpdateSource(true, imported.File);
         }
 
-        void OnMetadataLoadSuccessful(MediaBase media)
+        void OnMetadataLoadSuccessful(FileMediaBase media)
         {
             // Unsubscribing first keeps a repeated load event from invoking the callback a second
             // time.
             media.MetadataLoadSuccessful -= OnMetadataLoadSuccessful;
-            callback?.Invoke(new MediaAction(media, _app));
+            callback?.Invoke(new MediaAction(media, _app, _transitionDescriptions));
         }
     }
 }

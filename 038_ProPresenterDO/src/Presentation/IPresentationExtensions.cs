@@ -18,5 +18,10 @@ namespace ProPresenter.DO.Presentation {
         /// </summary>
         public static long? MultiTracksSongID( this IPresentation presentation )
             => ( presentation.Extension as MultiTracksPresentationExtension )?.SongID;
+        /// <summary>
+        /// Presentations are built from documents already held in memory, so there is nothing
+        /// left to load when a caller asks for one before reading it.
+        /// </summary>
+        public static void EnsureLoaded( this IPresentation presentation ) { }
     }
 }

@@ -325,6 +325,18 @@ namespace ProPresenter.DO.Presentation
 			}
 		}
 
+		/// <summary>
+		/// Whether <paramref name="group"/> merges into <paramref name="target"/>: the target is a
+		/// group other than this one that has a label name. Moved cues go to the end of a labelled
+		/// target and to the front of an unlabelled one.
+		/// </summary>
+		private static bool GetMergeOrder(CueGroup target, CueGroup group, IEnumerable<CueGroup> availableGroups, out bool insertAtTop)
+		{
+			var isLabelled = !string.IsNullOrEmpty(target.Label?.Name);
+			insertAtTop = !isLabelled;
+			return target != group && isLabelled && availableGroups.Contains(target);
+		}
+
 		private static void ReplaceGroup(GroupLabel label, CueGroup group)
 		{
 			group.AssignLabel(label);

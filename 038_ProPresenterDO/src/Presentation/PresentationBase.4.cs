@@ -58,7 +58,7 @@ namespace ProPresenter.DO.Presentation
                 _arrangements.Dispose();
             }
 
-            public void OnModelChanged(PresentationBase model, Action<Touched> touch, IPresentation entity) {
+            public void OnModelChanged(PresentationBase model, Action<Touched> touch, Pro.Entity.IPresentation entity) {
                 // OperationEnded only flushes what is pending; any other touch is recorded first,
                 // and a null touch marks everything.
                 if (!ReferenceEquals(touch, OperationEnded)) {
@@ -96,7 +96,7 @@ namespace ProPresenter.DO.Presentation
                 }
             }
 
-            public void Apply(IPresentation entity, PresentationBase model) {
+            public void Apply(Pro.Entity.IPresentation entity, PresentationBase model) {
                 if (!entity.CueGroupPlacements.IsAttachedToDocument) {
                     _factoryProvider.ErrorReporter.Error("Presentation changes were not applied because the 22.3 placement tree is absent.");
                     return;

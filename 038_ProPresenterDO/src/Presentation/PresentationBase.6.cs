@@ -53,10 +53,10 @@ namespace ProPresenter.DO.Presentation
             private static Guid KeyOf(ICueGroupPlacementNode node) => node.Uuid.Value;
 
             /// <summary>
-            /// Both slide and variable actions count.
+            /// Both presentation and prop slide actions count.
             /// </summary>
             private static bool HoldsSlideAction(Pro.Entity.ICue entry) => entry.Actions.Items
-                .Any(action => action.Type.Value is IAction.Types.ActionType.Slide or IAction.Types.ActionType.Variable);
+                .Any(action => action.Type.Value is IAction.Types.ActionType.PresentationSlide or IAction.Types.ActionType.PropSlide);
         }
 
         private sealed class ArrangementList : IDisposable
@@ -405,10 +405,10 @@ namespace ProPresenter.DO.Presentation
                 _factoryProvider = factoryProvider;
 
             public void BindModelToEntity(CueGroup group, ICueGroupPlacementNode node) =>
-                Bind(group, node, fromModel: true);
+                Bind(group, node, initializeEntityFromModel: true);
 
             public void BindEntityToModel(CueGroup group, ICueGroupPlacementNode node) =>
-                Bind(group, node, fromModel: false);
+                Bind(group, node, initializeEntityFromModel: false);
 
             // Whether an entry is held for the group's identifier and was bound
             // for this very group

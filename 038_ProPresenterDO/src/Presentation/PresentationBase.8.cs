@@ -160,28 +160,40 @@ namespace ProPresenter.DO.Presentation
 			}, null, null, "", false);
 			binder.Bind((Func<PresentationBase, IObservable<PropertyChangedEventArgs>>)((PresentationBase l) => l.WhenPropertyChanges("PresentationTimeline")), (Func<Entity.IPresentation, IObservable<Unit>>)((Entity.IPresentation r) => r.Timeline.WhenValueChanges.ToUnit()), (Action<PresentationBase, Entity.IPresentation>)delegate(PresentationBase l, Entity.IPresentation r)
 			{
-				// Move disposal with LinkDisposed ties the timeline binder to the link rather than
-				// to this binding.
-				l.PresentationTimeline.Bind().InitializeLeftFromRight(null, r.Timeline.Value, new ObjectBinderDisposal(ObjectBinderDisposalMethod.Move, ObjectBinderDisposalCause.LinkDisposed), null);
+				// The timeline binder is linked to the document's timeline value, so it lives as long
+				// as that value rather than this binding.
+				ObjectBinder<Timeline, Entity.IPresentation.Types.ITimeline> timelineBinder = l.PresentationTimeline.Bind(entityFactory, actionBinderFactory, r.Timeline.Value);
+				timelineBinder.InitializeRightFromLeft();
+				r.Timeline.Value.RegisterLinkedDisposable(timelineBinder);
 			}, (Action<Entity.IPresentation, PresentationBase>)delegate(Entity.IPresentation r, PresentationBase l)
 			{
-				l.PresentationTimeline.Bind().InitializeRightFromLeft(r.Timeline.Value, null, new ObjectBinderDisposal(ObjectBinderDisposalMethod.Move, ObjectBinderDisposalCause.LinkDisposed), null);
+				ObjectBinder<Timeline, Entity.IPresentation.Types.ITimeline> timelineBinder = l.PresentationTimeline.Bind(entityFactory, actionBinderFactory, r.Timeline.Value);
+				timelineBinder.InitializeLeftFromRight();
+				r.Timeline.Value.RegisterLinkedDisposable(timelineBinder);
 			}, null, null, "", false);
 			binder.Bind((Func<PresentationBase, IObservable<PropertyChangedEventArgs>>)((PresentationBase l) => l.WhenPropertyChanges("SelectedTransition")), (Func<Entity.IPresentation, IObservable<Entity.ITransition>>)((Entity.IPresentation r) => (IObservable<Entity.ITransition>)r.Transition.WhenAnyValueChanges), (Action<PresentationBase, Entity.IPresentation>)delegate(PresentationBase l, Entity.IPresentation r)
 			{
 				// A null selection still writes the default transition, so the document always
 				// holds one.
+				Entity.ITransition transition = entityFactory.Create<Entity.ITransition>();
 				if (l.SelectedTransition != null)
 				{
-					r.Transition.Set(l.SelectedTransition.ToTransition());
+					ProPresenter.DO.Transitions.TransitionHelper.BindOutboundTransition(transition, entityFactory, l.SelectedTransition);
 				}
-				else
-				{
-					r.Transition.Set(BackgroundTransition.Default(entityFactory));
-				}
+				r.Transition.Set(transition);
 			}, (Action<Entity.IPresentation, PresentationBase>)delegate(Entity.IPresentation r, PresentationBase l)
 			{
-				l.SelectedTransition = TransitionParameters.FromTransition(r.Transition.Value, l.TransitionDescriptions);
+				// Read without an undo step, as the other document-to-model reads here.
+				if (r.Transition.Value != null)
+				{
+					ProPresenter.DO.Transitions.TransitionHelper.ApplyInboundTransition(r.Transition.Value, entityFactory, l.TransitionDescriptions, () => l.SelectedTransition, delegate(TransitionParameters t)
+					{
+						l.SetValue("SelectedTransition", ref l._selectedTransition, t, delegate(TransitionParameters o, TransitionParameters n)
+						{
+							l.OnSelectedTransitionChanged(o, n, false);
+						}, null, false);
+					}, l.OnDataModified);
+				}
 			}, null, null, "", false);
 			binder.Bind((Func<PresentationBase, IObservable<PropertyChangedEventArgs>>)((PresentationBase l) => l.WhenPropertyChanges("Destination")), (Func<Entity.IPresentation, IObservable<Entity.IAction.Types.ContentDestination>>)((Entity.IPresentation r) => r.ContentDestination.WhenValueChanges), (Action<PresentationBase, Entity.IPresentation>)delegate(PresentationBase l, Entity.IPresentation r)
 			{
@@ -196,33 +208,21 @@ namespace ProPresenter.DO.Presentation
 			{
 			}, (Action<Entity.IPresentation, PresentationBase>)delegate(Entity.IPresentation r, PresentationBase l)
 			{
-				// The offset must be taken from the old base key before it is overwritten. With no
-				// previous base key it falls back to zero.
-				if (r.Music.Value.BaseKey.Value is Entity.Chords.IKey key)
+				// The document's original key is the base key and its user key the target key; a
+				// key the document does not hold leaves the model's as it was.
+				if (r.Music.Value?.Original.Value is Entity.IMusicKeyScale original)
 				{
-					ProPresenter.DO.Chords.Key baseKey = l.BaseKey;
-					Entity.Chords.ChordName whole = key.WholeStep2.Value;
-					Interval offset = ((baseKey != null) ? baseKey.ToOffset(new Key(whole)) : ((Interval?)null)) ?? Interval.Zero;
-					l.SetValue("BaseKey", ref l._baseKey, new ProPresenter.DO.Chords.Key(whole), delegate(ProPresenter.DO.Chords.Key o, ProPresenter.DO.Chords.Key n)
+					l.SetValue("BaseKey", ref l._baseKey, new ProPresenter.DO.Chords.Key(original.MusicKey.Value.ToNote(), original.MusicScale.Value.ToScale()), delegate(ProPresenter.DO.Chords.Key o, ProPresenter.DO.Chords.Key n)
 					{
-						l.OnBaseKeyChanged(o, n, false);
+						l.OnDataModified();
 					}, null, false);
-					// Chords are transposed back by the offset only when both keys are set after
-					// the update.
-					if (l.BaseKey != null && l.TargetKey != null)
-					{
-						l.TransposeChord(offset.Inverse);
-					}
-					l.OnPropertyChanged("BaseKey");
 				}
-				if (r.Music.Value.TargetKey.Value is Entity.Chords.IKey key2)
+				if (r.Music.Value?.User.Value is Entity.IMusicKeyScale user)
 				{
-					Entity.Chords.ChordName whole2 = key2.WholeStep2.Value;
-					l.SetValue("TargetKey", ref l._targetKey, new ProPresenter.DO.Chords.Key(whole2), delegate(ProPresenter.DO.Chords.Key o, ProPresenter.DO.Chords.Key n)
+					l.SetValue("TargetKey", ref l._targetKey, new ProPresenter.DO.Chords.Key(user.MusicKey.Value.ToNote(), user.MusicScale.Value.ToScale()), delegate(ProPresenter.DO.Chords.Key o, ProPresenter.DO.Chords.Key n)
 					{
-						l.OnTargetKeyChanged(o, n, false);
+						l.OnDataModified();
 					}, null, false);
-					l.OnPropertyChanged("TargetKey");
 				}
 			}, null, null, "", false);
 			binder.Bind((Func<PresentationBase, IObservable<Unit>>)((PresentationBase l) => Observable.Merge(l.WhenPropertyChanges("SlideShowEnabled").ToUnit(), l.WhenPropertyChanges("SlideShowDuration").ToUnit())), (Func<Entity.IPresentation, IObservable<Entity.IPresentation.Types.ISlideShow>>)((Entity.IPresentation r) => r.SlideShow.WhenValueChanges), (Action<PresentationBase, Entity.IPresentation>)delegate
@@ -295,6 +295,51 @@ namespace ProPresenter.DO.Presentation
 				return model.UndoStack.IsReplaying;
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// Marks the end of an operation: it records nothing, so the sync only writes what was
+		/// collected. Compared by reference, so it is one shared instance.
+		/// </summary>
+		private static readonly Action<Touched> OperationEnded = delegate
+		{
+		};
+
+		private static readonly Action<Touched> TouchEverything = delegate(Touched t)
+		{
+			t.Everything = true;
+		};
+
+		private static readonly Action<Touched> TouchSelection = delegate(Touched t)
+		{
+			t.Selection = true;
+		};
+
+		private static IObservable<NotifyCollectionChangedEventArgs> CollectionChanges(INotifyCollectionChanged collection)
+		{
+			return collection.WhenCollectionChangeArgs();
+		}
+
+		/// <summary>
+		/// Records the groups, cues or arrangements a list change names (a group also names its
+		/// cues); a Reset names no items, so it touches everything.
+		/// </summary>
+		private static Action<Touched> Touch(NotifyCollectionChangedEventArgs change)
+		{
+			if (change.Action == NotifyCollectionChangedAction.Reset)
+			{
+				return TouchEverything;
+			}
+			List<object> items = (change.OldItems?.Cast<object>() ?? Enumerable.Empty<object>()).Concat(change.NewItems?.Cast<object>() ?? Enumerable.Empty<object>()).ToList();
+			List<Guid> groups = items.OfType<CueGroup>().Select((CueGroup group) => group.ID).ToList();
+			List<Guid> cues = items.OfType<CueGroup>().SelectMany((CueGroup group) => group.Cues).Concat(items.OfType<SlideCue>()).Select((SlideCue cue) => cue.ID).ToList();
+			List<Guid> arrangements = items.OfType<Arrangement>().Select((Arrangement arrangement) => arrangement.ID).ToList();
+			return delegate(Touched t)
+			{
+				t.Groups.UnionWith(groups);
+				t.Cues.UnionWith(cues);
+				t.Arrangements.UnionWith(arrangements);
+			};
 		}
 
 		/// <summary>

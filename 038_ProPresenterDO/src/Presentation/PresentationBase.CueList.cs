@@ -89,10 +89,10 @@ namespace ProPresenter.DO.Presentation
 						Pro.Entity.IPresentation.Types.ICueGroupPlacementNode? created = tree.Create(cue.Key, cue.Group, destination);
 						if(created == null)
 						{
-							lck.ErrorReporter.Error("Presentation cue {0} could not be created in the placement tree.", cue.Key);
+							_factoryProvider.ErrorReporter.Error("Presentation cue {0} could not be created in the placement tree.", cue.Key);
 							return false;
 						}
-						created.Kind.Set(FactoryExtension.Create<Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IKind.ICue>(lck.EntityFactory));
+						created.Kind.Set(_factoryProvider.EntityFactory.Create<Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IKind.ICue>());
 					}
 					else if(current != destination)
 					{
@@ -142,8 +142,8 @@ namespace ProPresenter.DO.Presentation
 					if(!existingGroups.TryGetValue(groupKey, out CueGroup? model_))
 					{
 						Color groupColor = groupSnapshot.Kind.Value.Color.Value;
-						GroupLabel label = new GroupLabel(groupSnapshot.Kind.Value.Name.Value, groupColor == null ? System.Windows.Media.Colors.Transparent : groupColor.ToColor(), null);
-						model_ = new CueGroup(model, label, lck, model.TransitionDescriptions);
+						GroupLabel label = new GroupLabel(groupSnapshot.Kind.Value.Name.Value, groupColor == null ? System.Windows.Media.Colors.Transparent : groupColor.ToColor());
+						model_ = new CueGroup(model, label, _factoryProvider, model.TransitionDescriptions);
 						model_.SetIdentifierFromEntity(groupKey);
 					}
 					_groupBinders.BindEntityToModel(model_, groupSnapshot.Node);
@@ -155,8 +155,8 @@ namespace ProPresenter.DO.Presentation
 						if(!existingCues.TryGetValue(cueKey, out SlideCue? model__))
 						{
 							model__ = HoldsSlideAction(cueEntry)
-								? new SlideCue(lck, (IActionGateway?)null)
-								: new SlideCue(lck, new CustomSlide(lck, model.TransitionDescriptions, null), model.TransitionDescriptions);
+								? new SlideCue(_factoryProvider, (IActionGateway?)null)
+								: new SlideCue(_factoryProvider, new CustomSlide(_factoryProvider, model.TransitionDescriptions, null), model.TransitionDescriptions);
 							insertedCues[cueKey] = model__;
 						}
 						else if(_boundCues.TryGetValue(cueKey, out (ICue Entity, SlideCue Cue, IDisposable Binding) bound) && ReferenceEquals(bound.Entity, cueEntry) && ReferenceEquals(bound.Cue, model__))
@@ -234,10 +234,10 @@ namespace ProPresenter.DO.Presentation
 					: null;
 				if(created == null)
 				{
-					lck.ErrorReporter.Error("Presentation group {0} could not be created in the placement tree.", group.Key);
+					_factoryProvider.ErrorReporter.Error("Presentation group {0} could not be created in the placement tree.", group.Key);
 					return false;
 				}
-				created.Kind.Set(FactoryExtension.Create<Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IKind.IGroup>(lck.EntityFactory));
+				created.Kind.Set(_factoryProvider.EntityFactory.Create<Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IKind.IGroup>());
 				_groupBinders.BindModelToEntity(group.Group, created);
 				return true;
 			}
@@ -246,7 +246,7 @@ namespace ProPresenter.DO.Presentation
 			{
 				if(!TryValidatePlacementTreeStructure(tree, out string? treeError))
 				{
-					lck.ErrorReporter.Error("Presentation placement changes were not stored because the existing tree is invalid: {0}", treeError);
+					_factoryProvider.ErrorReporter.Error("Presentation placement changes were not stored because the existing tree is invalid: {0}", treeError);
 					return false;
 				}
 
@@ -255,7 +255,7 @@ namespace ProPresenter.DO.Presentation
 					// A group key must not name an existing cue node or a non-root node.
 					if(tree.TryGetValue(group.Key, out Pro.Entity.IPresentation.Types.ICueGroupPlacementNode node) && (!(node.Kind.Value is Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IKind.IGroup) || tree.ParentOf(group.Key) != null))
 					{
-						lck.ErrorReporter.Error("Presentation placement changes were not stored: node {0} conflicts with a group.", group.Key);
+						_factoryProvider.ErrorReporter.Error("Presentation placement changes were not stored: node {0} conflicts with a group.", group.Key);
 						return false;
 					}
 				}
@@ -263,7 +263,7 @@ namespace ProPresenter.DO.Presentation
 				{
 					if(tree.TryGetValue(cue.Key, out Pro.Entity.IPresentation.Types.ICueGroupPlacementNode node) && !(node.Kind.Value is Pro.Entity.IPresentation.Types.ICueGroupPlacementNode.Types.IKind.ICue))
 					{
-						lck.ErrorReporter.Error("Presentation placement changes were not stored: node {0} conflicts with a cue.", cue.Key);
+						_factoryProvider.ErrorReporter.Error("Presentation placement changes were not stored: node {0} conflicts with a cue.", cue.Key);
 						return false;
 					}
 				}
@@ -280,7 +280,7 @@ namespace ProPresenter.DO.Presentation
 
 				// The new entry is filled from the model before it is added, so a failed bind
 				// never adds it to the catalog.
-				entry = FactoryExtension.Create<ICue>(lck.EntityFactory);
+				entry = _factoryProvider.EntityFactory.Create<ICue>();
 				BindCue(cue.ID, cue, entry, true);
 				entity.Cues.Add(cue.ID, entry);
 			}
@@ -289,7 +289,7 @@ namespace ProPresenter.DO.Presentation
 			{
 				// Releases any earlier binding for this key, keeping one binding per key.
 				Unbind(key);
-				var binder = Cue.CreateBinder(lcj, lck.EntityFactory, lcl, cue, entry, false);
+				var binder = Cue.CreateBinder(_scheduler, _factoryProvider.EntityFactory, _actionBinderFactory, cue, entry, false);
 				// The binding is recorded before initialization so that the catch can find and
 				// release it if initialization throws.
 				_boundCues[key] = (entry, cue, entry.RegisterLinkedDisposable((IDisposable)binder));

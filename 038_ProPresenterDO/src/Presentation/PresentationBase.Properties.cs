@@ -264,6 +264,25 @@ namespace ProPresenter.DO.Presentation
 			return proto;
 		}
 
+		/// <summary>
+		/// Gives a new presentation of a kind this one's content (through its stored form) and the
+		/// settings the stored form does not carry; the copy keeps its own ID.
+		/// </summary>
+		protected T CopyProperties<T>(T target) where T : PresentationBase
+		{
+			var id = target.ID;
+			target.ReplaceContent(Serialize());
+			target.ID = id;
+			target._useBackgroundColor = _useBackgroundColor;
+			target._backgroundColor = _backgroundColor;
+			target._selectedTransition = _selectedTransition;
+			target._baseKey = _baseKey;
+			target._targetKey = _targetKey;
+			target._slideShowEnabled = _slideShowEnabled;
+			target._slideShowDuration = _slideShowDuration;
+			return target;
+		}
+
 		public void Deserialize(IPresentationLoadData data, string? filename)
 		{
 			ReplaceContent(data.ProtoData);

@@ -17,6 +17,11 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO.Slide.Custom;
+using ProPresenter.DO.DependencyInjection;
+using Pro.Common.Collections;
+using Pro.Common.Time;
+using Pro.DO.Transitions;
+using Pro.UI.DialogService;
 
 namespace ProPresenter.DO.Presentation
 {
@@ -27,7 +32,10 @@ namespace ProPresenter.DO.Presentation
         protected override string DefaultGroupName { get { return string.Empty; } }
         protected override bool CanShowGroupLabel { get { return false; } }
 
-        public PropsPresentation(IApp app, ITimerFactory timerFactory) : base(app, timerFactory, null)
+        public PropsPresentation(ProPresenter.DO.Settings.IApp app, ITimerFactory timerFactory, IProPresenterDOFactoryProvider factoryProvider,
+                                 ITransitionDescriptionCollection transitionDescriptions, IMessageDialogService messageDialogService,
+                                 ICurrentTime currentTime, IChangeDirectoryPrompt changeDirectoryPrompt)
+            : base(app, timerFactory, factoryProvider, transitionDescriptions, messageDialogService, currentTime, null)
         {
             // Construction runs with undo ignored so setup is never recorded as an undoable edit.
             UndoStack.StartIgnoring();
@@ -39,14 +47,14 @@ namespace ProPresenter.DO.Presentation
 
             // Any data change rewrites the synced file and then publishes PropsUpdated.
             DataModified += (p) => { OnPropsDataModified(); };
-            ChangeDirectoryPrompt.RegisterDelegate(DataType.Props, ChangeTargetDirectory);
+            changeDirectoryPrompt.RegisterDelegate(new ChangeDirectoryListener(() => { }, ChangeTargetDirectory));
             UndoStack.StopIgnoring();
         }
 
         void OnPropsDataModified()
         {
             _syncedData?.UpdateData(SerializePropDocument());
-            PropsUpdated.Publish();
+            FactoryProvider.EventPublisher.Publish(new PropsUpdated());
         }
         
         void ChangeTargetDirectory()
@@ -87,7 +95,7 @@ namespace ProPresenter.DO.Presentation
         public override SlideCue AddCue(Themes.TemplateSlide targetTemplate = null,
                                         SlideCue targetCue = null)
         {
-            var cue = new SlideCue(new SlideAction(new CustomSlide(null), ActionType.Prop));
+            var cue = new SlideCue(FactoryProvider, new SlideAction(new CustomSlide(FactoryProvider, TransitionDescriptions), TransitionDescriptions, ActionType.PropSlide));
             // The localized default name is made unique among existing cue names.
             cue.Name = LocalizedStrings.Get("PROPS_WINDOW_NEW_PROP_name").DuplicateName(Cues,
                                                                                            (c) => c.Name, true);
@@ -117,7 +125,7 @@ namespace ProPresenter.DO.Presentation
             var applicationData = ApplicationData.Deserialize(data.ApplicationInfo);
             // Cues are matched to incoming data by ID; unmatched entries are created as blank prop
             // cues named from the data, then filled by the final deserialize callback.
-            Cues.DeserializeCollection(data.Cues, (c, cue) => c.ID == cue.Uuid.ToGuid(), (cue) => new SlideCue(new SlideAction(new CustomSlide(null), ActionType.Prop))
+            Cues.DeserializeCollection(data.Cues, (c, cue) => c.ID == cue.Uuid.ToGuid(), (cue) => new SlideCue(FactoryProvider, new SlideAction(new CustomSlide(FactoryProvider, TransitionDescriptions), TransitionDescriptions, ActionType.PropSlide))
                                                                                   {
                                                                                       Name = cue.Name,
                                                                                   }, (c) => InsertCue(c, null, null, false), (c) =>
@@ -141,9 +149,9 @@ namespace ProPresenter.DO.Presentation
         
         void SyncedDataCleared(DataClearSource dataClearSource)
         {
-            // Only an external clear empties the props; clears from other sources leave the local
+            // Only a removed file empties the props; clears from other sources leave the local
             // set untouched.
-            if (dataClearSource == DataClearSource.External)
+            if (dataClearSource == DataClearSource.FileRemoved)
             {
                 // Removing every cue after an external clear is kept off the undo stack.
                 UndoStack?.StartIgnoring();

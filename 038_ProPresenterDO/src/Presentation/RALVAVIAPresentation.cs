@@ -33,7 +33,7 @@ public class RALVAVIAPresentation : Theme, ICCLIPresentation
         IRalvaviaDocument document)
     {
         var entityFactory = factoryProvider.EntityFactory;
-        return new(left, document)
+        return new ObjectBinder<RALVAVIAPresentation, IRalvaviaDocument>(left, document)
             .Bind(
                 l => l.WhenPropertyChanges(nameof(Display)),
                 r => r.EnableRalvaviaDisplay.WhenValueChanges,

@@ -148,10 +148,10 @@ namespace ProPresenter.DO.Presentation
 
         private void SyncFileDeleted(DataClearSource clearSource)
         {
-            // Only a deletion made by the user reseeds; other clear sources leave the cues as they
+            // Only a removed file reseeds; other clear sources leave the cues as they
             // are. The reseed uses the theme's second template, or the default slide when the
             // theme has fewer than two.
-            if (clearSource is DataClearSource.User)
+            if (clearSource is DataClearSource.FileRemoved)
             {
                 using (UndoStack?.StartIgnoreContext())
                 {
@@ -213,7 +213,7 @@ namespace ProPresenter.DO.Presentation
         {
             var binder = new ObjectBinder<StagePresentation, IDocument>(this, stageDocument);
             binder.Bind(
-                layout => Observable.FromEvent<CueGroupCollection>(
+                layout => Observable.FromEvent<System.Collections.Specialized.NotifyCollectionChangedEventArgs>(
                     h => layout.ArrangementGroups.CuesChanged += h,
                     h => layout.ArrangementGroups.CuesChanged -= h),
                 r => r.Layouts.WhenCollectionChanges,

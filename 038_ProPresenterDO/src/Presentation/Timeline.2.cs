@@ -114,7 +114,7 @@ namespace ProPresenter.DO.Presentation
 					});
 
 					//Re-insert all items to the timeline in the record received
-					r.CuesV2.ForEach(cue =>
+					r.CuesV2.Items.ForEach(cue =>
 					{
 						// A cue whose action cannot be rebuilt, or whose trigger is missing, is
 						// skipped, so the rebuilt timeline can hold fewer items than the record.

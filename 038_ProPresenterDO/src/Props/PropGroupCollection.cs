@@ -8,6 +8,10 @@ using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Common.FeatureFlag;
+using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
+using Pro.DO.Utility;
+using Pro.Entity.Extensions;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Strings;
 using Pro.CoreApplication.Document;
@@ -109,7 +113,7 @@ public partial class PropGroupCollection : ImmutableObservableCollection<IPropGr
         using var _ = StartupProfile.BeginReload("reload_props");
 
         _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<IPropDocumentDoc>(
-            IntrinsicDocumentType.PropsDocument,
+            IntrinsicDocumentType.Props,
             doc => Bind(_uiScheduler, _app, _factoryProvider, _localization, this, doc));
 
         // Any change reported by the shared document clears the local undo history.
@@ -120,6 +124,64 @@ public partial class PropGroupCollection : ImmutableObservableCollection<IPropGr
 
         // This is raised only after _syncer is set, so listeners already see IsBound as true.
         TargetDirectoryChanged?.Invoke();
+    }
+
+    /// <summary>
+    /// Binds the groups and the shared transition to the props document. Groups match the
+    /// document's prop collections by ID; groups arriving from the document are inserted without
+    /// an undo step and share this collection's undo stack.
+    /// </summary>
+    private static IReadOnlyObjectBinder Bind(IUiScheduler scheduler, ProPresenter.DO.Settings.IApp app,
+        IProPresenterDOFactoryProvider factoryProvider, ILocalization localization, PropGroupCollection left, IPropDocumentDoc right)
+    {
+        var entityFactory = factoryProvider.EntityFactory;
+        var groups = new KeyedListBinding<IPropGroup, IPropDocument.Types.IPropCollection>(
+            group => group.ID,
+            entity => entity.Uuid.Value,
+            (group, entity) => group.Bind(scheduler, app, factoryProvider, entity),
+            _ => entityFactory.Create<IPropDocument.Types.IPropCollection>(),
+            _ => new PropGroup(left._eventPublisher, app, localization, factoryProvider, left._transitionDescriptions),
+            (group, index) => left.InsertGroup(group, index, false),
+            left.Collection.Move,
+            group => left.RemoveGroup(group, false));
+
+        return new ObjectBinder<PropGroupCollection, IPropDocumentDoc>(left, right)
+            .Bind(
+                l => l.Collection.WhenCollectionChangeArgs(),
+                r => r.PropCollections.WhenCollectionChanges,
+                (l, change, r) => groups.Write(l.Collection, change, r.PropCollections),
+                (r, l) => groups.Apply(r.PropCollections, l.Collection),
+                uiScheduler: scheduler.Scheduler)
+            .Bind(
+                l => l.WhenPropertyChanges(nameof(SelectedTransition)),
+                r => r.Transition.WhenAnyValueChanges,
+                (l, r) =>
+                {
+                    // No selection clears the document's transition.
+                    if (l.SelectedTransition is null)
+                    {
+                        r.Transition.Set(null);
+                        return;
+                    }
+                    var transition = entityFactory.Create<ITransition>();
+                    ProPresenter.DO.Transitions.TransitionHelper.BindOutboundTransition(transition, entityFactory, l.SelectedTransition);
+                    r.Transition.Set(transition);
+                },
+                (r, l) => ProPresenter.DO.Transitions.TransitionHelper.ApplyInboundTransition(
+                    r.Transition.Value!,
+                    entityFactory,
+                    l._transitionDescriptions,
+                    () => l._selectedTransition,
+                    transition =>
+                    {
+                        // Written to the field so a document change is not an undo step.
+                        l._selectedTransition = transition;
+                        l.OnPropertyChanged(nameof(SelectedTransition));
+                        l.OnDataModified();
+                    },
+                    l.OnDataModified),
+                uiScheduler: scheduler.Scheduler)
+            .RegisterChildDisposable(() => groups);
     }
 
     public void AddDefault()

@@ -48,7 +48,7 @@ public class PropSlideAction : SlideAction
 	}
 
 	public PropSlideAction(SlideBase slide, ITransitionDescriptionCollection transitionDescriptions)
-		: base(slide, transitionDescriptions, ActionType.Props)
+		: base(slide, transitionDescriptions, ActionType.PropSlide)
 	{
 	}
 
@@ -185,9 +185,9 @@ public class PropSlideAction : SlideAction
 		// setting therefore always turns the entity into a prop slide.
 		if (r.ActionTypeData.Value is not Entity.IAction.Types.IActionTypeData.ISlide data)
 			r.ActionTypeData.Set(data = entityFactory.Create<Entity.IAction.Types.IActionTypeData.ISlide>());
-		if (data.Slide.Value.Slide.Value
+		if (data.Value.Slide.Value
 		    is not Entity.IAction.Types.ISlideType.Types.ISlide.IProp prop)
-			data.Slide.Value.Slide.Set(
+			data.Value.Slide.Set(
 				prop = entityFactory.Create<Entity.IAction.Types.ISlideType.Types.ISlide.IProp>());
 		return prop.Value;
 	}
@@ -195,7 +195,7 @@ public class PropSlideAction : SlideAction
 	private static bool TryGetProp(EntityAction r, [NotNullWhen(true)] out Entity.IPropSlide? prop)
 	{
 		if (r.ActionTypeData.Value is not Entity.IAction.Types.IActionTypeData.ISlide data ||
-		    data.Slide.Value.Slide.Value is not Entity.IAction.Types.ISlideType.Types.ISlide.IProp prop1)
+		    data.Value.Slide.Value is not Entity.IAction.Types.ISlideType.Types.ISlide.IProp prop1)
 		{
 			prop = null;
 			return false;
@@ -248,7 +248,7 @@ public class PropSlideAction : SlideAction
 	{
 		return action.ActionTypeData.WhenValueChanges
 			.Select(static actionData => actionData is Entity.IAction.Types.IActionTypeData.ISlide data
-				? data.Slide.Value.Slide.WhenValueChanges.StartWith(data.Slide.Value.Slide.Value)
+				? data.Value.Slide.WhenValueChanges.StartWith(data.Value.Slide.Value)
 					.Select(static slide => slide is Entity.IAction.Types.ISlideType.Types.ISlide.IProp prop
 						? prop.WhenValueChanges
 						: Observable.Return(default(Entity.IPropSlide))).Switch()
@@ -315,7 +315,7 @@ public class PropSlideAction : SlideAction
 	{
 		base.Deserialize(data, applicationData);
 		// Prop data is applied only when the base deserialization left the type as Props.
-		if (ActionType != ActionType.Props)
+		if (ActionType != ActionType.PropSlide)
 			return;
 		if (data?.Slide?.Prop == null)
 			return;

@@ -83,11 +83,11 @@ public class OutputRepository : IOutputRepository
         {
             RecordScreenArrangement(screenArrangement);
 
-            // Only configured screens produce output events; the arrangement's enabled flag is
+            // Only screens with a configured output produce output events; the arrangement's enabled flag is
             // passed inverted as isDisabled.
             screenArrangement
                 .Screens
-                .Where(s => s.IsConfigured)
+                .Where(s => s.HardwareRectangles.Any(r => r.IsConfigured))
                 .ForEach(s => RecordOutput(s, screenArrangement.ArrangementType.ToScreenType(),
                     !screenArrangement.IsEnabled));
         }

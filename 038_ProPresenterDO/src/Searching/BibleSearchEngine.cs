@@ -31,7 +31,7 @@ public class BibleSearchEngine : SearchEngine
     protected override int IndexVersion => -1;
 
     public BibleSearchEngine(BibleBase bible)
-        : base(bible.SearchIndexPath, IndexFields, AnalyzerType.Standard, null, false)
+        : base(bible.SearchIndexPath, IndexFields)
     {
         MaxResults = MaxSearchResults;
         _bible = bible;

@@ -63,6 +63,26 @@ public class Advanced : StoreBase, IAdvanced, IManageMediaAutoMaticallyProvider
         }
     }
 
+    public bool KeepSameNameMediaAutomatically
+    {
+        get => GetValue(nameof(KeepSameNameMediaAutomatically), true);
+        set
+        {
+            SetValue(nameof(KeepSameNameMediaAutomatically), value);
+            OnPropertyChanged(nameof(KeepSameNameMediaAutomatically));
+        }
+    }
+
+    public bool KeepSameNamePresentationsAutomatically
+    {
+        get => GetValue(nameof(KeepSameNamePresentationsAutomatically), true);
+        set
+        {
+            SetValue(nameof(KeepSameNamePresentationsAutomatically), value);
+            OnPropertyChanged(nameof(KeepSameNamePresentationsAutomatically));
+        }
+    }
+
     public bool SuppressVideoStart
     {
         get => GetValue(nameof(SuppressVideoStart), false);

@@ -323,7 +323,7 @@ namespace ProPresenter.DO.Settings
 
 		public TruncatingMode EasyViewTruncatingMode
 		{
-			get => GetValue(nameof(EasyViewTruncatingMode), TruncatingMode.ExtendIfNeeded);
+			get => GetValue(nameof(EasyViewTruncatingMode), TruncatingMode.End);
 			set
 			{
 				SetValue(nameof(EasyViewTruncatingMode), value);
@@ -423,7 +423,7 @@ namespace ProPresenter.DO.Settings
 
 		public TruncatingMode ListViewTruncatingMode
 		{
-			get => GetValue(nameof(ListViewTruncatingMode), TruncatingMode.ExtendIfNeeded);
+			get => GetValue(nameof(ListViewTruncatingMode), TruncatingMode.End);
 			set
 			{
 				SetValue(nameof(ListViewTruncatingMode), value);

@@ -13,6 +13,10 @@ namespace ProPresenter.DO.Settings
 
 		bool IgnoreBackgroundColors { get; set; }
 
+		bool KeepSameNameMediaAutomatically { get; set; }
+
+		bool KeepSameNamePresentationsAutomatically { get; set; }
+
 		/// <summary>
 		/// Extra NDI addresses are kept as one string; parsing happens elsewhere.
 		/// </summary>

@@ -70,7 +70,7 @@ public class Import : StoreBase, IImport, INotifyPropertyChanged
     public PlaybackBehaviorType VideoPlaybackBehavior { get => GetValue(nameof(VideoPlaybackBehavior), PlaybackBehaviorType.Loop); set { SetValue(nameof(VideoPlaybackBehavior), value); OnPropertyChanged(nameof(VideoPlaybackBehavior)); } }
     public EndBehaviorType VideoEndBehavior { get => GetValue(nameof(VideoEndBehavior), EndBehaviorType.HoldLastFrame); set { SetValue(nameof(VideoEndBehavior), value); OnPropertyChanged(nameof(VideoEndBehavior)); } }
     public CompletionTargetType VideoNextBehavior { get => GetValue(nameof(VideoNextBehavior), CompletionTargetType.None); set { SetValue(nameof(VideoNextBehavior), value); OnPropertyChanged(nameof(VideoNextBehavior)); } }
-    public AudioBehaviorType AudioPlaybackBehavior { get => GetValue(nameof(AudioPlaybackBehavior), AudioBehaviorType.PlayThrough); set { SetValue(nameof(AudioPlaybackBehavior), value); OnPropertyChanged(nameof(AudioPlaybackBehavior)); } }
+    public AudioBehaviorType AudioPlaybackBehavior { get => GetValue(nameof(AudioPlaybackBehavior), AudioBehaviorType.Next); set { SetValue(nameof(AudioPlaybackBehavior), value); OnPropertyChanged(nameof(AudioPlaybackBehavior)); } }
 
     public Import() : base(Path.Combine(CommonPaths.Preferences, SettingsFile), true, true)
     {

@@ -25,6 +25,8 @@ public interface INetwork : INotifyPropertyChanged
 #endif
 public class Network : StoreBase, INetwork
 {
+    public static Network Settings { get; } = new Network();
+
     private const string SettingsFile = "NetworkPreferences.proPref";
 
     public const int DEFAULT_PORT = 52273;

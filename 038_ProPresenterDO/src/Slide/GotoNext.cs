@@ -7,8 +7,20 @@ namespace ProPresenter.DO.Slide;
 /// A slide's "go to next" timer: after <see cref="Time"/> the presentation moves to the next
 /// slide, and from the last slide back to the first when <see cref="LoopToBeginning"/> is set.
 /// </summary>
-public class GotoNext : NotifyPropertyChangedBase, ICloneable<GotoNext>
+public class GotoNext : NotifyPropertyChangedBase, ICloneable<GotoNext>, IScrimSource
 {
+    /// <summary>
+    /// Shown as a slide-settings badge beside the transition's, bottom right, as a label; it is
+    /// edited in the slide's settings, not on the badge.
+    /// </summary>
+    public ScrimPosition Position => ScrimPosition.BottomRight;
+
+    public DisplayMode DisplayMode => DisplayMode.Label;
+
+    public bool IsEditable => false;
+
+    public ListViewType ListViewType => ListViewType.Preview;
+
     private TimeSlice _time;
     private bool _loopToBeginning;
 

@@ -203,7 +203,7 @@ public abstract class SlideBase : LinkedNotifyPropertyChangedBase, IRenderEquata
         set => SetSelectedTransition(value);
     }
 
-    protected ITransitionDescriptionCollection TransitionDescriptions { get; }
+    protected internal ITransitionDescriptionCollection TransitionDescriptions { get; }
 
     protected internal Func<Color>? BacklightSampler { get; set; }
 

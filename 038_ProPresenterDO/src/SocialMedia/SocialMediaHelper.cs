@@ -85,7 +85,7 @@ namespace ProPresenter.DO.SocialMedia
 			};
 
 			// ToArray makes every slide, and copies every image, before any cue is built.
-			var slidesArray = GenerateSlides(socialMediaContent, textTemplate, mediaTemplate).ToArray().Select((s) => new ProPresenter.DO.Cues.SlideCue(s));
+			var slidesArray = GenerateSlides(socialMediaContent, textTemplate, mediaTemplate).ToArray().Select((s) => new ProPresenter.DO.Cues.SlideCue(s.FactoryProvider, s, s.TransitionDescriptions));
 			retValue.InsertCues(slidesArray);
 
 			return retValue;
@@ -115,14 +115,17 @@ namespace ProPresenter.DO.SocialMedia
 		/// <returns>A new <see cref="CustomSlide"/> based off of the item and its applicable template</returns>
 		public static CustomSlide GenerateSlide(TemplateSlide textTemplate, TemplateSlide mediaTemplate, SocialMediaItemBase item)
 		{
-			var retValue = new CustomSlide(null);
+			// The slide is made with the services of the templates' slides.
+			var templateSlide = (textTemplate ?? mediaTemplate).Slide;
+			var retValue = new CustomSlide(templateSlide.FactoryProvider, templateSlide.TransitionDescriptions);
+			var mediaFactory = templateSlide.FactoryProvider.MediaFactory;
 
 			// The template is picked by whether the media image has already been downloaded; an
 			// item whose download has not finished counts as having no image.
 			var hasImage = !string.IsNullOrEmpty(item.ItemMedia?.Path);
 			// Both images are copied into the media assets folder on every call, so calling this
 			// twice for one item gives two copies of each file.
-			SocialMediaTemplateHelper.AssignTemplate(hasImage ? textTemplate : mediaTemplate, retValue, item, StoreProfileImage(item), StoreMediaImage(item), true);
+			SocialMediaTemplateHelper.AssignTemplate(hasImage ? textTemplate : mediaTemplate, retValue, item, StoreProfileImage(item, mediaFactory), StoreMediaImage(item, mediaFactory), true);
 
 			return retValue;
 		}
@@ -138,7 +141,8 @@ namespace ProPresenter.DO.SocialMedia
 		/// <returns>A new <see cref="CustomSlide"/> based off of the item and its applicable template</returns>
 		public static CustomSlide GenerateShowNowSlide(TemplateSlide textTemplate, TemplateSlide mediaTemplate, SocialMediaItemBase item, VisualMedia profileImage, VisualMedia itemImage)
 		{
-			var retValue = new CustomSlide(null);
+			var templateSlide = (textTemplate ?? mediaTemplate).Slide;
+			var retValue = new CustomSlide(templateSlide.FactoryProvider, templateSlide.TransitionDescriptions);
 
 			// Here the choice rests on the image passed in, not on the item's own media path.
 			var hasImage = itemImage != null;
@@ -234,8 +238,9 @@ namespace ProPresenter.DO.SocialMedia
 		/// Stores the profile image and returns the visual media
 		/// </summary>
 		/// <param name="item">The social media item that the profile image belongs to</param>
+		/// <param name="mediaFactory">Makes the visual media of the copied image</param>
 		/// <returns>The visual image based on the profile image</returns>
-		private static VisualMedia StoreProfileImage(SocialMediaItemBase item)
+		private static VisualMedia StoreProfileImage(SocialMediaItemBase item, IMediaFactory mediaFactory)
 		{
 			// Uses the path set by the download callback; with no download yet, no profile image
 			// is returned.
@@ -244,7 +249,7 @@ namespace ProPresenter.DO.SocialMedia
 				string destinationPath = null;
 				if (TryCopySocialMediaImage(item.User.ProfileImageDownloadPath, out destinationPath))
 				{
-					return new VisualMedia(destinationPath);
+					return mediaFactory.CreateMedia(destinationPath) as VisualMedia;
 				}
 			}
 
@@ -255,15 +260,16 @@ namespace ProPresenter.DO.SocialMedia
 		/// Stores the media image and returns the visual media
 		/// </summary>
 		/// <param name="item">The social media item that the media image belongs to</param>
+		/// <param name="mediaFactory">Makes the visual media of the copied image</param>
 		/// <returns>The visual image based on the media image</returns>
-		private static VisualMedia StoreMediaImage(SocialMediaItemBase item)
+		private static VisualMedia StoreMediaImage(SocialMediaItemBase item, IMediaFactory mediaFactory)
 		{
 			if (!string.IsNullOrEmpty(item.ItemMedia?.Path))
 			{
 				string destinationPath = null;
 				if (TryCopySocialMediaImage(item.ItemMedia.Path, out destinationPath))
 				{
-					return new VisualMedia(destinationPath);
+					return mediaFactory.CreateMedia(destinationPath) as VisualMedia;
 				}
 			}
 

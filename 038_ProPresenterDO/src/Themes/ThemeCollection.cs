@@ -6,6 +6,7 @@ using System.IO.Abstractions;
 using Pro.Common.Collections;
 using Pro.Common.Dispatcher;
 using Pro.Common.FeatureFlag;
+using Pro.Common.FileSystem;
 using Pro.Common.Mathematics;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
@@ -400,6 +401,17 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
 
     /// <summary>The theme's folder was renamed on disk to <paramref name="path"/>, whose last segment is <paramref name="name"/>.</summary>
     public void RenameTheme(Theme theme, string name, string path) => theme.Relocate(path);
+
+    /// <summary>
+    /// A "Theme" file appeared on disk below the themes folder. The document storage reports the
+    /// themes it finds; when no theme holds that file's folder yet, the collection reloads from it.
+    /// </summary>
+    public void AddFile(string file)
+    {
+        var folder = (System.IO.Path.GetDirectoryName(file) ?? string.Empty).Replace(CommonPaths.Themes, string.Empty);
+        if (!this.Any(t => t.Path.IsPathEqual(folder)))
+            _ = RefreshAsync();
+    }
 
     // The old syncer is fully disposed and its themes removed before a new one loads.
     public async Task RefreshAsync()

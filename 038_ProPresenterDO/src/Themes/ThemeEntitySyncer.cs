@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Workspaces;
 using Pro.Common.FeatureFlag;
 using Pro.Common.SourceGenerator.Attributes;
@@ -49,7 +50,7 @@ public sealed partial class ThemeEntitySyncer : IDataSyncer<Theme>
 
         _fileSubscription = storage.SubscribeForFiles(new ICollectionStorage.ObservationDetails
         {
-            DocumentType = DocumentType.Layers,
+            DocumentType = DocumentType.Theme,
             Folder = string.Empty,
             FileName = "Theme",
             AllowNesting = true
@@ -132,7 +133,7 @@ public sealed partial class ThemeEntitySyncer : IDataSyncer<Theme>
     {
         // A locally created theme always seeds its new document from the model.
         var syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateFromModel<IDocumentDoc>(
-            DocumentType.Layers, model.Path, "Theme", model.ID, doc =>
+            DocumentType.Theme, model.Path, "Theme", model.ID, doc =>
             {
                 var modelBinder = model.Bind(_scheduler, _factoryProvider, _actionBinderFactory,
                     _flagService, doc);

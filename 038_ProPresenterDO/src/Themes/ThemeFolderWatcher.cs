@@ -61,7 +61,7 @@ public class ThemeFolderWatcher : SyncedFolder, IThemeFolderWatcher
     /// <param name="themeRepo">The repository that manages theme metadata and updates in response to file system changes.</param>
     /// <param name="fileSystem">The file system abstraction used for folder and file operations.</param>
     public ThemeFolderWatcher(IFileWatcherFactory fileWatcherFactory, IThemeRepo themeRepo, IFileSystem fileSystem) :
-        base(Path.Combine(CommonPaths.Base, "Themes"), fileWatcherFactory, includeFiles: true)
+        base(Path.Combine(CommonPaths.Base, "Themes"), fileWatcherFactory)
     {
         _themeRepo = themeRepo;
         _fileSystem = fileSystem;

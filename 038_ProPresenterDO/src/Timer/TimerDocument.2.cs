@@ -97,7 +97,7 @@ public partial class TimerDocument : NotifyPropertyChangedBase, IDocumentProvide
 
         // The bind callback captures the local syncer created above, so both the shared and local
         // timer lists come from the same setup pass.
-        _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer(
+        _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<ITimersDocumentDoc>(
             IntrinsicDocumentType.Timers,
             doc => Timers.Bind(_scheduler, _factoryProvider.EntityFactory, _factoryProvider.MergedEntityFactory, doc.Timers, localTimerSyncer.Document.Timers));
         

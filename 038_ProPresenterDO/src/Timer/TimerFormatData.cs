@@ -89,10 +89,12 @@ namespace ProPresenter.DO.Timer {
 			DataModified?.Invoke();
 		}
 
-		/// <summary>Writes the time in this format; a negative time (an overrun) gets a minus sign. No time gives an empty text.</summary>
-		public string FormatTime(TimeSlice? time) {
+		/// <summary>Writes the time in this format; a negative time (an overrun) gets a minus sign, or is written as zero when it <paramref name="canBeNegative"/> not. No time gives an empty text.</summary>
+		public string FormatTime(TimeSlice? time, bool canBeNegative = true) {
 			if (time is not { } value)
 				return string.Empty;
+			if (!canBeNegative && value.TotalSeconds < 0)
+				value = TimeSlice.Zero;
 
 			double total = Math.Abs(value.TotalSeconds);
 			long remaining = (long)Math.Floor(total);

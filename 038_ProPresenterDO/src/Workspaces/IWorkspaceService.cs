@@ -17,4 +17,5 @@ public interface IWorkspaceService
     void OnWorkspaceSwitch();
     Task<string> ZipWorkspaceAsync(IWorkspace workSpace);
     Task RemoveWorkspaceAsync(IWorkspace workspace);
+    Task<long> GetWorkspaceSizeBytesAsync(IWorkspace workspace, System.Threading.CancellationToken ct);
 }

@@ -21,6 +21,10 @@ public static class IEnumerableExtensions
     /// <summary>The first item of each key, in order.</summary>
     public static IEnumerable<T> Distinct<T, TKey>(this IEnumerable<T> items, Func<T, TKey> keySelector) => items.DistinctBy(keySelector);
 
+    /// <summary>The items other than <paramref name="item"/>.</summary>
+    public static IEnumerable<T> Except<T>(this IEnumerable<T> items, T item)
+        => items.Where(i => !EqualityComparer<T>.Default.Equals(i, item));
+
     /// <summary>The item as an array of one.</summary>
     public static T[] MakeArray<T>(this T item) => [item];
 
@@ -85,6 +89,12 @@ public static class IEnumerableExtensions
     {
         var set = items.ToHashSet();
         return required.All(set.Contains);
+    }
+
+    public static bool ContainsAny<T>(this IEnumerable<T> items, IEnumerable<T> candidates)
+    {
+        var set = items.ToHashSet();
+        return candidates.Any(set.Contains);
     }
 
     public static IEnumerable<T> CloneItems<T>(this IEnumerable<T> items) where T : Components.ICloneable<T>

@@ -5,6 +5,11 @@ namespace Pro.Common.Collections;
 
 public static class ObservableCollectionExtensions
 {
+    /// <summary>
+    /// A read-only view of <paramref name="collection"/> that follows its changes.
+    /// </summary>
+    public static ImmutableObservableCollection<T> ConvertImmutable<T>(this ObservableCollection<T> collection) => new(collection);
+
     public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items)
     {
         foreach (T item in items.ToArray())
@@ -139,6 +144,25 @@ public static class ObservableCollectionExtensions
         undoStack?.Commit(Remove, Insert);
     }
 
+    /// <summary>
+    /// Inserts the items at <paramref name="index"/> through <paramref name="attach"/>, which puts
+    /// each at the index it is given; undo takes them out through <paramref name="detach"/>.
+    /// </summary>
+    public static void InsertTo<T>(this IList<T> list, IEnumerable<T> items, int index, UndoStack undoStack,
+        Action<int, T> attach, Action<T> detach)
+    {
+        T[] inserted = items.ToArray();
+        int at = Math.Max(0, Math.Min(index, list.Count));
+        void Insert()
+        {
+            for (int i = 0; i < inserted.Length; i++)
+                attach(Math.Min(at + i, list.Count), inserted[i]);
+        }
+        void Remove() => inserted.ForEach(detach);
+        Insert();
+        undoStack?.Commit(Remove, Insert);
+    }
+
     /// <summary>Removes the items, detaching each; undo puts them back at their places and attaches them.</summary>
     public static void RemoveItems<T>(this IList<T> list, IEnumerable<T> items, UndoStack undoStack,
         Action<T> attach = null, Action<T> detach = null)
@@ -159,6 +183,28 @@ public static class ObservableCollectionExtensions
                 list.Insert(Math.Min(index, list.Count), item);
                 attach?.Invoke(item);
             }
+        }
+        Remove();
+        undoStack?.Commit(Restore, Remove);
+    }
+
+    /// <summary>
+    /// Removes the items through <paramref name="detach"/>, which takes each out of the list; undo
+    /// hands each back to <paramref name="attach"/> with the index it had, which puts it there.
+    /// </summary>
+    public static void RemoveItems<T>(this IList<T> list, IEnumerable<T> items, UndoStack undoStack,
+        Action<int, T> attach, Action<T> detach)
+    {
+        (T Item, int Index)[] removed = items.Select(i => (i, list.IndexOf(i))).Where(p => p.Item2 >= 0).OrderBy(p => p.Item2).ToArray();
+        void Remove()
+        {
+            foreach (var (item, _) in removed)
+                detach(item);
+        }
+        void Restore()
+        {
+            foreach (var (item, index) in removed)
+                attach(Math.Min(index, list.Count), item);
         }
         Remove();
         undoStack?.Commit(Restore, Remove);

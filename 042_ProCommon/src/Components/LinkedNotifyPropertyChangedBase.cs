@@ -25,4 +25,19 @@ public abstract class LinkedNotifyPropertyChangedBase : NotifyPropertyChangedBas
     }
 
     public void RaiseLinkedValues(object sender, PropertyChangedEventArgs e) => _links.Raise(e.PropertyName, OnPropertyChanged);
+
+    /// <summary>
+    /// Stops following the object held in <paramref name="field"/> and follows
+    /// <paramref name="source"/> instead: its property changes go through the links.
+    /// </summary>
+    protected void Follow<T>(ref T field, T source) where T : class
+    {
+        if (ReferenceEquals(field, source))
+            return;
+        if (field is INotifyPropertyChanged previous)
+            previous.PropertyChanged -= RaiseLinkedValues;
+        field = source;
+        if (source is INotifyPropertyChanged next)
+            next.PropertyChanged += RaiseLinkedValues;
+    }
 }

@@ -15,6 +15,9 @@ public abstract class NotifyPropertyChangedDisposableBase : NotifyPropertyChange
 
     protected virtual void OnDispose(bool disposeObjects) { }
 
+    /// <summary>Throws when the object is already disposed.</summary>
+    protected void EnsureValid() => ObjectDisposedException.ThrowIf(IsDisposed, this);
+
     private void DisposeOnce(bool disposeObjects)
     {
         if (IsDisposed)

@@ -53,6 +53,12 @@ namespace Pro.Common.DataStore {
             }
         }
 
+        // True when a value is stored under `key` (loaded or set), whatever it reads as.
+        protected bool HasPersistedValue(string key) {
+            lock (_lock)
+                return _values.ContainsKey(key);
+        }
+
         // True when the stored text differs from the one before.
         protected bool SetValue<T>(string key, T value) {
             var text = Encode(typeof(T), value);

@@ -48,6 +48,7 @@ namespace Pro.Common.FileSystem {
         public static bool IsLottieFile(this string? path) => Has(path, ".json", ".lottie");
         public static bool IsImportableVisualMediaFile(this string? path, bool includeLottie = false) => IsVisualMediaFile(path) || (includeLottie && IsLottieFile(path));
         public static bool IsChordChartFile(this string? path) => IsPDFFile(path) || IsImageFile(path);
+        public static bool HasExtension(this string? path, string extension) => Has(path, extension);
 
         private static bool Has(string? path, params string[] extensions) {
             if (string.IsNullOrEmpty(path))

@@ -5,8 +5,13 @@ namespace Pro.Common.FileSystem {
     public static class KnownFolderExtensions {
         private static readonly Guid DownloadsId = new("374DE290-123F-4565-9164-39C4925E467B");
 
-        // Where the shell keeps the folder now (Windows only).
+        // Where the shell keeps the folder now; other systems keep it in the home folder.
         public static string GetPath(this KnownFolder folder) {
+            if (!OperatingSystem.IsWindows())
+                return folder switch {
+                    KnownFolder.Downloads => System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads"),
+                    _ => throw new ArgumentOutOfRangeException(nameof(folder)),
+                };
             Guid id = folder switch {
                 KnownFolder.Downloads => DownloadsId,
                 _ => throw new ArgumentOutOfRangeException(nameof(folder)),

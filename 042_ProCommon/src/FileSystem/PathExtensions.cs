@@ -40,9 +40,15 @@ namespace Pro.Common.FileSystem {
 
         public static bool IsUNC(this string? path) => path?.StartsWith(@"\\", StringComparison.Ordinal) == true;
 
-        // As TryNormalizePath, but throws for a malformed path (or a missing one when mustExist is set).
-        public static string NormalizePath(this string path, bool mustExist = false) =>
-            TryNormalizePath(path, out var normalized, mustExist) ? normalized : throw new ArgumentException($"Cannot normalize path '{path}'.", nameof(path));
+        // As TryNormalizePath, but a directory's path ends with a separator; throws for a malformed
+        // path. An empty path (a folder this system does not have) stays empty.
+        public static string NormalizePath(this string path, bool isDirectory = false) {
+            if (string.IsNullOrEmpty(path))
+                return path;
+            if (!TryNormalizePath(path, out var normalized, mustExist: false))
+                throw new ArgumentException($"Cannot normalize path '{path}'.", nameof(path));
+            return isDirectory && !Path.EndsInDirectorySeparator(normalized) ? normalized + Path.DirectorySeparatorChar : normalized;
+        }
 
         // The full path without extended prefix or trailing separator; false for a malformed path.
         public static bool TryNormalizePath(this string path, out string normalized, bool mustExist) {

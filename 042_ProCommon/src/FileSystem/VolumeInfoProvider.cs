@@ -6,7 +6,8 @@ using System.Linq;
 namespace Pro.Common.FileSystem {
     // The volumes mounted now: the one the system starts from, and the others.
     public static class VolumeInfoProvider {
-        public static VolumeInfo BootVolume => Create(new DriveInfo(Path.GetPathRoot(Environment.SystemDirectory)!));
+        // The system folder is known on Windows only; elsewhere the system starts from the root folder.
+        public static VolumeInfo BootVolume => Create(new DriveInfo(Path.GetPathRoot(Environment.SystemDirectory) is { Length: > 0 } root ? root : Path.DirectorySeparatorChar.ToString()));
 
         public static IEnumerable<VolumeInfo> ExternalVolumes {
             get {

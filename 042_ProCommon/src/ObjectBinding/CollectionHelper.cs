@@ -31,4 +31,37 @@ public static class CollectionHelper
         for (int k = target.Count() - 1; k >= sources.Length; k--)
             removeAt(k);
     }
+    /// <summary>
+    /// As above, where <paramref name="insert"/> may decline a source item (returns false): a
+    /// declined item takes no place in <paramref name="target"/>.
+    /// </summary>
+    public static void SynchronizeTo<TSource, TTarget>(this IEnumerable<TSource> source, IEnumerable<TTarget> target,
+        Func<TSource, TTarget, bool> matches, Func<TSource, int, bool> insert, Action<int, int> move, Action<int> removeAt)
+    {
+        int placed = 0;
+        foreach (TSource item in source?.ToArray() ?? [])
+        {
+            List<TTarget> current = target.ToList();
+            int found = -1;
+            for (int j = placed; j < current.Count; j++)
+            {
+                if (matches(item, current[j]))
+                {
+                    found = j;
+                    break;
+                }
+            }
+            if (found < 0)
+            {
+                if (insert(item, placed))
+                    placed++;
+                continue;
+            }
+            if (found != placed)
+                move(found, placed);
+            placed++;
+        }
+        for (int k = target.Count() - 1; k >= placed; k--)
+            removeAt(k);
+    }
 }

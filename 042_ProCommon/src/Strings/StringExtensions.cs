@@ -49,11 +49,28 @@ public static class StringExtensions
     /// <summary>The text from <paramref name="start"/> up to and including <paramref name="end"/>.</summary>
     public static string SubstringRange(this string text, int start, int end) => text.Substring(start, end - start + 1);
 
+    /// <summary>The start index of every occurrence of <paramref name="value"/> in the text, overlapping ones included.</summary>
+    public static IEnumerable<int> AllIndicesOf(this string text, string value, StringComparison comparison)
+    {
+        if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(value))
+            yield break;
+        for (int index = text.IndexOf(value, comparison); index >= 0; index = text.IndexOf(value, index + 1, comparison))
+            yield return index;
+    }
+
     /// <summary>The text before its first line break, at most <paramref name="maxLength"/> characters.</summary>
     public static string TruncateAtNewLine(this string text, int maxLength)
     {
         int lineBreak = text.IndexOfAny(['\r', '\n']);
         return text.Substring(0, Math.Min(lineBreak < 0 ? text.Length : lineBreak, maxLength));
+    }
+
+    /// <summary>The text's characters in reverse order ("abc" gives "cba").</summary>
+    public static string Inverse(this string text)
+    {
+        var chars = text.ToCharArray();
+        Array.Reverse(chars);
+        return new string(chars);
     }
 
     /// <summary>The Unicode code points of the text (a surrogate pair gives one).</summary>

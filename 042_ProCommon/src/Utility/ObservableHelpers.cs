@@ -25,8 +25,18 @@ namespace Pro.Common.Utility {
             Observable.FromEventPattern<NotifyCollectionChangedEventHandler, NotifyCollectionChangedEventArgs>(h => collection.CollectionChanged += h, h => collection.CollectionChanged -= h)
                 .Select(e => e.EventArgs);
 
+        // Changes of any of the named properties of `source`.
+        public static IObservable<PropertyChangedEventArgs> WhenPropertyChanges(this INotifyPropertyChanged source, params string[] propertyNames) =>
+            Observable.FromEventPattern<PropertyChangedEventHandler, PropertyChangedEventArgs>(h => source.PropertyChanged += h, h => source.PropertyChanged -= h)
+                .Select(e => e.EventArgs)
+                .Where(e => string.IsNullOrEmpty(e.PropertyName) || Array.IndexOf(propertyNames, e.PropertyName) >= 0);
+
         // The collection itself, each time it changes.
         public static IObservable<T> WhenCollectionChanges<T>(this T collection) where T : INotifyCollectionChanged =>
+            collection.WhenCollectionChangeArgs().Select(_ => collection);
+
+        // The collection itself, each time it changes, named by its item type.
+        public static IObservable<Pro.Common.Collections.IImmutableObservableCollection<T>> WhenCollectionChanges<T>(this Pro.Common.Collections.IImmutableObservableCollection<T> collection) =>
             collection.WhenCollectionChangeArgs().Select(_ => collection);
 
         // Adds `item` to `disposables` (disposed with them) and returns it.

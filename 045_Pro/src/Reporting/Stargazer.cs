@@ -328,6 +328,15 @@ namespace Pro.Reporting
 			_bugSnagClient?.Breadcrumbs.Leave (message, type, metadata);
 		}
 
+		/// <summary>
+		/// Records a named usage event with its properties, only while analytics are enabled.
+		/// </summary>
+		public static void TrackEvent (string name, params (string Key, string Value)[] properties)
+		{
+			if (EnableAnalytics)
+				LeaveBreadcrumb (name, Bugsnag.BreadcrumbType.User, properties);
+		}
+
 		#endregion
 
 		public static void SetAppInfoProvider (AppInfoProviderDelegate appInfoProviderCB)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Pro.Entity;
 
@@ -35,5 +36,25 @@ public static class CollectionSynchronizeExtensions
 
         while (destination.Items.Count > index)
             destination.RemoveAt(destination.Items.Count - 1);
+    }
+
+    /// <summary>
+    /// Afterwards the keyed collection holds one item per source item, under the source item's key:
+    /// items under keys the source lacks are removed, items for new keys created, the others kept.
+    /// </summary>
+    public static void SynchronizeFrom<TKey, TValue, TSource>(this Collections.IKeyedCollection<TKey, TValue> destination,
+        IEnumerable<TSource> source, Func<TSource, TKey> keyOf, Func<TSource, TValue> create) where TKey : notnull
+    {
+        var wanted = new Dictionary<TKey, TSource>();
+        foreach (var item in source)
+            wanted[keyOf(item)] = item;
+
+        foreach (var key in destination.Items.Keys.Where(key => !wanted.ContainsKey(key)).ToList())
+            destination.Remove(key);
+        foreach (var (key, item) in wanted)
+        {
+            if (!destination.Items.ContainsKey(key))
+                destination.Add(key, create(item));
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace Pro.Entity.Collections;
 /// carries, as one change of the document, and a staged reset a data model repair writes later
 /// (<see cref="MapCollection{T}"/>).
 /// </summary>
-public partial interface IComplexCollection<T>
+public partial interface IComplexCollection<T> : IKeyedList<T>
 {
     IEntityScheduler Scheduler { get; }
 

@@ -9,6 +9,23 @@ namespace Pro.Entity.Extensions;
 /// </summary>
 public static class IEntityDocSyncerFactoryExtension
 {
+    public static IEntityDocumentSyncer<T> CreateFromCrdt<T>(this IEntityDocSyncerFactory<T> factory,
+    Guid documentId, Action<T, bool> initializeSync)
+    where T : IEntityDocument
+    {
+        return factory.CreateSyncerFromCrdt(documentId, initializeSync);
+    }
+
+    public static IEntityDocumentSyncer<T> CreateFromModel<T>(this IEntityDocSyncerFactory<T> factory,
+    DocumentType documentType, string logicalDirectory, string baseFileName, Guid id,
+    Action<T> initializeSync, bool listInLibrary = false)
+    where T : IEntityDocument
+    {
+        return factory.CreateSyncerFromModel(documentType, logicalDirectory, baseFileName, id,
+            initializeSync, listInLibrary);
+    }
+
+#if LEGACY_ENTITY_GENERATION // forms of the file-based generation of IEntityDocSyncerFactory
     public static IEntityDocumentSyncer<T> CreateFromLegacy<T>(this IEntityDocSyncerFactory<T> factory,
     string containingFolder, string baseFileName, string legacyExtension, 
     Action<T> initializeSync, Func<byte[]> serializeLegacyDocument,
@@ -41,4 +58,5 @@ public static class IEntityDocSyncerFactoryExtension
         return factory.CreateSyncerFromModel(containingFolder, baseFileName, legacyExtension,
             id, initializeSync, serializeLegacyDocument, relativeDirectoryPath, documentType);
     }
+#endif
 }

@@ -1,10 +1,5 @@
 using Pro.Common.Logging;
-using Pro.Entity.Algorithms;
-using Pro.Entity.Crdt;
-using Pro.Entity.Domain.Events;
-using Pro.Entity.Domain.Finders;
 using Pro.Entity.Factory;
-using Pro.Entity.Sdk.Persistence;
 
 namespace Pro.Entity.Persistence;
 

@@ -1,8 +1,5 @@
 using Pro.Common.Logging;
-using Pro.Entity.Algorithms;
-using Pro.Entity.Crdt;
 using Pro.Entity.Factory;
-using Pro.Entity.Storage.Library;
 
 namespace Pro.Entity.Persistence;
 

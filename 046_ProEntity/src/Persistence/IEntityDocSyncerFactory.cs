@@ -11,6 +11,29 @@ namespace Pro.Entity.Persistence;
 public interface IEntityDocSyncerFactory<out T> where T : IEntityDocument
 {
     /// <summary>
+    /// Binds a syncer to a document Core holds, by its id. The bool of initializeSync tells
+    /// whether the document starts from the model (true) or from Core's state (false).
+    /// </summary>
+    public IEntityDocumentSyncer<T> CreateSyncerFromCrdt(Guid documentId, Action<T, bool> initializeSync);
+
+    /// <summary>
+    /// Binds a syncer to one of Core's intrinsic singletons (its kind name, e.g. "Calendar").
+    /// </summary>
+    public IEntityDocumentSyncer<T> CreateIntrinsicSyncerFromCrdt(string intrinsicKind, Action<T, bool> initializeSync);
+
+    /// <summary>
+    /// Creates a new document from a model under logicalDirectory/baseFileName; Core must take it.
+    /// </summary>
+    public IEntityDocumentSyncer<T> CreateSyncerFromModel(
+        DocumentType documentType,
+        string logicalDirectory,
+        string baseFileName,
+        Guid documentId,
+        Action<T> initializeSync,
+        bool listInLibrary);
+
+#if LEGACY_ENTITY_GENERATION // the file-based generation (EntityDocumentSyncer.2.cs, EntityDocumentSyncerFactoryBase.2.cs)
+    /// <summary>
     /// Provides a factory method to create a document syncer from a legacy document type.
     /// </summary>
     /// <param name="containingFolder">The containing folder of the document</param>
@@ -66,4 +89,5 @@ public interface IEntityDocSyncerFactory<out T> where T : IEntityDocument
         Func<byte[]> serializeLegacyDocument,
         string relativeDirectoryPath,
         DocumentType documentType);
+#endif
 }

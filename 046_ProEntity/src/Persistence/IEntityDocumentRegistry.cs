@@ -10,6 +10,36 @@ public interface IEntityDocumentRegistry
 {
     bool TryGet(Guid id, [NotNullWhen(true)] out IEntityDocument? document);
 
+    /// <summary>
+    /// Adds a new document and publishes it to Core; onSettled runs once Core has stored it.
+    /// </summary>
+    void Add(Guid id, IEntityDocument document, string relativeFilePath, DocumentType documentType,
+             Action onSettled, bool listInLibrary = false);
+
+    /// <summary>
+    /// Whether Core has not yet taken the document added under this id.
+    /// </summary>
+    bool IsAwaitingInitialPublication(Guid id);
+
+    Task<InitialPublicationOutcome> WhenInitiallyPublishedAsync(Guid id);
+
+    /// <summary>
+    /// Removes the document and tells whether Core confirmed it; unlist also takes it out of its
+    /// library.
+    /// </summary>
+    Task<bool> RemoveAsync(Guid id, DocumentType documentType, bool unlist = false);
+
+    Task<DocumentRelocation> RelocateAsync(Guid id, DocumentType documentType, string relativeFilePath, bool relist = false);
+
+    /// <summary>
+    /// A free path for a document of the type, stepping aside from the reserved ones.
+    /// </summary>
+    Task<string> AvailablePathAsync(DocumentType documentType, string relativeFilePath, IEnumerable<string> reserved);
+
+    void Register(Guid id, IEntityDocument document, Action onSettled, string documentName = "");
+
+#if LEGACY_ENTITY_GENERATION // members of the file-based generation (EntityDocumentSyncer.2.cs)
+
     void Add(Guid id, IEntityDocument document, string relativeFilePath, DocumentType documentType,
              Action<ICanExportSnapshot> saveDocument);
     
@@ -20,9 +50,13 @@ public interface IEntityDocumentRegistry
     /// </summary>
     void Register(Guid id, IEntityDocument document, Action<ICanExportSnapshot> saveDocument, string documentName = "");
 
+#endif
+
     void Unregister(Guid id);
 
+#if LEGACY_ENTITY_GENERATION
     void MarkDocumentAsKnownToCore(Guid id);
+#endif
     
     /// <summary>
     /// Clears every entry.

@@ -13,5 +13,15 @@ namespace Pro.Entity.Persistence
         }
 
         T Document { get; }
+
+        /// <summary>
+        /// True while state coming from Core is being imported into the document.
+        /// </summary>
+        bool IsImportingCoreState { get; }
+
+        /// <summary>
+        /// Raised when an import of Core's state into the document has finished.
+        /// </summary>
+        event Action? CoreStateImportFinished;
     }
 }

@@ -1,7 +1,7 @@
 namespace Pro.Entity.Persistence;
 
 /// <summary>
-/// Creates syncers for the three local-only documents: timers, workspace and messages.
+/// Creates syncers for the local-only documents: timers, workspace, messages, the media playlist and test patterns.
 /// </summary>
 public interface ILocalDocumentSyncerFactory
 {
@@ -10,4 +10,8 @@ public interface ILocalDocumentSyncerFactory
     public ILocalDocumentSyncer<IProPresenterLocalWorkspaceDoc> CreateWorkspace();
     
     public ILocalDocumentSyncer<IMessageLocalDocumentDoc> CreateMessages();
+
+    public ILocalDocumentSyncer<IPlaylistLocalDocumentDoc> CreateMediaPlaylist();
+
+    public ILocalDocumentSyncer<ITestPatternDocumentDoc> CreateTestPatterns();
 }

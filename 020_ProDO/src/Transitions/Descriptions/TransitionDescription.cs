@@ -42,6 +42,16 @@ namespace Pro.DO.Transitions.Descriptions
         /// </summary>
         public bool SupportsDuration { get; }
 
+        /// <summary>
+        ///     The effect category the engine gives transitions that animate an element's text
+        /// </summary>
+        public const string TextAnimationCategory = "Text";
+
+        /// <summary>
+        ///     Gets if the transition animates the text of an element rather than the element
+        /// </summary>
+        public bool IsTextAnimation => string.Equals(Category, TextAnimationCategory, StringComparison.OrdinalIgnoreCase);
+
         #endregion
 
         /*************************************************************************

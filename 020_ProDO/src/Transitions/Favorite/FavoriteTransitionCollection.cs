@@ -9,13 +9,18 @@ using Pro.Common.Collections;
 using Pro.Serialization.DataManagement;
 using Pro.DO.Storage;
 using Pro.DO.Transitions.Descriptions;
+using System.Threading.Tasks;
+using Pro.Common.Dispatcher;
+using Pro.Common.ErrorReporting;
+using Pro.Entity;
+using Pro.Entity.Persistence;
 
 namespace Pro.DO.Transitions.Favorite
 {
     /// <summary>
     ///     Favorite transition collection
     /// </summary>
-    [Disposable(nameof(_syncedData))]
+    [Disposable(nameof(_syncedData), nameof(_entitySyncer), nameof(_workspaceRegistration))]
     public partial class FavoriteTransitionCollection : TransitionCollectionBase<FavoriteTransition>, ITransitionFavorites
     {
         /*************************************************************************
@@ -29,6 +34,11 @@ namespace Pro.DO.Transitions.Favorite
 
         // The transition descriptions
         private readonly ITransitionDescriptionCollection _descriptions;
+
+        // The preset documents of the current workspace (null with the file-based synced data or
+        // while the workspace is switched), and the registration for workspace switches
+        private EntityDataSyncer _entitySyncer;
+        private readonly IDisposable _workspaceRegistration;
 
         #endregion
 
@@ -48,6 +58,35 @@ namespace Pro.DO.Transitions.Favorite
             // Files with the .transitionPreset extension in the given folder are loaded, and
             // changes on disk are reported through the callbacks below.
             _syncedData = syncDataFactory.GetSyncedFileData<Transition.Types.Preset, TransitionPreset>(".transitionPreset", (string)path, SyncedFileParse, SyncedFileLoaded, SyncedFileDeleted, SyncedFileRenamed, SyncedFileUpdated);
+        }
+
+        /// <summary>
+        /// Favourites kept in Core's transition-preset documents, set up anew for each workspace;
+        /// a refused rename is reported through <paramref name="onRenameRefused"/>.
+        /// </summary>
+        internal FavoriteTransitionCollection(ITransitionDescriptionCollection transitionDescriptions, IWorkspacePathProvider workspacePathProvider,
+            ICollectionStorage collectionStorage, IEntityDocumentSyncerFactory entityDocumentSyncerFactory, IEntityFactory entityFactory,
+            IUiScheduler scheduler, Action<string, string, DocumentRelocation> onRenameRefused, IErrorReporter errorReporter)
+        {
+            _descriptions = transitionDescriptions;
+            if (transitionDescriptions is TransitionDescriptionCollection descriptions)
+            {
+                descriptions.Favorites = this;
+            }
+            _workspaceRegistration = workspacePathProvider.RegisterChange(() =>
+            {
+                var syncer = _entitySyncer;
+                _entitySyncer = null;
+                syncer?.Dispose();
+                foreach (var transition in Collection.ToList())
+                {
+                    OnRemove(transition);
+                }
+                return Task.CompletedTask;
+            }, _ => _entitySyncer = new EntityDataSyncer(collectionStorage, entityDocumentSyncerFactory, entityFactory, transitionDescriptions, scheduler,
+                preset => OnAdd(new FavoriteTransition(preset, this)),
+                preset => { if (Collection.FirstOrDefault(t => ReferenceEquals(t.Preset, preset)) is { } removed) OnRemove(removed); },
+                onRenameRefused, errorReporter));
         }
 
         #endregion
@@ -91,7 +130,8 @@ namespace Pro.DO.Transitions.Favorite
             OnAdd(transition);
 
             // Save by the SynsData
-            _syncedData.AddSyncedFile(name, preset.Serialize(), preset);
+            _syncedData?.AddSyncedFile(name, preset.Serialize(), preset);
+            _entitySyncer?.Add(transition);
 
             return transition;
         }
@@ -113,11 +153,11 @@ namespace Pro.DO.Transitions.Favorite
                 if (e.PropertyName == nameof(TransitionPreset.Name))
                 {
                     // Rename synced file
-                    _syncedData.RenameSyncedFile(preset, preset.Name);
+                    _syncedData?.RenameSyncedFile(preset, preset.Name);
                 }
 
                 // Save changes
-                _syncedData.UpdateSyncedFile(preset.Serialize(), preset);
+                _syncedData?.UpdateSyncedFile(preset.Serialize(), preset);
             }
         }
 
@@ -127,7 +167,20 @@ namespace Pro.DO.Transitions.Favorite
             OnRemove(transition);
 
             // Actually delete file
-            _syncedData.DeleteSyncedFile(transition.Preset);
+            _syncedData?.DeleteSyncedFile(transition.Preset);
+            // RemoveAsync reports its own failures.
+            _ = _entitySyncer?.RemoveAsync(transition);
+        }
+
+        /// <summary>
+        /// Renames a favourite; with preset documents the name changes only once Core took it.
+        /// </summary>
+        public Task RenameAsync(FavoriteTransition transition, string newName)
+        {
+            if (_entitySyncer is { } syncer)
+                return syncer.RenameAsync(transition, newName);
+            transition.Preset.Name = newName;
+            return Task.CompletedTask;
         }
 
         private void OnRemove(FavoriteTransition transition)

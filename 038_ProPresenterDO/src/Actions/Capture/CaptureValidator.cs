@@ -163,7 +163,7 @@ public partial class CaptureValidator : ICaptureValidator
                     // Needs a destination, an authorized, installed and active Resi account, and
                     // the destination's profile among the encoder profiles. A null service gives
                     // false.
-                    isValid = resiDestination != null && _resiService?.AuthorizationState == Pro.Common.OAuth.CredentialState.Authorized && _resiService.PluginInstalled && _resiService.AccountStatus == SubscriptionStatus.Active && _resiService.ResiEncoderProfiles.Any(p => p.ID == resiDestination.Profile);
+                    isValid = resiDestination != null && _resiService?.AuthorizationState == Pro.Common.OAuth.CredentialState.Authorized && _resiService.PluginInstalled && _resiService.AccountStatus == ProPresenter.DO.Resi.AccountStatus.Active && _resiService.ResiEncoderProfiles.Any(p => p.ID == resiDestination.Profile);
                     break;
             }
             return isValid;

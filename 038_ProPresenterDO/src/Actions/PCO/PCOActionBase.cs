@@ -123,6 +123,25 @@ namespace ProPresenter.DO.Actions.PCO
         }
 
         /// <summary>
+        /// Captures the current link (linked document or media, link type and state); the returned
+        /// action puts it back, e.g. when a later step of a relink fails.
+        /// </summary>
+        public System.Action CaptureLinkRestore()
+        {
+            var documentAction = DocumentAction;
+            var mediaAction = MediaAction;
+            var linkedObjectType = LinkedObjectType;
+            var linkState = LinkState;
+            return () =>
+            {
+                MediaAction = mediaAction;
+                DocumentAction = documentAction;
+                LinkedObjectType = linkedObjectType;
+                LinkState = linkState;
+            };
+        }
+
+        /// <summary>
         /// Remove any existing link.
         /// </summary>
         public void Unlink() => OnLink(null, null);

@@ -8,5 +8,5 @@ namespace ProPresenter.DO.Actions.PCO;
 /// </summary>
 public class PCOMediaAction(IApp app) : PCOActionBase(app)
 {
-    public override ActionType ActionType => ActionType.PCOMedia;
+    public override ActionType ActionType => ActionType.Media;
 }

@@ -8,5 +8,5 @@ namespace ProPresenter.DO.Actions.PCO;
 /// </summary>
 public class PCOPlanAction(IApp app) : PCOActionBase(app)
 {
-    public override ActionType ActionType => ActionType.PCOPlan;
+    public override ActionType ActionType => ActionType.Document;
 }

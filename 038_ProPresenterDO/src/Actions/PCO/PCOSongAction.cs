@@ -8,7 +8,7 @@ public class PCOSongAction(IApp app, IStoredPcoOptions storedPcoOptions) : PCOAc
 {
     private readonly IStoredPcoOptions _storedPcoOptions = storedPcoOptions;
 
-    public override ActionType ActionType => ActionType.PCOPlan;
+    public override ActionType ActionType => ActionType.Document;
 
     public override void LinkDocument(IPresentation document, ProPresenter.DO.PCO.PCOItem updatedPlanItem)
     {

@@ -135,7 +135,7 @@ namespace ProPresenter.DO.Bibles.Formats {
                 // The cast binds before ??, so a missing root or USXKeys element leaves the loop
                 // with nothing to read and the map empty.
                 foreach (XmlNode entry in (IEnumerable) document.DocumentElement?.SelectSingleNode ("//USXKeys") ?? Enumerable.Empty<XmlNode>()) {
-                    string alias = entry.GetStringAttribute ("abbreviation");
+                    string alias = entry.GetStringAttribute ("abbreviation", string.Empty);
 
                     // Entries without an abbreviation are skipped.
                     if (string.IsNullOrWhiteSpace (alias)) {
@@ -148,7 +148,7 @@ namespace ProPresenter.DO.Bibles.Formats {
                     string[] keyChain = new string[entry.ChildNodes.Count];
 
                     foreach (XmlNode key in entry) {
-                        keyChain[key.GetIntAttribute ("index") - 1] = key.GetStringAttribute ("code");
+                        keyChain[key.GetIntAttribute ("index", 0) - 1] = key.GetStringAttribute ("code", string.Empty);
                     }
 
                     // Only complete chains are kept, so a duplicate or missing index drops the

@@ -254,7 +254,7 @@ namespace ProPresenter.DO.Communication.Devices
             if (isReversible)
             {
                 // With no undo stack set, the rename is simply not recorded.
-                UndoStack?.Commit(UndoActionTypes.RenameDevice.ToAction(persistOnUndo: false), this,
+                UndoStack?.Commit(UndoActionTypes.RenameDevice.ToAction(), this,
                     nameof(Label), oldValue, newValue);
             }
         }

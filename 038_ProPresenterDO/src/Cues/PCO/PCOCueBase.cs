@@ -388,7 +388,7 @@ namespace ProPresenter.DO.Cues.PCO
             playlistItem.VelreRel = new PlaylistItem.Types.VelreRel()
             {
                 Item = PCOItem?.Serialize(),
-                LinkedData = (PCOAction?.DocumentAction?.ToCue()
+                LinkedData = ((ProPresenterCue?)PCOAction?.DocumentAction?.ToCue()
                              ?? PCOAction?.MediaAction?.ToCue(true))?.ProtoSerializePlaylistItem()
             };
         }
@@ -461,7 +461,7 @@ namespace ProPresenter.DO.Cues.PCO
                 IVelreRelPlan.Types.IPlanItem.Types.PlanItemType.Item => new PCOPlanItem(id, item.Name.Value, parent, lastModified, service),
                 IVelreRelPlan.Types.IPlanItem.Types.PlanItemType.Header => new PCOPlanHeader(id, item.Name.Value, parent, lastModified, service),
                 IVelreRelPlan.Types.IPlanItem.Types.PlanItemType.Media => new PCOPlanMedia(id, item.Name.Value, parent, lastModified, service),
-                _ => new PCOPlanSong(id, item.Name.Value, parent, lastModified, service)
+                _ => new PCOPlanSong(id, item.Name.Value, parent, lastModified, service, null, null)
             };
         }
         #endregion

@@ -174,7 +174,7 @@ namespace ProPresenter.DO.Export.Handlers
 
 			var document = new PlaylistDocument
 			{
-				ApplicationInfo = new ApplicationData(ApplicationType.Pro6).Serialize(),
+				ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize(),
 				Type = PlaylistDocument.Types.Type.Archive,
 				RootNode = new Pro.SerializationInterop.RVProtoData.Playlist
 				{

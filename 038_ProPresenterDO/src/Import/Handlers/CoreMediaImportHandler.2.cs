@@ -70,7 +70,7 @@ namespace ProPresenter.DO.Import.Handlers
 
         try
         {
-          handlingComplete(fileImportRequest, RequestHandlerType.Media, await HandleCoreAuthoritativeAsync(process, fileImportRequest).ConfigureAwait(false));
+          handlingComplete(fileImportRequest, RequestHandlerType.Media, new MediaManagementFileImportResult(await HandleCoreAuthoritativeAsync(process, fileImportRequest).ConfigureAwait(false)));
         }
         catch (Exception ex)
         {

@@ -44,7 +44,7 @@ namespace ProPresenter.DO.Import.Handlers
                     // GetDirectoryName can return null, for example for a root path, so null is
                     // rejected here and the request fails through the catch.
                     targetFolder.ThrowWhenNull(nameof(targetFolder));
-                    handlingComplete(request, RequestHandlerType.Media, new FileImportResult(request.FullName, targetFolder!, true, false, null, null));
+                    handlingComplete(request, RequestHandlerType.Media, new FileImportResult(request.FullName, targetFolder!, null, true, false, null));
                 }
                 catch (Exception e)
                 {

@@ -46,7 +46,7 @@ internal class MediaHandler : IRequestHandler
 
 				targetFolder.ThrowWhenNull(nameof(targetFolder));
 
-				handlingComplete(request, RequestHandlerType.Media, new FileImportResult(fileImport.FullName, targetFolder, true));
+				handlingComplete(request, RequestHandlerType.Media, new FileImportResult(fileImport.FullName, targetFolder, null, true));
 			}
 			catch (Exception ex)
 			{

@@ -68,7 +68,7 @@ internal class Pro6MessagesHandler : IRequestHandler
                 string tempFileName = ImportHelper.GetTempFile(string.Empty);
                 // If the file cannot be read as an announcement document, nothing is written, the
                 // request is not completed and it is left unchanged.
-                if (XHelper.TryReadFile<RVAnnouncementDocument>(request.FullName, out RVAnnouncementDocument messagesDocument, null))
+                if (Pro.Serialization.Utility.XHelper.TryReadFile<RVAnnouncementDocument>(request.FullName, out RVAnnouncementDocument messagesDocument, null))
                 {
                     // DefaultTokens is a UI-side setting, so it is assigned on the dispatcher
                     // thread and not awaited. With no dispatcher the defaults are never updated.
@@ -137,7 +137,7 @@ internal class Pro6MessagesHandler : IRequestHandler
                     // targets the configuration folder, not the library.
                     request.ChangeFile(tempFileName);
                     request.ChangeName("Messages");
-                    handlingComplete(request, RequestHandlerType.Unknown, new FileImportResult(request.FullName, CommonPaths.Configuration));
+                    handlingComplete(request, RequestHandlerType.Unknown, new FileImportResult(request.FullName, CommonPaths.Configuration, null));
                 }
             } catch (Exception ex)
             {

@@ -198,7 +198,7 @@ internal partial class Pro6RALVAVIATemplateHandler : IRequestHandler
 							// create a new RALVAVIA document
 							var ralvaviaDocument = new RALVAVIADocument()
 							{
-								ApplicationInfo = new ApplicationData(ApplicationType.Pro).Serialize(),
+								ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize(),
 								RalvaviaLicense = DataVault.RALVAVIAPresentation?.License,
 								DisplayType = DataVault.RALVAVIAPresentation.DisplayType.ToProtoDisplayType(),
 								EnableRalvaviaDisplay = DataVault.RALVAVIAPresentation.Display,
@@ -219,7 +219,7 @@ internal partial class Pro6RALVAVIATemplateHandler : IRequestHandler
 
 								// The result goes to the configuration folder. If a read or access
 								// wait fails earlier, no completion callback runs at all.
-								handlingComplete(request, RequestHandlerType.Theme, new FileImportResult(request.FullName, CommonPaths.Configuration, true, false, null, null));
+								handlingComplete(request, RequestHandlerType.Theme, new FileImportResult(request.FullName, CommonPaths.Configuration, null, true, false, null));
 							}
 						}
 					}

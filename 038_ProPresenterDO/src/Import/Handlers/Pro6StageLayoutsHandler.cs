@@ -128,7 +128,7 @@ internal class Pro6StageLayoutsHandler : IRequestHandler
 
                 request.ChangeFile(filename);
                 request.ChangeName(@"Stage");
-                handlingComplete(request, RequestHandlerType.Unknown, new FileImportResult(filename: request.FullName, directory: CommonPaths.Configuration, importMediaWithMediaManagement: true, deleteFileUponCompletion: false, targetLibrary: null, fileCreator: null));
+                handlingComplete(request, RequestHandlerType.Unknown, new FileImportResult(request.FullName, CommonPaths.Configuration, null));
             }
             catch (Exception exception)
             {

@@ -112,7 +112,7 @@ internal class Pro6TemplateHandler : IRequestHandler
                     throw new Exception("Failed to migrate Pro6 template");
                 ImportHelper.RelinkThemeAssets(themeStorage, extractedDirectoryName, tempAssetsFolder, assetUpdate: m =>
                 {
-                    string assetPath = m.Url;
+                    string assetPath = new RelativePath(m.Url);
                     RelativePath assetRelativePath = new(assetPath);
 
                     RelativePath dest = new(Path.Combine(tempAssetsFolder, assetRelativePath.Filename), false);

@@ -112,7 +112,7 @@ internal class Pro6TimersHandler : IRequestHandler
             {
                 var filename = ImportHelper.GetTempFile(string.Empty);
                 
-                if (request.FullName.TryReadFile(out RVTimerControlDocument? legacyTimers))
+                if (XHelper.TryReadFile(request.FullName, out RVTimerControlDocument? legacyTimers))
                 {
                     List<TimerData> timerData = new();
                     foreach (var rvTimer in legacyTimers?.CountdownTimers ?? new List<RVTimer>())
@@ -129,7 +129,7 @@ internal class Pro6TimersHandler : IRequestHandler
 
                     TimersDocument timersDocument = new()
                     {
-                        ApplicationInfo = new ApplicationData(ApplicationType.Pro7).Serialize()
+                        ApplicationInfo = new ApplicationData(ApplicationType.ProPresenter).Serialize()
                     };
                     timersDocument.Timers.Add(timerData.Select(t => t.Serialize()));
                     if (FileHelper.WaitForFileAccess(filename, false, access: FileAccess.ReadWrite))
@@ -137,7 +137,7 @@ internal class Pro6TimersHandler : IRequestHandler
 
                     request.ChangeFile(filename);
                     request.ChangeName(@"Timers");
-                    handlingComplete(request, RequestHandlerType.Unknown, new FileImportResult(filename: request.FullName, directory: CommonPaths.Configuration, importMediaWithMediaManagement: true, deleteFileUponCompletion: false, targetLibrary: null, fileCreator: null));
+                    handlingComplete(request, RequestHandlerType.Unknown, new FileImportResult(request.FullName, CommonPaths.Configuration, null));
                 }
             }
             catch (Exception exception)

@@ -205,7 +205,7 @@ namespace ProPresenter.DO.Import.Handlers
                     return !string.IsNullOrWhiteSpace(name)
                            && name != "."
                            && name != ".."
-                           && _snapshotProvider.TryGetSnapshot(DocumentType.ProPresenter, LogicalPath.Combine(sourceLibrary ?? string.Empty, name), out _);
+                           && _snapshotProvider.TryGetSnapshot(Pro.Entity.Persistence.DocumentType.Presentation, LogicalPath.Combine(sourceLibrary ?? string.Empty, name), out _);
                 });
         }
 

@@ -69,7 +69,7 @@ namespace ProPresenter.DO.Import.Handlers
                     // Extracts into a folder named after the archive, next to it. For example,
                     // "C:\a\songs.zip" becomes "C:\a\songs".
                     newDestination = _fileSystem.Path.Combine(newDestination, fileNameWithoutExt);
-                    _zipService.UnzipFile(fileNameWithExt, newDestination, null);
+                    _zipService.UnzipFile(fileNameWithExt, newDestination);
                     // Search is recursive across the whole destination, so files already in that
                     // folder before extraction are also queued.
                     var files = _fileSystem.Directory.GetFiles(newDestination, "*.*", SearchOption.AllDirectories);

@@ -39,7 +39,7 @@ namespace ProPresenter.DO.Import.Results {
 		}
 
 		private async Task ValidateSnapshotAsync(Guid documentId, ulong generation, byte[] durableVersionVector) {
-			WorkspaceDocumentSnapshot snapshot = await _documentService.ReadSnapshotAsync(documentId, DocumentScope.NamesAndRefs, generation).ConfigureAwait(false);
+			WorkspaceDocumentSnapshot snapshot = await _documentService.ReadSnapshotAsync(documentId, DocumentScope.Shared, generation).ConfigureAwait(false);
 			// The snapshot must be the requested generation and non-empty, and its version vector
 			// must equal the durable one byte for byte.
 			if(snapshot.Generation != generation || snapshot.Snapshot.Length == 0

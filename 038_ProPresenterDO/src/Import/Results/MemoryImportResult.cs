@@ -42,7 +42,7 @@ public class MemoryImportResult : IImportResult
 		// inner await waits for the library add, and a null task counts as completed.
 		await (await dispatcher.InvokeAsync(async () =>
 		{
-			var libraryItem = await library.AddAsync(presentation).ConfigureAwait(true);
+			var libraryItem = await library.AddAsync(presentation, true).ConfigureAwait(true);
 			request.FinalName = presentation.Name;
 			if (_playlist != null)
 			{

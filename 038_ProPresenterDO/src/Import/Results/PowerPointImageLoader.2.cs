@@ -69,7 +69,7 @@ public class PowerPointImageLoader : IPowerPointImageLoader
 			media.MetadataLoadSuccessful += loaded;
 			media.MetadataLoadFailed += failed;
 			media.UpdateSource(true, imagePath);
-			media.AddToMediaService();
+			media.AddToMediaService(true);
 		}
 	}
 

@@ -69,7 +69,7 @@ public class PowerPointImportResult : IImportResult
 			// The slide size is applied after every slide exists, so it covers all appended cues.
 			presentation.ChangeSize(_slideSize);
 
-			var cue = await library.AddAsync(presentation).ConfigureAwait(true);
+			var cue = await library.AddAsync(presentation, true).ConfigureAwait(true);
 			request.FinalName = presentation.Name;
 			if (process.SelectedPlaylist != null)
 			{
@@ -85,7 +85,7 @@ public class PowerPointImportResult : IImportResult
 	internal static void AppendEmptySlide(CustomPresentation presentation, Media.MediaBase media, PowerPointSlideImportData data)
 	{
 		var cue = presentation.AddCue(null, null);
-		cue.AddMediaElement(media);
+		cue.AddMediaElement(media, true);
 		cue.SlideAction?.Slide.Note?.InsertTextAndParagraphs(0, data.Notes);
 	}
 }

@@ -72,7 +72,7 @@ public class ThemeImportResult : IImportResult
 				{
 					var finalThemeFolder = _fileSystem.Path.Combine(pathForThemeAssets, name);
 
-					_importHelpers.RelinkThemeAssets(tempThemeFile.FullPath, finalThemeFolder, name.GetAssetPath());
+					_importHelpers.RelinkThemeAssets(tempThemeFile.FullPath, finalThemeFolder, ThemeExtensions.GetAssetPath(name));
 				}
 				else if (_fileSystem.Directory.Exists(tempThemeAssetFolder) && tempThemeFile.FullPath != null)
 				{

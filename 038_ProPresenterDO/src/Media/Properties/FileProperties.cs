@@ -100,6 +100,18 @@ public partial class FileProperties : ObservableObject, ICloneable<FilePropertie
     }
 
     /// <summary>
+    /// The source file a stored media element names, read as the binder reads it; null for a kind
+    /// of media that has no file (live video, web content, stream).
+    /// </summary>
+    public static RelativePath? StoredSourceFile(IMedia media) => media.TypeProperties.Value switch
+    {
+        IMedia.Types.ITypeProperties.IAudio audio => ReadSourceFile(audio.Value.Source.Value, audio.Value.File.Value),
+        IMedia.Types.ITypeProperties.IVideo video => ReadSourceFile(video.Value.Source.Value, video.Value.File.Value),
+        IMedia.Types.ITypeProperties.IImage image => ReadSourceFile(image.Value.Source.Value, image.Value.File.Value),
+        _ => null
+    };
+
+    /// <summary>
     /// The legacy LocalUrl is read only when the stored source is not a file, which keeps migration
     /// one-way.
     /// </summary>

@@ -17,7 +17,7 @@ namespace ProPresenter.DO.PCO.Extensions
         /// Prefers the string id. An empty one falls back to the number, so an unset id reads back
         /// as "0", never null.
         /// </summary>
-        public static string? FromProto(string idStr, uint idNum)
+        public static string? FromProto(this string idStr, uint idNum)
         {
             return (!idStr.NullableIsNullOrEmpty()) ? idStr : idNum.ToString();
         }

@@ -78,8 +78,8 @@ namespace ProPresenter.DO.PCO.Items
                 return;
             }
 
-            SongID = FromProto(songItem.PcoIdStr.Value, songItem.PcoIdNum.Value);
-            SelectedArrangementID = FromProto(songItem.ArrangementIdStr.Value, songItem.ArrangementIdNum.Value);
+            SongID = IdExtensions.FromProto(songItem.PcoIdStr.Value, songItem.PcoIdNum.Value);
+            SelectedArrangementID = IdExtensions.FromProto(songItem.ArrangementIdStr.Value, songItem.ArrangementIdNum.Value);
 
             var ralvavia = songItem.Ralvavia.Value;
             if (ralvavia != null)
@@ -95,7 +95,7 @@ namespace ProPresenter.DO.PCO.Items
             var sequence = songItem.Sequence.Value;
             // Unlike the Ralvavia branch, a missing sequence clears Arrangement to null.
             Arrangement = sequence != null
-                            ? new PCOSongArrangement(FromProto(sequence.PcoIdStr.Value, sequence.PcoIdNum.Value), sequence.Name.Value, sequence.GroupNames.Value)
+                            ? new PCOSongArrangement(IdExtensions.FromProto(sequence.PcoIdStr.Value, sequence.PcoIdNum.Value), sequence.Name.Value, sequence.GroupNames.Value)
                             : null;
         }
 
@@ -183,7 +183,7 @@ namespace ProPresenter.DO.PCO.Items
                 return;
             }
 
-            SongID = FromProto(planSongItem.PcoIdStr, planSongItem.PcoIdNum);
+            SongID = IdExtensions.FromProto(planSongItem.PcoIdStr, planSongItem.PcoIdNum);
             // Song is always created here, even when Ralvavia is absent, so the details object exists
             // but holds no credits.
             Song = new PCOSongDetails(SongID, planSongItem.Ralvavia);
@@ -192,10 +192,10 @@ namespace ProPresenter.DO.PCO.Items
             // ReadSongItem, which clears it.
             if (planSongItem.Sequence is { } arrangement)
             {
-                Arrangement = new PCOSongArrangement(FromProto(arrangement.PcoIdStr, arrangement.PcoIdNum), arrangement.Name, arrangement.GroupNames);
+                Arrangement = new PCOSongArrangement(IdExtensions.FromProto(arrangement.PcoIdStr, arrangement.PcoIdNum), arrangement.Name, arrangement.GroupNames);
             }
 
-            SelectedArrangementID = FromProto(planSongItem.ArrangementIdStr, planSongItem.ArrangementIdNum);
+            SelectedArrangementID = IdExtensions.FromProto(planSongItem.ArrangementIdStr, planSongItem.ArrangementIdNum);
         }
 
         /// <summary>

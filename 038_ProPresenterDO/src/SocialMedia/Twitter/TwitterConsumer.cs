@@ -66,8 +66,8 @@ namespace ProPresenter.DO.SocialMedia.Twitter
         /// </summary>
         public TwitterConsumer()
         {
-            AccessToken = App.Settings.TwitterAccessToken;
-            AccessTokenSecret = App.Settings.TwitterAccessTokenSecret;
+            AccessToken = SocialMediaSettings.Settings.TwitterAccessToken;
+            AccessTokenSecret = SocialMediaSettings.Settings.TwitterAccessTokenSecret;
             Authorize();
         }
 
@@ -101,8 +101,8 @@ namespace ProPresenter.DO.SocialMedia.Twitter
         /// </summary>
         protected override void OnAuthorizationComplete()
         {
-            App.Settings.TwitterAccessToken = AccessToken;
-            App.Settings.TwitterAccessTokenSecret = AccessTokenSecret;
+            SocialMediaSettings.Settings.TwitterAccessToken = AccessToken;
+            SocialMediaSettings.Settings.TwitterAccessTokenSecret = AccessTokenSecret;
             SendRequestAsync(UserSearch, (data, encodedResult) =>
             {
                 if (!string.IsNullOrWhiteSpace(encodedResult))
@@ -118,8 +118,8 @@ namespace ProPresenter.DO.SocialMedia.Twitter
         protected override void OnDeauthorize()
         {
             User = null;
-            App.Settings.TwitterAccessToken = string.Empty;
-            App.Settings.TwitterAccessTokenSecret = string.Empty;
+            SocialMediaSettings.Settings.TwitterAccessToken = string.Empty;
+            SocialMediaSettings.Settings.TwitterAccessTokenSecret = string.Empty;
         }
 
         private static IEnumerable<SocialMediaItemBase> ParseItems(string encodedResult)

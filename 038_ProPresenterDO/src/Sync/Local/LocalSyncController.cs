@@ -205,8 +205,8 @@ namespace ProPresenter.DO.Sync.Local
 					// library folders, so the local history gets the local classification rather
 					// than the remote one.
 					SyncFileTypes fileType = CloudSyncUtility.DetermineFileType(destinationPath, Directory.GetDirectories(CommonPaths.Libraries));
-					base.SyncHistory.UpdateSyncHistory(new SyncedActionInfo(destinationPath, remoteFileInfo.DateModified, SyncActionType.Download, fileType), localInit: false);
-					_remoteSyncHistory.UpdateSyncHistory(new SyncedActionInfo(remoteFileInfo.FullPath, remoteFileInfo.DateModified, SyncActionType.Download, remoteFileInfo.Type), localInit: false);
+					base.SyncHistory.UpdateSyncHistory(new SyncedActionInfo(destinationPath, remoteFileInfo.DateModified, SyncActionType.Download, fileType));
+					_remoteSyncHistory.UpdateSyncHistory(new SyncedActionInfo(remoteFileInfo.FullPath, remoteFileInfo.DateModified, SyncActionType.Download, remoteFileInfo.Type));
 				}
 				UpdateCurrentActions(action);
 			}));
@@ -235,8 +235,8 @@ namespace ProPresenter.DO.Sync.Local
 				if (success)
 				{
 					SyncFileTypes fileType2 = CloudSyncUtility.DetermineFileType(localFile.FullName, Directory.GetDirectories(CommonPaths.Libraries));
-					base.SyncHistory.UpdateSyncHistory(new SyncedActionInfo(localFile.FullName, localFile.FileModifiedTimestamp().GetValueOrDefault(), SyncActionType.UploadNew, fileType2), localInit: false);
-					_remoteSyncHistory.UpdateSyncHistory(new SyncedActionInfo(ConvertLocalFilePathToRemoteFilePath(localFile.FullName), localFile.FileModifiedTimestamp().GetValueOrDefault(), SyncActionType.UploadNew, fileType2), localInit: false);
+					base.SyncHistory.UpdateSyncHistory(new SyncedActionInfo(localFile.FullName, localFile.FileModifiedTimestamp().GetValueOrDefault(), SyncActionType.UploadNew, fileType2));
+					_remoteSyncHistory.UpdateSyncHistory(new SyncedActionInfo(ConvertLocalFilePathToRemoteFilePath(localFile.FullName), localFile.FileModifiedTimestamp().GetValueOrDefault(), SyncActionType.UploadNew, fileType2));
 				}
 				UpdateCurrentActions(action);
 			}));
@@ -263,8 +263,8 @@ namespace ProPresenter.DO.Sync.Local
 			{
 				if (success)
 				{
-					base.SyncHistory.UpdateSyncHistory(new SyncedActionInfo(localFile.FullName, localFile.FileModifiedTimestamp().GetValueOrDefault(), SyncActionType.UpdateRemote, remoteFileInfo.Type), localInit: false);
-					_remoteSyncHistory.UpdateSyncHistory(new SyncedActionInfo(remoteFileInfo.FullPath, remoteFileInfo.DateModified, SyncActionType.UpdateRemote, remoteFileInfo.Type), localInit: false);
+					base.SyncHistory.UpdateSyncHistory(new SyncedActionInfo(localFile.FullName, localFile.FileModifiedTimestamp().GetValueOrDefault(), SyncActionType.UpdateRemote, remoteFileInfo.Type));
+					_remoteSyncHistory.UpdateSyncHistory(new SyncedActionInfo(remoteFileInfo.FullPath, remoteFileInfo.DateModified, SyncActionType.UpdateRemote, remoteFileInfo.Type));
 				}
 				UpdateCurrentActions(action);
 			}));

@@ -1,6 +1,6 @@
 namespace Pro.Entity.Merged.Collections;
 
-public interface IMergedCollection<T> : Pro.Entity.Collections.ICollection<T>, IDisposable
+public interface IMergedCollection<T> : Pro.Entity.Collections.IKeyedList<T>, IDisposable
 {
     IObservable<System.Reactive.Unit> WhenAnyValueChanges { get; }
     

@@ -25,7 +25,7 @@ namespace Pro.Entity.Merged.Collections;
 /// prevents feedback loops.
 /// </para>
 /// </summary>
-public sealed class MergedCollection<TRemote, TLocal, TMerged> : IDisposable where TMerged : TRemote, TLocal, IMergedEntity<TLocal, TRemote>, IRebindableMergedEntity<TRemote, TLocal>, IDisposable
+public sealed class MergedCollection<TRemote, TLocal, TMerged> : IMergedCollection<TMerged> where TMerged : TRemote, TLocal, IMergedEntity<TLocal, TRemote>, IRebindableMergedEntity<TRemote, TLocal>, IDisposable
 {
 	private readonly CompositeDisposable _disposables = new();
 	private readonly BehaviorSubject<IComplexCollection<TRemote>> _remoteBacking;

@@ -6,7 +6,8 @@ namespace Pro.Entity.Merged.Entities;
 /// Merges a cloud audio input and a local audio input into one view. Both contracts are inherited,
 /// so members that share a name must be restated here.
 /// </summary>
-public interface IMergedAudioInput : ICloudAudioInput, IAudioInput
+public interface IMergedAudioInput : ICloudAudioInput, IAudioInput,
+    IMergedEntity<IAudioInput, ICloudAudioInput>, IRebindableMergedEntity<ICloudAudioInput, IAudioInput>
 {
     /// <summary>
     /// The `new` keyword hides the inherited Uuid, so callers get one member instead of an

@@ -24,7 +24,7 @@ public interface IMergedProPresenterWorkspace : IDisposable
     
     // =========== Record Settings ==================
 
-    IComplexObservableProperty<IRecording.Types.ISettingsDocument> RecordSettings { get; }
+    IObservableProperty<IMergedRecordSettings> RecordSettings { get; }
     
     // =========== Audio Inputs ==================
 

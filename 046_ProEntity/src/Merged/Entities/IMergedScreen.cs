@@ -6,7 +6,8 @@ namespace Pro.Entity.Merged.Entities;
 /// Merges a cloud screen and a local screen. Uuid, Name and ScreenType are restated because both
 /// bases declare them.
 /// </summary>
-public interface IMergedScreen : ICloudProPresenterScreen, IProPresenterScreen
+public interface IMergedScreen : ICloudProPresenterScreen, IProPresenterScreen,
+    IMergedEntity<IProPresenterScreen, ICloudProPresenterScreen>, IRebindableMergedEntity<ICloudProPresenterScreen, IProPresenterScreen>
 {
     new IObservableProperty<Guid> Uuid { get; }
     new IObservableProperty<string> Name { get; }

@@ -35,6 +35,15 @@ namespace Pro.Entity.Merged.Entities
 
         public IAudioInput Local { get { return _local; } }
 
+        /// <summary>
+        /// Points the wrapper at another pair; every member reads through to the current pair.
+        /// </summary>
+        public void Rebind(ICloudAudioInput remote, IAudioInput local)
+        {
+            _remote = remote;
+            _local = local;
+        }
+
         public MergedAudioInput(ICloudAudioInput remote,IAudioInput local)
         {
             _remote = remote;

@@ -49,6 +49,15 @@ namespace Pro.Entity.Merged.Entities
 
         public ILocalMessage Local { get { return _local; } }
 
+        /// <summary>
+        /// Points the wrapper at another pair; every member reads through to the current pair.
+        /// </summary>
+        public void Rebind(IMessage remote, ILocalMessage local)
+        {
+            _remote = remote;
+            _local = local;
+        }
+
         public MergedMessage(IMessage remote,ILocalMessage local)
         {
             _remote = remote;

@@ -16,6 +16,7 @@ namespace Pro.Entity.Merged.Entities;
 /// </summary>
 public sealed class MergedScreen : System.IDisposable
 	, IReleasesBinders
+	, IMergedScreen
 {
 	/// <summary>
 	/// Each merged property wraps one side's property so Rebind can switch its source later without

@@ -8,7 +8,7 @@ using Pro.Entity.Properties;
 
 namespace Pro.Entity.Merged.Entities;
 
-public sealed partial class MergedTimer : IKeyedMergedEntity<ITimer, ILocalTimer>, IReleasesBinders
+public sealed partial class MergedTimer : IMergedTimer, IReleasesBinders
 {
     private readonly ReverseCompositeDisposable _disposables = new();
     private readonly ReverseCompositeDisposable _linked = new();

@@ -12,7 +12,7 @@ namespace Pro.Entity.Merged.Entities;
 /// Uuid, UserDescription and ThumbnailPath read from the cloud copy. Device, color, alpha, audio
 /// type and alternate audio source read from the local copy.
 /// </summary>
-public sealed class MergedVideoInput : IDisposable, IReleasesBinders
+public sealed class MergedVideoInput : IDisposable, IReleasesBinders, IMergedVideoInput
 {
     private readonly ReverseCompositeDisposable _disposables = new();
     private readonly ReverseCompositeDisposable _linked = new();

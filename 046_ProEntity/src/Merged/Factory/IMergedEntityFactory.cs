@@ -43,5 +43,26 @@ public interface IMergedEntityFactory
     /// </summary>
     IMergedProPresenterWorkspace CreateMergedProPresenterWorkspace(IProPresenterWorkspace remote, IProPresenterLocalWorkspace local);
 
+    /// <summary>
+    /// Creates a merged entity of type T: a capture destination case with no id, or an entity whose
+    /// remote and local halves both carry the id.
+    /// </summary>
+    T Create<T>() where T : class;
+
+    T Create<T>(Guid id) where T : class;
+
+    /// <summary>The active capture preset of the record settings, created under the preset's id.</summary>
+    IMergedCapturePreset CreateActivePreset(Guid id);
+
+    IMergedCollection<IMergedMessageToken> CreateCollection(IComplexCollection<IMessage.Types.IToken> remoteTokens, IComplexCollection<IMessage.Types.ITokenValue> localTokenValues);
+
+    IMergedCollection<IMergedCommunicationDevice> CreateCollection(IComplexCollection<ICommunicationDeviceCloud> remoteDevices, IComplexCollection<ICommunicationDeviceLocal> localDevices);
+
+    IMergedRecordSettings CreateInstance(IRecording.Types.ISettingsDocument remote, IRecording.Types.ISettingsLocalDocument local);
+
+    IMergedProPresenterWorkspace CreateInstance(IProPresenterWorkspace remote, IProPresenterLocalWorkspace local);
+
+    IMergedPlaylistDocument CreateInstance(IPlaylistDocument remote, IPlaylistLocalDocument local);
+
     #endregion
 }

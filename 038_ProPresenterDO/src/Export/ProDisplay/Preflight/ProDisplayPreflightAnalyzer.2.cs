@@ -50,7 +50,7 @@ public class ProDisplayPreflightAnalyzer : IProDisplayPreflightAnalyzer
     }
 
     /// <summary>
-    /// Collects background media paths for one slide and records a missing-media error for each
+    /// Collects background media paths for one slide and records a missing-media finding for each
     /// invalid or empty URL.
     /// </summary>
     private static PlannedItem PlanItem(SlideCue slideCue, int index)
@@ -72,7 +72,7 @@ public class ProDisplayPreflightAnalyzer : IProDisplayPreflightAnalyzer
             }
             else
             {
-                findings.Add(new(PreflightSeverity.Error, PreflightCode.MediaMissing, index, null));
+                findings.Add(new(PreflightSeverity.WillChange, PreflightCode.MediaMissing, index, null));
             }
         }
 

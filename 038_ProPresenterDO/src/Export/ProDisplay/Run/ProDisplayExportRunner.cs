@@ -46,7 +46,7 @@ namespace ProPresenter.DO.Export.ProDisplay.Run
             {
                 // Cancellation is reported with its own error code so callers can tell it apart
                 // from a failure.
-                return new ProDisplayExportRunOutcome(false, new ProDisplayExportError(ProDisplayErrorCode.Cancelled));
+                return new ProDisplayExportRunOutcome(false, new ProDisplayExportError(ProDisplayErrorCode.Cancelled, string.Empty));
             }
             catch (Exception ex)
             {
@@ -107,6 +107,14 @@ namespace ProPresenter.DO.Export.ProDisplay.Run
             }
             return proto;
         }
+
+        /// <summary>
+        /// An error response fails the run; any other terminal response means the export went through.
+        /// </summary>
+        private ProDisplayExportRunOutcome MapOutcome(IProDisplayServiceResponse response)
+            => response is IProDisplayServiceErrorResponse
+                ? new ProDisplayExportRunOutcome(false, AsError(response))
+                : ProDisplayExportRunOutcome.Success;
 
         /// <summary>
         /// Structured error responses keep their code and description; any other response type

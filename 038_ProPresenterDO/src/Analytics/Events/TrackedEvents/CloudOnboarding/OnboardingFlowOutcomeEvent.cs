@@ -18,8 +18,8 @@ namespace ProPresenter.DO.Analytics.Events.TrackedEvents.CloudOnboarding
         public IMessage Serialize() => ProtoEventExtensions.Build(
             e => e.OnboardingFlowOutcome = new OnboardingFlowOutcome()
             {
-                OnboardingType = OnboardingType,
-                Result = Outcome,
+                OnboardingType = (OnboardingFlowOutcome.Types.OnboardingType)OnboardingType,
+                Result = (OnboardingFlowOutcome.Types.Result)Outcome,
             });
     }
 }

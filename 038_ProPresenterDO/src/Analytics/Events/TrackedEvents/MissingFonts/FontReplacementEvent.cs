@@ -20,6 +20,6 @@ public record FontReplacementEvent(string MissingFont, string ReplacementFont, R
         {
             MissingFont = MissingFont,
             ReplacementFont = ReplacementFont,
-            Source = Source,
+            Source = (FontReplacement.Types.Source)Source,
         });
 }

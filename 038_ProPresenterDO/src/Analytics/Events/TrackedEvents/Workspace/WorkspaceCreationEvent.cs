@@ -14,7 +14,7 @@ namespace ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace
         public IMessage Serialize() => ProtoEventExtensions.Build(
             e => e.WorkspaceCreation = new WorkspaceCreation
             {
-                Source = Source,
+                Source = (WorkspaceCreation.Types.Source)Source,
                 DurationSeconds = (ulong)CreationDuration.TotalSeconds,
             }
         );

@@ -69,11 +69,27 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Handles
         {
             // The insert may return null, in which case nothing further happens.
             var newPathPoint = _path.InsertPoint(_startPoint, _endPoint, CurveValue);
-            newPathPoint?.UpdateLayout();
+            var newPointHandle = newPathPoint is null ? null : FindPointHandle(newPathPoint);
+            newPointHandle?.UpdateLayout();
             
             // The click is re-raised on the new point's handle so that the same mouse press can go
             // on to drag it.
-            newPathPoint?.RaiseEvent(e);
+            newPointHandle?.RaiseEvent(e);
+        }
+
+        /// <summary>
+        /// The handle of <paramref name="point"/> among this handle's siblings, once the canvas
+        /// holding them has laid out the handles of the inserted point.
+        /// </summary>
+        private BezierPointHandle? FindPointHandle(BezierPoint point)
+        {
+            if (VisualTreeHelper.GetParent(this) is not UIElement canvas)
+                return null;
+            canvas.UpdateLayout();
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(canvas); i++)
+                if (VisualTreeHelper.GetChild(canvas, i) is BezierPointHandle handle && handle.Point == point)
+                    return handle;
+            return null;
         }
         
         protected override void OnRenderHandle(DrawingContext dc)

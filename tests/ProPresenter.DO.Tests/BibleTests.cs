@@ -1,0 +1,55 @@
+using Microsoft.Data.Sqlite;
+using ProPresenter.DO.Bibles;
+
+namespace ProPresenter.DO.Tests;
+
+// Bibles of 038: a Bible database made here loaded and searched for a verse. Not here: the import
+// process (ImportProcess.StartImport needs WPF's PresentationCore),
+// RTF files (the RTF reader of Pro.Text keeps WPF colours) and the text export (it takes presentations,
+// whose members are WPF-typed); none of them runs without WPF.
+public class BibleTests : IDisposable
+{
+    private readonly string _dir = Directory.CreateTempSubdirectory("BibleTests").FullName;
+
+    public void Dispose()
+    {
+        SqliteConnection.ClearAllPools();
+        Directory.Delete(_dir, true);
+    }
+
+    [Fact]
+    public void Bible_made_here_is_loaded_and_searched_for_a_verse()
+    {
+        // The database bible maps its books to USX codes through this file, read from the working folder.
+        Directory.CreateDirectory("documents");
+        File.WriteAllText(Path.Combine("documents", "LegacyToUSXKeys.xml"),
+            "<USXKeys><Bible abbreviation=\"tst\"><Book index=\"1\" code=\"GEN\"/><Book index=\"2\" code=\"JHN\"/></Bible></USXKeys>");
+        var biblePath = Path.Combine(_dir, "bible");
+        Directory.CreateDirectory(biblePath);
+        using (var db = new SqliteConnection("Filename=" + Path.Combine(biblePath, "bible.db3")))
+        {
+            db.Open();
+            using var command = db.CreateCommand();
+            command.CommandText =
+                "CREATE TABLE ZBIBLE (ZBIBLE_NAME TEXT, ZBIBLE_ABBREVIATION TEXT, ZBIBLE_COPYRIGHT TEXT);" +
+                "CREATE TABLE ZBOOK (Z_PK INTEGER PRIMARY KEY, ZBOOK_INDEX INTEGER, ZBOOK_NAME TEXT);" +
+                "CREATE TABLE ZCHAPTER (Z_PK INTEGER PRIMARY KEY, ZCHAPTER_NUMBER INTEGER, ZTOBOOK INTEGER);" +
+                "CREATE TABLE ZVERSE (Z_PK INTEGER PRIMARY KEY, ZVERSE_NUMBER INTEGER, ZVERSE_CONTENT TEXT, ZTOCHAPTER INTEGER);" +
+                "INSERT INTO ZBIBLE VALUES ('Test Bible', 'tst', 'Public domain');" +
+                "INSERT INTO ZBOOK VALUES (1, 1, 'Genesis'), (2, 2, 'John');" +
+                "INSERT INTO ZCHAPTER VALUES (1, 1, 1), (2, 3, 2);" +
+                "INSERT INTO ZVERSE VALUES (1, 1, 'In the beginning God created the heaven and the earth.', 1)," +
+                " (2, 16, ' For God so loved the world ', 2), (3, 17, 'For God sent not his Son into the world to condemn the world.', 2);";
+            command.ExecuteNonQuery();
+        }
+
+        using var bible = BibleLoader.TryLoad(biblePath, BibleFormat.DB3, "Test Bible");
+
+        Assert.NotNull(bible);
+        Assert.Equal("TST", bible.DisplayAbbreviation);
+        Assert.True(BibleHelper.ParseReferenceText(bible, "John 3:16", out var start, out var end));
+        var verse = Assert.Single(bible.GetVerseContentRange(start, end));
+        Assert.Equal("JHN", verse.Key.Book.Key);
+        Assert.Equal("For God so loved the world ", verse.Content.Text);
+    }
+}

@@ -1,0 +1,135 @@
+using Pro.Common.ErrorReporting;
+using Pro.Common.Time;
+using Pro.DO.Triggering;
+using Pro.Loro;
+using ProPresenter.DO.Actions;
+using ProPresenter.DO.Arrangements;
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.Events;
+using ProPresenter.DO.Messages;
+using ProPresenter.DO.Timer;
+using EntityArrangement = Pro.Entity.IPresentation.Types.IArrangement;
+
+namespace ProPresenter.DO.Tests;
+
+public class CueTimerMessageTests
+{
+    // Hours only when there are any, then minutes and seconds as two digits.
+    private static readonly TimerFormatData Clock = new(TimerFormatStyle.ShortTruncated, TimerFormatStyle.Long, TimerFormatStyle.Long, TimerFormatStyle.None);
+
+    [Fact]
+    public void CountdownShowsTheTimeLeftAndAnOverrunWithAMinusSign()
+    {
+        var countdown = new CountdownTimer(TimeSlice.FromMinutes(5));
+
+        // A stopped timer's clock is moved by hand: 1:30 has passed.
+        countdown.Increment(TimeSlice.FromSeconds(-90));
+        Assert.Equal("03:30", Clock.FormatTime(countdown.RunningTime));
+
+        // 6:00 has passed: one minute over.
+        countdown.Increment(TimeSlice.FromSeconds(-270));
+        Assert.Equal("-01:00", Clock.FormatTime(countdown.RunningTime));
+        Assert.Equal("00:00", Clock.FormatTime(countdown.RunningTime, canBeNegative: false));
+    }
+
+    [Fact]
+    public void ElapsedTimeCountsOnFromItsStartTime()
+    {
+        var elapsed = new ElapsedTime { StartTime = TimeSlice.FromSeconds(10) };
+        var withTenths = new TimerFormatData(TimerFormatStyle.Short, TimerFormatStyle.Long, TimerFormatStyle.Long, TimerFormatStyle.Short);
+
+        elapsed.Increment(TimeSlice.FromSeconds(3660.5));
+
+        Assert.Equal("1:01:10.5", withTenths.FormatTime(elapsed.RunningTime));
+        Assert.Equal("1:01:10", Clock.FormatTime(elapsed.RunningTime));
+    }
+
+    [Fact]
+    public void MessageTextFillsItsTokensAndWritesATimerAsItsName()
+    {
+        var events = new PublishedEvents();
+        var message = new Message(events, null!);
+        var speaker = new TextToken("Speaker", "Anna");
+        var timer = new TimerToken(Guid.NewGuid(), "Service");
+        message.Tokens.Add(speaker);
+        message.Tokens.Add(timer);
+
+        var unknown = Guid.NewGuid();
+        message.Text = $"${{{speaker.ID}}} starts in ${{{timer.ID}}} (${{{unknown}}})";
+
+        // A reference to no token of the message stays as written.
+        Assert.Equal($"Anna starts in ${{Service}} (${{{unknown}}})", message.GetMessageText());
+        Assert.Equal(["<Speaker>", " starts in ", "[Service]", $" (${{{unknown}}})"],
+            message.EncodeToComponents("<{0}>", "[{0}]"));
+        Assert.All(events.Published, e => Assert.Same(message, Assert.IsType<MessageUpdated>(e).Message));
+    }
+
+    [Fact]
+    public void CueKeepsItsActionsInTheirOrderAndALaterClearOfTheSameLayerReplacesTheEarlier()
+    {
+        var cue = new MediaCue();
+        var clearSlide = new ClearAction(ClearType.Slide);
+        var look = new AudienceLookAction();
+        var clearProps = new ClearAction(ClearType.Props);
+
+        cue.AddAction(clearSlide);
+        cue.AddAction(look);
+        cue.InsertActions([clearProps], 1);
+        Assert.Equal<IAction>([clearSlide, clearProps, look], cue.Actions);
+
+        new ActionGateway(cue.Actions).HandleIncoming(new ClearAction(ClearType.Slide), out var replaced);
+
+        Assert.Equal<IAction>([clearSlide], replaced);
+    }
+
+    [Fact]
+    public void ArrangementLeavesOutGroupsThePresentationLacks()
+    {
+        var values = new Pro.Entity.ValuesFactory(new SilentErrorReporter(), new InlineScheduler());
+        var stored = values.Create<EntityArrangement>();
+        Guid verse = Guid.NewGuid(), missing = Guid.NewGuid(), chorus = Guid.NewGuid();
+
+        Arrangement.WriteGroups(stored.GroupIdentifiersV2, [verse, missing, chorus], new HashSet<Guid> { verse, chorus },
+            new HashSet<Guid>(), new HashSet<int> { 0, 1, 2 }, new HashSet<Guid>(), new Dictionary<Guid, int>(), isReset: false);
+
+        Assert.Equal([verse, chorus], stored.GroupIdentifiersV2.Items);
+    }
+
+    private sealed class PublishedEvents : IApplicationEventPublisher
+    {
+        public List<IApplicationEvent> Published { get; } = [];
+        public void AddHandler(IApplicationEventHandler handler) { }
+        public void RemoveHandler(IApplicationEventHandler handler) { }
+        public void Publish(IApplicationEvent @event) => Published.Add(@event);
+    }
+
+    /// <summary>Runs every scheduled change at once on the calling thread.</summary>
+    private sealed class InlineScheduler : IEntityScheduler
+    {
+        public bool IsRunningAction { get; private set; }
+
+        public T Invoke<T>(Func<T> toCall)
+        {
+            var outer = IsRunningAction;
+            IsRunningAction = true;
+            try { return toCall(); }
+            finally { IsRunningAction = outer; }
+        }
+
+        public void Invoke(Action toCall) => Invoke(() => { toCall(); return 0; });
+
+        public Task<T> InvokeAsync<T>(Func<T> toCall) => Task.FromResult(Invoke(toCall));
+
+        public Task InvokeAsync(Action toCall) { Invoke(toCall); return Task.CompletedTask; }
+    }
+
+    private sealed class SilentErrorReporter : IErrorReporter
+    {
+        public void Error(Exception e, string message, params object[] args) { }
+        public void Error(NativeError error) { }
+        public void FatalError(NativeError error) { }
+        public void Error(string message, params object[] args) { }
+        public void FatalError(Exception e, string message, params object[] args) { }
+        public void FatalError(string message, params object[] args) { }
+    }
+}
