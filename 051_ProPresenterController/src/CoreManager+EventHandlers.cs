@@ -28,7 +28,7 @@ public partial class CoreManager
     #region Event Handlers
     private void OnPresentationSlideActivated(ResourceAddress address)
     {
-        if (address.Layer != ProLayerIndex.PresentationSlide && address.Layer != ProLayerIndex.PresentationBGSlide)
+        if (address.Layer != ProLayerIndex.Slide && address.Layer != ProLayerIndex.PresentationBackground)
         {
             return;
         }
@@ -89,7 +89,7 @@ public partial class CoreManager
 
             // This is published even when the active slide did not change, so listeners still see
             // the Started state for a retrigger.
-            _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Started));
+            _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Activated));
 
             SlideTriggered?.Invoke(activatedCue, 0, destination);
             // The index is the slide's position in the active arrangement, or -1 when there is no
@@ -102,7 +102,7 @@ public partial class CoreManager
     {
         switch (updateInfo.UpdateType)
         {
-            case ProResourceUpdateType.Build:
+            case ProResourceUpdateType.SlideBuildIndex:
                 if (!address.Trigger.TryGetOperation(out var operation) || operation.CueInfo is not SlideCueInfo slideInfo)
                 {
                     return;
@@ -124,7 +124,7 @@ public partial class CoreManager
                     // runs, which may differ from the slide that raised the update.
                     cue.BuildPosition = buildIndex;
 
-                    _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Started));
+                    _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Activated));
                 });
                 break;
 
@@ -138,12 +138,12 @@ public partial class CoreManager
                 InvokeOnDispatcherAsync(() =>
                 {
                     // A layer with no entry shows zero remaining time.
-                    ActiveSlideAutoAdvanceTimeRemaining = AutoAdvanceTimeRemaining.TryGetValue(ProLayerIndex.PresentationSlide, out var autoAdvTimeRemaining) ? autoAdvTimeRemaining : TimeSlice.Zero;
-                    BackgroundSlideAutoAdvanceTimeRemaining = AutoAdvanceTimeRemaining.TryGetValue(ProLayerIndex.PresentationBGSlide, out autoAdvTimeRemaining) ? autoAdvTimeRemaining : TimeSlice.Zero;
+                    ActiveSlideAutoAdvanceTimeRemaining = AutoAdvanceTimeRemaining.TryGetValue(ProLayerIndex.Slide, out var autoAdvTimeRemaining) ? autoAdvTimeRemaining : TimeSlice.Zero;
+                    BackgroundSlideAutoAdvanceTimeRemaining = AutoAdvanceTimeRemaining.TryGetValue(ProLayerIndex.PresentationBackground, out autoAdvTimeRemaining) ? autoAdvTimeRemaining : TimeSlice.Zero;
                 });
                 break;
 
-            case ProResourceUpdateType.SlideOnStageOnly:
+            case ProResourceUpdateType.SlideOnStageDisplayOnly:
                 var slideOnStageInfo = (SlideOnStageOnlyUpdateInfo) updateInfo;
                 InvokeOnDispatcherAsync(() =>
                 {
@@ -158,7 +158,7 @@ public partial class CoreManager
 
     private void OnPresentationSlideDeactivated(ResourceAddress address)
     {
-        if (address.Layer != ProLayerIndex.PresentationSlide && address.Layer != ProLayerIndex.PresentationBGSlide)
+        if (address.Layer != ProLayerIndex.Slide && address.Layer != ProLayerIndex.PresentationBackground)
         {
             return;
         }
@@ -198,14 +198,14 @@ public partial class CoreManager
                     slideInfo.OriginalCurrentSlide.BuildPosition = 0;
                 }
 
-                _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Complete));
+                _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Deactivated));
             }
         });
     }
 
     private void OnLookStateChanged(ResourceAddress address, ProResourceState resourceState)
     {
-        if (resourceState == ProResourceState.Started)
+        if (resourceState == ProResourceState.Activated)
         {
             InvokeOnDispatcherAsync(() =>
             {
@@ -236,9 +236,9 @@ public partial class CoreManager
     {
         switch (resourceState)
         {
-            case ProResourceState.Started:
+            case ProResourceState.Activated:
             // Complete still runs the layout lookup but only Started assigns a screen.
-            case ProResourceState.Complete:
+            case ProResourceState.Deactivated:
                 if (!address.Trigger.TryGetOperation(out var operation))
                 {
                     return;
@@ -265,7 +265,7 @@ public partial class CoreManager
                     return;
                 }
 
-                if (resourceState == ProResourceState.Started)
+                if (resourceState == ProResourceState.Activated)
                 {
                     InvokeOnDispatcherAsync(() =>
                     {
@@ -302,7 +302,7 @@ public partial class CoreManager
             return;
         }
 
-        if (resourceState == ProResourceState.Started)
+        if (resourceState == ProResourceState.Activated)
         {
             InvokeOnDispatcherAsync(() =>
             {
@@ -338,7 +338,7 @@ public partial class CoreManager
                 }
             });
         }
-        else if (resourceState == ProResourceState.Complete)
+        else if (resourceState == ProResourceState.Deactivated)
         {
             InvokeOnDispatcherAsync(() =>
             {
@@ -360,7 +360,7 @@ public partial class CoreManager
 
     private void OnPropsStateChanged(ResourceAddress address, ProResourceState resourceState)
     {
-        if (resourceState == ProResourceState.Started)
+        if (resourceState == ProResourceState.Activated)
         {
             InvokeOnDispatcherAsync(() =>
             {
@@ -378,7 +378,7 @@ public partial class CoreManager
                 }
             });
         }
-        else if (resourceState == ProResourceState.Complete)
+        else if (resourceState == ProResourceState.Deactivated)
         {
             InvokeOnDispatcherAsync(() =>
             {
@@ -730,6 +730,6 @@ public partial class CoreManager
     /**
      * Clears the given layer
      */
-    public void ClearCI() => ProCore.TriggerClearLayerAction(ProLayerIndex.ContainerItem, ProContentDestination.Presentation);
+    public void ClearCI() => ProCore.TriggerClearLayerAction(ProLayerIndex.ContainerItem, ProContentDestination.Global);
     #endregion
 }

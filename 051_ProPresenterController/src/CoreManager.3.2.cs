@@ -63,7 +63,7 @@ namespace ProPresenter.Controller
             _foregroundTxSerializer.TargetUpdated -= SendGlobalForegroundTransition;
             _audioTxSerializer.TargetUpdated -= SendGlobalAudioTransition;
             ProCore.RemoveDeviceChangedCallback(ProDeviceType.AudioInput);
-            ProCore.RemoveDeviceChangedCallback(ProDeviceType.Display);
+            ProCore.RemoveDeviceChangedCallback(ProDeviceType.VideoOutput);
             ProCore.RemoveDeviceChangedCallback(ProDeviceType.Midi);
             ProCore.RemoveDeviceChangedCallback(ProDeviceType.VideoInput);
         }
@@ -546,7 +546,7 @@ namespace ProPresenter.Controller
             }, default, (protoCue, op, triggerOptions, libraryCollection) =>
             {
                 var presentation = slide.Source.ParentPresentation;
-                var library = default(ILibrary);
+                var library = default(ProPresenter.DO.Librarian.ILibrary);
                 if (presentation?.SourceFile is { } path)
                 {
                     libraryCollection.FindDocument(path, out library);

@@ -162,13 +162,12 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
 
     private void UpdateAutoAdvance(ResourceAddress address, AutoAdvancedUpdateInfo autoAdvanceInfo)
     {
-        _autoAdvance[address.Layer] = autoAdvanceInfo.WillAutoAdvance;
         WillGotoNextUpdated?.Invoke(address.Layer, autoAdvanceInfo.WillAutoAdvance, autoAdvanceInfo.Progress);
     }
 
     private void UpdateSlideOnStageOnly(SlideOnStageOnlyUpdateInfo slideOnStageInfo)
     {
-        SlideOnStageDisplayOnly = slideOnStageInfo.StageOnly;
+        SlideOnStageDisplayOnly = slideOnStageInfo.IsOnStageOnly;
     }
 
     private void UpdateSlideBuildPosition(SlideCueInfo slideCueInfo, int buildIndex, OutputDestination destination)

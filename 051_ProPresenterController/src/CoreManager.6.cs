@@ -53,9 +53,9 @@ public class MonitorController
         
         switch (element)
         {
-            // Only closed paths whose text links a file feed of the linked URL type are monitored.
+            // Only closed paths whose text links a file feed are monitored.
             // Any other element falls through with nothing registered.
-            case ClosedBezierPath {TextLink.LinkedObject.LinkedTextType: LinkedTextType.LinkedURL, TextLink.LinkedObject: FileFeedLinkedObject feedObject} path:
+            case ClosedBezierPath {TextLink.LinkedObject.LinkedTextType: LinkedTextType.FileFeed, TextLink.LinkedObject: FileFeedLinkedObject feedObject} path:
                 RelativePath? source = feedObject.SourceFile;
                 // A null or empty source, or a file missing at this moment, is ignored without
                 // error, and a later StopMonitoring then finds nothing to remove.

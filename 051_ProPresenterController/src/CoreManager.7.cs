@@ -61,7 +61,7 @@ public partial class CoreManager
             // setting.
             SetValue(nameof(StageEnable), ref _stageScreensVisible, value, (_, n) =>
             {
-                Settings.StageScreensEnabled = n;
+                ProPresenter.DO.Settings.General.Settings.StageScreensEnabled = n;
 
                 _applicationEventPublisher.Publish(new ToggleStageScreensUpdated(n));
             });

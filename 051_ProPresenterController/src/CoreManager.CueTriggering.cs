@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Diagnostics.CodeAnalysis;
 using System.Reactive.Disposables;
 using CommunityToolkit.Mvvm.Messaging;
+using Google.Protobuf;
 using Pro.Common.Background;
 using Pro.Common.Components;
 using Pro.Common.Dispatcher;
@@ -350,7 +351,7 @@ public partial class CoreManager
                 // The cue is still returned when nextOp is null or the location is unknown. Only
                 // the cue info is skipped.
                 if (nextMedia != null && currOp.CueInfo?.Location != null)
-                    nextOp?.AttachMediaCueInfo(currOp.CueInfo.Location.Value, nextMedia, currPlaylist);
+                    nextOp?.AttachMediaCueInfo(currOp.CueInfo.Location, nextMedia, currPlaylist);
             }
         }
 

@@ -97,7 +97,6 @@ namespace ProPresenter.Controller;
 /// </summary>
 public partial class CoreManager
 {
-    private readonly ConcurrentDictionary<ProLayerIndex, bool> _autoAdvance = new();
 
     private void SendTransport(ProLayerIndex layer, ControlTransport control) => ProCore.ControlTransport(layer, control);
 
@@ -145,7 +144,8 @@ public partial class CoreManager
 
     public void SkipToTime(ProLayerIndex proLayerIndex, int seconds) => JumpToTime(proLayerIndex, Math.Max(0, seconds));
 
-    public bool GetAutoAdvance(ProLayerIndex proLayerIndex) => _autoAdvance.TryGetValue(proLayerIndex, out var willAdvance) && willAdvance;
+    /// <summary>A layer auto-advances while the engine reports time left on it.</summary>
+    public bool GetAutoAdvance(ProLayerIndex proLayerIndex) => AutoAdvanceTimeRemaining.TryGetValue(proLayerIndex, out var remaining) && remaining.TotalSeconds > 0;
 
     public void PlayPresentationBackground() => Play(ProLayerIndex.PresentationBackground);
     public void PausePresentationBackground() => Pause(ProLayerIndex.PresentationBackground);

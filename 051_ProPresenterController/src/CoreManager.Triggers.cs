@@ -244,7 +244,7 @@ public partial class CoreManager
 
     public void TriggerAudienceLook(AudienceLook audienceLook, TriggerSource triggerSource)
     {
-        OutputConfiguration.LiveLook.Live.CopyFrom(audienceLook);
+        OutputConfiguration.LiveLook.Live.Update(audienceLook);
     }
 
     public void TriggerStageAction(IEnumerable<ScreenAssignment> assignments, bool ignoreAnalytics = false)
@@ -264,11 +264,15 @@ public partial class CoreManager
         SlideOnStageDisplayOnly = enabled;
     }
 
-    public NetworkTriggerDataItem? ToTriggerDataItem(ArrangedCue? slide, IDocumentCue documentCue, ITriggerOperation op) =>
-        documentCue.DocumentAction?.ToTriggerDataItem();
+    public NetworkTriggerDataItem? ToTriggerDataItem(ArrangedCue? slide, IDocumentCue documentCue, ITriggerOperation op) => documentCue switch
+    {
+        DocumentCue cue => AsyncTransferHandlers.ProtoNetworkTriggerDataItemExtensions.ToTriggerDataItem(this, slide, cue, op),
+        PlaceholderCue cue => AsyncTransferHandlers.ProtoNetworkTriggerDataItemExtensions.ToTriggerDataItem(this, slide, cue, op),
+        _ => null,
+    };
 
     public void ResolvePath(BezierPath path, TriggerOperation op, SlideElementTextDataTransfer transfer) =>
-        _monitorController.StartMonitoring(op.Handle, transfer.SlideId.ToGuid(), transfer.ElementId.ToGuid(), path);
+        _monitorController.StartMonitoring(op.Handle, transfer.SlideID, transfer.ElementID, path);
 
     public void ToggleInputStatus(bool enable)
     {
@@ -285,15 +289,38 @@ public partial class CoreManager
     }
 
     public void RefreshAudioInputDevices() =>
-        ProCore.EnumerateAudioInputs(device => _outputService.OutputRepository.AddAudioInputDevice(device));
+        ProCore.EnumerateAudioInputs(device => { if (_ssAPIOutput.AvailableAudioInputs.UpdateDevice(device) is null) _ssAPIOutput.AvailableAudioInputs.AddDevice(device); });
 
     public void RefreshVideoInputDevices() =>
-        ProCore.EnumerateVideoInputs(device => _outputService.OutputRepository.AddVideoInputDevice(device));
+        ProCore.EnumerateVideoInputs(device => _ssAPIOutput.AvailableVideoInputs.UpdateOrAddDevice(device));
 
     public void HandleTimerStateUpdate(SendDataResponse.Types.TimerState timerState)
     {
-        if (DataVault.TimerDocument.Timers.FirstOrDefault(t => t.ID == timerState.TimerUuid.ToGuid()) is { } timer)
-            timer.UpdateState(timerState);
+        if (DataVault.TimerDocument.Timers.FirstOrDefault(t => t.ID == timerState.TimerUuid.ToGuid()) is not { } timer)
+            return;
+
+        // The engine runs the timer; the program's copy follows the state it reports.
+        switch (timerState.State)
+        {
+            case SendDataResponse.Types.TimerState.Types.State.Started:
+                timer.Source.Start();
+                break;
+            case SendDataResponse.Types.TimerState.Types.State.Paused:
+                timer.Source.Pause();
+                break;
+            case SendDataResponse.Types.TimerState.Types.State.Reset:
+                timer.Source.Reset();
+                break;
+            case SendDataResponse.Types.TimerState.Types.State.Expired:
+                timer.Source.Expire();
+                break;
+            case SendDataResponse.Types.TimerState.Types.State.Overrunning:
+                timer.Source.State = ProPresenter.DO.Timer.TimerState.Overrunning;
+                break;
+            case SendDataResponse.Types.TimerState.Types.State.Overran:
+                timer.Source.State = ProPresenter.DO.Timer.TimerState.Overran;
+                break;
+        }
     }
 
     public void Handle(IApplicationEvent @event)
@@ -340,4 +367,14 @@ public partial class CoreManager
     public void SendPreferencesData(Preferences preferences) => SendData(new SendData { Preferences = preferences });
 
     public void SendStartupComplete() => SendData(new SendData { StartupComplete = new SendData.Types.StartupComplete() });
+
+    /// <summary>
+    /// Wraps a callback so it can be run again each time it is rearmed.
+    /// </summary>
+    private static Pro.Common.Async.Timer.Rearmable.IRearmable ClosureWrapper(System.Action callback) => new RearmableClosure(callback);
+
+    private sealed class RearmableClosure(System.Action callback) : Pro.Common.Async.Timer.Rearmable.IRearmable
+    {
+        public void Rearm() => callback();
+    }
 }

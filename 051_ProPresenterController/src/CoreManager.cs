@@ -130,7 +130,7 @@ namespace ProPresenter.Controller
             _workspaceDebouncer = debouncerFactory.Create<
                 ValueTuple<Pro.SerializationInterop.RVProtoData.ProPresenterWorkspace, bool>>(tb => {
                     SendWorkspace(tb.Item1, tb.Item2);
-                }, interval: 100D);
+                }, milliseconds: 100D);
             _monitorController = new MonitorController(_ssAPIOutput, _dispatcher);
             // Each transition kind gets its own serializer so a change to one kind re-sends only
             // that kind. A transition that is null serializes to null.
@@ -171,17 +171,17 @@ namespace ProPresenter.Controller
 
             // Looks
             _liveLook = new ThrottledSerializer<AudienceLook, SerializedLook>(OutputConfiguration.LiveLook.Live,
-                                                                              look => new SerializedLook(look));
+                                                                              look => new SerializedLook(look, _themeService.Themes));
 
             // Looks are keyed by ID. ToDictionary throws on two looks with the same ID, so IDs
             // must stay unique within the collection.
             _audienceLooks = new ThrottledSerializer<IAudienceLookCollection, Dictionary<Guid, SerializedLook>>(OutputConfiguration.AudienceLooks,
-                                                                                                                src => src.ToDictionary(l => l.ID, l => new SerializedLook(l)));
+                                                                                                                src => src.ToDictionary(l => l.ID, l => new SerializedLook(l, _themeService.Themes)));
 
             // Masks
             _masks = new ThrottledSerializer<IMaskCollection, Dictionary<Guid, CustomSlide>>(OutputConfiguration.Masks,
                                                                                                         src => src.Select(mask => mask.SlideAction?.Slide).OfType<CustomSlide>()
-                                                                                                                .Select(s => (CustomSlide)s.Clone(nonRenderingSettings: true))
+                                                                                                                .Select(s => (CustomSlide)s.Clone(false))
                                                                                                                 .ToDictionary(s => s.ID));
 
             _stageLayoutTriggerer = new ThrottledStageLayoutTriggerer(timerFactory, uiDispatcher, TriggerStageLayouts);
@@ -201,30 +201,30 @@ namespace ProPresenter.Controller
             captureService.CaptureInformationUpdated += UpdateCaptureInformation;
 
             // Configure audio settings
-            ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.kPresentation, Settings.Advanced.Settings.PresentationForegroundMediaAudioBehavior.ToBehavior());
-            ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.kAnnouncement, Settings.Advanced.Settings.AnnouncementForegroundMediaAudioBehavior.ToBehavior());
+            ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.Global, Settings.Advanced.Settings.PresentationForegroundMediaAudioBehavior.ToBehavior());
+            ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.Announcements, Settings.Advanced.Settings.AnnouncementForegroundMediaAudioBehavior.ToBehavior());
             Settings.Advanced.Settings.PropertyChanged += (o, e) =>
             {
                 switch (e.PropertyName)
                 {
                     case nameof(Settings.Advanced.Settings.PresentationForegroundMediaAudioBehavior):
-                        ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.kPresentation,
+                        ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.Global,
                                                                 Settings.Advanced.Settings.PresentationForegroundMediaAudioBehavior.ToBehavior());
                         break;
                     case nameof(Settings.Advanced.Settings.AnnouncementForegroundMediaAudioBehavior):
-                        ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.kAnnouncement,
+                        ProCore.SetForegroundMediaAudioBehavior(CoreInterop.ProContentDestination.Announcements,
                                                                 Settings.Advanced.Settings.AnnouncementForegroundMediaAudioBehavior.ToBehavior());
                         break;
                 }
             };
 
             // Hook up transfer handlers
-            ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.kDisplays, () => DisplayOutputsChanged());
+            ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.VideoOutput, () => DisplayOutputsChanged());
             // The first callback argument is ignored; only the device name is passed on.
             ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.kRemoteDisplays,
                                              (test, device) => OnRemoteOutputConfigurationChanged(device.GetName()));
-            ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.kAudioInputs, () => RefreshAudioInputDevices());
-            ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.kVideoInputs, (test, device) => RefreshVideoInputDevices());
+            ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.AudioInput, () => RefreshAudioInputDevices());
+            ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.VideoInput, (test, device) => RefreshVideoInputDevices());
             // These handlers are assigned with '=', so each replaces whatever the core held
             // before. Transport status is an event and is added with '+=' instead.
             ProCore.TriggerTransferHandler = TriggerTransferHandler;
@@ -235,7 +235,7 @@ namespace ProPresenter.Controller
             ProCore.CloseDisplayButtonClicked = CloseDisplayButtonClicked;
             ProCore.VideoInputStatusChanged = VideoInputStatusHandler;
             ProCore.UpdateAudioInput = UpdateAudioInputHandler;
-            ProCore.ImageRequestTransferHandler = ImageRequestTransferHandler;
+            ProCore.ImageRequestTransferHandler = HandleImageRequest;
             ProCore.TransportStatusChanged += ProCore_TransportStatusChanged;
 
             _backgroundTxSerializer.TargetUpdated += SendGlobalBackgroundTransition;
@@ -300,10 +300,10 @@ namespace ProPresenter.Controller
             SendLibraryPlaylistDoc(DataVault.LibraryPlaylistCollection.Serialize());
             DataVault.StagePresentation.DataModified += _ =>
             {
-                _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.StagePresentationUpdated);
+                _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.StagePresentationChanged);
             };
 
-            OutputConfiguration.StageScreenLayoutMapEdited += () => _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.StageScreenLayoutMapUpdated);
+            OutputConfiguration.StageScreenLayoutMapEdited += () => _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.StageScreenAssignmentChanged);
 
             // Setup DataModified triggers
             DataVault.Messages.DataModified += _messages.SourceUpdated;
@@ -330,7 +330,7 @@ namespace ProPresenter.Controller
 
             OutputConfiguration.StageArrangementScreens.CollectionModified += _screens =>
             {
-                _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.OutputConfigurationUpdated, true);
+                _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.StageScreenArrangementsChanged, true);
             };
 
             // Setup Serializer triggers
@@ -341,8 +341,8 @@ namespace ProPresenter.Controller
 
             // RALVAVIA layout changes may arrive off the UI thread, so loading is marshalled through
             // the dispatcher.
-            Settings.General.Settings.RALVAVIALayoutData.DataModified += (sender, e) =>
-                    _dispatcher.DispatchInvoke(() =>
+            Settings.General.Settings.RALVAVIALayoutData.DataModified += () =>
+                    _dispatcher.Invoke(() =>
                         LoadRALVAVIALayout(null, Settings.General.Settings.RALVAVIALayoutData.RALVAVIALayoutData));
 
             // Setup Config Changed hooks

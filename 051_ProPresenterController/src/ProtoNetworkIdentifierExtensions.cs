@@ -105,7 +105,7 @@ namespace ProPresenter.Controller
             IPlaylist<T>? playlist = id.FindPlaylist(source, nextLevel++);
             // Keeps descending only through folders, and stops early enough to leave at least one
             // level for the item.
-            while (playlist != null && playlist.Type == PlaylistType.Folder && nextLevel < count - 1)
+            while (playlist != null && playlist.Type == PlaylistType.Group && nextLevel < count - 1)
             {
                 playlist = id.FindPlaylist(playlist.Children ?? Enumerable.Empty<IPlaylist<T>>(), nextLevel++);
             }

@@ -524,8 +524,8 @@ namespace ProPresenter.Controller
             {
                 statusColor = status.State switch
                 {
-                    TimedPlaybackState.Inactive => Colors.Transparent,
-                    TimedPlaybackState.Active => Colors.Green,
+                    TimedPlaybackState.Stopped => Colors.Transparent,
+                    TimedPlaybackState.Playing => Colors.Green,
                     TimedPlaybackState.Error => Colors.Red,
                     _ => Colors.Red
                 };

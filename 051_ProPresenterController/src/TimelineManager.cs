@@ -23,6 +23,7 @@ using ProPresenter.DO.Props;
 using Pro.DO.Triggering;
 using ProPresenter.DO.Media;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
+using Pro.Common.Background;
 #pragma warning disable CS0067
 
 namespace ProPresenter.Controller;

@@ -24,8 +24,6 @@ using Pro.DO.Utility;
 using ProPresenter.DO.ClearGroups;
 using Pro.Network;
 using RVPC = ProPresenterCore.ProCore.Interop;
-using static ProPresenter.DO.Actions.ActionValues.MediaValue.MediaTransition;
-using static ProPresenter.DO.Timer.Constants;
 using ProPresenter.DO.Librarian;
 using ProPresenter.Controller.Triggering;
 
@@ -167,7 +165,7 @@ namespace ProPresenter.Controller
 					if (l.IsAnyOf(RVPC.ProLayerIndex.Background, RVPC.ProLayerIndex.SlideEffect, RVPC.ProLayerIndex.Slide,
 						RVPC.ProLayerIndex.Overlay, RVPC.ProLayerIndex.Camera, RVPC.ProLayerIndex.Props, RVPC.ProLayerIndex.ChyronLower, RVPC.ProLayerIndex.ChyronUpper))
 					{
-						applicationEventPublisher.Publish(new LayersStatusUpdated(l, s == RVPC.ProResourceState.Playing));
+						applicationEventPublisher.Publish(new LayersStatusUpdated(l, s == RVPC.ProResourceState.Activated));
 					}
 				};
 			}

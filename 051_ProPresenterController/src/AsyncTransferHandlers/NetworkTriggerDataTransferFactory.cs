@@ -69,15 +69,15 @@ namespace ProPresenter.Controller.AsyncTransferHandlers
             var handler = networkTriggerDataTransfer.DataRequestType switch
             {
                 ProTriggerDataRequestType.AudienceLook => new NetworkTriggerDataHandlers.AudienceLookNetworkTriggerDataHandler(_looks),
-                ProTriggerDataRequestType.AudioMediaItem => new NetworkTriggerDataHandlers.AudioNetworkTriggerDataHandler(_audioPlaylists),
+                ProTriggerDataRequestType.Audio => new NetworkTriggerDataHandlers.AudioNetworkTriggerDataHandler(_audioPlaylists),
                 ProTriggerDataRequestType.ClearGroup => new NetworkTriggerDataHandlers.ClearGroupNetworkTriggerDataHandler(_clearGroups),
                 ProTriggerDataRequestType.Macro => new NetworkTriggerDataHandlers.MacroNetworkTriggerDataHandler(_macroSource),
-                ProTriggerDataRequestType.MediaItem => new NetworkTriggerDataHandlers.MediaNetworkTriggerDataHandler(_visualPlaylists),
-                ProTriggerDataRequestType.MessageTemplate => new NetworkTriggerDataHandlers.MessageNetworkTriggerDataHandler(_messages),
+                ProTriggerDataRequestType.Media => new NetworkTriggerDataHandlers.MediaNetworkTriggerDataHandler(_visualPlaylists),
+                ProTriggerDataRequestType.Message => new NetworkTriggerDataHandlers.MessageNetworkTriggerDataHandler(_messages),
                 ProTriggerDataRequestType.PresentationLibrary => new NetworkTriggerDataHandlers.PresentationLibraryNetworkTriggerDataHandler(manager, _libraries),
                 ProTriggerDataRequestType.PresentationPlaylist => new NetworkTriggerDataHandlers.PresentationPlaylistNetworkTriggerDataHandler(manager, _playlists),
                 ProTriggerDataRequestType.Prop => new NetworkTriggerDataHandlers.PropNetworkTriggerDataHandler(_props),
-                ProTriggerDataRequestType.TimedStatement => new NetworkTriggerDataHandlers.TimerNetworkTriggerDataHandler(_timers),
+                ProTriggerDataRequestType.Timer => new NetworkTriggerDataHandlers.TimerNetworkTriggerDataHandler(_timers),
                 ProTriggerDataRequestType.VideoInput => new NetworkTriggerDataHandlers.VideoInputNetworkTriggerDataHandler(_visualPlaylists.LiveVideoPlaylist),
                 _ => (INetworkTriggerDataHandler?) null
             };

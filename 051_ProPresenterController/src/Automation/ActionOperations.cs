@@ -15,6 +15,7 @@ using Pro.DO;
 using Pro.DO.Triggering;
 using ProPresenter.DO;
 using Pro.SerializationInterop.RVProtoData;
+using System.IO;
 using Action = Pro.SerializationInterop.RVProtoData.Action;
 
 namespace ProPresenter.Controller.Automation;

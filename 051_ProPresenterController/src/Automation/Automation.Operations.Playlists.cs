@@ -10,6 +10,7 @@ using ProPresenter.DO.Workspaces;
 using Pro.Common.FileSystem;
 using Pro.DO;
 using Pro.Text;
+using System.IO;
 
 namespace ProPresenter.Controller.Automation;
 

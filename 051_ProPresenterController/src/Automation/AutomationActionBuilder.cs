@@ -249,8 +249,8 @@ public sealed class AutomationActionBuilder(
             // true so the configuration travels with them. Every other operation keeps its own
             // type and leaves SetConfiguration false. SetConfiguration is cleared before the type
             // is assigned and set only after it.
-            action.TimerActionType = operation switch { TimerActionType.ResetAndStart => TimerActionType.Start, TimerActionType.StopAndReset => TimerActionType.Stop, _ => operation };
-            action.SetConfiguration = operation is TimerActionType.ResetAndStart or TimerActionType.StopAndReset;
+            action.TimerActionType = operation switch { TimerActionType.ResetAndStart => TimerActionType.Start, TimerActionType.ResetAndStop => TimerActionType.Stop, _ => operation };
+            action.SetConfiguration = operation is TimerActionType.ResetAndStart or TimerActionType.ResetAndStop;
             action.IncrementAmount = seconds;
             return action;
         }
@@ -518,7 +518,7 @@ public sealed class AutomationActionBuilder(
         "stop" => TimerActionType.Stop,
         "reset" => TimerActionType.Reset,
         "reset_and_start" => TimerActionType.ResetAndStart,
-        "stop_and_reset" => TimerActionType.StopAndReset,
+        "stop_and_reset" => TimerActionType.ResetAndStop,
         "increment" => TimerActionType.Increment,
         _ => throw new AutomationException("invalid_arguments", "Unknown timer operation.")
     };

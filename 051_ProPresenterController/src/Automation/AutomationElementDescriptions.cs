@@ -265,7 +265,7 @@ public static class AutomationElementDescriptions
 	/// <summary>
 	/// Midpoints round away from zero, so 2.25 becomes 2.3 and -0.5 becomes -1 at zero digits.
 	/// </summary>
-	public static double NativeRound(double value, int digits = 1) =>
+	public static double NativeRound(this double value, int digits = 1) =>
 		Math.Round(value, digits, MidpointRounding.AwayFromZero);
 
 	/// <summary>

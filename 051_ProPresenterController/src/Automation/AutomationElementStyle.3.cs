@@ -530,7 +530,7 @@ public static partial class AutomationElementStyle
     /// empty or "none" gives (true, null), meaning clear the link. A listed kind gives (true,
     /// kind).
     /// </summary>
-    internal static (bool Set, string? Kind) NativeDataLink(
+    internal static (bool Set, string? Kind) TrimmedEnum(
         Dictionary<string, AutomationRawJson> fields,
         string field,
         string[] kinds)

@@ -1,4 +1,5 @@
 using System.IO.Abstractions;
+using System.IO;
 
 namespace ProPresenter.Controller.Automation;
 

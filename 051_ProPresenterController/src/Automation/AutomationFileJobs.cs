@@ -1,6 +1,7 @@
 using System.Buffers;
 using System.Text.Json;
 using Pro.CoreApplication.Automation;
+using System.IO;
 
 namespace ProPresenter.Controller.Automation;
 

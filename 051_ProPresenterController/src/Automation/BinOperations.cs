@@ -13,6 +13,7 @@ using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Workspaces;
 using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;
+using System.IO;
 
 namespace ProPresenter.Controller.Automation;
 

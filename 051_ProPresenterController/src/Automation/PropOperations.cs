@@ -1,3 +1,4 @@
+using System.IO;
 namespace ProPresenter.Controller.Automation;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Media;

@@ -1,3 +1,5 @@
+using static ProPresenter.DO.Settings.Network;
+
 namespace ProPresenter.Controller.ExtensionMethods;
 
 

@@ -67,7 +67,7 @@ namespace ProPresenter.Controller.Media
                             // Guid.Parse throws on a malformed uuid, which ends the stream with an
                             // error.
                             var uuid = Guid.Parse(response.Data.Uuid);
-                            return new IMetadataLoader.UuidIdentifiedResult(null, uuid, data);
+                            return new IMetadataLoader.UuidIdentifiedResult(uuid, data);
 
                         default:
                             // Any response other than an OK media reference ends the stream with
@@ -77,6 +77,25 @@ namespace ProPresenter.Controller.Media
                 })
                 .ObserveOn(uiScheduler.Scheduler);
         }
+
+        public IObservable<IMetadataLoader.IIdentifiedResult> WhenMediaReferenceChangedFor(Guid mediaReferenceId) =>
+            WhenMediaReferenceChanged.Where(r => r is IMetadataLoader.UuidIdentifiedResult result && result.Identifier == mediaReferenceId);
+
+        /// <summary>
+        /// The version 1 service keeps one thumbnail per reference, carried with its metadata, so
+        /// the size asked for is not applied and a rendered thumbnail is the same one.
+        /// </summary>
+        public async Task<System.Windows.Media.Imaging.BitmapSource> GetThumbnailAsync(Guid mediaReferenceId, Pro.Common.Mathematics.Vector2<int> size)
+        {
+            var request = new RequestEnvelope.Types.GetMediaReference { Uuid = mediaReferenceId.ToString() };
+            return await _mediaService.GetMedia(request).ConfigureAwait(false) is MediaServiceOkResponse<ResponseEnvelope.Types.GetMediaReferenceResponse> { Data.State.Success: { } metadata }
+                && metadata.ToSuccessfulResult(_imageLoader) is IMetadataLoader.SuccessfulResult result
+                ? result.Thumbnail
+                : null;
+        }
+
+        public Task<System.Windows.Media.Imaging.BitmapSource> GetRenderedThumbnailAsync(Guid mediaReferenceId, Pro.Common.Mathematics.Vector2<int> size) =>
+            GetThumbnailAsync(mediaReferenceId, size);
 
         public WatcherReference StartWatchingMediaFile(string path)
         {
@@ -133,7 +152,7 @@ namespace ProPresenter.Controller.Media
                             {
                                 // Code 409 means the reference was already added, so it is only a
                                 // warning.
-                                if (addErrorResponse.Error.Code == 409)
+                                if ((int)addErrorResponse.Error.Code == 409)
                                 {
                                     _logger.Warning("Attempted to add the same media reference more than once {0} - {1} - {2} - {3}", request.TargetID.ToString(), request.Filename, 
                                         addErrorResponse.Error.Code, addErrorResponse.Error.Description);
@@ -157,7 +176,7 @@ namespace ProPresenter.Controller.Media
                     {
                         // A 409 still leads to a pending result, since the reference already
                         // exists.
-                        if (errorResponse.Error.Code == 409)
+                        if ((int)errorResponse.Error.Code == 409)
                         {
                             _logger.Warning("Attempted to add the same media reference more than once, returning Pending result {0} - {1} - {2} - {3}", 
                                 request.TargetID.ToString(), request.Filename, errorResponse.Error.Code, errorResponse.Error.Description);

@@ -105,7 +105,7 @@ namespace ProPresenter.Controller.Media {
                 // Guid.Parse throws on a malformed uuid, with the same effect on the stream as an
                 // unsupported response.
                 return new IMetadataLoader.UuidIdentifiedResult(Guid.Parse(referenceUpdate.Id.Uuid), referenceResult);
-            } else if (r is MediaServiceOkResponse<ImportSuccessData> importResponse) {
+            } else if (r is MediaServiceOkResponse<Pro.CoreApplication.Media.V2.ImportSuccessData> importResponse) {
                 IMetadataLoader.IResult importResult = importResponse.Data.FinalUrl != null
                     ? new IMetadataLoader.ImportedResult(importResponse.Data.MediaReferenceId, importResponse.Data.FinalUrl)
                     : new IMetadataLoader.FailedResult(false, false, null);
@@ -169,7 +169,7 @@ namespace ProPresenter.Controller.Media {
 
         // Thumbnail reads do not acquire the metadata fetch gate.
         public Task<System.Windows.Media.Imaging.BitmapSource> GetThumbnailAsync(Guid mediaReferenceId) {
-            return GetThumbnailAsync(mediaReferenceId, MediaThumbnailSize.SmallPreviewSize);
+            return GetThumbnailAsync(mediaReferenceId, ProPresenter.DO.Media.MediaThumbnailSize.SmallPreviewSize);
         }
 
         public async Task<System.Windows.Media.Imaging.BitmapSource> GetThumbnailAsync(Guid mediaReferenceId, Vector2<int> size) {

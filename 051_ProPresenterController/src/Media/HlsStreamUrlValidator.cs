@@ -35,31 +35,31 @@ public sealed class HlsStreamUrlValidator : IHlsStreamUrlValidator
 		{
 			var validationError = default( ProHlsStreamValidationResult );
 			var availableSeconds = 0.0;
-			// Both ref values are read only when the call itself succeeds.
-			var result = ProPresenterCore.ProCore.Interop.ProCore.ValidateHlsStreamUrl( url, ref validationError, ref availableSeconds );
+			// Both out values are read only when the call itself succeeds.
+			var result = ProPresenterCore.ProCore.Interop.ProCore.ValidateHlsStreamUrl( url, out validationError, out availableSeconds );
 
 			// A failed interop call is logged with its code and host, and it gives the same
-			// Unusable verdict as a stream that did not validate.
-			if ( result != ProResult.ProResult_Success )
+			// Unreadable verdict as a stream that did not validate.
+			if ( result != ProResult.Success )
 			{
 				_logger.Error( "HLS stream validation call failed ({0}) for host {1}", result, SafeHost( url ) );
-				return new HlsStreamValidationResult( HlsStreamValidity.Unusable, TimeSlice.Zero );
+				return new HlsStreamValidationResult( HlsStreamValidity.Unreadable, TimeSlice.Zero );
 			}
 
 			// The available window is only reported for a stream that validated.
-			var available = ( validationError == ProHlsStreamValidationResult.ProHlsStreamValidationResult_Success && availableSeconds > 0 )
+			var available = ( validationError == ProHlsStreamValidationResult.Accepted && availableSeconds > 0 )
 				? TimeSlice.FromSeconds( availableSeconds )
 				: TimeSlice.Zero;
 
 			// A validated stream that reports 0 or fewer available seconds still comes back
-			// Usable, with a zero window.
+			// Accepted, with a zero window.
 			return new HlsStreamValidationResult( ToValidity( validationError ), available );
 		}
 		catch ( Exception ex )
 		{
 			// The exception type only - never ex.Message, which embeds the stream URL (and with it the signed download token).
 			_logger.Error( "Failed to validate HLS stream for host {0}: {1}", SafeHost( url ), ex.GetType( ).Name );
-			return new HlsStreamValidationResult( HlsStreamValidity.Unusable, TimeSlice.Zero );
+			return new HlsStreamValidationResult( HlsStreamValidity.Unreadable, TimeSlice.Zero );
 		}
 	}
 
@@ -68,10 +68,10 @@ public sealed class HlsStreamUrlValidator : IHlsStreamUrlValidator
 	/// </summary>
 	private static HlsStreamValidity ToValidity( ProHlsStreamValidationResult result )
 	{
-		// Every probe outcome other than success collapses to Unusable, whatever its reason.
-		return result == ProHlsStreamValidationResult.ProHlsStreamValidationResult_Success
-			? HlsStreamValidity.Usable
-			: HlsStreamValidity.Unusable;
+		// Every probe outcome other than success collapses to Unreadable, whatever its reason.
+		return result == ProHlsStreamValidationResult.Accepted
+			? HlsStreamValidity.Accepted
+			: HlsStreamValidity.Unreadable;
 	}
 
 	/// <summary>

@@ -10,7 +10,20 @@ namespace ProPresenter.Controller.Media;
 /// </summary>
 public class LegacyMetadataLoader : IMetadataLoader
 {
-    public IObservable<IdentifiedResult> WhenMediaReferenceChanged { get; } = Observable.Empty<IdentifiedResult>();
+    public IObservable<IIdentifiedResult> WhenMediaReferenceChanged { get; } = Observable.Empty<IIdentifiedResult>();
+
+    public IObservable<IIdentifiedResult> WhenMediaReferenceChangedFor(Guid mediaReferenceId) =>
+        WhenMediaReferenceChanged.Where(r => r is UuidIdentifiedResult result && result.Identifier == mediaReferenceId);
+
+    /// <summary>
+    /// This loader knows media only by the file a request names, not by reference id, so it has no
+    /// thumbnail to give for an id.
+    /// </summary>
+    public Task<System.Windows.Media.Imaging.BitmapSource> GetThumbnailAsync(Guid mediaReferenceId, Pro.Common.Mathematics.Vector2<int> size) =>
+        Task.FromResult<System.Windows.Media.Imaging.BitmapSource>(null);
+
+    public Task<System.Windows.Media.Imaging.BitmapSource> GetRenderedThumbnailAsync(Guid mediaReferenceId, Pro.Common.Mathematics.Vector2<int> size) =>
+        GetThumbnailAsync(mediaReferenceId, size);
 
     public LegacyMetadataLoader(IMediaMetadataLoadQueue queue,
                                 IMediaMetadataCacheService cacheService)

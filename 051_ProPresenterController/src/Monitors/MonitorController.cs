@@ -27,7 +27,7 @@ public class MonitorController(ssAPIOutput ssAPIOutput, IUiDispatcher dispatcher
 	{
 		ElementIdentifier identifier = new(handle, slideID, elementID);
 		if (element is ClosedBezierPath closedBezierPath &&
-		    closedBezierPath.TextLink?.LinkedObject?.LinkedTextType == LinkedTextType.File)
+		    closedBezierPath.TextLink?.LinkedObject?.LinkedTextType == LinkedTextType.FileFeed)
 		{
 			RelativePath? filepath = (closedBezierPath.TextLink.LinkedObject as FileFeedLinkedObject)?.SourceFile;
 			// Only files that exist now are watched; a file created later is not picked up.

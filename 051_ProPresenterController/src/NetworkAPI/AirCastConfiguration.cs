@@ -6,6 +6,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.ssAPI.Devices;
 using ProPresenter.DO;
+using System.IO;
 
 namespace ProPresenter.Controller.NetworkAPI
 {
@@ -116,7 +117,7 @@ namespace ProPresenter.Controller.NetworkAPI
         private void CheckAirCastEnabled()
         {
             var enabledAirCast = _videoInputDevices?
-                .FirstOrDefault(v => v.Type == VideoDeviceType.AirCast) as IAirCastVideoInputDevice;
+                .FirstOrDefault(v => v.Type == VideoDeviceType.Aircast) as IAirCastVideoInputDevice;
             SetConfiguredAirCastInput(enabledAirCast);
             // These are raised on every collection change, even when the selected device did not
             // change, so bound views always re-read the current values.

@@ -41,11 +41,11 @@ internal static class AudioHandler
 
         {
             PlaylistFocused: not null
-        } => GetPlaylistFocused(),
+        } => GetPlaylistFocused(service),
 
         {
             PlaylistActive: not null
-        } => GetPlaylistActive(),
+        } => GetPlaylistActive(service),
 
         {
             PlaylistNextFocus: not null
@@ -152,12 +152,12 @@ internal static class AudioHandler
 
     // MARK: Focused Playlist
 
-    private static NetworkAPI_v1 GetPlaylistFocused()
+    private static NetworkAPI_v1 GetPlaylistFocused(IAPIv1Service service)
     {
         // The Publish callback is expected to run synchronously; if nothing answers, current stays
         // null and the response carries a null focused playlist.
         API_v1_Audio_FocusedPlaylist current = null;
-        AudioPlaylistFocusedProtoRequest.Publish(v => { current = v; });
+        service.Dependencies.ApplicationEventPublisher.Publish(new AudioPlaylistFocusedProtoRequest(v => { current = v; }));
         return FocusedPlaylistUpdated(current);
     }
 
@@ -166,12 +166,12 @@ internal static class AudioHandler
 
     // MARK: Active Playlist
 
-    private static NetworkAPI_v1 GetPlaylistActive()
+    private static NetworkAPI_v1 GetPlaylistActive(IAPIv1Service service)
     {
         // Same pattern as the focused query: the value is only captured if a subscriber answers
         // during Publish, otherwise the active playlist in the response is null.
         API_v1_Audio_ActivePlaylist current = null;
-        AudioPlaylistActiveProtoRequest.Publish(v => { current = v; });
+        service.Dependencies.ApplicationEventPublisher.Publish(new AudioPlaylistActiveProtoRequest(v => { current = v; }));
         return ActivePlaylistUpdated(current);
     }
 
@@ -201,7 +201,7 @@ internal static class AudioHandler
 
     private static NetworkAPI_v1 FocusActivePlaylist(IAPIv1Service service)
     {
-        var activePlaylist = GetActivePlaylist();
+        var activePlaylist = GetActivePlaylist(service);
         // A null active playlist leaves focus unchanged, yet the confirmation below is still sent,
         // so the client cannot tell whether focus moved.
         if (activePlaylist != null) service.Triggering.ActiveAudioPlaylist = activePlaylist;
@@ -229,15 +229,15 @@ internal static class AudioHandler
                                                                                                               Common.Build(v1 => { AudioResponse(Common.Action(v1)).PlaylistFocusedTrigger = new(); }));
 
     private static NetworkAPI_v1 TriggerActivePlaylist(IAPIv1Service service) => TriggerFirstItemInPlaylist(service,
-                                                                                                            GetActivePlaylist(),
+                                                                                                            GetActivePlaylist(service),
                                                                                                             Common.Build(v1 => { AudioResponse(Common.Action(v1)).PlaylistActiveTrigger = new(); }));
 
-    private static AudioPlaylist GetActivePlaylist()
+    private static AudioPlaylist GetActivePlaylist(IAPIv1Service service)
     {
         // Stays null when no subscriber answers or the published playlist is not an AudioPlaylist,
         // because of the as cast; callers treat null as "no active playlist".
         AudioPlaylist activePlaylist = null;
-        AudioPlaylistActiveRequest.Publish(v => { activePlaylist = v as AudioPlaylist; });
+        service.Dependencies.ApplicationEventPublisher.Publish(new AudioPlaylistActiveRequest(v => { activePlaylist = v as AudioPlaylist; }));
         return activePlaylist;
     }
 
@@ -251,7 +251,7 @@ internal static class AudioHandler
                                          return successResponse;
                                      });
 
-    private static NetworkAPI_v1 TriggerPlaylistID(IAPIv1Service service, string idPath) => Common.TriggerPlaylistID(service.Triggering,
+    private static NetworkAPI_v1 TriggerPlaylistID(IAPIv1Service service, string idPath) => Common.TriggerPlaylistID<MediaCue, AudioPlaylist>(service.Triggering,
                                                                                                                     service.AudioPlaylists,
                                                                                                                     idPath,
                                                                                                                     (item, playlist) =>
@@ -292,7 +292,7 @@ internal static class AudioHandler
     /// The active playlist is looked up fresh on every request rather than cached.
     /// </summary>
     private static NetworkAPI_v1 TriggerNextActive(IAPIv1Service service) => Common.TriggerProximal(service.Triggering,
-                                                                                                    GetActivePlaylist(),
+                                                                                                    GetActivePlaylist(service),
                                                                                                     activePlaylist =>
                                                                                                     {
                                                                                                         service.Triggering.TriggerNextAudio(activePlaylist);
@@ -300,7 +300,7 @@ internal static class AudioHandler
                                                                                                     });
 
     private static NetworkAPI_v1 TriggerPreviousActive(IAPIv1Service service) => Common.TriggerProximal(service.Triggering,
-                                                                                                        GetActivePlaylist(),
+                                                                                                        GetActivePlaylist(service),
                                                                                                         activePlaylist =>
                                                                                                         {
                                                                                                             service.Triggering.TriggerPreviousAudio(activePlaylist);
@@ -308,7 +308,7 @@ internal static class AudioHandler
                                                                                                         });
 
     private static NetworkAPI_v1 TriggerActiveItemID(IAPIv1Service service, string id) => Common.TriggerPlaylistItemID(service.Triggering,
-                                                                                                                        GetActivePlaylist(),
+                                                                                                                        GetActivePlaylist(service),
                                                                                                                         id,
                                                                                                                         (item, playlist) =>
                                                                                                                         {

@@ -1,3 +1,4 @@
+using ProPresenter.DO.Events;
 using Pro.Serialization;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.Text;
@@ -11,8 +12,8 @@ namespace ProPresenter.Controller.NetworkAPI
     /// </summary>
     internal class AudioPlaylistCollectionUpdateEventHandler : PlaylistCollectionUpdateEventHandler<MediaCue>
     {
-        public AudioPlaylistCollectionUpdateEventHandler(AudioPlaylistCollection playlists) :
-            base(playlists)
+        public AudioPlaylistCollectionUpdateEventHandler(AudioPlaylistCollection playlists, IApplicationEventPublisher applicationEventPublisher) :
+            base(playlists, applicationEventPublisher)
         {
         }
 

@@ -25,8 +25,8 @@ internal class ChordChartEventHandler : DebouncedEventSender<SlideTriggered>
     // A slide that is missing, has no slide action or is not a CustomSlide counts as having no
     // chart (default).
     _currentChordChart = @event.Slide?.Source.SlideAction?.Slide is CustomSlide customSlide ? customSlide.ChordChart : default;
-    // An unchanged chart returns Debounce, which keeps the base class from restarting its timer.
-    return _currentChordChart == _previousChordChart ? EventResult.Debounce : EventResult.Continue;
+    // An unchanged chart returns Continue, which keeps the base class from restarting its timer.
+    return _currentChordChart == _previousChordChart ? EventResult.Continue : EventResult.Debounce;
   }
 
   protected override void Publish()

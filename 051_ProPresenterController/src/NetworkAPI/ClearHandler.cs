@@ -2,6 +2,7 @@ using Pro.Common.Collections;
 using Pro.Common.Dispatcher;
 using Pro.Common.Utility;
 using Pro.Entity;
+using Pro.DO.Utility;
 using Pro.Serialization.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
@@ -152,7 +153,7 @@ public static class ClearHandler
 					Icon = _renderer.Render(group.Item),
 					ContentType = group.Item.ImageType switch
 					{
-						ImageType.PNG => "image/png",
+						ImageType.Custom => "image/png",
 						_ => "image/svg+xml"
 					}
 				};
@@ -204,7 +205,7 @@ public static class ClearHandler
 				{
 					// Uploaded icons are bitmaps, so the type is forced to PNG. After this,
 					// GetIcon reports image/png for the group.
-					group.ImageType = ImageType.PNG;
+					group.ImageType = ImageType.Custom;
 					group.Icon = putGroupIcon.Icon.ToBitmapSource();
 				});
 #pragma warning restore VSTHRD101
@@ -272,7 +273,7 @@ public static class ClearHandler
 			Id = group.ID.ID(group.Name, index),
 			Icon = group.ImageType.ToString(),
 			Tint = group.IsIconTinted && transparent ? group.IconTint.ToProtoColor() : null,
-			StopTimelineAnnouncements = group.TimelineTargets.Contains(OutputDestination.Announcements),
+			StopTimelineAnnouncements = group.TimelineTargets.Contains(OutputDestination.Announcement),
 			StopTimelinePresentation = group.TimelineTargets.Contains(OutputDestination.Presentation),
 			ClearNextPresentation = group.ClearNextSlide,
 			Layers = { group.ClearTargets.Select(l => l.ToProtoAPILayerType()) }
@@ -308,7 +309,7 @@ public static class ClearHandler
 
 		if (protoGroup.StopTimelineAnnouncements)
 		{
-			group.ToggleTimelineTarget(OutputDestination.Announcements);
+			group.ToggleTimelineTarget(OutputDestination.Announcement);
 		}
 
 		if (protoGroup.StopTimelinePresentation)

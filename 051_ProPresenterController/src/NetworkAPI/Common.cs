@@ -27,7 +27,7 @@ internal static class Common
 {
 	public const string MasterArrangementName = "Master";
 
-	public static bool TryFindItem<T>(IEnumerable<T> collection, string identifier,
+	public static bool TryFindItem<T>(this IEnumerable<T> collection, string identifier,
 		[NotNullWhen(true)] out ItemPacket<T>? packet)
 		where T : IIdentifiable
 	{
@@ -45,7 +45,7 @@ internal static class Common
 		return item is not null;
 	}
 
-	public static bool TryFindItem<T>(IEnumerable<T> collection, API_v1_Identifier identifier, [NotNullWhen(true)] out ItemPacket<T>? packet)
+	public static bool TryFindItem<T>(this IEnumerable<T> collection, API_v1_Identifier identifier, [NotNullWhen(true)] out ItemPacket<T>? packet)
 		where T : IIdentifiable
 	{
 		packet = null;
@@ -70,8 +70,8 @@ internal static class Common
 		// identifiers must not be empty, since First throws on an empty sequence. A string split
 		// always yields at least one segment.
 		var identifier = identifiers.First();
-		playlist = Guid.TryParse(identifier, out var guid).Then(() => node.GetPlaylists().FirstOrDefault(p => p.ID == guid))
-			?? node.GetPlaylists().FirstOrDefault(p => p.Name == identifier)
+		playlist = Guid.TryParse(identifier, out var guid).Then(() => PlaylistHelper.GetPlaylists(node).FirstOrDefault(p => p.ID == guid))
+			?? PlaylistHelper.GetPlaylists(node).FirstOrDefault(p => p.Name == identifier)
 			?? uint.TryParse(identifier, out var index).Then(() => node.ElementAtOrDefault((int)index!));
 		if (playlist is not null) {
 			// A segment is consumed only on a match, so callers can detect a partly resolved path.
@@ -80,7 +80,7 @@ internal static class Common
 		// Descends only when the match has Type PlaylistType.Playlist and segments remain.
 		// Otherwise it stops with the unmatched segments still in identifiers, so callers must
 		// check that identifiers is empty before trusting the result.
-		return playlist?.Type == PlaylistType.Playlist && !identifiers.Empty()
+		return playlist?.Type == PlaylistType.Group && !identifiers.Empty()
 			? TryFindPlaylistFromIDPath(ref identifiers, playlist.Children ?? [], out playlist)
 			: playlist is not null;
 	}
@@ -131,6 +131,49 @@ internal static class Common
 			_ => Guid.Empty
 		};
 
+	/// <summary>
+	///     A playlist's identifier with the items listed from a start index on.
+	/// </summary>
+	public record ProtoMediaPlaylistResponse(API_v1_Identifier ID, IEnumerable<API_v1_PlaylistItem> Items);
+
+	public static ProtoMediaPlaylistResponse MediaPlaylistResponseProto<T>(Playlist<T> playlist, int start, PlaylistCollectionBase<T> playlistCollection)
+		where T : ProPresenterCue
+	{
+		var id = ID(playlist, (uint)Math.Max(0, PlaylistIndexInParent(playlist, playlistCollection)));
+		// Items of a smart playlist that hides its members are not listed.
+		var items = playlist is SmartPlaylist { HidesMembers: true }
+			? []
+			: playlist.Select((cue, index) => PlaylistItem(cue, (uint)index)).Skip(Math.Max(0, start)).ToList();
+		return new ProtoMediaPlaylistResponse(id, items);
+	}
+
+	public static API_v1_PlaylistItem PlaylistItem(ProPresenterCue cue, uint index)
+	{
+		var item = new API_v1_PlaylistItem {
+			Id = ID(PlaylistItemID(cue), cue.Name, index),
+			IsHidden = cue.IsHidden,
+			IsPco = cue.Type == CueType.PCO,
+			Type = cue switch {
+				PlaceholderCue => API_v1_PlaylistItem.Types.API_v1_PlaylistItemType.Placeholder,
+				HeaderCue => API_v1_PlaylistItem.Types.API_v1_PlaylistItemType.Header,
+				IDocumentCue => API_v1_PlaylistItem.Types.API_v1_PlaylistItemType.Presentation,
+				IMediaCue => API_v1_PlaylistItem.Types.API_v1_PlaylistItemType.Media,
+				_ => API_v1_PlaylistItem.Types.API_v1_PlaylistItemType.Cue
+			}
+		};
+		if (cue is HeaderCue { HeaderAction: { } header }) {
+			item.HeaderColor = header.Color.ToProtoColor();
+		}
+		if (cue is IDocumentCue { DocumentAction: { } document }) {
+			item.PresentationInfo = new API_v1_PlaylistItem.Types.PresentationInfo {
+				PresentationUuid = document.Descriptor?.ID.ToString() ?? string.Empty,
+				ArrangementName = document.ActiveArrangementName ?? string.Empty,
+				ArrangementUuid = document.ActiveArrangementId?.ToString() ?? string.Empty
+			};
+		}
+		return item;
+	}
+
 	public static NetworkAPI_v1 Build(Action<NetworkAPI_v1> action)
 		=> new NetworkAPI_v1().Apply(action);
 
@@ -171,7 +214,7 @@ internal static class Common
 	/// <summary>
 	/// Protobuf string fields reject null, hence the empty-string fallback.
 	/// </summary>
-	public static API_v1_Identifier ID(Guid id, string name, uint index)
+	public static API_v1_Identifier ID(this Guid id, string name, uint index)
 		=> new() {
 			Uuid = id.ToString(),
 			Name = name ?? string.Empty,
@@ -181,17 +224,29 @@ internal static class Common
 	public static API_v1_Identifier ID(this Identification identification)
 		=> ID(identification.ID, identification.Name, identification.Index);
 
-	public static API_v1_Identifier ID(IIdentifiable identifiable, uint index)
+	public static API_v1_Identifier ID(this IIdentifiable identifiable, uint index)
 		=> ID(identifiable.ID, identifiable.Name, index);
 
+	/// <summary>
+	/// Identifiers of the items in order, each indexed by its position.
+	/// </summary>
+	public static IEnumerable<API_v1_Identifier> ToIdentifiers<T>(this IEnumerable<T> items)
+		where T : IIdentifiable
+	{
+		uint index = 0;
+		foreach (var item in items) {
+			yield return ID(item, index++);
+		}
+	}
+
 	public static API_v1_Identifier? NullableID(IIdentifiable? item, uint index)
-		=> item?.Let<IIdentifiable, API_v1_Identifier?>(_ => ID(item, index));
+		=> item is null ? null : ID(item, index);
 
 	/// <summary>
 	/// A missing color is read as black.
 	/// </summary>
 	public static Color ToColor(this API_v1_Color? color)
-		=> color is null ? Colors.Black : color.Red.FromNormalizedRGBA(color.Green, color.Blue, color.Alpha);
+		=> color is null ? Colors.Black : Pro.Common.Utility.ColorExtensions.FromNormalizedRGBA(color.Red, color.Green, color.Blue, color.Alpha);
 
 	public static API_v1_Color ToProtoColor(this Color color)
 		=> new() {
@@ -221,10 +276,9 @@ internal static class Common
 		}
 		using var renderedSlide = SlidePreviewRenderer.RenderSlidePreview(
 			customSlide,
-			new SlidePreviewRenderParams(size, renderBackground: includeBackground, renderTemplate: true,
-				backgroundColor: presentationColor ?? Colors.Transparent,
-				elementsRenderOption: ElementsRenderOption.Templates | ElementsRenderOption.Local,
-				regionOption: null));
+			new SlidePreviewRenderParams(size, IncludeBackground: includeBackground, IncludeBackgroundMedia: includeBackground,
+				SecondaryBackground: presentationColor ?? Colors.Transparent,
+				ElementsRenderOption: ElementsRenderOption.Templates | ElementsRenderOption.Local));
 		return renderedSlide?.BitmapSource?.ToByteString(contentType)!;
 	}
 
@@ -269,7 +323,7 @@ internal static class Common
 		foreach (var child in playlists) {
 			var playlist = new API_v1_Playlist {
 				Id = ID(child, index++),
-				Type = child.Type == PlaylistType.Playlist
+				Type = child.Type == PlaylistType.Group
 					? API_v1_Playlist.Types.API_v1_PlaylistType.Group
 					: API_v1_Playlist.Types.API_v1_PlaylistType.Playlist
 			};
@@ -299,7 +353,7 @@ internal static class Common
 		int inc)
 		where T : ProPresenterCue
 	{
-		var playlists = playlistCollection?.GetPlaylists().ToList();
+		var playlists = playlistCollection is null ? null : PlaylistHelper.GetPlaylists(playlistCollection).ToList();
 		// A null or unlisted playlist gives -1, so stepping forward starts at the first entry.
 		var playlistIndex = playlist is null ? -1 : playlists?.IndexOf((object)playlist) ?? -1;
 		if (playlists is not null) {

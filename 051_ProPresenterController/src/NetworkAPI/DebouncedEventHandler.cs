@@ -52,8 +52,8 @@ public abstract partial class DebouncedEventHandler : IApplicationEventHandler
     if (!CanHandle(@event))
       return;
 
-    // Any result other than Continue leaves the timer alone, so the event causes no publish.
-    if (OnEventReceived(@event) != EventResult.Continue)
+    // Only Debounce schedules a publish; Continue leaves the timer alone.
+    if (OnEventReceived(@event) != EventResult.Debounce)
       return;
 
     // Stop followed by Start restarts the 50 ms window. Events 30 ms apart keep delaying Publish

@@ -40,7 +40,7 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
 
     public void Handle(IApplicationEvent @event)
     {
-        // Only On and InTransition states are recorded, as additions; any other state returns
+        // Only Activated and Prerolling states are recorded, as additions; any other state returns
         // before the lists or the snapshot change.
         if (@event is LibraryPlaylistActiveItemUpdated(var destination, var playlistItem, var playlist, var layer, var state))
         {
@@ -48,7 +48,7 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
             {
                 return; // We can not use an item without a playlist
             }
-            else if (state != ProResourceState.On && state != ProResourceState.InTransition)
+            else if (state != ProResourceState.Activated && state != ProResourceState.Prerolling)
             {
                 return;
             }
@@ -64,7 +64,7 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
             // only a null playlist gives a null cue index.
             uint? cueIndex = (uint?)(playlistItem is null ? -1 : playlist?.IndexOf(playlistItem));
 
-            if (destination == DO.OutputDestination.Main)
+            if (destination == DO.OutputDestination.Presentation)
             {
                 UpdateActive(ref _activePlaylistsAndItemsPresentation);
                 updated.Presentation = new()
@@ -77,7 +77,7 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
                     updated.Presentation.PlaylistItem = LibraryPlaylistHandler.ToPlaylistItem(playlistItem, playlist, _service.Libraries);
                 }
             }
-            else if (destination == DO.OutputDestination.Announce)
+            else if (destination == DO.OutputDestination.Announcement)
             {
                 UpdateActive(ref _activePlaylistsAndItemsAnnouncements);
                 updated.Announcements = new()
@@ -95,7 +95,7 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
 
             void UpdateActive(ref ActivePlaylistAndItems active)
             {
-                if (state == ProResourceState.On)
+                if (state == ProResourceState.Activated)
                 {
                     // An entry is matched by reference on both playlist and item, so the same item
                     // in two playlists is tracked as two entries.

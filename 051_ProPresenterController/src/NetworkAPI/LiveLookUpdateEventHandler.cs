@@ -1,22 +1,24 @@
 using Pro.Common.Utility;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Events;
-using static ArgosNetworkAPIInterop.RVProtobufReader;
 
 namespace ProPresenter.Controller.NetworkAPI;
 
 class LiveLookUpdateEventHandler : DebouncedEventSender<CurrentLookUpdated>
 {
+	private readonly DO.OutputConfiguration.OutputConfiguration _outputConfiguration;
 	private API_v1_Look? _previous;
 	private API_v1_Look? _current;
 
-	public LiveLookUpdateEventHandler(DO.OutputConfiguration.OutputConfiguration outputConfiguration)
+	public LiveLookUpdateEventHandler(DO.OutputConfiguration.OutputConfiguration outputConfiguration, IApplicationEventPublisher applicationEventPublisher)
+		: base(applicationEventPublisher)
 	{
+		_outputConfiguration = outputConfiguration;
 		_current = LookHandler.Look(outputConfiguration.LiveLook, outputConfiguration.AudienceLooks);
 		// Starting equal means no update is sent until the look differs from the one live at
 		// construction.
 		_previous = _current;
-		ApplicationEventPublisher.AddHandler(this);
+		applicationEventPublisher.AddHandler(this);
 	}
 
 	protected override EventResult OnEventReceived(CurrentLookUpdated update)
@@ -24,7 +26,7 @@ class LiveLookUpdateEventHandler : DebouncedEventSender<CurrentLookUpdated>
 		// The change is compared against the last look actually published, not the last one
 		// received, so a change and revert inside the debounce window is still dropped when
 		// Publish runs.
-		_current = LookHandler.Look(update.LiveLook, ProPresenter.DO.OutputVault.AudienceLooks);
+		_current = LookHandler.Look(update.LiveLook, _outputConfiguration.AudienceLooks);
 
 		return !_current.NullableEquals(_previous)
 			? EventResult.Debounce

@@ -128,7 +128,7 @@ public static class LookHandler
 	private static NetworkAPI_v1 GetLook(IEnumerable<AudienceLook> looks, API_v1_Looks_Request.Types.GetLook id)
 	{
 		NetworkAPI_v1 response = new NetworkAPI_v1();
-		if (TryFindItem(looks, id.Id, out ItemPacket<AudienceLook> itemLook))
+		if (Common.TryFindItem(looks, id.Id, out ItemPacket<AudienceLook> itemLook))
 		{
 			response.Action().LooksResponse().GetLook = new API_v1_Looks_Response.Types.GetLook {
 				Look = Look(itemLook, Screens(itemLook.Item.ScreenLooks))
@@ -144,7 +144,7 @@ public static class LookHandler
 	private static NetworkAPI_v1 PutLook(IEnumerable<AudienceLook> looks, IUiDispatcher dispatcher, API_v1_Looks_Request.Types.PutLook lookUpdate, IThemeCollection themes, IMaskCollection masks)
 	{
 		NetworkAPI_v1 response = new NetworkAPI_v1();
-		if (TryFindItem(looks, lookUpdate.Id, out ItemPacket<AudienceLook> itemLook))
+		if (Common.TryFindItem(looks, lookUpdate.Id, out ItemPacket<AudienceLook> itemLook))
 		{
 			// The update runs on the UI thread. The response then reads the item's name and
 			// screens after the change, while keeping the index found before it.
@@ -165,7 +165,7 @@ public static class LookHandler
 	private static NetworkAPI_v1 DeleteLook(IAudienceLookCollection looks, IUiDispatcher dispatcher, API_v1_Looks_Request.Types.DeleteLook request)
 	{
 		NetworkAPI_v1 response = new NetworkAPI_v1();
-		if (TryFindItem(looks, request.Id, out ItemPacket<AudienceLook> itemLook))
+		if (Common.TryFindItem(looks, request.Id, out ItemPacket<AudienceLook> itemLook))
 		{
 			dispatcher.Invoke(() => looks.Remove(itemLook.Item));
 			response.Action().LooksResponse().DeleteLook = new API_v1_Looks_Response.Types.DeleteLook();
@@ -180,7 +180,7 @@ public static class LookHandler
 	private static NetworkAPI_v1 TriggerLook(IAudienceLookCollection looks, ITriggering triggering, API_v1_Looks_Request.Types.TriggerLook request)
 	{
 		NetworkAPI_v1 response = new NetworkAPI_v1();
-		if (TryFindItem(looks, request.Id, out ItemPacket<AudienceLook> itemLook))
+		if (Common.TryFindItem(looks, request.Id, out ItemPacket<AudienceLook> itemLook))
 		{
 			// Triggering runs on the calling thread, not through the dispatcher, unlike the edit
 			// operations.
@@ -275,7 +275,7 @@ public static class LookHandler
             screenLook.UpdateTemplate(null);
 		else if (Guid.TryParse(protoScreen.Presentation, out Guid templateId))
         {
-            TemplateSlide template = themes.FindTemplate(templateId, "", false);
+            TemplateSlide template = themes.FindTemplate(templateId, false);
 			if (template != null)
 				screenLook.UpdateTemplate(template);
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProPresenter.DO.MacroGroups;
 using ProPresenter.DO.Macros;
 using Pro.DO.Triggering;
+using Pro.DO.Utility;
 using Pro.Serialization.Utility;
 using static Pro.SerializationInterop.RVProtoData.API_v1_Macro_Request;
 using static Pro.SerializationInterop.RVProtoData.API_v1_Macro_Request.Types;
@@ -258,8 +259,8 @@ namespace ProPresenter.Controller.NetworkAPI
                 if (macroSource.FlatCollection.TryFindItem(data.Id, out var macro))
                 {
                     macro.Item.Icon = data.Icon.ToBitmapSource();
-                    // Setting a custom icon forces the image type to Bitmap so the icon is shown.
-                    macro.Item.ImageType = ImageType.Bitmap;
+                    // Setting a custom icon forces the image type to Custom so the icon is shown.
+                    macro.Item.ImageType = ImageType.Custom;
                 }
                 else
                     retVal.Action().NotFound();

@@ -53,7 +53,7 @@ namespace ProPresenter.Controller.NetworkAPI
                 var response = v1.Action().MasksResponse();
                 response.GetThumbnail = new GetThumbnail
                 {
-                    Data = item.Item.GetThumbnail(quality: quality)
+                    Data = item.Item.GetThumbnail(null, quality)
                 };
             }
             else

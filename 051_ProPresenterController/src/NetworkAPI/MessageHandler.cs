@@ -362,7 +362,7 @@ public static partial class MessageHandler
 
             case API_v1_Message.Types.API_v1_MessageToken.Types.API_v1_TimerToken.TimerConfigurationOneofCase.Elapsed:
                 {
-                    timer.UpdateSource(TimerType.Elapsed);
+                    timer.UpdateSource(TimerType.ElapsedTime);
 
                     ElapsedTime? elapsedTime = timer.Source as ElapsedTime;
 

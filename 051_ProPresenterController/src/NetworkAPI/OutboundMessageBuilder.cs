@@ -61,7 +61,7 @@ public class OutboundMessageBuilder
     /// </summary>
     public OutboundMessageBuilder ProPresenterInfo() =>
         ProPresenterInfo(
-            PlatformType.Windows,
+            PlatformType.Win32,
             $"{VersionInfo.OSVersion.Major}.{VersionInfo.OSVersion.Minor}.{VersionInfo.OSVersion.Build}",
             LocalizedStrings.Get("MAIN_MENU_APPLICATION_title") + " " + VersionInfo.ShortDisplayAppVersion);
 

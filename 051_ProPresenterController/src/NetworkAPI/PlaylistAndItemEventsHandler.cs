@@ -96,6 +96,19 @@ partial class PlaylistAndItemEventsHandler<T, E, EventSubType, ProtoPlaylist> : 
         return equals ? EventResult.Continue : EventResult.Debounce; // We don't send immediately so we can ensure that we dont send the update like 10x per second.
     }
 
+    /// <summary>
+    /// Builds the proto from the stored playlist and item; a placeholder item is described by the
+    /// library item it stands for.
+    /// </summary>
+    ProtoPlaylist Proto()
+    {
+        var playlistID = _playlist is null ? null : Common.ID(_playlist, (uint)Math.Max(0, Common.PlaylistIndexInParent(_playlist, _playlistCollection)));
+        var index = _item is null || _playlist is null ? 0 : Math.Max(0, _playlist.IndexOf(_item));
+        var itemID = _item is null ? null : Common.ID(_item, (uint)index);
+        var item = _item is IMaybeUnresolvedCue maybe && maybe.NeedsResolve() ? maybe.Resolve(_libraries) ?? _item : _item;
+        return _createProto(playlistID!, itemID!, item is null ? null! : Common.PlaylistItem(item, (uint)index));
+    }
+
     protected override void Publish()
     {
         if (!_protoEqual(_previous, _current))

@@ -137,7 +137,7 @@ namespace ProPresenter.Controller.NetworkAPI
 
 				propResponse.GetThumbnail = new API_v1_Prop_Response.Types.GetThumbnail
 				{
-					Data = Common.GetThumbnail(prop.Item.SlideAction, quality: quality)
+					Data = Common.GetThumbnail(prop.Item.SlideAction, null, quality)
 				};
 			}
 			else Common.NotFound(Common.Action(v1));

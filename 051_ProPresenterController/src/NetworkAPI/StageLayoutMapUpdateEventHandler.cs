@@ -18,10 +18,11 @@ namespace ProPresenter.Controller.NetworkAPI
         private IEnumerable<(API_v1_Identifier Target, API_v1_Identifier Layout)> _current;
         private IEnumerable<(API_v1_Identifier Target, API_v1_Identifier Layout)> _previous;
 
-        public StageLayoutMapUpdateEventHandler(StageScreenLayoutMap map)
+        public StageLayoutMapUpdateEventHandler(StageScreenLayoutMap map, IApplicationEventPublisher applicationEventPublisher)
+            : base(applicationEventPublisher)
         {
             _map = map;
-            ApplicationEventPublisher.AddHandler(this);
+            applicationEventPublisher.AddHandler(this);
         }
         
         protected override EventResult OnEventReceived(StageLayoutMapUpdated @event)

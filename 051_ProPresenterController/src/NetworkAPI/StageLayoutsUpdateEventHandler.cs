@@ -22,10 +22,11 @@ namespace ProPresenter.Controller.NetworkAPI
         private IEnumerable<LayoutData> _previous = Array.Empty<LayoutData>();
         private IEnumerable<LayoutData> _current = Array.Empty<LayoutData>();
 
-        public StageLayoutsUpdateEventHandler(StagePresentation stagePresentation)
+        public StageLayoutsUpdateEventHandler(StagePresentation stagePresentation, IApplicationEventPublisher applicationEventPublisher)
+            : base(applicationEventPublisher)
         {
             _stagePresentation = stagePresentation;
-            ApplicationEventPublisher.AddHandler(this);
+            applicationEventPublisher.AddHandler(this);
         }
 
         protected override EventResult OnEventReceived(IApplicationEvent @event)

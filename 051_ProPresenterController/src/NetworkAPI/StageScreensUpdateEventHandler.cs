@@ -22,10 +22,11 @@ namespace ProPresenter.Controller.NetworkAPI
         private IEnumerable<ScreenData> _previous = Array.Empty<ScreenData>();
         private IEnumerable<ScreenData> _current = Array.Empty<ScreenData>();
         
-        public StageScreensUpdateEventHandler(ScreenArrangementCollectionBase stageScreens)
+        public StageScreensUpdateEventHandler(ScreenArrangementCollectionBase stageScreens, IApplicationEventPublisher applicationEventPublisher)
+            : base(applicationEventPublisher)
         {
             _stageScreens = stageScreens;
-            ApplicationEventPublisher.AddHandler(this);
+            applicationEventPublisher.AddHandler(this);
         }
 
         protected override EventResult OnEventReceived(IApplicationEvent @event)

@@ -149,7 +149,7 @@ public static class StatusHandler
         Slide = status.HasFlag(LayerStatus.Slide),
         Media = status.HasFlag(LayerStatus.Media),
         Announcements = status.HasFlag(LayerStatus.Announcements),
-        Props = status.HasFlag(LayerStatus.Props),
+        Props = status.HasFlag(LayerStatus.Prop),
         Messages = status.HasFlag(LayerStatus.Messages),
         Audio = status.HasFlag(LayerStatus.Audio),
     });

@@ -95,7 +95,7 @@ public static class TimerHandler
 		var operation = allTimersOperation.Operation switch
 		{
 			API_v1_TimerOperation.Start => TimerActionType.Start,
-			API_v1_TimerOperation.Pause => TimerActionType.Pause,
+			API_v1_TimerOperation.Pause => TimerActionType.Stop,
 			API_v1_TimerOperation.Reset => TimerActionType.Reset,
 			_ => throw new NotImplementedException(),
 		};
@@ -268,7 +268,7 @@ public static class TimerHandler
 	/// <summary>
 	/// When no video is playing, the status is null and the countdown reports zero.
 	/// </summary>
-	static NetworkAPI_v1 VideoCountdown(ITriggering triggering) => VideoCountdown(TimeSlice.FromSeconds(triggering.TransportStatus.GetStatus(ProLayerIndex.Video)?.Remaining ?? 0));
+	static NetworkAPI_v1 VideoCountdown(ITriggering triggering) => VideoCountdown(TimeSlice.FromSeconds(triggering.TransportStatus.GetStatus(ProLayerIndex.PresentationBackground)?.Remaining ?? 0));
 
 	internal static NetworkAPI_v1 VideoCountdown(TimeSlice time) => Common.Build(v1
 		=> Common.StreamingAction(v1, "/v1/timer/video_countdown").TimerResponse().VideoCountdown = new API_v1_Timer_Response.Types.VideoCountdown { Time = time.TimeSliceToString(false) });
@@ -337,14 +337,14 @@ public static class TimerHandler
 
 	static bool UpdateCountdownToTimeTimer(TimerData timer, int timeOfDay, TimeFormat timeFormat, bool allowOverrun)
 	{
-		timer.UpdateSource(TimerType.CountdownTime);
+		timer.UpdateSource(TimerType.CountdownToTime);
 		(timer.Source as CountdownToTime)?.UpdateTimer(TimeSlice.FromSeconds(timeOfDay), timeFormat, allowOverrun);
 		return true;
 	}
 
 	static bool UpdateElapsedTimer(TimerData timer, int endTime, bool hasEndTime, bool allowOverrun)
 	{
-		timer.UpdateSource(TimerType.Elapsed);
+		timer.UpdateSource(TimerType.ElapsedTime);
 		(timer.Source as ElapsedTime)?.UpdateTimer(TimeSlice.FromSeconds(endTime), hasEndTime, allowOverrun);
 		return true;
 	}
@@ -355,7 +355,7 @@ public static class TimerHandler
 		{
 			API_v1_TimerOperation.Reset => TimerActionType.Reset,
 			API_v1_TimerOperation.Start => TimerActionType.Start,
-			API_v1_TimerOperation.Pause => TimerActionType.Pause,
+			API_v1_TimerOperation.Pause => TimerActionType.Stop,
 			_ => throw new NotImplementedException(),
 		};
 		triggering.TriggerTimerAction(timer, windows);

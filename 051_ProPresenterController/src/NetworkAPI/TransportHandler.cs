@@ -156,21 +156,21 @@ public static class TransportHandler
     /// </summary>
     static ProPresenterCore.ProCore.Interop.ProLayerIndex ToProLayerIndex(this API_v1_LayerType layer, bool foreground = false) => layer switch
     {
-        API_v1_LayerType.Presentation => foreground switch { true => ProPresenterCore.ProCore.Interop.ProLayerIndex.ForegroundPresentation, false => ProPresenterCore.ProCore.Interop.ProLayerIndex.BackgroundPresentation },
-        API_v1_LayerType.Announcements => foreground switch { true => ProPresenterCore.ProCore.Interop.ProLayerIndex.ForegroundAnnouncement, false => ProPresenterCore.ProCore.Interop.ProLayerIndex.BackgroundAnnouncement },
-        API_v1_LayerType.Audio => ProPresenterCore.ProCore.Interop.ProLayerIndex.Audio,
-        _ => ProPresenterCore.ProCore.Interop.ProLayerIndex.None
+        API_v1_LayerType.Presentation => foreground switch { true => ProPresenterCore.ProCore.Interop.ProLayerIndex.PresentationForeground, false => ProPresenterCore.ProCore.Interop.ProLayerIndex.PresentationBackground },
+        API_v1_LayerType.Announcements => foreground switch { true => ProPresenterCore.ProCore.Interop.ProLayerIndex.AnnouncementsForeground, false => ProPresenterCore.ProCore.Interop.ProLayerIndex.AnnouncementsBackground },
+        API_v1_LayerType.Audio => ProPresenterCore.ProCore.Interop.ProLayerIndex.Music,
+        _ => ProPresenterCore.ProCore.Interop.ProLayerIndex.Invalid
     };
 
     /// <summary>
     /// Only background presentation, background announcement and audio have a stream path; every
-    /// other index, including foreground and None, yields an empty string.
+    /// other index, including foreground and Invalid, yields an empty string.
     /// </summary>
     static string GetLayerPathString(ProPresenterCore.ProCore.Interop.ProLayerIndex layer) => layer switch
     {
-        ProPresenterCore.ProCore.Interop.ProLayerIndex.BackgroundPresentation => "v1/transport/presentation",
-        ProPresenterCore.ProCore.Interop.ProLayerIndex.BackgroundAnnouncement => "v1/transport/announcement",
-        ProPresenterCore.ProCore.Interop.ProLayerIndex.Audio => "v1/transport/audio",
+        ProPresenterCore.ProCore.Interop.ProLayerIndex.PresentationBackground => "v1/transport/presentation",
+        ProPresenterCore.ProCore.Interop.ProLayerIndex.AnnouncementsBackground => "v1/transport/announcement",
+        ProPresenterCore.ProCore.Interop.ProLayerIndex.Music => "v1/transport/audio",
         _ => string.Empty
     };
 }

@@ -245,7 +245,7 @@ public static class TriggerHandler
                 {
                     // The options carry the playlist item and playlist, so the slide is triggered
                     // in the context of this item rather than standalone.
-                    triggering.TriggerSlide(arrangedCue, new SlideTriggerOptions(documentCue: item, playlist: playlist));
+                    triggering.TriggerSlide(arrangedCue, new SlideTriggerOptions(cue: item, playlist: playlist));
                     return successResponse;
                 }
 
@@ -538,7 +538,7 @@ public static class TriggerHandler
                 : document.Action.ActiveArrangement?.ArrangedCues.FirstOrDefault(
                     a => ((Pro.DO.Triggering.Cue)a.Source).Name == identifiers.Last())) is { } arrangedCue)
             {
-                triggering.TriggerSlide(arrangedCue, new SlideTriggerOptions(documentCue: cue.Item));
+                triggering.TriggerSlide(arrangedCue, new SlideTriggerOptions(cue: cue.Item));
                 // The active library and playlist item change only after the slide has been
                 // triggered, so a failed lookup leaves them as they were.
                 if (updateActive)

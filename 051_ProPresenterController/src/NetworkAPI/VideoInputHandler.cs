@@ -55,7 +55,7 @@ namespace ProPresenter.Controller.NetworkAPI
             }
 
 
-            if( TryFindItem<MediaCue>( playlist, stringID, out var packet ) )
+            if( Common.TryFindItem<MediaCue>( playlist, stringID, out var packet ) )
             {
                 // Triggering runs synchronously on the UI dispatcher, so the response is built
                 // only after the background cue has been triggered.

@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using Pro.Common.Components;
 using Pro.DO.Effects;
 using Pro.DO.Transitions;
+using Pro.DO.Transitions.Descriptions;
+using Pro.DO.Effects.Descriptions;
 using Pro.ssAPI.Devices;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;

@@ -40,7 +40,7 @@ namespace ProPresenter.Controller.Triggering
             _statuses[layer] = new TransportStatusEntry(
                 media ?? status?.Media,
                 playbackMarkers,
-                state == ProResourceState.Loaded && (media ?? status?.Media) is ITransportMedia,
+                state == ProResourceState.Activated && (media ?? status?.Media) is ITransportMedia,
                 status?.Elapsed ?? 0,
                 status?.Remaining ?? 0
             );

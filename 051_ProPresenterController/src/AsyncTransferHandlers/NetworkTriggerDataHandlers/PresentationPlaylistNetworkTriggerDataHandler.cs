@@ -46,7 +46,7 @@ public class PresentationPlaylistNetworkTriggerDataHandler : INetworkTriggerData
         // Cue types without a case here fall through and return null rather than throwing.
         switch (cue.Type)
         {
-            case CueType.Presentation:
+            case CueType.Document:
                 return HandleDocumentCue((DocumentCue)cue);
             case CueType.Media:
                 return HandleMediaCue((MediaCue)cue);
@@ -61,11 +61,11 @@ public class PresentationPlaylistNetworkTriggerDataHandler : INetworkTriggerData
                 }
                 switch (placeHolderState)
                 {
-                    case LinkState.Visual:
+                    case LinkState.DocumentLinked:
                     {
                         return HandleDocumentCue(placeHolderCue);
                     }
-                    case LinkState.Media:
+                    case LinkState.MediaLinked:
                     {
                         // The wrapped media action is turned into a standalone MediaCue so it goes
                         // through the same media path as a plain media cue.
@@ -87,11 +87,11 @@ public class PresentationPlaylistNetworkTriggerDataHandler : INetworkTriggerData
                     }
                     switch (pcoState)
                     {
-                        case LinkState.Visual:
+                        case LinkState.DocumentLinked:
                             {
                                 return HandleDocumentCue(pcoCue);
                             }
-                        case LinkState.Media:
+                        case LinkState.MediaLinked:
                             {
                                 var mediaCue = new MediaCue(pcoCue.MediaAction, true);
                                 return HandleMediaCue(mediaCue);

@@ -19,6 +19,8 @@ public interface INetworkCommandTrigger
     void   OnHideStageMessage();
     void   OnPause ( ProLayerIndex layer );
     void   OnPlay ( ProLayerIndex layer );
+    /// <summary>Tells the linked machine that asked for a preroll whether it succeeded.</summary>
+    void   OnPrerollComplete ( int clientID, bool failed );
 
     void   OnShowStageMessage ( string message );
 

@@ -71,6 +71,11 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit
             OnTriggerCommand(_commandFactory.CreateStageHideMessageCommand());
         }
 
+        public void OnPrerollComplete(int clientID, bool failed)
+        {
+            OnTriggerCommand(new ProPresenter.Controller.NetworkAPI.Transmit.Command.PrerollCompleteCommand(clientID, failed));
+        }
+
         /// <summary>
         /// A null command is never raised, so subscribers can rely on receiving a non-null command.
         /// </summary>

@@ -89,8 +89,8 @@ public class MediaMetadataLoadQueue : IMediaMetadataLoadQueue
                     // chosen by FullSizeImage.
                     var maxSize =request.ThumbnailSizeOverride?.Cast<int>() ??
                                                  (request.FullSizeImage
-                                                      ? Pro.CoreApplication.Media.MediaThumbnailSize.FullPreviewSize
-                                                      : Pro.CoreApplication.Media.MediaThumbnailSize.SmallPreviewSize);
+                                                      ? ProPresenter.DO.Media.MediaThumbnailSize.FullPreviewSize
+                                                      : ProPresenter.DO.Media.MediaThumbnailSize.SmallPreviewSize);
 
                     // Only enabled effects are passed to the engine, and a null effect list is
                     // sent as empty.

@@ -44,7 +44,7 @@ public class TransitionPreview : NotifyPropertyChangedBase {
     }
 }
 
-record struct TransitionPreviewKey(PerformancePropertyTransition Transition, byte[]? StartImage, byte[]? EndImage, Vector2<int> TargetSize);
+record struct TransitionPreviewKey(Pro.DO.Transitions.TransitionParameters Transition, byte[]? StartImage, byte[]? EndImage, Vector2<int> TargetSize);
 
 internal class TransitionPreviewCache(Dispatcher dispatcher, IProCoreInstance proCore) : WeakValueCache<TransitionPreviewKey, TransitionPreview?>() {
     readonly Dispatcher _dispatcher = dispatcher;
@@ -83,7 +83,7 @@ internal class TransitionPreviewCache(Dispatcher dispatcher, IProCoreInstance pr
             // transition gives 12 frames, 0.2 s gives 5 and is raised to 8, and 10 s gives 240 and
             // is capped at 144.
             var result = _proCore.GenerateTransitionImages(key.Transition.Serialize(), key.StartImage, key.EndImage, key.TargetSize.X, key.TargetSize.Y, Math.Min(Math.Max((int)Math.Ceiling(PreviewFramesPerSecond * key.Transition.Duration.TotalSeconds), MinFrameCount), MaxFrameCount), out var frames);
-            if (result == ProResult.Ok)
+            if (result == ProResult.Success)
                 _dispatcher.InvokeAsync(() => preview.OnFramesLoaded(frames));
             else
                 Log.Error("Failed to generate transition preview frames - {0}", result);

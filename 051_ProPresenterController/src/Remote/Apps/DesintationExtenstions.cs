@@ -7,28 +7,28 @@ namespace ProPresenter.Controller.Remote.Apps;
 public static class DesintationExtenstions
 {
     /// <summary>
-    /// Only Presentation and Stage are mapped; any other destination throws NotSupportedException.
+    /// Only Presentation and Announcement are mapped; any other destination throws NotSupportedException.
     /// </summary>
     public static Destination Encode(this OutputDestination outputDestination)
     {
         switch (outputDestination)
         {
             case OutputDestination.Presentation: return Destination.Presentation;
-            case OutputDestination.Stage: return Destination.Announcement;
+            case OutputDestination.Announcement: return Destination.Announcement;
 
             default: throw new NotSupportedException();
         }
     }
 
     /// <summary>
-    /// Inverse of Encode; Announcement corresponds to Stage.
+    /// Inverse of Encode.
     /// </summary>
     public static OutputDestination Decode(this Destination destination)
     {
         switch (destination)
         {
             case Destination.Presentation: return OutputDestination.Presentation;
-            case Destination.Announcement: return OutputDestination.Stage;
+            case Destination.Announcement: return OutputDestination.Announcement;
 
             default: throw new NotSupportedException();
         }

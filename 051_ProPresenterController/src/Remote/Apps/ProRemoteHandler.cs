@@ -28,6 +28,7 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Timer;
+using System.IO;
 
 namespace ProPresenter.Controller.Remote.Apps
 {
@@ -972,7 +973,7 @@ namespace ProPresenter.Controller.Remote.Apps
                                 timer.Source.EndTime = elapsedTime.Value;
                         }
                         break;
-                    case TimerType.Elapsed:
+                    case TimerType.ElapsedTime:
                         if (clockTime.HasValue && timer.Source is not null)
                             timer.Source.StartTime = clockTime.Value;
                         if (elapsedTime.HasValue && timer.Source is not null)

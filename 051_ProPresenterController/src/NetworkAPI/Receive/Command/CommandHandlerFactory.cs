@@ -46,7 +46,7 @@ namespace ProPresenter.Controller.NetworkAPI.Receive.Command
             protoNetworkAPI.Action switch
             {
                 { CommandCase: Transport } => new TransportCommandHandler( _triggering ),
-                { CommandCase: Timer } => new TimerCommandHandler( _triggering, _timers ),
+                { CommandCase: Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action.CommandOneofCase.Timer } => new TimerCommandHandler( _triggering, _timers ),
                 { CommandCase: StageDisplayLayouts } => new StageCommandHandler( _triggering, _layouts, _stageScreens ),
                 _ => null
             },

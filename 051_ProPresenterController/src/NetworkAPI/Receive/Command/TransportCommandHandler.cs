@@ -97,7 +97,7 @@ public class TransportCommandHandler : CommandHandlerBase
         return layer switch
         {
             ActionTypes.Types.API_Transport.Types.TransportLayer.Media =>
-                ProPresenterCore.ProCore.Interop.ProLayerIndex.Media,
+                ProPresenterCore.ProCore.Interop.ProLayerIndex.PresentationBackground,
             ActionTypes.Types.API_Transport.Types.TransportLayer.Countdown =>
                 ProPresenterCore.ProCore.Interop.ProLayerIndex.Countdown,
             ActionTypes.Types.API_Transport.Types.TransportLayer.Timer =>

@@ -154,26 +154,26 @@ public class TriggerCommandHandler(
 
         switch (item.Type)
         {
-            case CueType.DocumentCue:
+            case CueType.Document:
 
                 documentCue = (DocumentCue)item;
                 break;
 
-            case CueType.MediaCue:
+            case CueType.Media:
 
                 mediaCue = (MediaCue)item;
                 break;
             // Placeholders and planning-linked cues are wrapped in new temporary cues for whatever
             // they currently link to; other link states fall through to the false result below.
-            case CueType.PlaceholderCue:
+            case CueType.Placeholder:
                 var placeholderCue = (PlaceholderCue)item;
 
                 switch (placeholderCue.PlaceholderAction.State)
                 {
-                    case LinkState.Document:
+                    case LinkState.DocumentLinked:
                         documentCue = new DocumentCue(placeholderCue.DocumentAction, true);
                         break;
-                    case LinkState.Media:
+                    case LinkState.MediaLinked:
                         mediaCue = new MediaCue(placeholderCue.MediaAction, true);
                         break;
                 }
@@ -188,11 +188,11 @@ public class TriggerCommandHandler(
 
                 switch (pCOAction.LinkedObjectType)
                 {
-                    case LinkState.Document:
+                    case LinkState.DocumentLinked:
 
                         documentCue = new(pCOAction.DocumentAction, true);
                         break;
-                    case LinkState.Media:
+                    case LinkState.MediaLinked:
                         mediaCue = new MediaCue(pCOAction.MediaAction, true);
                         break;
                 }

@@ -30,7 +30,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 			case ProLayerIndex.VideoInput:
 				protoLayer = NetworkAPI.Types.Action.Types.API_Clear.Types.Layer.VideoInput;
 				break;
-			case ProLayerIndex.Media:
+			case ProLayerIndex.PresentationBackground:
 				protoLayer = NetworkAPI.Types.Action.Types.API_Clear.Types.Layer.Media;
 				break;
 			case ProLayerIndex.Slide:
@@ -38,10 +38,10 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 				break;
 			// Both announcement layers map to the single Announcement value, so the receiver
 			// cannot tell media from slide and clears the whole announcement layer.
-			case ProLayerIndex.AnnouncementMedia:
+			case ProLayerIndex.AnnouncementsBackground:
 				protoLayer = NetworkAPI.Types.Action.Types.API_Clear.Types.Layer.Announcement;
 				break;
-			case ProLayerIndex.AnnouncementSlide:
+			case ProLayerIndex.AnnouncementsForeground:
 				protoLayer = NetworkAPI.Types.Action.Types.API_Clear.Types.Layer.Announcement;
 				break;
 			case ProLayerIndex.Props:
@@ -50,7 +50,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
 			case ProLayerIndex.Messages:
 				protoLayer = NetworkAPI.Types.Action.Types.API_Clear.Types.Layer.Messages;
 				break;
-			case ProLayerIndex.Audio:
+			case ProLayerIndex.Music:
 				protoLayer = NetworkAPI.Types.Action.Types.API_Clear.Types.Layer.Audio;
 				break;
 			// Any layer without a match is sent as Unknown, which the receiving clear handler

@@ -1,0 +1,90 @@
+using System.Collections.Concurrent;
+using Pro.Common.Time;
+using ProPresenterCore.ProCore.Interop;
+using ResourceAddress = ProPresenterCore.ProCore.Interop.Triggering.Types.ResourceAddress;
+using TriggerAddress = ProPresenterCore.ProCore.Interop.Triggering.Types.TriggerAddress;
+
+namespace ProPresenter.Controller;
+
+/// <summary>
+/// The engine's reports on the resources it shows: each goes to the handler for its kind of
+/// resource, and every report is raised as <see cref="LayerTriggered"/> for its layer.
+/// </summary>
+public partial class CoreManager
+{
+    private TimeSlice _activeSlideAutoAdvanceTimeRemaining = TimeSlice.Zero;
+    private TimeSlice _backgroundSlideAutoAdvanceTimeRemaining = TimeSlice.Zero;
+    private bool _activeSlideIsOnStageOnly;
+    private bool _backgroundSlideIsOnStageOnly;
+
+    /// <summary>The latest auto-advance time the engine reported, per layer.</summary>
+    private ConcurrentDictionary<ProLayerIndex, TimeSlice> AutoAdvanceTimeRemaining { get; } = new();
+
+    public TimeSlice ActiveSlideAutoAdvanceTimeRemaining
+    {
+        get => _activeSlideAutoAdvanceTimeRemaining;
+        private set => SetValue(nameof(ActiveSlideAutoAdvanceTimeRemaining), ref _activeSlideAutoAdvanceTimeRemaining, value);
+    }
+
+    public TimeSlice BackgroundSlideAutoAdvanceTimeRemaining
+    {
+        get => _backgroundSlideAutoAdvanceTimeRemaining;
+        private set => SetValue(nameof(BackgroundSlideAutoAdvanceTimeRemaining), ref _backgroundSlideAutoAdvanceTimeRemaining, value);
+    }
+
+    public bool ActiveSlideIsOnStageOnly
+    {
+        get => _activeSlideIsOnStageOnly;
+        private set => SetValue(nameof(ActiveSlideIsOnStageOnly), ref _activeSlideIsOnStageOnly, value);
+    }
+
+    public bool BackgroundSlideIsOnStageOnly
+    {
+        get => _backgroundSlideIsOnStageOnly;
+        private set => SetValue(nameof(BackgroundSlideIsOnStageOnly), ref _backgroundSlideIsOnStageOnly, value);
+    }
+
+    private void OnResourceStateChanged(ResourceAddress address, ProResourceState resourceState, ResourceUpdateInfo updateInfo)
+    {
+        LayerTriggered?.Invoke(address.Layer, resourceState);
+
+        // Updates carry their own kind (build index, auto-advance, stage-only); the slide handler
+        // picks the kinds it knows from any resource.
+        if (resourceState == ProResourceState.Updated)
+        {
+            OnSlideUpdated(address, updateInfo);
+            return;
+        }
+
+        switch (address.ResourceType)
+        {
+            case ProResourceType.Slide when address.Layer == ProLayerIndex.StageDisplay:
+                OnStageSlideStateChanged(address, resourceState);
+                break;
+            case ProResourceType.Slide when resourceState == ProResourceState.Activated:
+                OnPresentationSlideActivated(address);
+                break;
+            case ProResourceType.Slide when resourceState == ProResourceState.Deactivated:
+                OnPresentationSlideDeactivated(address);
+                break;
+            case ProResourceType.AudienceLook:
+                OnLookStateChanged(address, resourceState);
+                break;
+            case ProResourceType.Message:
+                OnMessageStateChanged(address, resourceState);
+                break;
+            case ProResourceType.Prop:
+                OnPropsStateChanged(address, resourceState);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// The operation kept for a handle is let go once the engine has released it.
+    /// </summary>
+    private void OperationStateChanged(TriggerAddress address, ProOperationState operationState)
+    {
+        if (operationState == ProOperationState.Released && address?.Handle is { } handle)
+            _triggerOperations.TryRemove(handle, out _);
+    }
+}
