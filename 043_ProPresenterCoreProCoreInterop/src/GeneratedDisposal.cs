@@ -37,6 +37,8 @@ public partial class ProNetServiceConfig
     {
         if (__Instance == IntPtr.Zero)
             return;
+        Marshal.FreeCoTaskMem(_remoteStagePassword);
+        _remoteStagePassword = IntPtr.Zero;
         NativeToManagedMap.TryRemove(__Instance, out _);
         if (__ownsNativeInstance)
             Marshal.FreeHGlobal(__Instance);

@@ -44,7 +44,16 @@ public class AutoAdvancedUpdateInfo : ResourceUpdateInfo
 {
     public float TimeRemaining { get; }
 
-    internal unsafe AutoAdvancedUpdateInfo(ProAutoAdvanceUpdateInfo.__Internal* native) : base(native->type) => TimeRemaining = native->timeRemaining;
+    public bool WillAutoAdvance { get; }
+
+    public float Progress { get; }
+
+    internal unsafe AutoAdvancedUpdateInfo(ProAutoAdvanceUpdateInfo.__Internal* native) : base(native->type)
+    {
+        TimeRemaining = native->timeRemaining;
+        WillAutoAdvance = native->willAutoAdvance != 0;
+        Progress = native->progress;
+    }
 }
 
 public class SlideOnStageOnlyUpdateInfo : ResourceUpdateInfo

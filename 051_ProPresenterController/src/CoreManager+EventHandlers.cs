@@ -75,7 +75,7 @@ public partial class CoreManager
             {
                 UpdateActiveSlide(destination, slideInfo.OriginalDocumentCue, activatedCue, activatedHandle, (slideInfo.LiveEditRetrigger) ? 0 : null);
 
-                UpdateSlideEnvironments(destination, activatedCue, slideInfo.OriginalDocumentCue as ProPresenterCue, keepIfContentLoaded: slideInfo.LiveEditRetrigger);
+                UpdateSlideEnvironments(destination, activatedCue, slideInfo.OriginalDocumentCue as ProPresenterCue, forceUpdateNext: slideInfo.LiveEditRetrigger);
 
                 UpdateNextPresentations();
 
@@ -115,7 +115,7 @@ public partial class CoreManager
 
                 InvokeOnDispatcherAsync(() =>
                 {
-                    if (ActiveSlides.GetActive(destination) is not { } cue)
+                    if (ActiveSlides[destination] is not { } cue)
                     {
                         return;
                     }
@@ -489,7 +489,7 @@ public partial class CoreManager
             case ProScreenType.Stage:
                 HideStageScreens();
                 break;
-            case ProScreenType.Both:
+            case ProScreenType.All:
                 HideAudienceScreens();
                 HideStageScreens();
                 break;
@@ -554,7 +554,7 @@ public partial class CoreManager
             Play = new ControlTransport.Types.PlayControlType()
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, contlTrans);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, contlTrans);
     }
 
     /**
@@ -571,7 +571,7 @@ public partial class CoreManager
             SetPlayRate = zeder
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, ctl);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, ctl);
     }
 
     /**
@@ -590,7 +590,7 @@ public partial class CoreManager
             SetScaleMode = zeder
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, ctl);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, ctl);
     }
 
     /**
@@ -608,7 +608,7 @@ public partial class CoreManager
             SetFlippedMode = zeder
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, ctl);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, ctl);
     }
 
     /// <summary>
@@ -627,7 +627,7 @@ public partial class CoreManager
             SetRotation = zeder
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, ctl);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, ctl);
     }
 
     /**
@@ -643,7 +643,7 @@ public partial class CoreManager
             }
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, ctl);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, ctl);
     }
 
     /**
@@ -659,7 +659,7 @@ public partial class CoreManager
             ShouldFadeOut = shouldFadeOut
         };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, new ControlTransport { SetAudioFade = audioFade });
+        ProCore.ControlTransport(ProLayerIndex.Inspector, new ControlTransport { SetAudioFade = audioFade });
     }
 
     /**
@@ -675,7 +675,7 @@ public partial class CoreManager
 
         var control = new ControlTransport { SetAudioProperties = audioProperties };
 
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, control);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, control);
     }
     #endregion
 
@@ -687,7 +687,7 @@ public partial class CoreManager
     public void MarkCIInPoint(TimeSlice inPoint)
     {
         var control = new ControlTransport { MarkIn = new ControlTransport.Types.MarkInPointControlType { Time = inPoint.TotalSeconds } };
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, control);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, control);
     }
 
     /**
@@ -697,14 +697,14 @@ public partial class CoreManager
     public void MarkCIOutPoint(TimeSlice outPoint)
     {
         var control = new ControlTransport { MarkOut = new ControlTransport.Types.MarkOutPointControlType { Time = outPoint.TotalSeconds } };
-        ProCore.ControlTransport(ProLayerIndex.ContainerItem, control);
+        ProCore.ControlTransport(ProLayerIndex.Inspector, control);
     }
 
     /**
      * Jump to time
      * @param time the time to jump to
      */
-    public void GoToPosCI(TimeSlice time) => ProCore.ControlTransport(ProLayerIndex.ContainerItem, new ControlTransport
+    public void GoToPosCI(TimeSlice time) => ProCore.ControlTransport(ProLayerIndex.Inspector, new ControlTransport
     {
         JumpToTime = new ControlTransport.Types.JumpToTimeControlType { Time = time.TotalSeconds }
     });
@@ -713,23 +713,23 @@ public partial class CoreManager
      * Scrub the layer's position to the given time
      * @param time the time to scrub to
      */
-    public void ScrubCIPos(TimeSlice time) => ScrubToTime(ProLayerIndex.ContainerItem, time);
+    public void ScrubCIPos(TimeSlice time) => ScrubToTime(ProLayerIndex.Inspector, time);
 
     /**
      * Intiate a scrub operation for a layer, usually so that reports are available for the progress of scrubbing
      * @param the start time of the scrub
      */
-    public void BeginCIScrub(TimeSlice time) => BeginScrub(ProLayerIndex.ContainerItem, time);
+    public void BeginCIScrub(TimeSlice time) => BeginScrub(ProLayerIndex.Inspector, time);
 
     /**
      * Stop reporting progress for an active scrub operation
      */
-    public void EndCIScrub(TimeSlice time) => EndScrub(ProLayerIndex.ContainerItem, time);
+    public void EndCIScrub(TimeSlice time) => EndScrub(ProLayerIndex.Inspector, time);
     #endregion
 
     /**
      * Clears the given layer
      */
-    public void ClearCI() => ProCore.TriggerClearLayerAction(ProLayerIndex.ContainerItem, ProContentDestination.Global);
+    public void ClearCI() => ProCore.TriggerClearLayerAction(ProLayerIndex.Inspector, ProContentDestination.Global);
     #endregion
 }

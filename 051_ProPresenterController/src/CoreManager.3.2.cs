@@ -175,7 +175,7 @@ namespace ProPresenter.Controller
             switch (createParams.RenderViewType)
             {
                 case RenderViewType.Preview:
-                    renderViewType = ProRenderViewType.Preview;
+                    renderViewType = ProRenderViewType.LeadingSidebar;
                     break;
 
                 case RenderViewType.Inspector:
@@ -183,7 +183,7 @@ namespace ProPresenter.Controller
                     break;
 
                 case RenderViewType.InputPreferenceTab:
-                    renderViewType = ProRenderViewType.TubeframeIO;
+                    renderViewType = ProRenderViewType.VideoInputPreferenceTab;
                     break;
 
                 default:
@@ -205,7 +205,7 @@ namespace ProPresenter.Controller
 
         public void TriggerNextSlide(TriggerSource triggerSource)
         {
-            TriggerNextSlide(Destination ?? OutputDestination.Primary, triggerSource);
+            TriggerNextSlide(Destination ?? OutputDestination.Presentation, triggerSource);
         }
 
         public void TriggerNextSlide(OutputDestination destination, TriggerSource triggerSource)
@@ -220,7 +220,7 @@ namespace ProPresenter.Controller
             // rebuilt before reading the next slide.
             if (!ReferenceEquals(_slideEnvironments[destination].PlaylistItem, ActivePlaylistItem))
             {
-                UpdateSlideEnvironments(Destination ?? OutputDestination.Primary, null, null, true);
+                UpdateSlideEnvironments(Destination ?? OutputDestination.Presentation, null, null, true);
             }
             ArrangedCue nextSlide = _slideEnvironments[destination].NextLogical;
             if (nextSlide == null)
@@ -238,7 +238,7 @@ namespace ProPresenter.Controller
                     ActivePlaylistItem = FindParentCue(nextSlide) ?? ActivePlaylistItem;
                 }
                 TriggerSlide(nextSlide, triggerSource);
-                if (triggerSource == TriggerSource.Application)
+                if (triggerSource == TriggerSource.Internal)
                 {
                     // Only application-originated triggers publish this, which keeps messages from
                     // echoing back to network or remote sources.
@@ -255,14 +255,14 @@ namespace ProPresenter.Controller
 
         public void TriggerPreviousSlide(TriggerSource triggerSource)
         {
-            TriggerPreviousSlide(Destination ?? OutputDestination.Primary, triggerSource);
+            TriggerPreviousSlide(Destination ?? OutputDestination.Presentation, triggerSource);
         }
 
         public void TriggerPreviousSlide(OutputDestination destination, TriggerSource triggerSource)
         {
             if (!ReferenceEquals(_slideEnvironments[destination].PlaylistItem, ActivePlaylistItem))
             {
-                UpdateSlideEnvironments(Destination ?? OutputDestination.Primary, null, null, true);
+                UpdateSlideEnvironments(Destination ?? OutputDestination.Presentation, null, null, true);
             }
             ArrangedCue slide = _slideEnvironments[destination].PreviousLogical;
             if (slide == null)
@@ -276,7 +276,7 @@ namespace ProPresenter.Controller
                     ActivePlaylistItem = FindParentCue(slide) ?? ActivePlaylistItem;
                 }
                 TriggerSlide(slide, triggerSource);
-                if (triggerSource == TriggerSource.Application)
+                if (triggerSource == TriggerSource.Internal)
                 {
                     _messageService.PublishMessage(new CueTriggeredMessage(slide));
                 }
@@ -322,6 +322,10 @@ namespace ProPresenter.Controller
             // The dictionary is used as a set keyed by the raw handle. The stored 0 is never read.
             _pendingPlaylistItemSelections[handle.RawValue] = 0;
         }
+
+        private void ExpectPlaylistLiveRing(TriggerHandle handle, MediaCue cue) => _playlistLiveRing.Expect(handle.RawValue, cue);
+
+        private void ExpectPlaylistLiveRingAdvance(TriggerHandle handle, MediaCue cue) => _playlistLiveRing.ExpectAdvance(handle.RawValue, cue, null);
 
         private bool TakePendingPlaylistItem(TriggerHandle handle)
         {
@@ -373,7 +377,7 @@ namespace ProPresenter.Controller
             // keeps the presentation's own destination and ignores override and Destination;
             // otherwise the option override wins, then Destination, then the presentation's
             // destination, then Primary.
-            var destination = biblePresentationTrigger ? OutputDestination.Primary : liveEditRetrigger ? (slide.Source.ParentPresentation?.Destination ?? OutputDestination.Primary) : overrideDestination ?? Destination ?? (slide.Source.ParentPresentation?.Destination ?? OutputDestination.Primary);
+            var destination = biblePresentationTrigger ? OutputDestination.Presentation : liveEditRetrigger ? (slide.Source.ParentPresentation?.Destination ?? OutputDestination.Presentation) : overrideDestination ?? Destination ?? (slide.Source.ParentPresentation?.Destination ?? OutputDestination.Presentation);
 
             var protoCue = slide.Source.Serialize();
 
@@ -444,7 +448,7 @@ namespace ProPresenter.Controller
             SlideCueInfo cueData;
             switch (destination)
             {
-                case OutputDestination.Primary:
+                case OutputDestination.Presentation:
                 {
                     // Bible triggers look for the next slide in a cue built around the Bible
                     // presentation, not in the active playlist item.

@@ -31,8 +31,8 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
         {
             ArrangedCue? cue = imageRequestTransfer.ImageType switch
             {
-                ProImageRequestTransferType.Current => ActiveSlide,
-                ProImageRequestTransferType.Next => _slideEnvironments[Destination.GetValueOrDefault()].NextPhysical,
+                ProImageRequestTransferType.kProImageRequestTransferCurrentSlide => ActiveSlide,
+                ProImageRequestTransferType.kProImageRequestTransferNextSlide => _slideEnvironments[Destination.GetValueOrDefault()].NextPhysical,
                 var _ => null
             };
 
@@ -49,6 +49,8 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
             imageRequestTransfer.Image = ImageHelper.LoadImage((string)chordSlide.ChordChart)?.ToBitmapHandle();
         }
     }
+
+    private static CustomSlide? AsCustomSlide(ArrangedCue? cue) => cue?.Source.SlideAction?.Slide as CustomSlide;
 
     private void ApplyPlaylistLiveRing(PresentationSlideCueInfo presentationSlideCueInfo)
     {
@@ -74,7 +76,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
 
         // The trigger layer decides which single property holds the media; MostRecentActiveMedia
         // is set on every layer.
-        if (mediaCueInfo.TriggerLayer is TriggerLayer.LiveVideo)
+        if (mediaCueInfo.TriggerLayer is TriggerLayer.Input)
         {
             this.ActiveLiveVideo = media;
         }
@@ -101,12 +103,12 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
             _previouslyActiveBackground = MostRecentActiveMedia;
             MostRecentActiveMedia = null;
         }
-        if (mediaCueInfo.TriggerLayer.IsAnyOf(TriggerLayer.Background, TriggerLayer.BackgroundVideo))
+        if (mediaCueInfo.TriggerLayer is TriggerLayer.Background)
         {
             ActiveMediaBinBackground = null;
         }
 
-        if (mediaCueInfo.TriggerLayer is TriggerLayer.LiveVideo)
+        if (mediaCueInfo.TriggerLayer is TriggerLayer.Input)
         {
             ActiveLiveVideo = null;
         }
@@ -126,7 +128,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
 
         // Tune audio lives in the single ActiveAudio slot; all other audio types go in
         // ActiveAudioItems.
-        if (ActiveAudio == media && media.MediaAction?.AudioMedia?.AudioType == AudioType.Tune)
+        if (ActiveAudio == media && media.MediaAction?.AudioMedia?.AudioType == AudioType.AudioTrack)
         {
             ActiveAudio = null;
             _applicationEventPublisher.Publish(new AudioPlaylistActiveUpdated(null, null));
@@ -146,7 +148,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
         var media = mediaCue;
         MostRecentActiveAudio = media;
 
-        if (media.MediaAction?.AudioMedia?.AudioType == AudioType.Tune)
+        if (media.MediaAction?.AudioMedia?.AudioType == AudioType.AudioTrack)
         {
             ActiveAudio = media;
             _applicationEventPublisher.Publish(new AudioPlaylistActiveUpdated(ActiveAudio, playlist));

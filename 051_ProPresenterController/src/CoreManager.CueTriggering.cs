@@ -1,3 +1,4 @@
+using Pro.Common.Collections;
 using System.Collections.Immutable;
 using System.Collections.Specialized;
 using System.Diagnostics.CodeAnalysis;
@@ -175,18 +176,18 @@ public partial class CoreManager
 
         if (nextSlide != null)
         {
-            // This is the slide that follows nextSlide regardless of slideshow settings, created
-            // if needed. It is passed on as the after-show slide.
-            var slidesInSlideshow = TriggerHelper.FindNextLogicalSlide(currPlaylist, (ProPresenter.DO.Cues.ProPresenterCue)currDocumentCue, nextSlide, ignoreSlideShow: true, createNewSlide: true)?.Source;
+            // This is the slide that follows nextSlide past its builds, looping at the end. It is
+            // passed on as the after-show slide.
+            var slidesInSlideshow = TriggerHelper.FindNextLogicalSlide(currPlaylist, (ProPresenter.DO.Cues.ProPresenterCue)currDocumentCue, nextSlide, forceFindNextSlide: true, allowLooping: true)?.Source;
             var nextCue = nextSlide.Source.Serialize();
-            CustomSlide? currDocumentSlide = (nextSlide.Source.SlideAction?.Slide as CustomSlide)?.Clone();
+            CustomSlide? currDocumentSlide = (nextSlide.Source.SlideAction?.Slide as CustomSlide)?.Clone(null);
             // Only custom slides can be triggered this way.
             if (currDocumentSlide == null)
                 return null;
 
             // One copy goes into the slide pool while the first copy is attached to the cue info,
             // so the two never share an instance.
-            var nextDocumentSlide = currDocumentSlide.Clone();
+            var nextDocumentSlide = currDocumentSlide.Clone(null);
             nextOp.SlidePool.AddSlide(nextDocumentSlide);
 
             // Slideshow timing applies only when the cue has no completion target of its own. The
@@ -198,8 +199,8 @@ public partial class CoreManager
                 nextCue.CompletionTime = currDocumentCue.DocumentAction.Presentation.SlideShowDuration;
             }
 
-            CustomSlide? currAfterShowSlide = (slidesInSlideshow?.SlideAction?.Slide as CustomSlide)?.Clone();
-            var nextAfterShowSlide = currAfterShowSlide?.Clone();
+            CustomSlide? currAfterShowSlide = (slidesInSlideshow?.SlideAction?.Slide as CustomSlide)?.Clone(null);
+            var nextAfterShowSlide = currAfterShowSlide?.Clone(null);
             nextOp.SlidePool.AddSlide(nextAfterShowSlide);
             // Only Presentation and Announcement destinations produce a cue.
             switch (currDocumentCue.DocumentAction?.Destination)
@@ -336,7 +337,7 @@ public partial class CoreManager
 
                         case Pro.DO.Triggering.CompletionTargetType.Cue:
                             // ReSharper disable once ConvertClosureToMethodGroup
-                            nextMedia = currPlaylist.FirstOrDefault(c => currMedia!.CompletionTarget.Matches(c));
+                            nextMedia = currPlaylist.FirstOrDefault(c => (currMedia!.CompletionTarget as Pro.DO.Triggering.CompletionTargets.CueTarget)?.ID == c.ID);
                             break;
 
                         case Pro.DO.Triggering.CompletionTargetType.Next:
@@ -391,9 +392,9 @@ public partial class CoreManager
                      StageDocument = _stageDoc.StageDocProto,
                  });
 
-        // This relies on the enum's numeric order. Sources up to Overrides re-trigger only screens
+        // This relies on the enum's numeric order. Sources up to StageScreenArrangementsChanged re-trigger only screens
         // whose layout changed. Later sources re-trigger every screen in the map.
-        IEnumerable<ScreenAssignment> stageLayoutsToTrigger = source <= StageDataUpdateSource.Overrides
+        IEnumerable<ScreenAssignment> stageLayoutsToTrigger = source <= StageDataUpdateSource.StageScreenArrangementsChanged
                                                                   ? GetScreensWithUpdatedLayout(oldStageData, _stageDoc, OutputConfiguration.StageScreenLayoutMap)
                                                                   : OutputConfiguration.StageScreenLayoutMap.Serialize();
 
@@ -455,7 +456,7 @@ public partial class CoreManager
         {
             // The active selection is cleared when its own playlist is removed, or a group
             // containing it is removed.
-            if ((e.Action == NotifyCollectionChangedAction.Remove) && (ActiveLibraryPlaylist != null) && ((ReferenceEquals(p, ActiveLibraryPlaylist)) || (p is GroupPlaylist<ProPresenter.DO.Cues.ProPresenterCue> gp && gp.ContainsChild(ActiveLibraryPlaylist))))
+            if ((e.Action == NotifyCollectionChangedAction.Remove) && (ActiveLibraryPlaylist != null) && ((ReferenceEquals(p, ActiveLibraryPlaylist)) || (p is GroupPlaylist<ProPresenter.DO.Cues.ProPresenterCue> gp && gp.Children.Flatten().Any(c => ReferenceEquals(c, ActiveLibraryPlaylist)))))
             {
                 ActiveLibraryPlaylist = null;
                 ActivePlaylistItem = null;

@@ -170,4 +170,6 @@ public partial class CoreManager
     private ProPresenterCue? _nextPresentation;
     private ProPresenterCue? _previousPresentation;
     private MediaAction? _logo;
+
+    public bool IsContiguousActive => global::ProPresenter.DO.Settings.General.Settings.ContiguousViewEnabled;
 }

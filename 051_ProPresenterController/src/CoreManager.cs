@@ -349,9 +349,9 @@ namespace ProPresenter.Controller
             OutputConfiguration.ConfigurationChanged += OutputConfigurationChanged;
             OutputConfiguration.WorkspaceChanged += args =>
             {
-                // Changes flagged as minimal skip the full resend of monitor workspaces and stage
+                // Immediate changes (audio levels) skip the full resend of monitor workspaces and stage
                 // layouts.
-                if (!args.MinimalChanges)
+                if (!args.Immediate)
                 {
                     SendAllMonitorWorkspaces();
                     _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.Initialization);
@@ -384,7 +384,7 @@ namespace ProPresenter.Controller
             OutputConfiguration.PropertyChanged += base.RaiseLinkedValues;
 
             multiTracksConsumer.SubscriptionAuthorizationUpdated += CheckMultiTracksAuthorization;
-            LinkProperties(nameof(ContiguousViewEnabled), nameof(IsContiguousActive));
+            LinkProperties(nameof(IGeneral.ContiguousViewEnabled), nameof(IsContiguousActive));
             General.Settings.PropertyChanged += base.RaiseLinkedValues;
         }
 
@@ -402,6 +402,9 @@ namespace ProPresenter.Controller
                 EndStreamConnectingOnPlayback(address);
             _transportStatus.UpdateTime(address.Layer, elapsed, remaining);
         }
+
+        private void EndStreamConnectingOnPlayback(CoreInterop.Triggering.Types.ResourceAddress address)
+            => _playlistLiveRing.TryEndConnectingOnPlayback(address.Layer, address.ResourceID);
 
         private void TriggerTimers()
         {

@@ -62,14 +62,14 @@ namespace ProPresenter.Controller
             var newOp = _coreManager.CreateTriggerOperation(getNewContextTransfer.Handle);
             var triggerSource = getNewContextTransfer.TriggerSource;
             IDocumentCue document = null;
-            Library library = null;
+            ILibrary library = null;
             IPlaylist<ProPresenterCue> playlist = null;
             // The trigger source names either a library path or a playlist item. Any other
             // location case leaves the document, library and playlist null, and each handler has
             // to cope with that.
-            if (triggerSource.LocationCase == TriggerSource.LocationOneofCase.LibraryLocation)
+            if (triggerSource.LocationCase == Pro.SerializationInterop.RVProtoData.TriggerSource.LocationOneofCase.LibraryLocation)
                 document = _resources?.LibraryCollection.FindDocument(new RelativePath(triggerSource.LibraryLocation.Path, false), out library);
-            else if (triggerSource.LocationCase == TriggerSource.LocationOneofCase.PlaylistLocation)
+            else if (triggerSource.LocationCase == Pro.SerializationInterop.RVProtoData.TriggerSource.LocationOneofCase.PlaylistLocation)
             {
                 // Playlists are matched on their ID; FirstOrDefault leaves the playlist null when
                 // nothing matches.
@@ -144,7 +144,8 @@ namespace ProPresenter.Controller
             // The current slide is cloned so later changes to the operation's copy do not touch
             // the document's slide. With no current slide an empty custom slide is used instead.
             var customSlide = currentSlideArrangement != null
-                ? (currentSlideArrangement.Source.SlideAction.Slide as CustomSlide).Clone(null, true) : new CustomSlide();
+                ? (currentSlideArrangement.Source.SlideAction.Slide as CustomSlide).Clone(null, true)
+                : new CustomSlide(DependencyManager.GetInstance<ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider>(), DependencyManager.GetInstance<Pro.DO.Transitions.ITransitionDescriptionCollection>());
             // The transfer's serialized slide is used only when the timeline gave no current
             // slide, so a timeline slide always takes priority over the one carried in the action.
             if (currentSlideArrangement == null && slide != null)
@@ -179,7 +180,7 @@ namespace ProPresenter.Controller
                 // with only the current slide in the pool.
                 newOp.SlidePool.AddSlide(customSlide);
                 newOp.AttachAnnouncementSlideCueInfo(currentSlideArrangement as ArrangedCue, nextSlideArrangement?.Source,
-                    customSlide.Serialize().BaseSlide, playlist, document, timelineInfo);
+                    customSlide.Serialize().BaseSlide, customSlide, null, playlist, document, timelineInfo);
             }
         }
 

@@ -169,22 +169,22 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
 
         switch (resiTransfer.Type)
         {
-            case ProResiTransferType.EncoderProfileMapUpdated:
+            case ProResiTransferType.kProResiTransferEncoderProfiles:
                 EnumerateEncoderProfiles();
                 break;
-            case ProResiTransferType.DestinationPublishedUpdated:
+            case ProResiTransferType.kProResiTransferDestinationGroups:
                 EnumerateDestinationGroups();
                 break;
-            case ProResiTransferType.AboutInfo:
+            case ProResiTransferType.kProResiTransferAboutInfo:
                 HandleAboutTelreZofer(resiTransfer as AboutTelreZofer);
                 break;
-            case ProResiTransferType.EventStatusChanged:
+            case ProResiTransferType.kProResiTransferEventStatus:
                 HandleEventStatusChanged(resiTransfer as EventStatusTransfer);
                 break;
-            case ProResiTransferType.AbortConnection:
+            case ProResiTransferType.kProResiTransferProcessStop:
                 PluginStatus = PluginStatus.Initializing;
                 break;
-            case ProResiTransferType.ConfirmRemove:
+            case ProResiTransferType.kProResiTransferPluginRemovalReady:
                 RemovePlugin();
                 break;
         }
@@ -196,7 +196,7 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
             _errorPrompt.ShowError(resiTransfer.Type);
 
             // If we couldn't start a stream then go offline
-            if (resiTransfer.Type == ProResiTransferType.StartStream)
+            if (resiTransfer.Type == ProResiTransferType.kProResiTransferStreamStart)
             {
                 CurrentStatus = ResiStreamStatus.Online;
                 CurrentStatus = ResiStreamStatus.Offline;

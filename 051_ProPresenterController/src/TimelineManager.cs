@@ -346,7 +346,7 @@ public class TimelineManager : ITimelineManager
                     mediaAction.UpdatePropertiesForTimeline();
                 break;
             case IPropCue propCue:
-                itemToAdd = propCue.ToAction(cueTriggeredMessage.PropTrigger);
+                itemToAdd = propCue.ToAction(cueTriggeredMessage.PropTrigger) as ITimelineItem;
                 break;
             case ProPresenterMacro proPresenterMacro:
                 itemToAdd = proPresenterMacro.ToAction() as ITimelineItem;
@@ -474,7 +474,7 @@ public class TimelineManager : ITimelineManager
         if (TryFindActiveTimeline(docCue, out var activeTimeline))
         {
             await _timelineService.PauseAsync(activeTimeline.Handle);
-            _timelineAnalyticsEvents.Action(TimelineActionType.Pause);
+            _timelineAnalyticsEvents.Action(TimelineActionType.Stop);
         }
         else
         {
@@ -491,7 +491,7 @@ public class TimelineManager : ITimelineManager
         {
             await _timelineService.ResetAsync(activeTimeline.Handle);
             await OnStatusChangedAsync(docCue);
-            _timelineAnalyticsEvents.Action(TimelineActionType.Restart);
+            _timelineAnalyticsEvents.Action(TimelineActionType.Reset);
         }
     }
 

@@ -236,6 +236,12 @@ namespace ProPresenter.Controller
         /// <summary>
         /// Finds the next presentation in the playlist.
         /// </summary>
+        /// <summary>
+        /// The playlist when it holds the cue; null when there is no cue or the playlist doesn't hold it.
+        /// </summary>
+        public static Playlist<ProPresenterCue>? OwningPlaylist(Playlist<ProPresenterCue>? playlist, ProPresenterCue? cue)
+            => cue is not null && playlist?.Contains(cue) == true ? playlist : null;
+
         public static ProPresenterCue FindNextPlaylistItem(Playlist<ProPresenterCue> playlist, ProPresenterCue cue)
         {
             // The cue must be in the playlist, otherwise null is returned. Hidden items are
@@ -401,7 +407,7 @@ namespace ProPresenter.Controller
             }
             // Only cue items within the timeline duration count, in time order. Later slide
             // numbers and indices refer to this filtered list.
-            var sortedItems = timelineItems.Where(i => i.Item.TimelineItemType == TimelineItemType.Cue &&
+            var sortedItems = timelineItems.Where(i => i.Item.TimelineItemType == TimelineItemType.Slide &&
                                                        i.SlideTime <= timelineDuration).OrderBy(i => i.SlideTime).ToArray();
             // The current item is the first cue whose shifted time has not yet passed
             // currentItemTime. If none qualifies, currentItem is null and the index falls back to

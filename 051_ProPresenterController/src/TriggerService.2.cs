@@ -179,7 +179,7 @@ namespace ProPresenter.Controller
 			// Only locally triggered clears are announced; a clear that arrived from elsewhere
 			// must not be rebroadcast.
 			if (_triggerSource == TriggerSource.Internal)
-				_messageService.PublishMessage(new ClearTypeTriggeredMessage(ClearType.VideoInput));
+				_messageService.PublishMessage(new ClearTypeTriggeredMessage(ClearType.LiveVideo));
 
 		}
 

@@ -22,7 +22,7 @@ namespace ProPresenter.DO.Actions
     /// <summary>
     /// This Timer Action class is a standard implementation of <see cref="Pro.DO.Triggering.IAction"/>.
     /// </summary>
-    public class TimerAction : ActionBase, IScrimSource
+    public class TimerAction : ActionBase, IScrimSource, ProPresenter.DO.Presentation.ITimelineItem
     {
         private Guid _timerID = Guid.Empty;
         private string _timerName = string.Empty;

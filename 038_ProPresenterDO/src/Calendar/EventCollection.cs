@@ -46,6 +46,11 @@ namespace ProPresenter.DO.Calendar
 			this.PopulateEventRange(this.Main.StartDate, end.Value, clearExcludedDates);
 		}
 
+		/// <summary>
+		/// Rebuilds the occurrences after the event's exclusions change; the exclusions are kept.
+		/// </summary>
+		public void RefreshOccurrences() => this.UpdateRecurrences(clearExcludedDates: false);
+
 		public void RemoveRecurringEvent(EventOccurrence occurrence)
 		{
 			Collection.Remove(occurrence);

@@ -5,4 +5,4 @@ namespace ProPresenter.DO.Events;
 /// <summary>
 /// Published when the capture state, its running time or its status text changes.
 /// </summary>
-public record CaptureStatusUpdated(State State, string CaptureTime, string StatusText) : IApplicationEvent;
+public record CaptureStatusUpdated(CaptureStatus State, string CaptureTime, string StatusText) : IApplicationEvent;

@@ -111,6 +111,13 @@ public class Message : NotifyPropertyChangedBase, ICloneable<Message>, IIdentifi
 			SelectedTemplate = _themes.FindTemplate(_templateId);
 	}
 
+	/// <summary>Tells listeners the template may have changed, e.g. after Deserialize replaced it.</summary>
+	public void NotifyThemeChanged()
+	{
+		OnPropertyChanged(nameof(SelectedTemplate));
+		OnDataModified();
+	}
+
 	private void SetTemplate(Guid id, string name)
 	{
 		_templateId = id;

@@ -106,6 +106,16 @@ public abstract class Playlist<T> : ImmutableObservableCollection<T>, IPlaylist<
 
 	public abstract IPlaylist<T> Clone();
 
+	/// <summary>
+	/// A randomly chosen cue that passes <paramref name="filter"/> (every cue when null) and is not
+	/// in <paramref name="exclude"/>; null when no cue is left to choose.
+	/// </summary>
+	public T? GetRandomCue(Func<T, bool>? filter, IReadOnlyCollection<T> exclude)
+	{
+		var candidates = this.Where(c => (filter?.Invoke(c) ?? true) && !exclude.Contains(c)).ToList();
+		return candidates.Count == 0 ? null : candidates[Random.Shared.Next(candidates.Count)];
+	}
+
 	/// <summary>Copies name and expansion onto a new playlist and gives it copies of the cues.</summary>
 	protected P CopyProperties<P>(P other) where P : Playlist<T>
 	{

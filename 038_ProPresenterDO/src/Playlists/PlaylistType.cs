@@ -12,4 +12,13 @@ namespace ProPresenter.DO.Playlists
 		Download,
 		LiveVideo
 	}
+
+	public static class PlaylistTypeExtensions
+	{
+		/// <summary>
+		/// Only custom, smart and download playlists allow moving on to the next item.
+		/// </summary>
+		public static bool CanGotoNext(this PlaylistType type)
+			=> type is PlaylistType.Custom or PlaylistType.Smart or PlaylistType.Download;
+	}
 }

@@ -160,6 +160,9 @@ namespace ProPresenter.DO.Presentation {
             OnInsertCues( cues, targetCue, arrangement, insertBefore );
         }
 
+        /// <summary>Inserts <see cref="SlideCue"/>s into <paramref name="group"/> at <paramref name="index"/>.</summary>
+        public void InsertCues( Arrangements.CueGroup group, IEnumerable<SlideCue> cues, int index ) => OnInsertCues( group, cues, index );
+
         /// <summary>
         /// Splits the text at caretIndex, either onto a new slide after cue or, when
         /// breakToNewSlide is false, by merging the tail into the following slide. Returns the

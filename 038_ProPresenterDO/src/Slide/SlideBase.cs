@@ -55,6 +55,12 @@ public abstract class SlideBase : LinkedNotifyPropertyChangedBase, IRenderEquata
 
     public Guid ID { get; protected set; } = Guid.NewGuid();
 
+    /// <summary>Gives the slide a new ID, so a copy stands apart from the slide it was cloned from.</summary>
+    public void ResetID() => ID = Guid.NewGuid();
+
+    /// <summary>Gives the slide the given ID, e.g. the key it is pooled under.</summary>
+    public void ResetID(Guid id) => ID = id;
+
     protected SlideBase(ITransitionDescriptionCollection transitionDescriptions)
     {
         TransitionDescriptions = transitionDescriptions;

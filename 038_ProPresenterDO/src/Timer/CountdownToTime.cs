@@ -84,6 +84,12 @@ namespace ProPresenter.DO.Timer {
 			_timeFormat = timeFormat;
 		}
 
+		public void UpdateTimer(TimeSlice endTime, TimeFormat timeFormat, bool allowsOverrun) {
+			EndTime = endTime;
+			TimeFormat = timeFormat;
+			IsOverRunAllowed = allowsOverrun;
+		}
+
 		// Timer control: the time left follows the wall clock, so there is no clock to run.
 		protected override void OnStart() {
 		}

@@ -106,6 +106,12 @@ namespace ProPresenter.DO.Timer {
 			HasEndTime = configuration.ElapsedTime.HasEndTime;
 		}
 
+		public void UpdateTimer(TimeSlice endTime, bool hasEndTime, bool allowsOverrun) {
+			EndTime = endTime;
+			HasEndTime = hasEndTime;
+			IsOverRunAllowed = allowsOverrun;
+		}
+
 		// Cloning...
 		public override TimerBase Clone() {
 			var clone = CopyProperties(new ElapsedTime());

@@ -99,7 +99,11 @@ namespace ProPresenter.DO.Timer {
 		public void Reset() {
 			OnReset();
 			State = TimerState.Reset;
+			WasReset?.Invoke(this);
 		}
+
+		/// <summary>Raised with this timer after each Reset.</summary>
+		public event Action<TimerBase>? WasReset;
 
 		public void Increment(TimeSlice time) => OnIncrement(time);
 

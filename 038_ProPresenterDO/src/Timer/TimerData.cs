@@ -15,7 +15,7 @@ namespace ProPresenter.DO.Timer {
 	/// A named timer of the timer collection: its ID and name, and the timer itself (Source),
 	/// whose kind can be swapped.
 	/// </summary>
-	public class TimerData : NotifyPropertyChangedBase, IIdentifiable, ICloneable<TimerData> {
+	public class TimerData : NotifyPropertyChangedBase, IIdentifiable, ICloneable<TimerData>, Pro.DO.Triggering.ITriggerable {
 		private string _name = string.Empty;
 		private TimerBase _source;
 
@@ -50,11 +50,29 @@ namespace ProPresenter.DO.Timer {
 					n.DataModified += OnDataModified;
 					n.UndoStack = UndoStack;
 				}
+				SourceChanged?.Invoke(o, n);
+				ActiveChanged?.Invoke(o, n);
 				OnDataModified();
 			});
 		}
 
 		public TimerType TimerType => Source.TimerType;
+
+		/// <summary>Makes Source a timer of the given kind; a Source already of that kind stays.</summary>
+		public void UpdateSource(TimerType timerType) {
+			if (Source?.TimerType != timerType && TimerFactory.CreateTimerSource(timerType) is { } source)
+				Source = source;
+		}
+
+		/// <summary>Takes the kind and the settings of a stored configuration; null changes nothing.</summary>
+		public void UpdateSource(Pro.SerializationInterop.RVProtoData.Timer.Types.Configuration? configuration) {
+			if (configuration == null)
+				return;
+			if (configuration.TimerTypeCase != Pro.SerializationInterop.RVProtoData.Timer.Types.Configuration.TimerTypeOneofCase.None
+			    && TimerFactory.CreateTimerSource(configuration.TimerTypeCase) is { } source && source.TimerType != Source?.TimerType)
+				Source = source;
+			Source?.Deserialize(configuration);
+		}
 
 		private UndoStack? _undoStack;
 
@@ -70,6 +88,15 @@ namespace ProPresenter.DO.Timer {
 
 		/// <summary>Raised with this timer when its name changes.</summary>
 		public event Action<TimerData>? SourceNameChanged;
+
+		/// <summary>Raised with the old and the new timer when Source is replaced.</summary>
+		public event Action<TimerBase?, TimerBase?>? SourceChanged;
+
+		/// <summary>The running timer: settings and running state share one timer, so it is Source.</summary>
+		public TimerBase? Active => Source;
+
+		/// <summary>Raised with Source's old and new timer, as the running timer is replaced with it.</summary>
+		public event Action<TimerBase?, TimerBase?>? ActiveChanged;
 
 		public event Action? DataModified;
 
@@ -126,6 +153,8 @@ namespace ProPresenter.DO.Timer {
 							o.DataModified -= l.OnDataModified;
 							n.DataModified += l.OnDataModified;
 							n.UndoStack = l.UndoStack;
+							l.SourceChanged?.Invoke(o, n);
+							l.ActiveChanged?.Invoke(o, n);
 							l.OnDataModified();
 						});
 						var binder = source.Bind(scheduler, entityFactory, configuration);

@@ -4,5 +4,5 @@ namespace Pro.Common.ToastNotifications;
 public interface IToastNotificationService
 {
     void ShowToast(string title, string message, bool showLong, Action onToastActivated,
-        Action onToastDismissed, params IReadOnlyList<ToastButton> buttons);
+        Action? onToastDismissed = null, params IReadOnlyList<ToastButton> buttons);
 }

@@ -128,6 +128,19 @@ public sealed partial class ActionOperations(
             AddNativeActionAsync(args.Action, context, PlaylistCueActionOwner(args.PlaylistId, args.ItemId)));
     }
 
+    /// <summary>The actions of a macro in any collection, changed through the macro's undo stack.</summary>
+    private NativeActionOwner MacroActionOwner(string? id)
+    {
+        var macro = AutomationArguments.Find(AutomationArguments.RequireText(id, "id"), resources.MacroGroups.SelectMany(group => group), "macro");
+        return new(
+            () => macro.Actions.ToArray(),
+            macro.RemoveAction,
+            () => resources.MacroGroups.Any(group => group.Contains(macro)),
+            macro.UndoStack, new ActionOperationResult(AutomationArguments.Ref(macro)),
+            action => macro.AddAction(action, false),
+            MacroId: macro.ID);
+    }
+
     private NativeActionOwner PlaylistCueActionOwner(string? playlistId, string? itemId)
     {
         var playlist = lookup.ReadableItemPlaylist(playlistId);
@@ -153,7 +166,7 @@ public sealed partial class ActionOperations(
     public static MediaCue NativeActionCue(ProPresenterCue item) => item switch
     {
         MediaCue cue => cue,
-        PlaceholderCue { PlaceholderAction.State: LinkState.Linked } =>
+        PlaceholderCue { PlaceholderAction.State: not LinkState.Unlinked } =>
             throw new AutomationException("not_supported", $"{item.Name} is linked to a cue, but Windows keeps only that cue's media, not its other actions. Edit the actions of the cue in a regular playlist instead."),
         PCOCueBase { IsLinked: true, MediaAction: not null } =>
             throw new AutomationException("not_supported", $"{item.Name} is linked to a cue, but Windows keeps only that cue's media, not its other actions. Edit the actions of the cue in a regular playlist instead."),
@@ -267,7 +280,7 @@ public sealed partial class ActionOperations(
             var replacementGateway = new ProPresenter.DO.Actions.ActionGateway(before, null);
             // Asks the gateway which current actions the new one would displace. The result comes
             // back through replaced and is used only for the dry-run preview.
-            replacementGateway.HandleIncoming(action, ref replaced);
+            replacementGateway.HandleIncoming(action, out replaced);
             if (context.DryRun)
             {
                 // The preview assumes the action would be appended, so its position is the current

@@ -116,6 +116,6 @@ public sealed class PlaylistMediaOperations(
 		// including null, goes to the foreground.
 		if (layer == "background") mediaAction.TriggerLayer = TriggerLayer.Background;
 		else mediaAction.ToForeground();
-		if (mediaAction.Media is ITransportMedia transportMedia) transportMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Once;
+		if (mediaAction.Media is ITransportMedia transportMedia) transportMedia.Transport.PlaybackBehaviorType = Pro.ssAPI.PlaybackBehaviorType.Stop;
 	}
 }

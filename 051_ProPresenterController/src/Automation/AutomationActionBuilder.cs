@@ -88,10 +88,10 @@ public sealed class AutomationActionBuilder(
             {
                 var prop = NativeActionTarget(spec, _resources.PropGroupCollection.SelectMany(collection => collection), "prop");
                 // Only Clear == true selects the clear trigger. False or null plays the prop.
-                var trigger = spec.Clear == true ? PropTriggerType.ClearTrigger : PropTriggerType.PlayTrigger;
+                var trigger = spec.Clear == true ? PropTriggerType.Clear : PropTriggerType.Trigger;
                 return ConfigureNativeAction(ActionType.Prop, (PropAction action) =>
                 {
-                    action.SetIdentifier(prop.ID, prop.Name, prop.ParentCollectionID, prop.ParentCollectionName, PropTrigger.Live);
+                    action.SetIdentifier(prop.ID, prop.Name, prop.ParentCollectionID, prop.ParentCollectionName, PropTrigger.Trigger);
                     action.ChangeTriggerType(trigger);
                 });
             }
@@ -103,8 +103,8 @@ public sealed class AutomationActionBuilder(
             {
                 var destination = AutomationArguments.RequireText(spec.Destination, "destination") switch
                 {
-                    "stage" => SlideDestinationType.Stage,
-                    "stage_and_audience" => SlideDestinationType.StageAndAudience,
+                    "stage" => SlideDestinationType.StageOnly,
+                    "stage_and_audience" => SlideDestinationType.All,
                     _ => throw new AutomationException("invalid_arguments", "destination must be stage or stage_and_audience.")
                 };
                 return ConfigureNativeAction(ActionType.SlideDestination, (SlideDestinationAction action) =>
@@ -140,12 +140,12 @@ public sealed class AutomationActionBuilder(
         {
             var playlist = _lookup.BinPlaylist(spec.Target, audio, "target");
             // A folder cannot be triggered, so a playlist inside it must be chosen.
-            if (playlist.Type == ProPresenter.DO.Playlists.PlaylistType.Folder)
+            if (playlist.Type == ProPresenter.DO.Playlists.PlaylistType.Group)
             {
                 throw new AutomationException("conflict", "Choose a playlist inside the folder.");
             }
             var retrigger = spec.AlwaysRetrigger == true;
-            return ConfigureNativeAction(audio ? ActionType.AudioBinPlaylist : ActionType.MediaBinPlaylist, (PlaylistAction action) =>
+            return ConfigureNativeAction(audio ? ActionType.AudioPlaylist : ActionType.VisualPlaylist, (PlaylistAction action) =>
             {
                 action.SetIdentifier(playlist.ID, playlist.Name);
                 action.AlwaysRetrigger = retrigger;
@@ -178,7 +178,7 @@ public sealed class AutomationActionBuilder(
         }
         catch
         {
-            action.Dispose();
+            (action as IDisposable)?.Dispose();
             throw;
         }
     }
@@ -211,12 +211,12 @@ public sealed class AutomationActionBuilder(
     public static ClearType NativeClearLayer(string layer) => layer switch
     {
         "all" => ClearType.All,
-        "announcements" => ClearType.Announcements,
+        "announcements" => ClearType.Announcement,
         "audio" => ClearType.Audio,
         "audio_effects" => ClearType.AudioEffects,
         "background" => ClearType.Background,
         "live_video" => ClearType.LiveVideo,
-        "logo" => ClearType.Logo,
+        "logo" => ClearType.ToLogo,
         "messages" => ClearType.Messages,
         "props" => ClearType.Props,
         "slide" => ClearType.Slide,
@@ -256,7 +256,7 @@ public sealed class AutomationActionBuilder(
         }
         catch
         {
-            action.Dispose();
+            (action as IDisposable)?.Dispose();
             throw;
         }
     }
@@ -292,7 +292,7 @@ public sealed class AutomationActionBuilder(
             }
             // Without a period the time is read as 24-hour.
             var period = ReadObjectOptionalString(settings, "period") ?? "is_24_hour";
-            var format = period switch { "am" => TimeFormat.Am, "pm" => TimeFormat.Pm, "is_24_hour" => TimeFormat.Is24Hour, _ => throw new AutomationException("invalid_arguments", "period must be am, pm, or is_24_hour.") };
+            var format = period switch { "am" => TimeFormat.AM, "pm" => TimeFormat.PM, "is_24_hour" => TimeFormat.TwentyFour, _ => throw new AutomationException("invalid_arguments", "period must be am, pm, or is_24_hour.") };
             configuration = new CountdownToTime { TimeFormat = format, EndTime = TimeSlice.FromSeconds(endTime.Value) };
         }
         else if (spec.Elapsed.IsSpecified)
@@ -317,7 +317,7 @@ public sealed class AutomationActionBuilder(
     {
         var layout = NativeActionTarget(spec, _resources.StagePresentation.Layouts, "stage layout");
         var names = NativeActionStrings(spec.Screens, "screens");
-        return ConfigureNativeAction(ActionType.Stage, (StageAction action) =>
+        return ConfigureNativeAction(ActionType.StageLayout, (StageAction action) =>
         {
             var assignments = action.ScreenAssignments.ToArray();
             // Throwing inside configure lets ConfigureNativeAction dispose the half-built action.
@@ -474,7 +474,7 @@ public sealed class AutomationActionBuilder(
         var confirm = spec.ConfirmStop ?? true;
         return ConfigureNativeAction(ActionType.Capture, (CaptureAction action) =>
         {
-            action.CaptureType = operation == "start" ? CaptureType.Preset : CaptureType.Stop;
+            action.CaptureType = operation == "start" ? CaptureType.Start : CaptureType.Stop;
             if (preset is not null) action.SetIdentifier(preset.ID, preset.Name);
             // The stop confirmation is applied only when the action's capture is a CaptureStop,
             // and this is checked after CaptureType is assigned. ConfirmStop defaults to true.

@@ -76,9 +76,9 @@ public static class AutomationElementDescriptions
 			? "linked_object"
 			: fill is not { IsEnabled: true } ? null : fill.Type switch
 			{
-				FillType.Color => "color",
+				FillType.Solid => "color",
 				FillType.Gradient => "gradient",
-				FillType.HTML or FillType.LiveVideo => "background_effect",
+				FillType.HTML or FillType.Live => "background_effect",
 				_ => "media"
 			};
 		var fillColor = linkedFill
@@ -160,8 +160,8 @@ public static class AutomationElementDescriptions
 			// Only the build-in carries a delivery mode. The exit build is described without one.
 			var delivery = element.RevealType switch
 			{
-				RevealType.Paragraph => "by_paragraph",
-				RevealType.ParagraphUnderline => "by_paragraph_underline",
+				RevealType.Bullet => "by_paragraph",
+				RevealType.Underline => "by_paragraph_underline",
 				_ => "all_at_once"
 			};
 			build = NativeElementBuildDescription(buildIn, delivery);

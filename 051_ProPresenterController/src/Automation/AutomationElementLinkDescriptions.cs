@@ -112,17 +112,17 @@ public static class AutomationElementLinkDescriptions
                 switch (serializedTextLink.PropertyTypeCase)
                 {
                     case EntityLinkProto.PropertyTypeOneofCase.SlideText:
-                        content = serializedTextLink.SlideText.SourceOption switch
+                        content = serializedTextLink.SlideText.TextSource switch
                         {
                             EntityLinkProto.Types.SlideText.Types.TextSourceOption.Notes => "notes",
                             EntityLinkProto.Types.SlideText.Types.TextSourceOption.Element => "element",
                             _ => "text",
                         };
-                        // NameToMatch is reported only for the Element source option. For notes or
+                        // ElementName is reported only for the Element source option. For notes or
                         // text sources, elementName stays Unspecified.
-                        if (serializedTextLink.SlideText.SourceOption == EntityLinkProto.Types.SlideText.Types.TextSourceOption.Element)
+                        if (serializedTextLink.SlideText.TextSource == EntityLinkProto.Types.SlideText.Types.TextSourceOption.Element)
                         {
-                            elementName = CoreApplicationAutomation.OptionalField<string>.Present(serializedTextLink.SlideText.NameToMatch);
+                            elementName = CoreApplicationAutomation.OptionalField<string>.Present(serializedTextLink.SlideText.ElementName);
                         }
                         break;
                     case EntityLinkProto.PropertyTypeOneofCase.TimerText:

@@ -48,16 +48,16 @@ public static partial class AutomationElementStyle
 	// The native shape for a schema name; anything unknown is a rectangle
 	public static ShapeType NativeShapeType(string shape) => shape switch
 	{
-		"rounded_rectangle" => ShapeType.RoundedRectangleShape,
-		"ellipse"           => ShapeType.EllipseShape,
-		"triangle"          => ShapeType.IsoscelesTriangleShape,
-		"right_triangle"    => ShapeType.RightTriangleShape,
-		"diamond"           => ShapeType.RhombusShape,
-		"star"              => ShapeType.StarShape,
-		"polygon"           => ShapeType.PolygonShape,
-		"double_arrow"      => ShapeType.DoubleArrowShape,
-		"arrow"             => ShapeType.RightArrowShape,
-		_                   => ShapeType.RectangleShape,
+		"rounded_rectangle" => ShapeType.RoundedRectangle,
+		"ellipse"           => ShapeType.Ellipse,
+		"triangle"          => ShapeType.IsoscelesTriangle,
+		"right_triangle"    => ShapeType.RightTriangle,
+		"diamond"           => ShapeType.Rhombus,
+		"star"              => ShapeType.Star,
+		"polygon"           => ShapeType.Polygon,
+		"double_arrow"      => ShapeType.DoubleArrow,
+		"arrow"             => ShapeType.RightArrow,
+		_                   => ShapeType.Rectangle,
 	};
 
 	// Why an element's style can't be changed, or null if it can
@@ -90,7 +90,7 @@ public static partial class AutomationElementStyle
 		{
 			// Text can come from the text-box flag, from existing text, or from the text this
 			// style brings.
-			if (!element.AdditionalInfo.HasFlag(AdditionalInfo.IsTextBox) && !native.Text.HasText && style.Text == null)
+			if (!element.AdditionalInfo.HasFlag(AdditionalInfo.Text) && !native.Text.HasText && style.Text == null)
 				return "has no text to deliver by paragraph";
 			// The style's own scrolling setting wins; the element's current scrolling counts only
 			// when the style doesn't say.
@@ -177,10 +177,10 @@ public static partial class AutomationElementStyle
 			if (element is RoundedRectangleShape rounded) rounded.CornerRadius = 2d * radius;
 
 		// Looping only affects a video the element already has; true maps to Loop and false to
-		// Default.
+		// Stop.
 		if (style.VideoLoop is { } loop)
 			if (style.VideoPath == null && element.Fill is MediaFill { Media: VideoMedia video })
-				NativeSet(stack, video.Transport.PlaybackBehaviorType, loop ? PlaybackBehaviorType.Loop : PlaybackBehaviorType.Default,
+				NativeSet(stack, video.Transport.PlaybackBehaviorType, loop ? PlaybackBehaviorType.Loop : PlaybackBehaviorType.Stop,
 					value => video.Transport.PlaybackBehaviorType = value);
 
 		if (style.ChangesDocument)
@@ -291,7 +291,7 @@ public static partial class AutomationElementStyle
 		if (level != null)
 		{
 			// Each call adds a new list and configures only its first level.
-			var listSettings = document.ListSettingsCollection.AddList(level.IsBullet ? ListPreset.Disc : ListPreset.NumberDotCapital, out listIndex).Levels[0];
+			var listSettings = document.ListSettingsCollection.AddList(level.IsBullet ? ListPreset.Circle : ListPreset.Arabic, out listIndex).Levels[0];
 			listSettings.IsBullet       = level.IsBullet;
 			listSettings.BulletType     = level.BulletType;
 			listSettings.NumberingScheme = level.NumberingScheme;
@@ -372,7 +372,7 @@ public static partial class AutomationElementStyle
 			if (element.FillLink.LinkedObject == null && element.FillLink.IsEnabled) element.FillLink.IsEnabled = false;
 
 			VisibilityCriterion criterion = default;
-			var conditions = DataLinkFactory.GenerateVisibilityConditions(proto, others.Where(other => other != element), ref criterion).ToArray();
+			var conditions = DataLinkFactory.GenerateVisibilityConditions(proto, others.Where(other => other != element), out criterion).ToArray();
 			// No conditions disables visibility; otherwise the old conditions are replaced
 			// wholesale.
 			if (conditions.Length == 0) { if (element.VisibilityLink.IsEnabled) element.VisibilityLink.IsEnabled = false; }

@@ -90,9 +90,9 @@ public static partial class AutomationElementStyle
             // Turning scrolling on forces the reveal off. Turning scrolling off does not restore
             // the reveal.
             if (scrolling.Enabled
-                && element.RevealType != RevealType.Off)
+                && element.RevealType != RevealType.None)
             {
-                element.RevealType = RevealType.Off;
+                element.RevealType = RevealType.None;
             }
         }
 
@@ -255,7 +255,7 @@ public static partial class AutomationElementStyle
     /// A null value means "not given". The value is trimmed before lookup, and case sensitivity
     /// follows the dictionary's comparer. The error lists every accepted key.
     /// </summary>
-    public static T? NativeName<T>(string? value, string field, IReadOnlyDictionary<string, T> names)
+    public static T? NativeName<T>(string? value, string field, Dictionary<string, T> names)
         where T : struct
     {
         if (value is null)
@@ -458,7 +458,7 @@ public static partial class AutomationElementStyle
     private static T? OptionalEnum<T>(
         Dictionary<string, AutomationRawJson> fields,
         string key,
-        IReadOnlyDictionary<string, T> names,
+        Dictionary<string, T> names,
         string? field = null)
         where T : struct
     {

@@ -112,6 +112,15 @@ public static partial class AutomationElementStyle
 			|| SpacingBefore.HasValue || SpacingAfter.HasValue || List != null || Runs != null || Chords != null
 			|| Scrolling is { Enabled: true };
 
+		/// <summary>
+		/// The text document is replaced when characters change or any other field the document
+		/// carries is given.
+		/// </summary>
+		public bool ChangesDocument =>
+			ChangesCharacters || VerticalAlignment.HasValue || TextScaling.HasValue || TextShadowSet || ShowChords.HasValue
+			|| ChordColor.HasValue || ChordNotation.HasValue || Margins != null || LineTransform.HasValue
+			|| LineTransformDelimiter != null;
+
 		public List<string> Warnings { get; } = new();
 
 		public NativeCharacterStyle Characters = new NativeCharacterStyle(null, false, null, null, null, null, null);

@@ -47,21 +47,21 @@ public static partial class AutomationElementStyle
         result.Hidden = fields.Hidden;
 
         (result.FillColorSet, result.FillColor) = await NativeColor(fields.FillColor);
-        result.VerticalAlignment = NativeName(fields.VerticalAlignment, "vertical_alignment",
+        result.VerticalAlignment = NativeName<DocumentAlignment>(fields.VerticalAlignment, "vertical_alignment",
             new()
             {
-                ["top"] = DocumentAlignment.Near,
-                ["middle"] = DocumentAlignment.Center,
-                ["bottom"] = DocumentAlignment.Far
+                ["top"] = DocumentAlignment.Top,
+                ["middle"] = DocumentAlignment.Middle,
+                ["bottom"] = DocumentAlignment.Bottom
             });
-        result.TextScaling = NativeName(fields.TextScaling, "text_scaling",
+        result.TextScaling = NativeName<ScaleMode>(fields.TextScaling, "text_scaling",
             new()
             {
                 ["none"] = ScaleMode.None,
-                ["fit_height"] = ScaleMode.FitHeight,
-                ["grow"] = ScaleMode.Grow,
-                ["shrink"] = ScaleMode.Shrink,
-                ["grow_and_shrink"] = ScaleMode.GrowAndShrink
+                ["fit_height"] = ScaleMode.AdjustContainerHeight,
+                ["grow"] = ScaleMode.Up,
+                ["shrink"] = ScaleMode.Down,
+                ["grow_and_shrink"] = ScaleMode.UpOrDown
             });
         if (fields.FillGradient is { } fillGradient)
             result.FillGradient = await NativeGradientAsync(fillGradient, "fill_gradient", services.Color);
@@ -74,8 +74,8 @@ public static partial class AutomationElementStyle
         if (result.StrokeWidth is < 0)
             throw new AutomationException("invalid_arguments", "stroke_width can't be negative");
 
-        (result.ShadowSet, result.Shadow) = await NativeShadowAsync(fields.Shadow, "shadow", services.Color);
-        (result.TextShadowSet, result.TextShadow) = await NativeShadowAsync(fields.TextShadow, "text_shadow", services.Color);
+        (result.ShadowSet, result.Shadow) = await ReadShadowAsync(fields.Shadow, "shadow", services.Color);
+        (result.TextShadowSet, result.TextShadow) = await ReadShadowAsync(fields.TextShadow, "text_shadow", services.Color);
 
         // The shape is read before the corner radius check, which needs it. Surrounding spaces are
         // ignored but case is not, so the name must match exactly.
@@ -109,12 +109,12 @@ public static partial class AutomationElementStyle
             _ => null
         };
 
-        result.Alignment = NativeName(fields.Alignment, "alignment",
+        result.Alignment = NativeName<ParagraphAlignment>(fields.Alignment, "alignment",
             new()
             {
-                ["left"] = ParagraphAlignment.Near,
+                ["left"] = ParagraphAlignment.Left,
                 ["center"] = ParagraphAlignment.Center,
-                ["right"] = ParagraphAlignment.Far,
+                ["right"] = ParagraphAlignment.Right,
                 ["justified"] = ParagraphAlignment.Justified
             });
         result.Bold = fields.Bold;
@@ -208,13 +208,13 @@ public static partial class AutomationElementStyle
             { } color => await services.Color(color.Trim()),
             _ => null
         };
-        result.ChordNotation = NativeName(fields.ChordNotation, "chord_notation",
+        result.ChordNotation = NativeName<ChordProNotationType>(fields.ChordNotation, "chord_notation",
             new()
             {
-                ["chords"] = ChordProNotationType.Chord,
-                ["numbers"] = ChordProNotationType.Arabic,
-                ["numerals"] = ChordProNotationType.Roman,
-                ["do_re_mi"] = ChordProNotationType.FixedDo
+                ["chords"] = ChordProNotationType.Chords,
+                ["numbers"] = ChordProNotationType.Numbers,
+                ["numerals"] = ChordProNotationType.Numerals,
+                ["do_re_mi"] = ChordProNotationType.DoReMi
             });
         // Each missing font is warned about only once, compared without regard to case. The body
         // font is checked before the run fonts, and null fonts are skipped. A missing font never
@@ -232,13 +232,13 @@ public static partial class AutomationElementStyle
         result.Locked = fields.Locked;
         result.AspectRatioLocked = fields.AspectRatioLocked;
 
-        result.Flip = NativeName(fields.Flip, "flip",
+        result.Flip = NativeName<ElementFlipMode>(fields.Flip, "flip",
             new()
             {
-                ["none"] = ElementFlipMode.NoFlip,
+                ["none"] = ElementFlipMode.None,
                 ["horizontal"] = ElementFlipMode.Horizontal,
                 ["vertical"] = ElementFlipMode.Vertical,
-                ["both"] = ElementFlipMode.VerticalAndHorizontal
+                ["both"] = ElementFlipMode.Both
             });
         result.Scrolling = NativeScrollingRequest(fields.Scrolling);
         // The array order is left, right, top, bottom, and readers of Margins depend on that
@@ -251,14 +251,14 @@ public static partial class AutomationElementStyle
                 textMargins.Top,
                 textMargins.Bottom];
 
-        result.LineTransform = NativeName(fields.LineTransform, "line_transform",
+        result.LineTransform = NativeName<TextTransform>(fields.LineTransform, "line_transform",
             new()
             {
                 ["none"] = TextTransform.None,
-                ["single_line"] = TextTransform.CombineLines,
-                ["replace_line_returns"] = TextTransform.KeepAsParagraphs,
-                ["one_word_per_line"] = TextTransform.BreakLinesAtWords,
-                ["one_character_per_line"] = TextTransform.BreakCharactersAtLineBreaks
+                ["single_line"] = TextTransform.RemoveLineReturns,
+                ["replace_line_returns"] = TextTransform.ReplaceLineReturns,
+                ["one_word_per_line"] = TextTransform.SingleWordPerLine,
+                ["one_character_per_line"] = TextTransform.SingleCharacterPerLine
             });
         result.LineTransformDelimiter = fields.LineTransformDelimiter;
         result.LineMask = NativeLineMaskRequest(fields.LineMask);
@@ -276,7 +276,7 @@ public static partial class AutomationElementStyle
         if (fields.DataLink.IsSpecified)
             result.DataLink =
                 NativeDataLinkRequest(fields.DataLink.Value!, services);
-        result.Arrange = NativeName(fields.Arrange, "arrange",
+        result.Arrange = NativeName<ZOrderDirection>(fields.Arrange, "arrange",
             new()
             {
                 ["front"] = ZOrderDirection.Front,
@@ -330,5 +330,9 @@ public static partial class AutomationElementStyle
         }
 
         return result;
+
+        // Any string, even a blank one, counts as given; a blank one clears the colour.
+        async Task<(bool Set, Color? Value)> NativeColor(string? value)
+            => value is null ? (false, null) : (true, value.Trim() is { Length: > 0 } trimmed ? await services.Color(trimmed) : null);
     }
 }

@@ -70,7 +70,7 @@ public static partial class AutomationElementStyle
             characterSpacing,
             NativeName<Pro.Text.CapitalizationType>(capitalization, "capitalization", new()
             {
-                ["none"] = Pro.Text.CapitalizationType.Normal,
+                ["none"] = Pro.Text.CapitalizationType.None,
                 ["all_caps"] = Pro.Text.CapitalizationType.AllCaps,
                 ["small_caps"] = Pro.Text.CapitalizationType.SmallCaps,
                 ["title_case"] = Pro.Text.CapitalizationType.TitleCase,
@@ -251,11 +251,11 @@ public static partial class AutomationElementStyle
             "start",
             new Dictionary<string, ProPresenter.DO.Slide.Builds.StartMode>
             {
-                ["on_click"] = ProPresenter.DO.Slide.Builds.StartMode.Manually,
-                ["with_previous"] = ProPresenter.DO.Slide.Builds.StartMode.Simultaneously,
+                ["on_click"] = ProPresenter.DO.Slide.Builds.StartMode.OnClick,
+                ["with_previous"] = ProPresenter.DO.Slide.Builds.StartMode.WithPrevious,
                 ["after_previous"] = ProPresenter.DO.Slide.Builds.StartMode.AfterPrevious,
-                ["with_slide"] = ProPresenter.DO.Slide.Builds.StartMode.OnSlideTrigger
-            }) ?? ProPresenter.DO.Slide.Builds.StartMode.Manually;
+                ["with_slide"] = ProPresenter.DO.Slide.Builds.StartMode.WithSlide
+            }) ?? ProPresenter.DO.Slide.Builds.StartMode.OnClick;
         // A negative delay becomes 0: -1.5 gives 0, while 2 stays 2.
         var delay = Math.Max(OptionalNumber(build, "delay") ?? 0, 0);
         var delivery = OptionalEnum(
@@ -264,8 +264,8 @@ public static partial class AutomationElementStyle
             new Dictionary<string, ProPresenter.DO.Slide.RevealType>
             {
                 ["all_at_once"] = ProPresenter.DO.Slide.RevealType.None,
-                ["by_paragraph"] = ProPresenter.DO.Slide.RevealType.ByLine,
-                ["by_paragraph_underline"] = ProPresenter.DO.Slide.RevealType.ByLineAndUnderline
+                ["by_paragraph"] = ProPresenter.DO.Slide.RevealType.Bullet,
+                ["by_paragraph_underline"] = ProPresenter.DO.Slide.RevealType.Underline
             });
         // A transition without a description counts as no text animation.
         var textAnimation = transition.TransitionDescription?.IsTextAnimation ?? false;
@@ -295,7 +295,7 @@ public static partial class AutomationElementStyle
             var path = url.AbsoluteString;
             // Only Windows paths are normalized. If normalization fails, the raw string is tested.
             if (url.Platform == Pro.SerializationInterop.RVProtoData.URL.Types.Platform.Windows &&
-                Pro.Common.FileSystem.PathExtensions.TryNormalizePath(path, out var normalized))
+                Pro.Common.FileSystem.PathExtensions.TryNormalizePath(path, out var normalized, false))
                 path = normalized;
 
             return AutomationArguments.IsLocalAbsolutePath(path);
@@ -430,13 +430,13 @@ public static partial class AutomationElementStyle
     {
         "current_slide" or "next_slide" => new ProPresenter.DO.Slide.Links.SlideTextLinkedObject(
             request.Split(':')[0] == "next_slide"
-                ? ProPresenter.DO.Slide.Links.SlideTargetSourceMode.NextSlide
-                : ProPresenter.DO.Slide.Links.SlideTargetSourceMode.CurrentSlide,
+                ? ProPresenter.DO.Slide.Links.SlideTargetSourceMode.Next
+                : ProPresenter.DO.Slide.Links.SlideTargetSourceMode.Current,
             option switch
             {
                 "notes" => ProPresenter.DO.Slide.Links.SlideTextSourceMode.Notes,
-                "element" => ProPresenter.DO.Slide.Links.SlideTextSourceMode.ElementText,
-                _ => ProPresenter.DO.Slide.Links.SlideTextSourceMode.Text
+                "element" => ProPresenter.DO.Slide.Links.SlideTextSourceMode.ElementMatch,
+                _ => ProPresenter.DO.Slide.Links.SlideTextSourceMode.TextOnly
             },
             elementName: option == "element" ? request.Split(':', 3)[2] : null),
         "timer" => new ProPresenter.DO.Slide.Links.TimerLinkedObject(timer(), () => timers(), colorTriggers()),
@@ -467,8 +467,8 @@ public static partial class AutomationElementStyle
     /// </summary>
     public static ProPresenter.DO.Slide.Links.ILinkedFillObject NativeFillLinkObject(string kind) => kind switch
     {
-        "current_slide" => new ProPresenter.DO.Slide.Links.SlideImageLinkedObject(ProPresenter.DO.Slide.Links.SlideTargetSourceMode.CurrentSlide),
-        "next_slide" => new ProPresenter.DO.Slide.Links.SlideImageLinkedObject(ProPresenter.DO.Slide.Links.SlideTargetSourceMode.NextSlide),
+        "current_slide" => new ProPresenter.DO.Slide.Links.SlideImageLinkedObject(ProPresenter.DO.Slide.Links.SlideTargetSourceMode.Current),
+        "next_slide" => new ProPresenter.DO.Slide.Links.SlideImageLinkedObject(ProPresenter.DO.Slide.Links.SlideTargetSourceMode.Next),
         "screen" => new ProPresenter.DO.Slide.Links.OutputScreenLinkedObject(
             ProPresenter.DO.OutputVault.AudienceScreenArrangementCollection?.FirstOrDefault()),
         "chord_chart" => new ProPresenter.DO.Slide.Links.ChordChartLinkedObject(),
@@ -502,23 +502,23 @@ public static partial class AutomationElementStyle
         // and suffix.
         if (marker switch
         {
-            "disc" => Pro.Text.BulletType.FilledRoundBullet,
-            "circle" => Pro.Text.BulletType.EmptyRoundBullet,
-            "square" => Pro.Text.BulletType.FilledSquareBullet,
-            "box" => Pro.Text.BulletType.EmptySquareBullet,
+            "disc" => Pro.Text.BulletType.Circle,
+            "circle" => Pro.Text.BulletType.OpenCircle,
+            "square" => Pro.Text.BulletType.Square,
+            "box" => Pro.Text.BulletType.OpenSquare,
             "check" => Pro.Text.BulletType.Checkmark,
             "diamond" => Pro.Text.BulletType.Diamond,
-            "hyphen" => Pro.Text.BulletType.Hyphen,
+            "hyphen" => Pro.Text.BulletType.HyphenDash,
             _ => (Pro.Text.BulletType?)null
         } is { } bullet)
             return new Pro.Text.LevelSettings { IsBullet = true, BulletType = bullet, Prefix = "", Suffix = "" };
         return scheme switch
         {
-            "decimal" => Pro.Text.NumberingScheme.Decimal,
-            "lower_alpha" => Pro.Text.NumberingScheme.LowerAlpha,
-            "upper_alpha" => Pro.Text.NumberingScheme.UpperAlpha,
-            "lower_roman" => Pro.Text.NumberingScheme.LowerRoman,
-            "upper_roman" => Pro.Text.NumberingScheme.UpperRoman,
+            "decimal" => Pro.Text.NumberingScheme.Arabic,
+            "lower_alpha" => Pro.Text.NumberingScheme.LowercaseLetter,
+            "upper_alpha" => Pro.Text.NumberingScheme.UppercaseLetter,
+            "lower_roman" => Pro.Text.NumberingScheme.LowercaseRomanNumeral,
+            "upper_roman" => Pro.Text.NumberingScheme.UppercaseRomanNumeral,
             _ => (Pro.Text.NumberingScheme?)null
         } is { } numbering
             ? new Pro.Text.LevelSettings { IsBullet = false, NumberingScheme = numbering, Prefix = prefix, Suffix = suffix }

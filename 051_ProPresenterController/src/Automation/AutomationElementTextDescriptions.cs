@@ -24,10 +24,10 @@ public static class AutomationElementTextDescriptions
 
         string scaleMode = document.Settings.ScaleMode switch
         {
-            ScaleMode.ShrinkToFitHeight => "fit_height",
-            ScaleMode.GrowToFit => "grow",
-            ScaleMode.ShrinkToFitArea => "shrink",
-            ScaleMode.GrowAndShrink => "grow_and_shrink",
+            ScaleMode.AdjustContainerHeight => "fit_height",
+            ScaleMode.Up => "grow",
+            ScaleMode.Down => "shrink",
+            ScaleMode.UpOrDown => "grow_and_shrink",
             _ => "none",
         };
 
@@ -57,7 +57,7 @@ public static class AutomationElementTextDescriptions
         };
 
         // A non-percent spacing mode is reported as 1.0, not as its raw value.
-        var lineSpacing = paragraphSettings.SpacingMode == LineSpacingMode.Percent ? paragraphSettings.LineSpacing : 1.0;
+        var lineSpacing = paragraphSettings.SpacingMode == LineSpacingMode.Multiple ? paragraphSettings.LineSpacing : 1.0;
         // Zero is reported as null rather than 0.
         var lineSpacingNative = lineSpacing != 0 ? (double?)lineSpacing.NativeRound(2) : null;
         var additionalLineSpacing = paragraphSettings.AdditionalLineSpacing != 0 ? (double?)paragraphSettings.AdditionalLineSpacing.NativeRound(2) : null;
@@ -78,17 +78,17 @@ public static class AutomationElementTextDescriptions
         // The delimiter stays unspecified unless the transform is Break. For Break it is present
         // even when the delimiter itself is empty.
         var textTransformDelimiter = OptionalField<string>.Unspecified;
-        if (document.Settings.Transform != TextTransform.Disabled)
+        if (document.Settings.Transform != TextTransform.None)
         {
             textTransform = document.Settings.Transform switch
             {
-                TextTransform.Flat => "single_line",
-                TextTransform.Break => "replace_line_returns",
-                TextTransform.Words => "one_word_per_line",
-                TextTransform.Letters => "one_character_per_line",
+                TextTransform.RemoveLineReturns => "single_line",
+                TextTransform.ReplaceLineReturns => "replace_line_returns",
+                TextTransform.SingleWordPerLine => "one_word_per_line",
+                TextTransform.SingleCharacterPerLine => "one_character_per_line",
                 _ => NativeEnumName(document.Settings.Transform),
             };
-            if (document.Settings.Transform == TextTransform.Break)
+            if (document.Settings.Transform == TextTransform.ReplaceLineReturns)
             {
                 textTransformDelimiter = OptionalField<string>.Present(document.Settings.TransformDelimiter);
             }
@@ -187,7 +187,7 @@ public static class AutomationElementTextDescriptions
         var underlineColor = settings.Underline && settings.UnderlineColor is { } uc ? AutomationArguments.Hex(uc) : null;
         var strikethrough = settings.Strikethrough ? (bool?)true : null;
         var characterSpacing = settings.CharacterSpacing != 0 ? (double?)settings.CharacterSpacing.NativeRound(2) : null;
-        var capitalization = settings.CapitalizationType != CapitalizationType.Disabled ? NativeEnumName(settings.CapitalizationType) : null;
+        var capitalization = settings.CapitalizationType != CapitalizationType.None ? NativeEnumName(settings.CapitalizationType) : null;
         int? superscript = settings.ScriptLevel != 0 ? (int?)settings.ScriptLevel : null;
         return new NativeRunStyle(fontName, fontSize, bold, italic, textColor, underline, underlineColor, strikethrough, characterSpacing, capitalization, superscript);
     }
@@ -208,31 +208,31 @@ public static class AutomationElementTextDescriptions
         {
             return level.BulletType switch
             {
-                BulletType.DotByte or
-                BulletType.DotChar => "disc",
-                BulletType.CircleByte or
-                BulletType.CircleChar => "circle",
-                BulletType.SquareByte or
-                BulletType.SquareChar => "square",
-                BulletType.BoxByte or
-                BulletType.BoxChar => "box",
-                BulletType.TickByte or
-                BulletType.TickChar => "check",
-                BulletType.DiamondByte or
-                BulletType.DiamondChar => "diamond",
-                BulletType.HyphenByte or
-                BulletType.HyphenChar => "hyphen",
+                BulletType.SmallCircle or
+                BulletType.Circle => "disc",
+                BulletType.SmallOpenCircle or
+                BulletType.OpenCircle => "circle",
+                BulletType.SmallSquare or
+                BulletType.Square => "square",
+                BulletType.SmallOpenSquare or
+                BulletType.OpenSquare => "box",
+                BulletType.Checkmark or
+                BulletType.HeavyCheckmark => "check",
+                BulletType.Diamond or
+                BulletType.OpenDiamond => "diamond",
+                BulletType.Dash or
+                BulletType.HyphenDash => "hyphen",
                 _ => null,
             };
         }
 
         var type = level.NumberingScheme switch
         {
-            NumberingScheme.Decimal => "decimal",
-            NumberingScheme.LowerAlpha => "lower_alpha",
-            NumberingScheme.UpperAlpha => "upper_alpha",
-            NumberingScheme.LowerRoman => "lower_roman",
-            NumberingScheme.UpperRoman => "upper_roman",
+            NumberingScheme.Arabic => "decimal",
+            NumberingScheme.LowercaseLetter => "lower_alpha",
+            NumberingScheme.UppercaseLetter => "upper_alpha",
+            NumberingScheme.LowercaseRomanNumeral => "lower_roman",
+            NumberingScheme.UppercaseRomanNumeral => "upper_roman",
             _ => null,
         };
         // Suffix ")" with prefix "(" gives "_parentheses", and suffix ")" alone gives

@@ -70,5 +70,8 @@ public sealed class AutomationException(string code, string message, AutomationP
         return value;
     }
 
+    /// <summary>A request this platform can't carry out.</summary>
+    public static AutomationException UnsupportedHere(string message) => new("not_supported", message);
+
     private static AutomationException MissingResult() => new("internal", "Core omitted the automation result.");
 }

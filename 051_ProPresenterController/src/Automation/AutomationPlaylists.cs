@@ -86,8 +86,8 @@ public static class AutomationPlaylists
     /// </summary>
     private static string CueTypeName(ProPresenterCue cue) => cue.Type switch
     {
-        CueType.Presentation => "presentation",
-        CueType.Planning => "velrerel",
+        CueType.Document => "presentation",
+        CueType.PCO => "velrerel",
         CueType.Header => "header",
         CueType.Placeholder => "placeholder",
         _ => "cue"

@@ -23,7 +23,7 @@ public static class AutomationPresentations
     public static void RequireRelocation(DocumentRelocation relocation, Func<AutomationRelocationDetails, AutomationPayload?>? details = null)
     {
         // No refusal, so the relocation stands and nothing is thrown.
-        if (relocation.Outcome == DocumentRelocationOutcome.None)
+        if (relocation.Outcome == DocumentRelocationOutcome.Relocated)
             return;
         AutomationRelocationDetails relocationDetails = new(relocation.Outcome.ToString(), relocation.SuggestedName, relocation.InvalidNameReason?.ToString());
         // InvalidName maps to invalid_arguments and every other refused outcome to conflict. A

@@ -218,8 +218,8 @@ public sealed class AutomationResourceLookup(
       LibraryPlaylist(playlistId);
     return playlist.Type switch
     {
-      ProPresenter.DO.Playlists.PlaylistType.Regular or
-        ProPresenter.DO.Playlists.PlaylistType.VelreRel =>
+      ProPresenter.DO.Playlists.PlaylistType.Custom or
+        ProPresenter.DO.Playlists.PlaylistType.PCO =>
         playlist,
       _ => throw new AutomationException("conflict",
         "Choose a regular or VelreRel playlist.")
@@ -268,7 +268,7 @@ public sealed class AutomationResourceLookup(
     if (LibraryPlaylist(playlistId) is not
       ProPresenter.DO.Playlists.GeneralPlaylist playlist ||
       playlist.Type !=
-      ProPresenter.DO.Playlists.PlaylistType.Regular)
+      ProPresenter.DO.Playlists.PlaylistType.Custom)
     {
       throw new AutomationException("conflict",
         "Choose a regular playlist; folders and VelreRel manage their own membership.");

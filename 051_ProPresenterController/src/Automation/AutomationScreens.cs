@@ -102,7 +102,7 @@ public sealed class AutomationScreens(IOutputConfiguration outputConfiguration)
         (int)screen.TotalSize.X,
         (int)screen.TotalSize.Y,
         screen is CombinedScreenArrangement grouped ? new("grouped", grouped.RowCount, grouped.ColumnCount)
-                                                    : new(ScreenArrangementOperations.Kind(screen.ArrangementType), Count: screen.Screens.Length),
+                                                    : new(ScreenArrangementOperations.Kind(screen.ArrangementType), Outputs: screen.Screens.Length),
         screen.BackgroundEnabled,
         AutomationArguments.Hex(screen.BackgroundColor ?? System.Windows.Media.Colors.Black),
         screen.Screens.Select(position => NativePositionDescription(position, screen is not EdgeBlendScreenArrangement))
@@ -134,14 +134,14 @@ public sealed class AutomationScreens(IOutputConfiguration outputConfiguration)
             output is null ? null : NativeOutputReference(output),
             output is null ? null : NativeOutputTarget(position.MainOutput),
             output is null ? null : NativeOutputMode(output.DeviceMode), output?.VideoDelay,
-            output is null ? null : output.SelectedHdrFormat switch { HdrFormats.PQ => "pq", HdrFormats.HLG => "hlg", _ => "sdr" },
+            output is null ? null : output.SelectedHdrFormat switch { HdrFormats.Rec2100PQ => "pq", HdrFormats.Rec2100HLG => "hlg", _ => "sdr" },
             System.Math.Round((output?.HdrMaxNitsOffset ?? 0) * 10d, MidpointRounding.AwayFromZero) / 1000,
             new(colour.RedLevel, colour.GreenLevel, colour.BlueLevel, colour.Gamma, colour.BlackLevel),
             new(corners.IsEnabled, NativeScreenPoint(corners.TopLeft), NativeScreenPoint(corners.TopRight),
                 NativeScreenPoint(corners.BottomLeft), NativeScreenPoint(corners.BottomRight)),
             new AutomationAlphaKeyDescription(
                 position.AlphaBlendMode switch { AlphaBlendMode.Premultiplied => "premultiplied",
-                                                 AlphaBlendMode.StraightAlpha => "straight", _ => "none" },
+                                                 AlphaBlendMode.Straight => "straight", _ => "none" },
                 alpha is null ? null : NativeOutputReference(alpha),
                 alpha is null ? null : NativeOutputTarget(position.AlphaOutput),
                 output is PhysicalDevice { HardwareSettings: BlackMagicAlphaKeySettings settings } ?
@@ -158,18 +158,18 @@ public sealed class AutomationScreens(IOutputConfiguration outputConfiguration)
                   System.Math.Round(output.Subrect.Position.Y, MidpointRounding.AwayFromZero),
                   System.Math.Round(output.Subrect.Size.X, MidpointRounding.AwayFromZero),
                   System.Math.Round(output.Subrect.Size.Y, MidpointRounding.AwayFromZero))
-            : new(output.SubrectTargetMode switch { SubrectTargetMode.Halves => "halves", SubrectTargetMode.Quarters => "quarters",
-                                                    SubrectTargetMode.Thirds => "thirds", _ => "full" },
+            : new(output.SubrectTargetMode switch { SubrectTargetMode.TwoByOne => "halves", SubrectTargetMode.TwoByTwo => "quarters",
+                                                    SubrectTargetMode.ThreeByOne => "thirds", _ => "full" },
                   Count: output.SubrectTargetMode == SubrectTargetMode.Full ? null
-                        : output.SubrectTargetMode == SubrectTargetMode.Quarters ? output.SubrectTargetIndex / 2 : 0,
+                        : output.SubrectTargetMode == SubrectTargetMode.TwoByTwo ? output.SubrectTargetIndex / 2 : 0,
                   Index: output.SubrectTargetMode == SubrectTargetMode.Full ? null
-                        : output.SubrectTargetMode == SubrectTargetMode.Quarters ? output.SubrectTargetIndex % 2 : output.SubrectTargetIndex);
+                        : output.SubrectTargetMode == SubrectTargetMode.TwoByTwo ? output.SubrectTargetIndex % 2 : output.SubrectTargetIndex);
 
     /// <summary>Reads an output's identity and current mode.</summary>
     public static AutomationOutputReference NativeOutputReference(IDevice output) =>
         new(output.DeviceID, output.Name, output.DeviceType switch
         {
-            DeviceType.Monitor => "display", DeviceType.CaptureCard => "card",
+            DeviceType.Screen => "display", DeviceType.BlackmagicCard => "card",
             DeviceType.NDI => "ndi", DeviceType.Placeholder => "placeholder", _ => "unknown",
         }, string.IsNullOrEmpty(output.DeviceName) ? null : output.DeviceName, string.IsNullOrEmpty(output.Model) ? null : output.Model,
         output.DeviceMode.Size.X, output.DeviceMode.Size.Y, output.DeviceMode.RefreshRate, output.IsAttached,

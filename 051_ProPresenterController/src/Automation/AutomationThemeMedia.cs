@@ -117,7 +117,7 @@ public sealed class AutomationThemeMedia
             catch (Exception e) when (e is IOException or UnauthorizedAccessException) { errors.Add(e.Message); }
         }
         foreach (var media in _files) media.DisconnectMediaNotifications();
-        foreach (var action in _slides.SelectMany(slide => slide.Actions)) action.Dispose();
+        foreach (var action in _slides.SelectMany(slide => slide.Actions)) (action as IDisposable)?.Dispose();
         // Throws only for cleanup errors; otherwise it returns and the caller still has the
         // original error to handle.
         if (errors.Count > 0) throw new AutomationException("unavailable", "The theme operation failed and some prepared media could not be cleaned up.", AutomationPayload.Of(new RollbackErrorDetails(originalError?.Message, errors)));

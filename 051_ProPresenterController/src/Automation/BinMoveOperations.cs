@@ -48,7 +48,7 @@ public sealed class BinMoveOperations : IAutomationOperations
 	{
 		Playlist<MediaCue> from = _lookup.BinPlaylist(args.PlaylistId, audio, "playlist_id") switch
 		{
-			Playlist<MediaCue> { Type: PlaylistType.Playlist or PlaylistType.SmartPlaylist } list => list,
+			Playlist<MediaCue> { Type: PlaylistType.Custom or PlaylistType.Smart } list => list,
 			_ => throw new AutomationException("conflict",
 				"Choose the regular or smart playlist that holds the items.")
 		};
@@ -68,7 +68,7 @@ public sealed class BinMoveOperations : IAutomationOperations
 			throw new AutomationException("invalid_arguments", "item_ids names the same item more than once.");
 
 		// A smart playlist source always copies, whatever Copy says.
-		bool copies = args.Copy == true || from.Type == PlaylistType.SmartPlaylist;
+		bool copies = args.Copy == true || from.Type == PlaylistType.Smart;
 		bool reorders = from == to && !copies;
 		// When reordering, the moved items leave the bin before they are reinserted, so the index
 		// bound excludes them. With 10 items and 3 moved, the bound passed is 7.

@@ -33,10 +33,10 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
     public static readonly IReadOnlyDictionary<string, ScaleBehavior> BinScaling =
         new Dictionary<string, ScaleBehavior>
         {
-            ["fit"] = ScaleBehavior.Fit,
-            ["fill"] = ScaleBehavior.Fill,
-            ["stretch"] = ScaleBehavior.Stretch,
-            ["blur"] = ScaleBehavior.Blur
+            ["fit"] = ScaleBehavior.ScaleToFit,
+            ["fill"] = ScaleBehavior.ScaleToFill,
+            ["stretch"] = ScaleBehavior.StretchToFill,
+            ["blur"] = ScaleBehavior.ScaleAndBlur
         };
 
     /// <summary>The native alignment names keyed by public API names.</summary>
@@ -44,13 +44,13 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         new Dictionary<string, ScaleAlignment>
         {
             ["top_left"] = ScaleAlignment.TopLeft,
-            ["top"] = ScaleAlignment.Top,
+            ["top"] = ScaleAlignment.TopCenter,
             ["top_right"] = ScaleAlignment.TopRight,
-            ["left"] = ScaleAlignment.Left,
-            ["center"] = ScaleAlignment.Center,
-            ["right"] = ScaleAlignment.Right,
+            ["left"] = ScaleAlignment.MiddleLeft,
+            ["center"] = ScaleAlignment.MiddleCenter,
+            ["right"] = ScaleAlignment.MiddleRight,
             ["bottom_left"] = ScaleAlignment.BottomLeft,
-            ["bottom"] = ScaleAlignment.Bottom,
+            ["bottom"] = ScaleAlignment.BottomCenter,
             ["bottom_right"] = ScaleAlignment.BottomRight
         };
 
@@ -60,17 +60,17 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         {
             ["stop"] = PlaybackBehaviorType.Stop,
             ["loop"] = PlaybackBehaviorType.Loop,
-            ["loop_count"] = PlaybackBehaviorType.LoopCount,
-            ["loop_time"] = PlaybackBehaviorType.LoopTime
+            ["loop_count"] = PlaybackBehaviorType.LoopForCount,
+            ["loop_time"] = PlaybackBehaviorType.LoopForTime
         };
 
     /// <summary>The native end behavior names keyed by public API names.</summary>
     public static readonly IReadOnlyDictionary<string, EndBehaviorType> BinEnd =
         new Dictionary<string, EndBehaviorType>
         {
-            ["stop"] = EndBehaviorType.Stop,
-            ["stop_on_black"] = EndBehaviorType.StopOnBlack,
-            ["stop_on_clear"] = EndBehaviorType.StopOnClear,
+            ["stop"] = EndBehaviorType.HoldLastFrame,
+            ["stop_on_black"] = EndBehaviorType.BlackAfterLastFrame,
+            ["stop_on_clear"] = EndBehaviorType.ClearAfterLastFrame,
             ["fade_to_black"] = EndBehaviorType.FadeToBlack,
             ["fade_to_clear"] = EndBehaviorType.FadeToClear
         };
@@ -79,7 +79,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
     public static readonly IReadOnlyDictionary<string, RetriggerBehavior> BinRetrigger =
         new Dictionary<string, RetriggerBehavior>
         {
-            ["automatic"] = RetriggerBehavior.Auto,
+            ["automatic"] = RetriggerBehavior.Automatic,
             ["always"] = RetriggerBehavior.Always,
             ["never"] = RetriggerBehavior.Never
         };
@@ -154,7 +154,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         // reverse. Any audio type other than Sound reports tune.
         if (action.AudioMedia != null)
         {
-            audioType = action.AudioMedia.AudioType == AudioType.Sound
+            audioType = action.AudioMedia.AudioType == AudioType.SoundEffect
                 ? "sound" : "tune";
         }
         else
@@ -278,7 +278,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         // ProContent and live video have service-owned container and item ownership. Replacing
         // those more specific playlist types with a regular playlist here can silently remove
         // their backing content, so this API does not expose them as writable bins.
-        PlaylistType.ProContent => "procontent",
+        PlaylistType.Download => "procontent",
         PlaylistType.LiveVideo => "live_video",
         _ => "playlist"
     };
@@ -288,7 +288,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
     {
         // This is called before any dry-run return, so previews of these bins fail the same way
         // real changes do.
-        if (playlist.Type is PlaylistType.ProContent or PlaylistType.LiveVideo)
+        if (playlist.Type is PlaylistType.Download or PlaylistType.LiveVideo)
             throw new AutomationException("conflict",
                 "Live video inputs and ProContent are managed by their own services.");
     }
@@ -299,7 +299,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         RequireMutableBin(playlist);
         // Beyond the mutable check, only a concrete Playlist<MediaCue> of Regular type qualifies;
         // folders and smart playlists are refused.
-        return playlist is Playlist<MediaCue> { Type: PlaylistType.Regular } concrete
+        return playlist is Playlist<MediaCue> { Type: PlaylistType.Custom } concrete
             ? concrete
             : throw new AutomationException("conflict",
                 "Choose a regular playlist; folders and smart playlists manage their own membership.");

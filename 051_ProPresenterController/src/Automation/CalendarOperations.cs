@@ -116,7 +116,7 @@ public sealed class CalendarOperations(
                 if (occurrenceText is not null)
                 {
                     // Single occurrences can only be skipped on repeating events.
-                    if (calendarEvent.RecurrenceDays == EventDay.None) throw new AutomationException("conflict", "This event runs once; delete the event instead.");
+                    if (calendarEvent.RecurrenceDays == EventDay.Unknown) throw new AutomationException("conflict", "This event runs once; delete the event instead.");
                     var date = ParseCalendarDate(occurrenceText);
                     var occurrence = CalendarOccurrences(calendarEvent, date, 1).FirstOrDefault();
                     // The occurrence is the first one at or after the requested time and must fall
@@ -229,15 +229,15 @@ public sealed class CalendarOperations(
         target.StartDate = date;
         if (args.Repeat.IsSpecified)
         {
-            var days = EventDay.None; DateTime? until = null;
+            var days = EventDay.Unknown; DateTime? until = null;
             if (args.Repeat.Value is { } repeat)
             {
                 foreach (var day in repeat.Days ?? [])
-                    if (!Enum.TryParse<EventDay>(day, true, out var parsed) || parsed == EventDay.None || !Enum.IsDefined(parsed)) throw new AutomationException("invalid_arguments", "repeat.days contains an unknown weekday.");
+                    if (!Enum.TryParse<EventDay>(day, true, out var parsed) || parsed == EventDay.Unknown || !Enum.IsDefined(parsed)) throw new AutomationException("invalid_arguments", "repeat.days contains an unknown weekday.");
                     else days |= parsed;
                 // An empty day list is refused; clients send repeat as null to make an event run
                 // once.
-                if (days == EventDay.None) throw new AutomationException("invalid_arguments", "repeat requires at least one weekday; use null to run once.");
+                if (days == EventDay.Unknown) throw new AutomationException("invalid_arguments", "repeat requires at least one weekday; use null to run once.");
                 if (AutomationArguments.OptionalText(repeat.Until) is { } untilText)
                 {
                     until = ParseCalendarDate(untilText);
@@ -250,7 +250,7 @@ public sealed class CalendarOperations(
             target.RecurrenceDays = days;
             // Run-once events carry no end date. A repeating event's end date is never earlier
             // than its start date.
-            target.EndDate = days != EventDay.None ? until is { } value && value < target.StartDate ? target.StartDate : until : null;
+            target.EndDate = days != EventDay.Unknown ? until is { } value && value < target.StartDate ? target.StartDate : until : null;
         }
         // A missing, empty or JSON-null action leaves the current action alone. Type "none" clears
         // it, because CalendarAction returns null for it.
@@ -345,7 +345,7 @@ public sealed class CalendarOperations(
         // Recurrence and end date are cleared before the start date is set and restored only
         // afterwards. The start date is therefore never assigned while the old end date or
         // recurrence is still in place; keep this order.
-        target.EndDate = null; target.RecurrenceDays = EventDay.None; target.StartDate = snapshot.StartDate;
+        target.EndDate = null; target.RecurrenceDays = EventDay.Unknown; target.StartDate = snapshot.StartDate;
         target.RecurrenceDays = snapshot.RecurrenceDays; target.EndDate = snapshot.EndDate;
         target.SetEventAction((Pro.DO.Triggering.IAction)snapshot.EventAction?.Clone());
         target.RecurrenceExcludedDates.Clear();
@@ -379,7 +379,7 @@ public sealed class CalendarOperations(
     {
         if (limit <= 0) yield break;
         // A run-once event yields at most its start, and only when that is not before `from`.
-        if (calendarEvent.RecurrenceDays == EventDay.None) { if (calendarEvent.StartDate >= from) yield return new(calendarEvent, calendarEvent.StartDate); yield break; }
+        if (calendarEvent.RecurrenceDays == EventDay.Unknown) { if (calendarEvent.StartDate >= from) yield return new(calendarEvent, calendarEvent.StartDate); yield break; }
         var date = from > calendarEvent.StartDate ? from.Date + calendarEvent.StartDate.TimeOfDay : calendarEvent.StartDate;
         if (date < from) date = date.AddDays(1);
         var weekdays = calendarEvent.GetRecurrenceDays();
@@ -426,7 +426,7 @@ public sealed class CalendarOperations(
         string name = calendarEvent.Name, description = calendarEvent.Description, date = CalendarDate(calendarEvent.StartDate);
         // Repeat is null for run-once events. Days are lowercase names and skipped dates are
         // listed in ascending order.
-        CalendarRepeatDescription? repeat = calendarEvent.RecurrenceDays == EventDay.None ? null : new([.. calendarEvent.GetRecurrenceDays().Select(static day => day.ToString().ToLowerInvariant())], calendarEvent.EndDate is { } end ? CalendarDate(end) : null, [.. calendarEvent.RecurrenceExcludedDates.Order().Select(CalendarDate)]);
+        CalendarRepeatDescription? repeat = calendarEvent.RecurrenceDays == EventDay.Unknown ? null : new([.. calendarEvent.GetRecurrenceDays().Select(static day => day.ToString().ToLowerInvariant())], calendarEvent.EndDate is { } end ? CalendarDate(end) : null, [.. calendarEvent.RecurrenceExcludedDates.Order().Select(CalendarDate)]);
         switch (calendarEvent.EventAction)
         {
             case LibraryPlaylistAction playlist:

@@ -36,17 +36,17 @@ public sealed class CanvasQueryOperations : IAutomationOperations {
                     ?? throw new AutomationException("unavailable", "This cue has no editable slide.");
                 return AutomationElementDescriptions.NativeCanvasDescription(
                     slide, AutomationPresentations.TargetReference(document),
-                    CustomSlideReference: new CanvasSlideReference(
+                    slideReference: new CanvasSlideReference(
                         cue.ID.ToString(), AutomationPresentations.PresentationCues(presentation).ToList().IndexOf(cue),
                         cue.SlideAction?.Label.Text!),
-                    CanvasSize: presentation.Size);
+                    size: presentation.Size);
             });
         registry.Add<CanvasIdArgs, NativeCanvasDescriptionModel>("props.elements.get", (args, _) => {
             (IPropGroup group, IPropCue cue) = _lookup.FindProp(args.Id);
             return AutomationElementDescriptions.NativeCanvasDescription(
                 ((SlideAction)cue.SlideAction)?.Slide as CustomSlide
                     ?? throw new AutomationException("unavailable", $"The prop {cue.Name} has no editable slide."),
-                Prop: PropOperations.PropDescription(group, cue));
+                prop: PropOperations.PropDescription(group, cue));
         });
         registry.Add<CanvasIdArgs, NativeCanvasDescriptionModel>(
             "stage.layouts.elements.get", (args, _) => {
@@ -57,12 +57,12 @@ public sealed class CanvasQueryOperations : IAutomationOperations {
                 // without regard to case.
                 SlideCue cue = AutomationArguments.Find(
                     AutomationArguments.RequireText(args.Id, "id"), layouts, "stage layout",
-                    item => item.ID, item => item.Name, allowCaseInsensitiveNameMatch: true);
+                    item => item.ID, item => item.Name);
                 CustomSlide slide = cue.SlideAction?.Slide as CustomSlide
                     ?? throw new AutomationException("unavailable",
                         $"The stage layout {cue.Name} has no editable slide.");
                 return AutomationElementDescriptions.NativeCanvasDescription(slide,
-                    StageLayout: new CanvasStageLayoutReference(cue.ID.ToString(), cue.Name, Array.IndexOf(layouts, cue)));
+                    layout: new CanvasStageLayoutReference(cue.ID.ToString(), cue.Name, Array.IndexOf(layouts, cue)));
             });
         registry.Add<ThemeSlideCanvasArgs, NativeCanvasDescriptionModel>("themes.slides.elements.get", (args, _) => {
             ThemeContainer theme = ThemeOperations.NativeThemeItem(
@@ -74,8 +74,8 @@ public sealed class CanvasQueryOperations : IAutomationOperations {
             TemplateSlide slide = AutomationArguments.Find(
                 AutomationArguments.RequireText(args.ThemeSlide, "theme_slide"), value, "theme slide");
             return AutomationElementDescriptions.NativeCanvasDescription(
-                slide.Slide!, Theme: ThemeOperations.NativeThemeReference(theme),
-                ThemeSlideReference: ThemeOperations.NativeThemeSlideReference(slide, value.IndexOf(slide)));
+                slide.Slide!, theme: ThemeOperations.NativeThemeReference(theme),
+                themeSlide: ThemeOperations.NativeThemeSlideReference(slide, value.IndexOf(slide)));
         });
     }
 

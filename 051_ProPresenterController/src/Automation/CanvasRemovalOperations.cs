@@ -81,11 +81,11 @@ public sealed class CanvasRemovalOperations(
         var elements = slide.Elements
             .OrderByDescending(element => element.ZOrder)
             .ToArray();
-        // A text element is a closed path with text or with the DoNotResize flag, so an empty box
+        // A text element is a closed path with text or with the Text flag, so an empty box
         // carrying that flag still counts.
         var textElements = elements
             .OfType<ProPresenter.DO.Slide.Custom.Elements.ClosedBezierPath>()
-            .Where(element => element.AdditionalInfo.HasFlag(ProPresenter.DO.Slide.Custom.Elements.AdditionalInfo.DoNotResize) ||
+            .Where(element => element.AdditionalInfo.HasFlag(ProPresenter.DO.Slide.Custom.Elements.AdditionalInfo.Text) ||
                               element.Text.HasText)
             .ToArray();
         // "main_text" picks the largest text element by area, such as 1920x200 = 384000 over

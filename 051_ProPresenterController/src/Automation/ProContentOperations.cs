@@ -127,12 +127,12 @@ public sealed class ProContentOperations(
 
     public void Register(AutomationOperationRegistry registry)
     {
-        // Name is always null here, and any connection state other than DISCONNECTED counts as
+        // Name is always null here, and any connection state other than InternetUnavailable counts as
         // online.
         registry.Add<ProContentStatusResult>("procontent.status.get", _ => new ProContentStatusResult(
             consumer.IsAuthorized,
             null,
-            provider.ConnectionState != ConnectionState.DISCONNECTED));
+            provider.ConnectionState != ProContentConnectionState.InternetUnavailable));
         registry.Add<ProContentGroupsListArgs, ProContentGroupsListResult>(
             "procontent.groups.list",
             async (args, context) =>
@@ -159,7 +159,7 @@ public sealed class ProContentOperations(
             // through that parent group and then narrowed to this one collection; any other id is
             // requested as a group.
             var collectionId = _contentGroups.TryGetValue(groupId, out var parentId) ? groupId : null;
-            var response = await consumer.GetGroupAsync(parentId ?? groupId, ProContentAssetTypeFilter.All, context.CancellationToken);
+            var response = await consumer.GetGroupAsync(parentId ?? groupId, ProContentAssetTypeFilter.Default, context.CancellationToken);
             changes.RequireWorkspace(context);
             var group = ContentResponse<Group>(response);
             RememberContent(group, true);
@@ -257,7 +257,7 @@ public sealed class ProContentOperations(
             var assets = ContentResponse<DownloadAssets>(response).Assets;
             // This is the union of the asset types present in the chosen format's files.
             var availableAssetTypes = assets.Aggregate(
-                ProContentDownloadAssetType.None,
+                ProContentDownloadAssetType.Unknown,
                 (value, file) => value | file.AssetType.ToDownloadAssetType());
             // Without asset_types, a pack keeps the saved pack preferences that are actually
             // present, falling back to every available type when none overlap. For example,
@@ -267,11 +267,11 @@ public sealed class ProContentOperations(
             var keep = args.AssetTypes is null
                 ? kind == "pack"
                     && (ProContentDownloadAssetType)(app.ProContentPackDownloadPreferences & (int)availableAssetTypes) is var preferred
-                    && preferred != ProContentDownloadAssetType.None
+                    && preferred != ProContentDownloadAssetType.Unknown
                     ? preferred
                     : availableAssetTypes
                 : args.AssetTypes.Aggregate(
-                    ProContentDownloadAssetType.None,
+                    ProContentDownloadAssetType.Unknown,
                     (value, type) => value | ParseContentDownloadType(type));
             var files = assets.Where(file => keep.HasFlag(file.AssetType.ToDownloadAssetType())).ToArray();
             if (files.Length == 0)
@@ -368,7 +368,7 @@ public sealed class ProContentOperations(
         // For example, null gives All only, ["sticker"] gives Stickers only, and
         // ["image","sticker"] gives both queries.
         if (names.Length == 0 || names.Any(name => name != "sticker"))
-            yield return ProContentAssetTypeFilter.All;
+            yield return ProContentAssetTypeFilter.Default;
         if (names.Contains("sticker"))
             yield return ProContentAssetTypeFilter.Stickers;
     }

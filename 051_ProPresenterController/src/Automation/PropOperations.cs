@@ -117,7 +117,7 @@ public sealed class PropOperations(IApp app, AutomationChanges changes, IProPres
             if (!inserted && created is not null)
             {
                 foreach (var action in created.Actions)
-                    action.Dispose();
+                    (action as IDisposable)?.Dispose();
             }
             if (prepared is not null)
             {
@@ -162,7 +162,7 @@ public sealed class PropOperations(IApp app, AutomationChanges changes, IProPres
             else
             {
                 foreach (var action in copy.Actions)
-                    action.Dispose();
+                    (action as IDisposable)?.Dispose();
             }
             await media.RollbackAsync(error);
             if (inserted)

@@ -22,9 +22,9 @@ public sealed class ScreenArrangementOperations : IAutomationOperations
     /// </summary>
     public static string Kind(ScreenArrangementType type) => type switch
     {
-        ScreenArrangementType.ScreenArrangementTypeMirrored => "mirrored",
-        ScreenArrangementType.ScreenArrangementTypeGrouped => "grouped",
-        ScreenArrangementType.ScreenArrangementTypeEdgeBlend => "edge_blend",
+        ScreenArrangementType.Mirror => "mirrored",
+        ScreenArrangementType.Group => "grouped",
+        ScreenArrangementType.EdgeBlend => "edge_blend",
         _ => "single"
     };
 
@@ -40,7 +40,7 @@ public sealed class ScreenArrangementOperations : IAutomationOperations
                 // This check runs before the dry-run branch, so previews of a non-single stage
                 // screen are also rejected.
                 if (screen.ScreenTargetType == ScreenTargetType.Stage
-                    && plan.Type != ScreenArrangementType.ScreenArrangementTypeSingle)
+                    && plan.Type != ScreenArrangementType.Single)
                 {
                     throw new AutomationException(
                         "not_supported",
@@ -101,7 +101,7 @@ public sealed class ScreenArrangementOperations : IAutomationOperations
                     "invalid_arguments",
                     "A grouped screen needs at least two outputs.");
             return new NativeArrangement(
-                ScreenArrangementType.ScreenArrangementTypeGrouped,
+                ScreenArrangementType.Group,
                 rowCount * columnCount,
                 rowCount,
                 columnCount);
@@ -109,14 +109,14 @@ public sealed class ScreenArrangementOperations : IAutomationOperations
 
         return AutomationArguments.RequireText(kind, "kind") switch
         {
-            "single" => new NativeArrangement(ScreenArrangementType.ScreenArrangementTypeSingle, 1, 1, 1),
+            "single" => new NativeArrangement(ScreenArrangementType.Single, 1, 1, 1),
             "mirrored" => new NativeArrangement(
-                ScreenArrangementType.ScreenArrangementTypeMirrored,
+                ScreenArrangementType.Mirror,
                 Count(outputs, "outputs", 2, SingleScreenArrangement.MaxMirroredScreens),
                 1,
                 1),
             "edge_blend" => new NativeArrangement(
-                ScreenArrangementType.ScreenArrangementTypeEdgeBlend,
+                ScreenArrangementType.EdgeBlend,
                 Count(outputs, "outputs", 2, EdgeBlendScreenArrangement.MaxScreens),
                 1,
                 1),
@@ -203,7 +203,7 @@ public sealed class ScreenArrangementOperations : IAutomationOperations
         /// count.
         /// </summary>
         public AutomationScreenArrangementDescription Description() => Type
-            == ScreenArrangementType.ScreenArrangementTypeGrouped
+            == ScreenArrangementType.Group
             ? new AutomationScreenArrangementDescription(
                 "grouped",
                 Rows,

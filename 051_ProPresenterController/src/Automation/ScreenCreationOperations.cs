@@ -89,8 +89,8 @@ public sealed class ScreenCreationOperations(
             kind = existing.DeviceType switch {
                 DeviceType.NDI => "ndi",
                 DeviceType.Placeholder => "placeholder",
-                DeviceType.Display => "display",
-                DeviceType.Card => "card",
+                DeviceType.Screen => "display",
+                DeviceType.BlackmagicCard => "card",
                 _ => throw new AutomationException("not_supported", "This output type is not supported on Windows."),
             };
         } else if (id == null && kind != null) {

@@ -74,7 +74,7 @@ public sealed class ScreenOutputOperations : IAutomationOperations
                                 new ScreenOutputIdentifyPreview(reference))));
                 }
 
-                if (_manager.ProCore.ShowIdentificationOverlay(output.DeviceID) != ProResult.Okay)
+                if (_manager.ProCore.ShowIdentificationOverlay(output.DeviceID) != ProResult.Success)
                 {
                     throw new AutomationException(
                         "unavailable",
@@ -151,12 +151,12 @@ public sealed class ScreenOutputOperations : IAutomationOperations
             reference.Id,
             reference.Name,
             reference.Kind,
-            reference.Device,
+            reference.DeviceName,
             reference.Model,
             reference.Width,
             reference.Height,
             reference.RefreshRate,
-            reference.Active,
+            reference.Attached,
             reference.Placeholder,
             string.IsNullOrEmpty(output.Serial) ? null : output.Serial,
             output.IsPrimaryMonitor,

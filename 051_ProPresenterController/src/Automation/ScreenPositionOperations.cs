@@ -134,7 +134,7 @@ public sealed class ScreenPositionOperations : IAutomationOperations
                 $"This position has no output; give it one before setting {perOutput}.");
         string? tile = args.Color.IsSpecified ? "color" : args.CornerPinning.IsSpecified ? "corner_pinning"
             : args.AlphaKey.IsSpecified ? "alpha_key" : null;
-        if (screen.ScreenTargetType == ScreenTargetType.StageScreen && tile is not null)
+        if (screen.ScreenTargetType == ScreenTargetType.Stage && tile is not null)
             throw new AutomationException("not_supported", $"Stage screens have no {tile} settings.");
         // An empty name is refused by RequireText.
         string? outputName = args.OutputName.IsSpecified ? AutomationArguments.RequireText(args.OutputName.Value, "output_name") : null;
@@ -166,9 +166,9 @@ public sealed class ScreenPositionOperations : IAutomationOperations
             {
                 hdrFormat = AutomationArguments.RequireText(args.HdrFormat.Value, "hdr_format") switch
                 {
-                    "sdr" => HdrFormats.SDR,
-                    "pq" => HdrFormats.PQ,
-                    "hlg" => HdrFormats.HLG,
+                    "sdr" => HdrFormats.Sdr,
+                    "pq" => HdrFormats.Rec2100PQ,
+                    "hlg" => HdrFormats.Rec2100HLG,
                     _ => throw new AutomationException("invalid_arguments", "hdr_format must be sdr, pq or hlg.")
                 };
                 if (!hdrOutput.AvailableHdrFormats.Contains(hdrFormat.Value))
@@ -261,8 +261,8 @@ public sealed class ScreenPositionOperations : IAutomationOperations
             if (alpha.Type.IsSpecified)
                 alphaType = AutomationArguments.RequireText(alpha.Type.Value, "type") switch
                 {
-                    "none" => AlphaBlendMode.KeyOnly, "straight" => AlphaBlendMode.KeyAndAlpha,
-                    "premultiplied" => AlphaBlendMode.PremultipliedAlpha,
+                    "none" => AlphaBlendMode.None, "straight" => AlphaBlendMode.Straight,
+                    "premultiplied" => AlphaBlendMode.Premultiplied,
                     _ => throw new AutomationException("invalid_arguments", "alpha_key.type must be none, straight or premultiplied.")
                 };
             if (alpha.Output.IsSpecified)
@@ -301,8 +301,8 @@ public sealed class ScreenPositionOperations : IAutomationOperations
                     throw new AutomationException("not_supported", $"{outputDescription} has no Blackmagic keyer.");
                 keyer = native switch
                 {
-                    "internal" => BlackmagicAlphaKeyType.DownstreamKeyerKey,
-                    "external" => BlackmagicAlphaKeyType.ExternalKey,
+                    "internal" => BlackmagicAlphaKeyType.Internal,
+                    "external" => BlackmagicAlphaKeyType.External,
                     _ => throw new AutomationException("invalid_arguments", "alpha_key.blackmagic_mode must be internal or external.")
                 };
                 if (!hardware.SupportedAlphaKeyTypeConfigurations.Contains(keyer.Value))
@@ -382,9 +382,9 @@ public sealed class ScreenPositionOperations : IAutomationOperations
         /// <summary>The target's size on an output of the given size.</summary>
         public Vector2<double> SizeIn(Vector2<double> output) => Custom?.Size ?? Mode switch
         {
-            SubrectTargetMode.LeftRightSplit => new(output.X / 2, output.Y),
-            SubrectTargetMode.QuadSplit => new(output.X / 2, output.Y / 2),
-            SubrectTargetMode.ThreeScreenSplit => new(output.X / 3, output.Y),
+            SubrectTargetMode.TwoByOne => new(output.X / 2, output.Y),
+            SubrectTargetMode.TwoByTwo => new(output.X / 2, output.Y / 2),
+            SubrectTargetMode.ThreeByOne => new(output.X / 3, output.Y),
             _ => output
         };
 
@@ -449,14 +449,14 @@ public sealed class ScreenPositionOperations : IAutomationOperations
                 return new(SubrectTargetMode.Full, 0, null);
             case "halves":
                 if (row != 0 || column is < 0 or > 1) throw outside;
-                return new(SubrectTargetMode.LeftRightSplit, column, null);
+                return new(SubrectTargetMode.TwoByOne, column, null);
             case "quarters":
                 if (row is < 0 or > 1 || column is < 0 or > 1) throw outside;
                 // Row-major: row 1, column 0 gives index 2.
-                return new(SubrectTargetMode.QuadSplit, row * 2 + column, null);
+                return new(SubrectTargetMode.TwoByTwo, row * 2 + column, null);
             case "thirds":
                 if (row != 0 || column is < 0 or > 2) throw outside;
-                return new(SubrectTargetMode.ThreeScreenSplit, column, null);
+                return new(SubrectTargetMode.ThreeByOne, column, null);
             case "custom":
                 if (spec.Width is not { } width || spec.Height is not { } height)
                     throw new AutomationException("invalid_arguments", "A custom target needs width and height in output pixels.");
@@ -480,9 +480,9 @@ public sealed class ScreenPositionOperations : IAutomationOperations
     private static string NativeOutputKind(IDevice output) => output.DeviceType switch
     {
         DeviceType.NDI => "ndi",
-        DeviceType.PlaceholderDevice => "placeholder",
-        DeviceType.Display => "display",
-        DeviceType.VideoCard => "card",
+        DeviceType.Placeholder => "placeholder",
+        DeviceType.Screen => "display",
+        DeviceType.BlackmagicCard => "card",
         _ => "unknown"
     };
 }

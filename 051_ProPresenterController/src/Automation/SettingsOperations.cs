@@ -39,7 +39,7 @@ namespace ProPresenter.Controller.Automation
             // name, so every value the setting can hold needs an entry here.
             var mediaChoices = new Dictionary<string, ForegroundMediaAudioBehavior>
             {
-                ["do_nothing"] = ForegroundMediaAudioBehavior.DontClear,
+                ["do_nothing"] = ForegroundMediaAudioBehavior.DoNothing,
                 ["clear_always"] = ForegroundMediaAudioBehavior.ClearAlways,
                 ["clear_if_audio"] = ForegroundMediaAudioBehavior.ClearIfAudio,
                 ["pause_always"] = ForegroundMediaAudioBehavior.PauseAlways,
@@ -68,8 +68,8 @@ namespace ProPresenter.Controller.Automation
                         ["random"] = ImportDurationType.Random,
                     }, () => _import.ImportDurationType, value => _import.ImportDurationType = value),
                 ["import.image_duration_seconds"] = Seconds(() => _import.ImageDurationTime.TotalSeconds,value => _import.ImageDurationTime = TimeSlice.FromSeconds(value), 1),
-                ["import.image_min_duration_seconds"] = Seconds(() => _import.RandomMinTime, value => _import.RandomMinTime = value, 1),
-                ["import.image_max_duration_seconds"] = Seconds(() => _import.RandomMaxTime, value => _import.RandomMaxTime = value, 2),
+                ["import.image_min_duration_seconds"] = Seconds(() => _import.RandomMinTime, value => _import.RandomMinTime = (int)value, 1),
+                ["import.image_max_duration_seconds"] = Seconds(() => _import.RandomMaxTime, value => _import.RandomMaxTime = (int)value, 2),
                 ["copyright.display_enabled"] = Flag(() => copyright.Display, value => copyright.Display = value),
                 ["copyright.ralvavia_license_number"] = new(() => AutomationRawJson.FromValue(copyright.License), value =>
                 {
@@ -85,7 +85,7 @@ namespace ProPresenter.Controller.Automation
                     ["first_slide"] = RALVAVIADisplayType.First,
                     ["last_slide"] = RALVAVIADisplayType.Last,
                     ["first_and_last_slide"] = RALVAVIADisplayType.FirstAndLast,
-                    ["all_slides"] = RALVAVIADisplayType.All,
+                    ["all_slides"] = RALVAVIADisplayType.AllSlides,
                 }, () => copyright.DisplayType, value => copyright.DisplayType = value),
                 ["general.house_of_worship_integrations"] = Flag(() => _general.ShowHoW,value => _general.ShowHoW = value),
                 ["velrerel.auto_check_for_updates"] = Flag(() => _pcoOptions.AutoPlanUpdate, value => _pcoOptions.AutoPlanUpdate = value),

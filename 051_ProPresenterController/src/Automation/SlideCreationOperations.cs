@@ -42,7 +42,7 @@ public sealed class SlideCreationOperations(AutomationChanges changes, Automatio
 		// Later calls take the import scope's token, so cancelling it stops both lookup and media
 		// copying.
 		context = context with { CancellationToken = imports.CancellationToken };
-		using var working = await _lookup.PresentationTargetAsync(args.PresentationId, context, allowPresentingWithoutStopping: true);
+		using var working = await _lookup.PresentationTargetAsync(args.PresentationId, context, edit: true);
 
 		var presentation = AutomationPresentations.EditablePresentation(working);
 		var text = args.Text ?? "";
@@ -54,13 +54,13 @@ public sealed class SlideCreationOperations(AutomationChanges changes, Automatio
 		// point, or else the last slide.
 		var template = templateSlideId == null
 			? placement.Neighbor ?? expected.LastOrDefault()
-			: AutomationArguments.Find(templateSlideId, expected, "slide", cue => cue.ID, cue => cue.Name, byName: true);
+			: AutomationArguments.Find(templateSlideId, expected, "slide", cue => cue.ID, cue => cue.Name);
 		if (template is null)
 		{
 			throw new AutomationException("conflict", $"{presentation.Name} has no slide to copy a layout from.");
 		}
 
-		AutomationPresentations.TextElement(template);
+		AutomationPresentations.TextElement(template, null);
 		// Notes are only written into an existing notes document, so requesting notes from a
 		// template without one is rejected.
 		if (!string.IsNullOrEmpty(notes) && template.SlideAction?.Slide?.Note is null)
@@ -120,11 +120,11 @@ public sealed class SlideCreationOperations(AutomationChanges changes, Automatio
 
 	public static ProPresenter.DO.Cues.SlideCue CloneNativeTextSlide(ProPresenter.DO.Cues.SlideCue template, string text, string? label, string? notes = null)
 	{
-		AutomationPresentations.TextElement(template);
+		AutomationPresentations.TextElement(template, null);
 		var clone = (ProPresenter.DO.Cues.SlideCue)template.Clone();
 		// The new slide is always enabled, even when the template is disabled.
 		clone.IsEnabled = true;
-		AutomationPresentations.ReplacePlainText(AutomationPresentations.TextElement(clone).Text, text);
+		AutomationPresentations.ReplacePlainText(AutomationPresentations.TextElement(clone, null).Text, text);
 		if (clone.SlideAction?.Slide?.Note is { } note)
 		{
 			// Null notes clear the template's notes instead of keeping them.

@@ -87,7 +87,7 @@ public sealed class TextReplacementOperations : IAutomationOperations
                 throw new AutomationException("invalid_arguments", "find is required.");
             // A missing replacement deletes each match.
             var replacement = args.Replace ?? string.Empty;
-            using var target = await _lookup.PresentationTargetAsync(args.PresentationId, context, writable: true)
+            using var target = await _lookup.PresentationTargetAsync(args.PresentationId, context, edit: true)
                 .ConfigureAwait(true);
             var presentation = AutomationPresentations.EditablePresentation(target);
             // Index counts every cue, including those without custom slides.
@@ -116,8 +116,7 @@ public sealed class TextReplacementOperations : IAutomationOperations
                     item.Cue.ID.ToString(), item.Index, item.Edit.Ranges.Length,
                     item.Edit.Before, item.Edit.After)).ToArray());
             if (context.DryRun)
-                return AutomationResult.Success(AutomationPayload.Of(new AutomationPreview<TextReplaceResult>(
-                    AutomationArguments.PreviewOf(preview))));
+                return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(preview)));
             // All elements change inside one undoable step.
             if (edits.Length != 0) _changes.Change(presentation.UndoStack, context, () =>
             {

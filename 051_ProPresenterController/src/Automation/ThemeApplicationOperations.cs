@@ -41,7 +41,7 @@ public sealed class ThemeApplicationOperations : IAutomationOperations
             // The import scope's token replaces the caller's, so every later await and the
             // preparation step observe the same cancellation.
             context = context with { CancellationToken = scope.CancellationToken };
-            using var target = await _lookup.PresentationTargetAsync(args.PresentationId, context, requireWritable: true);
+            using var target = await _lookup.PresentationTargetAsync(args.PresentationId, context, edit: true);
             var presentation = AutomationPresentations.EditablePresentation(target);
             var container = ThemeOperations.NativeThemeItem(
                 _themeFolders.RefreshProjection(),

@@ -17,14 +17,14 @@ namespace ProPresenter.Controller.NetworkAPI
 		{
 			return request switch
 			{
-				{ GetStatus: not null } => GetStatus(capture.State, capture.CaptureTimeLapse, capture.StatusText),
+				{ GetStatus: not null } => GetStatus(capture.CaptureStatus, capture.CaptureTimeLapse, capture.StatusText),
 				{ Operation: { } operation } => Operation(capture, operation.Operation_, dispatcher),
 				{ GetSettings: not null } => GetSettings(capture, resi),
 				{ SetSettings: { } settings } => SetSettings(settings.Settings, capture, resi, dispatcher)
 			};
 		}
 
-		internal static NetworkAPI_v1 GetStatus(State state, string captureTime, string status_text)
+		internal static NetworkAPI_v1 GetStatus(CaptureStatus state, string captureTime, string status_text)
 		{
 			return Common.Build(v1 =>
 			{
@@ -48,10 +48,10 @@ namespace ProPresenter.Controller.NetworkAPI
 				switch (operation)
 				{
 					case API_v1_Capture_Request.Types.Operation.Types.CaptureOperation.Start:
-						dispatcher.Invoke(() => capture.StartCapture());
+						dispatcher.Invoke(() => capture.StartScreenCapture());
 						break;
 					case API_v1_Capture_Request.Types.Operation.Types.CaptureOperation.Stop:
-						dispatcher.Invoke(() => capture.StopCapture());
+						dispatcher.Invoke(() => capture.StopScreenCapture());
 						break;
 					default:
 						throw new NotSupportedException();
@@ -178,7 +178,7 @@ namespace ProPresenter.Controller.NetworkAPI
 				{
 					stream.DestinationType = settings.DestinationCase switch
 					{
-						API_v1_CaptureSettings.DestinationOneofCase.Rtmp => DestinationType.Rtmp,
+						API_v1_CaptureSettings.DestinationOneofCase.Rtmp => DestinationType.RTMP,
 						API_v1_CaptureSettings.DestinationOneofCase.Resi => DestinationType.Resi,
 						API_v1_CaptureSettings.DestinationOneofCase.Disk => DestinationType.Disk,
 						_ => throw new NotSupportedException()
@@ -256,7 +256,7 @@ namespace ProPresenter.Controller.NetworkAPI
 		private static DestinationType ToDestination(this API_v1_CaptureDestination proto) =>
 			proto switch
 			{
-				API_v1_CaptureDestination.Rtmp => DestinationType.Rtmp,
+				API_v1_CaptureDestination.Rtmp => DestinationType.RTMP,
 				API_v1_CaptureDestination.Resi => DestinationType.Resi,
 				API_v1_CaptureDestination.Disk => DestinationType.Disk,
 				_ => throw new NotSupportedException()
@@ -265,32 +265,32 @@ namespace ProPresenter.Controller.NetworkAPI
 		private static string ToResponseString(this Codec codec) =>
 			codec switch
 			{
-				Codec.H265 or Codec.HEVC => "h_265",
-				Codec.H264 or Codec.AVC => "h_264",
+				Codec.H265 or Codec.H265Software => "h_265",
+				Codec.H264 or Codec.H264Software => "h_264",
 
-				Codec.ProResProxy => "prores_422_proxy",
-				Codec.ProResLT => "prores_422_lt",
+				Codec.ProRes422Proxy => "prores_422_proxy",
+				Codec.ProRes422LT => "prores_422_lt",
 				Codec.ProRes422 => "prores_422",
-				Codec.ProResHigh => "prores_422_hq",
+				Codec.ProRes422HQ => "prores_422_hq",
 				Codec.ProRes4444 => "prores_4444",
 				Codec.ProRes4444XQ => "prores_4444_xq",
 
 				Codec.HAP => "hap",
 				Codec.HAPAlpha => "hap_alpha",
-				Codec.HAPQ or Codec.HAPR => "hap_q",
+				Codec.HAPQ or Codec.HAPQAlpha => "hap_q",
 				_ => String.Empty
 			};
 
 		private static Codec FromString(this string codec) =>
 			codec switch
 			{
-				"h_265" => Codec.HEVC,
+				"h_265" => Codec.H265,
 				"h_264" => Codec.H264,
 
-				"prores_422_proxy" => Codec.ProResProxy,
-				"prores_422_lt" => Codec.ProResLT,
+				"prores_422_proxy" => Codec.ProRes422Proxy,
+				"prores_422_lt" => Codec.ProRes422LT,
 				"prores_422" => Codec.ProRes422,
-				"prores_422_hq" => Codec.ProResHigh,
+				"prores_422_hq" => Codec.ProRes422HQ,
 				"prores_4444" => Codec.ProRes4444,
 				"prores_4444_xq" => Codec.ProRes4444XQ,
 
@@ -298,16 +298,16 @@ namespace ProPresenter.Controller.NetworkAPI
 				"hap_alpha" => Codec.HAPAlpha,
 				"hap_q" => Codec.HAPQ,
 
-				_ => Codec.Unknown
+				_ => Codec.Automatic
 			};
 
-		private static API_v1_CaptureStatus ToProto(this State state) =>
+		private static API_v1_CaptureStatus ToProto(this CaptureStatus state) =>
 			state switch
 			{
-				State.Running => API_v1_CaptureStatus.Running,
-				State.Stopped => API_v1_CaptureStatus.Idle,
-				State.Stopping => API_v1_CaptureStatus.Stopping,
-				State.Starting => API_v1_CaptureStatus.Starting,
+				CaptureStatus.Started => API_v1_CaptureStatus.Running,
+				CaptureStatus.Stopped => API_v1_CaptureStatus.Idle,
+				CaptureStatus.Stopping => API_v1_CaptureStatus.Stopping,
+				CaptureStatus.Starting => API_v1_CaptureStatus.Starting,
 				_ => throw new NotImplementedException()
 			};
 

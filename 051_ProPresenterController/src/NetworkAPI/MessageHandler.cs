@@ -2,6 +2,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.RegularExpressions;
 using JetBrains.Annotations;
 using Pro.Common.Collections;
+using Pro.Common.Components.Reversibility;
+using Pro.DO.Utility;
 using Pro.Common.ToastNotifications;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO.Messages;
@@ -484,7 +486,7 @@ public static partial class MessageHandler
                {
                    Id = Common.ID(message, index),
                    Message = String.Join(String.Empty, message.EncodeToComponents("{{{0}}}", "{{{0}}}")),
-                   Theme = Common.ID(message.SelectedTemplate?.Slide.ID ?? Guid.Empty, message.SelectedTemplate?.Name ?? String.Empty),
+                   Theme = Common.ID(message.SelectedTemplate?.Slide.ID ?? Guid.Empty, message.SelectedTemplate?.Name ?? String.Empty, 0),
                    Tokens =
                    {
                        message.Tokens
@@ -665,11 +667,11 @@ public static partial class MessageHandler
         // mappings here.
         return period switch
                {
-                   API_v1_Timer.Types.API_v1_TimePeriod.Am         => TimeFormat.Hour12AM,
-                   API_v1_Timer.Types.API_v1_TimePeriod.Pm         => TimeFormat.Hour12PM,
-                   API_v1_Timer.Types.API_v1_TimePeriod.TwentyFour => TimeFormat.Hour24,
+                   API_v1_Timer.Types.API_v1_TimePeriod.Am         => TimeFormat.AM,
+                   API_v1_Timer.Types.API_v1_TimePeriod.Pm         => TimeFormat.PM,
+                   API_v1_Timer.Types.API_v1_TimePeriod.TwentyFour => TimeFormat.TwentyFour,
 
-                   _ => TimeFormat.Hour24
+                   _ => TimeFormat.TwentyFour
                };
     }
 

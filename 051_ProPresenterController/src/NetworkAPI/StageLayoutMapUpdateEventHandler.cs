@@ -30,8 +30,8 @@ namespace ProPresenter.Controller.NetworkAPI
             // Entries missing a target or a layout are dropped before comparing, so they never
             // count as a change.
             var update = @event.Entries
-                .Where(e => e.Target is not null && e.Layout is not null)
-                .Select(e => (Target: e.Target.ID(), Layout: e.Layout.ID()))
+                .Where(e => e.Screen is not null && e.Layout is not null)
+                .Select((e, i) => (Target: e.Screen.ID((uint)i), Layout: e.Layout.ID((uint)i)))
                 .ToArray();
             // The first event always starts a debounce, since there is nothing yet to compare it
             // with.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Pro.Common.Collections;
 using Pro.SerializationInterop.RVProtoData;
+using ProPresenter.DO.Cues;
 using ProPresenter.DO.Themes;
 
 namespace ProPresenter.Controller.NetworkAPI;

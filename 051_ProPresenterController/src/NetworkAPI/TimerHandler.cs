@@ -296,7 +296,7 @@ public static class TimerHandler
 				protoTimer.CountDownToTime = new API_v1_Timer.Types.API_v1_Timer_CountdownToTime
 				{
 					Period = countdownToTime.TimeFormat.Serialize(),
-					TimeOfDay = countdownToTime.TimeFormat == TimeFormat.TwentyFourHours ? endTime : endTime % 43200,
+					TimeOfDay = countdownToTime.TimeFormat == TimeFormat.TwentyFour ? endTime : endTime % 43200,
 				};
 				break;
 			case ElapsedTime elapsedTimer:
@@ -314,8 +314,8 @@ public static class TimerHandler
 	static API_v1_TimerValue CreateProtoTimerValue(TimerData timer, uint index) => new()
 	{
 		Id = Common.ID(timer, index),
-		Time = timer.Active is not null ? GetRunningTime(timer.Active) : string.Empty,
-		State = timer.Active is not null ? timer.Active.State.ToAPIv1State() : API_v1_TimerState.Idle,
+		Time = timer.Source is not null ? GetRunningTime(timer.Source) : string.Empty,
+		State = timer.Source is not null ? timer.Source.State.ToAPIv1State() : API_v1_TimerState.Idle,
 	};
 
 	static API_v1_Timer_Response TimerResponse(this NetworkAPI_v1.Types.Action action)
@@ -367,9 +367,9 @@ public static class TimerHandler
 	{
 		// A running countdown-to-time timer reports its target clock time, in 12- or 24-hour form
 		// depending on its format. Every other timer reports its running time.
-		if (timer.State is TimerState.Run && timer is CountdownToTime ctt)
+		if (timer.IsTimerRunning && timer is CountdownToTime ctt)
 		{
-			var is24HourTimer = ctt.TimeFormat is TimeFormat.TwentyFourHours;
+			var is24HourTimer = ctt.TimeFormat is TimeFormat.TwentyFour;
 			return new TimerFormatData
 			{
 				HourFormat = is24HourTimer ? TimerFormatStyle.NumberZeroPadded : TimerFormatStyle.TwelveHour,
@@ -385,12 +385,18 @@ public static class TimerHandler
 
 	static API_v1_TimerState ToAPIv1State(this TimerState state) => state switch
 	{
-		TimerState.Run => API_v1_TimerState.Idle,
-		TimerState.Idle => API_v1_TimerState.Idle,
-		TimerState.Rewind => API_v1_TimerState.Rewinding,
-		TimerState.Stop => API_v1_TimerState.Stopped,
-		TimerState.Pause => API_v1_TimerState.Paused,
-		TimerState.Pending => API_v1_TimerState.Pending,
+		TimerState.Started or TimerState.Overrunning => API_v1_TimerState.Idle,
+		TimerState.Reset => API_v1_TimerState.Idle,
+		TimerState.Expired or TimerState.Overran => API_v1_TimerState.Stopped,
+		TimerState.Paused => API_v1_TimerState.Paused,
+		_ => throw new NotImplementedException(),
+	};
+
+	static API_v1_Timer.Types.API_v1_TimePeriod Serialize(this TimeFormat format) => format switch
+	{
+		TimeFormat.AM => API_v1_Timer.Types.API_v1_TimePeriod.Am,
+		TimeFormat.PM => API_v1_Timer.Types.API_v1_TimePeriod.Pm,
+		TimeFormat.TwentyFour => API_v1_Timer.Types.API_v1_TimePeriod.TwentyFour,
 		_ => throw new NotImplementedException(),
 	};
 

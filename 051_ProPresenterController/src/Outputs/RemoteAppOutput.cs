@@ -281,7 +281,7 @@ namespace ProPresenter.Controller.Outputs {
         private void Manager_TransportStatusChanged(ResourceAddress address, ProTransportStatus transportStatus) {
             // Only audio-layer video resources report audio playback; transport changes on other
             // layers are ignored.
-            if (address is { Layer: ProLayerIndex.Audio, ResourceType: ProResourceType.ProVideo }) {
+            if (address is { Layer: ProLayerIndex.Music, ResourceType: ProResourceType.Media }) {
                 _proRemoteHandler.IsAudioPlaying = transportStatus.IsPlaying;
             }
         }

@@ -339,6 +339,18 @@ public sealed partial record ProIntelligenceAttachment(string Name, ProIntellige
         return TextPrefix(bytes.AsSpan(0, count));
     }
 
+    /// <summary>
+    /// Decodes the UTF-8 bytes read up to the byte limit, like File.ReadAllText without a byte
+    /// order mark; a character cut off at the limit is left out.
+    /// </summary>
+    private static string TextPrefix(ReadOnlySpan<byte> bytes)
+    {
+        if (bytes.StartsWith((ReadOnlySpan<byte>)[0xEF, 0xBB, 0xBF])) bytes = bytes[3..];
+        var chars = new char[System.Text.Encoding.UTF8.GetMaxCharCount(bytes.Length)];
+        var count = System.Text.Encoding.UTF8.GetDecoder().GetChars(bytes, chars, flush: false);
+        return new string(chars, 0, count);
+    }
+
     private static void SetText(ProIntelligenceAttachmentPayload payload, string text)
     {
         // Whitespace-only content leaves Text null and sets a note instead.

@@ -69,10 +69,10 @@ public class SlideElementTextDataTransferHandler : ITransferHandler
 			switch (l.Fill.TextFillType)
 			{
 				case Pro.Text.TextFillType.CutOut:
-					layer.CutOutFill = (l.Fill as Pro.Text.CutOutTextFill).ToProtoCutOutTextFill();
+					layer.CutOutFill = (l.Fill as Pro.Text.Fills.CutOutTextFill).ToProtoCutOutTextFill();
 					break;
 				case Pro.Text.TextFillType.Media:
-					layer.MediaFill = (l.Fill as Pro.Text.MediaTextFill).ToProtoMediaFill();
+					layer.MediaFill = (l.Fill as Pro.Text.Fills.MediaTextFill).ToProtoMediaFill();
 					break;
 				case Pro.Text.TextFillType.BackgroundBlur:
 					layer.BackgroundEffect = new Pro.SerializationInterop.RVProtoData.Graphics.Types.BackgroundEffect

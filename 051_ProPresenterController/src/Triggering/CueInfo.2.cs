@@ -71,7 +71,7 @@ namespace ProPresenter.Controller.Triggering
                 {
                     if (screen.ScreenId is not null)
                     {
-                        var template = themes.FindTemplate(screen.TemplateId.Value, "", false);
+                        var template = themes.FindTemplate(screen.TemplateId.Value, false);
 
                         if (template is not null)
                             ScreenTemplateProtos.Add(screen.ScreenId.Value, template.CloneWithID());

@@ -51,6 +51,15 @@ namespace ProPresenter.Controller.Triggering
         MediaCue _connectingCue;
         PlaylistStreamTarget? _connectingTarget;
 
+        public bool HasLiveOperation
+        {
+            get
+            {
+                using (_gate.EnterScope())
+                    return _liveOperation is not null;
+            }
+        }
+
         public MediaCue PendingCue
         {
             get

@@ -114,11 +114,11 @@ public class SlidePool : ISlidePool
             var serialized = coreThemeApply.Service.ApplyToSlide(request);
             // Round-trip into a fresh instance so the caller gets a slide that doesn't share mutable
             // objects with the live slide the client used as the input.
-            var result = slide.Clone();
+            var result = slide.Clone(null);
             result.Deserialize(serialized, new ApplicationData(ApplicationType.ProPresenter));
             return result;
         }
-        catch (ThemeApply.ThemeApplyException e)
+        catch (Pro.CoreApplication.ThemeApply.ThemeApplyException e)
         {
             // The Core wasn't able to handle this slide; the client applies the theme itself. Not worth
             // surfacing as a problem.

@@ -92,7 +92,7 @@ namespace ProPresenter.Controller.Triggering
 
         private SlideCueInfo AttachSlideCueInfo(ArrangedCue originalCurrentSlide, SlideCue originalNextSlide, Slide protoSlide, CustomSlide linkedCurrentSlide, CustomSlide linkedNextSlide, CueLocation location, ContentDestination destination, Playlist<ProPresenterCue> originalPlaylist, IDocumentCue originalDocumentCue, TimelineSlideInfo timelineSlideInfo=null, bool liveEditRetrigger=false)
         {
-            var cueInfo = new SlideCueInfo(location, destination, originalCurrentSlide, originalNextSlide, protoSlide, linkedCurrentSlide, linkedNextSlide, originalPlaylist, originalDocumentCue, isAnnouncementRedirect: false,timelineSlideInfo, liveEditRetrigger);
+            var cueInfo = new SlideCueInfo(location, destination, originalCurrentSlide, originalNextSlide, protoSlide, linkedCurrentSlide, linkedNextSlide, originalPlaylist, originalDocumentCue, isBibleSlide: false, timelineSlideInfo, liveEditRetrigger);
             SetupSlideCueInfo(cueInfo, originalCurrentSlide);
             return cueInfo;
 

@@ -28,6 +28,6 @@ public class VideoInputNetworkTriggerDataHandler : INetworkTriggerDataHandler
         var input = id.FindItem(_videoInputs);
 
         // Unlike the timer handler, the trigger operation is passed into the item conversion.
-        return input?.ToTriggerDataItem(op);
+        return input?.ToTriggerDataItem(op, _videoInputs);
     }
 }

@@ -11,7 +11,7 @@ public class MediaPlaylistItemEncoder : IMediaPlaylistItemEncoder
         _imageEncoder = imageEncoder ?? new ImageEncoder();
 
     /// <summary>
-    /// Media whose type is anything other than File, including missing media, is reported as Video.
+    /// Media whose type is anything other than Audio, including missing media, is reported as Video.
     /// </summary>
     public PlaylistItem Encode(IMediaCue cue)
     {
@@ -20,7 +20,7 @@ public class MediaPlaylistItemEncoder : IMediaPlaylistItemEncoder
         return new PlaylistItem
         {
             Name = cue.Name,
-            Type = action?.Media.MediaType == MediaType.File ? PlaylistItemType.File : PlaylistItemType.Video,
+            Type = action?.Media.MediaType == MediaType.Audio ? PlaylistItemType.Audio : PlaylistItemType.Video,
             Thumbnail = _imageEncoder.Encode(action?.VisualMedia?.Drawing.PreviewImage),
             Artist = action?.FileMedia?.Metadata?.Artist ?? string.Empty
         };

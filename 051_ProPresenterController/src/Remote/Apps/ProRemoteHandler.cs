@@ -528,7 +528,7 @@ namespace ProPresenter.Controller.Remote.Apps
         {
             switch (e.PropertyName)
             {
-                case nameof(TimerBase.Name):
+                case nameof(TimerData.Name):
                     // Passes sender as TimerData; a TimerBase sender makes this null, and the name
                     // handler then finds no clock index and broadcasts nothing.
                     NotifyClockNameChanged(sender as TimerData);
@@ -1015,6 +1015,28 @@ namespace ProPresenter.Controller.Remote.Apps
                 _subscribedTimerClients.Remove(client);
             }
         }
+
+        /// <summary>
+        /// One clock row; the keys match the single-field clock messages, so clients read both the
+        /// same way. Position in the list is the clock's index.
+        /// </summary>
+        private object EncodeClockInfo(TimerData timer)
+        {
+            TimerBase? source = timer.Source;
+            return new
+            {
+                clockName = timer.Name,
+                clockType = (int)(source?.TimerType ?? TimerType.Countdown),
+                clockDuration = TimeToString(source?.TimerType == TimerType.CountdownToTime ? source.EndTime : source?.StartTime),
+                clockEndTime = TimeToString(source?.EndTime),
+                clockTime = TimeToString(source?.RunningTime),
+                clockState = source?.IsTimerRunning ?? false,
+                clockTimePeriodFormat = (int)((source as CountdownToTime)?.TimeFormat ?? TimeFormat.AM),
+                clockOverrun = source?.IsOverRunAllowed ?? false,
+            };
+        }
+
+        private object EncodeClockChange(TimerData timer) => EncodeClockInfo(timer);
 
         #endregion
 

@@ -7,6 +7,7 @@ using DO.Cues;
 using DO.Cues.PCO;
 using DO.Librarian;
 using DO.Playlists;
+using DO.Presentation;
 using Pro.DO.Utility;
 using static Pro.SerializationInterop.RVProtoData.NetworkAPI.Types;
 using Triggering;

@@ -42,7 +42,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
         /// </summary>
         private static TransportLayer ToProtoTransportLayer( ProLayerIndex layer ) => layer switch
         {
-            ProLayerIndex.Foreground => TransportLayer.Slide,
+            ProLayerIndex.PresentationForeground => TransportLayer.Slide,
             ProLayerIndex.Video or ProLayerIndex.VideoTransition => TransportLayer.Video,
             ProLayerIndex.Presentation => TransportLayer.Presentation,
             _ => TransportLayer.None
