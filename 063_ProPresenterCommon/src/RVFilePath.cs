@@ -12,7 +12,7 @@ namespace ProPresenter.Common
         /// Whether the path ends in the extension (with its dot), ignoring case: "Song.PRO6"
         /// matches ".pro6". A null or empty path matches nothing.
         /// </summary>
-        public static bool ExtensionMatches(string path, string extension)
+        public static bool ExtensionMatches(this string path, string extension)
         {
             if (string.IsNullOrEmpty(path))
                 return false;

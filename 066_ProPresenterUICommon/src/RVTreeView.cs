@@ -35,6 +35,16 @@ namespace ProPresenter.UI.Common
             set { SetValue(IsSelectedInBOProperty, value); }
         }
 
+        /// <summary>True while the item's name is being edited in place (a new or renamed playlist).</summary>
+        public static readonly DependencyProperty IsInEditModeProperty = DependencyProperty.Register(
+            "IsInEditMode", typeof(bool), typeof(RVTreeViewItem), new FrameworkPropertyMetadata(false));
+
+        public bool IsInEditMode
+        {
+            get { return (bool)GetValue(IsInEditModeProperty); }
+            set { SetValue(IsInEditModeProperty, value); }
+        }
+
         protected override DependencyObject GetContainerForItemOverride()
         {
             return new RVTreeViewItem();

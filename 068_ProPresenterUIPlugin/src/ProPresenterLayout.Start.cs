@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using System.Windows.Input;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.UndoRedo;
+using ProPresenter.BO.RenderingEngine.Entities;
+using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.UI.Plugin.ViewModel;
 
 namespace ProPresenter.UI.Plugin
@@ -28,6 +30,32 @@ namespace ProPresenter.UI.Plugin
         private readonly string _mediaPoolingKey = Guid.NewGuid().ToString();
 
         private RVLayoutViewModel _layoutVM;
+
+        /// <summary>
+        /// The master control commands the bins raise bubble up to the main window, which sends
+        /// their node action on: the finished preroll to the master, the others to the slaves.
+        /// </summary>
+        static ProPresenterLayout()
+        {
+            CommandManager.RegisterClassCommandBinding(typeof(ProPresenterLayout), new CommandBinding(RVMasterSlaveCommands.MasterSlavePresentationSelectionCommand,
+                (sender, e) => SendMasterSlaveCommand(RVMasterSlaveCommands.MasterSlavePresentationSelectionCommand.CommandState, false)));
+            CommandManager.RegisterClassCommandBinding(typeof(ProPresenterLayout), new CommandBinding(RVMasterSlaveCommands.MasterSlavePrerollMediaBinItemCommand,
+                (sender, e) => SendMasterSlaveCommand(RVMasterSlaveCommands.MasterSlavePrerollMediaBinItemCommand.CommandState, false)));
+            CommandManager.RegisterClassCommandBinding(typeof(ProPresenterLayout), new CommandBinding(RVMasterSlaveCommands.MasterSlaveRollVideoCommand,
+                (sender, e) => SendMasterSlaveCommand(RVMasterSlaveCommands.MasterSlaveRollVideoCommand.CommandState, false)));
+            CommandManager.RegisterClassCommandBinding(typeof(ProPresenterLayout), new CommandBinding(RVMasterSlaveCommands.MasterSlaveFinishedPreRollCommand,
+                (sender, e) => SendMasterSlaveCommand(RVMasterSlaveCommands.MasterSlaveFinishedPreRollCommand.CommandState, true)));
+        }
+
+        private static void SendMasterSlaveCommand(ProPresenter.BO.Tools.IRVMasterSlaveCommand command, bool toMaster)
+        {
+            if (command == null)
+                return;
+            if (toMaster)
+                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().SendCommandToMaster(command);
+            else
+                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().SendCommand(command);
+        }
         private Panel _previewPanel;
         private System.Timers.Timer _outputPreviewToggleButtonTimer;
         private bool _outputPreviewToggleButtonTimerProcessing;
@@ -127,6 +155,75 @@ namespace ProPresenter.UI.Plugin
         public bool PreFilterMessage(ref Message m)
         {
             return false;
+        }
+
+        /// <summary>Shows the message on the splash window while it is up.</summary>
+        private static void ShowSplashMessage(string message)
+        {
+            if (RVProPresenterSplashWindow.IsShowing)
+                RVProPresenterSplashWindow.GetInstance().ShowMessage(message);
+        }
+
+        private static void SetProgressIndeterminate(bool isIndeterminate)
+        {
+            if (RVProPresenterSplashWindow.IsShowing)
+                RVProPresenterSplashWindow.GetInstance().SetProgressIndeterminate(isIndeterminate);
+        }
+
+        private static void SetSplashProgress(int progress)
+        {
+            if (RVProPresenterSplashWindow.IsShowing)
+                RVProPresenterSplashWindow.GetInstance().SetProgress(progress);
+        }
+
+        /// <summary>
+        /// Shows the main window, kept hidden while the thumbnail cache was built, and closes the
+        /// splash window.
+        /// </summary>
+        private void ShowWindow()
+        {
+            if (RVProPresenterSplashWindow.IsShowing)
+                RVProPresenterSplashWindow.GetInstance().CloseSplash();
+            Visibility = System.Windows.Visibility.Visible;
+            Activate();
+        }
+
+        /// <summary>The clear-cue commands apply to the slide selected in the editor.</summary>
+        private void CanExecuteClearCueCommand(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = _layoutVM != null && _layoutVM.SelectedSlide != null;
+        }
+
+        private void ClearActionCueAllExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            AddClearActionCue(RVCueAction.RVClearAllCue);
+        }
+
+        private void ClearActionCueBackgroundExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            AddClearActionCue(RVCueAction.RVClearBackgroundCue);
+        }
+
+        private void ClearActionCueAudioExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            AddClearActionCue(RVCueAction.RVClearAudioCue);
+        }
+
+        private void ClearActionCuePropsExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            AddClearActionCue(RVCueAction.RVClearPropsCue);
+        }
+
+        private void ClearActionCueLiveVideoExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            AddClearActionCue(RVCueAction.RVClearLiveBackgroundCue);
+        }
+
+        /// <summary>Adds a clear cue of this action to the selected slide (as the reflow editor's menu does).</summary>
+        private void AddClearActionCue(RVCueAction action)
+        {
+            if (_layoutVM != null && _layoutVM.SelectedSlide != null)
+                _layoutVM.SelectedSlide.Add(new RVActionControlCue(action), false);
         }
     }
 }

@@ -631,10 +631,10 @@ namespace ProPresenter.UI.Plugin
 
         static void SaveAllPlaylists()
         {
-            RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.LiveDocument);
+            RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.Media);
             RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.Library);
-            RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.Clocks);
-            RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.Macros);
+            RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.Audio);
+            RVPlaylistDocument.ForceSavePlayListDocument(RVPlaylistDocumentType.DVD);
         }
 
         void RevertToSavedCommand_Executed(object sender, ExecutedRoutedEventArgs e)

@@ -272,7 +272,7 @@ namespace ProPresenter.UI.Plugin
         /// </summary>
         private void CurrentTrackNextTrigger(RVMediaCue cue)
         {
-            if (cue.Mode == RVMediaPlayMode.NextAfter)
+            if (cue.Mode == RVMediaPlayMode.Next)
             {
                 for (int index = 0; index < this.RightView.AudioLibraryList.Items.Count; index++)
                 {
@@ -705,7 +705,7 @@ namespace ProPresenter.UI.Plugin
             if (viewModel == null)
                 return;
 
-            if (viewModel.CurrentAudioState != VideoState.IDLE &&
+            if (viewModel.CurrentAudioState != VideoState.Stopped &&
                 viewModel.MeterAvgPowers != null && viewModel.MeterPeakPowers != null &&
                 viewModel.MeterAvgPowers.Length >= 2 && viewModel.MeterPeakPowers.Length >= 2)
             {
@@ -739,7 +739,7 @@ namespace ProPresenter.UI.Plugin
                     // if audio state is IDLE, set all extra UI state back to normal
                     //
                     RVAudioBinViewModel viewModel = DataContext as RVAudioBinViewModel;
-                    if (viewModel != null && viewModel.CurrentAudioState == VideoState.IDLE)
+                    if (viewModel != null && viewModel.CurrentAudioState == VideoState.Stopped)
                     {
                         PlayButton.IsEnabled = false;
                         ProgressDisplay.IsEnabled = false;
@@ -756,13 +756,13 @@ namespace ProPresenter.UI.Plugin
                         // On completion, a NextAfter cue looks up its own position by cue equality
                         // and computes the next index with wraparound. A ClearAfter cue clears the
                         // loaded audio instead.
-                        if (viewModel.CurrentAudioState == VideoState.PLAY_COMPLETED)
+                        if (viewModel.CurrentAudioState == VideoState.Complete)
                         {
                             RVMediaPlaylistItem item = viewModel.ActiveAudio as RVMediaPlaylistItem;
 
                             if (item != null && item.MediaCueItem != null)
                             {
-                                if (item.MediaCueItem.Mode == RVMediaPlayMode.NextAfter)
+                                if (item.MediaCueItem.Mode == RVMediaPlayMode.Next)
                                 {
                                     foreach (RVMediaPlaylistItem current in RightView.Playlist.PlaylistItems)
                                     {
@@ -788,10 +788,10 @@ namespace ProPresenter.UI.Plugin
                                     RVAudioBinViewModel newViewModel = DataContext as RVAudioBinViewModel;
                                     if (newViewModel != null)
                                     {
-                                        viewModel.CurrentAudioState = VideoState.PLAY_STARTED;
+                                        viewModel.CurrentAudioState = VideoState.Initialize;
                                     }
                                 }
-                                else if (item.MediaCueItem.Mode == RVMediaPlayMode.ClearAfter)
+                                else if (item.MediaCueItem.Mode == RVMediaPlayMode.Stop)
                                 {
                                     viewModel.ClearAudioData();
                                 }
@@ -801,12 +801,12 @@ namespace ProPresenter.UI.Plugin
 
                         // The button state follows the audio state after completion handling,
                         // including the PLAY_STARTED set just above.
-                        if (viewModel.CurrentAudioState == VideoState.PLAYING || viewModel.CurrentAudioState == VideoState.IDLE)
+                        if (viewModel.CurrentAudioState == VideoState.Running || viewModel.CurrentAudioState == VideoState.Stopped)
                         {
                             PlayButton.IsChecked = false;
                         }
 
-                        if (viewModel.CurrentAudioState == VideoState.PLAY_STARTED)
+                        if (viewModel.CurrentAudioState == VideoState.Initialize)
                         {
                             PlayButton.IsChecked = true;
                         }

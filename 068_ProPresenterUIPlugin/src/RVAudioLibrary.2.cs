@@ -546,7 +546,7 @@ namespace ProPresenter.UI.Plugin
           {
             foreach (RVMediaPlaylistItem item in this._audioLibraryViewModel.SelectedPlaylistItems)
             {
-              item.MediaCueItem.Mode = RVMediaPlayMode.Looped;
+              item.MediaCueItem.Mode = RVMediaPlayMode.Loop;
               item.PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToLoop_16x16.png";
             }
             break;
@@ -555,7 +555,7 @@ namespace ProPresenter.UI.Plugin
           {
             foreach (RVMediaPlaylistItem item in this._audioLibraryViewModel.SelectedPlaylistItems)
             {
-              item.MediaCueItem.Mode = RVMediaPlayMode.PlayNext;
+              item.MediaCueItem.Mode = RVMediaPlayMode.Next;
               item.PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToNext_16x16.png";
             }
             break;
@@ -565,7 +565,7 @@ namespace ProPresenter.UI.Plugin
             foreach (RVMediaPlaylistItem item in this._audioLibraryViewModel.SelectedPlaylistItems)
             {
               // "Stop" maps to Normal mode.
-              item.MediaCueItem.Mode = RVMediaPlayMode.Normal;
+              item.MediaCueItem.Mode = RVMediaPlayMode.Stop;
               item.PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToStop_16x16.png";
             }
             break;
@@ -583,7 +583,7 @@ namespace ProPresenter.UI.Plugin
       RVAudioLibraryServices libServices = RVAudioLibraryServices.GetInstance();
       libServices.LibraryPlaylistLoaded -= LibraryServices_LibraryPlaylistLoaded;
 
-      if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.Completed)
+      if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.LibraryLoaded)
       {
         LibraryLoaded();
       }
@@ -1097,7 +1097,7 @@ namespace ProPresenter.UI.Plugin
         }
 
         FileDialog.Multiselect = true;
-        FileDialog.FilterType = RVFilterType.AudioAll;
+        FileDialog.FilterType = RVFilterType.Audio;
         // FilterIndex is 1-based, so this selects the first filter of the audio set.
         FileDialog.FilterIndex = 1;
         FileDialog.RestoreDirectory = true;
@@ -1294,21 +1294,21 @@ namespace ProPresenter.UI.Plugin
             item.MediaCueItem.PlaybackBehavior = type;
             if (type == RVMediaPlaylistItemType.Foreground)
             {
-              item.MediaCueItem.Mode = RVMediaPlayMode.Normal;
+              item.MediaCueItem.Mode = RVMediaPlayMode.Stop;
               item.MediaCueItem.ScaleType = advancePrefs.ForegroundScaleBehavior;
             }
             else if (type == RVMediaPlaylistItemType.Background)
             {
               // Background items loop, and foreground items play once with their own scale
               // preference.
-              item.MediaCueItem.Mode = RVMediaPlayMode.Looped;
+              item.MediaCueItem.Mode = RVMediaPlayMode.Loop;
               item.MediaCueItem.ScaleType = advancePrefs.BackgroundScaleBehavior;
             }
 
             if ((item.MediaCueItem.MediaType) == RVDisplayElementType.Image)
             {
               // Images never loop, whatever the type, and are named without their extension.
-              item.MediaCueItem.Mode = RVMediaPlayMode.Normal;
+              item.MediaCueItem.Mode = RVMediaPlayMode.Stop;
               item.Name = Path.GetFileNameWithoutExtension(path);
             }
             else

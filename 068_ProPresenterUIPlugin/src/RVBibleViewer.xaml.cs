@@ -546,7 +546,7 @@ namespace ProPresenter.UI.Plugin
         private void GetBibles_Click(object sender, RoutedEventArgs e)
         {
             RVPurchaseProWindow dlg = RVPurchaseProWindow.GetInstance();
-            dlg.WindowMode = RVPurchaseProWindowMode.ProOnly;
+            dlg.WindowMode = RVPurchaseProWindowMode.Normal;
             dlg.ShowDialog();
         }
 

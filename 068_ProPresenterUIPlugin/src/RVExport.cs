@@ -67,12 +67,12 @@ namespace ProPresenter.UI.Plugin
             {
                 // Any other mode keeps the dialog's default extension and filter, while
                 // GetFilePath appends ".txt".
-                if (_rvImportExportMode == RVImportExportMode.Bundle && _PresentationsToExport.Count >= 1)
+                if (_rvImportExportMode == RVImportExportMode.BundleFormat && _PresentationsToExport.Count >= 1)
                 {
                     importDialog.DefaultExt = RVFileExtensions.PRO6_BUNDLE;
                     importDialog.Filter = "PRO6X Files (.pro6x)|*.pro6x";
                 }
-                else if (_rvImportExportMode == RVImportExportMode.Text && _PresentationsToExport.Count >= 1)
+                else if (_rvImportExportMode == RVImportExportMode.TextFormat && _PresentationsToExport.Count >= 1)
                 {
                     importDialog.DefaultExt = ".txt";
                     importDialog.Filter = "Text Files (.txt)|*.txt";
@@ -103,12 +103,12 @@ namespace ProPresenter.UI.Plugin
         /// <param name="rvImportExportMode"></param>
         private void ExportPresentationsToPro(RVImportExportMode rvImportExportMode)
         {
-            if (rvImportExportMode == RVImportExportMode.Text)
+            if (rvImportExportMode == RVImportExportMode.TextFormat)
             {
                 // All presentations are exported through one call to the one chosen path.
-                RVPresentationDocument.Export(_LoadedPresentations, _filePath, RVImportExportMode.Text);
+                RVPresentationDocument.Export(_LoadedPresentations, _filePath, RVImportExportMode.TextFormat);
             }
-            else if (rvImportExportMode == RVImportExportMode.Bundle)
+            else if (rvImportExportMode == RVImportExportMode.BundleFormat)
             {
                 RVPresentationDocument.Export(_LoadedPresentations, _filePath, rvImportExportMode);
             }
@@ -126,7 +126,7 @@ namespace ProPresenter.UI.Plugin
             // presentation named "Easter" in text mode gives "<Documents>\Easter.txt".
             string fileFullPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), presentation.Name);
 
-            if (_rvImportExportMode == RVImportExportMode.Bundle)
+            if (_rvImportExportMode == RVImportExportMode.BundleFormat)
             {
                 fileFullPath = fileFullPath + RVFileExtensions.PRO6_BUNDLE;
             }

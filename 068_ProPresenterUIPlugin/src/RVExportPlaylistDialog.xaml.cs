@@ -120,9 +120,9 @@ namespace ProPresenter.UI.Plugin
         {
             // An unset (null) checkbox state exports the same way as unchecked.
             if (ProPresenterFormatCheckBox.IsChecked == true)
-                RVPlaylistDocument.Export(_PlaylistsToExport, FilenameTextBox.Text, RVImportExportMode.PlaylistsFromProOnlyZip);
+                RVPlaylistDocument.Export(_PlaylistsToExport, FilenameTextBox.Text, RVImportExportMode.ProFormat);
             else
-                RVPlaylistDocument.Export(_PlaylistsToExport, FilenameTextBox.Text, RVImportExportMode.Empty);
+                RVPlaylistDocument.Export(_PlaylistsToExport, FilenameTextBox.Text, RVImportExportMode.BundleFormat);
         }
 
         private void CancelButton_Click(object sender, RoutedEventArgs e)

@@ -144,7 +144,7 @@ namespace ProPresenter.UI.Plugin
 		{
 			if (ProPresenterFormatRadioButton.IsChecked == true)
 			{
-				RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, RVImportExportMode.ProPresenter);
+				RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, RVImportExportMode.ProFormat);
 				return;
 			}
 			else if (ProPresenterTextFormatRadioButton.IsChecked == true)

@@ -141,37 +141,37 @@ namespace ProPresenter.UI.Plugin
 		{
             if (ProPresenterFormatRadioButton.IsChecked == true)
 			{
-                RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, RVImportExportMode.ALL);
+                RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, RVImportExportMode.ProFormat);
 			}
 			else if (ProPresenterTextFormatRadioButton.IsChecked == true)
 			{
-                RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, RVImportExportMode.TEXT_ONLY);
+                RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, RVImportExportMode.TextFormat);
             }
 			else
 			{
                 // All media flags start set and each unchecked box clears its own flag with XOR.
                 // Each flag is toggled at most once, so XOR acts as a clear here. A null
                 // (indeterminate) box keeps its flag.
-                RVImportExportMode mediaExportFlags = RVImportExportMode.BG_AUDIO | RVImportExportMode.BG_VIDEO | RVImportExportMode.BG_IMAGES |
-                    RVImportExportMode.FG_AUDIO | RVImportExportMode.FG_VIDEO | RVImportExportMode.FG_IMAGES;
+                RVImportExportMode mediaExportFlags = RVImportExportMode.BundleFormatWithBackgroundMusic | RVImportExportMode.BundleFormatWithBackgroundMovies | RVImportExportMode.BundleFormatWithBackgroundPictures |
+                    RVImportExportMode.BundleFormatWithForegroundMusic | RVImportExportMode.BundleFormatWithForegroundMovies | RVImportExportMode.BundleFormatWithForegroundPictures;
 
                 if (BGVideoCheckBox.IsChecked == false)
-                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BG_VIDEO;
+                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BundleFormatWithBackgroundMovies;
 
                 if (FGVideoCheckBox.IsChecked == false)
-                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.FG_VIDEO;
+                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BundleFormatWithForegroundMovies;
 
                 if (BGImagesCheckBox.IsChecked == false)
-                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BG_IMAGES;
+                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BundleFormatWithBackgroundPictures;
 
                 if (FGImagesCheckBox.IsChecked == false)
-                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.FG_IMAGES;
+                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BundleFormatWithForegroundPictures;
 
                 if (BGAudioCheckBox.IsChecked == false)
-                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BG_AUDIO;
+                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BundleFormatWithBackgroundMusic;
 
                 if (FGAudioCheckBox.IsChecked == false)
-                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.FG_AUDIO;
+                    mediaExportFlags = mediaExportFlags ^ RVImportExportMode.BundleFormatWithForegroundMusic;
 
                 RVPresentationDocument.Export(_LoadedPresentations, FilenameTextBox.Text, mediaExportFlags);
             }

@@ -977,7 +977,7 @@ namespace ProPresenter.UI.Plugin
         private void CreateOrSelectPlayList()
         {
             var layoutVM = ViewModel.RVLayoutViewModel.GetLayoutViewModel();
-            if (Destination == PO.Common.RVPresentationDestination.CurrentPlaylist)
+            if (Destination == PO.Common.RVPresentationDestination.SelectedPlaylist)
             {
                 if (layoutVM.LibraryPlayListVM.SelectedPlaylist != null)
                 {
@@ -1081,7 +1081,7 @@ namespace ProPresenter.UI.Plugin
                     {
                         // GetPresentation returns presentation objects without adding them to the
                         // library. Only the first is used for editing.
-                        var fileImporter = new PO.Importer.RVFileImporter(PLEMNUM.RVImportExportMode.ProPresenter, _delimiterOther)
+                        var fileImporter = new PO.Importer.RVFileImporter(PLEMNUM.RVImportExportMode.ProFormat, _delimiterOther)
                         {
                             PresentationParams=presentationParam
                         };
@@ -1107,7 +1107,7 @@ namespace ProPresenter.UI.Plugin
             List<PLI.IRVPresentation> presentationCollection = new List<PLI.IRVPresentation>();
             if ((presentationList != null) && (presentationList.Count > 0))
             {
-                var fileImporter = new PO.Importer.RVFileImporter(PLEMNUM.RVImportExportMode.ProPresenter, _delimiterOther);
+                var fileImporter = new PO.Importer.RVFileImporter(PLEMNUM.RVImportExportMode.ProFormat, _delimiterOther);
                 fileImporter.OnImportComplete += new EventHandler(fileImporter_OnImportComplete);
                 fileImporter.PresentationParams = presentationParam; // we are passing here presentation params because this is from a UI control.
                 // This imports PresentationToLoad, not the presentationList argument, so

@@ -32,11 +32,11 @@ namespace ProPresenter.UI.Plugin
             this.InitializeComponent();
             RVWindow.SetupOwnerToMainWindow(this);
             this.dialogMode = importDialogMode;
-            base.Title = Resources.RVImportPresentationsDialogResources.TITLE_IMPORT_OPTIONS;
+            base.Title = ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.TITLE_IMPORT_OPTIONS;
             ImportDialogMode mode = importDialogMode;
             if (mode == ImportDialogMode.CopiedText)
             {
-                base.Title = Resources.RVImportPresentationsDialogResources.TITLE_CREATE_FROM_COPIED_TEXT;
+                base.Title = ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.TITLE_CREATE_FROM_COPIED_TEXT;
                 this.DelimiterGrid.Visibility = Visibility.Visible;
                 this.InsertBlank.Visibility = Visibility.Visible;
                 this.Template.Visibility = Visibility.Visible;
@@ -46,7 +46,7 @@ namespace ProPresenter.UI.Plugin
                 this.DelimiterGrid.Visibility = Visibility.Collapsed;
                 this.InsertBlank.Visibility = Visibility.Collapsed;
                 this.Template.Visibility = Visibility.Collapsed;
-                base.Title = Resources.RVImportPresentationsDialogResources.TITLE_IMPORT_OPTIONS;
+                base.Title = ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.TITLE_IMPORT_OPTIONS;
             }
         }
 
@@ -54,7 +54,7 @@ namespace ProPresenter.UI.Plugin
         {
             this.InitializeComponent();
             RVWindow.SetupOwnerToMainWindow(this);
-            base.Title = Resources.RVImportPresentationsDialogResources.TITLE_IMPORT_OPTIONS;
+            base.Title = ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.TITLE_IMPORT_OPTIONS;
         }
 
         private void AddPresentations(List<IRVPresentation> importedPresentations)
@@ -290,7 +290,7 @@ namespace ProPresenter.UI.Plugin
             List<IRVPresentation> importedPresentations = new List<IRVPresentation>();
             if ((this._presentationsToImport != null) && (this._presentationsToImport.Count > 0))
             {
-                RVFileImporter fileImporter = new RVFileImporter(RVImportExportMode.Import, this.DelimiterOther, this._insertblankslides);
+                RVFileImporter fileImporter = new RVFileImporter(RVImportExportMode.ProFormat, this.DelimiterOther, this._insertblankslides);
                 fileImporter.ImportPresentation(this._presentationsToImport);
                 if (this.selectedPlaylistItem != null)
                 {
@@ -434,7 +434,7 @@ namespace ProPresenter.UI.Plugin
             // Choosing a new playlist requires a name before anything is created or imported.
             if ((isChecked.Value && string.IsNullOrEmpty(this.PlaylistNameTextBox.Text)))
             {
-                RVMessageBox.Show(Resources.RVImportPresentationsDialogResources.ERROR_EMPTYPLAYLISTNAME);
+                RVMessageBox.Show(ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.ERROR_EMPTYPLAYLISTNAME);
                 return false;
             }
             if (this.dialogMode == ImportDialogMode.CopiedText)
@@ -480,7 +480,7 @@ namespace ProPresenter.UI.Plugin
                         else
                         {
                             ProPresenterMessageBox errorBox = new ProPresenterMessageBox();
-                            errorBox.Show(Resources.RVImportPresentationsDialogResources.MESSAGE_UNABLE_TO_IMPORT_FILES, Resources.RVImportPresentationsDialogResources.CAPTION_UNABLE_TO_IMPORT, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                            errorBox.Show(ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.MESSAGE_UNABLE_TO_IMPORT_FILES, ProPresenter.UI.Plugin.Resources.RVImportPresentationsDialogResources.CAPTION_UNABLE_TO_IMPORT, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                         }
                     }
                 }

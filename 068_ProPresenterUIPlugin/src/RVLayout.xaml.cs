@@ -646,10 +646,10 @@ namespace ProPresenter.UI.Plugin
             // whatever the last completed playlist save returned, or false.
             try
             {
-                result = RVPlaylistDocument.Save(RVPlaylistDocumentType.VideoPlaylist);
-                result = RVPlaylistDocument.Save(RVPlaylistDocumentType.DocumentPlaylist);
+                result = RVPlaylistDocument.Save(RVPlaylistDocumentType.Media);
+                result = RVPlaylistDocument.Save(RVPlaylistDocumentType.Audio);
                 result = RVPlaylistDocument.Save(RVPlaylistDocumentType.Library);
-                result = RVPlaylistDocument.Save(RVPlaylistDocumentType.PropBin);
+                result = RVPlaylistDocument.Save(RVPlaylistDocumentType.DVD);
                 RVPropPresentation.Save();
                 RVMaskPresentation.Save();
                 RVPresentationHelper.SaveEdited_Props_Mask_Templates(this._layoutVM.EditorVM.ActivePresentation);

@@ -84,7 +84,7 @@ namespace ProPresenter.UI.Plugin
         {
             RegisterLibraryServices();
 
-            RVMasterSlaveController masterSlaveController = RVMasterSlaveController.GetInstance();
+            RVMasterSlaveManager masterSlaveController = RVMasterSlaveManager.GetInstance();
             // The controller is a single shared instance, so removing the handler before adding it
             // keeps it from being attached twice if this panel is constructed again.
             masterSlaveController.CommandReceived -= MasterSlaveController_CommandReceived;
@@ -414,7 +414,7 @@ namespace ProPresenter.UI.Plugin
 
             // If the library has already finished loading, the handler runs now. Otherwise it
             // waits for the event, and LibraryLoaded unsubscribes itself so it runs once.
-            if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.Finished)
+            if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.LibraryLoaded)
             {
                 LibraryLoaded();
                 return;

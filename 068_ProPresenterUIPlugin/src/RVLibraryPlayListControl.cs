@@ -263,8 +263,8 @@ namespace ProPresenter.UI.Plugin
             _preferencesNetwork = RVPreferencesNetwork.GetInstance();
             // Removing the handler before adding it keeps a single subscription on the shared
             // controller.
-            RVMasterSlaveController.GetInstance().CommandReceived -= MasterSlaveController_CommandReceived;
-            RVMasterSlaveController.GetInstance().CommandReceived += MasterSlaveController_CommandReceived;
+            RVMasterSlaveManager.GetInstance().CommandReceived -= MasterSlaveController_CommandReceived;
+            RVMasterSlaveManager.GetInstance().CommandReceived += MasterSlaveController_CommandReceived;
 
             RVPCOFileDownloadUploadHandler objPCOFileDownloadUploadHandler = RVPCOFileDownloadUploadHandler.GetInstance();
             // The shared handler is a singleton, so removing first stops this control being
@@ -730,9 +730,9 @@ namespace ProPresenter.UI.Plugin
                             break;						
                         case RVPlaylistItemType.Media:
                             break;
-                        case RVPlaylistItemType.PCO:
+                        case RVPlaylistItemType.PlanItem:
                             break;
-                        case RVPlaylistItemType.PCOSong:
+                        case RVPlaylistItemType.PlanSong:
                             break;
                         default:
                             return;                            
@@ -1218,7 +1218,7 @@ namespace ProPresenter.UI.Plugin
                     List<string> argumentsList = null;
                     // When the import returns several documents, only the first one becomes a
                     // playlist item. When it returns none, the method returns null.
-                    var docs = RVPresentationDocument.Import(strPath, RVImportExportMode.Content, argumentsList, false, null);
+                    var docs = RVPresentationDocument.Import(strPath, RVImportExportMode.ProFormat, argumentsList, false, null);
                     if (docs.Count > 0)
                     {
                         var doc = docs[0];

@@ -91,7 +91,7 @@ namespace ProPresenter.UI.Plugin
 			{
 				BindCommand();
 
-				RVMasterSlaveController controller = RVMasterSlaveController.GetInstance();
+				RVMasterSlaveManager controller = RVMasterSlaveManager.GetInstance();
 				// The controller is a single shared instance, so removing the handler before
 				// adding it keeps this instance subscribed at most once.
 				controller.CommandReceived -= MasterSlaveController_CommandReceived;
@@ -648,7 +648,7 @@ namespace ProPresenter.UI.Plugin
 
             private void RightView_LayoutUpdated(object sender, EventArgs e)
             {
-                if (RightView.PreviewMode == PreviewMode.Details)
+                if (RightView.PreviewMode == PreviewMode.Detail)
                 {
                     MediaBinSortByButton.Visibility = Visibility.Hidden;
                     // The arrow is redrawn only after a sort made by DoSort, not on every layout

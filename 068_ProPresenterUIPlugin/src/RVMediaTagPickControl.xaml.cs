@@ -56,7 +56,7 @@ namespace ProPresenter.UI.Plugin
                     // target.
                     TagMediaCommand.Execute(newTag, sboxSender);
                     // Add new tag into 'Tags' playlist
-                    RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Tag).AddTagPlaylist(newTag);
+                    RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media).AddTagPlaylist(newTag);
                 }
                 // This runs whether or not a tag was added, so Return always closes the entry box.
                 LowerDock.Visibility = System.Windows.Visibility.Visible;

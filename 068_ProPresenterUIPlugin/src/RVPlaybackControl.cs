@@ -156,7 +156,7 @@ namespace ProPresenter.UI.Plugin
             {
                 RVRenderEngineHelper.RenderEngine.SetBackgroundPositionInPercent(eventArgs.Position);
 
-                if (CurrentState == VideoState.Playing)
+                if (CurrentState == VideoState.Running)
                     RVRenderEngineHelper.RenderEngine.PlayBackground();
             }
             _busyFlag = false;
@@ -188,14 +188,14 @@ namespace ProPresenter.UI.Plugin
                 switch (CurrentState)
                 {
                     // These states leave the button and the container enablement as they were.
-                    case VideoState.Buffering:
-                    case VideoState.Over:
-                    case VideoState.Over2:
+                    case VideoState.UnInitialize:
+                    case VideoState.Complete:
+                    case VideoState.Exiting:
                     case VideoState.Stopped:
                         break;
 
                     case VideoState.Paused:
-                    case VideoState.Seeking:
+                    case VideoState.FastForward:
                         container.IsEnabled = true;
                         // Setting IsChecked raises Checked or Unchecked, which calls play or pause
                         // on the view model again; this assumes that call is harmless for the
@@ -203,14 +203,14 @@ namespace ProPresenter.UI.Plugin
                         this.PlayButton.IsChecked = false;
                         break;
 
-                    case VideoState.Playing:
+                    case VideoState.Running:
                         container.IsEnabled = true;
                         this.PlayButton.IsChecked = true;
                         break;
 
                     // Disables the whole panel while media loads; the next Paused, Seeking or
                     // Playing state enables it again.
-                    case VideoState.Loading:
+                    case VideoState.Initialize:
                         container.IsEnabled = false;
                         break;
 

@@ -266,7 +266,7 @@ namespace ProPresenter.UI.Plugin
                                 tags.Remove(existingTag);
                             // The deleted tag's name is stripped from every media cue in the
                             // CompoundMedia document's non-tag leaf playlists.
-                            var playlistDocument2 = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.CompoundMedia);
+                            var playlistDocument2 = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media);
                             List<RVMediaCue> list = new List<RVMediaCue>();
                             RecursePlaylistItems(playlistDocument2.Playlists, list);
                             foreach (var cue in list)

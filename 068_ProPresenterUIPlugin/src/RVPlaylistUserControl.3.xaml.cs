@@ -154,10 +154,10 @@ namespace ProPresenter.UI.Plugin
                     var isValidFile = false;
                     switch (DocumentType)
                     {
-                        case RVPlaylistDocumentType.AudioPlaylist:
+                        case RVPlaylistDocumentType.Audio:
                             isValidFile = RVFilterString.IsAudioFile(e.FullPath);
                             break;
-                        case RVPlaylistDocumentType.MultimediaPlaylist:
+                        case RVPlaylistDocumentType.Media:
                             isValidFile = RVFilterString.IsMediaFile(e.FullPath);
                             break;
                     }
@@ -309,10 +309,10 @@ namespace ProPresenter.UI.Plugin
 
                         switch (DocumentType)
                         {
-                            case RVPlaylistDocumentType.AudioPlaylist:
+                            case RVPlaylistDocumentType.Audio:
                                 isValidFile = RVFilterString.IsAudioFile(zipEntry.FileName);
                                 break;
-                            case RVPlaylistDocumentType.MultimediaPlaylist:
+                            case RVPlaylistDocumentType.Media:
                                 isValidFile = RVFilterString.IsMediaFile(zipEntry.FileName);
                                 break;
                         }
@@ -506,7 +506,7 @@ namespace ProPresenter.UI.Plugin
 
                 // An application-wide document accepts any playlist type; other documents accept
                 // only their own type.
-                if ((currentPlaylistDocumentType == RVPlaylistDocumentType.ApplicationPlaylist || currentPlaylistDocumentType == rvPlayList.PlaylistType) == false)
+                if ((currentPlaylistDocumentType == RVPlaylistDocumentType.Library || currentPlaylistDocumentType == rvPlayList.PlaylistType) == false)
                 {
                     continue;
                 }

@@ -73,7 +73,7 @@ namespace ProPresenter.UI.Plugin
                     String filterExtensions = String.Empty;
                     // The extension filter is filled only for video playlists; for any other type
                     // it stays empty and no media files are gathered.
-                    if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Video)
+                    if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Media)
                     {
                         filterExtensions = "*.gif;*.jpg;*.jpeg;*.png;*.bmp;*.dib;*.tif;*.wmf;*.ras;*.eps;*.pcx;*.pcd;*.tga";
                         filterExtensions += ";*.avi;*.mpg;*.mpeg;*.mov;*.qt;*.wmv;*.mp4;*.flv;*.vob;*.asf;*.m4v;*.dv;*.3gp;*.3g2;*.3gp2;*.m2v";
@@ -86,7 +86,7 @@ namespace ProPresenter.UI.Plugin
                         if (Directory.Exists(item)){
                             if (addFolderData != null)
                             {
-                                if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Video)
+                                if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Media)
                                 {
                                     mediaFiles.AddRange(RVHelper.GetMatchedFiles(item, filterExtensions));
                                 }               
@@ -119,7 +119,7 @@ namespace ProPresenter.UI.Plugin
                             }
                             if (addFolderData != null)
                             {
-                                if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Video)
+                                if (targetPResItem.PlaylistType == RVPlaylistDocumentType.Media)
                                 {
                                     String fileExtension = System.IO.Path.GetExtension(item);
                                     // The substring test is on the lowercased extension against
@@ -139,7 +139,7 @@ namespace ProPresenter.UI.Plugin
                     }
                     // Gathered media are imported together in one call after the loop, not file by
                     // file.
-                    if(targetPResItem.PlaylistType == RVPlaylistDocumentType.Video && mediaFiles.Count > 0)
+                    if(targetPResItem.PlaylistType == RVPlaylistDocumentType.Media && mediaFiles.Count > 0)
                     {
                         RVMediaViewer viewer = new RVMediaViewer();
                         viewer.ImportMediaCollection(mediaFiles, targetPResItem);
@@ -165,7 +165,7 @@ namespace ProPresenter.UI.Plugin
 					// Disc clips are only taken into presentation documents; the playlist comes
 					// from the data context of the element under the cursor, not from the Grid
 					// lookup above.
-					if (this.DocumentType == RVPlaylistDocumentType.Presentation)
+					if (this.DocumentType == RVPlaylistDocumentType.Library)
 					{
 						FrameworkElement target = e.OriginalSource as FrameworkElement;
 						if (target != null)
@@ -207,7 +207,7 @@ namespace ProPresenter.UI.Plugin
                                 IRVPlaylistItem playlistItem = null;
                                 // Whole presentations can be added only to presentation documents,
                                 // and the new item takes the presentation's name.
-                                if (obj is RVPresentation && (this.DocumentType == RVPlaylistDocumentType.Presentation)) {
+                                if (obj is RVPresentation && (this.DocumentType == RVPlaylistDocumentType.Library)) {
                                     var pres = obj as RVPresentation;
                                     playlistItem = new RVPresentationPlaylistItem(pres);
                                     playlistItem.Name = pres.Name;
@@ -215,7 +215,7 @@ namespace ProPresenter.UI.Plugin
                                 else {
                                     var shouldAdd = false;
                                     RVMediaPlaylistItem mediaItem = obj as RVMediaPlaylistItem;
-                                    if (obj is RVPresentationPlaylistItem && (this.DocumentType == RVPlaylistDocumentType.Presentation)) {
+                                    if (obj is RVPresentationPlaylistItem && (this.DocumentType == RVPlaylistDocumentType.Library)) {
                                         shouldAdd = true;
                                     }
                                     else if (mediaItem != null && mediaItem.MediaCueItem != null)
@@ -225,17 +225,17 @@ namespace ProPresenter.UI.Plugin
                                             // Graphics are accepted by audio and presentation
                                             // documents; HTML and video by video and presentation
                                             // documents; any other media type is refused.
-                                            case RVDisplayElementType.Graphic:            
-                                                if ((this.DocumentType == RVPlaylistDocumentType.Audio) || (this.DocumentType == RVPlaylistDocumentType.Presentation))
+                                            case RVDisplayElementType.Image:            
+                                                if ((this.DocumentType == RVPlaylistDocumentType.Audio) || (this.DocumentType == RVPlaylistDocumentType.Library))
                                                 {
                                                     shouldAdd = true;
                                                 }
                                                 break;
 
-                                            case RVDisplayElementType.HTML:
+                                            case RVDisplayElementType.HTMLShape:
                                             case RVDisplayElementType.Video:
-                                                if ((this.DocumentType == RVPlaylistDocumentType.Video) ||
-                                                    (this.DocumentType == RVPlaylistDocumentType.Presentation))
+                                                if ((this.DocumentType == RVPlaylistDocumentType.Media) ||
+                                                    (this.DocumentType == RVPlaylistDocumentType.Library))
                                                 {
         	                                        shouldAdd = true;
                                                 }
@@ -392,11 +392,11 @@ namespace ProPresenter.UI.Plugin
                         // A drag is accepted only when every element has the same kind, e.g. 3
                         // presentations out of 3 gives Copy, but 2 presentations and 1 media item
                         // gives None.
-                        if ((this.DocumentType == RVPlaylistDocumentType.Presentation) && collection.OfType<RVPresentation>().Count() == collection.Count)
+                        if ((this.DocumentType == RVPlaylistDocumentType.Library) && collection.OfType<RVPresentation>().Count() == collection.Count)
                         {
                             e.Effects = DragDropEffects.Copy;
                         }
-                        else if ((this.DocumentType == RVPlaylistDocumentType.Presentation) && collection.OfType<RVPresentationPlaylistItem>().Count() == collection.Count)
+                        else if ((this.DocumentType == RVPlaylistDocumentType.Library) && collection.OfType<RVPresentationPlaylistItem>().Count() == collection.Count)
                         {
                             e.Effects = DragDropEffects.Copy;
                         }
@@ -623,8 +623,8 @@ namespace ProPresenter.UI.Plugin
         {
             // A missing or non-string parameter becomes an empty string, which maps to Unknown and
             // ends the command without changing anything.
-            RVHotFolderType behavior = RVSerializerHelper.DeserializeEnum(e.Parameter as String ?? String.Empty, RVHotFolderType.Unknown);
-            if (behavior == RVHotFolderType.Unknown)
+            RVHotFolderType behavior = RVSerializerHelper.DeserializeEnum(e.Parameter as String ?? String.Empty, RVHotFolderType.None);
+            if (behavior == RVHotFolderType.None)
             {
                 return;
             }

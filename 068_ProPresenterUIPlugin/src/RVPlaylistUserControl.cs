@@ -104,13 +104,13 @@ namespace ProPresenter.UI.Plugin
                         // In the template library, default playlists stay at the front. The count
                         // of defaults is the first slot after them; with 3 defaults, the new
                         // playlist goes to index 3.
-                        if (targetItem.IsDefault && (PlaylistDocument.DocumentType == RVPlaylistDocumentType.TemplateLibrary))
+                        if (targetItem.IsDefault && (PlaylistDocument.DocumentType == RVPlaylistDocumentType.Media))
                         {
                             defaultIndex = this.PlaylistDocument.Playlists.Where(x => x.IsDefault).Count();
                             this.PlaylistDocument.InsertPlaylist(defaultIndex, newPlaylist);
                             shouldReturnResult = true;
                         }
-                        else if (targetItem.IsTag && PlaylistDocument.DocumentType == RVPlaylistDocumentType.TemplateLibrary && !newPlaylist.IsTag)
+                        else if (targetItem.IsTag && PlaylistDocument.DocumentType == RVPlaylistDocumentType.Media && !newPlaylist.IsTag)
                         {
                             if (this.SelectedItem != null)
                             {
@@ -126,7 +126,7 @@ namespace ProPresenter.UI.Plugin
                                 shouldReturnResult = true;
                             }
                         }
-                        else if (targetItem.IsTag && PlaylistDocument.DocumentType == RVPlaylistDocumentType.TemplateLibrary && newPlaylist.IsTag)
+                        else if (targetItem.IsTag && PlaylistDocument.DocumentType == RVPlaylistDocumentType.Media && newPlaylist.IsTag)
                         {
                             TreeViewBehaviour tempTreeViewBehaviourObj = DragDropManager.GetDragSourceBehaviour(PART_TreeView) as TreeViewBehaviour;
                             // Without the top-level flag, the index is looked up in the document's
@@ -168,7 +168,7 @@ namespace ProPresenter.UI.Plugin
                             }
                         }
                     }
-                    else if (targetItem == null && PlaylistDocument.DocumentType == RVPlaylistDocumentType.TemplateLibrary)
+                    else if (targetItem == null && PlaylistDocument.DocumentType == RVPlaylistDocumentType.Media)
                     {
                         // This index is overwritten by the insert right after it and only matters
                         // for the shouldReturnResult check.
@@ -415,7 +415,7 @@ namespace ProPresenter.UI.Plugin
                                   System.Windows.Threading.DispatcherPriority.Normal, false);
             // Purchased playlists and folder monitoring are started once per control.
             // LoadPurchaseList guards against repeats.
-            if (DocumentType == RVPlaylistDocumentType.TemplateLibrary && !LoadPurchaseList)
+            if (DocumentType == RVPlaylistDocumentType.Media && !LoadPurchaseList)
             {
                 SwitchPurchaseWatch(false);
                 MonitorPlaylistFolders();
@@ -454,7 +454,7 @@ namespace ProPresenter.UI.Plugin
                 LoadVisualState(indexes);
             }
 
-            if (DocumentType == RVPlaylistDocumentType.LibraryDocument)
+            if (DocumentType == RVPlaylistDocumentType.Library)
             {
                 RVLibraryServices libraryServices = RVLibraryServices.GetInstance();
                 if (libraryServices.LibraryPlaylistLoaded != null)
@@ -567,17 +567,17 @@ namespace ProPresenter.UI.Plugin
             RVProPresenterVisualSettings visualSettings = RVProPresenterVisualSettings.GetInstance();
             switch (DocumentType)
             {
-                case RVPlaylistDocumentType.LibraryDocument:
+                case RVPlaylistDocumentType.Library:
                     visualSettings.SelectedPresentationPlaylistPath = selectedPlaylistPath;
                     break;
-                case RVPlaylistDocumentType.AudioDocument:
+                case RVPlaylistDocumentType.Audio:
                     visualSettings.SelectedAudioPlaylistPath = selectedPlaylistPath;
                     break;
-                case RVPlaylistDocumentType.TemplateLibrary:
+                case RVPlaylistDocumentType.Media:
                     visualSettings.SelectedMediaPlaylistPath = selectedPlaylistPath;
                     break;
                 // Plain playlist documents do not persist their selection.
-                case RVPlaylistDocumentType.PlaylistDocument:
+                case RVPlaylistDocumentType.DVD:
                     break;
             }
         }
@@ -606,7 +606,7 @@ namespace ProPresenter.UI.Plugin
 
                 list.Add(playlistToSelect);
 
-                if (DocumentType == RVPlaylistDocumentType.LibraryDocument)
+                if (DocumentType == RVPlaylistDocumentType.Library)
                 {
                    RVProPresenterVisualSettings visualSettings = RVProPresenterVisualSettings.GetInstance();
                    var itemIndex = visualSettings.SelectedLibraryPlaylistItemIndex;
@@ -690,13 +690,13 @@ namespace ProPresenter.UI.Plugin
             // skips the restore.
             switch (this.DocumentType)
             {
-                case RVPlaylistDocumentType.LibraryDocument:
+                case RVPlaylistDocumentType.Library:
                     path = visualSettings.SelectedPresentationPlaylistPath;
                     break;
-                case RVPlaylistDocumentType.AudioDocument:
+                case RVPlaylistDocumentType.Audio:
                     path = visualSettings.SelectedAudioPlaylistPath;
                     break;
-                case RVPlaylistDocumentType.TemplateLibrary:
+                case RVPlaylistDocumentType.Media:
                     path = visualSettings.SelectedMediaPlaylistPath;
                     break;
                 default:
@@ -742,7 +742,7 @@ namespace ProPresenter.UI.Plugin
 
         private void _bgloader_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (this.PlaylistDocumentType == RVPlaylistDocumentType.LibraryDocument)
+            if (this.PlaylistDocumentType == RVPlaylistDocumentType.Library)
             {
                 // Validation for library documents runs on the thread pool, so the completion
                 // handler returns to the UI at once.

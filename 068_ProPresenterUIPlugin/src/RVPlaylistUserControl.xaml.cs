@@ -481,7 +481,7 @@
         {
             IRVSession session = null;
 
-            if (DocumentType == RVPlaylistDocumentType.LocalLibraryPlaylist)
+            if (DocumentType == RVPlaylistDocumentType.Library)
             {
                 // Assumes the current principal is an IRVSession; if it is not, session is null
                 // and the next line throws.
@@ -490,7 +490,7 @@
                 //Add to control library folder change event on Library tab
                 session.ProPreferences.General.PropertyChanged += new PropertyChangedEventHandler(General_PropertyChanged);
 
-                if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.Started)
+                if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.LoadingLibrary)
                 {
                     // If the library loader has already started, loading begins now; the
                     // subscription below also catches a later LibraryLoaded event.

@@ -1191,10 +1191,10 @@ namespace ProPresenter.UI.Plugin
             }
 
             //Good to do an Autosave before syncing, so the changes don't get overwritten
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.clear);
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.user);
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.open);
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.previous);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Library);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Audio);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Media);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.DVD);
 
             RVServerSyncHelper helper = new RVServerSyncHelper();
             helper.ParentWindow = this;
@@ -1238,10 +1238,10 @@ namespace ProPresenter.UI.Plugin
             }
 
             //Good to do an Autosave before syncing, so the changes don't get overwritten
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.clear);
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.user);
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.open);
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.previous);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Library);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Audio);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Media);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.DVD);
 
             RVServerSyncHelper helper = new RVServerSyncHelper();
             helper.ParentWindow = this;
@@ -1730,7 +1730,7 @@ namespace ProPresenter.UI.Plugin
             if (module != null && module.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Unregistered)
             {
                 var purchaseWindow = RVPurchaseProWindow.GetInstance();
-                purchaseWindow.WindowMode = RVPurchaseProWindowMode.PurchaseModule;
+                purchaseWindow.WindowMode = RVPurchaseProWindowMode.Modules;
                 purchaseWindow.ModuleType = module.Type;
                 
                 purchaseWindow.ShowDialog();
@@ -1742,7 +1742,7 @@ namespace ProPresenter.UI.Plugin
         public void ModuleInAppPurchase(string selectedModule)
         {
             RVPurchaseProWindow purchaseProWindow = RVPurchaseProWindow.GetInstance();
-            purchaseProWindow.WindowMode = RVPurchaseProWindowMode.PurchaseModule;
+            purchaseProWindow.WindowMode = RVPurchaseProWindowMode.Modules;
             purchaseProWindow.ModuleType = SelectedModuleType(selectedModule);         
             purchaseProWindow.ShowDialog();            
         }
@@ -1797,7 +1797,7 @@ namespace ProPresenter.UI.Plugin
         /// </summary>
         private static void IntimateMasterSlaveDemoTimedOut(object sender, EventArgs e)
         {
-            RVMasterSlaveController.GetInstance().MasterControlTimedOut -= new EventHandler(IntimateMasterSlaveDemoTimedOut);
+            ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().MasterControlTimedOut -= new EventHandler(IntimateMasterSlaveDemoTimedOut);
             // Whether master control was enabled in master mode is read before the module is
             // deactivated, because the message is shown only in that case.
             bool isMasterControlDisplayed = false;
@@ -1880,11 +1880,11 @@ namespace ProPresenter.UI.Plugin
                                 RVPreferencesSDI.GetInstance().AlphaKeyType = 0;
                                 break;
                             case BO.Registration.Modules.RVProPresenterModuleType.MasterControl:
-                                RVMasterSlaveController.GetInstance().ActivateMasterDemo();
+                                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().ActivateMasterDemo();
                                 // The handler is detached before it is attached so that repeated
                                 // demo starts leave only one subscription.
-                                RVMasterSlaveController.GetInstance().MasterControlTimedOut -= new EventHandler(IntimateMasterSlaveDemoTimedOut);
-                                RVMasterSlaveController.GetInstance().MasterControlTimedOut += new EventHandler(IntimateMasterSlaveDemoTimedOut);
+                                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().MasterControlTimedOut -= new EventHandler(IntimateMasterSlaveDemoTimedOut);
+                                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().MasterControlTimedOut += new EventHandler(IntimateMasterSlaveDemoTimedOut);
                                 break;
                         }
                     }
@@ -1910,8 +1910,8 @@ namespace ProPresenter.UI.Plugin
                             case BO.Registration.Modules.RVProPresenterModuleType.MasterControl:
                                 // When the demo ends, the master control demo is stopped and the
                                 // timeout handler detached.
-                                RVMasterSlaveController.GetInstance().DeactivateMasterControlDemo();
-                                RVMasterSlaveController.GetInstance().MasterControlTimedOut -= new EventHandler(IntimateMasterSlaveDemoTimedOut);
+                                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().DeactivateMasterControlDemo();
+                                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().MasterControlTimedOut -= new EventHandler(IntimateMasterSlaveDemoTimedOut);
                                 break;
                         }
                     }

@@ -595,7 +595,7 @@ namespace ProPresenter.UI.Plugin
                     {
                         slideItem.IsActive = true;
                         // The slide type is set before playing so the layout treats it as a prop.
-                        slide.SlideType = RVDisplaySlideType.Props;
+                        slide.SlideType = RVDisplaySlideType.PropSlide;
                         PlayProp(slide);
                         if (slide == RVPropPresentation.ActiveLogo)
                         {

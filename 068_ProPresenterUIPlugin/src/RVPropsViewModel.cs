@@ -63,7 +63,7 @@ namespace ProPresenter.UI.Plugin
             {
                 // The setter saves the value back and sends it to the render engine.
                 TransitionData = visualSettings.PropTrasitionData;
-                if (TransitionData.TransitionType == EffectType.NotSet)
+                if (TransitionData.TransitionType == EffectType.None)
                     UpdateVisualSettings();
             }
         }
@@ -75,7 +75,7 @@ namespace ProPresenter.UI.Plugin
         private void UpdateVisualSettings()
         {
             RVProPresenterVisualSettings visualSettings = RVProPresenterVisualSettings.GetInstance();
-            if (TransitionData.TransitionType == EffectType.NotSet)
+            if (TransitionData.TransitionType == EffectType.None)
                 TransitionData.TransitionType = EffectType.Dissolve;
             visualSettings.PropTrasitionData = TransitionData;
             RVRenderEngineHelper.RenderEngine.SetTransitionData(TransitionData,

@@ -1412,13 +1412,13 @@ namespace ProPresenter.UI.Plugin
 				RVPresentationDocument.AddPresentation(Presentation, false);
             }
 
-            if (this.Destination == RVPresentationDestination.CurrentPlaylist && RVLayoutViewModel.GetLayoutViewModel().LibraryPlayListVM.SelectedPlaylist != null)
+            if (this.Destination == RVPresentationDestination.SelectedPlaylist && RVLayoutViewModel.GetLayoutViewModel().LibraryPlayListVM.SelectedPlaylist != null)
             {
                 RVLayoutViewModel.GetLayoutViewModel().LibraryPlayListVM.SelectedPlaylist.AddItem(new RVPresentationPlaylistItem(Presentation));
             }
             else if (this.Destination == RVPresentationDestination.NewPlaylist)
             {
-                RVPlaylistDocument plf = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Playlist);
+                RVPlaylistDocument plf = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
 
                 string playlistname = this.DestinationPlaylistName;
                 // Without a given name, the new playlist gets the default caption.

@@ -254,9 +254,9 @@ namespace ProPresenter.UI.Plugin
                             RVTemplate template = null;
                             template = new RVTemplate(currentSlide);
                             newSlide.ApplyTemplate(template);
-                            newSlide.PrimaryTextForReflow = _holdTextPost;
+                            newSlide.PrimaryText = _holdTextPost;
                             newSlide.Label = currentSlide.Label;
-                            currentSlide.PrimaryTextForReflow = _holdTextPre;
+                            currentSlide.PrimaryText = _holdTextPre;
                             int selectionIndex = currentSlide.Presentation.Slides.IndexOf(currentSlide);
                             _currentIndex = selectionIndex;
                             PART_ReflowTextListBox.ItemContainerGenerator.StatusChanged += new EventHandler(ItemContainerGenerator_StatusChanged);
@@ -383,7 +383,7 @@ namespace ProPresenter.UI.Plugin
                 int slideIndex = currentSlide.Presentation.Slides.IndexOf(currentSlide);
 
                 string holdLines = "";
-                holdLines = currentSlide.PrimaryTextForReflow;
+                holdLines = currentSlide.PrimaryText;
                 _holdingLength = holdLines.Length;
                 if (slideIndex > 0)
                 {
@@ -394,7 +394,7 @@ namespace ProPresenter.UI.Plugin
                     PART_ReflowTextListBox.ItemContainerGenerator.StatusChanged += new EventHandler(ItemContainerGenerator_StatusChangedFromRemove);
 
                     RVDisplaySlide targetSlide = currentSlide.Presentation.Slides[slideIndex - 1] as RVDisplaySlide;
-                    targetSlide.PrimaryTextForReflow = targetSlide.PrimaryTextForReflow + holdLines;
+                    targetSlide.PrimaryText = targetSlide.PrimaryText + holdLines;
                 }
             }
         }
@@ -671,7 +671,7 @@ namespace ProPresenter.UI.Plugin
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
                 RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
-                RVClearCue clearCue = new RVClearCue(RVCueAction.ClearAll);
+                RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearAllCue);
                 slide.Add(clearCue, false);
             }
         }
@@ -681,7 +681,7 @@ namespace ProPresenter.UI.Plugin
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
                 RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
-                RVClearCue clearCue = new RVClearCue(RVCueAction.Audio);
+                RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearAudioCue);
                 slide.Add(clearCue, false);
             }
         }
@@ -691,7 +691,7 @@ namespace ProPresenter.UI.Plugin
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
                 RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
-                RVClearCue clearCue = new RVClearCue(RVCueAction.Background);
+                RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearBackgroundCue);
                 slide.Add(clearCue, false);
             }
         }
@@ -701,7 +701,7 @@ namespace ProPresenter.UI.Plugin
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
                 RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
-                RVClearCue clearCue = new RVClearCue(RVCueAction.LiveVideo);
+                RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearLiveBackgroundCue);
                 slide.Add(clearCue, false);
             }
         }
@@ -711,7 +711,7 @@ namespace ProPresenter.UI.Plugin
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
                 RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
-                RVClearCue clearCue = new RVClearCue(RVCueAction.Props);
+                RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearPropsCue);
                 slide.Add(clearCue, false);
             }
         }
@@ -761,7 +761,7 @@ namespace ProPresenter.UI.Plugin
                     if (existingStageDisplayCue != null)
                     {
                         // Check if the user is reapplying the exact same layout.
-                        if (existingStageDisplayCue.ActionType == RVCueAction.ShowStageDisplay &&
+                        if (existingStageDisplayCue.ActionType == RVCueAction.RVStageDisplayCue &&
                             existingStageDisplayCue.LayoutUuid == stageDisplayCue.LayoutUuid)
                         {
                             // Nothing to do here folks.
@@ -827,7 +827,7 @@ namespace ProPresenter.UI.Plugin
             {
                 RVOpenFileDialog openFileDialog = new RVOpenFileDialog();
                 openFileDialog.Multiselect = false;
-                openFileDialog.FilterType = RVFilterType.AudioVisualContent;
+                openFileDialog.FilterType = RVFilterType.Media;
                 openFileDialog.FilterIndex = 1;
                 openFileDialog.RestoreDirectory = true;
 
@@ -908,7 +908,7 @@ namespace ProPresenter.UI.Plugin
                             image.Position.Y = 0;
                             image.Position.Height = slide.Presentation.Height;
                             image.Position.Width = slide.Presentation.Width;
-                            image.ScaleType = RVScaleBehavior.ToFill;
+                            image.ScaleType = RVScaleBehavior.ScaleToFill;
                             slide.Add(image);
                             break;
                         case RVDisplayElementType.Video:
@@ -918,7 +918,7 @@ namespace ProPresenter.UI.Plugin
                             video.Position.Y = 0;
                             video.Position.Height = slide.Presentation.Height;
                             video.Position.Width = slide.Presentation.Width;
-                            video.ScaleType = RVScaleBehavior.ToFill;
+                            video.ScaleType = RVScaleBehavior.ScaleToFill;
                             slide.Add(video);
                             break;
                         default:

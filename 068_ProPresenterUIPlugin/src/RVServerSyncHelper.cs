@@ -372,13 +372,13 @@ namespace ProPresenter.UI.Plugin
 
 			switch (this.SyncMode)
 			{
-				case RVServerSyncMode.Upload:
+				case RVServerSyncMode.UpdateServer:
 					this.UpdateAndCommitServer();
 					break;
-				case RVServerSyncMode.Download:
+				case RVServerSyncMode.UpdateClient:
 					this.UpdateAndCommitClient();
 					break;
-				case RVServerSyncMode.UploadDownload:
+				case RVServerSyncMode.UpdateBoth:
 					this.UpdateAndCommitServerClient();
 					break;
 			}
@@ -756,20 +756,20 @@ namespace ProPresenter.UI.Plugin
 			{
 				// In two-way mode playlists are always merged, even with ReplaceFiles set, so
 				// neither side's playlist overwrites the other.
-				if (this.ReplaceFiles == false || this.SyncMode == RVServerSyncMode.UploadDownload)
+				if (this.ReplaceFiles == false || this.SyncMode == RVServerSyncMode.UpdateBoth)
 				{
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaAudioType, false);
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.PresentationType, false);
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaType, false);
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.SelectionType, false);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Audio, false);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, false);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, false);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, false);
 
 					this.ComparePlaylist(AvailableClientFiles);
 					this.ComparePlaylist(AvailableServerFiles);
 
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaAudioType, true);
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.PresentationType, true);
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaType, true);
-					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.SelectionType, true);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Audio, true);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, true);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, true);
+					RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, true);
 				}
 			}
 
@@ -780,17 +780,17 @@ namespace ProPresenter.UI.Plugin
 
 				// The watches are turned off here as well, because Commit replaces playlist files
 				// on disk.
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaAudioType, false);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.PresentationType, false);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaType, false);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.SelectionType, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Audio, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, false);
 
 				this.Commit();
 
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaAudioType, true);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.PresentationType, true);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaType, true);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.SelectionType, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Audio, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, true);
 			}
 			else if (AvailableServerFiles.Count > 0 || AvailableClientFiles.Count > 0)
 			{
@@ -824,17 +824,17 @@ namespace ProPresenter.UI.Plugin
 				this.SelectedServerFiles = dialog.SelectedServerFiles;
 				this.SelectedClientFiles = dialog.SelectedClientFiles;
 
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaAudioType, false);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.PresentationType, false);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaType, false);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.SelectionType, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Audio, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, false);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, false);
 				
 				this.Commit();
 
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaAudioType, true);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.PresentationType, true);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.MediaType, true);
-				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.SelectionType, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Audio, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, true);
+				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, true);
 			}
 		}
 
@@ -977,7 +977,7 @@ namespace ProPresenter.UI.Plugin
 		/// </summary>
 		private static void ValidateLibraryPlaylistItems()
 		{
-			RVPlaylistDocument libraryDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.PresentationType);
+			RVPlaylistDocument libraryDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
 			Task.Factory.StartNew(() =>
 				{
 					foreach (RVPlaylist playList in libraryDocument.Playlists)
@@ -1066,14 +1066,14 @@ namespace ProPresenter.UI.Plugin
 				if (filesToReplace.Contains(filePath))
 				{
 					filesToReplace.Remove(filePath);
-					RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.MediaType, true);
+					RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media, true);
 				}
 
 				filePath = GarroNexDataFolders.Instance.AudioPlaylistPath;
 				if (filesToReplace.Contains(filePath))
 				{
 					filesToReplace.Remove(filePath);
-					RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.MediaAudioType, true);
+					RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Audio, true);
 				}
 			}
 
@@ -1096,7 +1096,7 @@ namespace ProPresenter.UI.Plugin
 			if (filesToReplace.Contains(filePath))
 			{
 				filesToReplace.Remove(filePath);
-				RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.PresentationType, true);
+				RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library, true);
 			}
 			return filePath;
 		}
@@ -1128,17 +1128,17 @@ namespace ProPresenter.UI.Plugin
 				if (file.Name.Equals(mediaPlaylistPath, StringComparison.InvariantCultureIgnoreCase))
 				{
 					mergedFiles.Add(file);
-					MergePlaylist(file, RVPlaylistDocumentType.MediaType);
+					MergePlaylist(file, RVPlaylistDocumentType.Media);
 				}
 				else if (file.Name.Equals(audioPlaylistPath, StringComparison.InvariantCultureIgnoreCase))
 				{
 					mergedFiles.Add(file);
-					MergePlaylist(file, RVPlaylistDocumentType.MediaAudioType);
+					MergePlaylist(file, RVPlaylistDocumentType.Audio);
 				}
 				else if (Path.GetExtension(file.Name).Equals(LIBRARY_PLAYLIST_FILE, StringComparison.InvariantCultureIgnoreCase))
 				{
 					mergedFiles.Add(file);
-					MergePlaylist(file, RVPlaylistDocumentType.PresentationType);
+					MergePlaylist(file, RVPlaylistDocumentType.Library);
 				}
 			}
 
@@ -1162,7 +1162,7 @@ namespace ProPresenter.UI.Plugin
 			if (pathLocation.StartsWith(this.ServerPath))
 			{
 				var currentLibrary = RVPreferencesGeneral.GetInstance().SelectedLibraryFolder;
-				if (playlistType == RVPlaylistDocumentType.PresentationType && !currentLibrary.Name.Equals(System.IO.Path.GetFileNameWithoutExtension(mergeFile.Name)))
+				if (playlistType == RVPlaylistDocumentType.Library && !currentLibrary.Name.Equals(System.IO.Path.GetFileNameWithoutExtension(mergeFile.Name)))
 					modifidedPlaylist = RVPlaylistDocument.LoadPlaylistFromPath(modifiedPath, playlistType);
 				else
 					modifidedPlaylist = RVPlaylistDocument.GetPlaylistDocument(playlistType);
@@ -1172,7 +1172,7 @@ namespace ProPresenter.UI.Plugin
 			else
 			{
 				var currentLibrary = RVPreferencesGeneral.GetInstance().SelectedLibraryFolder;
-				if (playlistType == RVPlaylistDocumentType.PresentationType && !currentLibrary.Name.Equals(System.IO.Path.GetFileNameWithoutExtension(mergeFile.Name)))
+				if (playlistType == RVPlaylistDocumentType.Library && !currentLibrary.Name.Equals(System.IO.Path.GetFileNameWithoutExtension(mergeFile.Name)))
 					mergingPlaylist = RVPlaylistDocument.LoadPlaylistFromPath(pathLocation, playlistType);
 				else
 					mergingPlaylist = RVPlaylistDocument.GetPlaylistDocument(playlistType);

@@ -102,7 +102,7 @@ namespace ProPresenter.UI.Plugin
                 SlideLabel = new RVColoredLabel(String.Empty, Colors.Transparent);
 
             var menuItem = e.OriginalSource as MenuItem;
-            var selectedNamedColor = menuItem.Header as RVNamedColor;
+            var selectedNamedColor = menuItem.Header as ProPresenter.UI.SlideEditor.RVNamedColor;
             if (selectedNamedColor != null)
             {
                 SlideLabel.LabelColor = selectedNamedColor.Color;
@@ -191,7 +191,7 @@ namespace ProPresenter.UI.Plugin
         private void ChangeGroupColorCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {   
             var parentGroup = _currentSlide.ParentGroup;
-            var newNamedColor = e.Parameter as RVNamedColor;
+            var newNamedColor = e.Parameter as ProPresenter.UI.SlideEditor.RVNamedColor;
             // A parameter that is not a named colour, including null, clears the group colour to
             // transparent.
             var newColor = Colors.Transparent;

@@ -708,14 +708,14 @@ namespace ProPresenter.UI.Plugin
             {
                 RVPresentationDocument.AddPresentation(this.Presentation, false);
             }
-            if (_Instance.Destination == RVPresentationDestination.CurrentList)
+            if (_Instance.Destination == RVPresentationDestination.SelectedPlaylist)
             {
                 if (RVLayoutViewModel.GetLayoutViewModel().LibraryPlayListVM.SelectedPlaylist != null)
                     RVLayoutViewModel.GetLayoutViewModel().LibraryPlayListVM.SelectedPlaylist.AddItem(new RVPresentationPlaylistItem(Presentation));
             }
-            else if (_Instance.Destination == RVPresentationDestination.NewList)
+            else if (_Instance.Destination == RVPresentationDestination.NewPlaylist)
             {
-                RVPlaylistDocument playlistDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Playlists);
+                RVPlaylistDocument playlistDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
                 string playlistName = _Instance.DestinationPlaylistName;
                 // A new playlist with no name given gets the default new-playlist caption.
                 if (string.IsNullOrEmpty(playlistName))

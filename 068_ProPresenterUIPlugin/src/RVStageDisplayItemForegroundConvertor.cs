@@ -57,7 +57,7 @@ namespace ProPresenter.UI.Plugin
 
                     // Elapsed timers switch colour only after passing a non-zero end time. A zero
                     // end time means no limit.
-                    if (useOverrunColor && time > endTime && timerType == RVTimerType.Elapsed && endTime != TimeSpan.Zero)
+                    if (useOverrunColor && time > endTime && timerType == RVTimerType.ElapsedTimer && endTime != TimeSpan.Zero)
                     {
                         foreground = overrunColor;
                     }

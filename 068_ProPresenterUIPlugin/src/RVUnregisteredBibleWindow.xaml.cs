@@ -32,7 +32,7 @@ namespace ProPresenter.UI.Plugin
 				RVPurchaseProWindow purchaseScreen = RVPurchaseProWindow.GetInstance();
 				// The screen comes from GetInstance, so the mode is set again before every
 				// showing.
-				purchaseScreen.WindowMode = RVPurchaseProWindowMode.Purchase;
+				purchaseScreen.WindowMode = RVPurchaseProWindowMode.Bibles;
 				purchaseScreen.ShowDialog();
 			}
 		}

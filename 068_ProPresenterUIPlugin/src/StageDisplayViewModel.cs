@@ -224,8 +224,8 @@ namespace ProPresenter.UI.Plugin
         {
             #region Initialize main data model objects
 
-            this.mCurrentSlideType = StageDisplaySlideType.Image;
-            this.mNextSlideType = StageDisplaySlideType.Image;
+            this.mCurrentSlideType = StageDisplaySlideType.Static;
+            this.mNextSlideType = StageDisplaySlideType.Static;
             this.IsChordChartVisible = false;
 
             this.layoutviewmodel = RVLayoutViewModel.GetLayoutViewModel();
@@ -495,7 +495,7 @@ namespace ProPresenter.UI.Plugin
             currentslide.Height = (int)CalculateRatio(230, "Height");
             currentslide.Width = (int)CalculateRatio(230, "Width");
             currentslide.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             currentslide.IsShown = true;
             currentslide.BorderColor = "Orange";
             currentslide.BackGroundColor = "Black";
@@ -528,7 +528,7 @@ namespace ProPresenter.UI.Plugin
             currentslidenotes.Height = (int)CalculateRatio(100, "Height");
             currentslidenotes.Width = (int)CalculateRatio(230, "Width");
             currentslidenotes.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             currentslidenotes.IsShown = true;
             currentslidenotes.BorderColor = "Orange";
             currentslidenotes.BackGroundColor = "Black";
@@ -560,7 +560,7 @@ namespace ProPresenter.UI.Plugin
             nextslide.Height = (int)CalculateRatio(230, "Height");
             nextslide.Width = (int)CalculateRatio(230, "Width");
             nextslide.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             nextslide.IsShown = true;
             nextslide.BorderColor = "Orange";
             nextslide.BackGroundColor = "Black";
@@ -591,7 +591,7 @@ namespace ProPresenter.UI.Plugin
             nextslidenotes.Height = (int)CalculateRatio(100, "Height");
             nextslidenotes.Width = (int)CalculateRatio(230, "Width");
             nextslidenotes.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             nextslidenotes.IsShown = true;
             nextslidenotes.BorderColor = "Orange";
             nextslidenotes.BackGroundColor = "Black";
@@ -624,7 +624,7 @@ namespace ProPresenter.UI.Plugin
                 clock.Height = (int)CalculateRatio(80, "Height");
                 clock.Width = (int)CalculateRatio(160, "Width");
                 clock.ContainerStyle =
-                    MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                    MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
                 clock.IsShown = true;
                 clock.BorderColor = "Orange";
                 clock.BackGroundColor = "Black";
@@ -632,8 +632,8 @@ namespace ProPresenter.UI.Plugin
                         StageDisplayClockItem clockstageitem =
                             new StageDisplayClockItem();
                         clockstageitem.ClockDisplayOption =
-                            StageDisplayClockDisplayOption.Date_HighPrecision;
-                        clockstageitem.ClockType = StageDisplayClockType.Clock;
+                            StageDisplayClockDisplayOption.Mdyyyyhmmss;
+                        clockstageitem.ClockType = StageDisplayClockType.DateAndTime;
                         clockstageitem.FontColor = "White";
                         clockstageitem.FontSize = 30;
                         // Starts empty; the tick in StartClock writes the date and time here each
@@ -656,7 +656,7 @@ namespace ProPresenter.UI.Plugin
                 counttovideo.Height = (int)CalculateRatio(80, "Height");
                 counttovideo.Width = (int)CalculateRatio(160, "Width");
                 counttovideo.ContainerStyle =
-                    MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                    MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
                 counttovideo.IsShown = true;
                 counttovideo.BorderColor = "Orange";
                 counttovideo.BackGroundColor = "Black";
@@ -665,8 +665,8 @@ namespace ProPresenter.UI.Plugin
                         StageDisplayClockItem counttovideostageitem =
                             new StageDisplayClockItem();
                         counttovideostageitem.ClockDisplayOption =
-                            StageDisplayClockDisplayOption.Time_To_End_Of_Video_HighPrecision;
-                        counttovideostageitem.ClockType = StageDisplayClockType.Countdown_To_videoEnd;
+                            StageDisplayClockDisplayOption.hhmmss;
+                        counttovideostageitem.ClockType = StageDisplayClockType.VideoCountDown;
                         counttovideostageitem.FontColor = "White";
                         counttovideostageitem.FontSize = 30;
                         // The video countdown is bound to the layout view model, from which the
@@ -703,7 +703,7 @@ namespace ProPresenter.UI.Plugin
                     clock_count.Height = (int)CalculateRatio(80, "Height");
                     clock_count.Width = (int)CalculateRatio(160, "Width");
                     clock_count.ContainerStyle =
-                        MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                        MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
                     // Timer panels are added hidden; the operator has to turn them on.
                     clock_count.IsShown = false;
                     clock_count.BorderColor = "Orange";
@@ -711,8 +711,8 @@ namespace ProPresenter.UI.Plugin
                         StageDisplayClockItem clock_count_cotroller =
                             new StageDisplayClockItem();
                         clock_count_cotroller.ClockDisplayOption =
-                            StageDisplayClockDisplayOption.RVCountdowns;
-                        clock_count_cotroller.ClockType = StageDisplayClockType.CountdownTimer;
+                            StageDisplayClockDisplayOption.hhmmss;
+                        clock_count_cotroller.ClockType = StageDisplayClockType.CountDown;
                         clock_count_cotroller.FontColor = "White";
                         clock_count_cotroller.FontSize = 30;
                         clock_count_cotroller.RunOverColorFlag = false;
@@ -738,7 +738,7 @@ namespace ProPresenter.UI.Plugin
             chordchart.Height = (int)CalculateRatio(230, "Height");
             chordchart.Width = (int)CalculateRatio(230, "Width");
             chordchart.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             // The chord chart is hidden by default and shares the slide area, 106 from the top.
             chordchart.IsShown = false;
             chordchart.BorderColor = "Orange";
@@ -769,7 +769,7 @@ namespace ProPresenter.UI.Plugin
             webitem.Height = (int)CalculateRatio(230, "Height");
             webitem.Width = (int)CalculateRatio(230, "Width");
             webitem.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             // The web panel is hidden by default and covers the same area as the current slide.
             webitem.IsShown = false;
             webitem.BorderColor = "Orange";
@@ -796,7 +796,7 @@ namespace ProPresenter.UI.Plugin
             // of the configuration width. Example: 1033 gives 700.
             messageitem.Width = (int)CalculateRatio(DEFAULT_CONFIG_SCREEN_HEIGHT, "Width");
             messageitem.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             messageitem.IsShown = true;
             messageitem.BorderColor = "Orange";
             messageitem.BackGroundColor = "Black";
@@ -1012,7 +1012,7 @@ namespace ProPresenter.UI.Plugin
             currentslide.Height = mCurrentSlideHeight;
             currentslide.Width = mCurrentSlideWidth;
             currentslide.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             currentslide.IsShown = this.IsCurrentSlideVisible;
             currentslide.BorderColor = "Orange";
             currentslide.BackGroundColor = "Black";
@@ -1045,7 +1045,7 @@ namespace ProPresenter.UI.Plugin
             currentslidenotes.Height = mCurrentSlideNotesHeight;
             currentslidenotes.Width = mCurrentSlideNotesWidth;
             currentslidenotes.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             currentslidenotes.IsShown = mIsCurrentSlideNotesVisible;
             currentslidenotes.BorderColor = "Orange";
             currentslidenotes.BackGroundColor = "Black";
@@ -1075,7 +1075,7 @@ namespace ProPresenter.UI.Plugin
             chordchart.Height = this.mChordChartHeight;
             chordchart.Width = this.mChordChartWidth;
             chordchart.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             chordchart.IsShown = this.IsChordChartVisible;
             chordchart.BorderColor = "Orange";
             chordchart.BackGroundColor = "Black";
@@ -1113,7 +1113,7 @@ namespace ProPresenter.UI.Plugin
             nextslide.Height = mNextSlideHeight;
             nextslide.Width = mNextSlideWidth;
             nextslide.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             nextslide.IsShown = mIsNextSlideVisible;
             nextslide.BorderColor = "Orange";
             nextslide.BackGroundColor = "Black";
@@ -1143,7 +1143,7 @@ namespace ProPresenter.UI.Plugin
             nextslidenotes.Height = mNextSlideNotesHeight;
             nextslidenotes.Width = mNextSlideNotesWidth;
             nextslidenotes.ContainerStyle =
-                MultipleItemInterfaceControlChildItemContainerStyle.Light;
+                MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder;
             nextslidenotes.IsShown = mIsNextSlideNotesVisible;
             nextslidenotes.BorderColor = "Orange";
             nextslidenotes.BackGroundColor = "Black";

@@ -172,7 +172,7 @@ namespace ProPresenter.UI.Plugin
 					IRVPresentation presentation = ImportPPT(importType, fileName);
 					// If the library-only overload never set this field, it keeps its default
 					// value, and that value decides whether each file is added anywhere.
-					if (this._pptImportTo == PPTImportTo.PresentationLibrary)
+					if (this._pptImportTo == PPTImportTo.Library)
 					{
 						AddPresentation(presentation);
 					}

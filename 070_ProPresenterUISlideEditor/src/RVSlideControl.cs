@@ -8,6 +8,16 @@ namespace ProPresenter.UI.SlideEditor
     /// </summary>
     public class RVSlideControl : RVListBox
     {
+        public static readonly DependencyProperty ItemAspectRatioProperty =
+            DependencyProperty.Register("ItemAspectRatio", typeof(double), typeof(RVSlideControl), new PropertyMetadata(4.0 / 3.0));
+
+        /// <summary>Width over height of the slides listed (the output's), for the thumbnails' shape.</summary>
+        public double ItemAspectRatio
+        {
+            get { return (double)GetValue(ItemAspectRatioProperty); }
+            set { SetValue(ItemAspectRatioProperty, value); }
+        }
+
         protected override DependencyObject GetContainerForItemOverride()
         {
             return new RVSlideItem();

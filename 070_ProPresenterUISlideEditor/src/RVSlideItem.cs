@@ -26,5 +26,15 @@ namespace ProPresenter.UI.SlideEditor
             get { return (bool)GetValue(IsMouseOnMeProperty); }
             set { SetValue(IsMouseOnMeProperty, value); }
         }
+
+        public static readonly DependencyProperty IsActiveProperty =
+            DependencyProperty.Register("IsActive", typeof(bool), typeof(RVSlideItem), new PropertyMetadata(false));
+
+        /// <summary>True for the item of the slide (prop, mask) showing on the output.</summary>
+        public bool IsActive
+        {
+            get { return (bool)GetValue(IsActiveProperty); }
+            set { SetValue(IsActiveProperty, value); }
+        }
     }
 }

@@ -27,5 +27,13 @@ namespace ProPresenter.BO.Common.Preferences
         /// <summary>The ID of the cloud library this folder syncs with.</summary>
         [DataMember]
         public int CloudID { get; set; }
+
+        /// <summary>True while this folder is linked to the cloud library <see cref="CloudLibraryName"/>.</summary>
+        [DataMember]
+        public bool IsLinked { get; set; }
+
+        /// <summary>The name of the cloud library this folder is linked to.</summary>
+        [DataMember]
+        public string CloudLibraryName { get; set; }
     }
 }

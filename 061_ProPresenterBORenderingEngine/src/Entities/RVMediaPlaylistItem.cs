@@ -200,6 +200,49 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         #region INotifyPropertyChanged Members
 
+        private string _durationAsString;
+        private string _audioSoundEffectIconPath;
+        private string _playbackBehaviorIconPath;
+
+        /// <summary>The artist of the media (from its description), or empty.</summary>
+        public string Artist
+        {
+            get { return MediaCueItem != null ? MediaCueItem.Artist ?? string.Empty : string.Empty; }
+        }
+
+        /// <summary>The duration as the audio bin lists it.</summary>
+        public string DurationAsString
+        {
+            get { return _durationAsString; }
+            set { _durationAsString = value; OnPropertyChanged("DurationAsString"); }
+        }
+
+        /// <summary>The icon of the audio kind (track or sound effect) the audio bin shows.</summary>
+        public string AudioSoundEffectIconPath
+        {
+            get { return _audioSoundEffectIconPath; }
+            set { _audioSoundEffectIconPath = value; OnPropertyChanged("AudioSoundEffectIconPath"); }
+        }
+
+        /// <summary>The icon of what happens when the media ends (loop, next, stop).</summary>
+        public string PlaybackBehaviorIconPath
+        {
+            get { return _playbackBehaviorIconPath; }
+            set { _playbackBehaviorIconPath = value; OnPropertyChanged("PlaybackBehaviorIconPath"); }
+        }
+
+        /// <summary>Sets <see cref="PlaybackBehaviorIconPath"/> from the cue's play mode.</summary>
+        public void SetMediaPlaybackIcon()
+        {
+            RVMediaPlayMode mode = MediaCueItem != null ? MediaCueItem.Mode : RVMediaPlayMode.Stop;
+            if (mode == RVMediaPlayMode.Loop)
+                PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToLoop_16x16.png";
+            else if (mode == RVMediaPlayMode.Next)
+                PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToNext_16x16.png";
+            else
+                PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToStop_16x16.png";
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         protected void OnPropertyChanged(string propertyName)

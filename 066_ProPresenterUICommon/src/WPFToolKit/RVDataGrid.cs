@@ -14,5 +14,52 @@ namespace ProPresenter.UI.Common.WPFToolKit
         {
             return RVHelper.FindVisualParent<T>(element);
         }
+
+        /// <summary>The row of the item at this index, scrolled into view so it is generated; null for an index out of range.</summary>
+        public DataGridRow GetRow(int index)
+        {
+            if (index < 0 || index >= Items.Count)
+                return null;
+            DataGridRow row = (DataGridRow)ItemContainerGenerator.ContainerFromIndex(index);
+            if (row == null)
+            {
+                UpdateLayout();
+                ScrollIntoView(Items[index]);
+                row = (DataGridRow)ItemContainerGenerator.ContainerFromIndex(index);
+            }
+            return row;
+        }
+
+        /// <summary>The cell of this row and column; null where the row or column is not there.</summary>
+        public DataGridCell GetCell(int rowIndex, int columnIndex)
+        {
+            DataGridRow row = GetRow(rowIndex);
+            if (row == null || columnIndex < 0 || columnIndex >= Columns.Count)
+                return null;
+            System.Windows.Controls.Primitives.DataGridCellsPresenter presenter = null;
+            foreach (var child in RVHelper.FindVisualChildren<System.Windows.Controls.Primitives.DataGridCellsPresenter>(row))
+            {
+                presenter = child;
+                break;
+            }
+            if (presenter == null)
+            {
+                row.ApplyTemplate();
+                foreach (var child in RVHelper.FindVisualChildren<System.Windows.Controls.Primitives.DataGridCellsPresenter>(row))
+                {
+                    presenter = child;
+                    break;
+                }
+            }
+            if (presenter == null)
+                return null;
+            DataGridCell cell = (DataGridCell)presenter.ItemContainerGenerator.ContainerFromIndex(columnIndex);
+            if (cell == null)
+            {
+                ScrollIntoView(row.Item, Columns[columnIndex]);
+                cell = (DataGridCell)presenter.ItemContainerGenerator.ContainerFromIndex(columnIndex);
+            }
+            return cell;
+        }
     }
 }

@@ -55,7 +55,7 @@ namespace ProPresenter.UI.Plugin.Bibles
         {
             RVPurchaseProWindow purchaseWindow = RVPurchaseProWindow.GetInstance();
 
-            purchaseWindow.WindowMode = RVPurchaseProWindowMode.PurchaseBible;
+            purchaseWindow.WindowMode = RVPurchaseProWindowMode.Bibles;
 
             // Blocks until the purchase window is closed, and only then does this dialog close
             // itself.

@@ -697,7 +697,7 @@ namespace ProPresenter.UI.Plugin.MigrationAssistant
 			if (this.IncludeMedia)
 			{
 				RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Audio, true);
-				RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Playlist, true);
+				RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library, true);
 			}
 
 			#endregion

@@ -71,7 +71,7 @@ namespace ProPresenter.UI.Plugin.Preferences
             // Any enabled layout other than DualScreen is treated as three screens.
             if (multiScrrenPrefs.IsMultiScreenEnabled)
             {
-                if (multiScrrenPrefs.SelectedMultiScreenLayout == RVMultiScreenLayout.DualScreen)
+                if (multiScrrenPrefs.SelectedMultiScreenLayout == RVMultiScreenLayout.DualHead2Go)
                 {
                     CornerPinningMode = RVCornerPinningMode.DualScreen;
                 }

@@ -18,7 +18,7 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 	{
 		public override RVWebSocketServiceType Type
 		{
-			get { return RVWebSocketServiceType.webSocketServiceTypeLiveStream; }
+			get { return RVWebSocketServiceType.LiveStream; }
 		}
 
 		public RVLiveStreamWebSocketServiceHandler(UserContext userContext)

@@ -13,7 +13,7 @@ namespace ProPresenter.UI.Plugin.ProNetwork
     {
         public override RVWebSocketServiceType Type
         {
-            get { return RVWebSocketServiceType.webSocketServiceTypeMasterControl; }
+            get { return RVWebSocketServiceType.MasterControl; }
         }
 
         public RVMasterControlWebSocketServiceHandler(UserContext userContext) 
@@ -44,7 +44,7 @@ namespace ProPresenter.UI.Plugin.ProNetwork
             {
                 // The frame is handed over as text; any exception is swallowed, so a bad message
                 // is dropped with no reply.
-                RVMasterSlaveController.GetInstance().MasterControlSlaveServer_DataReceived(_userContext.DataFrame.ToString());
+                ProPresenter.BO.Tools.RVMasterSlaveManager.GetInstance().MasterControlSlaveServer_DataReceived(_userContext.DataFrame.ToString());
             }
             catch { }
         }

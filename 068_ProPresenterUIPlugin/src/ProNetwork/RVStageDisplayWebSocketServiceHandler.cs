@@ -5,6 +5,7 @@ using ProPresenter.BO.HTTPServer.Classes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ProPresenter.BO.Plugin.ProNetwork;
+using ProPresenter.BO.Common;
 using ProPresenter.Common;
 using ProPresenter.UI.Plugin.StageNetwork;
 

@@ -159,7 +159,7 @@ namespace ProPresenter.UI.Plugin.SocialMedia
                     DockingChanged(this, _dockValue);
                 }
 
-                _socialMediaViewModel.IsSocialMediaViewDocked = _dockValue == DockValue.Docked;
+                _socialMediaViewModel.IsSocialMediaViewDocked = _dockValue == DockValue.Dock;
             }
         }
 
@@ -168,10 +168,10 @@ namespace ProPresenter.UI.Plugin.SocialMedia
         /// </summary>
         void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
-            if (DockValue == DockValue.Docked)
+            if (DockValue == DockValue.Dock)
                 DockValue = DockValue.Undocked;
             else if (DockValue == DockValue.Undocked)
-                DockValue = DockValue.Docked;
+                DockValue = DockValue.Dock;
         }
 
         void RVSearchTextBox_SearchStarted(object sender, EventArgs e)

@@ -41,7 +41,7 @@ namespace ProPresenter.UI.Plugin.SocialMedia
                 _dockValue = value;
                 if (DockingChanged != null)
                     DockingChanged(this, _dockValue);
-                _socialMediaViewModel.IsSocialMediaViewDocked = (_dockValue == DockValue.Docked);
+                _socialMediaViewModel.IsSocialMediaViewDocked = (_dockValue == DockValue.Dock);
             }
         }
 
@@ -163,10 +163,10 @@ namespace ProPresenter.UI.Plugin.SocialMedia
         private void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
             // Only Docked and UnDocked are toggled; any other DockValue is left as it is.
-            if (DockValue == DockValue.Docked)
-                DockValue = DockValue.UnDocked;
-            else if (DockValue == DockValue.UnDocked)
-                DockValue = DockValue.Docked;
+            if (DockValue == DockValue.Dock)
+                DockValue = DockValue.UnDock;
+            else if (DockValue == DockValue.UnDock)
+                DockValue = DockValue.Dock;
         }
 
         #region Search

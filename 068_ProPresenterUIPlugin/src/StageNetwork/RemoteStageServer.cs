@@ -367,7 +367,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
             {
                 foreach (RVDisplayElement element in slide.DisplayElements)
                 {
-                    if (element.Type == RVDisplayElementType.TEXT)
+                    if (element.Type == RVDisplayElementType.Text)
                     {
                         RVText text = element as RVText;
                         // Every text element adds a line, including editor-only text, which adds
@@ -400,10 +400,10 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                 countdownState = timer.IsRunning ? 1 : 0;
                 switch (timer.TimerType)
                 {
-                    case RVTimerType.COUNTDOWN:
+                    case RVTimerType.CountDownTimer:
                         timerType = "countdown";
                         break;
-                    case RVTimerType.COUNTDOWNTOTIME:
+                    case RVTimerType.CountDownToTimer:
                         timerType = "countdownToTime";
                         break;
                 }
@@ -475,7 +475,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
 
             // Every push also goes to the websocket stage display service, whether or not any
             // socket clients remain.
-            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.RemoteStageDisplay, s);
+            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.StageDisplay, s);
         }
 
         /// <summary>
@@ -556,10 +556,10 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                     {
                         // Slide and message changes go straight to websocket clients. Socket
                         // clients only receive data through the timer path or on request.
-                        if(RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.RemoteStageDisplay) > 0)
+                        if(RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.StageDisplay) > 0)
                         {
                             string displayData = BuildDisplayDataJson();
-                            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.RemoteStageDisplay, displayData);
+                            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.StageDisplay, displayData);
                         }
                     }
                     break;
@@ -578,12 +578,12 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                 case "IsBeingCustomized":
                     {
                         // send the updated layouts and current layout, delete then parse
-                        if (RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.RemoteStageDisplay) > 0)
+                        if (RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.StageDisplay) > 0)
                         {
                             // The layouts are resent before the selected layout, so the client can
                             // resolve the selected uid.
-                            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.RemoteStageDisplay, BuildDisplayLayoutsJson());
-                            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.RemoteStageDisplay, BuildSelectedLayoutJson());
+                            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.StageDisplay, BuildDisplayLayoutsJson());
+                            RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.StageDisplay, BuildSelectedLayoutJson());
                         }
                         int cnt = clientList.Count();
                         if (cnt > 0)
@@ -618,7 +618,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
         {
             // A send is scheduled only when there is someone to receive it. Websocket clients
             // count only after a client has completed its handshake here.
-            if (clientList.Count() > 0 || (RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.RemoteStageDisplay) > 0 && _authenticationComplete))
+            if (clientList.Count() > 0 || (RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.StageDisplay) > 0 && _authenticationComplete))
             {
                 StartTimer();
             }
@@ -694,9 +694,9 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                     SendToClients(data);
                 }
             }
-            if (RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.RemoteStageDisplay) > 0)
+            if (RVProNetwork.GetInstance().GetServiceCount(RVWebSocketServiceType.StageDisplay) > 0)
             {
-                RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.RemoteStageDisplay, BuildDisplayDataJsonClockAndTimers());
+                RVProNetwork.GetInstance().SendServiceMessage(RVWebSocketServiceType.StageDisplay, BuildDisplayDataJsonClockAndTimers());
             }
 
             // Stopping clears _timerIsRunning, so the next property change schedules a new send
@@ -1297,7 +1297,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                 ExportSlideAsImage(slide as RVDisplaySlide);
                 foreach (RVDisplayElement element in slide.DisplayElements)
                 {
-                    if (element.Type == RVDisplayElementType.TEXT)
+                    if (element.Type == RVDisplayElementType.Text)
                     {
                         RVText text = element as RVText;
                         slideText += (text.IsEditorOnlyText ? "" : text.PlainText) + "\n";

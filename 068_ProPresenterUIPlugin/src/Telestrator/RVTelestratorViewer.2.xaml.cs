@@ -244,19 +244,19 @@ namespace ProPresenter.UI.Plugin.Telestrator
                 {
                     DockingChanged(this, _dockValue);
                 }
-                _telestratorViewModel.IsTelestratorViewDocked = (_dockValue == DockValue.Docked) ? true : false;
+                _telestratorViewModel.IsTelestratorViewDocked = (_dockValue == DockValue.Dock) ? true : false;
             }
         }
         private void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
             // Any value other than Docked or UnDocked is left unchanged.
-            if (DockValue == DockValue.Docked)
+            if (DockValue == DockValue.Dock)
             {
-                DockValue = DockValue.UnDocked;
+                DockValue = DockValue.UnDock;
             }
-            else if (DockValue == DockValue.UnDocked)
+            else if (DockValue == DockValue.UnDock)
             {
-                DockValue = DockValue.Docked;
+                DockValue = DockValue.Dock;
             }
         }
 

@@ -248,7 +248,7 @@ namespace ProPresenter.UI.Plugin.Telestrator
 		
                 // DockingChanged is raised before the view model flag is updated, so handlers
                 // still see the previous IsTelestratorViewDocked.
-                _telestratorViewModel.IsTelestratorViewDocked = _dockValue == ProPresenter.BO.Common.DockValue.Docked;
+                _telestratorViewModel.IsTelestratorViewDocked = _dockValue == ProPresenter.BO.Common.DockValue.Dock;
             }
         }
 
@@ -259,13 +259,13 @@ namespace ProPresenter.UI.Plugin.Telestrator
         private void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
             // Any DockValue other than Docked or UnDocked leaves the state unchanged.
-            if (DockValue == ProPresenter.BO.Common.DockValue.Docked)
+            if (DockValue == ProPresenter.BO.Common.DockValue.Dock)
             {
-                DockValue = ProPresenter.BO.Common.DockValue.UnDocked;
+                DockValue = ProPresenter.BO.Common.DockValue.UnDock;
             }
-            else if (DockValue == ProPresenter.BO.Common.DockValue.UnDocked)
+            else if (DockValue == ProPresenter.BO.Common.DockValue.UnDock)
             {
-                DockValue = ProPresenter.BO.Common.DockValue.Docked;
+                DockValue = ProPresenter.BO.Common.DockValue.Dock;
             }
 
         }

@@ -486,7 +486,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
                 // get none of the item-specific entries.
                 switch (_selectedToolbarItem.ItemDetails.ToolbarItem.ItemType)
                 {
-                    case RVToolbarItemType.None:
+                    case RVToolbarItemType.NotAnItem:
                         // Items without a type get none of the item specific menu items
                         ToolbarItemContextSeparator.Visibility = System.Windows.Visibility.Collapsed;
                         RemoveItemMenuItem.Visibility = System.Windows.Visibility.Collapsed;
@@ -494,7 +494,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
                         return;
 
                     case RVToolbarItemType.Separator:
-                    case RVToolbarItemType.FlexibleSpace:
+                    case RVToolbarItemType.FlexiSpace:
                         KeepItemVisibleMenuItem.Visibility = System.Windows.Visibility.Collapsed;
                         break;
 
@@ -884,7 +884,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
             if (droppedToolbarItem != null)
             {
                 if ((droppedToolbarItem.ItemDetails.ToolbarItem.ItemType != RVToolbarItemType.Separator) &&
-                    (droppedToolbarItem.ItemDetails.ToolbarItem.ItemType != RVToolbarItemType.FlexibleSpace) &&
+                    (droppedToolbarItem.ItemDetails.ToolbarItem.ItemType != RVToolbarItemType.FlexiSpace) &&
                     (droppedToolbarItem.ItemDetails.ToolbarItem.ItemType != RVToolbarItemType.Space))
                 {
                     // remove existing items of the same type

@@ -66,7 +66,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
                     case RVToolbarItemType.SwitchProps:
                         result = RVApplicationCommands.SwitchPropsCommand;
                         break;
-                    case RVToolbarItemType.SwitchMasks:
+                    case RVToolbarItemType.SwitchMask:
                         result = RVApplicationCommands.SwitchMasksCommand;
                         break;
                     case RVToolbarItemType.SwitchPCOLive:
@@ -81,15 +81,15 @@ namespace ProPresenter.UI.Plugin.Toolbar
                     case RVToolbarItemType.SwitchLiveVideo:
                         result = RVActionCommands.SwitchLiveVideoCommand;
                         break;
-                    case RVToolbarItemType.SwitchDVDPlayer:
+                    case RVToolbarItemType.OpenDVDPlayer:
                         result = RVApplicationCommands.SwitchDVDPlayerCommand;
                         break;
-                    case RVToolbarItemType.SwitchMediaBrowser:
+                    case RVToolbarItemType.OpenMediaBrowser:
                         result = RVApplicationCommands.SwitchMediaBrowserCommand;
                         break;
                     // The enum name and the command name differ here and for OpeniPhone, so
                     // matching them by name alone will not find the pairing.
-                    case RVToolbarItemType.SwitchBibleDatabases:
+                    case RVToolbarItemType.SwitchBibles:
                         result = RVApplicationCommands.SwitchBiblesCommand;
                         break;
                     case RVToolbarItemType.SwitchResources:
@@ -101,34 +101,34 @@ namespace ProPresenter.UI.Plugin.Toolbar
                     case RVToolbarItemType.SwitchDownloadManager:
                         result = RVApplicationCommands.SwitchDownloadManagerCommand;
                         break;
-                    case RVToolbarItemType.SwitchOutputWindow:
+                    case RVToolbarItemType.ShowOutput:
                         result = RVApplicationCommands.SwitchOutputWindowCommand;
                         break;
                     case RVToolbarItemType.SwitchOnlineStore:
                         result = RVApplicationCommands.SwitchOnlineStoreCommand;
                         break;
-                    case RVToolbarItemType.SwitchSongSelect:
+                    case RVToolbarItemType.SwitchOnlineSongSelect:
                         result = RVApplicationCommands.SwitchSongSelectCommand;
                         break;
-                    case RVToolbarItemType.SendMessageToStageDisplay:
+                    case RVToolbarItemType.OpenStageDisplayMessage:
                         result = RVApplicationCommands.SendMessageToStageDisplayCommand;
                         break;
-                    case RVToolbarItemType.OpenSocialMedia:
+                    case RVToolbarItemType.SocialMedia:
                         result = RVApplicationCommands.OpenSocialMediaCommand;
                         break;
-                    case RVToolbarItemType.Reflow:
+                    case RVToolbarItemType.SwitchReflowEditor:
                         result = RVFileCommands.ReflowPresentationCommand;
                         break;
                     case RVToolbarItemType.SwitchFormatBar:
                         result = RVApplicationCommands.SwitchFormatBarCommand;
                         break;
-                    case RVToolbarItemType.CustomizeToolbar:
+                    case RVToolbarItemType.SwitchCustomizeToolbar:
                         result = RVApplicationCommands.CustomizeToolbarCommand;
                         break;
-                    case RVToolbarItemType.OpenTelestrator:
+                    case RVToolbarItemType.Telestrator:
                         result = RVApplicationCommands.OpenTelestratorCommand;
                         break;
-                    case RVToolbarItemType.OpeniPhone:
+                    case RVToolbarItemType.SwitchiPhone:
                         result = RVApplicationCommands.SwitchiPhoneCommand;
                         break;
                     case RVToolbarItemType.OpenScheduler:

@@ -46,35 +46,38 @@ namespace ProPresenter.UI.Plugin.Toolbar
 				{
 				// All of these plain command items share one button template. A new item type
 				// needs a case here, or it gets the default below.
-				case RVToolbarItemType.Logo:
-				case RVToolbarItemType.BlankScreen:
-				case RVToolbarItemType.Stage:
-				case RVToolbarItemType.Previous:
-				case RVToolbarItemType.Next:
+				// The command items of this version's toolbar (each has a command in RVToolbarCommandConverter).
+				case RVToolbarItemType.ClearAll:
 				case RVToolbarItemType.ClearSlide:
-				case RVToolbarItemType.StopPlaylist:
-				case RVToolbarItemType.AudioNext:
-				case RVToolbarItemType.AudioPrevious:
-				case RVToolbarItemType.AudioPlay:
-				case RVToolbarItemType.AudioStop:
-				case RVToolbarItemType.AudioLoop:
-				case RVToolbarItemType.Audio:
-				case RVToolbarItemType.AddToLibrary:
-				case RVToolbarItemType.ExamineCurrentItem:
-				case RVToolbarItemType.RollSlides:
-				case RVToolbarItemType.FirstSlide:
-				case RVToolbarItemType.LastSlide:
-				case RVToolbarItemType.ShowItemInFinder:
-				case RVToolbarItemType.Move:
-				case RVToolbarItemType.ToggleSlideGroupNumbers:
-				case RVToolbarItemType.ToggleScrapPad:
-				case RVToolbarItemType.ToggleMediaScrubberPlayerController:
-				case RVToolbarItemType.ToggleAudioCrossfading:
-				case RVToolbarItemType.ToggleAlert:
-				case RVToolbarItemType.Alert:
-				case RVToolbarItemType.CaptureVideo:
-				case RVToolbarItemType.JumpHalfwayThroughGroup:
-				case RVToolbarItemType.ShareVideoWithVideoHub:
+				case RVToolbarItemType.ClearBackground:
+				case RVToolbarItemType.ClearProps:
+				case RVToolbarItemType.ClearAudio:
+				case RVToolbarItemType.AddNewPresentation:
+				case RVToolbarItemType.SwitchView:
+				case RVToolbarItemType.SwitchBackgroundBin:
+				case RVToolbarItemType.SwitchAudioBin:
+				case RVToolbarItemType.SwitchProps:
+				case RVToolbarItemType.SwitchMask:
+				case RVToolbarItemType.SwitchPCOLive:
+				case RVToolbarItemType.SwitchMessages:
+				case RVToolbarItemType.SwitchTimers:
+				case RVToolbarItemType.SwitchLiveVideo:
+				case RVToolbarItemType.OpenDVDPlayer:
+				case RVToolbarItemType.OpenMediaBrowser:
+				case RVToolbarItemType.SwitchBibles:
+				case RVToolbarItemType.SwitchResources:
+				case RVToolbarItemType.SwitchWebBrowser:
+				case RVToolbarItemType.SwitchDownloadManager:
+				case RVToolbarItemType.ShowOutput:
+				case RVToolbarItemType.OpenStageDisplayMessage:
+				case RVToolbarItemType.SwitchOnlineStore:
+				case RVToolbarItemType.SwitchOnlineSongSelect:
+				case RVToolbarItemType.SocialMedia:
+				case RVToolbarItemType.SwitchReflowEditor:
+				case RVToolbarItemType.SwitchFormatBar:
+				case RVToolbarItemType.SwitchCustomizeToolbar:
+				case RVToolbarItemType.OpenScheduler:
+				case RVToolbarItemType.Telestrator:
 					template = ButtonTemplate;
 					break;
 				// Only Clock and ToggleLook use the toggle look. ToggleProRemote has its own
@@ -83,16 +86,16 @@ namespace ProPresenter.UI.Plugin.Toolbar
 				case RVToolbarItemType.ToggleLook:
 					template = ToggleButtonTemplate;
 					break;
-				case RVToolbarItemType.ToggleProRemote:
+				case RVToolbarItemType.SwitchiPhone:
 					template = ToggleProRemoteButtonTemplate;
 					break;
-				case RVToolbarItemType.VolumeControl:
+				case RVToolbarItemType.Volume:
 					template = VolumeButtonTemplate;
 					break;
 				case RVToolbarItemType.GoToLogo:
 					template = GoToLogoButtonTemplate;
 					break;
-				case RVToolbarItemType.TemplatesDropdown:
+				case RVToolbarItemType.Templates:
 					template = TemplatesDropDownTemplate;
 					break;
 				case RVToolbarItemType.Separator:

@@ -142,7 +142,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             }
 
             this._cleared = false;
-            this.CurrentAudioState = VideoState.Playing;
+            this.CurrentAudioState = VideoState.Running;
             if (this.NotifyUI != null)
             {
                 NotifyUI(true);
@@ -384,7 +384,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         {
             if (audioPlayer == this.AudioManager.CurrentAudioTrack)
             {
-                this.CurrentAudioState = VideoState.Ended;
+                this.CurrentAudioState = VideoState.Complete;
                 this.OnPropertyChanged("AudioCompleted");
             }
         }

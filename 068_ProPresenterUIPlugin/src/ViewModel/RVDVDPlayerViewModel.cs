@@ -179,7 +179,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             _DVDPlayer.DiscChanged += new Action<bool, long>(_DVDPlayer_DiscChanged);
             _DVDPlayer.OnDisposed += new Action(_DVDPlayer_OnDisposed);
 
-            this.DVDPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.DVDPlaylist);
+            this.DVDPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.DVD);
             // Without a default playlist at construction time, no handler is attached, and later
             // playlist changes are not mirrored.
             if (null != this.DVDPlaylistDocument.DefaultPlaylist)
@@ -414,7 +414,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     }
             }
             
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.DVDPlaylist);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.DVD);
         }
 
         public void LoadPlayListItems()

@@ -1569,7 +1569,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                                 var mediaCue = slide.BackgroundMediaCue;
                                 if (!includeBackgroundMediaCues)
                                 {
-                                    slide.SetBackGroundMediaCue(null);
+                                    slide.BackgroundMediaCue = null;
                                 }
                                 renderSlideCanvas.Slide = slide;
 
@@ -1612,7 +1612,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
                                 if (!includeBackgroundMediaCues)
                                 {
-                                    slide.SetBackGroundMediaCue(mediaCue);
+                                    slide.BackgroundMediaCue = mediaCue;
                                 }
                                 #endregion For Jpeg
                             }
@@ -1622,7 +1622,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                                 var mediaCue = slide.BackgroundMediaCue;
                                 if (!includeBackgroundMediaCues)
                                 {
-                                    slide.SetBackGroundMediaCue(null);
+                                    slide.BackgroundMediaCue = null;
                                 }
                                 renderSlideCanvas.Slide = slide;
                                 // PNG keeps transparency: the canvas background is transparent and
@@ -1668,7 +1668,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
                                 if (!includeBackgroundMediaCues)
                                 {
-                                    slide.SetBackGroundMediaCue(mediaCue);
+                                    slide.BackgroundMediaCue = mediaCue;
                                 }
                                 #endregion For Png
                             }

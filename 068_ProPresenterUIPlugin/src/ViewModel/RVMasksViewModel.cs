@@ -30,7 +30,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 {
                     _transitionData = new TransitionData();
                     _transitionData.TransitionTarget = EffectTarget.masks;
-                    _transitionData.TransitionType = EffectType.unknown;
+                    _transitionData.TransitionType = EffectType.None;
                     _transitionData.Duration = 1;
                     this.OnPropertyChanged("TransitionData");
                     UpdateVisualSettings();

@@ -185,7 +185,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             {
                 _isMediaBinExpanded = value;
                 OnPropertyChanged("IsMediaBinVerticallyExpanded");
-                RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.MediaBinDocument);
+                RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media);
             }
         }
 

@@ -248,7 +248,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 // Frequency and interval changes are saved and pushed only when the service is
                 // running and the time-interval mode is selected; otherwise nothing is saved here.
                 case "FrequencyOptions":
-                    if (CommunicationManager.IsServiceRunning && CloudSyncPreferences.FrequencyOptions == RVFrequencyOptions.TimeInterval)
+                    if (CommunicationManager.IsServiceRunning && CloudSyncPreferences.FrequencyOptions == RVFrequencyOptions.AtInterval)
                     {
                         CloudSyncPreferences.Save();
                         CommunicationManager.Instance.NotifySyncApp(CommunicationService.Operation.RequestSyncFrequencyUpdate);
@@ -256,7 +256,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     break;
 
                 case "IntervalValues":
-                    if (CommunicationManager.IsServiceRunning && CloudSyncPreferences.FrequencyOptions == RVFrequencyOptions.TimeInterval)
+                    if (CommunicationManager.IsServiceRunning && CloudSyncPreferences.FrequencyOptions == RVFrequencyOptions.AtInterval)
                     {
                         CloudSyncPreferences.Save();
                         CommunicationManager.Instance.NotifySyncApp(CommunicationService.Operation.RequestSyncIntervalTimeUpdate);
@@ -285,7 +285,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
         private static void SaveAllPlaylistsBeforeSync()
         {
-            RVPlaylistDocument.Save(RVPlaylistDocumentType.Cloud);
+            RVPlaylistDocument.Save(RVPlaylistDocumentType.Library);
         }
 
         private static void SaveAllPresentationsBeforeSync()
@@ -333,15 +333,15 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
             switch (userDataType)
             {
-                case RVUserDataOptions.ALLUSERSAPPLICATIONDATA:
+                case RVUserDataOptions.ForAllUsers:
                     path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), directoryNameToCreate);
                     break;
 
-                case RVUserDataOptions.CURRENTUSERAPPLICATIONDATA:
+                case RVUserDataOptions.OnlyThisUser:
                     path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), directoryNameToCreate);
                     break;
 
-                case RVUserDataOptions.CUSTOMLOCATION:
+                case RVUserDataOptions.CustomPath:
                     selectedFolderPath = OpenFileBrowserDialog(currentDirectoryLocation);
                     if (!string.IsNullOrEmpty(selectedFolderPath))
                     {
@@ -382,7 +382,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         private void SetGoToLogo()
         {
             RVOpenFileDialog ofd = new RVOpenFileDialog();
-            ofd.FilterType = RVFilterType.Picture;
+            ofd.FilterType = RVFilterType.Images;
 
             if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -1523,7 +1523,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         /// </summary>
         private static void ConvertHotFolderPlaylistToRegularPlaylist()
         {
-            RVPlaylistDocument hotFolderPlaylist = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.HotFolder);
+            RVPlaylistDocument hotFolderPlaylist = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media);
             List<RVPlaylist> hotFolderPlaylists = hotFolderPlaylist.Playlists.Where(playlist => playlist.IsHotFolderPlaylist).ToList();
             RVMediaRepositoryManager repositoryManager = new RVMediaRepositoryManager();
             hotFolderPlaylists.ForEach(delegate(RVPlaylist playlist)
@@ -1571,8 +1571,8 @@ namespace ProPresenter.UI.Plugin.ViewModel
         /// </summary>
         private static void ManageMedia()
         {
-            RVPlaylistDocument hotFolderPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.HotFolder, isSaveNeeded: true);
-            RVPlaylistDocument playlistPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Playlist, isSaveNeeded: true);
+            RVPlaylistDocument hotFolderPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media, isSaveNeeded: true);
+            RVPlaylistDocument playlistPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library, isSaveNeeded: true);
             RVPreferencesGeneral prefsGeneral = RVPreferences.GetInstance().General;
 
             List<IRVPlaylistItem> mediaPlaylistItems = new List<IRVPlaylistItem>();
@@ -1726,15 +1726,15 @@ namespace ProPresenter.UI.Plugin.ViewModel
         private static void ResetPlaylistDatesForCloudSync()
         {
             List<string> playlists = Directory.GetFiles(GarroNexDataFolders.Instance.PlaylistLibraryPath, PLAYLIST_FILE_SEARCH_PATTERN).ToList();
-            playlists.ForEach(playlistFile => ResetPlaylistPresetDates(RVPlaylistDocument.LoadPlaylistFromPath(playlistFile, RVPlaylistDocumentType.Cloud)));
-            ResetPlaylistPresetDates(RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Cloud));
+            playlists.ForEach(playlistFile => ResetPlaylistPresetDates(RVPlaylistDocument.LoadPlaylistFromPath(playlistFile, RVPlaylistDocumentType.Library)));
+            ResetPlaylistPresetDates(RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library));
             // The second call with true follows each reset; this pattern repeats for all three
             // document types.
-            RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Cloud, true);
-            ResetPlaylistPresetDates(RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.HotFolder));
-            RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.HotFolder, true);
-            ResetPlaylistPresetDates(RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Playlist));
-            RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Playlist, true);
+            RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library, true);
+            ResetPlaylistPresetDates(RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media));
+            RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media, true);
+            ResetPlaylistPresetDates(RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library));
+            RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library, true);
         }
 
         private static void ShowSelectCloudMode(object obj)
@@ -1799,7 +1799,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
         private bool CheckIfAnyHotFolderExists()
         {
-            RVPlaylistDocument hotFolderPlaylist = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.HotFolder);
+            RVPlaylistDocument hotFolderPlaylist = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media);
             return hotFolderPlaylist.Playlists.Any(playlist => playlist.IsHotFolderPlaylist);
         }
 
@@ -1900,7 +1900,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             {
                 var rvPurchaseProWindow = RVPurchaseProWindow.GetInstance();
                 rvPurchaseProWindow.Title = String.Empty;
-                rvPurchaseProWindow.WindowMode = RVPurchaseProWindowMode.RVPurchaseProWindowModeCloud;
+                rvPurchaseProWindow.WindowMode = RVPurchaseProWindowMode.Modules;
                 rvPurchaseProWindow.ModuleType = BO.Registration.Modules.RVProPresenterModuleType.Cloud;
                 rvPurchaseProWindow.ShowDialog();
             }
@@ -1910,7 +1910,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 rvPurchaseProWindow.IsCheckingForCloudUpgrade = true;
                 rvPurchaseProWindow.CloudOrderID = _cloudSyncManager.LoggedInUserAccount.OrderID.ToString();
                 rvPurchaseProWindow.Title = String.Empty;
-                rvPurchaseProWindow.WindowMode = RVPurchaseProWindowMode.RVPurchaseProWindowModeCloud;
+                rvPurchaseProWindow.WindowMode = RVPurchaseProWindowMode.Modules;
                 rvPurchaseProWindow.ModuleType = BO.Registration.Modules.RVProPresenterModuleType.Cloud;
                 rvPurchaseProWindow.ShowDialog();
             }
@@ -1936,7 +1936,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         {
             var rvPurchaseProWindow = RVPurchaseProWindow.GetInstance();
             rvPurchaseProWindow.Title = String.Empty;
-            rvPurchaseProWindow.WindowMode = RVPurchaseProWindowMode.RVPurchaseProWindowModeCloud;
+            rvPurchaseProWindow.WindowMode = RVPurchaseProWindowMode.Modules;
             rvPurchaseProWindow.ModuleType = BO.Registration.Modules.RVProPresenterModuleType.Cloud;
             rvPurchaseProWindow.ShowDialog();
         }

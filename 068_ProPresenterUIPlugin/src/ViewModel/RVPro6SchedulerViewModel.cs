@@ -168,7 +168,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         /// </summary>
         public void UpdateEventsAndPlaylists()
         {
-            RVPlaylistDocument playlistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Schedule);
+            RVPlaylistDocument playlistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
             RVObservableCollection<RVPlaylist> availablePlaylists = new RVObservableCollection<RVPlaylist>();
             RVObservableCollection<RVPlaylistEvent> events = new RVObservableCollection<RVPlaylistEvent>();
             if (playlistDocument != null)
@@ -181,7 +181,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
         public void UpdatePlaylists()
         {
-            RVPlaylistDocument playlistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Schedule);
+            RVPlaylistDocument playlistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
             // This assigns the document's top-level playlists, including non-leaf ones, unlike the
             // flattened list built in UpdateEventsAndPlaylists.
             this.AvailablePlaylists = playlistDocument.Playlists;

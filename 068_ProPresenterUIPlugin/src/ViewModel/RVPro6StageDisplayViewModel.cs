@@ -4,6 +4,8 @@ using ProPresenter.BO.Common;
 using System.Linq;
 using ProPresenter.BO.Plugin;
 using ProPresenter.BO.Tools.TimerControl;
+using ProPresenter.BO.Tools;
+using ProPresenter.BO.RenderingEngine.Entities.Interface;
 
 namespace ProPresenter.UI.Plugin.ViewModel
 {
@@ -120,6 +122,109 @@ namespace ProPresenter.UI.Plugin.ViewModel
         {
             RVStageDisplayDocument.GetInstance().AddLayoutSettings(layout);
             CurrentLayout = layout;
+        }
+
+        private IRVDisplaySlide _currentSlide;
+        private IRVDisplaySlide _nextSlide;
+        private string _clock;
+        private string _videoCountdown;
+        private TimeSpan _elapsedTime;
+        private DateTime _infoAttachedAt;
+        private System.Windows.Threading.DispatcherTimer _clockTimer;
+
+        /// <summary>The layouts of the stage display document.</summary>
+        public static RVObservableCollection<RVStageDisplaySettings> Layouts
+        {
+            get { return GetInstance().LayoutTemplates; }
+        }
+
+        /// <summary>The slide on the output, as the stage display shows it.</summary>
+        public IRVDisplaySlide CurrentSlide
+        {
+            get { return _currentSlide; }
+            set { _currentSlide = value; OnPropertyChanged("CurrentSlide"); OnPropertyChanged("ChortChartBase64String"); }
+        }
+
+        /// <summary>The slide after <see cref="CurrentSlide"/>.</summary>
+        public IRVDisplaySlide NextSlide
+        {
+            get { return _nextSlide; }
+            set { _nextSlide = value; OnPropertyChanged("NextSlide"); }
+        }
+
+        /// <summary>The time of day, formatted as the timer document's clock setting says (date first).</summary>
+        public string Clock
+        {
+            get { return _clock; }
+            private set { _clock = value; OnPropertyChanged("Clock"); }
+        }
+
+        /// <summary>The time left of the playing video.</summary>
+        public string VideoCountdown
+        {
+            get { return _videoCountdown; }
+            set { _videoCountdown = value; OnPropertyChanged("VideoCountdown"); }
+        }
+
+        /// <summary>The time since the stage display information was attached.</summary>
+        public TimeSpan ElapsedTime
+        {
+            get { return _elapsedTime; }
+            private set { _elapsedTime = value; OnPropertyChanged("ElapsedTime"); }
+        }
+
+        /// <summary>The current slide's chord chart file as Base64, or empty where it has none.</summary>
+        public string ChortChartBase64String
+        {
+            get
+            {
+                string path = _currentSlide != null ? _currentSlide.ChordChartPath : null;
+                if (string.IsNullOrEmpty(path) || !System.IO.File.Exists(path))
+                    return string.Empty;
+                return Convert.ToBase64String(System.IO.File.ReadAllBytes(path));
+            }
+        }
+
+        /// <summary>
+        /// Starts updating <see cref="Clock"/> and <see cref="ElapsedTime"/> once a second.
+        /// </summary>
+        public void AttachStageDisplayInfoEvent()
+        {
+            if (_clockTimer == null)
+            {
+                _clockTimer = new System.Windows.Threading.DispatcherTimer { Interval = TimeSpan.FromSeconds(1) };
+                _clockTimer.Tick += (sender, e) => UpdateClock();
+            }
+            _infoAttachedAt = DateTime.Now;
+            UpdateClock();
+            _clockTimer.Start();
+        }
+
+        /// <summary>Stops the updates <see cref="AttachStageDisplayInfoEvent"/> started.</summary>
+        public void RemoveStageDisplayInfoEvent()
+        {
+            if (_clockTimer != null)
+                _clockTimer.Stop();
+        }
+
+        private void UpdateClock()
+        {
+            RVTimerControlDocument timerDocument = RVTimerControlDocument.GetInstance();
+            bool is24HourClock = timerDocument != null && timerDocument.Is24HourClock;
+            DateTime now = DateTime.Now;
+            Clock = now.ToShortDateString() + " " + now.ToString(RVDateTimeFormatHelper.GetTimeFormatPattern(RVTimeFormatType.HHMMSS, is24HourClock)).Trim();
+            ElapsedTime = now - _infoAttachedAt;
+        }
+
+        /// <summary>
+        /// The TimeSpan composite format for a time of these parts: hours shown only when there are
+        /// hours, minutes only when there are minutes (HH in a 24-hour clock).
+        /// </summary>
+        public string GetTimeFormat(int hours, int minutes, int seconds, bool is24HourClock)
+        {
+            RVTimeFormatType formatType = hours != 0 ? RVTimeFormatType.TimeSpanHHMMSS
+                : minutes != 0 ? RVTimeFormatType.TimeSpanMMSS : RVTimeFormatType.TimeSpanSS;
+            return RVDateTimeFormatHelper.GetTimeFormatPattern(formatType, is24HourClock);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -149,7 +149,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         /// </summary>
         public void UpdatePlaylists()
         {
-            RVPlaylistDocument playlistDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Group);
+            RVPlaylistDocument playlistDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
             RVObservableCollection<RVPlaylist> availablePlaylists = new RVObservableCollection<RVPlaylist>();
             RVObservableCollection<RVPlaylist> eventPlaylists = new RVObservableCollection<RVPlaylist>();
             if (playlistDoc != null)

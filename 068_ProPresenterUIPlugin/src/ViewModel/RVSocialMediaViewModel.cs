@@ -1253,9 +1253,9 @@ namespace ProPresenter.UI.Plugin.ViewModel
         {
             switch (itemType)
             {
-                case SocialMediaItemType.Tweet:
+                case SocialMediaItemType.Twitter:
                     return this.TwitterMaxResults;
-                case SocialMediaItemType.InstagramPost:
+                case SocialMediaItemType.Instagram:
                     return this.InstagramMaxResults;
                 default:
                     return 100;
@@ -1475,20 +1475,20 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     {
                         socialMediaTemplate = this.SelectedTwitterTemplate;
                         socialMediaSlide = this.SelectedTwitterTemplate.NewSlideFromTemplate();
-                        socialMediaSlide.SlideType = RVDisplaySlideType.Twitter;
+                        socialMediaSlide.SlideType = RVDisplaySlideType.TwitterSlide;
                     }
                     else
                     {
                         socialMediaTemplate = this.SelectedTwitterMediaTemplate;
                         socialMediaSlide = this.SelectedTwitterMediaTemplate.NewSlideFromTemplate();
-                        socialMediaSlide.SlideType = RVDisplaySlideType.TwitterMedia;
+                        socialMediaSlide.SlideType = RVDisplaySlideType.TwitterMediaSlide;
                     }
                 }
                 else if (item is RVInstagramPost)
                 {
                     socialMediaTemplate = this.SelectedInstagramTemplate;
                     socialMediaSlide = this.SelectedInstagramTemplate.NewSlideFromTemplate();
-                    socialMediaSlide.SlideType = RVDisplaySlideType.Instagram;
+                    socialMediaSlide.SlideType = RVDisplaySlideType.InstagramSlide;
                 }
 
                 if (socialMediaSlide != null)
@@ -1512,7 +1512,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
                 socialMediaTemplate = this.SelectedTwitterTemplate;
                 socialMediaSlide = this.SelectedTwitterTemplate.NewSlideFromTemplate();
-                socialMediaSlide.SlideType = RVDisplaySlideType.Twitter;
+                socialMediaSlide.SlideType = RVDisplaySlideType.TwitterSlide;
                 socialMediaSlide = this.PopulateSlide(socialMediaTemplate, socialMediaSlide, item);
 
                 RVLayoutViewModel layoutViewModel = RVLayoutViewModel.GetLayoutViewModel();
@@ -1531,7 +1531,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
                 socialMediaTemplate = this.SelectedTwitterTemplate;
                 socialMediaSlide = this.SelectedTwitterTemplate.NewSlideFromTemplate();
-                socialMediaSlide.SlideType = RVDisplaySlideType.Twitter;
+                socialMediaSlide.SlideType = RVDisplaySlideType.TwitterSlide;
                 socialMediaSlide = this.PopulateSlide(socialMediaTemplate, socialMediaSlide, item);
                 presentationToAdd.AddSlide(socialMediaSlide);
 
@@ -1562,7 +1562,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 Application.Current.Dispatcher.Invoke(new Action(() =>
                 {
                     MergeIncomingSearchResults(historicalTweets.Cast<RVSocialItem>().ToList(),
-                        SocialMediaItemType.Tweet);
+                        SocialMediaItemType.Twitter);
                 }));
             });
 
@@ -1627,20 +1627,20 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     {
                         socialMediaTemplate = this.SelectedTwitterTemplate;
                         socialMediaSlide = this.SelectedTwitterTemplate.NewSlideFromTemplate();
-                        socialMediaSlide.SlideType = RVDisplaySlideType.Twitter;
+                        socialMediaSlide.SlideType = RVDisplaySlideType.TwitterSlide;
                     }
                     else
                     {
                         socialMediaTemplate = this.SelectedTwitterMediaTemplate;
                         socialMediaSlide = this.SelectedTwitterMediaTemplate.NewSlideFromTemplate();
-                        socialMediaSlide.SlideType = RVDisplaySlideType.TwitterMedia;
+                        socialMediaSlide.SlideType = RVDisplaySlideType.TwitterMediaSlide;
                     }
                 }
                 else if (socialMediaItem is RVInstagramPost)
                 {
                     socialMediaTemplate = this.SelectedInstagramTemplate;
                     socialMediaSlide = this.SelectedInstagramTemplate.NewSlideFromTemplate();
-                    socialMediaSlide.SlideType = RVDisplaySlideType.Instagram;
+                    socialMediaSlide.SlideType = RVDisplaySlideType.InstagramSlide;
                 }
 
                 if (socialMediaTemplate != null)
@@ -1750,11 +1750,11 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Text");
             RVImage profileImageElement =
                 (RVImage)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.ImageFile && ((RVImage)element as RVImage).DisplayName ==
+                    RVDisplayElementType.Image && ((RVImage)element as RVImage).DisplayName ==
                     "Social Image Profile");
             RVImage mediaImageElement =
                 (RVImage)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.ImageFile && ((RVImage)element as RVImage).DisplayName ==
+                    RVDisplayElementType.Image && ((RVImage)element as RVImage).DisplayName ==
                     "Social Image Media");
             RVText customTextElement =
                 (RVText)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
@@ -2042,7 +2042,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     Application.Current.Dispatcher.Invoke(new Action(() =>
                     {
                         MergeIncomingSearchResults(instagramPosts.Cast<RVSocialItem>().ToList(),
-                            SocialMediaItemType.InstagramPost);
+                            SocialMediaItemType.Instagram);
                     }));
                 }
                 catch
@@ -2218,7 +2218,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
                 Application.Current.Dispatcher.Invoke(new Action(() =>
                 {
-                    this.MergeIncomingSearchResults(tweets, SocialMediaItemType.Tweet);
+                    this.MergeIncomingSearchResults(tweets, SocialMediaItemType.Twitter);
                 }));
             }
             catch

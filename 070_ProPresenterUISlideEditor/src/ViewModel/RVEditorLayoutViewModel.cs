@@ -182,6 +182,25 @@ namespace ProPresenter.UI.SlideEditor.ViewModel
             set { selectedSlides = value; }
         }
 
+        /// <summary>Takes the slides selected in a slide view as the selection.</summary>
+        public void SetSelectedSlides(IEnumerable<RVDisplaySlide> slides)
+        {
+            selectedSlides = slides != null ? new List<RVDisplaySlide>(slides) : new List<RVDisplaySlide>();
+            OnPropertyChanged("SelectedSlides");
+        }
+
+        /// <summary>True while the slide editor has the keyboard focus (the library then leaves keys to it).</summary>
+        public bool EditorLayoutIsInFocus { get; set; }
+
+        /// <summary>True while the editor edits a template rather than a presentation.</summary>
+        public bool IsTemplateEditMode { get; set; }
+
+        /// <summary>Set when the master arrangement was chosen for the presentation shown.</summary>
+        public bool IsMasterArrangementCalled { get; set; }
+
+        /// <summary>Set when the selected presentation's group arrangement changed.</summary>
+        public bool SelectedGroupArrangementChanged { get; set; }
+
         /// <summary>
         /// The presentations selected in the library, which formatting can be applied to at once.
         /// </summary>
