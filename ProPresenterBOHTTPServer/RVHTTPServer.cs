@@ -29,6 +29,9 @@ namespace ProPresenter.BO.HTTPServer
         private readonly Handler _handler = new Handler();
         private volatile bool _running;
 
+        /// <summary>The servers started and not yet stopped, for <see cref="Shutdown"/>.</summary>
+        private static readonly List<RVHTTPServer> _runningServers = new List<RVHTTPServer>();
+
         public RVHTTPServer(int port, IPAddress address)
         {
             Port = port;
@@ -58,6 +61,10 @@ namespace ProPresenter.BO.HTTPServer
             _listener.Start();
             Port = ((IPEndPoint)_listener.LocalEndpoint).Port;
             _running = true;
+            lock (_runningServers)
+            {
+                _runningServers.Add(this);
+            }
             new Thread(AcceptLoop) { IsBackground = true, Name = "RVHTTPServer" }.Start();
         }
 
@@ -65,6 +72,24 @@ namespace ProPresenter.BO.HTTPServer
         {
             _running = false;
             _listener.Stop();
+            lock (_runningServers)
+            {
+                _runningServers.Remove(this);
+            }
+        }
+
+        /// <summary>Stops every server still running (at the program's exit).</summary>
+        public static void Shutdown()
+        {
+            RVHTTPServer[] servers;
+            lock (_runningServers)
+            {
+                servers = _runningServers.ToArray();
+            }
+            foreach (RVHTTPServer server in servers)
+            {
+                server.Stop();
+            }
         }
 
         public void Dispose()

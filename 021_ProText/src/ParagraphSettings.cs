@@ -274,6 +274,10 @@ namespace Pro.Text
             }
         }
 
+        /// <summary>Whether the paragraph takes its list level from the paragraph before it.</summary>
+        [TextDocumentAttribute(TextAttributeType.Ignore)]
+        public bool InheritListLevel { get; set; }
+
         #endregion
 
         #region Bullet List Properties
@@ -369,6 +373,7 @@ namespace Pro.Text
             bulletScalar: settings.BulletScalar,
             bulletColor: settings.BulletColor)
         {
+            InheritListLevel = settings.InheritListLevel;
         }
 
         public ParagraphSettings(

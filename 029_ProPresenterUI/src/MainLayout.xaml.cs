@@ -13,8 +13,6 @@ using ProPresenter.DO.Analytics.Events.TestPattern;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.Advanced;
-using ProPresenter.DO.Settings.Layout;
 using ProPresenter.DO.TestPattern;
 using ProPresenter.UI.ActionPalette;
 using ProPresenter.UI.AboutProPresenter;
@@ -55,20 +53,10 @@ using ProPresenter.Controller;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.WhatsNew;
 using CommunityToolkit.Mvvm.Input;
-using Pro.DO.Librarian;
 using Pro.UI;
-using Pro.Web.SongSelect;
 using ProPresenter.DO.Librarian;
-using ProPresenter.DO.Librarian.Rest;
-using ProPresenter.DO.PCO.OAuth;
 using ProPresenter.UI.ViewModels.MediaLibrary;
-using ProPresenter.UI.ViewModels.QuickSearch.RALVAVIA;
-using ProPresenter.UI.ViewModels.SongSelect;
 using ProPresenter.UI.Web;
-using Testably.Abstractions;
-using Pro.Common.Utility.XML.Device.DeviceDetails;
-using LayoutSettings = ProPresenter.DO.Settings.Layout.Settings;
-using AdvancedSettings = ProPresenter.DO.Settings.Advanced.Settings;
 
 namespace ProPresenter.UI;
 
@@ -113,6 +101,10 @@ public partial class MainLayout : ITestPatternWindowHost
     private readonly ITestPatternAnalyticEventsPublisher _testPatternAnalyticEventsPublisher;
     private readonly ISettingsVM _settingsVM;
     private readonly string _proLicense;
+
+    private static ProPresenter.DO.Settings.Layout LayoutSettings => ProPresenter.DO.Settings.Layout.Settings;
+
+    private static ProPresenter.DO.Settings.Advanced AdvancedSettings => ProPresenter.DO.Settings.Advanced.Settings;
     private readonly IMessageService _messageService;
     private readonly IAfterStartupCompleteQueue _afterStartupCompleteQueue;
     private readonly IWhatsNewV2VM _whatsNewV2VM;

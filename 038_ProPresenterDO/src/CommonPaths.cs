@@ -453,6 +453,11 @@ namespace ProPresenter.DO
 		public static string Downloads => _pathSettings.Downloads;
 
 		/// <summary>
+		/// Gets the private folder holding the prepared NDI configuration
+		/// </summary>
+		public static string NdiConfig => Path.Combine(PathSettingsStorage, "NDI");
+
+		/// <summary>
 		/// Gets the current user's documents folder
 		/// </summary>
 		public static string DocumentsFolder => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);

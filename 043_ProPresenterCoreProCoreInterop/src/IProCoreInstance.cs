@@ -228,6 +228,8 @@ namespace ProPresenterCore.ProCore.Interop
         /// <summary>
         /// Snapshot of CI Media
         /// </summary>
+        ProResult GenerateTransitionImages(Pro.SerializationInterop.RVProtoData.Transition transition, byte[]? startImage, byte[]? endImage, int width, int height, int frameCount, out BitmapSource[] frames);
+
         BitmapSource GetCIMediaSnapshot(int width, int height, double cropTop, double cropLeft, double cropRight, double cropBottom, Media.Types.DrawingProperties.Types.NativeRotationType nativeRotation);
 
         /// <summary>

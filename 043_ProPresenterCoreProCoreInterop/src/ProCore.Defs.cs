@@ -51,6 +51,15 @@ namespace ProPresenterCore.ProCore.Interop
         /// </summary>
         InternalLayerEnd = 17,
         LayerCount = 17,
+        SlideEffect = 18,
+        Overlay = 19,
+        Camera = 20,
+        ChyronLower = 21,
+        ChyronUpper = 22,
+        Countdown = 23,
+        Timer = 24,
+        VideoTransition = 25,
+        Presentation = 26,
         MaxValue = int.MaxValue
     };
 

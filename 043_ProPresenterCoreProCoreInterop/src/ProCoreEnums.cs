@@ -78,6 +78,8 @@ namespace ProPresenterCore.ProCore.Interop
         /// This cast yields a negative int, so UnknownError also counts as a failure.
         /// </summary>
         UnknownError = unchecked((int)0xC4653600),
+        NDI_CONFIG_UNREADABLE = -11,
+        NDI_ALREADY_STARTED = -12,
         MaxValue = int.MaxValue
     };
 
@@ -159,6 +161,8 @@ namespace ProPresenterCore.ProCore.Interop
         AudioOutput,
         VideoInput,
         AudioInput,
+        Midi = 4,
+        kRemoteDisplays = 5,
         MaxValue = int.MaxValue
     };
 

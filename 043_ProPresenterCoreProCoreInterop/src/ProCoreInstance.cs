@@ -1584,6 +1584,41 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
     }
 
     /// <summary>
+    /// The engine hands the frames back during the call as one buffer of consecutive Pbgra32
+    /// frames of width by height; a trailing partial frame is dropped.
+    /// </summary>
+    public unsafe ProResult GenerateTransitionImages(Pro.SerializationInterop.RVProtoData.Transition transition, byte[]? startImage, byte[]? endImage, int width, int height, int frameCount, out BitmapSource[] frames)
+    {
+        var generated = new List<BitmapSource>();
+        int stride = width * 4;
+        int frameSize = stride * height;
+        var callback = new ProTransitionImagesCallback((buffer, size, userData) =>
+        {
+            for (int offset = 0; frameSize > 0 && offset + frameSize <= size; offset += frameSize)
+            {
+                var frame = BitmapSource.Create(width, height, 96, 96, System.Windows.Media.PixelFormats.Pbgra32, null, buffer + offset, frameSize, stride);
+                frame.Freeze();
+                generated.Add(frame);
+            }
+        });
+
+        byte[] transitionData = transition.ToByteArray();
+        ProResult result;
+        fixed (byte* pTransition = transitionData)
+        fixed (byte* pStart = startImage)
+        fixed (byte* pEnd = endImage)
+        {
+            IntPtr transitionPtr = (IntPtr)pTransition, startPtr = (IntPtr)pStart, endPtr = (IntPtr)pEnd;
+            result = InvokeWithCallbacks(
+                () => GenerateTransitionImages(transitionPtr, transitionData.Length, startPtr, startImage?.Length ?? 0, endPtr, endImage?.Length ?? 0, width, height, frameCount, IntPtr.Zero, callback),
+                callback);
+        }
+
+        frames = generated.ToArray();
+        return result;
+    }
+
+    /// <summary>
     /// Both images go to the engine as Pbgra32 pixels with their sizes.
     /// </summary>
     public unsafe ProResult EnableWatermark(BitmapSource logoBitmap, BitmapSource textBitmap)

@@ -431,6 +431,11 @@ namespace ProPresenterCore.ProCore.Interop
             internal static extern ProResult GetMediaMetadata(global::System.IntPtr __instance, global::System.IntPtr metadataRequestInfo, int metadataRequestInfoSize, uint isImport, uint useDefaultNativeRotation, global::System.IntPtr userData, global::System.IntPtr callback);
             
             [System.Runtime.InteropServices.DllImport("ProCore.dll", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="proGenerateTransitionImages")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern ProResult GenerateTransitionImages(global::System.IntPtr __instance, global::System.IntPtr transition, int transitionSize, global::System.IntPtr startImage, int startImageSize, global::System.IntPtr endImage, int endImageSize, int width, int height, int frameCount, global::System.IntPtr userData, global::System.IntPtr callback);
+            
+            [System.Runtime.InteropServices.DllImport("ProCore.dll", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="proGetPreviewSnapshot")]
             [System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern ProResult GetPreviewSnapshot(global::System.IntPtr __instance, ProRenderViewType previewType, int thumbnailWidth, int thumbnailHeight, global::System.IntPtr cropInsets, int rotation, global::System.IntPtr userData, global::System.IntPtr callback);
@@ -1533,6 +1538,16 @@ namespace ProPresenterCore.ProCore.Interop
             global::System.IntPtr __arg5 = callback == null ? global::System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(callback);
             var __ret = __Internal.GetMediaMetadata(__Instance, metadataRequestInfo, metadataRequestInfoSize, __arg3, __arg4, userData, __arg5);
             return __ret;
+        }
+        
+        // <summary>
+        // Renders frameCount frames of a transition between two images; the callback receives
+        // them during the call.
+        // </summary>
+        public ProResult GenerateTransitionImages(global::System.IntPtr transition, int transitionSize, global::System.IntPtr startImage, int startImageSize, global::System.IntPtr endImage, int endImageSize, int width, int height, int frameCount, global::System.IntPtr userData, ProTransitionImagesCallback callback)
+        {
+            global::System.IntPtr __arg10 = callback == null ? global::System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(callback);
+            return __Internal.GenerateTransitionImages(__Instance, transition, transitionSize, startImage, startImageSize, endImage, endImageSize, width, height, frameCount, userData, __arg10);
         }
         
         // <summary>

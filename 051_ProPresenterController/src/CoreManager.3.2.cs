@@ -433,8 +433,8 @@ namespace ProPresenter.Controller
             {
                 // One clone goes into the slide pool as the build-in copy. The other is serialized
                 // and attached to the cue data.
-                customSlide = (CustomSlide)currentCustomSlide.Clone(null, copyID: true, copyUniversalID: true, clearMediaInputContent: false, clearMediaAudioOverlay: true);
-                customSlideBuildIn = (CustomSlide)customSlide.Clone(null, copyID: true, copyUniversalID: true, clearMediaInputContent: false, clearMediaAudioOverlay: true);
+                customSlide = (CustomSlide)currentCustomSlide.Clone(null);
+                customSlideBuildIn = (CustomSlide)customSlide.Clone(null);
             }
             else
             {
@@ -461,24 +461,24 @@ namespace ProPresenter.Controller
                         // build-out slide.
                         previousSlideBuildOut = timelineOptions.NextSlide;
                     }
-                    var previousCustomSlideBuildOut = (previousSlideBuildOut?.SlideAction?.Slide as CustomSlide)?.Clone(null, copyID: true, copyUniversalID: true, clearMediaInputContent: false, clearMediaAudioOverlay: true);
-                    var previousCustomSlideInfoBuildOut = previousCustomSlideBuildOut?.Clone(null, copyID: true, copyUniversalID: true, clearMediaInputContent: false, clearMediaAudioOverlay: true);
+                    var previousCustomSlideBuildOut = (previousSlideBuildOut?.SlideAction?.Slide as CustomSlide)?.Clone(null);
+                    var previousCustomSlideInfoBuildOut = previousCustomSlideBuildOut?.Clone(null);
 
                     triggerOperation.SlidePool.AddSlide(previousCustomSlideInfoBuildOut);
 
-                    cueData = triggerOperation.AttachPresentationSlideCueInfo(slide, previousSlideBuildOut, customSlide?.Serialize().BaseSlide, customSlide, previousCustomSlideBuildOut, playlistParent, activeItem as IDocumentCue, biblePresentationTrigger, overrideContentDestination, liveEditRetrigger);
+                    cueData = triggerOperation.AttachPresentationSlideCueInfo(slide, previousSlideBuildOut, customSlide?.Serialize().BaseSlide, customSlide, previousCustomSlideBuildOut, playlistParent, activeItem as IDocumentCue, biblePresentationTrigger, null, liveEditRetrigger);
                     break;
                 }
                 default:
                 {
                     var nextLogicalSlide = TriggerHelper.FindNextLogicalSlide(playlistParent, activeItem, slide, true, true);
                     var previousSlideBuildOut = nextLogicalSlide?.Source;
-                    var previousCustomSlideBuildOut = (previousSlideBuildOut?.SlideAction?.Slide as CustomSlide)?.Clone(null, copyID: true, copyUniversalID: true, clearMediaInputContent: false, clearMediaAudioOverlay: true);
-                    var previousCustomSlideInfoBuildOut = previousCustomSlideBuildOut?.Clone(null, copyID: true, copyUniversalID: true, clearMediaInputContent: false, clearMediaAudioOverlay: true);
+                    var previousCustomSlideBuildOut = (previousSlideBuildOut?.SlideAction?.Slide as CustomSlide)?.Clone(null);
+                    var previousCustomSlideInfoBuildOut = previousCustomSlideBuildOut?.Clone(null);
                     
                     triggerOperation.SlidePool.AddSlide(previousCustomSlideInfoBuildOut);
 
-                    cueData = triggerOperation.AttachAnnouncementSlideCueInfo(slide, previousSlideBuildOut, customSlide?.Serialize().BaseSlide, customSlide, previousCustomSlideBuildOut, playlistParent, activeItem as IDocumentCue, checkReferenceActive: liveEditRetrigger);
+                    cueData = triggerOperation.AttachAnnouncementSlideCueInfo(slide, previousSlideBuildOut, customSlide?.Serialize().BaseSlide, customSlide, previousCustomSlideBuildOut, playlistParent, activeItem as IDocumentCue, liveEditRetrigger: liveEditRetrigger);
                     break;
                 }
             }

@@ -18,6 +18,7 @@ using ProPresenterCore.ProCore.Interop.Triggering.Transfers;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
 using Rearmable = Pro.Common.Async.Timer.Rearmable;
 using RALVAVIAReport = ProPresenter.DO.Settings.GeneralSettings.RALVAVIAReport;
+using ProPresenter.Rendering;
 
 namespace ProPresenter.Controller;
 
@@ -62,9 +63,14 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
         }
         
         // The playlist ring and active-media properties are updated even when there is no RALVAVIA
-        // info to report.
-        ApplyPlaylistLiveRing(presentationSlideCueInfo.OriginalMedia);
+        // info to report: the presentation takes the ring from the library media that was live.
+        ApplyPlaylistLiveRing((MediaCue?)null);
     }
+
+    /// <summary>
+    /// An item of the library playlist went live: the media, or null when it isn't media.
+    /// </summary>
+    private void ApplyPlaylistLiveRing(MediaCue? media) => ActiveLibraryMedia = media;
     
     private void ApplyPlaylistLiveRing(MediaCueInfo<ProPresenterCue> mediaInfo) => ApplyPlaylistLiveRing(mediaInfo.OriginalMedia);
 

@@ -299,7 +299,7 @@ public partial class CoreManager
                     // returned.
                     switch (currMedia?.CompletionTarget.Type)
                     {
-                        case Pro.DO.Triggering.CompletionTargetType.Loop:
+                        case Pro.DO.Triggering.CompletionTargetType.Next:
                             Func<ProPresenter.DO.Cues.MediaCue?, ProPresenter.DO.Cues.MediaCue?> increaseIndex = c =>
                                                                                                                   {
                                                                                                                       // The lookup wraps around: with Count 3 and the
@@ -340,7 +340,7 @@ public partial class CoreManager
                             nextMedia = currPlaylist.FirstOrDefault(c => (currMedia!.CompletionTarget as Pro.DO.Triggering.CompletionTargets.CueTarget)?.ID == c.ID);
                             break;
 
-                        case Pro.DO.Triggering.CompletionTargetType.Next:
+                        case Pro.DO.Triggering.CompletionTargetType.First:
                             nextMedia = currPlaylist.FirstOrDefault();
                             break;
                     }

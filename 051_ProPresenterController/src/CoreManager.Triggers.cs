@@ -369,6 +369,61 @@ public partial class CoreManager
     public void SendStartupComplete() => SendData(new SendData { StartupComplete = new SendData.Types.StartupComplete() });
 
     /// <summary>
+    /// A media cue of a presentation playlist: audio goes to the audio layer, any other media to
+    /// the background.
+    /// </summary>
+    private bool TriggerMedia<T>(MediaCue media, Playlist<T> playlist, CueLocation cueLocation) where T : ProPresenterCue =>
+        media.MediaAction?.Media?.MediaType == MediaType.Audio
+            ? TriggerAudio(media, playlist, TriggerSource.Internal, cueLocation)
+            : TriggerBackground(media, playlist, TriggerSource.Internal, cueLocation);
+
+    /// <summary>
+    /// Hands a presentation slide's cue to the engine. The engine's trigger call takes the cue and
+    /// its options only; the presentation cue and the playlist are not passed on.
+    /// </summary>
+    private ProResult TriggerCue(Pro.SerializationInterop.RVProtoData.Cue protoCue, ITriggerOperation op, TriggerOptions triggerOptions,
+                                 Pro.SerializationInterop.RVProtoData.TriggerCue.Types.PresentationCue presentationCue, Pro.SerializationInterop.RVProtoData.Playlist? playlist)
+        => ProCore.TriggerCue(op.Handle, protoCue, triggerOptions, op);
+
+    /// <summary>
+    /// The media bin as the engine's playlist document: the collection's own serialization, taken
+    /// under the collection's current binding so a folder change drops it.
+    /// </summary>
+    private async Task<VisualPlaylistCollection.LegacyExport?> ExportVisualPlaylistDocAsync()
+        => await DataVault.VisualPlaylistCollection.ExportLegacyAsync((_, _) => Task.FromResult(DataVault.VisualPlaylistCollection.Serialize()));
+
+    private void SendMediaPlaylistFocused(VisualPlaylist? playlist) => SendData(new SendData { MediaPlaylistFocusUuid = playlist?.ID.ToUUID() });
+
+    /// <summary>
+    /// The capture service's latest status: elapsed time, text and colour.
+    /// </summary>
+    public ProPresenter.DO.Slide.Links.ICaptureInformation? CaptureInformation { get; private set; }
+
+    private void UpdateCaptureInformation((TimeSlice? time, string message, System.Windows.Media.Color color) information) =>
+        CaptureInformation = new ProPresenter.DO.Slide.Links.CaptureInformation(information.time, information.message, information.color);
+
+    /// <summary>
+    /// The engine's video outputs changed: the outputs it reports that aren't known yet are added.
+    /// </summary>
+    private void DisplayOutputsChanged() =>
+        ProCore.EnumerateVideoOutputs(device =>
+        {
+            if (_ssAPIOutput.AvailableVideoOutputs.All(d => d.UUID != device.DeviceID))
+                _ssAPIOutput.AvailableVideoOutputs.AddDevice(device);
+        });
+
+    /// <summary>
+    /// A remote display changed: the video outputs are read again.
+    /// </summary>
+    private void OnRemoteOutputConfigurationChanged(string deviceName) => DisplayOutputsChanged();
+
+    /// <summary>
+    /// The live video inputs are sent to the engine again, so its connections follow the devices
+    /// that exist.
+    /// </summary>
+    private void SyncronizeInputsWithPhysicalDevices() => OnVideoInputsChanged();
+
+    /// <summary>
     /// Wraps a callback so it can be run again each time it is rearmed.
     /// </summary>
     private static Pro.Common.Async.Timer.Rearmable.IRearmable ClosureWrapper(System.Action callback) => new RearmableClosure(callback);

@@ -222,7 +222,7 @@ namespace ProPresenter.Controller
             ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.VideoOutput, () => DisplayOutputsChanged());
             // The first callback argument is ignored; only the device name is passed on.
             ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.kRemoteDisplays,
-                                             (test, device) => OnRemoteOutputConfigurationChanged(device.GetName()));
+                                             (test, device) => OnRemoteOutputConfigurationChanged(device.ToString()));
             ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.AudioInput, () => RefreshAudioInputDevices());
             ProCore.AddDeviceChangedCallback(CoreInterop.ProDeviceType.VideoInput, (test, device) => RefreshVideoInputDevices());
             // These handlers are assigned with '=', so each replaces whatever the core held
@@ -343,7 +343,7 @@ namespace ProPresenter.Controller
             // the dispatcher.
             Settings.General.Settings.RALVAVIALayoutData.DataModified += () =>
                     _dispatcher.Invoke(() =>
-                        LoadRALVAVIALayout(null, Settings.General.Settings.RALVAVIALayoutData.RALVAVIALayoutData));
+                        SendRALVAVIALayoutData());
 
             // Setup Config Changed hooks
             OutputConfiguration.ConfigurationChanged += OutputConfigurationChanged;
@@ -408,7 +408,7 @@ namespace ProPresenter.Controller
 
         private void TriggerTimers()
         {
-            DataVault.TimerDocument.Timers.ForEach(t => TriggerTimerAction(t, TimerActionType.Reload, TriggerSource.Internal, TimeSlice.Zero, true));
+            DataVault.TimerDocument.Timers.ForEach(t => TriggerTimerAction(t, TimerActionType.Increment, TriggerSource.Internal, TimeSlice.Zero, true));
         }
 
         #endregion

@@ -50,6 +50,27 @@ public interface ITriggering
 	void TriggerAudio<T>(MediaCue audio, Playlist<T> playlist, CueLocation cueLocation = CueLocation.AudioBin) where T : ProPresenterCue;
 
 	/// <summary>
+	/// The two-step triggers of the network link: with a clientID other than 0 the trigger is held
+	/// until <see cref="TriggerActivate"/> names the same ID; 0 triggers at once.
+	/// </summary>
+	void TriggerSlide(ArrangedCue slide, SlideTriggerOptions? options, int clientID);
+
+	void TriggerBackground<T>(MediaCue media, Playlist<T> playlist, CueLocation cueLocation, int clientID) where T : ProPresenterCue;
+
+	void TriggerAudio<T>(MediaCue audio, Playlist<T> playlist, CueLocation cueLocation, int clientID) where T : ProPresenterCue;
+
+	void TriggerProp(IPropCue prop, int clientID);
+
+	void TriggerMessage(Guid id, string name, IEnumerable<Pro.SerializationInterop.RVProtoData.Message.Types.TokenValue> tokenValues, int clientID);
+
+	/// <summary>
+	/// Fires the trigger held for <paramref name="clientID"/>; an ID with nothing held does nothing.
+	/// <paramref name="renderTime"/> (seconds) is the time the sender asked for: the trigger fires
+	/// when the activate arrives.
+	/// </summary>
+	void TriggerActivate(int clientID, double renderTime);
+
+	/// <summary>
 	/// sendToNetwork defaults to true, so callers pass false to keep the action local.
 	/// </summary>
 	void Play(ProLayerIndex layer, bool sendToNetwork = true);

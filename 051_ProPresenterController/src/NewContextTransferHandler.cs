@@ -186,18 +186,18 @@ namespace ProPresenter.Controller
 
         private void HandlePropSlide(GetNewContextTransfer getNewContextTransfer, ITriggerOperation newOp)
         {
-            var propsPresentation = _resources.PropsPresentation;
+            var propSource = _resources.PropSource;
             if (getNewContextTransfer.Action?.Slide?.Prop == null ||
-                propsPresentation == null)
+                propSource == null)
                 return;
 
             var propSlide = getNewContextTransfer.Action.Slide.Prop;
 
-            // The prop cue is found by matching the action UUID against slide action IDs in the
-            // default arrangement. When none matches, null is passed on together with the slide.
-            var arrangedCue = propsPresentation.DefaultArrangement.ArrangedCues.FirstOrDefault(a => a.Source.SlideAction.ID == getNewContextTransfer.Action.Uuid.ToGuid()) as ArrangedCue;
+            // The prop cue is found by matching the action UUID against the props' slide action IDs.
+            // When none matches, null is passed on together with the slide.
+            var propCue = propSource.FlatCollection.FirstOrDefault(p => p.SlideAction.ID == getNewContextTransfer.Action.Uuid.ToGuid());
             
-            newOp.AttachPropCueInfo(arrangedCue, propSlide.BaseSlide);
+            newOp.AttachPropCueInfo(propCue, propSlide.BaseSlide);
         }
 
         private void HandleMedia(GetNewContextTransfer getNewContextTransfer, ITriggerOperation newOp, IDocumentCue document, Playlist<ProPresenterCue> playlist)

@@ -36,7 +36,7 @@ namespace ProPresenter.Controller
         /// <summary>
         /// A missing account status is treated as having no account, which blocks capture requests.
         /// </summary>
-        public AccountStatus AccountStatus => _plugin.AccountStatus ?? AccountStatus.NoAccount;
+        public AccountStatus AccountStatus => _plugin.AccountStatus ?? AccountStatus.Unknown;
 
         public UpdateStatus UpdateStatus => _updateClient.UpdateStatus;
 
@@ -167,7 +167,7 @@ namespace ProPresenter.Controller
 
             // Publishes the startup analytics event on every change into the started state.
             if (PluginStarted == true)
-                TrackedEvents.ResiStartUpEvent.Publish();
+                DO.Analytics.Events.TrackedEvents.ResiStartUpEvent.Publish();
         }
 
         private void OnRequestedStatusChanged()
@@ -178,24 +178,24 @@ namespace ProPresenter.Controller
             // account is valid and a transition is actually pending.
             if (AuthorizationState != CredentialState.LoggedIn
                 || PluginInstalled != true
-                || AccountStatus != AccountStatus.ValidAccount
+                || AccountStatus != AccountStatus.Active
                 || _plugin.CurrentStatus == _plugin.RequestedStatus)
                 return;
 
             switch (_plugin.RequestedStatus)
             {
-                case ResiStreamStatus.Standby:
-                case ResiStreamStatus.Streaming:
-                    // Capture starts only from Off. Moving between Standby and Streaming leaves it
+                case ResiStreamStatus.Starting:
+                case ResiStreamStatus.Started:
+                    // Capture starts only from Stopped. Moving between Starting and Started leaves it
                     // running.
-                    if (_plugin.CurrentStatus == ResiStreamStatus.Off)
+                    if (_plugin.CurrentStatus == ResiStreamStatus.Stopped)
                         StartCaptureRequested?.Invoke();
                     break;
-                case ResiStreamStatus.Waiting:
-                case ResiStreamStatus.Off:
-                    // Capture stops only when leaving Streaming. Standby to Off raises no stop
+                case ResiStreamStatus.Stopping:
+                case ResiStreamStatus.Stopped:
+                    // Capture stops only when leaving Started. Starting to Stopped raises no stop
                     // request.
-                    if (_plugin.CurrentStatus == ResiStreamStatus.Streaming)
+                    if (_plugin.CurrentStatus == ResiStreamStatus.Started)
                         StopCaptureRequested?.Invoke();
                     break;
                 default:

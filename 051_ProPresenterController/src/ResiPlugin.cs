@@ -104,7 +104,7 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
     /// <summary>
     /// Update checks are allowed only while no stream is live or starting.
     /// </summary>
-    public bool CanCheckForUpdate => CurrentStatus is ResiStreamStatus.Offline or ResiStreamStatus.Connecting;
+    public bool CanCheckForUpdate => CurrentStatus is ResiStreamStatus.Stopped or ResiStreamStatus.Unknown;
 
     private readonly IProCoreInstance _proCore;
     private readonly IErrorPrompt _errorPrompt;
@@ -129,15 +129,15 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
 
     public void Start()
     {
-        PluginStatus = PluginStatus.Connecting;
+        PluginStatus = PluginStatus.Starting;
         _proCore.ResiSetAccessToken(_app.ResiToken);
     }
 
     public void Stop()
     {
-        PluginStatus = PluginStatus.Initializing;
+        PluginStatus = PluginStatus.Stopped;
         // A single space rather than an empty string is sent as the token to drop the connection;
-        // PluginStatus goes back to Initializing, not to its default.
+        // PluginStatus goes to Stopped, not to its default.
         _proCore.ResiSetAccessToken(" ");
     }
 
@@ -182,7 +182,7 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
                 HandleEventStatusChanged(resiTransfer as EventStatusTransfer);
                 break;
             case ProResiTransferType.kProResiTransferProcessStop:
-                PluginStatus = PluginStatus.Initializing;
+                PluginStatus = PluginStatus.Stopped;
                 break;
             case ProResiTransferType.kProResiTransferPluginRemovalReady:
                 RemovePlugin();
@@ -198,8 +198,8 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
             // If we couldn't start a stream then go offline
             if (resiTransfer.Type == ProResiTransferType.kProResiTransferStreamStart)
             {
-                CurrentStatus = ResiStreamStatus.Online;
-                CurrentStatus = ResiStreamStatus.Offline;
+                CurrentStatus = ResiStreamStatus.Started;
+                CurrentStatus = ResiStreamStatus.Stopped;
             }
         }
 
@@ -213,10 +213,10 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
             // If we had an encoder error or we were destination unreachable then go offline
             if (ErrorCodes.HasFlag(DO.Resi.ErrorCode.Destination_Unreachable) || ErrorCodes.HasFlag(DO.Resi.ErrorCode.Encoder_Error))
             {
-                // Same Online-then-Offline pair as above, so the Offline change is always
+                // Same Started-then-Stopped pair as above, so the Stopped change is always
                 // announced.
-                CurrentStatus = ResiStreamStatus.Online;
-                CurrentStatus = ResiStreamStatus.Offline;
+                CurrentStatus = ResiStreamStatus.Started;
+                CurrentStatus = ResiStreamStatus.Stopped;
             }
         }
     }
@@ -231,11 +231,11 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
         ErrorCodes = eventStatus.Status.ErrorCodes.ToErrorCodes();
         CurrentStatus = eventStatus.Status.CurrentState.ToStatus();
         RequestedStatus = eventStatus.Status.RequestedState.ToStatus();
-        // The plugin moves to Handshake only when the account is Active; other account states
+        // The plugin moves to Started only when the account is Active; other account states
         // leave PluginStatus unchanged.
         if (AccountStatus is DO.Resi.AccountStatus.Active)
         {
-            PluginStatus = PluginStatus.Handshake;
+            PluginStatus = PluginStatus.Started;
         }
     }
 

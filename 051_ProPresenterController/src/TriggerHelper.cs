@@ -381,12 +381,12 @@ namespace ProPresenter.Controller
             var arrangement = activeDocument.DocumentAction?.ActiveArrangement;
             var documentName = activeDocument.DocumentAction?.Name ?? string.Empty;
             var playlistItemInfo = timelineManager.GetInfo(activeDocument);
-            // The grouped condition only matters together with IsStageDisplay. The timeline suffix
-            // is added exactly when IsStageDisplay is true, and otherwise the arrangement name is
-            // used.
-            if ((playlistItemInfo.IsStageDisplay ||
-                 playlistItemInfo.ControlByTimeline ||
-                 !playlistItemInfo.TimelineDuration.Equals(default(TimeSlice))) && playlistItemInfo.IsStageDisplay)
+            // The grouped condition only matters together with isPlaying. The timeline suffix is
+            // added exactly when the document's timeline is playing, and otherwise the arrangement
+            // name is used.
+            if ((playlistItemInfo.isPlaying ||
+                 playlistItemInfo.isRecording ||
+                 !playlistItemInfo.time.Equals(default(TimeSlice))) && playlistItemInfo.isPlaying)
             {
                 documentName += " - [" + LocalizedStrings.Get("PRESENTATION_HEADER_TIMELINE_tooltip") + "]";
             }

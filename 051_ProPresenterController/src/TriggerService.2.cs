@@ -266,6 +266,38 @@ namespace ProPresenter.Controller
         }
 
 		/// <summary>
+		/// Triggers held by the two-step flow, by client ID, until TriggerActivate fires them.
+		/// </summary>
+		readonly System.Collections.Concurrent.ConcurrentDictionary<int, System.Action> _heldTriggers = new();
+
+		void TriggerOrHold(int clientID, System.Action trigger)
+		{
+			if (clientID == 0)
+				trigger();
+			else
+				_heldTriggers[clientID] = trigger;
+		}
+
+		public void TriggerSlide(ArrangedCue slide, SlideTriggerOptions? options, int clientID) => TriggerOrHold(clientID, () => TriggerSlide(slide, options));
+
+		public void TriggerBackground<T>(MediaCue media, Playlist<T> playlist, CueLocation cueLocation, int clientID) where T : ProPresenterCue =>
+			TriggerOrHold(clientID, () => TriggerBackground(media, playlist, cueLocation));
+
+		public void TriggerAudio<T>(MediaCue audio, Playlist<T> playlist, CueLocation cueLocation, int clientID) where T : ProPresenterCue =>
+			TriggerOrHold(clientID, () => TriggerAudio(audio, playlist, cueLocation));
+
+		public void TriggerProp(IPropCue prop, int clientID) => TriggerOrHold(clientID, () => TriggerProp(prop));
+
+		public void TriggerMessage(Guid id, string name, IEnumerable<Pro.SerializationInterop.RVProtoData.Message.Types.TokenValue> tokenValues, int clientID) =>
+			TriggerOrHold(clientID, () => TriggerMessage(id, name, tokenValues));
+
+		public void TriggerActivate(int clientID, double renderTime)
+		{
+			if (_heldTriggers.TryRemove(clientID, out var trigger))
+				trigger();
+		}
+
+		/// <summary>
 		/// Play, pause, seek and auto-advance take no trigger source and publish nothing; network
 		/// propagation is governed only by sendToNetwork.
 		/// </summary>

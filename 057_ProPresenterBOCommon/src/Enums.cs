@@ -49,7 +49,10 @@ namespace ProPresenter.BO.Common
         BACKGROUND,
         FOREGROUND,
         BACKGROUND_GREEN,
-        FOREGROUND_GREEN
+        FOREGROUND_GREEN,
+        VideoFilm,
+        masks,
+        mediabin,
     }
 
 

@@ -64,6 +64,11 @@ namespace ProPresenter.BO.Common
         /// <summary>
         /// The largest size of the source's aspect ratio that fits in the target.
         /// </summary>
+        public static System.Drawing.Size GetAspectRatioSize(System.Windows.Size source, System.Windows.Size target)
+        {
+            return GetAspectRatioSize(new SizeF((float)source.Width, (float)source.Height), new SizeF((float)target.Width, (float)target.Height));
+        }
+
         public static System.Drawing.Size GetAspectRatioSize(SizeF source, SizeF target)
         {
             if (source.Width <= 0 || source.Height <= 0)

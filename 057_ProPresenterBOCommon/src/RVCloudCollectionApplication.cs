@@ -8,6 +8,9 @@ namespace ProPresenter.BO.Common
     [DataContract]
     public class RVCloudCollectionApplication
     {
+        [DataMember(Name = "id")]
+        public int ID { get; set; }
+
         [DataMember(Name = "name")]
         public string Name { get; set; }
 

@@ -70,6 +70,19 @@ namespace ProPresenter.BO.Common
             set { _pcoKeys = value; }
         }
 
+        private System.Guid _id = System.Guid.NewGuid();
+
+        /// <summary>Tells the labels apart in the preferences (e.g. whose hot key was changed).</summary>
+        [DataMember]
+        public System.Guid ID
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        /// <summary>Raised to warn that a group hot key is already taken.</summary>
+        public static event ProPresenter.BO.Common.Preferences.DisplayGroupHotKeyAlert _displayGroupHotKeyAlert;
+
         /// <summary>Whether the label is in the preferences' list of group labels.</summary>
         public bool IsAdded { get; set; }
 

@@ -14,6 +14,18 @@ namespace ProPresenter.BO.Common
         private static readonly string[] MovieExtensions = { ".mov", ".qt", ".m4v", ".mp4", ".avi", ".wmv", ".mpg", ".mpeg", ".flv", ".mkv" };
         private static readonly string[] AudioExtensions = { ".mp3", ".wav", ".wma", ".m4a", ".aac", ".aif", ".aiff" };
 
+        /// <summary>The extensions as file-dialog patterns ("*.jpg;*.jpeg;...").</summary>
+        public static string PictureFileExtensions { get { return Patterns(PictureExtensions); } }
+
+        public static string VideoFileExtensions { get { return Patterns(MovieExtensions); } }
+
+        public static string AudioFileExtensions { get { return Patterns(AudioExtensions); } }
+
+        private static string Patterns(string[] extensions)
+        {
+            return string.Join(";", System.Array.ConvertAll(extensions, extension => "*" + extension));
+        }
+
         public static bool IsPictureFile(string path) { return HasExtension(path, PictureExtensions); }
 
         public static bool IsMovieFile(string path) { return HasExtension(path, MovieExtensions); }

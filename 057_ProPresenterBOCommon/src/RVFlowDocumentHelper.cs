@@ -27,5 +27,20 @@ namespace ProPresenter.BO.Common
         {
             return (FlowDocument)System.Windows.Markup.XamlReader.Parse(System.Windows.Markup.XamlWriter.Save(document));
         }
+
+        /// <summary>
+        /// Moves the text of the range, with its formatting, to the position (in the same or
+        /// another document): it is copied there and taken out of the source.
+        /// </summary>
+        public static void MoveTextRange(FlowDocument srcDocument, TextRange srcTextRange, FlowDocument destDocument, TextPointer destTextPtr)
+        {
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                srcTextRange.Save(stream, System.Windows.DataFormats.Xaml);
+                srcTextRange.Text = string.Empty;
+                stream.Position = 0;
+                new TextRange(destTextPtr, destTextPtr).Load(stream, System.Windows.DataFormats.Xaml);
+            }
+        }
     }
 }

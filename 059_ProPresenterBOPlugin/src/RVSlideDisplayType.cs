@@ -7,6 +7,9 @@ namespace ProPresenter.BO.Plugin
     {
         TextOnly = 0,
         Static = 1,
-        Live = 2
+        Live = 2,
+        FullSlide = 3,
+        SlideOnly = 4,
+        SlidePlusRenderBorder = 5,
     }
 }

@@ -10,7 +10,7 @@ using ProPresenter.BO.RenderingEngine.Renderer;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 using ProPresenter.Model.SSAPI;
 
-namespace ProPresenter.BO.RenderingEngine
+namespace ProPresenter.BO.RenderingEngine.Renderer
 {
     /// <summary>
     /// The one render engine of the output (ssAPI.dll through SSFunctions). Playback commands go to
@@ -33,6 +33,66 @@ namespace ProPresenter.BO.RenderingEngine
                 _instance = new RVSSRenderEngine();
             }
             return _instance;
+        }
+
+        /// <summary>The engine if <see cref="GetInstance"/> has made it, else null.</summary>
+        public static RVSSRenderEngine Instance
+        {
+            get { return _instance; }
+        }
+
+        /// <summary>Creates the output renderer (ssAPI); false when the video device can't run it.</summary>
+        public bool PrepareRenderer()
+        {
+            return SSHelper.CreateRenderer();
+        }
+
+        /// <summary>
+        /// Whether the video driver's application options (NVIDIA) still differ from what the
+        /// renderer needs: the driver reports a non-zero state for options not yet set. No such
+        /// driver (or no ssAPI) means nothing to change.
+        /// </summary>
+        public bool NeedsDriverOptionsChanged()
+        {
+            try
+            {
+                return SSFunctions.GetNvidiaDriverOptionStates() != 0;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Sets the video driver's options the renderer needs (they apply after a restart).</summary>
+        public void ChangeDriverOptions()
+        {
+            SSFunctions.SetNvidiaDriverOptionStates();
+        }
+
+        /// <summary>
+        /// The program is ending: no more audio callbacks, and the recording, the cue inspector and
+        /// the output are closed.
+        /// </summary>
+        public void NotifyShutdown()
+        {
+            ProPresenter.BO.RenderingEngine.Audio.RVAudioManager.NotifyShutdown();
+            try
+            {
+                if (IsRecording())
+                {
+                    StopRecording();
+                }
+                StopCueInspector();
+                if (OutputShown)
+                {
+                    HideOutput();
+                }
+            }
+            catch (Exception e)
+            {
+                ProPresenter.Common.RVLogManager.Logger.Error("Render engine shutdown failed.", e);
+            }
         }
 
         public RVDeviceManager DeviceManager { get; set; }
@@ -92,6 +152,93 @@ namespace ProPresenter.BO.RenderingEngine
 
         public void DisplayLogo()
         {
+        }
+
+        /// <summary>
+        /// Raised when the engine asks the telestrator drawing to be cleared.
+        /// </summary>
+        public event Action ClearTelestratorCallback;
+
+        private bool _telestratorCreated;
+        private int _telestratorPreview = -1;
+        private bool _isRecording;
+
+        /// <summary>
+        /// Marks the telestrator layer as made; a forced call makes it again.
+        /// </summary>
+        public void CreateOrUpdateTelestratorInternal(bool force)
+        {
+            if (force || !_telestratorCreated)
+            {
+                _telestratorCreated = true;
+                ClearTelestratorCallback?.Invoke();
+            }
+        }
+
+        /// <summary>
+        /// Shows the output in the given window (the telestrator's preview panel).
+        /// </summary>
+        public void StartTelestratorWindow(IntPtr hWnd)
+        {
+            if (_telestratorPreview == -1)
+            {
+                _telestratorPreview = SSFunctions.CreatePreview(hWnd);
+            }
+            if (_telestratorPreview != -1)
+            {
+                SSFunctions.StartPreview(_telestratorPreview);
+            }
+        }
+
+        public void ResizeTelestratorWindow()
+        {
+            if (_telestratorPreview != -1)
+            {
+                SSFunctions.ResizePreview(_telestratorPreview);
+            }
+        }
+
+        public void StopPreviewWindow(IntPtr hWnd)
+        {
+            if (_telestratorPreview != -1)
+            {
+                SSFunctions.StopPreview(_telestratorPreview);
+            }
+        }
+
+        /// <summary>
+        /// The output's size from the display preferences.
+        /// </summary>
+        public System.Drawing.Size GetOutputSize()
+        {
+            ProPresenter.BO.Common.Preferences.RVPreferencesDisplay display = ProPresenter.BO.Common.Preferences.RVPreferencesDisplay.GetInstance();
+            return new System.Drawing.Size(display.ScreenWidth, display.ScreenHeight);
+        }
+
+        /// <summary>
+        /// Records the output to a file; a negative status from the engine means no recorder was made.
+        /// </summary>
+        public void StartRecording(string fileName, int codecType, int width, int height, double fps)
+        {
+            if (SSFunctions.CreateRecorder(fileName, codecType, width, height, fps) >= 0)
+            {
+                SSFunctions.StartRecording();
+                _isRecording = true;
+            }
+        }
+
+        public void StopRecording()
+        {
+            if (_isRecording)
+            {
+                SSFunctions.StopRecording();
+                _isRecording = false;
+            }
+        }
+
+        public bool IsRecording()
+        {
+            return _isRecording;
         }
 
         public void Deprecated_MakeAllDevicesVisible(bool visible)
@@ -258,6 +405,50 @@ namespace ProPresenter.BO.RenderingEngine
 
         public void SetScaleModeCI(RVScaleBehavior scaleBehavior) { SSFunctions.ChangeScaleModeCI((int)scaleBehavior); }
         public void SetPlacementCI(VallaVelPosition position) { SSFunctions.ChangePlacementCI((int)position); }
+
+        private int _outputPreview = -1;
+
+        /// <summary>Shows the output in the given window (the main window's preview panel).</summary>
+        public void SetPreviewWindow(IntPtr hWnd)
+        {
+            if (_outputPreview == -1)
+            {
+                _outputPreview = SSFunctions.CreatePreview(hWnd);
+            }
+            if (_outputPreview != -1)
+            {
+                SSFunctions.StartPreview(_outputPreview);
+            }
+        }
+
+        public void ResizePreviewWindow()
+        {
+            if (_outputPreview != -1)
+            {
+                SSFunctions.ResizePreview(_outputPreview);
+            }
+        }
+
+        /// <summary>
+        /// The test pattern asked for on the output (0 blend grid, 1 colour bars, 2 focus; -1 none).
+        /// The engine's interface has no pattern call, so the choice is only kept here.
+        /// </summary>
+        public int EdgeBlendPattern { get; private set; } = -1;
+
+        public void DisplayEdgeBlendPattern(int pattern)
+        {
+            EdgeBlendPattern = pattern;
+        }
+
+        /// <summary>Starts/stops the encoded stream of the output that the live stream service sends.</summary>
+        public void StartERStream() { SSFunctions.StartERStream(); }
+        public void StopERStream() { SSFunctions.StopERStream(); }
+
+        /// <summary>The next encoded frame of the stream (0 when one came within the time-out).</summary>
+        public int GetERFrame(ref IntPtr data, ref int length, int timeOut)
+        {
+            return SSFunctions.GetERFrame(out data, out length, timeOut);
+        }
 
         #endregion
     }

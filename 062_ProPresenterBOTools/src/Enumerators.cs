@@ -4,7 +4,8 @@ namespace ProPresenter.BO.Tools
     {
         Normal,
         Timer,
-        Clock
+        Clock,
+        Custom,
     }
 
     /// <summary>
@@ -49,7 +50,8 @@ namespace ProPresenter.BO.Tools
         TimeSpanMMSS,
         TimeSpanMSS,
         TimeSpanSS,
-        TimeSpanS
+        TimeSpanS,
+        Hours24,
     }
 
     public enum RVMediaBrowserMediaType

@@ -271,6 +271,15 @@ namespace ProPresenter.BO.Tools
         }
         #endregion
 
+        /// <summary>
+        /// Handles commands a master sends through the master control web socket the same way as
+        /// those from the slave connection.
+        /// </summary>
+        public void MasterControlSlaveServer_DataReceived(string dataString)
+        {
+            SlaveControl_DataReceived(this, new RVSlaveDataReceivedEventArgs(dataString));
+        }
+
         #region SlaveControl_DataReceived
         /// <summary>        
         /// Handle the data received from slave connection (Stand-alone Slave/Slave Node Mode only)        

@@ -12,5 +12,6 @@ namespace ProPresenter.UI.Common
         void Register(Form instance);
         void Unregister(Window instance);
         void Unregister(Form instance);
+        void ReorderWindows();
     }
 }

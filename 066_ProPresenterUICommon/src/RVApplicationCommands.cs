@@ -37,6 +37,8 @@ namespace ProPresenter.UI.Common
 			DeleteAll = new RoutedCommand();
 
 			DeselectAll = new RoutedCommand();
+			// Raised by an element of a view when it was shown or hidden (the stage display brings it to the front).
+			VisibilityChangedCommand = new RoutedCommand();
 			DeselectAll.InputGestures.Add(new KeyGesture(Key.U, ModifierKeys.Control));
 
 			// Service
@@ -227,6 +229,7 @@ namespace ProPresenter.UI.Common
 		public static RoutedCommand Deselect;
 		public static RoutedCommand DeleteAll;
 		public static RoutedCommand DeselectAll;
+		public static RoutedCommand VisibilityChangedCommand;
 
 		// Service
 		public static RoutedCommand PlayPresentationCommand;

@@ -44,6 +44,17 @@ namespace ProPresenter.UI.Common
 
         public ObservableCollection<Bookmark> Bookmarks { get; private set; }
 
+        /// <summary>Raised when the user has dragged the thumb to a new place (an RVProgressBarPositionChangedEventArgs in percent).</summary>
+        public event System.EventHandler PositionChanged;
+
+        protected override void OnThumbDragCompleted(System.Windows.Controls.Primitives.DragCompletedEventArgs e)
+        {
+            base.OnThumbDragCompleted(e);
+            System.EventHandler handler = PositionChanged;
+            if (handler != null && Maximum > Minimum)
+                handler(this, new RVProgressBarPositionChangedEventArgs((Value - Minimum) * 100 / (Maximum - Minimum)));
+        }
+
         /// <summary>Shows the given marks instead of the current ones.</summary>
         public void SetMarks(IEnumerable<Bookmark> marks)
         {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-namespace ProPresenter.UI.Plugin
+namespace ProPresenter.BO.Common
 {
     /// <summary>
     /// The signed-in cloud account as the service's account request returns it (the sync app's
@@ -30,5 +30,9 @@ namespace ProPresenter.UI.Plugin
 
         [DataMember(Name = "collections")]
         public List<int> Collections { get; set; }
+
+        /// <summary>The order the account's cloud plan was bought under.</summary>
+        [DataMember(Name = "orderID")]
+        public int OrderID { get; set; }
     }
 }

@@ -165,7 +165,7 @@ namespace ProPresenter.UI.Plugin
         /// <param name="replace">replace</param>
         /// <param name="includeSubdirectory">include subdir or not</param>
         /// <returns></returns>
-        public string SynchronizeClientServerDirectory(string fileFilter, bool replace, bool includeSubdirectory = false)
+        public string SynchronizeClientServerDirectory(string fileFilter, bool replace = false, bool includeSubdirectory = false)
         {
             string strMsgClient, strMsgServer;
             // Server-to-client runs first, so files it copies exist on the client before the

@@ -5,6 +5,7 @@ using ProPresenter.BO.Common;
 using ProPresenter.BO.UndoRedo;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
+using ProPresenter.UI.Plugin.MigrationAssistant;
 using ProPresenter.UI.Plugin.ViewModel;
 
 namespace ProPresenter.UI.Plugin
@@ -79,6 +80,7 @@ namespace ProPresenter.UI.Plugin
             _layoutVM = RVLayoutViewModel.GetLayoutViewModel();
             DataContext = _layoutVM;
             RegisterUIServices();
+            RVToolsServices.GetInstance().LibraryLoadedFinished = Library_LoadedFinished;
             BindCommands();
             InitializeDragDrop();
             InitializePreview();
@@ -217,6 +219,125 @@ namespace ProPresenter.UI.Plugin
         private void ClearActionCueLiveVideoExecuted(object sender, ExecutedRoutedEventArgs e)
         {
             AddClearActionCue(RVCueAction.RVClearLiveBackgroundCue);
+        }
+
+        /// <summary>The close commands of the docked tools clear the state of the command that opened them.</summary>
+        private void ExecutedCloseBibleCommand(object sender, ExecutedRoutedEventArgs e)
+        {
+            ProPresenter.UI.Common.RVApplicationCommands.SwitchBiblesCommand.CommandState = false;
+        }
+
+        private void ExecutedCloseSocialMediaCommand(object sender, ExecutedRoutedEventArgs e)
+        {
+            ProPresenter.UI.Common.RVApplicationCommands.OpenSocialMediaCommand.CommandState = false;
+        }
+
+        private void ExecutedCloseTelestratorCommand(object sender, ExecutedRoutedEventArgs e)
+        {
+            ProPresenter.UI.Common.RVApplicationCommands.OpenTelestratorCommand.CommandState = false;
+        }
+
+        private void ExecutedCloseReflowCommand(object sender, ExecutedRoutedEventArgs e)
+        {
+            ProPresenter.UI.Common.RVApplicationCommands.OpenReflowCommand.CommandState = false;
+        }
+
+        /// <summary>Turns the song search tool on or off.</summary>
+        private void SwitchSongSelectCommand_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            var command = ProPresenter.UI.Common.RVApplicationCommands.SwitchSongSelectCommand;
+            command.CommandState = !command.CommandState;
+        }
+
+        /// <summary>Turns the cue palette on or off.</summary>
+        private void SwitchCuePaletteCommand_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            var command = ProPresenter.UI.Common.RVApplicationCommands.SwitchCuePaletteCommand;
+            command.CommandState = !command.CommandState;
+        }
+
+        /// <summary>Cues are dropped on slides, so the palette is offered while a slide is selected.</summary>
+        private void CanSwitchCuePaletteCommand(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = _layoutVM != null && _layoutVM.SelectedSlide != null;
+        }
+
+        /// <summary>Shopping for loops opens the online store in the editor's resource centre.</summary>
+        private void ShopForLoopsCommand_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            EditorControl.SwitchOnlineStoreCommand_Executed(sender, e);
+        }
+
+        private void BuyLoopsFromCommand_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            EditorControl.OpenOnlineStoreCommand_Executed(sender, e);
+        }
+
+        /// <summary>
+        /// The newest earlier version whose preferences are on this machine (5, then 4), 0 for none;
+        /// looked up once.
+        /// </summary>
+        private static int GetPreviousVersion()
+        {
+            if (_checkedPreviousVersion == -1)
+            {
+                if (System.IO.File.Exists(System.IO.Path.Combine(ProPresenter.Common.RVPro5AppDataFolders.Instance.PreferencesPath, "GeneralPreferences.pro5pref")))
+                    _checkedPreviousVersion = 5;
+                else if (System.IO.File.Exists(System.IO.Path.Combine(ProPresenter.Common.RVPro4AppDataFolders.Instance.PreferencesPath, "GeneralPreferences.pro4pref")))
+                    _checkedPreviousVersion = 4;
+                else
+                    _checkedPreviousVersion = 0;
+            }
+            return _checkedPreviousVersion;
+        }
+
+        private void ImportLibraryFromPrevious_CanExecute(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = GetPreviousVersion() > 0;
+        }
+
+        /// <summary>Asks which libraries of the earlier version to bring in, then migrates them.</summary>
+        private void ImportLibraryFromPrevious_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            var libraryPopup = RVMigrationLibraryImportPopup.PerformMigrationLibraryImportPopup(GetPreviousVersion(), false);
+            if (libraryPopup.Result == RVMigrationLibraryImportResult.Import)
+                RVMigrationProgressPopup.PerformMigrationProgressPopup(libraryPopup);
+        }
+
+        /// <summary>Puts the mouse pointer in the middle of the main window.</summary>
+        private void FindMyMouse_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            System.Windows.Point centre = PointToScreen(new System.Windows.Point(ActualWidth / 2, ActualHeight / 2));
+            System.Windows.Forms.Cursor.Position = new System.Drawing.Point((int)centre.X, (int)centre.Y);
+        }
+
+        /// <summary>After a drag and drop in the window, the commands' enabled states are asked again.</summary>
+        private void LayoutScope_DragDropEnded(object sender, EventArgs e)
+        {
+            CommandManager.InvalidateRequerySuggested();
+        }
+
+        /// <summary>Once the library has loaded (again), its list is shown afresh with the new thumbnails.</summary>
+        private void Library_LoadedFinished()
+        {
+            _loadingComplete = true;
+            CommandManager.InvalidateRequerySuggested();
+        }
+
+        /// <summary>Closes the channel to the sync app's messaging service, if it was opened.</summary>
+        private void ShutdownCommunicationService()
+        {
+            if (!CommunicationService.CommunicationManager.IsServiceRunning)
+                return;
+            var client = CommunicationService.CommunicationManager.Instance.CommunicationClient;
+            try
+            {
+                client.Close();
+            }
+            catch (Exception)
+            {
+                client.Abort();
+            }
         }
 
         /// <summary>Adds a clear cue of this action to the selected slide (as the reflow editor's menu does).</summary>

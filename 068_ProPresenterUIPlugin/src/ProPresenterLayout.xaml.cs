@@ -564,7 +564,7 @@ namespace ProPresenter.UI.Plugin
         void QuitProPresenterCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             //POP-3811 - close only if the user says its ok.
-            bool cancelled = ApplicationExit(isClosing: false); //should return true if cancelled, cancel will be handled in closing event
+            bool cancelled = ApplicationExit(overrideExitConfirmation: false); //should return true if cancelled, cancel will be handled in closing event
             // ApplicationExit returns true when the user cancels, and only then does the process
             // stay alive.
             if (!cancelled)
@@ -716,7 +716,7 @@ namespace ProPresenter.UI.Plugin
                             {
                                 if (nsStrings != null)
                                 {
-                                    nsStrings.Dispose();
+                                    ((IDisposable)nsStrings).Dispose();
                                 }
                             }
 

@@ -19,6 +19,7 @@ using System.Windows.Threading;
 using ProPresenter.Common;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.Common.Preferences;
+using RVPreferencesAdvanced = ProPresenter.BO.Common.Preferences.RVPreferencesAdvanced;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;

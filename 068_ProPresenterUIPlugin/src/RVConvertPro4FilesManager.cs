@@ -230,7 +230,7 @@ namespace ProPresenter.UI.Plugin
 			{
 				RVBOHelper.DispatchIfRequired(() =>
 				{
-					RVFileAlreadyExistsErrorDialog fileAlreadyExistsDiag = new RVFileAlreadyExistsErrorDialog(presentationName, "Library");
+					ProPresenter.UI.Tools.RVFileAlreadyExistsErrorDialog fileAlreadyExistsDiag = new ProPresenter.UI.Tools.RVFileAlreadyExistsErrorDialog(presentationName, "Library");
 					fileAlreadyExistsDiag.Topmost = true;
 					fileAlreadyExistsDiag.ShowDialog();
 					this._applyAll = fileAlreadyExistsDiag.ApplyAll;

@@ -15,6 +15,7 @@ using ProPresenter.Common;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Plugin.ViewModel;
 using ProPresenter.UI.Tools;
+using RVFileExistsUserResponses = ProPresenter.Common.RVFileExistsUserResponses;
 
 namespace ProPresenter.UI.Plugin
 {

@@ -409,7 +409,7 @@ namespace ProPresenter.UI.Plugin
 
             RVUIServices.ManageMediaSkipAutoCheck = new Func<string, int, string>(RVMediaRepositoryManager.ManageMediaSkipAutoCheck);
 
-            RVUIServices.GetFileOverwriteUserResponse = new Func<RVFileExistsUserResponses>(RVMediaRepositoryManager.GetFileOverwriteUserResponse);
+            RVUIServices.GetFileOverwriteUserResponse = new Func<ProPresenter.Common.RVFileExistsUserResponses>(RVMediaRepositoryManager.GetFileOverwriteUserResponse);
 
             RVUIServices.ShowMessage = new Action<string>(ShowMessage);
 
@@ -558,7 +558,7 @@ namespace ProPresenter.UI.Plugin
                     RVPlaylistUserControl.DeactivateFileWatcherOnAllDrives();
                     this._layoutVM.ApplicationQuit();
 
-                    RVRegistrationManager.ShutDownVerification();
+                    ProPresenter.UI.Registration.RVRegistrationManager.ShutDownVerification();
 
                 }
 

@@ -15,6 +15,9 @@ namespace ProPresenter.UI.Plugin
     /// </summary>
     public partial class RVMediaTagPickControl : System.Windows.Controls.UserControl
     {
+        /// <summary>Tags media with the tag given as the parameter; handled by the view that holds the media.</summary>
+        public static readonly RoutedUICommand TagMediaCommand = new RoutedUICommand("Tag Media", "TagMedia", typeof(RVMediaTagPickControl));
+
         public RVMediaTagPickControl()
         {
             InitializeComponent();

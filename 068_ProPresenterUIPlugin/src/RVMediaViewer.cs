@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using ProPresenter.BO.Common;
 using ProPresenter.BO.RenderingEngine.Entities;
+using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.UI.Common;
 
@@ -89,6 +94,132 @@ namespace ProPresenter.UI.Plugin
                 }
             }
             CollectionView = items;
+        }
+
+        /// <summary>The thumbnail size slider of the bin (its value is kept in the visual settings).</summary>
+        public Slider ZoomControl { get; } = new Slider { Minimum = 0, Maximum = 100, Value = 50 };
+
+        /// <summary>The detail column the list is sorted by (-1: none) and its direction.</summary>
+        public int SortColumnIndex { get; private set; } = -1;
+
+        public ListSortDirection SortDirection { get; private set; }
+
+        /// <summary>Selects the item at the index of the list; with roll it becomes the active item.</summary>
+        public RVMediaPlaylistItem SelectPlaylistItem(int index, bool roll)
+        {
+            if (index < 0 || index >= _collectionView.Count)
+                return null;
+            RVMediaPlaylistItem item = _collectionView[index] as RVMediaPlaylistItem;
+            SelectedItem = item;
+            MoveScroll(item);
+            if (roll && item != null && ActiveItemChanging != null)
+                ActiveItemChanging(item);
+            return item;
+        }
+
+        public void MoveScroll(object item)
+        {
+            if (item != null)
+                ScrollIntoView(item);
+        }
+
+        /// <summary>Imports the files on the clipboard into the playlist shown.</summary>
+        public void PasteClipboardData()
+        {
+            if (_playlist != null && Clipboard.ContainsFileDropList())
+            {
+                List<string> files = new List<string>();
+                foreach (string file in Clipboard.GetFileDropList())
+                    files.Add(file);
+                ImportMediaCollection(files, _playlist);
+            }
+        }
+
+        public void AddItemFromFile()
+        {
+            if (_playlist == null)
+                return;
+            RVOpenFileDialog dialog = new RVOpenFileDialog();
+            dialog.Multiselect = true;
+            dialog.FilterType = RVFilterType.Media;
+            dialog.FilterIndex = 1;
+            dialog.RestoreDirectory = true;
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                ImportMediaCollection(new List<string>(dialog.FileNames), _playlist);
+        }
+
+        public void AddItemFromFolder()
+        {
+            if (_playlist == null)
+                return;
+            System.Windows.Forms.FolderBrowserDialog folderBrowser = new System.Windows.Forms.FolderBrowserDialog();
+            folderBrowser.ShowNewFolderButton = false;
+            if (folderBrowser.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                ImportMediaCollection(RVHelper.GetMatchedFiles(folderBrowser.SelectedPath, RVFilterString.PictureFileExtensions + ";" + RVFilterString.VideoFileExtensions), _playlist);
+        }
+
+        /// <summary>Media bought in the store go in like any other files.</summary>
+        public void ImportPurchaseMediaCollection(List<string> fileNames, RVPlaylist targetPlaylist)
+        {
+            ImportMediaCollection(fileNames, targetPlaylist);
+        }
+
+        /// <summary>Imports into the playlist given, else the one shown.</summary>
+        public void ImportMediaCollection(List<string> fileNames, RVPlaylist targetPlaylist)
+        {
+            RVPlaylist target = targetPlaylist ?? _playlist;
+            if (target != null && fileNames != null)
+                ProcessImport(fileNames, target, true);
+        }
+
+        /// <summary>
+        /// Adds a background item for each visible file (hidden files and names starting with "."
+        /// are left out). No import-mode prompt is shown.
+        /// </summary>
+        public void ProcessImport(List<string> fileNames, RVPlaylist targetPlaylist, bool isImportModeCheckRequired = true)
+        {
+            bool added = false;
+            foreach (string fileName in fileNames)
+            {
+                FileInfo info = new FileInfo(fileName);
+                if ((info.Attributes & FileAttributes.Hidden) == FileAttributes.Hidden || info.Name.StartsWith(".", StringComparison.CurrentCulture))
+                    continue;
+                RVMediaPlaylistItem item = new RVMediaPlaylistItem(fileName);
+                item.MediaCueItem.PlaybackBehavior = RVMediaPlaylistItemType.Background;
+                item.Name = Path.GetFileNameWithoutExtension(fileName);
+                targetPlaylist.PlaylistItems.Add(item);
+                added = true;
+            }
+            if (added)
+            {
+                if (targetPlaylist == _playlist)
+                    LoadPlaylist();
+                if (ItemAdded != null)
+                    ItemAdded(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>Takes the sort column and direction from the list's view after a sort.</summary>
+        public void SetSortingInformation(ListCollectionView lcv)
+        {
+            if (lcv == null)
+                return;
+            if (lcv.SortDescriptions.Count > 0)
+            {
+                SortDirection = lcv.SortDescriptions[0].Direction;
+            }
+            else if (lcv.CustomSort is RVSortNaturally)
+            {
+                SortDirection = ((RVSortNaturally)lcv.CustomSort).Direction;
+            }
+        }
+
+        public void SetSortingArrowOnDetailView(int columnIndex, ListSortDirection direction)
+        {
+            SortColumnIndex = columnIndex;
+            SortDirection = direction;
+            if (sortOrderChanged != null)
+                sortOrderChanged(columnIndex);
         }
     }
 }

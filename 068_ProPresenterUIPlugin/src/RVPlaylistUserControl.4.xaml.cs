@@ -802,7 +802,7 @@ namespace ProPresenter.UI.Plugin
                     return;
                 }
 
-                this.UpdateHotFolderItem(playlist);
+                UpdateHotFolderItem(playlist);
             }
         }
 

@@ -7,6 +7,7 @@ using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.Common;
 using ProPresenter.UI.AutoUpdate;
+using ProPresenter.UI.ColorPicker;
 using ProPresenter.UI.Common;
 using ProPresenter.UI.Common.DragDropFramework;
 using ProPresenter.UI.Common.WPFToolKit;

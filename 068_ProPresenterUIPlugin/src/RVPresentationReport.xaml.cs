@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Forms;
 using ProPresenter.BO.Importer;
 using ProPresenter.UI.Common;
+using ProPresenter.UI.Plugin.Resources;
 using SW = System.Windows;
 using SWF = System.Windows.Forms;
 

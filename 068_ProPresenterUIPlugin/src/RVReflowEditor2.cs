@@ -26,6 +26,7 @@ using ProPresenter.UI.SlideEditor.ViewModel;
 using ProPresenter.UI.Tools;
 using ProPresenter.UI.Tools.ViewModel;
 using ProPresenter.UI.Tools.Resources;
+using ProPresenter.UI.ColorPicker;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.Common.Preferences;

@@ -22,7 +22,7 @@ namespace ProPresenter.UI.Plugin
 			// heading only exists after InitializeComponent, so this line must come after it.
 			// documentName fills {0} in the resource string, and a format string with an index
 			// above {0} throws FormatException here.
-			heading.Text = string.Format(Resources.PluginResources.REVERT_TO_SAVED_HEADING, documentName);
+			heading.Text = string.Format(ProPresenter.UI.Plugin.Resources.PluginResources.REVERT_TO_SAVED_HEADING, documentName);
 		}
 
 		/// <summary>

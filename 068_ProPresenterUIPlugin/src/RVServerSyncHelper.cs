@@ -487,7 +487,7 @@ namespace ProPresenter.UI.Plugin
 
 			if (this.strResult == Constants.Success)
 			{
-				this.ReloadData(objNetworkUtils.NewFilesToCopy, this.SyncPlaylists, this.SyncTemplates);
+				ReloadData(objNetworkUtils.NewFilesToCopy, this.SyncPlaylists, this.SyncTemplates);
 
 				lstClientFilestoUpdate = this.objNetworkUtils.ClientFilestobeModified;
 

@@ -261,7 +261,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (!_Instance._silentClose)
             {
-                RVDialogResults res = RVMessagePopup.Show(RVSlideReflowResources.MSG_SURETOCLOSE, RVSlideReflowResources.MSG_UNSAVED_CAHNGES_LOST, RVMessageButtons.YesNo, _windowInstance);
+                RVDialogResults res = RVMessageBox.Show(RVSlideReflowResources.MSG_SURETOCLOSE, RVSlideReflowResources.MSG_UNSAVED_CAHNGES_LOST, RVMessageButtons.YesNo, _windowInstance);
                 if (res == RVDialogResults.No)
                 {
                     e.Cancel = true;

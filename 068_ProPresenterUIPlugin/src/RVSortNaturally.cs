@@ -14,6 +14,8 @@ namespace ProPresenter.UI.Plugin
     public class RVSortNaturally : IComparer
     {     
         private ListSortDirection _listSortDir;
+
+        public ListSortDirection Direction { get { return _listSortDir; } }
         public RVSortNaturally(ListSortDirection sortDir)
         {
             _listSortDir = sortDir;

@@ -37,7 +37,7 @@ namespace ProPresenter.UI.Plugin
                 item = result.VisualHit.FindVisualParent<VallaVelItem>();
             }
             // Only screen items with a usage other than None can be dragged.
-            if (item == null || item.ScreenUse == VallaVelItem.ScreenUsage.None)
+            if (item == null || item.ScreenUse == VallaVelUsageType.None)
                 return false;
             return true;
 		}

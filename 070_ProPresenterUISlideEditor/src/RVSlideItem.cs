@@ -1,4 +1,5 @@
 using System.Windows;
+using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.UI.Common;
 
 namespace ProPresenter.UI.SlideEditor
@@ -25,6 +26,36 @@ namespace ProPresenter.UI.SlideEditor
         {
             get { return (bool)GetValue(IsMouseOnMeProperty); }
             set { SetValue(IsMouseOnMeProperty, value); }
+        }
+
+        public RVSlideItem()
+        {
+        }
+
+        /// <summary>An item standing on its own (outside a slide list) for the slide.</summary>
+        public RVSlideItem(IRVDisplaySlide slide)
+        {
+            Content = slide;
+        }
+
+        public static readonly DependencyProperty SlideLabelVisibilityProperty =
+            DependencyProperty.Register("SlideLabelVisibility", typeof(Visibility), typeof(RVSlideItem), new PropertyMetadata(Visibility.Visible));
+
+        /// <summary>Whether the slide's label is shown under it.</summary>
+        public Visibility SlideLabelVisibility
+        {
+            get { return (Visibility)GetValue(SlideLabelVisibilityProperty); }
+            set { SetValue(SlideLabelVisibilityProperty, value); }
+        }
+
+        public static readonly DependencyProperty IsSlideEnabledProperty =
+            DependencyProperty.Register("IsSlideEnabled", typeof(bool), typeof(RVSlideItem), new PropertyMetadata(true));
+
+        /// <summary>False for a slide switched off (shown dimmed).</summary>
+        public bool IsSlideEnabled
+        {
+            get { return (bool)GetValue(IsSlideEnabledProperty); }
+            set { SetValue(IsSlideEnabledProperty, value); }
         }
 
         public static readonly DependencyProperty IsActiveProperty =

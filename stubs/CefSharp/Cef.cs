@@ -15,6 +15,9 @@ public class CefSettings
 
     public string UserAgent { get; set; } = string.Empty;
 
+    /// <summary>Off-screen (windowless) rendering; kept, as nothing renders here.</summary>
+    public bool WindowlessRenderingEnabled { get; set; }
+
     public IDictionary<string, string> CefCommandLineArgs { get; } = new Dictionary<string, string>();
 }
 

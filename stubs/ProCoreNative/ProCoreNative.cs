@@ -224,6 +224,10 @@ static unsafe class Exports
     static int proEnumerateDevices(nint __instance, int deviceType, nint userData, nint callback)
         => Success;
 
+    [UnmanagedCallersOnly(EntryPoint = "proGenerateTransitionImages")]
+    static int proGenerateTransitionImages(nint __instance, nint transition, int transitionSize, nint startImage, int startImageSize, nint endImage, int endImageSize, int width, int height, int frameCount, nint userData, nint callback)
+        => NotFound;
+
     [UnmanagedCallersOnly(EntryPoint = "proGetMediaMetadata")]
     static int proGetMediaMetadata(nint __instance, nint metadataRequestInfo, int metadataRequestInfoSize, uint isImport, uint useDefaultNativeRotation, nint userData, nint callback)
         => NotFound;

@@ -20,5 +20,10 @@ namespace Pro.DO.Transitions
 		/// Indicates that the transition is an Advanced Transition.
 		/// </summary>
 		Advanced,
+
+		/// <summary>
+		/// Indicates the store of the audio transition.
+		/// </summary>
+		Audio,
 	}
 }

@@ -110,7 +110,7 @@ public sealed class AutomationElementStyles(
         };
         // Parsing uses the request as returned by the behaviour, not the locally normalized one.
         normalized = await _behaviors.PrepareAsync<NativeElementStyleRequest>("element_style", normalized, context);
-        var style = await AutomationElementStyle.ParseNativeElementStyleAsync(normalized, services);
+        var style = await AutomationElementStyle.StyleElement(normalized, services);
         // Media paths are mapped only after parsing; the video flag decides which mapping applies.
         if (style.ImagePath is { } imagePath)
         {

@@ -23,6 +23,7 @@ namespace NetFwTypeLib
     [Guid("AF230D27-BABA-4E42-ACED-F524F22CFCE2")]
     [TypeIdentifier]
     [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)] // only the used members are declared, so they are reached by DispId, not by vtable slot
     public interface INetFwRule
     {
         //
@@ -82,6 +83,7 @@ namespace NetFwTypeLib
     [TypeIdentifier]
     [Guid("98325047-C671-4174-8D81-DEFCD3F03186")]
     [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)] // as INetFwRule: reached by DispId
     public interface INetFwPolicy2
     {
         //
@@ -99,5 +101,17 @@ namespace NetFwTypeLib
             get;
         }
 
+    }
+
+    /// <summary>
+    /// The collection of firewall rules (INetFwPolicy2.Rules), enumerated as INetFwRule objects
+    /// (the runtime enumerates a COM collection through its _NewEnum).
+    /// </summary>
+    [TypeIdentifier]
+    [Guid("9C4C6277-5027-441E-AFAE-CA1F542DA009")]
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface INetFwRules : System.Collections.IEnumerable
+    {
     }
 }

@@ -7,12 +7,7 @@ using ProPresenter.DO.Media;
 using Pro.Common;
 using Pro.Common.Components;
 using Pro.DO;
-using Pro.DO.Actions;
 using Pro.DO.Triggering;
-using Pro.UI.Markup;
-using Pro.UI.Menus;
-using Pro.UI.Menus.Support;
-using Pro.UI.Menus.Sources;
 using Pro.UI.DragDropHelper;
 using Pro.UI;
 

@@ -3,9 +3,7 @@ using System.Windows.Controls;
 using ProPresenter.DO.Actions;
 using Pro.Common.Components;
 using Pro.DO;
-using Pro.DO.Actions;
 using Pro.UI.Components;
-using Pro.UI.Menus.Sources;
 using Pro.UI.DragDropHelper;
 
 namespace ProPresenter.UI.ActionsMenu;

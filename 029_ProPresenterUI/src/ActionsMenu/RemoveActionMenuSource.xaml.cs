@@ -1,9 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pro.DO;
-using Pro.DO.Actions;
 using Pro.UI.Components;
-using Pro.UI.Menus.Sources;
 using Pro.UI.DragDropHelper;
 
 namespace ProPresenter.UI.ActionsMenu;

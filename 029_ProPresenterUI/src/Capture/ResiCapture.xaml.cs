@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using ProPresenter.DO.Core;
 using Pro.Common.Utility;
 
 namespace ProPresenter.UI.Capture

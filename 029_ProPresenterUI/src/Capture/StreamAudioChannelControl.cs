@@ -5,7 +5,6 @@ using Pro.Editor;
 using Pro.Reporting;
 using Pro.Serialization;
 using Pro.UI;
-using Pro.UI.Audio;
 using Pro.UI.Controls;
 using Pro.UI.Controls.Audio;
 using System.Reactive.Linq;

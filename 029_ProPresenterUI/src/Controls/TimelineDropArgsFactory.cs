@@ -4,7 +4,6 @@ using Pro.Common.Time;
 using Pro.DO.Triggering;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Media;
-using ProPresenter.DO.Slides;
 
 namespace ProPresenter.UI.Controls;
 

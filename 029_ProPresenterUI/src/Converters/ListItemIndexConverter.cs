@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Markup;
-using Pro.Text.Localization;
-using Pro.UI.Localization;
 using Pro.UI.Utility;
 
 namespace ProPresenter.UI.Converters;

@@ -2,7 +2,6 @@ using Pro.DO.Triggering;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.MacroGroups;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Timeline;
 using ProPresenter.UI.ViewModels.Macros;
 
 namespace ProPresenter.UI.Converters

@@ -1,4 +1,3 @@
-using Pro.DO.Graphics.Structures;
 using Pro.DO.Triggering;
 using Pro.UI.Themes;
 using ProPresenter.UI.Macros;

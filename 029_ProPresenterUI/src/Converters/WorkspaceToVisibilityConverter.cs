@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
-using Pro.Common.Standard.Utilities;
 using Pro.UI.Converters;
 using ProPresenter.UI.ViewModels.Workspaces;
 

@@ -6,13 +6,10 @@ using Pro.UI.Commands;
 using Pro.UI.Components;
 using Pro.UI.Controls;
 using Pro.UI.Utility;
-using Pro.UI.ViewModels.Base;
 using ProPresenter.Controller;
 using ProPresenter.UI.MediaLibrary;
 using ProPresenter.UI.ThumbnailOverlay;
-using ProPresenter.UI.VideoPlaybackControl;
 using ProPresenter.UI.ViewModels;
-using ProPresenter.UI.WebBrowser;
 
 namespace ProPresenter.UI.CueInspector
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls.Primitives;
-using ProPresenter.UI.VideoPlaybackControl;
 using Pro.UI.Controls;
 using Pro.UI.DependencyInjection;
 using Pro.UI.Utility;

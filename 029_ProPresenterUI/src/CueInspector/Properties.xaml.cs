@@ -3,7 +3,6 @@ using Pro.Localization;
 using Pro.Reporting;
 using Pro.UI.Controls;
 using ProPresenter.DO.Media;
-using ProPresenter.UI.Helpers;
 
 namespace ProPresenter.UI.CueInspector {
 	/// <summary>

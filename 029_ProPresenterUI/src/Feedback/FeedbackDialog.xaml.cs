@@ -1,5 +1,4 @@
 using Pro.UI.Controls.Windowing;
-using ProCore.Interop.Web.Support.Models;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -20,6 +20,7 @@ using ProPresenter.UI.ViewModels.Library;
 using ProPresenter.UI.ViewModels.Library.Cue;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.ProContent.Asset;
+using System.IO;
 
 namespace ProPresenter.UI.LibraryView;
 

@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Windows.Media;
 using Pro.Common;
 using Pro.DO.Triggering;
-using Pro.UI.SVG;
 
 namespace ProPresenter.UI.Macros
 {

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Pro.UI.Components;
 using Pro.DO.Triggering;
-using ProPresenter.UI.Localization.Macros;
 
 namespace ProPresenter.UI.Macros
 {

@@ -7,7 +7,6 @@ using Pro.Common.Nullability;
 using Pro.Common.Utility;
 using Pro.ssAPI.Devices;
 using ProPresenter.DO.OutputConfiguration;
-using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.OutputConfiguration;
 

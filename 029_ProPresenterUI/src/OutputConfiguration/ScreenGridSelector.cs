@@ -11,7 +11,6 @@ using Pro.Common.Utility;
 using Pro.Localization;
 using Pro.UI.Utility;
 using ProPresenter.DO.OutputConfiguration;
-using ProPresenter.Rendering.Configuration;
 using static System.Math;
 
 namespace ProPresenter.UI.OutputConfiguration

@@ -1,6 +1,5 @@
 using Pro.Common.Win32;
 using Pro.UI.Controls.Windowing;
-using Pro.UI.Resources;
 using ProPresenter.DO.Media;
 using System;
 using System.Runtime.InteropServices;

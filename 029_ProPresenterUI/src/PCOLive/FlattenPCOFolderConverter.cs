@@ -1,4 +1,3 @@
-using Pro.UI.Extensions;
 using System;
 using System.Globalization;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pro.UI.Controls;
-using Pro.UI.Localization;
 
 namespace ProPresenter.UI.PresentationView
 {

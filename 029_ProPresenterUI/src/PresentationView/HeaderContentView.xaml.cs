@@ -1,11 +1,6 @@
 using Pro.UI.Components;
-using Pro.UI.Localization;
-using Pro.UI.ViewModel.Reporting;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Presentation;
-using Pro.UI.Extensions;
-using ProPresenter.UI.XamlApp.Presentation;
-using Pro.UI.ViewModel;
 using Pro.UI.Controls;
 using System.Collections.Generic;
 using System.Windows;

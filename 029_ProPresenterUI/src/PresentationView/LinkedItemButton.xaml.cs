@@ -6,7 +6,6 @@ using ProPresenter.DO.Media;
 using Pro.Common.Components;
 using Pro.UI.Controls;
 using Pro.UI.Components;
-using Pro.UI.Managers;
 using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.SongSelect;
 

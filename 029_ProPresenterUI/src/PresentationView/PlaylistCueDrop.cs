@@ -3,7 +3,6 @@ using System.Windows;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;
-using ProPresenter.UI.RightPane.MediaDisplay;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using Pro.DO.Triggering;
 

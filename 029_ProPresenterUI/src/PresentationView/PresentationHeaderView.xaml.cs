@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using Pro.UI;
 using Pro.UI.Controls;
 using System.Windows.Media.Animation;
-using Pro.UI.Markup;
 using ProPresenter.Controller;
 
 namespace ProPresenter.UI.PresentationView

@@ -1,5 +1,4 @@
 using Pro.UI.Controls;
-using Pro.UI.Extensions;
 using Pro.UI.Converters;
 using ProPresenter.UI.Preview;
 using ProPresenter.UI.ViewModels.Preview;

@@ -7,11 +7,8 @@ using Microsoft.Web.WebView2.Core;
 using Pro.UI.Components;
 using Pro.UI.Controls;
 using Pro.UI.Utility;
-using Pro.UI.Views;
 using ProPresenter.UI.ProContent;
 using static Pro.UI.Utility.ICommandExtensions;
-using static Pro.UI.Utility.NVPListView;
-using static Pro.UI.Wizards.WizardWindow;
 using FileAttributes = System.IO.FileAttributes;
 
 namespace ProPresenter.UI.ProContent;

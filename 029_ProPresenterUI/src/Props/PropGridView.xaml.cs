@@ -1,6 +1,4 @@
 using System.Windows;
-using Pro.UI.MVVM;
-using Pro.UI.PresentationSources;
 
 namespace ProPresenter.UI.Props
 {

@@ -5,7 +5,6 @@ using Pro.UI;
 using Pro.UI.Controls;
 using Pro.UI.DragDropHelper;
 using ProPresenter.UI.ViewModels.Props;
-using ProPresenter.UI.Windows;
 using System.Collections;
 using System.Windows;
 using System.Windows.Input;

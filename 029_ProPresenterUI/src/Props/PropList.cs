@@ -12,7 +12,6 @@ using Pro.Common.Collections;
 using Pro.Common.FileSystem;
 using Pro.Common.Utility;
 using Pro.UI;
-using Pro.UI.Common;
 using Pro.UI.Controls;
 using Pro.UI.Components;
 using Pro.UI.Utility;

@@ -1,5 +1,4 @@
 using ProPresenter.DO;
-using ProPresenter.DO.CueGroups;
 using ProPresenter.DO.Props;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,6 +1,5 @@
 using System.Windows;
 using Pro.UI.DependencyInjection;
-using Pro.Common.DependencyInjection;
 using Pro.UI.Components;
 using Pro.UI.Utility;
 using ProPresenter.DO.Media;

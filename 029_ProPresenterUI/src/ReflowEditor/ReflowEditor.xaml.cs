@@ -24,7 +24,7 @@ using Pro.UI;
 using Pro.UI.Commands;
 using Pro.UI.Components;
 using Pro.UI.Controls;
-using Pro.UI.Controls.FormattedTextBox;
+using static Pro.UI.Controls.FormattedTextBox;
 using Pro.UI.DependencyInjection;
 using Pro.UI.DialogService;
 using Pro.UI.Utility;

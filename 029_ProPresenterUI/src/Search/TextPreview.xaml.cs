@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ProPresenter.DO.Search;
 
 namespace ProPresenter.UI.Search
 {

@@ -1,5 +1,4 @@
 using Pro.Common.Time;
-using Pro.DO.Editor;
 using Pro.DO.Storage;
 using Pro.Localization;
 using Pro.UI;

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pro.Common.Components;
-using Pro.UI.Lookup;
 using ProPresenter.DO.OutputConfiguration;
 using Pro.UI.Components;
 using Pro.UI.Controls;

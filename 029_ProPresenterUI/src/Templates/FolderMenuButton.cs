@@ -7,7 +7,6 @@ using Pro.UI.Controls;
 using Pro.UI.Utility;
 
 using ProPresenter.DO.Themes;
-using ProPresenter.UI.Library.Media;
 using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.Templates;

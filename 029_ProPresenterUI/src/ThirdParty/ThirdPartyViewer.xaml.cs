@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using Pro.Text.Localization;
-using Pro.UI.Localization;
 
 namespace ProPresenter.UI.ThirdParty;
 

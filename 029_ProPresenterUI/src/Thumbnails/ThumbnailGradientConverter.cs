@@ -2,7 +2,6 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Media;
 using Pro.UI.Converters;
-using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.Thumbnails;
 

@@ -1,5 +1,4 @@
 using ProPresenter.DO.Timer;
-using ProPresenter.UI.Theming;
 using Pro.UI.Converters;
 using System;
 using System.Globalization;

@@ -4,7 +4,6 @@ using System.Windows.Media;
 
 using Pro.DO.Transitions;
 
-using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.Transitions
 {

@@ -1,10 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Pro.DO.Help;
 using Pro.DO.Transitions.Descriptions;
-using Pro.Editor.Attributes;
-using Pro.Editor.Commands;
 using Pro.UI.Controls;
 using Pro.Localization;
 using Pro.ssAPI;

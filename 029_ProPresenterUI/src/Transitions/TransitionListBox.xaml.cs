@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Pro.DO.Help;
-using Pro.Editor.Attributes;
-using Pro.Editor.Commands;
 using Pro.Localization;
 using Pro.ssAPI;
 using Pro.UI.Controls;

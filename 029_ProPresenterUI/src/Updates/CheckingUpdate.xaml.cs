@@ -1,10 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ProPresenter.UI.Controls.UI;
-using ProPresenter.UI.Themes;
-using ProPresenter.Common.Net;
-using ProPresenter.Common.Update;
-using ProPresenter.Common.Update.Net;
 using Pro.UI.Controls.Windowing;
 using Semver;
 

@@ -3,6 +3,7 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using Pro.Common.Mathematics;
 using Pro.Common.Utility;
+using Pro.UI.Utility;
 
 namespace ProPresenter.UI.Utility
 {

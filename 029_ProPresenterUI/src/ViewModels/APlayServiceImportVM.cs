@@ -6,7 +6,6 @@ using System.Windows.Input;
 using Pro.UI.Components;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Cues;
-using ProPresenter.DO.Projection;
 
 namespace ProPresenter.UI.ViewModels;
 

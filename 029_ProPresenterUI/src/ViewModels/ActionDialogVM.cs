@@ -1,7 +1,6 @@
 using Pro.Common.Components;
 using Pro.DO.Triggering;
 using Pro.UI.Controls;
-using Pro.UI.Controls.Dragging;
 using Pro.UI.Utility;
 using ProPresenter.DO.Actions;
 using ProPresenter.UI.ActionPalette;

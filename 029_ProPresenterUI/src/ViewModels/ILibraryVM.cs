@@ -11,29 +11,19 @@ using ProPresenter.DO.Librarian;
 using ProPresenter.DO.PCO;
 using ProPresenter.DO.Playlists;
 using ProPresenter.UI.LibraryView;
-using ProPresenter.DO.Bundle;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Props;
-using ProPresenter.DO.Stage;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.OutputConfiguration;
 using ProPresenter.UI.PresentationLibrary;
 using ProPresenter.UI.ProContent;
-using ProPresenter.UI.Utilities;
-using Pro.App.Cloud.Providers;
 using Pro.Common;
-using Pro.Common.Components.Extensions;
 using Pro.Common.Utility;
 using Pro.Data;
-using Pro.Data.PlaylistActions;
-using Pro.Data.Publishing;
-using Pro.Data.Services.ProContent.PlaylistAssetCreation;
 using Pro.DO;
-using Pro.DO.Content;
 using Pro.Localization;
 using Pro.Reporting;
-using Pro.Reporting.Enumerations;
 using Pro.UI;
 using Pro.UI.Components;
 
@@ -53,8 +43,8 @@ namespace ProPresenter.UI.ViewModels
         /// The library whose items fill the cue list; SelectedLibraries can hold more than one when
         /// several are picked together.
         /// </summary>
-        Library ActiveLibrary { get; set; }
-        ObservableCollection<Library> SelectedLibraries { get; }
+        global::ProPresenter.DO.Librarian.Library ActiveLibrary { get; set; }
+        ObservableCollection<global::ProPresenter.DO.Librarian.Library> SelectedLibraries { get; }
 
         /// <summary>
         /// Typed over ProPresenterCue, so any playlist bound here must hold cues of that kind.
@@ -168,13 +158,13 @@ namespace ProPresenter.UI.ViewModels
 
         ICommand DeleteActiveLibraryCommand { get; }
 
-        ICommand<Library> SelectLibraryCommand { get; }
+        ICommand<global::ProPresenter.DO.Librarian.Library> SelectLibraryCommand { get; }
 
         ICommand<IDocumentCue> ShowInLibraryCommand { get; }
 
         ICommand<IPlaylist<ProPresenterCue>> SelectPlaylistCommand { get; }
 
-        ICommand<Library> AddToLibraryCommand { get; }
+        ICommand<global::ProPresenter.DO.Librarian.Library> AddToLibraryCommand { get; }
 
         /// <summary>
         /// A plain method, not a command, so callers outside the view can add cues without going

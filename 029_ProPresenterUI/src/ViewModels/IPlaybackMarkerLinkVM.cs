@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using CommunityToolkit.Mvvm.Input;
-using ProPresenter.DO.Slides;
 using ProPresenter.DO.Slide.Links;
 using ProPresenter.DO.Timer;
 using Pro.Common.Utility;

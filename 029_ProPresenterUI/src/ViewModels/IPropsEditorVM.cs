@@ -3,25 +3,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 using ProPresenter.DO;
-using ProPresenter.DO.ApplicationState;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Props;
 using ProPresenter.DO.Slide;
-using ProPresenter.DO.Slides;
-using ProPresenter.DO.Stage;
-using ProPresenter.UI.ApplicationState.Collections;
 using ProPresenter.UI.LibraryView;
-using ProPresenter.UI.PreEditor;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Extensions.Data.Base;
-using Pro.Common.Mathematics.Geometry;
 using Pro.Common.Time;
 using Pro.Data;
 using Pro.DO;
 using Pro.DO.Transitions;
 using Pro.UI.Components;
-using Pro.UI.Components.Editor;
 
 namespace ProPresenter.UI.ViewModels
 {

@@ -4,32 +4,21 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using System.Windows.Input;
 using ProPresenter.DO.Presentation;
-using ProPresenter.UI.QuickSearch;
-using Pro.App.Common.ProCore.Search;
 using Pro.Localization;
 using Pro.UI;
 using Pro.UI.Components;
-using Pro.WebSocket;
-using Pro.Data.Cloud;
-using Pro.Common.ProCore;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Controls.Primitives;
 using Pro.Common;
-using Pro.DO.Cloud.Attributes;
 using Pro.Data;
-using Pro.Data.Cloud.Triggers;
 using CommunityToolkit.Mvvm.Input;
 using ProPresenter.DO;
 using Pro.DO;
 using ProPresenter.DO.Props;
-using Pro.DO.Tags;
 using Pro.Common.Utility;
-using ProPresenter.UI.Triggering.Actions;
 using Pro.Common.Extensions;
-using Pro.Common.Components.Extensions;
 using ProPresenter.DO.Cues;
-using Pro.Common.Utility.Tokens;
 
 namespace ProPresenter.UI.ViewModels
 {

@@ -4,24 +4,17 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
 using ProPresenter.DO.Cues;
-using ProPresenter.UI.QuickSearch;
 using ProPresenter.UI.ViewModels;
 using Pro.Common;
 using Pro.Common.Components;
-using Pro.Common.Components.Extensions;
-using Pro.Common.Components.SerializationExtension;
 using Pro.Data;
 using Pro.DO;
-using Pro.DO.Content;
 using Pro.Localization;
 using Pro.UI;
 
 using System.Windows.Controls.Primitives;
 using CommunityToolkit.Mvvm.Input;
-using ProPresenter.DO.ApplicationState;
 using Pro.Common.Mathematics;
-using Pro.Data.ApplicationState;
-using Pro.DO.Tags;
 using Pro.UI.Components;
 
 namespace ProPresenter.UI.ViewModels

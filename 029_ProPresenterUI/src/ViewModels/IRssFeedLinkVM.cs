@@ -1,15 +1,9 @@
 using System.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using ProPresenter.DO.Slides;
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.Interop;
-using Pro.Common.DataModel;
 using Pro.Common.Utility;
 using Pro.Data;
-using Pro.Data.ApplicationState;
 using Pro.DO;
-using Pro.DO.DataModel.ApplicationState;
-using Pro.DO.PlaceHolders.Handlers;
 using Pro.Imaging;
 using Pro.Localization;
 

@@ -1,7 +1,4 @@
 using ProPresenter.DO.Slide.Custom.Elements.Scrollers;
-using ProPresenter.UI.PreEditor;
-using ProPresenter.UI.Utilities;
-using Pro.Common.ViewModel;
 using System.Windows;
 using System.Windows.Input;
 using CommunityToolkit.Mvvm.Input;

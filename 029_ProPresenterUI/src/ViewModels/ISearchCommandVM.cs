@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Pro.UI.Components;
 using System.ComponentModel;
 using Pro.Localization;
-using Pro.Data.Cloud.Triggers;
 using Pro;
 using Pro.UI;
 

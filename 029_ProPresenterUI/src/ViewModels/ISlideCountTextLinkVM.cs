@@ -4,11 +4,8 @@ using CommunityToolkit.Mvvm.Input;
 using ProPresenter.DO.Messages;
 using ProPresenter.DO.Slide.Links;
 using Pro;
-using Pro.Common.DataModel;
 using Pro.Data;
-using Pro.Data.ApplicationState;
 using Pro.DO;
-using Pro.DO.RegExLibrary;
 using Pro.Imaging;
 using Pro.Localization;
 

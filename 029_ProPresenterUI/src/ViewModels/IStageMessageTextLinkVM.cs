@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Pro.DO.Stage;
 
 namespace ProPresenter.UI.ViewModels;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Input;
 using Pro.UI.Components;
 using ProPresenter.DO;
-using ProPresenter.DO.Filesystem;
 using ProPresenter.DO.Themes;
 
 namespace ProPresenter.UI.ViewModels;

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Input;
 using Pro.Common.Components.Reversibility;
 using Pro.Text;
-using Pro.Text.Document;
 using Pro.Text.Reversibility;
 using Pro.UI.Components;
 using ProPresenter.DO.Slide.Custom;

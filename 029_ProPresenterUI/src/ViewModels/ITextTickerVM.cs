@@ -1,5 +1,4 @@
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.UI.ViewModels.Stage.Link;
 using Pro.Common.Time;
 using System;
 using System.ComponentModel;

@@ -4,6 +4,8 @@ using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Timecode;
 using ProPresenterCore.ProCore.Interop;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Input;
 
 namespace ProPresenter.UI.ViewModels
 {

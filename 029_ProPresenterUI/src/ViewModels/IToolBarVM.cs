@@ -1,5 +1,7 @@
 using ProPresenter.DO.Looks;
 using ProPresenter.UI.ViewModels.ProIntelligence;
+using System.ComponentModel;
+using System.Windows.Input;
 
 namespace ProPresenter.UI.ViewModels
 {

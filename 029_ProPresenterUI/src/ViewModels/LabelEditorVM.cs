@@ -11,7 +11,6 @@ using ProPresenter.DO.Label;
 using Pro.UI.Components;
 using Pro.UI.Controls;
 using Pro.UI.DialogService;
-using Pro.UI.EventAggregators;
 using Pro.UI.Utility;
 
 namespace ProPresenter.UI.ViewModels;

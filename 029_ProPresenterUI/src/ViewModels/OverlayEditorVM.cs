@@ -4,6 +4,7 @@ using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom.Elements;
 using Pro.Text;
+using Range = Pro.Text.Range;
 using Pro.UI.Components;
 
 namespace ProPresenter.UI.ViewModels

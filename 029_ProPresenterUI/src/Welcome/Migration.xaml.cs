@@ -1,5 +1,4 @@
 using Pro.Localization;
-using Pro.UI.Localization;
 using ProPresenter.UI.Welcome;
 using System.Windows;
 using System.Windows.Controls;

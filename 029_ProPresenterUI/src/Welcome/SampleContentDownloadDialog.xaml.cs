@@ -1,5 +1,4 @@
 using Pro.Localization;
-using Pro.UI.Controls.General;
 using Pro.UI.Controls.Windowing;
 using ProPresenter.UI.ViewModels.Welcome;
 using System;

@@ -1,5 +1,4 @@
 using Pro.Localization;
-using Pro.UI.Styles;
 using ProPresenter.UI.ViewModels.Welcome;
 
 using System.Windows;

@@ -1,6 +1,4 @@
-using Pro.Common.Web;
 using Pro.Localization;
-using Pro.UI.Controls.General;
 using Pro.UI.Controls.Windowing;
 using ProPresenter.UI.Welcome;
 using System.Collections.Concurrent;

@@ -10,6 +10,8 @@ using System.Linq;
 
 namespace Pro.UI.Controls
 {
+    public delegate void JumpToSelectedIndexHandler(int index);
+
     /// <summary>
     /// Panel that shows Maximum bubbles in one row and marks them active according to CurrentValue.
     /// </summary>
@@ -131,6 +133,11 @@ namespace Pro.UI.Controls
         }
 
         /// <summary>
+        /// Raised when a bubble is pressed, with that bubble's 0-based index.
+        /// </summary>
+        public event JumpToSelectedIndexHandler? JumpToSelectedIndex;
+
+        /// <summary>
         /// Bubbles kept in display order; index i shows position i + 1.
         /// </summary>
         private readonly List<Bubble> _bubbles = new List<Bubble>();
@@ -230,6 +237,8 @@ namespace Pro.UI.Controls
                 // A bubble already removed from the list gives -1 and is ignored.
                 if (index >= 0) CurrentValue = index + 1;
             }
+            if (sender is Bubble pressed && _bubbles.IndexOf(pressed) is var pressedIndex and >= 0)
+                JumpToSelectedIndex?.Invoke(pressedIndex);
         }
     }
 }

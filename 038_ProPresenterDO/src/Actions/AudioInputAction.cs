@@ -30,10 +30,32 @@ namespace ProPresenter.DO.Actions
 
         public void SetIndex(Audio.AudioInput input) => Index = input.Index;
 
+        /// <summary>
+        /// When set, the action switches the input to BehaviorMode; LinkedVideoInputs are the inputs
+        /// an AutoOn mode follows.
+        /// </summary>
+        public bool OverrideMode { get; set; }
+
+        public Audio.BehaviorMode BehaviorMode { get; set; } = Audio.BehaviorMode.Off;
+
+        public Audio.ILinkedVideoInputs LinkedVideoInputs { get; } = new Audio.LinkedVideoInputs();
+
+        /// <summary>
+        /// When set, the action sets the input's level to Volume (dB).
+        /// </summary>
+        public bool OverrideVolume { get; set; }
+
+        public double Volume { get; set; }
+
         public override IAction Clone()
         {
             var clone = CopyProperties(new AudioInputAction());
             clone._index = _index;
+            clone.OverrideMode = OverrideMode;
+            clone.BehaviorMode = BehaviorMode;
+            clone.LinkedVideoInputs.Deserialize(LinkedVideoInputs.Serialize().Select(index => (int)index));
+            clone.OverrideVolume = OverrideVolume;
+            clone.Volume = Volume;
             return clone;
         }
 

@@ -257,7 +257,7 @@ namespace ProPresenter.DO.Calendar
             Collection.Add(eventCollection);
         }
 
-        private void InsertEvent(EventCollection eventCollection, int index)
+        public void InsertEvent(EventCollection eventCollection, int index)
         {
             eventCollection.EventRangeUpdated += EventCollection_EventRangeUpdated;
             eventCollection.DataModified += OnDataModified;

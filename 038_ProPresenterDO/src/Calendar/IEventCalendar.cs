@@ -28,6 +28,7 @@ namespace ProPresenter.DO.Calendar
 		void AddEvent();                                   //Add to calendar
 		void AddEvent(Event calendarEvent);                //Add to calendar
 		void AddEvent(EventCollection eventCollection);    //Add calendar
+		void InsertEvent(EventCollection eventCollection, int index);
 		void ExecuteEvent(Event calendarEvent);
 		EventCollection? FindGroup(Event calendarEvent);
 		void RemoveEvent(Event calendarEvent);             //Remove from calendar

@@ -17,7 +17,8 @@ namespace ProPresenter.DO.Cues
         Media,
         Header,
         Placeholder,
-        PCO
+        PCO,
+        Group
     }
 
     public interface IDocumentCue : IFileResource, INotifyPropertyChanged, IActionRepoContainer

@@ -7,6 +7,7 @@ namespace ProPresenter.DO.Media
 		/// <summary>
 		/// SoundEffect is implicitly 1.
 		/// </summary>
-		SoundEffect
+		SoundEffect,
+		TTSStreaming
 	}
 }

@@ -15,6 +15,13 @@ namespace ProPresenter.DO.Media
 		HLG = 0,
 
 		[LocalizedString("CUE_INSPECTOR_INFO_TAB_GAMMA_PQ_title")]
-		PQ = 1
+		PQ = 1,
+
+		/// <summary>
+		/// The SDR variants the media service reports for non-HDR media.
+		/// </summary>
+		sRGB = 2,
+
+		Gamma24 = 3
 	}
 }

@@ -261,6 +261,31 @@ public class MediaMetadataRequest
     }
 
     /// <summary>
+    /// The version 1 service knows a reference by its uuid alone and takes only the preview size
+    /// as its transformation.
+    /// </summary>
+    public Pro.SerializationInterop.RVProtoData.MediaManagement.v1.AddMediaReference ToAddMediaRequestV1(bool includeTransformation)
+    {
+        var previewSize = MediaThumbnailSize.FullPreviewSize.Cast<uint>();
+        return new Pro.SerializationInterop.RVProtoData.MediaManagement.v1.AddMediaReference
+        {
+            Uuid = TargetID.ToString(),
+            Url = Filename,
+            Transformation = includeTransformation ? new() { Width = previewSize.X, Height = previewSize.Y } : null
+        };
+    }
+
+    public Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ApplyTransformation ToApplyTransformRequestV1()
+    {
+        var previewSize = MediaThumbnailSize.FullPreviewSize.Cast<uint>();
+        return new Pro.SerializationInterop.RVProtoData.MediaManagement.v1.ApplyTransformation
+        {
+            Uuid = TargetID.ToString(),
+            Transformation = new() { Width = previewSize.X, Height = previewSize.Y }
+        };
+    }
+
+    /// <summary>
     /// Width and height always come from FullPreviewSize, not from PreviewSize or
     /// ThumbnailSizeOverride. UseDefaultNativeRotation is set when the rotation was never
     /// initialized.

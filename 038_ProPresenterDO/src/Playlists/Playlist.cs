@@ -210,6 +210,24 @@ public abstract class Playlist<T> : ImmutableObservableCollection<T>, IPlaylist<
 		OnDataModified();
 	}
 
+	public void InsertItemsAt(IEnumerable<T> items, int index) => InsertItems(items, index);
+
+	/// <summary>
+	/// Puts the items at index in destination: a reorder when it is this playlist, else they leave
+	/// this playlist for it.
+	/// </summary>
+	public void MoveItemsTo(Playlist<T> destination, IEnumerable<T> items, int index)
+	{
+		var moved = items.ToArray();
+		if (destination == this)
+		{
+			MoveTo(moved, index);
+			return;
+		}
+		RemoveItems(moved);
+		destination.InsertItems(moved, index);
+	}
+
 	public virtual void CutFrom(IEnumerable<T> items) => RemoveItems(items);
 
 	public virtual void PasteInto(IEnumerable<T> items, int index) => InsertItems(items.Select(i => (T)i.Clone()), index);

@@ -49,6 +49,32 @@ public static class PlaylistHelper
     }
 
     /// <summary>
+    /// The index path of <paramref name="item"/>: the index of each playlist from the top down,
+    /// then the item's index in its playlist, e.g. {1, 0, 4}. False when no playlist holds it.
+    /// </summary>
+    public static bool TryFindPlaylistItemPath<T>(IEnumerable<IPlaylist<T>> playlists, T item, out int[]? path) where T : ProPresenterCue
+    {
+        var index = 0;
+        foreach (var playlist in playlists)
+        {
+            var itemIndex = playlist.ToList().IndexOf(item);
+            if (itemIndex >= 0)
+            {
+                path = [index, itemIndex];
+                return true;
+            }
+            if (playlist.Children is { } children && TryFindPlaylistItemPath(children, item, out var childPath))
+            {
+                path = [index, .. childPath!];
+                return true;
+            }
+            index++;
+        }
+        path = null;
+        return false;
+    }
+
+    /// <summary>
     /// Walks <paramref name="path"/> from the top: each segment names a playlist (by name or ID) at
     /// the current level, and the first segment that names none is looked up among the last
     /// playlist's items. Segments after that (a slide, for example) are left to the caller. True

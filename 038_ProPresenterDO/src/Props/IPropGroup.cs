@@ -67,6 +67,7 @@ namespace ProPresenter.DO.Props
 		/// <returns></returns>
 		IPropCue InsertProp(TemplateSlide template, int index);
 
+		void MoveTo(IEnumerable<IPropCue> items, int index);
 		void RemoveProp(IPropCue cue, bool isReversible = true);
 		void RemoveProps(IEnumerable<IPropCue> cues, bool isReversible = true);
 

@@ -6,6 +6,7 @@ namespace ProPresenter.DO.Props
 	public enum PropTrigger
 	{
 		Trigger,
-		Clear
+		Clear,
+		MIDI
 	}
 }

@@ -25,4 +25,6 @@ public enum ErrorCode
 	Unknown = 1 << 8,
 
 	DestinationGroupDeleted = 1 << 9,
+	Destination_Unreachable = 1 << 10,
+	Encoder_Error = 1 << 11,
 }

@@ -19,6 +19,8 @@ public interface IResiWebClient : IConsumer, INotifyPropertyChanged
 
 	bool UsesCustomEndpoints { get; }
 
+	CredentialState AuthorizationState { get; }
+
 	Task<string> BeginAuthorizationAsync();
 	/// <summary>
 	/// Returns false when the url does not complete the authorisation, rather than throwing.

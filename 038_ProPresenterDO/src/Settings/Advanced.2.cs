@@ -173,6 +173,26 @@ public class Advanced : StoreBase, IAdvanced, IManageMediaAutoMaticallyProvider
         }
     }
 
+    public string NDIAdapterId
+    {
+        get => GetValue<string>(nameof(NDIAdapterId), string.Empty) ?? string.Empty;
+        set
+        {
+            SetValue(nameof(NDIAdapterId), value);
+            OnPropertyChanged(nameof(NDIAdapterId));
+        }
+    }
+
+    public bool NDILimitToSingleAdapter
+    {
+        get => GetValue(nameof(NDILimitToSingleAdapter), false);
+        set
+        {
+            SetValue(nameof(NDILimitToSingleAdapter), value);
+            OnPropertyChanged(nameof(NDILimitToSingleAdapter));
+        }
+    }
+
     public void RegisterIgnoreBackgroundColorsChangedAction(Action action)
     {
         using (_backgroundColorsLock.EnterScope())

@@ -89,7 +89,7 @@ namespace ProPresenter.DO.Settings
       this.RegisterListType<Guid, List<Guid>>((id, list) => list.Add(id));
     }
 
-    private string OnEncodeDevice(IDevice device)
+    internal static string OnEncodeDevice(IDevice device)
     {
       switch (device.Type)
       {
@@ -113,7 +113,7 @@ namespace ProPresenter.DO.Settings
       }
     }
 
-    private IDevice OnDecodeDevice(string jsonData)
+    internal static IDevice OnDecodeDevice(string jsonData)
     {
       dynamic data = Newtonsoft.Json.Linq.JObject.Parse(jsonData);
       // An unknown stored type throws NotSupportedException instead of returning a partial device.
@@ -140,7 +140,7 @@ namespace ProPresenter.DO.Settings
       }
     }
 
-    private Newtonsoft.Json.Linq.JObject OnEncodeMIDIDeviceInfo(DeviceInfo info)
+    private static Newtonsoft.Json.Linq.JObject OnEncodeMIDIDeviceInfo(DeviceInfo info)
     {
       var data = new
       {
@@ -152,7 +152,7 @@ namespace ProPresenter.DO.Settings
       return Newtonsoft.Json.Linq.JObject.FromObject(data);
     }
 
-    private DeviceInfo OnDecodeMIDIDeviceInfo(Newtonsoft.Json.Linq.JObject data)
+    private static DeviceInfo OnDecodeMIDIDeviceInfo(Newtonsoft.Json.Linq.JObject data)
     {
       dynamic ddata = data;
       // The casts convert the JSON values into the string, ushort and uint types the DeviceInfo

@@ -26,6 +26,13 @@ namespace ProPresenter.DO.Settings
 
 		bool NDIShowLocalSources { get; set; }
 
+		/// <summary>
+		/// The operating-system identifier of the network adapter NDI is limited to.
+		/// </summary>
+		string NDIAdapterId { get; set; }
+
+		bool NDILimitToSingleAdapter { get; set; }
+
 		ForegroundMediaAudioBehavior PresentationForegroundMediaAudioBehavior { get; set; }
 
 		bool ShowScreenStats { get; set; }

@@ -23,6 +23,7 @@ namespace ProPresenter.DO.Slide
 		/// By Line.
 		/// </summary>
 		[LocalizedString("EDITOR_BUILD_DELIVERY_TYPE_BY_UNDERLINE_title")]
-		Underline
+		Underline,
+		Dynamic
 	}
 }

@@ -70,23 +70,19 @@ public static class TemplateHelper
     /// with the template's attributes. The template's IDs are kept with RetainTemplateIDs.
     /// </summary>
     public static void ApplyTemplate(CustomSlide slide, TemplateSlide template, TemplateOptions options)
+        => ApplyPreparedTemplate(slide, PrepareTemplateApplication(slide, template, options));
+
+    /// <summary>
+    /// The elements ApplyTemplate puts on a slide, made ahead of the change (so their media can be
+    /// prepared first) and put in place by ApplyPreparedTemplate.
+    /// </summary>
+    public sealed record TemplateApplication(TemplateSlide Template, IReadOnlyList<SlideElementBase> Elements);
+
+    public static TemplateApplication PrepareTemplateApplication(CustomSlide slide, TemplateSlide template, TemplateOptions options)
     {
-        var templateSlide = template.Slide;
-        using var deferral = slide.DeferElementLinkResolution();
-
-        var oldElements = slide.Elements.ToArray();
-        var textSources = oldElements.OfType<ClosedBezierPath>().Where(e => e.Text?.HasText == true).ToList();
-
-        slide.ChangeSize(templateSlide.Size);
-        slide.UseBackgroundColor = templateSlide.UseBackgroundColor;
-        slide.BackgroundColor = templateSlide.BackgroundColor;
-
-        foreach (var element in oldElements)
-        {
-            slide.RemoveElement(element);
-        }
-
-        foreach (var templateElement in templateSlide.Elements.OrderBy(e => e.ZOrder))
+        var textSources = slide.Elements.OfType<ClosedBezierPath>().Where(e => e.Text?.HasText == true).ToList();
+        var elements = new List<SlideElementBase>();
+        foreach (var templateElement in template.Slide.Elements.OrderBy(e => e.ZOrder))
         {
             var element = options.HasFlag(TemplateOptions.RetainTemplateIDs) ? templateElement.CloneWithID() : templateElement.Clone();
             element.IsFromTemplate = true;
@@ -102,6 +98,27 @@ public static class TemplateHelper
                 path.Text = text;
             }
 
+            elements.Add(element);
+        }
+        return new TemplateApplication(template, elements);
+    }
+
+    public static void ApplyPreparedTemplate(CustomSlide slide, TemplateApplication application)
+    {
+        var templateSlide = application.Template.Slide;
+        using var deferral = slide.DeferElementLinkResolution();
+
+        slide.ChangeSize(templateSlide.Size);
+        slide.UseBackgroundColor = templateSlide.UseBackgroundColor;
+        slide.BackgroundColor = templateSlide.BackgroundColor;
+
+        foreach (var element in slide.Elements.ToArray())
+        {
+            slide.RemoveElement(element);
+        }
+
+        foreach (var element in application.Elements)
+        {
             slide.AddElement(element);
         }
     }

@@ -13,5 +13,8 @@ public enum TemplateOptions
 	RetainTemplateIDs = 1,
 	RefreshAllSlideIDs = 2,
 	MaintainOriginalSlideBuild = 4,
-	RetainTemplateText = 8
+	RetainTemplateText = 8,
+	AlwaysApplyCushions = 16,
+	PreserveBulletAndNumberingCharacters = 32,
+	IncludeTextElement = 64
 }

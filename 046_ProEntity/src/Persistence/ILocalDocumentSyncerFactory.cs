@@ -11,6 +11,8 @@ public interface ILocalDocumentSyncerFactory
     
     public ILocalDocumentSyncer<IMessageLocalDocumentDoc> CreateMessages();
 
+    public ILocalDocumentSyncer<IProPresenterLocalCommunicationsDoc> CreateCommunications();
+
     public ILocalDocumentSyncer<IPlaylistLocalDocumentDoc> CreateMediaPlaylist();
 
     public ILocalDocumentSyncer<ITestPatternDocumentDoc> CreateTestPatterns();

@@ -41,31 +41,30 @@ public sealed class PlaylistMediaOperations(
 
 	private async Task<AutomationResult> AddPlaylistMediaAsync(AddPlaylistMediaArgs args, AutomationNativeContext context)
 	{
-		var playlist = _lookup.RequireLibraryPlaylistById(args.PlaylistId);
-		var layer = Actions.ActionJsonHelper.DeserializeStringValue<TriggerLayer>(args.Layer) ?? TriggerLayer.Foreground;
+		var playlist = _lookup.EditablePlaylist(args.PlaylistId);
+		var layer = BinOperations.BinImportLayer(args.Layer) == ImportLayer.Background ? TriggerLayer.Background : TriggerLayer.Foreground;
 		List<string> rawPaths = [];
 
-		// One requested path may yield several readable paths.
-		foreach (var path in args.Paths.NormalizeList()) rawPaths.AddRange(context.RequirePathAccess(path, AutomationPathAccess.Read));
+		// Each path is made absolute and must name an existing file, not a folder.
+		rawPaths.AddRange(BinImportOperations.BinPaths(args.Paths));
+		ValidatePlaylistMediaPaths(rawPaths);
 		var paths = rawPaths
-			.Select(context.ClientNormalizedPath)
 			.Where(path => FilenameExtensions.IsAudioFile(path) || _mediaImporter.AcceptsBinFile(path, false))
 			.ToArray();
 		if (paths.Length == 0) throw new AutomationException("invalid_arguments", "No audio, image, or video files were provided.");
 
-		if (context.Options.DryRun)
+		if (context.DryRun)
 		{
-			var preparedPreview = await _mediaImporter.PrepareBinCuesAsync(paths, layer, context.Cancellation);
-			var skipped = _mediaImporter.CollectNotImportedBinFiles(paths, [.. preparedPreview.Values]);
-			var preview = new AddPlaylistMediaPreviewResult(AutomationReference.FromPlaylist(playlist), paths, skipped.Select(path => BinImportOperations.BinImportFailure(path, "This is not an image, video, or audio file.")).ToList(), args.Index ?? playlist.Count, layer.ToString());
-			context.DryRun(preview);
-			return AutomationResult.DryRun(OperationRegistry.CommandName(args), preview, ("playlist_id", playlist.UUID.ToString("D")), ("count", paths.Length.ToString()));
+			var skipped = rawPaths.Except(paths);
+			var preview = new AddPlaylistMediaPreviewResult(AutomationArguments.Ref(playlist), paths, skipped.Select(path => BinImportOperations.BinImportFailure(path, "This is not an image, video, or audio file.")).ToList(), args.Index ?? playlist.Count, layer.ToString());
+			return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(preview)));
 		}
 
 		_changes.RequireWorkspace(context);
-		using var importScope = _workspacePaths.BeginMediaImport(_workspace.CurrentGeneration);
+		using var importScope = new AutomationImportScope(_workspacePaths, context.CancellationToken);
+		context = context with { CancellationToken = importScope.CancellationToken };
 		var addedCues = new List<AutomationCueReference>();
-		var preparedByPath = await _mediaImporter.PrepareBinCuesAsync(paths, layer, context.Cancellation);
+		var preparedByPath = await _mediaImporter.PrepareBinCuesAsync(paths, layer, context);
 		var failed = _mediaImporter.CollectNotImportedBinFiles(paths, [.. preparedByPath.Values])
 			.Select(path => BinImportOperations.BinImportFailure(path, "Failed to prepare this media file."))
 			.ToList();
@@ -76,25 +75,23 @@ public sealed class PlaylistMediaOperations(
 		// This snapshot is taken after the awaited preparation and before the change runs, and the
 		// check inside the change compares against it.
 		var expected = playlist.Select(item => item.ID).ToArray();
-		_changes.Run(context, changedText: "playlist media proposal", unsavedText: null, () =>
-		{
-			// The workspace is checked again here because it may have changed during the awaits
-			// above.
-			_changes.RequireWorkspace(context);
-			// Rejects the insert if the playlist left the library or its item IDs differ from the
-			// snapshot, because the clamped index would otherwise point into a different list.
-			if (!AutomationPlaylists.FlattenPlaylists(_resources.LibraryPlaylists).Contains(playlist) || !playlist.Select(cue => cue.ID).SequenceEqual(expected)) throw new AutomationException("conflict", "The destination playlist changed during import. Read it again before retrying.");
-		}, () => playlist.InsertItemsAt(prepared.Select(value => value.Cue), index), undoText: "add playlist media");
+		// The workspace is checked again here because it may have changed during the awaits
+		// above.
+		_changes.RequireWorkspace(context);
+		// Rejects the insert if the playlist left the library or its item IDs differ from the
+		// snapshot, because the clamped index would otherwise point into a different list.
+		if (!AutomationPlaylists.FlattenPlaylists(_resources.LibraryPlaylists).Contains(playlist) || !playlist.Select(cue => cue.ID).SequenceEqual(expected)) throw new AutomationException("conflict", "The destination playlist changed during import. Read it again before retrying.");
+		_changes.Change(playlist.UndoStack, context, () => playlist.InsertItemsAt(prepared.Select(value => value.Cue), index));
 		var offset = 0;
 		// This assumes the cues were inserted contiguously in prepared order. Index 2 with three
 		// cues gives references at 2, 3 and 4.
-		foreach (var value in prepared) addedCues.Add(AutomationReference.CueInPlaylist(playlist, index + offset++));
+		foreach (var value in prepared) addedCues.Add(AutomationPlaylists.CueReference(playlist[index + offset++]));
 
-		var result = new AddPlaylistMediaResult(AutomationReference.FromPlaylist(playlist), addedCues, failed);
+		var result = new AddPlaylistMediaResult(AutomationArguments.Ref(playlist), addedCues, failed);
 		// This is thrown after the insert is applied, so prepared cues stay in the playlist while
 		// the failures are reported.
-		if (failed.Count > 0) throw new AutomationException("partial_failure", "Some playlist media could not be imported.", new PlaylistMediaFailedDetails(failed));
-		return AutomationResult.WithChangedState(result, $"Added {addedCues.Count} media cues to '{playlist.Name}'.");
+		if (failed.Count > 0) throw new AutomationException("partial_failure", "Some playlist media could not be imported.", AutomationPayload.Of(new PlaylistMediaFailedDetails(failed)));
+		return AutomationResult.Success(AutomationPayload.Of(result));
 	}
 
 	public static void ValidatePlaylistMediaPaths(IEnumerable<string> paths)

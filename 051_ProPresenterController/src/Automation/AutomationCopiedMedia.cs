@@ -14,7 +14,7 @@ namespace ProPresenter.Controller.Automation;
 /// Coordinates Core registration for every copied file. The direct service call, rather than
 /// background media maintenance, gives the copy one all-or-nothing prepare/rollback boundary.
 /// </summary>
-public sealed class AutomationCopiedMedia
+public sealed class AutomationCopiedMedia : IDisposable
 {
     private readonly FileMediaBase[] _files;
     private readonly List<FileMediaBase> _registered = [];
@@ -153,5 +153,15 @@ public sealed class AutomationCopiedMedia
             throw new AutomationException("unavailable",
                 "The copy failed and some prepared media references could not be withdrawn.",
                 AutomationPayload.Of(new RollbackErrorDetails(originalError.Message, errors)));
+    }
+
+    /// <summary>
+    /// Lets go of the files nobody retained: their media notifications are disconnected, as
+    /// RollbackAsync does.
+    /// </summary>
+    public void Dispose()
+    {
+        foreach (var media in _files.Where(media => !_retained.Contains(media.ID)))
+            media.DisconnectMediaNotifications();
     }
 }

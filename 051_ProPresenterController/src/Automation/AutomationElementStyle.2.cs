@@ -275,11 +275,11 @@ public static partial class AutomationElementStyle
 
 		ForEachRun(whole, runSettings =>
 		{
-			var resolved = runSettings.ResolvedFamily;
+			var resolved = runSettings.Font.SystemFamilyName;
 			if (resolved != null)
 			{
 				var generic = GenericFamily(resolved);
-				if (generic != resolved) runSettings.FontFamily = generic == null ? "" : generic;
+				if (generic != resolved) runSettings.Font = ResolveNativeFont(generic ?? "", runSettings.Font.IsBold, runSettings.Font.IsItalic, out _);
 			}
 		});
 
@@ -299,11 +299,12 @@ public static partial class AutomationElementStyle
 			listSettings.Suffix         = level.Suffix;
 		}
 
-		document.IterateParagraphSettings(paragraph =>
+		document.IterateAllParagraphs((_, each) =>
 		{
-			if (style.List != null) paragraph.ListIndex = level == null ? null : listIndex;
-			// Indent level 0 is stored as null.
-			if (style.IndentLevel       is { } indentLevel)   paragraph.InitialListLevel = indentLevel == 0 ? null : indentLevel;
+			var paragraph = each.Settings;
+			// -1 is no list; a paragraph joining a list without a level starts at its first level.
+			if (style.List != null) { paragraph.ListIndex = level == null ? -1 : listIndex; paragraph.LevelIndex = level == null ? -1 : Math.Max(paragraph.LevelIndex, 0); }
+			if (style.IndentLevel       is { } indentLevel)   paragraph.LevelIndex = indentLevel;
 			if (style.InheritIndentLevel is { } inheritLevel) paragraph.InheritListLevel = inheritLevel;
 		});
 

@@ -62,6 +62,8 @@ public static partial class AutomationElementStyle
 		public double? SpacingBefore;
 		public double? SpacingAfter;
 		public string? List;
+		public int? IndentLevel;
+		public bool? InheritIndentLevel;
 		public NativeTextRun[]? Runs;
 		public NativeChord[]? Chords;
 		public bool? ShowChords;

@@ -24,7 +24,7 @@ public static partial class AutomationElementStyle
     /// Reads the requested style fields of one element into native values. Each field is
     /// validated as it is read, and the first invalid one rejects the whole request.
     /// </summary>
-    async static Task<NativeElementStyle> StyleElement(NativeElementStyleRequest fields, NativeStyleServices services)
+    public static async Task<NativeElementStyle> StyleElement(NativeElementStyleRequest fields, NativeStyleServices services)
     {
         // X, Y and Rotation are taken as given, with no range check.
         var result = new NativeElementStyle

@@ -14,6 +14,7 @@ namespace ProPresenter.Controller.Automation;
 /// </summary>
 public static partial class AutomationElementStyle
 {
+#if OLDER_GENERATION // older form of StyleElement (AutomationElementStyle.7.cs), which is built: it constructs a NativeElementStyle record that the class in .6.cs replaced
     /// <summary>
     /// Each section is parsed only when its field is present, and an absent field gives null. The
     /// awaits run in argument order, so the first invalid section's error is the one reported. An
@@ -45,6 +46,7 @@ public static partial class AutomationElementStyle
             AutomationElements.VisibilityConditionOf(fields.Visibility),
             fields.Name is not null,
             fields.Name);
+#endif
     public static async Task<NativeCharacterStyle> NativeCharacterStyleAsync(
         bool? underline,
         string? underlineColor,
@@ -112,6 +114,7 @@ public static partial class AutomationElementStyle
         return new NativeGradient(colors.ToArray(), value.Angle, value.Stretch);
     }
 
+#if OLDER_GENERATION // older form of ReadShadowAsync (AutomationElementStyle.6.cs), which is built: it gives the 4-value shadow that NativeShadow no longer has
     /// <summary>
     /// Explicit is always true here; only the caller yields false, when no shadow field is given.
     /// false removes the shadow. true is not an object and is rejected.
@@ -143,6 +146,7 @@ public static partial class AutomationElementStyle
             AutomationElementStyle.OptionalNumber(shadow, "offset_y") ?? 2,
             AutomationElementStyle.OptionalNumber(shadow, "radius") ?? 4));
     }
+#endif
 
     public static async Task<NativeOutline?> NativeOutlineAsync(
         AutomationRawJson value,

@@ -11,6 +11,7 @@ using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;
+using ProPresenter.DO.Import.Requests;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Workspaces;
@@ -68,52 +69,40 @@ public sealed class AutomationMediaImporter(
 		FileMediaBase? media = null;
 		bool ownsImportedAsset = false;
 		try {
-			workspace = _workspace.CurrentGenerationPath;
+			workspace = _workspacePaths.Current;
 			if (string.IsNullOrEmpty(workspace)) throw new AutomationException("unavailable", "No workspace is open.");
-			// Without forceManage, caller cancellation also cancels the shared mutation source.
-			// With forceManage, the import process listens only to that mutation source.
-			using var cancellationRegistration = forceManage ? default :
-				context.CancellationToken.Register(state => ((CancellationTokenSource)state!).Cancel(), context.Mutations);
-			var cancelled = forceManage ? CancellationTokenSource.CreateLinkedTokenSource(context.Mutations.Token) :
-				CancellationTokenSource.CreateLinkedTokenSource(context.Mutations.Token, context.CancellationToken);
 			ImportedMedia? imported = null;
-			var errors = new List<string>();
 			var completion = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
-			var request = ImportFileUrlFactory.Request(_workspacePaths.Session, path, true, null, mediaFactory: _mediaFactory);
-			request.ForceManage = forceManage;
-			var process = _importProcesses.CreateFileProcess(
-				_import,
-				_transitionDescriptions,
-				new[] { request },
-				onItemCompleted: item => {
-					// Only one request is submitted, so at most one ImportedMedia is expected. Any
-					// later one would replace the earlier.
-					if (item is ImportedMedia importedMedia) imported = importedMedia;
-				},
-				onItemError: (name, reason) => errors.Add(name + ": " + reason),
-				onCompleted: _ => completion.TrySetResult(),
-				cancellationToken: cancelled.Token,
-				autoStart: false
-			);
-			// The process is created with autoStart off and started on the main thread. A false
-			// return from Start becomes an invalid-request error.
-			await _app.CallOnMainAsync(() => { if (!process.Start()) throw AutomationErrors.Invalid("The media file could not be imported."); });
+			// Only one request is submitted, so at most one ImportedMedia is expected. Any later one
+			// would replace the earlier.
+			var request = new FileImportRequest(path, item => { if (item is ImportedMedia importedMedia) imported = importedMedia; }) {
+				ForceManageMedia = forceManage,
+				ImportIntent = MediaImportIntent.NewOccurrence,
+			};
+			// No playlist prompt: the caller places the cue itself.
+			var process = _importProcesses.Create(new[] { request }, allowSelectPlaylist: false);
+			process.ImportComplete += _ => completion.TrySetResult();
+			// Without forceManage, caller cancellation also cancels the import. With forceManage,
+			// the import runs to its end.
+			using var cancellationRegistration = forceManage ? default : context.CancellationToken.Register(process.CancelImport);
+			process.StartImport();
 			await completion.Task.WaitAsync(context.CancellationToken);
-			cancelled.Cancel();
 			var result = imported ?? throw AutomationException.UnsupportedHere("The media file was not recognized.");
-			media = result.Media as FileMediaBase ?? throw AutomationException.UnsupportedHere("The imported item is not bin media.");
+			media = result.Created as FileMediaBase ?? throw AutomationException.UnsupportedHere("The imported item is not bin media.");
 			// The import owns the asset only when it produced a file at a different path than the
 			// source. So a release never deletes the caller's original file.
-			ownsImportedAsset = !AutomationIdentifiers.SameFile(path, result.Path);
+			ownsImportedAsset = !AutomationIdentifiers.SameFile(path, result.File.FullPath);
 			// The visual bin accepts audio as well as video and image media. The audio bin accepts
 			// audio only.
-			if (!audio && !(media is AudioMedia || media is VideoMedia || media is ImageMedia)) {
+			if (!audio && !(media is AudioMedia || media is VideoMedia || media is VisualMedia)) {
 				throw AutomationException.UnsupportedHere("The file is not image or video media.");
 			}
 			if (audio && media is not AudioMedia) throw AutomationException.UnsupportedHere("The file is not an audio file.");
 			
-			if (applyBinPreferences) BinMediaPreferences.Apply(media, ProPresenter.DO.Playlists.PlaylistCollectionType.BinMedia, _app.Values.BinPreferences);
-			var result_mediaCue = CueActionFactory.Create<CueMediaAction>(media, _app.Values, false, false);
+			// No bin media preference store stands in this build, so applyBinPreferences has nothing to
+			// apply; the media keeps the settings the import gave it. The step was:
+			// if (applyBinPreferences) BinMediaPreferences.Apply(media, ProPresenter.DO.Playlists.PlaylistCollectionType.BinMedia, _app.Values.BinPreferences);
+			var result_mediaCue = new CueMediaAction(_app, media, _transitionDescriptions);
 			return new PreparedBinCue(result_mediaCue, workspace, ownsImportedAsset);
 		} catch {
 			try {
@@ -126,6 +115,30 @@ public sealed class AutomationMediaImporter(
 			throw;
 		}
 	}
+
+	/// <summary>
+	/// Prepares a playlist media cue on the given layer for each path, keyed by path. A path whose
+	/// preparation is refused is left out (CollectNotImportedBinFiles names it) and what it
+	/// prepared is released.
+	/// </summary>
+	public async Task<Dictionary<string, PreparedBinCue>> PrepareBinCuesAsync(IEnumerable<string> paths, TriggerLayer layer, AutomationNativeContext context) {
+		var prepared = new Dictionary<string, PreparedBinCue>();
+		foreach (var path in paths) {
+			PreparedBinCue? cue = null;
+			try {
+				cue = await PrepareBinCueAsync(path, path.IsAudioFile(), false, context, false) with { Path = path };
+				PlaylistMediaOperations.ConfigurePlaylistMedia(cue.Cue, layer == TriggerLayer.Background ? "background" : "foreground");
+				prepared[path] = cue;
+			} catch (AutomationException error) {
+				Log.Error("Could not prepare automation playlist media {0}: {1}", path, error.Message);
+				if (cue != null) await ReleasePreparedBinCueAsync(cue);
+			}
+		}
+		return prepared;
+	}
+
+	public List<string> CollectNotImportedBinFiles(IEnumerable<string> paths, IReadOnlyCollection<PreparedBinCue> prepared) =>
+		paths.Where(path => !prepared.Any(cue => cue.Path == path)).ToList();
 
 	public Task ReleasePreparedBinCueAsync(PreparedBinCue prepared) {
 		if (prepared.Cue.MediaAction?.FileMedia is not { } media) return Task.CompletedTask;
@@ -155,6 +168,7 @@ public sealed class AutomationMediaImporter(
 	public sealed record PreparedBinCue(
 		CueMediaAction Cue,
 		string Workspace,
-		bool OwnsImportedAsset = false
+		bool OwnsImportedAsset = false,
+		string? Path = null
 	);
 }

@@ -1,5 +1,6 @@
 using System.IO;
 using Pro.DO;
+using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Workspaces;
 
@@ -36,6 +37,63 @@ public sealed partial class BinImportOperations(AutomationChanges changes,
         registry.AddResult<ImportBinItemsArgs>(
             "media.items.add",
             (args, context) => ImportBinItemsAsync(args, context, false));
+    }
+
+    /// <summary>
+    /// Imports the files found at the paths into a regular bin playlist at index (appended
+    /// without one). Paths that give no importable file are reported as failed beside the added
+    /// items.
+    /// </summary>
+    private async Task<AutomationResult> ImportBinItemsAsync(ImportBinItemsArgs args,
+                                                             AutomationNativeContext context,
+                                                             bool audio)
+    {
+        var playlist = BinOperations.BinItemPlaylist(_lookup.BinPlaylist(args.PlaylistId, audio));
+        var inspection = await InspectImportPathsAsync(BinPaths(args.Paths),
+            path => _mediaImporter.AcceptsBinFile(path, audio), context.CancellationToken);
+        var index = AutomationArguments.InsertionIndex(args.Index, playlist.Count);
+        var reference = BinOperations.BinReference(playlist);
+        if (context.DryRun)
+            return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(
+                new BinImportPlan(inspection.Files, inspection.Failed, reference, index))));
+
+        using AutomationImportScope importScope = new(_workspacePaths, context.CancellationToken);
+        context = context with { CancellationToken = importScope.CancellationToken };
+        Guid[] order = [.. playlist.Select(item => item.ID)];
+        List<BinImportFailureModel> failed = [.. inspection.Failed];
+        List<AutomationMediaImporter.PreparedBinCue> prepared = [];
+        List<MediaCue> ready = [];
+        try
+        {
+            foreach (var file in inspection.Files)
+            {
+                _mediaImporter.RequireBinMembership(playlist, order, audio, context);
+                try
+                {
+                    var cue = await _mediaImporter.PrepareBinCueAsync(file, audio, false, context);
+                    prepared.Add(cue);
+                    if (cue.Cue.MediaAction?.FileMedia is { } media)
+                        await WaitForImportedBinMetadataAsync(media, context.CancellationToken);
+                    ready.Add(cue.Cue);
+                }
+                catch (AutomationException error)
+                {
+                    failed.Add(BinImportFailure(file, error.Message));
+                }
+            }
+
+            _mediaImporter.RequireBinMembership(playlist, order, audio, context);
+            var cues = ready.ToArray();
+            _changes.Change(playlist.UndoStack, context, () => playlist.InsertItemsAt(cues, index));
+            return AutomationResult.Success(AutomationPayload.Of(new BinImportResult(reference,
+                [.. cues.Select(cue => BinOperations.BinItemSettings(cue, playlist))], failed)));
+        }
+        finally
+        {
+            // Prepared cues that did not reach the playlist are released.
+            foreach (var unused in prepared.Where(item => !playlist.Contains(item.Cue)))
+                await _mediaImporter.ReleasePreparedBinCueAsync(unused);
+        }
     }
 
     public static string[] BinPaths(string[] paths)

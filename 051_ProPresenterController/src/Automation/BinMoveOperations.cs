@@ -109,7 +109,7 @@ public sealed class BinMoveOperations : IAutomationOperations
 								"The smart playlist member has no local file.");
 						ShellMemberSettings? settings = ShellMemberSettings.From([item]);
 						var copy = await _mediaImporter.PrepareBinCueAsync(path, audio,
-							provideShellValues: true, context, singleExactFamilyReplacement: true);
+							forceManage: true, context, applyBinPreferences: true);
 						prepared.Add(copy);
 						// Checked again after the await, because the source bin may have changed
 						// while the file was imported.

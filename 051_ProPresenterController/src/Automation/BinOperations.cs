@@ -313,7 +313,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         IEnumerable<MediaCue> candidates = playlist.Type != PlaylistType.Group
             ? playlist : Array.Empty<MediaCue>();
         return AutomationArguments.Find(id, candidates, "item",
-            item => item.ID, item => item.Name, ambiguous: false);
+            item => item.ID, item => item.Name);
     }
 
     private AutomationResult CreateBinPlaylist(CreateBinPlaylistArgs args, AutomationNativeContext context,

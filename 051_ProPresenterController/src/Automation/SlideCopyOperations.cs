@@ -221,7 +221,7 @@ public sealed class SlideCopyOperations(
 	{
 		// The array is ordered front to back, so it is added in reverse. With atBack, the same
 		// elements are then moved to the start of the element list.
-		slide.AddElements(Enumerable.Reverse(frontToBack), true, false, true, false);
+		foreach (var element in Enumerable.Reverse(frontToBack)) slide.AddElement(element, notify: true, center: false, resetZIndex: true);
 		if (atBack) slide.Elements.MoveTo(frontToBack, 0);
 	}
 

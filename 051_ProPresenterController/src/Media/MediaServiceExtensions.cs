@@ -37,6 +37,30 @@ public static class MediaServiceExtensions
 		return new IMetadataLoader.MediaReferenceState( metadata.Availability, metadata, thumbnail );
 	}
 
+	/// <summary>
+	/// The version 1 service carries the thumbnail's path with the metadata and reports no colour
+	/// format, so the gamma is left at its default as for other media whose format is unknown.
+	/// </summary>
+	public static IMetadataLoader.IResult ToSuccessfulResult( this Pro.SerializationInterop.RVProtoData.MediaManagement.v1.MediaReference.Types.Success success, Pro.Common.Utility.IImageLoader imageLoader )
+	{
+		var mediaInfo = success.MediaInfo ?? new( );
+		var metadata = new MediaMetadata(
+			mediaInfo.Artist,
+			mediaInfo.Codec,
+			TimeSlice.FromSeconds( mediaInfo.Duration ),
+			mediaInfo.Fps,
+			new Vector2<uint>( mediaInfo.Width, mediaInfo.Height ).Cast<int>( ),
+			( int )mediaInfo.NumAudioChannels,
+			mediaInfo.Rotation.GetNativeRotation( ),
+			mediaInfo.Title,
+			mediaInfo.HasAlphaChannel,
+			false,
+			GammaVariant.HLG,
+			mediaInfo.Url,
+			MediaAvailability.Ready );
+		return new IMetadataLoader.SuccessfulResult( metadata, imageLoader.LoadImage( success.ThumbnailPath )! );
+	}
+
 	public static IMetadataLoader.MediaReferenceStateResult ToMediaReferenceStateResult( this MediaReferenceInfo referenceInfo, IMetadataLoader.ThumbnailDisplay thumbnail )
 	{
 		return new IMetadataLoader.MediaReferenceStateResult( referenceInfo.ToMediaReferenceState( thumbnail ) );

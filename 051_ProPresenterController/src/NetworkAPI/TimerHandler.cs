@@ -372,9 +372,9 @@ public static class TimerHandler
 			var is24HourTimer = ctt.TimeFormat is TimeFormat.TwentyFour;
 			return new TimerFormatData
 			{
-				HourFormat = is24HourTimer ? TimerFormatStyle.NumberZeroPadded : TimerFormatStyle.TwelveHour,
-				MinuteFormat = TimerFormatStyle.NumberZeroPadded,
-				SecondFormat = TimerFormatStyle.NumberZeroPaddedAndLetter,
+				HourFormat = is24HourTimer ? TimerFormatStyle.Long : TimerFormatStyle.Short,
+				MinuteFormat = TimerFormatStyle.Long,
+				SecondFormat = TimerFormatStyle.Long,
 			}.FormatTime(ctt.EndTime);
 		}
 		else

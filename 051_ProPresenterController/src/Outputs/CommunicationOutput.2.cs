@@ -117,7 +117,7 @@ public partial class CommunicationOutput : NotifyPropertyChangedBase, ICommunica
                                                               l.Devices.RemoveAt);
                            },
                            scheduler: scheduler.Scheduler,
-                           keypath: "");
+                           name: "");
 
         return binder;
     }
@@ -210,6 +210,11 @@ public partial class CommunicationOutput : NotifyPropertyChangedBase, ICommunica
         e.NewItems?.Cast<IDevice>().ForEach(SetupDevice);
         e.OldItems?.Cast<IDevice>().ForEach(TeardownDevice);
         SaveDevices();
+
+        // Listeners get a snapshot of the devices before and after each change.
+        var lastDevices = _publishedDevices;
+        _publishedDevices = Devices.ToArray();
+        DevicesChanged?.Invoke(lastDevices, _publishedDevices);
     }
 
     private void OnMIDIMappingsCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e)
@@ -367,4 +372,10 @@ public partial class CommunicationOutput : NotifyPropertyChangedBase, ICommunica
 
     public DeviceCollection Devices { get; } = new();
     public IMIDIActionMap MIDIMappings { get; } = new MIDIActionMap();
+
+    IEnumerable<IDevice> ProPresenter.DO.Settings.ICommunicationDeviceProvider.Devices => Devices;
+
+    public event Action<IEnumerable<IDevice>, IEnumerable<IDevice>>? DevicesChanged;
+
+    private IDevice[] _publishedDevices = [];
 }

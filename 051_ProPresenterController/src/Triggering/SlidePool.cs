@@ -223,7 +223,7 @@ public class SlidePool : ISlidePool
         // stays on the entry.
         resolveLinkedData(pathEntry.Path);
         isVertical = (pathEntry.Path as ClosedBezierPath)?.TextScroller?.ScrollDirection.IsVertical() == true;
-        var renderParams = new BezierPathRenderParams(includeBackground: true, textOnly: false, selected: false, alphaized: false, drawingTextSelectionGeometry: false, newFontSizeRatio: 1.0, enqueuedResourceLookup: null, renderingMode: mode, layerIndex: 0, disableDynamicSize: true);
+        var renderParams = new BezierPathRenderParams(includeText: true, highlight: false, includeRotation: false, includePosition: false, includeTextPlaceholder: false, scale: 1.0, fullSizeMedia: null, renderMode: mode, textIndex: 0);
         try
         {
             bitmaps = pathEntry.Path.DrawBezierPathSegmented(renderParams);
@@ -242,7 +242,7 @@ public class SlidePool : ISlidePool
             return false;
         using var _ = pathEntry.Gate.EnterScope();
         resolveLinkedData(pathEntry.Path);
-        var renderParams = new BezierPathRenderParams(includeBackground: true, textOnly: false, selected: false, alphaized: false, drawingTextSelectionGeometry: false, newFontSizeRatio: 1.0, enqueuedResourceLookup: null, renderingMode: mode, layerIndex: textIndex, disableDynamicSize: true);
+        var renderParams = new BezierPathRenderParams(includeText: true, highlight: false, includeRotation: false, includePosition: false, includeTextPlaceholder: false, scale: 1.0, fullSizeMedia: null, renderMode: mode, textIndex: textIndex);
         try
         {
             bitmap = pathEntry.Path.DrawBezierPath(renderParams);

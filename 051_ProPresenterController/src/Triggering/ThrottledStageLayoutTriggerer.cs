@@ -54,6 +54,32 @@ public sealed partial class ThrottledStageLayoutTriggerer
             _dispatcher.InvokeAsync(TriggerUnlessThrottled).ExecuteAsync();
         }
     }
+    /// <summary>
+    /// Requests a trigger; with <paramref name="immediate"/> the recorded sources are delivered at
+    /// once rather than after the throttle window. Requests made while suppressed are dropped.
+    /// </summary>
+    /// <param name="source">The source of the change.</param>
+    /// <param name="immediate">Whether to deliver without waiting for the throttle.</param>
+    public void RequestTrigger(StageDataUpdateSource source, bool immediate)
+    {
+        if (!immediate)
+        {
+            RequestTrigger(source);
+            return;
+        }
+        if (Volatile.Read(ref _requestSuppressionLevel) > 0)
+            return;
+        Interlocked.Or(ref _stageDataUpdateSources, (int)source);
+        if (_dispatcher.CheckAccess())
+            DoTrigger();
+        else
+            _dispatcher.InvokeAsync(() => { DoTrigger(); }).ExecuteAsync();
+    }
+    /// <summary>
+    /// A theme slide changed: the stage layouts are sent again, throttled like any stage change.
+    /// </summary>
+    public void TriggerThemeChangedUpdate(ProPresenter.DO.Themes.Theme theme, ProPresenter.DO.Themes.TemplateSlide slide)
+        => RequestTrigger(StageDataUpdateSource.StagePresentationChanged);
     private void TriggerUnlessThrottled()
     {
         // This is a leading-edge throttle. An idle timer means trigger now and open a 0.5 s

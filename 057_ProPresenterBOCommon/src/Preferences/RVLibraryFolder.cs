@@ -1,4 +1,7 @@
+using System.ComponentModel;
 using System.Runtime.Serialization;
+using System.Xml.Linq;
+using ProPresenter.Common;
 
 namespace ProPresenter.BO.Common.Preferences
 {
@@ -18,8 +21,47 @@ namespace ProPresenter.BO.Common.Preferences
             this.Location = location;
         }
 
+        private string _name;
+
+        /// <summary>
+        /// Raised before the name changes (an RVNotifyPropertyChanging); a handler that sets Cancel
+        /// keeps the old name.
+        /// </summary>
+        public event PropertyChangingEventHandler PropertyChanging;
+
         [DataMember]
-        public string Name { get; set; }
+        public string Name
+        {
+            get { return _name; }
+            set
+            {
+                PropertyChangingEventHandler handler = PropertyChanging;
+                if (handler != null && _name != value)
+                {
+                    var args = new RVNotifyPropertyChanging("Name", _name, value);
+                    handler(this, args);
+                    if (args.Cancel)
+                        return;
+                }
+                _name = value;
+            }
+        }
+
+        /// <summary>Takes the name the folder was given elsewhere (already checked there), asking no one.</summary>
+        public void SynchWithFileName(string name)
+        {
+            _name = name;
+        }
+
+        /// <summary>Reads the folder from an earlier version's preferences file.</summary>
+        public void ReadXElement(RVSerializerInfo si, XElement node)
+        {
+            Name = StringHelper.Element(node, node.Name.Namespace + "Name", "", false);
+            Location = StringHelper.Element(node, node.Name.Namespace + "Location", "", false);
+            CloudID = RVSerializerHelper.DeserializeInt(StringHelper.Element(node, node.Name.Namespace + "CloudID", "0", false));
+            IsLinked = RVSerializerHelper.DeserializeBool(StringHelper.Element(node, node.Name.Namespace + "IsLinked", "false", false));
+            CloudLibraryName = StringHelper.Element(node, node.Name.Namespace + "CloudLibraryName", "", false);
+        }
 
         [DataMember]
         public string Location { get; set; }

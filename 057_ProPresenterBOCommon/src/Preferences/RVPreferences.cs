@@ -76,6 +76,45 @@ namespace ProPresenter.BO.Common.Preferences
         /// <summary>Set while the library folder changes, so playlists don't resolve items meanwhile.</summary>
         public static bool isLibraryPathChanged;
 
+        /// <summary>Loads again from their files the groups that can be reloaded (after the files were replaced).</summary>
+        public void ForceLoad()
+        {
+            RVPreferencesGeneral.Reload();
+            RVPreferencesDisplay.Reload();
+            RVPreferencesMultiScreen.Reload();
+            RVPreferencesDVD.Reload();
+            RVPreferencesSynchronization.Reload();
+            RVPreferencesAdvanced.Reload();
+            RVPreferencesCloud.Reload();
+        }
+
+        /// <summary>Set after the preferences were reset to their defaults (the Revert button is shown then).</summary>
+        public bool IsPreferencesReset { get; set; }
+
+        /// <summary>Keeps a backup of the groups a reset changes, which the Revert button restores.</summary>
+        public void SavePreviousPreferences()
+        {
+            Display.SavePreviousPreferences();
+            MultiScreen.SavePreviousPreferences();
+            DVD.SavePreviousPreferences();
+            Sync.SavePreviousPreferences();
+            Advanced.SavePreviousPreferences();
+        }
+
+        public void RevealRevertButton()
+        {
+            General.RevertButtonVisibility = System.Windows.Visibility.Visible;
+        }
+
+        public void SetDefaults()
+        {
+            Display.SetDefaults();
+            MultiScreen.SetDefaults();
+            DVD.SetDefaults();
+            Sync.SetDefaults();
+            Advanced.SetDefaults();
+        }
+
         /// <summary>Writes every group to its file.</summary>
         public void Save()
         {

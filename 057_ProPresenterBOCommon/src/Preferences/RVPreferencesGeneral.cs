@@ -114,6 +114,14 @@ namespace ProPresenter.BO.Common.Preferences
         [DataMember]
         public string LastSelectedPresentationName { get; set; }
 
+        /// <summary>Whether the start has copied the bundled templates and their images (done once).</summary>
+        [DataMember]
+        public bool IsTemplatesInstalled { get; set; }
+
+        /// <summary>Whether the start has put the sample backgrounds in the media folders and the media bin (done once).</summary>
+        [DataMember]
+        public bool IsVIBSamplesInstalled { get; set; }
+
         [OnDeserializing]
         private void OnDeserializing(StreamingContext context)
         {

@@ -33,6 +33,30 @@ namespace ProPresenter.BO.Common.Preferences
         [DataMember]
         public RVObservableCollection<RVColoredLabel> SlideLabels { get; set; }
 
+        /// <summary>Whether tags are shown (and can be selected) in the playlists.</summary>
+        [DataMember]
+        public bool TagVisibilitySetting { get; set; }
+
+        /// <summary>The group label whose hot key was last changed, and its new key.</summary>
+        public Guid GroupChangedID { get; set; }
+
+        public string GroupHotKeyChanged { get; set; }
+
+        public void SetDefaultLibraryCategories()
+        {
+            LibraryCategories = new RVObservableCollection<RVLibraryCategory>();
+        }
+
+        public void SetDefaultGroupLabels()
+        {
+            GroupLabels = new RVObservableCollection<RVColoredLabel>();
+        }
+
+        public void SetDefaultSlideLabels()
+        {
+            SlideLabels = new RVObservableCollection<RVColoredLabel>();
+        }
+
         [OnDeserializing]
         private void OnDeserializing(StreamingContext context)
         {

@@ -246,5 +246,8 @@ namespace ProPresenter.BO.Plugin.Enum
         Telestrator = 38,
 
         #endregion
+        [EnumMember] Setlist = 39,
+        [EnumMember] Clock = 40,
+        [EnumMember] ToggleLook = 41,
     }
 }

@@ -708,6 +708,15 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         }
 
         /// <summary>
+        /// Has the views redraw the slide's background (a change of EnableRefreshBackground, which
+        /// they observe).
+        /// </summary>
+        public void RefreshBackground()
+        {
+            EnableRefreshBackground = !EnableRefreshBackground;
+        }
+
+        /// <summary>
         /// Refreshes every element's rendering.
         /// </summary>
         public void Refresh()

@@ -7,6 +7,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     {
         Background,
         Foreground,
-        None
+        None,
+        Playlist,
+        JukeBox,
+        DiskBasedHotFolder,
     }
 }

@@ -156,6 +156,15 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         }
 
         /// <summary>
+        /// A deep copy goes through the serializer (the copy gets its own cue); a shallow one
+        /// shares this item's cue.
+        /// </summary>
+        public IRVPlaylistItem Clone(bool isDeepCopy)
+        {
+            return isDeepCopy ? Clone() : (IRVPlaylistItem)MemberwiseClone();
+        }
+
+        /// <summary>
         /// A presentation of one slide holding the media.
         /// </summary>
         public IRVPresentation GetPresentationView()

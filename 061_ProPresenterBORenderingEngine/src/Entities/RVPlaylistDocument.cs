@@ -131,6 +131,21 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             return Load(GetPath(documentType), documentType, forceLoad);
         }
+
+        /// <summary>
+        /// The document as above; with isSaveNeeded it is also written to its file at once (so it
+        /// exists on disk, e.g. a default document just made).
+        /// </summary>
+        public static RVPlaylistDocument GetPlaylistDocument(RVPlaylistDocumentType documentType, bool forceLoad = false, bool isSaveNeeded = false)
+        {
+            RVPlaylistDocument document = GetPlaylistDocument(documentType, forceLoad);
+            if (isSaveNeeded)
+            {
+                document.SetDirty(true);
+                document.Save();
+            }
+            return document;
+        }
         /// <summary>
         /// Initialize this document
         /// </summary>
@@ -796,8 +811,29 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             }
             return null;
         }
+        /// <summary>
+        /// The callback runs each time the document of the type is loaded again.
+        /// </summary>
+        public static void RegisterChangeCallback(RVPlaylistDocumentType documentType, Action<RVPlaylistDocumentType> callback)
+        {
+            PlaylistDocumentChangedHandlers[(int)documentType] += callback;
+        }
+
+        public static void UnregisterChangeCallback(RVPlaylistDocumentType documentType, Action<RVPlaylistDocumentType> callback)
+        {
+            PlaylistDocumentChangedHandlers[(int)documentType] -= callback;
+        }
+
         #region Import/Export Methods
         #region Export
+        /// <summary>
+        /// Exports the playlists in the program's own format.
+        /// </summary>
+        public static void Export(List<RVPlaylist> playlistCollection, string exportPath)
+        {
+            Export(playlistCollection, exportPath, RVImportExportMode.ProFormat);
+        }
+
         public static void Export(List<RVPlaylist> playlistCollection, string exportPath, RVImportExportMode exportMode)
         {
             // SWITCH FILE WATCHER OFF

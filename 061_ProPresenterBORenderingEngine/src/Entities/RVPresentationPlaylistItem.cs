@@ -52,6 +52,14 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             }
         }
 
+        /// <summary>
+        /// An item for a presentation already open: its library entry is loaded from its path.
+        /// </summary>
+        public RVPresentationPlaylistItem(IRVPresentation presentation)
+            : this(presentation.PresentationPath, true)
+        {
+        }
+
         public Guid ID { get; set; }
 
         /// <summary>
@@ -177,6 +185,22 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             }
         }
 
+        /// <summary>The ID of the arrangement the item plays (empty for none).</summary>
+        public Guid GroupArrangementId
+        {
+            get { return _selectedArrangementId; }
+        }
+
+        /// <summary>The arrangements of the item's presentation (empty while it is not loaded).</summary>
+        public IList<RVGroupArrangement> GroupArrangements
+        {
+            get
+            {
+                RVPresentation presentation = PresentationDocumentItem as RVPresentation;
+                return presentation == null ? new List<RVGroupArrangement>() : new List<RVGroupArrangement>(presentation.GroupArrangements);
+            }
+        }
+
         private void LoadInfo()
         {
             PresentationDocumentInfo = RVPresentationInfo.Load(_path);
@@ -197,6 +221,14 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             clone._selectedArrangementId = _selectedArrangementId;
             clone._presentationDocumentInfo = _presentationDocumentInfo;
             return clone;
+        }
+
+        /// <summary>
+        /// Tells the views bound to the item that its presentation was changed (e.g. reflowed).
+        /// </summary>
+        public void PresentationChanged()
+        {
+            OnPropertyChanged("PresentationDocumentItem");
         }
 
         public IRVPresentation GetPresentationView()

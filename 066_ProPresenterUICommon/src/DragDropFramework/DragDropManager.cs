@@ -162,7 +162,7 @@ namespace ProPresenter.UI.Common.DragDropFramework
                 return;
 
             DragDropEffects allowedEffects = behaviour.GetSupportedEffects(args);
-            var data = new DataObject(dragged.Format, dragged.Data);
+            var data = dragged.DraggedData;
             behaviour.StartDrag(data, allowedEffects);
             DragDropEffects finalEffects = DragDrop.DoDragDrop(source, data, allowedEffects);
             behaviour.FinishDrag(finalEffects);

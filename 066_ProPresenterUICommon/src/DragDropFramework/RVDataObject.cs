@@ -10,6 +10,7 @@ namespace ProPresenter.UI.Common.DragDropFramework
         {
             Format = format;
             Data = data;
+            DraggedData = data == null ? new System.Windows.DataObject() : new System.Windows.DataObject(format, data);
         }
 
         public RVDataObject(object data)
@@ -22,5 +23,8 @@ namespace ProPresenter.UI.Common.DragDropFramework
         public object Data { get; private set; }
 
         public int ItemCount { get; set; }
+
+        /// <summary>The data handed to the drag: the data under its format, and any more formats a source adds (e.g. files).</summary>
+        public System.Windows.DataObject DraggedData { get; private set; }
     }
 }

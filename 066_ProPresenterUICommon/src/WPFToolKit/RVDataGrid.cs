@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using ProPresenter.UI.Common.Interface;
@@ -16,6 +18,15 @@ namespace ProPresenter.UI.Common.WPFToolKit
         }
 
         /// <summary>The row of the item at this index, scrolled into view so it is generated; null for an index out of range.</summary>
+        /// <summary>The headers of the columns now hidden, joined with ';'.</summary>
+        public string ColumnsToHide
+        {
+            get
+            {
+                return string.Join(";", Columns.Where(column => column.Visibility != Visibility.Visible).Select(column => Convert.ToString(column.Header)));
+            }
+        }
+
         public DataGridRow GetRow(int index)
         {
             if (index < 0 || index >= Items.Count)

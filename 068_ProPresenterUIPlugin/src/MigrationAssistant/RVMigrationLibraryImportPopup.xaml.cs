@@ -309,7 +309,7 @@ namespace ProPresenter.UI.Plugin.MigrationAssistant
 				{
 					// Cancelling the folder browser leaves ImportPath unchanged.
 					RVFolderBrowserDialog folderBrowserDialog = new RVFolderBrowserDialog();
-					if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+					if (folderBrowserDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 					{
 						item.ImportPath = folderBrowserDialog.SelectedPath;
 					}

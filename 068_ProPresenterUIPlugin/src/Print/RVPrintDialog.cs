@@ -225,15 +225,15 @@ namespace ProPresenter.UI.Plugin.Print
         {
             StringBuilder stringBuilder = new StringBuilder();
             // This builds five labelled lines with no newline after the last one.
-            stringBuilder.Append(string.Format(Resources.RVPrintDialogResources.STR_ARTIST, presentationDocument.Artist));
+            stringBuilder.Append(string.Format(Plugin.Resources.RVPrintDialogResources.STR_ARTIST, presentationDocument.Artist));
             stringBuilder.Append(Environment.NewLine);
-            stringBuilder.Append(string.Format(Resources.RVPrintDialogResources.STR_AUTHOR, presentationDocument.Author));
+            stringBuilder.Append(string.Format(Plugin.Resources.RVPrintDialogResources.STR_AUTHOR, presentationDocument.Author));
             stringBuilder.Append(Environment.NewLine);
-            stringBuilder.Append(string.Format(Resources.RVPrintDialogResources.STR_PUBLISHER, presentationDocument.Publisher));
+            stringBuilder.Append(string.Format(Plugin.Resources.RVPrintDialogResources.STR_PUBLISHER, presentationDocument.Publisher));
             stringBuilder.Append(Environment.NewLine);
-            stringBuilder.Append(string.Format(Resources.RVPrintDialogResources.STR_COPYRIGHTYEAR, presentationDocument.Year));
+            stringBuilder.Append(string.Format(Plugin.Resources.RVPrintDialogResources.STR_COPYRIGHTYEAR, presentationDocument.Year));
             stringBuilder.Append(Environment.NewLine);
-            stringBuilder.Append(string.Format(Resources.RVPrintDialogResources.STR_SONGNUMBER, presentationDocument.RALVAVIANo));
+            stringBuilder.Append(string.Format(Plugin.Resources.RVPrintDialogResources.STR_SONGNUMBER, presentationDocument.RALVAVIANo));
             return GetMetaDataParagraph(stringBuilder.ToString());
         }
 

@@ -90,7 +90,7 @@ namespace ProPresenter.UI.Plugin.StageDisplay
         private void Initialize()
         {
             var viewModel = RVPro6StageDisplayViewModel.GetInstance();
-            viewModel.IsStageDisplayPCOMenuVisible = DO.PCO.RVOAuthPCO.GetInstance().IsUserAuthorized;
+            viewModel.IsStageDisplayPCOMenuVisible = BO.RenderingEngine.PCO.RVPCOServiceManager.GetInstance().IsUserLogin;
             DataContext = viewModel;
 
 

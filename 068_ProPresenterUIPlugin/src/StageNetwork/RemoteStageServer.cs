@@ -797,7 +797,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
             {
                 if (setting.TimerItems[i] != null && viewModel.TimerPlaceholders[i] != null)
                 {
-                    string name = viewModel.TimerPlaceholders[i].FieldId;
+                    string name = viewModel.TimerPlaceholders[i].FieldId.ToString();
                     Dictionary<object, object> timer = new Dictionary<object, object>();
                     timer = BuildLayoutFrameJson(setting.TimerItems[i], FrameType.Timer, viewModel.TimerPlaceholders[i].FieldName, setting, true) as Dictionary<object, object>;
                     if (timer != null)

@@ -172,7 +172,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
             if (_dragdropWindow != null)
             {
                 // If the cursor position cannot be read, the window stays where it is.
-                if (!DragDropWin32Helper.GetCursorPos(ref dropPoint))
+                if (!DragDropWin32Helper.GetCursorPos(out dropPoint))
                     return;
 
                 Point dpi;

@@ -20,6 +20,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
     enum RVAdjustedSide
     {
         Left,
-        Right
+        Right,
+        None,
     }
 }

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Windows;
+using System.Windows.Input;
 using ProPresenter.BO.RenderingEngine;
+using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.RenderingEngine.Renderer.Enum;
 
@@ -83,6 +87,101 @@ namespace ProPresenter.UI.Plugin.ViewModel
         public void SwitchOutput()
         {
             RenderEngine.GetInstance().ToggleOutput();
+        }
+
+        /// <summary>Gives the presentations selected in the library the category the command carries.</summary>
+        public void ChangeCategorySelectedPresentations(object sender, ExecutedRoutedEventArgs e)
+        {
+            ChangeCategorySelectedLibraryPresentations(SelectedPresentations, Convert.ToString(e.Parameter));
+        }
+
+        public void ChangeCategorySelectedLibraryPresentations(List<RVPresentationInfo> presentations, string category)
+        {
+            if (presentations == null)
+                return;
+            foreach (RVPresentationInfo info in presentations)
+                info.Category = category;
+        }
+
+        /// <summary>
+        /// Gives the selected presentations the size the command carries (a Size or its text, e.g.
+        /// "1024,768"); without one, the custom size dialog asks for it.
+        /// </summary>
+        public void ChangeSelectedPresentationsSize(object sender, ExecutedRoutedEventArgs e)
+        {
+            List<RVPresentationInfo> presentations = SelectedPresentations;
+            if (presentations == null || presentations.Count == 0)
+                return;
+            Size size;
+            if (e.Parameter is Size)
+                size = (Size)e.Parameter;
+            else
+            {
+                try
+                {
+                    size = Size.Parse(Convert.ToString(e.Parameter));
+                }
+                catch (Exception)
+                {
+                    RVCustomPresentationSizeDialog.ShowCustomPresentationSizeDialog(presentations);
+                    return;
+                }
+            }
+            foreach (RVPresentationInfo info in presentations)
+            {
+                if (info.Presentation != null)
+                {
+                    info.Presentation.Width = (float)size.Width;
+                    info.Presentation.Height = (float)size.Height;
+                }
+            }
+        }
+
+        /// <summary>Leaves no presentation active (the editor shows none until one is chosen).</summary>
+        public void ResetActivePresentation()
+        {
+            ActivePresentation = null;
+        }
+
+        /// <summary>Closes what the output holds open (DVD, PowerPoint) as the program quits.</summary>
+        public void ApplicationQuit()
+        {
+            RenderEngine.GetInstance().Close();
+        }
+
+        /// <summary>Adds the slides selected in the editor to the template group.</summary>
+        public void AddSlideToTemplateGroupCommand_Executed(RVTemplateGroup templateGroup)
+        {
+            if (templateGroup == null)
+                return;
+            foreach (RVDisplaySlide slide in EditorVM.SelectedSlides)
+                templateGroup.AddSlide(slide);
+        }
+
+        public bool SaveSlideAsTemplateCommand_CanExecute()
+        {
+            return EditorVM.SelectedSlides != null && EditorVM.SelectedSlides.Count > 0;
+        }
+
+        /// <summary>Saves the slides selected in the editor as a new template group.</summary>
+        public void SaveSlideAsTemplateCommand_Executed()
+        {
+            if (!SaveSlideAsTemplateCommand_CanExecute())
+                return;
+            RVTemplateGroup templateGroup = CreateNewTemplateGroup();
+            AddSlideToTemplateGroupCommand_Executed(templateGroup);
+            RVTemplateDocument.Save(templateGroup);
+        }
+
+        /// <summary>Adds an empty template group under the first free name "Template", "Template 2", ...</summary>
+        public RVTemplateGroup CreateNewTemplateGroup()
+        {
+            string name = "Template";
+            for (int number = 2; !RVTemplateDocument.ValidateTemplateGroupName(name); number++)
+                name = "Template " + number;
+            RVTemplateGroup templateGroup = new RVTemplateGroup(name);
+            RVTemplateDocument.AddTemplateGroup(templateGroup);
+            return templateGroup;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -31,6 +31,29 @@ namespace ProPresenter.UI.Plugin.ViewModel
             return _instance;
         }
 
+        private string _pcoFileDownloadingUploadStatus = string.Empty;
+
+        /// <summary>What the plan service transfer is doing (shown under the playlist); empty when idle.</summary>
+        public string PCOFileDownloadingUploadStatus
+        {
+            get { return _pcoFileDownloadingUploadStatus; }
+            set { _pcoFileDownloadingUploadStatus = value; OnPropertyChanged("PCOFileDownloadingUploadStatus"); }
+        }
+
+        /// <summary>
+        /// Puts a copy of the selected playlist (with its items and sub-playlists) beside it, named
+        /// "&lt;name&gt; copy".
+        /// </summary>
+        public void DuplicatePlaylist()
+        {
+            ProPresenter.BO.RenderingEngine.Entities.RVPlaylist playlist = SelectedPlaylist;
+            if (playlist == null || playlist.ParentPlaylist == null)
+                return;
+            ProPresenter.BO.RenderingEngine.Entities.RVPlaylist copy = playlist.Clone();
+            copy.Name = playlist.Name + " copy";
+            playlist.ParentPlaylist.AddPlaylist(copy);
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         private void OnPropertyChanged(string propertyName)

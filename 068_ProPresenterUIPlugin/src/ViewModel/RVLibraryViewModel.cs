@@ -1571,7 +1571,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                                 {
                                     slide.BackgroundMediaCue = null;
                                 }
-                                renderSlideCanvas.Slide = slide;
+                                renderSlideCanvas.Slide = (RVDisplaySlide)slide;
 
                                 // The bitmap uses the slide size in whole pixels at 96 DPI. A
                                 // 1280.6x720 slide gives 1280x720.
@@ -1624,7 +1624,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                                 {
                                     slide.BackgroundMediaCue = null;
                                 }
-                                renderSlideCanvas.Slide = slide;
+                                renderSlideCanvas.Slide = (RVDisplaySlide)slide;
                                 // PNG keeps transparency: the canvas background is transparent and
                                 // the slide is drawn without its background.
                                 renderSlideCanvas.Background = Brushes.Transparent;

@@ -344,7 +344,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 				return;
 
 			RVImportFilesDialog importFilesDialog = new RVImportFilesDialog();
-			importFilesDialog.ImportPresentation(Model.ImportDialogMode.ImportFile, filePath);
+			importFilesDialog.ImportPresentation(ImportDialogMode.ImportFile, filePath);
 			SelectedSong = null;
 		}
 

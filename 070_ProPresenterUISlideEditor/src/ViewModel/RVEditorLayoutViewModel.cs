@@ -42,6 +42,47 @@ namespace ProPresenter.UI.SlideEditor.ViewModel
         public static readonly System.Windows.Input.RoutedCommand AddSoundTrackCommand = new System.Windows.Input.RoutedCommand();
         public static readonly System.Windows.Input.RoutedCommand RemoveSoundTrackCommand = new System.Windows.Input.RoutedCommand();
 
+        /// <summary>True while the selection is an item of a library playlist (not a library presentation).</summary>
+        public bool IsPlaylistItemSelected
+        {
+            get { return ProPresenter.BO.Common.RVProPresenterVisualSettings.GetInstance().IsLibraryPlaylistItemSelected; }
+        }
+
+        /// <summary>
+        /// Adds the sound track the command carries (an audio item of the audio bin or a file path)
+        /// to the slide open in the editor as an audio cue.
+        /// </summary>
+        public void AddSoundTrack(object sender, System.Windows.Input.ExecutedRoutedEventArgs e)
+        {
+            RVMediaCue cue = null;
+            RVMediaPlaylistItem item = e.Parameter as RVMediaPlaylistItem;
+            if (item != null)
+                cue = item.MediaCueItem;
+            else if (e.Parameter is string)
+                cue = new RVMediaCue((string)e.Parameter);
+            if (cue != null && cue.IsAudio && SelectedSlide != null)
+                SelectedSlide.Add(cue, false);
+        }
+
+        public void CanExecuteAddSoundTrackCommand(object sender, System.Windows.Input.CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = SelectedSlide != null;
+        }
+
+        /// <summary>Takes the audio cues off the slide open in the editor.</summary>
+        public void RemoveSoundTrack(object sender, System.Windows.Input.ExecutedRoutedEventArgs e)
+        {
+            if (SelectedSlide == null)
+                return;
+            foreach (RVMediaCue cue in new List<RVMediaCue>(SelectedSlide.AudioCues))
+                SelectedSlide.Remove(cue);
+        }
+
+        public void CanExecuteRemoveSoundTrackCommand(object sender, System.Windows.Input.CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = SelectedSlide != null && SelectedSlide.AudioCues.Count > 0;
+        }
+
         public static RVEditorLayoutViewModel GetInstance()
         {
             if (instance == null)

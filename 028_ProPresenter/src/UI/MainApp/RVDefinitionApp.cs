@@ -15,6 +15,8 @@ using System.Reflection;
 using ProPresenter.BO.Common.Preferences;
 using ProPresenter.BO.LicenseManager;
 using ProPresenter.UI.Plugin;
+using ProPresenter.UI.Common;
+using ProPresenter.UI.Registration;
 using System.Windows.Forms;
 using System.Security.Principal;
 using System.Threading;
@@ -269,7 +271,7 @@ namespace ProPresenter.UI.MainApp
 
             RVLogManager.Logger.Info("Startup Ended.");
 
-            RVRegistrationServices.GetInstance().VerifyRegistration();
+            RVRegistrationManager.StartupVerification(new Action(() => RVRegistrationManager.RegistrationStateUpdated()));
 
             _wpfApp.Run();
             // The WPF app's Run call blocks until the main WPF window closes, so startup only gets
@@ -559,7 +561,7 @@ namespace ProPresenter.UI.MainApp
                     Directory.CreateDirectory(videoDirectory);
                 }
 
-                RVPlaylistDocument vibDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Background);
+                RVPlaylistDocument vibDoc = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media);
                 using (MemoryStream zipStream = new MemoryStream(CommonFiles.VISamples))
                 {
                     using (ZipFile zip = ZipFile.Read(zipStream))

@@ -5,7 +5,6 @@ using ProPresenter.DO.Timer;
 using ProPresenter.DO.Actions;
 using Pro.UI.Components;
 using Pro.UI.Utility;
-using Pro.Controller;
 using Pro.Common.Collections;
 
 namespace ProPresenter.UI.ActionPalette.ActionDialogues

@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Input;
-using ProPresenter.Rendering.Rendering.Layers;
 using ProPresenter.UI.ViewModels;
-using ProPresenter.UI.ViewModels.Cues;
 using Pro.Common.Collections;
 using ProPresenter.Controller.Rendering.Layers;
 using ProPresenter.Controller.Output;

@@ -2,10 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Pro.Common.ServiceManager;
 using Pro.Localization;
-using Pro.Localization.Strings;
-using Pro.UI.Preferences;
 using ProPresenter.DO.Preferences;
-using ProPresenter.DO.Security;
 using Pro.UI.Components;
 
 #pragma warning disable CSE0002

@@ -4,7 +4,6 @@ using ProPresenter.DO.ChangeDirectory;
 using Pro.UI.Controls.Windowing;
 using Pro.Common.ServiceManager;
 using Pro.Localization;
-using Pro.Localization.Strings;
 using Pro.UI.Utility;
 
 #pragma warning disable CSE0002

@@ -1,18 +1,10 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pro.Common;
-using Pro.Common.Library;
-using Pro.Common.Library.Collage;
-using Pro.Common.PathInfo;
 using Pro.Common.ServiceManager;
-using Pro.DO.Speech;
-using ProPresenter.DO.Configuration;
 using ProPresenter.DO.Preferences;
 using Pro.Localization;
-using Pro.Localization.Strings;
 using Pro.Reporting;
-using Pro.UI.Preferences;
-using Pro.UI.Updater;
 
 #pragma warning disable CSE0002
 

@@ -4,7 +4,6 @@ using System.IO.Abstractions;
 using System.Windows;
 using System.Windows.Data;
 using Pro.Common.Collections;
-using Pro.DO.Speech.Transcribe;
 using Pro.DO.Storage;
 
 #pragma warning disable CSE0002

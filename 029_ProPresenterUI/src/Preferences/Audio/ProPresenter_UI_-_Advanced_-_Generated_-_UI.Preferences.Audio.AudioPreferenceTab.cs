@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Controls;
-using Pro.ssAPI.Audio;
-using Pro.UI.Preferences;
 using Pro.ssAPI.Devices;
 using Pro.Common.Collections;
 

@@ -2,7 +2,7 @@ using System.Windows;
 
 using Pro.MIDI;
 
-using ProPresenter.DO.Communication.Devices.MIDIDevice;
+using static ProPresenter.DO.Communication.Devices.MIDIDevice;
 
 namespace ProPresenter.UI.Preferences.Communications {
 	/// <summary>

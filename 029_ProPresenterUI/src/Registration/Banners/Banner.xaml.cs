@@ -1,7 +1,5 @@
 using System.Windows.Controls;
 using System.Windows.Markup;
-using Pro.Text.Localization;
-using Pro.UI.Localization;
 
 namespace ProPresenter.UI.Registration.Banners
 {

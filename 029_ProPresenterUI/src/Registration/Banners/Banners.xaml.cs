@@ -1,10 +1,6 @@
 using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Windows.Media.Animation;
-using Pro.Text.Localization;
-using ProPresenter.Resources.Images;
-using Pro.UI.Localization;
-using Pro.UI.Visuals.BackgroundElements;
 using ProPresenter.DO.Registration;
 
 namespace ProPresenter.UI.Registration.Banners

@@ -1,5 +1,4 @@
 using ProPresenter.UI.ViewModels.Registration.Banners;
-using ProPresenter.UI.Theming;
 using System;
 using System.Globalization;
 using System.Windows.Data;

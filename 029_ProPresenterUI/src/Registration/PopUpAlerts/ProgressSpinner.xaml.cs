@@ -1,4 +1,3 @@
-using ProPresenter.UI.Theming;
 using Pro.UI.Controls.Windowing;
 using System.Windows;
 

@@ -1,14 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using Pro.Text.Localization;
 using Pro.UI.Controls;
-using Pro.UI.Localization;
-using Pro.UI.Settings.Pages;
-using Pro.UI.Settings.Utility;
 using Pro.UI.Utility;
 using ProPresenter.DO;
-using ProPresenter.Resources.Localizable.AdminConsole.Outputs;
 using ProPresenter.UI.ViewModels.Settings.Pages;
 
 namespace ProPresenter.UI.Settings.PageTemplates;

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using System.Windows.Media;
-using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.SlideEditor.Converters;
 

@@ -3,8 +3,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Data;
 using System.Windows.Markup;
-using Pro.Text.Localization;
-using Pro.UI.Localization;
 
 namespace ProPresenter.UI.SlideEditor.Converters;
 

@@ -4,6 +4,7 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Media;
 using Vector2 = Pro.Common.Mathematics.Vector2<double>;
+using ProPresenter.DO.Slide.Custom.Elements.Handles;
 
 namespace ProPresenter.UI.SlideEditor.Handles;
 

@@ -1,9 +1,6 @@
 using Pro.DO;
-using Pro.DO.Presentation;
 using Pro.DO.Transitions;
-using Pro.UI.Composition.Views;
 using Pro.UI.DependencyInjection;
-using ProPresenter.DO.Services;
 using ProPresenter.UI.Transitions;
 using System.Windows;
 using System.Windows.Controls;

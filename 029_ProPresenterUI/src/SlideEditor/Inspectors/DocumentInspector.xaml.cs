@@ -1,7 +1,4 @@
-using Pro.DO.Library;
-using Pro.UI.Composition.Views;
 using ProPresenter.Controller.Core.Content;
-using ProPresenter.DO.Library.Media;
 using ProPresenter.DO.Presentation;
 using ProPresenter.UI.Transitions;
 using ProPresenter.UI.ViewModels.Editor;

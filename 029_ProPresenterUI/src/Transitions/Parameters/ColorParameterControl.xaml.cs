@@ -6,7 +6,6 @@ using Pro.DO.Effects;
 using Pro.DO.Effects.Descriptions;
 using Pro.DO.Transitions;
 using Pro.DO.Transitions.Descriptions;
-using Pro.UI.Colors;
 
 namespace ProPresenter.UI.Transitions.Parameters;
 

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Input;
 
 namespace ProPresenter.UI.ViewModels.APlay
 {

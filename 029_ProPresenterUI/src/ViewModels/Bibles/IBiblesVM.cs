@@ -13,6 +13,8 @@ using ProPresenter.Controller.Triggering;
 using Pro.DO.Transitions;
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.Input;
+using Pro.UI.Components;
+using System.Windows.Input;
 
 namespace ProPresenter.UI.ViewModels.Bibles
 {

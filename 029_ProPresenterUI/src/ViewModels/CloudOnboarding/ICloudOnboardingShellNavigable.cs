@@ -1,6 +1,4 @@
 using Pro.UI.Controls.Windowing;
-using Pro.UI.ViewModels;
-using ProPresenter.UI.Extensions;
 
 namespace ProPresenter.UI.ViewModels.CloudOnboarding;
 /// <summary>

@@ -8,7 +8,6 @@ using Pro.UI.Components;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Media;
-using ProPresenter.UI.Views.CueInspector;
 
 namespace ProPresenter.UI.ViewModels.CueInspector;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ProPresenter.DO.Cues;
-using ProPresenter.UI.Views.CueInspector;
 
 namespace ProPresenter.UI.ViewModels.CueInspector;
 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Media;
 using CommunityToolkit.Mvvm.Input;
 using Pro.Common.Time;
-using Pro.DO.Actions;
-using Pro.UI.Extensions;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using Pro.Common.Collections;
 using Pro.Common.Time;
-using Pro.DO.Actions;
 using Pro.DO.Triggering;
 using Pro.UI.Components;
 using ProPresenter.DO;
@@ -16,6 +15,7 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.UI.CueInspector;
 using ProPresenter.UI.SlideEditor;
+using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.ViewModels.CueInspector;
 

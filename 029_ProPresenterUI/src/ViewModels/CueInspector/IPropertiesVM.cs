@@ -9,7 +9,6 @@ using Pro.ssAPI;
 using Pro.UI.Components;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media;
-using ProPresenter.UI.Views.CueInspector;
 
 namespace ProPresenter.UI.ViewModels.CueInspector;
 

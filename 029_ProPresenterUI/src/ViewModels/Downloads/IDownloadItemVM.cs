@@ -6,12 +6,7 @@ using Pro.Common.Cache;
 using Pro.Common.Downloads;
 using Pro.Common.IO;
 using Pro.Common.Utility;
-using Pro.UI.Extensions;
-using Pro.UI.Imaging;
 using Pro.UI.Utility;
-using Pro.UI.ViewServices;
-using ProPresenter.Common.Resources;
-using ProPresenter.UI.Resources;
 using Reactive.Bindings;
 
 namespace ProPresenter.UI.ViewModels.Downloads;

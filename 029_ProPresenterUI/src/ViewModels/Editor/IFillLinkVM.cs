@@ -3,7 +3,6 @@ using ProPresenter.DO;
 using ProPresenter.DO.Slide.Custom;
 using Pro.UI.Components;
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.UI.SlideEditor.Behaviors;
 
 namespace ProPresenter.UI.ViewModels.Editor;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ProPresenter.DO.Slide.Links;
 using ProPresenter.DO.Timer;
-using ProPresenter.UI.SlideEditor.Behaviors;
 
 namespace ProPresenter.UI.ViewModels.Editor;
 

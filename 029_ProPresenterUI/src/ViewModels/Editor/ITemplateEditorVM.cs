@@ -1,6 +1,5 @@
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.SlideEditor;
-using ProPresenter.UI.ViewModels.Companions;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 

@@ -1,5 +1,3 @@
-using ProPresenter.CommandRequests;
-using ProPresenter.Commands;
 using ProPresenter.Controller;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
@@ -7,7 +5,6 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.Commands;
 using ProPresenter.UI.Controls;
-using ProPresenter.UI.ViewModels.Companions;
 using Pro.Common;
 using Pro.Common.Utility;
 using Pro.Entity;
@@ -17,8 +14,8 @@ using Pro.UI.Components;
 using System.ComponentModel;
 using System.Windows.Input;
 using System.Windows.Media;
+using Color = System.Windows.Media.Color;
 using Pro.Common.Components;
-using Pro.Common.Reactive;
 
 namespace ProPresenter.UI.ViewModels.Editor;
 

@@ -4,7 +4,6 @@ using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.UI.Commands;
 using ProPresenter.UI.SlideEditor.Inspectors;
-using Pro.Common.Reactive;
 using Pro.Text;
 using Pro.UI.Components;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.Input;
 
-using ProPresenter.DO.Fonts;
 using ProPresenter.DO.Import;
 
 namespace ProPresenter.UI.ViewModels.Import;

@@ -6,7 +6,6 @@ using System.Windows.Input;
 using CommunityToolkit.Mvvm.Input;
 
 using Pro.Common.Components;
-using Pro.Common.Components.Reversibility.Collections;
 using Pro.Common.Utility;
 using Pro.UI.Components;
 
@@ -18,7 +17,6 @@ using ProPresenter.DO.PCO;
 using ProPresenter.DO.Themes;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Actions;
-using ProPresenter.DO.OutputDestinations;
 using ProPresenter.UI.PresentationLibrary;
 using ProPresenter.UI.ViewModels.Library.Cue;
 
@@ -257,7 +255,7 @@ public interface ILibraryVM : ISizeableTarget, INotifyPropertyChanged
 	/// <summary>
 	/// Drops a content asset into the given playlist.
 	/// </summary>
-	ICommand<ProContent.ProContentDropParameter<GeneralPlaylist>> DropProContentAssetCommand { get; }
+	ICommand<ProPresenter.UI.ProContent.ProContentDropParameter<GeneralPlaylist>> DropProContentAssetCommand { get; }
 
 	/// <summary>
 	/// This is used when the Pro7 Media has gone missing. This will prompt the user to relink the media.

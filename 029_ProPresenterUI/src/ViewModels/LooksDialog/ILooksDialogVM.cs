@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Input;
 
 using Pro.Common.Collections;
-using Pro.Common.Components.Reversibility.Collections;
 using Pro.UI.Components;
 
 using ProPresenter.DO;

@@ -1,6 +1,5 @@
 namespace ProPresenter.UI.ViewModels.MacroGroups
 {
-    using Actions;
     using Pro.Common.Collections;
     using DO;
     using DO.Actions;

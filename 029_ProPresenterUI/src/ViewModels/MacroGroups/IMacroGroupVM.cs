@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Input;
+using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.ViewModels.MacroGroups
 {

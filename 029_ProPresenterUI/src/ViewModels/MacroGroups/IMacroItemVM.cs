@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Media;
 using ExportImageType = Pro.DO.Triggering.ImageType;
+using Pro.DO.Triggering;
 
 namespace ProPresenter.UI.ViewModels.MacroGroups
 {

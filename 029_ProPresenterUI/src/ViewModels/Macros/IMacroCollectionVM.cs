@@ -14,6 +14,7 @@ using Pro.UI.Components;
 using ProPresenter.DO.Actions;
 using ProPresenter.UI.Macros;
 using ProPresenter.UI.ViewModels.MacroGroups;
+using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.ViewModels.Macros
 {

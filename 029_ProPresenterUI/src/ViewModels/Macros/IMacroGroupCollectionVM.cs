@@ -4,13 +4,11 @@ using System.Windows.Input;
 
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Components.Reversibility.Collections;
 using Pro.DO.Triggering;
 
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.MacroGroups;
-using ProPresenter.UI.ViewModels.Library.QuickPlay;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 
 namespace ProPresenter.UI.ViewModels.Macros;

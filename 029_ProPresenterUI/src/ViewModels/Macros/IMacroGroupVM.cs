@@ -11,6 +11,7 @@ using Pro.UI.Components;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.MacroGroups;
 using ProPresenter.UI.Macros;
+using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.ViewModels.Macros;
 

@@ -5,7 +5,6 @@ using System.Windows.Media.Imaging;
 
 using Pro.Common.Animation;
 
-using ProPresenter.DO.ProContent.Analytics;
 using ProPresenter.DO.ProContent.Model.Asset;
 
 

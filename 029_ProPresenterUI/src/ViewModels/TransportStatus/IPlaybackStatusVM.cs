@@ -12,6 +12,7 @@ using Pro.UI.Components;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Media;
 using ProPresenter.UI.ViewModels.CueInspector;
+using ProPresenter.UI.ViewModels;
 
 
 namespace ProPresenter.UI.ViewModels.TransportStatus

@@ -1,5 +1,6 @@
 namespace ProPresenter.UI.ViewModels.UnifiedOnboarding;
 
+#if LEGACY_COPY // second copy: UnifiedOnboardingModels.cs holds the step; UnifiedOnboardingStepState has Done, not Complete
 public sealed record UnifiedOnboardingStep(
     string Number,
     string Title,
@@ -21,6 +22,7 @@ public sealed record UnifiedOnboardingStep(
             index == titles.Count - 1))
             .ToList();
 }
+#endif
 
 public sealed record UnifiedOnboardingPartialItem(string Name, string Count)
 {

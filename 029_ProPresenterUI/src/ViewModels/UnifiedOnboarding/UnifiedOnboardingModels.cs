@@ -4,6 +4,7 @@ using System.Linq;
 
 namespace ProPresenter.UI.ViewModels.UnifiedOnboarding;
 
+#if LEGACY_COPY // second copy: UnifiedOnboardingModel.cs holds the item NamesLine.cs reads (HasNames, NamesLine)
 public sealed record UnifiedOnboardingPartialItem(string Name, string Count)
 {
     public IReadOnlyList<string> Names { get; init; } = [];
@@ -13,6 +14,7 @@ public sealed record UnifiedOnboardingPartialItem(string Name, string Count)
 
     public bool CanView => Names.Count > 0;
 }
+#endif
 
 /// <summary>
 /// Number is the one-based display position, kept as text for binding.

@@ -476,6 +476,13 @@ namespace ProPresenter.DO.Media.Properties
 			get => _alphaType;
 			set => SetValue(nameof(AlphaType), ref _alphaType, value, (o, n) => OnAlphaTypeChanged(o, n, true));
 		}
+
+		private bool _alphaInverted;
+		public bool AlphaInverted
+		{
+			get => _alphaInverted;
+			set => SetValue(nameof(AlphaInverted), ref _alphaInverted, value);
+		}
 		#endregion Alpha
 
 		#region Undo/Redo
@@ -699,6 +706,7 @@ namespace ProPresenter.DO.Media.Properties
 				CropInsets = SerializeCropInsets(),
 				NativeRotation = _nativeRotation.ToProtoNativeRotationType(),
 				AlphaType = AlphaType.ToProtoAlphaType(),
+				AlphaInverted = AlphaInverted,
 			};
 			drawing.Effects.AddRange(Effects.SerializeEffects());
 			return drawing;
@@ -719,6 +727,7 @@ namespace ProPresenter.DO.Media.Properties
 				ScaleAlignment = drawing.ScaleAlignment.ToScaleAlignment();
 				ScaleBehavior = drawing.ScaleBehavior.ToScaleBehavior(drawing.IsBlurred);
 				AlphaType = drawing.AlphaType.ToAlphaType();
+				AlphaInverted = drawing.AlphaInverted;
 				// Detached during the rebuild so replacing the effects does not raise DataModified
 				// or a refresh for each item.
 				Effects.CollectionChanged -= Effects_CollectionChanged;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using Pro.Common.DataStore;
+using ProPresenter.DO.Communication;
 using ProPresenter.DO.Communication.MIDI;
 
 namespace ProPresenter.DO.Settings.Communication;
@@ -22,6 +23,18 @@ public class Communications : StoreBase, ICommunications
         set { SetValue(nameof(MIDINoteMapping), value); OnPropertyChanged(); }
     }
 
+    public List<IDevice> Devices
+    {
+        get => GetValue(nameof(Devices), new List<IDevice>());
+        set { SetValue(nameof(Devices), value); OnPropertyChanged(); }
+    }
+
+    public List<System.Guid> ConnectedDevices
+    {
+        get => GetValue(nameof(ConnectedDevices), new List<System.Guid>());
+        set { SetValue(nameof(ConnectedDevices), value); OnPropertyChanged(); }
+    }
+
     public Communications()
         : base(Path.Combine(CommonPaths.Preferences, SettingsFile), true, true)
     {
@@ -29,6 +42,10 @@ public class Communications : StoreBase, ICommunications
         // read and write the MIDI mapping.
         RegisterEnumType<MIDIAction>();
         RegisterDictionaryType<MIDIAction, int, Dictionary<MIDIAction, int>>();
+        // Devices are stored as JSON text with the same encoding as the older settings store.
+        RegisterCustomType<IDevice>(ProPresenter.DO.Settings.Communications.OnEncodeDevice, ProPresenter.DO.Settings.Communications.OnDecodeDevice);
+        RegisterListType<IDevice, List<IDevice>>();
+        RegisterListType<System.Guid, List<System.Guid>>((id, list) => list.Add(id));
     }
 
     void ICommunications.UpdateSettingsFile() => UpdateSettingsFile();

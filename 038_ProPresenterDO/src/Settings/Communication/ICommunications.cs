@@ -24,6 +24,13 @@ namespace ProPresenter.DO.Settings.Communication
 #endregion
 
 		/// <summary>
+		/// Gets or sets the saved devices, and the IDs of those that were connected.
+		/// </summary>
+		List<ProPresenter.DO.Communication.IDevice> Devices { get; set; }
+
+		List<System.Guid> ConnectedDevices { get; set; }
+
+		/// <summary>
 		/// Requests a settings save to disk.
 		/// </summary>
 		void UpdateSettingsFile();

@@ -67,7 +67,7 @@ namespace ProPresenter.Controller.Outputs.Communication
             {
                 // Undo goes through RemoveDevice, which itself commits a remove action to the same
                 // stack.
-                UndoStack.Commit(UndoActionTypes.AddDevice.ToAction(isDirty: false), () => RemoveDevice(device), () => OnAdd(device, conn), null, null, true);
+                UndoStack.Commit(UndoActionTypes.AddDevice.ToAction(), () => RemoveDevice(device), () => OnAdd(device, conn), null, null, true);
             }
         }
 
@@ -125,7 +125,7 @@ namespace ProPresenter.Controller.Outputs.Communication
 
             OnRemove(device);
 
-            UndoStack.Commit(UndoActionTypes.RemoveDevice.ToAction(isDirty: false), () => OnAdd(device, conn), () => OnRemove(device), null, null, true);
+            UndoStack.Commit(UndoActionTypes.RemoveDevice.ToAction(), () => OnAdd(device, conn), () => OnRemove(device), null, null, true);
         }
 
         private void OnRemove(IDevice device)

@@ -127,7 +127,11 @@ public class MediaMetadataLoadQueue : IMediaMetadataLoadQueue
                                                      (int)metadataProto.NumberAudioChannels,
                                                      metadataProto.Rotation.GetNativeRotation(),
                                                      metadataProto.Title,
-                                                     mediaMetadata.Metadata.HasAlphaChannel);
+                                                     mediaMetadata.Metadata.HasAlphaChannel,
+                                                     false,
+                                                     GammaVariant.HLG,
+                                                     request.Filename,
+                                                     MediaAvailability.Ready);
 
                     queuedRequest.CompletionSource.SetResult(new IMetadataLoader.SuccessfulResult(metadata, thumbnail));
                 }

@@ -1545,6 +1545,12 @@ namespace ProPresenter.Controller.Remote.Apps
             }));
         }
 
+        /// <summary>
+        /// The clock's period format by name (AM, PM or TwentyFour), beside its number in
+        /// clockTimePeriodFormat.
+        /// </summary>
+        private static string BuildClockFormat(CountdownToTime countdownToTime) => countdownToTime.TimeFormat.ToString();
+
         private void NotifyEndTimeChanged(TimerBase? timer)
         {
             // Plain countdowns have no end time to report.

@@ -13,6 +13,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         [EnumMember]
         AudioTrack,
         [EnumMember]
-        SoundEffect
+        SoundEffect,
+        [EnumMember] AudioBook,
+        [EnumMember] AUDIO_IN_OUT,
+        [EnumMember] CONTINUOUS,
     }
 }

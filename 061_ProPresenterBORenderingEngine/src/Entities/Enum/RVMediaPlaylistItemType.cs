@@ -7,5 +7,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
     {
         Background,
         Foreground,
+        AutoAdvance,
+        Manual,
     };
 }

@@ -24,5 +24,6 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Enum
         Production,
         [EnumMember]
         RVPlaylistDocumentTypeMediaCollectionNDI,
+        [EnumMember] Function,
     };
 }

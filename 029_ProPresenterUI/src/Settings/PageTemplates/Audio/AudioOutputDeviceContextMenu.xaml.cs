@@ -47,9 +47,9 @@ namespace ProPresenter.UI.Settings.PageTemplates.Audio { public partial class Au
 		/// Plain WPF command taking no device, used for the entry that clears the selection.
 		/// </summary>
 		public static readonly DependencyProperty SelectNoDeviceCommandProperty =
-			DependencyProperty.Register(nameof(SelectNoDeviceCommand), typeof(Input.ICommand), typeof(AudioOutputDeviceContextMenu));
+			DependencyProperty.Register(nameof(SelectNoDeviceCommand), typeof(System.Windows.Input.ICommand), typeof(AudioOutputDeviceContextMenu));
 
-		public Input.ICommand SelectNoDeviceCommand { get=> (Input.ICommand)GetValue(SelectNoDeviceCommandProperty); set=>SetValue(SelectNoDeviceCommandProperty,value); }
+		public System.Windows.Input.ICommand SelectNoDeviceCommand { get=> (System.Windows.Input.ICommand)GetValue(SelectNoDeviceCommandProperty); set=>SetValue(SelectNoDeviceCommandProperty,value); }
 
 
 		/// <summary>

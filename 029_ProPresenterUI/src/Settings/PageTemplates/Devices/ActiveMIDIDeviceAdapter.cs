@@ -1,5 +1,5 @@
 using System.Windows;
-using ProPresenter.DO.Communication.Devices.MIDIDevice;
+using static ProPresenter.DO.Communication.Devices.MIDIDevice;
 using Pro.MIDI;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Devices;

@@ -1,11 +1,8 @@
 using System.Windows;
 using System.Windows.Markup;
-using Pro.Text.Localization;
 using Pro.UI.Controls.Windowing;
 using Pro.UI.DependencyInjection;
-using Pro.UI.Localization;
 using ProPresenter.DO.ChangeDirectory;
-using ProPresenter.UI.ViewModels.Settings.Pages.General;
 
 namespace ProPresenter.UI.Settings.PageTemplates.General
 {

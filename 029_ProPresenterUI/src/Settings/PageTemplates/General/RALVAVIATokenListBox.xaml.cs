@@ -1,6 +1,4 @@
-using Pro.UI.Adorners;
 using Pro.UI.Controls;
-using Pro.UI.Controls.TextEditors;
 using Pro.UI.Utility;
 using ProPresenter.DO.RALVAVIA;
 using System.Windows;

@@ -1,7 +1,6 @@
 using System.Windows;
 using ProPresenter.DO.RALVAVIA;
 using Pro.DO.Token;
-using ProPresenter.UI.Modes.Text;
 using Pro.UI.Controls;
 using Pro.Localization;
 using System.Windows.Controls;

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using ProPresenter.UI.Properties;
 using Pro.Localization;
 using Pro.UI.Converters;
 

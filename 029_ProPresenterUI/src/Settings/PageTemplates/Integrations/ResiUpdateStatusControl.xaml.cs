@@ -1,4 +1,3 @@
-using Pro.Common.Platform;
 
 using ProPresenter.UI.ViewModels.Settings.Pages.Integrations;
 

@@ -2,11 +2,7 @@ using System.Windows;
 using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using Pro.Text.Localization;
 using ProPresenter.DO;
-using ProPresenter.Resources.Localizable.AdminConsole.Media;
-using Pro.UI.Localization;
-using Pro.UI.Settings;
 using Pro.UI.Utility;
 using ProPresenter.UI.ViewModels.Settings.Pages.Media;
 

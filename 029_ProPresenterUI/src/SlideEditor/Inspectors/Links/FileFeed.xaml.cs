@@ -1,12 +1,8 @@
 using System.Windows.Controls;
 using Pro.UI;
-using Pro.UI.Interactions;
-using Pro.UI.Models;
 using ProPresenter.DO;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.UI.Properties;
-using ProPresenter.UI.SlideEditor.Inspectors.MappingFields;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors.Links;
 

@@ -1,4 +1,3 @@
-using ProPresenter.UI.SlideEditor.Inspectors.MappingFields;
 using System.Windows.Controls;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors.Links

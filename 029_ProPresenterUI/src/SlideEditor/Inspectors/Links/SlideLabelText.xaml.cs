@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ProPresenter.UI.SlideEditor.Inspectors.MappingFields;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors.Links
 {

@@ -1,8 +1,6 @@
 using System.Windows.Controls;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.Properties;
-using ProPresenter.UI.SlideEditor.Inspectors.MappingFields;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors.Links
 {

@@ -1,4 +1,3 @@
-using ProPresenter.UI.Tools;
 using System.Windows;
 using System.Windows.Controls;
 

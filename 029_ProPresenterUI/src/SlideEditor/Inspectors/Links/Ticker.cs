@@ -1,6 +1,5 @@
 using Pro.Common.Time;
 using Pro.DO.Storage;
-using Pro.Editor.Client.Model.Slides;
 using ProPresenter.DO.Slide.Links;
 using System.Windows;
 using System.Windows.Controls;

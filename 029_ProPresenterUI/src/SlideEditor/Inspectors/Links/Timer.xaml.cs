@@ -1,14 +1,10 @@
-using ProPresenter.DO.Primitives;
 using ProPresenter.DO.Slide.Links;
 using ProPresenter.DO.Timer;
-using ProPresenter.UI.Tools;
 using System.Windows;
 using System.Windows.Controls;
 using Pro.DO.Token;
 using Pro.UI.Components;
 using Pro.UI.Controls;
-using Pro.UI.Dialogs;
-using Timer = ProPresenter.DO.Slide.Links.Timer;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors.Links
 {

@@ -1,6 +1,4 @@
-using ProPresenter.DO.Primitives;
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.UI.Tools;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,7 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using ProPresenter.DO.Slide.Links;
 using Pro.Common.Components;
-using Pro.Common.Reactive;
 using Pro.Common.Time;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,7 +1,6 @@
 using ProPresenter.DO;
 using ProPresenter.DO.Slide.Links;
 using Pro.Common.Components;
-using Pro.Common.Reactive;
 using Pro.Common.Time;
 using Pro.Reporting;
 using System.ComponentModel;

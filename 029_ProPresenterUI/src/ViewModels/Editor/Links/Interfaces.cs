@@ -3,7 +3,6 @@ using System.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 
 using Pro.Common.Collections;
-using Pro.UI.Text.Fonts;
 
 using ProPresenter.DO;
 using ProPresenter.DO.Slide.Links;

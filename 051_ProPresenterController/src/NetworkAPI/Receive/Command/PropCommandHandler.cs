@@ -1,5 +1,4 @@
-using ProPresenter.DO.Arrangements;
-using ProPresenter.DO.Presentation;
+using ProPresenter.DO.Props;
 using System;
 using System.Linq;
 
@@ -8,14 +7,13 @@ namespace ProPresenter.Controller.NetworkAPI.Receive.Command
 	using NetworkAPI = Pro.SerializationInterop.RVProtoData.NetworkAPI;
 
 	/// <summary>
-	/// Triggers or clears a prop from the default arrangement of the props presentation, chosen by
-	/// index or name.
+	/// Triggers or clears a prop of the prop groups, chosen by index or name.
 	/// </summary>
 	public class PropCommandHandler : CommandHandlerBase
 	{
-		private readonly PropsPresentation _props;
+		private readonly IPropSource _props;
 
-		public PropCommandHandler(ITriggering triggering, PropsPresentation props) : base(triggering)
+		public PropCommandHandler(ITriggering triggering, IPropSource props) : base(triggering)
 		{
 			this._props = props;
 		}
@@ -55,23 +53,23 @@ namespace ProPresenter.Controller.NetworkAPI.Receive.Command
 			{
 				return false;
 			}
-			ArrangedCue arrangedCue;
+			IPropCue propCue;
 			if (int.TryParse(prop, out var index))
 			{
-				// Indexes count cues in the default arrangement, so reordering that arrangement
-				// changes which prop an index selects.
-				arrangedCue = this._props.DefaultArrangement.ArrangedCues.ElementAtOrDefault(index);
+				// Indexes count the props of all groups in order, so reordering the props changes
+				// which prop an index selects.
+				propCue = this._props.FlatCollection.ElementAtOrDefault(index);
 			}
 			else
 			{
-				arrangedCue = this._props.DefaultArrangement.ArrangedCues.FirstOrDefault((ArrangedCue p) => p.Name == prop);
+				propCue = this._props.FlatCollection.FirstOrDefault((IPropCue p) => p.Name == prop);
 			}
-			// Returns false for a missing presentation, an out-of-range index or an unknown name.
-			if (arrangedCue == null)
+			// Returns false for a missing prop source, an out-of-range index or an unknown name.
+			if (propCue == null)
 			{
 				return false;
 			}
-			this.Triggering.TriggerProp(arrangedCue, clientID);
+			this.Triggering.TriggerProp(propCue, clientID);
 			return true;
 		}
 
@@ -81,20 +79,20 @@ namespace ProPresenter.Controller.NetworkAPI.Receive.Command
 			{
 				return;
 			}
-			ArrangedCue arrangedCue;
+			IPropCue propCue;
 			if (int.TryParse(prop, out var index))
 			{
-				arrangedCue = this._props.DefaultArrangement.ArrangedCues.ElementAtOrDefault(index);
+				propCue = this._props.FlatCollection.ElementAtOrDefault(index);
 			}
 			else
 			{
-				arrangedCue = this._props.DefaultArrangement.ArrangedCues.FirstOrDefault((ArrangedCue p) => p.Name == prop);
+				propCue = this._props.FlatCollection.FirstOrDefault((IPropCue p) => p.Name == prop);
 			}
-			if (arrangedCue == null)
+			if (propCue == null)
 			{
 				return;
 			}
-			this.Triggering.ClearProp(arrangedCue);
+			this.Triggering.ClearProp(propCue);
 		}
 	}
 }

@@ -118,6 +118,6 @@ public class StageCommandHandler : CommandHandlerBase
 		}
 
 		// Always called, even when no pair resolved, so an empty list is still sent to triggering.
-		Triggering.TriggerStageAction(assignments, udpateDefaultAssignment: false);
+		Triggering.TriggerStageAction(assignments);
 	}
 }

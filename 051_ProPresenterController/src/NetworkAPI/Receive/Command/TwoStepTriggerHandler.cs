@@ -17,7 +17,7 @@ public class TwoStepTriggerHandler(
     LibraryPlaylistCollection playlists,
     VisualPlaylistCollection visualPlaylists,
     AudioPlaylistCollection audioPlaylists,
-    PropsPresentation props,
+    DO.Props.IPropSource props,
     MessageCollection messages,
     NetworkAPI.Transmit.INetworkCommandTrigger networkCommandTrigger)
     : CommandHandlerBase(triggering)
@@ -26,7 +26,7 @@ public class TwoStepTriggerHandler(
     private readonly LibraryPlaylistCollection _playlists = playlists;
     private readonly VisualPlaylistCollection _visualPlaylists = visualPlaylists;
     private readonly AudioPlaylistCollection _audioPlaylists = audioPlaylists;
-    private readonly PropsPresentation _props = props;
+    private readonly DO.Props.IPropSource _props = props;
     private readonly MessageCollection _messages = messages;
     private readonly NetworkAPI.Transmit.INetworkCommandTrigger _networkCommandTrigger = networkCommandTrigger;
 

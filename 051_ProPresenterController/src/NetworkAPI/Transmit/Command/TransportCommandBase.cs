@@ -43,7 +43,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
         private static TransportLayer ToProtoTransportLayer( ProLayerIndex layer ) => layer switch
         {
             ProLayerIndex.PresentationForeground => TransportLayer.Slide,
-            ProLayerIndex.Video or ProLayerIndex.VideoTransition => TransportLayer.Video,
+            ProLayerIndex.PresentationBackground or ProLayerIndex.VideoTransition => TransportLayer.Video,
             ProLayerIndex.Presentation => TransportLayer.Presentation,
             _ => TransportLayer.None
         };

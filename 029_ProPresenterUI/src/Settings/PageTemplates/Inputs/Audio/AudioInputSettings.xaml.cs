@@ -2,7 +2,6 @@ using Pro.DO.Audio;
 using System.Windows;
 using System.Windows.Controls;
 using ProPresenter.UI.ViewModels.Settings.Pages.Inputs;
-using Pro.DO.Audio.LiveAudioDevices;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Inputs.Audio;
 

@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.Input;
 using System.Windows;
 using System.Windows.Controls;
 using Pro.UI.Utility;
-using Pro.UI.Services;
 using ProPresenter.UI.ViewModels.Settings.Pages.Inputs;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Inputs.Audio;

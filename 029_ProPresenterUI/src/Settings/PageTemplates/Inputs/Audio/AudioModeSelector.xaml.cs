@@ -1,10 +1,7 @@
 using Pro.Common;
 using Pro.DO.Audio;
-using Pro.DO.Video;
-using Pro.UI.Adorners;
 using Pro.UI.Controls;
 using Pro.UI.Utility;
-using ProPresenter.UI.ViewModels.Settings.PageTemplates.Inputs;
 using ProPresenter.UI.ViewModels.Settings.Pages.Inputs;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using Pro.DO.Video;
 using ProPresenter.DO.LiveVideo;
 using System.Windows;
 using System.Windows.Controls;

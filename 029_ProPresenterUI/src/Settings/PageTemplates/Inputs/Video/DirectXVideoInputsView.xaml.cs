@@ -1,4 +1,3 @@
-using Pro.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Settings.Pages.Inputs;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,5 +1,3 @@
-using Pro.DO.Video;
-using Pro.DO.Video.LiveVideoDevices;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -18,10 +18,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.Inputs;
 using ProPresenter.UI.LiveVideo;
-using ProPresenter.UI.ViewModels.Entities.Dialogs;
-using ProPresenter.UI.ViewModels.LiveVideo.ClassicPreview;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using Enum = System.Enum;
 

@@ -1,8 +1,5 @@
 using System.Windows.Input;
 using Pro.Localization;
-using ProPresenter.DO.Settings.Integrations;
-using ProPresenter.UI.ViewModels.Entities.Dialogs;
-using ProPresenter.UI.ViewModels.Services.MultiTracks;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations
 {

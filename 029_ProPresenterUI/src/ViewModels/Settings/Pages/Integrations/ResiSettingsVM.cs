@@ -4,11 +4,6 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Concurrency;
 using Pro.Localization;
 using Pro.Reporting;
-using ProCore.Interop.Resi;
-using ProPresenter.DO.Settings.Integrations;
-using ProPresenter.UI.Utilities.Resi;
-using ProPresenter.UI.ViewModels.Entities.Dialogs;
-using ProPresenter.UI.ViewModels.Services.Resi;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations
 {

@@ -3,7 +3,6 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using ProPresenter.DO;
-using ProPresenter.UI.ViewModels.Entities;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using Pro.UI.Components;
 

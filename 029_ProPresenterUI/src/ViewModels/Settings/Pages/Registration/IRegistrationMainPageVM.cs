@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.Input;
-using ProPresenter.UI.Windows.Settings.Pages.Registration;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.UI.ViewModels.Settings.Pages.Registration.Header;
 using ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProPresenter;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ProPresenter.DO.Rendering;
 using ProPresenter.UI.ViewModels.Navigation;
 using ProPresenter.UI.ViewModels.Settings.Search;
 

@@ -3,7 +3,6 @@ using Pro.DO;
 using Pro.DO.Audio;
 using Pro.Localization;
 using ProPresenter.DO.Audio;
-using ProPresenter.DO.Settings.Inputs.Audio;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Inputs.Audio
 {

@@ -5,18 +5,9 @@ using CommunityToolkit.Mvvm.Input;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.DO.Master;
-using Pro.Editor.Data;
-using Pro.Editor.Data.LibraryData;
-using Pro.Editor.Entity;
-using Pro.Entity.Entities;
 using Pro.Localization;
 using Pro.Reporting;
-using Pro.Reporting.DO;
-using Pro.Reporting.Utilities;
-using Pro.ssAPI.Filesystem;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.Integrations;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations.RALVAVIA
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using CommunityToolkit.Mvvm.Input;
-using ProPresenter.UI.Utilities;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.Header
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using CommunityToolkit.Mvvm.Input;
-using ProPresenter.UI.Utilities;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.Header
 {

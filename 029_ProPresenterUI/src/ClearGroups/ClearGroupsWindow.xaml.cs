@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using Pro.UI.Controls.Windowing;
+
+namespace ProPresenter.UI.ClearGroups;
+
+public partial class ClearGroupsWindow : ChromedWindow
+{
+    public ClearGroupsWindow()
+    {
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// The main layout keeps one instance and shows it again, so closing only hides it.
+    /// </summary>
+    protected override void OnClosing(CancelEventArgs e)
+    {
+        e.Cancel = true;
+        Hide();
+    }
+}

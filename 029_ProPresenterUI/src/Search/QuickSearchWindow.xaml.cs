@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using Pro.UI.Controls.Windowing;
+
+namespace ProPresenter.UI.Search;
+
+public partial class QuickSearchWindow : ChromedWindow
+{
+    public QuickSearchWindow()
+    {
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// The main layout keeps one instance and shows it again, so closing only hides it.
+    /// </summary>
+    protected override void OnClosing(CancelEventArgs e)
+    {
+        e.Cancel = true;
+        Hide();
+    }
+}
