@@ -149,6 +149,7 @@ namespace ProPresenter
 		/// </summary>
 		private bool _mainWindowClosed;
 		private bool _startupInProgress;
+		private bool _coreLaunchBegun;
 		private bool _onboardingLaunch;
 		private bool _firstLaunchOnboarding;
 		/// <summary>
@@ -1030,6 +1031,8 @@ namespace ProPresenter
 			}
 			
 			afterStartupCompleteQueue.CompleteStartup();
+			// The startup profile covers the launch up to here.
+			StartupJitProfile.Stop();
 
 			CrashSession.SetPhase("Running");
 			// The app is marked ready only once the main window is visible and the dispatcher is
@@ -1643,8 +1646,18 @@ namespace ProPresenter
 			_startupFailureTracker = new StartupFailureTracker(
 				_serviceProvider.GetTypedService<IApplicationFailureMessageService>());
 
-			serviceProvider.GetTypedService<ICoreApplication>().Start(startupProto, _startupFailureTracker,
-				onBootstrapFatalError: () =>
+			// The core takes the launch's identity once (BeginLaunch, done earlier when registration
+			// started before the welcome) and the remaining options without it.
+			var coreApplication = serviceProvider.GetTypedService<ICoreApplication>();
+			if (!_coreLaunchBegun)
+			{
+				coreApplication.BeginLaunch(ToLaunchIdentity(startupProto));
+				_coreLaunchBegun = true;
+			}
+			startupProto.Application = null;
+			startupProto.Registration = null;
+			coreApplication.Start(startupProto, _startupFailureTracker,
+				quit: () =>
 				{
 					var messageService = serviceProvider.GetTypedService<IMessageService>();
 					
@@ -1653,7 +1666,7 @@ namespace ProPresenter
 					BootstrappingCompleteEvent.Publish("Bootstrapping failed and application closing.");
 					messageService.PublishMessage(new RequestApplicationCloseMessage());
 				},
-				onWorkspaceRegistryResetForRestart: () =>
+				restart: () =>
 				{
 					var messageService = serviceProvider.GetTypedService<IMessageService>();
 
@@ -1661,21 +1674,25 @@ namespace ProPresenter
 						"Workspace registry reset and application restarting.");
 					messageService.PublishMessage(new RequestApplicationRestartMessage());
 				},
-				onUpdaterFatalError: () =>
+				update: () =>
 				{
 					serviceProvider.GetTypedService<IAppUpdateService>().ShowUpdateViewer();
 				},
-				onStartupPhaseChanged: phase =>
+				progress: (phase, _) =>
 				{
 					// Core callbacks are marshalled to the dispatcher, which owns the progress
 					// fields and windows.
 					_ = Dispatcher.InvokeAsync(() => ReportStartupMigrationProgress(phase));
 				},
-				onStartupProgress: (completed, total) =>
+				progressUnits: (completed, total) =>
 				{
 					_ = Dispatcher.InvokeAsync(() => ReportStartupMigrationUnits(completed, total));
 				});
 		}
+
+		private static CoreLaunchIdentity ToLaunchIdentity(ApplicationStartParams startupProto) =>
+			new(startupProto.Application.ProductInfo, startupProto.Application.PeerId,
+				startupProto.Application.EnabledFeatures.ToList());
 
 		private static ProductInformation CreateProductInfo(IVersionInfoProvider versionInfoProvider)
 		{
@@ -1700,13 +1717,18 @@ namespace ProPresenter
 
 			var startupProto = new ApplicationStartParams
 			{
-				Application = new ApplicationParams { ProductInfo = CreateProductInfo(_serviceProvider.GetService<IVersionInfoProvider>()) },
+				Application = new ApplicationParams
+				{
+					ProductInfo = CreateProductInfo(_serviceProvider.GetService<IVersionInfoProvider>()),
+					PeerId = _serviceProvider.GetTypedService<IApp>().CollaborationPeerId
+				},
 				Registration = new global::Registration.CreationOption()
 			};
 
 			AddEnabledFeatures(startupProto, _serviceProvider.GetTypedService<IFlagService>());
 			_serviceProvider.GetTypedService<ICoreApplication>()
-				.StartRegistrationBeforeLaunch(startupProto);
+				.BeginLaunch(ToLaunchIdentity(startupProto));
+			_coreLaunchBegun = true;
 			_serviceProvider.GetTypedService<IRegistrationClient>();
 		}
 

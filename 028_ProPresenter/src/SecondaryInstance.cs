@@ -60,7 +60,7 @@ namespace ProPresenter
                     Send(uri.ToString());
                 }
             }
-            messages.SendMessage(AppMessages.SendToFront);
+            messages.SendMessage(AppMessages.FocusWindow);
         }
     }
 }

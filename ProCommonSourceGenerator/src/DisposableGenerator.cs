@@ -41,7 +41,7 @@ public sealed class DisposableGenerator : IIncrementalGenerator
             return null;
 
         var args = AttributeArguments.Read(ctx.Attributes[0], ctx.SemanticModel.Compilation, ct);
-        var items = args.Strings("disposedItems");
+        var items = args.Strings("disposedItems").Concat(MarkedMembers(type)).ToList();
         var body = new StringBuilder();
         var bases = new List<string>();
         var flag = DisposedFlag(type, body);
@@ -151,6 +151,15 @@ public sealed class DisposableGenerator : IIncrementalGenerator
             body.Insert(0, PartialType.GeneratedCode + "\npartial void OnDispose();\n");
         return true;
     }
+
+    /// <summary>Fields and properties marked [Disposable] themselves, except [Disposable(DisposalMethod.None)].</summary>
+    private static IEnumerable<string> MarkedMembers(INamedTypeSymbol type) =>
+        type.GetMembers()
+            .Where(m => m is IFieldSymbol or IPropertySymbol && m.GetAttributes().Any(a =>
+                a.AttributeClass?.ToDisplayString() == AttributeNamespace + "DisposableAttribute"
+                && !(a.ConstructorArguments.Length == 1 && a.ConstructorArguments[0] is { Kind: TypedConstantKind.Enum, Type: INamedTypeSymbol e } arg
+                     && e.GetMembers("None").OfType<IFieldSymbol>().Any(f => Equals(f.ConstantValue, arg.Value)))))
+            .Select(m => m.Name);
 
     private static bool CallbackReturnsValue(INamedTypeSymbol type, string name) =>
         type.GetMembers(name).OfType<IMethodSymbol>().FirstOrDefault() is not { ReturnsVoid: true };

@@ -48,8 +48,8 @@ public sealed class PropertyLinkGenerator : IIncrementalGenerator
             var links = member.GetAttributes()
                 .Where(a => a.AttributeClass is { } c && LinkAttributes.Any(n => c.ToDisplayString() == AttributeNamespace + n))
                 .Select(a => (Kind: a.AttributeClass!.Name, Args: AttributeArguments.Read(a, compilation, ct)))
-                .Select(a => (a.Kind, Source: a.Args.String("sourcePropertyName") ?? "",
-                    Target: a.Args.String("destinationPropertyName", "destinationActionName", "commandName") ?? ""))
+                .Select(a => (a.Kind, Source: a.Args.String("sourcePropertyName", "propertyName") ?? "",
+                    Target: a.Args.String("destinationPropertyName", "destinationActionName", "commandName", "propertyName") ?? ""))
                 .Where(l => l.Source.Length > 0 && l.Target.Length > 0)
                 .ToList();
             if (links.Count == 0)

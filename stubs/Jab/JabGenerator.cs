@@ -195,6 +195,8 @@ namespace Jab
                         interfaces.Add($"global::Jab.IServiceProvider<{type}>");
                         members.Append($"    {type} global::Jab.IServiceProvider<{type}>.GetService() => JabGet{unnamed.Index}();\n");
                         byType.Append($"        if (type == typeof({type})) return JabGet{unnamed.Index}();\n");
+                        // Every unnamed registration of T, as GetServices<T> asks for IEnumerable<T>.
+                        byType.Append($"        if (type == typeof(global::System.Collections.Generic.IEnumerable<{type}>)) return new {type}[] {{ {string.Join(", ", group.Where(r => r.Name == null).Select(r => $"JabGet{r.Index}()"))} }};\n");
                     }
                     var named = group.Where(r => r.Name != null).GroupBy(r => r.Name).Select(g => g.Last()).ToList();
                     if (named.Count == 0) continue;

@@ -62,4 +62,15 @@ public class CoreApplicationTests
         await documents.DisposeAsync();
         await core.DisposeAsync();
     }
+
+    [Fact]
+    public void Core_error_codes_that_callers_catch_raise_their_own_exception()
+    {
+        DocumentApplicationException Raised(CoreError.Types.Code code) => DocumentApplicationException.FromError(new CoreError { Code = code });
+
+        Assert.IsType<DocumentCausalBaseNotDurableException>(Raised(CoreError.Types.Code.CausalBaseNotDurable));
+        Assert.IsType<DocumentPresentationUnreadableException>(Raised(CoreError.Types.Code.PresentationUnreadable));
+        Assert.IsType<DocumentCloudTerminatedException>(Raised(CoreError.Types.Code.CloudTerminated));
+        Assert.IsType<DocumentApplicationException>(Raised(CoreError.Types.Code.InvalidArgument));
+    }
 }

@@ -10,5 +10,8 @@ namespace Pro.DO.Effects
     Float = 2,
     Color = 3,
     Direction = 4,
+    Grouping = 5,
+    Motion = 6,
+    MotionStyle = 7,
   }
 }

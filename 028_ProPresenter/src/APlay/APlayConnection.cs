@@ -14,6 +14,7 @@ using Pro.CoreApplication.CoreInteraction;
 using Pro.DO.Analytics;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Analytics;
+using IAnalyticEventHandler = ProPresenter.DO.Analytics.IAnalyticEventHandler;
 
 namespace ProPresenter.APlay;
 

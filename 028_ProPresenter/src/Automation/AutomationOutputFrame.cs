@@ -1,7 +1,6 @@
 using Pro.Common.Components.Reversibility;
 using ProPresenter.Controller;
 using ProPresenter.Controller.Automation;
-using ProPresenter.DO.ApplicationEvents;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Themes;
 using System.Runtime.InteropServices;

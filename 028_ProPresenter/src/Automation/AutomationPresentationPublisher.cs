@@ -11,7 +11,6 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Providers;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.ViewModels;

@@ -151,7 +151,7 @@ public sealed class SongSelectOperations : IAutomationOperations
 					Publisher = song.Publisher,
 					SongNumber = song.SongId.ToString(CultureInfo.InvariantCulture),
 				},
-				string.Empty, _publisher.ImportTemplate(), BreakMode.Soft, null,
+				string.Empty, _publisher.ImportTemplate(), BreakMode.NewLine, null,
 				Math.Max(1, _layout.ImportDocumentVM.LinesPerSlide), _publisher.ImportSize(),
 				_presentationFactory,
 				createGroupsForLineBreaks: true, multiLinePattern: null, multiTracksLicense: null,

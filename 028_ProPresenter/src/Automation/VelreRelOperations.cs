@@ -201,9 +201,9 @@ namespace ProPresenter.Automation
 			}
 			string message = result.FailureReason switch
 			{
-				PCORequestFailureReason.Credentials => "VelreRel requires sign-in. Sign in under Settings > Integrations.",
-				PCORequestFailureReason.RateLimit => "VelreRel is limiting requests. Try again later.",
-				PCORequestFailureReason.DataInconsistency => "VelreRel returned incomplete or inconsistent data.",
+				PCORequestFailureReason.SignInRequired => "VelreRel requires sign-in. Sign in under Settings > Integrations.",
+				PCORequestFailureReason.RateLimited => "VelreRel is limiting requests. Try again later.",
+				PCORequestFailureReason.InvalidResponse => "VelreRel returned incomplete or inconsistent data.",
 				_ => "VelreRel could not complete the request. Check the connection and try again.",
 			};
 			throw new AutomationException("unavailable", message);

@@ -473,6 +473,10 @@ public sealed class VideoInputOperations : IAutomationOperations
     internal sealed record VideoInputCreateRequest(
         OptionalField<string?> Name = default, string? Device = null, string? Alpha = null);
 
+    internal sealed record VideoInputUpdateRequest(
+        string? Id = null, OptionalField<string?> Name = default, OptionalField<string?> Device = default,
+        OptionalField<string?> Format = default, OptionalField<string?> Alpha = default, OptionalField<string?> Audio = default);
+
     internal sealed record VideoInputCreatePlan(string? Name, int Index, VideoDeviceReference? Device);
 
     internal sealed record VideoInputCreatePreview(VideoInputCreatePlan Create);

@@ -3,7 +3,7 @@ using Pro.Common.Collections;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.CoreApplication.Document;
 using Pro.Entity;
-using Pro.Entity.Persistance;
+using Pro.Entity.Persistence;
 using System;
 using System.Reactive.Linq;
 using System.Threading.Tasks;

@@ -3,6 +3,7 @@ using Pro.Common.Logging;
 using Pro.CoreApplication.Document;
 using Pro.Entity;
 using Pro.Entity.Persistence;
+using DocumentType = Pro.Entity.Persistence.DocumentType;
 using ProPresenter.DO.Librarian;
 using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 
@@ -170,6 +171,38 @@ public partial class DocumentUpdateProvider
     /// </summary>
     public Task<string> AvailablePathAsync(DocumentType documentType, string relativeFilePath, IEnumerable<string> reserved)
         => _documentService.AvailablePathAsync(documentType.ToCoreApplicationDocumentType(), relativeFilePath, reserved);
+
+    /// <summary>
+    /// Moves a document in Core. A name Core refuses comes back as PathCollision, with the free
+    /// name Core offers, or as InvalidName; a terminated cloud sync as CloudTerminated; any other
+    /// failure is logged and comes back as Failed.
+    /// </summary>
+    public async Task<DocumentRelocation> RelocateAsync(Guid id, DocumentType documentType, string relativeFilePath, bool relist = false)
+    {
+        try
+        {
+            await _documentService.RelocateAsync(id, documentType.ToCoreApplicationDocumentType(), relativeFilePath, relist).ConfigureAwait(false);
+            return DocumentRelocation.Relocated;
+        }
+        catch (DocumentApplicationException taken) when (taken.Error?.Code is Error.Types.Code.FilenameAlreadyExists or Error.Types.Code.NameInUse)
+        {
+            var available = await AvailablePathAsync(documentType, relativeFilePath, []).ConfigureAwait(false);
+            return DocumentRelocation.PathCollision(SuggestedName(available) ?? string.Empty);
+        }
+        catch (DocumentApplicationException invalidName) when (invalidName.Error?.Code is Error.Types.Code.InvalidFilename or Error.Types.Code.NameInvalid)
+        {
+            return DocumentRelocation.InvalidName(ToInvalidNameReason(invalidName.Error));
+        }
+        catch (DocumentCloudTerminatedException)
+        {
+            return DocumentRelocation.CloudTerminated;
+        }
+        catch (Exception e)
+        {
+            Log.Error("[{0}] Failed to relocate document {1}: {2}", nameof(DocumentUpdateProvider), id, e);
+            return DocumentRelocation.Failed;
+        }
+    }
 
     /// <summary>
     /// Last segment after '/' or '\': "Songs/Live\Set.pro" gives "Set.pro". Null for a null or

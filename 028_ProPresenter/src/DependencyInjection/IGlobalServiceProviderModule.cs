@@ -21,26 +21,15 @@ using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Masks;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.Properties.File;
-using ProPresenter.DO.Media.Properties.File.Metadata.Image;
 using ProPresenter.DO.Media.Services;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.PCO;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.PreviousPresentationPath;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Resi;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.SongLibrary.Pinata;
-using ProPresenter.DO.Speech;
-using ProPresenter.DO.StateRestoration.PlaylistSelection;
-using ProPresenter.DO.Theme;
 using ProPresenter.DO.Updates;
 using ProPresenter.DO.Workspaces;
-using ProPresenter.Localization;
-using ProPresenter.Localization.LocalStringTypes;
-using ProPresenter.MiscExtensions;
-using ProPresenter.NDI.Input;
-using ProPresenter.NDI.Input.CameraView;
 using ProPresenter.Services;
 using ProPresenter.Services.Automation;
 using ProPresenter.ToastNotifications;
@@ -51,14 +40,12 @@ using ProPresenter.ViewModels.ConnectedApps;
 using ProPresenter.ViewModels.ProIntelligence;
 using ProPresenter.Versioning;
 using ProPresenter.WhatsNew;
-using ProPresenter.XmlApiSvcRef;
 using Pro.Common.Background;
 using Pro.Common.Dispatcher;
 using Pro.Common.FeatureFlag;
 using Pro.Common.HTTP;
 using Pro.Common.Logging;
 using Pro.Common.OAuth.Authenticator;
-using Pro.Common.OAuth.WebLogin;
 using Pro.Common.Time;
 using Pro.Common.Time.Timer;
 using Pro.Common.ToastNotifications;
@@ -69,7 +56,6 @@ using Pro.CoreApplication;
 using Pro.CoreApplication.Automation;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.FeatureFlag;
-using Pro.CoreApplication.Telemetry;
 using Pro.DO;
 using Pro.DO.Audio;
 using Pro.DO.Transitions;
@@ -84,6 +70,17 @@ using Pro.Localization.Services;
 using Pro.Reporting;
 using Pro.SerializationInterop;
 using Pro.UI.DialogService;
+
+using Pro.Common.ErrorReporting;
+using Pro.Common.FileSystem;
+using Pro.Common.MessageService;
+using Pro.Common.Startup;
+using Pro.CoreApplication.Media.V2;
+using Pro.CoreApplication.Workspace;
+using ProPresenter.Continuation;
+using ProPresenter.Data;
+using ProPresenter.Data.Messages;
+using ProPresenter.Data.StartupArguments;
 
 using IMergedEntityFactory = Pro.Entity.Merged.Factory.IMergedEntityFactory;
 using MergedEntityFactory = Pro.Entity.Merged.Factory.MergedEntityFactory;
@@ -160,7 +157,7 @@ namespace ProPresenter.DependencyInjection
     [Singleton(typeof(IPCOConsumer), Factory = nameof(GetPCOConsumer))]
     [Transient(typeof(IApplicationFailureMessageService), typeof(ApplicationFailureMessageService))]
     [Transient(typeof(IForcedShutdownMessageProvider), typeof(ForcedShutdownMessageProvider))]
-    [Singleton(typeof(ICoreApplication), typeof(CoreApplication))]
+    [Singleton(typeof(ICoreApplication), typeof(global::Pro.CoreApplication.CoreInteraction.CoreApplication))]
     [Transient(typeof(IApplicationExceptionFactory), typeof(ApplicationExceptionFactory))]
     [Singleton(typeof(IFeatureFlagService), typeof(FeatureFlagService))]
     [Singleton(typeof(IRestClientFactory), Factory = nameof(GetRestClientFactory))]
@@ -188,11 +185,36 @@ namespace ProPresenter.DependencyInjection
     [Transient(typeof(IMediaFactory), Factory=nameof(GetMediaFactory))]
     [Transient(typeof(IHlsStreamThumbnailLoader), typeof(HlsStreamThumbnailLoader))]
     [Transient(typeof(IHlsStreamUrlValidator), typeof(HlsStreamUrlValidator))]
+    // The app-wide services of the parts below, which have no module of their own.
+    [Singleton(typeof(ILogger), typeof(Logger))]
+    [Singleton(typeof(IErrorReporter), typeof(LoggingErrorReporter))]
+    [Singleton(typeof(IAsyncExecutor), typeof(AsyncExecutor))]
+    [Singleton(typeof(IMessageService), typeof(MessageService))]
+    [Singleton(typeof(IAfterStartupCompleteQueue), typeof(AfterStartupCompleteQueue))]
+    [Singleton(typeof(ICurrentTime), typeof(CurrentTime))]
+    [Singleton(typeof(ITimerFactory), typeof(TimerFactory))]
+    [Singleton(typeof(IFileWatcherFactory), typeof(FileWatcherFactory))]
+    [Singleton(typeof(IHyperlinkService), typeof(HyperlinkService))]
+    [Singleton(typeof(ILocalization), typeof(global::Pro.Localization.Services.Localization))]
+    [Singleton(typeof(ICloudWorkspaceService), typeof(CloudWorkspaceService))]
+    [Singleton(typeof(IMediaServiceV2), typeof(MediaServiceV2))]
+    [Singleton(typeof(global::Pro.Web.Services.IRegistrationWebResourceService), typeof(global::Pro.Web.Services.RegistrationWebResourceService))]
+    [Singleton(typeof(global::Pro.DO.Triggering.IActionFactoryService), typeof(global::Pro.DO.Triggering.ActionFactoryService))]
+    // This part's own services outside the view models.
+    [Singleton(typeof(DocumentUpdateProvider))]
+    [Transient(typeof(IStartupArgumentsExecutor), typeof(FileStartupArgumentExecutor))]
+    [Singleton(typeof(IMessageHandler), typeof(FocusWindowMessageHandler))]
+    [Singleton(typeof(AppContinuationService))]
+    [Singleton(typeof(global::ProPresenter.APlay.APlayUpdateTracker))]
+    [Singleton(typeof(IAppContinuationService), Factory = nameof(GetAppContinuationService))]
     interface IGlobalServiceProviderModule
     {
         // Names the OS Version registration. Only a lookup by this name finds it, either through
         // FromNamedServices or GetTypedService with a name.
         public const string OSVersionKey = "OSVersion";
+
+        // One continuation list: Main runs what the app added through the interface.
+        static IAppContinuationService GetAppContinuationService(AppContinuationService service) => service;
 
         // Returns the AutomationClient singleton, so IAutomationClient and AutomationClient
         // resolve to the same object.

@@ -19,7 +19,7 @@ namespace ProPresenter.FeatureFlag
     /// </list>
     /// Server enabled and disabled flags can be notified (after process start) through the <see cref="SetServerSideFeatureFlagObservable"/> method
     /// </summary>
-    [Pro.Common.SourceGenerator.Attributes.Disposable(disposableMembers: ["_serverSideFlagChangeSubscription"])]
+    [Pro.Common.SourceGenerator.Attributes.Disposable(["_serverSideFlagChangeSubscription"])]
     public partial class FeatureFlagService : IFlagService
     {
         private const string COMMAND_LINE_DISABLED_PREFIX = "--disabled-flag=";

@@ -14,7 +14,6 @@ using Pro.Common.FileSystem;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Document;
 using Pro.CoreApplication.Workspace;
-using Pro.DO.Remote.File;
 using Pro.DO.Triggering;
 using Pro.UI.DialogService;
 using Pro.UI.Utility;

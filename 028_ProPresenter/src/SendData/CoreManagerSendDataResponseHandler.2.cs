@@ -38,6 +38,12 @@ public class CoreManagerSendDataResponseHandler : ISendDataResponseHandler
         _app = app;
     }
 
+    public bool CanHandle(ProSendDataResponse.MessageTypeOneofCase sendDataResponseType) =>
+        sendDataResponseType is ProSendDataResponse.MessageTypeOneofCase.AudioPlaylistFocusUuid
+            or ProSendDataResponse.MessageTypeOneofCase.MediaPlaylistFocusUuid
+            or ProSendDataResponse.MessageTypeOneofCase.ShowMessage
+            or ProSendDataResponse.MessageTypeOneofCase.HideMessage;
+
     public async Task Handle(ProSendDataResponse sendDataResponse)
     {
         await _uiDispatcher.InvokeAsync(() =>

@@ -3,6 +3,8 @@ using System.Linq;
 using Pro.CoreApplication.Media.V2;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
+using Pro.Common.ToastNotifications;
+using Pro.Localization.Services;
 using Pro.Reporting;
 using Pro.SerializationInterop.RVProtoData;
 using Pro.Web.Cookies;
@@ -11,6 +13,7 @@ using ProPresenter.Controller;
 using ProPresenter.DO;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.Events;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Resi;
@@ -43,6 +46,9 @@ public partial class SendDataResponseHandlerProvider : ISendDataResponseHandlerP
     private readonly IOutputRepository _outputRepository;
     private readonly IMetadataLoader _metadataLoader;
     private readonly CoreAPlaySignalProvider _aplaySignals;
+    private readonly IApplicationEventPublisher _applicationEventPublisher;
+    private readonly IToastNotificationService _toastNotifications;
+    private readonly ILocalization _localization;
 
     /// <summary>
     /// Starts empty and is filled only by RegisterHandlers, which the constructor calls last.
@@ -74,7 +80,10 @@ public partial class SendDataResponseHandlerProvider : ISendDataResponseHandlerP
         IProPresenterDOFactoryProvider factoryProvider,
         IOutputRepository outputRepository,
         IMetadataLoader metadataLoader,
-        CoreAPlaySignalProvider aplaySignals
+        CoreAPlaySignalProvider aplaySignals,
+        IApplicationEventPublisher applicationEventPublisher,
+        IToastNotificationService toastNotifications,
+        ILocalization localization
         )
     {
         _proCoreInstance = proCoreInstance;
@@ -95,6 +104,9 @@ public partial class SendDataResponseHandlerProvider : ISendDataResponseHandlerP
         _outputRepository = outputRepository;
         _metadataLoader = metadataLoader;
         _aplaySignals = aplaySignals;
+        _applicationEventPublisher = applicationEventPublisher;
+        _toastNotifications = toastNotifications;
+        _localization = localization;
         // This must stay the final statement, because it reads the fields assigned above.
         RegisterHandlers();
     }

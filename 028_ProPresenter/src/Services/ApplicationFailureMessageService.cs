@@ -1,5 +1,6 @@
 using System;
 using Pro.CoreApplication.CoreInteraction;
+using static Pro.CoreApplication.CoreInteraction.IApplicationFailureMessageService;
 using Pro.Localization;
 using Pro.UI.DialogService;
 using Pro.Localization.Services;

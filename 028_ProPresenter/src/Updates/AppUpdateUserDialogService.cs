@@ -119,6 +119,29 @@ public class AppUpdateUserDialogService : IAppUpdateUserDialogService
             }
         });
 
+    /// <summary>
+    /// Invites the user onto the beta channel; once the dialog closes the callback gets true for
+    /// turn on and false for any other choice.
+    /// </summary>
+    public void OfferBetaUpdates(Action<bool> answered)
+        => _dispatcher.InvokeAsync(() =>
+        {
+            var accepted = false;
+            var content = new MessageContent
+            {
+                Heading = LocalizedStrings.Get("UPDATES_OFFER_BETA_UPDATES_message"),
+                Message = LocalizedStrings.Get("UPDATES_OFFER_BETA_UPDATES_info"),
+            };
+            MessageDialogService.ShowDialog(null, content,
+                new[]
+                {
+                    new ButtonDescriptor(LocalizedStrings.Get("UPDATES_OFFER_BETA_UPDATES_TURN_ON_BUTTON_title"), isDefault: true,
+                           action: () => accepted = true),
+                    new ButtonDescriptor(LocalizedStrings.Get("UPDATES_OFFER_BETA_UPDATES_NOT_NOW_BUTTON_title"), isDefault: false),
+                });
+            answered(accepted);
+        });
+
     public void ShowUpdateProgress(IAppDownload appDownload)
         => _dispatcher.Invoke(() =>
         {

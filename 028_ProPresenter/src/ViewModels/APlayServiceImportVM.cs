@@ -15,6 +15,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.FeatureFlag;
 using Pro.Common.Logging;
 using Pro.DO.Analytics;
+using IAnalyticEventHandler = ProPresenter.DO.Analytics.IAnalyticEventHandler;
 using Pro.Localization;
 using Pro.UI.Components;
 using Pro.UI.DialogService;

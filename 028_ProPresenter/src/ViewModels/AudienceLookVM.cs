@@ -16,7 +16,6 @@ using ProPresenter.Controller;
 using ProPresenter.Controller.Outputs;
 using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Cues;
-using ProPresenter.DO.DataVaults;
 using ProPresenter.DO.Looks;
 using ProPresenter.DO.Masks;
 using ProPresenter.DO.OutputConfiguration;

@@ -17,7 +17,6 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.FeatureFlag;
-using Pro.Common.Components.Collections;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using ProPresenter.DO.Actions;

@@ -3,13 +3,11 @@ namespace ProPresenter.ViewModels
 	using Pro.Common;
 	using Pro.Search;
 	using Pro.UI.Components;
-	using Pro.UI.Utilities;
 
 	using ProPresenter.DO.Settings;
 	using ProPresenter.UI.ViewModels;
 	using ProPresenter.DO.Timer;
 	using ProPresenter.DO.Actions;
-	using ProPresenter.DO.Actions.CountdownTimer;
 
 	using Pro.Common.Time;
     using ProPresenter.Controller.NetworkAPI.Transmit;

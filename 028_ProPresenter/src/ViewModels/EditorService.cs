@@ -8,12 +8,10 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Repositories;
-using ProPresenter.DO.Scheduler;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements.Fills;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Triggers;
 
 using Pro.Common.Mathematics;
 using System.Windows;

@@ -1,13 +1,12 @@
 using System.Threading.Tasks;
 using ProPresenter.DO.Media;
-using ProPresenter.UI.ViewModels.Editors.Designer.SlideByCue;
 
 namespace ProPresenter.ViewModels;
 
 /// <summary>
 /// Implemented by a no-op variant below for when diagnostics are not wanted.
 /// </summary>
-internal interface IThumbnailDiagnosticPresenter
+public interface IThumbnailDiagnosticPresenter
 {
     Task CopyAndShowAsync(VisualMedia media);
 }

@@ -44,6 +44,7 @@ using ProPresenter.ViewModels.ActionsMenu;
 using ProPresenter.ViewModels.Props;
 using MacroCollection = ProPresenter.DO.Macros.MacroCollection;
 
+using ProPresenter.ViewModels.Actions;
 namespace ProPresenter.ViewModels
 {
     public class MacroCollectionVM : LinkedNotifyPropertyChangedBase, IMacroCollectionVM, IAddActionInteractor

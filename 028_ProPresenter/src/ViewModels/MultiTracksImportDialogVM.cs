@@ -11,7 +11,6 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.MultiTracks;
-using ProPresenter.DO.MultiTracks.Exceptions;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Themes;

@@ -10,7 +10,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.Analytics;
 using ProPresenter.DO.ClearGroups;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.General;
+using static ProPresenter.DO.Settings.General;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editors.Designer.SlideByCue;
 

@@ -7,7 +7,6 @@ using Pro.Common.FileSystem;
 using Pro.Common.Logging;
 using Pro.Common.Nullability;
 using Pro.Common.OAuth;
-using Pro.DO.Media;
 using Pro.DO.Storage;
 using Pro.Localization;
 using Pro.UI.Components;

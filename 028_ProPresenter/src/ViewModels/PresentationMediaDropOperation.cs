@@ -1,3 +1,4 @@
+using ProPresenter.ViewModels.Actions;
 namespace ProPresenter.ViewModels
 {
     using System.Collections.Generic;

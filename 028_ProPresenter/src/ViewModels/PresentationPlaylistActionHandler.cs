@@ -1,3 +1,4 @@
+using ProPresenter.ViewModels.Actions;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;

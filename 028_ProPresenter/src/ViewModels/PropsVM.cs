@@ -18,7 +18,6 @@ using ProPresenter.DO.Props;
 using ProPresenter.DO.Transitions;
 using ProPresenter.UI.Thumbnails;
 using ProPresenter.UI.ViewModels;
-using ProPresenter.ViewModels.Attachments;
 using ProPresenter.UI.Props;
 using ProPresenter.UI.Commands;
 using ProPresenter.Controller;
@@ -37,7 +36,6 @@ using Pro.Common.Nullability;
 using Pro.Reporting;
 using Pro.DO.Triggering;
 using Pro.Editor;
-using Pro.DO.Lyrics;
 using ProPresenter.UI;
 
 namespace ProPresenter.ViewModels

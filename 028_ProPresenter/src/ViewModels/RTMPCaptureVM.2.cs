@@ -1,6 +1,5 @@
 using Pro.Common.Components;
 using Pro.DO.Audio;
-using Pro.DO.Capture;
 using Pro.DO.Storage;
 using ProPresenter.DO;
 using ProPresenter.DO.Capture;

@@ -1,9 +1,5 @@
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Events;
-using ProPresenter.DO.Navigation;
-using ProPresenter.DO.Runtime;
-using ProPresenter.DO.Runtime.Units;
-using ProPresenter.DO.Slide.Action;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.UI.Commands.InputActionCommandParameters;

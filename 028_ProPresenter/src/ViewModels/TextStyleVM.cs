@@ -11,6 +11,7 @@ using Pro.UI.Components;
 using Pro.Text;
 using Pro.Text.Reversibility;
 using ProPresenter.ViewModels.TextStyle;
+using UndoActionTypes = Pro.Text.Reversibility.UndoActionTypes;
 
 namespace ProPresenter.ViewModels;
 

@@ -6,8 +6,6 @@ using Pro.Common.Components;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Time;
 using Pro.DO.Audio;
-using Pro.DO.Media;
-using Pro.Editor.Common;
 using Pro.Text.Reversibility;
 using ProPresenter.Controller;
 using ProPresenter.DO;
@@ -15,7 +13,6 @@ using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Timecode;
 using ProPresenter.DO.Timer;
 using ProPresenter.UI.ViewModels;
-using TimelineItem = ProPresenter.DO.Presentation.TimelineItem;
 
 namespace ProPresenter.ViewModels;
 

@@ -14,12 +14,9 @@ namespace ProPresenter.ViewModels
 	using Pro.Common.Time;
 	using Pro.Localization;
 	using Pro.UI.Components;
-	using Pro.UI.Utilities;
 	using ProPresenter.Controller;
 	using ProPresenter.Controller.Triggering;
-	using ProPresenter.ControllerVM;
 	using ProPresenter.DO.Actions;
-	using ProPresenter.DO.Actions.CountdownTimer;
 	using ProPresenter.DO.Analytics;
 	using ProPresenter.DO.Analytics.Events.Timer;
 	using ProPresenter.DO.Settings;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ProPresenter.Controller.Outputs;
 using Pro.DO.Transitions;
 
-using TransitionColorSet = System.Collections.Generic.Dictionary<Pro.DO.Transitions.Category, System.Collections.Generic.List<Pro.DO.Transitions.TransitionParameters>>;
 
 namespace ProPresenter.UI.PresentationView;
 

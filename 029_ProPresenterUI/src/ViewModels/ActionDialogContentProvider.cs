@@ -4,6 +4,8 @@ using ProPresenter.UI.ActionPalette.ActionDialogs;
 using ProPresenter.Controller.Outputs;
 using System;
 using Pro.UI.Utility;
+using Pro.UI.Controls;
+using System.Windows;
 
 namespace ProPresenter.UI.ViewModels
 {
@@ -99,7 +101,7 @@ namespace ProPresenter.UI.ViewModels
             }.WithDataContext(new CaptureActionDialogVM(outputService.OutputConfiguration.CaptureSettings.Presets)));
 
         }
-        public ActionDialogBase GetContent(ActionType actionType)
+        public ActionDialogBase GetContent(ActionType? actionType)
         {
             switch (actionType)
             {
@@ -124,5 +126,13 @@ namespace ProPresenter.UI.ViewModels
                 default: throw new NotSupportedException("Action type does not have an associated dialog");
             }
         }
+
+        public IPopup CreatePopup(ActionDialogBase content) => new AnchoredPopup
+        {
+            AllowsTransparency = true,
+            HorizontalAlignment = HorizontalAlignment.Center,
+            StaysOpen = false,
+            Child = content
+        };
     }
 }

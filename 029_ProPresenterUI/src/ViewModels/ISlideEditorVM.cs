@@ -7,13 +7,7 @@ using ProPresenter.UI.Commands;
 using Pro.UI.Components;
 using ProPresenter.DO;
 using ProPresenter.DO.Audio;
-using ProPresenter.DO.Captures;
-using ProPresenter.DO.ChordCharts;
-using ProPresenter.DO.Editor.MediaCache.Targets;
-using ProPresenter.DO.LibraryEntries;
-using ProPresenter.DO.MediaPlayback;
 using ProPresenter.DO.OutputConfiguration;
-using ProPresenter.DO.PCOLive;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
@@ -21,11 +15,9 @@ using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Shapes;
 using ProPresenter.DO.Slide.Links;
 using ProPresenter.DO.Slide.Links.Text.Slide;
-using ProPresenter.DO.Slide.Logic;
 using ProPresenter.DO.Themes;
 using ProPresenter.DO.Timer;
 using ProPresenter.UI.Macros;
-using ProPresenter.UI.Playlists;
 using ProPresenter.UI.SlideEditor;
 using ProPresenter.UI.Thumbnails;
 using System;
@@ -37,6 +29,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using ProPresenter.UI.ViewModels.Editor;
 
 namespace ProPresenter.UI.ViewModels
 {

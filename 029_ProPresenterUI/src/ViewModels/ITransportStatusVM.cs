@@ -3,6 +3,7 @@ namespace ProPresenter.UI.ViewModels
     using System.ComponentModel;
     using System.Windows.Input;
     using TransportStatus;
+using ProPresenter.UI.TransportStatus;
 
     /// <summary>
     /// Contract for the transport status bar. It exposes three separate playback statuses:

@@ -218,9 +218,8 @@ public readonly struct OptionalField<T> : IEquatable<OptionalField<T>>
 public sealed class OptionalFieldConverterFactory : JsonConverterFactory
 {
     /// <summary>
-    /// CreateConverter only hands out converters from this table. Any other OptionalField&lt;T&gt;
-    /// must be registered with Register&lt;T&gt; before it is first serialized, or the indexer
-    /// throws KeyNotFoundException.
+    /// Converters handed out by CreateConverter; an OptionalField&lt;T&gt; not registered with
+    /// Register&lt;T&gt; gets its converter made on first use.
     /// </summary>
     private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, JsonConverter> Converters = new()
     {
@@ -242,7 +241,7 @@ public sealed class OptionalFieldConverterFactory : JsonConverterFactory
         typeToConvert.IsGenericType && typeToConvert.GetGenericTypeDefinition() == typeof(OptionalField<>);
 
     public override JsonConverter CreateConverter(Type typeToConvert, JsonSerializerOptions options) =>
-        Converters[typeToConvert];
+        Converters.GetOrAdd(typeToConvert, type => (JsonConverter)Activator.CreateInstance(typeof(OptionalFieldConverter<>).MakeGenericType(type.GetGenericArguments()))!);
 
     private sealed class OptionalFieldConverter<T> : JsonConverter<OptionalField<T>>
     {

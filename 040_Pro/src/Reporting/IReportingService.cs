@@ -8,4 +8,6 @@ public interface IReportingService
     bool EnableCrashReporting { get; set; }
 
     IRegistrationInformationProvider RegistrationInfoProvider { get; set; }
+
+    void LeaveBreadcrumb(string message, BreadcrumbType type, IDictionary<string, string> metadata);
 }

@@ -14,6 +14,7 @@ using Pro.Common.Logging;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.CoreApplication.Document;
 using Pro.Entity.Persistence;
+using DocumentType = Pro.Entity.Persistence.DocumentType;
 using ProPresenter.DO.Documents;
 using ProPresenter.DO.Workspaces;
 

@@ -4,6 +4,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Document;
 using Pro.Entity.Persistence;
+using DocumentType = Pro.Entity.Persistence.DocumentType;
 using ProPresenter.DO.Workspaces;
 using Nito.AsyncEx;
 

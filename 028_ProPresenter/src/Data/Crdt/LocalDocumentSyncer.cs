@@ -228,9 +228,11 @@ public sealed class LocalDocumentSyncer<T> : ILocalDocumentSyncer<T>, IAsyncDisp
         }
     }
 
+    public void Dispose() => _stopSignal.OnNext(Unit.Default);
+
     public async ValueTask DisposeAsync()
     {
         // TakeUntil completes both streams on this signal, so no new saves or imports are queued.
-        await _stopSignal.OnNextAsync(Unit.Default).ConfigureAwait(false);
+        Dispose();
     }
 }

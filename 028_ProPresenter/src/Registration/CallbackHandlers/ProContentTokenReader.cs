@@ -1,5 +1,4 @@
 using Pro.CoreApplication.Registration.Interaction;
-using Pro.Serialization.RVProtoData.Extensions;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Settings;
 

@@ -1,4 +1,3 @@
-using Pro.CoreApplication.Dispose;
 using Pro.Common.SourceGenerator.Attributes;
 using System;
 using System.Reactive.Subjects;

@@ -7,8 +7,6 @@ using Pro.CoreApplication.Automation;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.Common.Dispatcher;
 using Pro.Common.Logging;
-using ProPresenter.Controller.Models.Actions.Compatibility;
-using ProPresenter.Controller.Models.Foundation;
 using ProPresenter.Controller.NetworkAPI;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.DO;
@@ -119,6 +117,9 @@ public sealed class AutomationClient : IAutomationClient, IDisposable
     internal sealed record ExecuteCaller(string Kind);
 
     internal sealed record ExecuteRequest(string Op, object Args, ExecuteCaller Caller);
+
+    /// <summary>The arguments of an operation called without any: written as {}.</summary>
+    internal sealed record AutomationEmptyObject;
 
     private async Task<IAutomationNativeAnswer> RunNativeAsync(
         AutomationNativeCall call, RequestHandler v1, IAutomationNativeOperations native, ulong generation,

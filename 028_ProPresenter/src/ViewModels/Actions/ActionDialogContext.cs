@@ -1,6 +1,5 @@
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Playlists;
-using ProPresenter.DO.Triggering;
 using System.Collections.Generic;
 using System.Linq;
 using Pro.Common.Collections;
@@ -8,7 +7,6 @@ using Pro.Common.Components;
 using Pro.Common.FileSystem;
 using Pro.Common.Nullability;
 using ProPresenter.UI.ViewModels;
-using ProPresenter.DO.Triggering.Extensions;
 using ProPresenter.DO.Actions.Capture;
 using ProPresenter.DO;
 using System;
@@ -16,10 +14,7 @@ using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Media.Animation;
 using Pro.UI.Controls;
-using ProPresenter.DO.Actions.Triggers;
-using Pro.Common.Services;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Input.Midi;
 using Pro.DO.Storage;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.Import;
@@ -27,15 +22,9 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Media.HlsStream;
-using ProPresenter.DO.Collections;
 using Pro.DO.Transitions;
-using ProPresenter.DO.ExternalAppControl;
-using Pro.DO.FileSearch;
 using ProPresenter.DO.Looks;
-using ProPresenter.DO.Slides;
-using ProPresenter.DO.Media.AutoScroll;
 using ProPresenter.DO.Events;
-using ProPresenter.DO.MediaCapture;
 
 namespace ProPresenter.ViewModels.Actions
 {

@@ -6,7 +6,6 @@ using ProPresenter.DO.Playlists;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Pro.Common.Compatibility;
 using System.Linq;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Settings;
@@ -14,26 +13,12 @@ using Pro.Common.FileSystem;
 using Pro.DO.Transitions;
 using Pro.Common.Components;
 using Pro.DO.Triggering;
-using ProPresenter.DO.Media.VideoCapture;
-using Pro.Common.Events;
 using System.Windows;
 using Pro.Common.Nullability;
-using ProPresenter.DO.Development;
-using ProPresenter.DO.Capture.Providers;
-using Testably.Abstractions;
-using ProPresenter.DO.Import.AudioToAction;
-using ProPresenter.DO.Import.VideoToAction;
-using ProPresenter.DO.ExternalAppControl;
 using Pro.DO.Storage;
-using Pro.Common.Standard;
-using ProPresenter.DO.Import.ImageToAction;
-using ProPresenter.DO.Collections;
-using ProPresenter.DO.Tagging;
-using Pro.Common.Delegates;
 using ProPresenter.DO.Media.HlsStream;
 using ProPresenter.DO.Capture;
 using Pro.Common.FeatureFlag;
-using ProPresenter.DO.Media.Filesystem;
 
 namespace ProPresenter.ViewModels.Actions;
 
@@ -158,7 +143,7 @@ public class ActionDropOperation : IActionDropOperation
 	/// Handles the media type drop logic. This method will execute the appropriate action
 	/// handler for a <see cref="MediaType"/> drop operation.
 	/// </summary>
-	public (IAction actions, IActionRepository repo) Execute(MediaType mediaType, IActionRepoContainer repoContainer, IActionRepository repo, bool droppedBefore, bool droppedOutside)
+	public (IAction createdAction, IActionRepository actionRepo) Execute(MediaType mediaType, IActionRepoContainer repoContainer, IActionRepository repo, bool droppedBefore, bool droppedOutside)
 	{
 		// Stream drops open the stream window first; nothing is dropped if it is cancelled.
 		HlsStreamWindowResult hlsStream = null;
@@ -189,6 +174,9 @@ public class ActionDropOperation : IActionDropOperation
 		// reverse of this method's own order.
 		return _mediaActionHandler.Execute(mediaActionProvider, repoContainer, repo, droppedOutside: droppedOutside, droppedBefore: droppedBefore);
 	}
+
+	public void BuildMediaActions(MediaType mediaType, Action<IReadOnlyList<MediaAction>> take)
+		=> take(BuildMediaActions(mediaType));
 
 	/// <summary>
 	/// Builds the media actions that a drop of <paramref name="mediaType"/> would produce.

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Pro.Common.Collections;
 using Pro.Common.Nullability;
-using Pro.Common.Compatibility;
 using ProPresenter.DO.Media;
 using Pro.DO.Triggering;
 

@@ -1,5 +1,4 @@
 using System;
-using Pro.Common.Compatibility;
 using Pro.Common.Components;
 using Pro.DO.Triggering;
 using Pro.UI.Components;

@@ -9,10 +9,8 @@ using Pro.UI.Components;
 using Pro.Localization;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
-using ProPresenter.DO.Actions.Media;
 using ProPresenter.DO.Audio;
 using ProPresenter.DO.LiveVideo;
-using ProPresenter.DO.Media.VideoCapture;
 using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.ViewModels.Actions;

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.UI.Components;
-using Pro.UI.ViewModels;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Actions.Capture;

@@ -6,7 +6,6 @@ using Pro.DO.Triggering;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using Pro.UI.Components;
-using Pro.UI.ViewModels;
 using ProPresenter.DO.Communication;
 using System.Windows.Input;
 

@@ -12,6 +12,6 @@ public interface IImportingMediaActionProvider: IMediaActionProvider
     void AddActions(Action<IReadOnlyList<MediaAction>> add);
 
     void AddGroupedActions(
-        Action<IReadOnlyList<(string subGroup, MediaAction[] actions)>> add
+        Action<IReadOnlyList<(string Name, MediaAction[] Actions)>> add
     );
 }

@@ -11,7 +11,7 @@ public interface IMediaActionProvider
     /// Each tuple pairs a subgroup name with that subgroup's actions.
     /// </summary>
     IEnumerable<(
-        string subGroup,
-        IEnumerable<MediaAction> actions
+        string Name,
+        IEnumerable<MediaAction> Actions
     )> GetGroupedActions();
 }

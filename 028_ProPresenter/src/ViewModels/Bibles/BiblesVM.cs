@@ -28,7 +28,6 @@ using ProPresenter.DO.Transitions;
 using ProPresenter.UI;
 using ProPresenter.UI.Bibles;
 using ProPresenter.UI.ViewModels.Bibles;
-using ProPresenter.ViewModels.Bibles.NoCache;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
@@ -46,7 +45,6 @@ using Pro.Common.HTTP;
 using Pro.Common.Nullability;
 using Pro.Common.FileSystem;
 using ProPresenter.DO.PanelViewSettings;
-using ProPresenter.DO.Presentation.Base.Trigger;
 using Action = System.Action;
 using TriggerSource = ProPresenter.Controller.TriggerSource;
 

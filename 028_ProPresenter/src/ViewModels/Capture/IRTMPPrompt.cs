@@ -1,4 +1,3 @@
-using ProPresenter.Net.ProClientAPI;
 using ProPresenter.UI.ViewModels.Capture;
 using ProPresenterCore.ProCore.Interop;
 

@@ -1,3 +1,12 @@
+using System.Windows.Input;
+using Pro.Common.Components;
+using Pro.DO.Audio;
+using Pro.UI.Components;
+using ProPresenter.DO.Capture;
+using ProPresenter.DO.Resi;
+using ProPresenter.UI.Capture;
+using ProPresenter.UI.ViewModels;
+
 namespace ProPresenter.ViewModels.Capture;
 
 /// <summary>

@@ -1,3 +1,10 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using Pro.Common.Time;
+using Pro.Common.Time.Timer;
+using Pro.Localization;
+using Pro.UI.DialogService;
+
 namespace ProPresenter.ViewModels.Capture;
 
 public partial class ResiEventDetailsVM : ObservableObject

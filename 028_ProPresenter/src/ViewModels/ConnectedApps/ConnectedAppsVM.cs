@@ -25,7 +25,7 @@ using static ProPresenter.ViewModels.ProIntelligence.AutomaticApproval;
 
 namespace ProPresenter.ViewModels.ConnectedApps;
 
-public sealed class ConnectedAppsVM : NotifyPropertyChangedBase, IConnectedAppsVM
+public sealed partial class ConnectedAppsVM : NotifyPropertyChangedBase, IConnectedAppsVM
 {
   /// <summary>The error codes with a dedicated explanation; the rest keep the raw code as their label.</summary>
   public static readonly IReadOnlySet<string> LabeledErrorCodes = new HashSet<string>(StringComparer.Ordinal)

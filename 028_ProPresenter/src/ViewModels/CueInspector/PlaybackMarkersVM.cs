@@ -22,6 +22,8 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.HlsStream;
 using ProPresenter.DO.Messages;
 using Message = ProPresenter.DO.Messages.Message;
+using Color = System.Windows.Media.Color;
+using IAction = Pro.DO.Triggering.IAction;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Props;

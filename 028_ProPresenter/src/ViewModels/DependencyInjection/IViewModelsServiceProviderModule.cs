@@ -19,7 +19,6 @@ using ProPresenter.DO.InputActionMap;
 using Pro.Reporting.UserFeedback;
 using ProPresenter.UI.ViewModels.Presentation;
 using ProPresenter.UI.ViewModels.Capture;
-using Pro.CoreApplication.Import;
 using ProPresenter.UI.ViewModels.APlay;
 using ProPresenter.DO.ProContent;
 using Pro.UI.DialogService;
@@ -51,7 +50,6 @@ using ProPresenter.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.ViewModels.Downloads;
 using ProPresenter.DO.Import;
-using ProPresenter.DO.Stickers;
 using ProPresenter.ViewModels.Bibles;
 using ProPresenter.ViewModels.Props;
 using ProPresenter.UI.ViewModels.Props;
@@ -76,26 +74,22 @@ using ProPresenter.ViewModels.ActionsMenu;
 using ProPresenter.ViewModels.QuickSearch;
 using ProPresenter.UI.ViewModels.QuickSearch;
 using Pro.Common.FileSystem;
-using ProPresenter.DO.Import.Links.FileSelection;
 using ProPresenter.ViewModels.Import;
-using ProPresenter.ViewModels.Downloads.Dialog;
 using ProPresenter.UI.ViewModels.ProContent;
 using ProPresenter.ViewModels.ProContent.Dialog;
 using ProPresenter.ViewModels.Calendar;
 using ProPresenter.UI.Calendar;
 using ProPresenter.ViewModels.FeedbackCrash;
-using ProPresenter.ViewModels.Library.Calendar;
 using ProPresenter.ViewModels.Preview;
 using ProPresenter.ViewModels.Stickers;
 using ProPresenter.ViewModels.UserFeedback;
 using ProPresenter.ViewModels.Capture;
-using ProPresenter.ViewModels.FeedbackCrash.CrashReporting;
+using ProPresenter.ViewModels.APlay;
+using ProPresenter.UI.Settings.PageTemplates.Network;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Export;
 using ProPresenter.ViewModels.Export;
 using ProPresenter.ViewModels.Macros;
-using ProPresenter.ViewModels.Playlists;
-using ProPresenter.ViewModels.Tagging;
 using ProPresenter.ViewModels.Themes;
 using ProPresenter.ViewModels.Timecode;
 
@@ -108,7 +102,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Import<ISettingsViewModelsServiceProviderModule>]
 
 	[Transient<ICalendarPrompt, CalendarPrompt>]
-	[Transient<IRTMPPrompt, RTMPPrompt>]
+	[Transient<IStreamingCapturePrompt, StreamingCapturePrompt>]
 	[Transient<IProContentDialogService, ProContentDialogService>]
 	[Transient<IProContentDownloadFailedDialogService, ProContentDownloadFailedDialogService>]
 	[Transient<IStickerSignInDialogService>(Factory = nameof(GetStickerSignInDialogService))]
@@ -186,6 +180,17 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Transient<IProDisplayAccessRequiredVM, ProDisplayAccessRequiredVM>]
 	[Transient<IProDisplayExportWindowProvider, ProDisplayExportWindowProvider>]
 	[Transient<IHlsStreamWindowProvider, HlsStreamWindowProvider>]
+	// Asked for by MainApp's start.
+	[Singleton<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingWindowHost>]
+	[Singleton<ILegacyWorkspaceMigrationConfirmation, LegacyWorkspaceMigrationConfirmation>]
+	[Singleton<ILegacyMigrationShortfallPrompt, LegacyMigrationShortfallPrompt>]
+	[Singleton<ILegacySourceChangedPrompt, LegacySourceChangedPrompt>]
+	[Singleton<IStartupWorkspaceActivator, StartupWorkspaceActivator>]
+	[Singleton<IBundledThemeInstaller, BundledThemeInstaller>]
+	[Singleton<IWorkspacesVM, WorkspacesVM>]
+	[Singleton<IWorkspaceCollectionVM, WorkspaceCollectionVM>]
+	[Singleton<ProPresenter.UI.CloudOnboarding.ICloudOnboardingWindowProvider, ProPresenter.ViewModels.CloudOnboarding.CloudOnboardingWindowProvider>]
+	[Singleton<APlayImportProgressPresenter>]
 
 	public interface IViewModelsServiceProviderModule
 	{
@@ -200,9 +205,9 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		=> new ProPresenterCueVMFactory( resourceService.LibraryCollection, messageDialogService, availability, logger, signalProvider );
 
 		// The Action opens the account settings. It is looked up by the name of
-		// IVersionState.ShowRegistrationSettingsKey, so it must be registered under exactly that
+		// IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, so it must be registered under exactly that
 		// name elsewhere in the container.
-		public static IStickerSignInDialogService GetStickerSignInDialogService( ILocalization localization, [FromNamedServices(nameof(IVersionState.ShowRegistrationSettingsKey))] Action showAccountSettings )
+		public static IStickerSignInDialogService GetStickerSignInDialogService( ILocalization localization, [FromNamedServices(ProPresenter.Registration.DependencyInjection.IRegistrationServiceProviderModule.ShowRegistrationSettingsKey)] Action showAccountSettings )
 		=> new StickerSignInDialogService( localization, showAccountSettings );
 
 		// This uses the same named account-settings Action as the sticker sign-in dialog. The
@@ -211,7 +216,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		public static IWorkspaceUnavailablePrompt GetWorkspaceUnavailablePrompt(
 			IMessageDialogService messageDialogService,
 			ILocalization localization,
-			[FromNamedServices(nameof(IVersionState.ShowRegistrationSettingsKey))] Action showAccountSettings,
+			[FromNamedServices(ProPresenter.Registration.DependencyInjection.IRegistrationServiceProviderModule.ShowRegistrationSettingsKey)] Action showAccountSettings,
 			Func<IRegistrationOperationFactory> getRegistrationOperationFactory,
 			IHyperlinkService hyperlinkService,
 			IRegistrationWebResourceService registrationWebResourceService )
@@ -240,7 +245,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 			IInternetAccessCheck internetAccessCheck,
 			IAttachmentsUploader attachmentsUploader,
 			IAttachmentUploadJobFactory attachmentUploadJobFactory,
-			Settings.IGeneral general ,
+			DO.Settings.IGeneral general ,
 			IHyperlinkService hyperlinkService,
 			IMessageDialogService messageDialogService,
 			Pro.Common.FileSystem.IFileWatcherFactory fileWatcherFactory )
@@ -287,7 +292,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		// resolving the provider again. When automatic management is off, the asset path is null.
 		public static IMediaProvider GetMediaProvider(
 			IMediaValidator mediaValidator,
-			Settings.IAdvanced advanced,
+			DO.Settings.IAdvanced advanced,
 			IImportProcessFactory importProcessFactory,
 			Media.IMediaFactory mediaFactory,
 			IFileFilterProvider fileFilterProvider )

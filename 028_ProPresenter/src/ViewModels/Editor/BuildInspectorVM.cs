@@ -15,16 +15,13 @@ using Pro.Common.Utility;
 using Pro.DO.Transitions;
 using Pro.Localization;
 using Pro.Text;
-using Pro.Text.Generators;
 using Pro.UI.Components;
 using ProPresenter.Controller.Outputs;
 using ProPresenter.DO;
-using ProPresenter.DO.Graphics.Transformations;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Builds;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;
-using ProPresenter.DO.Text;
 using ProPresenter.DO.Transitions;
 using ProPresenter.UI.ViewModels.Editor;
 

@@ -19,7 +19,7 @@ using ProPresenter.DO.Slide.Links;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
-using ICommand = Pro.UI.Components.ICommand;
+using ICommand = System.Windows.Input.ICommand;
 
 namespace ProPresenter.ViewModels.Editor;
 

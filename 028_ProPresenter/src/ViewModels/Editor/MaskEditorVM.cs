@@ -4,7 +4,6 @@ using System.Windows.Input;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Components.Scope;
 using Pro.Common.Time.Timer;
 using Pro.DO.Triggering;
 using Pro.UI.Commands;
@@ -13,7 +12,6 @@ using Pro.UI.DialogService;
 using ProPresenter.Controller;
 using ProPresenter.DO.Analytics.Events.Stickers;
 using ProPresenter.DO.DependencyInjection;
-using ProPresenter.DO.IconManagement;
 using ProPresenter.DO.ProContent;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom;
@@ -33,7 +31,6 @@ using System.Linq;
 using System.Windows.Media;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading.Channels;
-using Testably.Abstractions;
 using Pro.Common;
 using Pro.Common.Time;
 using Pro.DO.Transitions;
@@ -41,6 +38,8 @@ using Pro.Common.FeatureFlag;
 using Pro.Common.Utility;
 using ProPresenter.DO;
 using ProPresenter.DO.OutputConfiguration;
+using ProPresenter.DO.Presentation;
+using ProPresenter.UI.Thumbnails;
 
 namespace ProPresenter.ViewModels.Editor;
 
@@ -338,6 +337,43 @@ public class MaskEditorVM : SlideEditorVM, IMaskEditorVM
             AllowSelectionForBlock(() => SelectSlides(pastedItems));
         });
         
+        Masks.UndoStack.EndCommit(StartIgnoringSelection, StopIgnoringSelection);
+    }
+
+    protected override void OnDropSlidesCommand(DragDropCommandParameters<CustomSlide, PresentationBase> e)
+    {
+        // Dragged masks keep their relative order. The drop lands at the target's index, one
+        // further when dropped after it, as in the other editors.
+        var droppedSlides = e.Items?.OrderBy(Slides.IndexOf).ToArray() ?? [];
+        var insertIndex = (e.TargetItem is null ? -1 : Slides.IndexOf(e.TargetItem)) + (e.DroppedBefore ? 0 : 1);
+        var originalSelectedSlides = SelectedSlides.ToArray();
+        var masks = Masks.Where(m => m.SlideAction is not null && droppedSlides.Contains(m.SlideAction.Slide)).OrderBy(Masks.IndexOf).ToArray();
+
+        Masks.UndoStack.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.MoveMask));
+        StartIgnoringSelection();
+        Masks.UndoStack.Commit(() =>
+        {
+            AllowSelectionForBlock(() => SelectSlides(originalSelectedSlides));
+        }, () => { });
+
+        if (e.Copy)
+        {
+            // A copy-drop inserts clones, which are then the slides selected.
+            masks = masks.CloneItems().ToArray();
+            Masks.PasteInto(masks, insertIndex);
+            droppedSlides = masks.Select(m => m.SlideAction?.Slide as CustomSlide).NotNull().ToArray();
+        }
+        else
+        {
+            Masks.MoveTo(masks, insertIndex);
+        }
+
+        StopIgnoringSelection();
+        SelectSlides(droppedSlides);
+        Masks.UndoStack.Commit(() => { }, () =>
+        {
+            AllowSelectionForBlock(() => SelectSlides(droppedSlides));
+        });
         Masks.UndoStack.EndCommit(StartIgnoringSelection, StopIgnoringSelection);
     }
 

@@ -25,8 +25,7 @@ namespace ProPresenter.ViewModels.Editor
     using ProPresenter.DO.Analytics.Events.TrackedEvents;
     using ProPresenter.DO.Arrangements;
     using ProPresenter.DO.Cues;
-    using ProPresenter.DO.DataVault;
-    using ProPresenter.DO.FeatureFlags;
+    using static ProPresenter.DO.DataVault;
     using ProPresenter.DO.Import;
     using ProPresenter.DO.Import.Requests;
     using ProPresenter.DO.Media;
@@ -38,8 +37,6 @@ namespace ProPresenter.ViewModels.Editor
     using ProPresenter.DO.Slide.Custom;
     using ProPresenter.DO.Slide.Custom.Elements;
     using ProPresenter.DO.Slide.Custom.Elements.Fills;
-    using ProPresenter.DO.Slide.Custom.Elements.ShapeActions.PointChanging;
-    using ProPresenter.DO.Slide.Custom.Elements.PathShapes.PointTangentChanging;
     using ProPresenter.DO.Slide.Custom.Elements.Shapes;
     using ProPresenter.DO.Slide.Custom.Elements.Strokes;
     using ProPresenter.DO.Slide.Links;
@@ -71,7 +68,6 @@ namespace ProPresenter.ViewModels.Editor
     using Pro.DO.Transitions;
     using Pro.Editor;
     using Pro.Editor.Canvas;
-    using Pro.Editor.Canvas.Snapping.Lines;
     using Pro.Localization;
     using Pro.ssAPI;
     using Pro.Text;

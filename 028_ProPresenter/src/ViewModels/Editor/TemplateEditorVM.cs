@@ -5,7 +5,6 @@ using System.Windows.Media;
 using Pro.Common.Background;
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
-using Pro.Common.Helpers;
 using Pro.Common.Nullability;
 using Pro.Common.Time;
 using Pro.Common.Time.Timer;

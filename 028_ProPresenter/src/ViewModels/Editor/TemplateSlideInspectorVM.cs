@@ -10,7 +10,6 @@ using Pro.DO.Reversibility;
 using Pro.DO.Storage;
 using Pro.DO.Transitions;
 using Pro.UI.Components;
-using Pro.UI.Services.Dialog;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Media;

@@ -8,7 +8,6 @@ using System.Windows.Input;
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using ProPresenter.DO;
-using ProPresenter.DO.Packaging.Versions;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.Slide.Custom;
@@ -22,7 +21,7 @@ using Pro.Text;
 using Pro.Text.Fills;
 using Pro.Text.Reversibility;
 using Pro.UI.Components;
-using Pro.UI.Controls.FormattedTextBox;
+using static Pro.UI.Controls.FormattedTextBox;
 using ProPresenter.UI.SlideEditor.Inspectors;
 using Range = Pro.Text.Range;
 

@@ -11,7 +11,7 @@ using Pro.Common.Components.Reversibility;
 using Pro.Editor;
 using Pro.UI.Components;
 using ProPresenter.DO;
-using ProPresenter.DO.DataVault;
+using static ProPresenter.DO.DataVault;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements;

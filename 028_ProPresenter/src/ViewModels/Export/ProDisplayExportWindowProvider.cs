@@ -42,7 +42,7 @@ public class ProDisplayExportWindowProvider : IProDisplayExportWindowProvider
     /// <summary>
     /// Blocks until the modal export window closes, then reports how loading the options ended.
     /// </summary>
-    public ProDisplayExportLoadOutcome ShowExportDialog(IReadOnlyList<ExportPlan> plans, Func<CancellationToken, Task<IProDisplayServiceResponse>> loadOptions)
+    public ProDisplayExportLoadOutcome ShowExportDialog(IReadOnlyList<ExportPlan> plans, Func<CancellationToken, Task<IProDisplayServiceResponse>> loadOptions, Action? opened = null)
     {
         ProDisplayExportDialogVM viewModel = new ProDisplayExportDialogVM(plans, loadOptions, _runner, _hyperlinkService, ConfirmReplace, _localization);
         ProDisplayExportWindow window = new ProDisplayExportWindow
@@ -55,6 +55,7 @@ public class ProDisplayExportWindowProvider : IProDisplayExportWindowProvider
         // are fetched.
         window.Loaded += async delegate
         {
+            opened?.Invoke();
             await viewModel.LoadAsync();
         };
         // Kept only while the dialog is open so ConfirmReplace can own its prompt to it; cleared

@@ -61,10 +61,10 @@ namespace ProPresenter.ViewModels.Library
                 // Document cues report as presentations; every other cue kind resolves by name.
                 return cue is IDocumentCue ?
                     ICalendarService.ActionType.Presentation :
-                    ICalendarService.ActionType.PlaylistItemByName;
+                    ICalendarService.ActionType.Other;
             }
 
-            return ICalendarService.ActionType.PlaylistItemByName;
+            return ICalendarService.ActionType.Other;
         }
 
         private void Calendar_EventTriggered(Calendar.Event calendarEvent)

@@ -8,11 +8,7 @@ using Pro.Common.Background;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Nullability;
-using Pro.Controller.Interop;
-using Pro.Core.Application.ViewModels.ContextualMenu;
-using Pro.DO.Triggering.Collections;
 using Pro.Localization.Services;
-using Pro.Loro.DataTypes.Collections;
 using Pro.SerializationInterop;
 using Pro.UI.DialogService;
 using ProPresenter.Controller;
@@ -25,19 +21,14 @@ using ProPresenter.DO.Cues.PCO;
 using ProPresenter.DO.Documents;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Import.Requests;
-using ProPresenter.DO.Librarian.Loro;
 using ProPresenter.DO.Media;
-using ProPresenter.DO.Media.Loro;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI;
 using ProPresenter.UI.LibraryView;
 using ProPresenter.UI.ViewModels.Library;
-using ProPresenter.UI.ViewModels.Library.Actions;
-using ProPresenter.UI.ViewModels.Library.ContextualMenuVMs;
 using ProPresenter.UI.ViewModels.Library.Cue;
-using ProPresenter.ViewModels.Dialogs.Prompts;
 
 namespace ProPresenter.ViewModels.Library
 {

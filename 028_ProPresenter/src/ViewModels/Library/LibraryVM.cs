@@ -28,8 +28,8 @@ namespace ProPresenter.ViewModels.Library
     using ProPresenter.DO.Cues;
     using ProPresenter.DO.Import;
     using ProPresenter.DO.Librarian;
+    using ILibrary = ProPresenter.DO.Librarian.ILibrary;
     using ProPresenter.DO.Media.HlsStream;
-    using ProPresenter.DO.Media.ImageSources;
     using ProPresenter.DO.PCO;
     using ProPresenter.DO.Playlists;
     using ProPresenter.DO.ProContent;
@@ -37,7 +37,6 @@ namespace ProPresenter.ViewModels.Library
     using ProPresenter.DO.Presentation;
     using ProPresenter.DO.Settings;
     using ProPresenter.UI.ViewModels;
-    using ProPresenter.UI.ViewModels.Document;
     using ProPresenter.UI.ViewModels.Library;
     using ProPresenter.UI.ViewModels.Library.Cue;
     using ProPresenter.UI.ViewModels.MediaOnDemand;

@@ -12,8 +12,6 @@ using System.Reactive.Linq;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Nullability;
-using Pro.Common.Reactive;
-using Pro.Common.Reactive.Extensions;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Utility;
 using Pro.DO.Triggering;

@@ -12,7 +12,6 @@ namespace ProPresenter.ViewModels.MacroGroups
     using Pro.DO.Triggering;
     using Pro.UI.Components;
     using Pro.UI.Utility;
-    using Pro.UI.ViewModels.MacroGroups;
     using ProPresenter.Controller;
     using ProPresenter.Controller.Outputs;
     using ProPresenter.DO;
@@ -32,7 +31,6 @@ namespace ProPresenter.ViewModels.MacroGroups
     using ProPresenter.UI.ViewModels.MediaLibrary;
     using System.Windows.Media;
     using Pro.Common.Downloads;
-    using ProPresenter.UI.ViewModels.ActionsMenu;
     using ProPresenter.DO.Analytics;
     using ProPresenter.DO.Playlists;
     using ProPresenter.DO.Cues;
@@ -48,7 +46,6 @@ namespace ProPresenter.ViewModels.MacroGroups
     using ProPresenter.ViewModels.Props;
     using ProPresenter.ViewModels.MediaLibrary;
     using ProPresenter.ViewModels.ActionsMenu;
-    using ProPresenter.ViewModels.SlideControl;
 
     /// <summary>
     /// View model for one macro group: keeps the group's macros, the filtered view, the selection

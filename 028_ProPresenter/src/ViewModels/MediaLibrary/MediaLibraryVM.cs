@@ -41,7 +41,6 @@ using ProPresenter.DO.ProContent;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.Advanced;
 using ProPresenter.DO.Transitions;
 using ProPresenter.DO.Workspaces;
 using ProPresenter.UI;

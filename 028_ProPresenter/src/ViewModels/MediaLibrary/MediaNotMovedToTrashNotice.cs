@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pro.Common.Background;
-using Pro.Common.Disposable;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.CoreApplication.Media.V2;

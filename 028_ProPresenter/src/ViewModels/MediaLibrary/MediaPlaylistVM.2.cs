@@ -12,7 +12,6 @@ using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Media;
 using ProPresenter.DO.Media.HlsStream;
 using ProPresenter.DO.Playlists;
-using ProPresenter.ViewModels.Remote;
 using ProPresenter.DO.Repositories;
 using ProPresenter.UI.MediaLibrary;
 using ProPresenter.UI.ViewModels.MediaLibrary;

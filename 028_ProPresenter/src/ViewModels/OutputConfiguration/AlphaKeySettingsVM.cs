@@ -14,23 +14,22 @@ namespace ProPresenter.ViewModels.OutputConfiguration
   {
     public static AlphaBlendMode ToViewModelValue(this ProPresenter.DO.OutputConfiguration.AlphaBlendMode mode)
     {
-      // Any data-object mode other than Hardware or Inverted, including None, is shown as Normal.
+      // Any data-object mode other than Premultiplied or Straight, including None, is shown as None.
       return mode switch
       {
-        ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Hardware => AlphaBlendMode.Hardware,
-        ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Inverted => AlphaBlendMode.Inverted,
-        _ => AlphaBlendMode.Normal
+        ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Premultiplied => AlphaBlendMode.Premultiplied,
+        ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Straight => AlphaBlendMode.Straight,
+        _ => AlphaBlendMode.None
       };
     }
 
     public static ProPresenter.DO.OutputConfiguration.AlphaBlendMode ToDataObjectValue(this AlphaBlendMode mode)
     {
-      // Normal and any unlisted value are stored as None, so None and Normal convert to each
-      // other.
+      // None and any unlisted value are stored as None.
       return mode switch
       {
-        AlphaBlendMode.Hardware => ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Hardware,
-        AlphaBlendMode.Inverted => ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Inverted,
+        AlphaBlendMode.Premultiplied => ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Premultiplied,
+        AlphaBlendMode.Straight => ProPresenter.DO.OutputConfiguration.AlphaBlendMode.Straight,
         _ => ProPresenter.DO.OutputConfiguration.AlphaBlendMode.None
       };
     }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Pro.Common.Components;
-using ProPresenter.DO.Captioning;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.UI.ViewModels.OutputConfiguration;
 using BlackmagicAlphaKeyType = ProPresenter.UI.ViewModels.OutputConfiguration.BlackmagicAlphaKeyType;
@@ -12,12 +11,11 @@ namespace ProPresenter.ViewModels.OutputConfiguration
   {
     public static BlackmagicAlphaKeyType ToViewModelType(this ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType type)
     {
-      // Every key type other than DisplayPortDCO maps to ColorChannelYToColorChannelDual, in both
-      // directions.
+      // Every key type other than Internal maps to External, in both directions.
       return type switch
       {
-        ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType.DisplayPortDCO => BlackmagicAlphaKeyType.DisplayPortDCO,
-        _ => BlackmagicAlphaKeyType.ColorChannelYToColorChannelDual,
+        ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType.Internal => BlackmagicAlphaKeyType.Internal,
+        _ => BlackmagicAlphaKeyType.External,
       };
     }
 
@@ -25,8 +23,8 @@ namespace ProPresenter.ViewModels.OutputConfiguration
     {
       return type switch
       {
-        BlackmagicAlphaKeyType.DisplayPortDCO => ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType.DisplayPortDCO,
-        _ => ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType.ColorChannelYToColorChannelDual,
+        BlackmagicAlphaKeyType.Internal => ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType.Internal,
+        _ => ProPresenter.DO.OutputConfiguration.BlackmagicAlphaKeyType.External,
       };
     }
   }

@@ -7,7 +7,6 @@ using Pro.Localization;
 using Pro.ssAPI.Devices;
 using Pro.UI.Components;
 using ProPresenter.Controller;
-using ProPresenter.DO.Preferences.Display;
 using ProPresenter.UI.ViewModels.Preferences;
 
 namespace ProPresenter.ViewModels.Preferences

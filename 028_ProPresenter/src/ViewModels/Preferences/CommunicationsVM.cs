@@ -10,7 +10,6 @@ using System.Windows.Input;
 using Pro.UI.Components;
 using ProPresenter.Controller.Outputs.Communication;
 using ProPresenter.DO.Communication.MIDI;
-using ProPresenter.DO.Preferences.Communications;
 using Settings = ProPresenter.DO.Preferences.Communications.Settings;
 
 namespace ProPresenter.ViewModels.Preferences {

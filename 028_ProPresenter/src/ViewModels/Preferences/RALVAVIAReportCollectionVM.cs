@@ -11,6 +11,7 @@ using ProPresenter.DO.SongSelect;
 using Pro.Common.Utility;
 using Pro.UI.Components;
 using ProPresenter.DO.Analytics.Events.Preferences.RALVAVIAReport;
+using ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA;
 
 namespace ProPresenter.ViewModels.Preferences {
 	/// <summary>

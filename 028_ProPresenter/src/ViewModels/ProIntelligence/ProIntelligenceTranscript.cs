@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text.Json;
 using Pro.CoreApplication.Automation;
-using Pro.CoreApplication.Automation.ProIntelligence;
 using Pro.Common.Components;
 using ProPresenter.UI.ViewModels.ProIntelligence;
 

@@ -18,7 +18,6 @@ using ProPresenter.UI.Props;
 using ProPresenter.UI.PresentationView;
 using ProPresenter.UI.Transitions;
 using ProPresenter.UI.ViewModels.Props;
-using ProPresenter.UI.ViewModels.Presentations;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Cues;

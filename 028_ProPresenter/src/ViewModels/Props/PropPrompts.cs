@@ -3,8 +3,6 @@ using Pro.UI.DialogService;
 using ProPresenter.DO.Media;
 using ProPresenter.UI.PropGroups;
 using ProPresenter.UI.ViewModels.Props;
-using ProPresenter.ViewModels.AppContent.Workspaces;
-using ProPresenter.ViewModels.Reports;
 
 namespace ProPresenter.ViewModels.Props;
 

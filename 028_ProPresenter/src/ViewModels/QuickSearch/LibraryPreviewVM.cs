@@ -8,7 +8,6 @@ using Pro.Common.Components;
 using Pro.Common.Nullability;
 using Pro.Localization.Services;
 using ProPresenter.UI.ViewModels;
-using Pro.UI.ViewModels.QuickSearch;
 using ProPresenter.DO;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Presentation;

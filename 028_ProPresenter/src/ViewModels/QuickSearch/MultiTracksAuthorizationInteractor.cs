@@ -1,5 +1,4 @@
 using Pro.Common.OAuth;
-using Pro.Localization.Loader;
 using Pro.Localization.Services;
 using Pro.UI.DialogService;
 using Pro.Web.Cookies;

@@ -4,8 +4,6 @@ using System.Linq;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.Collections;
 using Pro.Common.Utility;
-using Pro.Loro.Purchase;
-using Pro.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Registration;
 
 namespace ProPresenter.ViewModels.Registration

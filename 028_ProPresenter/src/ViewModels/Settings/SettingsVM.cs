@@ -35,8 +35,8 @@ public partial class SettingsVM : ObservableObject, ISettingsVM
 	public IEnumerable<ISettingsListItem> Items { get; }
 
 	[ActionLink(
-		sourceProperty: nameof(ActiveItem),
-		targetAction: nameof(OnSearchResultSelected)
+		sourcePropertyName: nameof(ActiveItem),
+		destinationActionName: nameof(OnSearchResultSelected)
 	)]
 	private readonly ISettingsSearchVM _searchVM;
 

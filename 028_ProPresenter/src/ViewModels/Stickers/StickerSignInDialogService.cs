@@ -1,5 +1,4 @@
 using System;
-using Pro.Common.WpfUtility.UriFormat;
 using Pro.Localization.Services;
 using Pro.UI.DialogService;
 using ProPresenter.DO.ProContent;

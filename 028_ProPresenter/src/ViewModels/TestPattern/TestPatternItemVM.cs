@@ -7,7 +7,6 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Time;
 using Pro.DO.Audio;
-using Pro.UI.ViewModels.Base;
 using ProPresenter.Controller.Outputs;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.TestPattern;

@@ -6,12 +6,9 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
 using Pro.Common.Collections;
-using Pro.Common.Collections.Remap;
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Time;
-using Pro.Common.Utilities;
-using Pro.Common.Utilities.Extension;
 using Pro.DO.Triggering;
 using Pro.UI.Components;
 using Pro.UI.Utility;
@@ -503,7 +500,7 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
 
     #region Core event handlers
 
-    private void CoreManager_TransportStatusChanged(Triggering.Types.ResourceAddress address, ProTransportStatus transportStatus)
+    private void CoreManager_TransportStatusChanged(ProPresenterCore.ProCore.Interop.Triggering.Types.ResourceAddress address, ProTransportStatus transportStatus)
     {
         // Non-transport media has no clock to show.
         if (TriggeredMedia is not ITransportMedia)

@@ -5,6 +5,7 @@ using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.ViewModels.Workspaces;
 
+#if LEGACY_COPY // StartupWorkspaceActivationResult.cs holds the result record that the activator returns and MainApp reads
 /// <summary>What the startup workspace transition resolved to.</summary>
 public enum StartupWorkspaceActivationResult
 {
@@ -18,6 +19,7 @@ public enum StartupWorkspaceActivationResult
 
     Superseded,
 }
+#endif
 
 /// <summary>
 /// Activates the saved workspace at launch.

@@ -2,5 +2,5 @@ namespace ProPresenter.ViewModels.Workspaces;
 
 public interface IWorkspaceDeletedPrompt
 {
-    void Show();
+    void Show(string workspaceName);
 }

@@ -10,5 +10,6 @@ public interface IWorkspaceForcedLocalPrompt
     /// <summary>
     /// reason selects the explanation shown for the forced switch.
     /// </summary>
-    void Show(string workspaceName, ForcedLocalConversionReason reason);
+    void Show(string workspaceName, ForcedLocalConversionReason reason, bool mediaDemotionRefused);
+    void ShowMediaStoreRepaired(string workspaceName);
 }

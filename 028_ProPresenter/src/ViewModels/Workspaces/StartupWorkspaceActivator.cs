@@ -48,7 +48,7 @@ public sealed class StartupWorkspaceActivator : IStartupWorkspaceActivator
             return new StartupWorkspaceActivationResult(
                 null,
                 [],
-                IsNewerAppRefusal: true,
+                WasCanceled: true,
                 _workspaceSwitchValidator.PromptForNewerApp());
         }
         // A missing completion, a missing id or an empty root path all count as Core not
@@ -57,7 +57,7 @@ public sealed class StartupWorkspaceActivator : IStartupWorkspaceActivator
             return new StartupWorkspaceActivationResult(
                 null,
                 [new WorkspaceApplicationException("Core did not activate a workspace during startup.")],
-                IsNewerAppRefusal: false,
+                WasCanceled: false,
                 WorkspaceLaunchValidationResult.Continue);
         }
 
@@ -71,7 +71,7 @@ public sealed class StartupWorkspaceActivator : IStartupWorkspaceActivator
                 return new StartupWorkspaceActivationResult(
                     null,
                     [],
-                    IsNewerAppRefusal: true,
+                    WasCanceled: true,
                     launchValidation);
             }
         }
@@ -92,7 +92,7 @@ public sealed class StartupWorkspaceActivator : IStartupWorkspaceActivator
                     null,
                     [new WorkspaceApplicationException(
                         $"Core's registry did not project the workspace it activated at '{launchRootPath}', so no workspace row names it.")],
-                    IsNewerAppRefusal: false,
+                    WasCanceled: false,
                     WorkspaceLaunchValidationResult.Continue);
             }
             // Only logged. Core's choice stands over the previously active workspace.
@@ -105,7 +105,7 @@ public sealed class StartupWorkspaceActivator : IStartupWorkspaceActivator
             return new StartupWorkspaceActivationResult(
                 activeWorkspace,
                 [],
-                IsNewerAppRefusal: false,
+                WasCanceled: false,
                 WorkspaceLaunchValidationResult.Continue);
         }
         catch (Exception ex) {
@@ -113,7 +113,7 @@ public sealed class StartupWorkspaceActivator : IStartupWorkspaceActivator
             return new StartupWorkspaceActivationResult(
                 null,
                 [ex],
-                IsNewerAppRefusal: false,
+                WasCanceled: false,
                 WorkspaceLaunchValidationResult.Continue);
         }
     }

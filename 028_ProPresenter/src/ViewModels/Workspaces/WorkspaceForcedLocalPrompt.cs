@@ -1,4 +1,5 @@
 using Pro.CoreApplication;
+using Workspace = Pro.CoreApplication.Workspace;
 using Pro.Localization.Services;
 using Pro.UI.DialogService;
 

@@ -3,7 +3,7 @@ namespace ProPresenter.UI.ProContent.DownloadDialog
     using System.Windows;
     using System.Windows.Controls;
 
-    using ViewModels.ProContent.DownloadDialog;
+    using ViewModels.ProContent.Dialog.Download;
 
     /// <summary>
     /// Interaction logic for CollectionDownloadDialogHeader.xaml

@@ -6,6 +6,7 @@ using ProPresenter.DO.Sync.Local;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Input;
+using ProPresenter.DO.Settings.AdvancedSettings;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {

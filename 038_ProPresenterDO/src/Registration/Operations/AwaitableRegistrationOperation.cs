@@ -1,4 +1,4 @@
-using Pro.Registration.Interaction;
+using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;

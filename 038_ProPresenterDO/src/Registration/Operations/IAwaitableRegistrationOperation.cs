@@ -1,4 +1,4 @@
-using Pro.Registration.Interaction;
+using Pro.CoreApplication.Registration.Interaction;
 
 namespace ProPresenter.DO.Registration.Operations
 {

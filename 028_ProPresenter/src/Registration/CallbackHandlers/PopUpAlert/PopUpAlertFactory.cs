@@ -35,6 +35,14 @@ public class PopUpAlertFactory : IPopUpAlertFactory
     }
 
     /// <summary>
+    /// The organization pop-up of the seat alerts carries the payment-failed message as well.
+    /// </summary>
+    public void ShowPaymentFailed(string organizationName)
+    {
+        ShowSeatActivated(organizationName, "REGISTRATION_PAYMENT_FAILED_message");
+    }
+
+    /// <summary>
     /// Both seat-activated variants share one window and differ only by the translation key for the
     /// message.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using ProPresenter.Registration.UserInteraction;
+using ProPresenter.DO.Registration.Operations;
 using DoSeatType = ProPresenter.DO.Registration.State.ProPresenter.SeatType;
 using UpdateChannel = ProPresenter.DO.Registration.Model.UpdateChannel;
 

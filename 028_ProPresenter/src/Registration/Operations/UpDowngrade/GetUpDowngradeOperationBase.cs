@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Diagnostics.CodeAnalysis;
 using ProPresenter.DO.Registration.Model;
+using ProPresenter.DO.Registration.Operations;
 using Log = Pro.Common.Logging.Log;
 
 namespace ProPresenter.Registration.Operations.UpDowngrade;

@@ -21,7 +21,6 @@ using System.Collections.ObjectModel;
 using Pro.UI.DialogService;
 using Pro.DO.Storage;
 using System.Windows.Input;
-using ProPresenter.Models.Media;
 using System;
 
 /// <summary>

@@ -32,7 +32,7 @@ public partial class PcoCueVM : ObservableObject, IPcoCueVM, IDocumentCueVM
     [PropertyLink(nameof(PCOItemType))]
     [PropertyLink(nameof(DocumentAction))]
     [PropertyLink(nameof(Path))]
-    [PropertyLink(nameof(IsLinked), nameof(Name))] //use observer pattern to notify property change
+    [PropertyLink(nameof(PCOCueBase.IsLinked), nameof(Name))] //use observer pattern to notify property change
     private readonly PCOCueBase _pco;
     private readonly ILibraryCollection _libraries;
     private readonly IAPlaySignalProvider _signalProvider;

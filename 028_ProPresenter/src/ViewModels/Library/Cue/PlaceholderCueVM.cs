@@ -8,7 +8,6 @@ using Pro.UI.DialogService;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Cues;
-using ProPresenter.DO.Exceptions;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Media;
 using ProPresenter.UI.ViewModels.Library.Cue;
@@ -23,11 +22,11 @@ public partial class PlaceholderCueVM : ObservableObject, IPlaceholderCueVM
     /// linked twice because both IsAPlayBlocked and IsHlsStream derive from it.
     /// </summary>
     [PropertyLink(nameof(ProPresenterCue.Name), nameof(Name))]
-    [PropertyLink(nameof(DocumentCue.IsLinked), nameof(IsLinked))]
+    [PropertyLink(nameof(PlaceholderCue.IsLinked), nameof(IsLinked))]
     [PropertyLink(nameof(DocumentCue.DocumentAction), nameof(DocumentAction))]
     [PropertyLink(nameof(DocumentCue.Path), nameof(Path))]
-    [PropertyLink(nameof(DocumentCue.MediaAction), nameof(IsAPlayBlocked))]
-    [PropertyLink(nameof(DocumentCue.MediaAction), nameof(IsHlsStream))]
+    [PropertyLink(nameof(PlaceholderCue.MediaAction), nameof(IsAPlayBlocked))]
+    [PropertyLink(nameof(PlaceholderCue.MediaAction), nameof(IsHlsStream))]
     private readonly PlaceholderCue _placeholder;
     private readonly ILibraryCollection _libraries;
     private readonly IAPlaySignalProvider _signalProvider;

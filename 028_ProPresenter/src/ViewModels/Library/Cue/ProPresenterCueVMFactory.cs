@@ -5,7 +5,6 @@ using ProPresenter.DO.APlay;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Cues.PCO;
 using ProPresenter.DO.Documents;
-using ProPresenter.DO.Exceptions;
 using ProPresenter.DO.Librarian;
 using ProPresenter.UI.ViewModels.Library.Cue;
 

@@ -3,6 +3,7 @@ using Pro.Localization;
 using Pro.UI.DialogService;
 using Pro.UI.Utility;
 using ProPresenter.DO;
+using ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA;
 
 namespace ProPresenter.ViewModels.Preferences.RALVAVIA
 {

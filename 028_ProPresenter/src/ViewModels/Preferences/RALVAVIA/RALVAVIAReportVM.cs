@@ -6,6 +6,7 @@ using Pro.Localization;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO.SongSelect;
 using ProPresenter.UI.ViewModels.Preferences;
+using GeneralPreference = ProPresenter.DO.Preferences.GeneralPreference;
 
 namespace ProPresenter.ViewModels.Preferences.RALVAVIA
 {

@@ -14,6 +14,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.Resi;
 using Microsoft.Web.WebView2.Wpf;
 using System.Windows;
+using ProPresenter.ViewModels.Resi;
 
 namespace ProPresenter.ViewModels.Preferences.Resi
 {

@@ -1,5 +1,6 @@
 using Pro.Localization;
 using Pro.UI.DialogService;
+using ProPresenter.ViewModels.Resi;
 
 namespace ProPresenter.ViewModels.Preferences.Resi
 {

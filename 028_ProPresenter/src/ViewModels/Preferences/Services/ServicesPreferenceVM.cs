@@ -9,9 +9,6 @@ using ProPresenter.DO.Preferences;
 using ProPresenter.DO.SongSelect;
 
 using ProPresenter.UI.ViewModels.Preferences.Services;
-using ProPresenter.UI.ViewModels.Preferences.Services.MultiTracks;
-using ProPresenter.UI.ViewModels.Preferences.Services.PCO;
-using ProPresenter.UI.ViewModels.Preferences.Services.SongSelect;
 
 using Pro.Common.Components;
 

@@ -28,15 +28,15 @@ namespace ProPresenter.ViewModels.ProContent.Dialog
 		private readonly IApp _app;
 		private readonly IOutputRepository _outputRepository;
 		private readonly ILocalization _localization;
-		private readonly IUriCacheService<NullableBitmapSource> _thumbnailCacheService;
-		private readonly IUriCacheService<IReadOnlyList<IAnimationFrame>> _previewCacheService;
+		private readonly ProPresenter.DO.Cache.IUriCacheService<NullableBitmapSource> _thumbnailCacheService;
+		private readonly ProPresenter.DO.Cache.IUriCacheService<IReadOnlyList<IAnimationFrame>> _previewCacheService;
 		private readonly IMediaImportService _mediaImportService;
 		private readonly IMediaFactory _mediaFactory;
 		private readonly IFlagService _flagService;
 
 		public static readonly ImageSource ProContentLogo = Icons.GetIcon(Icons.ProContent);
 
-		public ProContentDialogService(IProPresenterResourceService resources, IApp app, ILocalization localization, IUriCacheService<NullableBitmapSource> thumbnailCacheService, IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService, IMediaImportService mediaImportService, IMediaFactory mediaFactory, IOutputRepository outputRepository, IFlagService flagService)
+		public ProContentDialogService(IProPresenterResourceService resources, IApp app, ILocalization localization, ProPresenter.DO.Cache.IUriCacheService<NullableBitmapSource> thumbnailCacheService, ProPresenter.DO.Cache.IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService, IMediaImportService mediaImportService, IMediaFactory mediaFactory, IOutputRepository outputRepository, IFlagService flagService)
 		{
 			_resources = resources;
 			_app = app;

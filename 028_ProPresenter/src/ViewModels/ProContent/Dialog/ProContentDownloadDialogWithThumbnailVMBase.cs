@@ -18,8 +18,8 @@ public class ProContentDownloadDialogWithThumbnailVMBase : ProContentDownloadDia
     protected ProContentDownloadDialogWithThumbnailVMBase(
         IProPresenterResourceService resources,
         IApp app,
-        IUriCacheService<NullableBitmapSource> thumbnailCacheService,
-        IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService,
+        ProPresenter.DO.Cache.IUriCacheService<NullableBitmapSource> thumbnailCacheService,
+        ProPresenter.DO.Cache.IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService,
         IProContentDownloadableAsset downloadableAsset)
         : base(resources, app, downloadableAsset.Formats)
     {
@@ -44,7 +44,7 @@ public class ProContentDownloadDialogWithThumbnailVMBase : ProContentDownloadDia
     public IAsyncValue<BitmapSource?> Thumbnail { get; }
     public IAsyncValue<IReadOnlyList<IAnimationFrame>?> Preview { get; }
 
-    private static async Task<T> LoadFromCacheAsync<T>(System.Uri? url, IUriCacheService<T> cacheService, T defaultValue)
+    private static async Task<T> LoadFromCacheAsync<T>(System.Uri? url, ProPresenter.DO.Cache.IUriCacheService<T> cacheService, T defaultValue)
     {
         // Missing or relative URLs skip the cache and return the fallback value.
         if (url == null || !url.IsAbsoluteUri)

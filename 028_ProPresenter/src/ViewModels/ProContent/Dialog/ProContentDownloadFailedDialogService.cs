@@ -8,7 +8,7 @@ using Pro.UI;
 using Pro.UI.DialogService;
 using Pro.Web.Services;
 using ProPresenter.DO.ProContent;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 
 namespace ProPresenter.ViewModels.ProContent.Dialog;
 

@@ -1,7 +1,7 @@
 using ProPresenter.DO.ProContent.Model.Collection;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO;
-using ProPresenter.UI.ViewModels.ProContent.DownloadDialog;
+using ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
 
 namespace ProPresenter.ViewModels.ProContent.DownloadDialog;
 

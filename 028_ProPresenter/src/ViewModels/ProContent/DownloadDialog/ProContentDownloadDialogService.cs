@@ -9,11 +9,11 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO.ProContent;
-using ProPresenter.DO.ProContent.Consumer.Model.Result;
+using Pro.Common.HTTP.Results;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Collection;
 using ProPresenter.UI.ProContent.DownloadDialog;
-using ProPresenter.UI.ViewModels.ProContent.DownloadDialog;
+using ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
 
 namespace ProPresenter.ViewModels.ProContent.DownloadDialog;
 

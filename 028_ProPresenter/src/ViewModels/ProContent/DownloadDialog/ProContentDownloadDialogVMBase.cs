@@ -7,7 +7,7 @@ using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO.ProContent.Model.Format;
-using ProPresenter.UI.ViewModels.ProContent.DownloadDialog;
+using ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
 
 namespace ProPresenter.ViewModels.ProContent.DownloadDialog;
 

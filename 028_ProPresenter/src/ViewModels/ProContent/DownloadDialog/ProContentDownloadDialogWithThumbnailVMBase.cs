@@ -8,7 +8,7 @@ using Pro.UI.Controls.Images;
 using ProPresenter.DO;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO.ProContent.Model.Format;
-using ProPresenter.UI.ViewModels.ProContent.DownloadDialog;
+using ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
 
 namespace ProPresenter.ViewModels.ProContent.DownloadDialog;
 

@@ -3,7 +3,7 @@ using Pro.UI.Controls.Images;
 using ProPresenter.DO;
 using ProPresenter.DO.Preferences;
 using ProPresenter.DO.ProContent.Model.Asset;
-using ProPresenter.UI.ViewModels.ProContent.DownloadDialog;
+using ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
 
 namespace ProPresenter.ViewModels.ProContent.DownloadDialog;
 

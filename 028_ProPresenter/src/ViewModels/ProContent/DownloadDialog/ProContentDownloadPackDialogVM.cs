@@ -8,7 +8,7 @@ using ProPresenter.DO.Preferences;
 using ProPresenter.DO.ProContent.Model.Asset;
 using ProPresenter.DO.ProContent.Model.Download;
 using ProPresenter.UI.ViewModels.ProContent.Asset;
-using ProPresenter.UI.ViewModels.ProContent.DownloadDialog;
+using ProPresenter.UI.ViewModels.ProContent.Dialog.Download;
 using ProPresenter.ViewModels.ProContent.Asset;
 
 namespace ProPresenter.ViewModels.ProContent.DownloadDialog;

@@ -3,7 +3,6 @@ using System.Windows.Media;
 using CommunityToolkit.Mvvm.Input;
 using Pro.Common.Time;
 using Pro.Common.Time.Timer;
-using Pro.UI.MediaLibrary.Group;
 using ProPresenter.DO.ProContent;
 using ProPresenter.DO.ProContent.Model.Group;
 using ProPresenter.UI.ViewModels.MediaLibrary;

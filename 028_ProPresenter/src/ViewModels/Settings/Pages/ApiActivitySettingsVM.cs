@@ -4,7 +4,6 @@ using ProPresenter.UI.ViewModels.Settings.Pages;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using System;
 using ProPresenter.DO.Web;
-using ProPresenter.Localization;
 using ProPresenter.UI.ViewModels.Settings;
 using ProPresenter.ViewModels.ConnectedApps;
 using Pro.Localization.Services;

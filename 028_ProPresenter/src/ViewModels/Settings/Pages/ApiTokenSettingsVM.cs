@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using ProPresenter.DO.Web;
-using ProPresenter.Localization;
 using ProPresenter.UI.ViewModels.ConnectedApps;
 using ProPresenter.UI.ViewModels.Settings;
 using ProPresenter.UI.ViewModels.Settings.Pages;

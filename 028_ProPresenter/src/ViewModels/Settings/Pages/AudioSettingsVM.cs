@@ -299,7 +299,7 @@ namespace ProPresenter.ViewModels.Settings.Pages
 
         public virtual bool IsNavigable => true;
 
-        public bool CanExit => true;
+        public virtual bool CanExit => true;
 
         public void SetParent(ISettingsItemVM parent) => _parent = parent;
 

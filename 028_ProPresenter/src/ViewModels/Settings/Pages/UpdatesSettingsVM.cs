@@ -6,7 +6,6 @@ using CommunityToolkit.Mvvm.Input;
 using Pro.Common.Components;
 using Pro.Common.HTTP;
 using Pro.Common.Versioning;
-using Pro.Data.Entities.Extensions;
 using Pro.Localization.Services;
 using Pro.UI.Themes;
 using Pro.Web.Services;

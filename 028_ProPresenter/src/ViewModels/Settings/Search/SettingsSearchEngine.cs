@@ -24,9 +24,9 @@ public class SettingsSearchEngine : SearchEngine, ISettingsSearchEngine
     /// "SEARCH_FIELD" is the key, not the constant's value "FieldName"; the switch in DoIndexPages
     /// must use the same nameof.
     /// </summary>
-    private static readonly IEnumerable<IndexField> SearchIndexFields = new[]
+    private static readonly IEnumerable<SearchField> SearchIndexFields = new[]
     {
-        new IndexField(nameof(SEARCH_FIELD),
+        new SearchField(nameof(SEARCH_FIELD),
             AnalyzerType.Enhanced, // We purposefully use Enhanced here to avoid some issue with the other French analyzers
             new SearchMatch(0.8, MatchType.CaseInsensitiveContains), // A very good match score
             new SearchMatch(0.3, MatchType.ExactMatch), // The next best is a exact match (doesn't include startswith)

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using ProPresenter.DO.Preferences.AdvancedPreference;
+using ProPresenter.DO.Settings.AdvancedSettings;
 
 namespace ProPresenter.UI.Preferences.Sync.WizardView
 {

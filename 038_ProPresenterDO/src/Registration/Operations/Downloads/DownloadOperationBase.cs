@@ -1,6 +1,6 @@
 using System;
 using System.Reactive.Subjects;
-using Pro.Registration.Interaction;
+using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
 
 namespace ProPresenter.DO.Registration.Operations.Downloads;

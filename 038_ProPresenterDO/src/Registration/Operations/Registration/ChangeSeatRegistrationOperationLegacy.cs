@@ -1,4 +1,4 @@
-using Pro.Registration.Interaction;
+using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration.Model.Extensions;
 

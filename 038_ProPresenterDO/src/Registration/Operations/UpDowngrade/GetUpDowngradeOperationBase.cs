@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Pro.Registration.Interaction;
+using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration.Model;
 

@@ -4,7 +4,6 @@ using Pro.Localization;
 using Pro.Localization.Services;
 using Pro.UI.Components;
 using Pro.UI.DialogService;
-using Pro.UI.Settings.PageTemplates.Network;
 using Pro.UI.Utility;
 using Pro.Common.Utility;
 

@@ -2,7 +2,6 @@ using System.Windows.Input;
 using Pro.Common.Components;
 using Pro.Localization;
 using Pro.UI.Components;
-using Pro.UI.Settings.PageTemplates.Network;
 using Pro.UI.Utility;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Network;

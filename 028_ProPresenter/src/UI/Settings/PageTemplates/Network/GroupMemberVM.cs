@@ -1,6 +1,5 @@
 using Pro.Common.Components;
 using Pro.DO.Application;
-using Pro.UI.Settings.PageTemplates.Network;
 using ProPresenter.DO.NetworkLink;
 using ProPresenter.DO.Settings;
 using ProPresenter.UI.ViewModels;

@@ -2,6 +2,7 @@ using Pro.Localization;
 using Pro.Localization.Services;
 using Pro.UI.DialogService;
 using ProPresenter.UI.ViewModels;
+using ProPresenter.ViewModels;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Network;
 

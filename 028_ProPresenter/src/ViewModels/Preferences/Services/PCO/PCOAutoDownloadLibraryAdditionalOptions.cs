@@ -16,12 +16,12 @@ public class PCOAutoDownloadLibraryAdditionalOptions : LinkedNotifyPropertyChang
     private IIdentifiable? _targetLibrary = null;
     private readonly IStoredPcoOptions _services;
 
-    public PCOAutoDownloadLibraryAdditionalOptions(string titleTranslationIdentifier, INotifyEnumerableChanged<Library> options, IStoredPcoOptions services)
+    public PCOAutoDownloadLibraryAdditionalOptions(string titleTranslationIdentifier, INotifyEnumerableChanged<DO.Librarian.Library> options, IStoredPcoOptions services)
     {
         _services = services;
         
         TitleTranslationIdentifier = titleTranslationIdentifier;
-        Options = new GeneralizingNotifyEnumerableChanged<Library, IIdentifiable>(options);
+        Options = new GeneralizingNotifyEnumerableChanged<DO.Librarian.Library, IIdentifiable>(options);
         
         // Restores the saved library by name; if none matches, the setter falls back to the first
         // library.

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Input;
 
 using ProPresenter.DO;
-using ProPresenter.DO.DataVault;
 using ProPresenter.DO.PCO;
 using ProPresenter.DO.Preferences;
 

@@ -1,6 +1,6 @@
 using System.Windows;
 
-using ProPresenter.UI.Preferences.Services;
+using ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA;
 
 namespace ProPresenter.ViewModels.Preferences.Services.SongSelect
 {

@@ -9,6 +9,7 @@ using ProPresenter.DO.SongSelect;
 using ProPresenter.UI.ViewModels.Preferences.Services;
 
 using Pro.Common.Components;
+using ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA;
 
 namespace ProPresenter.ViewModels.Preferences.Services.SongSelect
 {

@@ -14,7 +14,7 @@ namespace ProPresenter.ViewModels.ProContent.Dialog.Download;
 /// </summary>
 public class ProContentDownloadFileDialogVM : ProContentDownloadDialogWithThumbnailVMBase, IProContentDownloadFileDialogVM, IProContentDownloadDialogWithThumbnailVM, IProContentDownloadDialogVM
 {
-	public ProContentDownloadFileDialogVM(IProPresenterResourceService resources, IApp app, IUriCacheService<NullableBitmapSource> thumbnailCacheService, IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService, IProContentDownloadableAsset downloadableAsset)
+	public ProContentDownloadFileDialogVM(IProPresenterResourceService resources, IApp app, ProPresenter.DO.Cache.IUriCacheService<NullableBitmapSource> thumbnailCacheService, ProPresenter.DO.Cache.IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService, IProContentDownloadableAsset downloadableAsset)
 		: base(resources, app, thumbnailCacheService, previewCacheService, downloadableAsset)
 	{
 	}

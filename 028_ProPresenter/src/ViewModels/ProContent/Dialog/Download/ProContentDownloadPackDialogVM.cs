@@ -53,7 +53,7 @@ public partial class ProContentDownloadPackDialogVM : ProContentDownloadDialogWi
 		}
 	}
 
-	public ProContentDownloadPackDialogVM(IProPresenterResourceService resources, IApp app, ILocalization localization, IUriCacheService<NullableBitmapSource> thumbnailCacheService, IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService, IProContentPackAsset pack)
+	public ProContentDownloadPackDialogVM(IProPresenterResourceService resources, IApp app, ILocalization localization, ProPresenter.DO.Cache.IUriCacheService<NullableBitmapSource> thumbnailCacheService, ProPresenter.DO.Cache.IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService, IProContentPackAsset pack)
 		: base(resources, app, thumbnailCacheService, previewCacheService, pack)
 	{
 		PackTitle = pack.DisplayName;

@@ -6,7 +6,6 @@ using System.Windows.Media;
 using System.Linq;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.DependencyInjection;
-using Pro.Reporting.Services;
 using ProPresenter.DO.Web;
 using ProPresenter.UI.ViewModels.Settings.Pages.Templates;
 using ProPresenter.UI.ViewModels.Settings.Search;

@@ -18,6 +18,7 @@ using ProPresenter.UI.Workspaces;
 
 namespace ProPresenter.ViewModels.Settings.Pages.General
 {
+#if LEGACY_COPY // IManageWorkspacesWindowProvider.cs holds the same interface, which is built
     /// <summary>
     /// Shows the modal dialogs for workspace operations. Name prompts loop until the input is valid
     /// or the user cancels.
@@ -40,6 +41,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
         bool ShowNameWorkspaceDialog(string title, ProPresenter.DO.Workspaces.IWorkspace workspace, out bool isCloudWorkspace);
         IDisposable ShowImportProgressWindow(string workspaceName, out IProgress<LegacyWorkspaceImportProgress> progress);
     }
+#endif
 
     public class ManageWorkspacesWindowProvider : IManageWorkspacesWindowProvider
     {

@@ -7,9 +7,6 @@ using Pro.DO.Localization;
 using Pro.Common.Utility;
 using Pro.Common.Collections;
 using Pro.Common.Components;
-using Pro.UI.Themes.Colors;
-using Pro.DO.Localization.Standard;
-using Pro.UI.Controls.Extended.Controls.ColorViewer;
 
 namespace ProPresenter.ViewModels.Settings.Pages.Groups;
 

@@ -1,4 +1,3 @@
-using Pro.Common.BackgroundImaging;
 using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using Pro.DO.Storage;

@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.Components;
-using Pro.Common.Exceptions;
 using Pro.Common.HTTP;
 using Pro.Localization.Services;
 using Pro.UI.Components;

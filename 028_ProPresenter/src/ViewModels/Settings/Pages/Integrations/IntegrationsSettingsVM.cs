@@ -1,4 +1,4 @@
-using Pro.Common.Exceptions;
+using Pro.Common.Components;
 using Pro.Common.FeatureFlag;
 using Pro.Localization.Services;
 using Pro.UI.Themes;

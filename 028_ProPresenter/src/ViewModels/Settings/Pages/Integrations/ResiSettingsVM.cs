@@ -1,5 +1,4 @@
 using Pro.Common.Components;
-using Pro.Common.Exceptions;
 using Pro.Common.HTTP;
 using Pro.Localization;
 using Pro.Localization.Services;

@@ -8,7 +8,6 @@ using Pro.Common.Logging;
 using ProPresenter.UI.ViewModels.Settings.Pages.Media;
 using Pro.CoreApplication.Media;
 using Pro.CoreApplication.Media.V2;
-using Pro.CoreApplication.MediaManagement.V2;
 using Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
 using Pro.UI.Utility;
 

@@ -7,7 +7,6 @@ using ProPresenter.UI.ViewModels.Settings.Pages.Media;
 using Pro.Common.HTTP;
 using ProPresenter.UI.Controls.MultiPaneNavigator;
 using Pro.Localization.Services;
-using Pro.UI.ViewModels;
 using Pro.UI.Themes;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.ViewModels.Settings.Search;

@@ -14,7 +14,6 @@ using ProPresenter.UI.Components.Playback;
 using ProPresenter.UI.ViewModels.Settings.Pages.Media;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.ViewModels.Settings.Search;
-using Pro.UI.Localization;
 using Pro.UI.Themes;
 using Pro.UI.Components;
 using ProPresenter.UI;

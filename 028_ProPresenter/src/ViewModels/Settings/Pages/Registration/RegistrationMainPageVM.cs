@@ -11,7 +11,6 @@ using ProPresenter.DO.Registration.State;
 using ProPresenter.DO.Registration.State.ProPresenter;
 using ProPresenter.DO.Registration.State.Subscription;
 using ProPresenter.DO.Web;
-using ProPresenter.DO.Web.Extensions;
 using ProPresenter.Registration.Services;
 using ProPresenter.UI.ViewModels.Settings;
 using ProPresenter.UI.ViewModels.Settings.Pages.Registration;

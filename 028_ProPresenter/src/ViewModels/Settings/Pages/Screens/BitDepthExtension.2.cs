@@ -1,4 +1,5 @@
 using ProPresenter.DO.Settings;
+using AppSettings = ProPresenter.DO.Settings.AppSettings;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Settings.Pages.Screens;
 using Pro.Common.SourceGenerator.Attributes;

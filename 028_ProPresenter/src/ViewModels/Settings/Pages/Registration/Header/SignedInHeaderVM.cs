@@ -4,7 +4,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using ProPresenter.DO.Registration.State;
 using ProPresenter.DO.Registration.State.Subscription;
-using ProPresenter.Services.Registration.State;
 using ProPresenter.UI.ViewModels.Settings.Pages.Registration.Header;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.UI.Themes;

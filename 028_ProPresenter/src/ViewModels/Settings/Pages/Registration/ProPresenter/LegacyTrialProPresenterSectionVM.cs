@@ -1,7 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Pro.Common.HTTP;
-using Pro.UI.ViewModels;
-using Pro.UI.ViewModels.Settings.Pages.Registration.ProPresenter;
 using ProPresenter.DO.Registration.Operations;
 using ProPresenter.DO.Registration.State.ProPresenter;
 using ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProPresenter;

@@ -1,8 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Pro.Common.HTTP;
-using Pro.UI.ViewModels;
-using Pro.UI.ViewModels.Settings.Pages.Registration.ProPresenter;
 using ProPresenter.DO.Registration.Operations;
 using ProPresenter.DO.Registration.State.ProPresenter;
 using ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProPresenter;

@@ -18,7 +18,7 @@ namespace ProPresenter.Controller.Tests;
 // it, once as a dry run and once for real, and a name no domain registered.
 public class AutomationTests
 {
-    private sealed class Scheduler : IUiScheduler
+    private sealed class UiScheduler : IUiScheduler
     {
         public IScheduler Scheduler => DefaultScheduler.Instance;
     }
@@ -30,13 +30,13 @@ public class AutomationTests
         public IObservable<bool> WhenReadyChanged => Observable.Return(true);
     }
 
-    private readonly EventCalendar _calendar = new(new TimerFactory(new Scheduler()), Answers.Of<IProPresenterDOFactoryProvider>(),
-        new Scheduler(), Answers.Of<IActionBinderFactory>(), Answers.Of<IChangeDirectoryPrompt>());
+    private readonly EventCalendar _calendar = new(new TimerFactory(new UiScheduler()), Answers.Of<IProPresenterDOFactoryProvider>(),
+        new UiScheduler(), Answers.Of<IActionBinderFactory>(), Answers.Of<IChangeDirectoryPrompt>());
 
     private AutomationNativeOperations Operations()
     {
         var changes = new AutomationChanges(new Workspace());
-        var resources = Answers.Of<IProPresenterResourceService>(("Calendar", _calendar));
+        var resources = new CalendarResources(_calendar);
         return new AutomationNativeOperations([new CalendarOperations(null!, null!, changes, resources)], changes);
     }
 
@@ -97,12 +97,14 @@ public class AutomationTests
     }
 
     [Fact]
-    public async Task Arguments_with_an_unknown_member_are_refused_before_the_handler_runs()
+    public async Task Argument_of_the_wrong_type_is_refused_with_its_path_before_the_handler_runs()
     {
-        var reply = Reply(await Operations().RunAsync("calendar.active.set", Encoding.UTF8.GetBytes("""{"active":false,"when":"now"}"""), Context(dryRun: false)));
+        var reply = Reply(await Operations().RunAsync("calendar.active.set", Encoding.UTF8.GetBytes("""{"active":"no"}"""), Context(dryRun: false)));
 
         Assert.False(reply.GetProperty("ok").GetBoolean());
-        Assert.Equal("invalid_arguments", reply.GetProperty("error").GetProperty("code").GetString());
+        var error = reply.GetProperty("error");
+        Assert.Equal("invalid_arguments", error.GetProperty("code").GetString());
+        Assert.Equal("Invalid argument at $.active.", error.GetProperty("message").GetString());
         Assert.True(_calendar.IsActive);
     }
 }

@@ -1,0 +1,95 @@
+using System;
+using System.Windows.Threading;
+using Jab;
+using Pro.Common.Dispatcher;
+using Pro.Common.ErrorReporting;
+using Pro.Loro;
+using Pro.Reporting.DependencyInjection;
+using Pro.UI.DependencyInjection;
+using ProPresenter.Controller.DependencyInjection;
+using ProPresenter.DependencyInjection;
+using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.Settings;
+using ProPresenter.DO.Sync.DependencyInjection;
+using ProPresenter.FeatureFlag;
+using ProPresenter.Registration.DependencyInjection;
+using ProPresenter.SendData.DependencyInjection;
+using ProPresenter.UI;
+using ProPresenter.UI.DependencyInjection;
+using ProPresenter.UI.ViewModels;
+using ProPresenter.ViewModels.DependencyInjection;
+using ProPresenterCore.ProCore.Interop;
+using Pro.Common.FeatureFlag;
+
+namespace ProPresenter
+{
+    /// <summary>
+    /// The program's service root: Jab builds it from the modules of every part at compile time.
+    /// The members below are the services the root itself holds: the launch arguments, the engine
+    /// instance MainApp creates, the splash and the UI thread's dispatcher.
+    /// </summary>
+    [ServiceProvider]
+    [Import(typeof(IGlobalServiceProviderModule))]
+    [Import(typeof(IRegistrationServiceProviderModule))]
+    [Import(typeof(ISendDataServiceProviderModule))]
+    [Import(typeof(IViewModelsServiceProviderModule))]
+    [Import(typeof(IProPresenterUiServiceProviderModule))]
+    [Import(typeof(IProUIServiceProviderModule))]
+    [Import(typeof(IProPresenterDOServiceProviderModule))]
+    [Import(typeof(ISyncServiceProviderModule))]
+    [Import(typeof(IReportingServiceProviderModule))]
+    [Import(typeof(IControllerServiceProviderModule))]
+    [Singleton(typeof(IFlagService), Factory = nameof(CreateFlagService))]
+    [Singleton(typeof(UiDispatcher), Factory = nameof(CreateUiDispatcher))]
+    [Singleton(typeof(IUiDispatcher), Factory = nameof(GetUiDispatcher))]
+    [Singleton(typeof(IUiScheduler), Factory = nameof(GetUiDispatcher))]
+    [Transient(typeof(IProCoreInstance), Factory = nameof(GetCoreInstance))]
+    [Transient(typeof(SplashDialog), Factory = nameof(GetSplashDialog))]
+    [Singleton(typeof(Func<IMainLayoutVM>), Factory = nameof(GetMainLayoutVMAccessor))]
+    [Singleton(typeof(Action), Name = IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, Factory = nameof(GetShowRegistrationSettings))]
+    [Singleton(typeof(MainWindow))]
+    internal partial class ServiceProvider
+    {
+        private readonly string[] _args;
+
+        internal SplashDialog splashDialog;
+
+        public ServiceProvider(string[] args)
+        {
+            _args = args;
+        }
+
+        /// <summary>
+        /// Set while the launch arguments are read, when one of them registered an action key, so
+        /// the startup popups are held back.
+        /// </summary>
+        public bool UsedStartupArgumentToRegisterActionKey { get; set; }
+
+        /// <summary>
+        /// The engine instance, set by MainApp once it has started it; nothing built before that
+        /// may ask for IProCoreInstance.
+        /// </summary>
+        public IProCoreInstance CoreInstance { get; set; }
+
+        public void SetSplashDialog(SplashDialog splash) => splashDialog = splash;
+
+        // The launch arguments override the flags' defaults and settings (--enabled-flag=, --disabled-flag=).
+        private IFlagService CreateFlagService(IApp app) => new FeatureFlagService(app, _args);
+
+        // The root is created on the UI thread, before MainApp; the dispatcher is taken when first asked for.
+        private UiDispatcher CreateUiDispatcher(IEntityScheduler entityScheduler, IErrorReporter errorReporter) =>
+            new(Dispatcher.CurrentDispatcher, entityScheduler, errorReporter);
+
+        private static UiDispatcher GetUiDispatcher(UiDispatcher dispatcher) => dispatcher;
+
+        private IProCoreInstance GetCoreInstance() =>
+            CoreInstance ?? throw new InvalidOperationException("The engine is not started yet.");
+
+        private SplashDialog GetSplashDialog() => splashDialog;
+
+        // Read on each call, so the main layout is built only when first used.
+        private Func<IMainLayoutVM> GetMainLayoutVMAccessor() => () => this.GetTypedService<IMainLayoutVM>();
+
+        private Action GetShowRegistrationSettings() => () => this.GetTypedService<IMainLayoutVM>().ActivateRegistrationUI();
+    }
+}

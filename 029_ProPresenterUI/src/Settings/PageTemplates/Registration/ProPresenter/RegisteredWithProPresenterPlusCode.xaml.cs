@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ProPresenter.UI.Settings.PageTemplates.Registration.ProPresenter;
+
+public partial class RegisteredWithProPresenterPlusCode : UserControl
+{
+    public RegisteredWithProPresenterPlusCode()
+    {
+        InitializeComponent();
+    }
+}
