@@ -83,7 +83,7 @@ using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Registration.State;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.General;
+using static ProPresenter.DO.Settings.General;
 using ProPresenter.DO.Themes;
 using ProPresenter.DO.Updates;
 using ProPresenter.DO.Web;
@@ -116,7 +116,7 @@ using ProPresenter.ViewModels.Workspaces;
 using ProPresenterCore.ProCore.Interop;
 using Reactive.Bindings;
 using Reactive.Bindings.Schedulers;
-using AdvancedSettings = ProPresenter.DO.Settings.Advanced.Settings;
+using AdvancedSettings = ProPresenter.DO.Settings.Advanced;
 using BitDepth = ProPresenter.DO.Settings.AppSettings.BitDepth;
 using DocumentCreationOption = Pro.SerializationInterop.RVProtoData.Service.Document.CreationOption;
 using LegacyMigrationAnswer = Pro.SerializationInterop.RVProtoData.Service.Workspace.LegacyMigrationAnswer;
@@ -1090,7 +1090,7 @@ namespace ProPresenter
 			{
 				// Without force and with no report yet, this waits for the delivery client.
 				// ConfigureAwait(false) keeps the wait off the UI thread.
-				if (!force && !CrashFeedback.HasReport())
+				if (!force && !Stargazer.HadCrashHappened())
 				{
 					await _serviceProvider.GetTypedService<IReportDeliveryClient>()
 						.WaitForFeedbackAsync(cancellationToken).ConfigureAwait(false);
@@ -1104,7 +1104,7 @@ namespace ProPresenter
 						|| cancellationToken.IsCancellationRequested
 						|| (!force
 							&& (!Settings.EnableCrashReporting
-								|| !CrashFeedback.HasReport())))
+								|| !Stargazer.HadCrashHappened())))
 					{
 						return Task.CompletedTask;
 					}
@@ -1344,8 +1344,8 @@ namespace ProPresenter
 					LogProCoreMessage,
 					Dreamcatcher.ReportUnhandledException,
 					flagService, InstallPath,
-					app.ShowAdvancedOnScreenStats, AdvancedSettings.NDIShowLocalSources,
-					AdvancedSettings.NDIInputGroups, AdvancedSettings.NDIExtraIPs,
+					app.ShowAdvancedOnScreenStats, AdvancedSettings.Settings.NDIShowLocalSources,
+					AdvancedSettings.Settings.NDIInputGroups, AdvancedSettings.Settings.NDIExtraIPs,
 					ProCoreRenderMode.Standard,
 					bitDepth, app.DisableGPUSlideRendering);
 

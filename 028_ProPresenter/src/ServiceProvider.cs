@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Threading;
 using Jab;
 using Pro.Common.Dispatcher;
@@ -9,6 +10,9 @@ using Pro.UI.DependencyInjection;
 using ProPresenter.Controller.DependencyInjection;
 using ProPresenter.DependencyInjection;
 using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.APlay;
+using ProPresenter.DO.Playlists;
+using ProPresenter.DO.Registration.Operations;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Sync.DependencyInjection;
 using ProPresenter.FeatureFlag;
@@ -20,6 +24,7 @@ using ProPresenter.UI.ViewModels;
 using ProPresenter.ViewModels.DependencyInjection;
 using ProPresenterCore.ProCore.Interop;
 using Pro.Common.FeatureFlag;
+using Pro.Common.ProcessSupervision;
 
 namespace ProPresenter
 {
@@ -46,10 +51,16 @@ namespace ProPresenter
     [Transient(typeof(IProCoreInstance), Factory = nameof(GetCoreInstance))]
     [Transient(typeof(SplashDialog), Factory = nameof(GetSplashDialog))]
     [Singleton(typeof(Func<IMainLayoutVM>), Factory = nameof(GetMainLayoutVMAccessor))]
+    [Singleton(typeof(Func<IRegistrationOperationFactory>), Factory = nameof(GetRegistrationOperationFactoryAccessor))]
+    [Singleton(typeof(Func<IProPresenterCueFactory>), Factory = nameof(GetCueFactoryAccessor))]
+    [Singleton(typeof(Func<IAPlayConnection>), Factory = nameof(GetAPlayConnectionAccessor))]
     [Singleton(typeof(Action), Name = IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, Factory = nameof(GetShowRegistrationSettings))]
     [Singleton(typeof(MainWindow))]
+    [Singleton(typeof(IProcessSupervisor), Name = WorkspaceHelperProcessSupervisorKey, Factory = nameof(CreateWorkspaceHelperSupervisor))]
     internal partial class ServiceProvider
     {
+        private const string WorkspaceHelperProcessSupervisorKey = "WorkspaceHelperProcessSupervisor";
+
         private readonly string[] _args;
 
         internal SplashDialog splashDialog;
@@ -89,6 +100,17 @@ namespace ProPresenter
 
         // Read on each call, so the main layout is built only when first used.
         private Func<IMainLayoutVM> GetMainLayoutVMAccessor() => () => this.GetTypedService<IMainLayoutVM>();
+
+        // The workspace helper the core talks to, beside the program (its signature is checked at start).
+        private static IProcessSupervisor CreateWorkspaceHelperSupervisor() =>
+            new ProcessSupervisor(Path.Combine(AppContext.BaseDirectory, "Workspaces", "ProPresenter Helper - Workspaces.exe"));
+
+        // Services asked for later than they are handed out, to break construction cycles.
+        private Func<IRegistrationOperationFactory> GetRegistrationOperationFactoryAccessor() => () => this.GetTypedService<IRegistrationOperationFactory>();
+
+        private Func<IProPresenterCueFactory> GetCueFactoryAccessor() => () => this.GetTypedService<IProPresenterCueFactory>();
+
+        private Func<IAPlayConnection> GetAPlayConnectionAccessor() => () => this.GetTypedService<IAPlayConnection>();
 
         private Action GetShowRegistrationSettings() => () => this.GetTypedService<IMainLayoutVM>().ActivateRegistrationUI();
     }

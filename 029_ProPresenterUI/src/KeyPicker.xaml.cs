@@ -41,8 +41,8 @@ public partial class KeyPicker : UserControl
         Scales = [Scale.Major, Scale.Minor];
         Notes =
             [
-                Note.Db, Note.Eb, Note.Gb, Note.Ab, Note.Bb, Note.C, Note.D, Note.E,
-                Note.F, Note.G, Note.A, Note.B, Note.Cs, Note.Ds, Note.Fs, Note.Gs, Note.As,
+                Note.Des, Note.Ees, Note.Ges, Note.Aes, Note.Bes, Note.C, Note.D, Note.E,
+                Note.F, Note.G, Note.A, Note.B, Note.Cis, Note.Dis, Note.Fis, Note.Gis, Note.Ais,
             ];
         // Notes and Scales are filled before InitializeComponent so the markup reads complete
         // lists; they raise no change notification, so reassigning them later would not update

@@ -57,6 +57,11 @@ using Pro.UI;
 using ProPresenter.DO.Librarian;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.Web;
+// The newer contracts, which 028's QuickSearchVM and TestPatternVM implement (the older copies stand in ProPresenter.UI.ViewModels).
+using SearchContext = ProPresenter.UI.ViewModels.QuickSearch.SearchContext;
+using IQuickSearchPageVM = ProPresenter.UI.ViewModels.QuickSearch.IQuickSearchPageVM;
+using ITestPatternVM = ProPresenter.UI.ViewModels.TestPattern.ITestPatternVM;
+using IInputActionGroupVM = ProPresenter.UI.ViewModels.KeyMapping.IInputActionGroupVM;
 
 namespace ProPresenter.UI;
 
@@ -371,7 +376,7 @@ public partial class MainLayout : ITestPatternWindowHost
     {
         ShowQuickSearch(new SearchContext(null));
         // If there is no RALVAVIA page, quick search stays on its current page.
-        IQuickSearchPageVM? ralvaviaPage = MainLayoutVM.QuickSearchVM.AvailablePages.FirstOrDefault(p => p.SearchType == QuickSearchType.RALVAVIA);
+        IQuickSearchPageVM? ralvaviaPage = MainLayoutVM.QuickSearchVM.AvailablePages.FirstOrDefault(p => p.SearchType == QuickSearchType.SongSelect);
         if (ralvaviaPage is not null)
         {
             MainLayoutVM.QuickSearchVM.SelectPageCommand.Invoke(ralvaviaPage);
@@ -381,7 +386,7 @@ public partial class MainLayout : ITestPatternWindowHost
     public void OnOpenMultiTracksCommand()
     {
         ShowQuickSearch(new SearchContext(null));
-        IQuickSearchPageVM? multitrackPage = MainLayoutVM.QuickSearchVM.AvailablePages.FirstOrDefault(p => p.SearchType == QuickSearchType.Multitrack);
+        IQuickSearchPageVM? multitrackPage = MainLayoutVM.QuickSearchVM.AvailablePages.FirstOrDefault(p => p.SearchType == QuickSearchType.MultiTracks);
         if (multitrackPage is not null)
         {
             MainLayoutVM.QuickSearchVM.SelectPageCommand.Invoke(multitrackPage);
@@ -456,13 +461,13 @@ public partial class MainLayout : ITestPatternWindowHost
         SwitchInlineView(ActiveInlineView != viewType ? viewType : InlineType.Presentation);
     }
 
-    public void OnOpenTimersCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Timer;
+    public void OnOpenTimersCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Timers;
 
     public void OnOpenMessagesCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Messages;
 
-    public void OnOpenPropsCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Prop;
+    public void OnOpenPropsCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Props;
 
-    public void OnOpenStageDisplayControlCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.StageLayout;
+    public void OnOpenStageDisplayControlCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Stage;
 
     public void OnOpenAudioCommand() => MainLayoutVM.SelectedUtilityView = UtilityViewType.Audio;
 
@@ -585,7 +590,7 @@ public partial class MainLayout : ITestPatternWindowHost
 
     public void OnFindMyMouseCommand()
     {
-        Utility.FindMyMouse();
+        ProPresenter.Controller.Utility.FindMyMouse();
     }
 
     /// <summary>
@@ -658,7 +663,7 @@ public partial class MainLayout : ITestPatternWindowHost
         if (isAuthorized)
         {
             OnSetSelectedView(PopupType.PCOLive);
-            PCOLiveShownEvent.Publish(pcoLivePopup.IsDocked ? PCOLiveShownWindowMode.Dockable : PCOLiveShownWindowMode.Floating);
+            PCOLiveShownEvent.Publish(pcoLivePopup.IsDocked ? PCOLiveShownWindowMode.Docked : PCOLiveShownWindowMode.Floating);
         }
         else
         {
@@ -727,7 +732,7 @@ public partial class MainLayout : ITestPatternWindowHost
 
     private void PCOLiveViewer_ToggleDock()
     {
-        PCOLiveShownEvent.Publish(pcoLivePopup.IsDocked ? PCOLiveShownWindowMode.Dockable : PCOLiveShownWindowMode.Floating);
+        PCOLiveShownEvent.Publish(pcoLivePopup.IsDocked ? PCOLiveShownWindowMode.Docked : PCOLiveShownWindowMode.Floating);
     }
 
     /// <summary>

@@ -253,22 +253,22 @@ namespace ProPresenter.UI
         /// </summary>
         private void OnOpenQuickSearchClick(object sender, RoutedEventArgs e)
         {
-            QuickSearchShownEvent.Publish(QuickSearchShownSource.Menu);
+            QuickSearchShownEvent.Publish(QuickSearchShownSource.ApplicationMenu);
         }
 
         private void OnNewLibraryClick(object sender, RoutedEventArgs e)
         {
-            LibraryCreateEvent.Publish(LibraryCreateSource.Menu);
+            LibraryCreateEvent.Publish(LibraryCreateSource.ApplicationMenu);
         }
 
         private void OnNewGeneralPlaylistClick(object sender, RoutedEventArgs e)
         {
-            PlaylistCreateEvent.Publish(PlaylistCreateSource.Menu, PlaylistCreateType.General);
+            PlaylistCreateEvent.Publish(PlaylistCreateSource.ApplicationMenu, PlaylistCreateType.General);
         }
 
         private void OnNewPresentationClick(object sender, RoutedEventArgs e)
         {
-            PresentationCreateEvent.Publish(PresentationCreateSource.Menu);
+            PresentationCreateEvent.Publish(PresentationCreateSource.ApplicationMenu);
         }
     }
 }

@@ -38,6 +38,10 @@ namespace Pro.ssAPI.Devices
         /// Devices take the engine's type by cast, and the engine's 7 is AirCast, so Output is
         /// pinned past it.
         /// </summary>
-        Output = 8
+        Output = 8,
+        Dante,
+        Other,
+        UltraSoundZoneSink,
+        UltraSoundZoneSource
     }
 }

@@ -50,6 +50,11 @@ public static class OutputVault
     public static AudienceScreenArrangementCollection? AudienceScreenArrangementCollection => OutputConfiguration?.AudienceArrangementScreens;
 
     /// <summary>
+    /// The audience looks of the output configuration (null until initialized).
+    /// </summary>
+    public static ProPresenter.DO.Looks.AudienceLookCollection? AudienceLooks => OutputConfiguration?.AudienceLooks as ProPresenter.DO.Looks.AudienceLookCollection;
+
+    /// <summary>
     /// Collection of stage screen arrangements. This is used to check stage screen availability
     /// on the operator side.
     /// </summary>

@@ -426,7 +426,7 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
         }
     }
 
-    protected object? GetValue(ParameterDescriptionBase parameter)
+    public object? GetValue(ParameterDescriptionBase parameter)
     {
         return _parameterValueMap[parameter];
     }

@@ -83,7 +83,7 @@ namespace Pro.DO.Effects
 		/// <summary>
 		/// Throws KeyNotFoundException for a parameter this instance holds no value for.
 		/// </summary>
-		protected object GetValue(ParameterDescriptionBase parameter) => this._parameterValueMap[parameter];
+		public object GetValue(ParameterDescriptionBase parameter) => this._parameterValueMap[parameter];
 
 		/// <summary>
 		/// Gets the value of the given <see cref="ParameterDescriptionBase"/> formatted as a string

@@ -98,7 +98,7 @@ public sealed class CoreAPlaySignalProvider : LinkedNotifyPropertyChangedBase,
   // cannot race.
   _uiDispatcher.InvokeAsync(() =>
   {
-   _failed[streamSignalKey] = APlayStreamBlock.Unreachable;
+   _failed[streamSignalKey] = APlayStreamBlock.NotResponding;
    Publish();
   });
  }
@@ -153,13 +153,13 @@ public sealed class CoreAPlaySignalProvider : LinkedNotifyPropertyChangedBase,
 
  private static APlayStreamBlock BlockFor(MediaHlsUrlResolution.Types.Failure.Types.Reason reason)
  {
-  // Any reason other than missing content, including unknown values, maps to Unreachable.
+  // Any reason other than missing content, including unknown values, maps to NotResponding.
   return reason switch
   {
    MediaHlsUrlResolution.Types.Failure.Types.Reason.ContentMissing
    or MediaHlsUrlResolution.Types.Failure.Types.Reason.NoMatchedContent
-    => APlayStreamBlock.ContentRemoved
-   , _ => APlayStreamBlock.Unreachable
+    => APlayStreamBlock.Unavailable
+   , _ => APlayStreamBlock.NotResponding
   };
  }
 
@@ -203,7 +203,7 @@ public sealed class CoreAPlaySignalProvider : LinkedNotifyPropertyChangedBase,
  {
   Signals = new APlaySignals
   {
-   AccountBlock = _loginLost ? APlayStreamBlock.LoggedOut : null
+   AccountBlock = _loginLost ? APlayStreamBlock.LoginRequired : null
 , ItemBlocks = new Dictionary<string, APlayStreamBlock>(_failed, StringComparer.Ordinal)
   };
  }

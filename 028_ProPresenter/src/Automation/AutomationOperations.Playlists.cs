@@ -83,7 +83,7 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
                 AutomationArguments.OptionalText(args.Timer.Value?.Operation) ?? "reset_and_start");
             // Rejected even though TimerOperation accepts it, because a header only starts, stops
             // or resets a timer.
-            if (operation == TimerActionType.IncrementTime) {
+            if (operation == TimerActionType.Increment) {
                 throw new AutomationException("invalid_arguments", "A header cannot increment a timer.");
             }
             timerChange = CoreAutomation.OptionalField<PlaylistItemTimerDescription>.Present(timer == null
@@ -199,7 +199,7 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
     /// takes the presentation's properties.
     public static void ValidatePlaylistItemFields(PlaylistItemUpdateArgs args, PlaylistType playlistType,
         ProPresenter.DO.Cues.ProPresenterCue item) {
-        if (playlistType == PlaylistType.VelreRel &&
+        if (playlistType == PlaylistType.PCO &&
             (args.Name.IsSpecified || args.Color.IsSpecified || args.Timer.IsSpecified)) {
             throw new AutomationException("conflict",
                 "VelreRel owns this item's name, color, and timer.");
@@ -302,12 +302,12 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
     /// description.
     /// </summary>
     private static string TimerOperationName(TimerActionType value) => value switch {
-        TimerActionType.StartTimer => "start",
-        TimerActionType.StopTimer => "stop",
-        TimerActionType.ResetTimer => "reset",
-        TimerActionType.ResetAndStartTimer => "reset_and_start",
-        TimerActionType.StopAndResetTimer => "stop_and_reset",
-        TimerActionType.IncrementTime => "increment",
+        TimerActionType.Start => "start",
+        TimerActionType.Stop => "stop",
+        TimerActionType.Reset => "reset",
+        TimerActionType.ResetAndStart => "reset_and_start",
+        TimerActionType.ResetAndStop => "stop_and_reset",
+        TimerActionType.Increment => "increment",
         _ => "unknown"
     };
 

@@ -137,7 +137,7 @@ public sealed class FileExportOperations : IAutomationOperations
                             if (slides.Any(cue => cue.SlideAction?.Slide is not ProPresenter.DO.Slide.Custom.CustomSlide)) throw new AutomationException("not_supported", "A selected presentation contains slides this image exporter cannot render.");
                             // Any image format other than exactly "png", including none, renders
                             // JPEG. A missing IncludeMediaCues counts as false.
-                            var settings = new NativeImageExportSettings(args.ImageFormat.OptionalText() == "png" ? ImageExportExtension.Png : ImageExportExtension.Jpeg, stage.Root, "images", args.IncludeMediaCues == true);
+                            var settings = new NativeImageExportSettings(args.ImageFormat.OptionalText() == "png" ? ImageExportExtension.PNG : ImageExportExtension.JPG, stage.Root, "images", args.IncludeMediaCues == true);
                             await _exportProcesses.Create(residents.Select(resident => resident.Presentation), settings).ExecuteAsync(owned.CancellationToken);
                             _changes.RequireWorkspace(owned);
                             // This must match the ExportName given in the settings above, because

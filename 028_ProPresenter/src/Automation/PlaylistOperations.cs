@@ -217,7 +217,7 @@ public sealed class PlaylistOperations : IAutomationOperations
         => playlist.Type switch
         {
             PlaylistType.Folder => "folder",
-            PlaylistType.VelreRel => "velrerel",
+            PlaylistType.PCO => "velrerel",
             _ => "playlist"
         };
 
@@ -352,7 +352,7 @@ public sealed class PlaylistOperations : IAutomationOperations
         switch (playlist.Type)
         {
             case PlaylistType.Standard:
-            case PlaylistType.VelreRel:
+            case PlaylistType.PCO:
                 break;
             default:
                 throw new AutomationException(

@@ -647,7 +647,7 @@ namespace ProPresenter.Automation
 				TimerActionType.Stop => "stop",
 				TimerActionType.Reset => "reset",
 				TimerActionType.ResetAndStart => "reset_and_start",
-				TimerActionType.StopAndReset => "stop_and_reset",
+				TimerActionType.ResetAndStop => "stop_and_reset",
 				TimerActionType.Increment => "increment",
 				_ => "unknown",
 			});

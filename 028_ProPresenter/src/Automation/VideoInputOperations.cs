@@ -473,7 +473,7 @@ public sealed class VideoInputOperations : IAutomationOperations
     internal sealed record VideoInputCreateRequest(
         OptionalField<string?> Name = default, string? Device = null, string? Alpha = null);
 
-    internal sealed record VideoInputUpdateRequest(
+    public sealed record VideoInputUpdateRequest(
         string? Id = null, OptionalField<string?> Name = default, OptionalField<string?> Device = default,
         OptionalField<string?> Format = default, OptionalField<string?> Alpha = default, OptionalField<string?> Audio = default);
 

@@ -200,8 +200,37 @@ namespace ProPresenter.DependencyInjection
     [Singleton(typeof(IMediaServiceV2), typeof(MediaServiceV2))]
     [Singleton(typeof(global::Pro.Web.Services.IRegistrationWebResourceService), typeof(global::Pro.Web.Services.RegistrationWebResourceService))]
     [Singleton(typeof(global::Pro.DO.Triggering.IActionFactoryService), typeof(global::Pro.DO.Triggering.ActionFactoryService))]
+    [Singleton(typeof(global::Pro.Common.Utility.IDebouncerFactory), typeof(global::Pro.Common.Utility.DebouncerFactory))]
+    [Singleton(typeof(global::Pro.Common.Internet.IInternetAccessCheck), typeof(global::Pro.Common.Internet.InternetAccessCheckService))]
+    [Singleton(typeof(global::Pro.Common.FileSystem.IFileFilterProvider), typeof(global::Pro.Common.FileSystem.FileFilterProvider))]
+    [Singleton(typeof(global::Pro.Common.Delay.IDelayFactory), typeof(global::Pro.Common.Delay.DelayFactory))]
+    [Singleton(typeof(global::Pro.Common.Downloads.IDownloadProcessFactory), typeof(global::Pro.Common.Downloads.DownloadProcessFactory))]
+    [Singleton(typeof(global::Pro.Common.Downloads.IDownloadManager), typeof(global::Pro.Common.Downloads.DownloadManager))]
+    [Singleton(typeof(global::Pro.Common.Security.IEmbeddedResourceReader), typeof(global::Pro.Common.Security.EmbeddedResourceReader))]
+    [Singleton(typeof(global::Pro.Common.Network.INetworkChange), typeof(global::Pro.Common.Network.SystemNetworkChange))]
+    [Singleton(typeof(global::Pro.Common.Concurrency.IStopwatchFactory), typeof(global::Pro.Common.Concurrency.StopwatchFactory))]
+    [Singleton(typeof(global::Pro.Common.Concurrency.ISemaphoreFactory), typeof(global::Pro.Common.Concurrency.SemaphoreFactory))]
+    [Singleton(typeof(global::Pro.Common.AuthenticatingApiConsumer.IAuthenticatingApiConsumerFactory), typeof(global::Pro.Common.AuthenticatingApiConsumer.AuthenticatingApiConsumerFactory))]
+    [Singleton(typeof(global::Pro.Common.OAuth.Authenticator.IAuthenticatorFactory), typeof(global::Pro.Common.OAuth.Authenticator.AuthenticatorFactory))]
+    [Singleton(typeof(global::Pro.CoreApplication.Document.IDocumentService), typeof(global::Pro.CoreApplication.Document.DocumentService))]
+    [Singleton(typeof(global::Pro.CoreApplication.ThemeApply.ICoreThemeApplyService), typeof(global::Pro.CoreApplication.ThemeApply.CoreThemeApplyService))]
+    [Singleton(typeof(global::Pro.Web.Services.IApiService), typeof(global::Pro.Web.Services.ApiService))]
+    [Singleton(typeof(global::Pro.Web.Cookies.ICookieManagerService), typeof(global::Pro.Web.Cookies.CookieManagerService))]
+    [Singleton(typeof(global::ProPresenter.Rendering.ISlidePreviewService), typeof(global::ProPresenter.Rendering.SlidePreviewService))]
+    [Singleton(typeof(global::Pro.DO.Utility.ITextDocumentFactory), typeof(global::Pro.DO.Utility.TextDocumentFactory))]
+    [Singleton(typeof(global::Pro.Common.Time.ICurrentTimeOffset), typeof(global::Pro.Common.Time.CurrentTimeOffset))]
+    [Singleton(typeof(global::Pro.Common.Utility.IImageLoader), typeof(global::Pro.Common.Utility.ImageLoader))]
+    [Singleton(typeof(global::Pro.DO.Audio.IAudioSetup), typeof(global::Pro.DO.Audio.AudioSetup))]
+    [Singleton(typeof(global::System.Net.Http.HttpClient))]
+    [Singleton(typeof(global::Pro.Common.Utility.Zip.ZipService))]
+    [Singleton(typeof(global::Pro.Common.Utility.Zip.IZipService), Factory = nameof(GetZipService))]
+    [Singleton(typeof(global::Pro.Common.Utility.Zip.IZipHelper), Factory = nameof(GetZipService))]
     // This part's own services outside the view models.
+    [Singleton(typeof(global::Pro.Common.Concurrency.IThreadPoolScheduler), typeof(global::ProPresenter.Services.ThreadPoolScheduler))]
+    [Singleton(typeof(global::Pro.Loro.IEntityScheduler), typeof(global::ProPresenter.Services.EntityScheduler))]
+    [Singleton(typeof(global::Pro.Data.SQLite.IDatabaseService), typeof(global::ProPresenter.Data.DatabaseService))]
     [Singleton(typeof(DocumentUpdateProvider))]
+    [Singleton(typeof(global::Pro.Entity.Persistence.IEntityDocumentRegistry), Factory = nameof(GetEntityDocumentRegistry))]
     [Transient(typeof(IStartupArgumentsExecutor), typeof(FileStartupArgumentExecutor))]
     [Singleton(typeof(IMessageHandler), typeof(FocusWindowMessageHandler))]
     [Singleton(typeof(AppContinuationService))]
@@ -212,6 +241,12 @@ namespace ProPresenter.DependencyInjection
         // Names the OS Version registration. Only a lookup by this name finds it, either through
         // FromNamedServices or GetTypedService with a name.
         public const string OSVersionKey = "OSVersion";
+
+        // The update provider is the registry of the documents it sends updates for.
+        static global::Pro.Entity.Persistence.IEntityDocumentRegistry GetEntityDocumentRegistry(DocumentUpdateProvider provider) => provider;
+
+        // One zip service under both of its interfaces.
+        static global::Pro.Common.Utility.Zip.ZipService GetZipService(global::Pro.Common.Utility.Zip.ZipService service) => service;
 
         // One continuation list: Main runs what the app added through the interface.
         static IAppContinuationService GetAppContinuationService(AppContinuationService service) => service;

@@ -7,6 +7,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Media;
+using MediaThumbnailSize = ProPresenter.DO.Media.MediaThumbnailSize;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom.Elements;

@@ -1,4 +1,3 @@
-using ProPresenter.ViewModels.Actions;
 namespace ProPresenter.ViewModels
 {
     using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using ProPresenter.ViewModels.Actions;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;

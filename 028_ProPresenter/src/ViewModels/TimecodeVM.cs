@@ -17,7 +17,6 @@ using ProPresenter.DO.Documents;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
-using Timeline = ProPresenter.DO.Presentation.Timeline;
 using ProPresenter.DO.Timecode;
 using ProPresenter.DO.Timer;
 using ProPresenter.UI.ViewModels;
@@ -107,7 +106,7 @@ namespace ProPresenter.ViewModels
 
         private readonly HashSet<IDocumentCue> _timecodeDocumentCues = [];
 
-        private readonly HashSet<Timeline> _timecodeTimelines = [];
+        private readonly HashSet<DO.Presentation.Timeline> _timecodeTimelines = [];
         
         /// <summary>
         /// Gets the lease holder for the documents
@@ -517,7 +516,7 @@ namespace ProPresenter.ViewModels
             }
         }
 
-        private void SetupTimeline(Timeline presentationTimeline)
+        private void SetupTimeline(DO.Presentation.Timeline presentationTimeline)
         {
             // Add returning false means the timeline is already subscribed; returning early
             // prevents double handlers and duplicate trigger items.
@@ -537,7 +536,7 @@ namespace ProPresenter.ViewModels
             }
         }
 
-        private void TearDownTimeline(Timeline presentationTimeline)
+        private void TearDownTimeline(DO.Presentation.Timeline presentationTimeline)
         {
             if (!_timecodeTimelines.Remove(presentationTimeline))
             {
@@ -552,7 +551,7 @@ namespace ProPresenter.ViewModels
             }
         }
 
-        private void UnsubscribeTimeline(Timeline presentationTimeline)
+        private void UnsubscribeTimeline(DO.Presentation.Timeline presentationTimeline)
         {
             presentationTimeline.CollectionChanged -= PresentationTimeline_CollectionChanged;
             presentationTimeline.PropertyChanged -= PresentationTimeline_PropertyChanged;
@@ -562,7 +561,7 @@ namespace ProPresenter.ViewModels
         {
             // Toggling IsTimecodeEnabled adds or removes the whole timeline's items; changes to
             // any other property are ignored.
-            if (sender is Timeline item && e.PropertyName is nameof(Timeline.IsTimecodeEnabled))
+            if (sender is DO.Presentation.Timeline item && e.PropertyName is nameof(DO.Presentation.Timeline.IsTimecodeEnabled))
             {
                 if (item.IsTimecodeEnabled)
                 {
@@ -579,7 +578,7 @@ namespace ProPresenter.ViewModels
         {
             // Edits to a timeline with timecode disabled are ignored, because its items are not in
             // the trigger list.
-            if (sender is Timeline item
+            if (sender is DO.Presentation.Timeline item
                 && item.IsTimecodeEnabled)
             {
                 e.OldItems?.OfType<ITimeTriggerable>().ForEach(i =>

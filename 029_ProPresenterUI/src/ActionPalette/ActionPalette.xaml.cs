@@ -1,7 +1,6 @@
 using System.Windows;
 using ProPresenter.Controller;
 using ProPresenter.Controller.Outputs.Communication;
-using ProPresenter.Controller.Service;
 using ProPresenter.DO.Actions;
 using Pro.Common;
 using Pro.Common.Collections;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 
 using Point = System.Windows.Point;
 using ProPresenter.Controller.Outputs.Communication;
-using ProPresenter.Controller.Service;
 using ProPresenter.DO.Actions;
 using Pro.Common;
 using Pro.Common.Collections;

@@ -7,7 +7,6 @@ using Pro.Common.FileSystem;
 using Pro.DO;
 using Pro.UI;
 using Pro.UI.Components;
-using Pro.UI.Controls.TreeView;
 using Pro.UI.Utility;
 
 using ProPresenter.DO.Cues;

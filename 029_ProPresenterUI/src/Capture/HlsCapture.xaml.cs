@@ -24,7 +24,7 @@ namespace ProPresenter.UI.Capture
 				box.GetBindingExpression(PlaceholderTextBox.TextProperty)?.UpdateSource();
 			else if (box.Text.IsValidHlsAddress() == false)
 			{
-				MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("RECORDING_WINDOW_HLS_ADDRESS_INVALID_label"), DefaultButtons.Ok, DefaultButtons.Ok);
+				MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("RECORDING_WINDOW_HLS_ADDRESS_INVALID_label"), DefaultButtons.OK, DefaultButtons.OK);
 				// After the warning, the bound value is pulled back into the box, so invalid text
 				// is discarded and never reaches the source.
 				box.GetBindingExpression(PlaceholderTextBox.TextProperty)?.UpdateTarget();

@@ -23,10 +23,10 @@ namespace ProPresenter.UI.Converters
                 // Formats a fixed sample date with no time part, so the label shows what the
                 // chosen length looks like and not the current date.
                 return DateTimeFormatter.FormatDateTime(
-                    date: ClockData.SampleDate,
-                    dateFormatLength: formatLength,
-                    timeFormatLength: FormatLength.None,
-                    useLocalTimeZone: false
+                    time: ClockData.SampleDate,
+                    dateLength: formatLength,
+                    timeLength: FormatLength.None,
+                    use24HourMode: false
                     );
             }
             throw new ArgumentException(

@@ -17,9 +17,9 @@ namespace ProPresenter.UI.Converters
         {
             if (values[0] is ImageType imageType)
             {
-                // A custom bitmap is used only for CreateFromImage when the second value is a
+                // A custom bitmap is used only for Custom when the second value is a
                 // BitmapSource. Otherwise the enum's built-in icon is used.
-                if (imageType == ImageType.CreateFromImage)
+                if (imageType == ImageType.Custom)
                 {
                     if (values[1] is BitmapSource src)
                     {

@@ -24,7 +24,7 @@ namespace ProPresenter.UI.Converters
 				{
 					// Formats the shared sample date with no date part and the chosen time length,
 					// so each option previews its own format.
-					return DateTimeFormatter.FormatDateTime(ClockData.SampleDate, FormatLength.None, length);
+					return DateTimeFormatter.FormatDateTime(ClockData.SampleDate, FormatLength.None, length, false);
 				}
 			}
 			// Any value that is not a FormatLength, null included, throws instead of falling back.

@@ -16,21 +16,19 @@ public class CueInspectorDirectionConverter : BitmaskToStringConverter<Direction
         {
             case Direction.TopLeft:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_TOP_LEFT_title";
-            case Direction.TopCenter:
+            case Direction.Top:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_TOP_CENTER_title";
             case Direction.TopRight:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_TOP_RIGHT_title";
-            case Direction.MiddleLeft:
+            case Direction.Left:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_MIDDLE_LEFT_title";
-            // MiddleCenter and Center fall through to one key, so both show the same label.
-            case Direction.MiddleCenter:
             case Direction.Center:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_MIDDLE_CENTER_title";
-            case Direction.MiddleRight:
+            case Direction.Right:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_MIDDLE_RIGHT_title";
             case Direction.BottomLeft:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_BOTTOM_LEFT_title";
-            case Direction.BottomCenter:
+            case Direction.Bottom:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_BOTTOM_CENTER_title";
             case Direction.BottomRight:
                 return "CUE_INSPECTOR_PROPERTIES_TAB_SCALE_ALIGNMENT_BOTTOM_RIGHT_title";

@@ -39,7 +39,7 @@ public partial class PlaybackBehaviorControl
     /// </summary>
     public static readonly DependencyProperty PlaybackBehaviorTypeProperty = DependencyProperty.Register(
         nameof(PlaybackBehaviorType), typeof(PlaybackBehaviorType), typeof(PlaybackBehaviorControl),
-        new FrameworkPropertyMetadata(PlaybackBehaviorType.Play, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)
+        new FrameworkPropertyMetadata(PlaybackBehaviorType.Stop, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)
     );
 
     public static readonly DependencyProperty LoopCountProperty = DependencyProperty.Register(nameof(LoopCount), 
@@ -57,7 +57,7 @@ public partial class PlaybackBehaviorControl
     );
 
     public static readonly DependencyProperty EndBehaviorTypeProperty = DependencyProperty.Register(nameof(EndBehaviorType),
-        typeof(EndBehaviorType), typeof(PlaybackBehaviorControl), new FrameworkPropertyMetadata(EndBehaviorType.Last,
+        typeof(EndBehaviorType), typeof(PlaybackBehaviorControl), new FrameworkPropertyMetadata(EndBehaviorType.HoldLastFrame,
             FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)
     );
 
@@ -81,7 +81,7 @@ public partial class PlaybackBehaviorControl
 
     public static readonly DependencyProperty RetriggerBehaviorProperty = DependencyProperty.Register(nameof(RetriggerBehavior), typeof(RetriggerBehavior),
         typeof(PlaybackBehaviorControl),
-        new FrameworkPropertyMetadata(RetriggerBehavior.Disabled, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)
+        new FrameworkPropertyMetadata(RetriggerBehavior.Never, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)
         );
 
     /// <summary>

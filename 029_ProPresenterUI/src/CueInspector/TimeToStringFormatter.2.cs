@@ -17,18 +17,18 @@ public static class TimeToStringFormatter
     {
         VideoFormatData ??= new TimerFormatData
         {
-            HourFormat = TimerFormatStyle.OmitIfZero,
-            MinuteFormat = TimerFormatStyle.DoubleDigit,
-            SecondFormat = TimerFormatStyle.DoubleDigit,
-            MillisecondFormat = TimerFormatStyle.SubSeconds
+            HourFormat = TimerFormatStyle.ShortTruncated,
+            MinuteFormat = TimerFormatStyle.Long,
+            SecondFormat = TimerFormatStyle.Long,
+            MillisecondFormat = TimerFormatStyle.Long
         };
         
         AudioFormatData ??= new TimerFormatData
         {
-            HourFormat = TimerFormatStyle.Omit,
-            MinuteFormat = TimerFormatStyle.SingleDigit,
-            SecondFormat = TimerFormatStyle.DoubleDigit,
-            MillisecondFormat = TimerFormatStyle.DoubleDigit
+            HourFormat = TimerFormatStyle.None,
+            MinuteFormat = TimerFormatStyle.Short,
+            SecondFormat = TimerFormatStyle.Long,
+            MillisecondFormat = TimerFormatStyle.Long
         };
         
         // Anything that is not file-backed video or audio yields an empty string.

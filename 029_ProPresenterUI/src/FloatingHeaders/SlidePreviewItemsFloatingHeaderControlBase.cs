@@ -296,10 +296,10 @@ public abstract class SlidePreviewItemsFloatingHeaderControlBase<T> : FloatingHe
     /// Hidden previews count as misses.
     /// </summary>
     private bool TryFindItem(DragEventArgs e, [NotNullWhen(true)] out EditorPreviewItem hitElement) =>
-        (hitElement = this.FindHitElement<EditorPreviewItem>(e)) is { IsVisible: true };
+        (hitElement = e.FindHitElement<EditorPreviewItem>(this)) is { IsVisible: true };
 
     private bool TryFindItem(MouseEventArgs e, [NotNullWhen(true)] out EditorPreviewItem hitElement) =>
-        (hitElement = this.FindHitElement<EditorPreviewItem>(e)) is { IsVisible: true };
+        (hitElement = e.FindHitElement<EditorPreviewItem>(this)) is { IsVisible: true };
 
     protected override void OnPreviewKeyDown(KeyEventArgs e)
     {

@@ -94,7 +94,7 @@ namespace ProPresenter.UI.Input
         /// </summary>
         private void OnLinkedVideoInputsPopupClosed(object sender, EventArgs e)
         {
-            if(BehaviorMode == BehaviorMode.AutomaticWhenVideoInputIsActive) ProPresenter.DO.Analytics.Events.TrackedEvents.AudioInputAutoOnChangeEvent.Publish((uint)(LinkedVideoInputs?.Count ?? 0));
+            if(BehaviorMode == BehaviorMode.AutoOn) ProPresenter.DO.Analytics.Events.TrackedEvents.AudioInputAutoOnChangeEvent.Publish((uint)(LinkedVideoInputs?.Count ?? 0));
         }
 
         /// <summary>

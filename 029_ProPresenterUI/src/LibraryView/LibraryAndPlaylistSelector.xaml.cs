@@ -49,8 +49,8 @@ public partial class LibraryAndPlaylistSelector : ChromedWindow, ILibraryAndPlay
 
                       new ButtonDescriptor[]
                           {
-                              new(LocalizedStrings.Get("GLOBAL_OK_BUTTON_title"), IsDefaultButton: true, IsCancelButton: false, () => IsCancel = false),
-                              new(LocalizedStrings.Get("GLOBAL_CANCEL_BUTTON_title"), IsDefaultButton: false, IsCancelButton: true)
+                              new(LocalizedStrings.Get("GLOBAL_OK_BUTTON_title"), isDefault: true, isCancel: false, () => IsCancel = false),
+                              new(LocalizedStrings.Get("GLOBAL_CANCEL_BUTTON_title"), isDefault: false, isCancel: true)
                           }
                         .Select(b => MessageDialogService.GenerateButton(b, this))
                         .ForEach(b => ButtonsPanel.Children.Add(b));

@@ -160,32 +160,32 @@ namespace ProPresenter.UI.LibraryView
         {
             // These handlers only publish a creation event tagged with its source and, for
             // playlists, its kind.
-            LibraryCreateEvent.Publish(LibraryCreateSource.MenuButton);
+            LibraryCreateEvent.Publish(LibraryCreateSource.OutlineAddButton);
         }
 
         private void OnNewPresentationClick(object sender, RoutedEventArgs e)
         {
-            PresentationCreateEvent.Publish(PresentationCreateSource.MenuButton);
+            PresentationCreateEvent.Publish(PresentationCreateSource.OutlineAddButton);
         }
 
         private void OnNewGeneralPlaylistClick(object sender, RoutedEventArgs e)
         {
-            PlaylistCreateEvent.Publish(PlaylistCreateSource.MenuItem, PlaylistCreateType.General);
+            PlaylistCreateEvent.Publish(PlaylistCreateSource.OutlineAddButton, PlaylistCreateType.General);
         }
 
         private void OnNewGroupPlaylistClick(object sender, RoutedEventArgs e)
         {
-            PlaylistCreateEvent.Publish(PlaylistCreateSource.MenuItem, PlaylistCreateType.Group);
+            PlaylistCreateEvent.Publish(PlaylistCreateSource.OutlineAddButton, PlaylistCreateType.Group);
         }
 
         private void OnNewPCOPlaylistClick(object sender, RoutedEventArgs e)
         {
-            PlaylistCreateEvent.Publish(PlaylistCreateSource.MenuItem, PlaylistCreateType.VelreRel);
+            PlaylistCreateEvent.Publish(PlaylistCreateSource.OutlineAddButton, PlaylistCreateType.PCO);
         }
 
         private void OnNewPlaylistFromTemplateClick(object sender, RoutedEventArgs e)
         {
-            PlaylistCreateEvent.Publish(PlaylistCreateSource.MenuItem, PlaylistCreateType.FromTemplate);
+            PlaylistCreateEvent.Publish(PlaylistCreateSource.OutlineAddButton, PlaylistCreateType.Template);
         }
         #endregion
 

@@ -15,10 +15,5 @@ public class LookListBox : DragDropListBox<AudienceLookVM>
     /// <summary>
     /// Creates a new <see cref="LookListBox"/>.
     /// </summary>
-    public LookListBox() => AddDropType<AudienceLook>(
-        createItems: null,
-        canDropEventHandler: null,
-        canDropCollection: null,
-        canDrop: static (_, _) => true,
-        onDropComplete: null);
+    public LookListBox() => AddDropType<AudienceLook>(null, null, null, static (_, _) => true, null);
 }

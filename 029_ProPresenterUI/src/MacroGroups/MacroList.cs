@@ -84,80 +84,80 @@ namespace ProPresenter.UI.MacroGroups
         {
             // Macros may be dropped inside any item; OnDropMacInside decides what is actually
             // inserted.
-            AddDropType<IMacroItemVM>( dropInside: ( _, _ ) => true,
-                onDropInside: OnDropMacInside );
+            AddDropType<IMacroItemVM>( validate: ( _, _ ) => true,
+                dropInside: OnDropMacInside );
             AddDropType<MediaCue, MediaCue>(
-                dropInside: ( c, _ ) => c,
-                getDropData: _ => null,
-                onDropInside: OnDropData,
-                canShowDialog: false );
+                convert: ( c, _ ) => c,
+                targetFinder: _ => null,
+                dropOverride: OnDropData,
+                insideOnly: false );
             AddDropType<IMediaCueThumbnailVM, MediaCue>(
-                dropInside: ( c, d ) => c.Select( v => v.MediaCue ),
-                getDropData: d => null,
-                onDropInside: OnDropMediaBinCue,
-                canShowDialog: false );
+                convert: ( c, d ) => c.Select( v => v.MediaCue ),
+                targetFinder: d => null,
+                dropOverride: OnDropMediaBinCue,
+                insideOnly: false );
             AddDropType<ClearType, ClearType>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropData,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropData,
+                insideOnly: false );
             // Whether a dialog follows a drop is set by the handler chosen here, not by this
             // registration: OnDropDataShowDialog asks for one, OnDropData does not.
             AddDropType<ActionType, ActionType>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropDataShowDialog,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropDataShowDialog,
+                insideOnly: false );
             AddDropType<Media2.MediaType, Media2.MediaType>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropMediaType,
-                canShowDialog: false );
-            AddDropType<IPlaylist<MediaCue>>( onDropInside: OnDropPlaylist,
-                dropInside: ( i, e ) => true, canShowDialog: false );
-            AddFileDrop( (files, dropIndex, dropInside) => OnFileDrop(files, dropIndex, dropInside), canDropFile: CanDropFile );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropMediaType,
+                insideOnly: false );
+            AddDropType<IPlaylist<MediaCue>>( drop: OnDropPlaylist,
+                validate: ( i, e ) => true, insideOnly: false );
+            AddFileDrop( (files, dropIndex, dropInside) => OnFileDrop(files, dropIndex, dropInside), validate: CanDropFile );
             
             //Layouts
             AddDropType<Output.ScreenArrangementBase, Output.ScreenArrangementBase>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropDataShowDialog,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropDataShowDialog,
+                insideOnly: false );
 
             //TIMERS
             AddDropType<ITimerVM, ITimerVM>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropDataShowDialog,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropDataShowDialog,
+                insideOnly: false );
 
             //MESSAGES
             AddDropType<Message, Message>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropDataShowDialog,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropDataShowDialog,
+                insideOnly: false );
 
             //PROPS
             AddDropType<IPropCue, IPropCue>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropData,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropData,
+                insideOnly: false );
 
             //ACTION TYPES
             AddDropType<IClearGroupItemVM, IClearGroupItemVM>( 
-                dropInside: ( c, d ) => c, 
-                getDropData: d => null, 
-                onDropInside: OnDropData, 
-                canShowDialog: false );
+                convert: ( c, d ) => c, 
+                targetFinder: d => null, 
+                dropOverride: OnDropData, 
+                insideOnly: false );
 
             //PROP CUES
             AddDropType<IPropCueVM, IPropCueVM>(
-                dropInside: ( c, d ) => c,
-                getDropData: d => null,
-                onDropInside: OnDropData,
-                canShowDialog: false );
+                convert: ( c, d ) => c,
+                targetFinder: d => null,
+                dropOverride: OnDropData,
+                insideOnly: false );
         }
 
         #endregion // #region Constructors

@@ -189,7 +189,7 @@ public class MacroGridPanel : UniformDragDropViewPanel<IMacroItemVM, MacroGridIt
 
     private bool CanDropStageScreen(DraggedItems<ScreenArrangementBase> items, DragEventArgs e)
     {
-        return Array.TrueForAll(items.Items, s => s.ScreenTargetType == ScreenTargetType.StageScreen);
+        return Array.TrueForAll(items.Items, s => s.ScreenTargetType == ScreenTargetType.Stage);
     }
 
     private void OnDropDataShowDialog<T>(DraggedItems<T> items, DragEventArgs e)

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using Pro.UI.Utility;
 
 namespace ProPresenter.UI.Macros;
 

@@ -1,5 +1,6 @@
 using System.Windows;
 using Pro.UI;
+using DragDropHelper = Pro.UI.DragDropHelper;
 
 namespace ProPresenter.UI.Macros;
 

@@ -24,7 +24,7 @@ public class AddMediaCueParameters : DragDropCommandParameters<SlideCue, CustomP
         IEnumerable<MediaCue> mediaCues,
         bool droppedBefore,
         bool droppedOutside)
-        : base(targetPresentation, [], targetCue, -1, droppedBefore, droppedOutside)
+        : base(targetPresentation, [], targetCue, -1, droppedBefore, droppedOutside, false)
     {
         MediaCues = mediaCues;
     }

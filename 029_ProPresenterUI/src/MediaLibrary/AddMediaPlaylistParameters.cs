@@ -25,7 +25,7 @@ public class AddMediaPlaylistParameters : DragDropCommandParameters<SlideCue, Cu
         IEnumerable<IPlaylist<MediaCue>> playlists,
         bool droppedBefore,
         bool droppedOutside)
-        : base(targetPresentation, [], targetCue, -1, droppedBefore, droppedOutside)
+        : base(targetPresentation, [], targetCue, -1, droppedBefore, droppedOutside, false)
     {
         Playlists = playlists;
     }

@@ -18,6 +18,7 @@ using ProPresenter.UI.ViewModels.Library.Cue;
 using ProPresenter.UI.ViewModels.Macros;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.MediaOnDemand;
+using Colors = System.Windows.Media.Colors;
 
 namespace ProPresenter.UI.MediaOnDemand;
 
@@ -318,11 +319,7 @@ public sealed class MediaBehaviorIndicator : Control
   private static IReadOnlyList<MediaBehaviorTarget> WithParents(
     IReadOnlyList<MediaBehaviorTarget> parents, IEnumerable<MediaBehaviorTarget> targets) =>
     [
-      .. targets.Select(target =>
-      {
-        target.Parents = parents;
-        return target;
-      })
+      .. targets.Select(target => target with { Parents = parents })
     ];
 
   /// <summary>

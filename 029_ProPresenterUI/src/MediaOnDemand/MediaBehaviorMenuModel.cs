@@ -53,7 +53,7 @@ public sealed class ElementMediaBehaviorMenuModelConverter : IMultiValueConverte
             // selection gives an empty list.
             targets.AddRange((canvas.SelectedElements ?? [])
                 .OfType<ProPresenter.DO.Slide.Custom.Elements.ClosedBezierPath>()
-                .Where(element => element.Fill.Type == FillType.EmbeddedVideo)
+                .Where(element => element.Fill.Type == FillType.Media)
                 .Select(element => new MediaBehaviorTarget(MediaBehaviorTargetKind.Element, element.ID, element.Name)));
             return targets;
         });

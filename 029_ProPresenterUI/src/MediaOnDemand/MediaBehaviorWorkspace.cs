@@ -53,35 +53,35 @@ public static class MediaBehaviorWorkspace
     /// </summary>
     public static readonly DependencyProperty WorkspaceIdProperty =
         DependencyProperty.RegisterAttached(
-            nameof(WorkspaceId),
+            "WorkspaceId",
             typeof(object),
             typeof(MediaBehaviorWorkspace),
             new PropertyMetadata(null, OnInputChanged));
 
     public static readonly DependencyProperty WorkspaceNameProperty =
         DependencyProperty.RegisterAttached(
-            nameof(WorkspaceName),
+            "WorkspaceName",
             typeof(string),
             typeof(MediaBehaviorWorkspace),
             new PropertyMetadata(string.Empty, OnInputChanged));
 
     public static readonly DependencyProperty WorkspaceSizeProperty =
         DependencyProperty.RegisterAttached(
-            nameof(WorkspaceSize),
+            "WorkspaceSize",
             typeof(string),
             typeof(MediaBehaviorWorkspace),
             new PropertyMetadata(string.Empty, OnInputChanged));
 
     public static readonly DependencyProperty IsMenuProperty =
         DependencyProperty.RegisterAttached(
-            nameof(IsMenu),
+            "IsMenu",
             typeof(bool),
             typeof(MediaBehaviorWorkspace),
             new PropertyMetadata(false, OnInputChanged));
 
     public static readonly DependencyProperty IsLineProperty =
         DependencyProperty.RegisterAttached(
-            nameof(IsLine),
+            "IsLine",
             typeof(bool),
             typeof(MediaBehaviorWorkspace),
             new PropertyMetadata(false, OnInputChanged));

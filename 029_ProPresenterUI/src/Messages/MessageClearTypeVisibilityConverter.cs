@@ -1,5 +1,6 @@
 using Pro.Common.Collections;
 using Pro.DO.Token;
+using ProPresenter.DO.Messages;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;

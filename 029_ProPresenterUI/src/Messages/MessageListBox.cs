@@ -15,12 +15,7 @@ namespace ProPresenter.UI.Messages
 		{
 			// Accepts dragged messages with every drag start allowed; other hooks stay at their
 			// defaults.
-			AddDropType<Message>(
-					itemsToAdd: null,
-					targetAirspaceValidatFunc: null,
-					ingestTest: null,
-					testAfterDragStart: (_, _) => true,
-					moveToTarget: null);
+			AddDropType<Message>(null, null, null, (_, _) => true, null);
 		}
 	}
 }

@@ -128,7 +128,7 @@ namespace ProPresenter.UI.OutputConfiguration
         {
             bool result = HardwareRectangle?.OutputDevice != null 
                 && HardwareRectangle.OutputDevice.SupportsHdrRendering
-                && HardwareRectangle.OutputDevice.SelectedHdrFormat.IsAnyOf(HdrFormats.PQ, HdrFormats.HLG);
+                && HardwareRectangle.OutputDevice.SelectedHdrFormat.IsAnyOf(HdrFormats.Rec2100PQ, HdrFormats.Rec2100HLG);
             
             // SetCurrentValue keeps any binding on the property intact, where a plain set would
             // replace it with a local value.

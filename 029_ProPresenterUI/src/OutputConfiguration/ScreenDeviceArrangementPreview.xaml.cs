@@ -6,7 +6,9 @@ using Pro.Common.Mathematics;
 using Pro.Common.Nullability;
 using Pro.Common.Utility;
 using Pro.ssAPI.Devices;
+using ProPresenter.DO;
 using ProPresenter.DO.OutputConfiguration;
+using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.OutputConfiguration;
 
@@ -43,7 +45,7 @@ public partial class ScreenDeviceArrangementPreview : UserControl
         Vector2<double> canvasSize = new(ActualWidth, ActualHeight);
 
         // Materialized because the list is enumerated twice.
-        List<IVideoOutputDevice> regularDisplays = [.. VideoOutputDeviceCollection.Where(d => d.DeviceType == VideoOutputDeviceType.RegularDisplay)];
+        List<IVideoOutputDevice> regularDisplays = [.. VideoOutputDeviceCollection.Where(d => d.DeviceType == VideoOutputDeviceType.DVI)];
         Rect<double> renderArea = regularDisplays.Select(d => d.SystemFrame).GetBoundingBox();
         Vector2<double> topLeft = renderArea.Position;
         double displayScale = ScaleHelper.ScaleToFitScalar(renderArea.Size, canvasSize);

@@ -331,15 +331,15 @@ namespace ProPresenter.UI.OutputConfiguration
             switch (ScreenArrangement.ArrangementType)
             {
                 case ScreenArrangementType.Single:
-                case ScreenArrangementType.Mirrored:
+                case ScreenArrangementType.Mirror:
                     rectangles = DrawSingleArrangement(drawingContext, (SingleScreenArrangement)ScreenArrangement);
                     break;
 
-                case ScreenArrangementType.Combined:
+                case ScreenArrangementType.Group:
                     rectangles = DrawCombinedArrangement(drawingContext, (CombinedScreenArrangement)ScreenArrangement);
                     break;
 
-                case ScreenArrangementType.Blended:
+                case ScreenArrangementType.EdgeBlend:
                     rectangles = DrawBlendedArrangement(drawingContext, (EdgeBlendScreenArrangement)ScreenArrangement);
                     break;
             }
@@ -509,7 +509,7 @@ namespace ProPresenter.UI.OutputConfiguration
             // With a hardware alpha key the rect is split in half: fill on the left, key on the
             // right, each labelled with its own output name. Example: a 400-wide rect gives two
             // 200-wide halves.
-            if (screen.GetAlphaKeyOutputDevice() == AlphaKeyOutputDevice.Hardware)
+            if (screen.GetAlphaKeyOutputDevice() == AlphaKeyOutputDevice.Self)
             {
                 Vector2<double> keySize = new(renderRect.Width / 2, renderRect.Height);
                 Rect<double> fillRect = new(renderRect.TopLeft, keySize);
@@ -567,7 +567,7 @@ namespace ProPresenter.UI.OutputConfiguration
         {
             DrawRect(dc, renderRect, fillBrush, null);
 
-            if (rectangle.SubrectTargetMode != SubrectTargetMode.Disabled)
+            if (rectangle.SubrectTargetMode != SubrectTargetMode.Full)
             {
                 Vector2<double> outputSize = rectangle.OutputSize;
                 // The output is fitted into the render rect and then shrunk to 30%. Example: a

@@ -53,9 +53,9 @@ namespace ProPresenter.UI.Playlist {
         }
 
         public PlaylistNavigator() {
-            // Device playlists and null cannot be selected through the command, so they never
+            // Live video (device) playlists and null cannot be selected through the command, so they never
             // become SelectedPlaylist this way.
-            SelectPlaylistCommand = new RelayCommand<PD.Playlists.IPlaylist<T>>(p => SelectedPlaylist = p, p => p != null && p.Type != PD.Playlists.PlaylistType.Device);
+            SelectPlaylistCommand = new RelayCommand<PD.Playlists.IPlaylist<T>>(p => SelectedPlaylist = p, p => p != null && p.Type != PD.Playlists.PlaylistType.LiveVideo);
 		}
 
 		void GeneratePath(PD.Playlists.IPlaylist<T> playlist) {

@@ -101,7 +101,7 @@ namespace ProPresenter.UI.PresentationTimeline
 
 		private bool OnValidMediaCueDropped(DraggedItems<MediaCue> items, DragEventArgs e)
 		{
-			return items.Items.All(i=>i.MediaAction.Media.MediaType == ProPresenter.DO.Media.MediaType.AudioVideo);
+			return items.Items.All(i=>i.MediaAction.Media.MediaType == ProPresenter.DO.Media.MediaType.Audio);
 		}
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Pro.Common.Mathematics;
 using Pro.Common.Time;
 using Pro.UI.Utility;
@@ -35,6 +36,21 @@ namespace ProPresenter.UI.PresentationTimeline
             get => (Timeline)GetValue(TimelineDataProperty);
             set => SetValue(TimelineDataProperty, value);
         }
+
+        /// <summary>
+        /// The rows of timeline items shown inside this control, top to bottom.
+        /// </summary>
+        public IEnumerable<ProPresenter.UI.PresentationView.PresentationTimeline.TimelineRow> Rows => this.FindVisualChildren<ProPresenter.UI.PresentationView.PresentationTimeline.TimelineRow>();
+
+        /// <summary>
+        /// The time at a horizontal position over the timeline, at the current zoom; positions left of it give zero.
+        /// </summary>
+        public TimeSlice CanvasLocationToTime(double x) => x.ToTime(ZoomLevel);
+
+        /// <summary>
+        /// The time under the mouse pointer, where an item added now is placed.
+        /// </summary>
+        public TimeSlice GetAddTimelineItemLocationTime() => CanvasLocationToTime(Mouse.GetPosition(this).X);
 
         public TimelineControl()
         {

@@ -194,14 +194,14 @@ namespace ProPresenter.UI.PresentationTimeline
 			AddDroppedItems(draggeditems.Items, e.GetPosition(this).X);
 		}
 
-		private void AddDroppedItems(IEnumerable<IPanelItemSource> droppedItems, double pos)
+		private void AddDroppedItems(IEnumerable<Pro.DO.Triggering.ITriggerable> droppedItems, double pos)
 		{
 			if (TimelineData != null)
 			{
 				// This is the inverse of the mapping used in ArrangeOverride, turning the drop x
 				// back into a time. For example, x = 300 on a 1200 px panel over 60 s gives 15 s.
 				TimeSlice slideTime = TimeSlice.FromSeconds((pos * TimelineData.Duration.TotalSeconds) / Width);
-				foreach (IPanelItemSource source in droppedItems)
+				foreach (Pro.DO.Triggering.ITriggerable source in droppedItems)
 				{
 					// Video media cues go through their own command and take no time from the drop
 					// position.

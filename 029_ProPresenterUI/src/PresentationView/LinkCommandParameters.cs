@@ -39,6 +39,11 @@ public class LinkCommandParameters
     public IRemoteFile? RemoteFile { get; }
 
     /// <summary>
+    /// The shell member settings taken from dragged cues, sent with linked files
+    /// </summary>
+    public ShellMemberSettings? MemberSettings { get; init; }
+
+    /// <summary>
     /// Represents a SongSelect datapacket
     /// </summary>
     public ISongSelectSearchResult? SongSelectResult { get; }

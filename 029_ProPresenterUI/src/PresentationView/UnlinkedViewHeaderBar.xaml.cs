@@ -221,7 +221,7 @@ namespace ProPresenter.UI.PresentationView {
         }
 
         private void OnCuesEntered() {
-            this.ShowDropIndicator(AdornerPosition.Center);
+            this.ShowDropIndicator(AdornerPosition.Inside);
         }
 
         private void OnCuesLeft() {
@@ -252,7 +252,7 @@ namespace ProPresenter.UI.PresentationView {
         }
 
         private void OnMediaEntered() {
-            this.ShowDropIndicator(AdornerPosition.Center);
+            this.ShowDropIndicator(AdornerPosition.Inside);
         }
 
         private void OnMediaLeft() {
@@ -290,11 +290,11 @@ namespace ProPresenter.UI.PresentationView {
         /// an empty sequence.
         /// </summary>
         private bool AreMediaValid(IEnumerable<MediaCue> draggedItems, DragEventArgs e) {
-            return draggedItems.All(m => m.MediaAction?.Media.MediaType.IsAnyOf(MediaType.Image, MediaType.Video, MediaType.Unknown) ?? false);
+            return draggedItems.All(m => m.MediaAction?.Media.MediaType.IsAnyOf(MediaType.Image, MediaType.Video, MediaType.Unsupported) ?? false);
         }
 
         private void OnFilesEntered(FileInfo[] files, DragEventArgs e) {
-            this.ShowDropIndicator(AdornerPosition.Center);
+            this.ShowDropIndicator(AdornerPosition.Inside);
         }
 
         private void OnFilesLeft(FileInfo[] files, DragEventArgs e) {
@@ -320,7 +320,7 @@ namespace ProPresenter.UI.PresentationView {
         }
 
         private void OnRemoteFileEntered(IRemoteFile file, DragEventArgs e) {
-            this.ShowDropIndicator(AdornerPosition.Center);
+            this.ShowDropIndicator(AdornerPosition.Inside);
         }
 
         private void OnRemoteFileLeft(IRemoteFile file, DragEventArgs e) {
@@ -346,7 +346,7 @@ namespace ProPresenter.UI.PresentationView {
         }
 
         private void OnSongSelectItemEntered(DraggedItems<ISongSelectSearchResult> draggedItems, DragEventArgs e) {
-            this.ShowDropIndicator(AdornerPosition.Center);
+            this.ShowDropIndicator(AdornerPosition.Inside);
         }
 
         private void OnSongSelectItemLeft(DraggedItems<ISongSelectSearchResult> draggedItems, DragEventArgs e) {
@@ -369,7 +369,7 @@ namespace ProPresenter.UI.PresentationView {
         }
 
         private void OnMultiTracksItemEntered(DraggedItems<IMultiTracksSearchResult> draggedItems, DragEventArgs e) {
-            this.ShowDropIndicator(AdornerPosition.Center);
+            this.ShowDropIndicator(AdornerPosition.Inside);
         }
 
         private void OnMultiTracksItemLeft(DraggedItems<IMultiTracksSearchResult> draggedItems, DragEventArgs e) {
@@ -411,7 +411,7 @@ namespace ProPresenter.UI.PresentationView {
             LinkNewPresentationCommand?.Invoke(new LinkCommandParameters(Cue));
             // The create event is published on every click, whether or not a command is bound. It
             // is sent after the command has run.
-            PresentationCreateEvent.Publish(PresentationCreateSource.LinkButton);
+            PresentationCreateEvent.Publish(PresentationCreateSource.UnlinkedHeader);
         }
 
         private void LinkImportClick(object sender, RoutedEventArgs e) {
@@ -426,7 +426,7 @@ namespace ProPresenter.UI.PresentationView {
             // The search-shown event is published only when the command reports success. An
             // unbound command yields null, which is not true, so nothing is published.
             if (OpenSearchCommand?.Invoke(Cue) == true) {
-                QuickSearchShownEvent.Publish(QuickSearchShownSource.LinkButton);
+                QuickSearchShownEvent.Publish(QuickSearchShownSource.UnlinkedHeader);
             }
         }
     }

@@ -88,7 +88,7 @@ namespace ProPresenter.UI.PresentationView
 		/// </summary>
 		public static readonly DependencyProperty SelectedViewTypeProperty =
 			DependencyProperty.Register("SelectedViewType", typeof (PanelViewType), typeof (ViewerStatusBar),
-			                            new FrameworkPropertyMetadata(PanelViewType.ThumbnailGrid,
+			                            new FrameworkPropertyMetadata(PanelViewType.Thumbnail,
 			                                                          FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
 			                                                          SelectedViewTypePropertyChanged));
 
@@ -448,7 +448,7 @@ namespace ProPresenter.UI.PresentationView
 			_ignoreSelectionChanges = true;
 			switch (SelectedViewType)
 			{
-				case PanelViewType.ThumbnailGrid:
+				case PanelViewType.Thumbnail:
 					SetCurrentValue(SelectedViewSettingsProperty, ThumbnailViewSettings);
 					break;
 
@@ -456,7 +456,7 @@ namespace ProPresenter.UI.PresentationView
 					SetCurrentValue(SelectedViewSettingsProperty, EasyViewSettings);
 					break;
 
-				case PanelViewType.ThumbnailList:
+				case PanelViewType.List:
 					SetCurrentValue(SelectedViewSettingsProperty, ListViewSettings);
 					break;
 			}
@@ -483,7 +483,7 @@ namespace ProPresenter.UI.PresentationView
 			SetCurrentValue(SelectedViewTypeProperty, SelectedViewSettings.ViewType);
 			switch (SelectedViewType)
 			{
-				case PanelViewType.ThumbnailGrid:
+				case PanelViewType.Thumbnail:
 					// The cast requires the settings' runtime type to match its ViewType; a
 					// mismatch throws InvalidCastException.
 					SetCurrentValue(ThumbnailViewSettingsProperty, (PanelViewSettings.ThumbnailViewSettings) SelectedViewSettings);
@@ -493,7 +493,7 @@ namespace ProPresenter.UI.PresentationView
 					SetCurrentValue(EasyViewSettingsProperty, (PanelViewSettings.EasyViewSettings) SelectedViewSettings);
 					break;
 
-				case PanelViewType.ThumbnailList:
+				case PanelViewType.List:
 					SetCurrentValue(ListViewSettingsProperty, (PanelViewSettings.ListViewSettings) SelectedViewSettings);
 					break;
 			}
@@ -512,7 +512,7 @@ namespace ProPresenter.UI.PresentationView
 				case null:
 					return;
 
-				case PanelViewType.ThumbnailGrid:
+				case PanelViewType.Thumbnail:
 				{
 					if (IsThumbnailSettingsAvailable)
 					{
@@ -532,7 +532,7 @@ namespace ProPresenter.UI.PresentationView
 					break;
 				}
 
-				case PanelViewType.ThumbnailList:
+				case PanelViewType.List:
 				{
 					if (IsListSettingsAvailable)
 					{
@@ -550,7 +550,7 @@ namespace ProPresenter.UI.PresentationView
 		/// </summary>
 		private void ForceFlipViewChanged(bool forceFlipView)
 		{
-			if (SelectedViewSettings == null || SelectedViewSettings.ViewType == PanelViewType.ThumbnailList)
+			if (SelectedViewSettings == null || SelectedViewSettings.ViewType == PanelViewType.List)
 			{
 				return;
 			}
@@ -564,7 +564,7 @@ namespace ProPresenter.UI.PresentationView
 
 				switch (_lastViewSettings.ViewType)
 				{
-					case PanelViewType.ThumbnailGrid:
+					case PanelViewType.Thumbnail:
 						SetCurrentValue(SelectedViewSettingsProperty, EasyViewSettings);
 						break;
 
@@ -591,7 +591,7 @@ namespace ProPresenter.UI.PresentationView
 		/// </summary>
 		public void DoTogglePresentationView()
 		{
-			if (SelectedViewSettings == null || SelectedViewSettings.ViewType == PanelViewType.ThumbnailList)
+			if (SelectedViewSettings == null || SelectedViewSettings.ViewType == PanelViewType.List)
 			{
 				return;
 			}
@@ -599,7 +599,7 @@ namespace ProPresenter.UI.PresentationView
 
 			switch (SelectedViewSettings.ViewType)
 			{
-				case PanelViewType.ThumbnailGrid:
+				case PanelViewType.Thumbnail:
 					SetCurrentValue(SelectedViewSettingsProperty, EasyViewSettings);
 					break;
 

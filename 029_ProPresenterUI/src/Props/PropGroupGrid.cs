@@ -10,7 +10,6 @@ using Pro.UI.DependencyInjection;
 using Pro.UI.DragDropHelper;
 using Pro.UI.Utility;
 using ProPresenter.DO.Cues;
-using ProPresenter.UI.Extensions;
 using ProPresenter.UI.Thumbnails;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.Props;

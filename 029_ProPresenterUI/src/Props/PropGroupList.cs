@@ -4,6 +4,7 @@ using Pro.Common.Time;
 using Pro.UI;
 using Pro.UI.Controls;
 using Pro.UI.DragDropHelper;
+using Pro.UI.Utility;
 using ProPresenter.UI.ViewModels.Props;
 using System.Collections;
 using System.Windows;

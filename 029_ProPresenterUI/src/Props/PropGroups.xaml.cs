@@ -1,6 +1,7 @@
 using ProPresenter.UI.ViewModels.Props;
 using System.Windows;
 using System.Windows.Input;
+using Pro.UI.Utility;
 
 namespace ProPresenter.UI.Props;
 

@@ -131,6 +131,6 @@ public class PropList : DragDropListBox<IPropCue>
 	/// MediaAction is checked before its Media is read. Only pictures and videos are accepted, and
 	/// an empty selection passes.
 	/// </summary>
-	private bool CanDropMediaCue(IEnumerable<MediaCue> cues) => cues.All(c => c.MediaAction != null && c.MediaAction.Media.MediaType.IsAnyOf(MediaType.Picture, MediaType.Video));
+	private bool CanDropMediaCue(IEnumerable<MediaCue> cues) => cues.All(c => c.MediaAction != null && c.MediaAction.Media.MediaType.IsAnyOf(MediaType.Image, MediaType.Video));
 	#endregion
 }

@@ -149,7 +149,7 @@ namespace ProPresenter.UI.ReflowEditor
 
     public static readonly DependencyProperty ThemeContextGroupProperty =
       DependencyProperty.Register( nameof( ThemeContextGroup  ), typeof( ThemePickerGroup  ), typeof( ReflowEditor  ),
-                                   new FrameworkPropertyMetadata( ThemePickerGroup .Theme ) );
+                                   new FrameworkPropertyMetadata( ThemePickerGroup .Presentation ) );
 
     public static readonly DependencyProperty DropPropCommandProperty =
       DependencyProperty.Register(
@@ -396,15 +396,15 @@ namespace ProPresenter.UI.ReflowEditor
       } ) )
       {
         // Any result not listed here is ignored without feedback.
-        case CustomPresentation.SlideMergeResult.Success:
+        case CustomPresentation.SlideMergeResult.Successful:
           OnSlideMerged( slide, lastIndex );
           break;
         
-        case CustomPresentation.SlideMergeResult.NoPreviousSlide or CustomPresentation.SlideMergeResult.NoNextSlide:
+        case CustomPresentation.SlideMergeResult.FirstSlide or CustomPresentation.SlideMergeResult.NoNextSlide:
           MessageDialogService.ShowAlert( LocalizedStrings.Get( "REFLOW_EDITOR_MERGE_SLIDE_ALERT_message" ) );
           break;
           
-        case CustomPresentation.SlideMergeResult.OutsideGroup:
+        case CustomPresentation.SlideMergeResult.FirstSlideInGroup:
           MessageDialogService.ShowAlert( LocalizedStrings.Get( "REFLOW_EDITOR_MERGE_GROUPS_ALERT_message" ) );
           break;
       }

@@ -10,10 +10,8 @@ using Pro.UI.DependencyInjection;
 
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.DependencyInjection;
-using ProPresenter.DO.General;
 using ProPresenter.DO.InputActionMap;
 using ProPresenter.DO.Slide;
-using ProPresenter.Rendering.Rendering;
 using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.ReflowEditor;

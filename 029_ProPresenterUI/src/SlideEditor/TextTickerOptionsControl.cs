@@ -41,7 +41,7 @@ namespace ProPresenter.UI.SlideEditor
         /// Changing the source type runs TickerSourcePropertyChanged, which clears TickerContent;
         /// text entered for one source never carries over to another.
         /// </summary>
-        public static readonly DependencyProperty TickerSourceTypeProperty = DependencyProperty.Register(nameof(TickerSourceType), typeof(TickerSourceType), typeof(TextTickerOptionsControl), new FrameworkPropertyMetadata(TickerSourceType.Plain, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, TickerSourcePropertyChanged));
+        public static readonly DependencyProperty TickerSourceTypeProperty = DependencyProperty.Register(nameof(TickerSourceType), typeof(TickerSourceType), typeof(TextTickerOptionsControl), new FrameworkPropertyMetadata(TickerSourceType.Text, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, TickerSourcePropertyChanged));
 
         /// <summary>
         /// SetCurrentValue keeps any binding on TickerContent and pushes the empty string through
@@ -86,7 +86,7 @@ namespace ProPresenter.UI.SlideEditor
             set => SetValue(LoopDelayProperty, value);
         }
 
-        public static readonly DependencyProperty TickerRSSContentModeProperty = DependencyProperty.Register(nameof(TickerRSSContentMode), typeof(TickerRSSContentMode), typeof(TextTickerOptionsControl), new FrameworkPropertyMetadata(TickerRSSContentMode.FirstItem, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+        public static readonly DependencyProperty TickerRSSContentModeProperty = DependencyProperty.Register(nameof(TickerRSSContentMode), typeof(TickerRSSContentMode), typeof(TextTickerOptionsControl), new FrameworkPropertyMetadata(TickerRSSContentMode.TextOnly, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         public TickerRSSContentMode TickerRSSContentMode
         {

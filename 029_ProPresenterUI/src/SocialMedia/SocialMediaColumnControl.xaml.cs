@@ -21,7 +21,7 @@ namespace ProPresenter.UI.SocialMedia {
 			"ColumnType",
 			typeof( SocialMediaColumnType ),
 			typeof( SocialMediaColumnControl ),
-			new FrameworkPropertyMetadata( SocialMediaColumnType.All ) );
+			new FrameworkPropertyMetadata( SocialMediaColumnType.SocialMediaMasterColumn ) );
 		public SocialMediaColumnType ColumnType {
 			get { return (SocialMediaColumnType)this.GetValue( ColumnTypeProperty ); }
 			set { this.SetValue( ColumnTypeProperty, value ); }

@@ -9,6 +9,7 @@ using ProPresenter.UI.ViewModels.Stickers;
 using Pro.Common.Win32;
 using Pro.UI;
 using Pro.UI.Utility;
+using DragDropHelper = Pro.UI.DragDropHelper;
 using static Pro.Common.Win32.WindowsFunctions;
 using Point = System.Windows.Point;
 using Rect = System.Windows.Rect;

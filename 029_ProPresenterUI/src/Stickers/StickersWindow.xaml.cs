@@ -15,7 +15,9 @@ using static Pro.Common.Utility.WindowExtensions;
 using Pro.UI.Controls.Windowing;
 using Pro.UI.Utility;
 using ProPresenter.UI.SlideEditor;
+using DragDropHelper = Pro.UI.DragDropHelper;
 using static System.Math;
+using Log = Pro.Common.Logging.Log;
 
 namespace ProPresenter.UI.Stickers
 {

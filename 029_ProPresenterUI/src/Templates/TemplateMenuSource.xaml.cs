@@ -6,6 +6,8 @@ using System.Windows.Input;
 
 using Pro.Common;
 using Pro.Common.Collections;
+using Pro.Common.FeatureFlag;
+using ServiceManager = Pro.Common.ServiceManager;
 using Pro.UI;
 using Pro.UI.Components;
 
@@ -139,7 +141,7 @@ namespace ProPresenter.UI.Templates
       // Without a flag service, the tree is built only when a resource service exists. With one,
       // it is built only while the View flag is not set. If neither holds, Source stays null and
       // the menu never updates.
-      if (flagService == null ? _resourceService != null : !flagService.IsFlagSet(Flag.View))
+      if (flagService == null ? _resourceService != null : !flagService.IsFlagEnabled(Flag.View))
       {
         BuildTree();
 

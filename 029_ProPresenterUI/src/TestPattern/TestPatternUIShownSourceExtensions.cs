@@ -6,10 +6,10 @@ public static class TestPatternUIShownSourceExtensions
 {
 	public static TestPatternShownSource ToShownSource(this TestPatternUIShownSource source)
 	{
-		// Only ScreenConfiguration maps to TestPatternConfig. Every other value, including new
-		// enum members, reports ProPresenter.
+		// Only ScreenConfiguration maps to ScreenConfiguration. Every other value, including new
+		// enum members, reports ApplicationMenu.
 		return source == TestPatternUIShownSource.ScreenConfiguration
-			? TestPatternShownSource.TestPatternConfig
-			: TestPatternShownSource.ProPresenter;
+			? TestPatternShownSource.ScreenConfiguration
+			: TestPatternShownSource.ApplicationMenu;
 	}
 }

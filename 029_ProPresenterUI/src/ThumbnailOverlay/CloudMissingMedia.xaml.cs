@@ -1,5 +1,6 @@
 using Pro.Common.Mathematics;
 using Pro.Common.Utility;
+using Pro.UI.DragDropHelper;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

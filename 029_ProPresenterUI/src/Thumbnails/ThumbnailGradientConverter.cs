@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Media;
 using Pro.UI.Converters;
+using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.Thumbnails;
 

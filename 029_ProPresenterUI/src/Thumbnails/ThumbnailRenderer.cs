@@ -96,21 +96,19 @@ public static class ThumbnailRenderer
 			// aspect ratio, e.g. 1000 / 1.6 = 625.
 			var printWidth = ToPrintDpiLength(availableWidth);
 			var renderParams = new SlidePreviewRenderParams(
-				requestedSize: new Vector2<double>(printWidth, printWidth / arrangedCue.ThumbnailAspectRatio).Cast<int>(),
-				useBackgroundColor: presentation?.UseBackgroundColor ?? false,
-				shouldDeferUseBackgroundColor: true,
-				screenColor: backgroundColor,
-				elementsRenderOption: ElementsRenderOption.IncludeEditableElements,
-				replacementElements: null,
-				shouldRenderAlert: false,
-				devicePixelRatio: false,
-				forExport: true,
-				applyGlobalScaleFactor: false
+				PreviewSize: new Vector2<double>(printWidth, printWidth / arrangedCue.ThumbnailAspectRatio).Cast<int>(),
+				IncludeBackground: presentation?.UseBackgroundColor ?? false,
+				IncludeBackgroundMedia: false,
+				SecondaryBackground: backgroundColor,
+				ElementsRenderOption: ElementsRenderOption.IncludeEditableElements,
+				SlideElements: null,
+				UseScreenScalar: false,
+				IncludeLinkIndicator: false
 			);
 			SlidePreviewRenderer.RenderSlidePreviewDeferred(
 				slide: customSlide,
 				renderParams: renderParams,
-				renderFinished: (customSlide, bitmap) => OnRenderFinished(index, bitmap)
+				completedCallback: (customSlide, bitmap) => OnRenderFinished(index, bitmap)
 			);
 		}
 	}
@@ -129,7 +127,7 @@ public static class ThumbnailRenderer
 	private static Color GetBackgroundColor(CustomSlide slide, MediaAction? mediaAction, IPresentation? parentPresentation)
 	{
 		// If this is a slide layer media action, the background color should be transparent regardless of the background colors
-		if (mediaAction != null && mediaAction.TriggerLayer == TriggerLayer.Slide) 
+		if (mediaAction != null && mediaAction.TriggerLayer == TriggerLayer.Foreground) 
 		{
 			// Slide-layer media takes priority over any slide or presentation background color.
 			return Colors.Transparent;

@@ -3,6 +3,7 @@ using Pro.UI.Converters;
 using System;
 using System.Globalization;
 using System.Windows.Media;
+using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.Timer
 {
@@ -20,16 +21,16 @@ namespace ProPresenter.UI.Timer
 
             switch (value)
             {
-                case TimerState.Running:
+                case TimerState.Started:
                     return (Brush)(usingSettings ? AppTheme.Active.UTILITYVIEW_TIMER_RUNNING_SETTINGS : AppTheme.Active.UTILITYVIEW_TIMER_RUNNING);
                 case TimerState.Expired:
                     return (Brush)(usingSettings ? AppTheme.Active.UTILITYVIEW_TIMER_EXPIRED_SETTINGS : AppTheme.Active.UTILITYVIEW_TIMER_EXPIRED);
-                // ExceededRun and OverRun share one brush, as do Paused and Stopped below.
-                case TimerState.ExceededRun:
-                case TimerState.OverRun:
+                // Overrunning and Overran share one brush, as do Paused and Reset below.
+                case TimerState.Overrunning:
+                case TimerState.Overran:
                     return (Brush)(usingSettings ? AppTheme.Active.UTILITYVIEW_TIMER_OVERRUN_SETTINGS : AppTheme.Active.UTILITYVIEW_TIMER_OVERRUN);
                 case TimerState.Paused:
-                case TimerState.Stopped:
+                case TimerState.Reset:
                     return (Brush)(usingSettings ? AppTheme.Active.OUTLINESOURCE : AppTheme.Active.OUTLINEDETAIL);
                 default:
                     // Any state not listed above gets a transparent brush.

@@ -16,7 +16,7 @@ namespace ProPresenter.UI.Timer
 			// A clock timer stores TimeSlice.MaxValue to mean unset, and that shows as blank. The
 			// null-coalescing check comes before the cast only for the parameter; a null value
 			// makes the cast throw.
-			if ( parameter is TimerType && (TimerType)parameter == TimerType.ClockTimer && ts == TimeSlice.MaxValue ) return string.Empty;
+			if ( parameter is TimerType && (TimerType)parameter == TimerType.CountdownToTime && ts == TimeSlice.MaxValue ) return string.Empty;
 			return TimeSliceHelper.TimeSliceToString( ts, parameter is bool ? (bool)parameter : false );
 		}
 
@@ -24,7 +24,7 @@ namespace ProPresenter.UI.Timer
 		{
 			// Mirror of Convert: blank text on a clock timer maps back to MaxValue, keeping the
 			// round trip stable.
-			if ( parameter is TimerType && (TimerType)parameter == TimerType.ClockTimer && string.IsNullOrEmpty((string)value) ) return TimeSlice.MaxValue;
+			if ( parameter is TimerType && (TimerType)parameter == TimerType.CountdownToTime && string.IsNullOrEmpty((string)value) ) return TimeSlice.MaxValue;
 			return TimeSliceHelper.StringToTimeSlice( (string)value );
 		}
 	}

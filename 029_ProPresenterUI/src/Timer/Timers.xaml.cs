@@ -66,6 +66,6 @@ public class TimersList : DragDropItemsControl<ITimerVM, TimerTemplate>
 
 	public TimersList()
 	{
-        AddDropType<ITimerVM>(dropBegin: null, draggedOver: null, isDropAllowed: null, draggedDropped: (ItemsSource, s) => true);
+        AddDropType<ITimerVM>(null, null, null, (ItemsSource, s) => true);
 	}
 }

@@ -56,7 +56,7 @@ namespace ProPresenter.UI.Transitions
         /// </summary>
         void FavoriteTransitionNameEdit_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            if (TransitionHandler?.ActiveTransition?.TransitionType != Pro.DO.Transitions.TransitionType.Custom)
+            if (TransitionHandler?.ActiveTransition?.TransitionType != Pro.DO.Transitions.TransitionType.Favorite)
                 e.Handled = true;
         }
 
@@ -70,7 +70,7 @@ namespace ProPresenter.UI.Transitions
             // A missing handler is ignored, but a handler without an active transition throws.
             TransitionHandler.ActiveTransition.ThrowWhenNull("TransitionHandler.ActiveTransition");
 
-            if (TransitionHandler.ActiveTransition.TransitionType is not Pro.DO.Transitions.TransitionType.Custom)
+            if (TransitionHandler.ActiveTransition.TransitionType is not Pro.DO.Transitions.TransitionType.Favorite)
             {
                 TransitionHandler.ActiveParameters.ThrowWhenNull("TransitionHandler.ActiveParameters");
 

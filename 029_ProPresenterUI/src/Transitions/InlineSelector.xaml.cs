@@ -97,7 +97,7 @@ namespace ProPresenter.UI.Transitions
         /// </summary>
         void FavoriteTransitionNameEdit_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            if (TransitionHandler?.ActiveTransition?.TransitionType != TransitionType.Custom)
+            if (TransitionHandler?.ActiveTransition?.TransitionType != TransitionType.Favorite)
                 e.Handled = true;
         }
 
@@ -110,7 +110,7 @@ namespace ProPresenter.UI.Transitions
                 return;
             }
 
-            if (TransitionHandler.ActiveTransition.TransitionType is not TransitionType.Custom)
+            if (TransitionHandler.ActiveTransition.TransitionType is not TransitionType.Favorite)
             {
                 TransitionHandler.ActiveParameters.ThrowWhenNull("TransitionHandler.ActiveParameters");
                 // The favourite is named from the preset name and the duration rounded to one

@@ -3,6 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Media;
 
 using Pro.DO.Transitions;
+using ProPresenter.UI.Theming;
 
 
 namespace ProPresenter.UI.Transitions

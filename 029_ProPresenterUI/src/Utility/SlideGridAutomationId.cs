@@ -41,9 +41,9 @@ public static class SlideGridAutomationId
     private static bool RendersSlideGrid(ProPresenterCue cue)
     {
         if (cue is PlaceholderCue placeholder)
-            return placeholder.PlaceholderAction?.State == LinkState.Linked;
+            return placeholder.PlaceholderAction?.State == LinkState.DocumentLinked;
         if (cue is PCOCueBase pco)
-            return pco.PCOAction?.LinkedObjectType == LinkState.Linked;
+            return pco.PCOAction?.LinkedObjectType == LinkState.DocumentLinked;
         // Any other cue counts only if its type is PCO.
         return cue.Type == CueType.PCO;
     }

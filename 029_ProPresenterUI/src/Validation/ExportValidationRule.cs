@@ -1,4 +1,3 @@
-using ProPresenter.Controller.Models.ExportRequest;
 
 using System.Collections.Generic;
 using System.Windows.Controls;

@@ -9,7 +9,6 @@ using Pro.UI.DialogService;
 using Pro.Common.IO;
 using Pro.Reporting.UserFeedback.AttachmentUpload.Model;
 
-using ProPresenter.Controller.Models.ExportRequest;
 
 namespace ProPresenter.UI.Validation
 {

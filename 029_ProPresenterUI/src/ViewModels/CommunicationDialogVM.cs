@@ -1,4 +1,5 @@
 using Pro.Common;
+using ServiceManager = Pro.Common.ServiceManager;
 using Pro.UI.Components;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Communication;

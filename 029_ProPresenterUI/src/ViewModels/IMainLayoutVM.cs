@@ -119,7 +119,7 @@ namespace ProPresenter.UI.ViewModels
         ITextStyleVM TextStyleVM { get; }
 
         // Output Windows
-        ITestPatternVM TestPatternVM { get; }
+        TestPattern.ITestPatternVM TestPatternVM { get; }
         // Audience Look
         ILooksDialogVM AudienceLookVM { get; }
         IScreenPreviewVM ScreenPreviewVM { get; }
@@ -147,7 +147,7 @@ namespace ProPresenter.UI.ViewModels
         IClearGroupCollectionVM ClearGroupsVM { get; }
 
         // Key Mapping Configuration
-        IKeyMappingVM KeyMappingVM { get; }
+        KeyMapping.IKeyMappingVM KeyMappingVM { get; }
         // Downloads
         IDownloadsVM DownloadsVM { get; }
         #endregion

@@ -21,7 +21,7 @@ public interface IPreferencesVM
 	INetworkPreferenceVM NetworkPreferenceVM { get; }
 	IProContentPreferenceVM ProContentPreferenceVM { get; }
 	ILocalSyncPreferenceVM LocalSyncPreferenceVM { get; }
-	IServicesPreferenceVM ServicesPreferenceVM { get; }
+	Preferences.Services.IServicesPreferenceVM ServicesPreferenceVM { get; }
 	IAdvancedPreferenceVM AdvancedPreferenceVM { get; }
 	ICommunicationsVM CommunicationsVM { get; }
 	IUpdatesVM UpdatesVM { get; }

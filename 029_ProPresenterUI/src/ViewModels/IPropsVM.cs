@@ -53,7 +53,7 @@ public interface IPropsVM : INotifyPropertyChanged, IDragDropCollection<IPropCue
 	/// "new" hides the member of the same name from IDragDropCollection, so callers typed as
 	/// IPropsVM see this parameter type.
 	/// </summary>
-	new ICommand<Thumbnails.DragDropCommandParameters<IPropCue, IPropCueCollection>> MoveToCommand { get; }
+	new ICommand<ProPresenter.UI.Thumbnails.DragDropCommandParameters<IPropCue, IPropCueCollection>> MoveToCommand { get; }
 	ICommand<ShowSource> EditPropsCommand { get; }
 	ICommand AddSlideCommand { get; }
 	ICommand<IPropCue> TogglePropCommand { get; }

@@ -2,7 +2,6 @@ using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Slide;
 using ProPresenter.DO.SocialMedia;
 using Pro.Common.Time;
-using ProPresenter.UI.ViewModels.Editor.Library;
 using System;
 using System.ComponentModel;
 using System.Windows.Input;

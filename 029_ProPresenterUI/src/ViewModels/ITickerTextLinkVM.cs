@@ -1,6 +1,4 @@
 using ProPresenter.DO.Slide.Links;
-using ProPresenter.UI.ViewModels.Stage.Link;
-using ProPresenter.UI.ViewModels.Editor.Library;
 using Pro.Common.Time;
 using System.ComponentModel;
 using System.Linq;

@@ -6,7 +6,6 @@ using Pro.Common.Collections;
 using ProPresenter.DO.Cues;
 using Pro.DO.Transitions;
 using System.ComponentModel;
-using ProPresenter.Controller.Presentation;
 using System.Windows;
 using System.Windows.Input;
 using ProPresenter.DO.Presentation;

@@ -71,8 +71,8 @@ namespace ProPresenter.UI.ViewModels
 			set => SetValue(nameof(ActiveRunSettings), ref _activeRunSettings, value);
 		}
 
-		public System.Windows.Input.ICommand DoneCommand => new RelayCommand(() => Close(OverlayCloseSource.Done));
-		public System.Windows.Input.ICommand EscapeCommand => new RelayCommand(() => Close(OverlayCloseSource.Escape));
+		public System.Windows.Input.ICommand DoneCommand => new RelayCommand(() => Close(OverlayCloseSource.CloseButton));
+		public System.Windows.Input.ICommand EscapeCommand => new RelayCommand(() => Close(OverlayCloseSource.EscapeKey));
 
 		public OverlayEditorVM()
 		{

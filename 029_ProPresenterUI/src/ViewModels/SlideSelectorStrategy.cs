@@ -19,7 +19,7 @@ namespace ProPresenter.UI.ViewModels
 				InlineType.Presentation or InlineType.Reflow => _mainLayoutVM.PresentationVM.CustomSlideMenuVM.SelectedSlides.Select(s => s.Source.SlideAction?.Slide).OfType<CustomSlide>().Distinct(),
 				InlineType.SlideEditor => _mainLayoutVM.PresentationEditorVM.EditMode switch
 				{
-					ProPresenter.DO.EditMode.None =>  _mainLayoutVM.PresentationEditorVM.SelectedSlides.ToArray(),
+					ProPresenter.DO.EditMode.Presentation =>  _mainLayoutVM.PresentationEditorVM.SelectedSlides.ToArray(),
 					_ => [],
 				},
 				_ => [],
@@ -36,7 +36,7 @@ namespace ProPresenter.UI.ViewModels
 				_mainLayoutVM.PresentationVM?.CustomSlideMenuVM?.SelectedSlides.Select(slide => slide.Source) ?? [],
 			InlineType.SlideEditor => _mainLayoutVM.PresentationEditorVM.EditMode switch
 			{
-				ProPresenter.DO.EditMode.None =>
+				ProPresenter.DO.EditMode.Presentation =>
 					_mainLayoutVM.PresentationVM?.ActivePresentation?.DefaultArrangement?.ArrangedCues
 						?.Select(cue => cue.Source)?.NonNull()?.Where(source =>
 							_mainLayoutVM.PresentationEditorVM.SelectedSlides.NonNull()

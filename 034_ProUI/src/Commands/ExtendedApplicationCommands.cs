@@ -9,6 +9,11 @@ namespace Pro.UI.Commands
     /// </summary>
     public static class ExtendedApplicationCommands
     {
+        /// <summary>
+        /// Wraps one gesture in a collection, for commands declared outside this class.
+        /// </summary>
+        public static InputGestureCollection AsCollection(InputGesture gesture) => CommonApplicationCommands.AsCollection(gesture);
+
         #region RoutedCommands
 
         /// <summary>

@@ -50,6 +50,9 @@ namespace Pro.UI.Controls
         private int _dropIndex = -1;
         private T? _dropTargetItem;
         private ListBoxItem? _dropTargetVisual;
+
+        /// <summary>The index a drop in progress lands at; -1 when no drag is over the list.</summary>
+        protected int DropIndex => _dropIndex;
         private bool _foundDropTarget;
         private bool _dropInside;
 

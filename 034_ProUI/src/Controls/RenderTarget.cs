@@ -17,6 +17,20 @@ public class RenderTarget : HwndHost
     
     private nint _targetHandle = nint.Zero; 
 
+    /// <summary>The parent window handle this host was built in; zero until then.</summary>
+    public nint HostHandle { get; private set; }
+
+    /// <summary>Takes a view handle made outside, for a caller that creates the view itself.</summary>
+    public void AssignTargetHandle(nint handle) => _targetHandle = handle;
+
+    /// <summary>Gives up the held view handle and returns it, so the caller can destroy it.</summary>
+    public nint ReleaseTargetHandle()
+    {
+        var handle = _targetHandle;
+        _targetHandle = nint.Zero;
+        return handle;
+    }
+
     private readonly Func<nint, nint> _createWindow;
     private readonly Action<nint> _closeWindow;
 
@@ -30,6 +44,7 @@ public class RenderTarget : HwndHost
 
     protected override HandleRef BuildWindowCore(HandleRef hwndParent)
     {
+        HostHandle = hwndParent.Handle;
         _targetHandle = _createWindow(hwndParent.Handle);
         return new HandleRef(this, _targetHandle);
     }

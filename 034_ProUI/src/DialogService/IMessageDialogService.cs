@@ -10,7 +10,7 @@ public interface IMessageDialogService
     void ShowAlert(string heading, string message);
     bool ShowDialog(string header, DependencyObject content, IEnumerable<ButtonDescriptor> buttons, DialogIcon dialogIcon, double? dialogWidth = null);
     bool ShowDialog(string header, string message, IEnumerable<ButtonDescriptor> buttons, DialogIcon dialogIcon);
-    bool ShowDialog(string header, string heading, string message, IEnumerable<ButtonDescriptor> buttons, DialogIcon dialogIcon);
+    bool ShowDialog(string header, string heading, string message, IEnumerable<ButtonDescriptor> buttons, DialogIcon dialogIcon = null);
     /// <summary>
     /// With canClose false the dialog cannot be dismissed without a button; the result reports the
     /// chosen button's outcome.

@@ -371,6 +371,15 @@ namespace ProPresenter.DO.Actions
 			}
 		}
 		private TriggerLayer _triggerLayer;
+
+		/// <summary>
+		/// Puts the media on the foreground layer; audio, which has no layer, is left as it is.
+		/// </summary>
+		public void ToForegroundLayer()
+		{
+			if (Media.MediaType != MediaType.Audio)
+				TriggerLayer = TriggerLayer.Foreground;
+		}
 		
 		public PlaybackMarkerCollection PlaybackMarkers { get; }
 

@@ -225,6 +225,16 @@ namespace ProPresenter.DO.Actions
         }
 
         /// <summary>
+        /// The timer this action names, found in the collection by ID, then by name; setting it
+        /// takes the timer's identifier and configuration.
+        /// </summary>
+        public TimerData? Timer
+        {
+            get => _timers?.FirstOrDefaultBy(tm => tm.ID == this.TimerID, tm => tm.Name.Equals(TimerName));
+            set => SetIdentifier(value!);
+        }
+
+        /// <summary>
         /// Gets the default nameof action
         /// </summary>
         protected override string DefaultName => Pro.Localization.LocalizedStrings.Get("ACTION_TYPE_TIMER_title");

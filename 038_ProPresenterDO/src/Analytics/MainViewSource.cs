@@ -10,5 +10,7 @@ namespace ProPresenter.DO.Analytics
 		ThemeContextMenu,
 		Preference,
 		LooksWindow,
+		HotkeyWindowless,
+		Scripture,
 	}
 }

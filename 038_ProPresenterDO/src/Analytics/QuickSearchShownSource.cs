@@ -4,6 +4,8 @@ namespace ProPresenter.DO.Analytics
 	{
 		ApplicationMenu,
 		Toolbar,
-		UnlinkedHeader
+		UnlinkedHeader,
+		// Opened by the find hotkey with no window of its own; it has no proto value, so it is sent as Unknown.
+		HotKeyWindowless
 	}
 }

@@ -127,6 +127,11 @@ namespace ProPresenter.DO.DependencyInjection
     [Singleton(typeof(ILiveVideoInputCollection), typeof(LiveVideoInputCollection))]
     [Singleton(typeof(IAudioInputCollection), typeof(AudioInputCollection))]
     [Singleton(typeof(ICommunications), typeof(ProPresenter.DO.Settings.Communication.Communications))]
+    [Singleton(typeof(global::ProPresenter.DO.Workspaces.IWorkspaceDocumentOrchestrator), typeof(global::ProPresenter.DO.Workspaces.WorkspaceDocumentOrchestrator))]
+    [Singleton(typeof(global::Pro.Text.Fills.ITextFillMediaFactory), typeof(global::ProPresenter.DO.Media.TextFillMediaFactory))]
+    [Singleton(typeof(global::ProPresenter.DO.CloudOnboarding.IWorkspaceInspectionService), typeof(global::ProPresenter.DO.CloudOnboarding.WorkspaceInspectionService))]
+    [Singleton(typeof(global::ProPresenter.DO.Organization.IOrganizationConsumer), typeof(global::ProPresenter.DO.Organization.OrganizationConsumer))]
+    [Singleton(typeof(global::Pro.CoreApplication.Media.IMediaAnalyticsSender), typeof(global::ProPresenter.DO.Analytics.Events.MediaManagement.MediaAnalyticsSender))]
     public interface IProPresenterDOServiceProviderModule
     {
         /// <summary>

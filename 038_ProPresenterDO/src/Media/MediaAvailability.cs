@@ -16,5 +16,13 @@ namespace ProPresenter.DO.Media
 		/// Core has the reference but has not reported where its asset stands yet.
 		/// </summary>
 		Pending,
+		/// <summary>
+		/// Cached in the cloud only: shown with the download indicator until fetched.
+		/// </summary>
+		DownloadAvailable,
+		/// <summary>
+		/// A remote (URL) representation the thumbnails mark as not local.
+		/// </summary>
+		AvailableRemote,
 	}
 }

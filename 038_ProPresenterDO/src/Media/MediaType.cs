@@ -15,6 +15,9 @@ namespace ProPresenter.DO.Media
 		Web,
 		[LocalizedString("ACTION_TYPE_HLS_STREAM_MEDIA_title")]HlsStream,
 		Unsupported,
-		[LocalizedString("ACTION_TYPE_AUDIO_STREAM_MEDIA_title")]AudioStream
+		[LocalizedString("ACTION_TYPE_AUDIO_STREAM_MEDIA_title")]AudioStream,
+		Dynamic,
+		IPCamera,
+		Scene
 	}
 }

@@ -28,5 +28,13 @@ public enum TriggerLayer
     /// A media input.
     /// </summary>
     [LocalizedString("MEDIA_TRIGGER_LAYER_VIDEO_INPUT_title")]
-    Input
+    Input,
+    /// <summary>
+    /// Key output only (the target layer choice offered for image, video and dynamic media).
+    /// </summary>
+    KeyOnly,
+    /// <summary>
+    /// Fill output, not keyed out.
+    /// </summary>
+    NotKiedOut
 }

@@ -264,7 +264,8 @@ namespace ProPresenter.DO.Presentation {
             FirstSlide,
             FirstSlideInGroup,
             PreviousSlideHasNoText,
-            SlideNotFoundInPresentation
+            SlideNotFoundInPresentation,
+            NoNextSlide
         }
 
         /// <summary>

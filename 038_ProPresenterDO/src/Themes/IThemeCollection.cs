@@ -19,4 +19,8 @@ public interface IThemeCollection : IImmutableObservableCollection<Theme>, IRead
 	/// useDefault defaults to true, and the result is still nullable, so null must be handled.
 	/// </summary>
 	TemplateSlide? FindTemplate(Guid id, bool useDefault = true);
+	/// <summary>
+	/// As above, but a missing ID is then looked up by name (ignoring case) when the name is not blank.
+	/// </summary>
+	TemplateSlide? FindTemplate(Guid id, string name, bool useDefault = true);
 }

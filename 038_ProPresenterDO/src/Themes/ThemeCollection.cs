@@ -176,6 +176,18 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
         return result;
     }
 
+    public TemplateSlide? FindTemplate(Guid id, string name, bool useDefault = true)
+    {
+        var result = FindTemplate(id, false);
+        if (result == null && !string.IsNullOrWhiteSpace(name))
+            result = this.SelectMany(p => p).FirstOrDefault(t => t.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+
+        if (result == null && useDefault)
+            result = DefaultTheme[0];
+
+        return result;
+    }
+
     public bool DoesTemplateSlideExist(Guid templateSlideID)
     {
         return FindTemplate(templateSlideID, false) != null;

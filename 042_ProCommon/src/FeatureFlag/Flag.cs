@@ -77,4 +77,5 @@ public enum Flag
     UseApiStagingHost,
     UseCore2TransitionsInApp,
     WORKSPACES_AUTO_MIGRATION,
+    View,
 }

@@ -6,6 +6,18 @@ namespace Pro.Common.Strings;
 
 public static class StringExtensions
 {
+    /// <summary>
+    /// Whether the text is one plain e-mail address (name@domain, no display name). Null or blank
+    /// text passes only when <paramref name="allowEmpty"/> is set.
+    /// </summary>
+    public static bool IsValidEmail(this string? text, bool allowEmpty = true)
+    {
+        if (string.IsNullOrWhiteSpace(text))
+            return allowEmpty;
+        var trimmed = text.Trim();
+        return System.Net.Mail.MailAddress.TryCreate(trimmed, out var address) && address.Address == trimmed;
+    }
+
     /// <summary>Ordinal comparison ignoring case; two nulls are equal.</summary>
     public static bool AreEqualIgnoreCase(this string? text, string? other)
         => string.Equals(text, other, StringComparison.OrdinalIgnoreCase);

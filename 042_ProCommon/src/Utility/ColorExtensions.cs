@@ -34,5 +34,9 @@ public static class ColorExtensions
         return FromNormalizedRGBA(c[0], c[1], c[2], c.Length > 3 ? c[3] : 1.0);
     }
 
+    /// <summary>The even mix of two colours: each channel, alpha included, is their average.</summary>
+    public static Color Blend(this Color color, Color other) =>
+        Color.FromArgb((byte)((color.A + other.A + 1) / 2), (byte)((color.R + other.R + 1) / 2), (byte)((color.G + other.G + 1) / 2), (byte)((color.B + other.B + 1) / 2));
+
     private static byte ToByte(double component) => (byte)Math.Round(component * 255);
 }

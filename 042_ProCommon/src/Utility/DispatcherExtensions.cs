@@ -2,12 +2,12 @@ namespace Pro.Common.Utility;
 
 public static class DispatcherExtensions
 {
-    /// <summary>Runs <paramref name="action"/> at once on the dispatcher's own thread, else queues it there.</summary>
-    public static void InvokeAsyncIfRequired(this System.Windows.Threading.Dispatcher dispatcher, Action action)
+    /// <summary>Runs <paramref name="action"/> at once on the dispatcher's own thread, else queues it there at <paramref name="priority"/>.</summary>
+    public static void InvokeAsyncIfRequired(this System.Windows.Threading.Dispatcher dispatcher, Action action, System.Windows.Threading.DispatcherPriority priority = System.Windows.Threading.DispatcherPriority.Normal)
     {
         if (dispatcher.CheckAccess())
             action();
         else
-            dispatcher.InvokeAsync(action);
+            dispatcher.InvokeAsync(action, priority);
     }
 }

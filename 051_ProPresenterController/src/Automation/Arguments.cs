@@ -51,7 +51,7 @@ public static class AutomationArguments
     public static string RequireText(string? value, string key) =>
         OptionalText(value) ?? throw new AutomationException("invalid_arguments", $"{key} is required.");
 
-    public static string? OptionalText(string? value)
+    public static string? OptionalText(this string? value)
     {
         var trimmed = value?.Trim();
         return string.IsNullOrEmpty(trimmed) ? null : trimmed;

@@ -95,6 +95,7 @@ namespace ProPresenter.Controller.DependencyInjection
 	[Singleton<IAutomationOperations, TextReplacementOperations>]
 	[Singleton<IAutomationOperations, ThemeApplicationOperations>]
 	[Singleton<IAutomationOperations, ThemeOperations>]
+	[Singleton<global::ProPresenter.DO.Media.IMetadataLoader, global::ProPresenter.Controller.Media.CoreMetadataLoaderV2>]
 	public interface IControllerServiceProviderModule
 	{
 		// This is the name key for the CoreManager event handler registration. Consumers that

@@ -31,6 +31,7 @@ namespace ProPresenter.Registration.DependencyInjection;
 [ServiceProviderModule]
 
 // Registration State
+[Singleton<RegistrationStateHandler>]
 [Transient<IRegistrationStateProvider>(Factory = nameof(GetRegistrationStateHandler))]
 [Transient<IRegistrationCallbackHandler>(Factory = nameof(GetRegistrationStateHandler))]
 

@@ -1,6 +1,8 @@
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.UI.ActionPalette.ActionDialogs;
+using ProPresenter.UI.ActionPalette.ActionDialogues;
+using AudienceLookDialog = ProPresenter.UI.ActionPalette.ActionDialogs.AudienceLookDialog;
 using Pro.UI.Controls;
 using Pro.DO.Triggering;
 using ProPresenter.UI.ViewModels;
@@ -40,7 +42,7 @@ public class ActionDialogContentProvider : IActionDialogContentProvider
         {
             ActionType.StageDisplay => new StageDisplayActionDialog().WithDataContext(new StageDisplayDialogVM()),
             ActionType.TimerControl => new TimerActionDialog().WithDataContext(new TimerDialogVM()),
-            ActionType.Media => new LiveVideoActionDialog().WithDataContext(new LiveVideoDialogVM(_dialogService)),
+            ActionType.Media => new LiveVideoActionDialogue().WithDataContext(new LiveVideoDialogVM(_dialogService)),
             ActionType.Communication => new CommunicationActionDialog().WithDataContext(new CommunicationDialogVM(_dialogService.Devices)),
             ActionType.NetworkMessage => new MessageActionDialog().WithDataContext(new MessageDialogVM()),
             ActionType.Props => new PropActionDialog().WithDataContext(new PropDialogVM(_propPrompts)),

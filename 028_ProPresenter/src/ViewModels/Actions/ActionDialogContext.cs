@@ -23,6 +23,7 @@ using ProPresenter.DO.Media;
 using ProPresenter.DO.LiveVideo;
 using ProPresenter.DO.Media.HlsStream;
 using Pro.DO.Transitions;
+using Pro.DO.Triggering;
 using ProPresenter.DO.Looks;
 using ProPresenter.DO.Events;
 

@@ -191,6 +191,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<IWorkspaceCollectionVM, WorkspaceCollectionVM>]
 	[Singleton<ProPresenter.UI.CloudOnboarding.ICloudOnboardingWindowProvider, ProPresenter.ViewModels.CloudOnboarding.CloudOnboardingWindowProvider>]
 	[Singleton<APlayImportProgressPresenter>]
+	[Singleton<ProPresenter.DO.CloudOnboarding.IUnavailableSmartPlaylistMediaNotice, UnavailableSmartPlaylistMediaNotice>]
 
 	public interface IViewModelsServiceProviderModule
 	{

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pro.Common.Collections;
-using Pro.Common.Exceptions;
 using Pro.DO;
 using Pro.UI.Utility;
 using ProPresenter.DO;

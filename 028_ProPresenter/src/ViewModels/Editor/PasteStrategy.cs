@@ -29,7 +29,7 @@ public class PasteStrategy(IClipboardProvider clipboardProvider, IProPresenterDO
             || _clipboardProvider.ContainsImage();
     }
 
-    public IEnumerable<(SlideElementBase item, RelativePath path)> GetPastableItems()
+    public IEnumerable<(SlideElementBase, RelativePath)> GetPastableItems()
     {
         var items = _clipboardProvider.GetData<SlideElementBase>()
             ?.Where(IsPasteable).CloneItems().Select(x => (x, default(RelativePath))).ToArray()

@@ -67,7 +67,7 @@ namespace ProPresenter.ViewModels.Library
             return ICalendarService.ActionType.Other;
         }
 
-        private void Calendar_EventTriggered(Calendar.Event calendarEvent)
+        private void Calendar_EventTriggered(DO.Calendar.Event calendarEvent)
         {
             // Event actions of any other type are ignored without logging.
             switch (calendarEvent.EventAction)

@@ -44,10 +44,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using ProRD = ProPresenter.DO.Resources;
-using ProDir = Pro.FileSystem.ProFileSystemDirectories;
-using SaveOperation = Pro.Data.DataProvider.Exporter.SaveOperation;
-using ItemToSave = Pro.Data.DataProvider.Exporter.ItemToSave;
-using WindowsDataSource = ProPresenter.UI.NetworkSources.WindowsDataSource;
 
 namespace ProPresenter.ViewModels.Library {
     public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, ISizeableTarget {

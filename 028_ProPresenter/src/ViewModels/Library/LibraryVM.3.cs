@@ -52,7 +52,6 @@ using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Library;
 using ProPresenter.UI.ViewModels.Library.Cue;
 using ProPresenter.UI.ViewModels.MediaOnDemand;
-using ProviderToAppGroupMap = System.Collections.Generic.Dictionary<ProPresenter.DO.UI.Cloud.ICloudProvider, System.Collections.ObjectModel.ObservableCollection<ProPresenter.DO.Librarian.ILibrary>>;
 
 namespace ProPresenter.ViewModels.Library
 {

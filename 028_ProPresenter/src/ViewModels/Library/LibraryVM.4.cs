@@ -16,7 +16,6 @@ using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Themes;
-using ProPresenter.UI.Common;
 using ProPresenter.UI.Properties;
 using ProPresenter.UI.ViewModels.Library.Cue;
 using ProPresenter.UI.ViewModels.Themes;

@@ -10,7 +10,6 @@ using System.Windows.Input;
 using Pro.UI.Components;
 using ProPresenter.Controller.Outputs.Communication;
 using ProPresenter.DO.Communication.MIDI;
-using Settings = ProPresenter.DO.Preferences.Communications.Settings;
 
 namespace ProPresenter.ViewModels.Preferences {
 	/// <summary>
@@ -38,7 +37,7 @@ namespace ProPresenter.ViewModels.Preferences {
 		/// Each change is written straight to the stored settings, and the constructor reads the
 		/// stored value back, so it persists between sessions.
 		/// </summary>
-		public int AutoFillStart { get => _autoFillStart; set => SetValue(ref _autoFillStart, value, (o, n) => Settings.AutoFillStart = n); }
+		public int AutoFillStart { get => _autoFillStart; set => SetValue(ref _autoFillStart, value, (o, n) => DO.Settings.Communications.Settings.AutoFillStart = n); }
 		/// <summary>
 		/// Empty until both a note and an intensity have been received.
 		/// </summary>
@@ -62,7 +61,7 @@ namespace ProPresenter.ViewModels.Preferences {
 
 
 		public CommunicationsVM(CommunicationOutput communicationOutput) {
-			_autoFillStart = Settings.AutoFillStart;
+			_autoFillStart = DO.Settings.Communications.Settings.AutoFillStart;
 			_communicationOutput = communicationOutput;
 			// A change to either the last note or the last intensity raises LastNoteReceived.
 			LinkProperties(new List<string>() { nameof(_communicationOutput.LastMIDINote), nameof(_communicationOutput.LastMIDIIntensity) }, nameof(LastNoteReceived));

@@ -7,13 +7,15 @@ using Pro.Common.Utility;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 
-using static ProPresenter.DO.Preferences.Network;
 using static Pro.SerializationInterop.RVProtoData.Preferences.Types.Network.Types;
 
 using INetwork = Pro.SerializationInterop.RVProtoData.Preferences.Types.Network;
 
 namespace ProPresenter.ViewModels.Preferences
 {
+	// Inside the namespace, so Settings names the network settings rather than the ViewModels.Settings namespace.
+	using static ProPresenter.DO.Settings.Network;
+
 	/// <summary>
 	/// View model for the network preferences panel. Most properties read and write Settings
 	/// directly and raise their own change through the linked-property table built in

@@ -16,7 +16,7 @@ public interface IMultiTracksSearchService
     void Search(string searchText, Action<MultiTracksSearchResults> completedCallback);
     void Import(MultiTracksSearchResult searchResult);
     void ImportAndLinkToItem(ProPresenterCue target, MultiTracksSearchResult searchResult);
-    void RetryAuthorization(MultiTracksPresentation presentation);
+    void RetryAuthorization(MultiTracksPresentationExtension extension);
     
     /// <summary>
     /// Raised when results should refresh, so listeners can search again.

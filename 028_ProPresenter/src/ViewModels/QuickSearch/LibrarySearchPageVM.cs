@@ -26,7 +26,7 @@ public class LibrarySearchPageVM : SearchPageVMBase, ILibrarySearchController, I
     private readonly ILibrarySearchService _service;
     private readonly ILocalization _localization;
     private readonly IProPresenterGroup _proPresenterGroup;
-    private readonly ICommonInputActionGroup _commonInputActionGroup;
+    private readonly CommonInputActionGroup _commonInputActionGroup;
     private readonly LibraryPreviewVM _previewVM;
     private readonly SearchCommandVM _addToPlaylist;
     private readonly SearchCommandVM _linkToItem;
@@ -52,13 +52,13 @@ public class LibrarySearchPageVM : SearchPageVMBase, ILibrarySearchController, I
     {
         // A null context is treated as plain search mode, so open and add-to-playlist stay
         // available.
-        SearchContext.SearchMode m = (Context?.Mode) ?? SearchContext.SearchMode.Search;
+        SearchContext.SearchMode m = (Context?.Mode) ?? SearchContext.SearchMode.Standard;
 
         // Add-to-playlist also needs the active playlist to be a library playlist, not just search
         // mode.
-        _addToPlaylist.IsVisible = (m == SearchContext.SearchMode.Search) && _service.PlaylistAvailable;
-        _open.IsVisible = (m == SearchContext.SearchMode.Search);
-        _linkToItem.IsVisible = (m == SearchContext.SearchMode.Link);
+        _addToPlaylist.IsVisible = (m == SearchContext.SearchMode.Standard) && _service.PlaylistAvailable;
+        _open.IsVisible = (m == SearchContext.SearchMode.Standard);
+        _linkToItem.IsVisible = (m == SearchContext.SearchMode.Linking);
     }
 
     protected override void OnSearchTextChanged(string? previousSearchText, string? searchText)

@@ -52,7 +52,7 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
     public ICommand LinkToItemCommand => new RelayCommand(OnLinkToItemCommand, () => SelectedItem != null);
     public override ICollectionView Items { get; }
 
-    public MultiTracksSearchPageVM(IMultiTracksSearchService service, ICommonInputActionGroup commonInputActionGroup, IInputActions inputActions, IGeneral general)
+    public MultiTracksSearchPageVM(IMultiTracksSearchService service, CommonInputActionGroup commonInputActionGroup, IInputActions inputActions, IGeneral general)
         : base(commonInputActionGroup.Submit.BindCommand)
     {
         _service = service;
@@ -89,9 +89,9 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
 
     protected sealed override void ContextUpdated()
     {
-        var mode = Context?.Mode ?? SearchContext.SearchMode.Normal;
-        _open.IsVisible = mode == SearchContext.SearchMode.Normal;
-        _linkToItem.IsVisible = mode == SearchContext.SearchMode.LinkItem;
+        var mode = Context?.Mode ?? SearchContext.SearchMode.Standard;
+        _open.IsVisible = mode == SearchContext.SearchMode.Standard;
+        _linkToItem.IsVisible = mode == SearchContext.SearchMode.Linking;
     }
 
     protected override void OnSearchTextChanged(string? oldValue, string? searchText)

@@ -64,9 +64,9 @@ public class SongSelectSearchPageVM : SearchPageVMBase
     protected override void ContextUpdated()
     {
         // With no context the page behaves as in Open mode, so only the Open button is visible.
-        var mode = Context?.Mode ?? SearchContext.SearchMode.Open;
-        _open.IsVisible = mode == SearchContext.SearchMode.Open;
-        _linkToItem.IsVisible = mode == SearchContext.SearchMode.LinkToItem;
+        var mode = Context?.Mode ?? SearchContext.SearchMode.Standard;
+        _open.IsVisible = mode == SearchContext.SearchMode.Standard;
+        _linkToItem.IsVisible = mode == SearchContext.SearchMode.Linking;
     }
     /// <summary>
     /// The cast assumes every selected item is a SongSelect result; any other type throws.

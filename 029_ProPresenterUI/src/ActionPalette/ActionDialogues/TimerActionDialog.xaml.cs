@@ -69,7 +69,7 @@ namespace ProPresenter.UI.ActionPalette.ActionDialogues
 			// timer.
 			_ignoreChanges = true;
 			var selected = Timers.FirstOrDefault(t => t.ID == timer.ID) ??
-				Timers.FirstOrDefault(t => ((TimerSourceBase<TimerBase>)t).Source.Name == ((TimerSourceBase<TimerBase>)timer).Source.Name);
+				Timers.FirstOrDefault(t => t.Name == timer.Name);
 			SetCurrentValue(SelectedTimerProperty, selected);
 			_ignoreChanges = false;
 		}

@@ -6,6 +6,7 @@ using System.Windows.Data;
 using Pro.Common.Collections;
 using Pro.Text;
 using ProPresenter.DO.Bibles;
+using Paragraph = System.Windows.Documents.Paragraph;
 
 namespace ProPresenter.UI.Bibles.Converters
 {
@@ -23,7 +24,7 @@ namespace ProPresenter.UI.Bibles.Converters
 
                 // Apply attribute ranges (e.g. Red Letter)
                 document.FindTextRanges(result.Verse.Content.AttributeRanges
-                    .Where(ar => ar.Type == AttributeType.RedLetter)
+                    .Where(ar => ar.Type == AttributeType.WordsOfJesus)
                     .Select(ar => ar.Range), result.Verse.Content.Text)
                     .ForEach(r => r.ApplyPropertyValue(TextElement.ForegroundProperty, Brushes.Red));
 

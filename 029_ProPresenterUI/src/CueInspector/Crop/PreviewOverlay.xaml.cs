@@ -2,8 +2,6 @@ using System.Windows;
 using System.Windows.Input;
 using ProPresenter.UI.ViewModels;
 using Pro.Common.Collections;
-using ProPresenter.Controller.Rendering.Layers;
-using ProPresenter.Controller.Output;
 using System.Windows.Controls;
 
 namespace ProPresenter.UI.CueInspector.Crop

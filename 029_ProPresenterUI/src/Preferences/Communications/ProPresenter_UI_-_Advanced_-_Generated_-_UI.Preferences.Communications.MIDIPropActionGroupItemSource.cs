@@ -28,15 +28,15 @@ namespace ProPresenter.UI.Preferences.Communications
 		#region GetEnumerator
 	
 		/// <summary>
-		/// GroupName comes first when enabled; PropGridName is always yielded, so the sequence is
+		/// SelectPropCollection comes first when enabled; ToggleProps is always yielded, so the sequence is
 		/// never empty.
 		/// </summary>
 		public IEnumerator<MIDIAction> GetEnumerator()
 		{
 			if (IsPropGroupsEnabled) {
-				yield return MIDIAction.GroupName;
+				yield return MIDIAction.SelectPropCollection;
 			}
-			yield return MIDIAction.PropGridName;
+			yield return MIDIAction.ToggleProps;
 		}
 	
 		IEnumerator IEnumerable.GetEnumerator()

@@ -162,7 +162,7 @@ namespace ProPresenter.UI.Preferences.Input {
 		/// target only when the command reports success; otherwise the target keeps no handle.
 		/// </summary>
 		void LoadPreview(RenderTarget target) {
-			var createRenderViewParameters = new CreateRenderViewParameters(RenderViewType.LiveVideo, target.HostHandle);
+			var createRenderViewParameters = new CreateRenderViewParameters(RenderViewType.InputPreferenceTab, target.HostHandle);
 			if (LoadPreviewCommand.Invoke(createRenderViewParameters))
 				target.AssignTargetHandle(createRenderViewParameters.RenderViewHandle);
 		}

@@ -20,9 +20,9 @@ namespace ProPresenter.UI.PresentationView.PresentationTimeline
 		{
 			get
 			{
-				// Re-evaluated on every enumeration, keeping only timeline items of type Action.
+				// Re-evaluated on every enumeration, keeping only timeline items of type Actions.
 				return _actions.OfType<ITimelineItem>()
-					.Where(i => i.TimelineItemType == TimelineItemType.Action)
+					.Where(i => i.TimelineItemType == TimelineItemType.Actions)
 					.OfType<IAction>();
 			}
 		}

@@ -42,16 +42,16 @@ namespace ProPresenter.UI.PresentationView.PresentationTimeline
 
             switch (timelineSection.ItemType)
             {
-                case TimelineItemType.CueTimelineItem:
+                case TimelineItemType.Slide:
                     return CueSectionStyle;
 
-                case TimelineItemType.MediaTimelineItem:
+                case TimelineItemType.VisualMedia:
                     return MediaSectionStyle;
 
-                case TimelineItemType.AudioActionTimelineItem:
+                case TimelineItemType.Actions:
                     return OtherActionSectionStyle;
 
-                case TimelineItemType.PlayListTimelineItem:
+                case TimelineItemType.AudioMedia:
                     return AudioSectionStyle;
             }
 

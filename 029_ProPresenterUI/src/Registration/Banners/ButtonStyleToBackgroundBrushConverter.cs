@@ -2,6 +2,7 @@ using ProPresenter.UI.ViewModels.Registration.Banners;
 using System;
 using System.Globalization;
 using System.Windows.Data;
+using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.Registration.Banners
 {

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using System.Windows.Media;
+using ProPresenter.UI.Theming;
 
 namespace ProPresenter.UI.SlideEditor.Converters;
 

@@ -27,19 +27,19 @@ namespace ProPresenter.UI.SlideEditor.Converters
                 // name.
                 return linkedFillType switch
                 {
-                    LinkedFillType.Custom =>
+                    LinkedFillType.None =>
                         values[0] is FillType fillType
                             ? LocalizedStrings.Get(fillType)
                             : string.Empty,
-                    LinkedFillType.SlideObject =>
+                    LinkedFillType.Element =>
                         values[2] is ClosedBezierPath closedBezierPath
                             ? closedBezierPath.Name ?? LocalizedStrings.Get(linkedFillType)
                             : string.Empty,
-                    LinkedFillType.ScreenCapture =>
+                    LinkedFillType.PreviewScreen =>
                         values[4] is ScreenArrangementBase screenArrangement
                             ? screenArrangement.Name ?? LocalizedStrings.Get(linkedFillType)
                             : string.Empty,
-                    LinkedFillType.Medium =>
+                    LinkedFillType.SlidePreview =>
                         values[3] is SlideTargetSourceMode targetMode
                             ? LocalizedStrings.Get(targetMode == SlideTargetSourceMode.Current
                                 ? "FILL_LINK_CURRENT_SLIDE_IMAGE_title"

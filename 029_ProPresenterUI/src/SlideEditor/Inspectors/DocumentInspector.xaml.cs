@@ -1,4 +1,3 @@
-using ProPresenter.Controller.Core.Content;
 using ProPresenter.DO.Presentation;
 using ProPresenter.UI.Transitions;
 using ProPresenter.UI.ViewModels.Editor;
@@ -6,6 +5,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using DragDropHelper = Pro.UI.DragDropHelper;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors
 {
@@ -37,7 +37,7 @@ namespace ProPresenter.UI.SlideEditor.Inspectors
         public DocumentInspector()
         {
             InitializeComponent();
-            _imageLoader = DependencyInjection.UIServiceProvider.GetService<IImageLoader>();
+            _imageLoader = Pro.UI.DependencyInjection.UIServiceProvider.GetService<IImageLoader>();
             
             // Only an image file can be dropped on the artwork border, and the drop saves it as
             // song artwork.

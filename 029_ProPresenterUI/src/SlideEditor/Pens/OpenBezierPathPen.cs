@@ -1,5 +1,6 @@
 using Pro.Common.Mathematics;
 using Pro.Common.Nullability;
+using Pro.Editor;
 using Pro.Editor.Canvas;
 
 using System;
@@ -13,7 +14,6 @@ using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Slide.Custom.Elements.Handles;
 using ProPresenter.UI.SlideEditor.Inspectors;
 
-using static ProPresenter.UI.SlideEditor.Inspectors.BezierSelector;
 
 namespace ProPresenter.UI.SlideEditor.Pens
 {

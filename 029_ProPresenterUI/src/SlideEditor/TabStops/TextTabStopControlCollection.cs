@@ -6,7 +6,6 @@ using Pro.Common.Nullability;
 using Pro.Common.Utility;
 using Pro.Editor;
 using Pro.Editor.Canvas.TabStop;
-using Pro.Editor.Common.Commands;
 using Pro.Text;
 using Pro.UI.Controls;
 using ProPresenter.DO.Slide.Custom.Elements;

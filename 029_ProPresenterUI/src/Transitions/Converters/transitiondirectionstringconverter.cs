@@ -15,13 +15,13 @@ public class TransitionDirectionStringConverter : BitmaskToStringConverter<Direc
 		return direction switch
 		{
 			Direction.TopLeft => "TRANSITIONS_DIRECTION_TOP_LEFT_title",
-			Direction.TopCenter => "TRANSITIONS_DIRECTION_TOP_CENTER_title",
+			Direction.Top => "TRANSITIONS_DIRECTION_TOP_CENTER_title",
 			Direction.TopRight => "TRANSITIONS_DIRECTION_TOP_RIGHT_title",
-			Direction.MiddleLeft => "TRANSITIONS_DIRECTION_MIDDLE_LEFT_title",
-			Direction.MiddleCenter or Direction.Default => "TRANSITIONS_DIRECTION_MIDDLE_CENTER_title",
-			Direction.MiddleRight => "TRANSITIONS_DIRECTION_MIDDLE_RIGHT_title",
+			Direction.Left => "TRANSITIONS_DIRECTION_MIDDLE_LEFT_title",
+			Direction.Center or Direction.None => "TRANSITIONS_DIRECTION_MIDDLE_CENTER_title",
+			Direction.Right => "TRANSITIONS_DIRECTION_MIDDLE_RIGHT_title",
 			Direction.BottomLeft => "TRANSITIONS_DIRECTION_BOTTOM_LEFT_title",
-			Direction.BottomCenter => "TRANSITIONS_DIRECTION_BOTTOM_CENTER_title",
+			Direction.Bottom => "TRANSITIONS_DIRECTION_BOTTOM_CENTER_title",
 			Direction.BottomRight => "TRANSITIONS_DIRECTION_BOTTOM_RIGHT_title",
 			_ => throw new NotSupportedException()
 		};

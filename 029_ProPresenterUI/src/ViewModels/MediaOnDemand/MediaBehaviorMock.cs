@@ -158,11 +158,11 @@ namespace ProPresenter.UI.ViewModels.MediaOnDemand
         /// library; <see langword="false"/> when nothing is selected.</summary>
         private static bool DefaultActiveWorkspaceIsCloud() => OpenWorkspaceIsCloud();
         /// <summary>Whether the currently selected workspace is a cloud one
-        /// (<see cref="WorkspaceType.MediaOnDemand"/> or <see cref="WorkspaceType.DocumentsOnDemand"/>).</summary>
+        /// (<see cref="WorkspaceType.Cloud"/>).</summary>
         private static bool OpenWorkspaceIsCloud()
         {
             var workspace = UIServiceProvider.GetOptionalService<IWorkspacesVM>()?.SelectedWorkspace;
-            return workspace?.WorkspaceType is WorkspaceType.MediaOnDemand or WorkspaceType.DocumentsOnDemand;
+            return workspace?.WorkspaceType is WorkspaceType.Cloud;
         }
 
         /// <summary>This target's own chosen value, regardless of inheritance. A target that

@@ -5,6 +5,7 @@ using ProPresenter.DO.Preferences;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {
+	using GeneralPreference = ProPresenter.DO.Preferences.GeneralPreference;
 	/// <summary>
 	/// One row of the song-licence usage report; all members are read-only.
 	/// </summary>

@@ -14,6 +14,8 @@ using ST = Pro.ssAPI.EndBehaviorType;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {
+	// The sibling namespace ViewModels.Import would otherwise hide the protobuf type.
+	using Import = Pro.SerializationInterop.RVProtoData.Preferences.Types.Import;
 	/// <summary>
 	///   Represents the view model for the import preferences
 	/// </summary>

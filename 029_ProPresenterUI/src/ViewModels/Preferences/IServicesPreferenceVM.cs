@@ -6,6 +6,8 @@ using ProPresenter.DO.Librarian;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {
+	// The sibling namespace ViewModels.Library would otherwise hide the library type.
+	using Library = ProPresenter.DO.Librarian.Library;
 	/// <summary>
 	/// Preference-view contract for outside service links; as an INotifyPropertyChanged,
 	/// implementers should raise PropertyChanged when a sign-in name, label or option changes so

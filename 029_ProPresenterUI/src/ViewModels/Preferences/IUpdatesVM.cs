@@ -5,6 +5,8 @@ using static Pro.SerializationInterop.RVProtoData.Preferences.Types;
 
 namespace ProPresenter.UI.ViewModels.Preferences
 {
+	// The sibling namespace ViewModels.Updates would otherwise hide the protobuf type.
+	using Updates = Pro.SerializationInterop.RVProtoData.Preferences.Types.Updates;
 	/// <summary>
 	/// Contract for the application update screen.
 	/// </summary>

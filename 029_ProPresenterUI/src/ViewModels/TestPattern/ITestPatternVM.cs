@@ -17,6 +17,21 @@ namespace ProPresenter.UI.ViewModels.TestPattern
 
 		public ITestPatternItemVM                 SelectedPattern      { get; }
 
+		/// <summary>
+		/// Whether the test pattern window is shown; the main layout seeds it from the window.
+		/// </summary>
+		public bool                               IsWindowOpen         { get; set; }
+
+		/// <summary>
+		/// Shows and hides the window; set by the main layout while it shows this model.
+		/// </summary>
+		public ITestPatternWindowHost?            WindowHost           { get; set; }
+
+		/// <summary>
+		/// Asks the window host to show or hide the window; returns whether that state was reached.
+		/// </summary>
+		public bool               SetWindowVisibility(bool visible);
+
 		// Commands
 
 		public IRelayCommand<RequestRenderParameter>          RequestRenderCommand      { get; }

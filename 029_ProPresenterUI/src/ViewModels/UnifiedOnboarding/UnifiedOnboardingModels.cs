@@ -36,7 +36,7 @@ public sealed record UnifiedOnboardingStep(string Number, string Title, UnifiedO
                         ? UnifiedOnboardingStepState.Done 
                         : index == current 
                             ? UnifiedOnboardingStepState.Current 
-                            : UnifiedOnboardingStepState.Upcoming, 
+                            : UnifiedOnboardingStepState.Future, 
                     index < current, 
                     index == titles.Count - 1))
             .ToList();

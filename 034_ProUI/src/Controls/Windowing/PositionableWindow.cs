@@ -8,7 +8,7 @@ namespace Pro.UI.Controls.Windowing;
 /// A window that remembers where it was: once shown it keeps its last bounds and state in
 /// LastWindowRect and LastWindowState, and opens there again when IsPositionSaved.
 /// </summary>
-public class PositionableWindow : ChromedWindow
+public class PositionableWindow : ThemedWindow
 {
     // The Win32 show states of a minimised and a maximised window.
     private const SW ShowMinimized = (SW)2;
@@ -34,18 +34,43 @@ public class PositionableWindow : ChromedWindow
     /// </summary>
     public event Action<PositionableWindow>? WindowDimensionsChanged;
 
-    protected override void OnSourceInitialized(EventArgs e)
+    /// <summary>
+    /// True while the user drags the window's border or caption (between WM_ENTERSIZEMOVE and WM_EXITSIZEMOVE).
+    /// </summary>
+    public bool IsResizing { get; private set; }
+
+    /// <summary>
+    /// Moves the window to the saved bounds and state, when a position is saved.
+    /// </summary>
+    public void LoadWindowDimensions()
     {
-        base.OnSourceInitialized(e);
         if (IsPositionSaved && LastWindowRect.Width > 0 && LastWindowRect.Height > 0)
         {
             WindowStartupLocation = WindowStartupLocation.Manual;
             (Left, Top, Width, Height) = (LastWindowRect.Left, LastWindowRect.Position.Y, LastWindowRect.Width, LastWindowRect.Height);
             WindowState = LastWindowState == ShowMaximized ? WindowState.Maximized : WindowState.Normal;
         }
+    }
+
+    protected override void OnSourceInitialized(EventArgs e)
+    {
+        base.OnSourceInitialized(e);
+        LoadWindowDimensions();
+        (System.Windows.Interop.HwndSource.FromVisual(this) as System.Windows.Interop.HwndSource)?.AddHook(TrackSizeMove);
         SizeChanged += (_, _) => Save();
         LocationChanged += (_, _) => Save();
         StateChanged += (_, _) => Save();
+    }
+
+    private IntPtr TrackSizeMove(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled)
+    {
+        const int WM_ENTERSIZEMOVE = 0x0231;
+        const int WM_EXITSIZEMOVE = 0x0232;
+        if (msg == WM_ENTERSIZEMOVE)
+            IsResizing = true;
+        else if (msg == WM_EXITSIZEMOVE)
+            IsResizing = false;
+        return IntPtr.Zero;
     }
 
     private void Save()

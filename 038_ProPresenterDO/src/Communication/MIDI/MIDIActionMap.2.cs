@@ -81,7 +81,14 @@ namespace ProPresenter.DO.Communication.MIDI
         [LocalizedString("DEVICES_PREFERENCES_MIDI_MAP_SELECT_MACRO_COLLECTION_label")]
         SelectMacroCollection,
         [LocalizedString("DEVICES_PREFERENCES_MIDI_MAP_SELECT_PROP_COLLECTION_label")]
-        SelectPropCollection
+        SelectPropCollection,
+        APIStatusMessage,
+        APITimers,
+        APITimer1Start,
+        APITimer1Stop,
+        APITimer1Reset,
+        APITimer2Start,
+        APITimer2Stop
     };
 
     /// <summary>

@@ -22,6 +22,7 @@ namespace ProPresenter.DO.Settings.DependencyInjection;
 [Transient<Pro.CoreApplication.Media.IEnableCrashReportingProvider>(Factory = nameof(GetGeneral))]
 [Transient<IDisplay>(Factory = nameof(GetDisplay))]
 [Transient<ILayout>(Factory = nameof(GetLayout))]
+[Transient<ISync>(Factory = nameof(GetSync))]
 public interface ISettingsServiceProviderModule
 {
     /// <summary>
@@ -38,4 +39,5 @@ public interface ISettingsServiceProviderModule
     public static IGeneral GetGeneral() => General.Settings;
     public static IDisplay GetDisplay() => Display.Settings;
     public static ILayout GetLayout() => Layout.Settings;
+    public static ISync GetSync() => Sync.Settings;
 }

@@ -12,7 +12,7 @@ public static class VisibilityConditionFactory
 {
     /// <summary>
     /// An element condition is resolved against <paramref name="otherElements"/> by ID, then by
-    /// name; a condition of no known type gives null.
+    /// name; timer and video input conditions are read too; a condition of no known type gives null.
     /// </summary>
     public static ILinkedVisibilityObject? GenerateLinkedVisibilityObject(Condition proto, IEnumerable<SlideElementBase> otherElements)
     {
@@ -26,6 +26,11 @@ public static class VisibilityConditionFactory
                 if (element != null)
                     result.Element = element;
                 return result;
+            case Condition.ConditionTypeOneofCase.TimerVisibility:
+                // The timer is found in the timer document's list when first read.
+                return TimerLinkedVisibilityObject.Deserialize(proto.TimerVisibility, () => DataVault.TimerDocument?.Timers);
+            case Condition.ConditionTypeOneofCase.VideoInputVisibility:
+                return VideoInputLinkedVisibilityObject.Deserialize(proto.VideoInputVisibility);
             default:
                 return null;
         }

@@ -2,6 +2,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.IdentityModel.JsonWebTokens;
 using Pro.CoreApplication.Registration.Interaction;
 using Pro.Common.Logging;
+using Log = Pro.Common.Logging.Log;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration.State.Bible;
 using ProPresenter.DO.Registration.State.ProPresenter;
@@ -40,7 +41,7 @@ public partial class RegistrationStateHandler : ObservableObject, IRegistrationC
         _jsonWebTokenHandler = jsonWebTokenHandler;
         // The constructor seeds an undetermined subscription and an initial state for this device,
         // so the first verification result always compares against a real value rather than null.
-        _registration = new RegistrationState(new Subscription.UndeterminedStateState(), new InitialState(deviceName), ProContentRegistrationState.Unknown);
+        _registration = new RegistrationState(new Subscription.UndeterminedStateState(), new InitialState(deviceName), ProContentRegistrationState.NotSignedIn);
     }
 
     [ObservableProperty]

@@ -10,6 +10,8 @@ namespace System.Runtime.CompilerServices
     #pragma warning disable
     internal sealed partial class NullableAttribute : Attribute
     {
+        public readonly byte[] NullableFlags;
+
         public NullableAttribute(byte value)
         {
             // A single byte applies one nullability flag to the whole type.
@@ -26,6 +28,8 @@ namespace System.Runtime.CompilerServices
     #pragma warning disable
     internal sealed partial class NullableContextAttribute : Attribute
     {
+        public readonly byte Flag;
+
         /// <summary>
         /// Sets the default nullability for members inside the annotated scope.
         /// </summary>

@@ -24,7 +24,7 @@ namespace ProPresenter.UI.Settings.PageTemplates.Inputs
 
             // The link is generated once when the dialog is built; every help click opens that
             // same URL.
-            var url = webSourceProvider.GenerateLink(ResourceType.AirCastDownloadPlugin);
+            var url = webSourceProvider.GenerateLink(ResourceType.AirCastDownload);
 			SetCurrentValue(HelpCommandProperty, new RelayCommand(() => hyperlinkService.Open(url)));
         }
 

@@ -23,7 +23,7 @@ namespace ProPresenter.UI.SlideEditor.Inspectors.Links
                 {
                     // The casts rely on Type agreeing with the concrete link class, and the ==
                     // compares references, not contents.
-                    if (visibilityObject.Type == VisibilityLinkType.Element && values[1] is SlideElementBase element)
+                    if (visibilityObject.Type == VisibilityLinkType.SlideObject && values[1] is SlideElementBase element)
                         return ((ElementLinkedVisibilityObject)visibilityObject).Element == element;
                     else if (visibilityObject.Type == VisibilityLinkType.Timer && values[1] is TimerData timerData)
                         return ((TimerLinkedVisibilityObject)visibilityObject).TimerData == timerData;

@@ -55,7 +55,7 @@ namespace ProPresenter.UI.SlideEditor.Inspectors.Links
         /// Unlike TextTickerOptionsControl, this registration has no change callback, so switching
         /// source type here leaves TickerContent as it was.
         /// </summary>
-        public static readonly DependencyProperty TickerSourceTypeProperty = DependencyProperty.Register(nameof(TickerSourceType), typeof(TickerSourceType), typeof(Ticker), new FrameworkPropertyMetadata(TickerSourceType.Plain, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+        public static readonly DependencyProperty TickerSourceTypeProperty = DependencyProperty.Register(nameof(TickerSourceType), typeof(TickerSourceType), typeof(Ticker), new FrameworkPropertyMetadata(TickerSourceType.Text, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         public TickerSourceType TickerSourceType
         {
@@ -63,7 +63,7 @@ namespace ProPresenter.UI.SlideEditor.Inspectors.Links
             set => SetValue(TickerSourceTypeProperty, value);
         }
 
-        public static readonly DependencyProperty TickerRSSContentModeProperty = DependencyProperty.Register(nameof(TickerRSSContentMode), typeof(TickerRSSContentMode), typeof(Ticker), new FrameworkPropertyMetadata(TickerRSSContentMode.FirstItem, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+        public static readonly DependencyProperty TickerRSSContentModeProperty = DependencyProperty.Register(nameof(TickerRSSContentMode), typeof(TickerRSSContentMode), typeof(Ticker), new FrameworkPropertyMetadata(TickerRSSContentMode.TextOnly, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         public TickerRSSContentMode TickerRSSContentMode
         {

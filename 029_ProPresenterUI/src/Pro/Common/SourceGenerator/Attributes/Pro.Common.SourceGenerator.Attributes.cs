@@ -18,6 +18,11 @@ namespace Pro.Common.SourceGenerator.Attributes
             DestinationPropertyName = destinationPropertyName;
         }
 
+        /// <summary>
+        /// Links the source property to the destination property of the same name.
+        /// </summary>
+        public PropertyLinkAttribute(string propertyName) : this(propertyName, propertyName) { }
+
         public string SourcePropertyName { get; }
         public string DestinationPropertyName { get; }
     }

@@ -5,6 +5,7 @@ using ProPresenter.DO.Settings.GeneralSettings;
 using Pro.UI.Converters;
 using Pro.UI.Themes;
 using Colors = Pro.UI.Themes.Colors;
+using Brushes = System.Windows.Media.Brushes;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Integrations.RALVAVIA
 {
@@ -21,14 +22,14 @@ namespace ProPresenter.UI.Settings.PageTemplates.Integrations.RALVAVIA
 			{
                 var color = reportState switch
                 {
-                    ReportState.Caution => Colors.GetColor(Colors.StateCaution),
-                    ReportState.Success => Colors.GetColor(Colors.StateActive),
+                    ReportState.Pending => Colors.GetColor(Colors.StateCaution),
+                    ReportState.Reported => Colors.GetColor(Colors.StateActive),
                     _ => Colors.GetColor(Colors.LightContent),
                 };
 				
-				// An invalid entry turns caution into the error colour; success keeps the active
+				// An invalid entry turns pending into the error colour; reported keeps the active
 				// colour even when invalid.
-				if(reportState == ReportState.Caution && !isValid)
+				if(reportState == ReportState.Pending && !isValid)
 					color = Colors.GetColor(Colors.StateError);
 
 				// If no colour is found, default yields a fully transparent black brush.

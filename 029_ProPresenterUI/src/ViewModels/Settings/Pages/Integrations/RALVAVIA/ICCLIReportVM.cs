@@ -4,19 +4,14 @@ using System.Runtime.CompilerServices;
 using Pro.Common;
 using Pro.Common.Collections;
 using Pro.Common.Components;
-using Pro.Editor.Data;
-using Pro.Editor.Data.LibraryData;
 using Pro.Localization;
 using Pro.Reporting;
 using static Pro.SerializationInterop.RVProtoData.Preferences;
-using Pro.ssAPI.Filesystem;
 using ProPresenter.DO.Settings;
-using ProPresenter.DO.Settings.Integrations;
-using ProPresenter.UI.ViewModels.Entities.Editor;
-using ProPresenter.UI.ViewModels.Settings.Utilities.Labels;
 
 namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations.RALVAVIA
 {
+	using GeneralSettings = ProPresenter.DO.Settings.GeneralSettings;
 	/// <summary>
 	/// One usage report row; every field is read-only.
 	/// </summary>

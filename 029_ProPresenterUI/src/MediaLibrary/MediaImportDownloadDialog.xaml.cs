@@ -1,0 +1,15 @@
+using Pro.UI.Controls.Windowing;
+
+namespace ProPresenter.UI.MediaLibrary;
+
+/// <summary>
+/// Asks which media playlist imported or downloaded media goes to; its data context is the
+/// media import/download dialog view model.
+/// </summary>
+public partial class MediaImportDownloadDialog : ChromedWindow
+{
+	public MediaImportDownloadDialog()
+	{
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace ProPresenter.UI.PresentationView;
+
+/// <summary>
+/// MainLayout's work area for the slides of the presentation or playlist being shown; it shows its
+/// DataContext, the presentation's view model.
+/// </summary>
+public class PresentationViewer : UserControl
+{
+}

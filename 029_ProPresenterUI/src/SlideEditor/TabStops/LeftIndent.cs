@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Linq;
+using Pro.Editor.Canvas.TabStop;
+using Pro.Text;
+using ProPresenter.DO.Slide.Custom.Elements;
+
+namespace ProPresenter.UI.SlideEditor.TabStops
+{
+    /// <summary>
+    /// The ruler marker of the left indent of the selected paragraphs. It holds the caller's
+    /// list of paragraph settings, which the caller refills in place.
+    /// </summary>
+    public class LeftIndent(List<ParagraphSettings> settings) : TabStopControlBase
+    {
+        public ClosedBezierPath? Element { get; private set; }
+
+        /// <summary>
+        /// The indent of the first selected paragraph, relative to the element.
+        /// </summary>
+        public double Position => settings.FirstOrDefault()?.LeftIndent ?? 0;
+
+        public void SetElement(ClosedBezierPath? element) => Element = element;
+    }
+}
