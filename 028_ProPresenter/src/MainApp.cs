@@ -303,11 +303,11 @@ namespace ProPresenter
 				splash?.Close();
 				// A DirectX shortfall gets a user alert, while other ProCore errors are only
 				// logged before exiting.
-				if (startupResult.Result == ProResult.ProResult_Error_DirectXContext)
+				if (startupResult.Result == ProResult.NoGraphicsDevice)
 				{
 					Log.FatalError("Couldn't create DirectX context, exiting...");
 					MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("DIRECTX_ALERT_message"),
-						DefaultButtons.Ok, DefaultButtons.Ok);
+						DefaultButtons.OK, DefaultButtons.OK);
 				}
 				else
 				{
@@ -777,8 +777,8 @@ namespace ProPresenter
 						LocalizedStrings.Get(
 							"WORKSPACE_STARTUP_ACTIVATION_ALERT_message",
 							activationFailure.Message),
-						DefaultButtons.Ok,
-						DefaultButtons.Ok);
+						DefaultButtons.OK,
+						DefaultButtons.OK);
 				}
 
 				Shutdown();
@@ -803,7 +803,7 @@ namespace ProPresenter
 
 			try
 			{
-				_serviceProvider.GetTypedService<IAppUpdateService>().Start();
+				_serviceProvider.GetTypedService<IAppUpdateService>().Start(_onboardingLaunch || _firstLaunchOnboarding);
 				MigrateSettings(_serviceProvider.GetTypedService<IMigrationSource>(), _serviceProvider.GetTypedService<ISqliteMigrationService>());
 				DataVault.Initialize(_serviceProvider.GetTypedService<IPresentationFactory>(), app, 
 										_serviceProvider.GetTypedService<ITimerFactory>(),
@@ -854,11 +854,11 @@ namespace ProPresenter
 			catch (DataVaultException ex)
 			{
 				Log.Error("Unable to initialize DataVault: {0}", ex);
-				MessageDialogService.ShowDialog(
+				MessageDialogService.ShowAlert(
 					string.Empty,
 					LocalizedStrings.Get(
 						"DATA_INITIALIZATION_ERROR_message",
-						Enum.Format(typeof(ErrorCode), ex.Error, "x")));
+						Enum.Format(typeof(DataVault.ErrorCode), ex.Error, "x")));
 				Shutdown();
 				return;
 			}
@@ -889,7 +889,7 @@ namespace ProPresenter
 			_sendDataHandler.StartConsuming();
 
 			var triggerFactory = _serviceProvider.GetTypedService<ITriggeringFactory>();
-			var networkTrigger = triggerFactory.Create(TriggerSource.Network);
+			var networkTrigger = triggerFactory.Create(TriggerSource.NetworkAPI);
 			// The NetworkHandler is created and not stored here, and the same is true of
 			// RemoteAppOutput below.
 			new NetworkHandler(
@@ -1143,8 +1143,8 @@ namespace ProPresenter
 					MessageDialogService.ShowDialog(
 						LocalizedStrings.Get("APP_BOOTSTRAP_ALERT_heading"),
 						LocalizedStrings.Get("APP_BOOTSTRAP_ALERT_message"),
-						DefaultButtons.Ok,
-						DefaultButtons.Ok);
+						DefaultButtons.OK,
+						DefaultButtons.OK);
 					Shutdown();
 				}
 				finally
@@ -1253,7 +1253,7 @@ namespace ProPresenter
 								_serviceProvider.GetTypedService<IWorkspaceDocumentOrchestrator>(),
 								_serviceProvider.GetTypedService<IRegistrationWebResourceService>(),
 								afterStartupCompleteQueue, _serviceProvider.GetTypedService<IUiScheduler>(),
-								_serviceProvider.GetTypedService<IManageWorkspacesWindowProvider>(),
+								_serviceProvider.GetTypedService<ProPresenter.ViewModels.Settings.Pages.General.IManageWorkspacesWindowProvider>(),
 								_serviceProvider.GetTypedService<IChangeWorkspaceHandler>(),
 								_serviceProvider.GetTypedService<ILogger>(),
 								_serviceProvider.GetTypedService<IWorkspaceCollectionVM>(),
@@ -1337,23 +1337,23 @@ namespace ProPresenter
 			try
 			{
 				// Only Fp32 selects FP32, and every other setting renders at FP16.
-				var bitDepth = app.RenderBitDepth == BitDepth.Fp32
+				var bitDepth = app.RenderBitDepth == BitDepth.Enhanced
 					? ProCoreRenderBitDepth.FP32
-					: ProCoreRenderBitDepth.FP16;
+					: ProCoreRenderBitDepth.Enhanced16;
 				var proCoreInstance = new ProCoreInstance(Dispatcher,
 					LogProCoreMessage,
 					Dreamcatcher.ReportUnhandledException,
 					flagService, InstallPath,
 					app.ShowAdvancedOnScreenStats, AdvancedSettings.Settings.NDIShowLocalSources,
 					AdvancedSettings.Settings.NDIInputGroups, AdvancedSettings.Settings.NDIExtraIPs,
-					ProCoreRenderMode.Standard,
+					ProCoreRenderMode.DirectX,
 					bitDepth, app.DisableGPUSlideRendering);
 
 				// An insufficient DirectX version still returns the created instance, while a
 				// ProResultException returns none.
 				return !proCoreInstance.DirectXVersionMeetsMinimumRequirements()
-					? new ProCoreStartupResult(ProResult.ProResult_Error_DirectXContext, proCoreInstance)
-					: new ProCoreStartupResult(ProResult.ProResult_Success, proCoreInstance);
+					? new ProCoreStartupResult(ProResult.NoGraphicsDevice, proCoreInstance)
+					: new ProCoreStartupResult(ProResult.Success, proCoreInstance);
 			}
 			catch (ProResultException ex)
 			{
@@ -1364,7 +1364,7 @@ namespace ProPresenter
 		private sealed record ProCoreStartupResult(ProResult Result, ProCoreInstance Instance)
 		{
 			[MemberNotNullWhen(true, nameof(Instance))]
-			public bool IsSuccess => Result == ProResult.ProResult_Success;
+			public bool IsSuccess => Result == ProResult.Success;
 		}
 
 		private static void InitializeAnalytics()
@@ -1469,7 +1469,7 @@ namespace ProPresenter
 			// Message types other than these three are dropped.
 			switch (type)
 			{
-				case ProMessageType.Standard:
+				case ProMessageType.Info:
 					Log.Info("[ProCore] {0}", message);
 					break;
 				case ProMessageType.Warning:
@@ -1682,7 +1682,7 @@ namespace ProPresenter
 				{
 					// Core callbacks are marshalled to the dispatcher, which owns the progress
 					// fields and windows.
-					_ = Dispatcher.InvokeAsync(() => ReportStartupMigrationProgress(phase));
+					Dispatcher.InvokeAsync(() => ReportStartupMigrationProgress(phase));
 				},
 				progressUnits: (completed, total) =>
 				{
@@ -1898,8 +1898,8 @@ namespace ProPresenter
 					try
 					{
 						_serviceProvider.GetTypedService<IAppUpdateService>().InitiateCheckForUpgradesAndInstall(
-							installStarter: () => CompleteWorkspaceUpdateHandoff(splash, previousShutdownMode, true),
-							updateCheckFailed: () =>
+							onInstallStarted: () => CompleteWorkspaceUpdateHandoff(splash, previousShutdownMode, true),
+							onNoInstall: () =>
 								CompleteWorkspaceUpdateHandoff(splash, previousShutdownMode, false));
 					}
 					catch
@@ -1973,7 +1973,7 @@ namespace ProPresenter
 
 			// Migrate only drives the window change above. ToMigrationPhase has no case for it and
 			// would throw.
-			if (phase != CoreStartupPhase.Migrate)
+			if (phase != CoreStartupPhase.Migrating)
 			{
 				ReportStartupMigrationProgress(ToMigrationPhase(phase));
 			}
@@ -1981,8 +1981,8 @@ namespace ProPresenter
 
 		private static WorkspaceMigrationPhase ToMigrationPhase(CoreStartupPhase phase) => phase switch
 		{
-			CoreStartupPhase.Prepare => WorkspaceMigrationPhase.Preparing,
-			CoreStartupPhase.ConvertDocuments => WorkspaceMigrationPhase.Migrating,
+			CoreStartupPhase.Preparing => WorkspaceMigrationPhase.Preparing,
+			CoreStartupPhase.Converting => WorkspaceMigrationPhase.Migrating,
 			CoreStartupPhase.EncryptDocuments => WorkspaceMigrationPhase.EncryptingDocuments,
 			CoreStartupPhase.CacheContent => WorkspaceMigrationPhase.CloudImages,
 			CoreStartupPhase.Finalize => WorkspaceMigrationPhase.Finalize,
@@ -2175,7 +2175,7 @@ namespace ProPresenter
 		{
 			startupProto.ContentProviders.Add(new ContentProvider.CreationOption
 			{
-				Provider = APlayProviderSelection.ProviderType
+				Provider = ProPresenter.DO.APlay.APlayProviderSelection.ProviderType
 			});
 		}
 

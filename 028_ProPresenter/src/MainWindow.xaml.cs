@@ -48,7 +48,6 @@ using ProPresenter.DO.PanelViewSettings;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Settings.Communication;
 using ProPresenter.DO.TestPattern;
-using ProPresenter.DO.Triggering;
 using ProPresenter.DO.Web;
 using ProPresenter.Data;
 using ProPresenter.Rendering;
@@ -56,7 +55,6 @@ using ProPresenter.UI;
 using ProPresenter.UI.Commands;
 using ProPresenter.UI.CueInspector;
 using ProPresenter.UI.MediaLibrary;
-using ProPresenter.UI.QuickSearch;
 using ProPresenter.UI.TestPattern;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Macros;
@@ -68,6 +66,7 @@ using ProPresenter.UI.ViewModels.Settings.Pages;
 using ProPresenter.UI.ViewModels.WhatsNew;
 using ProPresenter.UI.ViewModels.Workspaces;
 using ProPresenter.UI.Welcome;
+using SettingsPage = ProPresenter.UI.ViewModels.Settings.Pages.SettingsPage;
 using ProPresenter.ViewModels.FeedbackCrash;
 using ProPresenter.ViewModels.Props;
 
@@ -661,7 +660,7 @@ public partial class MainWindow
     {
         var windowMenuInputActions = _inputActions.WindowMenu;
 
-        CommandBindings.Add(windowMenuInputActions.WelcomeToPro.BindCommand, () => mainLayoutVM.WelcomeVM.ShowWelcomeDialog(this));
+        CommandBindings.Add(windowMenuInputActions.WelcomeToPro.BindCommand, () => mainLayoutVM.WelcomeVM.ShowWelcomeDialog(this, false));
     }
 
     private void HelpMenuBindings(IMainLayoutVM mainLayoutVM)
@@ -678,7 +677,7 @@ public partial class MainWindow
             }
             else
             {
-                _crashReportUserFeedbackDialogProvider.ShowUserFeedback(this).ExecuteAsync();
+                _crashReportUserFeedbackDialogProvider.ShowUserFeedback(this, true).ExecuteAsync();
             }
         });
         CommandBindings.Add(helpMenuInputActions.SubmitFeedback.BindCommand, () =>
@@ -690,10 +689,10 @@ public partial class MainWindow
         CommandBindings.Add(helpMenuInputActions.DownloadSampleContent.BindCommand,
             () => OnDownloadSampleContentCommand(mainLayoutVM));
         CommandBindings.Add(helpMenuInputActions.MelvoVioStatus.BindCommand,
-            () => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.StatusPage)));
+            () => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.Status)));
         CommandBindings.Add(helpMenuInputActions.ReleaseNotes.BindCommand, () => _hyperlinkService.Open(_webSourceProvider.GetReleaseNotes()));
         CommandBindings.Add(helpMenuInputActions.CrashReport.BindCommand,
-            () => _crashReportUserFeedbackDialogProvider.ShowCrashReport(this).ExecuteAsync());
+            () => _crashReportUserFeedbackDialogProvider.ShowCrashReport(this, false).ExecuteAsync());
 
         CommandBindings.Add(helpMenuInputActions.WhatsNew.BindCommand, _mainLayout.OnOpenWhatsNewCommand);
         CommandBindings.Add(helpMenuInputActions.FindMyMouse.BindCommand, _mainLayout.OnFindMyMouseCommand);
@@ -716,7 +715,7 @@ public partial class MainWindow
             return;
         }
 
-        sampleContentVM.GetSampleContentCommand.Execute();
+        sampleContentVM.GetSampleContentCommand.Execute(null);
 
         if (!sampleContentVM.IsDownloading)
         {
@@ -782,7 +781,7 @@ public partial class MainWindow
                 slideCount);
 
             mainLayoutVM.PresentationVM.TriggerHotkeyCommand?.Invoke(_mainLayout.SlideTriggerControl.SlideHotkey);
-        }, CommandBindings, _ => _mainLayout.ActiveInlineView != InlineType.Editor);
+        }, CommandBindings, _ => _mainLayout.ActiveInlineView != InlineType.SlideEditor);
     }
 
     private void MacrosBindings(IMainLayoutVM mainLayoutVM)

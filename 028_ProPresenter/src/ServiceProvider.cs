@@ -54,6 +54,10 @@ namespace ProPresenter
     [Singleton(typeof(Func<IRegistrationOperationFactory>), Factory = nameof(GetRegistrationOperationFactoryAccessor))]
     [Singleton(typeof(Func<IProPresenterCueFactory>), Factory = nameof(GetCueFactoryAccessor))]
     [Singleton(typeof(Func<IAPlayConnection>), Factory = nameof(GetAPlayConnectionAccessor))]
+    [Singleton(typeof(Func<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM>), Factory = nameof(GetAdditionalResourcesAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion>), Factory = nameof(GetCloudConversionAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>), Factory = nameof(GetFirstLaunchAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM>), Factory = nameof(GetConnectedAppsAccessor))]
     [Singleton(typeof(Action), Name = IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, Factory = nameof(GetShowRegistrationSettings))]
     [Singleton(typeof(MainWindow))]
     [Singleton(typeof(IProcessSupervisor), Name = WorkspaceHelperProcessSupervisorKey, Factory = nameof(CreateWorkspaceHelperSupervisor))]
@@ -111,6 +115,15 @@ namespace ProPresenter
         private Func<IProPresenterCueFactory> GetCueFactoryAccessor() => () => this.GetTypedService<IProPresenterCueFactory>();
 
         private Func<IAPlayConnection> GetAPlayConnectionAccessor() => () => this.GetTypedService<IAPlayConnection>();
+
+        // The onboarding window builds its pages when it shows them, a new one each time.
+        private Func<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM> GetAdditionalResourcesAccessor() => () => this.GetTypedService<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM>();
+
+        private Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion> GetCloudConversionAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion>();
+
+        private Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch> GetFirstLaunchAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>();
+
+        private Func<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM> GetConnectedAppsAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM>();
 
         private Action GetShowRegistrationSettings() => () => this.GetTypedService<IMainLayoutVM>().ActivateRegistrationUI();
     }

@@ -21,5 +21,10 @@ public enum InlineType
 	MaskEditor,
 	StageEditor,
 	PropsEditor,
-	RALVAVIATemplateEditor
+	RALVAVIATemplateEditor,
+	Audio,
+	Production,
+	None,
+	MessageEditor,
+	MessageLayoutEditor
 }

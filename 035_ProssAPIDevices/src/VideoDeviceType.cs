@@ -13,6 +13,8 @@ namespace Pro.ssAPI.Devices
         Syphon,
         Ndi,
         Bluefish,
-        Aircast
+        Aircast,
+        AirPlay,
+        Camera,
     }
 }

@@ -7,6 +7,8 @@ namespace ProPresenter.DO
 	{
 		Text,
 		Thumbnail,
-		FeaturedImage
+		FeaturedImage,
+		MultiTracks,
+		SongSelect,
 	}
 }

@@ -595,4 +595,22 @@ public enum UndoActionTypes
 	// Playlist tags
 	[LocalizedString("UNDO_GLOBAL_SET_NAME")] ChangeTagName,
 	[LocalizedString("UNDO_LABEL_COLOR")] ChangeTagColor,
+
+	// Editor, link, props and media edits
+	[LocalizedString("UNDO_DATA_LINK_TEXT_AUDIO_COUNTDOWN_SET_COLOR_TRIGGERS")] ChangeCountdownLinkColorTriggers,
+	[LocalizedString("UNDO_DATA_LINK_TEXT")] CreateTextLink,
+	[LocalizedString("UNDO_DATA_LINK_TEXT_AUTO_ADVANCE_TIMER_FORMAT")] AutoAdvanceTimerFormatData,
+	[LocalizedString("UNDO_DATA_LINK_TEXT_OPTIONS")] SetAllProperties,
+	[LocalizedString("UNDO_EDITOR_TEXT_HIGHLIGHT_SET_COLOR")] ChangeElementTextHighlightColor,
+	[LocalizedString("UNDO_CANVAS_ELEMENT_GRADIENT_SET_COLOR")] ChangeGradientStops,
+	[LocalizedString("UNDO_PROPS_SET_COLOR")] AdjustColor,
+	[LocalizedString("UNDO_PROPS_ADD_plural")] AppendingFromLibrary,
+	[LocalizedString("UNDO_PROPS_REMOVE_plural")] SlidesRemovedByTrashCan,
+	[LocalizedString("UNDO_PROPS_MOVE_plural")] ThumbnailOrderChanged,
+	[LocalizedString("UNDO_PLAYLIST_ITEM_REMOVE")] MediaLibraryRemoveMediaAndFile,
+	[LocalizedString("UNDO_DOCUMENT_CUE_ACTION")] EditAction,
+	[LocalizedString("UNDO_PLAYBACK_MARKER_EDIT")] IncrementMediaEditCount,
+	[LocalizedString("UNDO_CANVAS_PATH_REMOVE")] DeleteTextPath,
+	[LocalizedString("UNDO_MASK_INSERT_plural")] PasteMasks,
+	[LocalizedString("UNDO_PLAYLIST_ITEM_ADD")] StartAPlayItemFromIOSCommand,
 }

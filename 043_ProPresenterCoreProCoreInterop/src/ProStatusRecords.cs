@@ -43,12 +43,13 @@ public unsafe class ProVideoMode : ProNativeRecord<ProVideoMode.__Internal>
 /// </summary>
 public unsafe class ProTransportStatus : ProNativeRecord<ProTransportStatus.__Internal>
 {
-    [StructLayout(LayoutKind.Explicit, Size = 24)]
+    [StructLayout(LayoutKind.Explicit, Size = 32)]
     public struct __Internal
     {
         [FieldOffset(0)] internal double timeElapsed;
         [FieldOffset(8)] internal double timeRemaining;
         [FieldOffset(16)] internal uint isPlaying;
+        [FieldOffset(24)] internal double fps;
     }
 
     private ProTransportStatus(IntPtr native, bool owns) : base(native, owns) { }
@@ -58,6 +59,8 @@ public unsafe class ProTransportStatus : ProNativeRecord<ProTransportStatus.__In
     public double TimeElapsed => Native->timeElapsed;
     public double TimeRemaining => Native->timeRemaining;
     public bool IsPlaying => Native->isPlaying != 0;
+    /// <summary>Frames per second of the playing resource (0 where it has no frames).</summary>
+    public double Fps => Native->fps;
 }
 
 /// <summary>

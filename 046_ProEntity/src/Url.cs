@@ -140,6 +140,7 @@ public record Url(
                     UserMovies,
                     Theme,
                     ProAudienceLookRemote,
+                    Workspace,
                 }
             }
         }

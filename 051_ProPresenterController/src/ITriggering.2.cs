@@ -235,12 +235,32 @@ public enum TriggerSource
 	TimelineAudio,
 	NetworkAPI,
 	ProRemote,
-	MIDI
+	MIDI,
+	Application,
+	AudienceLook,
+	Calendar,
+	Custom,
+	Direct,
+	Editor,
+	Library,
+	Local,
+	Macro,
+	MacroListMouseDown,
+	ProPresenter,
+	Props,
+	SelectLook,
+	Stage,
+	Studio,
+	Timer,
+	User,
 }
 
 public enum RenderViewType
 {
 	Preview, 
 	Inspector, 
-	InputPreferenceTab
+	InputPreferenceTab,
+	InChild,
+	InChildClipResult,
+	InChildScreenBuffer,
 }

@@ -6,6 +6,7 @@ namespace Pro.DO.Application
   public enum ApplicationType
   {
     Unknown = 0,
-    ProPresenter = 1
+    ProPresenter = 1,
+    Procore = 2
   }
 }

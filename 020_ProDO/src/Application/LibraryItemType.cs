@@ -8,6 +8,7 @@ namespace Pro.DO.Application
     None = 0,
     Library = 1,
     Playlist = 2,
-    AudioPlaylist = 3
+    AudioPlaylist = 3,
+    Cue = 4
   }
 }

@@ -102,5 +102,11 @@ namespace Pro.DO.Reversibility
     /// </summary>
     [LocalizedString("UNDO_LABEL_COLOR")]
     LabelColor,
+
+    /// <summary>
+    /// UNDO_DOCUMENT_CUE_ACTION_MEDIA_SET_MEDIA
+    /// </summary>
+    [LocalizedString("UNDO_DOCUMENT_CUE_ACTION_MEDIA_SET_MEDIA")]
+    RecordingTakes,
   }
 }

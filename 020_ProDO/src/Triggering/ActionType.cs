@@ -78,5 +78,6 @@ namespace Pro.DO.Triggering
         Capture,
 
         LibraryPlaylist,
+        None,
     }
 }

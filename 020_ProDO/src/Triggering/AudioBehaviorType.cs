@@ -16,5 +16,12 @@ namespace Pro.DO.Triggering
 
 		[LocalizedString("PLAYLIST_ITEM_GLOBAL_CUE_COMPLETION_NEXT_MENU_ITEM_title")]
 		Next,
+
+		Video,
+		Blocking,
+		Passive,
+		ReleaseImmediately,
+		ReleaseOnEnd,
+		Time,
 	};
 }

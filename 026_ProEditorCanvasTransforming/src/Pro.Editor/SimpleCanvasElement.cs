@@ -62,6 +62,7 @@ namespace Pro.Editor
         public virtual Rect<double> SnapBounds => new Rect<double>(Position, Size);
         public virtual Color HandleColor => Colors.DodgerBlue;
         public virtual HandleLocation SupportedCanvasHandles => HandleLocation.All;
+        public virtual bool SupportsRotation => true;
 
         public virtual bool SupportsEditMode => false;
         public virtual bool IsEditModeActive

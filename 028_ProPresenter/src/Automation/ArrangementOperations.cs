@@ -42,7 +42,7 @@ public sealed class ArrangementOperations : IAutomationOperations
                 using var document = await _lookup.PresentationTargetAsync(
                     args.PresentationId,
                     context,
-                    mutating: true
+                    edit: true
                 );
                 var presentation = AutomationPresentations.EditablePresentation(document);
                 var identifier = AutomationArguments.RequireText(
@@ -110,7 +110,7 @@ public sealed class ArrangementOperations : IAutomationOperations
                 using var document = await _lookup.PresentationTargetAsync(
                     args.PresentationId,
                     context,
-                    mutating: true
+                    edit: true
                 );
                 var presentation = AutomationPresentations.EditablePresentation(document);
                 var name = AutomationArguments.RequireText(args.Name, "name");
@@ -151,7 +151,7 @@ public sealed class ArrangementOperations : IAutomationOperations
                 using var document = await _lookup.PresentationTargetAsync(
                     args.PresentationId,
                     context,
-                    mutating: true
+                    edit: true
                 );
                 var presentation = AutomationPresentations.EditablePresentation(document);
                 var arrangement = AutomationArguments.Find(
@@ -162,8 +162,7 @@ public sealed class ArrangementOperations : IAutomationOperations
                     presentation.Arrangements,
                     "arrangement",
                     item => item.ID,
-                    item => item.Name,
-                    acceptsNameWhenIdentifierFails: true);
+                    item => item.Name);
                 var name = AutomationArguments.OptionalText(args.Name);
                 // A missing groups list leaves the groups unchanged. An empty list is rejected by
                 // ArrangementGroups.
@@ -240,7 +239,7 @@ public sealed class ArrangementOperations : IAutomationOperations
                 using var document = await _lookup.PresentationTargetAsync(
                     args.PresentationId,
                     context,
-                    mutating: true
+                    edit: true
                 );
                 var presentation = AutomationPresentations.EditablePresentation(document);
                 var arrangement = AutomationArguments.Find(
@@ -251,8 +250,7 @@ public sealed class ArrangementOperations : IAutomationOperations
                     presentation.Arrangements,
                     "arrangement",
                     item => item.ID,
-                    item => item.Name,
-                    acceptsNameWhenIdentifierFails: true);
+                    item => item.Name);
                 // Taken before the removal so the result can still describe the arrangement once
                 // it is gone.
                 var description = AutomationPresentations.ArrangementDescription(arrangement);
@@ -284,8 +282,7 @@ public sealed class ArrangementOperations : IAutomationOperations
             presentation.ArrangementGroups,
             "group",
             group => group.ID,
-            group => group.Label.Name,
-            acceptsNameWhenIdentifierFails: true);
+            group => group.Label.Name);
 
     /// <summary>
     /// Resolves each entry to a group of this presentation, keeping order and duplicates. A null or

@@ -158,7 +158,7 @@ public sealed class AudioInputOperations : IAutomationOperations
             }
             var inputs = NativeAudioInputs;
             // Add may insert at Count to append, but move may not.
-            var index = NativeInputPosition(args.Index, inputs.Count, allowEnd: true);
+            var index = NativeInputPosition(args.Index, inputs.Count(), allowEnd: true);
             var name = NativeInputName(args.Name) ?? string.Empty;
             var mode = ParseNativeAudioInputMode(
                 args.Mode,
@@ -184,7 +184,7 @@ public sealed class AudioInputOperations : IAutomationOperations
                 created = inputs.AddInput();
                 // AddInput appends at the end, so the new input is moved only when it should sit
                 // before the last slot. With 3 inputs, index 3 needs no move and index 1 does.
-                if (index < inputs.Count - 1)
+                if (index < inputs.Count() - 1)
                 {
                     inputs.MoveTo(new[] { created }, index);
                 }
@@ -265,7 +265,7 @@ public sealed class AudioInputOperations : IAutomationOperations
             // The original position is taken before the index is validated, for the preview and
             // for the no-op check.
             var from = inputs.ToList().IndexOf(input);
-            var index = NativeInputPosition(args.Index, inputs.Count, allowEnd: false);
+            var index = NativeInputPosition(args.Index, inputs.Count(), allowEnd: false);
             if (context.DryRun)
             {
                 return AutomationResult.Success(AutomationPayload.Of(
@@ -328,24 +328,24 @@ public sealed class AudioInputOperations : IAutomationOperations
         // UnmuteT, which is reported as "off".
         var mode = AutomationArguments.OptionalText(requestedMode) switch
         {
-            "on" => BehaviorMode.MuteT,
-            "off" => BehaviorMode.UnmuteT,
-            "auto_on" => BehaviorMode.AudioMuteLiveD,
-            "auto_off" => BehaviorMode.AudioUnmuteLiveD,
-            null => input?.BehaviorMode ?? BehaviorMode.UnmuteT,
+            "on" => BehaviorMode.On,
+            "off" => BehaviorMode.Off,
+            "auto_on" => BehaviorMode.AutoOn,
+            "auto_off" => BehaviorMode.AutoOff,
+            null => input?.BehaviorMode ?? BehaviorMode.Off,
             _ => throw new AutomationException(
                 "invalid_arguments",
                 "mode must be on, off, auto_on, or auto_off.")
         };
         // This also rejects links sent without a mode while the input's current mode is not
         // auto_on. They are accepted when the current mode is already auto_on.
-        if (requestedLinks is not null && mode != BehaviorMode.AudioMuteLiveD)
+        if (requestedLinks is not null && mode != BehaviorMode.AutoOn)
         {
             throw new AutomationException(
                 "invalid_arguments",
                 "auto_on_video_inputs only applies to auto_on mode.");
         }
-        var links = mode != BehaviorMode.AudioMuteLiveD
+        var links = mode != BehaviorMode.AutoOn
             ? []
             : requestedLinks ?? input?.LinkedVideoInputs.Serialize().Select(value => checked((int)value)).ToArray() ?? [];
         return new NativeAudioInputMode(mode, links);
@@ -421,8 +421,8 @@ public sealed class AudioInputOperations : IAutomationOperations
             ? !source.HasDevice
             : source.DeviceRenderID == device.UUID &&
               source.DeviceType == (device is IVideoInputDevice
-                  ? Pro.DO.Common.Media.DeviceKind.Video
-                  : Pro.DO.Common.Media.DeviceKind.Audio);
+                  ? Pro.DO.Audio.AudioSource.SourceDeviceType.Video
+                  : Pro.DO.Audio.AudioSource.SourceDeviceType.Audio);
 
     private IDevice? NativeAudioSourceDevice(string? sourceDevice)
     {
@@ -450,9 +450,9 @@ public sealed class AudioInputOperations : IAutomationOperations
             return byUuid;
         }
         if (int.TryParse(target, NumberStyles.None, CultureInfo.InvariantCulture, out var index) &&
-            index >= 0 && index < inputs.Count)
+            index >= 0 && index < inputs.Count())
         {
-            return inputs[index];
+            return inputs.ElementAt(index);
         }
         return AutomationResourceLookup.FindNativeInput(
             target,
@@ -516,9 +516,9 @@ public sealed class AudioInputOperations : IAutomationOperations
     /// </summary>
     private static string NativeAudioModeName(BehaviorMode mode) => mode switch
     {
-        BehaviorMode.MuteT => "on",
-        BehaviorMode.AudioMuteLiveD => "auto_on",
-        BehaviorMode.AudioUnmuteLiveD => "auto_off",
+        BehaviorMode.On => "on",
+        BehaviorMode.AutoOn => "auto_on",
+        BehaviorMode.AutoOff => "auto_off",
         _ => "off"
     };
 }

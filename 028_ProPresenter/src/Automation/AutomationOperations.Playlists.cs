@@ -138,14 +138,14 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
                 }
                 if (args.Destination.IsSpecified) {
                     var destination = AutomationArguments.RequireText(args.Destination.Value, "destination") switch {
-                        "presentation" => OutputDestination.Visuals,
-                        "announcements" => OutputDestination.Audio,
+                        "presentation" => OutputDestination.Presentation,
+                        "announcements" => OutputDestination.Announcement,
                         _ => throw new AutomationException("invalid_arguments",
                             "destination must be presentation or announcements.")
                     };
                     // Must stay the inverse of the mapping above and match PlaylistItemDetails:
                     // Audio is announcements and Visuals is presentation.
-                    destinationChange = destination == OutputDestination.Audio ? "announcements" : "presentation";
+                    destinationChange = destination == OutputDestination.Announcement ? "announcements" : "presentation";
                     documentEdits.Add(() => document.Destination = destination);
                 }
             }
@@ -206,7 +206,7 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
         }
         if (args.Name.IsSpecified && (item is not (HeaderCue or MediaCue or PlaceholderCue) ||
             (item is PlaceholderCue { PlaceholderAction: { } placeholder } &&
-             (placeholder.State != LinkState.Normal || placeholder.NeedsResolve())))) {
+             (placeholder.State != LinkState.Unlinked || placeholder.NeedsResolve())))) {
             throw new AutomationException("conflict",
                 "A linked item shows its presentation's name. Use presentations.rename to rename the presentation.");
         }
@@ -273,7 +273,7 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
             musicKey = CoreAutomation.OptionalField<string>.Present(
                 ((document as DocumentAction)?.UserMusicKey ?? document.TargetKey)?.ToString());
             overridesMusicKey = (document as DocumentAction)?.UserMusicKey != null;
-            destination = document.Destination == OutputDestination.Audio ? "announcements" : "presentation";
+            destination = document.Destination == OutputDestination.Announcement ? "announcements" : "presentation";
             // Null when the presentation is not loaded, as distinct from an empty list.
             arrangements = document.Presentation?.Arrangements
                 .Select(value => AutomationArguments.Ref(value.ID, value.Name)).ToArray();

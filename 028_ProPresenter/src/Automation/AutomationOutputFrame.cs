@@ -53,7 +53,7 @@ public static class AutomationOutputFrame
         Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapter, Vortice.Direct3D.DriverType.Unknown,
             Vortice.Direct3D11.DeviceCreationFlags.BgraSupport,
             [Vortice.Direct3D.FeatureLevel.Level_11_1, Vortice.Direct3D.FeatureLevel.Level_11_0],
-            out var device, out var context).CheckError();
+            out Vortice.Direct3D11.ID3D11Device device, out Vortice.Direct3D11.ID3D11DeviceContext context).CheckError();
         using (device)
         using (context)
         {

@@ -67,7 +67,7 @@ public sealed class AutomationPresentationPublisher(IApp app, AutomationChanges 
         // reported as a conflict.
         return value is null ? null
             : AutomationPlaylists.ResolvePlaylist(value, resources.LibraryPlaylists) as GeneralPlaylist
-              is { Type: PlaylistType.General } playlist ? playlist
+              is { Type: PlaylistType.Custom } playlist ? playlist
             : throw new AutomationException("conflict", "Choose a regular playlist for the imported presentation.");
     }
 

@@ -195,7 +195,7 @@ namespace ProPresenter.Automation
             {
                 // This takes limit + 1 results for the same reason: the extra one only sets the
                 // truncation flag.
-                var results = new BibleSearchEngine(bible).Search(query, true).Take(limit + 1).ToArray();
+                var results = new BibleSearchEngine(bible).Search(query).Take(limit + 1).ToArray();
                 cancellationToken.ThrowIfCancellationRequested();
                 return new BibleSearchResult(DescribeBible(bible),
                     results.Take(limit).Select(value => DescribeVerse(value.Verse)).ToArray(),
@@ -222,6 +222,16 @@ namespace ProPresenter.Automation
         /// </summary>
         static AvailableBibleBase RepresentativeBible(System.Collections.Generic.IReadOnlyList<AvailableBibleBase> copies)
             => copies.FirstOrDefault(bible => bible.IsActive) ?? copies[0];
+
+        /// <summary>
+        /// Starts the download without the install dialogs. A failure the collection records at once
+        /// comes back as the error; download and extraction failures come later, through its events.
+        /// </summary>
+        static AutomationError? StartInstall(InstalledBibleCollection installed, AvailableBibleBase bible)
+        {
+            installed.InstallBible(bible, null, false);
+            return installed.GetInstallError(bible) is { } error ? new AutomationError("unavailable", error) : null;
+        }
 
         static string[] BibleNames(AvailableBibleBase bible) =>
             new[] { bible.Name, bible.TrackingAbbreviation, bible.DisplayAbbreviation };
@@ -327,9 +337,9 @@ namespace ProPresenter.Automation
         /// </summary>
         static BibleOptionsDescription DescribeBibleOptions(BibleSlideDisplayOptions options) => new(
             options.SplitOnVerse, options.DisplayNumbers, options.ShowTranslation, options.HighlightText,
-            options.ReferenceType switch { ReferenceType.Verse => "verse_each_slide",
-                ReferenceType.Chapter => "passage_each_slide",
-                ReferenceType.Book => "passage_last_slide", _ => "none" });
+            options.ReferenceType switch { ReferenceType.VerseRefs => "verse_each_slide",
+                ReferenceType.PassageEach => "passage_each_slide",
+                ReferenceType.PassageLast => "passage_last_slide", _ => "none" });
 
         async Task<AutomationResult> CreateBiblePresentationAsync(BiblePresentationArgs args, AutomationNativeContext context)
         {
@@ -445,7 +455,7 @@ namespace ProPresenter.Automation
                 // The requested index is clamped to the playlist's count at this point. For
                 // example, index 7 with 5 items becomes 5.
                 var request = new PresentationPublishRequest(insertionIndex == null ? null :
-                    Math.Min(insertionIndex.Value, playlist?.Count ?? insertionIndex.Value), ifExists);
+                    Math.Min(insertionIndex.Value, playlist?.Count ?? insertionIndex.Value), ifExists, false);
                 // Set before publishing starts, so the finally block never clears the undo stack
                 // once publishing has begun, even if publishing throws.
                 publishedApplicationSucceeded = true;
@@ -503,16 +513,16 @@ namespace ProPresenter.Automation
             var reference = overrides?.Reference switch
             {
                 null => defaults.ReferenceType,
-                "none" => ReferenceType.None,
-                "verse_each_slide" => ReferenceType.Verse,
-                "passage_each_slide" => ReferenceType.Chapter,
-                "passage_last_slide" => ReferenceType.Book,
+                "none" => ReferenceType.NoReference,
+                "verse_each_slide" => ReferenceType.VerseRefs,
+                "passage_each_slide" => ReferenceType.PassageEach,
+                "passage_last_slide" => ReferenceType.PassageLast,
                 _ => throw new AutomationException("invalid_arguments", "Unknown Bible reference display option."),
             };
             // Without a break on each verse there is no single verse per slide to label, so a
             // per-verse reference becomes a per-passage one.
-            if (!breakOnVerse && reference == ReferenceType.Verse)
-                reference = ReferenceType.Chapter;
+            if (!breakOnVerse && reference == ReferenceType.VerseRefs)
+                reference = ReferenceType.PassageEach;
             return new BibleSlideDisplayOptions(reference, breakOnVerse,
                 overrides?.ShowTranslation ?? defaults.ShowTranslation,
                 overrides?.PreserveFontColor ?? defaults.HighlightText,

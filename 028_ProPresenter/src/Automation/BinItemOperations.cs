@@ -94,8 +94,8 @@ public sealed class BinItemOperations(
                 throw new AutomationException("invalid_arguments", "audio_type applies only to audio bin items.");
             var type = audioType switch
             {
-                "tune" => AudioType.Tune,
-                "sound" => AudioType.Sound,
+                "tune" => AudioType.AudioTrack,
+                "sound" => AudioType.SoundEffect,
                 _ => throw new AutomationException("invalid_arguments", "audio_type must be tune or sound.")
             };
             edits.Add(() => media.AudioType = type);
@@ -221,7 +221,7 @@ public sealed class BinItemOperations(
                 // playback is switched to Always when the edit runs. This happens even when
                 // playback was not part of the request.
                 if (target is not NoTarget && action.AudioMedia is { } media && media.Transport.PlaybackBehaviorType == PlaybackBehaviorType.Loop)
-                    media.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Always;
+                    media.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Loop;
             });
         }
         // A request that names no setting, or only fields that add no edit, is rejected.

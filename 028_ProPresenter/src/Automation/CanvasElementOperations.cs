@@ -221,7 +221,7 @@ public sealed class CanvasElementOperations(AutomationChanges changes, IProPrese
                 element.Position = new(0, size.Y - height);
                 element.Size = new(size.X, height);
                 element.Text.Settings.Transform = TextTransform.None;
-                element.Text.Settings.Alignment = DocumentAlignment.Center;
+                element.Text.Settings.Alignment = DocumentAlignment.Middle;
                 element.TextScroller.ShouldScrollText = true;
                 break;
         }
@@ -627,8 +627,8 @@ public sealed class CanvasElementOperations(AutomationChanges changes, IProPrese
             var media = borrowed ? source : (VisualMedia)source.Clone();
             if (loop is { } loopValue && media is VideoMedia video)
                 video.Transport.PlaybackBehaviorType = loopValue ?
-                    PlaybackBehaviorType.Loop : PlaybackBehaviorType.PlayOnce;
-            var fill = new MediaFill(mediaFactory) { Media = media, ScaleType = ScaleBehavior.Fit };
+                    PlaybackBehaviorType.Loop : PlaybackBehaviorType.Stop;
+            var fill = new MediaFill(mediaFactory) { Media = media, ScaleType = ScaleBehavior.ScaleToFit };
             created.Add((fill, path, borrowed));
             return fill;
         }

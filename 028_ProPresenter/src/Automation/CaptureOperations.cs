@@ -28,7 +28,7 @@ namespace ProPresenter.Automation
         {
             // Listing is allowed during capture. The last field tells clients whether preset
             // changes would currently fail with a conflict.
-            registry.Add("capture.presets.list", _=>new CapturePresetListResult(_capture.Presets.Select(preset=>AutomationArguments.Ref(preset.ID, preset.Name)).ToArray(), ActiveCapturePreset(), _layout.CaptureVM.State!=State.Stopped));
+            registry.Add("capture.presets.list", _=>new CapturePresetListResult(_capture.Presets.Select(preset=>AutomationArguments.Ref(preset.ID, preset.Name)).ToArray(), ActiveCapturePreset(), _layout.CaptureVM.State!=State.Inactive));
             registry.AddResult<CapturePresetIdRequest>("capture.presets.select",
                 (args, context) =>
                 {
@@ -151,7 +151,7 @@ namespace ProPresenter.Automation
 
         private void RequireCaptureStopped()
         {
-            if(_layout.CaptureVM.State!=State.Stopped)
+            if(_layout.CaptureVM.State!=State.Inactive)
                 throw new AutomationException("conflict", "Stop capturing before changing capture presets.");
         }
 

@@ -67,7 +67,7 @@ public sealed class FileExportOperations : IAutomationOperations
 
     private async Task<AutomationResult> ExportNativePresentationsAsync(ExportPresentationsArgs args, AutomationNativeContext context)
     {
-        var format = args.Format.RequireText("format");
+        var format = AutomationArguments.RequireText(args.Format, "format");
         if (format is not ("bundle" or "document" or "text" or "images"))
             throw new AutomationException("invalid_arguments", "format must be bundle, document, text, or images.");
         var items = _lookup.NativeExportPresentations(args.PresentationIds);
@@ -170,7 +170,7 @@ public sealed class FileExportOperations : IAutomationOperations
                                 // The text export is given a file path, while the document export
                                 // is given only its folder.
                                 var path = format == "text" ? Path.Combine(output, "export.txt") : output;
-                                await _exportProcesses.Create(new[] { residents[index].Presentation }, format == "text" ? DocumentExportOption.Text : DocumentExportOption.Document, path).ExecuteAsync(owned.CancellationToken);
+                                await _exportProcesses.Create(new[] { residents[index].Presentation }, format == "text" ? DocumentExportOption.PlainText : DocumentExportOption.Document, path).ExecuteAsync(owned.CancellationToken);
                                 _changes.RequireWorkspace(owned);
                             }
                             string[] produced = [.. Enumerable.Range(0, residents.Count).Select(index =>
@@ -216,7 +216,7 @@ public sealed class FileExportOperations : IAutomationOperations
     private async Task<AutomationResult> ExportNativeThemesAsync(ExportThemesArgs args, AutomationNativeContext context)
     {
         var root = _themeFolders.RefreshProjection();
-        var themes = args.ThemeIds.NativeExportIdentifiers("theme_ids")
+        var themes = AutomationResourceLookup.NativeExportIdentifiers(args.ThemeIds, "theme_ids")
             .Select(id => ThemeOperations.NativeThemeItem(root, id)).ToArray();
         if (themes.Any(item => item.Theme is null))
             throw new AutomationException("invalid_arguments", "Choose themes, not theme folders.");

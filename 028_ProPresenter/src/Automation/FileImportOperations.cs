@@ -383,8 +383,8 @@ public sealed class FileImportOperations(AutomationChanges changes,
             presentation.ChangeSize(publisher.ImportSize());
             foreach (var slide in slides)
             {
-                var text = presentation.AddCue().TextElement();
-                text.Text.ReplacePlainText(slide);
+                var text = AutomationPresentations.TextElement(presentation.AddCue(), null);
+                AutomationPresentations.ReplacePlainText(text.Text, slide);
             }
         }
         catch
@@ -396,7 +396,7 @@ public sealed class FileImportOperations(AutomationChanges changes,
         // On a partial publish, the callback reports what was created (title, slides, groups, id)
         // with the error.
         published = await publisher.PublishAsync(presentation, destination.Library, destination.Playlist,
-            new PresentationPublishRequest(), context, (partial, error) => AutomationPresentationPublisher.PublishedButUnfinished(
+            new PresentationPublishRequest(null, false, false), context, (partial, error) => AutomationPresentationPublisher.PublishedButUnfinished(
                 error, AutomationPayload.Of(new TextImportFailureDetails(partial.Title, AutomationArguments.Ref(partial.Library),
                     partial.Playlist is { } playlist ? AutomationArguments.Ref(playlist.ID, playlist.Name) : null,
                     partial.Slides, partial.Groups, partial.Id, partial.Id is null ? null : partial.Name))));

@@ -129,7 +129,7 @@ public sealed class GeneratedPresentationOperations : IAutomationOperations
         foreach (var item in slides)
         {
             var cue = presentation.AddCue();
-            AutomationPresentations.ReplacePlainText(AutomationPresentations.TextElement(cue).Text, item.Text);
+            AutomationPresentations.ReplacePlainText(AutomationPresentations.TextElement(cue, null).Text, item.Text);
 
             var notes = item.Notes;
             if (notes is not null)

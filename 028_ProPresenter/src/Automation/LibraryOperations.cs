@@ -92,7 +92,7 @@ public sealed class LibraryOperations(AutomationChanges changes, IDocumentServic
         // Takes the first library whose name matches case-insensitively. If none matches, the hit
         // carries a null library.
         var library = parts.Length == 2 ? _resources.LibraryCollection.FirstOrDefault(item => string.Equals(item.Name, parts[0], StringComparison.OrdinalIgnoreCase)) : null;
-        return new PresentationSearchHit(match.DocumentId.ToString(), parts[^1], library is null ? null : AutomationArguments.Ref(library), match.Score);
+        return new PresentationSearchHit(match.DocumentId.ToString(), parts[^1], library is null ? null : AutomationArguments.Ref(library), (float)match.Score);
       }).ToArray());
     });
 

@@ -102,7 +102,7 @@ namespace ProPresenter.Automation
                 var description = MaskDescription(mask);
                 if (context.DryRun)
                     return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(new MaskResult(description))));
-                _changes.Change(_masks.UndoStack, context, () => _masks.RemoveRange(new[] { mask }, false));
+                _changes.Change(_masks.UndoStack, context, () => _masks.RemoveRange(new[] { mask }));
                 return AutomationResult.Success(AutomationPayload.Of(new MaskDeleteResult(description)));
             });
         }
@@ -114,8 +114,7 @@ namespace ProPresenter.Automation
         private SlideCue FindMask(string identifier) =>
             AutomationArguments.Find(identifier, _masks, "mask",
                 cue => cue.SlideAction?.Slide.ID ?? cue.ID,
-                cue => cue.Name,
-                ignoreCase: true);
+                cue => cue.Name);
 
         private MaskDescriptionModel MaskDescription(SlideCue mask)
         {

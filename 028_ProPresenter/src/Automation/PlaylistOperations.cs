@@ -216,7 +216,7 @@ public sealed class PlaylistOperations : IAutomationOperations
     private static string LibraryPlaylistType(IPlaylist<ProPresenterCue> playlist)
         => playlist.Type switch
         {
-            PlaylistType.Folder => "folder",
+            PlaylistType.Group => "folder",
             PlaylistType.PCO => "velrerel",
             _ => "playlist"
         };
@@ -351,7 +351,7 @@ public sealed class PlaylistOperations : IAutomationOperations
         // type are refused.
         switch (playlist.Type)
         {
-            case PlaylistType.Standard:
+            case PlaylistType.Custom:
             case PlaylistType.PCO:
                 break;
             default:

@@ -103,7 +103,7 @@ public sealed class PrintOperations : IAutomationOperations
     public static IDocumentCue[] NativePrintableItems(IPlaylist<ProPresenterCue> playlist)
     {
         // Folders and smart playlists are rejected, not treated as empty.
-        if (playlist is not (GeneralPlaylist { Type: PlaylistType.Regular } or PCOPlaylist))
+        if (playlist is not (GeneralPlaylist { Type: PlaylistType.Custom } or PCOPlaylist))
         {
             throw new AutomationException("conflict", "Print a regular or VelreRel playlist, not a folder or smart playlist.");
         }
@@ -357,7 +357,7 @@ public sealed class PrintOperations : IAutomationOperations
                 {
                     completion.TrySetException(error);
                 }
-            }, _app, null);
+            }, _app);
         }
 
         try

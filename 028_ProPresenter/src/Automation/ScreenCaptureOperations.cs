@@ -103,7 +103,7 @@ public sealed class
 					{
 						throw new AutomationException("unavailable", "ProPresenter's output preview is unavailable.");
 					}
-					if (core.SetSidebarPreviewScreenID(screen.ID) != ProResult.ProResultSuccess)
+					if (core.SetSidebarPreviewScreenID(screen.ID) != ProResult.Success)
 					{
 						throw new AutomationException("unavailable", $"{screen.Name} is not ready to preview.");
 					}
@@ -117,7 +117,7 @@ public sealed class
 								ProRenderViewType.ProRenderViewTypeTexture,
 								texture,
 								width,
-								height) == ProResult.ProResultSuccess,
+								height) == ProResult.Success,
 						scope.CancellationToken), scope.CancellationToken);
 					RequireNativeCaptureUnchanged();
 
@@ -131,7 +131,7 @@ public sealed class
 						bitmap.PixelHeight,
 						new CapturedScreenReference(screen.ID.ToString(),
 							screen.Name,
-							screen.ScreenTargetType == ScreenTargetType.StageScreen ? "stage" : "audience"));
+							screen.ScreenTargetType == ScreenTargetType.Stage ? "stage" : "audience"));
 				}
 				finally
 				{

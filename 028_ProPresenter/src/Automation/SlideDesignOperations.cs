@@ -134,7 +134,7 @@ public sealed class SlideDesignOperations : IAutomationOperations
             // clone. With three slides, that gives one original and two clones.
             for (var index = 0; index < canvases.Length; index++)
                 images.Add(new RectangleShape(_factory) { Name = NativeBackgroundImageName, Position = Vector2<double>.Zero, Size = size,
-                    Fill = new MediaFill(_mediaFactory) { Media = index == 0 ? media : (VisualMedia)media.Clone(), ScaleType = Pro.ssAPI.ScaleBehavior.Fill } });
+                    Fill = new MediaFill(_mediaFactory) { Media = index == 0 ? media : (VisualMedia)media.Clone(), ScaleType = Pro.ssAPI.ScaleBehavior.ScaleToFill } });
             // Only the clones, not the first image, are tracked as copies to prepare or roll back.
             copies = new AutomationCopiedMedia(ProPresenter.DO.Slide.Custom.CustomSlide.GetTrackedMediaFromElements(images.Skip(1).ToArray()).OfType<FileMediaBase>());
             await copies.PrepareAsync(Validate, context.CancellationToken);
@@ -194,7 +194,7 @@ public sealed class SlideDesignOperations : IAutomationOperations
     {
         // Existing background elements are removed first so that setting a background again
         // replaces it rather than stacking another.
-        slide.RemoveElements(NativeBackgroundElements(slide), true, true);
+        foreach (var element in NativeBackgroundElements(slide).ToArray()) slide.RemoveElement(element, true, true);
         // A shade is inserted only together with an image, and it is given first in the list.
         if (image is not null) SlideCopyOperations.InsertNativeElements(slide, shade is null ? [image] : [shade, image], true);
     }
@@ -372,7 +372,7 @@ public sealed class SlideDesignOperations : IAutomationOperations
         // of the heading size and only applies when more paragraphs follow: a size of 60 gives 18.
         if (headingFont is { } heading && text.FirstOrDefault() is { } first && text.AllText.Length > 0)
         {
-            text.IterateRuns(new(0, first.TextLength), true, run => FormatRun(run.Settings, heading, headingSize, headingColor));
+            text.IterateRuns(new Pro.Text.Range(0, first.TextLength), true, run => FormatRun(run.Settings, heading, headingSize, headingColor));
             if (text.ParagraphCount > 1) first.Settings.AfterParagraph = headingSize * 0.3;
         }
         // Missing geometry defaults to 0.

@@ -308,13 +308,13 @@ public sealed class StageLayoutOperations : IAutomationOperations
 			? new CustomSlide(_factory, transitions) { UseBackgroundColor = true }
 			: (CustomSlide)template.Slide.Clone();
 		slide.ChangeSize(size);
-		var elements = styled.Select(item => CanvasElementOperations.NewNativeElement(_factory, item.Part, size, item.Style, slide.Elements)).ToArray();
+		var elements = styled.Select(item => CanvasElementOperations.NewNativeElement(_factory, item.Part, size, item.Style, slide.Elements, null, null)).ToArray();
 		// Only layouts built from parts get a black background. A template-only layout keeps the
 		// template's background.
 		if (elements.Length != 0)
 		{
 			slide.BackgroundColor = System.Windows.Media.Colors.Black;
-			SlideCopyOperations.InsertNativeElements(slide, elements);
+			SlideCopyOperations.InsertNativeElements(slide, elements, false);
 		}
 		var cue = new SlideCue(_factory, slide, transitions) { Name = name };
 		_changes.Change(presentation.UndoStack, context, () =>

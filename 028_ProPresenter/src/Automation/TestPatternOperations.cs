@@ -56,16 +56,16 @@ public sealed class TestPatternOperations : IAutomationOperations
 			{
 				// screen_id with an explicit non-screen location is rejected. With location left
 				// out, screen_id switches the location to screen.
-				if (args.Location.IsSpecified && displayLocation != DisplayLocation.Screen)
+				if (args.Location.IsSpecified && displayLocation != DisplayLocation.SpecificScreen)
 				{
 					throw new AutomationException("invalid_arguments", "screen_id requires location=screen.");
 				}
 				specificScreen = AutomationArguments.Find(screenText, screens, "screen", (ScreenArrangementBase screen) => screen.ID, (ScreenArrangementBase screen) => screen.Name).ID;
-				displayLocation = DisplayLocation.Screen;
+				displayLocation = DisplayLocation.SpecificScreen;
 			}
 			// Also covers location=screen without screen_id, which reuses the stored screen and
 			// fails if that screen no longer exists.
-			if (displayLocation == DisplayLocation.Screen && !((IEnumerable<ScreenArrangementBase>)screens).Any((ScreenArrangementBase screen) => screen.ID == specificScreen))
+			if (displayLocation == DisplayLocation.SpecificScreen && !((IEnumerable<ScreenArrangementBase>)screens).Any((ScreenArrangementBase screen) => screen.ID == specificScreen))
 			{
 				throw new AutomationException("not_found", "Choose an existing screen with screen_id.");
 			}
@@ -75,9 +75,9 @@ public sealed class TestPatternOperations : IAutomationOperations
 			// screen disabled.
 			if (show && !((IEnumerable<ScreenArrangementBase>)screens).Any((ScreenArrangementBase screen) => screen.IsEnabled && (displayLocation switch
 			{
-				DisplayLocation.All => true,
-				DisplayLocation.Audience => screen.ScreenTargetType == ScreenTargetType.Audience,
-				DisplayLocation.Stage => screen.ScreenTargetType == ScreenTargetType.Stage,
+				DisplayLocation.AllScreens => true,
+				DisplayLocation.AudienceScreens => screen.ScreenTargetType == ScreenTargetType.Audience,
+				DisplayLocation.StageScreens => screen.ScreenTargetType == ScreenTargetType.Stage,
 				_ => screen.ID == specificScreen,
 			})))
 			{
@@ -87,7 +87,7 @@ public sealed class TestPatternOperations : IAutomationOperations
 			LogoType logo = ((logoText == null) ? state.LogoType : ((logoText switch
 			{
 				"none" => LogoType.None,
-				"propresenter" => LogoType.ProPresenter,
+				"propresenter" => LogoType.Propresenter,
 				_ => throw new AutomationException("invalid_arguments", "logo must be none or propresenter."),
 			})));
 			List<string> warnings = new List<string>();
@@ -309,10 +309,10 @@ public sealed class TestPatternOperations : IAutomationOperations
 	{
 		return value switch
 		{
-			"all" => DisplayLocation.All,
-			"audience" => DisplayLocation.Audience,
-			"stage" => DisplayLocation.Stage,
-			"screen" => DisplayLocation.Screen,
+			"all" => DisplayLocation.AllScreens,
+			"audience" => DisplayLocation.AudienceScreens,
+			"stage" => DisplayLocation.StageScreens,
+			"screen" => DisplayLocation.SpecificScreen,
 			_ => throw new AutomationException("invalid_arguments", "location must be all, audience, stage or screen."),
 		};
 	}
@@ -325,20 +325,20 @@ public sealed class TestPatternOperations : IAutomationOperations
 		bool showing = state.ShowPattern && _layout.TestPatternVM.IsWindowOpen;
 		string location = state.DisplayLocation switch
 		{
-			DisplayLocation.All => "all",
-			DisplayLocation.Audience => "audience",
-			DisplayLocation.Stage => "stage",
+			DisplayLocation.AllScreens => "all",
+			DisplayLocation.AudienceScreens => "audience",
+			DisplayLocation.StageScreens => "stage",
 			_ => "screen",
 		};
 		Guid guid = state.SpecificScreen;
 		// ScreenId is null in the description unless the location is screen.
-		string text = ((state.DisplayLocation == DisplayLocation.Screen) ? guid.ToString() : null);
+		string text = ((state.DisplayLocation == DisplayLocation.SpecificScreen) ? guid.ToString() : null);
 		bool identifyScreens = state.IdentifyScreens;
 		bool identifying = state.IdentifyScreens && _layout.TestPatternVM.IsWindowOpen;
 		string logo = state.LogoType switch
 		{
 			LogoType.None => "none",
-			LogoType.ProPresenter => "propresenter",
+			LogoType.Propresenter => "propresenter",
 			_ => "custom",
 		};
 		return new TestPatternStateDescription(pattern, showing, location, text, identifyScreens, identifying, logo);

@@ -290,7 +290,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 				};
 				// PrepareAsync is handed the same check. It runs once more afterward, so a change
 				// made during the last await is caught before the theme is touched.
-				await media.PrepareAsync(slides, path.GetAssetPath(), validate, context.CancellationToken);
+				await media.PrepareAsync(slides, ThemeExtensions.GetAssetPath(path), validate, context.CancellationToken);
 				validate();
 				Action action = delegate
 				{
@@ -359,7 +359,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 	private TemplateSlide[] NativeThemeSlides(SlideCue[]? cues, Vector2<double> size, IFlagService flags)
 	{
 		// No cues means a blank theme with a single empty slide.
-		TemplateSlide[] ThemeSlides = ((cues == null) ? new TemplateSlide[1] { new TemplateSlide(_factory, _transitionDescriptions, flags, makeClosed: true) } : cues.Select((SlideCue cue) =>
+		TemplateSlide[] ThemeSlides = ((cues == null) ? new TemplateSlide[1] { new TemplateSlide(_factory, _transitionDescriptions, flags, addDefaultShape: true) } : cues.Select((SlideCue cue) =>
 		{
 			// A cue without a custom slide aborts the whole operation rather than being skipped.
 			CustomSlide slide = (cue.SlideAction?.Slide as CustomSlide) ?? throw new AutomationException("invalid_arguments", "This cue has no slide to copy.");
@@ -373,7 +373,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 			{
 				string? fullPath = mediaAction.FileMedia?.SourceFile.FullPath;
 				MediaType mediaType = mediaAction.Media.MediaType;
-				if (!string.IsNullOrEmpty(fullPath) || mediaType == MediaType.LiveVideo || mediaType == MediaType.WebContent)
+				if (!string.IsNullOrEmpty(fullPath) || mediaType == MediaType.LiveVideo || mediaType == MediaType.Web)
 				{
 					templateSlide.Actions.Add(mediaAction.Clone());
 				}
@@ -406,7 +406,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 		Theme? committed = null;
 		try
 		{
-			await media.PrepareAsync(slides, path.GetAssetPath(), validate, context.CancellationToken);
+			await media.PrepareAsync(slides, ThemeExtensions.GetAssetPath(path), validate, context.CancellationToken);
 			validate();
 			ThemePublication result = await _resources.Themes.PublishAsync(name, slides, path, _publications.ObservePublicationErrors, validate, context.CancellationToken);
 			// Any outcome other than Saved throws before committed is set, so the catch rolls back

@@ -172,10 +172,10 @@ public sealed class TimecodeOperations(
 		string value
 	) => value switch
 	{
-		"24" => TimecodeFormat.Hz_24,
-		"25" => TimecodeFormat.Hz_25,
-		"29.97" => TimecodeFormat.Hz_29_97,
-		"30" => TimecodeFormat.Hz_30,
+		"24" => TimecodeFormat._24Fps,
+		"25" => TimecodeFormat._25Fps,
+		"29.97" => TimecodeFormat._2997Fps,
+		"30" => TimecodeFormat._30Fps,
 		_ => throw new AutomationException("invalid_arguments", "format must be 24, 25, 29.97 or 30.")
 	};
 

@@ -54,15 +54,15 @@ public sealed class UIOperations : IAutomationOperations
                 var name = AutomationArguments.RequireText(args.View, "view");
                 var view = name switch
                 {
-                    "presenter" => InlineType.Presenter,
-                    "editor" => InlineType.Editor,
+                    "presenter" => InlineType.Presentation,
+                    "editor" => InlineType.SlideEditor,
                     "reflow" => InlineType.Reflow,
                     "bible" => InlineType.Bible,
-                    "props" => InlineType.Props,
-                    "masks" => InlineType.Masks,
-                    "themes" => InlineType.Themes,
-                    "ralvavia" => InlineType.RALVAVIA,
-                    "stage" => InlineType.StageScreen,
+                    "props" => InlineType.PropsEditor,
+                    "masks" => InlineType.MaskEditor,
+                    "themes" => InlineType.TemplateEditor,
+                    "ralvavia" => InlineType.RALVAVIATemplateEditor,
+                    "stage" => InlineType.StageEditor,
                     _ => throw new AutomationException(
                         "invalid_arguments",
                         $"Unknown view {name}."
@@ -70,7 +70,7 @@ public sealed class UIOperations : IAutomationOperations
                 };
                 // Only editor and reflow open a specific presentation. Passing presentation_id to
                 // any other view is rejected.
-                var takesPresentation = view is InlineType.Reflow or InlineType.Editor;
+                var takesPresentation = view is InlineType.Reflow or InlineType.SlideEditor;
                 if (args.PresentationId is not null && !takesPresentation)
                 {
                     throw new AutomationException(
@@ -104,9 +104,7 @@ public sealed class UIOperations : IAutomationOperations
                         // in the finally block on every path, including previews and exceptions.
                         target = await _lookup.PresentationTargetAsync(
                             cue.DocumentAction.Descriptor.ID.ToString(),
-                            context,
-                            allowCache: true
-                        );
+                            context);
                     }
 
                     if (context.DryRun)
@@ -211,7 +209,7 @@ public sealed class UIOperations : IAutomationOperations
                 // Outside the editor this stays default. The WhenWritingDefault JsonIgnore on
                 // Editor then leaves the field out of the output entirely.
                 OptionalField<UiEditorContext> editor = default;
-                if (_layout.ActiveInlineView == InlineType.Editor)
+                if (_layout.ActiveInlineView == InlineType.SlideEditor)
                 {
                     editor = OptionalField<UiEditorContext>.Present(EditorContext());
                 }
@@ -318,15 +316,15 @@ public sealed class UIOperations : IAutomationOperations
     private static string? ViewName(InlineType view) =>
         view switch
         {
-            InlineType.Presenter => "presenter",
-            InlineType.Editor => "editor",
+            InlineType.Presentation => "presenter",
+            InlineType.SlideEditor => "editor",
             InlineType.Reflow => "reflow",
             InlineType.Bible => "bible",
-            InlineType.Props => "props",
-            InlineType.Masks => "masks",
-            InlineType.Themes => "themes",
-            InlineType.RALVAVIA => "ralvavia",
-            InlineType.StageScreen => "stage",
+            InlineType.PropsEditor => "props",
+            InlineType.MaskEditor => "masks",
+            InlineType.TemplateEditor => "themes",
+            InlineType.RALVAVIATemplateEditor => "ralvavia",
+            InlineType.StageEditor => "stage",
             _ => null,
         };
 

@@ -414,9 +414,9 @@ namespace ProPresenter.Automation
 				{
 					throw refreshed.FailureReason switch
 					{
-						PlanRefreshFailureReason.NotFound => new AutomationException("not_found", "VelreRel could not find the plan of " + playlist.Name + ", or this account cannot open it."),
-						PlanRefreshFailureReason.RateLimit => new AutomationException("unavailable", "VelreRel is limiting requests. Try again later."),
-						PlanRefreshFailureReason.MissingConnection => new AutomationException("unavailable", "VelreRel requires sign-in. Sign in under Settings > Integrations."),
+						PlanRefreshFailureReason.NotFoundOrForbidden => new AutomationException("not_found", "VelreRel could not find the plan of " + playlist.Name + ", or this account cannot open it."),
+						PlanRefreshFailureReason.TooManyRequests => new AutomationException("unavailable", "VelreRel is limiting requests. Try again later."),
+						PlanRefreshFailureReason.NetworkError => new AutomationException("unavailable", "VelreRel requires sign-in. Sign in under Settings > Integrations."),
 						_ => new AutomationException("unavailable", "VelreRel could not complete the request. Check the connection and try again."),
 					};
 				}
@@ -633,7 +633,7 @@ namespace ProPresenter.Automation
 				item is MediaCue ? [.. item.Actions.Select((action, index) => AutomationActionBuilder.ActionDescription(action, index))] : null,
 				document == null ? default : OptionalField<string>.Present(((document as DocumentAction)?.UserMusicKey ?? document.TargetKey)?.ToString()),
 				document == null ? null : (document as DocumentAction)?.UserMusicKey != null,
-				document == null ? null : document.Destination == OutputDestination.Announcements ? "announcements" : "presentation",
+				document == null ? null : document.Destination == OutputDestination.Announcement ? "announcements" : "presentation",
 				document?.Presentation is IPresentation presentation ? [.. presentation.Arrangements.Select(value => AutomationArguments.Ref(value.ID, value.Name))] : null,
 				plan == null ? default : OptionalField<VelreRelPlanItemDescription>.Present(plan.PCOItem is PCOItem planned ? NativePlanItemDescription(planned) : null),
 				plan == null ? (item is PlaceholderCue ? OptionalField<AutomationLinkedItem>.Present(AutomationPlaylists.LinkedItemReference(item)) : default) : OptionalField<AutomationLinkedItem>.Present(plan.IsLinked ? AutomationPlaylists.LinkedItemReference(plan) : null));

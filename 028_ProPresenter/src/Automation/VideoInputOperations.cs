@@ -67,13 +67,13 @@ public sealed class VideoInputOperations : IAutomationOperations
         registry.AddResult(
             "video_inputs.create",
             (VideoInputCreateRequest args, AutomationNativeContext context) => CreateNativeVideoInput(args, context));
-        registry.AddResult("video_inputs.update", UpdateNativeVideoInput);
+        registry.AddResult<VideoInputUpdateRequest>("video_inputs.update", UpdateNativeVideoInput);
         registry.AddResult(
             "video_inputs.move",
             (VideoInputMoveRequest args, AutomationNativeContext context) =>
             {
                 var input = _lookup.NativeVideoInput(AutomationArguments.RequireText(args.Id, "id"));
-                var index = AudioInputOperations.NativeInputPosition(args.Index, NativeVideoInputs.Count, endAllowed: false);
+                var index = AudioInputOperations.NativeInputPosition(args.Index, NativeVideoInputs.Count, allowEnd: false);
                 // The configuration is captured before the change so the result can report the old
                 // and new states.
                 var previous = NativeVideoInputConfiguration(input);
@@ -110,7 +110,7 @@ public sealed class VideoInputOperations : IAutomationOperations
                 _changes.Change(NativeVideoInputs.UndoStack, context, () => NativeVideoInputs.RemoveInput(input, true));
                 return AutomationResult.Success(AutomationPayload.Of(new VideoInputDeletedResult(previous)));
             });
-        registry.AddResult("video_inputs.items.add", AddNativeVideoInputItem);
+        registry.AddResult<VideoInputItemAddRequest>("video_inputs.items.add", AddNativeVideoInputItem);
         registry.AddResult(
             "video_inputs.items.remove",
             (VideoInputIdRequest args, AutomationNativeContext context) =>
@@ -431,7 +431,7 @@ public sealed class VideoInputOperations : IAutomationOperations
         new(device.UUID, device.Name, device.Type switch
         {
             VideoDeviceType.Generic => "generic",
-            VideoDeviceType.DirectShow => "directshow",
+            VideoDeviceType.Directshow => "directshow",
             VideoDeviceType.Blackmagic => "blackmagic",
             VideoDeviceType.Aja => "aja",
             VideoDeviceType.Camera => "camera",

@@ -171,7 +171,7 @@ public partial class DocumentUpdateProvider : IEntityDocumentRegistry, IDocument
         DocumentPatchAcknowledgement acknowledgement;
         try
         {
-            acknowledgement = await _documentService.PatchAsync(new DocumentPatch(doc.Id, updates, DocumentScope.Workspace, causalBaseVersionVector, null)).ConfigureAwait(false);
+            acknowledgement = await _documentService.PatchAsync(new DocumentPatch(doc.Id, updates, DocumentScope.Shared, causalBaseVersionVector, null)).ConfigureAwait(false);
         }
         catch (DocumentCausalBaseNotDurableException)
         {
@@ -209,7 +209,7 @@ public partial class DocumentUpdateProvider : IEntityDocumentRegistry, IDocument
         try
         {
             // Read outside the gate, so a slow read does not hold up patches from Core.
-            snapshot = await _documentService.ReadSnapshotAsync(doc.Id, DocumentScope.Workspace, _snapshots.Generation).ConfigureAwait(false);
+            snapshot = await _documentService.ReadSnapshotAsync(doc.Id, DocumentScope.Shared, _snapshots.Generation).ConfigureAwait(false);
         }
         catch (Exception e)
         {

@@ -236,14 +236,51 @@ namespace ProPresenter.DependencyInjection
     [Singleton(typeof(AppContinuationService))]
     [Singleton(typeof(global::ProPresenter.APlay.APlayUpdateTracker))]
     [Singleton(typeof(IAppContinuationService), Factory = nameof(GetAppContinuationService))]
+    // Services other parts' constructors ask for, registered by no part's module.
+    [Singleton(typeof(global::Pro.DO.Audio.IAudioMapRecallService<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus>), Factory = nameof(GetAudioMapRecallService))]
+    [Transient(typeof(global::Pro.ssAPI.Devices.AudioOutputDeviceCollection), Factory = nameof(GetAudioOutputs))]
+    [Singleton(typeof(global::ProPresenter.Data.IWorkspaceInfoDumper), typeof(global::ProPresenter.Data.WorkspaceInfoDumper))]
+    [Singleton(typeof(global::ProPresenter.DO.WhatsNew.IWhatsNewContentProviderFromJson), Factory = nameof(GetWhatsNewContentProvider))]
+    [Singleton(typeof(global::ProPresenter.DO.Analytics.IAnalyticEventHandler), typeof(global::ProPresenter.DO.Analytics.DebugEventHandler))]
+    [Singleton(typeof(global::Pro.Common.Utility.IProcessHelper), typeof(global::Pro.Common.Utility.ProcessHelper))]
+    [Singleton(typeof(global::Pro.Data.SQLite.Migration.ISqliteMigrationService), typeof(global::Pro.Data.SQLite.Migration.SqliteMigrationService))]
+    [Singleton(typeof(global::ProPresenter.Controller.RenderClockSource.IClockSourceService), typeof(global::ProPresenter.Controller.RenderClockSource.ClockSourceService))]
+    [Transient(typeof(global::Pro.DO.Transitions.ITransitionSet), Factory = nameof(GetTransitionSet))]
+    [Transient(typeof(global::ProPresenter.Data.IDocumentDiagnosticsProvider), Factory = nameof(GetDocumentDiagnosticsProvider))]
+    [Transient(typeof(global::ProPresenter.UI.ViewModels.IBuildAppMetaDataFile), typeof(global::ProPresenter.Data.ApplicationDataFileBuilder))]
+    [Singleton(typeof(global::Pro.Reporting.ISystemInfoProvider), typeof(global::Pro.DxDiagReport.SystemInfoProvider))]
+    [Singleton(typeof(global::Pro.Serialization.Utility.IProtoService), typeof(global::Pro.Serialization.Utility.ProtoService))]
     interface IGlobalServiceProviderModule
     {
+        // Routings are recalled per device; a device seen first is auto-mapped onto a new map of its channels.
+        static global::Pro.DO.Audio.IAudioMapRecallService<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus> GetAudioMapRecallService() =>
+            new global::Pro.DO.Audio.AudioMapRecallService<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus>(
+                (inputs, outputs) => new global::Pro.DO.Audio.AudioMap<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus>(inputs, outputs));
+
+        // The transitions the data vault loaded, read on each resolve.
+        static global::Pro.DO.Transitions.ITransitionSet GetTransitionSet(global::ProPresenter.DO.IProPresenterResourceService resources) => resources.Transitions;
+
+        // The engine's audio outputs, the collection IAudioOutputDeviceCollection hands out too.
+        static global::Pro.ssAPI.Devices.AudioOutputDeviceCollection GetAudioOutputs(ssAPIOutput ssAPI) => ssAPI.AvailableAudioOutputs;
+
+        // The name is the manifest resource path of the embedded WhatsNewFeatures.json file; without it startup stops here.
+        // The provider receives the open resource stream itself, not a copy of its contents.
+        static global::ProPresenter.DO.WhatsNew.IWhatsNewContentProviderFromJson GetWhatsNewContentProvider()
+        {
+            var embeddedFeaturesFileStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ProPresenter.resources.Whats_New.WhatsNewFeatures.json");
+            global::Pro.Common.Nullability.ObjectExtensions.ThrowWhenNull(embeddedFeaturesFileStream, "jsonStream");
+            return new global::ProPresenter.DO.WhatsNew.WhatsNewContentProviderFromJson(embeddedFeaturesFileStream);
+        }
+
         // Names the OS Version registration. Only a lookup by this name finds it, either through
         // FromNamedServices or GetTypedService with a name.
         public const string OSVersionKey = "OSVersion";
 
         // The update provider is the registry of the documents it sends updates for.
         static global::Pro.Entity.Persistence.IEntityDocumentRegistry GetEntityDocumentRegistry(DocumentUpdateProvider provider) => provider;
+
+        // The update provider also reports the documents it tracks, for the workspace dump.
+        static global::ProPresenter.Data.IDocumentDiagnosticsProvider GetDocumentDiagnosticsProvider(DocumentUpdateProvider provider) => provider;
 
         // One zip service under both of its interfaces.
         static global::Pro.Common.Utility.Zip.ZipService GetZipService(global::Pro.Common.Utility.Zip.ZipService service) => service;

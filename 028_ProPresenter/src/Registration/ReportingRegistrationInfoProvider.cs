@@ -26,10 +26,10 @@ public class ReportingRegistrationInfoProvider : IRegistrationInformationProvide
         
         return new RegistrationInfo(
             DeviceName: proPresenter.DeviceName,
-            ProPresenterKey: (proPresenter as IRegisteredState)?.ActivationKey ?? string.Empty,
+            ActivationKey: (proPresenter as IRegisteredState)?.ActivationKey ?? string.Empty,
             HardwareFingerprint: hardwareInformation.HardwareFingerprint,
             HardwareIdentifier: hardwareInformation.HardwareIdentifier,
-            RegistrationOwner: GetRegistrationName(registrationState),
+            RegistrationName: GetRegistrationName(registrationState),
             RegistrationCode: GetRegistrationCode(proPresenter));
     }
 

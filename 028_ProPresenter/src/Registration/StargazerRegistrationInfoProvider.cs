@@ -2,6 +2,7 @@ using ProPresenter.DO.Registration.State;
 using Pro.Reporting;
 using ProPresenter.DO.Registration.State.ProPresenter;
 using ProPresenter.DO.Registration.State.Subscription;
+using SubscribedState = ProPresenter.DO.Registration.State.Subscription.SubscribedState;
 
 namespace ProPresenter.Registration
 {

@@ -373,29 +373,29 @@ public static class RemoteFileHelper
     {
         // Folds all actions into the one most significant kind, with priority RemoteMedia, then
         // Media, then LiveVideo, then Text. An empty list gives None.
-        return matchedDownloadItems.Aggregate(InvalidMediaType.None, (aggregatedState, match) =>
+        return matchedDownloadItems.Aggregate(InvalidMediaType.Unknown, (aggregatedState, match) =>
         {
             var state = GetInvalidMediaTypeForAction(match.Action);
             // The checks only look at the current action and the running result. The first
             // matching branch wins, which is what keeps the priority order above.
-            if (state == InvalidMediaType.RemoteMedia || aggregatedState == InvalidMediaType.RemoteMedia)
+            if (state == InvalidMediaType.Remote || aggregatedState == InvalidMediaType.Remote)
             {
-                return InvalidMediaType.RemoteMedia;
+                return InvalidMediaType.Remote;
             }
-            else if (state == InvalidMediaType.Media || aggregatedState == InvalidMediaType.Media)
+            else if (state == InvalidMediaType.Local || aggregatedState == InvalidMediaType.Local)
             {
-                return InvalidMediaType.Media;
+                return InvalidMediaType.Local;
             }
-            else if (state == InvalidMediaType.LiveVideo || aggregatedState == InvalidMediaType.LiveVideo)
+            else if (state == InvalidMediaType.Device || aggregatedState == InvalidMediaType.Device)
             {
-                return InvalidMediaType.LiveVideo;
+                return InvalidMediaType.Device;
             }
             else if (state == InvalidMediaType.Text || aggregatedState == InvalidMediaType.Text)
             {
                 return InvalidMediaType.Text;
             }
 
-            return InvalidMediaType.None;
+            return InvalidMediaType.Unknown;
         });
     }
 
@@ -407,7 +407,7 @@ public static class RemoteFileHelper
     {
         if (action.Media == null)
         {
-            return InvalidMediaType.None;
+            return InvalidMediaType.Unknown;
         }
 
         switch (action.Media.MediaType)
@@ -416,11 +416,11 @@ public static class RemoteFileHelper
             case MediaType.Video:
             case MediaType.Audio:
             {
-                return !IsRemoteFile(action.Media as IFileMedia) ? InvalidMediaType.Media : InvalidMediaType.RemoteMedia;
+                return !IsRemoteFile(action.Media as IFileMedia) ? InvalidMediaType.Local : InvalidMediaType.Remote;
             }
             case MediaType.LiveVideo:
             {
-                return InvalidMediaType.LiveVideo;
+                return InvalidMediaType.Device;
             }
             case MediaType.Text:
             {
@@ -428,7 +428,7 @@ public static class RemoteFileHelper
             }
         }
 
-        return InvalidMediaType.None;
+        return InvalidMediaType.Unknown;
     }
 
     private static bool IsRemoteFile(IFileMedia fileMedia)
@@ -628,12 +628,12 @@ public static class RemoteFileHelper
                     // relink updates the existing media and does not add a duplicate.
                     if (imported is ImportedMedia { Created: null } importedMedia)
                     {
-                        media.UpdateSource(updateId: true, importedMedia.File, checkDimensions: true);
+                        media.UpdateSource(true, importedMedia.File, true);
                     }
                 })
         {
             ExistingMedia = media,
-            ImportIntent = MediaImportIntent.Relink,
+            ImportIntent = MediaImportIntent.LegacySourceUpdate,
         }).StartImport();
     }
 

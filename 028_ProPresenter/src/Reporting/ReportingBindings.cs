@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Pro.Reporting;
+using Pro.Reporting.CrashRecovery;
 using ProPresenter.DO.Settings;
 
 namespace ProPresenter.Reporting;

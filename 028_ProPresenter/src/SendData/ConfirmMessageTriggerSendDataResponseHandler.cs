@@ -69,9 +69,9 @@ public class ConfirmMessageTriggerSendDataResponseHandler : ISendDataResponseHan
             _toastNotifications.ShowToast(
                 _localization.Get("MESSAGES_WINDOW_REQUEST_title"),
                 MessageHelper.GetMessageText(cloned),
-                blockBackground: true,
-                onClick: () => Answer(messageId, true),
-                onDismissed: () => Answer(messageId, false));
+                showLong: true,
+                onToastActivated: () => Answer(messageId, true),
+                onToastDismissed: () => Answer(messageId, false));
         });
     }
 

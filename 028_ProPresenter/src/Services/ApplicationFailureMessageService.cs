@@ -75,14 +75,14 @@ namespace ProPresenter.Services
 				MessageDialogService.ShowDialog(null,
 																				mLocalization.Get("APP_OUTDATED_ALERT_message"),
 																				mLocalization.Get("APP_OUTDATED_ALERT_info", mVersionInfoProvider.ShortDisplayAppVersion),
-																				new ButtonDescriptor(mLocalization.Get("APP_OUTDATED_UPDATE_button"),
-																														isPrimary: true,
+																				[new ButtonDescriptor(mLocalization.Get("APP_OUTDATED_UPDATE_button"),
+																														isDefault: true,
 																														isCancel: false,
-																														callback: () => userSelection = VersionMismatchUserSelection.Update),
+																														action: () => userSelection = VersionMismatchUserSelection.Update),
 																				new ButtonDescriptor(mLocalization.Get("APP_OUTDATED_QUIT_button"),
-																														isPrimary: false,
+																														isDefault: false,
 																														isCancel: false,
-																														callback: () => userSelection = VersionMismatchUserSelection.Quit));
+																														action: () => userSelection = VersionMismatchUserSelection.Quit)]);
 
 				return userSelection;
 			});
@@ -103,17 +103,17 @@ namespace ProPresenter.Services
 			MessageDialogService.ShowDialog(null,
 				mLocalization.Get("LEGACY_MIGRATION_FAILURE_ALERT_title"),
 				mLocalization.Get("LEGACY_MIGRATION_FAILURE_ALERT_info"),
-				new ButtonDescriptor(mLocalization.Get("LEGACY_MIGRATION_FAILURE_ALERT_DOWNGRADE_button"),
-					isPrimary: true,
+				[new ButtonDescriptor(mLocalization.Get("LEGACY_MIGRATION_FAILURE_ALERT_DOWNGRADE_button"),
+					isDefault: true,
 					isCancel: false,
-					callback: () => mHyperlinkService.Open(mWebSourceProvider.GenerateLink(ResourceType.Downgrade575))),
+					action: () => mHyperlinkService.Open(mWebSourceProvider.GenerateLink(ResourceType.Downgrade575))),
 				new ButtonDescriptor(mLocalization.Get("WORKSPACE_MIGRATION_UPGRADE_REQUIRED_NEW_WORKSPACE_button"),
-					isPrimary: false,
+					isDefault: false,
 					isCancel: false,
-					callback: () => selection = StartWithNewWorkspace(mLocalization)),
+					action: () => selection = StartWithNewWorkspace(mLocalization)),
 				new ButtonDescriptor(mLocalization.Get("GLOBAL_QUIT"),
-					isPrimary: false,
-					isCancel: false));
+					isDefault: false,
+					isCancel: false)]);
 
 			return selection;
 		});
@@ -137,7 +137,7 @@ namespace ProPresenter.Services
 		{
 			// The clamp keeps the cast to long from wrapping to a negative size; a shortfall of
 			// ulong.MaxValue is formatted as long.MaxValue bytes.
-			string message = mLocalization.Get("WORKSPACE_LAUNCH_INSUFFICIENT_DISK_ERROR_description", ((long)Math.Min(shortfallBytes, (ulong)long.MaxValue)).BytesToCeilingReadableSizeFormat());
+			string message = mLocalization.Get("WORKSPACE_LAUNCH_INSUFFICIENT_DISK_ERROR_description", FormatByteHelper.BytesToCeilingReadableSizeFormat((long)Math.Min(shortfallBytes, (ulong)long.MaxValue)));
 			mUiDispatcher.Invoke(() =>
 			{
 				// Read on the UI thread, so the choice of dialog follows the onboarding window's
@@ -148,9 +148,9 @@ namespace ProPresenter.Services
 					MessageDialogService.ShowDialog(null,
 						mLocalization.Get("UNIFIED_ONBOARDING_STORAGE_REQUIRED_title"),
 						message,
-						new ButtonDescriptor(mLocalization.Get("GLOBAL_QUIT"),
-							isPrimary: true,
-							isCancel: false));
+						[new ButtonDescriptor(mLocalization.Get("GLOBAL_QUIT"),
+							isDefault: true,
+							isCancel: false)]);
 				}
 				else
 				{
@@ -168,13 +168,13 @@ namespace ProPresenter.Services
 			MessageDialogService.ShowDialog(null,
 				mLocalization.Get("WORKSPACE_REGISTRY_UNREADABLE_ALERT_title"),
 				mLocalization.Get("WORKSPACE_REGISTRY_UNREADABLE_ALERT_info"),
-				new ButtonDescriptor(mLocalization.Get("WORKSPACE_REGISTRY_RESET_BUTTON_title"),
-					isPrimary: true,
+				[new ButtonDescriptor(mLocalization.Get("WORKSPACE_REGISTRY_RESET_BUTTON_title"),
+					isDefault: true,
 					isCancel: false,
-					callback: () => selection = WorkspaceRegistryUserSelection.Reset),
+					action: () => selection = WorkspaceRegistryUserSelection.Reset),
 				new ButtonDescriptor(mLocalization.Get("GLOBAL_QUIT"),
-					isPrimary: false,
-					isCancel: false));
+					isDefault: false,
+					isCancel: false)]);
 			return selection;
 		});
 

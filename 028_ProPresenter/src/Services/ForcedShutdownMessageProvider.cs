@@ -98,8 +98,8 @@ public class ForcedShutdownMessageProvider : IForcedShutdownMessageProvider
     private static ForceQuitReason GetAnalyticReason(IForcedShutdownMessageProvider.ShutdownReason reason) =>
         reason switch
         {
-            IForcedShutdownMessageProvider.ShutdownReason.HostsFile => ForceQuitReason.HostsFileTamper,
-            IForcedShutdownMessageProvider.ShutdownReason.SystemTime => ForceQuitReason.SystemTimeManipulation,
+            IForcedShutdownMessageProvider.ShutdownReason.HostsFile => ForceQuitReason.HostsFile,
+            IForcedShutdownMessageProvider.ShutdownReason.SystemTime => ForceQuitReason.SystemTime,
             IForcedShutdownMessageProvider.ShutdownReason.PiratedSoftware => ForceQuitReason.PiratedSoftware,
             _ => ForceQuitReason.Other,
         };

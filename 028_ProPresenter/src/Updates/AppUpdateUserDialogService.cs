@@ -171,7 +171,7 @@ public class AppUpdateUserDialogService : IAppUpdateUserDialogService
                            action: () => _hyperlinkService.Open(
                                new Uri(_registrationWebResourceService.GetDownloadProPresenterVersions()))),
                     new ButtonDescriptor(LocalizedStrings.Get("REGISTRATION_LICENSE_VERSION_CONTINUE_BUTTON_title"), isDefault: false),
-                }, width: 600);
+                }, dialogWidth: 600);
         });
 
     /// <summary>

@@ -650,7 +650,7 @@ namespace ProPresenter.ViewModels
 			catch(Exception ex)
 			{
 				_logger.Error("[{0}] refreshing '{1}' failed - {2}", nameof(APlayServiceImportVM), playlist.Name, ex);
-				_analytics.Execute(new APlayServiceRefreshEvent(succeeded: false));
+				_analytics.Execute(new APlayServiceRefreshEvent(Succeeded: false));
 			}
 			finally
 			{
@@ -679,7 +679,7 @@ namespace ProPresenter.ViewModels
 			var refresh = await _refresher.RequestForAsync(playlist);
 			if(refresh is null)
 			{
-				_analytics.Execute(new APlayServiceRefreshEvent(succeeded: false));
+				_analytics.Execute(new APlayServiceRefreshEvent(Succeeded: false));
 				return () => WarnPresentationUnreadable(() => _ = RefreshAsync(playlist, confirm: false));
 			}
 
@@ -693,10 +693,10 @@ namespace ProPresenter.ViewModels
 				case APlayImportOutcome.Unchanged:
 					// Nothing differs, so there is nothing to put into the playlist; only the version seen is acknowledged.
 					_versions.Acknowledge(service.ParentId, seen, service.ContentVersion);
-					_analytics.Execute(new APlayServiceRefreshEvent(succeeded: true));
+					_analytics.Execute(new APlayServiceRefreshEvent(Succeeded: true));
 					return null;
 
-				case APlayImportOutcome.Created:
+				case APlayImportOutcome.Imported:
 					// The playlist may have been deleted while the import was awaited, so nothing
 					// is written into a playlist outside the library.
 					if(!_refresher.IsInLibrary(playlist))
@@ -724,15 +724,15 @@ namespace ProPresenter.ViewModels
 						_versions.Acknowledge(service.ParentId, seen, playlist.APlayService.ContentVersion);
 					// Success means that nothing still had to be appended and the import was
 					// complete.
-					_analytics.Execute(new APlayServiceRefreshEvent(succeeded: append.Count == 0 && !result.IsPartial));
+					_analytics.Execute(new APlayServiceRefreshEvent(Succeeded: append.Count == 0 && !result.IsPartial));
 					return append.Count > 0 || result.IsPartial ? WarnSomeItemsMissing : null;
 
-				case APlayImportOutcome.Unavailable:
-					_analytics.Execute(new APlayServiceRefreshEvent(succeeded: false));
+				case APlayImportOutcome.NothingArrived:
+					_analytics.Execute(new APlayServiceRefreshEvent(Succeeded: false));
 					return () => WarnNothingArrived(() => _ = RefreshAsync(playlist, confirm: false));
 
 				case APlayImportOutcome.WorkspaceChanged:
-					_analytics.Execute(new APlayServiceRefreshEvent(succeeded: false));
+					_analytics.Execute(new APlayServiceRefreshEvent(Succeeded: false));
 					return WarnWorkspaceChanged;
 
 				default:
@@ -773,7 +773,7 @@ namespace ProPresenter.ViewModels
 
 				switch(result.Outcome)
 				{
-					case APlayImportOutcome.Created:
+					case APlayImportOutcome.Imported:
 						// The provider record lets the library re-read the same service later without being asked which one it was.
 						var imported = ServiceImported?.Invoke(service.Name, result.Cues);
 						// The record is attached only when a handler created a playlist; with no
@@ -787,7 +787,7 @@ namespace ProPresenter.ViewModels
 						}
 						break;
 
-					case APlayImportOutcome.Unavailable:
+					case APlayImportOutcome.NothingArrived:
 						// Nothing arrived; retrying reads the catalog again and imports the same service.
 						WarnNothingArrived(() => _ = RetryImportAsync(service));
 						break;

@@ -32,7 +32,7 @@ namespace ProPresenter.ViewModels
             get => _documentAction;
             // Raising ActiveGroup here keeps it in step, since its value depends on the
             // destination of the document action.
-            set => SetValue(ref _documentAction, value, raiseCustom: [nameof(ActiveGroup)]);
+            set => SetValue(ref _documentAction, value, additionalPropertyNames: [nameof(ActiveGroup)]);
         }
 
         public string PresentationName => Presentation?.Name ?? string.Empty;
@@ -40,7 +40,7 @@ namespace ProPresenter.ViewModels
         /// Falls back to Screen1 while no document action is set, so the property can still be
         /// read. It is raised again whenever a slide triggers or the document action changes.
         /// </summary>
-        public CueGroup ActiveGroup => _coreManager.ActiveSlides[DocumentAction?.Destination ?? OutputDestination.Screen1]?.Group;
+        public CueGroup ActiveGroup => _coreManager.ActiveSlides[DocumentAction?.Destination ?? OutputDestination.Presentation]?.Group;
 
         private IPresentation Presentation => DocumentAction?.Presentation;
         private Pro.Common.Components.Reversibility.UndoStack UndoStack => Presentation?.UndoStack;
@@ -83,7 +83,7 @@ namespace ProPresenter.ViewModels
             var original = DocumentAction.ActiveArrangement;
             // The undo entry captures the previous arrangement before it is overwritten below;
             // reading it after the assignment would make undo reapply the new one.
-            UndoStack?.Commit(UndoActionTypes.ArrangementSelection.ToAction(isSaveRelevant: false), () => DocumentAction.ActiveArrangement = original, () => DocumentAction.ActiveArrangement = arrangement);
+            UndoStack?.Commit(UndoActionTypes.ChangeArrangement.ToAction(isSaveRelevant: false), () => DocumentAction.ActiveArrangement = original, () => DocumentAction.ActiveArrangement = arrangement);
 
             DocumentAction.ActiveArrangement = arrangement;
         }
@@ -103,7 +103,7 @@ namespace ProPresenter.ViewModels
             // The creation and the selection change are grouped into one undo step, so a single
             // undo restores the previous arrangement; the end call must run on every path after
             // this begin.
-            UndoStack?.BeginCommit(UndoActionTypes.ArrangementCreation.ToAction(isSaveRelevant: false));
+            UndoStack?.BeginCommit(UndoActionTypes.AddArrangement.ToAction(isSaveRelevant: false));
 
             var original = DocumentAction.ActiveArrangement;
             // The new arrangement starts as a copy of the default arrangement's contents under the

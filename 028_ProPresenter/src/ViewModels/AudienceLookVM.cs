@@ -46,8 +46,8 @@ namespace ProPresenter.ViewModels
         public IEnumerable<LiveAudienceLook?> LiveLooks => _outputConfiguration.LiveLook.ToEnumerable();
         public LiveAudienceLook? LiveAudienceLook => _outputConfiguration.LiveLook;
         public IAudienceLookCollection AudienceLooks => _outputConfiguration.AudienceLooks;
-        public ThemeCollection Themes => DataVault.Themes;
-        public MaskCollection Masks => _outputConfiguration.Masks;
+        public ThemeCollection Themes => ProPresenter.DO.DataVault.Themes;
+        public MaskCollection Masks => (MaskCollection)_outputConfiguration.Masks;
 
         public AudienceLook ActiveLook
         {
@@ -166,7 +166,7 @@ namespace ProPresenter.ViewModels
                 var screenLooks = AudienceLooks.Union(LiveAudienceLook.Live.ToEnumerable()).SelectMany(l => l.ScreenLooks);
                 if(e.OldItems is IList oldMasks)
                 {
-                    oldMasks.Cast<SlideCue>().ForEach(m => screenLooks.Where(l => l.Mask == m).ForEach(l => l.Mask = null));
+                    oldMasks.Cast<SlideCue>().ForEach(m => screenLooks.Where(l => l.MaskId == m.SlideAction?.Slide.ID).ForEach(l => l.MaskId = null));
                 }
             };
 
@@ -213,6 +213,24 @@ namespace ProPresenter.ViewModels
             SelectLook(AudienceLooks.Add(""));
         }
 
+        private void OnRemoveLookCommand()
+        {
+            // The neighbour before the first selected look is preferred, the one after the last
+            // only at the head of the list; it is taken before removal, while positions still exist.
+            var selected = SelectedLooks.OrderBy(AudienceLooks.IndexOf).ToArray();
+            var previousOrNextLook = AudienceLooks.GetPrevious(selected.FirstOrDefault()) ?? AudienceLooks.GetNext(selected.LastOrDefault());
+            selected.ForEach(AudienceLooks.Remove);
+            SelectLook(previousOrNextLook);
+        }
+
+        private void OnPasteCommand()
+        {
+            // Paste lands right after the selected look furthest down, or at the end with nothing
+            // selected.
+            var index = SelectedLooks.Count > 0 ? SelectedLooks.Max(AudienceLooks.IndexOf) + 1 : AudienceLooks.Count;
+            ClipboardManagerHelper.PasteIntoCollection<IAudienceLookCollection, AudienceLook>(AudienceLooks, index);
+        }
+
         private void OnCutCommand() => ClipboardManagerHelper.CutFromCollection(AudienceLooks, SelectedLooks);
         private void OnCopyCommand() => ClipboardManagerHelper.CopyFromCollection(SelectedLooks);
         /// <summary>
@@ -246,7 +264,7 @@ namespace ProPresenter.ViewModels
 
             switch(source)
             {
-                case ShowSource.AudienceLookLow: MainViewMaskEditorEvent.Publish(MainViewSource.Settings); break;
+                case ShowSource.AudienceLookLow: MainViewMaskEditorEvent.Publish(MainViewSource.Preference); break;
                 case ShowSource.AudienceLookAddNewMask: MainViewMaskEditorEvent.Publish(MainViewSource.AudienceAddNewMask); break;
                 default: break;
             }

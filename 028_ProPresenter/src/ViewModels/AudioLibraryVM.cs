@@ -122,7 +122,7 @@ namespace ProPresenter.ViewModels {
       /// Each read builds a new command, so CanExecute is evaluated against current state by each
       /// new instance.
       /// </summary>
-      public ICommand AddAudioStreamCommand { get { return new RelayCommand(OnAddAudioStreamCommand, () => IsHlsStreamMediaEnabled && SelectedAudioPlaylist?.Type is not PlaylistType.Cloud); } }
+      public ICommand AddAudioStreamCommand { get { return new RelayCommand(OnAddAudioStreamCommand, () => IsHlsStreamMediaEnabled && SelectedAudioPlaylist?.Type is not PlaylistType.Download); } }
       public ICommand EditAudioStreamCommand { get { return new RelayCommand(OnEditAudioStreamCommand, () => PlaylistVM.SelectedPlaylistItem?.MediaAction?.IsEditableAudioStream ?? false); } }
       public bool IsHlsStreamMediaEnabled { get { return _flagService.IsFlagEnabled(Flag.HlsStreamMedia); } }
       public ICommand NewGroupFolderCommand { get { return new RelayCommand(OnNewGroupFolderCommand); } }
@@ -177,7 +177,7 @@ namespace ProPresenter.ViewModels {
                var playlists = PlaylistVM.SelectedPlaylists.Count <= 0
                   ? (PlaylistVM.SelectedPlaylist is IPlaylist<MediaCue> playlist ? [playlist] : Array.Empty<IPlaylist<MediaCue>>())
                   : PlaylistVM.SelectedPlaylists.AsEnumerable();
-               result.AddRange(playlists.Select(p => new MediaBehaviorTarget(MediaBehaviorTargetKind.AudioPlaylist, p.ID, p.Name)));
+               result.AddRange(playlists.Select(p => new MediaBehaviorTarget(MediaBehaviorTargetKind.Playlist, p.ID, p.Name)));
                return result;
             });
       }
@@ -221,9 +221,9 @@ namespace ProPresenter.ViewModels {
       {
          // Only the one-shot layer drives IsPlaying, so any status change on another layer,
          // including the background layer, resets it to false.
-         IsPlaying = address.Layer == ProLayerIndex.TriggeringKlipsOneShot && transportStatus.IsPlaying;
+         IsPlaying = address.Layer == ProLayerIndex.SoundEffects && transportStatus.IsPlaying;
 
-         if (address.Layer == ProLayerIndex.TriggeringKlipsOneShot || address.Layer == ProLayerIndex.TriggeringKlipsBackground)
+         if (address.Layer == ProLayerIndex.SoundEffects || address.Layer == ProLayerIndex.Music)
          {
             // Entries are only taken from ActiveAudioItems, so an empty dictionary means no update
             // happens here.
@@ -234,7 +234,7 @@ namespace ProPresenter.ViewModels {
                   var keyId = kvp.Key.MediaAction?.ID;
                   // One-shot status is matched by the active audio item's media action ID, while
                   // background status is matched by the address slot.
-                  var targetId = address.Layer == ProLayerIndex.TriggeringKlipsOneShot ? ActiveAudioItem.MediaAction?.ID : address.Slot;
+                  var targetId = address.Layer == ProLayerIndex.SoundEffects ? ActiveAudioItem.MediaAction?.ID : address.Slot;
                   // Null-aware ID equality: two missing IDs count as a match, and one missing ID
                   // never matches a present one.
                   return keyId.HasValue == targetId.HasValue && (!keyId.HasValue || keyId.GetValueOrDefault() == targetId.GetValueOrDefault());
@@ -317,7 +317,7 @@ namespace ProPresenter.ViewModels {
          // gives 3. Cloud playlists and non-group parents give -1.
          var selectedPlaylist = PlaylistVM.SelectedPlaylists.FirstOrDefault();
          if (selectedPlaylist == null) return _audioPlaylists.Count;
-         if (selectedPlaylist.Type is PlaylistType.Cloud) return -1;
+         if (selectedPlaylist.Type is PlaylistType.Download) return -1;
          if (selectedPlaylist.Parent == null) return PlaylistVM.Playlists.IndexOf(selectedPlaylist) + 1;
          var parent = selectedPlaylist.Parent as AudioGroupPlaylist;
          return parent?.IndexOf(selectedPlaylist) + 1 ?? -1;
@@ -331,14 +331,14 @@ namespace ProPresenter.ViewModels {
          };
          // The Cloud check runs first so the dialog never opens for a Cloud playlist. A null
          // selection passes this pattern, and GetTargetPlaylist then picks the target.
-         if (SelectedAudioPlaylist is not { Type: PlaylistType.Cloud } && dialog.ShowDialog() == true)
+         if (SelectedAudioPlaylist is not { Type: PlaylistType.Download } && dialog.ShowDialog() == true)
          {
             var targetPlaylist = _audioPlaylists.GetTargetPlaylist<AudioPlaylist>(SelectedAudioPlaylist);
             try
             {
                if (targetPlaylist != null)
                {
-                  await targetPlaylist.AddAudioFiles(dialog.FileNames);
+                  await targetPlaylist.AddAudioFiles(dialog.FileNames, userInitiated: true);
                   // The undo stack is activated only after the files were added without an
                   // exception. Failures are logged and swallowed.
                   ActivateAudioPlaylistUndoStack();
@@ -353,7 +353,7 @@ namespace ProPresenter.ViewModels {
 
       private void OnAddAudioStreamCommand()
       {
-         var parameters = _hlsStreamWindowProvider.CreateStream(HlsStreamKind.Audio, HlsStreamDestination.ProPresenterMediaBin);
+         var parameters = _hlsStreamWindowProvider.CreateStream(HlsStreamKind.Audio, HlsStreamDestination.AudioBin);
          if (parameters is not null && _audioPlaylists.GetTargetPlaylist<AudioPlaylist>(SelectedAudioPlaylist) is { } targetPlaylist)
          {
             targetPlaylist.AddAudioStream(parameters);
@@ -368,7 +368,7 @@ namespace ProPresenter.ViewModels {
          // "is var result" always matches, so the null check that follows is what skips a
          // cancelled edit. A non-null audioMedia implies mediaAction is non-null.
          if (audioMedia is not null
-            && _hlsStreamWindowProvider.EditStream(audioMedia.StreamUrl, mediaAction!.Name, HlsStreamKind.Audio, HlsStreamDestination.ProPresenterMediaBin) is var result
+            && _hlsStreamWindowProvider.EditStream(audioMedia.StreamUrl, mediaAction!.Name, HlsStreamKind.Audio, HlsStreamDestination.AudioBin) is var result
             && result is not null)
          {
             result.ApplyTo(audioMedia);
@@ -381,12 +381,12 @@ namespace ProPresenter.ViewModels {
          // When every selected item is a stream, no prompt is shown and OpenProject is used as
          // though it had been chosen.
          var mediaType = PlaylistVM.SelectedPlaylistItems.All(c => { var m = c.MediaAction?.AudioMedia; return m != null && m.IsStream; }) ?
-            DeleteMediaOptionButtons.OpenProject : MessageDialogService.ShowDialog(LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_message"),
-            LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_info"), DeleteMediaOptionButtons.All, DeleteMediaOptionButtons.OpenProject);
+            DeleteMediaOptionButtons.DeleteCues : MessageDialogService.ShowDialog(LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_message"),
+            LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_info"), DeleteMediaOptionButtons.Cancel | DeleteMediaOptionButtons.MoveToTrash | DeleteMediaOptionButtons.DeleteCues, DeleteMediaOptionButtons.DeleteCues);
          if (mediaType != null && mediaType != DeleteMediaOptionButtons.Cancel && SelectedAudioPlaylist != null)
          {
-            bool deleteAssociatedAudio = mediaType == DeleteMediaOptionButtons.OpenProject;
-            bool removeFile = mediaType == DeleteMediaOptionButtons.ProPresenter;
+            bool deleteAssociatedAudio = mediaType == DeleteMediaOptionButtons.DeleteCues;
+            bool removeFile = mediaType == DeleteMediaOptionButtons.MoveToTrash;
             // Selection moves to the item just before the first removed one. For example, removing
             // items at 3 and 5 selects the item now at 2. Removing index 0 gives -1, and
             // ElementAtOrDefault then returns null, so the first item is used. Min would throw on
@@ -460,7 +460,7 @@ namespace ProPresenter.ViewModels {
          }
          else
          {
-            await targetPlaylist.InsertAudioFiles(parameter.Filenames.ToArray(), dropIndex: parameter.DropIndex);
+            await targetPlaylist.InsertAudioFiles(parameter.Filenames.ToArray(), userInitiated: true, index: parameter.DropIndex);
          }
       }
 
@@ -472,7 +472,7 @@ namespace ProPresenter.ViewModels {
       {
          try
          {
-            await targetPlaylist.InsertAudioFiles([fileName], dropIndex: dropIndex);
+            await targetPlaylist.InsertAudioFiles([fileName], userInitiated: true, index: dropIndex);
          }
          catch (OperationCanceledException)
          {
@@ -520,7 +520,7 @@ namespace ProPresenter.ViewModels {
                {
                   if (p.MediaAction?.AudioMedia != null)
                   {
-                     p.MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Normal;
+                     p.MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
                   }
                });
 
@@ -542,7 +542,7 @@ namespace ProPresenter.ViewModels {
                {
                   if (p.MediaAction?.AudioMedia != null)
                   {
-                     p.MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Normal;
+                     p.MediaAction.AudioMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
                   }
                });
 

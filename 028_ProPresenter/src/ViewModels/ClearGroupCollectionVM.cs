@@ -168,55 +168,55 @@ public class ClearGroupCollectionVM : LinkedNotifyPropertyChangedBase, IClearGro
 
     public bool ClearAnnouncements
     {
-        get => Group?.ClearTargets.Contains(ClearType.Announcements) ?? false;
+        get => Group?.ClearTargets.Contains(ClearType.Announcement) ?? false;
         set
         {
             if (value == ClearAnnouncements) return;
-            Group?.ToggleClearTarget(ClearType.Announcements);
+            Group?.ToggleClearTarget(ClearType.Announcement);
             OnPropertyChanged(nameof(ClearAnnouncements));
         }
     }
 
     public bool ClearPresentation
     {
-        get => Group?.ClearTargets.Contains(ClearType.Presentation) ?? false;
+        get => Group?.ClearTargets.Contains(ClearType.Slide) ?? false;
         set
         {
             if (value == ClearPresentation) return;
-            Group?.ToggleClearTarget(ClearType.Presentation);
+            Group?.ToggleClearTarget(ClearType.Slide);
             OnPropertyChanged(nameof(ClearPresentation));
         }
     }
 
     public bool ClearPresentationMedia
     {
-        get => Group?.ClearTargets.Contains(ClearType.PresentationMedia) ?? false;
+        get => Group?.ClearTargets.Contains(ClearType.Background) ?? false;
         set
         {
             if (value == ClearPresentationMedia) return;
-            Group?.ToggleClearTarget(ClearType.PresentationMedia);
+            Group?.ToggleClearTarget(ClearType.Background);
             OnPropertyChanged(nameof(ClearPresentationMedia));
         }
     }
 
     public bool ClearVideoInput
     {
-        get => Group?.ClearTargets.Contains(ClearType.VideoInput) ?? false;
+        get => Group?.ClearTargets.Contains(ClearType.LiveVideo) ?? false;
         set
         {
             if (value == ClearVideoInput) return;
-            Group?.ToggleClearTarget(ClearType.VideoInput);
+            Group?.ToggleClearTarget(ClearType.LiveVideo);
             OnPropertyChanged(nameof(ClearVideoInput));
         }
     }
 
     public bool StopAnnouncementsTimeline
     {
-        get => Group?.TimelineTargets.Contains(OutputDestination.Announcements1) ?? false;
+        get => Group?.TimelineTargets.Contains(OutputDestination.Announcement) ?? false;
         set
         {
             if (value == StopAnnouncementsTimeline) return;
-            Group?.ToggleTimelineTarget(OutputDestination.Announcements1);
+            Group?.ToggleTimelineTarget(OutputDestination.Announcement);
             OnPropertyChanged(nameof(StopAnnouncementsTimeline));
         }
     }
@@ -235,11 +235,11 @@ public class ClearGroupCollectionVM : LinkedNotifyPropertyChangedBase, IClearGro
 
     public bool StopPresentationTimeline
     {
-        get => Group?.TimelineTargets.Contains(OutputDestination.Presentation1) ?? false;
+        get => Group?.TimelineTargets.Contains(OutputDestination.Presentation) ?? false;
         set
         {
             if (value == StopPresentationTimeline) return;
-            Group?.ToggleTimelineTarget(OutputDestination.Presentation1);
+            Group?.ToggleTimelineTarget(OutputDestination.Presentation);
             OnPropertyChanged(nameof(StopPresentationTimeline));
         }
     }
@@ -394,7 +394,7 @@ public class ClearGroupCollectionVM : LinkedNotifyPropertyChangedBase, IClearGro
     private void OnToggleVisibilityCommand(bool value)
     {
         SelectedGroups.ForEach(c => c.Item.IsHiddenInPreview = value);
-        ClearGroupGroupChangeVisibilityEvent.Publish(value ? ChangeVisibilityType.Show : ChangeVisibilityType.Hide);
+        ClearGroupGroupChangeVisibilityEvent.Publish(value ? ChangeVisibilityType.Shown : ChangeVisibilityType.Hidden);
     }
 
     private void OnDuplicateClearGroupCommand()

@@ -34,6 +34,8 @@ using Exception = System.Exception;
 using Pro.Common.FileSystem;
 using Pro.Localization.Services;
 using ProPresenter.UI;
+using ProPresenter.UI.ViewModels;
+using Media = ProPresenter.DO.Media;
 using FileFilters = Pro.Common.FileSystem.FileFilters;
 
 namespace ProPresenter.ViewModels;
@@ -229,6 +231,9 @@ public class CueInspectorVM : NotifyPropertyChangedBase, ICueInspectorVM
     /// </summary>
     public ICommand<IInspectedMediaCueVM?> ChangeActiveMediaCueCommand => new RelayCommand<IInspectedMediaCueVM?>(c => ActiveMediaCue = c, c => Items?.Contains(c) ?? false);
 
+    public ICommand<CreateRenderViewParameters> LoadCIOutputCommand => new RelayCommand<CreateRenderViewParameters>(p => _manager.CreateRenderView(p));
+    public ICommand<DestroyRenderViewParameters> UnloadCIOutputCommand => new RelayCommand<DestroyRenderViewParameters>(p => _manager.DestroyRenderView(p));
+
     public ICommand CloseCICommand => new RelayCommand(() =>
     {
         _manager.ClearCI();
@@ -362,7 +367,7 @@ public class CueInspectorVM : NotifyPropertyChangedBase, ICueInspectorVM
                 // subscribes once.
                 c.MediaAction.FileMedia.MetadataLoadSuccessful += Media_MetadataLoadSuccessful;
                 c.MediaAction.FileMedia.MetadataLoadFailed += Media_MetadataLoadFailed;
-                c.MediaAction.FileMedia.UpdateSource(true, dialog.FileName, true);
+                c.MediaAction.FileMedia.UpdateSource(true, new RelativePath(dialog.FileName), true);
             }
         }
     }

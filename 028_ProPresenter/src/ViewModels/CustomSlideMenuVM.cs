@@ -35,6 +35,7 @@ using ProPresenter.UI.ViewModels;
 using Pro.Common.Components.Reversibility;
 using Pro.UI.DialogService;
 using ProPresenter.UI.PresentationView.GoToNext;
+using EventPublisher = ProPresenter.DO.Analytics.EventPublisher;
 
 namespace ProPresenter.ViewModels
 {
@@ -109,7 +110,7 @@ namespace ProPresenter.ViewModels
 		public ProPresenterCue? SelectedCue
 		{
 			get => _selectedCue;
-			set => SetValue(nameof(SelectedCue), ref _selectedCue, value, null, false, nameof(IsGroupingEnabled), nameof(CanUngroup));
+			set => SetValue(nameof(SelectedCue), ref _selectedCue, value, relatedProperties: [nameof(IsGroupingEnabled), nameof(CanUngroup)]);
 		}
 
 		private IPresentation? SelectedPresentation => _selectedSlide?.Source.ParentPresentation;
@@ -183,7 +184,7 @@ namespace ProPresenter.ViewModels
 			// The undo stack is taken from the first slide only; with an empty selection there is
 			// no stack and the change is made without a commit.
 			var stack = slides.FirstOrDefault()?.Source.UndoStack;
-			stack?.BeginCommit(UndoActionTypes.ApplyGeneralTransition.ToAction());
+			stack?.BeginCommit(UndoActionTypes.ChangeSlideTransition.ToAction());
 			// Several arranged cues can share one slide, so Distinct sets each slide once, and
 			// each slide gets its own copy rather than a shared instance.
 			slides.Select(s => s.Source.SlideAction?.Slide).Distinct().NonNull().ForEach(s => s.SelectedTransition = transition.ToOwnedCopy());
@@ -320,11 +321,11 @@ namespace ProPresenter.ViewModels
 			string title = LocalizedStrings.Get("ACTION_PALETTE_GO_TO_NEXT_TIMER_WINDOW_title");
 			if (targetCues.Any(c => c.GotoNext != null))
 			{
-				var result = MessageDialogService.ShowDialog(title, dialog, GTNTDialogButtons.Remove | GTNTDialogButtons.Add | GTNTDialogButtons.Cancel, GTNTDialogButtons.Add);
+				var result = MessageDialogService.ShowDialog(title, dialog, GTNTDialogButtons.REMOVE | GTNTDialogButtons.DONE | GTNTDialogButtons.CANCEL, GTNTDialogButtons.DONE);
 				// Any result other than Add or Remove, such as Cancel or closing the dialog,
 				// leaves the timers unchanged.
-				if (result != GTNTDialogButtons.Add && result != GTNTDialogButtons.Remove) return;
-				if (result == GTNTDialogButtons.Remove)
+				if (result != GTNTDialogButtons.DONE && result != GTNTDialogButtons.REMOVE) return;
+				if (result == GTNTDialogButtons.REMOVE)
 				{
 					// Removal clears the timers directly, without going through the presentation,
 					// and the dialog's duration is ignored.

@@ -41,7 +41,7 @@ namespace ProPresenter.ViewModels
 			{
 				// Wrapping the update in one commit lets a single undo revert the transform on
 				// every selected shape together.
-				UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetSingleElementTextLinkTransform));
+				UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.LinkTextTransform));
 				UpdateElementTextLinks(value);
 				UndoStack?.EndCommit();
 			}

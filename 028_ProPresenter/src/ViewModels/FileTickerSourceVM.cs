@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Win32;
+using Pro.Common.Components.Reversibility;
 using Pro.Common.FileSystem;
 using Pro.Common.Utility;
 using Pro.DO.Storage;
@@ -22,12 +23,12 @@ namespace ProPresenter.ViewModels
 			get => Source?.SourceFile;
 			private set
 			{
-				UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetTickerSourceFile));
+				UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerSourceFilePath));
 				UpdateTickerLinks(new FileTickerSource { SourceFile = value });
 				OnPropertyChanged(nameof(SourceFile));
 				// The refresh callback raises the change again when the commit is undone or
 				// redone, so bindings follow the restored file.
-				UndoStack?.EndCommit(refresh: () => OnPropertyChanged(nameof(SourceFile)));
+				UndoStack?.EndCommit(after: () => OnPropertyChanged(nameof(SourceFile)));
 			}
 		}
 
@@ -58,7 +59,7 @@ namespace ProPresenter.ViewModels
 			// source file unchanged.
 			if (dlg.ShowDialog() == true)
 			{
-				SourceFile = dlg.FileName;
+				SourceFile = new RelativePath(dlg.FileName);
 			}
 		}
 

@@ -1,11 +1,12 @@
 using ProPresenter.UI.ViewModels;
+using INetworkLinkVM = ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM;
 
 namespace ProPresenter.ViewModels;
 
 public interface INetworkLinkPrompt
 {
-    (bool cancelled, string ip, int port) AddConnection();
-    (bool cancelled, string ip, int port) AddConnection(string ipAddress, int port);
+    (bool Success, string Ip, int Port) AddConnection();
+    (bool Success, string Ip, int Port) AddConnection(string ipAddress, int port);
     /// <summary>
     /// Pairs with HidePending, which takes no arguments and closes the pending message.
     /// </summary>

@@ -14,6 +14,7 @@ using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide;
+using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.Import;
 using ProPresenter.UI.ViewModels;
@@ -99,8 +100,8 @@ namespace ProPresenter.ViewModels
             DataVault.LibraryPlaylistCollection
                 .GetPlaylists<ProPresenterCue>(p => p.Type.IsAnyOf
                 (
-                    PlaylistType.Playlist,
-                    PlaylistType.Normal
+                    PlaylistType.Custom,
+                    PlaylistType.Custom
                 ));
 
         /// <summary>
@@ -421,11 +422,11 @@ namespace ProPresenter.ViewModels
             {
                 // With no template, the text element count is reported as 0.
                 SongSelectImportEvent.Publish(
-                    didOpenEditWindow: _didOpenEditWindow,
-                    didSelectPlaylist: SelectedPlaylist != null,
-                    delimiter: BreakMode.ToLineDelimiter(),
-                    slidesPerPage: LinesPerSlide,
-                    templateElementCount: Template?.Slide.Elements.Count(e => e.IsTextElement()) ?? 0);
+                    didOpenEditView: _didOpenEditWindow,
+                    importIntoPlaylist: SelectedPlaylist != null,
+                    lineDelimiter: BreakMode.ToLineDelimiter(),
+                    lineDelimiterCount: LinesPerSlide,
+                    templateSlideTextElementCount: Template?.Slide.Elements.Count(e => e.IsTextElement()) ?? 0);
             }
         }
 

@@ -27,20 +27,20 @@ internal static class MediaBehaviorContainers
             case MediaBehaviorTargetKind.Presentation:
             // Presentations and playlist items are offered the container that is open in the
             // library, not the one that holds them elsewhere.
-            case MediaBehaviorTargetKind.PlaylistItem:
+            case MediaBehaviorTargetKind.PlaylistMediaItem:
                 return OpenLibraryContainer(library);
 
             case MediaBehaviorTargetKind.Slide:
                 return OpenPresentation(library);
 
-            case MediaBehaviorTargetKind.Media:
+            case MediaBehaviorTargetKind.MediaItem:
                 // A Media target is offered only the active Media playlist; with none active,
                 // nothing is offered.
                 if (mediaLibrary.PlaylistVM.ActivePlaylist is { } mediaPlaylist)
                     return [new MediaBehaviorTarget(MediaBehaviorTargetKind.Playlist, mediaPlaylist.ID, mediaPlaylist.Name)];
                 return [];
 
-            case MediaBehaviorTargetKind.Audio:
+            case MediaBehaviorTargetKind.AudioItem:
                 if (audioLibrary.PlaylistVM.SelectedPlaylist is { } audioPlaylist)
                     return [new MediaBehaviorTarget(MediaBehaviorTargetKind.Playlist, audioPlaylist.ID, audioPlaylist.Name)];
                 return [];

@@ -49,7 +49,7 @@ public static class MediaBehaviorUpdatePrompt
         // Workspaces without a CloudId, or that are not Cloud or Team, are skipped without being
         // recorded.
         if (workspace?.CloudId is not { } workspaceId
-            || workspace.WorkspaceType is not (WorkspaceType.Cloud or WorkspaceType.Team))
+            || workspace.WorkspaceType is not (WorkspaceType.Cloud or WorkspaceType.Synced))
         {
             return;
         }

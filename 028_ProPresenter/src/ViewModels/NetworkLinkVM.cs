@@ -23,7 +23,9 @@ using ProPresenter.ViewModels.Settings;
 using ProPresenter.ViewModels.Settings.Pages;
 using ProPresenter.ViewModels.Settings.Search;
 using ProPresenter.DO.Analytics;
+using ProPresenter.UI.Settings.PageTemplates.Network;
 using System.Windows.Media;
+using INetworkLinkVM = ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM;
 
 namespace ProPresenter.ViewModels;
 
@@ -210,31 +212,31 @@ public class NetworkLinkVM :
 
         switch (failure.Type)
         {
-            case FailureResultType.UnexpectedError:
+            case FailureResultType.Unexpected:
                 _prompt.ShowUnexpectedError(_newConnectionIp, _newConnectionPort);
                 break;
             case FailureResultType.AlreadyInKnownGroup:
                 // This case returns early, so no retry prompt is shown.
                 return;
-            case FailureResultType.MemberInOtherGroup:
+            case FailureResultType.InOtherGroup:
                 _prompt.ShowInOtherGroupError(failure.MemberName!, failure.GroupName!);
                 break;
-            case FailureResultType.Timedout:
+            case FailureResultType.Timeout:
                 _prompt.ShowTimeoutError(_newConnectionIp, _newConnectionPort);
                 break;
-            case FailureResultType.InvalidIPAddress:
+            case FailureResultType.InvalidIpAddress:
                 _prompt.ShowInvalidIpError();
                 break;
-            case FailureResultType.AlreadyInTargetGroup:
+            case FailureResultType.AlreadyInGroup:
                 _prompt.ShowAlreadyInGroupError(failure.MemberName!, failure.GroupName!);
                 break;
             case FailureResultType.LinkDisabled:
                 _prompt.ShowLinkDisabledError(_newConnectionIp);
                 break;
-            case FailureResultType.AddingMemberFailed:
+            case FailureResultType.CouldNotAdd:
                 _prompt.ShowCouldNotAddMemberError(failure.MemberName!);
                 break;
-            case FailureResultType.JoinGroupFailed:
+            case FailureResultType.CouldNotJoin:
                 useRuthless = _prompt.ShowCouldNotJoinGroupError(failure.GroupName!);
                 break;
         }
@@ -367,10 +369,19 @@ public class NetworkLinkVM :
     public ICommand RefreshEnvironmentCommand => new RelayCommand(
         OnRefreshEnvironmentCommand);
 
+    /// <summary>
+    /// Stops the connection the pending prompt waits on and closes the prompt.
+    /// </summary>
+    public ICommand CancelPendingCommand => new RelayCommand(() =>
+    {
+        _service.Cancel();
+        _prompt.HidePending();
+    });
+
     public ICommand HelpCommand => new RelayCommand(
         () =>
         {
-            _ = _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.NetworkLinkLearnMore));
+            _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpNetworkLink));
         });
 
     #endregion
@@ -384,6 +395,13 @@ public class NetworkLinkVM :
 
     public bool IsNavigable => _network.EnableNetwork;
     public bool CanExit => true;
+
+    /// <summary>
+    /// Left empty: this page can always be left.
+    /// </summary>
+    public void PromptUnableToExit()
+    {
+    }
     #endregion
 
     public void SetParent(ISettingsItemVM parent)

@@ -13,6 +13,7 @@ using ProPresenter.DO.Settings;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Library;
+using ILibraryVM = ProPresenter.UI.ViewModels.Library.ILibraryVM;
 using RelayCommandAttribute = CommunityToolkit.Mvvm.Input.RelayCommandAttribute;
 
 namespace ProPresenter.ViewModels

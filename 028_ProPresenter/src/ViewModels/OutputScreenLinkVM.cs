@@ -22,16 +22,12 @@ using ProPresenter.DO.Themes;
 using ProPresenter.UI;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
-using ProPresenter.UI.ViewModels.Editor.CanvasElements;
 using ProPresenter.UI.SlideEditor;
-using ProPresenter.UI.SlideEditor.CanvasElements;
 using System.Collections.Generic;
 using System.Linq;
 using ProPresenter.DO.Slide;
 using Color = System.Windows.Media.Color;
 using ProPresenter.DO.Slide.Builds;
-using ProPresenter.UI.ViewModels.Editor.CanvasElements.ElementAdorners;
-using ProPresenter.UI.ViewModels.Editor.CanvasElements.SingleClickResize;
 using ProPresenter.Utility;
 using ProPresenter.DO.Cues;
 using System.Threading.Channels;
@@ -47,7 +43,6 @@ using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Masks;
 using ProPresenter.DO.ProContent;
-using ProPresenter.UI.ViewModels.Settings.MidiConfiguration;
 
 namespace ProPresenter.ViewModels;
 

@@ -12,7 +12,6 @@ using ProPresenter.DO.ClearGroups;
 using ProPresenter.DO.Settings;
 using static ProPresenter.DO.Settings.General;
 using ProPresenter.UI.ViewModels;
-using ProPresenter.UI.ViewModels.Editors.Designer.SlideByCue;
 
 namespace ProPresenter.ViewModels
 {
@@ -51,6 +50,18 @@ namespace ProPresenter.ViewModels
         /// </summary>
         public ICommand TriggerFirstClearGroupCommand => new RelayCommand(
             () => _service.TriggerClearGroup(DataVault.ClearGroups.First()), () => DataVault.ClearGroups.Any());
+
+        public ICommand ClearAllCommand => new RelayCommand(_manager.ClearAll);
+        public ICommand ClearAudioCommand => new RelayCommand(_service.ClearAudio);
+        public ICommand ClearMessagesCommand => new RelayCommand(_service.ClearMessages);
+        public ICommand ClearPropsCommand => new RelayCommand(_service.ClearProps);
+        public ICommand ClearAnnouncementCommand => new RelayCommand(_service.ClearAnnouncement);
+        public ICommand ClearSlideCommand => new RelayCommand(_service.ClearSlide);
+        public ICommand ClearBackgroundCommand => new RelayCommand(_service.ClearBackground);
+        public ICommand ClearVideoInputCommand => new RelayCommand(_service.ClearVideoInput);
+        // Neither ICoreManager nor ITriggering holds a telestrator layer to clear, so this stays disabled.
+        public ICommand ClearTelestratorCommand => new RelayCommand(() => { }, () => false);
+        public ICommand DisplayLogoCommand => new RelayCommand(_manager.TriggerLogo, HasLogo);
 
         private void OnTriggerClearGroupCommand(ClearGroup clearGroup)
         {

@@ -33,6 +33,7 @@ using ProPresenter.UI.PresentationLibrary;
 using ProPresenter.UI.PresentationView;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Library;
+using ILibraryVM = ProPresenter.UI.ViewModels.Library.ILibraryVM;
 using ProPresenter.UI.ViewModels.PCO;
 using ProPresenter.UI.ViewModels.QuickSearch;
 using ProPresenter.ViewModels.PCO;
@@ -100,7 +101,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 			}
 		}
 
-		PlaceholderLinkEvent.Publish(PlaceholderLinkType.Document, PlaceholderLinkSource.DragAndDrop);
+		PlaceholderLinkEvent.Publish(PlaceholderLinkType.Presentation, PlaceholderLinkSource.DragDrop);
 	}, p=> p.DocumentAction != null);
 
 	public ICommand<LinkCommandParameters> LinkMediaCommand => new RelayCommand<LinkCommandParameters>(p => {
@@ -108,7 +109,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 			pcoCue.LinkMedia(p.Media!, true);
 		}
 
-		PlaceholderLinkEvent.Publish(PlaceholderLinkType.Media, PlaceholderLinkSource.DragAndDrop);
+		PlaceholderLinkEvent.Publish(PlaceholderLinkType.Media, PlaceholderLinkSource.DragDrop);
 	}, p => p.Media != null);
 
 	public ICommand<LinkCommandParameters> LinkDropFilesCommand => new RelayCommand<LinkCommandParameters>(OnLinkDropFilesCommand, CanDropLinkFiles);
@@ -421,7 +422,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 				// Keeps focus on the plan instead of opening the newly created presentation.
 				args.ShouldActivate = false;
 				pcoCue.LinkDocument(resident.DocumentAction.Presentation, true);
-				PlaceholderLinkEvent.Publish(PlaceholderLinkType.Document, PlaceholderLinkSource.EmptyLink);
+				PlaceholderLinkEvent.Publish(PlaceholderLinkType.Presentation, PlaceholderLinkSource.Automatic);
 			}
 		}
 	}
@@ -435,13 +436,13 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 
 		if (dialog.ShowDialog() is true)
 		{
-			OnLinkFiles(new LinkCommandParameters(parameters.TargetCue, [new FileInfo(dialog.FileName)]), PlaceholderLinkSource.OpenFilterAndImport);
+			OnLinkFiles(new LinkCommandParameters(parameters.TargetCue, [new FileInfo(dialog.FileName)]), PlaceholderLinkSource.ImportButton);
 		}
 	}
 
 	private void OnLinkDropFilesCommand(LinkCommandParameters parameters)
 	{
-		OnLinkFiles(parameters, PlaceholderLinkSource.DragAndDrop);
+		OnLinkFiles(parameters, PlaceholderLinkSource.DragDrop);
 	}
 
 	private void OnLinkFiles(LinkCommandParameters parameters, PlaceholderLinkSource linkSource)
@@ -520,7 +521,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 	/// <summary>
 	/// Links a single imported file to the given PCO cue. A media link publishes
 	/// <see cref="PlaceholderLinkType.Media"/> and a presentation link publishes
-	/// <see cref="PlaceholderLinkType.Document"/>.
+	/// <see cref="PlaceholderLinkType.Presentation"/>.
 	/// </summary>
 	public void LinkImportedFile(PCOCueBase pcoCue, ImportedItem imported, IImportProcess process, PlaceholderLinkSource linkSource)
 	{
@@ -551,7 +552,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 				ImportedPresentationResolution.WhenAvailable(_libraryCollection, selectedLibrary, importedPresentation, cue => LinkResidentDocument(pcoCue, cue.DocumentAction));
 				// Published immediately, even though the actual link happens later when the
 				// presentation becomes available.
-				PlaceholderLinkEvent.Publish(PlaceholderLinkType.Document, linkSource);
+				PlaceholderLinkEvent.Publish(PlaceholderLinkType.Presentation, linkSource);
 				break;
 		}
 	}
@@ -580,7 +581,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 			_songSelectConsumer,
 			_importProcessFactory,
 			(SongSelectSearchResult)parameters.SongSelectResult,
-			onFileIdentified: (imported, process) => LinkImportedFile((PCOCueBase)parameters.TargetCue!, imported, process, PlaceholderLinkSource.DragAndDrop));
+			onFileIdentified: (imported, process) => LinkImportedFile((PCOCueBase)parameters.TargetCue!, imported, process, PlaceholderLinkSource.DragDrop));
 	}
 
 	private void OnOpenAttachmentManagerCommand(ProPresenterCue cue)

@@ -56,10 +56,10 @@ namespace ProPresenter.ViewModels
 					LocalizedStrings.Get("LIBRARY_PLAYLIST_TEMPLATE_CONFLICT_ALERT_info", newName);
 
 				FileExistsResult? result = MessageDialogService.ShowDialog(string.Empty, message,
-					FileExistsResult.KeepBoth | FileExistsResult.Replace | FileExistsResult.Cancel, FileExistsResult.Replace);
+					FileExistsResult.AddNewVersion | FileExistsResult.WriteOver | FileExistsResult.Cancel, FileExistsResult.WriteOver);
 				if (result is { } value && value != FileExistsResult.Cancel)
 				{
-					newName = value == FileExistsResult.Replace ? name : name.DuplicateName(Templates, t => t.Name);
+					newName = value == FileExistsResult.WriteOver ? name : name.DuplicateName(Templates, t => t.Name);
 					return true;
 				}
 

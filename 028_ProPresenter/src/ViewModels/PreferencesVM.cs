@@ -143,7 +143,7 @@ namespace ProPresenter.ViewModels
             Layout.Settings.PropertyChanged += RaiseLinkedValues;
             // Startup values are read after all child view models are built, since they come from
             // their loaded state.
-            var newRenderMode = app.DisableDirectX ? RenderModeValue.Software : RenderModeValue.Directx;
+            var newRenderMode = app.DisableDirectX ? RenderModeValue.Software : RenderModeValue.DirectX;
             var showHoW = GeneralPreferenceVM.ShowHoW;
             var displayLogo = GeneralPreferenceVM.LogoImageSource != null;
             var displayCopyRight = GeneralPreferenceVM.DisplayCopyright;

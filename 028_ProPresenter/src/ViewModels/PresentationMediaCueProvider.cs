@@ -41,7 +41,7 @@ namespace ProPresenter.ViewModels
                 if (action?.Media is ITransportMedia transportMedia &&
                     mediaCue.CompletionTarget.Type != CompletionTargetType.None)
                 {
-                    transportMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.OneShot;
+                    transportMedia.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
                 }
 
                 if (action is not null)

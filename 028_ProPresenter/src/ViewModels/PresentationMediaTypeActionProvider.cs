@@ -92,8 +92,8 @@ namespace ProPresenter.ViewModels
                     };
                 case MediaType.HlsStream:
                     return new[] { CreateStreamAction(HlsStreamKind.Video) };
-                case MediaType.LiveRadio:
-                    return new[] { CreateStreamAction(HlsStreamKind.AudioOnly) };
+                case MediaType.AudioStream:
+                    return new[] { CreateStreamAction(HlsStreamKind.Audio) };
                 case MediaType.Image:
                 case MediaType.Video:
                 case MediaType.Audio:
@@ -149,7 +149,7 @@ namespace ProPresenter.ViewModels
             // The seed supplies the media when present. Without a seed, or if it returns null, an
             // empty audio or HLS stream media is created to match the kind.
             MediaBase? media = _streamSeed?.CreateMedia(kind, _mediaFactory)
-                               ?? (kind == HlsStreamKind.AudioOnly
+                               ?? (kind == HlsStreamKind.Audio
                                    ? _mediaFactory.CreateAudioMedia()
                                    : _mediaFactory.CreateHlsStreamMedia());
             var action = new MediaAction(media, _app, _transitionDescriptions);

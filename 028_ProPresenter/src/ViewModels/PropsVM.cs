@@ -197,7 +197,7 @@ namespace ProPresenter.ViewModels
     {
       // If cue group is empty, add an empty cue.
       if (!_propCueCollection.Any())
-        ((IPropGroup)_propCueCollection).AddProp(null);
+        ((IPropGroup)_propCueCollection).AddProp();
 
       SelectedItem.ThrowWhenNull();
       EditProps?.Invoke(_propCueCollection, SelectedItem);
@@ -249,7 +249,7 @@ namespace ProPresenter.ViewModels
       // Pasted cues go after the last selected cue in list order. With no selection, the anchor is
       // the last entry of ActiveProps, which is reversed from the service's order.
       var index = SelectedItems.OrderBy(s => Props.IndexOf(s)).LastOrDefault() ?? ActiveProps.LastOrDefault();
-      var addedProps = _propCueCollection.PasteIntoCollection(_propCueCollection.ToArray().IndexOf(index));
+      var addedProps = ClipboardManagerHelper.PasteIntoCollection<IPropCueCollection, IPropCue>(_propCueCollection, _propCueCollection.ToArray().IndexOf(index));
 
       SelectedItems.Clear();
       SelectedItems.AddRange(addedProps);
@@ -259,7 +259,7 @@ namespace ProPresenter.ViewModels
     {
       // Copy and paste are wrapped in one commit so a duplicate undoes as a single step. The
       // copied cues also replace the clipboard contents.
-      _propCueCollection.UndoStack?.BeginCommit(UndoActionTypes.Paste.ToAction(false));
+      _propCueCollection.UndoStack?.BeginCommit(UndoActionTypes.PasteSlide.ToAction(false));
       OnCopyCommand();
       OnPasteCommand();
       _propCueCollection.UndoStack?.EndCommit(null, null);
@@ -279,7 +279,7 @@ namespace ProPresenter.ViewModels
     {
       // The flag is set before the add so the new cue opens for renaming.
       RenameNextItem = true;
-      ((IPropGroup)_propCueCollection).AddProp(null);
+      ((IPropGroup)_propCueCollection).AddProp();
       PropsCreateEvent.Publish();
     }
 
@@ -315,12 +315,12 @@ namespace ProPresenter.ViewModels
         if (cueActive != null)
         {
           _service.ClearProp(cue);
-          PropsStateEvent.Publish(PropsState.Off);
+          PropsStateEvent.Publish(PropsState.Clear);
         }
         else
         {
           _service.TriggerProp(cue);
-          PropsStateEvent.Publish(PropsState.On);
+          PropsStateEvent.Publish(PropsState.Show);
         }
         // Every toggle clears the selection and the active item.
         ActiveItem = null;
@@ -409,7 +409,7 @@ namespace ProPresenter.ViewModels
       }
       else
       {
-        prop = _propCueCollection.AddProp(null);
+        prop = _propCueCollection.AddProp();
 
         ((IDragDropCollection<IPropCue>)_propCueCollection)
           .MoveTo(prop.ToEnumerable(), MathHelper.Clamp(parameters.DropIndex, 0, _propCueCollection.Count - 1));
@@ -452,7 +452,7 @@ namespace ProPresenter.ViewModels
 
         // Paste is enabled only if every copied slide is a presentation-slide or prop-slide
         // action. An empty set of slides also passes All.
-        return slidesData.All(s => s.SlideAction?.ActionType.IsAnyOf(ActionType.PresentationSlideIndex, ActionType.PropSlide) ?? false);
+        return slidesData.All(s => s.SlideAction?.ActionType.IsAnyOf(ActionType.Slide, ActionType.PropSlide) ?? false);
       }
       return false;
     }

@@ -21,7 +21,7 @@ public class RemoveScreenOperation : IRemoveScreenOperation {
         }
 
         // Projection screens may always be removed, but the last ordinary screen stays.
-        if (target.ScreenTargetType != ScreenTargetType.SCREEN_PROJECTION && collection.Count <= 1) {
+        if (target.ScreenTargetType != ScreenTargetType.Audience && collection.Count <= 1) {
             return false;
         }
 

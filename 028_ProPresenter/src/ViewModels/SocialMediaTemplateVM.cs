@@ -46,7 +46,7 @@ namespace ProPresenter.ViewModels
             _templates = templates;
             // The list itself is not replaced when the theme changes. Raising PropertyChanged for
             // Templates makes bindings re-read the same collection.
-            _templates.DataModified += (t) => OnPropertyChanged(nameof(Templates));
+            _templates.DataModified += (_, _, _) => OnPropertyChanged(nameof(Templates));
             LoadSelectedTemplates();
             }
 

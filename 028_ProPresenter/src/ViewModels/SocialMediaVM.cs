@@ -515,7 +515,7 @@ namespace ProPresenter.ViewModels
             var maxId = column.Items.Any() ? column.Items.Max(i => i.ItemID) : string.Empty;
 
             // Results arrive through the callback, and the pending flag is cleared only there.
-            SearchProvider.GetSearchResults(column.SearchTerm, maxId, SocialConnectionType.Mix, SearchType.New, r => AddResults(column, r));
+            SearchProvider.GetSearchResults(column.SearchTerm, maxId, SocialConnectionType.Mix, SearchType.Newer, r => AddResults(column, r));
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace ProPresenter.ViewModels
             // from the oldest post loaded.
             var minId = column.Items.Any() ? column.Items.Min(i => i.ItemID) : string.Empty;
 
-            SearchProvider.GetSearchResults(column.SearchTerm, minId, SocialConnectionType.Mix, SearchType.Old, r => AddResults(column, r));
+            SearchProvider.GetSearchResults(column.SearchTerm, minId, SocialConnectionType.Mix, SearchType.Older, r => AddResults(column, r));
         }
 
         /// <summary>
@@ -758,7 +758,7 @@ namespace ProPresenter.ViewModels
 
             // This search does not go through _pendingRequests, so a new keyword can start while a
             // refresh of the master column is still running.
-            SearchProvider.GetSearchResults(keyword, string.Empty, SocialConnectionType.Mix, SearchType.New, MasterTwitterColumn.Items.AddRange);
+            SearchProvider.GetSearchResults(keyword, string.Empty, SocialConnectionType.Mix, SearchType.Newer, MasterTwitterColumn.Items.AddRange);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ public class StageMessageTextLinkVM : NotifyPropertyChangedBase, IStageMessageTe
         {
             // The update sits between BeginCommit and EndCommit so that one undo step reverts
             // every selected link together.
-            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.FlashSetting));
+            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.StageMessageShouldFlash));
             // FlashColor is passed through unchanged so that only the flash flag moves; when
             // nothing is selected, this falls back to green.
             UpdateStageMessageTextLinks(value, FlashColor);
@@ -49,7 +49,7 @@ public class StageMessageTextLinkVM : NotifyPropertyChangedBase, IStageMessageTe
         get => StageMessageLinkedObject?.FlashColor ?? Colors.Green;
         set
         {
-            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.FlashColorSetting));
+            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.StageMessageFlashColor));
             UpdateStageMessageTextLinks(ShouldFlash, value);
             // The final argument differs from the ShouldFlash setter, which passes true, so the
             // two settings finish their commits differently.

@@ -22,6 +22,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Common.Nullability;
 using Pro.UI.Components;
+using StageMessageState = ProPresenter.DO.Events.StageMessageState;
 
 namespace ProPresenter.ViewModels;
 
@@ -140,7 +141,7 @@ public class StageVM : LinkedNotifyPropertyChangedBase, IStageVM, IApplicationEv
     private void OnStageMessageHideCommand()
     {
         _service.HideStageMessage();
-        StageMessageStateEvent.Publish(StageMessageStatus.Hide);
+        StageMessageStateEvent.Publish(StageMessageStatus.Clear);
     }
 
     private void OnChangeLayoutCommand(StageCueAssignmentParameter param)

@@ -12,6 +12,8 @@ using Pro.Text;
 using Pro.Text.Reversibility;
 using ProPresenter.ViewModels.TextStyle;
 using UndoActionTypes = Pro.Text.Reversibility.UndoActionTypes;
+using Pro.Common.Components.Reversibility;
+using Range = Pro.Text.Range;
 
 namespace ProPresenter.ViewModels;
 
@@ -25,9 +27,9 @@ public class TextStyleVM : LinkedNotifyPropertyChangedBase, ITextStyleVM
     public ICommand<TargetStrategy> PasteTextStyleCommand => new RelayCommand<TargetStrategy>(OnPasteTextStyleCommand, CanPasteTextStyle);
     public ICommand ApplyTextStyleToAllSlidesCommand => new RelayCommand(OnApplyTextStyleToAllSlidesCommand, CanApplyTextStyleToAllSlides);
     public ICommand<TemplateSlide> ApplyTemplateCommand => new RelayCommand<TemplateSlide>(OnApplyTemplateCommand);
-    public ICommand<(Action<TextDocumentSettings> Action, UndoActionTypes UndoType, bool AutoFinalize)> ApplyDocumentSettingsCommand => new RelayCommand<(Action<TextDocumentSettings> Action, UndoActionTypes UndoType, bool AutoFinalize)>(ApplyDocumentSettings);
-    public ICommand<(Action<ParagraphSettings> Action, UndoActionTypes UndoType, bool AutoFinalize)> ApplyParagraphSettingsCommand => new RelayCommand<(Action<ParagraphSettings> Action, UndoActionTypes UndoType, bool AutoFinalize)>(ApplyParagraphSettings);
-    public ICommand<(Action<RunSettings> Action, UndoActionTypes UndoType, bool AutoFinalize)> ApplyRunSettingsCommand => new RelayCommand<(Action<RunSettings> Action, UndoActionTypes UndoType, bool AutoFinalize)>(ApplyRunSettings);
+    public ICommand<(Action<TextDocumentSettings> updateHandler, UndoActionTypes actionType, bool combine)> ApplyDocumentSettingsCommand => new RelayCommand<(Action<TextDocumentSettings> updateHandler, UndoActionTypes actionType, bool combine)>(ApplyDocumentSettings);
+    public ICommand<(Action<ParagraphSettings> updateHandler, UndoActionTypes actionType, bool combine)> ApplyParagraphSettingsCommand => new RelayCommand<(Action<ParagraphSettings> updateHandler, UndoActionTypes actionType, bool combine)>(ApplyParagraphSettings);
+    public ICommand<(Action<RunSettings> updateHandler, UndoActionTypes actionType, bool combine)> ApplyRunSettingsCommand => new RelayCommand<(Action<RunSettings> updateHandler, UndoActionTypes actionType, bool combine)>(ApplyRunSettings);
 
     public TextStyleVM(ITextStyleFacade textStyleFacade)
     {

@@ -17,7 +17,7 @@ namespace ProPresenter.ViewModels
                 var undoStack = UndoStack;
                 // The stack is read once so Begin and End hit the same stack even if
                 // UpdateTickerLinks replaces the source.
-                undoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetText));
+                undoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerSourceText));
                 // A fresh source is passed to the link callback instead of changing Source in
                 // place; the callback decides where it goes.
                 UpdateTickerLinks(new TextTickerSource { Text = value });

@@ -159,7 +159,7 @@ namespace ProPresenter.ViewModels
             TickerPopupSourceType = TickerSourceType.Text;
             TickerPopupUrl = string.Empty;
             TickerPopupContent = string.Empty;
-            TickerPopupRSSContentMode = TickerRSSContentMode.Headline;
+            TickerPopupRSSContentMode = TickerRSSContentMode.TextOnly;
             TickerPopupRSSDelimiter = "•";
         }
 

@@ -41,7 +41,7 @@ namespace ProPresenter.ViewModels
             get => TimeSlice.FromSeconds(TickerLinkedObject?.ScrollSpeed ?? 5.0);
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetTickerTextLinkSpeed, false));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerScrollSpeed, false));
                 // Each setter rewrites all five settings on every selected shape, passing the
                 // current values of the others from the first shape, so after any change all
                 // selected shapes match the first one.
@@ -55,7 +55,7 @@ namespace ProPresenter.ViewModels
             get => TickerLinkedObject?.IsLoopEnabled ?? true;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetTickerTextLinkIsLoopEnabled, false));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerLoopEnabled, false));
                 UpdateTextTickerLinks(TickerSpeed, value, TickerLoopDelay, TickerDelimiter, TickerLinkedObject?.Source);
                 UndoStack?.EndCommit(null, () => OnPropertyChanged(nameof(TickerLoopEnabled)), true);
             }
@@ -66,7 +66,7 @@ namespace ProPresenter.ViewModels
             get => TimeSlice.FromSeconds(TickerLinkedObject?.LoopDelay ?? 5.0);
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetTickerTextLinkLoopDelay, false));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerLoopDelay, false));
                 UpdateTextTickerLinks(TickerSpeed, TickerLoopEnabled, value, TickerDelimiter, TickerLinkedObject?.Source);
                 UndoStack?.EndCommit(null, () => OnPropertyChanged(nameof(TickerLoopDelay)));
             }
@@ -77,7 +77,7 @@ namespace ProPresenter.ViewModels
             get => TickerLinkedObject?.Delimiter ?? "•";
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetTickerTextLinkDelimiter, false));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerDelimiter, false));
                 UpdateTextTickerLinks(TickerSpeed, TickerLoopEnabled, TickerLoopDelay, value, TickerLinkedObject?.Source);
                 UndoStack?.EndCommit(null, () => OnPropertyChanged(nameof(TickerDelimiter)));
             }
@@ -88,7 +88,7 @@ namespace ProPresenter.ViewModels
             get => TickerLinkedObject?.Source.Type ?? TickerSourceType.TextSourceObject;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetSourceForTickerTextLink, false));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerSource, false));
                 // A fresh source of the chosen type is generated, so switching type drops the
                 // previous source's content instead of converting it.
                 UpdateTextTickerLinks(TickerSourceFactory.GenerateTickerSource(value));
@@ -140,7 +140,7 @@ namespace ProPresenter.ViewModels
             {
                 // A shape whose link is not a ticker gets a new ticker link carrying all five
                 // values, which is why setting a single value can turn a shape into a ticker.
-                if (l.LinkedObject?.LinkedTextType == LinkedTextType.TickerLinkedObject)
+                if (l.LinkedObject?.LinkedTextType == LinkedTextType.Ticker)
                 {
                     var linkedObject = (TickerLinkedObject)l.LinkedObject;
                     linkedObject.ScrollSpeed = speed.TotalSeconds;

@@ -23,9 +23,9 @@ public partial class TimecodeItemVM : LinkedNotifyPropertyChangedBase, ITimecode
     readonly ITimecodeSettings _settings;
     TimerFormatData FormatData { get; } = new()
     {
-        HourFormat = TimerFormatStyle.LeadingZero,
-        MinuteFormat = TimerFormatStyle.LeadingZero,
-        SecondFormat = TimerFormatStyle.LeadingZero,
+        HourFormat = TimerFormatStyle.Long,
+        MinuteFormat = TimerFormatStyle.Long,
+        SecondFormat = TimerFormatStyle.Long,
         MillisecondFormat = TimerFormatStyle.None,
     };
 
@@ -41,7 +41,7 @@ public partial class TimecodeItemVM : LinkedNotifyPropertyChangedBase, ITimecode
     /// Uses the active settings' frame format; with milliseconds hidden, the output shows only
     /// leading-zero hours, minutes and seconds.
     /// </summary>
-    public string TimeStr => Time.FormatTime(_service.ActiveTimecodeSettings.Format.ToDouble(), true, FormatData) ?? string.Empty;
+    public string TimeStr => TimerHelper.FormatTime(Time, _service.ActiveTimecodeSettings.Format.ToDouble(), true, FormatData) ?? string.Empty;
     
     public string Name => Item?.GetName(TimelineItemNamePattern.NumberindexWithCueNmum) ?? string.Empty;
 

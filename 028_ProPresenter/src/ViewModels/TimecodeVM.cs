@@ -582,7 +582,7 @@ namespace ProPresenter.ViewModels
                 && item.IsTimecodeEnabled)
             {
                 e.OldItems?.OfType<ITimeTriggerable>().ForEach(i =>
-                    _timeTriggerableItems.RemoveIf((object item) => item is ITimeTriggerable trable
+                    _timeTriggerableItems.RemoveIf((ITimeTriggerable item) => item is ITimeTriggerable trable
                                                                     && trable == i));
                 e.NewItems?.OfType<ITimeTriggerable>().ForEach(i => _timeTriggerableItems.Add(i));
             }
@@ -628,9 +628,19 @@ namespace ProPresenter.ViewModels
 
             if (IsActive)
             {
-                _timecodeAnalyticEvents.Activate(SelectedPlaylist?.Count() ?? 0, _timeTriggerableItems.Count, eventCancelled: false);
+                _timecodeAnalyticEvents.Activate(SelectedPlaylist?.Count() ?? 0, _timeTriggerableItems.Count, isStartup: false);
             }
         }
+
+        public async Task SetEnabledAsync(bool enabled)
+        {
+            if (IsActive != enabled)
+            {
+                await ToggleTimecodeCommandExecutedAsync();
+            }
+        }
+
+        public Task SetInputAsync(IAudioInputDevice device) => SelectDeviceCommandExecutedAsync(device);
 
         private async Task SelectDeviceCommandExecutedAsync(IAudioInputDevice? device)
         {

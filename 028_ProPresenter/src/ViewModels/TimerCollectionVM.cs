@@ -22,7 +22,7 @@ namespace ProPresenter.ViewModels
 	using ProPresenter.DO.Settings;
 	using ProPresenter.DO.Timer;
 	using ProPresenter.UI.ViewModels;
-	using ProPresenter.UI.Views.Timer;
+	using TimersStateEvent = ProPresenter.DO.Analytics.Events.Timer.TimersStateEvent;
 
 	public class TimerCollectionVM : NotifyPropertyChangedBase, ITimerCollectionVM
 	{
@@ -36,13 +36,13 @@ namespace ProPresenter.ViewModels
 			_manager = manager;
 			_service = triggeringFactory.Create(TriggerSource.Timer);
 			TimerCollection = timerCollection;
-			PairedCollection<IDragDropNotifyEnumerableChanged<TimerData>, TimerData, ITimerVM>.GenerateTargetDelegate targetFactory = timer =>
+			Func<TimerData, ITimerVM> targetFactory = timer =>
 			{
 				switch (timer.Source.TimerType)
 				{
 					case TimerType.Countdown: return new CountdownTimerVM(timer, manager.NetworkCommandTrigger, app);
-					case TimerType.CountdownTo: return new CountdownToTimeTimerVM(timer, manager.NetworkCommandTrigger, app);
-					case TimerType.Elapsed: return new ElapsedTimerVM(timer, manager.NetworkCommandTrigger, app);
+					case TimerType.CountdownToTime: return new CountdownToTimeTimerVM(timer, manager.NetworkCommandTrigger, app);
+					case TimerType.ElapsedTime: return new ElapsedTimerVM(timer, manager.NetworkCommandTrigger, app);
 					// Any timer type not listed fails fast instead of getting a view model of the
 					// wrong kind.
 					default: throw new NotSupportedException();

@@ -9,15 +9,15 @@ public static class UpdateChannelExtension
 	/// </summary>
 	public static UpdateChannel ToDoUpdateChannel(this UI.ViewModels.UpdateChannel channel)
 	{
-		return channel == UI.ViewModels.UpdateChannel.Stable
-			? UpdateChannel.Stable
-			: UpdateChannel.Test;
+		return channel == UI.ViewModels.UpdateChannel.Production
+			? UpdateChannel.Production
+			: UpdateChannel.Beta;
 	}
 	
 	public static UI.ViewModels.UpdateChannel ToVmUpdateChannel(this UpdateChannel channel)
 	{
-		return channel == UpdateChannel.Stable
-			? UI.ViewModels.UpdateChannel.Stable
-			: UI.ViewModels.UpdateChannel.Test;
+		return channel == UpdateChannel.Production
+			? UI.ViewModels.UpdateChannel.Production
+			: UI.ViewModels.UpdateChannel.Beta;
 	}
 }

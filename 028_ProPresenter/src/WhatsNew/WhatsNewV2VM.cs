@@ -66,7 +66,7 @@ namespace ProPresenter.WhatsNew
 
 			// The link comes from the web source provider at click time rather than being stored,
 			// so each click asks for it again.
-			_hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.NewFeaturesWebsite));
+			_hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.WhatsNew));
 		}
 
 		/// <summary>

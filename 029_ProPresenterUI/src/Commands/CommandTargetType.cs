@@ -14,5 +14,11 @@ public enum CommandTargetType
 	PropTextInspector,
 	MaskTextInspector,
 	QuickSearchWindow,
-	MainWindow
+	MainWindow,
+	TemplateMessage,
+	TemplateMessageText,
+	TemplateLayout,
+	TemplateLayoutText,
+	TemplateLayoutMessage,
+	TemplateLayoutMessageText
 }

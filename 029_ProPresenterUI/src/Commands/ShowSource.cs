@@ -17,5 +17,14 @@ public enum ShowSource
 	LibraryContextMenu,
 	LowerRight,
 	Preference,
-	LooksWindow
+	LooksWindow,
+	MainWindow,
+	AudienceLookAddNewMask,
+	AudienceLookLow,
+	AudienceLooksView,
+	Stage,
+	Editor,
+	Triggers,
+	ChildSettingsWindow,
+	Others
 }

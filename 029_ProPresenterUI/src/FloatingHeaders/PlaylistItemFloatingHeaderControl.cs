@@ -13,6 +13,7 @@ using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
 using ProPresenter.UI.PresentationView.PresentationTimeline;
 using ProPresenter.UI.Thumbnails;
+using ProPresenter.UI.Utility;
 
 namespace ProPresenter.UI.FloatingHeaders
 {

@@ -277,15 +277,15 @@ public abstract class SlidePreviewItemsFloatingHeaderControlBase<T> : FloatingHe
         this.ResetDropIndicator();
         if (TryFindItem(e, out var hitElement))
         {
-            // isBefore uses the same half split as the indicator, so the drop lands where the
+            // droppedBefore uses the same half split as the indicator, so the drop lands where the
             // indicator showed. Copy wins whenever the effects include Copy.
             MoveSlidesCommand?.Invoke(new DragDropCommandParameters<CustomSlide, PresentationBase>(
                 source: null,
                 slides,
                 hitElement.Source,
                 0,
-                isBefore: e.GetPosition(hitElement).Y < (hitElement.ActualHeight / 2),
-                undoStackRecordingDisabled: false,
+                droppedBefore: e.GetPosition(hitElement).Y < (hitElement.ActualHeight / 2),
+                droppedOutside: false,
                 copy: e.Effects.HasFlag(DragDropEffects.Copy)));
         }
         // Cleared even when the drop misses every preview.

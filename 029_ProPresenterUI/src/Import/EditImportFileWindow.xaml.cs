@@ -220,7 +220,7 @@ public partial class EditImportFileWindow : ChromedWindow
         // example, with 5 cues before and 2 pasted, the 2 cues missing from the snapshot become
         // the new selection.
         SlideCue[] existingSlides = presentation.ArrangementGroups.SelectMany(s => s.Cues).ToArray();
-        ClipboardManagerHelper.PasteIntoCollection(presentation, existingSlides.IndexOf(arrangedCue?.Source), null);
+        ClipboardManagerHelper.PasteIntoCollection<CustomPresentation, SlidesCopyData>(presentation, existingSlides.IndexOf(arrangedCue?.Source), null);
         IArrangement arrangement = presentation.ActiveArrangement ?? presentation.DefaultArrangement;
         IEnumerable<ArrangedCue> enumerable = arrangement.ArrangedCues.Where((ArrangedCue s) => !existingSlides.Contains(s.Source));
         // The selection is replaced only if the paste added something. Otherwise the old selection
@@ -228,7 +228,7 @@ public partial class EditImportFileWindow : ChromedWindow
         if (enumerable.Any())
         {
             SelectedSlides?.Clear();
-            SelectedSlides?.AddRange(enumerable, notify: true);
+            SelectedSlides?.AddRange(enumerable, suppressEvent: false);
         }
     }
 
@@ -238,6 +238,6 @@ public partial class EditImportFileWindow : ChromedWindow
         SelectedSlides.ThrowWhenNull();
         IEnumerable<SlideCue> enumerable = SelectedSlides.Select((ArrangedCue s) => s.Source);
         DocumentOptions?.WorkingPresentation.RemoveCues(enumerable);
-        SelectedSlides?.RemoveRange(enumerable);
+        SelectedSlides?.RemoveRange(SelectedSlides.Where(s => enumerable.Contains(s.Source)));
     }
 }

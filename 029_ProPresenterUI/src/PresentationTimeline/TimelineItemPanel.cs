@@ -348,7 +348,7 @@ namespace ProPresenter.UI.PresentationTimeline
 			{
 				// A null selection collection is treated as empty when working out the new
 				// selection.
-				IEnumerable<TimelineItemInfo> selectedItems = SelectedTimelineItems ?? new TimelineItemInfo[0];
+				IEnumerable<TimelineItemInfo> selectedItems = (IEnumerable<TimelineItemInfo>)SelectedTimelineItems ?? new TimelineItemInfo[0];
 				selectedItems = SelectionHelper<TimelineItemInfo>.FindSelectedItems(TimelineData.OrderBy(t => t.SlideTime), selectedItems, item, Keyboard.Modifiers).ToArray();
 				SelectItems(selectedItems);
 			}

@@ -57,15 +57,15 @@ public class PropList : DragDropListBox<IPropCue>
 	{
 		this._fileFilterProvider = Pro.UI.DependencyInjection.UIServiceProvider.GetService<IFileFilterProvider>();
 		//Drop within the list.
-		this.AddDropType(null, null, null, (_, _) => true);
+		this.AddDropType<IPropCue>(null, null, null, (_, _) => true);
 
 		//File Drop
-		this.AddFileDrop(this.OnFileDrop, canDrop: this.CanDropFile);
+		this.AddFileDrop(this.OnFileDrop, validate: this.CanDropFile);
 
 		// MediaCue
-		this.AddDropType<MediaCue>(c => c, _ => null, this.CanDropMediaCue, null, this.OnMediaCueDrop);
+		this.AddDropType<MediaCue, MediaCue>((c, _) => c, _ => null, this.CanDropMediaCue, null, this.OnMediaCueDrop);
 		// Media Drop
-		this.AddDropType<IMediaCueThumbnailVM, MediaCue>(c => c.Select(m => m.MediaCue), d => null, this.CanDropMediaCue, null, this.OnMediaCueDrop);
+		this.AddDropType<IMediaCueThumbnailVM, MediaCue>((c, _) => c.Select(m => m.MediaCue), d => null, this.CanDropMediaCue, null, this.OnMediaCueDrop);
 	}
 
 	/// <summary>
@@ -79,10 +79,10 @@ public class PropList : DragDropListBox<IPropCue>
 		this.DropFilesCommand?.Invoke(
 			new DropMediaCommandParameters(
 				files: files.Select(f => f.FullName),
-				cues: null,
-				insertIndex: dropIndex,
-				insertAfter: this.GetTarget(dropInside, dropIndex)?.DataContext as IPropCue,
-				insertInside: dropInside));
+				mediaCues: null,
+				dropIndex: dropIndex,
+				arrangedCue: this.GetTarget(dropInside, dropIndex)?.DataContext as IPropCue,
+				isDropInside: dropInside));
 	}
 
 	/// <summary>
@@ -92,16 +92,16 @@ public class PropList : DragDropListBox<IPropCue>
 	private void OnMediaCueDrop(DraggedItems<IMediaCueThumbnailVM> items, int dropIndex, bool dropInside, DragEventArgs e) => this.OnMediaCueDrop(items.Items.Select(i => i.MediaCue), dropIndex, dropInside);
 
 	/// <summary>
-	/// If no command is bound, the drop is ignored. insertAfter is the item dropped onto, and null
+	/// If no command is bound, the drop is ignored. arrangedCue is the item dropped onto, and null
 	/// when inserting between items.
 	/// </summary>
 	private void OnMediaCueDrop(IEnumerable<MediaCue> cues, int dropIndex, bool dropInside) => this.DropMediaCueCommand?.Invoke(
 		new DropMediaCommandParameters(
 			files: null,
-			cues: cues,
-			insertIndex: dropIndex,
-			insertAfter: this.GetTarget(dropInside, dropIndex)?.DataContext as IPropCue,
-			insertInside: dropInside));
+			mediaCues: cues,
+			dropIndex: dropIndex,
+			arrangedCue: this.GetTarget(dropInside, dropIndex)?.DataContext as IPropCue,
+			isDropInside: dropInside));
 
 	/// <summary>
 	/// Only inside drops get a target. An out-of-range index or an item with no generated container

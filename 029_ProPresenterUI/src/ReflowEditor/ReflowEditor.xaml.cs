@@ -514,9 +514,9 @@ namespace ProPresenter.UI.ReflowEditor
       if( DocumentCue?.DocumentAction?.ActiveArrangement is null || SelectedSlide is null )
         return;
       
-      // A caret leaving at a start location moves to the following slide. Any other location moves
-      // to the preceding one.
-      bool caretLocationIsStart = location is CaretLocation.CommonStartOnDifferentLines or CaretLocation.UniqueStart;
+      // A caret leaving off the end or the bottom moves to the following slide, where it lands at
+      // the start. Any other location moves to the preceding one.
+      bool caretLocationIsStart = location is CaretLocation.End or CaretLocation.Bottom;
       var slides = DocumentCue.DocumentAction.ActiveArrangement.ArrangedCues;
       var index = slides.IndexOf( SelectedSlide );
       // Stops at the ends of the arrangement: there is no preceding slide before the first one and

@@ -3,6 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 
 using Pro.Common.Mathematics;
+using Pro.Text;
 using Pro.UI;
 using Pro.UI.Commands;
 using Pro.UI.Controls;
@@ -131,23 +132,25 @@ public partial class ReflowText : UserControl
 	public event Action<Vector2<double>, FormattedTextBox.CaretLocation>? CaretPositionChanged;
 
 	/// <summary>
-	/// Places the caret when it arrives from a neighbouring slide. Top and Bottom keep the
-	/// horizontal position, First and Last ignore it, and None only focuses.
+	/// Places the caret when it arrives from a neighbouring slide, by where it left that slide: off
+	/// the end it lands at the beginning, off the beginning at the end, off the bottom on the top
+	/// line and off the top on the bottom line. Top and Bottom keep the horizontal position,
+	/// Beginning and End ignore it, and Body only focuses.
 	/// </summary>
 	public void HandleNewCaretPosition(Vector2<double> position, FormattedTextBox.CaretLocation location)
 	{
 		switch (location)
 		{
-			case FormattedTextBox.CaretLocation.Last:
+			case FormattedTextBox.CaretLocation.Beginning:
 				FormattedTextBox.SetCaretEnd();
 				break;
-			case FormattedTextBox.CaretLocation.First:
+			case FormattedTextBox.CaretLocation.End:
 				FormattedTextBox.SetCaretBeginning();
 				break;
-			case FormattedTextBox.CaretLocation.Bottom:
+			case FormattedTextBox.CaretLocation.Top:
 				FormattedTextBox.SetCaretFromBottom(position);
 				break;
-			case FormattedTextBox.CaretLocation.Top:
+			case FormattedTextBox.CaretLocation.Bottom:
 				FormattedTextBox.SetCaretFromTop(position);
 				break;
 		}
@@ -185,17 +188,17 @@ public partial class ReflowText : UserControl
 			e.Handled = true;
 			CaretPositionChanged?.Invoke(Vector2<double>.Zero,
 				e.Key == Key.Down || e.Key == Key.Right 
-					? FormattedTextBox.CaretLocation.First
-					: FormattedTextBox.CaretLocation.Last
+					? FormattedTextBox.CaretLocation.End
+					: FormattedTextBox.CaretLocation.Beginning
 			);
 		}
 	}
 
 	private void OnCaretPositionChanged(Vector2<double> position, FormattedTextBox.CaretLocation location, double height)
 	{
-		// Only moves that leave this text are forwarded; None means the caret stayed inside, and
+		// Only moves that leave this text are forwarded; Body means the caret stayed inside, and
 		// the line height is not passed on.
-		if (location != FormattedTextBox.CaretLocation.None)
+		if (location != FormattedTextBox.CaretLocation.Body)
 		{
 			CaretPositionChanged?.Invoke(position, location);
 		}

@@ -22,6 +22,11 @@ public partial class SettingsWindow : ChromedWindow
         set => SetValue(HideOnCloseProperty, value);
     }
 
+    /// <summary>
+    /// Resource key of the window's shared input-preview render target.
+    /// </summary>
+    public static readonly string PreviewRenderTarget = nameof(PreviewRenderTarget);
+
     public SettingsWindow()
     {
         this.InitializeComponent();

@@ -18,5 +18,10 @@ public enum InspectorTab
 	Slide = 1 << 5,
 	Shape = 1 << 6,
 	Text = 1 << 7,
-	Build = 1 << 8
+	Build = 1 << 8,
+	Message = 1 << 9,
+	Prop = 1 << 10,
+	Layout = 1 << 11,
+	Element = 1 << 12,
+	Timeline = 1 << 13
 }

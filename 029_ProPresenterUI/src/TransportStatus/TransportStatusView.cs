@@ -11,5 +11,6 @@ public enum TransportStatusView
 	Unknown = 0,
 	Presentation = 1,
 	Announcement = 1 << 1,
-	Audio = 1 << 2
+	Audio = 1 << 2,
+	Imagery = 1 << 3
 }

@@ -33,7 +33,8 @@ namespace ProPresenter.UI.ViewModels
         Default,
         SelectedSlides,
         AllSlides,
-        SelectedElements
+        SelectedElements,
+        AllElements
     }
     #endregion
 }

@@ -34,4 +34,14 @@ public enum WorkspaceOperationResult
     /// Removes the workspace from the cloud while leaving it as a local workspace.
     /// </summary>
     [LocalizedString("CLOUDWORKSPACE_DIALOG_REMOVE_CLOUD_WORKSPACE_button")] Remove = 1 << 4,
+
+    /// <summary>
+    /// Duplicates the workspace.
+    /// </summary>
+    [LocalizedString("LOCALWORKSPACE_WORKSPACE_DIALOG_DUPLICATE_button")] Duplicate = 1 << 5,
+
+    /// <summary>
+    /// Confirms the operation.
+    /// </summary>
+    [LocalizedString("GLOBAL_SURE_BUTTON_title")] Sure = 1 << 6,
 }

@@ -13,6 +13,11 @@ public class BindableRoutedCommand : RoutedUICommand
     }
 
     /// <summary>
+    /// Runs the command from the element that has keyboard focus, as a key gesture would.
+    /// </summary>
+    public void Execute(object? parameter) => ((ICommand)this).Execute(parameter);
+
+    /// <summary>
     /// Replaces every gesture with at most one, so the command never holds more than one shortcut;
     /// null removes the shortcut.
     /// </summary>

@@ -9,6 +9,7 @@ using System.Windows.Interop;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.Wpf;
 using Pro.Common.Background;
+using Pro.Common.OAuth;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.UI.Factories.LoginDialog;
 using Pro.Web.Cookies;
@@ -58,6 +59,13 @@ public partial class LoginDialog : ChromedWindow, ILoginDialog
 	}
 
 	public Predicate<string>? CanContinueBrowseUrl { get; set; }
+
+	/// <summary>
+	/// The web service a dialog opened on a cache folder alone signs in to: the browser starts on
+	/// its sign-in page, and the page the sign-in ends on completes it and closes the dialog.
+	/// </summary>
+	public IConsumer? Consumer { get; set; }
+
 	/// <summary>
 	/// Fire-and-forget: the rebuild is async, so a second change can start before the first
 	/// finishes navigating.
@@ -73,6 +81,11 @@ public partial class LoginDialog : ChromedWindow, ILoginDialog
 	private CookieSession? _cookieSession;
 	private readonly string? _initialLoginUrl;
 	private readonly Func<string, bool> _isValidLoginUrl;
+
+	public LoginDialog(string? cachePath)
+		: this(cachePath, null, null, null, _ => false)
+	{
+	}
 
 	public LoginDialog(
 		string? cachePath,
@@ -110,7 +123,7 @@ public partial class LoginDialog : ChromedWindow, ILoginDialog
 		{
 			CreationProperties = new CoreWebView2CreationProperties
 			{
-				UserDataFolder = System.IO.Path.Combine(_cachePath, newValue, _cookieSession!.Filter.GetHashCode().ToString()),
+				UserDataFolder = System.IO.Path.Combine(_cachePath, newValue, _cookieSession?.Filter.GetHashCode().ToString() ?? string.Empty),
 			},
 		};
 		_webView.SetBinding(VisibilityProperty, new Binding
@@ -129,7 +142,9 @@ public partial class LoginDialog : ChromedWindow, ILoginDialog
 		// Starts from an empty cookie store even when the profile folder already existed.
 		_webView.CoreWebView2.CookieManager?.DeleteAllCookies();
 		// A missing initial address navigates to an empty string.
-		_webView.CoreWebView2.Navigate(_initialLoginUrl ?? string.Empty);
+		_webView.CoreWebView2.Navigate(Consumer is OAuth1ConsumerBase oauth
+			? await oauth.GetAuthorizationURLAsync()
+			: _initialLoginUrl ?? string.Empty);
 	}
 
 	/// <summary>
@@ -156,6 +171,15 @@ public partial class LoginDialog : ChromedWindow, ILoginDialog
 	/// </summary>
 	private async Task EvaluateNavigation(string url)
 	{
+		// A consumer's sign-in ends on its callback page, or where the service refuses the user.
+		if (Consumer is OAuth1ConsumerBase oauth)
+		{
+			if (!oauth.AllowedLoginURL(url) || await oauth.CompleteAuthorizationAsync(url))
+			{
+				Close();
+			}
+			return;
+		}
 		if (_isValidLoginUrl(url))
 		{
 			FinalLoginUrl = url;

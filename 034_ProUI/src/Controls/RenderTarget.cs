@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Windows;
+using System.Windows.Media;
 using System.Windows.Interop;
 
 namespace Pro.UI.Controls;
@@ -29,6 +31,46 @@ public class RenderTarget : HwndHost
         var handle = _targetHandle;
         _targetHandle = nint.Zero;
         return handle;
+    }
+
+    /// <summary>
+    /// WPF content laid out behind the hosted view over the whole target, seen where the view draws
+    /// nothing (e.g. a "no source" placeholder).
+    /// </summary>
+    public static readonly DependencyProperty ContentProperty = DependencyProperty.Register(
+        nameof(Content), typeof(UIElement), typeof(RenderTarget),
+        new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.AffectsArrange, OnContentChanged));
+
+    public UIElement? Content
+    {
+        get => (UIElement?)GetValue(ContentProperty);
+        set => SetValue(ContentProperty, value);
+    }
+
+    private static void OnContentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var target = (RenderTarget)d;
+        if (e.OldValue is UIElement oldContent)
+        {
+            target.RemoveVisualChild(oldContent);
+            target.RemoveLogicalChild(oldContent);
+        }
+        if (e.NewValue is UIElement newContent)
+        {
+            target.AddLogicalChild(newContent);
+            target.AddVisualChild(newContent);
+        }
+    }
+
+    protected override int VisualChildrenCount => Content is null ? 0 : 1;
+
+    protected override Visual GetVisualChild(int index) =>
+        index == 0 && Content is { } content ? content : throw new ArgumentOutOfRangeException(nameof(index));
+
+    protected override Size ArrangeOverride(Size finalSize)
+    {
+        Content?.Arrange(new Rect(finalSize));
+        return base.ArrangeOverride(finalSize);
     }
 
     private readonly Func<nint, nint> _createWindow;

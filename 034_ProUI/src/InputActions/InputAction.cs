@@ -105,6 +105,15 @@ public class InputAction : LinkedNotifyPropertyChangedBase
 
     internal bool IsConflict(InputAction other) => OnIsConflict(other) && other.OnIsConflict(this);
 
+    /// <summary>
+    /// Whether <paramref name="other"/>, keeping its gesture, would conflict with this action if this one took
+    /// <paramref name="gesture"/>, by the rule the group's conflict check applies.
+    /// </summary>
+    public bool WouldConflictWith(InputAction other, VirtualKeyGesture gesture) =>
+        other != this && gesture is not null && other.KeyboardGesture == gesture
+        && (ParentGroup is null || other.ParentGroup is null || ParentGroup.CanConflictWith(other.ParentGroup))
+        && IsConflict(other);
+
     /// <summary>The key the action's mapping is stored under.</summary>
     public virtual IKeyMapping.Types.TargetIdentifier GetTargetIdentifier() => new IKeyMapping.Types.TargetIdentifier.MenuItem(Identifier);
 

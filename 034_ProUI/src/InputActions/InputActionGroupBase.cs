@@ -95,6 +95,8 @@ public abstract class InputActionGroupBase : NotifyPropertyChangedBase, INotifyE
     /// <summary>Whether actions of this group and of <paramref name="other"/> may clash.</summary>
     protected virtual bool CanConflict(InputActionGroupBase other) => true;
 
+    internal bool CanConflictWith(InputActionGroupBase other) => CanConflict(other) && other.CanConflict(this);
+
     /// <summary>
     /// Recomputes the conflicts of every action in the whole tree this group belongs to: two
     /// actions conflict when they have the same gesture, their groups may clash and neither

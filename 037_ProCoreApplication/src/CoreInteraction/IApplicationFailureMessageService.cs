@@ -11,6 +11,11 @@ public enum CoreStartupPhase
     Loading,
     Converting,
     Finalizing,
+    EncryptDocuments,
+    CacheContent,
+    MigrationStarted,
+    WorkspaceMigrationStarted,
+    WorkspaceReady,
 }
 
 /// <summary>
@@ -45,6 +50,7 @@ public interface IApplicationFailureMessageService
     {
         Quit,
         StartWithNewWorkspace,
+        Retry,
     }
 
     public enum WorkspaceRegistryUserSelection

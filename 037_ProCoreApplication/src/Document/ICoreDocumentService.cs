@@ -146,6 +146,10 @@ public enum IntrinsicDocumentType
     PlaylistMedia,
     PlaylistTemplates,
     TestPatterns,
+    AudioPlaylistLocal,
+    LibraryPlaylistLocal,
+    MediaPlaylistLocal,
+    ProPresenterLocalCommunications,
 }
 
 /// <summary>

@@ -93,5 +93,6 @@ public enum ProDisplayErrorCode
     /// <summary>No storage is set up for the export.</summary>
     StorageNotConfigured,
     /// <summary>The export's storage is set up but unusable.</summary>
-    StorageMisconfigured
+    StorageMisconfigured,
+    MaximumPresentationCountExceeded,
 }

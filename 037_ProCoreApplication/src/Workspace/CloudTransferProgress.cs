@@ -24,7 +24,23 @@ public sealed record CloudTransferProgress
 	public bool HasIssues
 		=> MediaListStale || MediaUpload is { FailedFiles: > 0 } or { MissingFiles: > 0 } || MediaDownload is { FailedFiles: > 0 } or { MissingFiles: > 0 };
 
-	public sealed record FileTransfer(ulong CompletedFiles, ulong TotalFiles);
+	/// <summary>The share of the transfers under way that is done, each weighed alike; 0 when none is.</summary>
+	public double OverallFraction
+	{
+		get
+		{
+			double[] fractions = new double?[] { WorkspaceUpload?.Fraction, WorkspaceDownload?.Fraction, MediaUpload?.Fraction, MediaDownload?.Fraction }
+				.OfType<double>()
+				.ToArray();
+			return fractions.Length > 0 ? fractions.Average() : 0;
+		}
+	}
+
+	public sealed record FileTransfer(ulong CompletedFiles, ulong TotalFiles)
+	{
+		/// <summary>CompletedFiles / TotalFiles clamped to 0..1; 0 when there is nothing to complete.</summary>
+		public double Fraction => TotalFiles > 0 ? Math.Clamp((double)CompletedFiles / TotalFiles, 0.0, 1.0) : 0;
+	}
 
 	public sealed record ByteTransfer(
 		ulong CompletedBytes,
@@ -39,6 +55,15 @@ public sealed record CloudTransferProgress
 		public ulong CreditedBytes { get; init; }
 
 		public bool TotalBytesIsPartial { get; init; }
+
+		/// <summary>CompletedBytes / TotalBytes clamped to 0..1; 0 when there is nothing to complete.</summary>
+		public double Fraction => TotalBytes > 0 ? Math.Clamp((double)CompletedBytes / TotalBytes, 0.0, 1.0) : 0;
+
+		/// <summary>Files failed or missing.</summary>
+		public bool HasIssues => FailedFiles > 0 || MissingFiles > 0;
+
+		/// <summary>Failed files are named.</summary>
+		public bool HasFailures => Failed.Count > 0;
 	}
 
 	public sealed record FailedFile(string FileName, FailureReason Reason);

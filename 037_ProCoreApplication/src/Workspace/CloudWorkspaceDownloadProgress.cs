@@ -6,4 +6,11 @@ public sealed record CloudWorkspaceDownloadProgress(
 	Guid CloudId,
 	CloudWorkspaceDownloadPhase Phase,
 	ulong CompletedFiles,
-	ulong TotalFiles);
+	ulong TotalFiles)
+{
+	/// <summary>Whether CompletedFiles/TotalFiles form a determinate bar: the file count is known.</summary>
+	public bool IsDeterminate => TotalFiles > 0;
+
+	/// <summary>CompletedFiles / TotalFiles clamped to 0..1; 0 when there is nothing to complete.</summary>
+	public double Fraction => TotalFiles > 0 ? Math.Clamp((double)CompletedFiles / TotalFiles, 0.0, 1.0) : 0;
+}

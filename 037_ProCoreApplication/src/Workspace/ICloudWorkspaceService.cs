@@ -15,6 +15,8 @@ namespace Pro.CoreApplication.Workspace
         Converting,
         Uploading,
         Finalizing,
+        Refreshing,
+        Reconciling,
     }
 
     /// <summary>
@@ -475,6 +477,9 @@ namespace Pro.CoreApplication.Workspace
         Failed,
         FailedInPlace,
         FailedUnlisted,
+        NotRemoved,
+        NotRestored,
+        NotListed,
     }
 
     /// <summary>
@@ -516,6 +521,8 @@ namespace Pro.CoreApplication.Workspace
         DerivedIndexHydration,
         Complete,
         Failed,
+        OpeningWorkspace,
+        WaitingForCoreReady,
     }
 
     /// <summary>

@@ -7,4 +7,10 @@ public sealed record LegacyWorkspaceImportProgress(
 	ulong CompletedUnits,
 	ulong TotalUnits,
 	ulong CompletedBytes,
-	ulong TotalBytes);
+	ulong TotalBytes)
+{
+	/// <summary>The share done, clamped to 0..1: by bytes when their total is known, else by units; 0 when neither is.</summary>
+	public double OverallFraction => TotalBytes > 0
+		? Math.Clamp((double)CompletedBytes / TotalBytes, 0.0, 1.0)
+		: TotalUnits > 0 ? Math.Clamp((double)CompletedUnits / TotalUnits, 0.0, 1.0) : 0;
+}

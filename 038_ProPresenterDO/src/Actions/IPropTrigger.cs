@@ -17,7 +17,8 @@ namespace ProPresenter.DO.Actions
 		Trigger,
 
 		[LocalizedString("PRESENTATION_CONTEXT_MENU_PROP_ACTION_CLEAR_title")]
-		Clear
+		Clear,
+		Unknown
 	}
 
 	/// <summary>

@@ -12,5 +12,7 @@ namespace ProPresenter.DO.Actions
 		StageOnly,
 		[LocalizedString("ACTION_PALETTE_STAGE_DESTINATION_STAGE_AND_AUDIENCE_title")]
 		All,
+		Edit,
+		Next,
 	}
 }

@@ -5,6 +5,8 @@ namespace ProPresenter.DO.Analytics
 		Unknown,
 		None,
 		TextBox,
-		WithVerse
+		WithVerse,
+		Primary,
+		Secondary,
 	}
 }

@@ -4,5 +4,6 @@ namespace ProPresenter.DO.Analytics
 	{
 		Default,
 		Custom,
+		Legacy,
 	}
 }

@@ -12,5 +12,12 @@ namespace ProPresenter.DO.Analytics
 		LooksWindow,
 		HotkeyWindowless,
 		Scripture,
+		AudienceAddNewMask,
+		CopyrightSettingsWindow,
+		Editor,
+		MaskPublished,
+		RALVAVIAReportSubPanel,
+		StageView,
+		Triggers,
 	}
 }

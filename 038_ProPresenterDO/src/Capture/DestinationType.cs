@@ -18,5 +18,6 @@ namespace ProPresenter.DO.Capture
 
 		[LocalizedString("RECORDING_WINDOW_DESTINATION_HLS_title")]
 		HLS,
+		[LocalizedString("RECORDING_WINDOW_DESTINATION_NDI_title")] Ndi,
 	}
 }

@@ -10,12 +10,15 @@ namespace ProPresenter.DO.ChangeDirectory
     /// </summary>
     public enum WorkspaceChangeOutcome
     {
-        Activated, ActivatedIncomplete, Restored, Failed
+        Activated, ActivatedIncomplete, Restored, Failed,
+    Synchronized,
     }
 
     public enum WorkspaceMigrationPhase
     {
-        Preparing, Migrating, Downloading, Converting, Finalizing, Complete
+        Preparing, Migrating, Downloading, Converting, Finalizing, Complete,
+    EncryptingDocuments,
+    CloudImages,
     }
 
     /// <summary>

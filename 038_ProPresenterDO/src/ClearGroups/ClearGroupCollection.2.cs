@@ -33,6 +33,7 @@ public partial class ClearGroupCollection
 	: ImmutableObservableCollection<ClearGroup>
 		, IDragDropNotifyEnumerableChanged<ClearGroup>
 		, IDocumentProvider
+		, ICutPasteCollection<ClearGroup>
 {
 	private IEntityDocumentSyncer<IClearGroupsDocumentDoc>? _syncer;
 	private readonly IProPresenterDOFactoryProvider _factoryProvider;

@@ -23,6 +23,7 @@ namespace ProPresenter.DO.CloudOnboarding
         SignedOut,
         SignedInWithoutActiveSubscription,
         NoNetwork,
+        None,
     }
 
     /// <summary>

@@ -12,6 +12,7 @@ namespace ProPresenter.DO.CloudOnboarding
         Resumed,
         Declined,
         ResumeFailed,
+        PhysicalLicenseUseShrinkRequired,
     }
 
     public interface ICloudSyncActivationGate

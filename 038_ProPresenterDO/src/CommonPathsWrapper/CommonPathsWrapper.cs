@@ -4,8 +4,8 @@ namespace ProPresenter.DO.CommonPathsWrapper
 {
     /// <summary>
     /// Instance wrapper over the static CommonPaths so callers can depend on ICommonPathsWrapper
-    /// and swap in another implementation; every member except the two postfixes reads or writes
-    /// the shared static state.
+    /// and swap in another implementation; every member except the postfixes (fixed folder names)
+    /// reads or writes the shared static state.
     /// </summary>
     public class CommonPathsWrapper : ICommonPathsWrapper
     {
@@ -18,6 +18,10 @@ namespace ProPresenter.DO.CommonPathsWrapper
         /// </summary>
         public string MediaPostfix => "Media";
         public string ConfigurationPostfix => "Configuration";
+        public string LibraryPostfix => CommonPaths.LibraryPostfix;
+        public string ThemesPostfix => CommonPaths.ThemesPostfix;
+        public string PlaylistPostfix => CommonPaths.PlaylistPostfix;
+        public string TemplatesPostfix => CommonPaths.TemplatesPostfix;
         public string DefaultManagedWorkspaces => CommonPaths.DefaultManagedWorkspaces;
         public string MediaAssets => CommonPaths.MediaAssets;
         public string EffectsPresets => CommonPaths.EffectsPresets;

@@ -13,6 +13,10 @@ namespace ProPresenter.DO.CommonPathsWrapper
         string Base { get; set; }
         string MediaPostfix { get; }
         string ConfigurationPostfix { get; }
+        string LibraryPostfix { get; }
+        string ThemesPostfix { get; }
+        string PlaylistPostfix { get; }
+        string TemplatesPostfix { get; }
         string DefaultManagedWorkspaces { get; }
         /// <summary>
         /// Path to active media assets directory

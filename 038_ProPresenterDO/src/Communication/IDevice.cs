@@ -24,7 +24,8 @@ namespace ProPresenter.DO.Communication
         [LocalizedString("ACTION_PALETTE_MIDI_COMMAND_NOTE_ON_title")]
         NoteOn,
         [LocalizedString("ACTION_PALETTE_MIDI_COMMAND_NOTE_OFF_title")]
-        NoteOff
+        NoteOff,
+        [LocalizedString("ACTION_PALETTE_MIDI_COMMAND_PROGRAM_CHANGE_title")] ProgramChange
     }
     
     /// <summary>

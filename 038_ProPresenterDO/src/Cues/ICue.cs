@@ -18,7 +18,10 @@ namespace ProPresenter.DO.Cues
         Header,
         Placeholder,
         PCO,
-        Group
+        Group,
+        Clear,
+        Invalid,
+        PlaylistText,
     }
 
     public interface IDocumentCue : IFileResource, INotifyPropertyChanged, IActionRepoContainer

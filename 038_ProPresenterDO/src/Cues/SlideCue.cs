@@ -391,6 +391,11 @@ namespace ProPresenter.DO.Cues
             SetupSlideMediaSampler();
         }
 
+        /// <summary>
+        /// Gives the cue the key of <paramref name="hotkey"/>; the change is one undo step.
+        /// </summary>
+        public void AssignHotkey(ProPresenter.DO.Hotkey.SlideHotkey hotkey) => Hotkey = new Pro.DO.Hotkey(hotkey.Key);
+
         protected override void DeserializeHotkey(Key? key)
         {
             // A null key leaves the current hotkey as it is.
@@ -570,6 +575,17 @@ namespace ProPresenter.DO.Cues
             }
 
             UndoStack?.EndCommit();
+        }
+
+        /// <summary>
+        /// Appends a clone of every action of <paramref name="source"/> other than a slide action, as
+        /// one undo step, with their media added to the media service; returns the copies.
+        /// </summary>
+        public IReadOnlyList<IAction> AppendCopiesOfNonSlideActions(Cue source)
+        {
+            var copies = source.Actions.Where(a => a.ActionType != ActionType.Slide).Select(a => a.Clone()).ToArray();
+            InsertActions(copies, Actions.Count, true);
+            return copies;
         }
 
         public bool AddMediaElement([System.Diagnostics.CodeAnalysis.NotNullWhen(returnValue: true)] MediaBase? media, bool userInitiated)

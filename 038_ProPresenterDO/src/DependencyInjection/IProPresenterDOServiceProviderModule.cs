@@ -89,6 +89,7 @@ namespace ProPresenter.DO.DependencyInjection
     [Transient(typeof(IWebSourceProvider), typeof(WebSourceProvider))]
     [Singleton(typeof(IBibleProvider), typeof(BibleProvider))]
     [Singleton(typeof(IThemeRepo), typeof(ThemeRepo))]
+    [Singleton(typeof(IThemeService), typeof(ThemeService))]
     [Transient(typeof(ILibraryPlaylistRepo), typeof(LibraryPlaylistRepo))]
     [Transient(typeof(IVisualPlaylistRepo), typeof(VisualPlaylistRepo))]
     [Singleton(typeof(ITransitionPreviewImageLoader),
@@ -130,7 +131,7 @@ namespace ProPresenter.DO.DependencyInjection
     [Singleton(typeof(global::ProPresenter.DO.Workspaces.IWorkspaceDocumentOrchestrator), typeof(global::ProPresenter.DO.Workspaces.WorkspaceDocumentOrchestrator))]
     [Singleton(typeof(global::Pro.Text.Fills.ITextFillMediaFactory), typeof(global::ProPresenter.DO.Media.TextFillMediaFactory))]
     [Singleton(typeof(global::ProPresenter.DO.CloudOnboarding.IWorkspaceInspectionService), typeof(global::ProPresenter.DO.CloudOnboarding.WorkspaceInspectionService))]
-    [Singleton(typeof(global::ProPresenter.DO.Organization.IOrganizationConsumer), typeof(global::ProPresenter.DO.Organization.OrganizationConsumer))]
+    [Singleton(typeof(global::ProPresenter.DO.Organization.IOrganizationConsumer), Factory = nameof(CreateOrganizationConsumer))]
     [Singleton(typeof(global::Pro.CoreApplication.Media.IMediaAnalyticsSender), typeof(global::ProPresenter.DO.Analytics.Events.MediaManagement.MediaAnalyticsSender))]
     public interface IProPresenterDOServiceProviderModule
     {
@@ -178,5 +179,18 @@ namespace ProPresenter.DO.DependencyInjection
         // resolution, since that registration is transient, giving those callers different
         // instances from those that resolve ThemeCollection directly.
         public static ThemeCollection GetThemeCollectionRedirect(ThemeCollection themes) => themes;
+
+        /// <summary>
+        /// The organization service signs in with the account's content authorization: the store and
+        /// client information registered under the content module's keys.
+        /// </summary>
+        public static global::ProPresenter.DO.Organization.IOrganizationConsumer CreateOrganizationConsumer(
+            global::Pro.Common.AuthenticatingApiConsumer.IAuthenticatingApiConsumerFactory consumerFactory,
+            global::Pro.Common.FeatureFlag.IFlagService flagService,
+            [FromNamedServices(ProPresenter.DO.ProContent.DependencyInjection.IProContentServiceProvicerModule.ProContentRegistrationAuthorizationStorageKey)] global::Pro.Common.OAuth.Authenticator.IOAuth2AuthorizationStore authorizationStorage,
+            [FromNamedServices(ProPresenter.DO.ProContent.DependencyInjection.IProContentServiceProvicerModule.ProContentRegistrationAuthorizationInfoProviderKey)] global::Pro.Common.AuthenticatingApiConsumer.OAuth2.IOAuth2ClientInfoProvider clientInfoProvider,
+            global::Pro.Common.HTTP.IRestClientFactory restClientFactory,
+            global::Pro.Common.Logging.ILogger logger) =>
+            new global::ProPresenter.DO.Organization.OrganizationConsumer(consumerFactory, flagService, authorizationStorage, clientInfoProvider, restClientFactory, logger);
     }
 }

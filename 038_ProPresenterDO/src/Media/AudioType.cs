@@ -8,6 +8,7 @@ namespace ProPresenter.DO.Media
 		/// SoundEffect is implicitly 1.
 		/// </summary>
 		SoundEffect,
-		TTSStreaming
+		TTSStreaming,
+		Main,
 	}
 }

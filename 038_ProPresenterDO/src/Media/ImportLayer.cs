@@ -10,6 +10,8 @@ namespace ProPresenter.DO.Media
 		[LocalizedString("IMPORT_PREFERENCES_MEDIA_IMPORT_LAYER_BACKGROUND_title")]
 		Background = 0,
 		[LocalizedString("IMPORT_PREFERENCES_MEDIA_IMPORT_LAYER_FOREGROUND_title")]
-		Foreground
+		Foreground,
+		[LocalizedString("IMPORT_PREFERENCES_MEDIA_IMPORT_LAYER_NONE_title")] None,
+		[LocalizedString("IMPORT_PREFERENCES_MEDIA_IMPORT_LAYER_LOGO_title")] Logo,
 	}
 }

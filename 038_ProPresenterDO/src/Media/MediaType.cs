@@ -18,6 +18,12 @@ namespace ProPresenter.DO.Media
 		[LocalizedString("ACTION_TYPE_AUDIO_STREAM_MEDIA_title")]AudioStream,
 		Dynamic,
 		IPCamera,
-		Scene
+		Scene,
+		PDF,
+		Slide,
+		Text,
+		WebStream,
+		AVPlayer,
+		Fixed,
 	}
 }

@@ -36,5 +36,11 @@ public enum TriggerLayer
     /// <summary>
     /// Fill output, not keyed out.
     /// </summary>
-    NotKiedOut
+    NotKiedOut,
+    None,
+    Audio,
+    Logo,
+    Presentation,
+    Overlay,
+    Primary,
 }

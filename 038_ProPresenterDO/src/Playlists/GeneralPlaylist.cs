@@ -53,8 +53,25 @@ public class GeneralPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPr
 
 	public void AddPresentationItem(IDocumentAction action) => AddItem(_cueFactory.CreateDocumentCue(action, true));
 
-	/// <summary>Adds a placeholder with the name at the index (the end for -1).</summary>
-	public void AddPlaceholderPlaylistItem(string name, int index) => InsertItem(_cueFactory.CreatePlaceholder(name), null, index);
+	/// <summary>Adds a header with the name at the index (the end for -1) and returns it.</summary>
+	public ProPresenterCue AddHeaderPlaylistItem(string name, int index) => Insert(_cueFactory.CreateHeader(name), index);
+
+	/// <summary>Adds a placeholder with the name at the index (the end for -1) and returns it.</summary>
+	public ProPresenterCue AddPlaceholderPlaylistItem(string name, int index) => Insert(_cueFactory.CreatePlaceholder(name), index);
+
+	/// <summary>Adds an empty slide cue with the name at the index (the end for -1) and returns it.</summary>
+	public ProPresenterCue AddCuePlaylistItem(string name, int index)
+	{
+		var cue = _cueFactory.CreateSlideCue();
+		cue.Name = name;
+		return Insert(cue, index);
+	}
+
+	private ProPresenterCue Insert(ProPresenterCue cue, int index)
+	{
+		InsertItem(cue, null, index);
+		return cue;
+	}
 
 	/// <summary>Puts the given cues in place of the playlist's items.</summary>
 	public void SetItems(IEnumerable<ProPresenterCue> items) => ReplacePlaylistWith(items);

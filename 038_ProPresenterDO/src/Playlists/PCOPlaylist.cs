@@ -83,6 +83,23 @@ public class PCOPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPresen
     }
 
     /// <summary>
+    /// Takes the plan as the service now has it: an item still in the plan keeps its cue and what the
+    /// cue is linked to, a new item gets a new cue, the cue of an item gone from the plan is dropped;
+    /// the cues the user added stay, after the plan's. Not undoable, like reading the plan.
+    /// </summary>
+    public void Refresh(PCOPlan plan, IDocumentLifecycleService documentLifecycle)
+    {
+        var kept = this.OfType<PCOCueBase>().Where(cue => cue.PCOItem?.ID is not null)
+            .GroupBy(cue => cue.PCOItem!.ID).ToDictionary(group => group.Key!, group => group.First());
+        var planCues = (plan.PlanItems ?? []).Select(item =>
+            item.ID is { } id && kept.TryGetValue(id, out var cue) ? cue : CreatePlanCue(item));
+        var userCues = this.Where(cue => cue is not PCOCueBase);
+        PCOPlan = plan;
+        ReplacePlaylistWith(planCues.Cast<ProPresenterCue>().Concat(userCues).ToArray());
+        HasUpdates = false;
+    }
+
+    /// <summary>
     /// Links the plan items that are not linked yet to their downloaded attachments: media files
     /// become the item's media, presentation files the presentation of that name in the library.
     /// </summary>

@@ -41,6 +41,11 @@ public abstract class Playlist<T> : ImmutableObservableCollection<T>, IPlaylist<
 
 	public Guid ID { get; protected set; } = Guid.NewGuid();
 
+	/// <summary>
+	/// The calendar events that trigger this playlist; the calendar links them at run time, they are not stored.
+	/// </summary>
+	public List<ProPresenter.DO.Calendar.Event> Events { get; } = [];
+
 	public string Name
 	{
 		get => _name;
@@ -134,6 +139,21 @@ public abstract class Playlist<T> : ImmutableObservableCollection<T>, IPlaylist<
 	}
 
 	public void AddItem(T item, bool isReversible = true) => InsertItems(new[] { item }, Collection.Count, isReversible);
+
+	/// <summary>Adds the items at the end.</summary>
+	public void AddItems(IEnumerable<T> items) => InsertItems(items);
+
+	/// <summary>Puts <paramref name="replacement"/> where <paramref name="item"/> was, as one undo step.</summary>
+	public void ReplaceItem(T item, T replacement)
+	{
+		var index = Collection.IndexOf(item);
+		using (UndoStack?.Transaction(UndoActionTypes.AddPlaylistItems.ToAction(), null, OnDataModified, true))
+		{
+			RemoveItems(new[] { item }, reportDataModified: false);
+			InsertItems(new[] { replacement }, index, reportDataModified: false);
+		}
+		OnDataModified();
+	}
 
 	public void InsertItem(T item, T insertAfter = null, int index = -1, bool isReversible = true, bool reportDataModified = true)
 	{

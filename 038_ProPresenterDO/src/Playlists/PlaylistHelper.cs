@@ -27,7 +27,7 @@ namespace ProPresenter.DO.Playlists;
 public static class PlaylistHelper
 {
     /// <summary>Every playlist of the tree, depth first, each folder before its children.</summary>
-    public static IEnumerable<IPlaylist<T>> GetPlaylists<T>(IEnumerable<IPlaylist<T>> items) where T : ProPresenterCue
+    public static IEnumerable<IPlaylist<T>> GetPlaylists<T>(this IEnumerable<IPlaylist<T>> items) where T : ProPresenterCue
     {
         foreach (var item in items)
         {

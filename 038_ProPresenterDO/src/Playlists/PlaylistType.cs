@@ -10,7 +10,12 @@ namespace ProPresenter.DO.Playlists
 		PCO,
 		Smart,
 		Download,
-		LiveVideo
+		LiveVideo,
+		Document,
+		Library,
+		MediaAndLooseTemplates,
+		PrimaryLayout,
+		QuickList,
 	}
 
 	public static class PlaylistTypeExtensions

@@ -15,5 +15,6 @@ namespace ProPresenter.DO.Playlists
 		NotConfigured,
 		FolderNotFound,
 		PermissionDenied,
+		Enabled,
 	}
 }

@@ -94,6 +94,18 @@ public class TimelineItemInfo : LinkedNotifyPropertyChangedBase, ITimeTriggerabl
     /// distinct.
     /// </summary>
     Guid ITimeTriggerable.ID => _entryId;
+    /// <summary>
+    /// How long the entry lasts on the timeline: a media action with transport settings plays its
+    /// in/out range (times its loop count, or for its loop time); any other entry lasts one minute.
+    /// </summary>
+    public TimeSlice Duration => Item is ProPresenter.DO.Actions.MediaAction { Media: ProPresenter.DO.Media.ITransportMedia media }
+        ? media.Transport.PlaybackBehaviorType switch
+        {
+            Pro.ssAPI.PlaybackBehaviorType.LoopForCount => media.Transport.InOutDuration * media.Transport.LoopCount,
+            Pro.ssAPI.PlaybackBehaviorType.LoopForTime => media.Transport.LoopTime,
+            _ => media.Transport.InOutDuration,
+        }
+        : TimeSlice.FromMinutes(1);
 
     #endregion
 

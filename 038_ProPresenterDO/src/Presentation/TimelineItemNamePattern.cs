@@ -9,6 +9,7 @@ namespace ProPresenter.DO.Presentation
 		/// Applies only when an item is first created; later renames are unaffected.
 		/// </summary>
 		Timeline,
-		Timecode
+		Timecode,
+		NumberindexWithCueNmum,
 	}
 }

@@ -9,5 +9,6 @@ namespace ProPresenter.DO.Presentation
 		VisualMedia,
 		AudioMedia,
 		Actions,
+		Unknown,
 	}
 }

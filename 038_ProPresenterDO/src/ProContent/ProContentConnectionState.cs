@@ -7,6 +7,8 @@ namespace ProPresenter.DO.ProContent
 		/// </summary>
 		InternetUnavailable,
 		Error,
-		Connected
+		Connected,
+		Busy,
+		Unknown,
 	}
 }

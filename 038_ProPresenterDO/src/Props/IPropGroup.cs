@@ -18,7 +18,7 @@ namespace ProPresenter.DO.Props
 	/// A group of props along with the default transitions for all props in the group to use 
 	/// when triggered. This can contain props or sub-groups.
 	/// </summary>
-	public interface IPropGroup : IImmutableObservableCollection<IPropCue>, ICloneable<IPropGroup>, IIdentifiable
+	public interface IPropGroup : IImmutableObservableCollection<IPropCue>, ICloneable<IPropGroup>, IIdentifiable, ICutPasteCollection<IPropCue>
 	{
 		/// <summary>
 		/// A group exposes its cues as an observable collection that callers cannot modify

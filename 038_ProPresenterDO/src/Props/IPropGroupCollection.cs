@@ -10,6 +10,10 @@ namespace ProPresenter.DO.Props
 	{
 		Pro.Common.Components.Reversibility.UndoStack UndoStack { get; }
 		Pro.DO.Transitions.TransitionParameters SelectedTransition { get; set; }
+		/// <summary>
+		/// True while the collection is bound to its stored document.
+		/// </summary>
+		bool IsBound { get; }
 
 		event Action DataModified;
 		event Action TargetDirectoryChanged;

@@ -24,5 +24,6 @@ namespace ProPresenter.DO.RALVAVIA
 
 		[Description("Song Number")]
 		SongNumber,
+		[Description("Production Date")] ProductionDate,
 	}
 }

@@ -8,5 +8,6 @@ public enum PluginStatus
 	Unknown,
 	Stopped,
 	Starting,
-	Started
+	Started,
+	NotInstalled,
 }

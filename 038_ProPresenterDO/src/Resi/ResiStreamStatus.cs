@@ -26,4 +26,7 @@ public enum ResiStreamStatus
 	Stopped,
 	[LocalizedString("RESI_STREAM_STATUS_STOP_ERROR_title")]
 	StopError,
+	[LocalizedString("RESI_STREAM_STATUS_NOT_INSTALLED_title")] NotInstalled,
+	[LocalizedString("RESI_STREAM_STATUS_INSTALLED_title")] Installed,
+	[LocalizedString("RESI_STREAM_STATUS_BROWSER_NOT_AVAILABLE_title")] BrowserNotAvailable,
 }

@@ -141,6 +141,15 @@ namespace ProPresenter.DO.Settings
                 OnPropertyChanged(nameof(ShuffleEnabled));
             }
         }
+        public bool ProIntelligenceEnabled
+        {
+            get => GetValue(nameof(ProIntelligenceEnabled), false);
+            set
+            {
+                SetValue(nameof(ProIntelligenceEnabled), value);
+                OnPropertyChanged(nameof(ProIntelligenceEnabled));
+            }
+        }
         public AudioSortType AudioSortType
         {
             get => GetValue(nameof(AudioSortType), AudioSortType.Name);

@@ -323,6 +323,8 @@ public interface IApp : INotifyPropertyChanged, ICollaborationPeerIdProvider
 
     bool ShuffleEnabled { get; set; }
 
+    bool ProIntelligenceEnabled { get; set; }
+
     /// <summary>
     /// Version string the user chose to skip; null when none is skipped.
     /// </summary>

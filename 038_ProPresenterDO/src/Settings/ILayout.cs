@@ -198,6 +198,12 @@ namespace ProPresenter.DO.Settings
 		/// </summary>
 		GridLength TopRowHeight { get; set; }
 
+		bool ShowProIntelligenceInToolbar { get; set; }
+
+		bool ProIntelligenceWasOpen { get; set; }
+
+		bool IsProIntelligencePositionSaved { get; set; }
+
 #endregion
 	}
 }

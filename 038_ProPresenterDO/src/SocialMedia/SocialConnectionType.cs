@@ -6,5 +6,6 @@ namespace ProPresenter.DO.SocialMedia
         /// This is currently the only connection type.
         /// </summary>
         Twitter,
+        Mix,
     }
 }

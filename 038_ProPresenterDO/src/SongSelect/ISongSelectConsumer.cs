@@ -29,7 +29,14 @@ namespace ProPresenter.DO.SongSelect
         /// </summary>
         Task<SongSelectSearchResults> SearchAsync(string query, int pageIndex, int resultsPerPage);
 
+        /// <summary>
+        /// As above; throwOnFailure makes a failed request throw instead of coming back empty.
+        /// </summary>
+        Task<SongSelectSearchResults> SearchAsync(string query, int pageIndex, int resultsPerPage, bool throwOnFailure, System.Threading.CancellationToken cancellationToken);
+
         Task<SongSelectSongInfo> GetSongDetailsAsync(int songId);
+
+        Task<SongSelectSongInfo> GetSongDetailsAsync(int songId, bool throwOnFailure, System.Threading.CancellationToken cancellationToken);
 
         /// <summary>
         /// Returns strings for reported usages.

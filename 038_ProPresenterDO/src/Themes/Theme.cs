@@ -25,7 +25,7 @@ namespace ProPresenter.DO.Themes;
 /// A named set of template slides stored in its own folder (Path). Edits of the theme or of any of
 /// its slides raise DataModified, and every slide shares the theme's undo stack.
 /// </summary>
-public class Theme : NotifyPropertyChangedBase, IReadOnlyList<TemplateSlide>, INotifyCollectionChanged, IIdentifiable, IDisposable
+public class Theme : NotifyPropertyChangedBase, IReadOnlyList<TemplateSlide>, INotifyCollectionChanged, IIdentifiable, IDisposable, ICutPasteCollection<TemplateSlide>
 {
 	private readonly ConcurrentObservableCollection<TemplateSlide> _slides = new();
 	private readonly IProPresenterDOFactoryProvider _factoryProvider;
@@ -119,6 +119,9 @@ public class Theme : NotifyPropertyChangedBase, IReadOnlyList<TemplateSlide>, IN
 		_slides.Insert(Math.Clamp(index, 0, _slides.Count), slide);
 		OnDataModified(nameof(Count), slide);
 	}
+
+	/// <summary>Removes the slides as one undoable step (the editor's cut).</summary>
+	public void CutFrom(IEnumerable<TemplateSlide> slides) => Remove(slides);
 
 	/// <summary>Inserts the slides at <paramref name="index"/> as one undoable step.</summary>
 	public void PasteInto(IEnumerable<TemplateSlide> slides, int index)

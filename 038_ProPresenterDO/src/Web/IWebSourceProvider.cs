@@ -143,7 +143,9 @@ public enum ResourceType
 public enum InAppStoreType
 {
 	Bibles,
-	Renewal
+	Renewal,
+	Employee,
+	PurchaseSeat,
 }
 #endif
 

@@ -5,7 +5,9 @@ namespace ProPresenter.DO.Web
 	public enum InAppStoreType
 	{
 		Bibles,
-		Renewal
+		Renewal,
+		Employee,
+		PurchaseSeat,
 	}
 
 	public static class InAppStoreExtensions

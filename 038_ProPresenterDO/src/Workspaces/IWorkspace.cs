@@ -15,7 +15,10 @@ public enum WorkspaceType
 	Unknown = 0,
 	Local = 1,
 	Cloud = 2,
-	Synced = 3
+	Synced = 3,
+	CloudWorkspaceGroup = 4,
+	LegacyPresentation = 5,
+	Remote = 6,
 }
 
 public interface IWorkspace : INotifyPropertyChanged

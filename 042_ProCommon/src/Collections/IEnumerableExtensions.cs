@@ -25,6 +25,13 @@ public static class IEnumerableExtensions
     public static IEnumerable<T> Except<T>(this IEnumerable<T> items, T item)
         => items.Where(i => !EqualityComparer<T>.Default.Equals(i, item));
 
+    /// <summary>A group as its key and its items, for <c>foreach (var (key, items) in groups)</c>.</summary>
+    public static void Deconstruct<TKey, T>(this IGrouping<TKey, T> group, out TKey key, out IEnumerable<T> items)
+    {
+        key = group.Key;
+        items = group;
+    }
+
     /// <summary>The item as an array of one.</summary>
     public static T[] MakeArray<T>(this T item) => [item];
 
@@ -82,6 +89,19 @@ public static class IEnumerableExtensions
     public static bool IsAnyOf<T>(this T value, params T[] candidates) => candidates.Contains(value);
 
     public static bool None<T>(this IEnumerable<T> items, Func<T, bool> predicate) => !items.Any(predicate);
+
+    /// <summary>True when there is at least one item and every item matches.</summary>
+    public static bool AnyAndAll<T>(this IEnumerable<T> items, Func<T, bool> predicate)
+    {
+        bool any = false;
+        foreach (T item in items)
+        {
+            if (!predicate(item))
+                return false;
+            any = true;
+        }
+        return any;
+    }
 
     public static bool ContainsAll<T>(this IEnumerable<T> items, params T[] required) => ContainsAll(items, (IEnumerable<T>)required);
 

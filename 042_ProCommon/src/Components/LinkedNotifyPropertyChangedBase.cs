@@ -15,6 +15,13 @@ public abstract class LinkedNotifyPropertyChangedBase : NotifyPropertyChangedBas
     public void LinkProperties(string sourceProperty, params string[] targetProperties)
         => _links.LinkProperties(sourceProperty, targetProperties);
 
+    /// <summary>A change of any of <paramref name="sourceProperties"/> is raised as a change of each target.</summary>
+    public void LinkProperties(IEnumerable<string> sourceProperties, params string[] targetProperties)
+    {
+        foreach (string property in sourceProperties)
+            _links.LinkProperties(property, targetProperties);
+    }
+
     /// <summary>A change of <paramref name="sourceProperty"/> runs <paramref name="action"/>.</summary>
     public void LinkAction(string sourceProperty, Action action) => _links.LinkAction(sourceProperty, action);
 

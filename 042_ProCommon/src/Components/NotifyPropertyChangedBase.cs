@@ -63,4 +63,8 @@ public abstract class NotifyPropertyChangedBase : INotifyPropertyChanged
 
     public bool SetValue<T>(ref T field, T value, Action onChanged, [CallerMemberName] string propertyName = null)
         => SetValue(propertyName, ref field, value, onChanged);
+
+    /// <summary>Stores the value only while <paramref name="canChange"/> accepts it.</summary>
+    public bool SetValue<T>(ref T field, T value, Action<T, T> onChanged, Func<T, bool> canChange, [CallerMemberName] string propertyName = null)
+        => canChange(value) && SetValue(propertyName, ref field, value, onChanged);
 }

@@ -37,6 +37,7 @@ public readonly struct TimeSlice : IEquatable<TimeSlice>, IComparable<TimeSlice>
     public static double operator /(TimeSlice a, TimeSlice b) => a.TotalSeconds / b.TotalSeconds;
     public static TimeSlice operator %(TimeSlice a, TimeSlice b) => new(a.TotalSeconds % b.TotalSeconds);
 
+    public TimeSlice Add(TimeSlice other) => this + other;
     public TimeSlice Subtract(TimeSlice other) => this - other;
     public TimeSlice Abs() => new(Math.Abs(TotalSeconds));
 

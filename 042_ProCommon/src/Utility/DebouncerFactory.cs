@@ -34,6 +34,18 @@ namespace Pro.Common.Utility {
             }
         }
 
+        public void Invoke(T value, bool immediately) {
+            if (!immediately) {
+                Invoke(value);
+                return;
+            }
+            lock (_lock) {
+                _value = value;
+                _timer.Change(Timeout.InfiniteTimeSpan, Timeout.InfiniteTimeSpan);
+            }
+            Fire();
+        }
+
         public void Invoke() => Invoke(default!);
 
         public void Dispose() => _timer.Dispose();

@@ -7,5 +7,8 @@ namespace Pro.Common.Utility {
     public interface IDebouncer<in T> {
         // The action runs with the last value passed.
         void Invoke(T value);
+
+        // With immediately set, the pending wait is dropped and the action runs now with this value.
+        void Invoke(T value, bool immediately);
     }
 }

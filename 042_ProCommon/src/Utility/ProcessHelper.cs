@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.IO;
 
 namespace Pro.Common.Utility {
-    public static class ProcessHelper {
+    public class ProcessHelper : IProcessHelper {
         // Raised when StartProcess is given a file or program that does not exist.
         public static event Action? FileNotFound;
 
@@ -29,6 +29,8 @@ namespace Pro.Common.Utility {
                 return false;
             }
         }
+
+        public void OpenFileInExplorer(string? path) => ShowFileInExplorer(path);
 
         // Opens the folder holding `path` with the item selected.
         public static void ShowFileInExplorer(string? path) {

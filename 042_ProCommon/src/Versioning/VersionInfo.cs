@@ -43,6 +43,9 @@ public static class VersionInfo
 
     internal static string ShortDisplay(Version version) => $"{version.Major}.{version.Minor}.{Math.Max(version.Revision, 0)}";
 
+    /// <summary>The version as the short display form the app shows, e.g. 7.16.2.</summary>
+    public static string ToShortDisplayAppString(this Version version) => ShortDisplay(version);
+
     internal static string FullDisplay(Version version) => $"{ShortDisplay(version)} ({Math.Max(version.Build, 0)})";
 
     internal static DateTime FileDate(string? path, Func<string, DateTime> read) =>

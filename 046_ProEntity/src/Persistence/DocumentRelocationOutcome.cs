@@ -16,4 +16,7 @@ public enum DocumentNameInvalidReason
     Blank,
     Traversal,
     InvalidCharacters,
+    Unknown,
+    ReservedName,
+    TooLong,
 }

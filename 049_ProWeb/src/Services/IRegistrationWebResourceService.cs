@@ -28,6 +28,12 @@ public interface IRegistrationWebResourceService
 
     string GetManageBibles();
 
+    /// <summary>Account page for the subscription's payment methods.</summary>
+    string GetPaymentMethods();
+
+    /// <summary>Download page listing the program's released versions.</summary>
+    string GetDownloadProPresenterVersions();
+
     string GetLaunchPopUpKnowledgeBase(LaunchPopUp origin);
 
     string GetAccountsKnowledgeBase(AccountState origin);

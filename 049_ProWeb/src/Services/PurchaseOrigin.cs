@@ -7,5 +7,8 @@ public enum PurchaseOrigin
     Inactive,
     Active,
     ActiveWithLegacy,
-    DisabledByAdministrator
+    DisabledByAdministrator,
+    Account,
+    LaunchPopUp,
+    SettingsRegistration,
 }

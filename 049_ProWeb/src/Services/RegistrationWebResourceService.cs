@@ -62,6 +62,12 @@ public class RegistrationWebResourceService : IRegistrationWebResourceService
 
     /// <inheritdoc cref="IRegistrationWebResourceService.GetManageBibles"/>
     public string GetManageBibles() => GetProNamespace().AppendPathSegments("account", "manage-bibles");
+
+    /// <inheritdoc cref="IRegistrationWebResourceService.GetPaymentMethods"/>
+    public string GetPaymentMethods() => GetProNamespace().AppendPathSegments("account", "payment-methods");
+
+    /// <inheritdoc cref="IRegistrationWebResourceService.GetDownloadProPresenterVersions"/>
+    public string GetDownloadProPresenterVersions() => GetProNamespace().AppendPathSegments("download", "versions");
     
     /// <inheritdoc cref="IRegistrationWebResourceService.GetLaunchPopUpKnowledgeBase"/>
     public string GetLaunchPopUpKnowledgeBase(LaunchPopUp origin)

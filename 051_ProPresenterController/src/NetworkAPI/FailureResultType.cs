@@ -14,4 +14,5 @@ public enum FailureResultType
 	AlreadyInGroup,
 	CouldNotAdd,
 	CouldNotJoin,
+	AlreadyInKnownGroup,
 }

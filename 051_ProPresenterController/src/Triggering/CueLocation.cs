@@ -10,4 +10,5 @@ public enum CueLocation
     AudioBin,
     Props,
     PlaylistLibrary,
+    Clicked,
 }

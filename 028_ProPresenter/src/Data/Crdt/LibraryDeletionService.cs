@@ -220,7 +220,7 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
         var mergeAcknowledgement = await _documentService.DeleteLibrariesAsync(
             new DeleteLibrariesRequest(Guid.NewGuid(), workspacePath, generation,
                 selectedLibraryPaths, Array.Empty<Guid>(), Array.Empty<DeleteLibrariesIntrinsicPatch>())).ConfigureAwait(false);
-        if (mergeAcknowledgement.Outcome != DeleteLibrariesOutcome.MergedAndRequiresRefresh)
+        if (mergeAcknowledgement.Outcome != DeleteLibrariesOutcome.DuplicatesMerged)
         {
             throw new InvalidOperationException("Core did not merge the duplicate libraries.");
         }

@@ -106,8 +106,8 @@ namespace ProPresenter.Registration.CallbackHandlers
                 };
 
                 view.InAppLink = null;
-                view.InAppLink = WebSource.GenerateLink(InAppStoreType.Renew);
-                view.StoreType = InAppStoreType.Renew;
+                view.InAppLink = WebSource.GenerateLink(InAppStoreType.Renewal);
+                view.StoreType = InAppStoreType.Renewal;
 
                 if (!view.IsVisible)
                     view.ShowDialog();

@@ -38,7 +38,7 @@ public class RegistrationDataStorageHandler : IRegistrationCallbackHandler
     private static UpdateChannel ToProtoUpdateChannel(ProPresenter.DO.Registration.Model.UpdateChannel updateChannel) =>
         updateChannel switch
         {
-            ProPresenter.DO.Registration.Model.UpdateChannel.Public => UpdateChannel.Public,
+            ProPresenter.DO.Registration.Model.UpdateChannel.Production => UpdateChannel.Production,
             _ => UpdateChannel.Beta
         };
 }

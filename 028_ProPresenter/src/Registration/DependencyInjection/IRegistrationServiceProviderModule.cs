@@ -31,7 +31,7 @@ namespace ProPresenter.Registration.DependencyInjection;
 [ServiceProviderModule]
 
 // Registration State
-[Singleton<RegistrationStateHandler>]
+[Singleton<RegistrationStateHandler>(Factory = nameof(CreateRegistrationStateHandler))]
 [Transient<IRegistrationStateProvider>(Factory = nameof(GetRegistrationStateHandler))]
 [Transient<IRegistrationCallbackHandler>(Factory = nameof(GetRegistrationStateHandler))]
 
@@ -55,6 +55,7 @@ namespace ProPresenter.Registration.DependencyInjection;
 [Singleton<ProContentClientInformationProvider>]
 [Transient<IRegistrationCallbackHandler>(Factory = nameof(GetProContentClientInformationProvider))]
 [Transient<IOAuth2ClientInfoProvider>(Factory = nameof(GetProContentClientInformationProvider), Name = "ProContentRegistrationAuthorizationInfoProviderKey")]
+[Singleton<Pro.Common.OAuth.Authenticator.IOAuth2AuthorizationStore, ProPresenter.Data.ProContentRegistrationAuthorizationStorage>(Name = "ProContentRegistrationAuthorizationStorageKey")]
 [Transient<IPopUpAlertFactory, PopUpAlertFactory>]
 [Transient<IActivationKeyProvider, ActivationKeyProvider>]
 
@@ -95,6 +96,10 @@ public interface IRegistrationServiceProviderModule
 
     // Registration State
     internal static RegistrationStateHandler GetRegistrationStateHandler(RegistrationStateHandler handler) => handler;
+
+    // The state is judged against this build's date, for this computer's name.
+    internal static RegistrationStateHandler CreateRegistrationStateHandler(global::Pro.Common.Versioning.IVersionInfoProvider versionInfo, Microsoft.IdentityModel.JsonWebTokens.JsonWebTokenHandler jsonWebTokenHandler) =>
+        new(versionInfo.BuildDate, jsonWebTokenHandler, Environment.MachineName);
 
     // Registration Client
 

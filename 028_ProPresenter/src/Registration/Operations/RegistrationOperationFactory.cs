@@ -18,6 +18,7 @@ using System.Threading.Tasks;
 using Pro.CoreApplication.Registration;
 using ProPresenter.Registration.Operations.OAuthToken;
 using DoSeatType = ProPresenter.DO.Registration.State.ProPresenter.SeatType;
+using RefreshRegistrationOperation = ProPresenter.Registration.Operations.State.RefreshRegistrationOperation;
 
 namespace ProPresenter.Registration.Operations;
 

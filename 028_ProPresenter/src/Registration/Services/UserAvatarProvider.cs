@@ -142,7 +142,7 @@ public sealed partial class UserAvatarProvider : IUserAvatarProvider
         var avatarResult = await _organizationConsumer.GetAvatarAsync(currentTimestamp, token).ConfigureAwait(false);
         // A cancelled attempt never sets the retry flag, because a newer subscription has already
         // replaced it.
-        if (avatarResult is UnchangedAvatar { Failure: AvatarRequestFailure.TokenRequired } && !token.IsCancellationRequested) {
+        if (avatarResult is UnchangedAvatar { Failure: AvatarRequestFailure.Unauthorized } && !token.IsCancellationRequested) {
             Volatile.Write(ref _retryOnTokenRefresh, 1);
         }
 

@@ -28,7 +28,7 @@ public class RegistrationUserDialogService : IRegistrationUserDialogService
                 Heading = LocalizedStrings.Get("SETTINGS_ACCOUNT_SIGN_OUT_WARNING_message"),
                 Message = LocalizedStrings.Get("SETTINGS_ACCOUNT_SIGN_OUT_WARNING_WITH_CLOUD_info", organizationName)
             };
-            MessageDialogService.ShowDialog(buttons:
+            MessageDialogService.ShowDialog(null, buttons:
                 [
                     new ButtonDescriptor(LocalizedStrings.Get("SETTINGS_ACCOUNT_SIGN_OUT_BUTTON_title"), true, false,
                         () => shouldSignOut = true),
@@ -49,7 +49,7 @@ public class RegistrationUserDialogService : IRegistrationUserDialogService
                 Heading = LocalizedStrings.Get("REGISTRATION_NO_SEATS_AVAILABLE_message"),
                 Message = LocalizedStrings.Get("SETTINGS_ACCOUNT_SEAT_TIER_NO_SEATS_ALERT_info")
             };
-            MessageDialogService.ShowDialog(buttons:
+            MessageDialogService.ShowDialog(null, buttons:
                 [
                     new ButtonDescriptor(LocalizedStrings.Get("REGISTRATION_NO_SEATS_AVAILABLE_MANAGE_SEATS_title"), true, false,
                         () => shouldManageSeats = true),

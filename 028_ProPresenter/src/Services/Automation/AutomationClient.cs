@@ -142,7 +142,7 @@ public sealed class AutomationClient : IAutomationClient, IDisposable
                         // Any failure other than AutomationException or cancellation becomes an
                         // InternalError v1 response. AutomationException goes to the outer catch
                         // as an error result, and cancellation propagates.
-                        try { response = (await v1.Handle(new NetworkAPI_v1 { Action = action }, call.Network!)).NetworkApiV1?.Action; }
+                        try { response = (await v1.Handle(new NetworkAPI_v1 { Action = action })).NetworkApiV1?.Action; }
                         catch (Exception error) when (error is not AutomationException and not OperationCanceledException)
                         {
                             _logger.Info("A v1 request failed: {0}", error);

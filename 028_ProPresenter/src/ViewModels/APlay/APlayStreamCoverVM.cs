@@ -36,7 +36,7 @@ public sealed partial class APlayStreamCoverVM : LinkedNotifyPropertyChangedBase
 
     public string Title => Block switch
     {
-        APlayStreamBlock.NeedsLogin => _localization.Get("APLAY_STREAM_COVER_LOGIN_REQUIRED_title"),
+        APlayStreamBlock.LoginRequired => _localization.Get("APLAY_STREAM_COVER_LOGIN_REQUIRED_title"),
         APlayStreamBlock.Unavailable => _localization.Get("APLAY_STREAM_COVER_UNAVAILABLE_title"),
         APlayStreamBlock.NotResponding => _localization.Get("APLAY_STREAM_COVER_NOT_RESPONDING_title"),
         _ => string.Empty
@@ -50,6 +50,11 @@ public sealed partial class APlayStreamCoverVM : LinkedNotifyPropertyChangedBase
     };
 
     public bool HasDetail => Detail.Length > 0;
+
+    /// <summary>
+    /// The cover shows while any of the cue's streams is blocked.
+    /// </summary>
+    public bool IsCovered => Block is not null;
 
     public IReadOnlyList<IAPlayStreamCoverActionVM> Actions
     {
@@ -76,6 +81,8 @@ public sealed partial class APlayStreamCoverVM : LinkedNotifyPropertyChangedBase
     private APlayStreamBlock? Block => _streams
         .Select(s => _signalProvider.Signals.BlockFor(s))
         .Aggregate((APlayStreamBlock?)null, APlayStreamBlockExtensions.Strongest);
+
+    private bool IsBlocked(MediaAction stream) => _signalProvider.Signals.BlockFor(stream) is not null;
 
     private void RetryBlocked()
     {

@@ -138,7 +138,7 @@ public partial class AccountCenterVM
         var initialActiveWorkspace = _workspaceService.Workspaces.FirstOrDefault(workspace => workspace.Active);
 
         Icon = userAvatarProvider
-            .ToReadOnlyReactivePropertySlim(scheduler)
+            .ToReadOnlyReactivePropertySlim(scheduler, initialValue: null)
             .DisposeWith(_disposables);
         ActiveWorkspace = Observable
             .FromEvent<IWorkspaceCollection>(
@@ -166,10 +166,10 @@ public partial class AccountCenterVM
         ShowSyncStatus = ActiveWorkspace
             .CombineLatest(
                 IsRegistered,
-                (workspace, isRegistered) => workspace?.WorkspaceType == WorkspaceType.CloudWorkspace || isRegistered)
+                (workspace, isRegistered) => workspace?.WorkspaceType == WorkspaceType.Cloud || isRegistered)
             .ToReadOnlyReactivePropertySlim(
                 scheduler,
-                initialActiveWorkspace?.WorkspaceType == WorkspaceType.CloudWorkspace
+                initialActiveWorkspace?.WorkspaceType == WorkspaceType.Cloud
                 || IsProPresenterRegistered(registrationStateProvider))
             .DisposeWith(_disposables);
 
@@ -236,7 +236,7 @@ public partial class AccountCenterVM
                 static (isAuthenticated, status) =>
                     isAuthenticated
                     && status is not SyncStatus.BlockedByRetention
-                    and not SyncStatus.ServerRefusedConnection
+                    and not SyncStatus.ConnectionRefused
                     and not SyncStatus.CloudTerminated)
             .DistinctUntilChanged()
             .ObserveOn(scheduler.Scheduler)
@@ -262,7 +262,7 @@ public partial class AccountCenterVM
                 !isPaused
                 && status is not SyncStatus.SignedOut
                 and not SyncStatus.BlockedByRetention
-                and not SyncStatus.ServerRefusedConnection
+                and not SyncStatus.ConnectionRefused
                 and not SyncStatus.CloudTerminated)
             .ToReadOnlyReactivePropertySlim(scheduler, true)
             .DisposeWith(_disposables);
@@ -367,7 +367,7 @@ public partial class AccountCenterVM
         // Prompt to register unless ProPresenter is in its initial or code state or
         // ProContent is registered.
         var isProRegistered = registration.ProPresenter is InitialState or CodeState
-            || registration.ProContent != ProContentRegistrationState.NotRegistered;
+            || registration.ProContent != ProContentRegistrationState.Free;
 
         // An invalid license is blocking regardless of registration state.
         if (!isProRegistered || !isLicenseValid)
@@ -375,7 +375,7 @@ public partial class AccountCenterVM
 
         // A signed-in user without a cloud workspace always gets Idle, whatever the sync status
         // is.
-        if (activeWorkspaceType is null or WorkspaceType.LocalWorkspace)
+        if (activeWorkspaceType is null or WorkspaceType.Local)
             return AccountBadge.Idle;
 
         return syncStatus switch
@@ -384,10 +384,10 @@ public partial class AccountCenterVM
 
             SyncStatus.Paused or SyncStatus.Migrating => AccountBadge.Syncing,
 
-            SyncStatus.Disconnected
-                or SyncStatus.ProblemsDetected
+            SyncStatus.Offline
+                or SyncStatus.Error
                 or SyncStatus.UpgradeRequired
-                or SyncStatus.ServerRefusedConnection
+                or SyncStatus.ConnectionRefused
                 or SyncStatus.CloudTerminated => AccountBadge.Warning,
 
             _ => AccountBadge.Idle
@@ -421,7 +421,7 @@ public partial class AccountCenterVM
             case UpgradeRequiredSync:
                 return SyncViewState.Initial with { Status = SyncStatus.UpgradeRequired };
             case ConnectionRefusedSync:
-                return SyncViewState.Initial with { Status = SyncStatus.ServerRefusedConnection };
+                return SyncViewState.Initial with { Status = SyncStatus.ConnectionRefused };
 
             // A PausedSync whose IsPaused is false does not match this case and falls through to
             // the default, which renders Initial.
@@ -436,7 +436,7 @@ public partial class AccountCenterVM
                 return SyncViewState.Initial with { Status = SyncStatus.Migrating, Migration = migrating };
 
             case IncompleteMediaSync:
-                return SyncViewState.Initial with { Status = SyncStatus.ProblemsDetected };
+                return SyncViewState.Initial with { Status = SyncStatus.Error };
 
             default:
                 return SyncViewState.Initial;
@@ -556,8 +556,8 @@ public partial class AccountCenterVM
             FormatPercent(transfer.Fraction),
             transfer.Fraction,
             detail,
-            IsIssue: false,
-            Lines: string.Empty);
+            HasIssues: false,
+            FailedFiles: string.Empty);
     }
 
     private CloudTransferRowViewModel MediaRow(
@@ -605,7 +605,7 @@ public partial class AccountCenterVM
             FormatPercent(transfer.Fraction),
             transfer.Fraction,
             detail,
-            IsIssue: false,
+            HasIssues: false,
             lines);
     }
 
@@ -616,12 +616,12 @@ public partial class AccountCenterVM
 
         return new CloudTransferRowViewModel(
             IsUpload: false,
-            Title: title,
-            PercentText: FormatPercent(0),
+            Label: title,
+            Percent: FormatPercent(0),
             Fraction: 0d,
-            DetailText: detail,
-            IsIssue: true,
-            Lines: string.Empty);
+            Detail: detail,
+            HasIssues: true,
+            FailedFiles: string.Empty);
     }
 
     private CloudTransferRowViewModel MediaStalledRow(
@@ -639,8 +639,8 @@ public partial class AccountCenterVM
             FormatPercent(transfer.Fraction),
             transfer.Fraction,
             detail,
-            IsIssue: true,
-            Lines: string.Empty);
+            HasIssues: true,
+            FailedFiles: string.Empty);
     }
 
     private CloudTransferRowViewModel MediaIssueRow(
@@ -658,8 +658,8 @@ public partial class AccountCenterVM
             FormatPercent(transfer.Fraction),
             transfer.Fraction,
             detail,
-            IsIssue: true,
-            Lines: FailedFileLines(transfer));
+            HasIssues: true,
+            FailedFiles: FailedFileLines(transfer));
     }
 
     private string IssueDetail(CloudTransferProgress.ByteTransfer transfer)
@@ -688,7 +688,7 @@ public partial class AccountCenterVM
             {
                 CloudTransferProgress.FailureReason.Connection =>
                     _localization.Get("CLOUDWORKSPACE_TRANSFER_MEDIA_FAILED_FILE_CONNECTION_detail", file.FileName),
-                CloudTransferProgress.FailureReason.AccessDenied =>
+                CloudTransferProgress.FailureReason.FileAccess =>
                     _localization.Get("CLOUDWORKSPACE_TRANSFER_MEDIA_FAILED_FILE_ACCESS_detail", file.FileName),
                 CloudTransferProgress.FailureReason.Server =>
                     _localization.Get("CLOUDWORKSPACE_TRANSFER_MEDIA_FAILED_FILE_SERVER_detail", file.FileName),
@@ -743,7 +743,8 @@ public partial class AccountCenterVM
         _messageDialogService.ShowDialog(
             _localization.Get("CLOUDWORKSPACE_SYNC_STATUS_CLOUD_TERMINATED_message"),
             _localization.Get("CLOUDWORKSPACE_CLOUD_TERMINATED_REFUSED_message"),
-            [new ButtonDescriptor(_localization.Get("GLOBAL_OK_BUTTON_title"), true, true, null, null, true)]);
+            [new ButtonDescriptor(_localization.Get("GLOBAL_OK_BUTTON_title"), true, true, null, null, true)],
+            DialogIcon.Default);
     }
 
     private async Task PauseCloudSyncAsync(PauseSyncOptions options)
@@ -754,9 +755,9 @@ public partial class AccountCenterVM
             // general catch below logs.
             var resumeTime = options switch
             {
-                PauseSyncOptions.OneHour => _currentTime.UtcNow.AddHours(1).ToUnixTimeSeconds(),
-                PauseSyncOptions.EndOfDay => GetEndOfDay().ToUnixTimeSeconds(),
-                PauseSyncOptions.OneDay => _currentTime.UtcNow.AddHours(24).ToUnixTimeSeconds(),
+                PauseSyncOptions.ONE_HOUR => _currentTime.UtcNow.AddHours(1).ToUnixTimeSeconds(),
+                PauseSyncOptions.EOD => GetEndOfDay().ToUnixTimeSeconds(),
+                PauseSyncOptions.TWENTY_FOUR_HOURS => _currentTime.UtcNow.AddHours(24).ToUnixTimeSeconds(),
                 _ => throw new ArgumentException($"Unexpected value for {nameof(options)} provided - {options}")
             };
 

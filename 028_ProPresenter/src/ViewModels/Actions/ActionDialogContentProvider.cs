@@ -40,19 +40,19 @@ public class ActionDialogContentProvider : IActionDialogContentProvider
         // NotSupportedException.
         FrameworkElement content = actionType switch
         {
-            ActionType.StageDisplay => new StageDisplayActionDialog().WithDataContext(new StageDisplayDialogVM()),
-            ActionType.TimerControl => new TimerActionDialog().WithDataContext(new TimerDialogVM()),
+            ActionType.StageLayout => new StageDisplayActionDialog().WithDataContext(new StageDisplayDialogVM()),
+            ActionType.Timer => new TimerActionDialog().WithDataContext(new TimerDialogVM()),
             ActionType.Media => new LiveVideoActionDialogue().WithDataContext(new LiveVideoDialogVM(_dialogService)),
             ActionType.Communication => new CommunicationActionDialog().WithDataContext(new CommunicationDialogVM(_dialogService.Devices)),
-            ActionType.NetworkMessage => new MessageActionDialog().WithDataContext(new MessageDialogVM()),
-            ActionType.Props => new PropActionDialog().WithDataContext(new PropDialogVM(_propPrompts)),
+            ActionType.Message => new MessageActionDialog().WithDataContext(new MessageDialogVM()),
+            ActionType.Prop => new PropActionDialog().WithDataContext(new PropDialogVM(_propPrompts)),
             ActionType.AudienceLook => new AudienceLookDialog().WithDataContext(new AudienceLookDialogVM(_outputService.OutputConfiguration.AudienceLooks)),
-            ActionType.AudioControl => new AudioInputDialog().WithDataContext(new AudioInputDialogVM()),
-            ActionType.PlayMedia or ActionType.RepositionPlaylist => new PlaylistDialog().WithDataContext(new PlaylistDialogVM(_resourceService)),
-            ActionType.GoToSlideWithLayout => new SlideDestinationActionDialog().WithDataContext(new SlideDestinationDialogVM()),
+            ActionType.AudioInput => new AudioInputDialog().WithDataContext(new AudioInputDialogVM()),
+            ActionType.VisualPlaylist or ActionType.AudioPlaylist => new PlaylistDialog().WithDataContext(new PlaylistDialogVM(_resourceService)),
+            ActionType.SlideDestination => new SlideDestinationActionDialog().WithDataContext(new SlideDestinationDialogVM()),
             ActionType.Macro => new MacroActionDialog().WithDataContext(new MacroDialogVM()),
             ActionType.ClearGroup => new ClearGroupActionDialog().WithDataContext(new ClearGroupDialogVM()),
-            ActionType.StartCapture => new CaptureActionDialog().WithDataContext(new CaptureActionDialogVM(_outputService.OutputConfiguration.CaptureSettings.Presets)),
+            ActionType.Capture => new CaptureActionDialog().WithDataContext(new CaptureActionDialogVM(_outputService.OutputConfiguration.CaptureSettings.Presets)),
             _ => throw new NotSupportedException("Action type does not have an associated dialog")
         };
 

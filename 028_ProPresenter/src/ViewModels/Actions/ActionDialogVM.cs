@@ -78,7 +78,7 @@ public class ActionDialogVM : NotifyPropertyChangedBase
 			// for any stream media.
 			if (string.IsNullOrEmpty(hlsStreamMedia.Provider))
 			{
-				var result = _hlsStreamWindowProvider.EditStream(hlsStreamMedia.Url, mediaAction.Name, HlsStreamKind.Video, HlsStreamDestination.ProLive);
+				var result = _hlsStreamWindowProvider.EditStream(hlsStreamMedia.Url, mediaAction.Name, HlsStreamKind.Video, HlsStreamDestination.Action);
 				if (result is not null)
 					result.ApplyEditTo(mediaAction);
 			}
@@ -90,7 +90,7 @@ public class ActionDialogVM : NotifyPropertyChangedBase
 		// Editable audio streams are edited in the stream window as well.
 		if (action is MediaAction audioDeviceAction && audioDeviceAction.IsEditableAudioStream && audioDeviceAction.AudioMedia is { } audioMedia)
 		{
-			var result = _hlsStreamWindowProvider.EditStream(audioMedia.StreamUrl, audioDeviceAction.Name, HlsStreamKind.Audio, HlsStreamDestination.ProLive);
+			var result = _hlsStreamWindowProvider.EditStream(audioMedia.StreamUrl, audioDeviceAction.Name, HlsStreamKind.Audio, HlsStreamDestination.Action);
 			if (result is not null)
 				result.ApplyEditTo(audioDeviceAction);
 			return false;

@@ -149,13 +149,13 @@ public class ActionDropOperation : IActionDropOperation
 		HlsStreamWindowResult hlsStream = null;
 		// Stream drops need the media capture flag and a confirmed stream window; otherwise the
 		// drop yields nothing.
-		if (mediaType is MediaType.StreamVideo or MediaType.StreamAudio)
+		if (mediaType is MediaType.HlsStream or MediaType.AudioStream)
 		{
 			if (!_flagService.IsFlagEnabled(Flag.MediaCaptureEnabled))
 				return (null, null);
 
-			var hlsKind = mediaType == MediaType.StreamAudio ? HlsStreamKind.Audio : HlsStreamKind.Video;
-			hlsStream = _hlsStreamWindowProvider.CreateStream(hlsKind, HlsStreamDestination.ProLive);
+			var hlsKind = mediaType == MediaType.AudioStream ? HlsStreamKind.Audio : HlsStreamKind.Video;
+			hlsStream = _hlsStreamWindowProvider.CreateStream(hlsKind, HlsStreamDestination.Action);
 			if (hlsStream is null)
 				return (null, null);
 		}
@@ -170,9 +170,9 @@ public class ActionDropOperation : IActionDropOperation
 			_transitionDescriptions,
 			_fileFilterProvider,
 			hlsStream);
-		// Passed by name because this handler takes droppedOutside before droppedBefore, the
-		// reverse of this method's own order.
-		return _mediaActionHandler.Execute(mediaActionProvider, repoContainer, repo, droppedOutside: droppedOutside, droppedBefore: droppedBefore);
+		// Passed by name because this handler takes createNewRepo (dropped outside) before
+		// insertBefore (dropped before), the reverse of this method's own order.
+		return _mediaActionHandler.Execute(mediaActionProvider, repoContainer, repo, createNewRepo: droppedOutside, insertBefore: droppedBefore);
 	}
 
 	public void BuildMediaActions(MediaType mediaType, Action<IReadOnlyList<MediaAction>> take)
@@ -186,13 +186,13 @@ public class ActionDropOperation : IActionDropOperation
 		// Same stream gate as the drop path, but the actions are only built and never inserted
 		// into a repository.
 		HlsStreamWindowResult hlsStream = null;
-		if (mediaType is MediaType.StreamVideo or MediaType.StreamAudio)
+		if (mediaType is MediaType.HlsStream or MediaType.AudioStream)
 		{
 			if (!_flagService.IsFlagEnabled(Flag.MediaCaptureEnabled))
 				return Array.Empty<MediaAction>();
 
-			var hlsKind = mediaType == MediaType.StreamAudio ? HlsStreamKind.Audio : HlsStreamKind.Video;
-			hlsStream = _hlsStreamWindowProvider.CreateStream(hlsKind, HlsStreamDestination.ProLive);
+			var hlsKind = mediaType == MediaType.AudioStream ? HlsStreamKind.Audio : HlsStreamKind.Video;
+			hlsStream = _hlsStreamWindowProvider.CreateStream(hlsKind, HlsStreamDestination.Action);
 			if (hlsStream is null)
 				return Array.Empty<MediaAction>();
 		}
@@ -200,7 +200,7 @@ public class ActionDropOperation : IActionDropOperation
 		return MediaActionProviderFactory.Create(
 			mediaType,
 			repoContainer: null,
-			droppedOutside: false,
+			convertToForeground: false,
 			_app,
 			_importProcessFactory,
 			_mediaFactory,

@@ -31,8 +31,8 @@ public class AudioInputDialogVM : ActionDialogContentVM
 
 	#region Properties
 
-	private static IEnumerable<AudioInput> AudioInputs => OutputVault.AvailableAudioInputs ?? [];
-	public IEnumerable<LiveVideoInput> VideoInputs => OutputVault.AvailableLiveVideoInputs ?? [];
+	private static IEnumerable<AudioInput> AudioInputs => OutputVault.AvailableAudioInputs ?? Enumerable.Empty<AudioInput>();
+	public IEnumerable<LiveVideoInput> VideoInputs => OutputVault.AvailableLiveVideoInputs ?? Enumerable.Empty<LiveVideoInput>();
 	public string SelectedAudioInputDescription => SelectedAudioInput?.LongName ?? LocalizedStrings.Get("AUDIO_INPUT_ACTION_POPOVER_SELECT_INPUT_MENU_ITEM_title");
 	private AudioInputAction AudioInputAction => Action as AudioInputAction;
 

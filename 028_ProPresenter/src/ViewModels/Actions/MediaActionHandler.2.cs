@@ -46,7 +46,7 @@ public class MediaActionHandler: IMediaActionHandler
     // The undo label depends on the path: creating media cues when inserting, recording takes when
     // adding to a repository.
     if (shouldInsert)
-      repoContainer.UndoStack?.BeginCommit(UndoActionTypes.CreateMediaCues.ToAction());
+      repoContainer.UndoStack?.BeginCommit(UndoActionTypes.AddMediaItem.ToAction());
     else
       repoContainer.UndoStack?.BeginCommit(Reversibility.UndoActionTypes.RecordingTakes.ToAction());
 
@@ -107,7 +107,7 @@ public class MediaActionHandler: IMediaActionHandler
       }
     }
 
-    repoContainer.UndoStack?.BeginCommit(UndoActionTypes.CreateMediaCues.ToAction());
+    repoContainer.UndoStack?.BeginCommit(UndoActionTypes.AddMediaItem.ToAction());
     try
     {
       if (shouldInsert)

@@ -4,6 +4,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
+using ProPresenter.UI.ViewModels;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using ActionType = Pro.DO.Triggering.ActionType;

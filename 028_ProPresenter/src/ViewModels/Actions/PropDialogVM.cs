@@ -90,7 +90,7 @@ public class PropDialogVM : ActionDialogContentVM
   private void OnSelectPropCommand(IPropCue prop)
   {
     // A newly chosen prop always starts with the Start trigger.
-    PropAction.SetIdentifier(prop.ID, prop.Name, prop.ParentCollectionID, prop.ParentCollectionName, PropTrigger.Start);
+    PropAction.SetIdentifier(prop.ID, prop.Name, prop.ParentCollectionID, prop.ParentCollectionName, PropTrigger.Trigger);
   }
 
   private void OnChangePropTriggerTypeCommand(PropTriggerType type)

@@ -21,13 +21,13 @@ namespace ProPresenter.ViewModels.Actions
         /// </summary>
         public bool StageOnly => this.SlideDestination?.SlideDestination == SlideDestinationType.StageOnly;
 
-        public bool StageAndAudience => this.SlideDestination?.SlideDestination == SlideDestinationType.StageAndAudience;
+        public bool StageAndAudience => this.SlideDestination?.SlideDestination == SlideDestinationType.All;
 
         private SlideDestinationAction? SlideDestination => this.Action as SlideDestinationAction;
 
         public ICommand StageOnlyCommand => new RelayCommand(() => this.SlideDestination?.SetSlideDestination(SlideDestinationType.StageOnly));
 
-        public ICommand StageAndAudienceCommand => new RelayCommand(() => this.SlideDestination?.SetSlideDestination(SlideDestinationType.StageAndAudience));
+        public ICommand StageAndAudienceCommand => new RelayCommand(() => this.SlideDestination?.SetSlideDestination(SlideDestinationType.All));
 
         /// <summary>
         /// Base is not called here; the handler is moved from the old action to the new one so

@@ -187,7 +187,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
         /// Media and Group actions are left out. Media is removed per media type through
         /// RemovableMediaTypes instead.
         /// </summary>
-        public IEnumerable<ActionType> RemovableActionTypes => SelectedItems.SelectMany(c => c.Actions).Select(a => a.ActionType).Where(a => a != ActionType.Media && a != ActionType.Group).Distinct();
+        public IEnumerable<ActionType> RemovableActionTypes => SelectedItems.SelectMany(c => c.Actions).Select(a => a.ActionType).Where(a => a != ActionType.Media && a != ActionType.ClearGroup).Distinct();
         
         public IEnumerable<MediaType> RemovableMediaTypes => SelectedItems.SelectMany(c => c.Actions).OfType<MediaAction>().Select(m => m.Media.MediaType).Distinct();
         
@@ -206,7 +206,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
         /// <summary>
         /// Get or set the currently selected LiveVideoAction's TriggerLayer.
         /// </summary>
-        public TriggerLayer LiveVideoTriggerLayer => LiveVideoMediaAction?.TriggerLayer ?? TriggerLayer.LiveVideoLayer;
+        public TriggerLayer LiveVideoTriggerLayer => LiveVideoMediaAction?.TriggerLayer ?? TriggerLayer.Input;
 
         public bool RefreshActionData
         {
@@ -225,10 +225,10 @@ namespace ProPresenter.ViewModels.ActionsMenu
         /// Both stream commands are enabled only while the HLS stream flag is on.
         /// </summary>
         public ICommand AddHlsStreamMediaActionCommand => 
-            new RelayCommand(() => AddStreamAction(HlsStreamKind.Hls), () => IsHlsStreamMediaEnabled);
+            new RelayCommand(() => AddStreamAction(HlsStreamKind.Video), () => IsHlsStreamMediaEnabled);
 
         public ICommand AddAudioStreamActionCommand =>
-            new RelayCommand(() => AddStreamAction(HlsStreamKind.AudioStream), () => IsHlsStreamMediaEnabled);
+            new RelayCommand(() => AddStreamAction(HlsStreamKind.Audio), () => IsHlsStreamMediaEnabled);
 
         /// <summary>
         /// Gets an <see cref="ICommand"/> to add a <see cref="ClearAction"/>.
@@ -243,7 +243,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
         /// <summary>
         /// Gets an <see cref="ICommand"/> to add a <see cref="StageAction"/>.
         /// </summary>
-        public ICommand AddStageLayoutActionCommand => new RelayCommand(OnAddStageLayoutActionCommand, () => SelectedItem?.CanAddAction(ActionType.Stage) == true);
+        public ICommand AddStageLayoutActionCommand => new RelayCommand(OnAddStageLayoutActionCommand, () => SelectedItem?.CanAddAction(ActionType.StageLayout) == true);
 
         /// <summary>
         /// Gets an <see cref="ICommand"/> to add a <see cref="SlideDestinationAction"/>.
@@ -500,7 +500,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
             
             // Shared by DownloadCommand and CancelDownloadCommand so both track the same download
             // map.
-            var availableDownloads = media.WhenActionDownloadItemMapChanges(downloadManager);
+            var availableDownloads = downloadManager.WhenActionDownloadItemMapChanges(media);
             var updatedMedia = media.WhenMediaValidityUpdates();
             // Download acts on the primary item's media only, through GetSelectedMediaActions, not
             // on the whole multi-selection.
@@ -578,7 +578,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
 
         private void AddStreamAction(HlsStreamKind kind)
         {
-            var streamResult = _hlsStreamWindowProvider.CreateStream(kind, HlsStreamDestination.CurrentSlideGraphicMedia);
+            var streamResult = _hlsStreamWindowProvider.CreateStream(kind, HlsStreamDestination.Action);
             // A null result means the stream window was closed without a stream, and nothing is
             // added.
             if (streamResult is null)
@@ -701,13 +701,93 @@ namespace ProPresenter.ViewModels.ActionsMenu
         }
 
         /// <summary>
+        /// Called to add a known <see cref="AudienceLook"/> action. A null look (the menu header)
+        /// adds the first look and opens it for editing.
+        /// </summary>
+        private void OnAddAudienceLookCommand(AudienceLook look)
+        {
+            var edit = look == null;
+            look ??= AudienceLooks.FirstOrDefault();
+            AddAction(edit, look.ToAction(AudienceLooks));
+        }
+
+        /// <summary>
+        /// Called to add a known <see cref="MessageAction"/>. A null message adds the first message
+        /// and opens it for editing.
+        /// </summary>
+        private void OnAddMessageActionCommand(Message message)
+        {
+            var edit = message == null;
+            message ??= Messages.FirstOrDefault();
+            AddAction(edit, message?.ToAction());
+        }
+
+        /// <summary>
+        /// Called to add an <see cref="AudioInputAction"/> for the input. A null input adds the
+        /// first input and opens it for editing.
+        /// </summary>
+        private void OnAddAudioInputActionCommand(AudioInput input)
+        {
+            var edit = input == null;
+            input ??= AvailableAudioInputs.FirstOrDefault();
+            if (input == null)
+            {
+                return;
+            }
+
+            var action = (AudioInputAction)ActionFactory.ConstructAction(ActionType.AudioInput);
+            action.SetIndex(input);
+            AddAction(edit, action);
+        }
+
+        /// <summary>
+        /// Called to add a live video <see cref="MediaAction"/> for the input. A null input adds
+        /// the first input and opens it for editing.
+        /// </summary>
+        private void OnAddVideoInputActionCommand(LiveVideoInput input)
+        {
+            var edit = input == null;
+            input ??= AvailableVideoInputs.FirstOrDefault();
+            if (input == null)
+            {
+                return;
+            }
+
+            var media = _mediaFactory.CreateLiveVideoMedia();
+            media.LiveVideo.Input = input;
+            AddAction(edit, new MediaAction(media, _app, _transitionDescriptions));
+        }
+
+        /// <summary>
+        /// Called to add a known macro action. A null macro adds the first macro and opens it for
+        /// editing.
+        /// </summary>
+        private void OnAddMacroActionCommand(ProPresenterMacro macro)
+        {
+            var edit = macro == null;
+            macro ??= MacroCollection.FirstOrDefault();
+            AddAction(edit, macro.ToAction());
+        }
+
+        /// <summary>
+        /// Called to add a known clear group action. A null group adds the first group and opens
+        /// it for editing.
+        /// </summary>
+        private void OnAddClearGroupActionCommand(ClearGroup clearGroup)
+        {
+            var edit = clearGroup == null;
+            clearGroup ??= ClearGroups.FirstOrDefault();
+            AddAction(edit, clearGroup.ToAction());
+        }
+
+        /// <summary>
         /// Called to add a known MIDI <see cref="CommunicationAction"/>.
         /// </summary>
         private void OnAddMIDIActionCommand(Tuple<IDevice, MIDICommand> deviceCommand)
         {
             // With no device given, the first MIDI device is used and the command defaults to
             // ProgramChange. With no MIDI device nothing is added.
-            var device = deviceCommand?.Item1 ?? Devices.FirstOrDefault(d => d.Type == DeviceType.MIDI);
+            var device = deviceCommand?.Item1 ?? Devices.FirstOrDefault(d => d.Type == DO.Communication.DeviceType.MIDI);
 
             // For MIDI, seems not very usefull to add empty data on creation
             if (device == null)
@@ -944,7 +1024,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
         {
             // Clear comes first, and setting SelectedItem then raises the selection-dependent
             // notifications.
-            SelectedItems.ClearAndNotifyOnCompletion();
+            SelectedItems.Clear();
             SelectedItem = items?.FirstOrDefault();
 
             // The items are added only when none of them is null. Otherwise SelectedItems stays
@@ -953,7 +1033,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
             {
                 var containsNull = items.All(r => r is not null);
                 if (containsNull)
-                    SelectedItems.AddRangeAndNotifyOnCompletion(items);
+                    SelectedItems.AddRange(items);
             }
         }
 
@@ -1019,7 +1099,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
             // selected or that action has no stack, and the changes then run without a
             // transaction. The `using` keeps the transaction open until the method ends, so line
             // 918 is inside it.
-            using var transaction = mediaActions.FirstOrDefault()?.UndoStack?.Transaction(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.SetPlayback, false));
+            using var transaction = mediaActions.FirstOrDefault()?.UndoStack?.Transaction(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.VideoMediaPlaybackBehavior, false));
             // The primary item's first graphic-layer media action goes in as its own argument,
             // next to every media action across the whole selection.
             _mediaActionService.SetPlayback(GraphicLayerMediaAction, mediaActions, playback);

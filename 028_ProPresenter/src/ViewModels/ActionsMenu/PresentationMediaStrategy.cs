@@ -76,7 +76,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
 
               // Reads SelectedPresentation when the import completes, not when it was requested,
               // so a change in between targets the new presentation.
-              SelectedPresentation.AddSlideAction(cues, new MediaAction(media, _app, _transitionDescriptions));
+              SelectedPresentation.AddSlideAction(cues, new MediaAction(media, _app, _transitionDescriptions), cloneAction: false);
             }) {ImportIntent = MediaImportIntent.UseAsIs})).StartImport();
         }
 

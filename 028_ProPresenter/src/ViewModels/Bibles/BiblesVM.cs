@@ -176,6 +176,8 @@ namespace ProPresenter.ViewModels.Bibles
 
 		private BiblePresentationExtension WorkingBible => (BiblePresentationExtension)WorkingPresentation.Extension;
 
+		public bool ApplyTemplateMediaAction => _applyTemplateMediaAction;
+
 		public string ReferenceText
 		{
 			get => _referenceText;
@@ -344,13 +346,13 @@ namespace ProPresenter.ViewModels.Bibles
 		public ICommand<SelectBibleReferenceCommandParameter> SelectChapterCommand => new RelayCommand<SelectBibleReferenceCommandParameter>(p =>
 		{
 			OnSelectChapterCommand(LoadedBibles.GetLoadedBible(Translations.PrimaryTranslation?.Abbreviation), p.Book, p.Chapter);
-			BibleLookupEvent.Publish(BibleLookupLocation.PickerChapter);
+			BibleLookupEvent.Publish(BibleLookupLocation.MenuChapter);
 		});
 
 		public ICommand<SelectBibleReferenceCommandParameter> SelectVerseCommand => new RelayCommand<SelectBibleReferenceCommandParameter>(p =>
 		{
 			OnSelectVerseCommand(LoadedBibles.GetLoadedBible(Translations.PrimaryTranslation?.Abbreviation), p.Book, p.Chapter, p.Verse);
-			BibleLookupEvent.Publish(BibleLookupLocation.PickerVerse);
+			BibleLookupEvent.Publish(BibleLookupLocation.MenuVerse);
 		});
 
 		public ICommand<SearchResult> SelectSearchChapterCommand => new RelayCommand<SearchResult>(OnSelectSearchChapterCommand);
@@ -431,7 +433,7 @@ namespace ProPresenter.ViewModels.Bibles
 					proPresenterResourceService.Transitions,
 					_app.GlobalBibleTransitionType,
 					_app.GlobalBibleAutoTransitionDuration,
-					advancedTransition != null ? TransitionHelper.ToTransition(advancedTransition, outputController.AvailableTransitions) : null);
+					advancedTransition != null ? ProPresenter.DO.Transitions.TransitionHelper.ToTransition(advancedTransition, outputController.AvailableTransitions) : null);
 				// Writes each change of the provider back to the app's global bible transition
 				// settings so it persists.
 				transitionProvider.PropertyChanged += (s, e) =>
@@ -773,7 +775,7 @@ namespace ProPresenter.ViewModels.Bibles
 			lastChapter.ThrowWhenNull();
 
 			UpdateReferenceText(bible, book, book.FirstChapterNumber, book.LastChapterNumber, 1, lastChapter.LastVerseNumber);
-			BibleLookupEvent.Publish(BibleLookupLocation.PickerBook);
+			BibleLookupEvent.Publish(BibleLookupLocation.MenuBook);
 		}
 
 		private void OnSelectChapterCommand(BibleBase? bible, Book book, Chapter chapter)
@@ -814,13 +816,13 @@ namespace ProPresenter.ViewModels.Bibles
 		private void OnSelectSearchChapterCommand(SearchResult result)
 		{
 			OnSelectChapterCommand(LoadedBibles.GetLoadedBible(SearchTargetBible?.Abbreviation), result.Verse.Key.Book, result.Verse.Key.Chapter);
-			BibleLookupEvent.Publish(BibleLookupLocation.SearchChapter);
+			BibleLookupEvent.Publish(BibleLookupLocation.TextSearchChapter);
 		}
 
 		private void OnSelectSearchVerseCommand(SearchResult result)
 		{
 			OnSelectVerseCommand(LoadedBibles.GetLoadedBible(SearchTargetBible?.Abbreviation), result.Verse.Key.Book, result.Verse.Key.Chapter, result.Verse.Key.Verse);
-			BibleLookupEvent.Publish(BibleLookupLocation.SearchVerse);
+			BibleLookupEvent.Publish(BibleLookupLocation.TextSearchVerse);
 		}
 
 		private void OnAddBibleTranslationCommand()
@@ -909,9 +911,9 @@ namespace ProPresenter.ViewModels.Bibles
 		private async Task OnSaveDocumentCommandAsync()
 		{
 			SelectedImportLibrary.ThrowWhenNull();
-			await SelectedImportLibrary.AddAsync(PrepareNewBiblePresentation());
+			await SelectedImportLibrary.AddAsync(PrepareNewBiblePresentation(), userInitiated: true);
 
-			BibleSaveSlidesEvent.Publish(BibleSlideDestination.Library);
+			BibleSaveSlidesEvent.Publish(BibleSlideDestination.SaveToLibrary);
 		}
 
 		private void OnCopyToCurrentDocumentCommand()
@@ -922,7 +924,7 @@ namespace ProPresenter.ViewModels.Bibles
 				.Cues
 				.AddCues(WorkingPresentation.ArrangementGroups.SelectMany(g => g.Cues).CloneItems());
 
-			BibleSaveSlidesEvent.Publish(BibleSlideDestination.DocumentInUse);
+			BibleSaveSlidesEvent.Publish(BibleSlideDestination.CopyToPresentation);
 		}
 
 		private async Task OnSaveToSelectedPlaylistCommandAsync(Playlist<ProPresenterCue> playlist)
@@ -957,7 +959,7 @@ namespace ProPresenter.ViewModels.Bibles
 			}
 
 			SelectedImportLibrary.ThrowWhenNull();
-			var pres = await SelectedImportLibrary.AddAsync(PrepareNewBiblePresentation());
+			var pres = await SelectedImportLibrary.AddAsync(PrepareNewBiblePresentation(), userInitiated: true);
 			generalPlaylist.AddPresentationItem(pres!, index);
 			if (_manager != null)
 			{
@@ -966,7 +968,7 @@ namespace ProPresenter.ViewModels.Bibles
 				_manager.ActivePlaylistItem = pres;
 			}
 
-			BibleSaveSlidesEvent.Publish(BibleSlideDestination.Playlist);
+			BibleSaveSlidesEvent.Publish(BibleSlideDestination.SaveToPlaylist);
 		}
 		private void OnGoToNextVerseCommand()
 		{
@@ -1107,10 +1109,7 @@ namespace ProPresenter.ViewModels.Bibles
 
 		private void OnTriggerSlideCommand(ArrangedCue slide)
 		{
-			_service.TriggerSlide(slide, new SlideTriggerOptions(
-				previewOnly: false,
-				skipApplyTemplateOutput: false,
-				WorkingPresentation));
+			_service.TriggerSlide(slide, new SlideTriggerOptions(biblePresentation: WorkingPresentation));
 
 			ScrollToSlide = false;
 			BibleTriggerEvent.Publish(BibleLocation.Presentation);
@@ -1126,10 +1125,7 @@ namespace ProPresenter.ViewModels.Bibles
 			// ElementAtOrDefault returns null and playback wraps to the first slide, e.g. previous
 			// from slide 0 goes to slide 0.
 			var slide = arrangedCues.ElementAtOrDefault((ActiveSlide == null ? -1 : arrangedCues.IndexOf(ActiveSlide)) + (isNext ? 1 : -1)) ?? arrangedCues[0];
-			_service.TriggerSlide(slide, new SlideTriggerOptions(
-				previewOnly: false,
-				skipApplyTemplateOutput: false,
-				WorkingPresentation));
+			_service.TriggerSlide(slide, new SlideTriggerOptions(biblePresentation: WorkingPresentation));
 			BibleTriggerEvent.Publish(BibleLocation.Presentation);
 		}
 
@@ -1138,7 +1134,7 @@ namespace ProPresenter.ViewModels.Bibles
 			ReferenceText = text;
 			_referenceNeedsUpdate = true;
 			UpdateContent();
-			BibleLookupEvent.Publish(BibleLookupLocation.ReferenceTextUpdated);
+			BibleLookupEvent.Publish(BibleLookupLocation.TextReference);
 		}
 
 		#endregion

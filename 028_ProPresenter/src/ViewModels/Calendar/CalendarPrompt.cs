@@ -1,3 +1,6 @@
+using Pro.Localization;
+using Pro.UI.DialogService;
+
 namespace ProPresenter.ViewModels.Calendar;
 
 public class CalendarPrompt : ICalendarPrompt

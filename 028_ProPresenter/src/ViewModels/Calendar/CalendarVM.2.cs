@@ -40,6 +40,7 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
     private readonly ICalendarPrompt _prompt;
     private readonly Lazy<CalendarWindow> _calendarWindow;
     private readonly IProPresenterResourceService _resources;
+    private readonly ConditionalWeakTable<Playlist<ProPresenterCue>, FilteredObservableCollection<ProPresenterCue>> _cues = new();
     private bool _isActive;
     private Event? _selectedEvent;
     private EventOccurrence? _selectedOccurrence;
@@ -230,7 +231,7 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
     
     public EventDay RecurrenceDays 
     { 
-        get => SelectedEvent?.RecurrenceDays ?? EventDay.None;
+        get => SelectedEvent?.RecurrenceDays ?? EventDay.Unknown;
         set
         {
             if (ShouldUpdateRecurrence() && RecurrenceDays != value)
@@ -332,7 +333,7 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
     /// <summary>
     /// Each getter builds a new command instance on every read.
     /// </summary>
-    public ICommand<Playlist<ProPresenterCue>> ShowCalendarCommand => new RelayCommand<Playlist<ProPresenterCue>>(OnShowCalendarCommand);
+    public ICommand<IIdentifiable> ShowCalendarCommand => new RelayCommand<IIdentifiable>(OnShowCalendarCommand);
     public ICommand TestCommand => new RelayCommand(OnTestCommand);
     public ICommand GotoCurrentEventCommand => new RelayCommand(OnGoToCurrentEventCommand, () => Events.Any() && _calendar.ActiveEvent is not null);
     public ICommand AddEventCommand => new RelayCommand(OnAddEventCommand);
@@ -420,7 +421,13 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
         return window;
     }
 
-    private void OnShowCalendarCommand(Playlist<ProPresenterCue>? playlist)
+    /// <summary>
+    /// One unfiltered view per playlist, kept as long as the playlist lives.
+    /// </summary>
+    public INotifyEnumerableChanged<ProPresenterCue> GetCues(Playlist<ProPresenterCue> playlist)
+        => _cues.GetValue(playlist, p => new FilteredObservableCollection<ProPresenterCue>(p, _ => true));
+
+    private void OnShowCalendarCommand(IIdentifiable? playlist)
     {
         if (playlist is not null)
         {
@@ -534,7 +541,7 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
             RecurrenceDays |= day;
         }
 
-        if (RecurrenceDays == EventDay.None)
+        if (RecurrenceDays == EventDay.Unknown)
         {
             CanEnd = false;
         }

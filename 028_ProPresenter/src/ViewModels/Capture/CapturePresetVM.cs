@@ -141,7 +141,7 @@ namespace ProPresenter.ViewModels.Capture
         {
           newPreset.Name = name;
           SavePreset(newPreset);
-          UndoStack?.Commit(UndoActionTypes.AddCapturePreset.ToAction(),
+          UndoStack?.Commit(UndoActionTypes.CreatePreset.ToAction(),
             () =>
             {
               // Suppress recording while undoing, so restoring the old preset and removing the new
@@ -190,7 +190,7 @@ namespace ProPresenter.ViewModels.Capture
       RemovePreset();
       // Redo calls RemovePreset again, which removes whatever preset is active then. After an
       // undo, that is the restored preset.
-      _captureService.CaptureSettings.UndoStack?.Commit(UndoActionTypes.RemoveCapturePreset.ToAction(), () =>
+      _captureService.CaptureSettings.UndoStack?.Commit(UndoActionTypes.DeletePreset.ToAction(), () =>
       {
         // We want to make sure add/remove don't record anything new, we're currently recording an undo action
         using(UndoStack.StartIgnoreContext())
@@ -198,7 +198,7 @@ namespace ProPresenter.ViewModels.Capture
           Presets.AddPreset(preset);
           ActivePreset = preset;
         }
-      }, RemovePreset, commit: false);
+      }, RemovePreset, autoFinalize: false);
       _captureService.CaptureSettings.UndoStack?.EndCommit();
     }
 

@@ -29,7 +29,7 @@ namespace ProPresenter.ViewModels.Capture
             MessageDialogService.ShowDialog(
                 LocalizedStrings.Get("RECORDING_DISK_SPACE_CRITICAL_ALERT_message"),
                 LocalizedStrings.Get("RECORDING_DISK_SPACE_CRITICAL_ALERT_info"),
-                alertButtons: DefaultButtons.OK,
+                buttons: DefaultButtons.OK,
                 defaultButton: DefaultButtons.OK
             );
         }
@@ -43,7 +43,7 @@ namespace ProPresenter.ViewModels.Capture
             var result = MessageDialogService.ShowDialog(
                 LocalizedStrings.Get("RECORDING_DISK_SPACE_LOW_ALERT_message"),
                 LocalizedStrings.Get("RECORDING_DISK_SPACE_LOW_ALERT_info"),
-                alertButtons: buttons,
+                buttons: buttons,
                 defaultButton: DiskWarningButtons.Continue
             );
             // Dismissing the alert without a button counts as Continue.
@@ -54,22 +54,22 @@ namespace ProPresenter.ViewModels.Capture
         {
             // Disk space and a missing managed media folder get their own wording; every other
             // result shows the raw error code.
-            if (result == ProResult.ERROR_STREAMING_DISK_SPACE_INSUFFICIENT)
+            if (result == ProResult.InsufficientDiskSpace)
             {
                 MessageDialogService.ShowDialog(
                     string.Empty,
                     LocalizedStrings.Get("RECORDING_DISK_SPACE_INSUFFICIENT_ERROR_label"),
-                    alertButtons: DefaultButtons.OK,
+                    buttons: DefaultButtons.OK,
                     defaultButton: DefaultButtons.OK
                 );        
             }
             
-            else if (result == ProResult.ERROR_MANAGED_MEDIA_FOLDER_NOT_FOUND)
+            else if (result == ProResult.NotFound)
             {
                 MessageDialogService.ShowDialog(
                     string.Empty,
                     LocalizedStrings.Get("RECORDING_MANAGED_MEDIA_FOLDER_ERROR_label"),
-                    alertButtons: DefaultButtons.OK,
+                    buttons: DefaultButtons.OK,
                     defaultButton: DefaultButtons.OK
                 );        
             }
@@ -78,7 +78,7 @@ namespace ProPresenter.ViewModels.Capture
                 MessageDialogService.ShowDialog(
                     string.Empty,
                     LocalizedStrings.Get("RECORDING_WINDOW_START_CAPTURE_ERROR_win32_label", errorCode),
-                    alertButtons: DefaultButtons.OK,
+                    buttons: DefaultButtons.OK,
                     defaultButton: DefaultButtons.OK
                 );
             }
@@ -96,7 +96,7 @@ namespace ProPresenter.ViewModels.Capture
                 MessageDialogService.ShowDialog(
                     LocalizedStrings.Get("CAPTURE_ACTION_START_CAPTURE_FAILURE_ALERT_title"),
                     message,
-                    alertButtons: DefaultButtons.OK,
+                    buttons: DefaultButtons.OK,
                     defaultButton: DefaultButtons.OK
                 );
             });
@@ -107,7 +107,7 @@ namespace ProPresenter.ViewModels.Capture
             MessageDialogService.ShowDialog(
                 LocalizedStrings.Get("RECORDING_WINDOW_START_RESI_CAPTURE_ERROR_title"),
                 LocalizedStrings.Get("RECORDING_WINDOW_START_RESI_CAPTURE_ERROR_message"),
-                alertButtons: DefaultButtons.OK,
+                buttons: DefaultButtons.OK,
                 defaultButton: DefaultButtons.OK
             );
         }
@@ -117,7 +117,7 @@ namespace ProPresenter.ViewModels.Capture
             var result = MessageDialogService.ShowDialog(
                 string.Empty,
                 LocalizedStrings.Get("RECORDING_ENCODER_VALIDATION_FAILED_ALERT_message"),
-                alertButtons: EncoderInvalidButtons.CANCEL | EncoderInvalidButtons.CONTINUE,
+                buttons: EncoderInvalidButtons.CANCEL | EncoderInvalidButtons.CONTINUE,
                 defaultButton: EncoderInvalidButtons.CONTINUE
             );
             return result == EncoderInvalidButtons.CONTINUE;
@@ -185,7 +185,7 @@ namespace ProPresenter.ViewModels.Capture
             var result = MessageDialogService.ShowDialog(
                 string.Empty,
                 LocalizedStrings.Get("RECORDING_CONFIRM_STOP_CAPTURE_ALERT_title") + "\n\n" + LocalizedStrings.Get("RECORDING_CONFIRM_STOP_CAPTURE_ALERT_message"),
-                alertButtons: ConfirmStopCaptureButtons.CANCEL | ConfirmStopCaptureButtons.CONTINUE,
+                buttons: ConfirmStopCaptureButtons.CANCEL | ConfirmStopCaptureButtons.CONTINUE,
                 defaultButton: ConfirmStopCaptureButtons.CONTINUE
             );
             return result == ConfirmStopCaptureButtons.CONTINUE;

@@ -72,7 +72,7 @@ namespace ProPresenter.ViewModels.Capture
 			Encoder encoder = new(Width, Height, FrameRate, VideoBitrate, AudioBitrate);
 			// The invalid-encoder prompt only appears when validation fails; the dialog closes if
 			// the settings are valid or the user confirms them anyway.
-			if (await _validator.ValidateEncoderAsync(encoder) || _capturePrompt.ShowEncoderInvalid())
+			if (await _validator.ValidateEncoderAsync(encoder, CancellationToken.None) || _capturePrompt.ShowEncoderInvalid())
 				_capturePrompt.CloseCustomEncoderDialog();
 		}
 
@@ -99,7 +99,7 @@ namespace ProPresenter.ViewModels.Capture
 					VideoBitrates = DiskVideoBitrates;
 					encoder = defaultValue ?? Encoder.DiskDefault;
 					break;
-				case DestinationType.Rtmp:
+				case DestinationType.RTMP:
 				case DestinationType.Ndi:
 					FrameRates = StreamingFrameRates;
 					VideoBitrates = StreamingVideoBitrates;

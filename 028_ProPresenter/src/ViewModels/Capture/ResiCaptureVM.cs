@@ -1,7 +1,12 @@
+using System.ComponentModel;
 using System.Windows.Input;
+using Pro.Common.OAuth;
 using Pro.Common.Components;
 using Pro.DO.Audio;
+using Pro.Localization;
 using Pro.UI.Components;
+using Pro.UI.DialogService;
+using Pro.UI.Utility;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.Resi;
 using ProPresenter.UI.Capture;
@@ -110,7 +115,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
 
     public bool ResiPluginInstalled => _resiService.PluginInstalled;
     public bool ResiPluginStarted => _resiService.PluginStarted;
-    public UpdateStatus ResiUpdateStatus => _resiService.UpdateStatus;
+    public UpdateStatus? ResiUpdateStatus => _resiService.UpdateStatus;
     public double ResiDownloadProgress => _resiService.DownloadProgress;
     public bool ResiStreaming => _resiService.IsResiBusy();
 
@@ -151,8 +156,8 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
         _resiAbortUploadWindow = new Lazy<ResiAbortUploadWindow>(() => new ResiAbortUploadWindow());
 
         LinkAction(nameof(Stream), NotifyPropertyChanged);
-        LinkProperties(nameof(IAccount.CustomerName), nameof(ResiAccountName));
-        LinkProperties(nameof(IEncoder.EncoderName), nameof(ResiEncoderID));
+        LinkProperties(nameof(IResiService.CustomerName), nameof(ResiAccountName));
+        LinkProperties(nameof(IResiService.EncoderName), nameof(ResiEncoderID));
         LinkProperties(nameof(IResiService.AuthorizationState), nameof(ResiLoggedIn));
 
         LinkProperties(nameof(IResiService.PluginInstalled), nameof(ResiPluginInstalled));
@@ -280,7 +285,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
     /// </summary>
     private void OnResiStreamStatusChanged()
     {
-        if (_resiService.ResiStreamStatus == ResiStreamStatus.STOP)
+        if (_resiService.ResiStreamStatus == ResiStreamStatus.Stopped)
         {
             if (_resiAbortUploadWindow.Value.IsVisible)
             {
@@ -313,9 +318,9 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
                 LocalizedStrings.Get("APP_QUIT_RESI_STREAM_ACTIVE_ALERT_title") :
                 LocalizedStrings.Get("APP_QUIT_RESI_FILES_PENDING_ALERT_title");
         var buttons = _captureService.IsLive
-            ? ForceQuitButton.Cancel | ForceQuitButton.ForceQuit | ForceQuitButton.ResiAbortAndQuit
-            : ForceQuitButton.Cancel | ForceQuitButton.ForceQuit | ForceQuitButton.ResiContinueUploadingAndQuitButton;
-        var defaultButton = _captureService.IsLive ? ForceQuitButton.ResiAbortAndQuit : ForceQuitButton.ResiContinueUploadingAndQuitButton;
+            ? ForceQuitButton.Cancel | ForceQuitButton.QuitImmediately | ForceQuitButton.StopStreamCompleteUpload
+            : ForceQuitButton.Cancel | ForceQuitButton.QuitImmediately | ForceQuitButton.QuitAfterUploadCompletes;
+        var defaultButton = _captureService.IsLive ? ForceQuitButton.StopStreamCompleteUpload : ForceQuitButton.QuitAfterUploadCompletes;
         var result = MessageDialogService.ShowDialog(quitWarningTitle, quitWarningMessage, buttons, defaultButton);
 
         if (result is { } answer)
@@ -325,10 +330,10 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
                 return false;
             }
 
-            if (answer == ForceQuitButton.ResiAbortAndQuit || answer == ForceQuitButton.ResiContinueUploadingAndQuitButton)
+            if (answer == ForceQuitButton.StopStreamCompleteUpload || answer == ForceQuitButton.QuitAfterUploadCompletes)
             {
                 // Already stopped, so there is nothing to wait for.
-                if (_resiService.ResiStreamStatus == ResiStreamStatus.STOP)
+                if (_resiService.ResiStreamStatus == ResiStreamStatus.Stopped)
                 {
                     return true;
                 }
@@ -342,7 +347,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
                 return true;
             }
 
-            if (answer == ForceQuitButton.ForceQuit)
+            if (answer == ForceQuitButton.QuitImmediately)
             {
                 // This returns true at once, but QuitImmediately fires only later, when the
                 // service reports STOP.
@@ -361,14 +366,14 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
         // A null result means the prompt closed without a choice, and nothing is aborted.
         if (_resiAbortUploadWindow.Value.Result is { } result)
         {
-            if (result == ForceQuitButton.Confirm)
+            if (result == ForceQuitButton.Continue)
             {
                 _resiService.AbortFileUpload();
             }
 
             // This is checked for any answer, so the status window also closes if the stream
             // stopped while the prompt was open.
-            if (_resiService.ResiStreamStatus == ResiStreamStatus.STOP)
+            if (_resiService.ResiStreamStatus == ResiStreamStatus.Stopped)
             {
                 _resiUploadStatusWindow.Value.Close();
             }

@@ -119,13 +119,13 @@ public sealed partial class CloudOnboardingDoneVM : ObservableObject, ICloudOnbo
                 _logger.Info("CloudOnboardingDoneVM: The user declined to resume synchronization, so the workspace was not converted");
                 transfer.Refuse(CloudWorkspaceTransfer.Types.ClientReason.SyncPaused);
                 IsBusy = false;
-                _shell.HandleNavigationIntent(OnboardingIntent.Done, closeable);
+                _shell.HandleNavigationIntent(OnboardingIntent.Dismiss, closeable);
                 return;
             }
 
             // A failed resume is not returned early: it falls through past the try to the generic
             // failure dialog, which offers a retry.
-            if (activation == SyncActivationResult.Failed)
+            if (activation == SyncActivationResult.ResumeFailed)
             {
                 _logger.Error("CloudOnboardingDoneVM: Synchronization could not be resumed, so the workspace was not converted");
                 transfer.Refuse(CloudWorkspaceTransfer.Types.ClientReason.SyncStillPaused);
@@ -254,7 +254,8 @@ public sealed partial class CloudOnboardingDoneVM : ObservableObject, ICloudOnbo
                     {
                         new ButtonDescriptor(_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_try_again"), true, false, () => retry = true),
                         new ButtonDescriptor(_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_skip"), false, true, () => retry = false)
-                    });
+                    },
+                    DialogIcon.Default);
             });
         }
         catch (Exception dialogException)
@@ -272,7 +273,7 @@ public sealed partial class CloudOnboardingDoneVM : ObservableObject, ICloudOnbo
             return;
         }
 
-        _shell.HandleNavigationIntent(OnboardingIntent.Done, closeable);
+        _shell.HandleNavigationIntent(OnboardingIntent.Dismiss, closeable);
     }
 
     private void ShowRefusalAndDismiss(string titleKey, string messageKey, ICloseable closeable)
@@ -288,14 +289,15 @@ public sealed partial class CloudOnboardingDoneVM : ObservableObject, ICloudOnbo
                     new[]
                     {
                         new ButtonDescriptor(_localization.Get("GLOBAL_OK_BUTTON_title"), true, true, null)
-                    }));
+                    },
+                    DialogIcon.Default));
         }
         catch (Exception dialogException)
         {
             _logger.Error("CloudOnboardingDoneVM: The {0} dialog could not be shown: {1}", titleKey, dialogException);
         }
 
-        _shell.HandleNavigationIntent(OnboardingIntent.Done, closeable);
+        _shell.HandleNavigationIntent(OnboardingIntent.Dismiss, closeable);
     }
 
     private void ShowNoCloudEditorSeats(ICloseable closeable)
@@ -313,7 +315,7 @@ public sealed partial class CloudOnboardingDoneVM : ObservableObject, ICloudOnbo
 
         // Uses a distinct intent from the other exits, so the shell can route the no-seats case
         // differently from Done.
-        _shell.HandleNavigationIntent(OnboardingIntent.NoCloudEditorSeats, closeable);
+        _shell.HandleNavigationIntent(OnboardingIntent.NoCloudEditorSeat, closeable);
     }
 
     /// <summary>

@@ -94,7 +94,7 @@ public sealed partial class CloudOnboardingJoinWorkspaceVM : ObservableObject, I
                 ?? string.Empty;
 
             // Only the size from the inspection is used here; the second value is discarded.
-            var (size, _) = await _service.InspectWorkspaceAsync();
+            var (size, _) = await _service.InspectWorkspaceAsync(CancellationToken.None);
             var formattedSize = FormatByteHelper.BytesToReadableSizeFormat(size);
             ActiveWorkspaceLabel = _localization.Get("CLOUD_ONBOARDING_RETURNING_USERS_JOIN_WORKSPACE_PAGE_active_workspace_label", formattedSize);
         }
@@ -153,7 +153,7 @@ public sealed partial class CloudOnboardingJoinWorkspaceVM : ObservableObject, I
                 _noCloudEditorSeatsAlert.Show();
                 // With no editor seats the user is sent back to the hub after the alert, instead
                 // of staying on this page with an inline message.
-                _shell.HandleNavigationIntent(OnboardingIntent.BackToHub);
+                _shell.HandleNavigationIntent(OnboardingIntent.Back, null);
                 return;
             }
             catch (SeatDoesNotAllowCloudWorkspaceException ex)

@@ -94,12 +94,12 @@ public sealed partial class CloudOnboardingPricingVM : ObservableObject, ICloudO
     public void Back(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.Back, closeable);
 
     [RelayCommand]
-    public void ContinueWithoutCloud(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.ContinueWithout, closeable);
+    public void ContinueWithoutCloud(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.Continue, closeable);
 
     [RelayCommand]
-    public void ConvertToCloud(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.ConvertToCloud, closeable);
+    public void ConvertToCloud(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.Convert, closeable);
 
     [RelayCommand]
-    public void JoinExistingWorkspace(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.JoinExistingWorkspace, closeable);
+    public void JoinExistingWorkspace(ICloseable closeable) => _shell.HandleNavigationIntent(OnboardingIntent.JoinWorkspace, closeable);
 
 }

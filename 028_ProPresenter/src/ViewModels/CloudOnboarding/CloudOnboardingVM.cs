@@ -4,7 +4,6 @@ using ProPresenter.DO.Analytics.Events.TrackedEvents.CloudOnboarding;
 using ProPresenter.DO.CloudOnboarding;
 using ProPresenter.DO.CloudOnboarding.Model;
 using ProPresenter.UI.ViewModels.CloudOnboarding;
-using ProPresenter.UI.ViewModels.Shared;
 
 namespace ProPresenter.ViewModels.CloudOnboarding;
 
@@ -31,16 +30,16 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
     {
         switch (Step)
         {
-            case OnboardingStep.Intro:
+            case OnboardingStep.Eligibility:
                 switch (intent)
                 {
-                    case OnboardingIntent.ContinueWithout:
+                    case OnboardingIntent.Continue:
                         Step = OnboardingStep.Pricing;
                         break;
                     // The outcome is published before dismissal so it is recorded even if
                     // dismissal throws.
                     case OnboardingIntent.Dismiss:
-                        PublishOnboardingOutcome(OnboardingOutcome.DismissAction);
+                        PublishOnboardingOutcome(OnboardingOutcome.SkipForNow);
                         Dismiss(closeable, true);
                         break;
                 }
@@ -50,16 +49,16 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                 switch (intent)
                 {
                     case OnboardingIntent.Back:
-                        Step = OnboardingStep.Intro;
+                        Step = OnboardingStep.Eligibility;
                         break;
-                    case OnboardingIntent.ContinueWithout:
-                        PublishOnboardingOutcome(OnboardingOutcome.ContinueWithoutCloud);
-                        Step = OnboardingStep.LocalSetup;
+                    case OnboardingIntent.Continue:
+                        PublishOnboardingOutcome(OnboardingOutcome.ContinueWithLocal);
+                        Step = OnboardingStep.LocalWorkspaces;
                         break;
                     // Outcome is recorded as soon as conversion is chosen, even when the flow
                     // detours through LocalWithIssues first.
-                    case OnboardingIntent.ConvertToCloud:
-                        PublishOnboardingOutcome(OnboardingOutcome.ConvertToCloud);
+                    case OnboardingIntent.Convert:
+                        PublishOnboardingOutcome(OnboardingOutcome.CreateCloud);
                         // Any issue flag set routes to LocalWithIssues; only a clean workspace
                         // goes straight to CloudSetup.
                         Step = Issues != WorkspaceIssueFlags.None
@@ -68,30 +67,30 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                         break;
                     // No outcome is published here; joining is only recorded once confirmed from
                     // the JoinExistingWorkspace step.
-                    case OnboardingIntent.JoinExistingWorkspace:
-                        Step = OnboardingStep.JoinExistingWorkspace;
+                    case OnboardingIntent.JoinWorkspace:
+                        Step = OnboardingStep.JoinWorkspace;
                         break;
                 }
                 break;
 
-            case OnboardingStep.JoinExistingWorkspace:
+            case OnboardingStep.JoinWorkspace:
                 switch (intent)
                 {
                     case OnboardingIntent.Back:
                         Step = OnboardingStep.Pricing;
                         break;
-                    case OnboardingIntent.ContinueWithout:
-                        PublishOnboardingOutcome(OnboardingOutcome.ContinueWithoutCloud);
-                        Step = OnboardingStep.LocalSetup;
+                    case OnboardingIntent.Continue:
+                        PublishOnboardingOutcome(OnboardingOutcome.ContinueWithLocal);
+                        Step = OnboardingStep.LocalWorkspaces;
                         break;
-                    case OnboardingIntent.ConvertToCloud:
-                        PublishOnboardingOutcome(OnboardingOutcome.ConvertToCloud);
+                    case OnboardingIntent.Convert:
+                        PublishOnboardingOutcome(OnboardingOutcome.CreateCloud);
                         Step = Issues != WorkspaceIssueFlags.None
                             ? OnboardingStep.LocalWithIssues
                             : OnboardingStep.CloudSetup;
                         break;
                     case OnboardingIntent.ConfirmJoinWorkspace:
-                        PublishOnboardingOutcome(OnboardingOutcome.JoinExistingWorkspace);
+                        PublishOnboardingOutcome(OnboardingOutcome.JoinCloud);
                         // Set before Step changes so the CloudSetup page sees the join mode when
                         // it reacts to the step change.
                         IsJoiningExistingWorkspace = true;
@@ -100,13 +99,13 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                     // Clears the join flag so a later conversion is not treated as a join.
                     case OnboardingIntent.StartOver:
                         IsJoiningExistingWorkspace = false;
-                        Step = OnboardingStep.Intro;
+                        Step = OnboardingStep.Eligibility;
                         break;
                 }
                 break;
 
 
-            case OnboardingStep.LocalSetup:
+            case OnboardingStep.LocalWorkspaces:
                 switch (intent)
                 {
                     case OnboardingIntent.Back:
@@ -114,7 +113,7 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                         break;
                     // Ends the flow without skip-for-now; this outcome was already published when
                     // leaving Pricing.
-                    case OnboardingIntent.ContinueWithout:
+                    case OnboardingIntent.Continue:
                         Dismiss(closeable, false);
                         break;
                 }
@@ -126,7 +125,7 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                     case OnboardingIntent.Back:
                         Step = OnboardingStep.Pricing;
                         break;
-                    case OnboardingIntent.ContinueWithout:
+                    case OnboardingIntent.Continue:
                         // Continuing past the issues still proceeds to cloud setup, not back to
                         // local work.
                         Step = OnboardingStep.CloudSetup;
@@ -138,12 +137,12 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                 switch (intent)
                 {
                     case OnboardingIntent.Dismiss:
-                        PublishOnboardingOutcome(OnboardingOutcome.DismissAction);
+                        PublishOnboardingOutcome(OnboardingOutcome.SkipForNow);
                         Dismiss(closeable, true);
                         break;
                     case OnboardingIntent.StartOver:
                         IsJoiningExistingWorkspace = false;
-                        Step = OnboardingStep.Intro;
+                        Step = OnboardingStep.Eligibility;
                         break;
                 }
                 break;
@@ -151,7 +150,7 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
     }
 
     /// <summary>
-    /// Resets join mode and step on every call so a reused view model always starts at Intro.
+    /// Resets join mode and step on every call so a reused view model always starts at Eligibility.
     /// </summary>
     public void Initialize()
     {
@@ -161,7 +160,7 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
         _service.IsOnboardingInProgress = true;
         _service.StartSeatRefresh();
         IsJoiningExistingWorkspace = false;
-        Step = OnboardingStep.Intro;
+        Step = OnboardingStep.Eligibility;
     }
 
     private void Dismiss(ICloseable? closeable, bool skipForNow)
@@ -181,7 +180,7 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
 
     private void PublishOnboardingOutcome(OnboardingOutcome outcome)
     {
-        _analytics.OnboardingFlowOutcome(OnboardingType.Cloud, outcome);
+        _analytics.OnboardingFlowOutcome(OnboardingType.NewToCloud, outcome);
     }
 
     /// <summary>

@@ -37,12 +37,12 @@ public class InspectedMediaCueVM : NotifyPropertyChangedBase, IInspectedMediaCue
         var audioChannelCount = mediaCue.MediaAction?.FileMedia?.Metadata?.AudioChannelCount ?? 0;
         var primaryTabs = options.HasFlag(InspectorOptions.PrimaryTabs);
         var audioNextBehavior = options.HasFlag(InspectorOptions.SupportsAudioNextBehavior);
-        var retriggeringBehavior = options.HasFlag(InspectorOptions.SupportsRetriggeringBehavior);
+        var retriggeringBehavior = options.HasFlag(InspectorOptions.SupportsRetriggerBehavior);
         // Transitions apply only to stills (images and PDFs), and only in the primary-tabs layout.
         ShowTransitionTab = primaryTabs && (type == MediaType.Image || type == MediaType.PDF);
         // A cue with no media has a null type, which is not Camera, so the effects tab still
         // shows.
-        ShowEffectsTab = type != MediaType.Camera && !(mediaCue.MediaAction?.Media is HlsStreamMedia hlsStreamMedia && hlsStreamMedia.IsAPlayStream);
+        ShowEffectsTab = type != MediaType.IPCamera && !(mediaCue.MediaAction?.Media is HlsStreamMedia hlsStreamMedia && hlsStreamMedia.IsAPlayStream);
         // Audio media always gets the tab. Video needs both SupportsAudio and at least one
         // channel, and a web stream needs a channel, so a file without metadata counts as zero and
         // hides it.

@@ -267,7 +267,7 @@ namespace ProPresenter.ViewModels.CueInspector {
             // Read once so that the insert index and the new marker use the same time.
             var timestamp = SelectedTimestamp;
 
-            _playbackMarkerAnalyticsEvents.Create(PlaybackMarkerCreateLocation.CueInspector);
+            _playbackMarkerAnalyticsEvents.Create(PlaybackMarkerCreateLocation.Inspector);
             // The index is the count of markers strictly earlier than the new time, so the new
             // marker goes before any marker at the same time. For example, with markers at 2s, 5s
             // and 5s, a new marker at 5s goes in at index 1.
@@ -292,7 +292,7 @@ namespace ProPresenter.ViewModels.CueInspector {
             // Sorted by position in the displayed list so the clipboard holds markers in timeline
             // order, not selection order.
             var markers = SelectedPlaybackMarkers.Select(t => t.Marker).ToArray()
-                .OrderBy(s => PlaybackMarkers.IndexOf(s));
+                .OrderBy(s => PlaybackMarkers.Select(t => t.Marker).IndexOf(s));
 
             if (markers.Any()) {
                 ClipboardManagerHelper.CopyFromCollection<IPlaybackMarker>(markers);

@@ -44,7 +44,6 @@ using ProPresenter.ViewModels.Migration;
 using ProPresenter.DO.Migration;
 using Pro.Common.Internet;
 using ProPresenter.DO.Registration;
-using ProPresenter.UI.ViewModels.NetworkLink;
 using ProPresenter.ViewModels.NetworkLink;
 using ProPresenter.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.MediaLibrary;
@@ -69,7 +68,6 @@ using ProPresenter.APlay;
 using ProPresenter.DO.Capture;
 using ProPresenter.ViewModels.HlsStream;
 using Pro.Common.Dispatcher;
-using ProPresenter.UI.ViewModels.ActionsMenu;
 using ProPresenter.ViewModels.ActionsMenu;
 using ProPresenter.ViewModels.QuickSearch;
 using ProPresenter.UI.ViewModels.QuickSearch;
@@ -118,6 +116,8 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<IStickersWindowVM, StickersWindowVM>]
 	[Singleton<IResiAuthorizationInteractor, ResiAuthorizationInteractor>]
 	[Singleton<IAPlayConnection, APlayConnection>]
+	[Singleton<CoreAPlaySignalProvider>]
+	[Transient<ProPresenter.DO.APlay.IAPlaySignalProvider>(Factory = nameof(GetAPlaySignalProvider))]
 	[Transient<IResiPrompt, ResiPrompt>]
 
 	[Singleton<CaptureController>]
@@ -126,12 +126,13 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Transient<IResiService>(Factory = nameof(GetCaptureController))]
 
 	[Transient<IUserAttachmentVMFactory, UserAttachmentVMFactory>]
-	[Singleton<IFeedbackVM, FeedbackVM>]
+	[Singleton<ProPresenter.UI.ViewModels.FeedbackCrash.IFeedbackVM, FeedbackVM>]
 	[Singleton<ICrashReportingVM>(Factory = nameof(GetCrashReportingVM))]
 	[Singleton<IAttachmentUploadVM, AttachmentUploadVM>]
 	[Transient<ICrashReportUserFeedbackDialogProvider, CrashReportUserFeedbackDialogProvider>]
 	[Singleton<INetworkLinkPrompt, NetworkLinkPrompt>]
-	[Singleton<INetworkLinkVM, NetworkLinkVM>]
+	[Singleton<NetworkLinkVM>]
+	[Transient<ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM>(Factory = nameof(GetSettingsNetworkLinkVM))]
 	[Singleton<IWhatsNewV2VM, WhatsNewV2VM>]
 	[Transient<ITimelineVMFactory, TimelineVMFactory>]
 	[Transient<ITimelineItemVMFactory, TimelineVMFactory>]
@@ -182,6 +183,12 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Transient<IHlsStreamWindowProvider, HlsStreamWindowProvider>]
 	// Asked for by MainApp's start.
 	[Singleton<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingWindowHost>]
+	[Transient<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM, ProPresenter.ViewModels.Welcome.AdditionalResourcesVM>]
+	[Transient<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion>]
+	[Transient<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>]
+	[Singleton<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingAccount>]
+	[Singleton<ProPresenter.ViewModels.UnifiedOnboarding.IUnifiedOnboardingCloudPlan, ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudPlan>]
+	[Singleton<ProPresenter.ViewModels.UnifiedOnboarding.IUnifiedOnboardingWorkspaces, ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingWorkspaces>]
 	[Singleton<ILegacyWorkspaceMigrationConfirmation, LegacyWorkspaceMigrationConfirmation>]
 	[Singleton<ILegacyMigrationShortfallPrompt, LegacyMigrationShortfallPrompt>]
 	[Singleton<ILegacySourceChangedPrompt, LegacySourceChangedPrompt>]
@@ -189,6 +196,8 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<IBundledThemeInstaller, BundledThemeInstaller>]
 	[Singleton<IWorkspacesVM, WorkspacesVM>]
 	[Singleton<IWorkspaceCollectionVM, WorkspaceCollectionVM>]
+	[Transient<IWorkspaceDeletedPrompt, WorkspaceDeletedPrompt>]
+	[Transient<IWorkspaceForcedLocalPrompt, WorkspaceForcedLocalPrompt>]
 	[Singleton<ProPresenter.UI.CloudOnboarding.ICloudOnboardingWindowProvider, ProPresenter.ViewModels.CloudOnboarding.CloudOnboardingWindowProvider>]
 	[Singleton<APlayImportProgressPresenter>]
 	[Singleton<ProPresenter.DO.CloudOnboarding.IUnavailableSmartPlaylistMediaNotice, UnavailableSmartPlaylistMediaNotice>]
@@ -200,10 +209,11 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		public static IProPresenterCueVMFactory GetProPresenterCueVMFactory(
 			IProPresenterResourceService resourceService,
 			IMessageDialogService messageDialogService,
+			ILocalization localization,
 			IPresentationAvailability availability,
 			ILogger logger,
 			ProPresenter.DO.APlay.IAPlaySignalProvider signalProvider )
-		=> new ProPresenterCueVMFactory( resourceService.LibraryCollection, messageDialogService, availability, logger, signalProvider );
+		=> new ProPresenterCueVMFactory( resourceService.LibraryCollection, messageDialogService, localization, availability, logger, signalProvider );
 
 		// The Action opens the account settings. It is looked up by the name of
 		// IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, so it must be registered under exactly that
@@ -231,6 +241,12 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		// mapped through it, so all three resolve to that one shared controller. Mapping those
 		// interfaces straight to the type as transients would build a separate controller for each
 		// one and split the capture state.
+		// The settings pages read the network link view model under the contract of the settings pages.
+		public static ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM GetSettingsNetworkLinkVM( NetworkLinkVM vm ) => vm;
+
+		// One signal provider: the core's send-data responses feed the same one the cue view models read.
+		public static ProPresenter.DO.APlay.IAPlaySignalProvider GetAPlaySignalProvider( CoreAPlaySignalProvider provider ) => provider;
+
 		public static CaptureController GetCaptureController( CaptureController controller )
 		=> controller;
 
@@ -295,7 +311,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 			IMediaValidator mediaValidator,
 			DO.Settings.IAdvanced advanced,
 			IImportProcessFactory importProcessFactory,
-			Media.IMediaFactory mediaFactory,
+			IMediaFactory mediaFactory,
 			IFileFilterProvider fileFilterProvider )
 		=> new FillMediaProvider( mediaValidator, importProcessFactory, mediaFactory, () => fileFilterProvider.VisualFilter, () => advanced.ManageMediaAutomatically ? CommonPaths.MediaAssets : null );
 

@@ -54,7 +54,7 @@ namespace ProPresenter.ViewModels.Downloads
                 .Subscribe(progress =>
                 {
                     _currentDownloadProgress = progress;
-                    PercentComplete = progress.PercentComplete;
+                    PercentComplete = (int)progress.PercentComplete;
                     Status = progress.Status;
                     // Clearing the cache before raising the change makes the next read rebuild the
                     // text from the new progress.

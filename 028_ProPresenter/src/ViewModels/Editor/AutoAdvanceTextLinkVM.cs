@@ -41,13 +41,13 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
     {
         get
         {
-            return AutoAdvanceLinkedObject?.AutoAdvanceSource ?? SourceType.Current;
+            return AutoAdvanceLinkedObject?.AutoAdvanceSource ?? SourceType.Presentation;
         }
         set
         {
             // Begin and end wrap the whole update, so changing several links is undone as one
             // step.
-            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.AutoAdvanceSourceUpdate));
+            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.AutoAdvanceSource));
             UpdateAutoAdvanceLinks(value);
             UndoStack?.EndCommit(null);
         }
@@ -59,7 +59,7 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
     {
         get
         {
-            return TimerFormatData?.HourFormat ?? TimerFormatStyle.Ignored;
+            return TimerFormatData?.HourFormat ?? TimerFormatStyle.None;
         }
         set
         {
@@ -75,7 +75,7 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
     {
         get
         {
-            return TimerFormatData?.MinuteFormat ?? TimerFormatStyle.Ignored;
+            return TimerFormatData?.MinuteFormat ?? TimerFormatStyle.None;
         }
         set
         {
@@ -89,7 +89,7 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
     {
         get
         {
-            return TimerFormatData?.SecondFormat ?? TimerFormatStyle.Ignored;
+            return TimerFormatData?.SecondFormat ?? TimerFormatStyle.None;
         }
         set
         {
@@ -103,7 +103,7 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
     {
         get
         {
-            return TimerFormatData?.MillisecondFormat ?? TimerFormatStyle.Ignored;
+            return TimerFormatData?.MillisecondFormat ?? TimerFormatStyle.None;
         }
         set
         {

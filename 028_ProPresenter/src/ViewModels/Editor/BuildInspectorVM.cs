@@ -113,7 +113,7 @@ namespace ProPresenter.ViewModels.Editor
                 // RevealFromIndex is one-based over ChildBuilds; 0 (or any index with no child
                 // build) falls back to the element's own build in. E.g. index 2 picks
                 // ChildBuilds[1].
-                return child.ChildBuilds.ElementAtOrDefault(child.RevealFromIndex - 1) ?? child.BuildIn;
+                return (IBuild?)child.ChildBuilds.ElementAtOrDefault(child.RevealFromIndex - 1) ?? child.BuildIn;
             }
             private set
             {
@@ -212,7 +212,7 @@ namespace ProPresenter.ViewModels.Editor
                     }
                 }
                 
-                UndoStack?.BeginCommit(UndoActionTypes.RevealType.ToAction());
+                UndoStack?.BeginCommit(UndoActionTypes.ElementRevealType.ToAction());
                 var builds = new List<Build>();
                 // An element with no build in gets a cut build in so the reveal type has a build
                 // to attach to; with no cut transition available, such elements are skipped and
@@ -238,7 +238,7 @@ namespace ProPresenter.ViewModels.Editor
 
                         if (shouldRemoveFills)
                         {
-                            child.Text.IterateRuns(Range.All, true, (run) =>
+                            child.Text.IterateRuns(Pro.Text.Range.All, true, (run) =>
                             {
                                 if (HasGradientFill(run))
                                     run.Settings.Fill = new SolidTextFill();
@@ -266,10 +266,10 @@ namespace ProPresenter.ViewModels.Editor
             {
                 if (Builds == null || Builds.Empty() || SelectedBuilds.Empty()) yield break;
 
-                if (EditMode is EditMode.Template) yield return StartMode.WithPreviousBuild;
+                if (EditMode is EditMode.Template) yield return StartMode.WithPrevious;
                 // The first build cannot start on the first cue.
-                if (SelectedBuild != Builds.First()) yield return StartMode.OnFirstCue;
-                yield return StartMode.OnCue;
+                if (SelectedBuild != Builds.First()) yield return StartMode.WithSlide;
+                yield return StartMode.OnClick;
                 // WithSlide is offered only when every selected build is the build in at the head
                 // of Builds.
                 if (SelectedBuilds.All(b => b is Build { IsBuildIn: true } && b == Builds.First())) yield return StartMode.WithSlide;
@@ -278,7 +278,7 @@ namespace ProPresenter.ViewModels.Editor
 
         public StartMode Start
         {
-            get => SelectedBuild?.Start ?? StartMode.WithPreviousBuild;
+            get => SelectedBuild?.Start ?? StartMode.WithPrevious;
             set
             {
                 UndoStack?.BeginCommit(UndoActionTypes.BuildStartMode.ToAction());
@@ -287,7 +287,7 @@ namespace ProPresenter.ViewModels.Editor
                 {
                     // Builds set to start with the slide are moved to the front so they come
                     // before every cued build.
-                    Builds.ArrangeBuildOrder(Builds.Where(b => b.Start == StartMode.WithSlide).ToArray(), 0);
+                    Builds.ArrangeBuildOrder(Builds.Where(b => b.Start == StartMode.WithSlide).ToArray(), 0, false, false, false);
                 }
                 UndoStack?.EndCommit(setUnchanged: true);
                 OnPropertyChanged(nameof(Start));
@@ -328,7 +328,7 @@ namespace ProPresenter.ViewModels.Editor
         public EditMode EditMode
         {
             get => _editMode;
-            set => SetValue(ref _editMode, value, additionalNotifyPropertyChangedNames: [nameof(AvailableStartMode)]);
+            set => SetValue(ref _editMode, value, additionalPropertyNames: [nameof(AvailableStartMode)]);
         }
 
         public IBuild FirstChildBuild => (SelectedElement as ClosedBezierPath)?.ChildBuilds.FirstOrDefault();
@@ -348,6 +348,7 @@ namespace ProPresenter.ViewModels.Editor
         public ICommand<IBuild> ChangeRevealFromIndexCommand => new RelayCommand<IBuild>((b) => { SelectedBuildFromPoint = b; }, (_) => SelectedElement is ClosedBezierPath);
         public ICommand<RevealType> ChangeDeliveryCommand => new RelayCommand<RevealType>((r) => { Delivery = r; });
         public ICommand ChangeThemeRevealFromIndexCommand => new RelayCommand<int>(OnChangeThemeRevealFromIndexCommand);
+        public System.Windows.Input.ICommand DeleteBuildsCommand => new RelayCommand(OnDeleteBuildsCommand);
 
         // -- INTERNAL PROPERTIES -- //
         public TransitionHandler BuildInTransitionHandler { get; } = new(DataVault.Transitions);
@@ -451,7 +452,7 @@ namespace ProPresenter.ViewModels.Editor
         private void OnDeleteBuildsCommand()
         {
             if (Builds == null) return;
-            UndoStack?.BeginCommit(UndoActionTypes.DeleteBuilds.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.RemoveBuild.ToAction());
             // Each build is removed through the method for its kind; ToArray takes a snapshot
             // because removal changes the collection.
             SelectedBuilds.OfType<Build>().ToArray().ForEach(b => (b.IsBuildIn ? (Action<SlideElementBase>)Builds.RemoveBuildIn : Builds.RemoveBuildOut)(b.Element));
@@ -577,7 +578,7 @@ namespace ProPresenter.ViewModels.Editor
                 // A WithPreviousBuild build starts a new group and the builds after it join that
                 // group until the next WithPreviousBuild. The first build always opens a group
                 // whatever its start mode.
-                if (currentGroup == null || kvp.Start == StartMode.WithPreviousBuild)
+                if (currentGroup == null || kvp.Start == StartMode.WithPrevious)
                 {
                     currentGroup = new ObservableCollection<IBuild>();
                     BuildGroups.Add(currentGroup);
@@ -604,7 +605,7 @@ namespace ProPresenter.ViewModels.Editor
         {
             // In text design and text animation modes, WithPreviousBuild is replaced by OnCue on
             // the selected builds.
-            SelectedBuilds.Where(b => b.Start == StartMode.WithPreviousBuild && (EditMode is EditMode.TextDesign or EditMode.TextAnimation)).ForEach(b => b.Start = StartMode.OnCue);
+            SelectedBuilds.Where(b => b.Start == StartMode.WithPrevious && (EditMode is EditMode.TextDesign or EditMode.TextAnimation)).ForEach(b => b.Start = StartMode.OnClick);
         }
 
         private void OnChangeThemeRevealFromIndexCommand(int index)

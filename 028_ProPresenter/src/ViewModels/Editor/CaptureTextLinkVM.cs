@@ -47,7 +47,7 @@ namespace ProPresenter.ViewModels.Editor
             {
                 // Begin and end wrap the whole loop so that changing many shapes undoes as one
                 // step.
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CaptureText));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.Capture));
                 UpdateCaptureTextLinks(value);
                 UndoStack?.EndCommit();
             }
@@ -58,7 +58,7 @@ namespace ProPresenter.ViewModels.Editor
             get => TimerFormatData?.HourFormat ?? default;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockTimeFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TimeFormat));
                 // The other three parts are read back from the first shape, so all selected shapes
                 // end up with the first shape's full format, not just the changed part.
                 UpdateCaptureElapsedTimeFormat(value, SelectedMinuteFormat, SelectedSecondFormat, SelectedMillisecondFormat);
@@ -71,7 +71,7 @@ namespace ProPresenter.ViewModels.Editor
             get => TimerFormatData?.MinuteFormat ?? default;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockTimeFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TimeFormat));
                 UpdateCaptureElapsedTimeFormat(SelectedHourFormat, value, SelectedSecondFormat, SelectedMillisecondFormat);
                 UndoStack?.EndCommit();
             }
@@ -82,7 +82,7 @@ namespace ProPresenter.ViewModels.Editor
             get => TimerFormatData?.SecondFormat ?? default;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockTimeFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TimeFormat));
                 UpdateCaptureElapsedTimeFormat(SelectedHourFormat, SelectedMinuteFormat, value, SelectedMillisecondFormat);
                 UndoStack?.EndCommit();
             }
@@ -93,7 +93,7 @@ namespace ProPresenter.ViewModels.Editor
             get => TimerFormatData?.MillisecondFormat ?? default;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockTimeFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TimeFormat));
                 UpdateCaptureElapsedTimeFormat(SelectedHourFormat, SelectedMinuteFormat, SelectedSecondFormat, value);
                 UndoStack?.EndCommit();
             }

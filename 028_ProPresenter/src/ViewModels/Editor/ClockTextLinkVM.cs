@@ -39,7 +39,7 @@ namespace ProPresenter.ViewModels.Editor
             get => ClockTextLinkedObject?.ClockData.DateFormatLength ?? default;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockDateFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.DateFormat));
                 // All three settings are rewritten each time, so shapes that differed take the
                 // first shape's other two values.
                 SetToClockTextLinkedObject(value, TimeFormat, Use24HourFormat);
@@ -54,7 +54,7 @@ namespace ProPresenter.ViewModels.Editor
             get => ClockTextLinkedObject?.ClockData.TimeFormatLength ?? default;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockTimeFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TimeFormat));
                 SetToClockTextLinkedObject(DateFormat, value, Use24HourFormat);
                 UndoStack?.EndCommit(action: NotifyPropertyChanges);
             }
@@ -65,7 +65,7 @@ namespace ProPresenter.ViewModels.Editor
             get => ClockTextLinkedObject?.ClockData.Use24HourFormat ?? false;
             set
             {
-                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.CapturedClockUse24HourFormat));
+                UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.Use24HourFormat));
                 SetToClockTextLinkedObject(DateFormat, TimeFormat, value);
                 UndoStack?.EndCommit(action: NotifyPropertyChanges);
             }
@@ -162,7 +162,7 @@ namespace ProPresenter.ViewModels.Editor
 
         private void OnResetToDefaultCommand()
         {
-            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.ResetClockDefaults));
+            UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.ResetToDefaultClockData));
             SetToClockTextLinkedObject();
             // Unlike the format setters, no refresh callback is passed here, so bindings update
             // only through the link-updated event.

@@ -67,7 +67,7 @@ public partial class DocumentInspectorVM : ObservableObject, IDocumentInspectorV
     public ICommand<ColorPair> ColorChangeStartedCommand => new RelayCommand<ColorPair>(_ =>
         {
             Presentation?.UndoStack.BeginCommit(
-                UndoActionTypes.ColorPair.ToAction());
+                UndoActionTypes.ChangeDocumentColor.ToAction());
         },
         c => c.OldColor != null);
 
@@ -133,6 +133,6 @@ public partial class DocumentInspectorVM : ObservableObject, IDocumentInspectorV
             ? Observable.Return(Unit.Default)
             : presentation.WhenPropertyChanges(nameof(presentation.Extension)).Select(static _ =>
                 Unit.Default).StartWith(Unit.Default).Select(_ =>
-                    presentation.Extension.WhenPropertyChanges(nameof(presentation.Extension.SongID))
+                    presentation.Extension.WhenPropertyChanges(nameof(MultiTracksPresentationExtension.SongID))
                         .Select(static _ => Unit.Default).StartWith(Unit.Default)).Switch();
 }

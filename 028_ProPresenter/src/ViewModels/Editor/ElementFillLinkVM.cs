@@ -65,7 +65,7 @@ public class ElementFillLinkVM : Pro.Common
         set
         {
             // All selected paths change inside one commit, so one undo restores every link.
-            UndoStack?.BeginCommit(UndoActionTypes.ElementFillLink.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.LinkElement.ToAction());
             foreach (var link in SelectedElements.Select(e => e.FillLink))
             {
                 var element = link.LinkedObject;

@@ -20,6 +20,12 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
 using ICommand = System.Windows.Input.ICommand;
+// 029 holds an older copy of these contracts in ProPresenter.UI.ViewModels; the fill link editors implement the Editor ones
+using IFillLinkVM = ProPresenter.UI.ViewModels.Editor.IFillLinkVM;
+using IElementFillLinkVM = ProPresenter.UI.ViewModels.Editor.IElementFillLinkVM;
+using ISlideImageLinkVM = ProPresenter.UI.ViewModels.Editor.ISlideImageLinkVM;
+using IGroupColorFillLinkVM = ProPresenter.UI.ViewModels.Editor.IGroupColorFillLinkVM;
+using IPlaybackMarkerLinkVM = ProPresenter.UI.ViewModels.Editor.IPlaybackMarkerLinkVM;
 
 namespace ProPresenter.ViewModels.Editor;
 
@@ -90,7 +96,7 @@ public class FillLinkVM : NotifyPropertyChangedBase, IFillLinkVM
 				return;
 
 			// The relinking and fill resets below form a single undo step.
-			UndoStack?.BeginCommit(UndoActionTypes.LinkedFill.ToAction());
+			UndoStack?.BeginCommit(UndoActionTypes.LinkFillObject.ToAction());
 
 			if (value != LinkedFillType.None)
 			{

@@ -79,7 +79,7 @@ public class GroupColorFillLinkVM : NotifyPropertyChangedBase, IGroupColorFillLi
 	/// <param name="value">the new value</param>
 	private void OnGroupSourceChanged(GroupSourceType value)
 	{
-		UndoStack?.BeginCommit(UndoActionTypes.ElementLinkChange.ToAction());
+		UndoStack?.BeginCommit(UndoActionTypes.LinkGroupColor.ToAction());
 
 		foreach (var link in FillLinks)
 		{

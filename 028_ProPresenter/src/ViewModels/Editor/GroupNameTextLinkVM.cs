@@ -50,7 +50,7 @@ public class GroupNameTextLinkVM : NotifyPropertyChangedBase, IGroupNameTextLink
 		set
 		{
 			// The updates to all links form a single undo step.
-			UndoStack?.BeginCommit(UndoActionTypes.GroupName.ToAction());
+			UndoStack?.BeginCommit(UndoActionTypes.GroupSource.ToAction());
 			UpdateGroupNameLinks(value);
 			UndoStack?.EndCommit(null, null, true);
 		}

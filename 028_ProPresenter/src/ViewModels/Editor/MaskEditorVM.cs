@@ -49,7 +49,7 @@ public class MaskEditorVM : SlideEditorVM, IMaskEditorVM
 
     public ObservableCollection<SlideContainerBase> SlideContainers { get; } = new();
 
-    public override CommandTargetType CommandTargetType => CommandTargetType.Mask;
+    public override ProPresenter.UI.Commands.CommandTargetType CommandTargetType => ProPresenter.UI.Commands.CommandTargetType.MaskEditor;
 
     /// <summary>
     /// Matches by reference on the slide inside each mask's action; with no selected slide this is
@@ -381,11 +381,11 @@ public class MaskEditorVM : SlideEditorVM, IMaskEditorVM
     {
         // The slide to select after deleting is the one before the first selected slide; failing
         // that, it is the first slide that is not selected.
-        var previousSlide = GetSlideAtOffset(Slides, OrderedSelectedSlides.First(), makeNullIfFirst: false) ?? Slides.Except(SelectedSlides).FirstOrDefault();
+        var previousSlide = GetSlideAtOffset(Slides, OrderedSelectedSlides.First(), false) ?? Slides.Except(SelectedSlides).FirstOrDefault();
 
         var originalSelectedSlides = SelectedSlides.ToArray();
 
-        Masks.UndoStack.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.DeleteMasks));
+        Masks.UndoStack.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.RemoveMask));
 
         StartIgnoringSelection();
 

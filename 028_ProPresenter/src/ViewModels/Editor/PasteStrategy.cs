@@ -100,7 +100,7 @@ public class PasteStrategy(IClipboardProvider clipboardProvider, IProPresenterDO
         }
         var type = linkedObject.LinkedTextType;
 
-        return type == LinkedTextType.RALVAVIA;
+        return type == LinkedTextType.RALVAVIATemplate;
     }
 
     public bool CanPasteSlides<I>(Func<I, IEnumerable<SlideElementBase>> convert, Func<I, bool>? isPasteable = null) where I : ICloneable<I>

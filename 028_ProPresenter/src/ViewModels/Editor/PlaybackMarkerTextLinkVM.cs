@@ -165,7 +165,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
     {
         // Wrapping the loop in one commit makes an edit across several selected elements undo as a
         // single step.
-        UndoStack?.BeginCommit(UndoActionTypes.UpdatePlaybackMarkerTextLinkIdentifier.ToAction());
+        UndoStack?.BeginCommit(UndoActionTypes.PlaybackMarkerIdentifier.ToAction());
         foreach (var textLink in TextLinks)
         {
             if (textLink.LinkedObject is PlaybackMarkerTextLinkedObject markerLinkedObject)
@@ -186,7 +186,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
 
     private void OnPlaybackMarkerTextTypeChanged(PlaybackMarkerTextType value)
     {
-        UndoStack?.BeginCommit(UndoActionTypes.UpdatePlaybackMarkerTextType.ToAction());
+        UndoStack?.BeginCommit(UndoActionTypes.PlaybackMarkerTextType.ToAction());
         foreach (var textLink in TextLinks)
         {
             if (textLink.LinkedObject is PlaybackMarkerTextLinkedObject markerLinkedObject)
@@ -206,7 +206,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
 
     private void OnPlaybackMarkerTimerFormatChanged(TimerFormatData value)
     {
-        UndoStack?.BeginCommit(UndoActionTypes.UpdatePlaybackMarkerTimerFormat.ToAction());
+        UndoStack?.BeginCommit(UndoActionTypes.PlaybackMarkerTimerFormat.ToAction());
         foreach (var textLink in TextLinks)
         {
             if (textLink.LinkedObject is PlaybackMarkerTextLinkedObject markerLinkedObject)
@@ -232,7 +232,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
 
     private void OnPlaybackMarkerUsesMarkerColorChanged(bool value)
     {
-        UndoStack?.BeginCommit(UndoActionTypes.UpdatePlaybackMarkerTextUsesMarkerColor.ToAction());
+        UndoStack?.BeginCommit(UndoActionTypes.PlaybackMarkerTextUsesColor.ToAction());
         foreach (var textLink in TextLinks)
         {
             if (textLink.LinkedObject is PlaybackMarkerTextLinkedObject markerLinkedObject)

@@ -31,7 +31,7 @@ public class PlaylistItemTextLinkVM : NotifyPropertyChangedBase, IPlaylistItemTe
         // so after any edit every selected link matches the first on both settings.
         set
         {
-            UndoStack?.BeginCommit(UndoActionTypes.UpdatePlaylistItemSourceLink.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.PlaylistItem.ToAction());
             UpdatePlaylistItemLinks(value, ShowArrangement);
             UndoStack?.EndCommit(null, null, true);
         }
@@ -42,7 +42,7 @@ public class PlaylistItemTextLinkVM : NotifyPropertyChangedBase, IPlaylistItemTe
         get => PlaylistItemLinkedObject?.ShowArrangement ?? false;
         set
         {
-            UndoStack?.BeginCommit(UndoActionTypes.UpdatePlaylistItemShowArrangementLink.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.ShowArrangement.ToAction());
             UpdatePlaylistItemLinks(PlaylistItemSource, value);
             UndoStack?.EndCommit(null, null, true);
         }

@@ -68,7 +68,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
     private int _liveEditRetriggerGeneration;
     private int _armedLiveEditRetriggerGeneration;
 
-    public override CommandTargetType CommandTargetType => ProPresenter.UI.Commands.CommandTargetType.Instance;
+    public override CommandTargetType CommandTargetType => ProPresenter.UI.Commands.CommandTargetType.SlideEditor;
 
     public Theme StageTheme => DataVault.Themes.StageTheme;
 
@@ -268,16 +268,16 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
 
         CueGroupKeys.CollectionChanged += OnCueGroupKeysChanged;
         LinkProperties(
-            nameof(IBackgroundSource.UseBackgroundColor),
+            nameof(SlideBase.UseBackgroundColor),
             [nameof(UsePrimaryBackground), nameof(Background)]
         );
-        LinkProperties(nameof(IBackgroundSource.BackgroundColor), [nameof(PrimaryBackgroundColor), nameof(Background)]);
+        LinkProperties(nameof(SlideBase.BackgroundColor), [nameof(PrimaryBackgroundColor), nameof(Background)]);
         LinkProperties(
-            nameof(IBackgroundSource.UseBackgroundColor),
+            nameof(SlideBase.UseBackgroundColor),
             [nameof(UseSecondaryBackground), nameof(SecondaryBackground)]
         );
         LinkProperties(
-            nameof(IBackgroundSource.BackgroundColor),
+            nameof(SlideBase.BackgroundColor),
             [nameof(SecondaryBackgroundColor), nameof(SecondaryBackground)]
         );
     }
@@ -697,7 +697,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
 
     private bool CanPasteSlides()
     {
-        return PasteStrategy.CanPasteSlides(
+        return PasteStrategy.CanPasteSlides<SlidesCopyData>(
             (data) => data.Slides.SelectMany(s => (s.SlideAction?.Slide as CustomSlide)?.Elements ?? []),
             IsPasteable
         );
@@ -724,13 +724,13 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
         // old selection. The middle steps are the model change. The last commit's redo reselects
         // the result. Selection is ignored in between, so changes made along the way do not
         // disturb the recorded state.
-        Presentation.UndoStack.BeginCommit(UndoActionTypes.PasteSlides.ToAction());
+        Presentation.UndoStack.BeginCommit(UndoActionTypes.PasteSlide.ToAction());
         StartIgnoringSelection();
         // The redo side is empty because the final commit sets the selection on redo.
         Presentation.UndoStack.Commit(() => AllowSelectionForBlock(() => SelectSlides(originalSelectedSlides)), () => { });
 
         var pastedItems = PasteStrategy
-            .PasteSlides(Presentation, insertionIndex, IsPasteable)
+            .PasteSlides<CustomPresentation, SlidesCopyData>(Presentation, insertionIndex, IsPasteable)
             .SelectMany(s => s.Slides)
             .Select(c => c.SlideAction?.Slide as CustomSlide)
             .NotNull()
@@ -770,7 +770,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
         // enabled, as reported by ThemePickerSettingsUpdatedMessage.
         if (_applyTemplateMediaAction)
         {
-            cue.ApplyTemplateMediaAction(template);
+            TemplateHelper.ApplyTemplateMediaAction(cue, template);
         }
 
         StopIgnoringSelection();
@@ -805,7 +805,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
             nextSelectedSlide = GetSlideAtOffset(SelectableSlides, selectedSlide, true);
         }
 
-        Presentation.UndoStack.BeginCommit(UndoActionTypes.DeleteSlide.ToAction());
+        Presentation.UndoStack.BeginCommit(UndoActionTypes.RemoveSlides.ToAction());
         // When that neighbour is in another group, the choice stays in the same group and picks
         // its first slide that is not being deleted.
         if (!SlidesInSameGroup(selectedSlide, nextSelectedSlide) && nextSelectedSlide is not null)
@@ -968,7 +968,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
         SelectSlides(SelectableSlides.Where(s => !SelectedSlides.Contains(s)));
     }
 
-    protected override void OnDropSlidesCommand(DragDropCommandParameters<CustomSlide, PresentationBase> e)
+    protected override void OnDropSlidesCommand(ProPresenter.UI.Thumbnails.DragDropCommandParameters<CustomSlide, PresentationBase> e)
     {
         Presentation.ThrowWhenNull();
         var target = GetCueFromSlide(e.TargetItem);

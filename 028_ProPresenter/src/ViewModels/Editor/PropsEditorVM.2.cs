@@ -41,7 +41,7 @@ namespace ProPresenter.ViewModels.Editor
         private IPropCue _selectedProp;
         private readonly IPropSource _propSource;
 
-        public override CommandTargetType CommandTargetType => CommandTargetType.Props;
+        public override CommandTargetType CommandTargetType => CommandTargetType.PropEditor;
 
         public IEnumerable<IPropGroup> Groups => _propSource.PropGroups;
 
@@ -202,8 +202,8 @@ namespace ProPresenter.ViewModels.Editor
 
             // Changes to the slide's background flag and color also raise notifications for the
             // primary-background properties and the composite Background.
-            LinkProperties(nameof(UseBackgroundColor), [nameof(UsePrimaryBackground), nameof(Background)]);
-            LinkProperties(nameof(BackgroundColor), [nameof(PrimaryBackgroundColor), nameof(Background)]);
+            LinkProperties(nameof(ProPresenter.DO.Slide.SlideBase.UseBackgroundColor), [nameof(UsePrimaryBackground), nameof(Background)]);
+            LinkProperties(nameof(ProPresenter.DO.Slide.SlideBase.BackgroundColor), [nameof(PrimaryBackgroundColor), nameof(Background)]);
         }
 
         private void OnAddCommandExecuted(TemplateSlide template)
@@ -271,7 +271,7 @@ namespace ProPresenter.ViewModels.Editor
 
             // The pasted cues are mapped back to their CustomSlides so the new items become the
             // selection.
-            var pastedItems = PasteStrategy.PasteSlides(SelectedPropGroup, anchor)
+            var pastedItems = PasteStrategy.PasteSlides<IPropGroup, IPropCue>(SelectedPropGroup, anchor)
                 .Select(c => (c.SlideAction as SlideAction)?.Slide)
                 .OfType<CustomSlide>().ToArray();
 

@@ -88,8 +88,8 @@ public class PropsInspectorVM : LinkedNotifyPropertyChangedBase, IPropsInspector
     /// <inheritdoc />
     public Func<Vector2<double>, bool> ConfirmResize => s => MessageDialogService.ShowDialog(string.Empty
         , LocalizedStrings.Get("EDITOR_PROP_INSPECTOR_RESIZE_alert")
-        , DefaultButtons.OkCancel
-        , DefaultButtons.Ok, null, null) == DefaultButtons.Ok;
+        , DefaultButtons.OK | DefaultButtons.Cancel
+        , DefaultButtons.OK, null, null) == DefaultButtons.OK;
 
     /// <inheritdoc />
     public ICommand<ColorPair> ColorChangeStartedCommand => new RelayCommand<ColorPair>(c =>

@@ -164,7 +164,7 @@ namespace ProPresenter.ViewModels.Editor
 			set
 			{
 				// All selected shapes change in a single undo step.
-				UndoStack?.BeginCommit(UndoActionTypes.SetElementFeatheringEnabled.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementFeatherEnabled.ToAction());
 				SelectedElements.ForEach(delegate (BezierPath e)
 				{
 					e.Feather.IsEnabled = value;
@@ -183,7 +183,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetElementFeatheringRadius.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementFeatherRadius.ToAction());
 				SelectedElements.ForEach(delegate (BezierPath e)
 				{
 					e.Feather.Radius = value;
@@ -280,7 +280,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetElementLocked.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementLocked.ToAction());
 				_selectedCanvasElements?.ForEach(delegate (ICanvasElement e)
 				{
 					e.IsLocked = value;
@@ -298,7 +298,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetElementHidden.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementHidden.ToAction());
 				_selectedCanvasElements?.ForEach(delegate (ICanvasElement e)
 				{
 					e.IsHidden = value;
@@ -316,7 +316,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetElementAspectRatioLocked.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementAspectRatioLocked.ToAction());
 				_selectedCanvasElements?.ForEach(delegate (ICanvasElement e)
 				{
 					e.IsAspectRatioLocked = value;
@@ -342,7 +342,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetFlipping.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementFlip.ToAction());
 				// Only the horizontal bit is set or cleared; the vertical flip is kept.
 				if (value)
 				{
@@ -371,7 +371,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetFlipping.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementFlip.ToAction());
 				// Only the vertical bit is set or cleared; the horizontal flip is kept.
 				if (value)
 				{
@@ -416,7 +416,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetFillVisibility.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementFillEnabled.ToAction());
 				// Both the fill and its link are switched so the getter above reports the new
 				// value either way.
 				SelectedElements.OfType<ClosedBezierPath>().ForEach(delegate (ClosedBezierPath e)
@@ -440,7 +440,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetStrokeVisibility.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementStrokeEnabled.ToAction());
 				SelectedElements.ForEach(delegate (BezierPath e)
 				{
 					e.Stroke.IsEnabled = value;
@@ -460,7 +460,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetShadowVisibility.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementShadowEnabled.ToAction());
 				SelectedElements.ForEach(delegate (BezierPath e)
 				{
 					e.Shadow.IsEnabled = value;
@@ -490,6 +490,11 @@ namespace ProPresenter.ViewModels.Editor
 			}
 		}
 
+		/// <summary>
+		/// The fill types a user picks by name: those with a localized title.
+		/// </summary>
+		public IEnumerable<FillType> AvailableFillTypes { get; } = [FillType.Solid, FillType.Gradient, FillType.Media, FillType.Live, FillType.HTML, FillType.BackgroundEffectBlur, FillType.BackgroundEffectInvert];
+
 		public FillType FillType
 		{
 			get
@@ -499,7 +504,7 @@ namespace ProPresenter.ViewModels.Editor
 			set
 			{
 				// Everything inside this block is recorded as one undoable transaction.
-				using (UndoStack?.Transaction(UndoActionTypes.ChangeFillType.ToAction()))
+				using (UndoStack?.Transaction(UndoActionTypes.ElementFill.ToAction()))
 				{
 					List<ITrackedMedia> mediaToRemove = new List<ITrackedMedia>();
 					SelectedSlide.ThrowWhenNull("SelectedSlide");
@@ -533,20 +538,20 @@ namespace ProPresenter.ViewModels.Editor
 					{
 						// Replaced media is removed from the media service without being
 						// destroyed, so undo can add it back.
-						x.RemoveFromMediaService(destroyMedia: false, approvedSave: true);
+						x.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
 					});
 					// Undo adds the replaced media back; redo removes it again.
 					UndoStack?.Commit(delegate
 					{
 						mediaToRemove.ForEach(delegate (ITrackedMedia x)
 						{
-							x.AddToMediaServiceAndApplyTransform(approvedSave: true);
+							x.AddToMediaServiceAndApplyTransform(userInitiated: true);
 						});
 					}, delegate
 					{
 						mediaToRemove.ForEach(delegate (ITrackedMedia x)
 						{
-							x.RemoveFromMediaService(destroyMedia: false, approvedSave: true);
+							x.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
 						});
 					});
 					OnPropertyChanged("Fill");
@@ -564,7 +569,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetStrokeStyle.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementStrokeStyle.ToAction());
 				SelectedElements.OfType<BezierPath>().ForEach(delegate (BezierPath e)
 				{
 					e.Stroke.Style = value;
@@ -582,7 +587,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetStrokeColor.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementStrokeColor.ToAction());
 				SelectedElements.OfType<BezierPath>().ForEach(delegate (BezierPath e)
 				{
 					e.Stroke.StrokeColor = value;
@@ -600,7 +605,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			set
 			{
-				UndoStack?.BeginCommit(UndoActionTypes.SetStrokeThickness.ToAction());
+				UndoStack?.BeginCommit(UndoActionTypes.ElementStrokeThickness.ToAction());
 				SelectedElements.OfType<BezierPath>().ForEach(delegate (BezierPath e)
 				{
 					e.Stroke.StrokeThickness = value;
@@ -655,11 +660,11 @@ namespace ProPresenter.ViewModels.Editor
 				{
 					if (fill is MediaFill mediaFill)
 					{
-						yield return mediaFill.Media.ToCue(_app, _outputRepository.AvailableTransitions, isLiveVideoCue: false);
+						yield return mediaFill.Media.ToCue(_app, _outputRepository.AvailableTransitions);
 					}
 					else if (fill is LiveVideoFill liveVideoFill)
 					{
-						yield return liveVideoFill.LiveVideo.ToCue(_app, _outputRepository.AvailableTransitions, isLiveVideoCue: true);
+						yield return liveVideoFill.LiveVideo.ToCue(_app, _outputRepository.AvailableTransitions, supportsPlaybackMarkers: false);
 					}
 				}
 			}
@@ -984,7 +989,7 @@ namespace ProPresenter.ViewModels.Editor
 				return;
 			}
 			// The FillType change and the media swap are recorded as one undo step.
-			UndoStack?.BeginCommit(UndoActionTypes.SetBezierPathFillFileMedia.ToAction());
+			UndoStack?.BeginCommit(UndoActionTypes.ElementMediaFillMedia.ToAction());
 			FillType = FillType.File;
 			List<ITrackedMedia> mediaToAdd = new List<ITrackedMedia>();
 			List<ITrackedMedia> mediaToRemove = new List<ITrackedMedia>();
@@ -1016,7 +1021,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			mediaToRemove.ForEach(delegate(ITrackedMedia x)
 			{
-				x.RemoveFromMediaService(destroyMedia: false, approvedSave: true);
+				x.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
 			});
 			mediaToAdd.ForEach(delegate(ITrackedMedia x)
 			{
@@ -1031,21 +1036,21 @@ namespace ProPresenter.ViewModels.Editor
 			{
 				mediaToAdd.ForEach(delegate(ITrackedMedia x)
 				{
-					x.RemoveFromMediaService(destroyMedia: false, approvedSave: true);
+					x.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
 				});
 				mediaToRemove.ForEach(delegate(ITrackedMedia x)
 				{
-					x.AddToMediaServiceAndApplyTransform(approvedSave: true);
+					x.AddToMediaServiceAndApplyTransform(userInitiated: true);
 				});
 			}, delegate
 			{
 				mediaToRemove.ForEach(delegate(ITrackedMedia x)
 				{
-					x.RemoveFromMediaService(destroyMedia: false, approvedSave: true);
+					x.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
 				});
 				mediaToAdd.ForEach(delegate(ITrackedMedia x)
 				{
-					x.AddToMediaServiceAndApplyTransform(approvedSave: true);
+					x.AddToMediaServiceAndApplyTransform(userInitiated: true);
 				});
 			});
 			OnPropertyChanged("Fill");

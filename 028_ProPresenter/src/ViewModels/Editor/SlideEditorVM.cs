@@ -46,7 +46,6 @@ namespace ProPresenter.ViewModels.Editor
     using ProPresenter.UI.Commands;
     using ProPresenter.UI.SlideEditor;
     using ProPresenter.UI.SlideEditor.Pens;
-    using ProPresenter.UI.Themes;
     using ProPresenter.UI.Thumbnails;
     using ProPresenter.UI.ViewModels;
     using ProPresenter.UI.ViewModels.Editor;
@@ -73,6 +72,15 @@ namespace ProPresenter.ViewModels.Editor
     using Pro.Text;
     using Pro.UI.Components;
     using Pro.UI.DialogService;
+    // 029 holds an older copy of these contracts in ProPresenter.UI.ViewModels; this editor implements the Editor ones
+    using ISlideEditorVM = ProPresenter.UI.ViewModels.Editor.ISlideEditorVM;
+    using IDocumentInspectorVM = ProPresenter.UI.ViewModels.Editor.IDocumentInspectorVM;
+    using ISlideInspectorVM = ProPresenter.UI.ViewModels.Editor.ISlideInspectorVM;
+    using ITemplateSlideInspectorVM = ProPresenter.UI.ViewModels.Editor.ITemplateSlideInspectorVM;
+    using IPropsInspectorVM = ProPresenter.UI.ViewModels.Editor.IPropsInspectorVM;
+    using IShapeInspectorVM = ProPresenter.UI.ViewModels.Editor.IShapeInspectorVM;
+    using ITextInspectorVM = ProPresenter.UI.ViewModels.Editor.ITextInspectorVM;
+    using ITextLinkVM = ProPresenter.UI.ViewModels.Editor.ITextLinkVM;
 
     public abstract class SlideEditorVM : LinkedNotifyPropertyChangedBase, ISlideEditorVM
     {
@@ -162,8 +170,8 @@ namespace ProPresenter.ViewModels.Editor
 
             switch (CommandTargetType)
             {
-                case CommandTargetType.Template:
-                    TextInspectorVM.CommandTargetType = CommandTargetType.TemplateText;
+                case CommandTargetType.TemplateEditor:
+                    TextInspectorVM.CommandTargetType = CommandTargetType.TemplateTextInspector;
                     break;
                 case CommandTargetType.TemplateMessage:
                     TextInspectorVM.CommandTargetType = CommandTargetType.TemplateMessageText;
@@ -262,9 +270,9 @@ namespace ProPresenter.ViewModels.Editor
 
         public Pro.UI.Components.ICommand<InsertEditorObjectSourceType> AddMediaCommand => new RelayCommand<InsertEditorObjectSourceType>(OnAddMediaCommand);
 
-        public Pro.UI.Components.ICommand<(FileInfo[] Files, Pro.Common.Mathematics.Vector2<double> Position)> ImportMediaCommand => new RelayCommand<(FileInfo[], Pro.Common.Mathematics.Vector2<double>)>(OnImportMediaCommand);
+        public Pro.UI.Components.ICommand<(FileInfo[] fileInfos, Pro.Common.Mathematics.Vector2<double>)> ImportMediaCommand => new RelayCommand<(FileInfo[], Pro.Common.Mathematics.Vector2<double>)>(OnImportMediaCommand);
 
-        public Pro.UI.Components.ICommand<(IStickerVM Sticker, Pro.Common.Mathematics.Vector2<double> Position)> ImportStickerCommand => new RelayCommand<(IStickerVM, Pro.Common.Mathematics.Vector2<double>)>(OnImportStickerCommand);
+        public Pro.UI.Components.ICommand<(IStickerVM, Pro.Common.Mathematics.Vector2<double>)> ImportStickerCommand => new RelayCommand<(IStickerVM, Pro.Common.Mathematics.Vector2<double>)>(OnImportStickerCommand);
 
         public Pro.UI.Components.ICommand<InsertEditorObjectSourceType> ActivatePenCommand => new RelayCommand<InsertEditorObjectSourceType>(OnActivatePenCommand);
 
@@ -400,19 +408,19 @@ namespace ProPresenter.ViewModels.Editor
         });
 
         public ICommand BringForwardElementsCommand => new RelayCommand(
-            () => ChangeElementZOrder(ZOrderDirection.Forwards),
+            () => ChangeElementZOrder(ZOrderDirection.Forward),
             () => SelectedSlideElements.Any());
 
         public ICommand BringToFrontElementsCommand => new RelayCommand(
-            () => ChangeElementZOrder(ZOrderDirection.ToFront),
+            () => ChangeElementZOrder(ZOrderDirection.Front),
             () => SelectedSlideElements.Any());
 
         public ICommand SendBackwardElementsCommand => new RelayCommand(
-            () => ChangeElementZOrder(ZOrderDirection.Backwards),
+            () => ChangeElementZOrder(ZOrderDirection.Backward),
             () => SelectedSlideElements.Any());
 
         public ICommand SendToBackElementsCommand => new RelayCommand(
-            () => ChangeElementZOrder(ZOrderDirection.ToBack),
+            () => ChangeElementZOrder(ZOrderDirection.Back),
             () => SelectedSlideElements.Any());
 
         public ICommand CreateNewSlideFromSelectedSlideCommand => new RelayCommand(CreateNewSlideFromSelectedSlideCommandExecuted, () => SelectedSlide is not null);
@@ -700,7 +708,7 @@ namespace ProPresenter.ViewModels.Editor
 
                 if (SelectedCanvasElements.Any())
                 {
-                    result |= InspectorTab.Shaping;
+                    result |= InspectorTab.Shape;
                 }
                 else
                 {
@@ -756,10 +764,10 @@ namespace ProPresenter.ViewModels.Editor
                 var availableTabs = AvailableInspectorTabs;
                 // If the remembered tab is no longer available, the other shape-related tab is
                 // chosen.
-                if (_selectedShapeTab == InspectorTab.Shaping && !availableTabs.HasFlag(InspectorTab.Shaping))
+                if (_selectedShapeTab == InspectorTab.Shape && !availableTabs.HasFlag(InspectorTab.Shape))
                     _selectedShapeTab = InspectorTab.Text;
                 else if (_selectedShapeTab == InspectorTab.Text && !availableTabs.HasFlag(InspectorTab.Text))
-                    _selectedShapeTab = InspectorTab.Shaping;
+                    _selectedShapeTab = InspectorTab.Shape;
                 return _selectedShapeTab;
             }
         }
@@ -782,7 +790,7 @@ namespace ProPresenter.ViewModels.Editor
                 // If the remembered tab is not offered for the current selection and mode, Shaping
                 // is used as the fallback.
                 if (!AvailableInspectorTabs.HasFlag(selectedTab))
-                    return InspectorTab.Shaping;
+                    return InspectorTab.Shape;
 
                 return selectedTab;
             }
@@ -802,7 +810,7 @@ namespace ProPresenter.ViewModels.Editor
                     case InspectorTab.Prop:
                         _selectedPropTab = value;
                         break;
-                    case InspectorTab.Shaping:
+                    case InspectorTab.Shape:
                     case InspectorTab.Text:
                         _selectedShapeTab = value;
                         break;
@@ -868,7 +876,7 @@ namespace ProPresenter.ViewModels.Editor
 
         public ViewportRequestor ViewportRequestor { get; } = new();
 
-        public static IEnumerable<TimerData> Timers => TimerDocument.Timers;
+        public static IEnumerable<TimerData> Timers => DataVault.TimerDocument.Timers;
 
         protected virtual string? MediaRoot =>
             _advancedSettings.ManageMediaAutomatically ? CommonPaths.MediaAssets : null;
@@ -893,13 +901,13 @@ namespace ProPresenter.ViewModels.Editor
         /// Get the scale behavior for the background image if there is any
         /// </summary>
         public ScaleBehavior BackgroundImageScale =>
-            GetMediaActions()?.Select(x => x.Media).OfType<IDrawMedia>().FirstOrDefault()?.Drawing.ScaleBehavior ?? ScaleBehavior.Fit;
+            GetMediaActions()?.Select(x => x.Media).OfType<IDrawMedia>().FirstOrDefault()?.Drawing.ScaleBehavior ?? ScaleBehavior.ScaleToFit;
 
         /// <summary>
         /// Get the scale alignment for the background image if there is any
         /// </summary>
         public ScaleAlignment BackgroundImageAlignment =>
-            GetMediaActions()?.Select(x => x.Media).OfType<IDrawMedia>().FirstOrDefault()?.Drawing.EffectiveScaleAlignment ?? ScaleAlignment.Center;
+            GetMediaActions()?.Select(x => x.Media).OfType<IDrawMedia>().FirstOrDefault()?.Drawing.EffectiveScaleAlignment ?? ScaleAlignment.MiddleCenter;
         #endregion
 
         #region Commands
@@ -981,7 +989,7 @@ namespace ProPresenter.ViewModels.Editor
         protected void TriggerSlide(ArrangedCue slide, bool liveEditRetrigger = false)
         {
             CancelScheduledLiveEditRetrigger();
-            EditorService.TriggerSlide(slide, suppressPlaylist: true, suppressGotoNext: ShouldSuppressGotoNext(), fromLiveEditRetrigger: liveEditRetrigger);
+            EditorService.TriggerSlide(slide, true, ShouldSuppressGotoNext(), liveEditRetrigger);
         }
 
         protected virtual bool ShouldSuppressGotoNext() => true;
@@ -1048,7 +1056,7 @@ namespace ProPresenter.ViewModels.Editor
         private InspectorTab _selectedDocumentTab = InspectorTab.Timeline;
         private InspectorTab _selectedPropTab = InspectorTab.Prop;
         private InspectorTab _selectedTemplateTab = InspectorTab.Element;
-        private InspectorTab _selectedShapeTab = InspectorTab.Shaping;
+        private InspectorTab _selectedShapeTab = InspectorTab.Shape;
         private double _zoomFactor = Settings.ZoomFactor;
         private int _ignoreSelectionChanges;
         private string _penHelperText = string.Empty;
@@ -1061,7 +1069,7 @@ namespace ProPresenter.ViewModels.Editor
         private InsertEditorObjectSourceType _insertionSource;
         const double STICKER_SIZE_FRACTION_OF_SLIDE = 0.25;
 
-        protected void AddNewElement(BezierPath newShape, InsertEditorObjectSourceType insertionSource = InsertEditorObjectSourceType.Other)
+        protected void AddNewElement(BezierPath newShape, InsertEditorObjectSourceType insertionSource = InsertEditorObjectSourceType.None)
         {
             if (SelectedSlide is null)
                 throw new InvalidOperationException($"{nameof(SelectedSlide)} must be non null");
@@ -1071,7 +1079,7 @@ namespace ProPresenter.ViewModels.Editor
             // In Overlay mode, a solid fill on a new closed shape is forced to black.
             if (newShape.PathType == BezierPathType.Closed && EditMode == EditMode.Overlay)
             {
-                if (newShape is ClosedBezierPath cbp && cbp.Fill.Type == FillType.Solid)
+                if (newShape is ClosedBezierPath cbp && cbp.Fill.Type == ProPresenter.DO.Slide.Custom.Elements.Fills.FillType.Solid)
                     ((SolidColorFill)cbp.Fill).Color = Colors.Black;
             }
 
@@ -1100,8 +1108,8 @@ namespace ProPresenter.ViewModels.Editor
             {
                 // A bit weird, but we need to know that we opened some menu to add an element so we can mark it as trackable event when we AddNewElement,
                 // but the user will never want to do a "same source" action from the menu so we need to be able to know differently.
-                var newInsertion = parameter.InsertionSource == InsertEditorObjectSourceType.Other
-                    ? InsertEditorObjectSourceType.OtherMenu
+                var newInsertion = parameter.InsertionSource == InsertEditorObjectSourceType.None
+                    ? InsertEditorObjectSourceType.EditorMainMenu
                     : parameter.InsertionSource;
 
                 AddNewElement(ElementHelper.ConstructShape(shapeType, FactoryProvider, SelectedSlide.Size), newInsertion);
@@ -1195,7 +1203,7 @@ namespace ProPresenter.ViewModels.Editor
             VisualMedia media,
             Vector2<double> size,
             Vector2<double>? position,
-            InsertEditorObjectSourceType insertionSource = InsertEditorObjectSourceType.Other)
+            InsertEditorObjectSourceType insertionSource = InsertEditorObjectSourceType.None)
         {
             var shape = new RectangleShape(FactoryProvider)
             {
@@ -1260,10 +1268,10 @@ namespace ProPresenter.ViewModels.Editor
 
                 PlaceImportedVisual(slide, media, dropPosition, insertionSource);
 
-                media.AddToMediaService();
+                media.AddToMediaService(true);
             })
             {
-                ImportIntent = MediaImportIntent.Normal,
+                ImportIntent = MediaImportIntent.NewOccurrence,
                 TargetFolder = MediaRoot,
                 ForceManageMedia = forceManageMedia,
             })).StartImport();
@@ -1407,11 +1415,11 @@ namespace ProPresenter.ViewModels.Editor
         private void MaybeInitializeElementSettings(SlideMenuTextMode slideMode, ClosedBezierPath element)
         {
             //Timeline mode is super custom, we want to default to chords enabled (a feature that makes very little sense in slide editor mode), so assuming we hit this case initialize that info
-            if (slideMode == SlideMenuTextMode.MusicChord)
+            if (slideMode == SlideMenuTextMode.TextAndChords)
             {
                 element.Text.Settings.ChordPro.Enabled = true;
                 element.Text.Settings.ChordPro.Color = App.MultiTracksChordNotationTextColor;
-                element.Text.Settings.ChordPro.Notation = ChordProNotationType.Nashville;
+                element.Text.Settings.ChordPro.Notation = ChordProNotationType.Numbers;
             }
         }
 
@@ -1420,7 +1428,7 @@ namespace ProPresenter.ViewModels.Editor
             if (parameters?.SlideMenuTextMode is SlideMenuTextMode mode)
             {
 
-                var element = GenerateLinkedElement(mode == SlideMenuTextMode.Text ? new(500, 400) : new(500, 150),
+                var element = GenerateLinkedElement(mode == SlideMenuTextMode.TextOnly ? new(500, 400) : new(500, 150),
                     null,
                     new SlideTextLinkedObject(SlideTargetSourceMode.Current, mode.ToSlideTextSourceMode()));
 
@@ -1435,7 +1443,7 @@ namespace ProPresenter.ViewModels.Editor
             if (parameters?.SlideMenuTextMode is SlideMenuTextMode mode)
             {
 
-                var element = GenerateLinkedElement(mode == SlideMenuTextMode.Text ? new(500, 400) : new(500, 150),
+                var element = GenerateLinkedElement(mode == SlideMenuTextMode.TextOnly ? new(500, 400) : new(500, 150),
                     null,
                     new SlideTextLinkedObject(SlideTargetSourceMode.Next, mode.ToSlideTextSourceMode()));
 
@@ -1512,7 +1520,7 @@ namespace ProPresenter.ViewModels.Editor
                 {
                     Size = new Vector2<double>(600, 300),
                     CornerRadius = 0.4,
-                    Stroke = new Stroke { IsEnabled = true, StrokeColor = Colors.White, StrokeThickness = 3, Style = StrokeStyle.Solid },
+                    Stroke = new Stroke { IsEnabled = true, StrokeColor = Colors.White, StrokeThickness = 3, Style = StrokeStyle.SolidLine },
                 };
 
                 element.Fill.IsEnabled = true;
@@ -1539,7 +1547,7 @@ namespace ProPresenter.ViewModels.Editor
                 {
                     Size = new Vector2<double>(600, 300),
                     CornerRadius = 0.4,
-                    Stroke = new Stroke { IsEnabled = true, StrokeColor = Colors.White, StrokeThickness = 3, Style = StrokeStyle.Solid },
+                    Stroke = new Stroke { IsEnabled = true, StrokeColor = Colors.White, StrokeThickness = 3, Style = StrokeStyle.SolidLine },
                 };
 
                 element.Fill.IsEnabled = true;
@@ -1582,7 +1590,7 @@ namespace ProPresenter.ViewModels.Editor
                     IsEnabled = true,
                     StrokeColor = (Pro.UI.Themes.Brushes.GetBrush(Pro.UI.Themes.Brushes.DefaultElementStroke) as SolidColorBrush)?.Color ?? Colors.Transparent,
                     StrokeThickness = 3,
-                    Style = StrokeStyle.Solid,
+                    Style = StrokeStyle.SolidLine,
                 },
             };
 
@@ -1718,7 +1726,7 @@ namespace ProPresenter.ViewModels.Editor
                         ts.Text.IterateAllRuns((_, r) => r.Settings.Owner = TextOwner.Element);
                 }
 
-                PublishAnalytics(pasteResult.Item1, InsertEditorObjectSourceType.Paste);
+                PublishAnalytics(pasteResult.Item1, InsertEditorObjectSourceType.EditorCopyPaste);
 
                 if (updateSelectedCanvasElements)
                     SelectedCanvasElements.Add(pasteResult.Item1);
@@ -2017,7 +2025,7 @@ namespace ProPresenter.ViewModels.Editor
 
         private void OnOverlayEditCommand(ClosedBezierPath? element)
         {
-            OverlayShownEvent.Publish(element is null ? OverlayShowSource.Menu : OverlayShowSource.Canvas);
+            OverlayShownEvent.Publish(element is null ? OverlayShowSource.PlusButtonMenu : OverlayShowSource.DoubleClick);
             OverlayEditorVM.Element = element ?? SelectedCanvasElements.FirstOrDefaultOf<ClosedBezierPath>();
         }
 
@@ -2109,12 +2117,14 @@ namespace ProPresenter.ViewModels.Editor
         /// </summary>
         static void PublishAnalytics(SlideElementBase elementType, InsertEditorObjectSourceType fromInsertionSource)
         {
-            if (fromInsertionSource == InsertEditorObjectSourceType.Other)
+            if (fromInsertionSource == InsertEditorObjectSourceType.None)
                 return;
 
             var published = GetInsertedTypeForAnalytics(elementType);
+            // The analytics event holds its own copies of the two enums, with the same members in the same order.
             if (published is InsertedTypes p)
-                EditorObjectAddedEvent.Publish(fromInsertionSource, p);
+                EditorObjectAddedEvent.Publish((ProPresenter.DO.Analytics.Events.TrackedEvents.EditorToolbar.InsertEditorObjectSourceType)fromInsertionSource,
+                    (ProPresenter.DO.Analytics.Events.TrackedEvents.EditorToolbar.InsertedTypes)p);
         }
 
         /// <summary>
@@ -2126,34 +2136,34 @@ namespace ProPresenter.ViewModels.Editor
         {
             return elementType switch
             {
-                TextShape => InsertedTypes.RegularText,
-                RhombusShape or DoubleArrowShape or EllipseShape or IsoscelesTriangleShape or PolygonShape or RightArrowShape or RightTriangleShape or StarShape => InsertedTypes.RegularShapes,
-                CustomShape => InsertedTypes.CustomShape,
-                RectangleShape rs when rs.Fill is HTMLFill => InsertedTypes.HTML,
-                RectangleShape rs when rs.Fill is LiveVideoFill => InsertedTypes.VideoInput,
-                RectangleShape rs when rs.Fill is MediaFill => InsertedTypes.DynamicMedia,
-                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.ForegroundColor => InsertedTypes.ForegroundLink,
-                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.BackgroundColor => InsertedTypes.BackgroundLink,
-                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.StatusColor => InsertedTypes.CaptureStatus,
+                TextShape => InsertedTypes.EditorText,
+                RhombusShape or DoubleArrowShape or EllipseShape or IsoscelesTriangleShape or PolygonShape or RightArrowShape or RightTriangleShape or StarShape => InsertedTypes.EditorShape,
+                CustomShape => InsertedTypes.EditorCustomShape,
+                RectangleShape rs when rs.Fill is HTMLFill => InsertedTypes.EditorWeb,
+                RectangleShape rs when rs.Fill is LiveVideoFill => InsertedTypes.EditorVideoInput,
+                RectangleShape rs when rs.Fill is MediaFill => InsertedTypes.EditorMedia,
+                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.ForegroundColor => InsertedTypes.EditorShape,
+                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.BackgroundColor => InsertedTypes.EditorShape,
+                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.CaptureStatusColor => InsertedTypes.EditorCaptureStatus,
                 RectangleShape { FillLink.IsEnabled: true } rs when string.IsNullOrWhiteSpace(rs.FillLink.DisplayText) => null,
-                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.TargetSourceMode == SlideTargetSourceMode.Next => InsertedTypes.StageNextSlide,
-                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.TargetSourceMode == SlideTargetSourceMode.Current => InsertedTypes.StageCurrentSlide,
-                RectangleShape { FillLink.IsEnabled: true } => InsertedTypes.RegularShapes,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.EvriVel => InsertedTypes.Timer,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.StageCurrentSlide => InsertedTypes.StageCurrentSlide,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.StageNextSlide => InsertedTypes.StageNextSlide,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.StageAudioCountDown => InsertedTypes.StageAudioCountdown,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.PlaybackMarker => InsertedTypes.StageMarkerPlaycount,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.Clocks => InsertedTypes.StageSystemClock,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.StageVideoCountDown => InsertedTypes.StageCountdown,
-                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.LiveTimecode => InsertedTypes.TimecodeText,
-                RectangleShape => InsertedTypes.RegularShapes,
-                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.GroupColor => InsertedTypes.LabelGroup,
-                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.SlideLabelColor => InsertedTypes.LabelSlideLibrary,
-                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.StageMessages => InsertedTypes.ActiveMessage,
-                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.ActiveTimerColor => InsertedTypes.ActiveTimerColor,
+                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.TargetSourceMode == SlideTargetSourceMode.Next => InsertedTypes.EditorNextSlide,
+                RectangleShape { FillLink.IsEnabled: true } rs when rs.FillLink.LinkedObject?.TargetSourceMode == SlideTargetSourceMode.Current => InsertedTypes.EditorCurrentSlide,
+                RectangleShape { FillLink.IsEnabled: true } => InsertedTypes.EditorShape,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.Timer => InsertedTypes.EditorTimer,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.CurrentSlide => InsertedTypes.EditorCurrentSlide,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.NextSlide => InsertedTypes.EditorNextSlide,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.AudioCountdown => InsertedTypes.EditorAudioCountdown,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.PlaybackMarkerText => InsertedTypes.EditorPlaybackMarker,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.Clock => InsertedTypes.EditorSystemClock,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.VideoCountdown => InsertedTypes.EditorVideoCountdown,
+                RectangleShape { TextLink.IsEnabled: true } rs when rs.TextLink.LinkedObject?.LinkedTextType == LinkedTextType.TimecodeText => InsertedTypes.EditorTimecode,
+                RectangleShape => InsertedTypes.EditorShape,
+                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.GroupColor => InsertedTypes.EditorGroup,
+                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.SlideLabelColor => InsertedTypes.EditorLabel,
+                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.StageMessages => InsertedTypes.EditorStageMessage,
+                RoundedRectangleShape { FillLink.IsEnabled: true } rrs when rrs.FillLink.LinkedObject?.LinkedFillType == LinkedFillType.ActiveTimerColor => InsertedTypes.EditorTimer,
                 RoundedRectangleShape { FillLink.IsEnabled: true } => null,
-                RoundedRectangleShape => InsertedTypes.RegularShapes,
+                RoundedRectangleShape => InsertedTypes.EditorShape,
                 _ => null,
             };
         }

@@ -36,7 +36,7 @@ namespace ProPresenter.ViewModels.Editor
                 var stack = UndoStack;
                 // Shapes are changed between BeginCommit and EndCommit so the change to all
                 // selected shapes undoes as one step. The stack comes from the first shape only.
-                stack?.BeginCommit(UndoActionTypes.ChangeSlideImageLinkMode.ToAction(false));
+                stack?.BeginCommit(UndoActionTypes.LinkSlideImage.ToAction(false));
                 foreach (var element in SelectedElements)
                 {
                     // A fill already linked to a slide image keeps its object and only has its

@@ -43,6 +43,8 @@ using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.Thumbnails;
 using Key = System.Windows.Input.Key;
 using ICommand = System.Windows.Input.ICommand;
+// 029 holds an older copy of this contract in ProPresenter.UI.ViewModels; the slide editor uses the Editor one
+using ISlideInspectorVM = ProPresenter.UI.ViewModels.Editor.ISlideInspectorVM;
 #nullable enable
 
 namespace ProPresenter.ViewModels.Editor;
@@ -249,7 +251,7 @@ public partial class SlideInspectorVM : ObservableObject, ISlideInspectorVM {
                 using var pdf = new PdfRenderer(filename);
                 if (pdf.PageCount > 1) {
                     var dlg = new PdfViewerDialog(pdf);
-                    if (DialogHelper.ShowDialog(dlg, positionProvider: new PdfViewerDialogPositionProvider()))
+                    if (DialogHelper.ShowDialog(dlg, null, positionProvider: new PdfViewerDialogPositionProvider()))
                         SelectedSlide?.ChangeChordChart(filename, dlg.SelectedPageNumber);
                     return;
                 }

@@ -35,7 +35,7 @@ namespace ProPresenter.ViewModels.Editor {
         /// Falls back to DisplaySlide when the first path has no label-colour link; setting writes
         /// to every selected path.
         /// </summary>
-        public SlideTargetSourceMode TargetSource { get => SlideLabelColorLinkedObject?.TargetSource ?? SlideTargetSourceMode.DisplaySlide; set => OnTargetSourceChanged(value); }
+        public SlideTargetSourceMode TargetSource { get => SlideLabelColorLinkedObject?.TargetSource ?? SlideTargetSourceMode.Current; set => OnTargetSourceChanged(value); }
 
         public SlideLabelColorFillLinkVM(ObservableCollection<ICanvasElement> selectedElements) {
             _selectedElements = selectedElements;
@@ -56,7 +56,7 @@ namespace ProPresenter.ViewModels.Editor {
         /// other link is replaced by a new one.
         /// </summary>
         private void OnTargetSourceChanged(SlideTargetSourceMode value) {
-            UndoStack?.BeginCommit(UndoActionTypes.LinkFillColorSlideLabelSource.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.SlideLabelSource.ToAction());
 
             foreach (var element in FillLinks) {
                 if (element.LinkedObject is SlideLabelColorLinkedObject slo)

@@ -33,17 +33,17 @@ namespace ProPresenter.ViewModels.Editor {
             get => SlideTextLinkedObject?.TextSourceMode ?? SlideTextSourceMode.AllSlides;
             // Each setter passes on the other two current values, read from the first path, so one
             // edit also copies those values to every selected path.
-            set => UpdateSlideTextLinks(value, PreserveNotesFormat, ElementMatchPattern, UndoActionTypes.LinkTextChange);
+            set => UpdateSlideTextLinks(value, PreserveNotesFormat, ElementMatchPattern, UndoActionTypes.LinkSlideText);
         }
 
         public bool PreserveNotesFormat {
             get => SlideTextLinkedObject?.PreserveNotesFormat ?? false;
-            set => UpdateSlideTextLinks(SlideTextSourceMode, value, ElementMatchPattern, UndoActionTypes.UpdatePreserveSlideNotesFormatting);
+            set => UpdateSlideTextLinks(SlideTextSourceMode, value, ElementMatchPattern, UndoActionTypes.PreserveNotesFormat);
         }
 
         public string ElementMatchPattern {
             get => SlideTextLinkedObject?.ElementMatchPattern ?? string.Empty;
-            set => UpdateSlideTextLinks(SlideTextSourceMode, PreserveNotesFormat, value, UndoActionTypes.UpdateRegex);
+            set => UpdateSlideTextLinks(SlideTextSourceMode, PreserveNotesFormat, value, UndoActionTypes.LinkElementPattern);
         }
 
         public SlideTextLinkVM(ObservableCollection<ICanvasElement> selectedElements) {

@@ -131,7 +131,7 @@ internal sealed class StickerModificationTracker {
         private void OnTransportPropertyChanged(object? sender, PropertyChangedEventArgs e) {
             if (e.PropertyName == nameof(TransportProperties.PlaybackBehaviorType) && !_playbackModeChanged) {
                 _playbackModeChanged = true;
-                _analytics.Modified(StickerModification.ChangedPlaybackMode);
+                _analytics.Modified(StickerModification.PlaybackMode);
             }
         }
     }

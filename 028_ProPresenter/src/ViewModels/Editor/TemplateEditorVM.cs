@@ -47,7 +47,7 @@ namespace ProPresenter.ViewModels.Editor
 
 		public ObservableCollection<SlideContainerBase> SlideContainers { get; } = [];
 
-		public override CommandTargetType CommandTargetType => CommandTargetType.Target;
+		public override CommandTargetType CommandTargetType => CommandTargetType.TemplateEditor;
 
 		public ThemeCollection Themes { get; }
 
@@ -216,7 +216,7 @@ namespace ProPresenter.ViewModels.Editor
 			// only acts on undo and puts back the selection from before the drop. The second only
 			// acts on redo and selects the dropped slides. Selection changes are ignored in
 			// between so the steps of the move itself do not enter the undo stack.
-			Theme.UndoStack.BeginCommit(UndoActionTypes.DragDropSlides.ToAction());
+			Theme.UndoStack.BeginCommit(UndoActionTypes.MoveTemplates.ToAction());
 			StartIgnoringSelection();
 			Theme.UndoStack.Commit(() =>
 			{
@@ -285,10 +285,10 @@ namespace ProPresenter.ViewModels.Editor
 						var linked = e.TextLink.LinkedObject;
 						if (linked is null)
 							return false;
-						return linked.LinkedTextType == LinkedTextType.RalvaviaCopyright;
+						return linked.LinkedTextType == LinkedTextType.RALVAVIATemplate;
 					}) != true)
 				{
-					MessageDialogService.ShowDialog(string.Empty, $"{LocalizedStrings.Get("EDITOR_RALVAVIA_INSPECTOR_DELETE_DENIED_ALERT_message")}\n\n{LocalizedStrings.Get("EDITOR_RALVAVIA_INSPECTOR_DELETE_DENIED_ALERT_info")}", defaultButton: DefaultButtons.OK);
+					MessageDialogService.ShowDialog(string.Empty, $"{LocalizedStrings.Get("EDITOR_RALVAVIA_INSPECTOR_DELETE_DENIED_ALERT_message")}\n\n{LocalizedStrings.Get("EDITOR_RALVAVIA_INSPECTOR_DELETE_DENIED_ALERT_info")}", DefaultButtons.OK, defaultButton: DefaultButtons.OK);
 					return;
 				}
 			}
@@ -332,7 +332,7 @@ namespace ProPresenter.ViewModels.Editor
 			// nothing is selected.
 			var index = lastSelectedSlide is null ? Slides.Count : Slides.IndexOf(lastSelectedSlide) + 1;
 
-			Theme.UndoStack.BeginCommit(UndoActionTypes.AddTemplateSlide.ToAction());
+			Theme.UndoStack.BeginCommit(UndoActionTypes.AddTemplate.ToAction());
 			StartIgnoringSelection();
 			Theme.UndoStack.Commit(() =>
 			{
@@ -378,31 +378,31 @@ namespace ProPresenter.ViewModels.Editor
 
 			var intervalIndex = Slides.IndexOf(OrderedSelectedSlides.Last()) + 1;
 			var originalSelectedSlides = SelectedSlides.ToArray();
-			Theme.UndoStack.BeginCommit(UndoActionTypes.Paste.ToAction());
+			Theme.UndoStack.BeginCommit(UndoActionTypes.PasteSlide.ToAction());
 
 			StartIgnoringSelection();
 			Theme.UndoStack.Commit(() =>
 			{
 				AllowSelectionForBlock(() => SelectSlides(originalSelectedSlides));
 			}, () => { });
-			var templates = PasteStrategy.PasteSlides(Theme, intervalIndex).ToArray();
+			var templates = PasteStrategy.PasteSlides<Theme, TemplateSlide>(Theme, intervalIndex).ToArray();
 			var pastedSlides = templates.Select(c => c.Slide).ToArray();
 			// The media list is turned into an array once, so undo and redo add and remove exactly
 			// the same media objects. A lazy query would be evaluated again against whatever is
 			// selected later.
 			var mediaToAdd = templates.Select(x => x.MediaAction?.Media).OfType<ITrackedMedia>()
 				.Concat(pastedSlides.SelectMany(x => CustomSlide.GetTrackedMediaFromElements(x.Elements))).ToArray() as IEnumerable<ITrackedMedia>;
-			mediaToAdd.ForEach(x => x.AddToMediaServiceAndApplyTransform());
+			mediaToAdd.ForEach(x => x.AddToMediaServiceAndApplyTransform(true));
 
 			StopIgnoringSelection();
 
 			SelectSlides(pastedSlides);
 			Theme.UndoStack.Commit(() =>
 			{
-				mediaToAdd.ForEach(x => x.RemoveFromMediaService());
+				mediaToAdd.ForEach(x => x.RemoveFromMediaService(false, true));
 			}, () =>
 			{
-				mediaToAdd.ForEach(x => x.AddToMediaServiceAndApplyTransform());
+				mediaToAdd.ForEach(x => x.AddToMediaServiceAndApplyTransform(true));
 				AllowSelectionForBlock(() => SelectSlides(pastedSlides));
 			});
 			Theme.UndoStack.EndCommit(StartIgnoringSelection, StopIgnoringSelection);
@@ -417,7 +417,7 @@ namespace ProPresenter.ViewModels.Editor
 
 			var originalSelectedSlides = SelectedSlides.ToArray();
 
-			Theme.UndoStack.BeginCommit(UndoActionTypes.DeleteTemplateSlide.ToAction());
+			Theme.UndoStack.BeginCommit(UndoActionTypes.RemoveTemplate.ToAction());
 			StartIgnoringSelection();
 			Theme.UndoStack.Commit(() =>
 			{
@@ -430,7 +430,7 @@ namespace ProPresenter.ViewModels.Editor
 				.Concat(SelectedTempletSlides.Select(x => x.MediaAction?.Media).OfType<ITrackedMedia>()).ToArray() as IEnumerable<ITrackedMedia>;
 
 			Theme.Remove(GetTemplatesFromSlides(OrderedSelectedSlides).ToArray());
-			mediaToRemove.ForEach(x => x.RemoveFromMediaService());
+			mediaToRemove.ForEach(x => x.RemoveFromMediaService(false, true));
 			StopIgnoringSelection();
 
 			SelectSlide(previousSlide);
@@ -438,10 +438,10 @@ namespace ProPresenter.ViewModels.Editor
 			{
 				// Undo puts the removed media back in the media service. Redo removes it again and
 				// restores the selection that followed the delete.
-				mediaToRemove.ForEach(x => x.AddToMediaServiceAndApplyTransform());
+				mediaToRemove.ForEach(x => x.AddToMediaServiceAndApplyTransform(true));
 			}, () =>
 			{
-				mediaToRemove.ForEach(x => x.RemoveFromMediaService());
+				mediaToRemove.ForEach(x => x.RemoveFromMediaService(false, true));
 				AllowSelectionForBlock(() => SelectSlide(previousSlide));
 			});
 			Theme.UndoStack.EndCommit(StartIgnoringSelection, StopIgnoringSelection);

@@ -160,7 +160,7 @@ public class TemplateSlideInspectorVM : LinkedNotifyPropertyChangedBase, ITempla
 
         // Adding the media action and registering its tracked media happen inside one undo
         // transaction, so a single undo reverts both.
-        using (SelectedTemplate.UndoStack?.Transaction(UndoActionTypes.MediaBinAddMedia.ToAction()))
+        using (SelectedTemplate.UndoStack?.Transaction(ProPresenter.DO.UndoActionTypes.AddMediaItem.ToAction()))
         {
             media.ApplyImportSetingsForSlideMediaAction(_import);
 
@@ -173,7 +173,7 @@ public class TemplateSlideInspectorVM : LinkedNotifyPropertyChangedBase, ITempla
                 // and the redo step adds it back.
                 SelectedTemplate.UndoStack?.Commit(() =>
                 {
-                    trackedMedia.RemoveFromMediaService(withoutUndo: false, checkReferences: true);
+                    trackedMedia.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
                 }, () =>
                 {
                     trackedMedia.AddToMediaService(true);
@@ -194,7 +194,7 @@ public class TemplateSlideInspectorVM : LinkedNotifyPropertyChangedBase, ITempla
         // reference checks so media still used elsewhere can be kept.
         if (MediaAction.Media is ITrackedMedia media)
         {
-            media.RemoveFromMediaService(withoutUndo: false, checkReferences: true);
+            media.RemoveFromMediaService(deleteAssets: false, userInitiated: true);
         }
 
         SelectedTemplate.Actions.Remove(MediaAction);

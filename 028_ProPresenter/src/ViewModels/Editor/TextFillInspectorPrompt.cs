@@ -13,7 +13,7 @@ namespace ProPresenter.ViewModels.Editor
         {
             return MessageDialogService.ShowDialog<DefaultButtons>(string.Empty,
                             LocalizedStrings.Get("TEXT_INSPECTOR_TEXT_BUILDS_WITH_TEXT_CUT_OUT_ENABLED_ALERT_message") + "\r\n\r\n" +
-                            LocalizedStrings.Get("TEXT_INSPECTOR_TEXT_BUILDS_WITH_TEXT_CUT_OUT_ENABLED_ALERT_info")) == DefaultButtons.OK;
+                            LocalizedStrings.Get("TEXT_INSPECTOR_TEXT_BUILDS_WITH_TEXT_CUT_OUT_ENABLED_ALERT_info"), DefaultButtons.OK | DefaultButtons.Cancel, DefaultButtons.OK) == DefaultButtons.OK;
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace ProPresenter.ViewModels.Editor
         {
             return MessageDialogService.ShowDialog<DefaultButtons>(string.Empty,
                             LocalizedStrings.Get("TEXT_INSPECTOR_SCROLLING_WITH_ADVANCED_TEXT_FILL_ENABLED_ALERT_message") + "\r\n\r\n" +
-                            LocalizedStrings.Get("TEXT_INSPECTOR_SCROLLING_WITH_ADVANCED_TEXT_FILL_ENABLED_ALERT_info")) == DefaultButtons.OK;
+                            LocalizedStrings.Get("TEXT_INSPECTOR_SCROLLING_WITH_ADVANCED_TEXT_FILL_ENABLED_ALERT_info"), DefaultButtons.OK | DefaultButtons.Cancel, DefaultButtons.OK) == DefaultButtons.OK;
         }
     }
 }

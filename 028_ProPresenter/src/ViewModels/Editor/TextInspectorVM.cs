@@ -51,6 +51,11 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
         }
     }
 
+    /// <summary>
+    /// Text styles are offered in the editors the text style facade serves: not for masks or props.
+    /// </summary>
+    public bool ShowTextStyleControls => EditMode is not (EditMode.Mask or EditMode.Prop);
+
     public RunSettings ActiveRunSettings
     {
         get
@@ -227,11 +232,43 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
             OnApplyRunSettingsCommand(new RunSettingsCommandParameters((settings, _, _) =>
             {
                 settings.Fill = newFill;
-            }, undoType));
+            }, undoType, true));
         }
 
         UndoStack?.EndCommit();
         NotifyPropertyChanges();
+    }
+
+    /// <summary>
+    /// Gives the active text a new fill of the chosen type. A cut-out fill and text builds, or an
+    /// advanced fill and scrolling text, don't go together: the user is asked first, and a refusal
+    /// leaves the fill as it was.
+    /// </summary>
+    private void OnChangeTextFillTypeCommand(TextFillType fillType)
+    {
+        var activeElements = GetActiveElements().ToArray();
+        if (activeElements.Length == 0)
+            return;
+
+        bool removeReveal = fillType == TextFillType.CutOut && activeElements.Any(e => e.RevealType != RevealType.None);
+        if (removeReveal && !_prompt.ConfirmRemoveTextReveal())
+            return;
+
+        bool removeScrolling = fillType is not (TextFillType.SolidColor or TextFillType.Gradient)
+                               && activeElements.Any(e => e.TextScroller.ShouldScrollText);
+        if (removeScrolling && !_prompt.ConfirmRemoveTextScrolling())
+            return;
+
+        (TextFillBase fill, Pro.Text.Reversibility.UndoActionTypes undoType) = fillType switch
+        {
+            TextFillType.Gradient => ((TextFillBase)new GradientTextFill(), Pro.Text.Reversibility.UndoActionTypes.TextGradientFill),
+            TextFillType.CutOut => (new CutOutTextFill(), Pro.Text.Reversibility.UndoActionTypes.TextCutoutFill),
+            TextFillType.Media => (new MediaTextFill(), Pro.Text.Reversibility.UndoActionTypes.TextMediaFill),
+            TextFillType.BackgroundInvert => (new BackgroundInvertTextFill(), Pro.Text.Reversibility.UndoActionTypes.TextBackgroundInvertFill),
+            TextFillType.BackgroundBlur => (new BackgroundBlurTextFill(), Pro.Text.Reversibility.UndoActionTypes.TextBackgroundBlurFill),
+            _ => (new SolidTextFill(), Pro.Text.Reversibility.UndoActionTypes.TextSolidFill)
+        };
+        ApplyFill(removeReveal, removeScrolling, activeElements, fill, undoType);
     }
 
     private void OnApplyDocumentSettingsCommand(DocumentSettingsCommandParameters parameters)
@@ -281,9 +318,9 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
                 if (SelectionRanges.ContainsSelection())
                 {
                     var rangeSelectionType = SelectionRanges.GetRangeSelectionType(document);
-                    // Implicit runs are included so that empty or style-only positions inside the
-                    // selection get the change as well.
-                    document.IterateRuns(SelectionRanges, includeImplicits: true, r => parameters.SettingsAction(r.Settings, rangeSelectionType, document));
+                    // Runs partly inside the selection are split, so only the selected text
+                    // gets the change.
+                    document.IterateRuns(SelectionRanges, splitRuns: true, r => parameters.SettingsAction(r.Settings, rangeSelectionType, document));
                 }
                 else
                 {
@@ -292,9 +329,8 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
             }
             else
             {
-                // Outside edit mode, every run in every active document is changed, implicit runs
-                // included.
-                document.IterateRuns(Range.All, includeImplicits: true, r => parameters.SettingsAction(r.Settings, RangeSelectionType.Interior, document));
+                // Outside edit mode, every run in every active document is changed.
+                document.IterateRuns(Range.All, splitRuns: true, r => parameters.SettingsAction(r.Settings, RangeSelectionType.Interior, document));
             }
         }
         UndoStack?.EndCommit(autoFinalize: parameters.AutoFinalize);

@@ -21,6 +21,23 @@ using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
 using ProPresenter.UI.ViewModels.Editor.Links;
 using ClosedBezierPath = ProPresenter.DO.Slide.Custom.Elements.ClosedBezierPath;
+// 029 holds an older copy of these contracts in ProPresenter.UI.ViewModels; the link editors implement the Editor ones
+using ITextLinkVM = ProPresenter.UI.ViewModels.Editor.ITextLinkVM;
+using IClockTextLinkVM = ProPresenter.UI.ViewModels.Editor.IClockTextLinkVM;
+using ISlideTextLinkVM = ProPresenter.UI.ViewModels.Editor.ISlideTextLinkVM;
+using IGroupNameTextLinkVM = ProPresenter.UI.ViewModels.Editor.IGroupNameTextLinkVM;
+using IPlaylistItemTextLinkVM = ProPresenter.UI.ViewModels.Editor.IPlaylistItemTextLinkVM;
+using IAutoAdvanceTextLinkVM = ProPresenter.UI.ViewModels.Editor.IAutoAdvanceTextLinkVM;
+using ICaptureTextLinkVM = ProPresenter.UI.ViewModels.Editor.ICaptureTextLinkVM;
+using ISlideCountTextLinkVM = ProPresenter.UI.ViewModels.Editor.ISlideCountTextLinkVM;
+using IPlaybackMarkerLinkVM = ProPresenter.UI.ViewModels.Editor.IPlaybackMarkerLinkVM;
+using ITimerTextLinkVM = ProPresenter.UI.ViewModels.Editor.Links.ITimerTextLinkVM;
+using IVideoCountdownLinkVM = ProPresenter.UI.ViewModels.Editor.Links.IVideoCountdownLinkVM;
+using IAudioCountdownVM = ProPresenter.UI.ViewModels.Editor.Links.IAudioCountdownVM;
+using ISlideLabelTextLinkVM = ProPresenter.UI.ViewModels.Editor.Links.ISlideLabelTextLinkVM;
+using IPresentationNameTextLinkVM = ProPresenter.UI.ViewModels.Editor.Links.IPresentationNameTextLinkVM;
+using IFileFeedLinkVM = ProPresenter.UI.ViewModels.Editor.Links.IFileFeedLinkVM;
+using IRssFeedLinkVM = ProPresenter.UI.ViewModels.Editor.Links.IRssFeedLinkVM;
 
 namespace ProPresenter.ViewModels.Editor;
 
@@ -129,7 +146,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
             // link.
             return elementCollection
                 .OfType<ClosedBezierPath>()
-                .Where(e => !SelectedElements.Contains(e) && e.TextLink.LinkedObject?.LinkedTextType != DO.Slide.Links.LinkedTextType.ElementText);
+                .Where(e => !SelectedElements.Contains(e) && e.TextLink.LinkedObject?.LinkedTextType != DO.Slide.Links.LinkedTextType.Element);
         }
     }
 
@@ -149,7 +166,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 			if (!CanModifyTextLink)
 				return;
 
-			UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.TextLink_Enable));
+			UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.TextLinkEnabled));
 			SelectedElements.ForEach(e => { e.TextLink.IsEnabled = value; });
 			OnPropertyChanged("IsTextLinkEnabled");
 			// DisablePreserveFormatControls reads IsTextLinkEnabled, so it must be raised
@@ -184,7 +201,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 		}
 		set
 		{
-			UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.TextLink_Type));
+			UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.LinkTextObject));
 			// Only elements whose type differs get a fresh linked object. Re-selecting the current
 			// type keeps each element's existing settings.
 			SelectedElements
@@ -252,7 +269,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
             // Outside CLS mode links can always be changed. In CLS mode they can change only while
             // the first element's link is off, or while some other element on the slide still
             // carries a RALVAVIA link, so the slide is never left without one.
-            return EditMode != DO.EditMode.CLS || (EditMode == DO.EditMode.CLS && (!IsTextLinkEnabled || RALVAVIALinksRemain()));
+            return EditMode != DO.EditMode.RALVAVIATemplate || (EditMode == DO.EditMode.RALVAVIATemplate && (!IsTextLinkEnabled || RALVAVIALinksRemain()));
         }
     }
 
@@ -270,7 +287,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
         PlaylistItemTextLinkVM = new PlaylistItemTextLinkVM(selectedElements);
         CaptureTextLinkVM = new CaptureTextLinkVM(selectedElements);
         AutoAdvanceTextLinkVM = new AutoAdvanceTextLinkVM(selectedElements);
-        SlideCountTextLinkVM = new SlideCountTextLinkVM(selectedElements);
+        SlideCountTextLinkVM = new ProPresenter.ViewModels.Editor.Links.SlideCountTextLinkVM(selectedElements);
         SlideLabelTextLinkVM = new ProPresenter.ViewModels.Editor.Links.SlideLabelTextLinkVM(selectedElements);
         PresentationNameTextLinkVM = new ProPresenter.ViewModels.Editor.Links.PresentationNameTextLinkVM(selectedElements);
         FileFeedLinkVM = new ProPresenter.ViewModels.Editor.Links.FileFeedLinkVM(selectedElements);
@@ -348,20 +365,20 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 	/// </summary>
 	private IEnumerable<object> GetAvailableLinkTypes()
 	{
-        if (EditMode == DO.EditMode.CLS)
+        if (EditMode == DO.EditMode.RALVAVIATemplate)
         {
-            yield return DO.Slide.Links.LinkedTextType.RALVAVIA;
+            yield return DO.Slide.Links.LinkedTextType.RALVAVIATemplate;
             yield return new Separator();
         }
 
         if (AvailableElementsCollection?.Any() ?? false)
         {
-            yield return DO.Slide.Links.LinkedTextType.ElementText;
+            yield return DO.Slide.Links.LinkedTextType.Element;
             yield return new Separator();
         }
 
-        yield return DO.Slide.Links.LinkedTextType.SlideText;
-        yield return DO.Slide.Links.LinkedTextType.SlideTextForNextSlide;
+        yield return DO.Slide.Links.LinkedTextType.CurrentSlide;
+        yield return DO.Slide.Links.LinkedTextType.NextSlide;
 
         yield return new Separator();
 
@@ -377,15 +394,15 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
         yield return DO.Slide.Links.LinkedTextType.StageMessage;
         yield return DO.Slide.Links.LinkedTextType.VideoCountdown;
         yield return DO.Slide.Links.LinkedTextType.AudioCountdown;
-        yield return DO.Slide.Links.LinkedTextType.PlaybackMarker;
-        yield return DO.Slide.Links.LinkedTextType.PlaybackTimecode;
+        yield return DO.Slide.Links.LinkedTextType.PlaybackMarkerText;
+        yield return DO.Slide.Links.LinkedTextType.TimecodeText;
         yield return DO.Slide.Links.LinkedTextType.GroupName;
         yield return DO.Slide.Links.LinkedTextType.SlideLabel;
         yield return DO.Slide.Links.LinkedTextType.SlideCount;
         yield return DO.Slide.Links.LinkedTextType.PresentationName;
         yield return DO.Slide.Links.LinkedTextType.PlaylistItem;
-        yield return DO.Slide.Links.LinkedTextType.CaptureText;
-        yield return DO.Slide.Links.LinkedTextType.AutoAdvance;
+        yield return DO.Slide.Links.LinkedTextType.Capture;
+        yield return DO.Slide.Links.LinkedTextType.AutoAdvanceTimeRemaing;
         yield return DO.Slide.Links.LinkedTextType.PresentationNotes;
 
         yield return new Separator();
@@ -400,7 +417,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 	{
 		// This outer commit wraps the nested commit that the LinkedTextType setter opens, so
 		// choosing a timer becomes one undo step.
-		UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.TextLink_Type));
+		UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.LinkTextObject));
         // Must be set before LinkedTextType, because GenerateLinkedObject reads it when it builds
         // a new TimerLinkedObject.
         _selectedTimerData = timerData;
@@ -416,10 +433,10 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 
     private void OnElementTextLinkCommand(ClosedBezierPath element)
     {
-		UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.TextLink_ElementText));
+		UndoStack?.BeginCommit(TaggedUndoActionExtensions.ToAction(UndoActionTypes.LinkElement));
         // As with timers, elements already linked to element text keep their object, and this loop
         // points all of them at the chosen shape.
-        LinkedTextType = DO.Slide.Links.LinkedTextType.ElementText;
+        LinkedTextType = DO.Slide.Links.LinkedTextType.Element;
         SelectedElements
             .Select(e => e.TextLink.LinkedObject)
             .OfType<ElementTextLinkedObject>()
@@ -431,11 +448,11 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 	{
 		switch (type)
 		{
-			case DO.Slide.Links.LinkedTextType.RALVAVIA:
+			case DO.Slide.Links.LinkedTextType.RALVAVIATemplate:
 				return new RALVAVIATextLinkedObject(_general);
 			case DO.Slide.Links.LinkedTextType.Clock:
 				return new ClockTextLinkedObject();
-			case DO.Slide.Links.LinkedTextType.ElementText:
+			case DO.Slide.Links.LinkedTextType.Element:
 				return new ElementTextLinkedObject();
 			case DO.Slide.Links.LinkedTextType.Timer:
 				// Each new timer link gets default colour triggers from _app and reads timers
@@ -443,12 +460,12 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 				return new TimerLinkedObject(_selectedTimerData, () => _timers, _app.DefaultColorTriggers.CloneItems<IColorTrigger>());
 			case DO.Slide.Links.LinkedTextType.StageMessage:
 				return new StageMessageLinkedObject();
-			case DO.Slide.Links.LinkedTextType.SlideText:
+			case DO.Slide.Links.LinkedTextType.CurrentSlide:
 				// Both slide-text variants start in Text source mode and differ only in the target
 				// slide.
-				return new SlideTextLinkedObject(SlideTargetSourceMode.CurrentSlide, SlideTextSourceMode.Text);
-			case DO.Slide.Links.LinkedTextType.SlideTextForNextSlide:
-				return new SlideTextLinkedObject(SlideTargetSourceMode.NextSlide, SlideTextSourceMode.Text);
+				return new SlideTextLinkedObject(SlideTargetSourceMode.Current, SlideTextSourceMode.TextOnly);
+			case DO.Slide.Links.LinkedTextType.NextSlide:
+				return new SlideTextLinkedObject(SlideTargetSourceMode.Next, SlideTextSourceMode.TextOnly);
 			case DO.Slide.Links.LinkedTextType.VideoCountdown:
 				return new VideoCountdownLinkedObject();
 			case DO.Slide.Links.LinkedTextType.AudioCountdown:
@@ -461,11 +478,11 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 				return new PresentationNameLinkedObject();
 			case DO.Slide.Links.LinkedTextType.PlaylistItem:
 				return new PlaylistItemLinkedObject();
-			case DO.Slide.Links.LinkedTextType.AutoAdvance:
+			case DO.Slide.Links.LinkedTextType.AutoAdvanceTimeRemaing:
 				return new AutoAdvanceLinkedObject();
 			case DO.Slide.Links.LinkedTextType.PresentationNotes:
 				return new PresentationNotesLinkedObject();
-			case DO.Slide.Links.LinkedTextType.CaptureText:
+			case DO.Slide.Links.LinkedTextType.Capture:
 				return new CaptureTextLinkedObject();
 			case DO.Slide.Links.LinkedTextType.SlideCount:
 				return new SlideCountTextLinkedObject();
@@ -473,9 +490,9 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 				return new FileFeedLinkedObject();
 			case DO.Slide.Links.LinkedTextType.RssFeed:
 				return new RssFeedLinkedObject();
-			case DO.Slide.Links.LinkedTextType.PlaybackMarker:
+			case DO.Slide.Links.LinkedTextType.PlaybackMarkerText:
 				return new PlaybackMarkerTextLinkedObject();
-			case DO.Slide.Links.LinkedTextType.PlaybackTimecode:
+			case DO.Slide.Links.LinkedTextType.TimecodeText:
 				return new TimecodeTextLinkedObject();
 		}
 		// Any type without a case, None included, throws. Setting LinkedTextType to such a value

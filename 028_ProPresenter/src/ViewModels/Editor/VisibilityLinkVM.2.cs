@@ -38,7 +38,7 @@ public class VisibilityLinkVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.E
 		{
 			// Each setter wraps its changes in a single undo commit, so one undo reverts the edit
 			// on every selected path. With no selected path there is no undo stack and no commit.
-			UndoStack?.BeginCommit(false.ToAction(UndoActionTypes.VisibilityLink_Criterion));
+			UndoStack?.BeginCommit(UndoActionTypes.VisibilityLinkCriterion.ToAction(false));
 			
 			SelectedElements.ForEach(e => e.VisibilityLink.Criterion = value);
 			// Changing the criterion also notifies IsVisibilityLinkEnabled, so bindings on that
@@ -63,7 +63,7 @@ public class VisibilityLinkVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.E
 		get => (FirstElement as SlideElementBase)?.VisibilityLink.IsEnabled ?? false;
 		set
 		{
-			UndoStack?.BeginCommit(false.ToAction(UndoActionTypes.VisibilityLink));
+			UndoStack?.BeginCommit(UndoActionTypes.VisibilityLinkEnabled.ToAction(false));
 			
 			SelectedElements.ForEach(e => e.VisibilityLink.IsEnabled = value);
 			OnPropertyChanged(nameof(IsVisibilityLinkEnabled));
@@ -72,7 +72,7 @@ public class VisibilityLinkVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.E
 		}
 	}
 
-	public TimerCollection AvailableTimerCollection => TimerDocument.Timers;
+	public TimerCollection AvailableTimerCollection => DataVault.TimerDocument.Timers;
 	/// <summary>
 	/// Only closed paths on the selected slide are offered as link targets. With no slide, the list
 	/// is empty, not null.
@@ -170,7 +170,7 @@ public class VisibilityLinkVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.E
 	/// The timer list is passed as a delegate, so the link reads TimerDocument.Timers when called,
 	/// not a copy taken now.
 	/// </summary>
-	private static void OnSetTimerVisibilityLinkCommand((VisibilityCondition condition, TimerData timer) p) => p.condition.LinkedObject = new TimerLinkedVisibilityObject(p.timer, () => TimerDocument.Timers);
+	private static void OnSetTimerVisibilityLinkCommand((VisibilityCondition condition, TimerData timer) p) => p.condition.LinkedObject = new TimerLinkedVisibilityObject(p.timer, () => DataVault.TimerDocument.Timers);
 	
 	private static void OnSetVideoCountdownVisibilityLinkCommand(VisibilityCondition condition) => condition.LinkedObject = new VideoCountdownLinkedVisibilityObject();
 	

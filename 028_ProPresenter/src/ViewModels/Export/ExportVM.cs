@@ -34,7 +34,7 @@ public class ExportVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.IExportVM
     {
         get => _exportName;
         // A name change also raises FullFilePath, because that value is derived from it.
-        set => SetValue(nameof(ExportName), ref _exportName, value, null, false, "FullFilePath");
+        set => SetValue(nameof(ExportName), ref _exportName, value, "FullFilePath");
     }
 
     public string FullFilePath => Path.Combine(Directory, ExportName);

@@ -73,7 +73,7 @@ namespace ProPresenter.ViewModels.Export
 			// valid; Try Again once a selection was sent and no upload runs; Cancel Export while
 			// uploading and not already cancelling; Open in ProDisplay once the upload succeeded.
 			ExportCommand = new AsyncRelayCommand(ExportAsync,
-				() => CanExport && _state == ProDisplayExportDialogState.Selecting);
+				() => CanExport && _state == ProDisplayExportDialogState.Form);
 			_tryAgainCommand = new AsyncRelayCommand(RunAsync,
 				() => _sent != null && _state != ProDisplayExportDialogState.Uploading);
 			_cancelExportCommand = new RelayCommand(CancelExport,
@@ -275,7 +275,7 @@ namespace ProPresenter.ViewModels.Export
 				{
 					return Array.Empty<(string, string)>();
 				}
-				var sent = BuildExportNames(ProDisplayDestinationKind.Folder);
+				var sent = BuildExportNames(ProDisplayDestinationKind.NewInFolder);
 				var pairs = new List<(string, string)>();
 				// Zip pairs the generated names with the rows by position. BuildExportNames keeps
 				// row order, so each pair is (typed, sent) for the same row. Only rows whose name
@@ -303,7 +303,7 @@ namespace ProPresenter.ViewModels.Export
 		public string StateHeading => _state switch
 		{
 			ProDisplayExportDialogState.Uploading => _localization.Get("EXPORT_TO_PRODISPLAY_UPLOADING_title"),
-			ProDisplayExportDialogState.Completed => _localization.Get("EXPORT_TO_PRODISPLAY_UPLOAD_COMPLETE_title"),
+			ProDisplayExportDialogState.Complete => _localization.Get("EXPORT_TO_PRODISPLAY_UPLOAD_COMPLETE_title"),
 			ProDisplayExportDialogState.Cancelled => _localization.Get("EXPORT_TO_PRODISPLAY_CANCELLED_title"),
 			ProDisplayExportDialogState.Failed => _localization.Get("EXPORT_TO_PRODISPLAY_FAILED_title"),
 			_ => string.Empty
@@ -314,7 +314,7 @@ namespace ProPresenter.ViewModels.Export
 			ProDisplayExportDialogState.Uploading => Single
 				? _localization.Get("EXPORT_TO_PRODISPLAY_UPLOADING_SINGLE_message", _plans[0].Name)
 				: _localization.Get("EXPORT_TO_PRODISPLAY_UPLOADING_MULTIPLE_message", _plans.Count),
-			ProDisplayExportDialogState.Completed => Single
+			ProDisplayExportDialogState.Complete => Single
 				? _localization.Get("EXPORT_TO_PRODISPLAY_UPLOAD_COMPLETE_message", ExportedName)
 				: _localization.Get("EXPORT_TO_PRODISPLAY_UPLOAD_COMPLETE_MULTIPLE_message", _plans.Count),
 			ProDisplayExportDialogState.Cancelled => Single
@@ -328,12 +328,12 @@ namespace ProPresenter.ViewModels.Export
 
 		public string FooterMessage => _state switch
 		{
-			ProDisplayExportDialogState.Loading => string.Empty,
-			ProDisplayExportDialogState.Selecting => StatusMessage,
+			ProDisplayExportDialogState.Preparing => string.Empty,
+			ProDisplayExportDialogState.Form => StatusMessage,
 			ProDisplayExportDialogState.Uploading => _priorExportFinishing
 				? _localization.Get("EXPORT_TO_PRODISPLAY_FOOTER_CANCEL_DECLINED_label")
 				: _localization.Get("EXPORT_TO_PRODISPLAY_FOOTER_UPLOADING_label"),
-			ProDisplayExportDialogState.Completed => _localization.Get("EXPORT_TO_PRODISPLAY_FOOTER_DONE_label"),
+			ProDisplayExportDialogState.Complete => _localization.Get("EXPORT_TO_PRODISPLAY_FOOTER_DONE_label"),
 			ProDisplayExportDialogState.Cancelled => _localization.Get("EXPORT_TO_PRODISPLAY_CANCELLED_FOOTER_label"),
 			ProDisplayExportDialogState.Failed when !Single => _localization.Get("EXPORT_TO_PRODISPLAY_FAILED_MULTIPLE_FOOTER_label"),
 			_ => _localization.Get("EXPORT_TO_PRODISPLAY_FAILED_FOOTER_label")
@@ -398,7 +398,7 @@ namespace ProPresenter.ViewModels.Export
 				if (response is ProDisplayServiceOkResponse<ProDisplayExportOptions> ok)
 				{
 					ApplyOptions(ok.Data);
-					State = ProDisplayExportDialogState.Selecting;
+					State = ProDisplayExportDialogState.Form;
 					NotifyStateText();
 				}
 				else if (response is IProDisplayServiceErrorResponse error)
@@ -407,11 +407,11 @@ namespace ProPresenter.ViewModels.Export
 					// is set before RequestClose fires, so handlers can read it.
 					switch (error.Code)
 					{
-						case ProDisplayErrorCode.Canceled:
+						case ProDisplayErrorCode.Cancelled:
 							CloseWith(ProDisplayExportLoadOutcome.Cancelled);
 							break;
-						case ProDisplayErrorCode.PaidSubscriptionRequired:
-							CloseWith(ProDisplayExportLoadOutcome.PaidSubscriptionRequired);
+						case ProDisplayErrorCode.SubscriptionRequired:
+							CloseWith(ProDisplayExportLoadOutcome.SubscriptionRequired);
 							break;
 						case ProDisplayErrorCode.MaximumPresentationCountExceeded:
 							CloseWith(ProDisplayExportLoadOutcome.MaximumPresentationCountExceeded);
@@ -513,7 +513,7 @@ namespace ProPresenter.ViewModels.Export
 				// Success takes priority. Otherwise WasCancelled separates a cancel from a
 				// failure.
 				State = _outcome.Succeeded
-					? ProDisplayExportDialogState.Completed
+					? ProDisplayExportDialogState.Complete
 					: _outcome.WasCancelled ? ProDisplayExportDialogState.Cancelled : ProDisplayExportDialogState.Failed;
 				NotifyStateText();
 				ProDisplayExportEvent.Publish(_outcome, _plans, _sent.TagIds.Count > 0,
@@ -600,8 +600,8 @@ namespace ProPresenter.ViewModels.Export
 			// the destination.
 			var implicitTarget = ImplicitReplacementTarget;
 			var destination = implicitTarget != null
-				? new ProDisplayExportDestination(ProDisplayDestinationKind.ExistingPresentation, implicitTarget.Id, implicitTarget.Version)
-				: new ProDisplayExportDestination(_selected.IsFolder ? ProDisplayDestinationKind.Folder : ProDisplayDestinationKind.ExistingPresentation, _selected.Id, _selected.TargetVersion);
+				? new ProDisplayExportDestination(ProDisplayDestinationKind.ReplaceExisting, implicitTarget.Id, implicitTarget.Version)
+				: new ProDisplayExportDestination(_selected.IsFolder ? ProDisplayDestinationKind.NewInFolder : ProDisplayDestinationKind.ReplaceExisting, _selected.Id, _selected.TargetVersion);
 			return new ProDisplayExportSelection(
 				BuildExportNames(destination.Kind),
 				destination,
@@ -613,7 +613,7 @@ namespace ProPresenter.ViewModels.Export
 		// the same batch. Other destinations send the typed names.
 		private IReadOnlyList<ProDisplayExportName> BuildExportNames(ProDisplayDestinationKind kind)
 		{
-			if (kind != ProDisplayDestinationKind.Folder)
+			if (kind != ProDisplayDestinationKind.NewInFolder)
 			{
 				var sent = new List<ProDisplayExportName>();
 				sent.AddRange(_names.Select(n => new ProDisplayExportName(n.SourcePresentationId, n.Name.Trim())));
@@ -688,8 +688,8 @@ namespace ProPresenter.ViewModels.Export
 				RootDestinationId,
 				_localization.Get("EXPORT_TO_PRODISPLAY_ROOT_DESTINATION_label"),
 				isFolder: true,
-				version: null,
-				allowReplacement: true,
+				targetVersion: null,
+				isSelectable: true,
 				items,
 				OnDestinationSelectionChanged)
 			{
@@ -716,8 +716,8 @@ namespace ProPresenter.ViewModels.Export
 				folder.Id,
 				folder.Name,
 				isFolder: true,
-				version: null,
-				allowReplacement: true,
+				targetVersion: null,
+				isSelectable: true,
 				children,
 				OnDestinationSelectionChanged)
 			{
@@ -733,8 +733,8 @@ namespace ProPresenter.ViewModels.Export
 				presentation.Id,
 				presentation.Name,
 				isFolder: false,
-				version: presentation.Version,
-				allowReplacement: allowReplacement,
+				targetVersion: presentation.Version,
+				isSelectable: allowReplacement,
 				children: Array.Empty<IProDisplayDestinationVM>(),
 				OnDestinationSelectionChanged);
 			_allDestinations.Add(vm);

@@ -74,12 +74,12 @@ public class ProDisplayExportWindowProvider : IProDisplayExportWindowProvider
 
     public void ShowSubscriptionRequired()
     {
-        ShowAccessRequired(ProDisplayAccessProblem.SubscriptionRequired);
+        ShowAccessRequired(ProDisplayAccessProblem.NoSubscription);
     }
 
     public void ShowSignInRequired()
     {
-        ShowAccessRequired(ProDisplayAccessProblem.SignInRequired);
+        ShowAccessRequired(ProDisplayAccessProblem.NotSignedIn);
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ public class FeedbackFieldsValidator : AbstractValidator<FeedbackVM>
             .WithMessage(_ => LocalizedStrings.Get("USER_FEEDBACK_FIELD_REQUIRED_tooltip"));
 
         // Unselected counts as a missing value.
-        RuleFor(vm => vm.RequestType).Must(e => e != FeedbackRequestType.Unselected)
+        RuleFor(vm => vm.RequestType).Must(e => e != FeedbackRequestType.None)
             .WithMessage(_ => LocalizedStrings.Get("USER_FEEDBACK_FIELD_REQUIRED_tooltip"));
 
         RuleFor(vm => vm.Description).NotEmpty()
@@ -30,7 +30,7 @@ public class FeedbackFieldsValidator : AbstractValidator<FeedbackVM>
 
         // A ticket id is required only for a bug report that refers to a previous ticket. In every
         // other case an empty id passes.
-        RuleFor(vm => vm.TicketId).Must((vm, i) => vm.RequestType != FeedbackRequestType.ReportBug || !vm.PreviousTicketSelected || !string.IsNullOrEmpty(i))
+        RuleFor(vm => vm.TicketId).Must((vm, i) => vm.RequestType != FeedbackRequestType.TechnicalIssue || !vm.PreviousTicketSelected || !string.IsNullOrEmpty(i))
             .WithMessage(_ => LocalizedStrings.Get("USER_FEEDBACK_FIELD_REQUIRED_tooltip"));
     }
 }

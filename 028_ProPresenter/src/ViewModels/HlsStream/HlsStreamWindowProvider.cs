@@ -37,7 +37,7 @@ public class HlsStreamWindowProvider : IHlsStreamWindowProvider
             _localization,
             _validator,
             ShowHelp,
-            isEditing: false,
+            isEdit: false,
             url: string.Empty,
             name: string.Empty,
             kind: kind,
@@ -51,7 +51,7 @@ public class HlsStreamWindowProvider : IHlsStreamWindowProvider
             _localization,
             _validator,
             ShowHelp,
-            isEditing: true,
+            isEdit: true,
             url: url,
             name: name,
             kind: kind,
@@ -62,7 +62,7 @@ public class HlsStreamWindowProvider : IHlsStreamWindowProvider
     {
         // The help link is built from a resource type rather than stored here, so the web source
         // provider decides the target.
-        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HlsStreamHelp));
+        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpStreamActions));
     }
 
     private static HlsStreamWindowResult? Show(HlsStreamWindowVM viewModel)

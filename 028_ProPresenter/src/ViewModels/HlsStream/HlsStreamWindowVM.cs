@@ -79,7 +79,7 @@ public sealed class HlsStreamWindowVM : ObservableObject, IHlsStreamWindowVM
 
     public string Title => _localization.Get(_isEdit
         ? "MEDIA_BIN_HLS_STREAM_EDIT_WINDOW_title"
-        : _destination == HlsStreamDestination.ActionPalette
+        : _destination == HlsStreamDestination.Action
             ? _kind == HlsStreamKind.Audio ? "ACTION_PALETTE_AUDIO_STREAM_WINDOW_title" : "ACTION_PALETTE_HLS_STREAM_WINDOW_title"
             : _kind == HlsStreamKind.Audio ? "STREAM_WINDOW_NEW_AUDIO_title" : "STREAM_WINDOW_NEW_VIDEO_title");
 
@@ -87,7 +87,7 @@ public sealed class HlsStreamWindowVM : ObservableObject, IHlsStreamWindowVM
         ? "GLOBAL_SAVE"
         : _destination switch
         {
-            HlsStreamDestination.PlaylistBin => "LIBRARY_PLAYLIST_HLS_STREAM_ADD_TO_PLAYLIST_button",
+            HlsStreamDestination.Playlist => "LIBRARY_PLAYLIST_HLS_STREAM_ADD_TO_PLAYLIST_button",
             HlsStreamDestination.MediaBin => "MEDIA_BIN_HLS_STREAM_ADD_TO_MEDIA_BIN_BUTTON_title",
             HlsStreamDestination.AudioBin => "AUDIO_BIN_HLS_STREAM_ADD_TO_AUDIO_BIN_button",
             _ => "ACTION_PALETTE_HLS_STREAM_ADD_button"
@@ -145,14 +145,14 @@ public sealed class HlsStreamWindowVM : ObservableObject, IHlsStreamWindowVM
 
     public HlsStreamStatusKind StatusKind => _committedValidity switch
     {
-        Validity.Trusted or Validity.Accepted => _validatedDuration == TimeSlice.Zero ? HlsStreamStatusKind.Ready : HlsStreamStatusKind.OnDemand,
-        Validity.Rejected => HlsStreamStatusKind.Rejected,
-        _ => HlsStreamStatusKind.Ready
+        Validity.Trusted or Validity.Accepted => _validatedDuration == TimeSlice.Zero ? HlsStreamStatusKind.Accepted : HlsStreamStatusKind.Accepted,
+        Validity.Rejected => HlsStreamStatusKind.Error,
+        _ => HlsStreamStatusKind.Accepted
     };
 
     public bool IsValidating => _committedValidity == Validity.Checking;
 
-    public bool IsUrlRejected => StatusKind == HlsStreamStatusKind.Rejected;
+    public bool IsUrlRejected => StatusKind == HlsStreamStatusKind.Error;
 
     /// <summary>
     /// Media and audio bins need a finished successful check, while other destinations may confirm

@@ -22,7 +22,8 @@ public class LinkFileSelectionService(IMessageDialogService messageDialogService
 			LocalizedStrings.Get("PLACEHOLDER_PROBUNDLE_IMPORT_LINK_ALERT_message", libraryName ?? string.Empty),
 			selectControl,
 			DefaultButtons.Yes | DefaultButtons.No,
-			DefaultButtons.Yes
+			DefaultButtons.Yes,
+			dialogIcon: null
 		);
 
 		// Any answer other than Yes, including closing the dialog, gives null. Yes returns the

@@ -122,6 +122,29 @@ public partial class InputActionGroupVM : LinkedNotifyPropertyChangedBase, IInpu
     }
 
     /// <summary>
+    /// Whether an action passes the stored filter: its kind (menu commands, show actions, or
+    /// actions without a shortcut), the customized and conflict flags, and the text, matched
+    /// without case against the label and the shortcut.
+    /// </summary>
+    private bool FilterItem(IInputActionItemVM item)
+    {
+        bool typeMatches = _filterType switch
+        {
+            FilterType.Menu => item.Type == InputActionType.Menu,
+            FilterType.Show => item.Type != InputActionType.Menu,
+            FilterType.Unused => item.KeyboardGesture is null,
+            _ => true,
+        };
+
+        return typeMatches
+            && (!_filterCustomized || item.IsCustomized)
+            && (!_filterConflicts || item.HasConflicts)
+            && (string.IsNullOrEmpty(_filterText)
+                || (item.Label?.Contains(_filterText, StringComparison.CurrentCultureIgnoreCase) ?? false)
+                || (item.KeyboardGestureText?.Contains(_filterText, StringComparison.CurrentCultureIgnoreCase) ?? false));
+    }
+
+    /// <summary>
     /// Keeps child subscriptions matched to the child list. Adding or removing a child can change
     /// HasFilteredActions.
     /// </summary>

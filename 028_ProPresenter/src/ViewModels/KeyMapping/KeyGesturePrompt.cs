@@ -22,11 +22,11 @@ namespace ProPresenter.ViewModels.KeyMapping
 			// The informative text comes after a blank line beneath the warning.
 			var message = LocalizedStrings.Get("KEYMAPPING_PREFERENCES_RESET_WARNING_message") + Environment.NewLine + Environment.NewLine + LocalizedStrings.Get("KEYMAPPING_PREFERENCES_RESET_WARNING_informative");
 			var result = MessageDialogService.ShowDialog(string.Empty, message,
-				DefaultButtons.NoButton | DefaultButtons.OKButton,
-				defaultResult: DefaultButtons.NoButton);
+				DefaultButtons.No | DefaultButtons.OK,
+				defaultButton: DefaultButtons.No);
 			// Only an explicit OK returns true; a closed dialog (null result) or No counts as
 			// cancel.
-			return result == null ? false : (DefaultButtons)result == DefaultButtons.OKButton;
+			return result == null ? false : (DefaultButtons)result == DefaultButtons.OK;
 		}
 	}
 }

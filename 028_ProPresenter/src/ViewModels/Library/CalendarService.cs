@@ -150,7 +150,7 @@ namespace ProPresenter.ViewModels.Library
             // Media types other than movie, image and audio are dropped with no trigger.
             switch (mediaAction.Media.MediaType)
             {
-                case DO.Media.MediaType.Movie:
+                case DO.Media.MediaType.Video:
                 case DO.Media.MediaType.Image:
                     // A fresh cue wraps the action, so the trigger does not receive the playlist's
                     // own cue object.

@@ -54,7 +54,7 @@ namespace ProPresenter.ViewModels.Library
         {
             if (GetExportDestination(presentations, out var destination))
             {
-                _exportProcessFactory.Create(presentations, DocumentExportOption.Text, destination).StartExport();
+                _exportProcessFactory.Create(presentations, DocumentExportOption.PlainText, destination).StartExport();
             }
         }
 
@@ -62,7 +62,7 @@ namespace ProPresenter.ViewModels.Library
         {
             if (DialogHelper.SelectFolderPath(out var destination))
             {
-                _exportProcessFactory.Create(presentations, DocumentExportOption.Presentation, destination).StartExport();
+                _exportProcessFactory.Create(presentations, DocumentExportOption.Document, destination).StartExport();
             }
         }
 
@@ -71,7 +71,7 @@ namespace ProPresenter.ViewModels.Library
         /// </summary>
         public void ToBundle(IEnumerable<IDocumentCue> presentations)
         {
-            if (DialogHelper.SaveFile(FileFilters.ProPresentationBundleFilter, ((Cue)presentations.First()).Name, out var destination))
+            if (DialogHelper.SaveFile(FileFilters.ProPresentationBundleFilter, ((Pro.DO.Triggering.Cue)presentations.First()).Name, out var destination))
             {
                 _exportProcessFactory.Create(presentations, DocumentExportOption.Bundle, destination).StartExport();
             }
@@ -94,7 +94,7 @@ namespace ProPresenter.ViewModels.Library
             // chosen folder. Empty input also takes this branch, and First() throws there.
             if (presentations.Count() <= 1)
             {
-                return DialogHelper.SaveFile(FileFilters.AllTextFilter, ((Cue)presentations.First()).Name, out destination);
+                return DialogHelper.SaveFile(FileFilters.AllTextFilter, ((Pro.DO.Triggering.Cue)presentations.First()).Name, out destination);
             }
 
             return DialogHelper.SelectFolderPath(out destination);

@@ -22,8 +22,8 @@ namespace ProPresenter.ViewModels.Library
             MessageDialogService.ShowDialog(
                 string.Empty,
                 LocalizedStrings.Get("LIBRARY_PLAYLIST_DELETE_LIBRARIES_FAILED_message"),
-                DefaultButtons.Ok,
-                DefaultButtons.Ok);
+                DefaultButtons.OK,
+                DefaultButtons.OK);
         }
 
         public void ShowPresentationDeletionFailed()
@@ -31,8 +31,8 @@ namespace ProPresenter.ViewModels.Library
             MessageDialogService.ShowDialog(
                 string.Empty,
                 LocalizedStrings.Get("LIBRARY_PLAYLIST_DELETE_PRESENTATIONS_FAILED_message"),
-                DefaultButtons.Ok,
-                DefaultButtons.Ok);
+                DefaultButtons.OK,
+                DefaultButtons.OK);
         }
 
         public bool ConfirmDeletePresentation(string[] presentationNames)
@@ -62,13 +62,13 @@ namespace ProPresenter.ViewModels.Library
             MessageDialogService.ShowDialog(
                 LocalizedStrings.Get("GLOBAL_NO_INTERNET_CONNECTION_message"),
                 LocalizedStrings.Get("GLOBAL_NO_INTERNET_CONNECTION_info"),
-                DefaultButtons.Ok,
-                DefaultButtons.Ok);
+                DefaultButtons.OK,
+                DefaultButtons.OK);
         }
 
         public void ShowNoPlaylistSelected()
         {
-            MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("LIBRARY_PLAYLIST_ALERT_NO_PLAYLIST_SELECTED_label"), DefaultButtons.Ok, DefaultButtons.Ok);
+            MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("LIBRARY_PLAYLIST_ALERT_NO_PLAYLIST_SELECTED_label"), DefaultButtons.OK, DefaultButtons.OK);
         }
     }
 }

@@ -160,9 +160,9 @@ namespace ProPresenter.ViewModels.Library {
         /// </summary>
         public ICommand<IProPresenterCueVM> PCOUploadCommand => new RelayCommand<IProPresenterCueVM>(p => PCOPlaylistHelper.UploadToPCO(_manager.PCOConsumer, p.Cue as PCOCueBase), p => p is IPcoCueVM pp && pp.Cue is PCOCueBase);
 
-        public System.Windows.Input.ICommand ShowTriggeredPresentationCommand => new RelayCommand(() => OnShowTriggered(OutputDestination.Screen), () => CanShowTriggered(OutputDestination.Screen));
+        public System.Windows.Input.ICommand ShowTriggeredPresentationCommand => new RelayCommand(() => OnShowTriggered(OutputDestination.Presentation), () => CanShowTriggered(OutputDestination.Presentation));
 
-        public System.Windows.Input.ICommand ShowTriggeredAnnouncementCommand => new RelayCommand(() => OnShowTriggered(OutputDestination.Announcements), () => CanShowTriggered(OutputDestination.Announcements));
+        public System.Windows.Input.ICommand ShowTriggeredAnnouncementCommand => new RelayCommand(() => OnShowTriggered(OutputDestination.Announcement), () => CanShowTriggered(OutputDestination.Announcement));
 
         public System.Windows.Input.ICommand RevealInLibraryCommand => new RelayCommand(OnRevealInLibraryCommand, () => ActiveDocumentCue?.DocumentAction?.Presentation != null);
 
@@ -232,7 +232,7 @@ namespace ProPresenter.ViewModels.Library {
         /// This command has no can-execute check. Subscribers can receive a null presentation when
         /// the selection is not a document cue or its presentation is not a CustomPresentation.
         /// </summary>
-        public System.Windows.Input.ICommand EditSelectedPresentationFromContextMenuCommand => new RelayCommand(() => PresentationEdited?.Invoke(ShowSource.ContextMenu, (SelectedCue as IDocumentCueVM)?.DocumentAction?.Presentation as CustomPresentation, EditMode.Normal));
+        public System.Windows.Input.ICommand EditSelectedPresentationFromContextMenuCommand => new RelayCommand(() => PresentationEdited?.Invoke(ShowSource.ContextMenu, (SelectedCue as IDocumentCueVM)?.DocumentAction?.Presentation as CustomPresentation, EditMode.Presentation));
 
         #endregion
 

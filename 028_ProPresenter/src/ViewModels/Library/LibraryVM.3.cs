@@ -55,7 +55,7 @@ using ProPresenter.UI.ViewModels.MediaOnDemand;
 
 namespace ProPresenter.ViewModels.Library
 {
-	public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, ISizeableTarget
+	public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ProPresenter.UI.ViewModels.Library.ILibraryVM, ISizeableTarget
 	{
 		public ObservableCollection<ILibrary> SelectedLibraries { get; } = new ObservableCollection<ILibrary>();
 

@@ -186,21 +186,21 @@ public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, IS
 		    .OfType<MultiTracksPresentationExtension>()
 		    .Where(e => !e.IsAvailable)
 		    .ToArray()
-		    .ForEach(e => _manager.MultiTracksConsumer.RefreshAuthorization(e));
+		    .ForEach(e => _manager.MultiTracksConsumer.RefreshAuthorization(e, false));
 	}
 	void RefreshUnavailableMultiTracksAuthorization(IDocumentCue documentCue) {
 		if (documentCue?.DocumentAction?.Presentation?.Extension is MultiTracksPresentationExtension { IsAvailable: false } extension) {
-			_manager.MultiTracksConsumer.RefreshAuthorization(extension);
+			_manager.MultiTracksConsumer.RefreshAuthorization(extension, false);
 		}
 	}
 	private static void AddToPlaylist(DocumentCue documentCue, IPlaylist<ProPresenterCue> playlist) {
-		(playlist as GeneralPlaylist)?.AddPresentationItem((DocumentCue)documentCue.Clone());
+		(playlist as GeneralPlaylist)?.AddPresentationItem((DocumentCue)documentCue.Clone(), -1);
 	}
 	void AddToSelectedPlaylist(DocumentCue documentCue) {
 		if (ActiveGeneralPlaylist is not null) {
-			ActiveGeneralPlaylist.AddPresentationItem((DocumentCue)documentCue.Clone());
+			ActiveGeneralPlaylist.AddPresentationItem((DocumentCue)documentCue.Clone(), -1);
 		} else if (ActivePCOPlaylist is not null) {
-			ActivePCOPlaylist.AddPresentationItem((DocumentCue)documentCue.Clone());
+			ActivePCOPlaylist.AddPresentationItem((DocumentCue)documentCue.Clone(), -1);
 		} else {
 			_prompt.ShowNoPlaylistSelected();
 		}
@@ -280,7 +280,7 @@ public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, IS
 	}
 	void OnDeletePlaylistCommand(IEnumerable<IPlaylist<ProPresenterCue>> playlists) {
 		// All removals are grouped into one undo action.
-		Playlists.UndoStack?.BeginCommit(UndoActionTypes.PlaylistRemove.ToAction());
+		Playlists.UndoStack?.BeginCommit(UndoActionTypes.RemovePlaylist.ToAction());
 		// A snapshot is taken because removing playlists may change the source sequence.
 		foreach (var playlist in playlists.ToArray()) {
 			if (ActiveCue is not null) {

@@ -89,12 +89,12 @@ namespace ProPresenter.ViewModels.Library
                             _manager.PCOConsumer.IsPCOBusy = false;
 
                             // Cancellation (user aborted in-flight) is intentional - don't pop an alert.
-                            if (result.FailureReason == PlanRefreshFailureReason.Cancelled)
+                            if (result.FailureReason == PlanRefreshFailureReason.AuthorizationCancelled)
                                 return;
 
                             string errorMessage = result.FailureReason switch
                             {
-                                PlanRefreshFailureReason.PlanNotFound =>
+                                PlanRefreshFailureReason.NotFoundOrForbidden =>
                                     LocalizedStrings.Get("SERVICE_PREFERENCES_VELREREL_ONLINE_ERROR_NOT_FOUND_message"),
                                 PlanRefreshFailureReason.TooManyRequests =>
                                     LocalizedStrings.Get("SERVICE_PREFERENCES_VELREREL_ONLINE_ERROR_TOO_MANY_REQUESTS_message"),
@@ -117,7 +117,7 @@ namespace ProPresenter.ViewModels.Library
             IEnumerable<PCOPlaylist> playlistsToConvert = SelectedPlaylists
                 .OfType<PCOPlaylist>();
 
-            Playlists.UndoStack?.BeginCommit(UndoActionTypes.ConvertPCOPlaylistAction.ToAction());
+            Playlists.UndoStack?.BeginCommit(UndoActionTypes.ConvertPCOPlaylist.ToAction());
 
             IEnumerable<GeneralPlaylist> convertedPlaylists = Playlists.ConvertToStandardPlaylist(playlistsToConvert);
 
@@ -309,14 +309,14 @@ namespace ProPresenter.ViewModels.Library
                 return;
             }
 
-            var result = _hlsStreamWindowProvider.CreateStream(kind, HlsStreamDestination.Library);
+            var result = _hlsStreamWindowProvider.CreateStream(kind, HlsStreamDestination.Playlist);
             if (result is null)
             {
                 return;
             }
 
             int index = InsertIndexFor(ActiveGeneralPlaylist.FilteredItems);
-            var stream = kind == HlsStreamKind.AudioStream
+            var stream = kind == HlsStreamKind.Audio
                 ? ActiveGeneralPlaylist.InsertAudioStreamItem(result, index)
                 : ActiveGeneralPlaylist.InsertHlsStreamItem(result, index);
             SelectAddedCue(stream);
@@ -339,9 +339,9 @@ namespace ProPresenter.ViewModels.Library
             // HLS media takes precedence; otherwise the audio stream URL is used, or an empty
             // string when there is none.
             var (url, kind) = action.HlsStreamMedia is { } hlsStream
-                ? (hlsStream.Url, HlsStreamKind.HlsStream)
-                : (action.AudioMedia?.StreamUrl ?? string.Empty, HlsStreamKind.AudioStream);
-            var result = _hlsStreamWindowProvider.EditStream(url, action.Name, kind, HlsStreamDestination.Library);
+                ? (hlsStream.Url, HlsStreamKind.Video)
+                : (action.AudioMedia?.StreamUrl ?? string.Empty, HlsStreamKind.Audio);
+            var result = _hlsStreamWindowProvider.EditStream(url, action.Name, kind, HlsStreamDestination.Playlist);
             if (result is null)
             {
                 return;

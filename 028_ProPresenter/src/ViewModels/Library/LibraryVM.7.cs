@@ -51,7 +51,7 @@ namespace ProPresenter.ViewModels.Library
 			// Prefers the selection request if it completed; otherwise takes the completed request
 			// whose non-blank FinalName sorts first. For example, with "Beta" and "Alpha"
 			// completed, "Alpha" is chosen.
-			IImportRequest value = (process.SelectionRequest != null && process.SelectionRequest.Status == ImportStatus.Completed) ? process.SelectionRequest : process.CompletedRequests.Where((IImportRequest r) => r.Status == ImportStatus.Completed && !string.IsNullOrWhiteSpace(r.FinalName)).OrderBy((IImportRequest r) => r.FinalName).FirstOrDefault();
+			IImportRequest value = (process.SelectionRequest != null && process.SelectionRequest.Status == ImportStatus.Succeeded) ? process.SelectionRequest : process.CompletedRequests.Where((IImportRequest r) => r.Status == ImportStatus.Succeeded && !string.IsNullOrWhiteSpace(r.FinalName)).OrderBy((IImportRequest r) => r.FinalName).FirstOrDefault();
 			// Only a FileImportRequest can name its own library. The flag records whether it did,
 			// before the fallback below hides the difference.
 			ILibrary targetLibrary = (value as FileImportRequest)?.TargetLibrary;
@@ -129,7 +129,7 @@ namespace ProPresenter.ViewModels.Library
 				// Only completed .pro documents or document bundles are added. ToList snapshots
 				// the requests before the playlist is changed.
 				foreach (FileImportRequest importRequest in (from f in importRequests
-					where f.Status == ImportStatus.Completed && !string.IsNullOrEmpty(f.FinalName) && (Pro.Common.FileSystem.FilenameExtensions.IsProDocumentFile(f.FullName) || Pro.Common.FileSystem.FilenameExtensions.IsDocumentBundleFile(f.FullName))
+					where f.Status == ImportStatus.Succeeded && !string.IsNullOrEmpty(f.FinalName) && (Pro.Common.FileSystem.FilenameExtensions.IsProDocumentFile(f.FullName) || Pro.Common.FileSystem.FilenameExtensions.IsDocumentBundleFile(f.FullName))
 					select f).ToList())
 				{
 					ILibrary library = importRequest.TargetLibrary ?? fallbackLibrary;

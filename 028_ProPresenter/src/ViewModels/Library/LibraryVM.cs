@@ -47,7 +47,7 @@ namespace ProPresenter.ViewModels.Library
     /// </summary>
     public partial class LibraryVM :
         LinkedNotifyPropertyChangedBase,
-        ILibraryVM,
+        ProPresenter.UI.ViewModels.Library.ILibraryVM,
         ISizeableTarget
     {
         #region Properties
@@ -131,7 +131,7 @@ namespace ProPresenter.ViewModels.Library
             get => this._activePlaylist;
             // The predicate rejects folder playlists, so assigning a folder leaves the current
             // playlist in place. Null is accepted and clears it.
-            set => this.SetValue(ref this._activePlaylist, value, OnActivePlaylistChanged, n => n == null || n.Type != PlaylistType.Folder);
+            set => this.SetValue(ref this._activePlaylist, value, OnActivePlaylistChanged, n => n == null || n.Type != PlaylistType.Group);
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace ProPresenter.ViewModels.Library
         /// <summary>
         /// The parameter pairs the library with the name to apply to it.
         /// </summary>
-        public IAsyncRelayCommand<(ILibrary Library, string NewName)> RenameLibraryCommand { get; }
+        public IAsyncRelayCommand<(ILibrary item, string name)> RenameLibraryCommand { get; }
 
         /// <summary>
         /// This acts on the whole playlist selection and is disabled when nothing is selected.

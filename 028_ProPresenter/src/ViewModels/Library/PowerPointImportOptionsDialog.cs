@@ -31,7 +31,7 @@ public class PowerPointImportOptionsDialog : IPowerPointImportOptionsDialog
         var content = new PowerPointImportSelectorContent();
         const DefaultButtons buttons = DefaultButtons.Import | DefaultButtons.Cancel;
 
-        var result = _messageDialogService.ShowDialog(LocalizedStrings.Get("IMPORT_POWERPOINT_OPTIONS_ALERT_title"), content, buttons, DefaultButtons.Import);
+        var result = _messageDialogService.ShowDialog(LocalizedStrings.Get("IMPORT_POWERPOINT_OPTIONS_ALERT_title"), content, buttons, DefaultButtons.Import, DialogIcon.Default);
         if (result != DefaultButtons.Import)
         {
             return null;

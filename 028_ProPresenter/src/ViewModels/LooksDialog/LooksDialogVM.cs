@@ -33,6 +33,9 @@ using ProPresenter.UI.ViewModels.LooksDialog;
 
 namespace ProPresenter.ViewModels.LooksDialog;
 
+// 028 has its own ProPresenter.ViewModels.AudienceLookVM; this dialog and its contract use ProPresenter.UI's.
+using AudienceLookVM = ProPresenter.UI.ViewModels.LooksDialog.AudienceLookVM;
+
 [Disposable]
 public partial class LooksDialogVM : ObservableObject, ILooksDialogVM
 {
@@ -63,7 +66,8 @@ public partial class LooksDialogVM : ObservableObject, ILooksDialogVM
 
     public Theme DefaultTheme => Themes.DefaultTheme;
 
-    public ImmutableObservableCollection<AudienceLookVM> AudienceLooks => _audienceLooks;
+    /// <summary>A read-only view of the paired look view models.</summary>
+    public ImmutableObservableCollection<AudienceLookVM> AudienceLooks { get; }
 
     public LiveAudienceLookVM SelectedLiveLook
     {
@@ -140,6 +144,8 @@ public partial class LooksDialogVM : ObservableObject, ILooksDialogVM
 
     public event Action<bool> EditMasks;
 
+    public ICommand<AudienceLook> MakeSelectedLookLiveCommand => new RelayCommand<AudienceLook>(look => _service.TriggerAudienceLook(look));
+
     public ICommand<ShowSource> EditMasksCommand => new RelayCommand<ShowSource>(s => OnEditMaskCommand(s, false));
 
     public ICommand AddNewMaskCommand => new RelayCommand(() => OnEditMaskCommand(ShowSource.AudienceLooksView, true));
@@ -160,6 +166,7 @@ public partial class LooksDialogVM : ObservableObject, ILooksDialogVM
             _outputConfiguration.AudienceLooks,
             s => new AudienceLookVM(Themes, Masks, audienceScreens, s),
             t => t.Dispose());
+        AudienceLooks = new ImmutableObservableCollection<AudienceLookVM>(_audienceLooks);
 
         _backingLiveAudienceLook = _outputConfiguration.LiveLook;
 
@@ -296,12 +303,12 @@ public partial class LooksDialogVM : ObservableObject, ILooksDialogVM
             // the entries were selected in. For example, if entries at indexes 2 and 5 are
             // selected, the paste goes in at index 6.
             var lastSelected = AudienceLooks.IndexOf(SelectedLooks.OrderBy(AudienceLooks.IndexOf).Last());
-            ClipboardManagerHelper.PasteIntoCollection(
+            ClipboardManagerHelper.PasteIntoCollection<IAudienceLookCollection, AudienceLook>(
                 _outputConfiguration.AudienceLooks, lastSelected + 1);
         }
         else
         {
-            ClipboardManagerHelper.PasteIntoCollection(_outputConfiguration.AudienceLooks,
+            ClipboardManagerHelper.PasteIntoCollection<IAudienceLookCollection, AudienceLook>(_outputConfiguration.AudienceLooks,
                 AudienceLooks.Count + 1);
         }
     }
@@ -343,8 +350,8 @@ public partial class LooksDialogVM : ObservableObject, ILooksDialogVM
 
         switch (source)
         {
-            case ShowSource.LooksDialog:
-                MainViewMaskEditorEvent.Publish(MainViewSource.MenuBar);
+            case ShowSource.LooksWindow:
+                MainViewMaskEditorEvent.Publish(MainViewSource.ApplicationMenu);
                 break;
             case ShowSource.AudienceLooksView:
                 MainViewMaskEditorEvent.Publish(MainViewSource.MaskPublished);

@@ -295,7 +295,7 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		ObjectExtensions.ThrowWhenNull(SelectedMacro, "SelectedMacro");
 		// Both pop-ups are closed whichever view opened them.
 		SelectedMacro.IsListIconPopUpOpen = SelectedMacro.IsGridIconPopUpOpen = false;
-		if (imageType == ImageType.CustomIcon)
+		if (imageType == ImageType.Custom)
 		{
 			ImportCustomIcon();
 			return;
@@ -318,7 +318,7 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 			SelectedMacros.ForEach(delegate(IMacroItemVM m)
 			{
 				((Macro)m.Macro).Icon = icon;
-				m.ImageType = ImageType.CustomIcon;
+				m.ImageType = ImageType.Custom;
 			});
 		}
 	}

@@ -10,5 +10,5 @@ public class MacroPrompt : IMacroPrompt
     /// Reuses the collection-naming resource, with "_description" appended to the key name.
     /// </summary>
     public void AlertEmptyGroupName()
-      => MessageDialogService.ShowAlert(LocalizedStrings.Get($"{nameof(LocalizedStrings.COLLECTIONS_CREATE_NEW_COLLECTION_ERROR_EMPTY_NAME)}_description"));
+      => MessageDialogService.ShowAlert(LocalizedStrings.Get("COLLECTIONS_CREATE_NEW_COLLECTION_ERROR_EMPTY_NAME_description"));
 }

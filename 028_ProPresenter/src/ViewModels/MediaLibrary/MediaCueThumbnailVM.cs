@@ -67,8 +67,8 @@ public partial class MediaCueThumbnailVM : ObservableObject, IMediaCueThumbnailV
     /// <summary>
     /// Cues without drawable media fall back to FitToFrame here and Center below.
     /// </summary>
-    public Pro.ssAPI.ScaleBehavior ScaleBehavior => (MediaAction?.Media as IDrawMedia)?.Drawing.ScaleBehavior ?? Pro.ssAPI.ScaleBehavior.FitToFrame;
-    public Pro.ssAPI.ScaleAlignment ScaleAlignment => (MediaAction?.Media as IDrawMedia)?.Drawing.EffectiveScaleAlignment ?? Pro.ssAPI.ScaleAlignment.Center;
+    public Pro.ssAPI.ScaleBehavior ScaleBehavior => (MediaAction?.Media as IDrawMedia)?.Drawing.ScaleBehavior ?? Pro.ssAPI.ScaleBehavior.ScaleToFit;
+    public Pro.ssAPI.ScaleAlignment ScaleAlignment => (MediaAction?.Media as IDrawMedia)?.Drawing.EffectiveScaleAlignment ?? Pro.ssAPI.ScaleAlignment.MiddleCenter;
     public bool CanRename => true;
     [ObservableProperty]
     private int _index;
@@ -91,7 +91,7 @@ public partial class MediaCueThumbnailVM : ObservableObject, IMediaCueThumbnailV
             {
                 // The playback badge appears only for video that actually plays and whose cue
                 // advances to the next cue on completion.
-                if (mediaAction.Media is IVideoMedia videoMedia && transportMedia.Transport.PlaybackBehaviorType != Pro.ssAPI.PlaybackBehaviorType.DoNotPlay && MediaCue.CompletionTarget is { Type: Pro.DO.Triggering.CompletionTargetType.NextCue })
+                if (mediaAction.Media is IVideoMedia videoMedia && transportMedia.Transport.PlaybackBehaviorType != Pro.ssAPI.PlaybackBehaviorType.DoNotPlay && MediaCue.CompletionTarget is { Type: Pro.DO.Triggering.CompletionTargetType.Next })
                     yield return !videoMedia.Video.SoftLoop ? new PlaybackScrimItem() : new SoftLoopPlaybackScrimItem();
             }
 
@@ -324,8 +324,8 @@ public partial class MediaCueThumbnailVM : ObservableObject, IMediaCueThumbnailV
         ([nameof(MediaCue.LiveVideoInput)], nameof(LiveVideoInput)),
         ([nameof(DrawingProperties.ScaleBehavior)], nameof(ScaleBehavior)),
         ([nameof(DrawingProperties.EffectiveScaleAlignment)], nameof(ScaleAlignment)),
-        ([nameof(DrawMedia.SourceFile), nameof(DrawMedia.IsValid)], nameof(IsValid)),
-        ([nameof(DrawMedia.IsPending), nameof(DrawMedia.IsValid), nameof(DrawingProperties.ThumbnailId)], nameof(IsMediaPending))
+        ([nameof(FileProperties.SourceFile), nameof(IFileMedia.IsValid)], nameof(IsValid)),
+        ([nameof(IFileMedia.IsPending), nameof(IFileMedia.IsValid), nameof(DrawingProperties.ThumbnailId)], nameof(IsMediaPending))
     );
 
     public void UpdateIndex(int index) => Index = index;

@@ -92,7 +92,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 				// to every selected item, but undo is recorded only on the stack of the first
 				// selected cue. With no selected cue the change is made without an undo record.
 				if (mediaActions.Any(mediaAction => mediaAction.SelectedTransition != value)) {
-					SelectedMediaCue?.UndoStack?.BeginCommit(UndoActionTypes.BackgroundChangeTransition.ToAction());
+					SelectedMediaCue?.UndoStack?.BeginCommit(UndoActionTypes.MediaTransition.ToAction());
 					foreach (var ma in mediaActions) {
 						ma.SelectedTransition = value;
 					}
@@ -246,7 +246,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			TransitionHandler.ActivateTransition(SelectedTransition);
 			TransitionHandler.TransitionFinalized += UpdateTransition;
 			
-			PlaylistVM = new MediaPlaylistVM(_manager, new MediaCueThumbnailVMFactory(overlayVMFactory, OpenLiveVideoSetupCommand), playlists, outputRepository, mediaActionService, app, factoryProvider, flagService, hlsStreamWindowProvider, uiDispatcher, thumbnailDiagnostics, mediaBehaviorMock);
+			PlaylistVM = new MediaPlaylistVM(_manager, new MediaCueThumbnailVMFactory(overlayVMFactory, OpenLiveVideoSetupCommand), playlists, outputRepository, mediaActionService, app, factoryProvider, flagService, hlsStreamWindowProvider, uiDispatcher, thumbnailDiagnostics);
 			_mediaBehaviorMock = mediaBehaviorMock;
 
 			_proContentVM = proContentVM;
@@ -372,7 +372,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			// The flag is reset even if the folder dialog is cancelled.
 			PlaylistVM.ShouldSetNewPlaylistActive = true;
 			if (_fileSelectorService.SelectFolderPath(out string path)) {
-				_playlists.AddNewHotPlaylist(path, FindCurrentGroup(), FindInsertIndex(), ActiveWorkspace()?.IsCloudBacked ?? false);
+				_playlists.AddNewHotPlaylist(new RelativePath(path, true), FindCurrentGroup(), FindInsertIndex(), ActiveWorkspace()?.IsCloudBacked ?? false);
 				ActivateMediaLibraryUndoStack();
 			}
 			PlaylistVM.ShouldSetNewPlaylistActive = false;
@@ -380,7 +380,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 
 		private void OnChooseSmartPlaylistFolderCommand(IPlaylist<MediaCue> playlist) {
 			if (playlist is SmartPlaylist smartPlaylist && _fileSelectorService.SelectFolderPath(out string path)) {
-				smartPlaylist.SetTargetFolder(path);
+				smartPlaylist.SetTargetFolder(new RelativePath(path, true));
 			}
 		}
 
@@ -400,10 +400,10 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			// gives 3. Other non-video types use the parent's count minus one, and video playlists
 			// give -1.
 			if (PlaylistVM.ActivePlaylist is null) return _playlists?.Count() ?? 0;
-			if (PlaylistVM.ActivePlaylist.Type != PlaylistType.Video)
+			if (PlaylistVM.ActivePlaylist.Type != PlaylistType.LiveVideo)
 			{
 				var parent = PlaylistVM.ActivePlaylist.Parent as INotifyEnumerableChanged<IPlaylist<MediaCue>> ?? _playlists;
-				return PlaylistVM.ActivePlaylist.Type is PlaylistType.Visual or PlaylistType.Hot
+				return PlaylistVM.ActivePlaylist.Type is PlaylistType.Custom or PlaylistType.Smart
 					? parent.IndexOf(PlaylistVM.ActivePlaylist) + 1
 					: parent.Count() - 1;
 			}
@@ -418,7 +418,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			};
 			// The file dialog is shown only with no active playlist or a visual one. Insert
 			// failures are logged and not rethrown.
-			if (PlaylistVM.ActivePlaylist?.Type is null or PlaylistType.Visual) {
+			if (PlaylistVM.ActivePlaylist?.Type is null or PlaylistType.Custom) {
 				if (fileDialog.ShowDialog() == true) {
 					var playlist = _playlists.GetTargetPlaylist(PlaylistVM.ActivePlaylist as VisualPlaylist);
 					try {
@@ -443,7 +443,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 		/// A null playlist has a null Type and so counts as editable; only hot and video playlists
 		/// are read-only.
 		/// </summary>
-		private static bool IsPlaylistEditable(IPlaylist<MediaCue>? playlist) => playlist?.Type is not (PlaylistType.Hot or PlaylistType.Video);
+		private static bool IsPlaylistEditable(IPlaylist<MediaCue>? playlist) => playlist?.Type is not (PlaylistType.Smart or PlaylistType.LiveVideo);
 
 		private void OnCopyCommand() {
 			ClipboardManagerHelper.CopyFromCollection(PlaylistVM.SelectedPlaylistItems.Select(m => m.MediaCue).ToArray(), cue => cue.CloneForClipboard());
@@ -469,7 +469,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			// pastes at 5.
 			var lastCapturedItem = PlaylistVM.SelectedPlaylistItems.Select(m => m.MediaCue).LastOrDefault() ?? PlaylistVM.ActiveMediaItem?.MediaCue ?? playlist.LastOrDefault();
 			var insertIndex = (lastCapturedItem == null ? -1 : playlist.IndexOf(lastCapturedItem)) + 1;
-			var pasted = ClipboardManagerHelper.PasteIntoCollection(playlist, insertIndex);
+			var pasted = ClipboardManagerHelper.PasteIntoCollection<VisualPlaylist, MediaCue>(playlist, insertIndex);
 			// The pasted cues become the new selection.
 			PlaylistVM.ResetSelectedItems(pasted);
 			ActivateMediaLibraryUndoStack();
@@ -511,23 +511,23 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			// offered, even for a mixed selection.
 			bool isGraphic = items.FirstOrDefault()?.MediaAction?.IsGraphicMedia ?? false;
 			string infoText = LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_NO_FILE_info");
-			DeleteMediaOptionButtons buttons = DeleteMediaOptionButtons.Cancel | DeleteMediaOptionButtons.OK;
+			DeleteMediaOptionButtons buttons = DeleteMediaOptionButtons.Cancel | DeleteMediaOptionButtons.DeleteCues;
 			
 			if (isGraphic)
 			{
-				buttons |= DeleteMediaOptionButtons.isDeleteAssets;
+				buttons |= DeleteMediaOptionButtons.MoveToTrash;
 				infoText = LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_info");
 			}
 
 			var resultt = _messageDialogService.ShowDialog<DeleteMediaOptionButtons>( LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_message"), 
 				infoText, 
 				buttons, 
-				DeleteMediaOptionButtons.OK);
+				DeleteMediaOptionButtons.DeleteCues);
 
 			// The pattern matches the result against the constant, so this is true only when the
 			// dialog returns exactly isDeleteAssets, not when that flag is combined with other
 			// values.
-			bool isDeleteAssets = resultt is not null and DeleteMediaOptionButtons.isDeleteAssets;
+			bool isDeleteAssets = resultt is not null and DeleteMediaOptionButtons.MoveToTrash;
 
 			if (resultt is not null && resultt != DeleteMediaOptionButtons.Cancel)
 			{
@@ -599,7 +599,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 			if (media != null) {
 				// A media behavior may consume the click, in which case nothing is triggered.
 				if (MediaBehaviorIdentity.SupportsMediaBehavior(mediaCueVM.MediaCue)
-					&& MediaBehaviorClick.Consumes(_mediaBehaviorMock, new MediaBehaviorTarget(MediaBehaviorTargetKind.MediaLibraryItem, mediaCueVM.MediaCue.ID, mediaCueVM.MediaCue.Name))) {
+					&& MediaBehaviorClick.Consumes(_mediaBehaviorMock, new MediaBehaviorTarget(MediaBehaviorTargetKind.MediaItem, mediaCueVM.MediaCue.ID, mediaCueVM.MediaCue.Name))) {
 					return;
 				}
 

@@ -81,7 +81,6 @@ public class MediaPlaylistVM : LinkedNotifyPropertyChangedBase, IMediaPlaylistVM
         {
             SetValue
             (
-                nameof(ActivePlaylist),
                 ref _activePlaylist,
                 value,
                 (o, n) =>
@@ -225,7 +224,7 @@ public class MediaPlaylistVM : LinkedNotifyPropertyChangedBase, IMediaPlaylistVM
         get => (SelectedPlaylistItem?.MediaCue.CompletionTarget as CueTarget)?.ID ?? Guid.Empty;
     }
 
-    public PlaybackBehaviorType CuePlaybackBehavior => (SelectedPlaylistItem?.MediaCue.MediaAction?.Media as ITransportMedia)?.Transport.PlaybackBehaviorType ?? PlaybackBehaviorType.Once;
+    public PlaybackBehaviorType CuePlaybackBehavior => (SelectedPlaylistItem?.MediaCue.MediaAction?.Media as ITransportMedia)?.Transport.PlaybackBehaviorType ?? PlaybackBehaviorType.Stop;
     public TimeSlice SoftLoopTargetTime => (SelectedPlaylistItem?.MediaCue.MediaAction?.Media as IVideoMedia)?.Video.SoftLoopDuration ?? TimeSlice.Zero;
 
     public bool ShouldSetNewPlaylistActive
@@ -814,7 +813,7 @@ public class MediaPlaylistVM : LinkedNotifyPropertyChangedBase, IMediaPlaylistVM
 
     private void OnAddHlsStreamMediaCommand()
     {
-        var result = _hlsStreamWindowProvider.CreateStream();
+        var result = _hlsStreamWindowProvider.CreateStream(HlsStreamKind.Video, HlsStreamDestination.MediaBin);
         // A null result means the stream dialog was cancelled, and nothing is added.
         if (result is null)
         {
@@ -849,7 +848,7 @@ public class MediaPlaylistVM : LinkedNotifyPropertyChangedBase, IMediaPlaylistVM
         }
 
         // The media check above guarantees a non-null media action.
-        var result = _hlsStreamWindowProvider.EditStream(hlsMedia.Url, cue.MediaAction!.Name);
+        var result = _hlsStreamWindowProvider.EditStream(hlsMedia.Url, cue.MediaAction!.Name, HlsStreamKind.Video, HlsStreamDestination.MediaBin);
         if (result is null)
         {
             return;

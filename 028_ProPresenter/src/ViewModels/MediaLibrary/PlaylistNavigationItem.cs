@@ -33,10 +33,10 @@ namespace ProPresenter.ViewModels.MediaLibrary
         
         return Playlist.Type switch
         {
-          PlaylistType.Playlist => Icons.GetIcon(Icons.MediaBinPlaylist),
+          PlaylistType.Custom => Icons.GetIcon(Icons.MediaBinPlaylist),
           PlaylistType.Group => Icons.GetIcon(Icons.MediaBinFolder),
           PlaylistType.Smart => Icons.GetIcon(Icons.MediaBinSmartPlaylist),
-          PlaylistType.Virtual => Icons.GetIcon(Icons.MediaBinVideoInputPlaylist),
+          PlaylistType.LiveVideo => Icons.GetIcon(Icons.MediaBinVideoInputPlaylist),
           _ => null
         };
       }

@@ -304,7 +304,7 @@ public class MigrationProcess : NotifyPropertyChangedBase
         {
             TargetFolder = CommonPaths.MediaAssets,
             ForceManageMedia = true,
-            ImportIntent = MediaImportIntent.Manage
+            ImportIntent = MediaImportIntent.ManageExistingOccurrence
         };
 
     private async Task<bool> ImportAsync(

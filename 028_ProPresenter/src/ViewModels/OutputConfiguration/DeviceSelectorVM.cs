@@ -57,7 +57,7 @@ public class DeviceSelectorVM : NotifyPropertyChangedBase, IDeviceSelectorVM
 	private void AddCombinedScreenCommandExecuted()
 	{
 		OutputConfiguration.AudienceArrangementScreens.AddScreenArrangement(
-			new CombinedScreenArrangement
+			new CombinedScreenArrangement(ScreenTargetType.Audience, null)
 			{
 				Name = LocalizedStrings.Get("SCREEN_CONFIGURATION_SCREEN_name")
 			});
@@ -65,7 +65,7 @@ public class DeviceSelectorVM : NotifyPropertyChangedBase, IDeviceSelectorVM
 	
 	private void AddEdgeBlendScreenCommandExecuted()
 	{
-		OutputConfiguration.AudienceArrangementScreens.AddScreenArrangement(new EdgeBlendScreenArrangement
+		OutputConfiguration.AudienceArrangementScreens.AddScreenArrangement(new EdgeBlendScreenArrangement(ScreenTargetType.Audience, null)
 		{ 
 			Name = LocalizedStrings.Get("SCREEN_CONFIGURATION_SCREEN_name") 
 		});

@@ -123,7 +123,7 @@ namespace ProPresenter.ViewModels.Preferences
 		/// <summary>
 		/// The video end and next choices can only be edited while playback is Passive.
 		/// </summary>
-		public bool IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.Passive;
+		public bool IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.Stop;
 
 		private EndBehaviorType _videoEndBehavior = Import.Settings.VideoEndBehavior;
 

@@ -22,6 +22,11 @@ public partial class OutputPreviewVM(
     [ObservableProperty] private double _aspectRatio = 16d / 9d;
 
     /// <summary>
+    /// True while a render view made by LoadPreview is up (the core gave it a handle) and not yet unloaded.
+    /// </summary>
+    [ObservableProperty] private bool _hasActiveRenderView;
+
+    /// <summary>
     /// The core fills in RenderViewHandle during CreateRenderView. Pass the returned handle to
     /// UnloadPreview to destroy the view.
     /// </summary>
@@ -29,6 +34,7 @@ public partial class OutputPreviewVM(
     {
         var param = new CreateRenderViewParameters(renderViewType, hostHandle);
         coreManager.CreateRenderView(param);
+        HasActiveRenderView = param.RenderViewHandle != 0;
         return param.RenderViewHandle;
     }
 
@@ -36,6 +42,7 @@ public partial class OutputPreviewVM(
     {
         var param = new DestroyRenderViewParameters(renderViewHandle);
         coreManager.DestroyRenderView(param);
+        HasActiveRenderView = false;
     }
 
     [RelayCommand]

@@ -98,7 +98,7 @@ namespace ProPresenter.ViewModels.ProContent
             // still gives a 1-minute period. The timer only runs while the provider reports
             // Connected, and each tick runs the provider's reload command.
             _refreshRootElementsTimer = timerFactory.CreatePeriodicDispatched(
-                TimeSlice.FromMinutes(Math.Max(app.ProContentRefreshPolicyRefreshOutline, 1)), 
+                TimeSlice.FromMinutes(Math.Max(app.ProContentRefreshPolicyRefreshOutline, (ushort)1)), 
                 () => provider.ReloadDataCommand.Execute(null));
 
             // Mirrors the provider's groups with one view model per group, parented to this

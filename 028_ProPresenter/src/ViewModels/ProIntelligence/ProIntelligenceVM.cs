@@ -367,7 +367,7 @@ public sealed class ProIntelligenceVM : NotifyPropertyChangedBase, IProIntellige
             item.Busy = flags?.Busy == true;
             item.NeedsYou = flags?.NeedsYou == true;
         }
-        Transcript.ApplyConversationFlags(message.WaitingElsewhere == true, liveBusy);
+        Transcript.ApplyConversationFlags(message.WaitingElsewhere ?? 0, liveBusy);
         CommandManager.InvalidateRequerySuggested();
     }
 
@@ -393,7 +393,7 @@ public sealed class ProIntelligenceVM : NotifyPropertyChangedBase, IProIntellige
             {
                 "send" => ProIntelligenceSuggestionIntent.Send,
                 "fill" => ProIntelligenceSuggestionIntent.Fill,
-                "fill_attach" => ProIntelligenceSuggestionIntent.FillAttach,
+                "fill_attach" => ProIntelligenceSuggestionIntent.Attach,
                 _ => throw new System.Text.Json.JsonException("ProIntelligence returned an unknown suggestion action."),
             };
             var promptKey = item.PromptKey ?? throw new System.Text.Json.JsonException("ProIntelligence omitted the suggestion prompt.");

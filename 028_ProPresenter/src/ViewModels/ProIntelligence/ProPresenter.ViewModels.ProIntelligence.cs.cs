@@ -72,12 +72,12 @@ public sealed record ChangeUndoRequest
 }
 public sealed record ChangeUndoResult
 {
-    public int? Undone { get; init; }
-    public ChangeUndoResult(int? Undone = null)
+    public bool? Undone { get; init; }
+    public ChangeUndoResult(bool? Undone = null)
     {
         this.Undone = Undone;
     }
-    public void Deconstruct(out int? Undone)
+    public void Deconstruct(out bool? Undone)
     {
         Undone = this.Undone;
     }
@@ -117,7 +117,7 @@ public sealed class ProIntelligenceEntry : Pro.Common.Components.NotifyPropertyC
     /// <summary>
     /// Retry depends on IsFinished, so CanRetry is notified along with it.
     /// </summary>
-    public bool IsFinished { get; set => SetValue(ref field, value, onChangedComputedProperties: ["CanRetry"]); }
+    public bool IsFinished { get; set => SetValue(ref field, value, additionalPropertyNames: ["CanRetry"]); }
     /// <summary>
     /// Only finished replies, or notices whose action is "retry", can be retried.
     /// </summary>
@@ -145,8 +145,8 @@ public sealed class ProIntelligenceEntry : Pro.Common.Components.NotifyPropertyC
     /// <summary>
     /// Any change to Status also notifies CanApprove and CanUndo, since both are derived from it.
     /// </summary>
-    public string Status { get; set => SetValue(ref field, value, onChangedComputedProperties: ["CanApprove", "CanUndo"]); } = "";
-    public bool Undoable { get; set => SetValue(ref field, value, onChangedComputedProperties: ["CanUndo"]); }
+    public string Status { get; set => SetValue(ref field, value, additionalPropertyNames: ["CanApprove", "CanUndo"]); } = "";
+    public bool Undoable { get; set => SetValue(ref field, value, additionalPropertyNames: ["CanUndo"]); }
     /// <summary>
     /// A proposal can be approved only while Status is still empty. Any status value marks it as
     /// already handled.

@@ -130,13 +130,13 @@ public class PropCueVM : LinkedNotifyPropertyChangedBase, IPropCueVMInternal
 	public Vector2<int> ThumbnailSize
 	{
 		get => _thumbnailSize;
-		set => SetValue(nameof(ThumbnailSize), ref _thumbnailSize, value, onChange: Slide_VisualInvalidated);
+		set => SetValue(nameof(ThumbnailSize), ref _thumbnailSize, value, onChanged: Slide_VisualInvalidated);
 	}
 
 	public Vector2<double> PreviewSize
 	{
 		get => _previewSize;
-		set => SetValue(nameof(PreviewSize), ref _previewSize, value, onChange: Slide_VisualInvalidated);
+		set => SetValue(nameof(PreviewSize), ref _previewSize, value, onChanged: Slide_VisualInvalidated);
 	}
 
 	public bool IsPlaying => _propStatus is not null && !_propStatus.IsPaused;
@@ -250,7 +250,7 @@ public class PropCueVM : LinkedNotifyPropertyChangedBase, IPropCueVMInternal
 
 	private async Task InvalidatePreviewImageAsync()
 	{
-		PreviewSize = Utility.ScaleHelper.ScaleToFitSize(SlideAction?.Slide.Size ?? new Vector2<double>(), ThumbnailSize.Cast<double>());
+		PreviewSize = ScaleHelper.ScaleToFitSize(SlideAction?.Slide.Size ?? new Vector2<double>(), ThumbnailSize.Cast<double>());
 		// Clamped to at least 1x1 so an empty or zero-size slide still renders.
 		Vector2<int> previewSize = new (Math.Max(1, (int)PreviewSize.X), Math.Max(1, (int)PreviewSize.Y));
 

@@ -6,6 +6,7 @@ using System.Windows.Input;
 using Pro.Common.Collections;
 using Pro.DO.Transitions;
 using Pro.Common.Components;
+using Pro.Common.Components.Reversibility;
 using Pro.UI.Components;
 using Pro.Common.Logging;
 using ProPresenter.Controller;
@@ -262,7 +263,7 @@ namespace ProPresenter.ViewModels.Props
 			var changeActiveField = ActiveGroup == SelectedGroup && ActiveGroup != null;
 
 			// The removal and the replacement default group form one undo step.
-			using (_propGroupCollection.UndoStack.Transaction(UndoActionTypes.DeletePropGroup.ToAction()))
+			using (_propGroupCollection.UndoStack.Transaction(UndoActionTypes.RemovePropGroup.ToAction()))
 			{
 				_propGroupCollection.RemoveGroup(thisGroup);
 
@@ -336,8 +337,8 @@ namespace ProPresenter.ViewModels.Props
 				case ShowSource.Stage:
 					MainViewPropsEditorEvent.Publish(DO.Analytics.MainViewSource.StageView);
 					break;
-				case ShowSource.Settings:
-					MainViewPropsEditorEvent.Publish(DO.Analytics.MainViewSource.Settings);
+				case ShowSource.Preference:
+					MainViewPropsEditorEvent.Publish(DO.Analytics.MainViewSource.Preference);
 					break;
 			}
 		}

@@ -124,8 +124,8 @@ namespace ProPresenter.ViewModels.Props
         public ICommand AddPropCommand => new RelayCommand(OnAddPropCommand);
         public ICommand<IPropCueVM?> RemovePropCommand => new RelayCommand<IPropCueVM?>(OnRemovePropCommaneExecuted);
         public ICommand<IPropCueVM?> TogglePropCommand => new RelayCommand<IPropCueVM?>((cueVM) => DoTriggerAction(cueVM, _triggerService.ToggleProp));
-        public ICommand<IPropCueVM?> TriggerPropCommand => new RelayCommand<IPropCueVM?>((cueVM) => DoTriggerAction(cueVM, (i, _) => _triggerService.TriggerProp(i), PropsState.Triggered));
-        public ICommand<IPropCueVM?> ClearPropCommand => new RelayCommand<IPropCueVM?>((cueVM) => DoTriggerAction(cueVM, (i, _) => _triggerService.ClearProp(i), PropsState.Cleared));
+        public ICommand<IPropCueVM?> TriggerPropCommand => new RelayCommand<IPropCueVM?>((cueVM) => DoTriggerAction(cueVM, (i, _) => _triggerService.TriggerProp(i), PropsState.Show));
+        public ICommand<IPropCueVM?> ClearPropCommand => new RelayCommand<IPropCueVM?>((cueVM) => DoTriggerAction(cueVM, (i, _) => _triggerService.ClearProp(i), PropsState.Clear));
         public ICommand ToggleSingleModeCommand => new RelayCommand(() => SingleMode = !SingleMode);
         public ICommand<IPropCueVM?> EditPropsCommand => new RelayCommand<IPropCueVM?>(OnEditPropsCommandExecuted);
 
@@ -182,7 +182,7 @@ namespace ProPresenter.ViewModels.Props
             // Each IPropCue in the group is paired with a view model built by the factory, with
             // this group as its owner.
             _props = new DragDropPairedCollection<IPropCue, IPropCueVM>(_propGroup, cue => propGroupCollectionFactoryVM.CreatePropCueVM(cue, this));
-            _filteredProps = new UpdatingFilteredObservableCollection<IPropCueVM>(_props, FilterCues, uiDispatcher, nameof(IPropCue.Name));
+            _filteredProps = new UpdatingFilteredObservableCollection<IPropCueVM>(_props, FilterCues, uiDispatcher, [nameof(IPropCue.Name)]);
             _triggerService = triggerService;
             _mediaProvider = mediaProvider;
             _factoryProvider = factoryProvider;
@@ -204,7 +204,7 @@ namespace ProPresenter.ViewModels.Props
                                                     // found. Cues with no view model yet are dropped by
                                                     // NotNull.
                                                     args.NewItems.Cast<IPropCue>()
-                                                        .Select(a => _props.FirstOrDefault(b => b.Source.Equals(a)))
+                                                        .Select(a => _props.OfType<IPropCueVMInternal>().FirstOrDefault(b => b.Source.Equals(a)))
                                                         .NotNull()
                                                         .ForEach(item => NewItemAdded?.Invoke(item));
                                                 }
@@ -376,8 +376,8 @@ namespace ProPresenter.ViewModels.Props
             // When no state is given (toggle), an active cue is cleared and an inactive one
             // triggered. Trigger and Clear pass a fixed state, and their actions ignore the
             // PropTrigger argument.
-            state ??= _triggerService.ActiveProps.Contains(cue) ? PropsState.Cleared : PropsState.Triggered;
-            triggerAction.Invoke(cue, state == PropsState.Triggered ? PropTrigger.Triggered : PropTrigger.Cleared);
+            state ??= _triggerService.ActiveProps.Contains(cue) ? PropsState.Clear : PropsState.Show;
+            triggerAction.Invoke(cue, state == PropsState.Show ? PropTrigger.Trigger : PropTrigger.Clear);
             PropsStateEvent.Publish(state.Value);
 
             // Any trigger, clear or toggle ends with nothing selected.
@@ -433,7 +433,7 @@ namespace ProPresenter.ViewModels.Props
 
             currentGroup.ThrowWhenNull(nameof(currentGroup));
 
-            var pastedItems = ClipboardManagerHelper.PasteIntoCollection(currentGroup, pasteIndex);
+            var pastedItems = ClipboardManagerHelper.PasteIntoCollection<IPropGroup, IPropCue>(currentGroup, pasteIndex);
             // Afterwards only the pasted cues that have view models in this group are selected.
             SelectedCues.Clear();
             SelectedCues.AddRange(_props.OfType<IPropCueVMInternal>().Where(m => pastedItems.Contains(m.Source)), true);

@@ -24,7 +24,7 @@ public class PropPrompts : IPropPrompts
 		AutoClearTimePrompt.CustomTime = Value;
 
 		// No title; the custom-time control is the dialog body with OK as default.
-		var Result = MessageDialogService.ShowDialog(string.Empty, AutoClearTimePrompt, DefaultButtons.OKCancel, DefaultButtons.OK);
+		var Result = MessageDialogService.ShowDialog(string.Empty, AutoClearTimePrompt, DefaultButtons.OK | DefaultButtons.Cancel, DefaultButtons.OK);
 
 		if (Result == DefaultButtons.OK)
 			return AutoClearTimePrompt.CustomTime;

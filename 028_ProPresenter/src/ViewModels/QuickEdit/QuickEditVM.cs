@@ -51,7 +51,7 @@ public class QuickEditVM : LinkedNotifyPropertyChangedBase, IQuickEditVM
 	/// Can execute requires both a CustomPresentation parent and a cue, so a cue whose parent is
 	/// another presentation type cannot break slides.
 	/// </summary>
-	public ICommand<(ClosedBezierPath Path, int Offset)> BreakToNewSlideCommand => new RelayCommand<(ClosedBezierPath, int)>(OnBreakToNewSlideCommand, p => _presentation != null && _cue != null);
+	public ICommand<(ClosedBezierPath path, int characterIndex)> BreakToNewSlideCommand => new RelayCommand<(ClosedBezierPath, int)>(OnBreakToNewSlideCommand, p => _presentation != null && _cue != null);
 
 	internal CustomSlide? Slide => _cue?.Source.SlideAction?.Slide as CustomSlide;
 
@@ -106,6 +106,6 @@ public class QuickEditVM : LinkedNotifyPropertyChangedBase, IQuickEditVM
 	{
 		// A path counts as text if it carries text build flags even when its text is empty, so
 		// placeholder text boxes stay editable.
-		return slide?.Elements.OfType<ClosedBezierPath>().Where(e => e.AdditionalInfo.HasFlag(AdditionalInfo.TextBuildElementsMask) || e.Text?.HasText == true) ?? Enumerable.Empty<ClosedBezierPath>();
+		return slide?.Elements.OfType<ClosedBezierPath>().Where(e => e.AdditionalInfo.HasFlag(AdditionalInfo.Text) || e.Text?.HasText == true) ?? Enumerable.Empty<ClosedBezierPath>();
 	}
 }

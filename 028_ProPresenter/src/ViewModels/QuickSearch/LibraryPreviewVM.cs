@@ -15,6 +15,7 @@ using ProPresenter.DO.PanelViewSettings;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.UI.ViewModels.QuickSearch;
+using ISearchCommandVM = ProPresenter.UI.ViewModels.QuickSearch.ISearchCommandVM;
 
 namespace ProPresenter.ViewModels.QuickSearch
 {
@@ -87,7 +88,7 @@ namespace ProPresenter.ViewModels.QuickSearch
 
         public IEnumerable<QuickSearchPreviewType> AvailablePreviews { get; } = new[]
         {
-            QuickSearchPreviewType.Presentation,
+            QuickSearchPreviewType.Thumbnail,
             QuickSearchPreviewType.MultiTracks
         };
 

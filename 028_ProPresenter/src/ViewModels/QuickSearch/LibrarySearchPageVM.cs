@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Data;
+using System.Windows.Input;
+using Pro.UI.Components;
+using ProPresenter.DO.Settings;
 using Pro.Common.Background;
 using Pro.Common.Collections;
 using Pro.Common.ErrorReporting;
@@ -42,6 +46,68 @@ public class LibrarySearchPageVM : SearchPageVMBase, ILibrarySearchController, I
     public override string PlaceholderSearchText => _localization.Get("PRESENTATION_QUICK_SEARCH_LIBRARY_placeholder");
 
     public override ICollectionView Items { get; }
+
+    /// <summary>
+    /// Names the key that opens, links or adds the selection, as the current mode offers it.
+    /// </summary>
+    public override string FooterText
+    {
+        get
+        {
+            string submitGesture = _commonInputActionGroup.Submit.KeyboardGesture?.GestureText ?? string.Empty;
+            if (_linkToItem.IsVisible)
+            {
+                return _localization.Get("PRESENTATION_QUICK_SEARCH_FOOTER_LINK_label", submitGesture);
+            }
+
+            string footer = _localization.Get("PRESENTATION_QUICK_SEARCH_FOOTER_OPEN_label", submitGesture);
+            return _addToPlaylist.IsVisible
+                ? $"{footer}   {_localization.Get("PRESENTATION_QUICK_SEARCH_FOOTER_ADD_TO_PLAYLIST_label", _proPresenterGroup.AddSelectedCuesToPlaylist.KeyboardGesture?.GestureText ?? string.Empty)}"
+                : footer;
+        }
+    }
+
+    public ICommand AddToPlaylistCommand => new RelayCommand(OnAddToPlaylistCommand, () => SelectedItems.Count > 0);
+
+    public ICommand LinkToItemCommand => new RelayCommand(OnLinkToItemCommand, () => SelectedItem != null);
+
+    public LibrarySearchPageVM(
+        ILibrarySearchService service,
+        ILocalization localization,
+        IProPresenterGroup proPresenterGroup,
+        CommonInputActionGroup commonInputActionGroup,
+        IDocumentInterest selectedDocument,
+        IErrorReporter errorReporter,
+        IAsyncExecutor asyncExecutor,
+        ProPresenter.UI.ViewModels.IMultiTracksOverlayVM overlayVM,
+        IApp app)
+        : base(commonInputActionGroup.Submit.BindCommand)
+    {
+        _service = service;
+        _localization = localization;
+        _proPresenterGroup = proPresenterGroup;
+        _commonInputActionGroup = commonInputActionGroup;
+        _selectedDocument = selectedDocument;
+        _errorReporter = errorReporter;
+        _asyncExecutor = asyncExecutor;
+
+        _open = new SearchCommandVM(localization.Get("PRESENTATION_QUICK_SEARCH_PREVIEW_LIBRARY_OPEN_BUTTON_title"), SubmitCommand, OpenItemCommand);
+        _addToPlaylist = new SearchCommandVM(localization.Get("PRESENTATION_QUICK_SEARCH_PREVIEW_LIBRARY_ADD_TO_PLAYLIST_BUTTON_title"), proPresenterGroup.AddSelectedCuesToPlaylist.BindCommand, AddToPlaylistCommand);
+        _linkToItem = new SearchCommandVM(localization.Get("PRESENTATION_QUICK_SEARCH_PREVIEW_LIBRARY_LINK_BUTTON_title"), SubmitCommand, LinkToItemCommand);
+        _previewVM = new LibraryPreviewVM(overlayVM, app, localization, _open, _addToPlaylist, _linkToItem);
+        Items = CollectionViewSource.GetDefaultView(_service.Items);
+
+        // The service raises Items after each search and PlaylistAvailable when the active
+        // playlist changes; the add-to-playlist button and the footer follow the latter.
+        LinkAction(nameof(ILibrarySearchService.Items), Items.Refresh);
+        LinkAction(nameof(ILibrarySearchService.PlaylistAvailable), () =>
+        {
+            ContextUpdated();
+            NotifyFooterTextChanged();
+        });
+        _service.PropertyChanged += RaiseLinkedValues;
+        ContextUpdated();
+    }
 
     public override void RefreshSearch() => OnSearchTextChanged(null, SearchText);
 
@@ -131,13 +197,23 @@ public class LibrarySearchPageVM : SearchPageVMBase, ILibrarySearchController, I
         }
     }
 
+    private void OnAddToPlaylistCommand()
+    {
+        DO.Cues.DocumentCue[] cues = [.. SelectedItems.OfType<DO.Cues.DocumentCue>()];
+        if (_service.AddToPlaylist(cues))
+        {
+            PublishImportEvent(cues.Length, QuickSearchStyle.AddToPlaylist);
+            OnCloseSearch();
+        }
+    }
+
     private void OnLinkToItemCommand()
     {
         // Only the first selected cue is linked, even with several selected.
         if (SelectedItems.OfType<DO.Cues.DocumentCue>().FirstOrDefault() is { } doc && _service.LinkToItem(Context?.Target, doc))
         {
             OnCloseSearch();
-            PlaceholderLinkEvent.Publish(PlaceholderLinkType.Documents, PlaceholderLinkSource.Search);
+            PlaceholderLinkEvent.Publish(PlaceholderLinkType.Presentation, PlaceholderLinkSource.QuickSearch);
         }
     }
 

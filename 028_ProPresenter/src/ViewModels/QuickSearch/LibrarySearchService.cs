@@ -14,10 +14,12 @@ using Pro.Common.ErrorReporting;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Document;
 using Pro.Entity.Persistence;
+using Pro.UI.Utility;
 using ProPresenter.Controller;
 using ProPresenter.DO.Documents;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Library;
+using ILibraryVM = ProPresenter.UI.ViewModels.Library.ILibraryVM;
 
 namespace ProPresenter.ViewModels.QuickSearch;
 

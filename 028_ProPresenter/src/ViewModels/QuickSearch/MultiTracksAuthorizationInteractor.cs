@@ -1,7 +1,9 @@
 using Pro.Common.OAuth;
 using Pro.Localization.Services;
 using Pro.UI.DialogService;
+using Pro.UI.Factories.LoginDialog;
 using Pro.Web.Cookies;
+using ProPresenter.DO;
 using ProPresenter.DO.MultiTracks;
 
 namespace ProPresenter.ViewModels.QuickSearch;
@@ -21,6 +23,29 @@ public sealed partial class MultiTracksAuthorizationInteractor : IMultiTracksAut
     }
 
     /// <summary>
+    /// Opens the sign-in window on the consumer's authorization page; the first page that carries
+    /// the tokens completes the authorization and closes the window.
+    /// </summary>
+    public void TryLogin()
+    {
+        if (_consumer.BeginAuthorization() is not { } loginUrl)
+        {
+            return;
+        }
+
+        ILoginDialog dialog = new LoginDialogFactory(_cookieManagerService).CreateDialogForMainWindow(
+            CommonPaths.WebCache,
+            CookieSession.MultiTracks,
+            loginUrl,
+            _consumer.TryCompleteAuthorization,
+            "PRESENTATION_QUICK_SEARCH_MULTITRACKS_LOGIN_title",
+            CacheSessionID,
+            450,
+            600);
+        dialog.ShowDialog();
+    }
+
+    /// <summary>
     /// Only acts when the extension reports it is unavailable; a successful login first fetches
     /// account info so the licence check runs against the signed-in account.
     /// </summary>
@@ -28,8 +53,7 @@ public sealed partial class MultiTracksAuthorizationInteractor : IMultiTracksAut
     {
         if (!_consumer.IsAuthorized)
         {
-            // TryLogin is declared in the other part of this partial class; IsAuthorized is
-            // re-read afterwards because the login may not succeed.
+            // IsAuthorized is re-read afterwards because the login may not succeed.
             TryLogin();
             if (_consumer.IsAuthorized)
             {

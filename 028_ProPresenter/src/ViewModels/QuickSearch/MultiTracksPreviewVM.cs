@@ -7,6 +7,7 @@ using ProPresenter.DO;
 using ProPresenter.DO.MultiTracks;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.QuickSearch;
+using ISearchCommandVM = ProPresenter.UI.ViewModels.QuickSearch.ISearchCommandVM;
 
 namespace ProPresenter.ViewModels.QuickSearch;
 
@@ -17,7 +18,7 @@ public class MultiTracksPreviewVM : NotifyPropertyChangedBase, IQuickSearchPrevi
 {
     public QuickSearchPreviewType SelectedPreview
     {
-        get => QuickSearchPreviewType.Preview;
+        get => QuickSearchPreviewType.Thumbnail;
         // The setter does nothing because Preview is the only entry in AvailablePreviews, so any
         // assignment would leave the value unchanged.
         set { }
@@ -78,7 +79,7 @@ public class MultiTracksPreviewVM : NotifyPropertyChangedBase, IQuickSearchPrevi
     public bool HasChords => ActiveSearchResult?.HasChords ?? false;
     public bool HasAutomation => ActiveSearchResult?.HasAutomation ?? false;
 
-    public IEnumerable<QuickSearchPreviewType> AvailablePreviews { get; } = new[] { QuickSearchPreviewType.Preview };
+    public IEnumerable<QuickSearchPreviewType> AvailablePreviews { get; } = new[] { QuickSearchPreviewType.Thumbnail };
 
     public MultiTracksPreviewVM(params ISearchCommandVM[] commands)
     {

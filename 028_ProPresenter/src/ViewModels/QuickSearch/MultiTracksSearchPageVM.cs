@@ -30,6 +30,7 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
     readonly SearchCommandVM _open;
     readonly SearchCommandVM _linkToItem;
     readonly IGeneral _general;
+    readonly InputAction _submit;
     /// <summary>
     /// No Interval is set here, so the debounce delay is the timer's default.
     /// </summary>
@@ -52,11 +53,19 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
     public ICommand LinkToItemCommand => new RelayCommand(OnLinkToItemCommand, () => SelectedItem != null);
     public override ICollectionView Items { get; }
 
+    /// <summary>
+    /// Names the key that imports (or imports and links) the selection in the current mode.
+    /// </summary>
+    public override string FooterText => LocalizedStrings.Get(
+        _linkToItem.IsVisible ? "PRESENTATION_QUICK_SEARCH_FOOTER_IMPORT_AND_LINK_label" : "PRESENTATION_QUICK_SEARCH_FOOTER_IMPORT_label",
+        _submit.KeyboardGesture?.GestureText ?? string.Empty);
+
     public MultiTracksSearchPageVM(IMultiTracksSearchService service, CommonInputActionGroup commonInputActionGroup, IInputActions inputActions, IGeneral general)
         : base(commonInputActionGroup.Submit.BindCommand)
     {
         _service = service;
         _general = general;
+        _submit = commonInputActionGroup.Submit;
         _inputActions = inputActions;
         // The service raises this when subscription authorization changes, so results are rebuilt
         // with the new access.

@@ -3,6 +3,7 @@ using Pro.Common.OAuth;
 using Pro.Common.Nullability;
 using Pro.Localization;
 using Pro.UI.DialogService;
+using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Chords;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Cues.PCO;
@@ -11,7 +12,6 @@ using ProPresenter.DO.MultiTracks;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.QuickSearch;
 using ProPresenter.DO.Settings;
-using ProPresenter.UI.Extensions;
 using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.ViewModels.QuickSearch;
@@ -20,7 +20,7 @@ namespace ProPresenter.ViewModels.QuickSearch;
 /// Connects the search page to the catalog consumer, the import dialog and the licence interactor,
 /// and registers itself on the presentation view model.
 /// </summary>
-public class MultiTracksSearchService : IMultiTracksSearchService
+public class MultiTracksSearchService : IMultiTracksSearchService, ProPresenter.DO.QuickSearch.IMultiTracksSearchService
 {
     public bool IsAuthorized => _consumer.IsAuthorized;
     public IMultiTracksConsumer Consumer => _consumer;
@@ -91,10 +91,10 @@ public class MultiTracksSearchService : IMultiTracksSearchService
             switch (target)
             {
                 case PlaceholderCue placeholder:
-                    _presentationVM.LinkImportedFile(placeholder, imported, process);
+                    _presentationVM.LinkImportedFile(placeholder, imported, process, PlaceholderLinkSource.QuickSearch);
                     break;
                 case PCOCueBase pco:
-                    _pcoLiveVM.LinkImportedFile(pco, imported, process);
+                    _pcoLiveVM.LinkImportedFile(pco, imported, process, PlaceholderLinkSource.QuickSearch);
                     break;
             }
         });

@@ -142,7 +142,7 @@ public abstract class SearchPageVMBase : LinkedNotifyPropertyChangedBase, IQuick
         {
             // The count is taken from SelectedItems, so a multi-selection drag reports the number
             // of items dragged.
-            PublishImportEvent(SelectedItems.Count, QuickSearchStyle.DragAndDropped);
+            PublishImportEvent(SelectedItems.Count, QuickSearchStyle.DragDrop);
         }
     }
 
@@ -179,7 +179,7 @@ public abstract class SearchPageVMBase : LinkedNotifyPropertyChangedBase, IQuick
         if (SelectedItem == null) { return; }
 
         // Double-click opens one item, so the import count is always 1.
-        PublishImportEvent(1, QuickSearchStyle.DoubleClick);
+        PublishImportEvent(1, QuickSearchStyle.Open);
         OnItemOpened();
     }
 

@@ -4,6 +4,7 @@ using Pro.Common.Components;
 using Pro.Localization;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.QuickSearch;
+using ISearchCommandVM = ProPresenter.UI.ViewModels.QuickSearch.ISearchCommandVM;
 using ProPresenter.DO.SongSelect;
 using ProPresenter.DO;
 

@@ -2,6 +2,7 @@ using System.Windows.Input;
 using Pro.Common.Nullability;
 using Pro.Localization;
 using Pro.UI.Components;
+using Pro.UI.InputActions;
 using ProPresenter.DO;
 using ProPresenter.DO.InputActionMap;
 using ProPresenter.DO.Settings;
@@ -20,6 +21,7 @@ public class SongSelectSearchPageVM : SearchPageVMBase
 
     private readonly ISongSelectSearchService _service;
     private readonly IInputActions _inputActions;
+    private readonly CommonInputActionGroup _commonInputActionGroup;
     private readonly IGeneral _general;
 
     private readonly SongSelectPreviewVM _previewVM;
@@ -48,6 +50,40 @@ public class SongSelectSearchPageVM : SearchPageVMBase
     /// </summary>
     public ICommand LinkToItemCommand => new RelayCommand(OnLinkToItemCommand, () => SelectedItem != null);
     public override System.ComponentModel.ICollectionView Items { get; }
+
+    /// <summary>
+    /// Names the key that imports (or imports and links) the selection in the current mode.
+    /// </summary>
+    public override string FooterText => LocalizedStrings.Get(
+        _linkToItem.IsVisible ? "PRESENTATION_QUICK_SEARCH_FOOTER_IMPORT_AND_LINK_label" : "PRESENTATION_QUICK_SEARCH_FOOTER_IMPORT_label",
+        _commonInputActionGroup.Submit.KeyboardGesture?.GestureText ?? string.Empty);
+
+    #endregion
+
+    #region Constructor
+
+    public SongSelectSearchPageVM(ISongSelectSearchService service, CommonInputActionGroup commonInputActionGroup, IInputActions inputActions, IGeneral general)
+        : base(commonInputActionGroup.Submit.BindCommand)
+    {
+        _service = service;
+        _commonInputActionGroup = commonInputActionGroup;
+        _inputActions = inputActions;
+        _general = general;
+
+        // Both actions share the submit binding; ContextUpdated keeps only one of them visible.
+        _open = new SearchCommandVM(LocalizedStrings.Get("PRESENTATION_QUICK_SEARCH_PREVIEW_SONG_SELECT_IMPORT_title"), SubmitCommand, OpenItemCommand);
+        _linkToItem = new SearchCommandVM(LocalizedStrings.Get("PRESENTATION_QUICK_SEARCH_PREVIEW_SONG_SELECT_IMPORT_AND_LINK_title"), SubmitCommand, LinkToItemCommand);
+        _previewVM = new SongSelectPreviewVM(_open, _linkToItem);
+
+        // The view wraps the service's live collection and refreshes whenever the service raises
+        // "Items".
+        Items = System.Windows.Data.CollectionViewSource.GetDefaultView(_service.Items);
+        LinkAction(nameof(ISongSelectSearchService.Items), Items.Refresh);
+        LinkProperties(nameof(IGeneral.ShowHoW), nameof(IsEnabled));
+        _service.PropertyChanged += RaiseLinkedValues;
+        _general.PropertyChanged += RaiseLinkedValues;
+        ContextUpdated();
+    }
 
     #endregion
 

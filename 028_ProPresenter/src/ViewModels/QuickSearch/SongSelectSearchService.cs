@@ -7,6 +7,7 @@ using Pro.Common.Collections;
 using Pro.Common.Components;
 using Pro.Localization;
 using Pro.UI.Components;
+using Pro.UI.Factories.LoginDialog;
 using Pro.Web.Cookies;
 using ProPresenter.DO;
 using ProPresenter.DO.Import;
@@ -148,6 +149,34 @@ public partial class SongSelectSearchService : LinkedNotifyPropertyChangedBase, 
     public void CheckAvailability()
     {
         CheckAvailabilityAsync().ExecuteAsync();
+    }
+
+    /// <summary>
+    /// Opens the sign-in window while the consumer is not authorized; a window closed on a page
+    /// that ends the sign-in completes the authorization with that page's address.
+    /// </summary>
+    private async Task CheckAvailabilityAsync()
+    {
+        if (_consumer.IsAuthorized)
+        {
+            return;
+        }
+
+        ILoginDialog dialog = new LoginDialogFactory(_cookieManagerService).CreateDialogForMainWindow(
+            CommonPaths.WebCache,
+            CookieSession.SongSelect,
+            _consumer.GetLoginUrl(),
+            _consumer.IsAuthorizationCallback,
+            "PRESENTATION_QUICK_SEARCH_SONGSELECT_LOGIN_title",
+            _consumer.SessionId,
+            450,
+            600);
+        dialog.ShowDialog();
+
+        if (!string.IsNullOrWhiteSpace(dialog.FinalLoginUrl))
+        {
+            await _consumer.CompleteAuthorizationWithUrlAsync(dialog.FinalLoginUrl);
+        }
     }
 
     #endregion

@@ -131,14 +131,14 @@ public partial class SettingsVM : ObservableObject, ISettingsVM
 			SettingsPage.General => Items.OfType<IGeneralSettingsVM>().FirstOrDefault(),
 			SettingsPage.Screens => Items.OfType<IScreenSettingsVM>().FirstOrDefault(),
 			SettingsPage.Groups => Items.OfType<IGroupsSettingsVM>().FirstOrDefault(),
-			SettingsPage.Inputs => Items.OfType<IInputsSettingsVM>().FirstOrDefault(),
+			SettingsPage.Input => Items.OfType<IInputsSettingsVM>().FirstOrDefault(),
 			SettingsPage.Network => Items.OfType<INetworkSettingsVM>().FirstOrDefault(),
 			SettingsPage.Remote => Items.OfType<IIntegrationsSettingsVM>().FirstOrDefault()?.Resi,
 			SettingsPage.Control => Items.OfType<IIntegrationsSettingsVM>().FirstOrDefault(),
 			SettingsPage.Integrations => Items.OfType<IIntegrationsSettingsVM>().FirstOrDefault(),
 			SettingsPage.Devices => Items.OfType<IDevicesSettingsVM>().FirstOrDefault(),
 			SettingsPage.Media => Items.OfType<IMediaSettingsVM>().FirstOrDefault(),
-			SettingsPage.Labels => Items.OfType<ILabelsSettingsVM>().FirstOrDefault(),
+			SettingsPage.SlideLabels => Items.OfType<ILabelsSettingsVM>().FirstOrDefault(),
 			_ => Items.OfType<IRegistrationMainPageVM>().FirstOrDefault(),
 		};
 
@@ -167,7 +167,7 @@ public partial class SettingsVM : ObservableObject, ISettingsVM
 
 		messageService.SubscribeToMessage<MainWindowContentRenderedMessage>(_ =>
 		{
-			LoadPreviewCommand.Execute(new(RenderViewType.PREVIEW, nint.Zero));
+			LoadPreviewCommand.Execute(new(RenderViewType.Preview, nint.Zero));
 		});
 
 		messageService.SubscribeToMessage<MainWindowClosingMessage>(_ =>

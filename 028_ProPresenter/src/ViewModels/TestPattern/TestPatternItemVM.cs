@@ -92,7 +92,7 @@ namespace ProPresenter.ViewModels.TestPattern
 			// IsSelected is recomputed whenever the service reports a new SelectedPattern, so
 			// every item in the list updates, not only the one clicked.
 			LinkProperties(nameof(ITestPatternService.SelectedPattern), nameof(IsSelected));
-			LinkProperties(nameof(OutputConfiguration.Screens), nameof(VideoOutputs));
+			LinkProperties(nameof(ScreenArrangementBase.Screens), nameof(VideoOutputs));
 			LinkProperties(nameof(MainDelay), nameof(MainDelay));
 			LinkProperties(nameof(DisableMainOutputDevice), nameof(DisableMainOutputDevice));
 			LinkProperties(nameof(SdiNdiDelay), nameof(SdiNdiDelay));

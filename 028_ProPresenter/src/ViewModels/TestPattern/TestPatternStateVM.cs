@@ -322,7 +322,7 @@ namespace ProPresenter.ViewModels.TestPattern
 					string? path;
 					// The logo type only changes when the user confirms a file; cancelling keeps
 					// the current logo. SVG is added to the usual image filters.
-					if (_fileSelector.SelectFile(out path, _fileFilterProvider.CustomizeFilextension(FileExtensions.ImageExtensions, false, "*.svg")))
+					if (_fileSelector.SelectFile(out path, _fileFilterProvider.CustomizeFilextension(FilenameExtensions.ImageExtensions, false, "*.svg")))
 					{
 						// The path is stored before the type, so anything reacting to Custom
 						// already sees the new location.

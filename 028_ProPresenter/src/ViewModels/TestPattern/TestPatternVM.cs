@@ -35,6 +35,11 @@ public partial class TestPatternVM : ObservableObject, ITestPatternVM
     
     public ITestPatternStateVM CurrentState { get; }
 
+    [ObservableProperty]
+    private bool _isWindowOpen;
+
+    public ITestPatternWindowHost? WindowHost { get; set; }
+
     public TestPatternVM(ITestPatternService testPatternService, ITestPatternVMFactory vmFactory)
     {
         _testPatternService = testPatternService;
@@ -100,6 +105,11 @@ public partial class TestPatternVM : ObservableObject, ITestPatternVM
         CurrentState?.SetState(_testPatternService.CurrentState);
     }
     
+    /// <summary>
+    /// With no window host (the main layout has not shown this model) the state is not reached.
+    /// </summary>
+    public bool SetWindowVisibility(bool visible) => WindowHost?.SetTestPatternWindowVisibility(visible) ?? false;
+
     public void LoadPatterns()
     {
         // Fire-and-forget: the caller returns before loading ends; results arrive later through

@@ -26,6 +26,8 @@ using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
 using ProPresenter.UI.ViewModels.Library.Cue;
 using TextStyleExtensions = ProPresenter.DO.TextStyleExtensions;
+// the main layout's editors are typed by the ProPresenter.UI.ViewModels contracts
+using ISlideEditorVM = ProPresenter.UI.ViewModels.ISlideEditorVM;
 
 namespace ProPresenter.ViewModels.TextStyle;
 
@@ -39,7 +41,7 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
 
     public bool CanShowTextStylePopover => _mainLayoutVM.ActiveInlineView.IsAnyOf(InlineType.Audio, InlineType.Production) || IsPresentationEditMode;
 
-    private bool IsPresentationEditMode => _mainLayoutVM.ActiveInlineView == InlineType.Presentation && _mainLayoutVM.PresentationEditorVM.EditMode == EditMode.Edit;
+    private bool IsPresentationEditMode => _mainLayoutVM.ActiveInlineView == InlineType.Presentation && _mainLayoutVM.PresentationEditorVM.EditMode == EditMode.Presentation;
 
     public TextStyleFacade(IMainLayoutVM mainLayoutVM, IThemeAnalyiticEvents themeAnalyiticEvents, IDocumentLifecycleService documentLifecycle, IMessageDialogService messageDialogService, ILocalization localization)
     {
@@ -82,7 +84,7 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
         _mainLayoutVM.ActiveInlineView switch
         {
             InlineType.Audio or InlineType.Production => GetTextElement(_mainLayoutVM.PresentationVM.SelectedSlide?.Source.SlideAction?.Slide as CustomSlide),
-            InlineType.Presentation or InlineType.MessageEditor or InlineType.StageLayout => GetTextElement(_mainLayoutVM.PresentationEditorVM, strategy),
+            InlineType.Presentation or InlineType.MessageEditor or InlineType.StageEditor => GetTextElement(_mainLayoutVM.PresentationEditorVM, strategy),
             InlineType.TemplateEditor => GetTextElement(_mainLayoutVM.TemplateEditorVM, strategy),
             _ => null
         };
@@ -94,8 +96,8 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
     {
         return strategy switch
         {
-            TargetStrategy.Element => editorVM.SelectedCanvasElements.FirstOrDefaultOf<ClosedBezierPath>() ?? GetTextElement(editorVM.SelectedSlides.FirstOrDefault()),
-            TargetStrategy.Slide => GetTextElement(editorVM.SelectedSlides.FirstOrDefault()),
+            TargetStrategy.SelectedElements => editorVM.SelectedCanvasElements.FirstOrDefaultOf<ClosedBezierPath>() ?? GetTextElement(editorVM.SelectedSlides.FirstOrDefault()),
+            TargetStrategy.SelectedSlides => GetTextElement(editorVM.SelectedSlides.FirstOrDefault()),
             TargetStrategy.AllElements => editorVM.SelectedCanvasElements.FirstOrDefaultOf<ClosedBezierPath>(),
             _ => null
         };
@@ -105,8 +107,8 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
     {
         return targetStrategy switch
         {
-            TargetStrategy.Element => GetTargetElements().Any() ? GetTargetElements() : GetTargetSlideElements(),
-            TargetStrategy.Slide => GetTargetSlideElements(),
+            TargetStrategy.SelectedElements => GetTargetElements().Any() ? GetTargetElements() : GetTargetSlideElements(),
+            TargetStrategy.SelectedSlides => GetTargetSlideElements(),
             TargetStrategy.AllElements => GetTargetElements(),
             TargetStrategy.AllSlides => GetAllElements(),
             _ => throw new NotSupportedException()
@@ -139,9 +141,9 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
                 
                 var cueQueryable = documentActions.SelectMany(a => GetCues(a.Presentation));
                 return cueQueryable.SelectMany(cue => (cue?.SlideAction?.Slide as CustomSlide)?.Elements.OfType<ClosedBezierPath>() ?? []);
-            case InlineType.Presentation or InlineType.MessageEditor or InlineType.StageLayout:
+            case InlineType.Presentation or InlineType.MessageEditor or InlineType.StageEditor:
                 return _mainLayoutVM.PresentationEditorVM.SelectedSlideElements.OfType<ClosedBezierPath>();
-            case InlineType.TemplateEditor or InlineType.ThemeEditor:
+            case InlineType.TemplateEditor or InlineType.TemplateEditor:
                 return _mainLayoutVM.TemplateEditorVM.SelectedSlideElements.OfType<ClosedBezierPath>();
             case InlineType.MessageLayoutEditor:
                 return _mainLayoutVM.MaskEditorVM.SelectedSlideElements.OfType<ClosedBezierPath>();
@@ -154,9 +156,9 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
     {
         switch (_mainLayoutVM.ActiveInlineView)
         {
-            case InlineType.Presentation or InlineType.MessageEditor or InlineType.StageLayout:
+            case InlineType.Presentation or InlineType.MessageEditor or InlineType.StageEditor:
                 return _mainLayoutVM.PresentationEditorVM.Slides.SelectMany(getElements);
-            case InlineType.TemplateEditor or InlineType.ThemeEditor:
+            case InlineType.TemplateEditor or InlineType.TemplateEditor:
                 return _mainLayoutVM.TemplateEditorVM.Slides.SelectMany(getElements);
             case InlineType.MessageLayoutEditor:
                 return _mainLayoutVM.MaskEditorVM.Slides.SelectMany(getElements);
@@ -197,12 +199,12 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
     {
         switch (_mainLayoutVM.ActiveInlineView)
         {
-            case InlineType.Presentation or InlineType.MessageEditor or InlineType.StageLayout:
+            case InlineType.Presentation or InlineType.MessageEditor or InlineType.StageEditor:
                 return _mainLayoutVM.PresentationEditorVM.SelectedSlides;
             case InlineType.TemplateEditor:
                 return _mainLayoutVM.TemplateEditorVM.SelectedSlides;
             // These editors never expose slide-level targets, so Slide scope yields nothing there.
-            case InlineType.MessageLayoutEditor or InlineType.ThemeEditor:
+            case InlineType.MessageLayoutEditor or InlineType.TemplateEditor:
                 return [];
             // Audio, Production and any other view use the presentation list. With no selected
             // slides, every slide of every target presentation is used. Unloaded presentations
@@ -223,6 +225,16 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
         }
     }
 
+    /// <summary>
+    /// The presentations a library-style view targets as a whole: those selected in the library,
+    /// while no slide of the presentation view is selected. Editors target slides only.
+    /// </summary>
+    private IEnumerable<IDocumentAction> GetTargetPresentations() => _mainLayoutVM.ActiveInlineView switch
+    {
+        InlineType.Presentation or InlineType.MessageEditor or InlineType.StageEditor or InlineType.TemplateEditor or InlineType.MessageLayoutEditor => [],
+        _ => _mainLayoutVM.PresentationVM.SelectedSlides.Any() ? [] : GetSelectedLibraryPresentations()
+    };
+
     private IDocumentAction[] GetSelectedLibraryPresentations()
         => _mainLayoutVM.LibraryVM.SelectedCues.OfType<IDocumentCueVM>().Select(c => c.Document.DocumentAction!).NotNull().ToArray();
 
@@ -242,17 +254,17 @@ public partial class TextStyleFacade : LinkedNotifyPropertyChangedBase, ITextSty
         if (IsPresentationEditMode)
         {
             _mainLayoutVM.PresentationEditorVM.ApplyTemplateToSelectedSlidesCommand?.Invoke(template);
-            _themeAnalytics?.Applied(ThemeAppliedTargetEnum.PresentationEditor);
+            _themeAnalytics?.Applied(ThemeAppliedTargetEnum.SlideSelection);
         }
         else if (_mainLayoutVM.PresentationVM.SelectedSlides.Empty())
         {
             _mainLayoutVM.LibraryVM.SelectTemplateCommand?.Invoke(template);
-            _themeAnalytics?.Applied(ThemeAppliedTargetEnum.Library);
+            _themeAnalytics?.Applied(ThemeAppliedTargetEnum.PresentationSelection);
         }
         else
         {
             _mainLayoutVM.PresentationVM.SelectTemplateCommand?.Invoke(template);
-            _themeAnalytics?.Applied(ThemeAppliedTargetEnum.PresentationEditor);
+            _themeAnalytics?.Applied(ThemeAppliedTargetEnum.SlideSelection);
         }
     }
 }

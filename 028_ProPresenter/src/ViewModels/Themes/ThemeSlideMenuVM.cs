@@ -62,7 +62,7 @@ public class ThemeSlideMenuVM : LinkedNotifyPropertyChangedBase,
 	{
 		// Asks for up to 20 entries because several may map to the same theme or to none, while
 		// only two are shown.
-		_recentlyAppliedThemes = await _themeService.GetRecentlyAppliedTemplateSlidesAsync(includeInternalThemes: true, limit: 20);
+		_recentlyAppliedThemes = await _themeService.GetRecentlyAppliedTemplateSlidesAsync(top: 20);
 		await LoadRecentThemes();
 	}
 

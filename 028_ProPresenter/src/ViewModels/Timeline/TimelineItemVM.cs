@@ -33,7 +33,7 @@ namespace ProPresenter.ViewModels.Timeline
 					OnPropertyChanged(nameof(Background));
 				};
 			}
-			else if (this.ItemType == TimelineItemType.MediaAudio || this.ItemType == TimelineItemType.MediaVisual)
+			else if (this.ItemType == TimelineItemType.AudioMedia || this.ItemType == TimelineItemType.VisualMedia)
 			{
 				if (((MediaAction)(Item.Item)).Media is ITransportMedia transportMedia)
 				{
@@ -50,10 +50,10 @@ namespace ProPresenter.ViewModels.Timeline
 					this.FillToNextItem = true;
 				}
 			}
-			LinkProperties(_ => _.GroupName, _ => GroupName);
-			LinkProperties(_ => _.GroupColor, _ => Background);
-			LinkProperties(_ => _.SlideTime, _ => StartTime);
-			LinkProperties(_ => _.Name, _ => Name);
+			LinkProperties(nameof(TimelineItemInfo.GroupName), nameof(GroupName));
+			LinkProperties(nameof(TimelineItemInfo.GroupColor), nameof(Background));
+			LinkProperties(nameof(TimelineItemInfo.SlideTime), nameof(StartTime));
+			LinkProperties(nameof(TimelineItemInfo.Name), nameof(Name));
 			Item.PropertyChanged += RaiseLinkedValues;
 		}
 
@@ -63,7 +63,7 @@ namespace ProPresenter.ViewModels.Timeline
 		public bool FillToNextItem
 		{
 			get => _fillToNextItem;
-			set => SetValue(_ => _fillToNextItem, value);
+			set => SetValue(nameof(FillToNextItem), ref _fillToNextItem, value);
 		}
 
 		public string GroupName => this.Item?.GroupName ?? string.Empty;
@@ -74,7 +74,7 @@ namespace ProPresenter.ViewModels.Timeline
 			[MemberNotNull(nameof(_item))]
 			private set
 			{
-				SetValue(_ => _item, value, () =>
+				SetValue(nameof(Item), ref _item, value, () =>
 				{
 					OnPropertyChanged(nameof(Name));
 				});
@@ -87,7 +87,7 @@ namespace ProPresenter.ViewModels.Timeline
 		public TimelineItemNamePattern NamePattern
 		{
 			get => _namePattern;
-			set => SetValue(_ => _namePattern, value, () =>
+			set => SetValue(nameof(NamePattern), ref _namePattern, value, () =>
 			{
 				OnPropertyChanged(nameof(Name));
 			});
@@ -115,19 +115,19 @@ namespace ProPresenter.ViewModels.Timeline
 				}
 				else
 				{
-					return Themes.Brushes.GetBrush(Themes.Brushes.ThumbnailUngroupedBrush);
+					return Pro.UI.Themes.Brushes.GetBrush(Pro.UI.Themes.Brushes.ThumbnailUngroupedBrush);
 				}
 			}
 
-			if (this.ItemType == TimelineItemType.MediaVisual || this.ItemType == TimelineItemType.MediaAudio)
+			if (this.ItemType == TimelineItemType.VisualMedia || this.ItemType == TimelineItemType.AudioMedia)
 			{
-				if (this.ItemType == TimelineItemType.MediaVisual)
+				if (this.ItemType == TimelineItemType.VisualMedia)
 				{
-					return Themes.Brushes.GetBrush(Themes.Brushes.TimelineVisualMediaItem);
+					return Pro.UI.Themes.Brushes.GetBrush(Pro.UI.Themes.Brushes.TimelineVisualMediaItem);
 				}
 				else
 				{
-					return Themes.Brushes.GetBrush(Themes.Brushes.TimelineAudioMediaItem);
+					return Pro.UI.Themes.Brushes.GetBrush(Pro.UI.Themes.Brushes.TimelineAudioMediaItem);
 				}
 			}
 
@@ -142,17 +142,17 @@ namespace ProPresenter.ViewModels.Timeline
 			{
 				switch (transportMedia.Transport.PlaybackBehaviorType)
 				{
-					case Pro.ssAPI.PlaybackBehaviorType.Once:
+					case Pro.ssAPI.PlaybackBehaviorType.Stop:
 						this.FillToNextItem = false;
 						return transportMedia.Transport.InOutDuration;
-					case Pro.ssAPI.PlaybackBehaviorType.LoopForever:
+					case Pro.ssAPI.PlaybackBehaviorType.Loop:
 						this.FillToNextItem = true;
 						return transportMedia.Transport.InOutDuration;
-					case Pro.ssAPI.PlaybackBehaviorType.LoopMultiple:
+					case Pro.ssAPI.PlaybackBehaviorType.LoopForCount:
 						this.FillToNextItem = false;
 						// For example, a 10-second in/out range with LoopCount 3 gives 30 seconds.
 						return transportMedia.Transport.InOutDuration * transportMedia.Transport.LoopCount;
-					case Pro.ssAPI.PlaybackBehaviorType.LoopTime:
+					case Pro.ssAPI.PlaybackBehaviorType.LoopForTime:
 						this.FillToNextItem = false;
 						return transportMedia.Transport.LoopTime;
 				}

@@ -310,7 +310,7 @@ namespace ProPresenter.ViewModels.Timeline
         /// Anything other than ReleaseOnEnd, including having no audio selected, reads as
         /// ReleaseImmediately.
         /// </summary>
-        public AudioBehaviorType SelectedAudioBehaviorType => SelectedAudioItem?.AudioMedia?.Transport.PlaybackBehaviorType == PlaybackBehaviorType.ReleaseOnEnd ? AudioBehaviorType.ReleaseOnEnd : AudioBehaviorType.ReleaseImmediately;
+        public AudioBehaviorType SelectedAudioBehaviorType => SelectedAudioItem?.AudioMedia?.Transport.PlaybackBehaviorType == PlaybackBehaviorType.Stop ? AudioBehaviorType.ReleaseOnEnd : AudioBehaviorType.ReleaseImmediately;
 
         public IActionsMenuVM? ActionsMenuVM
         {
@@ -413,7 +413,7 @@ namespace ProPresenter.ViewModels.Timeline
             _recordCommand = new RelayCommand(RecordExecuted, () => Timeline is not null);
             _resetCommand = new RelayCommand(ResetExecuted, () => Timeline is not null);
 
-            TimelineItems = new PairedCollection<TimelineItemInfo, ITimelineItemVM>(Timeline, timelineInfo => factory.CreateItemVM(timelineInfo));
+            TimelineItems = new PairedCollection<TimelineItemInfo, ITimelineItemVM>(Timeline, timelineInfo => factory.CreateItemVM(timelineInfo, TimelineItemNamePattern.Timeline));
 
             CuesView = new ListCollectionView(TimelineItems)
             {
@@ -421,11 +421,11 @@ namespace ProPresenter.ViewModels.Timeline
             };
             AudioView = new ListCollectionView(TimelineItems)
             {
-                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.Audio,
+                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.AudioMedia,
             };
             MediaView = new ListCollectionView(TimelineItems)
             {
-                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.Video,
+                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.VisualMedia,
             };
             ActionsView = new ListCollectionView(TimelineItems)
             {
@@ -561,7 +561,7 @@ namespace ProPresenter.ViewModels.Timeline
 
         private void OnOpenInspectorCommandExecute(ITimelineItemVM item)
         {
-            if (item.ItemType.IsAnyOf(TimelineItemType.Audio, TimelineItemType.Video))
+            if (item.ItemType.IsAnyOf(TimelineItemType.AudioMedia, TimelineItemType.VisualMedia))
             {
                 // The selection is snapshotted with ToList before cues are built. Only audio,
                 // image and video actions are passed to the inspector.
@@ -569,7 +569,7 @@ namespace ProPresenter.ViewModels.Timeline
                     .Select(i => i.Item?.Item as MediaAction)
                     .Where(a => a?.Media.MediaType.IsAnyOf(MediaType.Audio, MediaType.Image, MediaType.Video) == true)
                     .ToList()
-                    .Select(a => a?.ToCue(populateMediaProperties: true))
+                    .Select(a => a?.ToCue())
                     .NotNull();
 
                 var options = InspectorOptions.EffectTab | InspectorOptions.LoopTab | InspectorOptions.AudioTab | InspectorOptions.ScaleOptions;
@@ -743,7 +743,7 @@ namespace ProPresenter.ViewModels.Timeline
                 media.MetadataLoadSuccessful -= OnMetadataLoadSuccessful;
 
                 var action = new MediaAction(media, _appSettings, _transitionDescriptions);
-                action.ToCue(populateMediaProperties: true).ApplyImportSettings();
+                action.ToCue().ApplyImportSettings();
                 action.UpdatePropertiesForTimeline();
 
                 timeline.AddItem(action, time, action.Name);
@@ -788,7 +788,7 @@ namespace ProPresenter.ViewModels.Timeline
                     // GetAction reports the created action back to the drop source.
                     args.GetAction = () => action;
 
-                    Timeline?.AddItem(action, time);
+                    Timeline?.AddItem(action, time, action.Name);
                 }
             }
 
@@ -799,7 +799,7 @@ namespace ProPresenter.ViewModels.Timeline
                 .OfType<ITimelineItem>()
                 .ForEach(i =>
                 {
-                    Timeline?.AddItem(i, time);
+                    Timeline?.AddItem(i, time, string.Empty);
                 });
 
         private ActionBase? ActionTypeDropExecuted(IEnumerable<ActionType> actionTypes, TimeSlice time)
@@ -809,7 +809,7 @@ namespace ProPresenter.ViewModels.Timeline
                 .OfType<ITimelineItem>()
                 .ForEach(i =>
                 {
-                    Timeline?.AddItem(i, time);
+                    Timeline?.AddItem(i, time, string.Empty);
 
                     action = i as ActionBase;
 
@@ -914,7 +914,7 @@ namespace ProPresenter.ViewModels.Timeline
                 && !CanFollowTimecode)
             {
                 var status = update.Status;
-                IsPlaying = status.State == TimedPlaybackState.kPlayingTimedPlaybackState;
+                IsPlaying = status.State == TimedPlaybackState.Playing;
                 IsRecording = update.IsRecording;
                 CurrentTime = TimeSlice.FromSeconds(status.Time);
 
@@ -944,7 +944,7 @@ namespace ProPresenter.ViewModels.Timeline
             // timecode settings are on. Otherwise the manager's status updates drive it.
             if (CanFollowTimecode && _timecodeService.ActiveTimecodeSettings.IsActive)
             {
-                IsPlaying = _timecodeService.CurrentTimecodePlaybackStatus?.State == TimedPlaybackState.kPlayingTimedPlaybackState;
+                IsPlaying = _timecodeService.CurrentTimecodePlaybackStatus?.State == TimedPlaybackState.Playing;
 
                 var currentTime = _timecodeService.CurrentTimecodePlaybackStatus?.Time ?? 0;
                 var timelineTimecodeOffsetSeconds = Timeline?.TimecodeOffset.TotalSeconds ?? 0;
@@ -1001,7 +1001,7 @@ namespace ProPresenter.ViewModels.Timeline
         {
             _ = Timeline.ThrowWhenNull();
             DeselectedAllExecuted();
-            SelectedItems.AddRange(Timeline);
+            SelectedItems.AddRange(TimelineItems);
         }
 
         private void OnAddMediaActionExecuted(string extensions, TimeSlice dropTime)
@@ -1094,7 +1094,7 @@ namespace ProPresenter.ViewModels.Timeline
             // Pasting goes after the highest view position held by the first group's actions; an
             // empty group pastes at 0.
             var index = firstAction.Any() ? firstAction.Max(c => ActionsView.IndexOf(c)) + 1 : 0;
-            this.PasteIntoCollection<ITimelineVM, IAction>(index);
+            ClipboardManagerHelper.PasteIntoCollection<ITimelineVM, IAction>(this, index);
         }
 
         private static void ShowInFileExplorerCommandExecuted(MediaAction action)

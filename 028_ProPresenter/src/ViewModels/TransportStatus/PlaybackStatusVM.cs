@@ -25,9 +25,9 @@ using ProPresenter.UI;
 using ProPresenter.UI.CueInspector;
 using ProPresenter.UI.TransportStatus;
 using ProPresenter.UI.ViewModels;
-using ProPresenter.UI.ViewModels.ActionsMenu;
 using ProPresenter.UI.ViewModels.CueInspector;
 using ProPresenter.UI.ViewModels.TransportStatus;
+using IPlaybackStatusVM = ProPresenter.UI.ViewModels.TransportStatus.IPlaybackStatusVM;
 using ProPresenter.ViewModels.ActionsMenu;
 using ProPresenter.ViewModels.CueInspector;
 using ProPresenterCore.ProCore.Interop;
@@ -78,7 +78,7 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
     private MediaCue _triggeredCue;
     private MediaAction _triggeredAction;
     private MediaBase _triggeredMedia;
-    private MediaStatus _playbackStatus = MediaStatus.Paused;
+    private MediaStatus _playbackStatus = MediaStatus.Pause;
     private PlaybackMarkerCollection _playbackMarkersSource;
     private readonly DragDropPairedCollection<IPlaybackMarker, IPlaybackMarkerItemVM> _playbackMarkers;
     private IPlaybackMarkerItemVM _selectedPlaybackMarker;
@@ -336,9 +336,9 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
         _inputActions = inputActions;
         FormatData = new TimerFormatData
         {
-            HourFormat = TimerFormatStyle.Extended,
-            MinuteFormat = TimerFormatStyle.ZeroPadded,
-            SecondFormat = TimerFormatStyle.ZeroPadded,
+            HourFormat = TimerFormatStyle.Long,
+            MinuteFormat = TimerFormatStyle.Long,
+            SecondFormat = TimerFormatStyle.Long,
             MillisecondFormat = TimerFormatStyle.None,
         };
         _manager.TransportStatusChanged += CoreManager_TransportStatusChanged;
@@ -347,8 +347,9 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
         _view = view;
         // Item VMs are created and disposed in step with the source markers.
         _playbackMarkers = new DragDropPairedCollection<IPlaybackMarker, IPlaybackMarkerItemVM>(
+            source: null,
             generateTargetFunc: m => new PlaybackMarkerItemVM(m),
-            teardownTargetAction: t => ((PlaybackMarkerItemVM)t).Dispose());
+            safeTeardown: t => ((PlaybackMarkerItemVM)t).Dispose());
 
         if (mediaProvider is not null)
         {
@@ -474,13 +475,13 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
             : string.Equals(open.Url, wanted.Url, StringComparison.Ordinal);
 
     /// <summary>
-    /// RetriggerFromStart always forces a fresh start. Otherwise the stream is kept only on Restart
-    /// behaviour, or when the open stream is a forward static cue.
+    /// Always (retrigger from the start) always forces a fresh start. Otherwise the stream is kept only
+    /// on Never behaviour, or when the open stream is a forward static cue.
     /// </summary>
     private static bool WouldNotRetrigger(HlsStreamMedia open, HlsStreamMedia wanted) =>
-        wanted.Transport.RetriggerBehavior != RetriggerBehavior.RetriggerFromStart
-        && (wanted.Transport.RetriggerBehavior == RetriggerBehavior.Restart
-            || open.Transport.PlaybackBehaviorType == PlaybackBehaviorType.ForwardStaticCue);
+        wanted.Transport.RetriggerBehavior != RetriggerBehavior.Always
+        && (wanted.Transport.RetriggerBehavior == RetriggerBehavior.Never
+            || open.Transport.PlaybackBehaviorType == Pro.ssAPI.PlaybackBehaviorType.ForwardStaticCue);
 
     /// <summary>
     /// Every transport and drawing setting that shapes the output must match exactly; a single
@@ -576,13 +577,13 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
             // negative, because future markers satisfy timestamp minus offset >= loopTimeElapsed.
             NextMarkerTimeStr = nextMarker is not null ? TimerHelper.FormatTime(nextMarker.Timestamp - markerOffset - loopTimeElapsed, transportStatus.Fps, _view != TransportStatusView.Audio, FormatData) : string.Empty;
             NextMarkerColor = nextMarker?.Color ?? default;
-            PlaybackStatus = transportStatus.IsPlaying ? MediaStatus.Playing : MediaStatus.Paused;
+            PlaybackStatus = transportStatus.IsPlaying ? MediaStatus.Play : MediaStatus.Pause;
         }
     }
 
     private void CoreManager_WillGotoNextUpdated(ProLayerIndex layer, bool willAutoAdvance, double progress)
     {
-        if (layer.ToTransportStatusView() == _view && layer != ProLayerIndex.Audio)
+        if (layer.ToTransportStatusView() == _view && layer != ProLayerIndex.Music)
         {
             WillAutoAdvance = willAutoAdvance;
             AutoAdvanceProgress = progress;
@@ -600,7 +601,7 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
         RemainingTimeStr = TimerHelper.FormatTime(TimeSlice.Zero, 0, _view != TransportStatusView.Audio, FormatData);
         NextMarkerTimeStr = string.Empty;
         Duration = TimeSlice.Zero;
-        PlaybackStatus = MediaStatus.Paused;
+        PlaybackStatus = MediaStatus.Pause;
         EndConnectingWait();
     }
 
@@ -726,7 +727,7 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
 
     private void AddPlaybackMarkerExecute()
     {
-        _playbackMarkerAnalyticsEvents.Create(PlaybackMarkerCreateLocation.CueInspector);
+        _playbackMarkerAnalyticsEvents.Create(PlaybackMarkerCreateLocation.Inspector);
         _playbackMarkersSource?.AddMarker(new PlaybackMarker { Timestamp = GetNewMarkerTimestamp() });
     }
 
@@ -765,8 +766,8 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
             return;
         }
         // Paste and the retiming of each pasted marker form one undo step.
-        pasteTarget.UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.PlaybackMarkerEdit));
-        ClipboardManagerHelper.PasteIntoCollection<PlaybackMarkerCollection, IPlaybackMarker>(pasteTarget).ForEach(m =>
+        pasteTarget.UndoStack?.BeginCommit(new TaggedUndoAction<DO.UndoActionTypes>(DO.UndoActionTypes.IncrementMediaEditCount));
+        ClipboardManagerHelper.PasteIntoCollection<PlaybackMarkerCollection, IPlaybackMarker>(pasteTarget, 0).ForEach(m =>
         {
             // Pasted markers are moved to the new-marker position, so they don't keep their copied
             // times.
@@ -782,7 +783,7 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
         {
             return;
         }
-        pasteTarget.UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.PlaybackMarkerEdit));
+        pasteTarget.UndoStack?.BeginCommit(new TaggedUndoAction<DO.UndoActionTypes>(DO.UndoActionTypes.IncrementMediaEditCount));
         // Insert a clone at the front, then retime it, inside one undo step.
         foreach (var marker in _selectedPlaybackMarker.Marker.Clone().ToEnumerable())
         {

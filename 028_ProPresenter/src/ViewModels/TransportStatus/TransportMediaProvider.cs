@@ -57,7 +57,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 			return layer switch
 			{
 				ProLayerIndex.Presentation
-					or ProLayerIndex.Announcement
+					or ProLayerIndex.AnnouncementsBackground
 					or ProLayerIndex.Background => true,
 				_ => false,
 			};
@@ -78,7 +78,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 
 			if (layer.ToTransportStatusView() == _view && IsMediaLayer(layer))
 			{
-				if (resourceState == ProResourceState.Started)
+				if (resourceState == ProResourceState.Activated)
 				{
 					// A Started state with no media action raises nothing.
 					if (parameters.MediaAction != null)
@@ -86,7 +86,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 						MediaTriggered?.Invoke(parameters.OriginalMediaCue, parameters.MediaAction, parameters.MediaAction.PlaybackMarkers);
 					}
 				}
-				else if (resourceState == ProResourceState.Cleared)
+				else if (resourceState == ProResourceState.Deactivated)
 				{
 					// A Cleared state raises MediaTriggered with null action and markers, which
 					// subscribers can read as media removed.

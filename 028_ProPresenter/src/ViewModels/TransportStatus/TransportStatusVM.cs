@@ -24,7 +24,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 		public TransportStatusView View
 		{
 			get { return _view; }
-			set { SetValue(_ => _view, value); }
+			set { SetValue(ref _view, value); }
 		}
 
 		public IPlaybackStatusVM PresentationStatusVM { get; }
@@ -45,7 +45,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 			_manager = manager;
 			// Raises SlideOnStageDisplayOnly when the manager raises its property of the same
 			// name, via RaiseLinkedValues on the manager's PropertyChanged.
-			LinkProperties(_ => _manager.SlideOnStageDisplayOnly, _ => SlideOnStageDisplayOnly);
+			LinkProperties(nameof(ICoreManager.SlideOnStageDisplayOnly), nameof(SlideOnStageDisplayOnly));
 			_manager.PropertyChanged += RaiseLinkedValues;
 			// Each panel gets its own provider with a matching view, so it only sees events for
 			// that view's layers.

@@ -34,7 +34,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 					audioAction?.Invoke();
 					break;
 
-				case TransportStatusView.None:
+				case TransportStatusView.Unknown:
 				default:
 					break;
 			}
@@ -47,15 +47,15 @@ namespace ProPresenter.ViewModels.TransportStatus
 			return layer switch
 			{
 				ProLayerIndex.Presentation or ProLayerIndex.Timer => TransportStatusView.Presentation,
-				ProLayerIndex.Announcement or ProLayerIndex.AnnouncementTimer => TransportStatusView.Announcement,
+				ProLayerIndex.AnnouncementsBackground or ProLayerIndex.AnnouncementsForeground => TransportStatusView.Announcement,
 				ProLayerIndex.Background => TransportStatusView.Audio,
-				_ => TransportStatusView.None,
+				_ => TransportStatusView.Unknown,
 			};
 		}
 
 		/// <summary>
 		/// Convert a <see cref="TransportStatusView"/> to a <see cref="ProLayerIndex"/>
-		/// For visual layers, this will default to the first layer in the series (<see cref="ProLayerIndex.Presentation"/> <see cref="ProLayerIndex.Announcement"/>)
+		/// For visual layers, this will default to the first layer in the series (<see cref="ProLayerIndex.Presentation"/> <see cref="ProLayerIndex.AnnouncementsBackground"/>)
 		/// </summary>
 		public static ProLayerIndex ToProLayerIndex(this TransportStatusView view)
 		{
@@ -65,7 +65,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 			return view switch
 			{
 				TransportStatusView.Presentation => ProLayerIndex.Presentation,
-				TransportStatusView.Announcement => ProLayerIndex.Announcement,
+				TransportStatusView.Announcement => ProLayerIndex.AnnouncementsBackground,
 				TransportStatusView.Audio => ProLayerIndex.Background,
 				_ => (ProLayerIndex)(-1),
 			};

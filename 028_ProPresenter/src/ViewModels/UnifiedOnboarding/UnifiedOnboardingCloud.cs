@@ -385,13 +385,13 @@ public sealed class UnifiedOnboardingCloudConversion
             // upload.
             switch (sync)
             {
-                case SyncActivationResult.KeepPaused:
+                case SyncActivationResult.Declined:
                     _logger.Info("The user declined to resume synchronization, so the upgraded workspace stays on this device");
                     transfer.Refuse(CloudWorkspaceTransfer.Types.ClientReason.PausedByUser);
 
                     return new UnifiedOnboardingCloudRefusal(_localization.Get("CLOUDWORKSPACE_CONVERT_WHILE_PAUSED_FAILED_description"));
 
-                case SyncActivationResult.Failed:
+                case SyncActivationResult.ResumeFailed:
                     transfer.Refuse(CloudWorkspaceTransfer.Types.ClientReason.SyncActivationFailed);
 
                     return PublishFailed();
@@ -482,7 +482,7 @@ public sealed class UnifiedOnboardingCloudConversion
     {
         // A server already known to be unavailable is refused at once, without waiting
         // AccountTimeout for a subscription answer.
-        if (_service.GetUserState() == OnboardingUserState.ServerUnavailable)
+        if (_service.GetUserState() == OnboardingUserState.NoNetwork)
         {
             return AccountRefusal("UNIFIED_ONBOARDING_CLOUD_UNAVAILABLE_NO_ANSWER_message");
         }

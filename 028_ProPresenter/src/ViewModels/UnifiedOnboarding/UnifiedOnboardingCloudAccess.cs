@@ -10,4 +10,6 @@ public enum UnifiedOnboardingCloudAccess
     SignedOut,
     NoSubscription,
     Offline,
+    Unknown,
+    Unavailable,
 }

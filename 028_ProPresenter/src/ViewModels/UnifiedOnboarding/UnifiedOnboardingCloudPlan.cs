@@ -52,7 +52,7 @@ public sealed class UnifiedOnboardingCloudPlan : IUnifiedOnboardingCloudPlan
                 var plan = await _proContent.GetPricingOptionsAsync(
                     size ??= string.IsNullOrEmpty(workspacePath)
                         ? 0
-                        : await Task.Run(() => WorkspaceService.GetFolderSizeBytes(_fileSystem, workspacePath)),
+                        : await Task.Run(() => WorkspaceService.GetFolderSizeBytes(_fileSystem, workspacePath, CancellationToken.None)),
                     _localization.LoadedCulture.TwoLetterISOLanguageName,
                     workspaceName);
                 // A null plan counts as a failure just like an exception, and both lead to the

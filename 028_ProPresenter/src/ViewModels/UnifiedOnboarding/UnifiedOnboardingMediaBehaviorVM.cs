@@ -72,7 +72,7 @@ public sealed partial class UnifiedOnboardingMediaBehaviorVM : ObservableObject
     /// <summary>
     /// The chosen media behaviour.
     /// </summary>
-    public MediaBehavior Choice => IsCloudOnly ? MediaBehavior.CloudOnly : MediaBehavior.KeepLocalCopies;
+    public MediaBehavior Choice => IsCloudOnly ? MediaBehavior.CloudOnly : MediaBehavior.KeepLocal;
 
     /// <summary>
     /// Lets the page continue again when it is shown anew.

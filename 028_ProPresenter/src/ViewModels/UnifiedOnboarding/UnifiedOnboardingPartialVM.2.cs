@@ -101,7 +101,7 @@ public sealed partial class UnifiedOnboardingPartialVM : ObservableObject, IUnif
     /// The link comes from the web source provider each time, not cached.
     /// </summary>
     [RelayCommand]
-    private void LearnMore() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.MigrateGuide));
+    private void LearnMore() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.MigrationHelp));
 
     private void Answer(EventHandler? answer)
     {

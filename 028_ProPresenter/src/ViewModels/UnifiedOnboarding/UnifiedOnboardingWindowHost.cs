@@ -444,7 +444,7 @@ namespace ProPresenter.ViewModels.UnifiedOnboarding
                 picker.ShowCloud(cloud.Select(workspace => new UnifiedOnboardingWorkspaceRowVM(workspace.Name, null, false)
                 {
                     CloudId = workspace.CloudId,
-                    Size = FormatByteHelper.BytesToReadableSizeFormat(workspace.Size),
+                    Size = FormatByteHelper.BytesToReadableSizeFormat((long)workspace.Size),
                     Modified = workspace.Modified is { } modified
                         ? UnifiedOnboardingWorkspaceRowVM.ModifiedText(modified.LocalDateTime, DateTime.Now, _localization)
                         : null

@@ -3,6 +3,7 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.Win32;
 using Pro.Common.Collections;
 using Pro.Common.HTTP;
+using Pro.Common.HTTP.Results;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
 using Pro.Reporting.UserFeedback;

@@ -105,32 +105,32 @@ public partial class AdditionalResourcesVM : ObservableObject, IAdditionalResour
     [RelayCommand]
     private void Tutorials()
     {
-        GotoLink(_webSourceProvider.TutorialUri(), () =>
-            _analytics.SecondaryAdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.Tutorials, () =>
+            _analytics.TutorialsViewedEvent()
         );
     }
 
     [RelayCommand]
     private void UserGroup()
     {
-        GotoLink(_webSourceProvider.UserGroupUri(), () =>
-            _analytics.SecondaryAdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.UserGroup, () =>
+            _analytics.UserGroupViewed()
         );
     }
 
     [RelayCommand]
     private void KnowledgeBase()
     {
-        GotoLink(_webSourceProvider.KnowledgebaseUri(), () =>
-            _analytics.SecondaryAdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.KnowledgeBase, () =>
+            _analytics.KnowledgeBaseViewedEvent()
         );
     }
 
     [RelayCommand]
     private void Blog()
     {
-        GotoLink(_webSourceProvider.BlogUri(), () =>
-            _analytics.SecondaryAdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.Blog, () =>
+            _analytics.BlogViewedEvent()
         );
     }
 

@@ -31,48 +31,48 @@ public partial class AppendixVM : IAppendixVM
     [RelayCommand]
     private void Tutorials()
     {
-        GotoLink(_webSourceProvider.TutorialUri(), () =>
-            _analytics.AdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.Tutorials, () =>
+            _analytics.TutorialsViewedEvent()
         );
     }
 
     [RelayCommand]
     private void UserGroup()
     {
-        GotoLink(_webSourceProvider.UserGroupUri(), () =>
-            _analytics.AdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.UserGroup, () =>
+            _analytics.UserGroupViewed()
         );
     }
 
     [RelayCommand] 
     private void Instagram()
     {
-        GotoLink(_webSourceProvider.InstagramUri(), () =>
-            _analytics.AdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.GenerateLink(ResourceType.SMInstagram), () =>
+            _analytics.InstagramViewedEvent()
         );
     }
 
     [RelayCommand] 
     private void Facebook()
     {
-        GotoLink(_webSourceProvider.FacebookUri(), () =>
-            _analytics.AdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.GenerateLink(ResourceType.SMFacebook), () =>
+            _analytics.FacebookViewedEvent()
         );
     }
 
     [RelayCommand]
     private void KnowledgeBase()
     {
-        GotoLink(_webSourceProvider.KnowledgebaseUri(), () =>
-            _analytics.AdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.KnowledgeBase, () =>
+            _analytics.KnowledgeBaseViewedEvent()
         );
     }
 
     [RelayCommand] 
     private void Blog()
     {
-        GotoLink(_webSourceProvider.BlogUri(), () =>
-            _analytics.AdditionalResourcesBackBtnClick(Unit.Default)
+        GotoLink(_webSourceProvider.Blog, () =>
+            _analytics.BlogViewedEvent()
         );
     }
 

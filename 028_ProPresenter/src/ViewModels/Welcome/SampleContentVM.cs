@@ -94,10 +94,10 @@ public partial class SampleContentVM: ObservableObject, ISampleContentVM
         _outputRepository = outputRepository;
         _flagService = flagService;
 
-        HasNetwork = cloudOnboardingService.GetUserState() != OnboardingUserState.Offline;
+        HasNetwork = cloudOnboardingService.GetUserState() != OnboardingUserState.NoNetwork;
         // Every later user-state change re-evaluates HasNetwork; anything other than Offline
         // counts as having a network.
-        _userStateSubscription = cloudOnboardingService.WhenUserStateChanges.Subscribe(state => HasNetwork = state != OnboardingUserState.Offline);
+        _userStateSubscription = cloudOnboardingService.WhenUserStateChanges.Subscribe(state => HasNetwork = state != OnboardingUserState.NoNetwork);
     }
 
     [RelayCommand(CanExecute = nameof(CanGetSampleContent))]
@@ -146,7 +146,7 @@ public partial class SampleContentVM: ObservableObject, ISampleContentVM
             }
 
             // Server can be slow to send back data, causing a long download delay - Send back a progress indicator for gui
-            _client.DownloadContents(d, p => DownloadProgress = p, complete: AllDownloadComplete);
+            _client.DownloadContents(d, p => DownloadProgress = p, completedCallback: null, allCompleteCallback: AllDownloadComplete);
         });
     }
 
@@ -177,10 +177,10 @@ public partial class SampleContentVM: ObservableObject, ISampleContentVM
 
         switch (data.Type)
         {
-            case SampleType.Playlist:
+            case SampleType.Group:
                 // Matches by name so rerunning merges into existing child groups instead of
                 // duplicating them.
-                if (rootPlaylist.FirstOrDefault(p => p.Name.Equals(data.Name)) is not VisualGroupPlaylist childPlaylist)
+                if (rootPlaylist.Children.FirstOrDefault(p => p.Name.Equals(data.Name)) is not VisualGroupPlaylist childPlaylist)
                 {
                     childPlaylist = new VisualGroupPlaylist(_app, _mediaImportService, _mediaFactory, undoStack, _outputRepository.AvailableTransitions, _flagService) { Name = data.Name };
                     rootPlaylist.AddChild(childPlaylist, true);
@@ -198,8 +198,8 @@ public partial class SampleContentVM: ObservableObject, ISampleContentVM
 
                 break;
 
-            case SampleType.Media:
-                if (rootPlaylist.FirstOrDefault(p => p.Name.Equals(data.Name)) is not VisualPlaylist mediaPlaylist)
+            case SampleType.Content:
+                if (rootPlaylist.Children.FirstOrDefault(p => p.Name.Equals(data.Name)) is not VisualPlaylist mediaPlaylist)
                 {
                     mediaPlaylist = new VisualPlaylist(_app, _mediaImportService, _mediaFactory, _outputRepository.AvailableTransitions, _flagService, undoStack, data.Name);
                     rootPlaylist.AddChild(mediaPlaylist, true);

@@ -12,7 +12,6 @@ using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Welcome;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.DO.Web;
-using ProPresenter.UI.ViewModels.ScreenConfig;
 
 namespace ProPresenter.ViewModels.Welcome;
 

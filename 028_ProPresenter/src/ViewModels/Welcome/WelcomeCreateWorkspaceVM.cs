@@ -344,7 +344,7 @@ namespace ProPresenter.ViewModels.Welcome
                     transfer.Refuse(Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents
                         .CloudWorkspaceTransfer.Types.ClientReason.RefusedPhysicalLicenseUseLimitReached);
                     return false;
-                case SyncActivationResult.Failed:
+                case SyncActivationResult.ResumeFailed:
                     // This title uses WorkspaceName directly rather than the sanitized name. The
                     // two normally match, since OnWorkspaceNameChanged already sanitizes every
                     // edit.
@@ -388,10 +388,10 @@ namespace ProPresenter.ViewModels.Welcome
             _cloudOnboardingService.GetUserState() == OnboardingUserState.None;
 
         public bool HasNetworkConnection =>
-            _cloudOnboardingService.GetUserState() != OnboardingUserState.Offline;
+            _cloudOnboardingService.GetUserState() != OnboardingUserState.NoNetwork;
 
         public bool IsSignedIn =>
-            _cloudOnboardingService.GetUserState() != OnboardingUserState.Unauthenticated;
+            _cloudOnboardingService.GetUserState() != OnboardingUserState.SignedOut;
 
         /// <summary>
         /// The set of invalid characters depends on the platform and is read once for the lifetime

@@ -111,7 +111,7 @@ public sealed partial class WelcomeSignInVM : ObservableObject, IWelcomeSignInVM
 
         // While waiting, a not-signed-in or offline state keeps the wait armed; any other state
         // ends it and advances the flow once.
-        if (newState == OnboardingUserState.NotSignedIn || newState == OnboardingUserState.NoNetwork)
+        if (newState == OnboardingUserState.SignedOut || newState == OnboardingUserState.NoNetwork)
         {
             UpdateCallToActionButtonsVisibility();
             return;

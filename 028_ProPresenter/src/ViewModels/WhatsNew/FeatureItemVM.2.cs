@@ -5,6 +5,7 @@ using Pro.Common.HTTP;
 using Pro.Common.Logging;
 using Pro.Common.Utility;
 using Pro.Localization.Services;
+using Pro.UI.SVG;
 using ProPresenter.DO.WhatsNew;
 using ProPresenter.UI.ViewModels.WhatsNew;
 

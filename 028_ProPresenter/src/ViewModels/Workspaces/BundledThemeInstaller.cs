@@ -99,7 +99,7 @@ public sealed class BundledThemeInstaller : IBundledThemeInstaller, IDisposable
         }
 
         var plan = Plan(
-            workspace.WorkspaceType is WorkspaceType.CloudWorkspace or WorkspaceType.CloudWorkspaceGroup,
+            workspace.WorkspaceType is WorkspaceType.Cloud or WorkspaceType.CloudWorkspaceGroup,
             _registration.Registration?.SeatAllowsCloudWorkspaceCreation == true,
             createdBlankWorkspace);
         if (!plan.ShouldInstall)

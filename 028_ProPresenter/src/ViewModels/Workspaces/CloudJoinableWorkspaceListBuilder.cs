@@ -33,7 +33,7 @@ public sealed class CloudJoinableWorkspaceListBuilder : ICloudJoinableWorkspaceL
     {
         var result = new List<IWorkspaceInfo>();
         // Only CloudWorkspace rows are listed; cloud workspace groups and local rows are left out.
-        foreach (var workspace in workspaces.Where(w => w.WorkspaceType == WorkspaceType.CloudWorkspace))
+        foreach (var workspace in workspaces.Where(w => w.WorkspaceType == WorkspaceType.Cloud))
         {
             string lastModified;
             if (workspace.LastModified is { } modified)
@@ -50,7 +50,8 @@ public sealed class CloudJoinableWorkspaceListBuilder : ICloudJoinableWorkspaceL
                     modified.DateTime,
                     culture,
                     FormatLength.Long,
-                    FormatLength.Short);
+                    FormatLength.Short,
+                    culture.DateTimeFormat.ShortTimePattern.Contains('H'));
             }
             else
             {

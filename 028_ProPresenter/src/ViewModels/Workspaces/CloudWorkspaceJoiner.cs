@@ -37,7 +37,7 @@ public sealed class CloudWorkspaceJoiner : ICloudWorkspaceJoiner
         // before any lookup.
         if (!Guid.TryParse(workspace.Id, out var cloudId))
         {
-            return CloudWorkspaceJoinResult.Failed(CloudWorkspaceJoinFailure.MissingEntry);
+            return CloudWorkspaceJoinResult.Failed(CloudWorkspaceJoinFailure.WorkspaceNotFound);
         }
 
         // The first row with the cloud id must also be the internal view-model type; a match of

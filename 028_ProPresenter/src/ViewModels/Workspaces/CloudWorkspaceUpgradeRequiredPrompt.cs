@@ -84,8 +84,8 @@ public sealed class CloudWorkspaceUpgradeRequiredPrompt
         // Set only by the update button's action, and read after ShowDialog returns.
         var userChoseUpdate = false;
         _messageDialogService.ShowDialog(
-            parentWindow: null,
-            title: _localization.Get("CLOUDWORKSPACE_REQUIRES_NEWER_PROPRESENTER_title"),
+            header: string.Empty,
+            heading: _localization.Get("CLOUDWORKSPACE_REQUIRES_NEWER_PROPRESENTER_title"),
             message: _localization.Get("CLOUDWORKSPACE_CLOUD_EDIT_REQUIRES_NEWER_VERSION_info", workspaceName),
             buttons:
             [
@@ -104,7 +104,7 @@ public sealed class CloudWorkspaceUpgradeRequiredPrompt
                     null,
                     true)
             ],
-            icon: DialogIcon.Default);
+            dialogIcon: DialogIcon.Default);
 
         // Any close other than the update button, including Later, leaves the app untouched.
         if (!userChoseUpdate)

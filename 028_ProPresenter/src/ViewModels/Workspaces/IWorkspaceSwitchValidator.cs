@@ -12,6 +12,7 @@ public enum WorkspaceLaunchValidationResult
     Update,
 
     Quit,
+    NewWorkspace,
 }
 
 /// <summary>

@@ -24,6 +24,7 @@ public enum WorkspaceUnavailableReason
     NoCloudSeat,
     OtherOrganization,
     SignedOut,
+    CloudTerminated,
 }
 
 /// <summary>

@@ -42,11 +42,11 @@ public class LegacyMigrationShortfallPrompt : ILegacyMigrationShortfallPrompt
             _localization.Get("LEGACY_MIGRATION_SHORTFALL_title"),
             _localization.Get("LEGACY_MIGRATION_SHORTFALL_info", string.Join("\n", lines)),
             [
-                new ButtonDescriptor(_localization.Get("LEGACY_MIGRATION_SHORTFALL_START_FRESH_button"), showCloseButton: false, isDefault: false,
-                    onClick: () => choice = LegacyMigrationShortfallChoice.StartFresh),
-                new ButtonDescriptor(_localization.Get("LEGACY_MIGRATION_SHORTFALL_ARTICLE_button"), showCloseButton: false, isDefault: false,
-                    onClick: () => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.WORKSPACES_LEGACY_MIGRATION))),
-                new ButtonDescriptor(_localization.Get("LEGACY_MIGRATION_SHORTFALL_OK_button"), showCloseButton: true, isDefault: true)
+                new ButtonDescriptor(_localization.Get("LEGACY_MIGRATION_SHORTFALL_START_FRESH_button"), isDefault: false,
+                    action: () => choice = LegacyMigrationShortfallChoice.StartFresh),
+                new ButtonDescriptor(_localization.Get("LEGACY_MIGRATION_SHORTFALL_ARTICLE_button"), isDefault: false,
+                    action: () => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.MigrationHelp))),
+                new ButtonDescriptor(_localization.Get("LEGACY_MIGRATION_SHORTFALL_OK_button"), isDefault: true)
             ]);
         return choice;
     }
@@ -78,7 +78,7 @@ public class LegacyMigrationShortfallPrompt : ILegacyMigrationShortfallPrompt
             null,
             _localization.Get(titleKey),
             _localization.Get(messageKey),
-            [new ButtonDescriptor(_localization.Get("GLOBAL_OK_BUTTON_title"), showCloseButton: true, isDefault: true)]);
+            [new ButtonDescriptor(_localization.Get("GLOBAL_OK_BUTTON_title"), isDefault: true)]);
     }
 
     private string Line(LegacyMigrationShortfallItem item)

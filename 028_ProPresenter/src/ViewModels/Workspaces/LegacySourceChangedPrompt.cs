@@ -69,10 +69,10 @@ public class LegacySourceChangedPrompt : ILegacySourceChangedPrompt
             _localization.Get("LEGACY_SOURCE_CHANGED_title"),
             _localization.Get("LEGACY_SOURCE_CHANGED_info", sourcePath, previousName),
             [
-                new ButtonDescriptor(_localization.Get("LEGACY_SOURCE_CHANGED_KEEP_button"), showCloseButton: false, isDefault: false,
-                    onClick: () => choice = LegacySourceChangedChoice.Keep),
-                new ButtonDescriptor(_localization.Get("LEGACY_SOURCE_CHANGED_UPGRADE_button"), showCloseButton: true, isDefault: false,
-                    onClick: () => choice = LegacySourceChangedChoice.UpgradeAgain)
+                new ButtonDescriptor(_localization.Get("LEGACY_SOURCE_CHANGED_KEEP_button"), isDefault: false,
+                    action: () => choice = LegacySourceChangedChoice.Keep),
+                new ButtonDescriptor(_localization.Get("LEGACY_SOURCE_CHANGED_UPGRADE_button"), isDefault: false,
+                    action: () => choice = LegacySourceChangedChoice.UpgradeAgain)
             ]);
         return choice;
     }

@@ -37,8 +37,8 @@ namespace ProPresenter.ViewModels.Workspaces
             // The notice may be raised off the UI thread, so it is queued onto it.
             _dispatcher.InvokeAsync(
                 () => _messageDialogService.ShowDialog(
-                    parentWindow: null,
-                    title: _localization.Get(LocalizationGroup.CLOUD_CONVERSION_UNAVAILABLE_SMART_PLAYLIST_MEDIA_title),
+                    header: string.Empty,
+                    heading: _localization.Get(LocalizationGroup.CLOUD_CONVERSION_UNAVAILABLE_SMART_PLAYLIST_MEDIA_title),
                     message: message,
                     buttons: new[]
                     {

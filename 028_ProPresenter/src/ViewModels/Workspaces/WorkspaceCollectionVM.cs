@@ -20,6 +20,7 @@ using ProPresenter.DO.Workspaces;
 using ProPresenter.UI.ViewModels.Workspaces;
 using Semver;
 using IFileSystem = System.IO.Abstractions.IFileSystem;
+using WorkspaceType = ProPresenter.DO.Workspaces.WorkspaceType;
 
 namespace ProPresenter.ViewModels.Workspaces;
 
@@ -284,7 +285,7 @@ public partial class WorkspaceCollectionVM : IWorkspaceCollectionVM
     private async Task ConvertDeletedActiveWorkspaceAsync(IWorkspace activeWorkspace)
     {
         Func<Task> convert = activeWorkspace.LocalId is { } activeLocalId
-            ? () => _cloudWorkspaceService.ConvertToLocalAsync(activeLocalId, forceLocal: true)
+            ? () => _cloudWorkspaceService.ConvertToLocalAsync(activeLocalId, deletedOnServer: true)
             : () => _cloudWorkspaceService.ConvertToLocalAsync();
         // False means an organization mismatch, and nothing further is applied.
         if (!await ConvertDeletedAsync(activeWorkspace, convert))
@@ -527,7 +528,7 @@ public partial class WorkspaceCollectionVM : IWorkspaceCollectionVM
 
     private async Task ConvertRegisteredToLocalAsync(Guid localId)
     {
-        await _cloudWorkspaceService.ConvertToLocalAsync(localId, forceLocal: true);
+        await _cloudWorkspaceService.ConvertToLocalAsync(localId, deletedOnServer: true);
         await ApplyClearedRegistryRowAsync(localId);
     }
 
@@ -570,7 +571,7 @@ public partial class WorkspaceCollectionVM : IWorkspaceCollectionVM
         var activeWorkspace = _workspaceService.Workspaces.FirstOrDefault(w => w.Active);
         if (activeWorkspace != null)
         {
-            activeWorkspace.WorkspaceType = WorkspaceType.CloudLive;
+            activeWorkspace.WorkspaceType = WorkspaceType.Cloud;
             activeWorkspace.CloudId = cloudId;
         }
         // Rebuilt immediately so the list reflects the new type and cloud id without waiting for a

@@ -15,4 +15,5 @@ public enum WorkspaceDidNotMeetVersionRequirementOption
     Cancel = 1 << 2,
     [LocalizedString("APP_OUTDATED_QUIT_button")]
     Quit = 1 << 3,
+    [LocalizedString("APP_OUTDATED_NEW_WORKSPACE_button")] NewWorkspace = 1 << 1,
 }

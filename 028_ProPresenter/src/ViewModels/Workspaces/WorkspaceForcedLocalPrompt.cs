@@ -83,8 +83,8 @@ namespace ProPresenter.ViewModels.Workspaces
         /// </summary>
         private static string InfoKey(Workspace.ForcedLocalConversionReason reason) => reason switch
         {
-            Workspace.ForcedLocalConversionReason.RebuiltPlaylist => "WORKSPACE_FORCED_LOCAL_CONVERSION_REBUILT_PLAYLIST_info",
-            Workspace.ForcedLocalConversionReason.RebuiltData => "WORKSPACE_FORCED_LOCAL_CONVERSION_REBUILT_DATA_info",
+            Workspace.ForcedLocalConversionReason.LocallyRebuiltPlaylist => "WORKSPACE_FORCED_LOCAL_CONVERSION_REBUILT_PLAYLIST_info",
+            Workspace.ForcedLocalConversionReason.LocallyRebuiltIntrinsic => "WORKSPACE_FORCED_LOCAL_CONVERSION_REBUILT_DATA_info",
             _ => "WORKSPACE_FORCED_LOCAL_CONVERSION_info",
         };
     }

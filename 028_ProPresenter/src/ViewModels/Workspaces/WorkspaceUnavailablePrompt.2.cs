@@ -45,9 +45,9 @@ public class WorkspaceUnavailablePrompt : IWorkspaceUnavailablePrompt
         // Each button records its own choice, and the choice is read only after the synchronous
         // ShowDialog returns.
         ButtonDescriptor CreateButton(string key, Button button, bool isDefault = false) => new(
-            text: _localization.Get(key),
+            content: _localization.Get(key),
             isDefault: isDefault,
-            onClickOnReturn: () => picked = button);
+            action: () => picked = button);
 
         // Any reason besides NoCloudSeat and OtherOrganization, including values added later,
         // falls through to the signed-out message.
@@ -67,10 +67,11 @@ public class WorkspaceUnavailablePrompt : IWorkspaceUnavailablePrompt
         // A Cancel button is always appended; it sets nothing, so cancelling leaves picked as
         // Cancel.
         _messageDialogService.ShowDialog(
-            title: _localization.Get("CLOUDWORKSPACE_UNAVAILABLE_title"),
+            header: string.Empty,
+            heading: _localization.Get("CLOUDWORKSPACE_UNAVAILABLE_title"),
             message: _localization.Get(messageKey),
             buttons: buttons.Append(new ButtonDescriptor(
-                text: _localization.Get("GLOBAL_CANCEL_BUTTON_title"),
+                content: _localization.Get("GLOBAL_CANCEL_BUTTON_title"),
                 isCancel: true)));
 
         // Account settings, sign in and sign out run here and report Nothing; only the local-copy

@@ -116,7 +116,7 @@ namespace ProPresenter.ViewModels.Workspaces
         /// CopyWorkspaceToLocalAsync only exports Core's active workspace.
         /// </summary>
         private bool SelectedManagedWorkspaceIsSyncedAndActive
-            => SelectedManagedWorkspace?.WorkspaceType == WorkspaceType.CloudSynced
+            => SelectedManagedWorkspace?.WorkspaceType == WorkspaceType.Synced
                 && ReferenceEquals(SelectedManagedWorkspace, SelectedWorkspace);
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace ProPresenter.ViewModels.Workspaces
             // A success with no registry row is reported as incomplete too. If the switch was also
             // meant to publish, the dialog says the cloud conversion did not happen either,
             // because the publish block below requires the registry row.
-            if (completed.Outcome == WorkspaceChangeOutcome.CoreActivationIncomplete
+            if (completed.Outcome == WorkspaceChangeOutcome.ActivatedIncomplete
                 || (completed.Success && completedCoreWorkspace == null))
             {
                 var cloudConversionIncomplete = completed.Success && completed.PublishAfterChange;
@@ -680,7 +680,7 @@ namespace ProPresenter.ViewModels.Workspaces
             {
                 var confirmed = _manageWorkspacesWindowProvider.ConfirmDeletion(
                     selectedWorkspace.Name,
-                    selectedWorkspace.WorkspaceType == WorkspaceType.CloudSynced);
+                    selectedWorkspace.WorkspaceType == WorkspaceType.Synced);
 
                 if (!confirmed)
                 {
@@ -833,7 +833,7 @@ namespace ProPresenter.ViewModels.Workspaces
             {
                 exported = await _cloudWorkspaceService.ExportLegacyWorkspaceAsync(
                     selectedWorkspace.Path,
-                    LegacyWorkspaceExportMissingMediaPolicy.Export);
+                    LegacyWorkspaceExportMissingMediaPolicy.PreserveAndReport);
                 ReportLegacyWorkspaceExportShortfall(LegacyWorkspaceExportShortfall.Read(
                     _fileSystem,
                     exported.ManifestPath));
@@ -952,7 +952,7 @@ namespace ProPresenter.ViewModels.Workspaces
                     workspaceSize = await Task.Run(() =>
                     {
                         var totalSize = _fileService.GetTotalSize(selectedWorkspace.Path);
-                        return totalSize.BytesToReadableSizeFormat();
+                        return Pro.Common.Strings.FormatByteHelper.BytesToReadableSizeFormat(totalSize);
                     });
                 }
                 finally
@@ -974,12 +974,12 @@ namespace ProPresenter.ViewModels.Workspaces
             var heading = _localization.Get("CLOUDWORKSPACE_CONVERT_TO_CLOUD_CONFIRM_title", selectedWorkspace.Name, workspaceSize);
 
             var mediaBehaviorPanel = MediaBehaviorChoicePanel.TryCreate(
-                getHeader: () => new MessageContent
+                createContent: () => new MessageContent
                 {
                     Heading = heading,
                     Message = LocalizedStrings.Get("CLOUDWORKSPACE_CONVERT_TO_CLOUD_CONFIRM_description")
                 },
-                texts: new MediaBehaviorChoiceText(
+                text: new MediaBehaviorChoiceText(
                     LocalizedStrings.Get("MEDIA_BEHAVIOR_CONVERT_KEEP_LOCAL_description"),
                     LocalizedStrings.Get("MEDIA_BEHAVIOR_CONVERT_CLOUD_ONLY_description", workspaceSize),
                     LocalizedStrings.Get("MEDIA_BEHAVIOR_CONVERT_FOOTER_description")));
@@ -1002,7 +1002,8 @@ namespace ProPresenter.ViewModels.Workspaces
                     string.Empty,
                     mediaBehaviorPanel,
                     dialogButtons,
-                    DialogIcon.Default);
+                    DialogIcon.Default,
+                    canClose: true);
             }
             else
             {
@@ -1062,7 +1063,7 @@ namespace ProPresenter.ViewModels.Workspaces
             {
                 var root = System.IO.Path.GetPathRoot(string.IsNullOrEmpty(workspacePath) ? Environment.SystemDirectory : workspacePath);
                 var drive = new DriveInfo(root ?? string.Empty);
-                return drive.AvailableFreeSpace.BytesToReadableSizeFormat();
+                return Pro.Common.Strings.FormatByteHelper.BytesToReadableSizeFormat(drive.AvailableFreeSpace);
             }
             catch (Exception ex) when (ex is IOException or ArgumentException or UnauthorizedAccessException)
             {
@@ -1121,7 +1122,7 @@ namespace ProPresenter.ViewModels.Workspaces
             if (selectedWorkspace.CloudId is { } existingCloudId && existingCloudId != Guid.Empty)
             {
                 _logger.Info($"Workspace '{selectedWorkspace.Name}' is already published as {existingCloudId}; nothing to upload.");
-                selectedWorkspace.WorkspaceType = CoreWorkspaceType.CloudSynced;
+                selectedWorkspace.WorkspaceType = CoreWorkspaceType.Synced;
                 transfer.Succeed();
                 return;
             }
@@ -1180,7 +1181,7 @@ namespace ProPresenter.ViewModels.Workspaces
             var spinnerDisposable = _progressWindowService.ShowSpinner(
                 _localization.Get("CLOUDWORKSPACE_PUBLISH_WORKSPACE_title", selectedWorkspace.Name));
 
-            var canOfferResumeRetry = syncActivation == SyncActivationResult.Active;
+            var canOfferResumeRetry = syncActivation == SyncActivationResult.AlreadyActive;
 
             try
             {
@@ -1210,7 +1211,7 @@ namespace ProPresenter.ViewModels.Workspaces
                             return;
                         }
 
-                        selectedWorkspace.WorkspaceType = CoreWorkspaceType.CloudSynced;
+                        selectedWorkspace.WorkspaceType = CoreWorkspaceType.Synced;
                         selectedWorkspace.CloudId = cloudId;
                         _workspaceAnalytics.WorkspaceCreation(WorkspaceCreationSource.CloudInitialUpload,
                             conversionStopwatch.Elapsed);
@@ -1496,7 +1497,7 @@ namespace ProPresenter.ViewModels.Workspaces
                 return;
             }
 
-            if (workspace.WorkspaceType == WorkspaceType.CloudSynced)
+            if (workspace.WorkspaceType == WorkspaceType.Synced)
             {
                 await ChangeToSyncedWorkspace(workspace);
                 return;
@@ -1666,7 +1667,7 @@ namespace ProPresenter.ViewModels.Workspaces
         private async Task MakeLocalCopy()
         {
             var selectedWorkspace = SelectedManagedWorkspace;
-            if (selectedWorkspace == null || selectedWorkspace.WorkspaceType != WorkspaceType.CloudSynced)
+            if (selectedWorkspace == null || selectedWorkspace.WorkspaceType != WorkspaceType.Synced)
             {
                 return;
             }
@@ -1682,7 +1683,7 @@ namespace ProPresenter.ViewModels.Workspaces
         private (Guid Id, IWorkspace Workspace) CreateLocalCopyWorkspace(IWorkspaceItemVM source)
         {
             var workspaceName = _localization.Get("LOCALWORKSPACE_WORKSPACE_COPY_name", source.Name)
-                .DuplicateName(_workspaceService.Workspaces, workspace => workspace.Name, copyNumberWithSpace: true);
+                .DuplicateName(_workspaceService.Workspaces, workspace => workspace.Name);
             var workspaceId = Guid.NewGuid();
 
             return (workspaceId, _workspaceService.Workspaces.Create(
@@ -1730,7 +1731,7 @@ namespace ProPresenter.ViewModels.Workspaces
         private async Task<(WorkspaceUnavailableReason? Refusal, string OwnerOrganizationName, bool RefusalCouldNotBeChecked)> CoreAccessRefusalAsync(
             IWorkspaceItemVMInternal workspace)
         {
-            if (workspace.WorkspaceType != WorkspaceType.CloudSynced ||
+            if (workspace.WorkspaceType != WorkspaceType.Synced ||
                 workspace.Workspace.LocalId is not { } workspaceId)
             {
                 return (null, null, false);
@@ -1888,7 +1889,7 @@ namespace ProPresenter.ViewModels.Workspaces
             // below.
             var workspaceSize = !workspace.WorkspaceSizeInBytes.HasValue
                 ? "0B"
-                : ((long)Math.Min(workspace.WorkspaceSizeInBytes.Value, long.MaxValue)).BytesToReadableSizeFormat();
+                : Pro.Common.Strings.FormatByteHelper.BytesToReadableSizeFormat((long)Math.Min(workspace.WorkspaceSizeInBytes.Value, long.MaxValue));
             var userConfirmed = false;
 
             var downloadContent = new MessageContent
@@ -1899,8 +1900,8 @@ namespace ProPresenter.ViewModels.Workspaces
             };
 
             var mediaBehaviorPanel = MediaBehaviorChoicePanel.TryCreate(
-                getHeader: () => downloadContent,
-                texts: new MediaBehaviorChoiceText(
+                createContent: () => downloadContent,
+                text: new MediaBehaviorChoiceText(
                     LocalizedStrings.Get(
                         "MEDIA_BEHAVIOR_DOWNLOAD_KEEP_LOCAL_description",
                         workspaceSize),
@@ -1991,7 +1992,7 @@ namespace ProPresenter.ViewModels.Workspaces
                     transfer,
                     operationId,
                     downloadCancellation.Token,
-                    showDownloadProgress: false);
+                    showProgress: false);
             }
             catch (InsufficientDiskSpaceException shortfall)
             {
@@ -2033,17 +2034,17 @@ namespace ProPresenter.ViewModels.Workspaces
         {
             var preparingPhaseTitle = progress.Phase switch
             {
-                CloudWorkspaceDownloadPhase.QueuedLocally or CloudWorkspaceDownloadPhase.Coordinating => "CLOUDWORKSPACE_DOWNLOAD_PREPARING_title",
-                CloudWorkspaceDownloadPhase.Archiving => "CLOUDWORKSPACE_DOWNLOAD_CONVERTING_title",
+                CloudWorkspaceDownloadPhase.Preparing or CloudWorkspaceDownloadPhase.Preparing => "CLOUDWORKSPACE_DOWNLOAD_PREPARING_title",
+                CloudWorkspaceDownloadPhase.Converting => "CLOUDWORKSPACE_DOWNLOAD_CONVERTING_title",
                 CloudWorkspaceDownloadPhase.Uploading => "CLOUDWORKSPACE_DOWNLOAD_UPLOADING_title",
-                CloudWorkspaceDownloadPhase.Importing => "CLOUDWORKSPACE_DOWNLOAD_FINALIZING_title",
+                CloudWorkspaceDownloadPhase.Finalizing => "CLOUDWORKSPACE_DOWNLOAD_FINALIZING_title",
                 _ => null
             };
             if (preparingPhaseTitle != null)
             {
                 // The pattern binds before &&, so this reads (phase is Archiving or Uploading) &&
                 // IsDeterminate. Queued, Coordinating and Importing show a title with no fraction.
-                var hasWorkDone = progress.Phase is CloudWorkspaceDownloadPhase.Archiving or CloudWorkspaceDownloadPhase.Uploading && progress.IsDeterminate;
+                var hasWorkDone = progress.Phase is CloudWorkspaceDownloadPhase.Converting or CloudWorkspaceDownloadPhase.Uploading && progress.IsDeterminate;
                 // The final false marks the preparation phases as not cancellable. The window's
                 // cancel then does nothing until a downloading update arrives.
                 return new ProgressUpdate(
@@ -2142,7 +2143,7 @@ namespace ProPresenter.ViewModels.Workspaces
                         {
                             exported = await _cloudWorkspaceService.ExportLegacyWorkspaceAsync(
                                 stagingParent,
-                                LegacyWorkspaceExportMissingMediaPolicy.Export,
+                                LegacyWorkspaceExportMissingMediaPolicy.PreserveAndReport,
                                 workspaceId,
                                 copyCancellation.Token);
                         }
@@ -2321,7 +2322,7 @@ namespace ProPresenter.ViewModels.Workspaces
                 1, 1, 0, 0));
             progress.Report(new LegacyWorkspaceImportProgress(
                 workspaceId,
-                LegacyWorkspaceImportPhase.ActivatingWorkspace,
+                LegacyWorkspaceImportPhase.Activation,
                 0, 1, 0, 0));
 
             // A false result becomes an exception. Callers that set their imported or registered
@@ -2333,7 +2334,7 @@ namespace ProPresenter.ViewModels.Workspaces
 
             progress.Report(new LegacyWorkspaceImportProgress(
                 workspaceId,
-                LegacyWorkspaceImportPhase.ActivatingWorkspace,
+                LegacyWorkspaceImportPhase.Activation,
                 1, 1, 0, 0));
             // This closes the bar. It is the only WaitingForCoreReady the user sees when
             // afterImport is used.

@@ -199,7 +199,7 @@ namespace ProPresenter.UI.PresentationView.PresentationTimeline
         /// </summary>
         public override void OnApplyTemplate()
         {
-            var parentTimeline = this.FindVisualParent<TimelineControl>(true);
+            var parentTimeline = this.FindVisualParent<ProPresenter.UI.PresentationTimeline.TimelineControl>(true);
             if (parentTimeline != null)
             {
                 this.Bind(DurationProperty, parentTimeline, "ActualDuration", BindingMode.Default, null, true);

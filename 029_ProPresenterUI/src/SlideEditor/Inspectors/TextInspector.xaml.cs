@@ -18,7 +18,9 @@ public enum RangeSelectionType
 {
 	Document = 0,
 	Range,
-	NextUp
+	NextUp,
+	Interior,
+	Object
 }
 
 /// <summary>

@@ -9,5 +9,8 @@ namespace ProPresenter.UI.ViewModels.AccountCenter
         Warning = 1,
         SyncPaused = 2,
         SyncOffline = 3,
+        Idle = 4,
+        SignInNeeded = 5,
+        Syncing = 6,
     }
 }

@@ -37,5 +37,11 @@ namespace ProPresenter.UI.ViewModels.AccountCenter
 
         [LocalizedString("CLOUDWORKSPACE_SYNC_STATUS_CLOUD_TERMINATED_message")]
         CloudTerminated = 9,
+
+        [LocalizedString("CLOUDWORKSPACE_SYNC_STATUS_UNKNOWN_message")]
+        Unknown = 10,
+
+        [LocalizedString("CLOUDWORKSPACE_SYNC_STATUS_BLOCKED_BY_RETENTION_message")]
+        BlockedByRetention = 11,
     }
 }

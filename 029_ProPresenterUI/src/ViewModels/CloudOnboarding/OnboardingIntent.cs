@@ -26,5 +26,17 @@ public enum OnboardingIntent
     SelectWorkspace,
     
     /// <summary>User doesn't have cloud editor seat, show no cloud editor seat screen.</summary>
-    NoCloudEditorSeat
+    NoCloudEditorSeat,
+
+    /// <summary>Confirm joining the selected cloud workspace.</summary>
+    ConfirmJoinWorkspace,
+
+    /// <summary>Go back to the first step and leave join mode.</summary>
+    StartOver,
+
+    /// <summary>Start syncing the current workspace to the cloud.</summary>
+    SyncToCloud,
+
+    /// <summary>Joining the workspace finished.</summary>
+    CompleteJoin
 }

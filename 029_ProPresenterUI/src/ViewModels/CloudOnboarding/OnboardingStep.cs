@@ -26,5 +26,11 @@ public enum OnboardingStep
     Done,
 
     /// <summary>After receiving exchange key</summary>
-    JoinWorkspace
+    JoinWorkspace,
+
+    /// <summary>Local workspace has issues to resolve before converting</summary>
+    LocalWithIssues,
+
+    /// <summary>Cloud setup</summary>
+    CloudSetup
 }

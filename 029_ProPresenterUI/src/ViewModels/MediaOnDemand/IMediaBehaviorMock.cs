@@ -53,6 +53,7 @@ public enum MediaBehaviorTargetKind
 	MediaItem,
 	PlaylistMediaItem,
 	AudioItem,
+	Slide,
 }
 
 /// <summary>

@@ -8,6 +8,10 @@ namespace ProPresenter.UI.ViewModels.ProContent
 	{
 		Connected,
 		Error,
-		InternetUnavailable
+		InternetUnavailable,
+		Unknown,
+		Connecting,
+		Busy,
+		Unreachable
 	}
 }

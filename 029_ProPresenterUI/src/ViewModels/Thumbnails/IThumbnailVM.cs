@@ -11,9 +11,9 @@ namespace ProPresenter.UI.ViewModels.Thumbnails
 /// Decides whether the overlay is a clickable centre or a missing-media icon over a scrim.
 /// </summary>
 public enum OverlayType
-{CenterClickable,MissingIconWithScrim,}
+{CenterClickable,MissingIconWithScrim,Basic,None,MouseOnly,}
 
 /// <summary>
 /// Identifies where invalid media came from, so the overlay can pick the matching recovery action.
 /// </summary>
-public enum InvalidMediaType{Unknown,Local,Remote,Device,Stream,}}
+public enum InvalidMediaType{Unknown,Local,Remote,Device,Stream,Text,}}

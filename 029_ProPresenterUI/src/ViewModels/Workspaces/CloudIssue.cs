@@ -12,6 +12,8 @@ public enum CloudWorkspaceJoinFailure
     InvalidCloudId,
     WorkspaceNotFound,
     DownloadFailed,
+    MissingLocalRow,
+    OpenFailed,
 }
 
 /// <summary>

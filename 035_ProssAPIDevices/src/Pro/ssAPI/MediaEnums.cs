@@ -15,7 +15,9 @@ namespace Pro.ssAPI
 		[LocalizedString("CUE_INSPECTOR_PROPERTIES_TAB_PLAYBACK_BEHAVIOR_LOOP_FOR_PLAY_COUNT_label")]
 		LoopForCount,
 		[LocalizedString("CUE_INSPECTOR_PROPERTIES_TAB_PLAYBACK_BEHAVIOR_LOOP_FOR_TIME_label")]
-		LoopForTime
+		LoopForTime,
+		DoNotPlay,
+		ForwardStaticCue,
     }
 
 	public enum EndBehaviorType

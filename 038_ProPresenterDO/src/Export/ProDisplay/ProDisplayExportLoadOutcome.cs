@@ -9,5 +9,8 @@ public enum ProDisplayExportLoadOutcome
     None,
     SubscriptionRequired,
     SignInRequired,
-    OptionsUnavailable
+    OptionsUnavailable,
+    Cancelled,
+    Failed,
+    MaximumPresentationCountExceeded,
 }

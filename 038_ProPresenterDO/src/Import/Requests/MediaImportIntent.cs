@@ -22,6 +22,11 @@ namespace ProPresenter.DO.Import.Requests
         /// <summary>
         /// Update the source of an existing occurrence.
         /// </summary>
-        LegacySourceUpdate
+        LegacySourceUpdate,
+        ChordChart,
+        ReferenceOnly,
+        UseAsIs,
+        UsingMetadata,
+        VideoInputThumbnail,
     }
 }

@@ -10,6 +10,8 @@ namespace ProPresenter.DO.Import.Requests
         /// </summary>
         Library,
         MediaBin,
-        AudioBin
+        AudioBin,
+        Layers,
+        Playlist,
     }
 }

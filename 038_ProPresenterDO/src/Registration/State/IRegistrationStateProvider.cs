@@ -37,6 +37,8 @@ namespace ProPresenter.DO.Registration.State
 	{
 		NotSignedIn,
 		Free,
-		Premium
+		Premium,
+		InsufficientPermissions,
+		PartiallyRegisteredStage,
 	}
 }

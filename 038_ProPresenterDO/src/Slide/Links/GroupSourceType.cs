@@ -17,6 +17,7 @@ namespace ProPresenter.DO.Slide.Links
         /// NextGroup follows the arrangement, not the next slide.
         /// </summary>
         [LocalizedString("TEXT_LINK_GROUP_NAME_NEXT_GROUP_title")]
-        NextGroup
+        NextGroup,
+        [LocalizedString("TEXT_LINK_GROUP_NAME_PLAYLIST_GROUP_title")] PlaylistGroup
     }
 }

@@ -36,6 +36,11 @@ namespace ProPresenter.DO.Slide.Links
         [LocalizedString("FILL_LINK_TIMECODE_STATUS_title")]
         TimecodeStatusColor,
 
-        None
+        None,
+        [LocalizedString("FILL_LINK_FOREGROUND_COLOR_title")] ForegroundColor,
+        [LocalizedString("FILL_LINK_BACKGROUND_COLOR_title")] BackgroundColor,
+        [LocalizedString("FILL_LINK_STAGE_MESSAGES_title")] StageMessages,
+        [LocalizedString("FILL_LINK_ACTIVE_TIMER_COLOR_title")] ActiveTimerColor,
+        [LocalizedString("FILL_LINK_SLIDE_IMAGE_title")] SlideImage,
     }
 }

@@ -12,6 +12,7 @@ namespace ProPresenter.DO.Slide.Links
         [LocalizedString("PLAYBACK_MARKER_DATA_LINK_DESTINATION_ANNOUNCEMENT")]
         Announcement,
         [LocalizedString("PLAYBACK_MARKER_DATA_LINK_DESTINATION_AUDIO")]
-        Audio
+        Audio,
+        [LocalizedString("PLAYBACK_MARKER_DATA_LINK_DESTINATION_EXTERNAL_PRESENTATION")] ExternalPresentation
     }
 }

@@ -15,6 +15,7 @@ namespace ProPresenter.DO.Slide.Links
         TextAndDescription,
 
         [LocalizedString("EDITOR_PRESENTATION_TEXT_INSPECTOR_TEXT_TICKER_RSS_TITLE_title")]
-        TextOnly
+        TextOnly,
+        [LocalizedString("EDITOR_PRESENTATION_TEXT_INSPECTOR_TEXT_TICKER_RSS_CYCLE_title")] Cycle
     }
 }

@@ -11,6 +11,7 @@ namespace ProPresenter.DO.Slide.Links
         Current,
 
         [LocalizedString("TEXT_LINK_NEXT_SLIDE_title")]
-        Next
+        Next,
+        [LocalizedString("TEXT_LINK_ALL_SLIDES_title")] All
     }
 }

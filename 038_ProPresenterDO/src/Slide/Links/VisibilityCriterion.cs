@@ -18,6 +18,7 @@ namespace ProPresenter.DO.Slide.Links
         /// None shows the element only when no condition is met.
         /// </summary>
         [LocalizedString("EDITOR_PRESENTATION_SHAPE_INSPECTOR_VISIBILITY_NO_CONDITIONS_MET_title")]
-        None
+        None,
+        [LocalizedString("EDITOR_PRESENTATION_SHAPE_INSPECTOR_VISIBILITY_ALWAYS_title")] Always
     }
 }

@@ -46,7 +46,7 @@ public class RegistrationCallbackDialogProvider : IRegistrationCallbackDialogPro
 
     public void ShowInAppBibleStore()
     {
-        ShowInAppStore(InAppStoreType.BibleStore);
+        ShowInAppStore(InAppStoreType.Bibles);
     }
 
     public void ShowDialog<T>(TextDescriptor title, TextDescriptor message, params ButtonDescriptor<T>[] buttons) where T : struct

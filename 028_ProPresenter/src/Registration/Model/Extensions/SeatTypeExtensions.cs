@@ -9,11 +9,11 @@ internal static class SeatTypeExtensions
     {
         switch (seatType)
         {
-            case SeatType.EditOperate:
+            case SeatType.LocalEditor:
                 return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.IsEditOperate;
-            case SeatType.DisplayOnly:
+            case SeatType.StudioMachine:
                 return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.IsDisplayOnly;
-            case SeatType.Presentation:
+            case SeatType.Presenter:
                 return Pro.SerializationInterop.RVProtoData.Registration.NewSeatType.IsPresentation;
             default:
                 // Seat types without a mapping become None instead of throwing.
@@ -26,7 +26,7 @@ internal static class SeatTypeExtensions
     {
         switch (seatType)
         {
-            case SeatType.Presentation:
+            case SeatType.Presenter:
                 return Pro.SerializationInterop.RVProtoData.Registration.SeatType.Presentation;
             default:
                 // Only Presentation keeps its own proto value; EditOperate, DisplayOnly and any

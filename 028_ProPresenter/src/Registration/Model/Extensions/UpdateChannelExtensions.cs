@@ -11,7 +11,7 @@ public static class UpdateChannelExtensions
         {
             case UpdateChannel.Beta:
                 return RVUpdateChannel.Beta;
-            case UpdateChannel.Public:
+            case UpdateChannel.Production:
             // Public and any unknown channel both fall back to the public channel.
             default:
                 return RVUpdateChannel.Public;

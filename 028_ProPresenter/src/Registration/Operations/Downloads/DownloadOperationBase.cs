@@ -4,6 +4,7 @@ using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Registration;
 using ProPresenter.DO.Registration.Operations;
+using RegistrationException = ProPresenter.DO.Registration.Operations.RegistrationException;
 
 namespace ProPresenter.Registration.Operations.Downloads;
 

@@ -30,9 +30,9 @@ public class ChangeSeatWithResultOperation : IAwaitableOperation<SeatChangeResul
         // Result, maps to Failure.
         return changeSeatOperation.Result switch
         {
-            Status.Ok => SeatChangeResult.Success,
-            Status.MachineAlreadyRegistered => SeatChangeResult.SeatDoesNotExist,
-            _ => SeatChangeResult.Failure
+            Status.Ok => SeatChangeResult.Completed,
+            Status.MachineAlreadyRegistered => SeatChangeResult.NoSeats,
+            _ => SeatChangeResult.Failed
         };
     }
 

@@ -66,7 +66,7 @@ namespace ProPresenter.Registration.Operations.Registration
 
             public bool ShouldPurchase()
             {
-                return UserSelection == RegisterButtons.Purchase;
+                return UserSelection == RegisterButtons.PurchaseSeat;
             }
         }
 
@@ -87,7 +87,7 @@ namespace ProPresenter.Registration.Operations.Registration
         {
             // No Cancel button is offered for a seat change; any choice other than Purchase does
             // not buy a seat.
-            var buttons = RegisterButtons.Purchase | RegisterButtons.TO1_MULTILINE_SMALL;
+            var buttons = RegisterButtons.PurchaseSeat | RegisterButtons.RegisterInactive;
 
             var message = _localization.Get("REGISTRATION_WARNING_CHANGE_NO_SEATS_message");
             message += "\r\n";
@@ -96,14 +96,14 @@ namespace ProPresenter.Registration.Operations.Registration
             return new NoSeatAvailableContinuationForChangeSeat(_uiDispatcher.Invoke(() =>
             {
                 // Purchase is the default button, so the default action leads to buying a seat.
-                var selection = MessageDialogService.ShowDialog<RegisterButtons>(string.Empty, message, buttons, RegisterButtons.Purchase);
+                var selection = MessageDialogService.ShowDialog<RegisterButtons>(string.Empty, message, buttons, RegisterButtons.PurchaseSeat);
                 return selection;
             }));
         }
 
         public IRegisterOperationUserDialogServiceLegacy.INoSeatAvailableContinuationForRegister SelectNoSeatAvailableContinuationForRegister()
         {
-            var buttons = RegisterButtons.Purchase | RegisterButtons.Cancel | RegisterButtons.Continue;
+            var buttons = RegisterButtons.PurchaseSeat | RegisterButtons.Cancel | RegisterButtons.RegisterInactive;
 
             var message = _localization.Get("REGISTRATION_WARNING_NO_SEATS_message");
             message += "\r\n";
@@ -111,7 +111,7 @@ namespace ProPresenter.Registration.Operations.Registration
 
             return new NoSeatAvailableContinuationForRegister(_uiDispatcher.Invoke(() =>
             {
-                var selection = MessageDialogService.ShowDialog<RegisterButtons>(string.Empty, message, buttons, RegisterButtons.Purchase);
+                var selection = MessageDialogService.ShowDialog<RegisterButtons>(string.Empty, message, buttons, RegisterButtons.PurchaseSeat);
                 return selection;
             }));
         }

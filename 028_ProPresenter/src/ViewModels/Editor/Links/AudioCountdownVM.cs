@@ -22,7 +22,7 @@ public class AudioCountdownVM
         IColorTriggerVMFactory colorTriggerVMFactory )
         : base( selectedElements )
     {
-        IgnoreLoopVM = new IgnoreLoopVM( selectedElements, UndoActionTypes.ToggleAudioCountdownLink );
-        FormatDataVM = new FormatDataVM( selectedElements, UndoActionTypes.ChangeTimeLinkTimeFormat, UndoActionTypes.ChangeCountdownLinkColorTriggers, colorTriggerVMFactory );
+        IgnoreLoopVM = new IgnoreLoopVM( selectedElements, UndoActionTypes.IgnoreLoopingAudio );
+        FormatDataVM = new FormatDataVM( selectedElements, UndoActionTypes.AudioCountdownTimerFormat, UndoActionTypes.ChangeCountdownLinkColorTriggers, colorTriggerVMFactory );
     }
 }

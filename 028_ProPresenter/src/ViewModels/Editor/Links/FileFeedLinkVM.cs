@@ -71,7 +71,7 @@ public class FileFeedLinkVM : LinkedTextObjectVMBase, IFileFeedLinkVM
 	/// </summary>
 	private void UpdateSourceFile(RelativePath sourceFile)
 	{
-		UndoStack?.BeginCommit(UndoActionTypes.UpdateFileFeedSource.ToAction());
+		UndoStack?.BeginCommit(UndoActionTypes.TickerSourceFilePath.ToAction());
 		foreach (var link in TextLinks)
 		{
 			if (link.LinkedObject is FileFeedLinkedObject obj)
@@ -115,7 +115,7 @@ public class FileFeedLinkVM : LinkedTextObjectVMBase, IFileFeedLinkVM
         {
 	        // Assigning through the property records the choice as an undoable change on all
 	        // selected shapes.
-	        SourceFile = openFileDialog.FileName;
+	        SourceFile = new RelativePath(openFileDialog.FileName);
 		}
     }
 
@@ -133,12 +133,12 @@ public class FileFeedLinkVM : LinkedTextObjectVMBase, IFileFeedLinkVM
             }
             catch
             {
-				MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("EDITOR_PRESENTATION_TEXT_INSPECTOR_LINKED_FILE_OPEN_ERROR_message", SourceFile?.Name ?? string.Empty));
+				MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("EDITOR_PRESENTATION_TEXT_INSPECTOR_LINKED_FILE_OPEN_ERROR_message", SourceFile?.Name ?? string.Empty), DefaultButtons.OK, DefaultButtons.OK);
             }
         }
 		else
 		{
-			MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("EDITOR_PRESENTATION_TEXT_INSPECTOR_LINKED_FILE_DELETED_ERROR_message", SourceFile?.Name ?? string.Empty));
+			MessageDialogService.ShowDialog(string.Empty, LocalizedStrings.Get("EDITOR_PRESENTATION_TEXT_INSPECTOR_LINKED_FILE_DELETED_ERROR_message", SourceFile?.Name ?? string.Empty), DefaultButtons.OK, DefaultButtons.OK);
 		}
 	}
 }

@@ -41,7 +41,7 @@ public class PresentationNameTextLinkVM : NotifyPropertyChangedBase, IPresentati
         // The whole update sits inside one commit, so a single undo reverts every selected shape.
         set
         {
-            UndoStack?.BeginCommit(UndoActionTypes.UpdatePresentationNameSourceType.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.PresentationSource.ToAction());
             UpdatePresentationLinks(value);
             UndoStack?.EndCommit();
         }

@@ -24,7 +24,7 @@ public class RssFeedLinkVM : LinkedTextObjectVMBase, IRssFeedLinkVM
 		get => RssFeedLinkedObject?.ContentMode ?? RssFeedContentMode.Cycle;
 		set
 		{
-			UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.UpdateRssFeedContentMode, false));
+			UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerSourceRSSContentMode, false));
 			UpdateRssFeed(value, Url, TextDelimiter);
 			// Unlike the Url and delimiter setters, this commit omits the final false argument and
 			// uses the method's default.
@@ -39,7 +39,7 @@ public class RssFeedLinkVM : LinkedTextObjectVMBase, IRssFeedLinkVM
 		get => RssFeedLinkedObject?.Url ?? string.Empty;
 		set
 		{
-			UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.UpdateRssFeedUrl, false));
+			UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerSourceRSSUrl, false));
 			UpdateRssFeed(ContentMode, value, TextDelimiter);
 			UndoStack?.EndCommit(null, () => OnPropertyChanged(nameof(Url)), false);
 
@@ -54,7 +54,7 @@ public class RssFeedLinkVM : LinkedTextObjectVMBase, IRssFeedLinkVM
 
 		set
 		{
-			UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.UpdateRssFeedDelimiter, false));
+			UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerDelimiter, false));
 			UpdateRssFeed(ContentMode, Url, value);
 			UndoStack?.EndCommit(null, () => OnPropertyChanged(nameof(TextDelimiter)), false);
 

@@ -75,7 +75,7 @@ namespace ProPresenter.ViewModels.Editor.Links
         /// </summary>
         private void OnTargetSourceChanged(SlideTargetSourceMode value)
         {
-            UndoStack?.BeginCommit(UndoActionTypes.ChangeTextLinkProperties.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.SlideLabelSource.ToAction());
             foreach (var textLink in TextLinks)
             {
                 if (textLink.LinkedObject is SlideLabelTextLinkedObject slideLabelTextLinkedObject)

@@ -15,7 +15,7 @@ namespace ProPresenter.ViewModels.Editor.Links
 
         public TimerTextLinkVM(ObservableCollection<ICanvasElement> selectedElements, IColorTriggerVMFactory colorTriggerVMFactory)
         {
-            FormatDataVM = new FormatDataVM(selectedElements, UndoActionTypes.CreateTextLink, UndoActionTypes.ChangeTextLinkFormat, colorTriggerVMFactory);
+            FormatDataVM = new FormatDataVM(selectedElements, UndoActionTypes.CreateTextLink, UndoActionTypes.LinkFormatText, colorTriggerVMFactory);
         }
     }
 }

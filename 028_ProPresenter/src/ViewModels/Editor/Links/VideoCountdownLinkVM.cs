@@ -17,9 +17,9 @@ namespace ProPresenter.ViewModels.Editor.Links
         public VideoCountdownLinkVM(ObservableCollection<ICanvasElement> selectedElements, IColorTriggerVMFactory colorTriggerVMFactory)
         {
             // Each sub view model shares the same selection but records its own undo action type.
-            IgnoreLoopVM = new IgnoreLoopVM(selectedElements, UndoActionTypes.ChangeIgnoreLoopLink);
-            CountdownSourceVM = new CountdownSourceVM(selectedElements, UndoActionTypes.ChangeCountdownSourceLink);
-            FormatDataVM = new FormatDataVM(selectedElements, UndoActionTypes.CreateTextLink, UndoActionTypes.ChangeVideoCountdownLinkFormat, colorTriggerVMFactory);
+            IgnoreLoopVM = new IgnoreLoopVM(selectedElements, UndoActionTypes.IgnoreLoopingVideos);
+            CountdownSourceVM = new CountdownSourceVM(selectedElements, UndoActionTypes.VideoCountdownSource);
+            FormatDataVM = new FormatDataVM(selectedElements, UndoActionTypes.CreateTextLink, UndoActionTypes.VideoCountdownTimerFormat, colorTriggerVMFactory);
         }
     }
 }

@@ -58,6 +58,11 @@ public partial class MediaCueVM : ObservableObject, IMediaCueVM
     public RelativePath? Path => Media.Path;
 
     /// <summary>
+    /// True while the signals hold a block for one of the cue's enabled media actions.
+    /// </summary>
+    public bool IsAPlayBlocked => !_signalProvider.AllowsTrigger(Media);
+
+    /// <summary>
     /// An audio media counts as a stream only when IsStream is set, and plain HLS media always
     /// counts.
     /// </summary>

@@ -85,7 +85,7 @@ public partial class PcoCueVM : ObservableObject, IPcoCueVM, IDocumentCueVM
     public HeaderAction? HeaderAction => _pco is PCOHeaderCue header ? header.HeaderAction : null;
     public CueType Type => Cue.Type;
     // Covers is passed null when the item has no media action.
-    public bool IsAPlayBlocked => _signalProvider.Covers(PCOAction?.MediaAction);
+    public bool IsAPlayBlocked => _signalProvider.IsBlocked(PCOAction?.MediaAction);
     public bool IsAPlayItem => false;
 
     public bool IsHlsStream => PCOAction?.MediaAction?.Media is HlsStreamMedia;

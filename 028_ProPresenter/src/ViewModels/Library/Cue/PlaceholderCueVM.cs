@@ -54,7 +54,7 @@ public partial class PlaceholderCueVM : ObservableObject, IPlaceholderCueVM
     public CueType Type => Cue.Type;
 
     /// <inheritdoc />
-    public bool IsAPlayBlocked => _signalProvider.Covers(_placeholder.MediaAction);
+    public bool IsAPlayBlocked => _signalProvider.IsBlocked(_placeholder.MediaAction);
 
     /// <inheritdoc />
     public bool IsAPlayItem => false;

@@ -1,5 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Pro.Common.Logging;
+using Pro.Localization.Services;
 using Pro.UI.DialogService;
 using ProPresenter.DO.APlay;
 using ProPresenter.DO.Cues;
@@ -17,6 +18,7 @@ public class ProPresenterCueVMFactory : IProPresenterCueVMFactory
 {
     private readonly ILibraryCollection _libraries;
     private readonly IMessageDialogService _messageDialogService;
+    private readonly ILocalization _localization;
     private readonly IPresentationAvailability _availability;
     private readonly ILogger _logger;
     private readonly IAPlaySignalProvider _signalProvider;
@@ -24,10 +26,11 @@ public class ProPresenterCueVMFactory : IProPresenterCueVMFactory
     /// <summary>
     /// Class constructor.
     /// </summary>
-    public ProPresenterCueVMFactory(ILibraryCollection libraries, IMessageDialogService messageDialogService, IPresentationAvailability availability, ILogger logger, IAPlaySignalProvider signalProvider)
+    public ProPresenterCueVMFactory(ILibraryCollection libraries, IMessageDialogService messageDialogService, ILocalization localization, IPresentationAvailability availability, ILogger logger, IAPlaySignalProvider signalProvider)
     {
         _libraries = libraries;
         _messageDialogService = messageDialogService;
+        _localization = localization;
         _availability = availability;
         _logger = logger;
         _signalProvider = signalProvider;
@@ -42,7 +45,7 @@ public class ProPresenterCueVMFactory : IProPresenterCueVMFactory
         // model listed; place more derived cue types above their base types.
         return cue switch
         {
-            DocumentCue documentCue => new DocumentCueVM(documentCue, _libraries, _messageDialogService, _availability, _logger),
+            DocumentCue documentCue => new DocumentCueVM(documentCue, _libraries, _messageDialogService, _localization, _availability, _logger),
             PCOCueBase pcoCue => new PcoCueVM(pcoCue, _libraries, _signalProvider),
             MediaCue mediaCue => new MediaCueVM(mediaCue, _signalProvider),
             PlaceholderCue placeholderCue => new PlaceholderCueVM(placeholderCue, _libraries, _signalProvider),

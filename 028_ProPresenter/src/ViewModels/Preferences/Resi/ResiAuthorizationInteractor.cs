@@ -51,7 +51,7 @@ namespace ProPresenter.ViewModels.Preferences.Resi
             // without asking the user first.
             LinkAction(nameof(IResiPlugin.AccountStatus), () =>
             {
-                if (_plugin.AccountStatus == AccountStatus.BadUser)
+                if (_plugin.AccountStatus == AccountStatus.Invalid)
                 {
                     Deauthorize();
                 }

@@ -137,8 +137,8 @@ public class ProContentAssetVM : ObservableObject, IProContentAssetVMInternal
     {
         return type switch
         {
-            ProContentAssetType.Video => AssetType.Video,
-            ProContentAssetType.Image => AssetType.Image,
+            ProContentAssetType.Pack => AssetType.Pack,
+            ProContentAssetType.File => AssetType.File,
             _ => throw new InvalidOperationException
                 (
                 $"Cannot convert {type} to {typeof(AssetType).FullName}"

@@ -73,7 +73,7 @@ public static class ProContentPackAssetExtension
             pack.LoopCount,
             localization,
             toReturn,
-            ProContentDownloadAssetType.VideoLoop,
+            ProContentDownloadAssetType.Loop,
             factoryMethod
             );
         AddPackageContent
@@ -83,7 +83,7 @@ public static class ProContentPackAssetExtension
             pack.CountdownCount,
             localization,
             toReturn,
-            ProContentDownloadAssetType.VideoCountdown,
+            ProContentDownloadAssetType.Countdown,
             factoryMethod
             );
         AddPackageContent

@@ -76,9 +76,9 @@ public partial class ProContentCollectionVM : ObservableObject, IProContentColle
 	{
 		return layoutType switch
 		{
-			ProContentCollectionLayoutType.Pack => LayoutType.Pack, 
-			ProContentCollectionLayoutType.File => LayoutType.File, 
-			_ => LayoutType.Collection, 
+			ProContentCollectionLayoutType.CarouselSmall => LayoutType.CarouselSmall, 
+			ProContentCollectionLayoutType.CarouselLarge => LayoutType.CarouselLarge, 
+			_ => LayoutType.Grid, 
 		};
 	}
 }

@@ -33,7 +33,7 @@ public class ProContentDownloadFailedDialogService : IProContentDownloadFailedDi
 
 	public void ShowInternetUnavailable()
 	{
-		DialogService.MessageDialogService.ShowDialog(null, new MessageContent
+		MessageDialogService.ShowDialog(null, new MessageContent
 		{
 			Heading = _localization.Get("PRO_CONTENT_MEDIA_BIN_ERROR_DISCONNECTED_title"),
 			Message = _localization.Get("PRO_CONTENT_MEDIA_BIN_ERROR_DISCONNECTED_text")
@@ -51,10 +51,10 @@ public class ProContentDownloadFailedDialogService : IProContentDownloadFailedDi
 		markdownSubscriptDialogContent.Heading = _localization.Get("PRO_CONTENT_MEDIA_BIN_UNAUTHORIZED_DOWNLOAD_message");
 		markdownSubscriptDialogContent.Message = _localization.Get("PRO_CONTENT_MEDIA_BIN_UNAUTHORIZED_DOWNLOAD_text");
 		markdownSubscriptDialogContent.Markdown = _localization.Get("PRO_CONTENT_MEDIA_BIN_NOT_SIGNED_IN_DOWNLOAD_text", _registrationWebResourceService.GetSignIn());
-		DialogService.MessageDialogService.ShowDialog(null, markdownSubscriptDialogContent, new ButtonDescriptor[2]
+		MessageDialogService.ShowDialog(null, markdownSubscriptDialogContent, new ButtonDescriptor[2]
 		{
 			new ButtonDescriptor(_localization.Get("GLOBAL_CANCEL_BUTTON_title")),
-			new ButtonDescriptor(_localization.Get("PRO_CONTENT_MEDIA_BIN_SIGN_UP_BUTTON_text"), isDefault: true, isModified: false, delegate
+			new ButtonDescriptor(_localization.Get("PRO_CONTENT_MEDIA_BIN_SIGN_UP_BUTTON_text"), isDefault: true, action: delegate
 			{
 				_hyperlinkService.Open(new Uri(_registrationWebResourceService.GetSignUp()));
 			})
@@ -78,12 +78,12 @@ public class ProContentDownloadFailedDialogService : IProContentDownloadFailedDi
 			List<ButtonDescriptor> list = new List<ButtonDescriptor>
 			{
 				new ButtonDescriptor(LocalizedStrings.Get("GLOBAL_CANCEL_BUTTON_title")),
-				new ButtonDescriptor(LocalizedStrings.Get("PRO_CONTENT_MEDIA_BIN_DOWNLOAD_UPGRADE_title"), isDefault: true, isModified: false, delegate
+				new ButtonDescriptor(LocalizedStrings.Get("PRO_CONTENT_MEDIA_BIN_DOWNLOAD_UPGRADE_title"), isDefault: true, action: delegate
 				{
 					ProcessHelper.StartProcess(redirectResult.RedirectUrl.ToString());
 				})
 			};
-			DialogService.MessageDialogService.ShowDialog(null, new MessageContent
+			MessageDialogService.ShowDialog(null, new MessageContent
 			{
 				Heading = LocalizedStrings.Get("PRO_CONTENT_MEDIA_BIN_REQUIRES_PREMIUM_message"),
 				Message = LocalizedStrings.Get("PRO_CONTENT_MEDIA_BIN_REQUIRES_PREMIUM_info")
@@ -92,7 +92,7 @@ public class ProContentDownloadFailedDialogService : IProContentDownloadFailedDi
 		else
 		{
 			// Every ErrorResult gets the same generic failure text, whatever the error details.
-			DialogService.MessageDialogService.ShowDialog(null, new MessageContent
+			MessageDialogService.ShowDialog(null, new MessageContent
 			{
 				Heading = LocalizedStrings.Get("PRO_CONTENT_MEDIA_BIN_ERROR_DOWNLOAD_title"),
 				Message = LocalizedStrings.Get("PRO_CONTENT_MEDIA_BIN_ERROR_DOWNLOAD_text")

@@ -11,6 +11,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using ProPresenter.DO.ProContent.Model.Group;
 using ProPresenter.DO.ProContent.Model.Collection;
 using Pro.Common.Collections;
+using Pro.UI.SVG;
 using System.Windows.Resources;
 
 namespace ProPresenter.ViewModels.ProContent.Group

@@ -13,7 +13,6 @@ using ProPresenter.UI.ViewModels.Resi;
 using ProPresenter.UI.ViewModels.Settings;
 using ProPresenter.UI.ViewModels.Settings.Pages;
 using ProPresenter.UI.ViewModels.Settings.Pages.Devices;
-using ProPresenter.UI.ViewModels.Settings.Pages.General;
 using ProPresenter.UI.ViewModels.Settings.Pages.Groups;
 using ProPresenter.UI.ViewModels.Settings.Pages.Import;
 using ProPresenter.UI.ViewModels.Settings.Pages.Inputs;
@@ -35,6 +34,7 @@ using ProPresenter.ViewModels.Settings;
 using ProPresenter.ViewModels.Settings.Pages;
 using ProPresenter.ViewModels.Settings.Pages.Devices;
 using ProPresenter.ViewModels.Settings.Pages.General;
+using IManageWorkspacesWindowProvider = ProPresenter.ViewModels.Settings.Pages.General.IManageWorkspacesWindowProvider;
 using ProPresenter.ViewModels.Settings.Pages.Groups;
 using ProPresenter.ViewModels.Settings.Pages.Import;
 using ProPresenter.ViewModels.Settings.Pages.Inputs;
@@ -166,7 +166,7 @@ public interface ISettingsViewModelsServiceProviderModule
         // ISettingsListItem is silently skipped. An empty sequence is passed on as it is, with no
         // check here. The set of registered ISettingsListItem services at the moment of first
         // resolution decides what the engine can search.
-        ISettingsSearchPage[] allPages = SettingsSearchHelper.GetAllPages(settingsItems.OfType<ISettingsSearchPage>());
+        ISettingsSearchPage[] allPages = SettingsSearchHelper.GetAllPages(settingsItems.OfType<ISettingsSearchPage>()).ToArray();
         return new SettingsSearchEngine(allPages, fileSystem);
     }
 

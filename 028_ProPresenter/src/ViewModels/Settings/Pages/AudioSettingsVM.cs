@@ -77,10 +77,10 @@ namespace ProPresenter.ViewModels.Settings.Pages
             : MonitorDestination.Name;
 
         public IEnumerable<IAudioOutputDevice> ASIODevices => AudioOutputDevices.Where(
-            d => d.DeviceType == AudioDeviceType.AudioDeviceASIO);
+            d => d.DeviceType == AudioDeviceType.ASIO);
 
         public IEnumerable<IAudioOutputDevice> WaveOutDevices => AudioOutputDevices.Where(
-            d => d.DeviceType == AudioDeviceType.AudioDeviceWaveOut);
+            d => d.DeviceType == AudioDeviceType.WaveOut);
 
         public IAudioDestination MonitorDestination => Settings.MonitorOutputDestination;
 
@@ -264,7 +264,7 @@ namespace ProPresenter.ViewModels.Settings.Pages
         #endregion Commands
 
         public ICommand HelpCommand =>
-            new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.ProAudioHelp)));
+            new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpAudioOutputs)));
 
         public Brush Background => SettingsListItemConstants.Orange;
 

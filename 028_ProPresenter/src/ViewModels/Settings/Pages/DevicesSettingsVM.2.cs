@@ -155,7 +155,7 @@ public partial class DevicesSettingsVM : ObservableObject, IDevicesSettingsVM
     [RelayCommand]
     public void Help()
     {
-        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.MidiSetup));
+        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpMidi));
     }
 
     [RelayCommand]
@@ -170,5 +170,12 @@ public partial class DevicesSettingsVM : ObservableObject, IDevicesSettingsVM
         // Focusing this page hands the device collection's undo stack to listeners. Undo then
         // applies to device changes, not to another page's history.
         StackChanged?.Invoke(_communicationOutput.Devices.UndoStack);
+    }
+
+    /// <summary>
+    /// Left empty: this page can always be left.
+    /// </summary>
+    public void PromptUnableToExit()
+    {
     }
 }

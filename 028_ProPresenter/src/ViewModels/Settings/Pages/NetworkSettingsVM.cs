@@ -20,6 +20,7 @@ using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.ViewModels.ConnectedApps;
 using ProPresenter.ViewModels.Settings.Pages.Network;
 using ProPresenter.ViewModels.Settings.Search;
+using INetworkLinkVM = ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM;
 using NetworkPreferences = Pro.SerializationInterop.RVProtoData.Preferences.Types.Network;
 
 namespace ProPresenter.ViewModels.Settings.Pages;
@@ -167,11 +168,11 @@ public partial class NetworkSettingsVM
 
 	[RelayCommand]
 	private void TcpIpHelp()
-		=> _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.APIandTCPIPWiki));
+		=> _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpTcpIp));
 
 	[RelayCommand]
 	private void ProremoteHelp()
-		=> _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.ProRemoteWiki));
+		=> _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpProRemote));
 
 	public IConnectedAppsVM? ApiAccess => _apiAccess;
 	public ApiActivitySettingsVM ApiActivity { get; }
@@ -244,7 +245,7 @@ public partial class NetworkSettingsVM
 
 	[RelayCommand]
 	private void ProremoteLegacyHelp()
-		=> _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.ProRemoteLegacyPath));
+		=> _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpProRemoteClassic));
 
 	public Brush Background => SettingsListItemConstants.Blue;
 	public ImageSource Icon => Pro.UI.Themes.Icons.GetIcon(Pro.UI.Themes.Icons.SettingsNetwork);
@@ -335,7 +336,7 @@ public partial class NetworkSettingsVM
 		];
 
 		Fields = settingsSearchFactory
-		.GetFields("SETTINGS_NETWORK_PAGE_title", this, isPage: false, parentField: PageField)
+		.GetFields("SETTINGS_NETWORK_PAGE_title", this, isComponent: false, linkedField: PageField)
 			.Concat(settingsSearchFactory.GetFields("SETTINGS_NETWORK_ENABLE_NETWORK_title", this))
 			.Concat(settingsSearchFactory.GetFields("SETTINGS_NETWORK_NETWORK_NAME_title", this))
 			.Concat(settingsSearchFactory.GetFields("SETTINGS_NETWORK_IP_ADDRESS_title", this))

@@ -39,8 +39,8 @@ namespace ProPresenter.ViewModels.Settings.Pages
         {
             get
             {
-                if (_sync.LocalSyncUp) { return SyncDirection.Up; }
-                return SyncDirection.Down;
+                if (_sync.LocalSyncUp) { return SyncDirection.SyncUp; }
+                return SyncDirection.SyncDown;
             }
             // Both flags are always written together so Up and Down stay mutually exclusive;
             // values other than Down or Up leave them unchanged.
@@ -48,11 +48,11 @@ namespace ProPresenter.ViewModels.Settings.Pages
             {
                 switch (value)
                 {
-                    case SyncDirection.Down:
+                    case SyncDirection.SyncDown:
                         _sync.LocalSyncDown = true;
                         _sync.LocalSyncUp = false;
                         break;
-                    case SyncDirection.Up:
+                    case SyncDirection.SyncUp:
                         _sync.LocalSyncDown = false;
                         _sync.LocalSyncUp = true;
                         break;
@@ -86,12 +86,12 @@ namespace ProPresenter.ViewModels.Settings.Pages
         /// </summary>
         public string ReadySyncTitle => Direction switch
         {
-            SyncDirection.Down => _localization.Get("SETTINGS_SYNC_READY_SYNC_DOWN_title"),
-            SyncDirection.Up => _localization.Get("SETTINGS_SYNC_READY_SYNC_UP_title"),
+            SyncDirection.SyncDown => _localization.Get("SETTINGS_SYNC_READY_SYNC_DOWN_title"),
+            SyncDirection.SyncUp => _localization.Get("SETTINGS_SYNC_READY_SYNC_UP_title"),
             _ => string.Empty,
         };
 
-        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.SupportSettingsSync)));
+        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpSyncing)));
 
         [RelayCommand]
         private void AddSource()
@@ -109,7 +109,7 @@ namespace ProPresenter.ViewModels.Settings.Pages
         {
             // Passes the stored ReplaceFiles setting, the same value the ReplaceFiles property
             // exposes.
-            SyncController.Sync(Direction == SyncDirection.Up, _sync.ReplaceFiles);
+            SyncController.Sync(Direction == SyncDirection.SyncUp, _sync.ReplaceFiles);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using Pro.Search;
 using ProPresenter.DO;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using ISettingsSearchPage = ProPresenter.UI.ViewModels.Settings.Search.ISettingsSearchPage;
+using MatchType = Pro.Search.MatchType;
 using SearchResult = Pro.Search.SearchResult<ProPresenter.UI.ViewModels.Settings.Search.ISettingsSearchPageField>;
 
 namespace ProPresenter.ViewModels.Settings.Search;

@@ -50,7 +50,7 @@ namespace ProPresenter.ViewModels.Workspaces.SubscriptionSyncronization
                 {
                     // find an appropriate path for the new workspace
                     var workspaceFolderName = FileHelper.SanitizeFilename(remoteWorkspace.Name, "_");
-                    var workspacePath = _fileSystem.Path.Combine(_commonPathsWrapper.DefaultLocalWorkspaces, workspaceFolderName);
+                    var workspacePath = _fileSystem.Path.Combine(_commonPathsWrapper.DefaultManagedWorkspaces, workspaceFolderName);
                     var counter = 1;
                     // A path is taken if the service already knows it or a folder exists on disk;
                     // names run "Team", "Team (1)", "Team (2)" until both checks pass.
@@ -59,7 +59,7 @@ namespace ProPresenter.ViewModels.Workspaces.SubscriptionSyncronization
                         // The suffix is added before sanitizing, so it is cleaned along with the
                         // name.
                         workspaceFolderName = FileHelper.SanitizeFilename($"{remoteWorkspace.Name} ({counter})", "_");
-                        workspacePath = _fileSystem.Path.Combine(_commonPathsWrapper.DefaultLocalWorkspaces, workspaceFolderName);
+                        workspacePath = _fileSystem.Path.Combine(_commonPathsWrapper.DefaultManagedWorkspaces, workspaceFolderName);
                         ++counter;
                     }
                     var newWorkspace = _workspaceService.Workspaces.Create(

@@ -86,7 +86,7 @@ namespace ProPresenter.UI.Preferences.Sync.WizardView
         {
             SetValue(IsBusyProperty, true);
             var filePath = string.Empty;
-            if (Pro.UI.Utility.DialogHelper.SelectFolderPath(out filePath, true))
+            if (Pro.UI.Utility.DialogHelper.SelectFolderPath(out filePath))
             {
                 // SetCurrentValue changes the value without replacing a binding the host may have
                 // on LocalFilePath.

@@ -24,4 +24,8 @@ public enum SettingsPage
     Media,
     Integrations,
     SlideLabels,
+    Registration,
+    GoPro,
+    Remote,
+    Control,
 }

@@ -8,5 +8,6 @@ namespace ProPresenter.UI.ViewModels.TestPattern.Property
 		Stepper,
 		Slider,
 		SpeedSlider,
+		TextBox,
 	}
 }

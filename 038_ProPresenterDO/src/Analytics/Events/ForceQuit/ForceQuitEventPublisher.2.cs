@@ -6,6 +6,7 @@ namespace ProPresenter.DO.Analytics.Events.ForceQuit
 		SystemTime,
 		Watermark,
 		PiratedSoftware,
+		Other,
 	}
 
 	public interface IForceQuitEventPublisher

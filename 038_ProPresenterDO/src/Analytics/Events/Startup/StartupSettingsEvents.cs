@@ -18,6 +18,8 @@ namespace ProPresenter.DO.Analytics.Events.Startup
 	{
 		OpenGL,
 		DirectX,
+		Software,
+		Standard,
 	}
 
 	public enum UpdateChannelValue

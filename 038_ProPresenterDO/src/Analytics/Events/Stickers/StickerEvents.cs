@@ -7,6 +7,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers
 		Collection,
 		Browse,
 		Featured,
+		StackedGroups,
 	}
 
 	public enum StickerModification
@@ -14,6 +15,7 @@ namespace ProPresenter.DO.Analytics.Events.Stickers
 		Unspecified,
 		PlaybackMode,
 		Size,
+		ModifiedMediaElement,
 	}
 
 	public interface IStickerAnalyticEventsPublisher

@@ -16,4 +16,5 @@ public enum SubscriptionType
 	/// Represents an asset that requires an active, paid subscription.
 	/// </summary>
 	Premium,
+	None,
 }

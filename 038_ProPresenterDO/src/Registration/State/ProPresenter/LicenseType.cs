@@ -8,6 +8,10 @@ namespace ProPresenter.DO.Registration.State.ProPresenter
 		Trial,
 		Rental,
 		Standard,
-		Campus
+		Campus,
+		Pre,
+		Pro,
+		Stage,
+		Unknown,
 	}
 }

@@ -8,6 +8,10 @@ namespace ProPresenter.DO.Registration.State.ProPresenter
 		LocalEditor,
 		CloudEditor,
 		Presenter,
-		StudioMachine
+		StudioMachine,
+		None,
+		NotInSeat,
+		Concurrent,
+		Pro_11,
 	}
 }

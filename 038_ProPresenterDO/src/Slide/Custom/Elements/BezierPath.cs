@@ -50,6 +50,8 @@ public abstract class BezierPath : SlideElementBase
 
     /// <summary>The bounds of the drawn outline, flip and rotation included.</summary>
     public Rect<double> TightBounds => BezierPathMath.CalculateTightBounds(this);
+    public virtual bool SupportsStroke => true;
+    public virtual bool SupportsShadow => true;
 
     public IStroke Stroke
     {

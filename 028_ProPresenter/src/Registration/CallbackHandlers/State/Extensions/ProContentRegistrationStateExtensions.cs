@@ -13,11 +13,11 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions
         {
             if (subscriptionInfo == null)
             {
-                return ProContentRegistrationState.Unregistered;
+                return ProContentRegistrationState.Free;
             }
             else if (subscriptionInfo.ProcontentLicenseType != ProContentLicenseType.Stage)
             {
-                return ProContentRegistrationState.Registered;
+                return ProContentRegistrationState.Premium;
             }
             else
             {

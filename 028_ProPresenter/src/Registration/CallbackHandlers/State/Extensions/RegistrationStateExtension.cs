@@ -21,9 +21,9 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions
             DO.Registration.State.RegistrationState previousState)
         {
             var registrationState = new DO.Registration.State.RegistrationState(
-                subscription: verificationComplete.ToSubscription(),
-                proPresenter: verificationComplete.ToProPresenter(currentBuildDate, deviceName, previousState.ProPresenter),
-                proContent: verificationComplete.SubscriptionInfo.ToProContentRegistrationState())
+                SubscriptionState: verificationComplete.ToSubscription(),
+                ProPresenter: verificationComplete.ToProPresenter(currentBuildDate, deviceName, previousState.ProPresenter),
+                ProContent: verificationComplete.SubscriptionInfo.ToProContentRegistrationState())
             {
                 IsSubscription = verificationComplete.License?.Legacy == false
             };

@@ -3,6 +3,7 @@ using Pro.Localization.Services;
 using Pro.UI.DialogService;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.ViewModels;
+using INetworkLinkVM = ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM;
 
 namespace ProPresenter.UI.Settings.PageTemplates.Network;
 
@@ -59,37 +60,37 @@ internal class NetworkLinkPrompt : INetworkLinkPrompt
 
     public void ShowUnexpectedError(string ip, int port) => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_UNEXPECTED_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_UNEXPECTED_ERROR_info", ip ?? string.Empty, port));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_UNEXPECTED_ERROR_info", ip ?? string.Empty, port), DefaultButtons.OK, DefaultButtons.OK);
 
     /// <summary>
     /// The timeout error uses the invalid-IP heading with the timeout details text.
     /// </summary>
     public void ShowTimeoutError(string ip, int port) => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_INVALID_IP_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_TIMEOUT_ERROR_info", ip ?? string.Empty, port));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_TIMEOUT_ERROR_info", ip ?? string.Empty, port), DefaultButtons.OK, DefaultButtons.OK);
 
     public void ShowLinkDisabledError(string memberName) => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_COULD_NOT_ADD_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_COULD_NOT_ADD_ERROR_info", memberName ?? string.Empty));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_COULD_NOT_ADD_ERROR_info", memberName ?? string.Empty), DefaultButtons.OK, DefaultButtons.OK);
 
     /// <summary>
     /// The same message pair serves both in-other-group and already-in-group errors.
     /// </summary>
     public void ShowInOtherGroupError(string memberName, string groupName) => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_info", memberName, groupName));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_info", memberName, groupName), DefaultButtons.OK, DefaultButtons.OK);
 
     public void ShowInvalidIpError() => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_INVALID_IP_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_INVALID_IP_ERROR_info"));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_INVALID_IP_ERROR_info"), DefaultButtons.OK, DefaultButtons.OK);
 
     public void ShowAlreadyInGroupError(string memberName, string groupName) => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_info", memberName, groupName));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_ADD_MEMBER_ERROR_info", memberName, groupName), DefaultButtons.OK, DefaultButtons.OK);
 
     public void ShowCouldNotAddMemberError(string memberName) => MessageDialogService.ShowDialog<DefaultButtons>(
         LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_COULD_NOT_ADD_ERROR_message"),
-        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_COULD_NOT_ADD_ERROR_info", memberName));
+        LocalizedStrings.Get("SETTINGS_PAGE_NETWORK_LINK_COULD_NOT_ADD_ERROR_info", memberName), DefaultButtons.OK, DefaultButtons.OK);
 
     /// <summary>
     /// Returns true only when the user picks the Other1 button; cancelling or dismissing gives

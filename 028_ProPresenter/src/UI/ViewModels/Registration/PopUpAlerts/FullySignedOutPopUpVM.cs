@@ -23,7 +23,7 @@ public partial class FullySignedOutPopUpVM : ISignedOutPopUpVM
     _signInUri = new Uri(registrationWebResourceService.GetSignIn());
     // Sign-up always uses the Teams registration type.
     _signUpUri = new Uri(registrationWebResourceService.GetSignUp(RegistrationType.Teams));
-    _helpUri = new Uri(registrationWebResourceService.GetLaunchPopUpKnowledgeBase(LaunchPopUp.FullySignedOut));
+    _helpUri = new Uri(registrationWebResourceService.GetLaunchPopUpKnowledgeBase(LaunchPopUp.SignedOutNoLicense));
   }
 
   [RelayCommand]

@@ -23,8 +23,8 @@ public partial class RegisteredWithLegacyLicensePopUpVM : IRegisteredWithLegacyL
     // All links are built once here, so a malformed address throws at construction.
     _migrateUri = new Uri(registrationWebResourceService.GetUpgradeToSubscription());
     _helpUri = new Uri(registrationWebResourceService.GetLaunchPopUpKnowledgeBase(isSignedIn
-                                                                                    ? LaunchPopUp.RegisteredWithLegacyLicenseSignedIn
-                                                                                    : LaunchPopUp.RegisteredWithLegacyLicenseSignedOut));
+                                                                                    ? LaunchPopUp.SignedInActiveLegacyLicense
+                                                                                    : LaunchPopUp.SignedOutLegacyLicense));
   }
 
   [RelayCommand]

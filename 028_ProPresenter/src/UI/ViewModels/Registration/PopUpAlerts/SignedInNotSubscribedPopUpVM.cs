@@ -20,7 +20,7 @@ public partial class SignedInNotSubscribedPopUpVM : ISignedInNotSubscribedPopUpV
     _hyperlinkService = hyperlinkService;
     // The purchase link is tagged with the launch pop-up origin.
     _subscribeUri = new Uri(registrationWebResourceService.GetPurchase(PurchaseOrigin.LaunchPopUp));
-    _helpUri = new Uri(registrationWebResourceService.GetLaunchPopUpKnowledgeBase(LaunchPopUp.SignedInNotSubscribed));
+    _helpUri = new Uri(registrationWebResourceService.GetLaunchPopUpKnowledgeBase(LaunchPopUp.SignedInNoLicense));
   }
 
   [RelayCommand]

@@ -7,7 +7,6 @@ using System.Linq;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using ProPresenter.DO.Web;
-using ProPresenter.UI.ViewModels.Settings.Pages.Templates;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.UI.Settings.PageTemplates;
 using ProPresenter.Controller.Outputs;
@@ -17,7 +16,6 @@ using ProPresenter.DO;
 using ProPresenter.DO.Communication;
 using ProPresenter.UI.ViewModels.Settings.Pages;
 using ProPresenter.UI.ViewModels.Settings.Pages.Devices;
-using ProPresenter.UI.ViewModels.Interfaces;
 using ProPresenter.UI.ViewModels.Settings;
 using Pro.Localization.Services;
 using Pro.Common.HTTP;
@@ -110,7 +108,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Devices
         [RelayCommand]
         private void Help()
         {
-            _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.MidiDeviceConfiguration));
+            _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpMidi));
         }
 
         /// <summary>

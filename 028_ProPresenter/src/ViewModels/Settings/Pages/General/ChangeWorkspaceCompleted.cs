@@ -15,7 +15,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
         /// OpenedPartially counts as success, so a partial open also converts to true through the
         /// implicit bool operator.
         /// </summary>
-        public bool Success => Outcome is WorkspaceChangeOutcome.Succeeded or WorkspaceChangeOutcome.OpenedPartially;
+        public bool Success => Outcome is WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.ActivatedIncomplete;
         public static implicit operator bool(ChangeWorkspaceCompleted value) => value.Success;
     }
 }

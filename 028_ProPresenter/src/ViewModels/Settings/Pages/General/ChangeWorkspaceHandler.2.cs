@@ -251,8 +251,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 // Make the settings file agree with whichever workspace is now in use.
                 IWorkspace? persistedWorkspace = completed.outcome switch
                 {
-                    WorkspaceChangeOutcome.Completed or WorkspaceChangeOutcome.Refused => completed.process.NewWorkspace,
-                    WorkspaceChangeOutcome.Cancelled => completed.process.OldWorkspace,
+                    WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.Failed => completed.process.NewWorkspace,
+                    WorkspaceChangeOutcome.Restored => completed.process.OldWorkspace,
                     _ => null
                 };
                 // Outcomes other than Completed, Refused or Cancelled leave the settings file
@@ -388,7 +388,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 WorkspaceChangeOutcome outcome = await process.Completion;
                 // Refused counts as success here, matching ChangeWorkspaceCompleted.Success; both
                 // must change together.
-                return outcome is WorkspaceChangeOutcome.Completed or WorkspaceChangeOutcome.Refused;
+                return outcome is WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.Failed;
             }
             catch when (!propagateFailure)
             {

@@ -36,11 +36,11 @@ public static class CopyrightDisplayTypeExtensions
     {
         return displayType switch
         {
-            RALVAVIADisplayType.OnFirstSlide => CopyrightDisplayType.OnFirstSlide,
-            RALVAVIADisplayType.OnAllSlides => CopyrightDisplayType.OnAllSlides,
-            RALVAVIADisplayType.OnLastSlide => CopyrightDisplayType.OnLastSlide,
-            RALVAVIADisplayType.OnIndividualSlides => CopyrightDisplayType.Individually,
-            _ => CopyrightDisplayType.OnFirstSlide
+            RALVAVIADisplayType.First => CopyrightDisplayType.First,
+            RALVAVIADisplayType.AllSlides => CopyrightDisplayType.AllSlides,
+            RALVAVIADisplayType.Last => CopyrightDisplayType.Last,
+            RALVAVIADisplayType.FirstAndLast => CopyrightDisplayType.FirstAndLast,
+            _ => CopyrightDisplayType.First
         };
     }
 
@@ -52,11 +52,11 @@ public static class CopyrightDisplayTypeExtensions
     {
         return displayType switch
         {
-            RALVAVIADisplayType.OnFirstSlide => CopyRightStyleValue.first_slide,
-            RALVAVIADisplayType.OnAllSlides => CopyRightStyleValue.all_slides,
-            RALVAVIADisplayType.OnLastSlide => CopyRightStyleValue.last_slide,
-            RALVAVIADisplayType.OnIndividualSlides => CopyRightStyleValue.individually,
-            _ => CopyRightStyleValue.first_slide
+            RALVAVIADisplayType.First => CopyRightStyleValue.CopyrightStyleFirst,
+            RALVAVIADisplayType.AllSlides => CopyRightStyleValue.CopyrightStyleAllSlides,
+            RALVAVIADisplayType.Last => CopyRightStyleValue.CopyrightStyleLast,
+            RALVAVIADisplayType.FirstAndLast => CopyRightStyleValue.CopyrightStyleFirstAndLast,
+            _ => CopyRightStyleValue.CopyrightStyleFirst
         };
     }
 
@@ -64,11 +64,11 @@ public static class CopyrightDisplayTypeExtensions
     {
         return displayType switch
         {
-            CopyrightDisplayType.OnFirstSlide => RALVAVIADisplayType.OnFirstSlide,
-            CopyrightDisplayType.OnAllSlides => RALVAVIADisplayType.OnAllSlides,
-            CopyrightDisplayType.OnLastSlide => RALVAVIADisplayType.OnLastSlide,
-            CopyrightDisplayType.Individually => RALVAVIADisplayType.OnIndividualSlides,
-            _ => RALVAVIADisplayType.OnFirstSlide
+            CopyrightDisplayType.First => RALVAVIADisplayType.First,
+            CopyrightDisplayType.AllSlides => RALVAVIADisplayType.AllSlides,
+            CopyrightDisplayType.Last => RALVAVIADisplayType.Last,
+            CopyrightDisplayType.FirstAndLast => RALVAVIADisplayType.FirstAndLast,
+            _ => RALVAVIADisplayType.First
         };
     }
 }
@@ -119,12 +119,12 @@ public class CopyrightSettingsVM : ChildPageSettingsVMBase, ICopyrightSettingsVM
     public TokenCollection<RALVAVIAToken> AvailableCopyrightTokens { get; } = new()
     {
         new(RALVAVIATokenType.ProductionDate),
-        new(RALVAVIATokenType.SongTitle),
+        new(RALVAVIATokenType.Title),
         new(RALVAVIATokenType.CopyrightYear),
-        new(RALVAVIATokenType.Writer),
-        new(RALVAVIATokenType.CopyrightOwner),
-        new(RALVAVIATokenType.RALVAVIASongNumber),
-        new(RALVAVIATokenType.Currentyear),
+        new(RALVAVIATokenType.Author),
+        new(RALVAVIATokenType.Publisher),
+        new(RALVAVIATokenType.SongNumber),
+        new(RALVAVIATokenType.CopyrightYear),
     };
 
     public event Action<ICCLIPresentation>? EditCopyrightTemplate;
@@ -144,7 +144,7 @@ public class CopyrightSettingsVM : ChildPageSettingsVMBase, ICopyrightSettingsVM
     public ICommand<bool> DocumentChangeStartedCommand => new RelayCommand<bool>(DocumentChangeStartedCommandExecuted);
     public ICommand<bool> DocumentChangeEndedCommand => new RelayCommand<bool>(DocumentChangeEndedCommandExecuted);
     public ICommand GotFocusCommand => new RelayCommand(() => StackChanged?.Invoke(_resourceService.RALVAVIAPresentation.Layout.UndoStack));
-    public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.CopyrightLayout)));
+    public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpCopyRight)));
     public ICommand CloseCopyrightLayoutCommand => new RelayCommand(() => EditCopyrightLayoutPopupOpen = false);
 
     public ICCLIReportCollectionVM ReportsVM { get; }
@@ -212,7 +212,7 @@ public class CopyrightSettingsVM : ChildPageSettingsVMBase, ICopyrightSettingsVM
     /// true and as a text edit otherwise. Every call must be matched by DocumentChangeEndedCommand,
     /// or the stack is left with an open commit.
     /// </summary>
-    private void DocumentChangeStartedCommandExecuted(bool isTokens) => _resourceService.RALVAVIAPresentation.Layout.UndoStack.BeginCommit(isTokens ? UndoActionTypes.RALVAVIATokenEdit.ToAction() : UndoActionTypes.RALVAVIAEdit.ToAction());
+    private void DocumentChangeStartedCommandExecuted(bool isTokens) => _resourceService.RALVAVIAPresentation.Layout.UndoStack.BeginCommit(isTokens ? UndoActionTypes.RALVAVIALayoutToken.ToAction() : UndoActionTypes.RALVAVIALayoutText.ToAction());
     /// <summary>
     /// Closes the entry opened by DocumentChangeStartedCommand; autoFinalize is passed through to
     /// the undo stack unchanged.

@@ -288,7 +288,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
 			// media is not kept subscribed.
 			visualMedia.MetadataLoadSuccessful += LogoMetadataLoaded;
 			visualMedia.MetadataLoadFailed += LogoMetadataLoadFailed;
-			visualMedia.UpdateSource(true, tempFilePath, true);
+			visualMedia.UpdateSource(true, new RelativePath(tempFilePath), true);
 		}
 
 		private void LogoMetadataLoadFailed(FileMediaBase media)
@@ -317,7 +317,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
 			visual.MetadataLoadSuccessful -= LogoMetadataLoaded;
 			// Fit scaling keeps the whole image inside the output. The action goes on the overlay
 			// layer so it sits above other content.
-			visual.Drawing.ScaleBehavior = Pro.ssAPI.ScaleBehavior.ppScaleBehaviorFit;
+			visual.Drawing.ScaleBehavior = Pro.ssAPI.ScaleBehavior.ScaleToFit;
 			_manager.Logo = new MediaAction(visual, _app, _outputRepository.AvailableTransitions) { TriggerLayer = TriggerLayer.Overlay };
 		}
 

@@ -105,9 +105,9 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 var selection = MessageDialogService.ShowDialog(
                     string.Empty,
                     message,
-                    WorkspaceOperationResult.DeleteCloudWorkspace | WorkspaceOperationResult.Cancel,
-                    WorkspaceOperationResult.DeleteCloudWorkspace);
-                return selection == WorkspaceOperationResult.DeleteCloudWorkspace;
+                    WorkspaceOperationResult.Delete | WorkspaceOperationResult.Cancel,
+                    WorkspaceOperationResult.Delete);
+                return selection == WorkspaceOperationResult.Delete;
             }
 
             var localWorkspacemessage = new Pro.UI.DialogService.MessageContent
@@ -119,9 +119,9 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             var result = MessageDialogService.ShowDialog(
                 string.Empty,
                 localWorkspacemessage,
-                WorkspaceOperationResult.DeleteLocalWorkspace | WorkspaceOperationResult.Cancel,
-                WorkspaceOperationResult.DeleteLocalWorkspace);
-            return result == WorkspaceOperationResult.DeleteLocalWorkspace;
+                WorkspaceOperationResult.Delete | WorkspaceOperationResult.Cancel,
+                WorkspaceOperationResult.Delete);
+            return result == WorkspaceOperationResult.Delete;
         }
         
         private AddWorkspaceDialog CreateAddWorkspaceDialog(string workspaceName)
@@ -385,8 +385,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                         new ButtonDescriptor(LocalizedStrings.Get("GLOBAL_OK_BUTTON_title"), isDefault: true),
                         new ButtonDescriptor(
                             LocalizedStrings.Get("GLOBAL_COPY_ACTION"),
-                            action: () => copyToClipboard(supportDescription),
-                            dismissDialog: true)
+                            action: () => copyToClipboard(supportDescription))
                     });
         }
 
@@ -495,8 +494,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             MessageDialogService.ShowDialog(
                 null,
                 _localization.Get("LOCALWORKSPACE_IMPORT_LEGACY_FOLDER_WORKSPACE_ALREADY_EXISTS_message"),
-                DefaultButtons.Ok,
-                DefaultButtons.Ok);
+                DefaultButtons.OK,
+                DefaultButtons.OK);
         }
 
         public IDisposable ShowImportProgressWindow(string workspaceName, out IProgress<LegacyWorkspaceImportProgress> progress)
@@ -571,7 +570,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 LegacyWorkspaceImportPhase.Validation => "CLOUDWORKSPACE_IMPORT_PROGRESS_VALIDATION_label",
                 LegacyWorkspaceImportPhase.Publication => "CLOUDWORKSPACE_IMPORT_PROGRESS_PUBLICATION_label",
                 LegacyWorkspaceImportPhase.Activation => "CLOUDWORKSPACE_IMPORT_PROGRESS_ACTIVATION_label",
-                LegacyWorkspaceImportPhase.Hydration => "CLOUDWORKSPACE_IMPORT_PROGRESS_HYDRATION_label",
+                LegacyWorkspaceImportPhase.DerivedIndexHydration => "CLOUDWORKSPACE_IMPORT_PROGRESS_HYDRATION_label",
                 LegacyWorkspaceImportPhase.Complete => "CLOUDWORKSPACE_IMPORT_PROGRESS_COMPLETE_label",
                 LegacyWorkspaceImportPhase.Failed => "CLOUDWORKSPACE_IMPORT_PROGRESS_FAILED_label",
                 _ => "CLOUDWORKSPACE_IMPORT_PROGRESS_INVENTORY_label"
@@ -621,9 +620,9 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             };
             var buttons = new[]
             {
-                new ButtonDescriptor(text: _localization.Get("GLOBAL_OK_BUTTON_title")),
+                new ButtonDescriptor(content: _localization.Get("GLOBAL_OK_BUTTON_title")),
             };
-            MessageDialogService.ShowDialog(null, message, buttons, null, maximumWidth: 600);
+            MessageDialogService.ShowDialog(null, message, buttons, null, dialogWidth: 600);
 
             return true;
         }
@@ -637,8 +636,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                     Heading = _localization.Get("LOCALWORKSPACE_WORKSPACE_NAME_TOO_LONG_title"),
                     Message = _localization.Get("LOCALWORKSPACE_WORKSPACE_NAME_TOO_LONG_message"),
                 };
-                var buttons = new[] { new ButtonDescriptor(text: _localization.Get("GLOBAL_OK_BUTTON_title")) };
-                MessageDialogService.ShowDialog(null, message, buttons, maximumWidth: 600);
+                var buttons = new[] { new ButtonDescriptor(content: _localization.Get("GLOBAL_OK_BUTTON_title")) };
+                MessageDialogService.ShowDialog(null, message, buttons, dialogWidth: 600);
                 return true;
             }
 
@@ -665,8 +664,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 Heading = _localization.Get("LOCALWORKSPACE_WORKSPACE_NAME_ALREADY_EXISTS_title"),
                 Message = _localization.Get("LOCALWORKSPACE_WORKSPACE_NAME_ALREADY_EXISTS_description"),
             };
-            var buttons = new[] { new ButtonDescriptor(text: _localization.Get("GLOBAL_OK_BUTTON_title")) };
-            MessageDialogService.ShowDialog(null, message, buttons, maximumWidth: 600);
+            var buttons = new[] { new ButtonDescriptor(content: _localization.Get("GLOBAL_OK_BUTTON_title")) };
+            MessageDialogService.ShowDialog(null, message, buttons, dialogWidth: 600);
             return true;
         }
 
@@ -691,8 +690,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 Heading = _localization.Get("LOCALWORKSPACE_FOLDER_NAME_ALREADY_EXISTS_title"),
                 Message = _localization.Get("LOCALWORKSPACE_FOLDER_NAME_ALREADY_EXISTS_message"),
             };
-            var buttons = new[] { new ButtonDescriptor(text: _localization.Get("GLOBAL_OK_BUTTON_title")) };
-            MessageDialogService.ShowDialog(null, message, buttons, maximumWidth: 600);
+            var buttons = new[] { new ButtonDescriptor(content: _localization.Get("GLOBAL_OK_BUTTON_title")) };
+            MessageDialogService.ShowDialog(null, message, buttons, dialogWidth: 600);
             return true;
         }
     }

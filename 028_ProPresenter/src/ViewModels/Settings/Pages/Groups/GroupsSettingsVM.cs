@@ -62,7 +62,7 @@ public partial class GroupsSettingsVM : ObservableObject, IGroupsSettingsVM
 	/// </summary>
 	public ICommand?        HelpCommand   => new RelayCommand(() =>
 	{
-		_hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.Groups));
+		_hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpGroups));
 	});
 	public ICommand         GotFocusCommand => new RelayCommand(() =>
 	{

@@ -10,10 +10,10 @@ public static class ImportDurationTypeInternalExtensions
 		// unknown stored value reads as clip length.
 		return importDurationType switch
 		{
-			ImportDurationTypeInternal.ClipLength  => DO.Settings.ImportDurationType.ClipLength,
-			ImportDurationTypeInternal.Fixed       => DO.Settings.ImportDurationType.Fixed,
-			ImportDurationTypeInternal.RandomRange => DO.Settings.ImportDurationType.RandomRange,
-			_                                      => DO.Settings.ImportDurationType.ClipLength,
+			ImportDurationTypeInternal.None  => DO.Settings.ImportDurationType.None,
+			ImportDurationTypeInternal.Time       => DO.Settings.ImportDurationType.Time,
+			ImportDurationTypeInternal.Random => DO.Settings.ImportDurationType.Random,
+			_                                      => DO.Settings.ImportDurationType.None,
 		};
 	}
 
@@ -23,10 +23,10 @@ public static class ImportDurationTypeInternalExtensions
 		// trip of an unknown value is not preserved.
 		return importDurationType switch
 		{
-			DO.Settings.ImportDurationType.ClipLength  => ImportDurationTypeInternal.ClipLength,
-			DO.Settings.ImportDurationType.Fixed       => ImportDurationTypeInternal.Fixed,
-			DO.Settings.ImportDurationType.RandomRange => ImportDurationTypeInternal.RandomRange,
-			_                                          => ImportDurationTypeInternal.ClipLength,
+			DO.Settings.ImportDurationType.None  => ImportDurationTypeInternal.None,
+			DO.Settings.ImportDurationType.Time       => ImportDurationTypeInternal.Time,
+			DO.Settings.ImportDurationType.Random => ImportDurationTypeInternal.Random,
+			_                                          => ImportDurationTypeInternal.None,
 		};
 	}
 }

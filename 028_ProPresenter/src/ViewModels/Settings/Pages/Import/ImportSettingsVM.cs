@@ -62,7 +62,7 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 			_import.ImportDurationType = value.ToImportDurationType();
 			// Clip length leaves no gap for a next behaviour, so it is forced to None; choosing
 			// Fixed or RandomRange leaves the previous value untouched.
-			if (value == ImportDurationTypeInternal.ClipLength)
+			if (value == ImportDurationTypeInternal.None)
 			{
 				ImageNextBehavior = CompletionTargetType.None;
 			}
@@ -73,7 +73,7 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 	/// Recomputed from the stored duration type; it has no setter, and change notification for it
 	/// comes only through the link set up for ImportDurationType.
 	/// </summary>
-	public Boolean IsImageNextBehaviorEnabled => ImportDurationType != ImportDurationTypeInternal.ClipLength;
+	public Boolean IsImageNextBehaviorEnabled => ImportDurationType != ImportDurationTypeInternal.None;
 
 	public TimeSlice ImageDurationTime
 	{
@@ -119,7 +119,7 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 	/// Only FullVideo makes end and next behaviour meaningful, so every other playback type
 	/// disables them.
 	/// </summary>
-	public Boolean IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.FullVideo;
+	public Boolean IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.Stop;
 
 	public EndBehaviorType VideoEndBehavior
 	{

@@ -77,7 +77,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs
 
         private async Task<bool> DoDownloadAsync(string downloadDest)
         {
-            var restRequestLink = _webSourceProvider.GenerateLink(ResourceType.AirCastNdiPluginDownload);
+            var restRequestLink = _webSourceProvider.GenerateLink(ResourceType.AirCastDownload);
             var restRequest = new RestRequest(restRequestLink);
             var restClient = _restClientFactory.Get(null, null);
             try

@@ -39,7 +39,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs
         public void ShowPasswordRequired()
         {
             MessageDialogService.ShowDialog(Resources.Get("SETTINGS_INPUTS_NEW_AIRCAST_ALERT_NO_PASSWORD_message"), Resources.Get("SETTINGS_INPUTS_NEW_AIRCAST_ALERT_NO_PASSWORD_info"),
-                DefaultButtons.Ok, DefaultButtons.Ok);
+                DefaultButtons.OK, DefaultButtons.OK);
         }
     }
 }

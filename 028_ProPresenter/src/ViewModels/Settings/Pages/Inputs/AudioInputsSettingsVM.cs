@@ -49,7 +49,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs
 
 		#region Properties
 
-		public InputsTab Index => InputsTab.Audio;
+		public InputsTab Index => InputsTab.AudioInput;
 
 		/// <inheritdoc />
 		public INotifyEnumerableChanged<AudioInput> AudioInputs => _service.AvailableAudioInputs;

@@ -107,7 +107,7 @@ public class InputsSettingsVM : LinkedNotifyPropertyChangedBase, IInputsSettings
     /// </summary>
     public ICommand HelpCommand => new RelayCommand(() =>
     {
-        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.InputOutputHelp));
+        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpSettingUpInputs));
     });
 
     public ICommand GotFocusCommand => new RelayCommand(GotFocusCommandExecuted);

@@ -64,7 +64,7 @@ public partial class NdiInputsSettingsVM : ChildPageSettingsVMBase, INdiInputsSe
 
     public ICommand HelpCommand => new RelayCommand(() =>
     {
-        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.NDIHelp));
+        _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpTroubleShootingNdi));
     });
 
     public override ImageSource Icon => Icons.GetIcon(Icons.SettingsNdi);

@@ -35,7 +35,7 @@ public partial class VideoInputItemVM : LinkedObservableObjectBase, IVideoInputI
             OnPropertyChanged(nameof(IsLinked));
             // Publishes the number of linked video inputs after the toggle, or 0 when there is no
             // audio input.
-            TrackedEvents.AudioInputAutoOnChangeEvent.Publish((uint)(AudioInput?.LinkedVideoInputs.Count ?? 0));
+            ProPresenter.DO.Analytics.Events.TrackedEvents.AudioInputAutoOnChangeEvent.Publish((uint)(AudioInput?.LinkedVideoInputs.Count ?? 0));
         }
     }
 

@@ -99,7 +99,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
         #region Links
         public ICommand OpenPortalCommand => new RelayCommand(() => _hyperlinkService.Open(new Uri(APLAY_PORTAL, UriKind.Absolute)));
         public ICommand OpenProductPageCommand => new RelayCommand(() => _hyperlinkService.Open(new Uri(APLAY_PRODUCT_PAGE, UriKind.Absolute)));
-        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.SettingsAPlay)));
+        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpAPlay)));
         #endregion // Links
 
         #region Events
@@ -149,12 +149,12 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
             // settings search can find this page by those terms.
             Fields =
                 settingsSearchFactory.GetFields("SETTINGS_APLAY_PAGE_title", this, false, PageField)
-                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_USER_title", this, matchDescription: true))
-                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_ORGANIZATION_title", this, matchDescription: true))
-                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_AUTO_CHECK_UPDATES_title", this, matchDescription: true))
-                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_DOWNLOAD_LIBRARY_title", this, matchDescription: true))
-                    .Concat(settingsSearchFactory.GetFields("GLOBAL_LOGIN_title", this, matchDescription: true))
-                    .Concat(settingsSearchFactory.GetFields("GLOBAL_LOGOUT_title", this, matchDescription: true));
+                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_USER_title", this, isComponent: true))
+                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_ORGANIZATION_title", this, isComponent: true))
+                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_AUTO_CHECK_UPDATES_title", this, isComponent: true))
+                    .Concat(settingsSearchFactory.GetFields("SETTINGS_APLAY_DOWNLOAD_LIBRARY_title", this, isComponent: true))
+                    .Concat(settingsSearchFactory.GetFields("GLOBAL_LOGIN_title", this, isComponent: true))
+                    .Concat(settingsSearchFactory.GetFields("GLOBAL_LOGOUT_title", this, isComponent: true));
         }
 
         private async Task ToggleConnectionAsync()

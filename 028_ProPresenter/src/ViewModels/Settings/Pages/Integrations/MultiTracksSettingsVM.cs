@@ -139,7 +139,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		/// </summary>
 		public ICommand LoginLogoutCommand => new RelayCommand(() => ToggleAuthorization?.Invoke());
 
-		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.MultiTracks)));
+		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpMultiTracks)));
 
 		public ICommand OpenSupportCommand => new RelayCommand(() => _hyperlinkService.Open(new(MULTITRACKS_SUPPORT, UriKind.Absolute)));
 

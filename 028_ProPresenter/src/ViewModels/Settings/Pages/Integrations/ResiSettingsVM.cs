@@ -54,8 +54,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		/// </summary>
 		public bool IsLoggedIn => _controller.AuthorizationState == Pro.Common.OAuth.CredentialState.Authorized;
 		public string StatusText => IsLoggedIn
-			? _localization.Get(Localization.Strings.SETTINGS_RESI_ACCOUNT_REGISTERED_title)
-			: _localization.Get(Localization.Strings.SETTINGS_RESI_ACCOUNT_UNREGISTERED_title);
+			? _localization.Get("SETTINGS_RESI_ACCOUNT_REGISTERED_title")
+			: _localization.Get("SETTINGS_RESI_ACCOUNT_UNREGISTERED_title");
 		public string AccountStatus => _localization.Get(_controller.AccountStatus);
 		public string SupportLinkMask => IsLoggedIn ? dashboardContactUrl : resiIo;
 		/// <summary>
@@ -64,7 +64,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		/// </summary>
 		public string EncoderName => _controller.PluginVersion is null
 			? string.Empty
-			: _controller.EncoderName ?? _localization.Get(Localization.Strings.SETTINGS_RESI_ENCODER_VERSION_INFO_NOT_AVAILABLE);
+			: _controller.EncoderName ?? _localization.Get("SETTINGS_RESI_ENCODER_VERSION_INFO_NOT_AVAILABLE");
 		public UpdateStatusInternal UpdateStatus => ToUpdateStatusInternal(_controller.UpdateStatus);
 		/// <summary>
 		/// Blank while installing, so the old version isn't shown during an update. With no version
@@ -72,11 +72,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		/// </summary>
 		public string PluginVersion => UpdateStatus == UpdateStatusInternal.Installing
 			? string.Empty
-			: _controller.PluginVersion?.ToString() ?? _localization.Get(Localization.Strings.SETTINGS_RESI_ENCODER_PLUGIN_NOT_FOUND);
-		public string Schedule => _localization.Get(Localization.Strings.SETTINGS_RESI_ENCODER_SCHEDULE_label, _controller.Schedule);
+			: _controller.PluginVersion?.ToString() ?? _localization.Get("SETTINGS_RESI_ENCODER_PLUGIN_NOT_FOUND");
+		public string Schedule => _localization.Get("SETTINGS_RESI_ENCODER_SCHEDULE_label", _controller.Schedule);
 		public string DownloadButtonLabel => _localization.Get(_controller.PluginInstalled
-			? Localization.Strings.SETTINGS_RESI_ENCODER_INSTALL_UPDATE_BUTTON_title
-			: Localization.Strings.SETTINGS_RESI_ENCODER_INSTALL_PLUGIN_BUTTON_title);
+			? "SETTINGS_RESI_ENCODER_INSTALL_UPDATE_BUTTON_title"
+			: "SETTINGS_RESI_ENCODER_INSTALL_PLUGIN_BUTTON_title");
 		/// <summary>
 		/// ShowDownload and ShowCheckUpdate never both hold. Download needs an update or a missing
 		/// plugin, check-update needs an installed, up-to-date plugin, and both need the status to
@@ -101,10 +101,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		public ICommand DownloadCommand => new RelayCommand(DownloadCommandExecuted);
 		public ICommand CancelDownloadCommand => new RelayCommand(CancelDownloadCommandExecuted);
 		public ICommand SupportLinkCommand => new RelayCommand(SupportLinkCommandExecuted);
+		public ICommand MoreInfoCommand => new RelayCommand(MoreInfoCommandExecuted);
 		public ICommand CheckUpdateCommand => _checkUpdateCommand;
 		public ICommand LoginCommand => _loginCommand;
 		public ICommand LogoutCommand => _logoutCommand;
-		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpSettingsResiPage)));
+		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpResi)));
 		public ICommand OpenSupportCommand => new RelayCommand(() => _hyperlinkService.Open(new Uri("https://www." + SupportLinkMask)));
 
 		public override ImageSource? Icon => Icons.GetIcon(Icons.SettingsResiSearchIcon);
@@ -117,7 +118,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			_localization = localization;
 			_hyperlinkService = hyperlinkService;
 			_webSourceProvider = webSourceProvider;
-			Name = localization.Get(Localization.Strings.SETTINGS_RESI_PAGE_title);
+			Name = localization.Get("SETTINGS_RESI_PAGE_title");
 
 			_checkUpdateCommand = new AsyncRelayCommand(() => resiUpdateVM.CheckForUpdateAsync(true), () => _controller.CanCheckForUpdate);
 			_loginCommand = new AsyncRelayCommand(_resiLogin.ExecuteLoginAsync, () => _resiLogin.CanExecute);
@@ -139,9 +140,9 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			// visibilities, so all four are raised together.
 			LinkProperties(nameof(IResiController.UpdateStatus), [nameof(UpdateStatus), nameof(ShowDownload), nameof(ShowCheckUpdate), nameof(PluginVersion)]);
 			LinkProperties(nameof(IDownloadProgress.DownloadProgress), nameof(DownloadProgress));
-			// The check-update command's CanExecute is re-evaluated when the login interactor's
+			// The check-update command's CanExecute is re-evaluated when the controller's
 			// CurrentStatus changes.
-			LinkAction(nameof(IResiAuthorizationInteractor.CurrentStatus), () => _checkUpdateCommand.NotifyCanExecuteChanged());
+			LinkAction(nameof(IResiController.CurrentStatus), () => _checkUpdateCommand.NotifyCanExecuteChanged());
 			LinkAction(nameof(IResiAuthorizationInteractor.CanExecute), () => {
 				_loginCommand.NotifyCanExecuteChanged();
 				_logoutCommand.NotifyCanExecuteChanged();
@@ -153,19 +154,19 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			// The page-title entry is not searchable and acts as parent for the rest. Each later
 			// section title adds the search entries for that part of the page.
 			Fields =
-				settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_PAGE_title, this, searchable: false, parentSearchableField: PageField)
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_SECTION_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_ORGANIZATION_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_STATUS_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_MANAGE_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_REGISTER_BUTTON_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_UNREGISTER_BUTTON_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ENCODER_SECTION_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ENCODER_NAME_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ENCODER_VERSION_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ENCODER_CHECK_UPDATE_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ENCODER_CAPTURE_SETTINGS_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_RESI_ACCOUNT_MORE_INFO_BUTTON_title, this));
+				settingsSearchFactory.GetFields("SETTINGS_RESI_PAGE_title", this, isComponent: false, linkedField: PageField)
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_SECTION_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_ORGANIZATION_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_STATUS_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_MANAGE_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_REGISTER_BUTTON_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_UNREGISTER_BUTTON_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ENCODER_SECTION_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ENCODER_NAME_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ENCODER_VERSION_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ENCODER_CHECK_UPDATE_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ENCODER_CAPTURE_SETTINGS_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_RESI_ACCOUNT_MORE_INFO_BUTTON_title", this));
 		}
 
 		private async Task LogoutCommandExecutedAsync()
@@ -186,7 +187,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		/// </summary>
 		private UpdateStatusInternal ToUpdateStatusInternal(ProPresenter.DO.Resi.UpdateStatus status) => status switch {
 			ProPresenter.DO.Resi.UpdateStatus.Stopped => UpdateStatusInternal.Stopped,
-			ProPresenter.DO.Resi.UpdateStatus.Idle => UpdateStatusInternal.Idle,
+			ProPresenter.DO.Resi.UpdateStatus.None => UpdateStatusInternal.None,
 			ProPresenter.DO.Resi.UpdateStatus.Downloading => UpdateStatusInternal.Downloading,
 			ProPresenter.DO.Resi.UpdateStatus.Installing => UpdateStatusInternal.Installing,
 			_ => UpdateStatusInternal.Stopped,

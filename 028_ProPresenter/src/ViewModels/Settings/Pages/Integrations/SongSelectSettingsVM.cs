@@ -40,8 +40,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		public string OrganizationName => _consumer.Organization;
 		public bool IsLoggedIn => _consumer.IsAuthorized;
 		public string StatusText => IsLoggedIn
-			? _localization.Get(Localization.Strings.SETTINGS_INTEGRATIONS_LOGGED_IN_title)
-			: _localization.Get(Localization.Strings.SETTINGS_INTEGRATIONS_LOGGED_OUT_title);
+			? _localization.Get("SETTINGS_INTEGRATIONS_LOGGED_IN_title")
+			: _localization.Get("SETTINGS_INTEGRATIONS_LOGGED_OUT_title");
 		public bool AutoReportSongUsage
 		{
 			// Stored in the shared app settings, so the report list page's AutoReportUsage
@@ -53,7 +53,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		public event Action? ToggleAuthorization;
 
 		public ICommand LoginLogoutCommand => new RelayCommand(() => ToggleAuthorization?.Invoke());
-		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpSettingsSongSelect)));
+		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpSongSelect)));
 		public ICommand OpenSupportCommand => new RelayCommand(() => _hyperlinkService.Open(new Uri(SONGSELECT_SUPPORT)));
 
 		public override ImageSource? Icon => Icons.GetIcon(Icons.SettingsRalvavia);
@@ -66,7 +66,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			_localization = localization;
 			_hyperlinkService = hyperlinkService;
 			_webSourceProvider = webSourceProvider;
-			Name = localization.Get(Localization.Strings.SETTINGS_SONGSELECT_PAGE_title);
+			Name = localization.Get("SETTINGS_SONGSELECT_PAGE_title");
 
 			// Authorization changes go through OnAuthorizationStateChanged, which may show a
 			// prompt, instead of a plain property link.
@@ -77,11 +77,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			((INotifyPropertyChanged)_app).PropertyChanged += RaiseLinkedValues;
 
 			PageField = settingsSearchFactory.CreatePageField(Name, this);
-			Fields = settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_SONGSELECT_PAGE_title, this, searchable: false, parentSearchableField: PageField)
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_SONGSELECT_USER_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_SONGSELECT_AUTO_REPORT_USAGE_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_SONGSELECT_LOGIN_BUTTON_title, this))
-				.Concat(settingsSearchFactory.GetFields(Localization.Strings.SETTINGS_SONGSELECT_LOGOUT_BUTTON_title, this));
+			Fields = settingsSearchFactory.GetFields("SETTINGS_SONGSELECT_PAGE_title", this, isComponent: false, linkedField: PageField)
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_SONGSELECT_USER_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_SONGSELECT_AUTO_REPORT_USAGE_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_SONGSELECT_LOGIN_BUTTON_title", this))
+				.Concat(settingsSearchFactory.GetFields("SETTINGS_SONGSELECT_LOGOUT_BUTTON_title", this));
 		}
 
 		private void OnAuthorizationStateChanged()

@@ -165,7 +165,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 		/// </summary>
 		public ICommand<IIdentifiable> SelectLibraryCommand => new RelayCommand<IIdentifiable>(l => _pcoOptions.TargetLibrary = l.Name);
 
-		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.VelreRel)));
+		public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpVelreRel)));
 		
 		public ICommand OpenSupportCommand => new RelayCommand(() => _hyperlinkService.Open(new(VELREREL_SUPPORT, UriKind.Absolute)));
 

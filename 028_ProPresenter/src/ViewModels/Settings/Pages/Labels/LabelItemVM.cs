@@ -1,9 +1,7 @@
 using System.Windows.Media;
-using ProPresenter.UI.Properties.Localization.Services;
 using Pro.Common.Components;
 using Pro.Common.Utility;
 using Pro.DO.Label;
-using ProPresenter.UI.ViewModels.Labels;
 using ProPresenter.UI.ViewModels.Settings.Pages.Labels;
 using ProPresenter.UI.ViewModels.Settings.Search;
 

@@ -1,6 +1,5 @@
 using ProPresenter.DO.Actions;
 using Pro.DO.Label;
-using ProPresenter.UI.ViewModels.Labels;
 using ProPresenter.UI.ViewModels.Settings.Pages.Labels;
 
 namespace ProPresenter.ViewModels.Settings.Pages.Labels

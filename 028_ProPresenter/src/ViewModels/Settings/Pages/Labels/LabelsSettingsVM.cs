@@ -11,6 +11,7 @@ using Pro.UI.Themes;
 using ProPresenter.DO;
 using ProPresenter.UI.ViewModels.Settings;
 using ProPresenter.UI.ViewModels.Settings.Pages.Labels;
+using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.ViewModels.Settings.Search;
 using System;
 using System.Collections.Generic;

@@ -104,13 +104,13 @@ namespace ProPresenter.ViewModels.Settings.Pages.Media
                 string description = response is MediaServiceV2ErrorResponse<RequestError> error
                     ? error.Error.Description
                     : "Core did not return a media cleanup preview.";
-                _mediaCleanupPrompt.ShowUnavailable(description);
+                _mediaCleanupPrompt.ShowUnavailable([description]);
                 return null;
             }
             catch (System.Exception exception)
             {
                 _logger.Error("Core media cleanup preview failed: {0}", exception);
-                _mediaCleanupPrompt.ShowUnavailable(exception.Message);
+                _mediaCleanupPrompt.ShowUnavailable([exception.Message]);
                 return null;
             }
         }
@@ -151,7 +151,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Media
                     string description = response is MediaServiceV2ErrorResponse<RequestError> error
                         ? error.Error.Description
                         : "Core did not return a media cleanup result.";
-                    _mediaCleanupPrompt.ShowFailures(description);
+                    _mediaCleanupPrompt.ShowFailures([description]);
                     return;
                 }
 
@@ -175,7 +175,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Media
             catch (System.Exception exception)
             {
                 _logger.Error("Core media cleanup execution failed: {0}", exception);
-                _mediaCleanupPrompt.ShowFailures(exception.Message);
+                _mediaCleanupPrompt.ShowFailures([exception.Message]);
             }
         }
     }

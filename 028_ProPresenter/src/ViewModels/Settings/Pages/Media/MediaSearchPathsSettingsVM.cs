@@ -5,7 +5,6 @@ using Pro.Common.Collections;
 using Pro.UI.Components;
 using ProPresenter.UI.ViewModels.Settings.Pages.Media;
 using Pro.Common.HTTP;
-using ProPresenter.UI.Controls.MultiPaneNavigator;
 using Pro.Localization.Services;
 using Pro.UI.Themes;
 using ProPresenter.UI.ViewModels.Settings.Search;
@@ -35,7 +34,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Media
         public override ISettingsSearchPageField PageField { get; }
         public IDragDropNotifyEnumerableChanged<IMediaSearchRootVM> SearchRoots => _searchRoots;
 
-        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.SupportSettingsMediaSearch)));
+        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpMediaManagement)));
         public override ImageSource Icon => Icons.GetIcon(Icons.SettingsMediaSearch);
 
         public MediaSearchPathsSettingsVM(IAdvanced advanced,

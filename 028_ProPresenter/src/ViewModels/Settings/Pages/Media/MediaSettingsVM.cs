@@ -4,13 +4,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
-using ProPresenter.UI.Properties.Localization.Services;
 using Pro.Common.Components;
 using Pro.Common.HTTP;
 using Pro.Localization.Services;
 using ProPresenter.DO.Settings;
 using ProPresenter.DO.Web;
-using ProPresenter.UI.Components.Playback;
 using ProPresenter.UI.ViewModels.Settings.Pages.Media;
 using ProPresenter.UI.ViewModels.Settings.Search;
 using ProPresenter.ViewModels.Settings.Search;
@@ -73,7 +71,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Media
         /// <summary>
         /// A new command is created on every read of this property.
         /// </summary>
-        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.ProPresenter)));
+        public ICommand HelpCommand => new RelayCommand(() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpMediaManagement)));
         
         public Brush Background => SettingsListItemConstants.Green;
 

@@ -218,7 +218,7 @@ public sealed partial class NdiAdapterSettingsVM : CommunityToolkit.Mvvm.Compone
         // Any status not listed maps to an empty string, which hides the notice.
         string message = status switch
         {
-            NdiAdapterStatus.RestartRequired => _localization.Get("SETTINGS_NETWORK_NDI_STATUS_RESTART_TO_APPLY_label"),
+            NdiAdapterStatus.RestartToApply => _localization.Get("SETTINGS_NETWORK_NDI_STATUS_RESTART_TO_APPLY_label"),
             NdiAdapterStatus.AddressChanged => _localization.Get("SETTINGS_NETWORK_NDI_STATUS_ADDRESS_CHANGED_label"),
             NdiAdapterStatus.AdapterDisconnected => _localization.Get("SETTINGS_NETWORK_NDI_STATUS_ADAPTER_DISCONNECTED_label"),
             NdiAdapterStatus.AdapterUnavailable => _localization.Get("SETTINGS_NETWORK_NDI_STATUS_ADAPTER_UNAVAILABLE_label"),

@@ -47,4 +47,6 @@ public enum RegistrationState
     RegisteredLegacyLicense,
     RegisteredTrialLicense,
     RegisteredSubscription,
+    CantLicense,
+    MustSignIn,
 }

@@ -128,7 +128,7 @@ public partial class RegistrationMainPageVM : ObservableObject, IRegistrationMai
 
         // Only the page title field is tied to PageField. The other keys add searchable fields
         // that point at this page.
-        Fields = settingsSearchFactory.GetFields("SETTINGS_ACCOUNT_PAGE_title", this, false, pageField: PageField).Concat(
+        Fields = settingsSearchFactory.GetFields("SETTINGS_ACCOUNT_PAGE_title", this, false, linkedField: PageField).Concat(
 
             settingsSearchFactory.GetFields("SETTINGS_ACCOUNT_SIGN_IN_label", this))
             .Concat(settingsSearchFactory.GetFields("SETTINGS_ACCOUNT_SIGN_IN_BUTTON_title", this))
@@ -149,7 +149,7 @@ public partial class RegistrationMainPageVM : ObservableObject, IRegistrationMai
     private void Refresh() => _registrationOperationFactory.Refresh();
 
     [RelayCommand]
-    private void ShowSeatStatesHelp() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.SeatStateHelp));
+    private void ShowSeatStatesHelp() => _hyperlinkService.Open(_webSourceProvider.GenerateLink(ResourceType.HelpSeatStates));
     #endregion
     #region Private Methods
 
@@ -227,7 +227,7 @@ public partial class RegistrationMainPageVM : ObservableObject, IRegistrationMai
         }
         else
         {
-            return subscription.IsTryoutLicense ? RegistrationState.Tryout : RegistrationState.Subscribed;
+            return subscription.IsTryoutLicense ? RegistrationState.RegisteredTrialLicense : RegistrationState.RegisteredSubscription;
         }
     }
 

@@ -86,7 +86,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Screens
 								                                                                 break;
 
 							                                                                 default:
-								                                                                 type = ClockSourceType.Invalid;
+								                                                                 type = ClockSourceType.Unknown;
 								                                                                 break;
 						                                                                 }
 

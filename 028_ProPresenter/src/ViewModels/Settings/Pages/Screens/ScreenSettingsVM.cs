@@ -10,8 +10,6 @@ using ProPresenter.DO.Settings.AppSettings;
 using ProPresenter.UI.ViewModels.Settings;
 using ProPresenter.UI.ViewModels.Settings.Pages.Screens;
 using ProPresenter.UI.ViewModels.Settings.Search;
-using ProPresenter.UI.ViewModels.Settings.Search.Entities;
-using ProPresenter.UI.ViewModels.Settings.Search.Entities.SettingPages;
 using ProPresenter.ViewModels.Settings.Search;
 
 namespace ProPresenter.ViewModels.Settings.Pages.Screens
@@ -192,7 +190,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Screens
 			// the result is true.
 			bool result = _outputRepository.AudienceScreenArrangementCollection.SelectMany(c => c.Screens.SelectMany(s => s.HardwareRectangles.Select(r => r.OutputDevice)))
 				.Concat(_outputRepository.StageScreenArrangementCollection.SelectMany(c => c.Screens.SelectMany(s => s.HardwareRectangles.Select(r => r.OutputDevice))))
-				.All(o => o == null! || o.SelectedHdrFormat == HdrFormats.Disabled);
+				.All(o => o == null! || o.SelectedHdrFormat == HdrFormats.Sdr);
 
 			return result;
 		}

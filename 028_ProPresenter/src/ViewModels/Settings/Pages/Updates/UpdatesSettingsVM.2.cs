@@ -128,7 +128,7 @@ public partial class UpdatesSettingsVM : LinkedNotifyPropertyChangedBase, IUpdat
         get => ChannelSelected == UpdateChannel.Beta;
         // Clearing the beta toggle always falls back to Release, so a toggle can only switch
         // between these two channels.
-        set => ChannelSelected = value ? UpdateChannel.Beta : UpdateChannel.Release;
+        set => ChannelSelected = value ? UpdateChannel.Beta : UpdateChannel.Production;
     }
 
     public ISettingsItemVM? Parent => null;

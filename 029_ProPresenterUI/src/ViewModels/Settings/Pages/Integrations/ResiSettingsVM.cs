@@ -22,7 +22,9 @@ namespace ProPresenter.UI.ViewModels.Settings.Pages.Integrations
 		Installing,
 
 		[LocalizedString("SETTINGS_RESI_ENCODER_STARTING_label")]
-		Starting
+		Starting,
+
+		Stopped
 	}
 
 	/// <summary>

@@ -7,7 +7,8 @@ namespace ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace
 	{
 		CloudOnboarding,
 		UserOnboarding,
-		Settings
+		Settings,
+		CloudInitialUpload,
 	}
 
 	public interface IWorkspaceAnalyticsEventPublisher

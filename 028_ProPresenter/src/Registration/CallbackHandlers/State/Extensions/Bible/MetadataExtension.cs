@@ -12,15 +12,15 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions.Bible
         public static Metadata ToMetadata(this Pro.SerializationInterop.RVProtoData.Registration.Bible bible)
         {
             return new Metadata(
-                id: bible.Id,
-                name: bible.Name,
-                language: bible.Language,
-                publisher: bible.Publisher,
-                copyright: bible.Copyright,
-                displayAbbreviation: bible.DisplayAbbreviation,
-                internalAbbreviation: bible.InternalAbbreviation,
-                version: bible.Version,
-                downloadLink: bible.Info?.DownloadLink);
+                Id: bible.Id,
+                Name: bible.Name,
+                Language: bible.Language,
+                Publisher: bible.Publisher,
+                Copyright: bible.Copyright,
+                DisplayAbbreviation: bible.DisplayAbbreviation,
+                InternalAbbreviation: bible.InternalAbbreviation,
+                Version: bible.Version,
+                DownloadLink: bible.Info?.DownloadLink);
         }
     }
 }

@@ -15,24 +15,24 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions.Bible
         public static Purchased ToPurchased(this PurchasedBible bible)
         {
             return new Purchased(
-                bible: bible.Metadata.ToMetadata(),
-                licensinginfo: bible.LicensingInfo.ToLicensingInfo());
+                Metadata: bible.Metadata.ToMetadata(),
+                LicensingInfo: bible.LicensingInfo.ToLicensingInfo());
         }
 
         private static LicensingInfo ToLicensingInfo(this Pro.SerializationInterop.RVProtoData.Registration.LicensingInfo licensingInfo)
         {
             return new LicensingInfo(
-                isActiveLocally: licensingInfo.IsActiveLocally,
-                availableCopies: licensingInfo.AvailableCopies,
-                totalCopies: licensingInfo.TotalCopies,
-                otherActiveCopies: licensingInfo.OtherActiveCopies.Select(o => o.ToActiveCopy()).ToArray());
+                IsActiveLocally: licensingInfo.IsActiveLocally,
+                AvailableCopies: licensingInfo.AvailableCopies,
+                TotalCopies: licensingInfo.TotalCopies,
+                OtherActiveCopies: licensingInfo.OtherActiveCopies.Select(o => o.ToActiveCopy()).ToArray());
         }
 
         private static ActiveCopy ToActiveCopy(this Pro.SerializationInterop.RVProtoData.Registration.ActiveCopy activeCopy)
         {
             return new ActiveCopy(
-                name: activeCopy.DisplayName,
-                hostName: activeCopy.Hostname);
+                DisplayName: activeCopy.DisplayName,
+                Hostname: activeCopy.Hostname);
         }
     }
 }

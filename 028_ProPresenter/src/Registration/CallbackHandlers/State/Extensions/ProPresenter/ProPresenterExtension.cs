@@ -22,8 +22,8 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions.ProPresent
             if (!licenseInfo?.RegistrationInfo.IsLicensed() ?? true)
             {
                 return new UnregisteredState(
-                    deviceName: GetDeviceName(licenseInfo, previousState, deviceName),
-                    latestVersion: licenseInfo?.RegistrationInfo?.LatestAvailableVersion ?? string.Empty);
+                    DeviceName: GetDeviceName(licenseInfo, previousState, deviceName),
+                    LatestAvailableVersion: licenseInfo?.RegistrationInfo?.LatestAvailableVersion ?? string.Empty);
             }
 
             var registrationInfo = licenseInfo.RegistrationInfo;
@@ -35,14 +35,14 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions.ProPresent
             {
                 return 
                     new SubscribedState(
-                        customerName: registrationInfo.UserName,
-                        deviceName: registrationInfo.DisplayName,
-                        activationKey: registrationInfo.ActivationKey,
-                        licenseType: registrationInfo.LicenseType.ToLicenseType(),
-                        seatInfo: verificationComplete.License.ToSeatInfo((previousState as IRegisteredState)?.SeatInfo),
-                        latestVersion: registrationInfo.LatestAvailableVersion,
-                        optional: registrationInfo.LicenseType == Pro.SerializationInterop.RVProtoData.Registration.LicenseType.Unknown,
-                        expirationDate: expirationDate)
+                        UserName: registrationInfo.UserName,
+                        DeviceName: registrationInfo.DisplayName,
+                        ActivationKey: registrationInfo.ActivationKey,
+                        LicenseType: registrationInfo.LicenseType.ToLicenseType(),
+                        SeatInfo: verificationComplete.License.ToSeatInfo((previousState as IRegisteredState)?.SeatInfo),
+                        LatestAvailableVersion: registrationInfo.LatestAvailableVersion,
+                        IsTryoutLicense: registrationInfo.LicenseType == Pro.SerializationInterop.RVProtoData.Registration.LicenseType.Unknown,
+                        ExpirationDate: expirationDate)
                     {
                         // Subscription expiry uses its own date compared in UTC. CodeState instead
                         // compares expirationDate against local time.
@@ -53,18 +53,18 @@ namespace ProPresenter.Registration.CallbackHandlers.State.Extensions.ProPresent
             var nonExtendedMaintenanceExpirationDate = registrationInfo.NonExtendedMaintenanceExpirationDate.FromUnixTimestamp();
 
             return new CodeState(
-                customerName: registrationInfo.UserName,
-                deviceName: registrationInfo.DisplayName,
-                activationKey: registrationInfo.ActivationKey,
-                licenseType: registrationInfo.LicenseType.ToLicenseType(),
-                seatInfo: licenseInfo.ToSeatInfo((previousState as IRegisteredState)?.SeatInfo),
-                displayKey: registrationInfo.DisplayKey,
-                expirationDate: expirationDate,
-                nonExtendedMaintenanceExpirationDate: nonExtendedMaintenanceExpirationDate,
-                isExpired: expirationDate < DateTime.Now,
-                isCurrentBuildCoveredByLicense: registrationInfo.IsCurrentBuildCoveredByLicense(currentBuildDate),
-                isAutoRenewalActive: registrationInfo.IsAutoRenewalActive,
-                latestVersion: registrationInfo.LatestAvailableVersion);
+                UserName: registrationInfo.UserName,
+                DeviceName: registrationInfo.DisplayName,
+                ActivationKey: registrationInfo.ActivationKey,
+                LicenseType: registrationInfo.LicenseType.ToLicenseType(),
+                SeatInfo: licenseInfo.ToSeatInfo((previousState as IRegisteredState)?.SeatInfo),
+                RegistrationKey: registrationInfo.DisplayKey,
+                ExpirationDate: expirationDate,
+                MaintenanceExpirationDate: nonExtendedMaintenanceExpirationDate,
+                IsExpired: expirationDate < DateTime.Now,
+                IsCurrentBuildCoveredByLicense: registrationInfo.IsCurrentBuildCoveredByLicense(currentBuildDate),
+                IsAutoRenewalActive: registrationInfo.IsAutoRenewalActive,
+                LatestAvailableVersion: registrationInfo.LatestAvailableVersion);
         }
 
         /// <summary>

@@ -19,6 +19,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.Common.Time;
 using Pro.CoreApplication.Media;
 using Pro.CoreApplication.Media.V2;
+using ImportSuccessData = Pro.CoreApplication.Media.V2.ImportSuccessData;
 using ProPresenter.DO.Analytics.Events.TrackedEvents;
 using Pro.DO.Audio;
 using ProPresenter.DO.Import;
@@ -56,7 +57,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs.Video
 		private readonly IAirCastPluginDownload _airCastPluginDownload;
 		private readonly ConcurrentDictionary<LiveVideoInput, IDisposable> _awaitingThumbnailImportSubscriptions = new();
 
-		public InputsTab Index => InputsTab.Video;
+		public InputsTab Index => InputsTab.VideoInput;
 
 		public Pro.Common.Collections.INotifyEnumerableChanged<Pro.ssAPI.Devices.IVideoInputDevice> VideoDevices => _service.VideoInputDeviceCollection;
 		public Pro.Common.Collections.INotifyEnumerableChanged<Pro.ssAPI.Devices.IAudioInputDevice> AudioDevices => _service.AudioInputDeviceCollection;
@@ -248,7 +249,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs.Video
 			VerifySelectedAudioSource();
 			// CanSelectAudioSourceVideoDevice requires a device that supports audio, so the
 			// null-forgiving dereference holds whenever the command can run.
-			SelectedAudioSource.SelectVideoDevice(parameter!.VideoInputDevice!);
+			SelectedAudioSource.SelectVideoDevice(parameter!.VideoInputDevice!, parameter.VideoMode);
 		}
 
 		private bool CanSelectAudioSourceVideoDevice(SelectVideoDeviceCommandParameter? parameter) => parameter is not null && (parameter.VideoInputDevice?.SupportsAudio ?? false) && CanUpdateAudioSettings();
@@ -297,7 +298,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs.Video
 				await DoMediaImportWithMediaManagement(
 					fileToImport,
 					false,
-					VideoInputThumbnailUpdateEvent.ThumbnailUpdateType.UserInitiated
+					VideoInputThumbnailUpdateEvent.ThumbnailUpdateType.Disk
 				).ConfigureAwait(false);
 			}
 		}
@@ -308,7 +309,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs.Video
 			ActiveLiveVideoInput.ThrowWhenNull(nameof(ActiveLiveVideoInput));
 
 			ActiveLiveVideoInput.ThumbnailPath = RelativePath.Empty();
-			VideoInputThumbnailUpdateEvent.Publish(VideoInputThumbnailUpdateEvent.ThumbnailUpdateType.Cleared);
+			VideoInputThumbnailUpdateEvent.Publish(VideoInputThumbnailUpdateEvent.ThumbnailUpdateType.Reset);
 		}
 
 		private bool CanClearThumbnail() => ActiveLiveVideoInput?.HasThumbnail ?? false;
@@ -355,7 +356,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs.Video
 				await DoMediaImportWithMediaManagement(
 					(string)fileToImport,
 					true,
-					VideoInputThumbnailUpdateEvent.ThumbnailUpdateType.VideoFeed
+					VideoInputThumbnailUpdateEvent.ThumbnailUpdateType.Capture
 				).ConfigureAwait(false);
 			}
 		}
@@ -575,8 +576,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs.Video
 		/// This is true when the screen-cast device is the input's video device or the device
 		/// feeding its audio.
 		/// </summary>
-		public bool CanConfigureAirCast => ActiveLiveVideoInput?.VideoDevice?.Type == Pro.ssAPI.Devices.VideoDeviceType.AirCast ||
-		                                   ActiveLiveVideoInput?.AudioSource.VideoDevice?.Type == Pro.ssAPI.Devices.VideoDeviceType.AirCast;
+		public bool CanConfigureAirCast => ActiveLiveVideoInput?.VideoDevice?.Type == Pro.ssAPI.Devices.VideoDeviceType.Aircast ||
+		                                   ActiveLiveVideoInput?.AudioSource.VideoDevice?.Type == Pro.ssAPI.Devices.VideoDeviceType.Aircast;
 
 		public string AirCastDisplayName
 		{

@@ -8,7 +8,7 @@ using Pro.UI.DialogService;
 using Pro.UI.Utility;
 using Pro.Common.FileSystem;
 using Pro.Localization;
-using static ProPresenter.UI.Settings.Pages.General.RALVAVIA.AutoReportedExportOptions;
+using static ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA.AutoReportedExportOptions;
 
 namespace ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA
 {

@@ -40,10 +40,10 @@ public partial class SignedInFooterVM : CommunityToolkit.Mvvm.ComponentModel.Obs
         // a string that is not an absolute URI.
         _helpUri = new(registrationWebResourceService.GetAccountsKnowledgeBase(registrationState switch 
         {
-            RegistrationState.RegisteredLegacyLicense => AccountState.RegisteredLegacyLicense,
-            RegistrationState.RegisteredTrialLicense => AccountState.RegisteredTrialLicense,
-            RegistrationState.NotRegistered => AccountState.NotRegistered,
-            _ => AccountState.RegisteredSubscription,
+            RegistrationState.RegisteredLegacyLicense => AccountState.SignedInWithLegacyLicense,
+            RegistrationState.RegisteredTrialLicense => AccountState.SignedInTrialSubscription,
+            RegistrationState.NotRegistered => AccountState.SignedInInactiveSubscription,
+            _ => AccountState.SignedInActiveSubscription,
         }));
     }
 

@@ -22,7 +22,7 @@ public partial class SignedOutFooterVM : CommunityToolkit.Mvvm.ComponentModel.Ob
         EnterConfirmationCodeVM = enterConfirmationCodeVM;
         // The article is chosen once at construction, so a change in isRegistered needs a new
         // instance.
-        _helpUri = new(registrationWebResourceService.GetAccountsKnowledgeBase(isRegistered ? AccountState.SignedOutLegacyLicense : AccountState.SignedOutNotRegistered));
+        _helpUri = new(registrationWebResourceService.GetAccountsKnowledgeBase(isRegistered ? AccountState.SignedOutLegacyLicense : AccountState.SignedOutNoLicense));
     }
 
     [RelayCommand]

@@ -16,7 +16,7 @@ public partial class UndeterminedFooterVM : CommunityToolkit.Mvvm.ComponentModel
         _hyperlinkService = hyperlinkService;
         // While the registration state is unknown, the help link uses the same article as a
         // signed-out, unregistered user.
-        _helpUri = new(registrationWebResourceService.GetAccountsKnowledgeBase(AccountState.SignedOutNotRegistered));
+        _helpUri = new(registrationWebResourceService.GetAccountsKnowledgeBase(AccountState.SignedOutNoLicense));
     }
 
     [RelayCommand]

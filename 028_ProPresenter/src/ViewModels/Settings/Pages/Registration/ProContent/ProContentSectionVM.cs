@@ -25,7 +25,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProContent
         public ProContentSectionVM(ProContentRegistrationState state, bool isRegistered, IHyperlinkService hyperlinkService, IRegistrationWebResourceService registrationWebResourceService)
         {
             // Every state except SignedOut counts as signed in, including InsufficientPermissions.
-            IsSignedIn = state != ProContentRegistrationState.SignedOut;
+            IsSignedIn = state != ProContentRegistrationState.NotSignedIn;
             CanSignIn = !IsSignedIn && isRegistered;
             // Only InsufficientPermissions maps to Download. Every other state maps to BrandNew,
             // even SignedOut.

@@ -17,7 +17,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProPresenter
         /// <summary>
         /// Order here sets the order of SelectableSeatStates, since the filter below keeps it.
         /// </summary>
-        public static IReadOnlyCollection<SeatState> UnlockCodeSeatStates { get; } = [ SeatState.Operator, SeatState.NotInSeat];
+        public static IReadOnlyCollection<SeatState> UnlockCodeSeatStates { get; } = [ SeatState.Presenter, SeatState.NotInSeat];
 
         public static SeatState ToSeatState(this SeatType seatType)
         {
@@ -25,8 +25,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProPresenter
             // members fall through silently.
             return seatType switch
             {
-                SeatType.Operator => SeatState.Operator,
-                SeatType.Collaborator => SeatState.Collaborator,
+                SeatType.Presenter => SeatState.Presenter,
+                SeatType.CloudEditor => SeatState.CloudEditor,
                 _ => SeatState.NotInSeat,
             };
         }
@@ -42,8 +42,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProPresenter
         {
             return seatState switch
             {
-                SeatState.Collaborator => SeatType.Collaborator,
-                SeatState.Operator => SeatType.Operator,
+                SeatState.CloudEditor => SeatType.CloudEditor,
+                SeatState.Presenter => SeatType.Presenter,
                 _ => SeatType.NotInSeat,
             };
         }

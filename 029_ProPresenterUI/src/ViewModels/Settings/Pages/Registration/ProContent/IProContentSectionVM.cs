@@ -13,7 +13,13 @@ namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProContent
 		Free,
 
 		[LocalizedString("SETTINGS_ACCOUNT_PROCONTENT_SUBSCRIPTION_PREMIUM_title")]
-		Premium
+		Premium,
+
+		[LocalizedString("SETTINGS_ACCOUNT_PROCONTENT_SUBSCRIPTION_DOWNLOAD_title")]
+		Download,
+
+		[LocalizedString("SETTINGS_ACCOUNT_PROCONTENT_SUBSCRIPTION_BRAND_NEW_title")]
+		BrandNew
 	}
 
 	public interface IProContentSectionVM : INotifyPropertyChanged

@@ -16,7 +16,13 @@ namespace ProPresenter.UI.ViewModels.Settings.Pages.Registration.ProPresenter
 		CloudEditor,
 
 		[LocalizedString("SETTINGS_ACCOUNT_SEAT_TIER_LOCAL_EDITOR_title")]
-		LocalEditor
+		LocalEditor,
+
+		[LocalizedString("SETTINGS_ACCOUNT_SEAT_TIER_NOT_IN_SEAT_title")]
+		NotInSeat,
+
+		[LocalizedString("SETTINGS_ACCOUNT_SEAT_TIER_TRYOUT_title")]
+		Tryout
 	}
 	
 	/// <summary>
