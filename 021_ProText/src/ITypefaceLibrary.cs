@@ -25,4 +25,8 @@ public interface ITypefaceLibrary
 	/// </summary>
 	/// <param name="isAmbiguous">Will be <see langword="true"/> if multiple fonts might match the given name.</param>
 	FontInfo? GetDistinctFontByPSName(string name, out bool isAmbiguous);
+
+	event EventHandler? FontSetChanged;
+
+	IReadOnlyList<string> AddSyncedFonts(IReadOnlyList<string> files, IReadOnlyList<string>? replacedFiles = null);
 }

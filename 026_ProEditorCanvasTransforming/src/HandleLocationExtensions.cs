@@ -25,6 +25,9 @@ namespace Pro.Editor.Canvas.Transforming
         /// <summary>True for handles that change the width: left and right edges and all corners.</summary>
         public static bool AdjustsWidth(this HandleLocation location) => location.IsLeft() || location.IsRight();
 
+        /// <summary>True for handles that change the height: top and bottom edges and all corners.</summary>
+        public static bool AdjustsHeight(this HandleLocation location) => location.IsTop() || location.IsBottom();
+
         /// <summary>
         /// The handle's point on the bounds (a side's middle for an edge), turned with the box
         /// about its centre.

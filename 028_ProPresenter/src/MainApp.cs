@@ -432,7 +432,7 @@ namespace ProPresenter
 					.GetTypedService<IStartupWorkspaceActivator>()
 					.ActivateAsync(CommonPaths.Workspaces, startupOutcome);
 			}
-			ReportStartupMigrationProgress(WorkspaceMigrationPhase.Finalize);
+			ReportStartupMigrationProgress(WorkspaceMigrationPhase.Finalizing);
 
 			// True only when the core created a blank workspace and that same workspace was
 			// activated. A different workspace bound instead does not count.
@@ -1985,7 +1985,7 @@ namespace ProPresenter
 			CoreStartupPhase.Converting => WorkspaceMigrationPhase.Migrating,
 			CoreStartupPhase.EncryptDocuments => WorkspaceMigrationPhase.EncryptingDocuments,
 			CoreStartupPhase.CacheContent => WorkspaceMigrationPhase.CloudImages,
-			CoreStartupPhase.Finalize => WorkspaceMigrationPhase.Finalize,
+			CoreStartupPhase.Finalizing => WorkspaceMigrationPhase.Finalizing,
 			_ => throw new ArgumentOutOfRangeException(nameof(phase))
 		};
 
@@ -2048,7 +2048,7 @@ namespace ProPresenter
 					"WORKSPACE_MIGRATION_DOWNLOADING_message",
 				WorkspaceMigrationPhase.CloudImages =>
 					"WORKSPACE_MIGRATION_CONVERTING_message",
-				WorkspaceMigrationPhase.Finalize =>
+				WorkspaceMigrationPhase.Finalizing =>
 					"WORKSPACE_MIGRATION_FINALIZING_message",
 				WorkspaceMigrationPhase.Complete =>
 					"WORKSPACE_MIGRATION_COMPLETE_message",

@@ -46,7 +46,7 @@ namespace ProPresenter
             {
                 // Passing null ends recording and writes the profile. That file I/O runs off the
                 // calling thread.
-                TaskExtensions.ExecuteAsync(System.Threading.Tasks.Task.Run(() => ProfileOptimization.StartProfile(null)), null);
+                Pro.Common.Background.TaskExtensions.ExecuteAsync(System.Threading.Tasks.Task.Run(() => ProfileOptimization.StartProfile(null)), null);
             }
         }
     }

@@ -438,6 +438,11 @@ namespace ProPresenter.DO
 		public static string Temp => DefaultTemp;
 
 		/// <summary>
+		/// Gets the folder holding the startup JIT profiles
+		/// </summary>
+		public static string JitProfiles => Path.Combine(LegacyPathSettingsStorage, "JIT Profiles");
+
+		/// <summary>
 		/// Gets the Web Cache folder
 		/// </summary>
 		public static string WebCache => _pathSettings.WebCache;

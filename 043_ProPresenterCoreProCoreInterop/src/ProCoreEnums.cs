@@ -268,7 +268,8 @@ namespace ProPresenterCore.ProCore.Interop
     {
         Standard8 = 8,
         Enhanced16 = 16,
-        MaxValue = int.MaxValue
+        MaxValue = int.MaxValue,
+        FP32 = 32
     };
 
     /// <summary>

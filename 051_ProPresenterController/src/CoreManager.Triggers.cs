@@ -349,10 +349,10 @@ public partial class CoreManager
         _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.Initialization);
     }
 
-    public void SendMacroIcons(Func<ImageType, string> iconSvg)
+    public void SendMacroIcons(Func<Pro.DO.Triggering.ImageType, string> iconSvg)
     {
         var icons = new SendData.Types.MacroIcons();
-        foreach (var type in Enum.GetValues<ImageType>())
+        foreach (var type in Enum.GetValues<Pro.DO.Triggering.ImageType>())
             icons.Icons[(int)type] = iconSvg(type);
         SendData(new SendData { MacroIcons = icons });
     }

@@ -58,6 +58,9 @@ public interface ICoreManager : INotifyPropertyChanged
     event MessageClearedAction MessageCleared;
     event Action<LiveAudienceLook> LiveLookChanged;
     event Action<Playlist<MediaCue>> ActiveVisualPlaylistChanged;
+    event Action<ProPresenterCue, ProPresenterCue> ActivePlaylistItemChanged;
+    event Action<ILibrary, ILibrary> ActiveLibraryChanged;
+    event Action<Playlist<ProPresenterCue>, Playlist<ProPresenterCue>> ActivePlaylistChanged;
     event PresentationCueFocusChangedAction PresentationCueFocusChanged;
     event SendCommunicationDelegate SendCommunication;
     event TransportStatusChangedDelegate TransportStatusChanged;
@@ -197,7 +200,7 @@ public interface ICoreManager : INotifyPropertyChanged
 
     void HandleTimerStateUpdate(SendDataResponse.Types.TimerState timerState);
     void SendDocumentsToCore();
-    void SendMacroIcons(Func<ImageType, string> iconSvg);
+    void SendMacroIcons(Func<Pro.DO.Triggering.ImageType, string> iconSvg);
     void SendPCOData(PCOData data);
     ProResult SendPCOToken(int messageId, PCOToken token);
     ProResult SendWebFillTokenAndCookies(int messageId, WebFillTokenAndCookies tokenAndCookies);

@@ -171,7 +171,7 @@ namespace ProPresenter.Services
 				[new ButtonDescriptor(mLocalization.Get("WORKSPACE_REGISTRY_RESET_BUTTON_title"),
 					isDefault: true,
 					isCancel: false,
-					action: () => selection = WorkspaceRegistryUserSelection.Reset),
+					action: () => selection = WorkspaceRegistryUserSelection.ResetAndRestart),
 				new ButtonDescriptor(mLocalization.Get("GLOBAL_QUIT"),
 					isDefault: false,
 					isCancel: false)]);

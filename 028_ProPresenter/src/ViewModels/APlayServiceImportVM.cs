@@ -22,6 +22,7 @@ using Pro.UI.DialogService;
 using ProPresenter.UI;
 using ProPresenter.UI.APlay;
 using ProPresenter.UI.ViewModels;
+using ProPresenter.ViewModels.APlay;
 
 namespace ProPresenter.ViewModels
 {

@@ -303,6 +303,21 @@ namespace ProPresenter.ViewModels
 			return false;
 		}
 
+		private void OnShowHotkeyDialogCommand()
+		{
+			// The dialog opens on the selected slide's key; Clear removes it and Cancel leaves it.
+			// A key another slide holds is assigned through the helper's replace prompt.
+			if (SelectedSlide?.Source is not { } cue) return;
+			var dialog = new ProPresenter.UI.Hotkeys.HotkeyDialog { Key = cue.Hotkey?.Key ?? System.Windows.Input.Key.None };
+			var result = MessageDialogService.ShowDialog(LocalizedStrings.Get("PRESENTATION_CONTEXT_MENU_HOTKEY_title"), dialog,
+				ProPresenter.UI.Hotkeys.HotkeyDialogButtons.OK | ProPresenter.UI.Hotkeys.HotkeyDialogButtons.CLEAR | ProPresenter.UI.Hotkeys.HotkeyDialogButtons.CANCEL,
+				ProPresenter.UI.Hotkeys.HotkeyDialogButtons.OK);
+			if (result == ProPresenter.UI.Hotkeys.HotkeyDialogButtons.OK)
+				ProPresenter.DO.Hotkey.HotkeyHelper.AssignHotkey(cue, new Pro.DO.Hotkey(dialog.Key));
+			else if (result == ProPresenter.UI.Hotkeys.HotkeyDialogButtons.CLEAR)
+				ProPresenter.DO.Hotkey.HotkeyHelper.AssignHotkey(cue, null!);
+		}
+
 		private void OnEditGoToNextCommand()
 		{
 			var currentCues = SelectedPresentation?.ActiveArrangement?.ArrangedCues ?? SelectedPresentation?.DefaultArrangement.ArrangedCues ?? Enumerable.Empty<ArrangedCue>();

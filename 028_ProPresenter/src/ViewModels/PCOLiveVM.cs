@@ -137,7 +137,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 	{
 		// The dialog is shown through the UI dispatcher because reauthorization can be requested
 		// from a background thread.
-		var response = _uiDispatcher.Invoke(() => MessageDialogService.ShowDialog(LocalizedStrings.Get("SERVICE_PREFERENCES_VELREREL_ONLINE_REFRESH_ERROR_title"), LocalizedStrings.Get("SERVICE_PREFERENCES_VELREREL_ONLINE_ERROR_NOT_FOUND_message"), enabledButtons: PcoRefreshErrorButtons.SWITCH_ACCOUNT | PcoRefreshErrorButtons.CANCEL, defaultButton: PcoRefreshErrorButtons.SWITCH_ACCOUNT, [PcoRefreshErrorButtons.SWITCH_ACCOUNT, PcoRefreshErrorButtons.CANCEL]));
+		var response = _uiDispatcher.Invoke(() => MessageDialogService.ShowDialog(LocalizedStrings.Get("SERVICE_PREFERENCES_VELREREL_ONLINE_REFRESH_ERROR_title"), LocalizedStrings.Get("SERVICE_PREFERENCES_VELREREL_ONLINE_ERROR_NOT_FOUND_message"), buttons: PcoRefreshErrorButtons.SWITCH_ACCOUNT | PcoRefreshErrorButtons.CANCEL, defaultButton: PcoRefreshErrorButtons.SWITCH_ACCOUNT, [PcoRefreshErrorButtons.SWITCH_ACCOUNT, PcoRefreshErrorButtons.CANCEL]));
 		if (response != PcoRefreshErrorButtons.SWITCH_ACCOUNT)
 		{
 			return false;

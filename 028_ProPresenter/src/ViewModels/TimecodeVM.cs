@@ -325,7 +325,7 @@ namespace ProPresenter.ViewModels
                                 [nameof(TimecodeVM.TimecodeTimeStr), nameof(TimecodeVM.State)]);
             // Any Time change on an item view model is pushed to the playback engine through the
             // debouncer rather than immediately.
-            this.LinkAction(nameof(TimecodeItem.Time), () => _debouncer.Invoke(_timecodeItems));
+            this.LinkAction(nameof(ITimecodeItemVM.Time), () => _debouncer.Invoke(_timecodeItems));
 
             _settings.PropertyChanged += RaiseLinkedValues;
             _timecodeService.PropertyChanged += RaiseLinkedValues;

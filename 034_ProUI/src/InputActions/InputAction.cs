@@ -138,29 +138,5 @@ public class InputAction : LinkedNotifyPropertyChangedBase
             OnPropertyChanged(nameof(HasConflicts));
     }
 
-    private void UpdateInputGesture()
-    {
-        if (_keyboardGesture?.Key.GetData() is not { } data)
-        {
-            BindCommand.UpdateInputGesture(null);
-            return;
-        }
-
-        // KeyGesture (whose text menus show) refuses letters and digits with no Ctrl/Alt, e.g. group
-        // hotkeys; those get a plain key match instead.
-        var modifiers = _keyboardGesture.Modifiers;
-        var plainKey = (modifiers & (ModifierKeys.Control | ModifierKeys.Alt | ModifierKeys.Windows)) == 0
-                       && data.Key is >= Key.A and <= Key.Z or >= Key.D0 and <= Key.D9;
-        BindCommand.UpdateInputGesture(plainKey
-            ? new PlainKeyGesture(data.Key, modifiers)
-            : new KeyGesture(data.Key, modifiers, _keyboardGesture.GestureText));
-    }
-
-    private sealed class PlainKeyGesture(Key key, ModifierKeys modifiers) : InputGesture
-    {
-        public override bool Matches(object targetElement, InputEventArgs inputEventArgs)
-            => inputEventArgs is KeyEventArgs e
-               && (e.Key == Key.System ? e.SystemKey : e.Key) == key
-               && e.KeyboardDevice.Modifiers == modifiers;
-    }
+    private void UpdateInputGesture() => BindCommand.UpdateInputGesture(_keyboardGesture.ToKeyGesture());
 }

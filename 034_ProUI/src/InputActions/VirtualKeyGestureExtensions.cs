@@ -53,4 +53,30 @@ public static class VirtualKeyGestureExtensions
         virtualKey = key == Key.None ? VirtualKey.None : _keys.FirstOrDefault(k => k.Data.Key == key).Key;
         return virtualKey != VirtualKey.None;
     }
+
+    /// <summary>
+    /// The WPF gesture of <paramref name="gesture"/>, or null when it names no key. KeyGesture (whose
+    /// text menus show) refuses letters and digits with no Ctrl/Alt, e.g. group hotkeys; those get a
+    /// plain key match instead.
+    /// </summary>
+    public static InputGesture? ToKeyGesture(this VirtualKeyGesture? gesture)
+    {
+        if (gesture?.Key.GetData() is not { } data)
+            return null;
+
+        var modifiers = gesture.Modifiers;
+        var plainKey = (modifiers & (ModifierKeys.Control | ModifierKeys.Alt | ModifierKeys.Windows)) == 0
+                       && data.Key is >= Key.A and <= Key.Z or >= Key.D0 and <= Key.D9;
+        return plainKey
+            ? new PlainKeyGesture(data.Key, modifiers)
+            : new KeyGesture(data.Key, modifiers, gesture.GestureText);
+    }
+
+    private sealed class PlainKeyGesture(Key key, ModifierKeys modifiers) : InputGesture
+    {
+        public override bool Matches(object targetElement, InputEventArgs inputEventArgs)
+            => inputEventArgs is KeyEventArgs e
+               && (e.Key == Key.System ? e.SystemKey : e.Key) == key
+               && e.KeyboardDevice.Modifiers == modifiers;
+    }
 }

@@ -8,6 +8,14 @@ namespace Pro.CoreApplication.Document;
 /// </summary>
 public record DocumentPatch(Guid DocumentId, byte[] Data)
 {
+    public DocumentPatch(Guid DocumentId, byte[] Data, DocumentScope Scope, byte[]? CausalBaseVersionVector, Guid? CorrelationId)
+        : this(DocumentId, Data)
+    {
+        this.Scope = Scope;
+        this.CausalBaseVersionVector = CausalBaseVersionVector;
+        OperationId = CorrelationId;
+    }
+
     /// <summary>
     /// The operation the patch belongs to; PatchAsync gives a patch without one a new id.
     /// </summary>

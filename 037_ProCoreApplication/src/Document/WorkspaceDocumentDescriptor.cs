@@ -63,7 +63,7 @@ public sealed record WorkspaceIntrinsicDocumentDescriptor : WorkspaceDocumentDes
 public sealed record WorkspaceCollectionDocumentDescriptor(
    Guid DocumentId,
    DocumentType DocumentType,
-   string Path,
+   string LogicalPath,
    bool SharedMaterialized,
    bool DeviceLocalMaterialized
 ) : WorkspaceDocumentDescriptor(DocumentId, SharedMaterialized, DeviceLocalMaterialized);

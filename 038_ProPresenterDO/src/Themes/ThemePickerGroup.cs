@@ -12,5 +12,6 @@ public enum ThemePickerGroup
 	MultiTracksImport,
 	AudienceLook,
 	Messages,
-	NewPresentation
+	NewPresentation,
+	Libraries
 }

@@ -133,7 +133,9 @@ public enum ResourceType
 	[Description("status")]
 	Status,
 	[Description("help_stream_actions")]
-	HelpStreamActions
+	HelpStreamActions,
+	[Description("downgrade575")]
+	Downgrade575
 }
 
 /// <summary>

@@ -18,6 +18,11 @@ public static class StringExtensions
         return System.Net.Mail.MailAddress.TryCreate(trimmed, out var address) && address.Address == trimmed;
     }
 
+    /// <summary>Whether the text is an absolute http or https address.</summary>
+    public static bool IsValidWebUrl(this string? text)
+        => Uri.TryCreate(text?.Trim(), UriKind.Absolute, out var uri)
+           && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
+
     /// <summary>Ordinal comparison ignoring case; two nulls are equal.</summary>
     public static bool AreEqualIgnoreCase(this string? text, string? other)
         => string.Equals(text, other, StringComparison.OrdinalIgnoreCase);

@@ -54,12 +54,14 @@ public partial class AccountCenterVM
     private readonly ILogger _logger;
     private readonly ICurrentTimeOffset _currentTime;
     private readonly IMessageDialogService _messageDialogService;
+    private readonly IPaymentMethodUpdater _paymentMethodUpdater;
 
     public IReadOnlyReactiveProperty<ImageSource> Icon { get; }
     public IReadOnlyReactiveProperty<IWorkspace> ActiveWorkspace { get; }
     public IReadOnlyReactiveProperty<string> ListItemTitle { get; }
     public IReadOnlyReactiveProperty<string> ListItemSubscript { get; }
     public IReadOnlyReactiveProperty<bool> IsRegistered { get; }
+    public IReadOnlyReactiveProperty<bool> HasPaymentAlert { get; }
     [ObservableProperty]
     private bool _isPopUpOpen = false;
     public IReadOnlyReactiveProperty<bool> ShowSyncStatus { get; }
@@ -118,9 +120,11 @@ public partial class AccountCenterVM
         ILogger logger,
         ICurrentTimeOffset currentTime,
         IUserAvatarProvider userAvatarProvider,
-        IMessageDialogService messageDialogService)
+        IMessageDialogService messageDialogService,
+        IPaymentMethodUpdater paymentMethodUpdater)
     {
         _messageDialogService = messageDialogService;
+        _paymentMethodUpdater = paymentMethodUpdater;
         _cloudWorkspaceService = cloudWorkspaceService;
         _workspaceService = workspaceService;
         _hyperlinkService = hyperlinkService;
@@ -163,6 +167,11 @@ public partial class AccountCenterVM
             .ToReadOnlyReactivePropertySlim(scheduler, IsProPresenterRegistered(registrationStateProvider))
             .DisposeWith(_disposables);
 
+        HasPaymentAlert = registrationChanged
+            .Select(_ => registrationStateProvider.Registration.HasPaymentAlert)
+            .ToReadOnlyReactivePropertySlim(scheduler, registrationStateProvider.Registration.HasPaymentAlert)
+            .DisposeWith(_disposables);
+
         ShowSyncStatus = ActiveWorkspace
             .CombineLatest(
                 IsRegistered,
@@ -180,8 +189,8 @@ public partial class AccountCenterVM
         // (sync status, authentication) both reduce the same SyncViewState.
         IObservable<SyncViewState> viewState = Observable
             .Merge<Func<SyncViewState, SyncViewState>>(
-                cloudSyncStatus.Select(sync => (SyncViewState state) => ReduceSync(state, sync)),
-                whenAvailableWorkspacesChanged.Select(workspaces => (SyncViewState state) => ReduceAuthentication(state, workspaces)))
+                cloudSyncStatus.Select<ISyncStatus, Func<SyncViewState, SyncViewState>>(sync => (SyncViewState state) => ReduceSync(state, sync)),
+                whenAvailableWorkspacesChanged.Select<IAvailableWorkspaces, Func<SyncViewState, SyncViewState>>(workspaces => (SyncViewState state) => ReduceAuthentication(state, workspaces)))
             .Scan(
                 SyncViewState.Initial,
                 static (state, reduce) => reduce(state))
@@ -273,7 +282,7 @@ public partial class AccountCenterVM
             .DisposeWith(_disposables);
 
         MigrationPercent = viewState
-            .Select(state => state.Migration?.Percent ?? 0u)
+            .Select(state => (uint)(state.Migration?.Percent ?? 0u))
             .ToReadOnlyReactivePropertySlim(scheduler, 0u)
             .DisposeWith(_disposables);
 
@@ -782,6 +791,15 @@ public partial class AccountCenterVM
         // This is local midnight at the start of the next day, keeping the current UTC offset. A
         // daylight-saving change overnight is not taken into account.
         return new DateTimeOffset(currentTime.Date.AddDays(1), currentTime.Offset);
+    }
+
+    [RelayCommand]
+    private void UpdatePaymentMethod()
+    {
+        // The pop-up is closed before the payment update starts.
+        IsPopUpOpen = false;
+
+        _paymentMethodUpdater.UpdatePaymentMethod();
     }
 
     [RelayCommand]

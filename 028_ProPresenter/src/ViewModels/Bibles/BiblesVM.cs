@@ -1016,7 +1016,7 @@ namespace ProPresenter.ViewModels.Bibles
 		{
 			// Disabled while an install for the same bible is in progress, so a second click
 			// cannot start a duplicate.
-			return _bibleProvider.AvailableBibles.IsBibleAvailable(bible.TrackingAbbreviation) && !_bibleProvider.InstalledBibles.IsInstalling(bible);
+			return _bibleProvider.AvailableBibles.IsBibleAvailable(bible.TrackingAbbreviation, requireActive: true) && !_bibleProvider.InstalledBibles.IsInstalling(bible);
 		}
 
 		private void OnUninstallPurchasedBible(AvailablePurchasedBible bible)

@@ -85,11 +85,11 @@ namespace ProPresenter.ViewModels.Editor
         {
             get
             {
-                if (EditMode == EditMode.Theme)
+                if (EditMode == EditMode.Template)
                 {
-                    // In theme mode the build-from choice depends only on the reveal type, not on
+                    // In template mode the build-from choice depends only on the reveal type, not on
                     // child builds.
-                    return Delivery == RevealType.LetterFadeIn;
+                    return Delivery == RevealType.Bullet;
                 }
                 return SelectedElement is ClosedBezierPath child && child.ChildBuilds.Any();
             }
@@ -181,15 +181,15 @@ namespace ProPresenter.ViewModels.Editor
 
         public RevealType Delivery
         {
-            get => SelectedElement?.RevealType ?? RevealType.FadeIn;
+            get => SelectedElement?.RevealType ?? RevealType.None;
             private set
             {
                 var shouldRemoveTextScrolling = false;
                 var shouldRemoveFills = false;
-                // FadeIn skips both prompts, so text scrolling and gradient fills are kept; any
+                // None (all at once) skips both prompts, so text scrolling and gradient fills are kept; any
                 // other reveal type asks first, and declining either prompt cancels the whole
                 // change before anything is committed.
-                if (value != RevealType.FadeIn)
+                if (value != RevealType.None)
                 {
                     /* Text drawing and text scrolling don't currently mix.  Text scrolling scrolls the entire thing as a single unit,
                      * revealing the text takes place programmatically.*/
@@ -603,9 +603,9 @@ namespace ProPresenter.ViewModels.Editor
 
         private void UpdateStartMode()
         {
-            // In text design and text animation modes, WithPreviousBuild is replaced by OnCue on
+            // In presentation and RALVAVIA template modes, WithPreviousBuild is replaced by OnCue on
             // the selected builds.
-            SelectedBuilds.Where(b => b.Start == StartMode.WithPrevious && (EditMode is EditMode.TextDesign or EditMode.TextAnimation)).ForEach(b => b.Start = StartMode.OnClick);
+            SelectedBuilds.Where(b => b.Start == StartMode.WithPrevious && (EditMode is EditMode.Presentation or EditMode.RALVAVIATemplate)).ForEach(b => b.Start = StartMode.OnClick);
         }
 
         private void OnChangeThemeRevealFromIndexCommand(int index)

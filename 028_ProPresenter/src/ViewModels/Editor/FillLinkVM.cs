@@ -156,9 +156,9 @@ public class FillLinkVM : NotifyPropertyChangedBase, IFillLinkVM
 	{
 		LinkedFillType.ChordChart => new ChordChartLinkedObject(),
 		LinkedFillType.Element => new ElementLinkedFillObject(),
-		LinkedFillType.OutputScreen => new OutputScreenLinkedObject(OutputVault.AudienceScreenArrangementCollection?.FirstOrDefault()),
+		LinkedFillType.PreviewScreen => new OutputScreenLinkedObject(OutputVault.AudienceScreenArrangementCollection?.FirstOrDefault()),
 		LinkedFillType.PCOLive => new PCOLiveLinkedObject(),
-		LinkedFillType.SlideImage => new SlideImageLinkedObject(),
+		LinkedFillType.SlidePreview => new SlideImageLinkedObject(),
 		LinkedFillType.GroupColor => new GroupColorLinkedObject(),
 		LinkedFillType.SlideLabelColor => new SlideLabelColorLinkedObject(),
 		LinkedFillType.CaptureStatusColor => new CaptureStatusColorLinkedObject(),

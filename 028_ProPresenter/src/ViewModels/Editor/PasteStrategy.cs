@@ -75,14 +75,14 @@ public class PasteStrategy(IClipboardProvider clipboardProvider, IProPresenterDO
         {
             case EditMode.Stage:
                 return true; // Always paste into stage layout
-            case EditMode.Graphics:
-            case EditMode.Custom:
-            case EditMode.Background:
-            case EditMode.MediaCapture:
+            case EditMode.Presentation:
+            case EditMode.Mask:
+            case EditMode.Prop:
+            case EditMode.Template:
                 return !IsRALVAVIALinked(path.TextLink.LinkedObject);    // Not a cclis linked object? Let's paste it in
             // In marker colour mode an element is accepted only when neither its text link nor its
             // fill link is enabled.
-            case EditMode.PlaybackMarkerColor:
+            case EditMode.RALVAVIATemplate:
                 return !path.TextLink.IsEnabled && !path.FillLink.IsEnabled;
 
             default:

@@ -29,13 +29,13 @@ public class PlaybackMarkerColorFillLinkVM : NotifyPropertyChangedBase, IPlaybac
     {
         // With no linked object the getters show Timer, Identifier and an empty name, which are
         // the same defaults new links get.
-        get => LinkedObject?.MarkerIdentifier.Destination ?? PlaybackMarkerIdentifierDestination.Timer;
+        get => LinkedObject?.MarkerIdentifier.Destination ?? PlaybackMarkerIdentifierDestination.Presentation;
         set => OnPlaybackMarkerIdentifierDestinationChanged(value);
     }
     
     public PlaybackMarkerIdentifierType PlaybackMarkerIdentifierType
     {
-        get => LinkedObject?.MarkerIdentifier.Type ?? PlaybackMarkerIdentifierType.Identifier;
+        get => LinkedObject?.MarkerIdentifier.Type ?? PlaybackMarkerIdentifierType.Next;
         set => OnPlaybackMarkerIdentifierTypeChanged(value);
     }
     
@@ -49,7 +49,7 @@ public class PlaybackMarkerColorFillLinkVM : NotifyPropertyChangedBase, IPlaybac
     {
         // These members satisfy the interface only: reads return fixed values and writes are
         // ignored.
-        get => PlaybackMarkerTextType.Default;
+        get => PlaybackMarkerTextType.Name;
         set
         {
         }
@@ -96,14 +96,14 @@ public class PlaybackMarkerColorFillLinkVM : NotifyPropertyChangedBase, IPlaybac
         // An existing link keeps its type and name and takes the new destination; an unlinked path
         // gets a fresh identifier with defaults besides this value.
         OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(value, m.Type, m.Name),
-            new PlaybackMarkerIdentifier(value, PlaybackMarkerIdentifierType.Identifier, string.Empty));
+            new PlaybackMarkerIdentifier(value, PlaybackMarkerIdentifierType.Next, string.Empty));
         OnPropertyChanged(nameof(PlaybackMarkerIdentifierDestination));
     }
 
     private void OnPlaybackMarkerIdentifierTypeChanged(PlaybackMarkerIdentifierType value)
     {
         OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(m.Destination, value, m.Name),
-            new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Timer, value, string.Empty));
+            new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Presentation, value, string.Empty));
         OnPropertyChanged(nameof(PlaybackMarkerIdentifierType));
     }
 
@@ -112,7 +112,7 @@ public class PlaybackMarkerColorFillLinkVM : NotifyPropertyChangedBase, IPlaybac
         // Setting a name also switches the identifier type to Name, since the name is only used in
         // that mode.
         OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(m.Destination, PlaybackMarkerIdentifierType.Name, value),
-            new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Timer, PlaybackMarkerIdentifierType.Name, value));
+            new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Presentation, PlaybackMarkerIdentifierType.Name, value));
         OnPropertyChanged(nameof(PlaybackMarkerIdentifierName));
     }
 

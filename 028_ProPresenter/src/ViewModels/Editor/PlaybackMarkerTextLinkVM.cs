@@ -35,7 +35,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
 
     public PlaybackMarkerIdentifierDestination PlaybackMarkerIdentifierDestination
     {
-        get => LinkedObject?.MarkerIdentifier.Destination ?? PlaybackMarkerIdentifierDestination.Index;
+        get => LinkedObject?.MarkerIdentifier.Destination ?? PlaybackMarkerIdentifierDestination.Presentation;
         set => OnPlaybackMarkerIdentifierDestinationChanged(value);
     }
 
@@ -142,7 +142,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
 
     private void OnPlaybackMarkerIdentifierTypeChanged(PlaybackMarkerIdentifierType value)
     {
-        OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(m.Destination, value, m.Name), new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Index, value, ""));
+        OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(m.Destination, value, m.Name), new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Presentation, value, ""));
 
         OnPropertyChanged(nameof(PlaybackMarkerIdentifierType));
     }
@@ -151,7 +151,7 @@ public class PlaybackMarkerTextLinkVM : NotifyPropertyChangedBase, IPlaybackMark
     {
         // Setting a name also forces the identifier type to Name, so the name takes effect without
         // a separate type change.
-        OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(m.Destination, PlaybackMarkerIdentifierType.Name, value), new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Index, PlaybackMarkerIdentifierType.Name, value));
+        OnPlaybackMarkerIdentifierChanged(m => new PlaybackMarkerIdentifier(m.Destination, PlaybackMarkerIdentifierType.Name, value), new PlaybackMarkerIdentifier(PlaybackMarkerIdentifierDestination.Presentation, PlaybackMarkerIdentifierType.Name, value));
 
         OnPropertyChanged(nameof(PlaybackMarkerIdentifierName));
     }

@@ -26,7 +26,7 @@ public class PlaylistItemTextLinkVM : NotifyPropertyChangedBase, IPlaylistItemTe
 
     public PlaylistItemSource PlaylistItemSource
     {
-        get => PlaylistItemLinkedObject?.PlaylistItemSource ?? PlaylistItemSource.CurrentItem;
+        get => PlaylistItemLinkedObject?.PlaylistItemSource ?? PlaylistItemSource.Current;
         // Both fields are written together, the unchanged one taken from the first selected link,
         // so after any edit every selected link matches the first on both settings.
         set

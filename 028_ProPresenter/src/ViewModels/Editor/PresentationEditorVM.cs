@@ -199,15 +199,15 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
         );
 
     public override ICommand BreakTextToNewSlideCommand =>
-        new RelayCommand(OnBreakTextToNewSlideCommand, () => EditMode == EditMode.Light);
+        new RelayCommand(OnBreakTextToNewSlideCommand, () => EditMode == EditMode.Presentation);
 
     public override ICommand BreakTextToNextSlideCommand =>
-        new RelayCommand(OnBreakTextToNextSlideCommand, () => EditMode == EditMode.Light);
+        new RelayCommand(OnBreakTextToNextSlideCommand, () => EditMode == EditMode.Presentation);
 
     public ICommand<TemplateSlide> ApplyTemplateToSelectedSlidesCommand =>
         new RelayCommand<TemplateSlide>(
             ApplyTemplateToSelectedSlidesCommandExecuted,
-            (t) => EditMode == EditMode.Light && SelectedSlides.Any() && t is not null
+            (t) => EditMode == EditMode.Presentation && SelectedSlides.Any() && t is not null
         );
 
     public override ICommand<TemplateSlide> SelectTemplateCommand => ApplyTemplateToSelectedSlidesCommand;
@@ -301,7 +301,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
 
     private void HandleSettingsUpdated(IMessage message)
     {
-        if (message is ThemePickerSettingsUpdatedMessage m && m.Model.ContextualGroup is ThemePickerGroup.Media)
+        if (message is ThemePickerSettingsUpdatedMessage m && m.Model.ContextualGroup is ThemePickerGroup.Presentation)
         {
             _applyTemplateMediaAction = m.Model.MediaActionEnabled;
         }
@@ -331,7 +331,7 @@ public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
             var cue = GetCueFromSlide(newValue);
             if (cue is not null)
             {
-                if (EditMode == EditMode.StageLayout)
+                if (EditMode == EditMode.Stage)
                 {
                     StageLayoutInspectorVM.SlideCue = cue;
                 }

@@ -116,7 +116,7 @@ namespace ProPresenter.ViewModels.Editor
 		/// </summary>
 		public bool ShowShadow => ShowFullInspector && EditMode != EditMode.Mask;
 
-		public bool ShowFeatheringOption => ShowFullInspector && EditMode != EditMode.Lyrics;
+		public bool ShowFeatheringOption => ShowFullInspector && EditMode != EditMode.RALVAVIATemplate;
 
 		public bool ShowVisibility => ShowFullInspector && EditMode != EditMode.Mask;
 
@@ -680,10 +680,10 @@ namespace ProPresenter.ViewModels.Editor
 		{
 			get
 			{
-				// Background effects are hidden in the mask, video, lyrics and text modes.
-				if (EditMode != EditMode.Mask && EditMode != EditMode.Video && EditMode != EditMode.Lyrics)
+				// Background effects are hidden in the mask, prop, RALVAVIA template and stage modes.
+				if (EditMode != EditMode.Mask && EditMode != EditMode.Prop && EditMode != EditMode.RALVAVIATemplate)
 				{
-					return EditMode != EditMode.Text;
+					return EditMode != EditMode.Stage;
 				}
 				return false;
 			}
@@ -945,7 +945,7 @@ namespace ProPresenter.ViewModels.Editor
 		/// </summary>
 		private void OnUpdateFillCommand(FillType fillType)
 		{
-			if (fillType == FillType.File)
+			if (fillType == FillType.Media)
 			{
 				SetMediaFill();
 			}
@@ -960,7 +960,7 @@ namespace ProPresenter.ViewModels.Editor
 			SelectedSlide.ThrowWhenNull("SelectedSlide");
 			// When a file fill already exists, the picker opens with a clone of its media.
 			// Otherwise it starts empty.
-			MediaBase? media = ((FillType == FillType.File) ? Fill.Media.Clone() as MediaBase : null);
+			MediaBase? media = ((FillType == FillType.Media) ? Fill.Media.Clone() as MediaBase : null);
 			if (media != null)
 			{
 				// handleMedia runs only if the provider returns a non-null media.
@@ -990,7 +990,7 @@ namespace ProPresenter.ViewModels.Editor
 			}
 			// The FillType change and the media swap are recorded as one undo step.
 			UndoStack?.BeginCommit(UndoActionTypes.ElementMediaFillMedia.ToAction());
-			FillType = FillType.File;
+			FillType = FillType.Media;
 			List<ITrackedMedia> mediaToAdd = new List<ITrackedMedia>();
 			List<ITrackedMedia> mediaToRemove = new List<ITrackedMedia>();
 			IEnumerable<IFilledElement> filledElements = SelectedElements.OfType<IFilledElement>();

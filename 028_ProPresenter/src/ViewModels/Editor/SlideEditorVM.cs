@@ -140,7 +140,7 @@ namespace ProPresenter.ViewModels.Editor
 
             this.PasteStrategy.EditMode = EditMode;
 
-            var fillMediaProvider = new FillMediaProvider(new FillMediaValidator(), importProcessFactory, FactoryProvider.MediaFactory, () => EditMode == EditMode.Overlay ? FileFilters.ImageOnlyFilter : FileFilters.VisualFilter(StickersEnabled), () => MediaRoot);
+            var fillMediaProvider = new FillMediaProvider(new FillMediaValidator(), importProcessFactory, FactoryProvider.MediaFactory, () => EditMode == EditMode.Mask ? FileFilters.ImageOnlyFilter : FileFilters.VisualFilter(StickersEnabled), () => MediaRoot);
             SlideInspectorVM = new SlideInspectorVM(fillMediaProvider, overlayVMFactory, app, import, processHelper, fileSystem, advanced, importProcessFactory, factoryProvider, transitionDescriptions);
 
             StageLayoutInspectorVM = new StageLayoutInspectorVM();
@@ -515,7 +515,7 @@ namespace ProPresenter.ViewModels.Editor
                 OnPropertyChanged(nameof(ShowFullAddMenu));
                 OnPropertyChanged(nameof(ShowCheckerboard));
 
-                if (n != EditMode.Slide)
+                if (n != EditMode.Presentation)
                     IsLiveEditEnabled = false;
             });
         }
@@ -574,7 +574,7 @@ namespace ProPresenter.ViewModels.Editor
 
         public Color SecondaryBackground => UseSecondaryBackground ? SecondaryBackgroundColor : TertiaryBackgroundColor;
 
-        public bool ShowFullAddMenu => EditMode != EditMode.Overlay;
+        public bool ShowFullAddMenu => EditMode != EditMode.Mask;
 
         public bool IsLocked => SelectedCanvasElements.Any(e => e.IsLocked);
 
@@ -675,9 +675,9 @@ namespace ProPresenter.ViewModels.Editor
             private set => SetValue(ref _isNotesInspectorVisible, value);
         }
 
-        public bool CanShowSlideNotes => EditMode == EditMode.Slide;
+        public bool CanShowSlideNotes => EditMode == EditMode.Presentation;
 
-        public bool CanShowLiveEdit => EditMode == EditMode.Slide;
+        public bool CanShowLiveEdit => EditMode == EditMode.Presentation;
 
         public bool IsLiveEditEnabled
         {
@@ -690,9 +690,9 @@ namespace ProPresenter.ViewModels.Editor
 
         private bool IsTextTabVisible => SelectedCanvasElements.OfType<ClosedBezierPath>().Any();
 
-        public bool IsTemplateEditMode => EditMode is EditMode.Template or EditMode.LayoutMessage or EditMode.Overlay or EditMode.Layout;
+        public bool IsTemplateEditMode => EditMode is EditMode.Template or EditMode.RALVAVIATemplate or EditMode.Mask or EditMode.Prop;
 
-        public bool IsSlideEditMode => EditMode is EditMode.Slide or EditMode.Message;
+        public bool IsSlideEditMode => EditMode is EditMode.Presentation or EditMode.Stage;
 
         public bool IsCustomZoomInput
         {
@@ -714,20 +714,20 @@ namespace ProPresenter.ViewModels.Editor
                 {
                     switch (EditMode)
                     {
-                        case EditMode.Message:
+                        case EditMode.Stage:
                             result |= InspectorTab.Message;
                             break;
-                        case EditMode.Layout:
+                        case EditMode.Prop:
                             result |= InspectorTab.Prop;
                             break;
-                        case EditMode.Overlay:
+                        case EditMode.Mask:
                             result |= InspectorTab.Layout;
                             break;
                         case EditMode.Template:
-                        case EditMode.LayoutMessage:
+                        case EditMode.RALVAVIATemplate:
                             result |= InspectorTab.Element;
                             break;
-                        case EditMode.Slide:
+                        case EditMode.Presentation:
                             result |= InspectorTab.Document | InspectorTab.Timeline;
                             break;
                     }
@@ -738,8 +738,8 @@ namespace ProPresenter.ViewModels.Editor
 
                 // In Slide mode, Build appears only when every selected element is a BezierPath
                 // (AllOf), while the template modes need just one.
-                if (EditMode == EditMode.Slide && SelectedCanvasElements.AllOf<BezierPath>() ||
-                   (EditMode == EditMode.Template || EditMode == EditMode.LayoutMessage || EditMode == EditMode.Layout) && SelectedCanvasElements.AnyOf<BezierPath>())
+                if (EditMode == EditMode.Presentation && SelectedCanvasElements.AllOf<BezierPath>() ||
+                   (EditMode == EditMode.Template || EditMode == EditMode.RALVAVIATemplate || EditMode == EditMode.Prop) && SelectedCanvasElements.AnyOf<BezierPath>())
                     result |= InspectorTab.Build;
 
                 return result;
@@ -780,10 +780,10 @@ namespace ProPresenter.ViewModels.Editor
 
                 var selectedTab = EditMode switch
                 {
-                    EditMode.Message => hasSelectedElements ? SelectedShapeTab : InspectorTab.Message,
-                    EditMode.Layout => hasSelectedElements ? SelectedShapeTab : _selectedPropTab,
-                    EditMode.Overlay => hasSelectedElements ? SelectedShapeTab : InspectorTab.Layout,
-                    EditMode.Template or EditMode.LayoutMessage => hasSelectedElements ? SelectedShapeTab : _selectedTemplateTab,
+                    EditMode.Stage => hasSelectedElements ? SelectedShapeTab : InspectorTab.Message,
+                    EditMode.Prop => hasSelectedElements ? SelectedShapeTab : _selectedPropTab,
+                    EditMode.Mask => hasSelectedElements ? SelectedShapeTab : InspectorTab.Layout,
+                    EditMode.Template or EditMode.RALVAVIATemplate => hasSelectedElements ? SelectedShapeTab : _selectedTemplateTab,
                     _ => hasSelectedElements ? SelectedShapeTab : SelectedDocumentTab
                 };
 
@@ -1076,8 +1076,8 @@ namespace ProPresenter.ViewModels.Editor
 
             PlaceElement(newShape);
 
-            // In Overlay mode, a solid fill on a new closed shape is forced to black.
-            if (newShape.PathType == BezierPathType.Closed && EditMode == EditMode.Overlay)
+            // In Mask mode, a solid fill on a new closed shape is forced to black.
+            if (newShape.PathType == BezierPathType.Closed && EditMode == EditMode.Mask)
             {
                 if (newShape is ClosedBezierPath cbp && cbp.Fill.Type == ProPresenter.DO.Slide.Custom.Elements.Fills.FillType.Solid)
                     ((SolidColorFill)cbp.Fill).Color = Colors.Black;
@@ -1122,7 +1122,7 @@ namespace ProPresenter.ViewModels.Editor
 
             var dialog = new OpenFileDialog
             {
-                Filter = EditMode == EditMode.Overlay
+                Filter = EditMode == EditMode.Mask
                     ? FileFilters.ImageOnlyFilter
                     : FileFilters.VisualFilter(StickersEnabled)
             };

@@ -27,10 +27,10 @@ namespace ProPresenter.ViewModels.Editor {
         private SlideTextLinkedObject? SlideTextLinkedObject => TextLinks.FirstOrDefault()?.LinkedObject as SlideTextLinkedObject;
         private UndoStack? UndoStack => SlideTextLinkedObject?.UndoStack;
 
-        public SlideTargetSourceMode SlideTargetSourceMode => SlideTextLinkedObject?.TargetSourceMode ?? SlideTargetSourceMode.DisplaySlide;
+        public SlideTargetSourceMode SlideTargetSourceMode => SlideTextLinkedObject?.TargetSourceMode ?? SlideTargetSourceMode.Current;
 
         public SlideTextSourceMode SlideTextSourceMode {
-            get => SlideTextLinkedObject?.TextSourceMode ?? SlideTextSourceMode.AllSlides;
+            get => SlideTextLinkedObject?.TextSourceMode ?? SlideTextSourceMode.TextOnly;
             // Each setter passes on the other two current values, read from the first path, so one
             // edit also copies those values to every selected path.
             set => UpdateSlideTextLinks(value, PreserveNotesFormat, ElementMatchPattern, UndoActionTypes.LinkSlideText);

@@ -117,13 +117,13 @@ namespace ProPresenter.ViewModels.Editor
 		}
 
 		/// <summary>
-		/// Style mode resolves media against the theme's asset folder, and preview mode uses the
+		/// Template mode resolves media against the theme's asset folder, and RALVAVIA template mode uses the
 		/// base root. Any other edit mode throws.
 		/// </summary>
 		protected override string? MediaRoot => EditMode switch
 		{
-			EditMode.Style => Theme?.GetAssetPath(),
-			EditMode.Preview => base.MediaRoot,
+			EditMode.Template => Theme?.GetAssetPath(),
+			EditMode.RALVAVIATemplate => base.MediaRoot,
 			_ => throw new NotSupportedException()
 		};
 
@@ -172,7 +172,7 @@ namespace ProPresenter.ViewModels.Editor
 
 		public override System.Windows.Input.ICommand DuplicateCommand => new RelayCommand(OnDuplicateCommand, () => Theme is not null && SelectedSlides.Any());
 
-		public override ICommand<TemplateSlide> AddCommand => new RelayCommand<TemplateSlide>(OnAddCommand, t => Theme is not null && EditMode != EditMode.Preview);
+		public override ICommand<TemplateSlide> AddCommand => new RelayCommand<TemplateSlide>(OnAddCommand, t => Theme is not null && EditMode != EditMode.RALVAVIATemplate);
 
 		public override System.Windows.Input.ICommand DeleteCommand => new RelayCommand(OnDeleteCommand, IsRemovable);
 
@@ -277,7 +277,7 @@ namespace ProPresenter.ViewModels.Editor
 
 		protected override void OnDeleteElementsCommand(IEnumerable<SlideElementBase> elements)
 		{
-			if (EditMode == EditMode.Preview)
+			if (EditMode == EditMode.RALVAVIATemplate)
 			{
 				var slide = SelectedSlide;
 				if (slide?.Elements.Except(elements).OfType<ClosedBezierPath>().Any(e =>
@@ -451,7 +451,7 @@ namespace ProPresenter.ViewModels.Editor
 		{
 			// Deletion needs at least two slides, so the theme always keeps one template. Deletion
 			// is also blocked in preview mode.
-			return Theme is not null && EditMode != EditMode.Preview && SelectedSlides.Any() && Slides.Count() > 1;
+			return Theme is not null && EditMode != EditMode.RALVAVIATemplate && SelectedSlides.Any() && Slides.Count() > 1;
 		}
 
 		private TemplateSlide? GetTemplateFromSlide(CustomSlide? slide)

@@ -62,7 +62,7 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
         {
             // With nothing selected, or while bounds are being modified, this shows the
             // document-wide run settings rather than the settings at the caret.
-            if (_selectedElements.Count == 0 || EditMode == EditMode.TextBoundsModifier)
+            if (_selectedElements.Count == 0 || EditMode == EditMode.RALVAVIATemplate)
                 return FirstElement?.Text.Attributes.RunSettings ?? new RunSettings();
 
             // The caret's settings come first while editing. If there is no edit textbox, this
@@ -290,7 +290,7 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
         {
             // Edits are limited to the selected ranges only while text is being edited and bounds
             // are not being modified. Otherwise every paragraph of each document is changed.
-            if (EditMode != EditMode.TextBoundsModifier && editModeActive)
+            if (EditMode != EditMode.RALVAVIATemplate && editModeActive)
             {
                 var rangeSelectionType = SelectionRanges.GetRangeSelectionType(document);
                 // The paragraph's own settings and the settings of its first run are passed
@@ -310,7 +310,7 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
         UndoStack?.BeginCommit(parameters.UndoActionType.ToAction());
         foreach (var document in GetActiveDocuments(out var editModeActive))
         {
-            if (EditMode != EditMode.TextBoundsModifier && editModeActive)
+            if (EditMode != EditMode.RALVAVIATemplate && editModeActive)
             {
                 // With only a caret and no selected span, the change goes to the active run
                 // settings instead of any existing run. It is marked as Object rather than

@@ -43,7 +43,6 @@ using System.Reactive.Concurrency;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using ProRD = ProPresenter.DO.Resources;
 
 namespace ProPresenter.ViewModels.Library {
     public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, ISizeableTarget {

@@ -340,7 +340,7 @@ namespace ProPresenter.ViewModels.Library
 
 		private void HookupPropertyChanges()
 		{
-			LinkProperties(nameof(ShowHoW), nameof(ShowPCOPlaylistAddMenu));
+			LinkProperties(nameof(_general.ShowHoW), nameof(ShowPCOPlaylistAddMenu));
 			LinkProperties(nameof(Presentation), nameof(IsPresentationAvailable));
 
 			_general.PropertyChanged += RaiseLinkedValues;

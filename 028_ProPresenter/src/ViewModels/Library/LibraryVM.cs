@@ -213,7 +213,7 @@ namespace ProPresenter.ViewModels.Library
             {
                 // Count() walks the whole filtered view, so each read of this property enumerates
                 // every visible cue.
-                int count = this.CueCollectionView.Count();
+                int count = this.CueCollectionView.Cast<object>().Count();
                 // A count of exactly 1 picks the singular label. Any other count, including 0,
                 // picks the plural label.
                 string itemsText =_localization.Get(count == 1 ? "LIBRARY_PLAYLIST_ITEMS_COUNT_SINGULAR_label" : "LIBRARY_PLAYLIST_ITEMS_COUNT_PLURAL_label");

@@ -256,7 +256,7 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		};
 		MacroMediaActionRepositoryProvider mediaActionRepositoryProvider = new MacroMediaActionRepositoryProvider();
 		MacroActionRepositoryProvider actionRepositoryProvider = new MacroActionRepositoryProvider();
-		_dropOperation = new ActionDropOperation(new MediaActionHandler(mediaActionRepositoryProvider), new PlaylistActionHandler(actionRepositoryProvider), new ActionHandler(actionRepositoryProvider), app, importProcessFactory, factoryProvider.MediaFactory, transitionDescriptions, fileFilterProvider, flagService, hlsStreamWindowProvider);
+		_dropOperation = new ActionDropOperation(new MediaActionHandler(mediaActionRepositoryProvider, null), new PlaylistActionHandler(actionRepositoryProvider), new ActionHandler(actionRepositoryProvider), app, importProcessFactory, factoryProvider.MediaFactory, transitionDescriptions, fileFilterProvider, flagService, hlsStreamWindowProvider);
 		LinkProperties("TriggerOnStartup", "TriggerOnStartup");
 		LinkProperties("Name", "Name");
 		((ImmutableObservableCollection<ProPresenterMacro>)(object)MacroGroup).PropertyChanged += base.RaiseLinkedValues;

@@ -422,7 +422,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 				if (fileDialog.ShowDialog() == true) {
 					var playlist = _playlists.GetTargetPlaylist(PlaylistVM.ActivePlaylist as VisualPlaylist);
 					try {
-						playlist?.InsertFiles(fileDialog.FileNames.Select(f => (RelativePath) f), Settings.ManageMediaAutomatically, true);
+						playlist?.InsertFiles(fileDialog.FileNames.Select(f => (RelativePath) f), ProPresenter.DO.Settings.Advanced.Settings.ManageMediaAutomatically, true);
 					}
 					catch (Exception e) {
 						Log.Error("Error Adding Files in Media Bin: {0}", e);

@@ -10,19 +10,34 @@ using Pro.CoreApplication.Media.V2;
 using Pro.Localization.Services;
 using Pro.UI.DialogService;
 
-public sealed class MediaNotMovedToTrashNotice(
-    IMediaServiceV2 mediaService,
-    IMessageDialogService messageDialogService,
-    ILocalization localization,
-    IUiDispatcher dispatcher,
-    IErrorReporter errorReporter) : IDisposable
+public sealed class MediaNotMovedToTrashNotice : IDisposable
 {
     public const int ListedPaths = 10;
+
+    private readonly IMessageDialogService messageDialogService;
+    private readonly ILocalization localization;
+    private readonly IUiDispatcher dispatcher;
+    private readonly IErrorReporter errorReporter;
 
     /// <summary>
     /// Notices start when the instance is constructed and stop on Dispose.
     /// </summary>
-    private readonly IDisposable _subscription = mediaService.WhenMediaNotMovedToTrash.Subscribe(Show);
+    private readonly IDisposable _subscription;
+
+    public MediaNotMovedToTrashNotice(
+        IMediaServiceV2 mediaService,
+        IMessageDialogService messageDialogService,
+        ILocalization localization,
+        IUiDispatcher dispatcher,
+        IErrorReporter errorReporter)
+    {
+        this.messageDialogService = messageDialogService;
+        this.localization = localization;
+        this.dispatcher = dispatcher;
+        this.errorReporter = errorReporter;
+        // A field initializer cannot name the instance method Show, so the subscription starts here.
+        _subscription = mediaService.WhenMediaNotMovedToTrash.Subscribe(Show);
+    }
 
     public void Dispose()
     {

@@ -121,7 +121,7 @@ public partial class SettingsVM : ObservableObject, ISettingsVM
 		// Some sections share a view model: GoPro opens Registration, Control opens Integrations,
 		// and Remote opens the Resi child of Integrations. Unknown values fall back to
 		// Registration, and a missing item yields null.
-		var item = page switch
+		ISettingsItemVM? item = page switch
 		{
 			SettingsPage.Updates => Items.OfType<IUpdatesSettingsVM>().FirstOrDefault(),
 			SettingsPage.Registration => Items.OfType<IRegistrationMainPageVM>().FirstOrDefault(),

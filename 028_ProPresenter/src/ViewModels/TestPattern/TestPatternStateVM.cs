@@ -35,7 +35,7 @@ namespace ProPresenter.ViewModels.TestPattern
 
 		public DisplayLocation DisplayLocation
 		{
-			get => _state?.DisplayLocation ?? DisplayLocation.All;
+			get => _state?.DisplayLocation ?? DisplayLocation.AllScreens;
 			set
 			{
 				if (_state is not null)
@@ -85,10 +85,10 @@ namespace ProPresenter.ViewModels.TestPattern
 			{
 				LogoType v = _state?.LogoType ?? LogoType.None;
 				// The logo bounce pattern cannot run without a logo, so a stored None is shown as
-				// Default there; the stored value itself is left unchanged.
+				// Propresenter there; the stored value itself is left unchanged.
 				if (v == LogoType.None && !CanDeselectLogo)
 				{
-					return LogoType.Default;
+					return LogoType.Propresenter;
 				}
 
 				return v;
@@ -142,13 +142,13 @@ namespace ProPresenter.ViewModels.TestPattern
 					return true;
 				}
 
-				// Any location outside the three named ones, including All, checks every
+				// Any location outside the three named ones, including AllScreens, checks every
 				// arrangement screen.
 				return DisplayLocation switch
 				{
-					DisplayLocation.Audience => AudienceScreens.Any(s => s.IsEnabled),
-					DisplayLocation.Stage => StageScreens.Any(s => s.IsEnabled),
-					DisplayLocation.ChosenScreen => TargetScreen?.IsEnabled ?? false,
+					DisplayLocation.AudienceScreens => AudienceScreens.Any(s => s.IsEnabled),
+					DisplayLocation.StageScreens => StageScreens.Any(s => s.IsEnabled),
+					DisplayLocation.SpecificScreen => TargetScreen?.IsEnabled ?? false,
 					_ => AllScreens.Any(s => s.IsEnabled),
 				};
 			}
@@ -159,11 +159,11 @@ namespace ProPresenter.ViewModels.TestPattern
 		public IRelayCommand HidePatternCommand => _testPatternService.HidePatternCommand;
 
 		/// <summary>
-		/// ChosenScreen is excluded because it needs a screen ID; SelectScreenCommand sets that
+		/// SpecificScreen is excluded because it needs a screen ID; SelectScreenCommand sets that
 		/// location instead.
 		/// </summary>
 		public ICommand<DisplayLocation> SelectDisplayLocationCommand => new Pro.UI.Components.RelayCommand<DisplayLocation>(
-			SelectDisplayLocationCommandExecuted, d => d != DisplayLocation.ChosenScreen);
+			SelectDisplayLocationCommandExecuted, d => d != DisplayLocation.SpecificScreen);
 
 		public ICommand<ScreenArrangementBase> SelectScreenCommand => new Pro.UI.Components.RelayCommand<ScreenArrangementBase>(
 			SelectScreenCommandExecuted, s => s is not null);
@@ -173,7 +173,7 @@ namespace ProPresenter.ViewModels.TestPattern
 
 		public ICommand<RelativePath> SelectCustomLogoCommand => new Pro.UI.Components.RelayCommand<RelativePath>(
 			SelectCustomLogoCommandExecute,
-			r => r != null && !r.IsEmpty && LogoType != LogoType.Custom);
+			r => r != null && !r.IsEmpty && LogoType != LogoType.User);
 
 		public TestPatternStateVM(ITestPatternService testPatternService, IOutputService outputService,
 			IFileSelectorService fileSelector, IFileFilterProvider fileFilterProvider, IFlagService flagService)
@@ -190,13 +190,13 @@ namespace ProPresenter.ViewModels.TestPattern
 				nameof(TargetScreen),
 				nameof(CanShowOnSelectedScreens)
 			});
-			LinkProperties(nameof(ITestPatternService.ShowPattern), nameof(IsPatternShowing));
+			LinkProperties(nameof(ITestPatternState.ShowPattern), nameof(IsPatternShowing));
 			LinkProperties(nameof(IdentifyScreens), nameof(IdentifyScreens));
 			LinkProperties(nameof(LogoType), nameof(LogoType));
 			LinkProperties(nameof(UserLogoLocation), nameof(UserLogoLocation));
 			// A pattern change can flip CanDeselectLogo, which in turn changes the value LogoType
 			// reports.
-			LinkProperties(nameof(ITestPatternService.Pattern), new[]
+			LinkProperties(nameof(ITestPatternState.Pattern), new[]
 			{
 				nameof(CanDeselectLogo),
 				"LogoType"
@@ -245,9 +245,9 @@ namespace ProPresenter.ViewModels.TestPattern
 
 		private void SelectScreenCommandExecuted(ScreenArrangementBase screen)
 		{
-			// Location is set before the screen ID, so listeners see ChosenScreen as soon as
+			// Location is set before the screen ID, so listeners see SpecificScreen as soon as
 			// TargetScreen can resolve.
-			DisplayLocation = DisplayLocation.ChosenScreen;
+			DisplayLocation = DisplayLocation.SpecificScreen;
 			SpecificScreen = screen.ID;
 		}
 
@@ -290,7 +290,7 @@ namespace ProPresenter.ViewModels.TestPattern
 		private void MoveSelectionOffDisabledScreen()
 		{
 #pragma warning disable CS0612 // Type or member is obsolete
-			if (!_flagService.IsFlagEnabled(Flag.LimitShowTestPatternToEnabledScreens) || DisplayLocation != DisplayLocation.ChosenScreen)
+			if (!_flagService.IsFlagEnabled(Flag.LimitShowTestPatternToEnabledScreens) || DisplayLocation != DisplayLocation.SpecificScreen)
 #pragma warning restore CS0612 // Type or member is obsolete
 			{
 				return;
@@ -315,16 +315,16 @@ namespace ProPresenter.ViewModels.TestPattern
 			switch (type)
 			{
 				case LogoType.None:
-				case LogoType.Default:
+				case LogoType.Propresenter:
 					LogoType = type;
 					break;
-				case LogoType.Custom:
+				case LogoType.User:
 					string? path;
 					// The logo type only changes when the user confirms a file; cancelling keeps
 					// the current logo. SVG is added to the usual image filters.
 					if (_fileSelector.SelectFile(out path, _fileFilterProvider.CustomizeFilextension(FilenameExtensions.ImageExtensions, false, "*.svg")))
 					{
-						// The path is stored before the type, so anything reacting to Custom
+						// The path is stored before the type, so anything reacting to User
 						// already sees the new location.
 						UserLogoLocation = new RelativePath(path, false);
 						LogoType = type;
@@ -336,7 +336,7 @@ namespace ProPresenter.ViewModels.TestPattern
 		private void SelectCustomLogoCommandExecute(RelativePath path)
 		{
 			UserLogoLocation = path;
-			LogoType = LogoType.Custom;
+			LogoType = LogoType.User;
 		}
 
 		private void NotifyPropertyChanged()

@@ -417,7 +417,7 @@ namespace ProPresenter.ViewModels.Timeline
 
             CuesView = new ListCollectionView(TimelineItems)
             {
-                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.Action,
+                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.Slide,
             };
             AudioView = new ListCollectionView(TimelineItems)
             {
@@ -429,7 +429,7 @@ namespace ProPresenter.ViewModels.Timeline
             };
             ActionsView = new ListCollectionView(TimelineItems)
             {
-                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.GeneralAction,
+                Filter = item => ((ITimelineItemVM)item).ItemType is TimelineItemType.Actions,
             };
 
             SelectedItems.CollectionChanged += (s, e) =>
@@ -1068,12 +1068,12 @@ namespace ProPresenter.ViewModels.Timeline
                 .NonNull() ?? Enumerable.Empty<IAction>();
 
             // Order them with respect to the original action order
-            var ordered = selected.OrderBy(s => ActionsView.IndexOf(s));
+            var ordered = selected.OrderBy(s => ActionsView.Cast<object>().IndexOf(s));
 
             // Add them to the clipboard
             if (ordered.Any())
             {
-                ordered.CopyFromCollection();
+                ClipboardManagerHelper.CopyFromCollection(ordered);
             }
         }
 
@@ -1093,7 +1093,7 @@ namespace ProPresenter.ViewModels.Timeline
 
             // Pasting goes after the highest view position held by the first group's actions; an
             // empty group pastes at 0.
-            var index = firstAction.Any() ? firstAction.Max(c => ActionsView.IndexOf(c)) + 1 : 0;
+            var index = firstAction.Any() ? firstAction.Max(c => ActionsView.Cast<object>().IndexOf(c)) + 1 : 0;
             ClipboardManagerHelper.PasteIntoCollection<ITimelineVM, IAction>(this, index);
         }
 

@@ -35,5 +35,5 @@ public interface IWorkspaceUnavailablePrompt
     /// <summary>
     /// reason selects the explanation shown.
     /// </summary>
-    Task<WorkspaceUnavailableChoice> ShowAsync(WorkspaceUnavailableReason reason);
+    Task<WorkspaceUnavailableChoice> ShowAsync(WorkspaceUnavailableReason reason, string? ownerOrganizationName = default);
 }

@@ -35,9 +35,9 @@ public class WorkspaceUnavailablePrompt(
         // A button's action only records which button was pressed, and the work runs after the
         // dialog returns. If no action runs, picked stays Cancel.
         ButtonDescriptor Option(string key, Button button, bool isDefault = false) => new(
-            Text: localization.Get(key),
-            IsDefault: isDefault,
-            Action: () => picked = button);
+            content: localization.Get(key),
+            isDefault: isDefault,
+            action: () => picked = button);
 
         // An unknown reason throws ArgumentOutOfRangeException before any dialog is shown.
         var (titleKey, messageKey, optionButtons) = reason switch
@@ -91,16 +91,16 @@ public class WorkspaceUnavailablePrompt(
         ButtonDescriptor[] buttons = [
             .. optionButtons,
             new(
-                Text: localization.Get("GLOBAL_CANCEL_BUTTON_title"),
-                IsCancel: true),
+                content: localization.Get("GLOBAL_CANCEL_BUTTON_title"),
+                isCancel: true),
         ];
 
-        // The localized title is passed as message and the reason text as informativeMessage, with
-        // title left null.
+        // The localized title is passed as heading and the reason text as message, with the header
+        // left null.
         messageDialogService.ShowDialog(
-            title: null,
-            message: title,
-            informativeMessage: message,
+            header: null,
+            heading: title,
+            message: message,
             buttons: buttons);
 
         switch (picked)

@@ -18,16 +18,16 @@ namespace ProPresenter.UI.ViewModels.Editor;
 public interface ITextLinkVM : INotifyPropertyChanged
 {
     IClockTextLinkVM ClockTextLinkVM { get; }
-    ITimerTextLinkVM TimerTextLinkVM { get; }
-    IVideoCountdownLinkVM VideoCountdownLinkVM { get; }
+    Links.ITimerTextLinkVM TimerTextLinkVM { get; }
+    Links.IVideoCountdownLinkVM VideoCountdownLinkVM { get; }
     IStageMessageTextLinkVM StageMessageTextLinkVM { get; }
     ISlideTextLinkVM SlideTextLinkVM { get; }
     IGroupNameTextLinkVM GroupNameTextLinkVM { get; }
     IPlaylistItemTextLinkVM PlaylistItemTextLinkVM { get; }
     IAutoAdvanceTextLinkVM AutoAdvanceTextLinkVM { get; }
     ICaptureTextLinkVM CaptureTextLinkVM { get; }
-    IFileFeedLinkVM FileFeedLinkVM { get; }
-    IRssFeedLinkVM RssFeedLinkVM { get; }
+    Links.IFileFeedLinkVM FileFeedLinkVM { get; }
+    Links.IRssFeedLinkVM RssFeedLinkVM { get; }
 
     CustomSlide SelectedSlide { get; set; }
     EditMode EditMode { get; set; }

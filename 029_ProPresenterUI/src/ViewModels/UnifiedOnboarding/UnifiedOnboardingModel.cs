@@ -29,4 +29,7 @@ public sealed record UnifiedOnboardingPartialItem(string Name, string Count)
     public IReadOnlyList<string> Names { get; init; } = [];
     public Func<IReadOnlyList<string>, string> NamesLine { get; init; } = names => string.Join(", ", names);
     public bool HasNames => Names.Count > 0;
+    public string? More { get; init; }
+    public string DetailTitle { get; init; } = string.Empty;
+    public string DetailSubtitle { get; init; } = string.Empty;
 }

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace ProPresenter.UI.ViewModels.UnifiedOnboarding;
 
-#if LEGACY_COPY // second copy: UnifiedOnboardingModel.cs holds the item NamesLine.cs reads (HasNames, NamesLine)
+#if LEGACY_COPY // second copy: UnifiedOnboardingModel.cs holds the item NamesLine.cs reads (HasNames, NamesLine), with this copy's More and detail lines
 public sealed record UnifiedOnboardingPartialItem(string Name, string Count)
 {
     public IReadOnlyList<string> Names { get; init; } = [];

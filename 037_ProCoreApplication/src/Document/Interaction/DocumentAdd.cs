@@ -1,4 +1,4 @@
 namespace Pro.CoreApplication.Document.Interaction;
 
 /// <summary>Core added a document to the active workspace.</summary>
-public sealed record DocumentAdd(Guid DocumentId, string Path, DocumentType DocumentType);
+public sealed record DocumentAdd(Guid DocumentId, string RelativeFilePath, DocumentType DocumentType);

@@ -1,4 +1,4 @@
 namespace Pro.CoreApplication.Document.Interaction;
 
 /// <summary>A document's data became available in the active workspace.</summary>
-public sealed record DocumentAvailable(Guid DocumentId, byte[] Data, string Path, DocumentType DocumentType);
+public sealed record DocumentAvailable(Guid DocumentId, byte[] Data, string RelativeFilePath, DocumentType DocumentType);

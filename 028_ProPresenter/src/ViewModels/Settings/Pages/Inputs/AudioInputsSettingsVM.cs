@@ -96,7 +96,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Inputs
 
 		private AudioSource? SelectedAudioSource => SelectedAudioInput?.Source;
 
-		public bool CanConfigureAirCast => SelectedAudioSource?.VideoDevice?.Type is VideoDeviceType.AirCast;
+		public bool CanConfigureAirCast => SelectedAudioSource?.VideoDevice?.Type is VideoDeviceType.Aircast;
 
 		#endregion
 

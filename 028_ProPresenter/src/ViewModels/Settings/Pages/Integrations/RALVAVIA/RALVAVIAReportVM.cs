@@ -68,14 +68,14 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations.RALVAVIA
         {
             string tip = ReportState switch
             {
-                ReportState.Unreported => LocalizedStrings.Get(
+                ReportState.Pending => LocalizedStrings.Get(
                         "SETTINGS_GENERAL_COPYRIGHT_REPORTING_PENDING_tooltip"),
-                ReportState.AutoReported => LocalizedStrings.Get(
+                ReportState.Reported => LocalizedStrings.Get(
                         "SETTINGS_GENERAL_COPYRIGHT_REPORTING_AUTO_REPORTED_tooltip"),
                 _ => LocalizedStrings.Get(
                         "SETTINGS_GENERAL_COPYRIGHT_REPORTING_NOT_AUTO_REPORTED_tooltip"),
             };
-            if (ReportState == ReportState.Unreported)
+            if (ReportState == ReportState.Pending)
             {
                 if (!CanAutoReport)
                 {

@@ -1,0 +1,410 @@
+using System.ComponentModel;
+using System.Windows.Input;
+using Pro.Common.Collections;
+using Pro.Common.Components;
+using Pro.Common.Components.Reversibility;
+using Pro.Common.FeatureFlag;
+using Pro.UI.Components;
+using ProPresenter.Controller.Outputs;
+using ProPresenter.DO;
+using ProPresenter.DO.Cues;
+using ProPresenter.DO.Messages;
+using ProPresenter.DO.Presentation;
+using ProPresenter.DO.Props;
+using ProPresenter.DO.Settings;
+using ProPresenter.DO.Timer;
+using ProPresenter.DO.Updates;
+using ProPresenter.UI;
+using ProPresenter.UI.Commands;
+using ProPresenter.UI.LibraryView;
+using ProPresenter.UI.ViewModels;
+using ProPresenter.UI.ViewModels.Bibles;
+using ProPresenter.UI.ViewModels.Downloads;
+using ProPresenter.UI.ViewModels.LooksDialog;
+using ProPresenter.UI.ViewModels.Macros;
+using ProPresenter.UI.ViewModels.MediaLibrary;
+using ProPresenter.UI.ViewModels.Props;
+using ProPresenter.UI.ViewModels.QuickSearch;
+using ProPresenter.UI.ViewModels.Settings.Pages;
+using ProPresenter.UI.ViewModels.Settings.Pages.Devices;
+using ProPresenter.UI.ViewModels.Settings.Pages.Groups;
+using ProPresenter.UI.ViewModels.Settings.Pages.Inputs;
+using ProPresenter.UI.ViewModels.Settings.Pages.Labels;
+using static ProPresenter.UI.ViewModels.IMainLayoutVM;
+
+namespace ProPresenter.ViewModels;
+
+/// <summary>
+/// The main window's layout: which view the work area shows (InlineType), which utility tab is
+/// selected, the editors it opens and the windows it asks the view to show.
+/// </summary>
+public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
+{
+	private readonly IProPresenterResourceService _resources;
+	private readonly IFlagService _flagService;
+	private readonly IGeneral _general;
+	private readonly IAppUpdateService _updateService;
+	private readonly Queue<string> _pendingFiles = new();
+
+	private InlineType _activeInlineView = InlineType.Presentation;
+	private InlineType _viewBeforeEditor = InlineType.Presentation;
+	private IImmutableObservableCollection<IPropCue> _props;
+	private bool _isLoaded;
+
+	public MainLayoutVM(
+		IApp settings,
+		IProPresenterResourceService resources,
+		IFlagService flagService,
+		IGeneral general,
+		IAppUpdateService updateService,
+		ssAPIOutput outputController,
+		ICommunicationOutput communicationOutput,
+		IWelcomeVM welcomeVM,
+		IFeedbackVM feedbackVM,
+		UI.ViewModels.FeedbackCrash.ICrashReportingVM crashReportingVM,
+		IPlaylistTemplateCollectionVM playlistTemplatesVM,
+		ILibraryVM libraryVM,
+		IExportVM exportVM,
+		UI.ViewModels.Export.IProDisplayExportVM proDisplayExportVM,
+		IAudioLibraryVM audioLibraryVM,
+		IMediaLibraryVM mediaLibraryVM,
+		IPresentationVM presentationVM,
+		IMigrationVM migrationVM,
+		IMenuLayoutVM menuLayoutVM,
+		IPresentationEditorVM presentationEditorVM,
+		ITemplateEditorVM templateEditorVM,
+		IPropsEditorVM propsEditorVM,
+		IMaskEditorVM maskEditorVM,
+		IBiblesVM bibleVM,
+		IMessagesVM messagesVM,
+		UI.ViewModels.PCO.IAttachmentManagerVM pcoAttachmentManagerVM,
+		IPCOLiveVM pcoLiveVM,
+		IAPlayServiceImportVM aPlayServiceImportVM,
+		ICalendarVM calendarVM,
+		IStageVM stageVM,
+		IOutputVM outputVM,
+		ITimerCollectionVM timerVM,
+		IScreenConfigVM screenConfigVM,
+		IPropsVM propsVM,
+		IPropGroupCollectionVM propGroupCollectionVM,
+		IPrintVM printVM,
+		IQuickEditVM quickEditVM,
+		ICueInspectorVM cueInspectorVM,
+		ITextStyleVM textStyleVM,
+		UI.ViewModels.TestPattern.ITestPatternVM testPatternVM,
+		ILooksDialogVM audienceLookVM,
+		IScreenPreviewVM screenPreviewVM,
+		ITransportStatusVM transportStatusVM,
+		IQuickSearchVM quickSearchVM,
+		IImportDocumentVM importDocumentVM,
+		IMultiTracksImportDialogVM multiTracksImportDialogVM,
+		IToolBarVM toolBarVM,
+		ICaptureVM captureVM,
+		IMacroGroupCollectionVM macroGroupsVM,
+		IUtilityViewVM utilityViewVM,
+		IClearGroupCollectionVM clearGroupsVM,
+		UI.ViewModels.KeyMapping.IKeyMappingVM keyMappingVM,
+		IDownloadsVM downloadsVM)
+	{
+		Settings = settings;
+		_resources = resources;
+		_flagService = flagService;
+		_general = general;
+		_updateService = updateService;
+		OutputController = outputController;
+		CommunicationOutput = communicationOutput;
+		WelcomeVM = welcomeVM;
+		FeedbackVM = feedbackVM;
+		CrashReportingVM = crashReportingVM;
+		PlaylistTemplatesVM = playlistTemplatesVM;
+		LibraryVM = libraryVM;
+		ExportVM = exportVM;
+		ProDisplayExportVM = proDisplayExportVM;
+		AudioLibraryVM = audioLibraryVM;
+		MediaLibraryVM = mediaLibraryVM;
+		PresentationVM = presentationVM;
+		MigrationVM = migrationVM;
+		MenuLayoutVM = menuLayoutVM;
+		PresentationEditorVM = presentationEditorVM;
+		TemplateEditorVM = templateEditorVM;
+		PropsEditorVM = propsEditorVM;
+		MaskEditorVM = maskEditorVM;
+		BibleVM = bibleVM;
+		MessagesVM = messagesVM;
+		PCOAttachmentManagerVM = pcoAttachmentManagerVM;
+		PCOLiveVM = pcoLiveVM;
+		APlayServiceImportVM = aPlayServiceImportVM;
+		CalendarVM = calendarVM;
+		StageVM = stageVM;
+		OutputVM = outputVM;
+		TimerVM = timerVM;
+		ScreenConfigVM = screenConfigVM;
+		PropsVM = propsVM;
+		PropGroupCollectionVM = propGroupCollectionVM;
+		PrintVM = printVM;
+		QuickEditVM = quickEditVM;
+		CueInspectorVM = cueInspectorVM;
+		TextStyleVM = textStyleVM;
+		TestPatternVM = testPatternVM;
+		AudienceLookVM = audienceLookVM;
+		ScreenPreviewVM = screenPreviewVM;
+		TransportStatusVM = transportStatusVM;
+		QuickSearchVM = quickSearchVM;
+		ImportDocumentVM = importDocumentVM;
+		MultiTracksImportDialogVM = multiTracksImportDialogVM;
+		ToolBarVM = toolBarVM;
+		CaptureVM = captureVM;
+		MacroGroupsVM = macroGroupsVM;
+		UtilityViewVM = utilityViewVM;
+		ClearGroupsVM = clearGroupsVM;
+		KeyMappingVM = keyMappingVM;
+		DownloadsVM = downloadsVM;
+
+		_props = resources.PropGroupCollection.FirstOrDefault() ?? resources.PropGroupCollection.AddGroup();
+		propsVM.EditProps += OnEditProps;
+		utilityViewVM.PropertyChanged += OnUtilityViewPropertyChanged;
+		((INotifyPropertyChanged)general).PropertyChanged += OnGeneralPropertyChanged;
+
+		EditStagePresentationCommand = new RelayCommand<EditStageLayoutCommandParameter>(OnEditStagePresentation);
+		ShowEditorCommand = new RelayCommand<ShowSource>(_ => ShowEditor());
+		ShowReflowEditorCommand = new RelayCommand<ShowSource>(_ => ShowInline(InlineType.Reflow));
+		ToggleEditorCommand = new RelayCommand(ToggleEditor);
+		ToggleReflowEditorCommand = new RelayCommand(() => ToggleInline(InlineType.Reflow));
+		ReflowGotFocusCommand = new RelayCommand(() => ShowInline(InlineType.Reflow));
+		EditPresentationCommand = new RelayCommand<CustomPresentation>(p => OpenMainView(InlineType.SlideEditor, p), p => p != null);
+		SetSelectedViewCommand = new RelayCommand<PopupType>(view => SetSelectedView?.Invoke(view));
+		ShowRegistrationCommand = new RelayCommand(() => ActivateRegistrationUI());
+		TriggerNextSlideCommand = new RelayCommand(() => Execute(presentationVM.TriggerNextSlideCommand));
+		// The Space-key binding of next slide: the key press is handled (suppressed) by the binding itself.
+		TriggerNextSlideWithSuppressionCommand = new RelayCommand(() => Execute(presentationVM.TriggerNextSlideCommand));
+		TriggerPreviousSlideCommand = new RelayCommand(() => Execute(presentationVM.TriggerPreviousSlideCommand));
+		AddSlideCommand = new RelayCommand(() => Execute(presentationVM.DeriveAndAddSlideCommand));
+		ShowMainViewCommand = new RelayCommand<ShowSource>(_ => OpenMainView(InlineType.Presentation));
+		CheckForUpdatesCommand = new RelayCommand(updateService.InitiateCheckForUpgrades);
+		EditCopyrightTemplateCommand = new RelayCommand<ShowSource>(_ => ShowInline(InlineType.TemplateEditor));
+	}
+
+	public IApp Settings { get; }
+
+	public IImmutableObservableCollection<IPropCue> Props
+	{
+		get => _props;
+		private set => SetValue(ref _props, value);
+	}
+
+	public ssAPIOutput OutputController { get; }
+	public ICommunicationOutput CommunicationOutput { get; }
+
+	public bool IsHlsStreamMediaEnabled => _flagService.IsFlagEnabled(Flag.HlsStreamMedia);
+
+	public UtilityViewType SelectedUtilityView
+	{
+		get => UtilityViewVM.SelectedViewType;
+		set => UtilityViewVM.SelectedViewType = value;
+	}
+
+	public IWelcomeVM WelcomeVM { get; }
+	public IFeedbackVM FeedbackVM { get; }
+	public UI.ViewModels.FeedbackCrash.ICrashReportingVM CrashReportingVM { get; }
+	public IPlaylistTemplateCollectionVM PlaylistTemplatesVM { get; }
+	public ILibraryVM LibraryVM { get; }
+	public IExportVM ExportVM { get; }
+	public UI.ViewModels.Export.IProDisplayExportVM ProDisplayExportVM { get; }
+	public IAudioLibraryVM AudioLibraryVM { get; }
+	public IMediaLibraryVM MediaLibraryVM { get; }
+	public IPresentationVM PresentationVM { get; }
+	public IMigrationVM MigrationVM { get; }
+	public IMenuLayoutVM MenuLayoutVM { get; }
+	public IPresentationEditorVM PresentationEditorVM { get; }
+	public ITemplateEditorVM TemplateEditorVM { get; }
+	public IPropsEditorVM PropsEditorVM { get; }
+	public IMaskEditorVM MaskEditorVM { get; }
+	public IBiblesVM BibleVM { get; }
+	public IMessagesVM MessagesVM { get; }
+	public UI.ViewModels.PCO.IAttachmentManagerVM PCOAttachmentManagerVM { get; }
+	public IPCOLiveVM PCOLiveVM { get; }
+	public IAPlayServiceImportVM APlayServiceImportVM { get; }
+	public ICalendarVM CalendarVM { get; }
+	public IStageVM StageVM { get; }
+	public IOutputVM OutputVM { get; }
+	// 029 resolves ITemplateVM and IActionDialogService through this class (GetTemplateVM,
+	// GetActionDialigService), so they can't be constructor parameters; the theme browser and the
+	// action dialog service have no implementation yet.
+	public ITemplateVM TemplateVM => throw new NotSupportedException("The theme browser view model is not written yet.");
+	public ITimerCollectionVM TimerVM { get; }
+	public IScreenConfigVM ScreenConfigVM { get; }
+	public IPropsVM PropsVM { get; }
+	public IPropGroupCollectionVM PropGroupCollectionVM { get; }
+	public IPrintVM PrintVM { get; }
+	public IQuickEditVM QuickEditVM { get; }
+
+	public InlineType ActiveInlineView
+	{
+		get => _activeInlineView;
+		set => SetValue(ref _activeInlineView, value);
+	}
+
+	public ICueInspectorVM CueInspectorVM { get; }
+	public ITextStyleVM TextStyleVM { get; }
+	public UI.ViewModels.TestPattern.ITestPatternVM TestPatternVM { get; }
+	public ILooksDialogVM AudienceLookVM { get; }
+	public IScreenPreviewVM ScreenPreviewVM { get; }
+	public ITransportStatusVM TransportStatusVM { get; }
+	public IQuickSearchVM QuickSearchVM { get; }
+	public IImportDocumentVM ImportDocumentVM { get; }
+	public IMultiTracksImportDialogVM MultiTracksImportDialogVM { get; }
+	public IToolBarVM ToolBarVM { get; }
+	public ICaptureVM CaptureVM { get; }
+	public IMacroGroupCollectionVM MacroGroupsVM { get; }
+	public IUtilityViewVM UtilityViewVM { get; }
+	public IClearGroupCollectionVM ClearGroupsVM { get; }
+	public UI.ViewModels.KeyMapping.IKeyMappingVM KeyMappingVM { get; }
+	public IDownloadsVM DownloadsVM { get; }
+
+	public IEnumerable<SlideCue>? StageLayouts => StageVM.StageLayouts;
+	public MessageCollection Messages => _resources.Messages;
+	public TimerCollection Timers => _resources.TimerDocument.Timers;
+
+	public Pro.UI.Components.ICommand<EditStageLayoutCommandParameter> EditStagePresentationCommand { get; }
+	public Pro.UI.Components.ICommand<ShowSource> ShowEditorCommand { get; }
+	public Pro.UI.Components.ICommand<ShowSource> ShowReflowEditorCommand { get; }
+	public ICommand ToggleEditorCommand { get; }
+	public ICommand ToggleReflowEditorCommand { get; }
+	public ICommand ReflowGotFocusCommand { get; }
+	public Pro.UI.Components.ICommand<CustomPresentation> EditPresentationCommand { get; }
+	public Pro.UI.Components.ICommand<PopupType> SetSelectedViewCommand { get; }
+	public ICommand ShowRegistrationCommand { get; }
+	public ICommand TriggerNextSlideCommand { get; }
+	public ICommand TriggerNextSlideWithSuppressionCommand { get; }
+	public ICommand TriggerPreviousSlideCommand { get; }
+	public ICommand AddSlideCommand { get; }
+	public Pro.UI.Components.ICommand<ShowSource> ShowMainViewCommand { get; }
+	public ICommand CheckForUpdatesCommand { get; }
+	public Pro.UI.Components.ICommand<ShowSource> EditCopyrightTemplateCommand { get; }
+
+	public bool ShowHouseOfWorshipIntegration => _general.ShowHoW;
+
+	public event Action<PopupType>? SetSelectedView;
+	public event Action<CodeInfo>? ShowRegistration;
+	public event Action<SettingsPage>? ShowSettingsPage;
+
+	public void ActivateRegistrationUI(CodeInfo? codeInfo = null)
+	{
+		// The view's handler takes a missing code (null) as "no code requested".
+		ShowRegistration?.Invoke(codeInfo!);
+	}
+
+	/// <summary>
+	/// A file handed over before the main window is up waits in the queue; the call without a file
+	/// (the window's load) imports everything queued.
+	/// </summary>
+	public void ImportPendingFile(string file = "")
+	{
+		if (!string.IsNullOrEmpty(file))
+			_pendingFiles.Enqueue(file);
+		else
+			_isLoaded = true;
+
+		if (!_isLoaded || _pendingFiles.Count == 0)
+			return;
+
+		var files = new List<string>();
+		while (_pendingFiles.Count > 0)
+			files.Add(_pendingFiles.Dequeue());
+		Execute(LibraryVM.DropFilesCommand, new DropFilesCommandParameters((IEnumerable<string>)files, -1, targetLibrary: LibraryVM.ActiveLibrary));
+	}
+
+	public void CommitWriteQueue() => _resources.LibraryCollection.CommitAllInWriteQueue();
+
+	public void OpenMainView(InlineType view, CustomPresentation? presentation = null)
+	{
+		if (presentation != null)
+			PresentationEditorVM.Presentation = presentation;
+		ShowInline(view);
+	}
+
+	public void ActivateProContent() => MediaLibraryVM.ActivateProContent();
+
+	public void ActivateMediaBin() => MediaLibraryVM.ActivateMediaBin();
+
+	public void SetupSettingsStackChanged(IGeneralSettingsVM generalSettings, IGroupsSettingsVM groupsSettings, ILabelsSettingsVM labelsSettings, IDevicesSettingsVM devicesSettings, IInputsSettingsVM inputsSettings)
+	{
+		groupsSettings.StackChanged += OnSettingsStackChanged;
+		labelsSettings.StackChanged += OnSettingsStackChanged;
+		devicesSettings.StackChanged += OnSettingsStackChanged;
+		inputsSettings.StackChanged += OnSettingsStackChanged;
+	}
+
+	public IActionDialogService GetActionDialogService() => throw new NotSupportedException("The action dialog service is not written yet.");
+
+	/// <summary>The undo stack of the settings page the user last changed.</summary>
+	public UndoStack? SettingsUndoStack { get; private set; }
+
+	private void OnSettingsStackChanged(UndoStack stack) => SettingsUndoStack = stack;
+
+	private void ShowInline(InlineType view)
+	{
+		if (!IsEditor(ActiveInlineView))
+			_viewBeforeEditor = ActiveInlineView;
+		ActiveInlineView = view;
+	}
+
+	private void ToggleInline(InlineType view) =>
+		ActiveInlineView = ActiveInlineView == view ? _viewBeforeEditor : SetAndReturn(view);
+
+	private InlineType SetAndReturn(InlineType view)
+	{
+		if (!IsEditor(ActiveInlineView))
+			_viewBeforeEditor = ActiveInlineView;
+		return view;
+	}
+
+	private void ShowEditor()
+	{
+		var presentation = PresentationVM.ActivePresentation as CustomPresentation;
+		OpenMainView(InlineType.SlideEditor, presentation);
+	}
+
+	private void ToggleEditor()
+	{
+		if (IsEditor(ActiveInlineView))
+			ActiveInlineView = _viewBeforeEditor;
+		else
+			ShowEditor();
+	}
+
+	private void OnEditStagePresentation(EditStageLayoutCommandParameter? parameter)
+	{
+		PresentationEditorVM.Presentation = _resources.StagePresentation;
+		ShowInline(InlineType.StageEditor);
+	}
+
+	private void OnEditProps(IPropGroup? group, IPropCue? cue)
+	{
+		if (group != null)
+			Props = group;
+		ShowInline(InlineType.PropsEditor);
+	}
+
+	private void OnUtilityViewPropertyChanged(object? sender, PropertyChangedEventArgs e)
+	{
+		if (e.PropertyName == nameof(IUtilityViewVM.SelectedViewType))
+			OnPropertyChanged(nameof(SelectedUtilityView));
+	}
+
+	private void OnGeneralPropertyChanged(object? sender, PropertyChangedEventArgs e)
+	{
+		if (e.PropertyName == nameof(IGeneral.ShowHoW))
+			OnPropertyChanged(nameof(ShowHouseOfWorshipIntegration));
+	}
+
+	private static bool IsEditor(InlineType view) => view is InlineType.SlideEditor or InlineType.TemplateEditor
+		or InlineType.MaskEditor or InlineType.StageEditor or InlineType.PropsEditor or InlineType.RALVAVIATemplateEditor
+		or InlineType.Reflow or InlineType.MessageEditor or InlineType.MessageLayoutEditor;
+
+	private static void Execute(ICommand command, object? parameter = null)
+	{
+		if (command.CanExecute(parameter))
+			command.Execute(parameter);
+	}
+}
