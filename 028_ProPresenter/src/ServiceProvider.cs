@@ -51,9 +51,11 @@ namespace ProPresenter
     [Transient(typeof(IProCoreInstance), Factory = nameof(GetCoreInstance))]
     [Transient(typeof(SplashDialog), Factory = nameof(GetSplashDialog))]
     [Singleton(typeof(Func<IMainLayoutVM>), Factory = nameof(GetMainLayoutVMAccessor))]
+    [Singleton(typeof(Func<ITextStyleVM>), Factory = nameof(GetTextStyleVMAccessor))]
     [Singleton(typeof(Func<IRegistrationOperationFactory>), Factory = nameof(GetRegistrationOperationFactoryAccessor))]
     [Singleton(typeof(Func<IProPresenterCueFactory>), Factory = nameof(GetCueFactoryAccessor))]
     [Singleton(typeof(Func<IAPlayConnection>), Factory = nameof(GetAPlayConnectionAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.Library.ILibraryService>), Factory = nameof(GetLibraryServiceAccessor))]
     [Singleton(typeof(Func<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM>), Factory = nameof(GetAdditionalResourcesAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion>), Factory = nameof(GetCloudConversionAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>), Factory = nameof(GetFirstLaunchAccessor))]
@@ -105,6 +107,8 @@ namespace ProPresenter
         // Read on each call, so the main layout is built only when first used.
         private Func<IMainLayoutVM> GetMainLayoutVMAccessor() => () => this.GetTypedService<IMainLayoutVM>();
 
+        private Func<ITextStyleVM> GetTextStyleVMAccessor() => () => this.GetTypedService<ITextStyleVM>();
+
         // The workspace helper the core talks to, beside the program (its signature is checked at start).
         private static IProcessSupervisor CreateWorkspaceHelperSupervisor() =>
             new ProcessSupervisor(Path.Combine(AppContext.BaseDirectory, "Workspaces", "ProPresenter Helper - Workspaces.exe"));
@@ -115,6 +119,8 @@ namespace ProPresenter
         private Func<IProPresenterCueFactory> GetCueFactoryAccessor() => () => this.GetTypedService<IProPresenterCueFactory>();
 
         private Func<IAPlayConnection> GetAPlayConnectionAccessor() => () => this.GetTypedService<IAPlayConnection>();
+
+        private Func<ProPresenter.ViewModels.Library.ILibraryService> GetLibraryServiceAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.Library.ILibraryService>();
 
         // The onboarding window builds its pages when it shows them, a new one each time.
         private Func<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM> GetAdditionalResourcesAccessor() => () => this.GetTypedService<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM>();

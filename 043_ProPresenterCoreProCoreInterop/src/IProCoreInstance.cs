@@ -40,6 +40,12 @@ namespace ProPresenterCore.ProCore.Interop
         Action<NetworkAPI> NetworkAPICallback { get; set; }
 
         /// <summary>
+        /// Answers a v1 API request. Unlike NetworkAPICallback it is asynchronous, so a response
+        /// can be awaited before it is returned.
+        /// </summary>
+        Func<NetworkAPI_v1, Task<ProApiOut>> APIV1Callback { get; set; }
+
+        /// <summary>
         /// Event raised when new WS client is connected 
         /// </summary>
         Func<ulong, ProNetworkEndpointType, bool> ConnectedWSCallback { get; set; }

@@ -129,6 +129,10 @@ namespace ProPresenterCore.ProCore.Interop
         Inspector = 1,
         VideoInputBin = 2,
         VideoInputPreferenceTab = 3,
+        ProRenderViewTypeTexture,
+        ControlOutputInChild,
+        ControlOutput,
+        ControlOutputClipResult,
         MaxValue = int.MaxValue
     };
 }

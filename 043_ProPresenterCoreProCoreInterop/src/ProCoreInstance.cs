@@ -262,6 +262,11 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
 
     
     public Func<ProLink.Types.HandlerIn, ProApiOut>? LinkCallback { get; set; }
+
+    /// <summary>
+    /// Answers a v1 API request asynchronously; its reply is sent once the handler completes.
+    /// </summary>
+    public Func<NetworkAPI_v1, Task<ProApiOut>>? APIV1Callback { get; set; }
     
     
     protected internal override void Dispose(bool disposing, bool callNativeDtor)
@@ -1072,11 +1077,12 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         return [];
     }
 
-    private unsafe byte[] OnMsgWSMessageData(ulong h, ProNetworkEndpointType e, ProWSMessageData.__Internal* messageData)
+    private unsafe byte[]? OnMsgWSMessageData(ulong h, ProNetworkEndpointType e, ProWSMessageData.__Internal* messageData)
     {
         // Binary messages are handled only from the NetworkAPI endpoint. A NetworkApi payload is
-        // passed on with no reply. A HandlerIn payload is answered with the serialized
-        // LinkCallback result, or with empty bytes when there is none.
+        // passed on with no reply. A NetworkApiV1 payload gets no immediate reply (null): its
+        // answer is sent when APIV1Callback completes. A HandlerIn payload is answered with the
+        // serialized LinkCallback result, or with empty bytes when there is none.
         if (!_hasCoreShutDown
             && e == ProNetworkEndpointType.kProNetworkEndpointNetworkAPI)
         {
@@ -1085,6 +1091,17 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
             if (messageContent.NetworkApi != null)
             {
                 NetworkAPICallback?.Invoke(messageContent.NetworkApi);
+            }
+            else if (messageContent.NetworkApiV1 != null && APIV1Callback is { } apiV1Callback)
+            {
+                var request = messageContent.NetworkApiV1;
+                // The reply is skipped if the core shut down while the request was pending.
+                _ = NetworkAPIV1Reply.SendAsync(() => apiV1Callback(request), reply =>
+                {
+                    if (!_hasCoreShutDown)
+                        SendProtoAPIOut(reply);
+                });
+                return null;
             }
             else if (messageContent.HandlerIn != null)
             {

@@ -18,6 +18,7 @@ public interface ILibraryDoc : IEntityDocument, ILibrary
 
 public interface ILibraryTreeDocumentDoc : IEntityDocument
 {
+    Properties.IComplexObservableProperty<ILibrary> RootLibrary { get; }
 }
 
 public interface IMacrosDocumentDoc : IEntityDocument, IMacrosDocument

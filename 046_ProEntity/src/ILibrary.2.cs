@@ -176,6 +176,12 @@ namespace Pro.Entity
 #endif
             public partial interface IChildType : IEntity, IDisposable
             {
+                /// <summary>The nested-libraries case; its value is the array of child libraries.</summary>
+                public interface ILibraryChildren : IChildType
+                {
+                    ILibrary.Types.ILibraryArray Value { get; }
+                }
+
                 /// <summary>
                 /// Union case for nested libraries; the tag value doubles as the key under which
                 /// the payload is stored.

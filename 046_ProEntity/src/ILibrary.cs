@@ -339,7 +339,7 @@ namespace Pro.Entity
 			{
 				#region "abstractImpl"
 				#region "LibraryChildren"
-				internal partial class LibraryChildren : IDisposable
+				internal partial class LibraryChildren : IDisposable, ILibraryChildren
 				{
 					public LoroMap LoroMap
 					{ 

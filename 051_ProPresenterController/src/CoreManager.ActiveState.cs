@@ -145,6 +145,13 @@ public partial class CoreManager
         });
     }
 
+    public void RefreshActivePlaylistItem()
+    {
+        UpdateNextPresentations();
+        OnPropertyChanged(nameof(ActivePlaylistItem));
+        ActivePlaylistItemChanged?.Invoke(_activePlaylistItem, _activePlaylistItem);
+    }
+
     public Playlist<ProPresenterCue>? ActiveLibraryPlaylist
     {
         get => _activeLibraryPlaylist;

@@ -189,6 +189,8 @@ public interface ICoreManager : INotifyPropertyChanged
     void CreateRenderView(CreateRenderViewParameters createParams);
     void DestroyRenderView(DestroyRenderViewParameters destroyParams);
 
+    /// <summary>Announces the active playlist item again after a change inside it (a placeholder's document).</summary>
+    void RefreshActivePlaylistItem();
     void RefreshAudioInputDevices();
     void RefreshVideoInputDevices();
     void StartMonitoringAudioInput(int inputIndex);

@@ -19,6 +19,9 @@ namespace Jab
         private static readonly DiagnosticDescriptor Unresolved = new DiagnosticDescriptor(
             "JAB0001", "Service cannot be built", "Jab stand-in: cannot build {0} for {1}: {2}", "Jab", DiagnosticSeverity.Error, true);
 
+        private static readonly DiagnosticDescriptor Cycle = new DiagnosticDescriptor(
+            "JAB0002", "Cyclic dependency", "Jab stand-in: cyclic dependency in {0}: {1}", "Jab", DiagnosticSeverity.Error, true);
+
         public void Initialize(IncrementalGeneratorInitializationContext context)
         {
             var providers = context.SyntaxProvider.CreateSyntaxProvider(
@@ -73,6 +76,8 @@ namespace Jab
             private readonly INamedTypeSymbol _provider;
             private readonly List<Registration> _all = new List<Registration>();
             private string _missing;
+            // The registrations the chosen constructor or factory of each registration asks for.
+            private List<int> _uses;
 
             public Provider(Compilation compilation, INamedTypeSymbol provider)
             {
@@ -111,13 +116,18 @@ namespace Jab
             private IEnumerable<Registration> Of(ITypeSymbol type, string name) =>
                 _all.Where(r => r.Name == name && SymbolEqualityComparer.Default.Equals(r.Service, type));
 
-            private string Resolve(ITypeSymbol type, string name)
+            private string Resolve(ITypeSymbol type, string name, List<int> uses)
             {
                 var registration = Of(type, name).LastOrDefault();
-                if (registration != null) return $"JabGet{registration.Index}()";
+                if (registration != null)
+                {
+                    uses.Add(registration.Index);
+                    return $"JabGet{registration.Index}()";
+                }
                 if (name == null && type is INamedTypeSymbol enumerable && enumerable.OriginalDefinition.SpecialType == SpecialType.System_Collections_Generic_IEnumerable_T)
                 {
                     var item = enumerable.TypeArguments[0];
+                    uses.AddRange(Of(item, null).Select(r => r.Index));
                     return $"new {Fq(item)}[] {{ {string.Join(", ", Of(item, null).Select(r => $"JabGet{r.Index}()"))} }}";
                 }
                 return null;
@@ -127,10 +137,11 @@ namespace Jab
             private string Arguments(IMethodSymbol method)
             {
                 var arguments = new List<string>();
+                var uses = new List<int>();
                 foreach (var parameter in method.Parameters)
                 {
                     var name = parameter.GetAttributes().FirstOrDefault(a => IsJab(a.AttributeClass, "FromNamedServicesAttribute"))?.ConstructorArguments.FirstOrDefault().Value as string;
-                    var value = Resolve(parameter.Type, name);
+                    var value = Resolve(parameter.Type, name, uses);
                     if (value != null) arguments.Add($"@{parameter.Name}: {value}");
                     else if (!parameter.IsOptional)
                     {
@@ -138,6 +149,7 @@ namespace Jab
                         return null;
                     }
                 }
+                _uses.AddRange(uses);
                 return string.Join(", ", arguments);
             }
 
@@ -167,10 +179,12 @@ namespace Jab
             public void Write(SourceProductionContext context)
             {
                 var members = new StringBuilder();
+                var uses = new List<int>[_all.Count];
                 foreach (var r in _all)
                 {
                     var type = Fq(r.Service);
                     _missing = null;
+                    _uses = uses[r.Index] = new List<int>();
                     var create = Create(r);
                     if (create == null)
                     {
@@ -183,6 +197,8 @@ namespace Jab
                     else
                         members.Append($"    private object _jab{r.Index};\n    private {type} JabGet{r.Index}() {{ lock (_jabLock) return ({type})(_jab{r.Index} ??= JabTrack<{type}>({create})); }}\n");
                 }
+
+                ReportCycles(context, uses);
 
                 var interfaces = new List<string>();
                 var byType = new StringBuilder();
@@ -219,6 +235,32 @@ namespace Jab
                 text.Append(Disposal).Append("}\n");
                 if (ns != null) text.Append("}\n");
                 context.AddSource($"{_provider.ToDisplayString()}.Jab.g.cs", text.ToString());
+            }
+
+            // A service that needs itself, directly or through others, would recurse until the stack overflows
+            // when first asked for: each cycle is reported once, as the chain of services that closes it.
+            private void ReportCycles(SourceProductionContext context, List<int>[] uses)
+            {
+                var state = new int[_all.Count];
+                var path = new List<int>();
+                void Visit(int index)
+                {
+                    state[index] = 1;
+                    path.Add(index);
+                    foreach (var next in uses[index])
+                    {
+                        if (state[next] == 1)
+                        {
+                            var chain = path.Skip(path.IndexOf(next)).Append(next).Select(i => _all[i].Service.ToDisplayString());
+                            context.ReportDiagnostic(Diagnostic.Create(Cycle, _provider.Locations.FirstOrDefault(), _provider.Name, string.Join(" -> ", chain)));
+                        }
+                        else if (state[next] == 0) Visit(next);
+                    }
+                    path.RemoveAt(path.Count - 1);
+                    state[index] = 2;
+                }
+                for (var i = 0; i < _all.Count; i++)
+                    if (state[i] == 0) Visit(i);
             }
 
             // Singletons are disposed with the provider, the last built first, each instance once.

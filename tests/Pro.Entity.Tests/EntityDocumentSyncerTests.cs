@@ -102,6 +102,8 @@ public class EntityDocumentSyncerTests
             Task.FromResult(relativeFilePath);
         public void Register(Guid id, IEntityDocument document, Action onSettled, string documentName = "") { }
         public void Unregister(Guid id) { }
+        public void Retire(Guid id) { }
+        public Task SettleCoreMutationAsync(Guid id, byte[] patch, byte[] durableVersionVector) => Task.CompletedTask;
         public void Reset() { }
     }
 

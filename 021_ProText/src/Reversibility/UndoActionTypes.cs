@@ -207,4 +207,9 @@ public enum UndoActionTypes
 	/// </summary>
 	[LocalizedString("UNDO_GLOBAL_TEXT")]
 	Format,
+
+	/// <summary>
+	/// No kind of its own: a change passed with it is committed under a null action.
+	/// </summary>
+	None,
 }

@@ -350,7 +350,7 @@ public sealed class SlideDesignOperations : IAutomationOperations
         var fontSize = style.FontSize ?? throw new AutomationException("internal", "Core returned no text size.");
         var alignment = AutomationArguments.RequireText(style.Alignment, "alignment") switch { "left" => Pro.Text.ParagraphAlignment.Left, "center" => Pro.Text.ParagraphAlignment.Center, "right" => Pro.Text.ParagraphAlignment.Right, _ => throw new AutomationException("internal", "Core returned an unknown text alignment.") };
         text.Settings.Alignment = AutomationArguments.RequireText(style.VerticalAlignment, "vertical_alignment") switch { "top" => Pro.Text.DocumentAlignment.Top, "middle" => Pro.Text.DocumentAlignment.Middle, _ => throw new AutomationException("internal", "Core returned an unknown vertical alignment.") };
-        text.Settings.ScaleMode = Pro.Text.ScaleMode.One;
+        text.Settings.ScaleMode = Pro.Text.ScaleMode.None;
         text.Settings.Shadow.IsEnabled = true;
         text.Settings.Shadow.Color = System.Windows.Media.Colors.Black;
         text.Settings.Shadow.Opacity = 0.6;

@@ -85,9 +85,9 @@ public class ApplicationDataFileBuilder : IBuildAppMetaDataFile
             return;
         
         // One entry is produced per screen within each arrangement, so an arrangement with no
-        // screens contributes nothing and its output size is repeated for each of its screens.
+        // screens contributes nothing; each entry names the arrangement and its screen's main output.
         var screenArrangementBaseAndScreenPairs = outputService.OutputConfiguration.ArrangementScreens.SelectMany(s =>
-            s.Screens.Select(o => new { Output = s, Screen = o }));
+            s.Screens.Select(o => new { Output = o.MainOutput, Screen = s }));
         
         proto.Screens.AddRange(
             screenArrangementBaseAndScreenPairs.Select(item => new RV.ApplicationMetadata.Types.Screen
@@ -100,7 +100,7 @@ public class ApplicationDataFileBuilder : IBuildAppMetaDataFile
                     Width = (uint)item.Output.OutputSize.X
                 },
                 Type = item.Screen.ScreenTargetType ==
-                       ScreenTargetType.Left
+                       ScreenTargetType.Stage
                     ? RV.ApplicationMetadata.Types.Screen.Types.Type.Stage
                     : RV.ApplicationMetadata.Types.Screen.Types.Type.Output
             }));

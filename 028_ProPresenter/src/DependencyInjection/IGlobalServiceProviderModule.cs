@@ -250,12 +250,53 @@ namespace ProPresenter.DependencyInjection
     [Transient(typeof(global::ProPresenter.UI.ViewModels.IBuildAppMetaDataFile), typeof(global::ProPresenter.Data.ApplicationDataFileBuilder))]
     [Singleton(typeof(global::Pro.Reporting.ISystemInfoProvider), typeof(global::Pro.DxDiagReport.SystemInfoProvider))]
     [Singleton(typeof(global::Pro.Serialization.Utility.IProtoService), typeof(global::Pro.Serialization.Utility.ProtoService))]
+    [Singleton(typeof(global::Pro.Reporting.CrashRecovery.IReportDeliveryClient), typeof(global::Pro.Reporting.CrashRecovery.ReportDeliveryClient))]
+    [Singleton(typeof(IReportingService), Factory = nameof(CreateReportingService))]
+    [Singleton(typeof(global::ProPresenter.DO.ProContent.IProContentDownloader), typeof(global::ProPresenter.DO.ProContent.MediaManagementProContentDownloader))]
+    [Singleton(typeof(global::ProPresenter.DO.ProContent.Consumer.IProContentConsumer), Factory = nameof(CreateProContentConsumer))]
+    [Singleton(typeof(global::Pro.CoreApplication.ProDisplay.IProDisplayService), typeof(global::Pro.CoreApplication.ProDisplay.ProDisplayService))]
+    [Singleton(typeof(global::Pro.Common.Cache.AsyncCache.ICacheFactory), typeof(global::Pro.Common.Cache.AsyncCache.CacheFactory))]
+    [Transient(typeof(global::ProPresenter.DO.Documents.IDocumentInterest), Factory = nameof(CreateDocumentInterest))]
+    [Transient(typeof(global::ProPresenter.DO.Librarian.ILibraryCollection), Factory = nameof(GetLibraryCollection))]
+    [Transient(typeof(global::ProPresenter.DO.Calendar.IEventCalendar), Factory = nameof(GetEventCalendar))]
+    [Transient(typeof(global::ProPresenter.DO.Props.IPropSource), Factory = nameof(GetPropSource))]
+    [Transient(typeof(global::ProPresenter.DO.Playlists.IVisualPlaylistCollection), Factory = nameof(GetVisualPlaylists))]
     interface IGlobalServiceProviderModule
     {
         // Routings are recalled per device; a device seen first is auto-mapped onto a new map of its channels.
         static global::Pro.DO.Audio.IAudioMapRecallService<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus> GetAudioMapRecallService() =>
             new global::Pro.DO.Audio.AudioMapRecallService<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus>(
                 (inputs, outputs) => new global::Pro.DO.Audio.AudioMap<global::Pro.DO.Audio.DeviceChannel, global::Pro.DO.Audio.Bus>(inputs, outputs));
+
+        // The session's reporting starts when the service is first asked for: breadcrumbs left before then are dropped.
+        static IReportingService CreateReportingService(
+            global::Pro.Reporting.CrashRecovery.IReportDeliveryClient reportDeliveryClient,
+            [FromNamedServices(global::Pro.Reporting.DependencyInjection.IReportingServiceProviderModule.BugsnagIdProviderKey)] IIdProvider diagnosticIdentity)
+        {
+            var reportingService = new ReportingService(reportDeliveryClient, diagnosticIdentity);
+            reportingService.Start();
+            return reportingService;
+        }
+
+        // The content catalog signs in with the account's content authorization, registered under the content module's keys.
+        static global::ProPresenter.DO.ProContent.Consumer.IProContentConsumer CreateProContentConsumer(
+            global::Pro.Common.AuthenticatingApiConsumer.IAuthenticatingApiConsumerFactory consumerFactory,
+            [FromNamedServices(global::ProPresenter.DO.ProContent.DependencyInjection.IProContentServiceProvicerModule.ProContentRegistrationAuthorizationStorageKey)] IOAuth2AuthorizationStore authorizationStorage,
+            [FromNamedServices(global::ProPresenter.DO.ProContent.DependencyInjection.IProContentServiceProvicerModule.ProContentRegistrationAuthorizationInfoProviderKey)] global::Pro.Common.AuthenticatingApiConsumer.OAuth2.IOAuth2ClientInfoProvider clientInfoProvider,
+            ILogger logger) =>
+            new global::ProPresenter.DO.ProContent.Consumer.ProContentConsumer(consumerFactory, authorizationStorage, clientInfoProvider, logger);
+
+        // Each taker follows the documents it shows with an interest of its own.
+        static global::ProPresenter.DO.Documents.IDocumentInterest CreateDocumentInterest(global::ProPresenter.DO.Documents.IDocumentLifecycleService documentLifecycle) => documentLifecycle.CreateInterest();
+
+        // The collections the data vault loaded, read on each resolve.
+        static global::ProPresenter.DO.Librarian.ILibraryCollection GetLibraryCollection(global::ProPresenter.DO.IProPresenterResourceService resources) => resources.LibraryCollection;
+
+        static global::ProPresenter.DO.Calendar.IEventCalendar GetEventCalendar(global::ProPresenter.DO.IProPresenterResourceService resources) => resources.Calendar;
+
+        static global::ProPresenter.DO.Props.IPropSource GetPropSource(global::ProPresenter.DO.IProPresenterResourceService resources) => resources.PropSource;
+
+        static global::ProPresenter.DO.Playlists.IVisualPlaylistCollection GetVisualPlaylists(global::ProPresenter.DO.IProPresenterResourceService resources) => resources.VisualPlaylists;
 
         // The transitions the data vault loaded, read on each resolve.
         static global::Pro.DO.Transitions.ITransitionSet GetTransitionSet(global::ProPresenter.DO.IProPresenterResourceService resources) => resources.Transitions;

@@ -264,6 +264,18 @@ namespace ProPresenter.ViewModels {
          e.NewItems?.OfType<MediaCue>().ForEach(m => m.PropertyChanged += AudioMediaCuePropertyChanged);
       }
 
+      private void ActiveAudioItems_CollectionChanged(object? sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+      {
+         // The dictionary follows the core's active cues; an added cue's playing flag is set by
+         // the next transport status change.
+         if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
+         {
+            ActiveAudioItems.Clear();
+         }
+         e.OldItems?.OfType<MediaCue>().ForEach(m => ActiveAudioItems.Remove(m));
+         e.NewItems?.OfType<MediaCue>().Where(m => !ActiveAudioItems.ContainsKey(m)).ForEach(m => ActiveAudioItems.Add(m, false));
+      }
+
       private void AudioMediaCuePropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
       {
          if (e.PropertyName == nameof(MediaCue.CompletionTarget))

@@ -104,13 +104,12 @@ public class EditorService : IEditorService
                 visualMedia.Drawing.FlipVertically,
                 visualMedia.Drawing.FlipHorizontally,
                 visualMedia.Drawing.NativeRotation,
-                EvictCache: false,
-                GenerateThumbnail: true,
-                EmitEvents: true,
-                AlphaType.Premultiplied,
-                slideSize);
+                isImport: false,
+                fullSizeImage: true,
+                alphaType: AlphaType.Premultiplied,
+                thumbnailSizeOverride: slideSize);
 
-            var metadataResult = await _metadataLoader.LoadMetadataAsync(request, evict: false);
+            var metadataResult = await _metadataLoader.LoadMetadataAsync(request);
             if (metadataResult is IMetadataLoader.MediaReferenceStateResult { State: { } state }
                 && state.Thumbnail is IMetadataLoader.ThumbnailReady ready)
             {

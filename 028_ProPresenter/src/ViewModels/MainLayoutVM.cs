@@ -63,7 +63,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		IFeedbackVM feedbackVM,
 		UI.ViewModels.FeedbackCrash.ICrashReportingVM crashReportingVM,
 		IPlaylistTemplateCollectionVM playlistTemplatesVM,
-		ILibraryVM libraryVM,
+		ProPresenter.UI.ViewModels.Library.ILibraryVM libraryVM,
 		IExportVM exportVM,
 		UI.ViewModels.Export.IProDisplayExportVM proDisplayExportVM,
 		IAudioLibraryVM audioLibraryVM,
@@ -90,7 +90,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		IPrintVM printVM,
 		IQuickEditVM quickEditVM,
 		ICueInspectorVM cueInspectorVM,
-		ITextStyleVM textStyleVM,
+		Func<ITextStyleVM> getTextStyleVM,
 		UI.ViewModels.TestPattern.ITestPatternVM testPatternVM,
 		ILooksDialogVM audienceLookVM,
 		IScreenPreviewVM screenPreviewVM,
@@ -104,7 +104,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		IUtilityViewVM utilityViewVM,
 		IClearGroupCollectionVM clearGroupsVM,
 		UI.ViewModels.KeyMapping.IKeyMappingVM keyMappingVM,
-		IDownloadsVM downloadsVM)
+		IDownloadsVM downloadsVM,
+		TemplateVM templateVM)
 	{
 		Settings = settings;
 		_resources = resources;
@@ -144,7 +145,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		PrintVM = printVM;
 		QuickEditVM = quickEditVM;
 		CueInspectorVM = cueInspectorVM;
-		TextStyleVM = textStyleVM;
+		_getTextStyleVM = getTextStyleVM;
 		TestPatternVM = testPatternVM;
 		AudienceLookVM = audienceLookVM;
 		ScreenPreviewVM = screenPreviewVM;
@@ -159,6 +160,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		ClearGroupsVM = clearGroupsVM;
 		KeyMappingVM = keyMappingVM;
 		DownloadsVM = downloadsVM;
+		TemplateVM = templateVM;
+		templateVM.EditTheme += OnEditTheme;
 
 		_props = resources.PropGroupCollection.FirstOrDefault() ?? resources.PropGroupCollection.AddGroup();
 		propsVM.EditProps += OnEditProps;
@@ -207,7 +210,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public IFeedbackVM FeedbackVM { get; }
 	public UI.ViewModels.FeedbackCrash.ICrashReportingVM CrashReportingVM { get; }
 	public IPlaylistTemplateCollectionVM PlaylistTemplatesVM { get; }
-	public ILibraryVM LibraryVM { get; }
+	public ProPresenter.UI.ViewModels.Library.ILibraryVM LibraryVM { get; }
 	public IExportVM ExportVM { get; }
 	public UI.ViewModels.Export.IProDisplayExportVM ProDisplayExportVM { get; }
 	public IAudioLibraryVM AudioLibraryVM { get; }
@@ -228,9 +231,9 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public IStageVM StageVM { get; }
 	public IOutputVM OutputVM { get; }
 	// 029 resolves ITemplateVM and IActionDialogService through this class (GetTemplateVM,
-	// GetActionDialigService), so they can't be constructor parameters; the theme browser and the
-	// action dialog service have no implementation yet.
-	public ITemplateVM TemplateVM => throw new NotSupportedException("The theme browser view model is not written yet.");
+	// GetActionDialigService), so the theme browser comes in as its class, not as ITemplateVM; the
+	// action dialog service has no implementation yet.
+	public ITemplateVM TemplateVM { get; }
 	public ITimerCollectionVM TimerVM { get; }
 	public IScreenConfigVM ScreenConfigVM { get; }
 	public IPropsVM PropsVM { get; }
@@ -245,7 +248,10 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	}
 
 	public ICueInspectorVM CueInspectorVM { get; }
-	public ITextStyleVM TextStyleVM { get; }
+	// Built when first read: the text style view model's facade takes this layout in its constructor.
+	private readonly Func<ITextStyleVM> _getTextStyleVM;
+	private ITextStyleVM _textStyleVM;
+	public ITextStyleVM TextStyleVM => _textStyleVM ??= _getTextStyleVM();
 	public UI.ViewModels.TestPattern.ITestPatternVM TestPatternVM { get; }
 	public ILooksDialogVM AudienceLookVM { get; }
 	public IScreenPreviewVM ScreenPreviewVM { get; }
@@ -341,6 +347,12 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public UndoStack? SettingsUndoStack { get; private set; }
 
 	private void OnSettingsStackChanged(UndoStack stack) => SettingsUndoStack = stack;
+
+	private void OnEditTheme(DO.Themes.Theme theme)
+	{
+		TemplateEditorVM.Theme = theme;
+		ShowInline(InlineType.TemplateEditor);
+	}
 
 	private void ShowInline(InlineType view)
 	{

@@ -12,6 +12,8 @@ using Pro.Localization;
 using Pro.UI.Components;
 using Pro.UI.DialogService;
 using Pro.UI.Utility;
+using Pro.UI.Factories.LoginDialog;
+using Pro.Web.Cookies;
 using ProPresenter.Controller;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Analytics;
@@ -293,6 +295,32 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 		await ShowPCOLoginDialogAsync(authorizedCallback);
 	}
 
+	/// <summary>
+	/// Shows the PCO sign-in window; a window closed on the sign-in callback page completes the
+	/// authorization. <paramref name="authorizedCallback"/> gets whether the consumer is authorized
+	/// afterwards.
+	/// </summary>
+	private async Task ShowPCOLoginDialogAsync(Action<bool>? authorizedCallback)
+	{
+		ILoginDialog dialog = new LoginDialogFactory(_cookieManagerService).CreateDialogForMainWindow(
+			ProPresenter.DO.CommonPaths.WebCache,
+			CookieSession.PCO,
+			PCOConsumer.GetLoginUrl(),
+			PCOConsumer.IsAuthorizationCallback,
+			"SERVICE_PREFERENCES_VELREREL_ONLINE_LOGIN_title",
+			PCOConsumer.CacheSessionId ?? string.Empty,
+			450,
+			600);
+		dialog.ShowDialog();
+
+		if (!string.IsNullOrWhiteSpace(dialog.FinalLoginUrl))
+		{
+			await PCOConsumer.CompleteAuthorizationWithUrlAsync(dialog.FinalLoginUrl);
+		}
+
+		authorizedCallback?.Invoke(PCOConsumer.IsAuthorized);
+	}
+
 	private void OnLogoutCommand()
 	{
 		PCOConsumer.Deauthorize();
@@ -481,7 +509,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 
 		void FinishImport()
 		{
-			IImportProcess process = _importProcessFactory.Create(requests, includeUntranslatableMediaFiles: false);
+			IImportProcess process = _importProcessFactory.Create(requests, allowSelectPlaylist: false);
 			foreach (FileImportRequest request in process.Requests.OfType<FileImportRequest>())
 			{
 				// A request can complete more than once; each call appends to the list for that
@@ -581,7 +609,7 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 			_songSelectConsumer,
 			_importProcessFactory,
 			(SongSelectSearchResult)parameters.SongSelectResult,
-			onFileIdentified: (imported, process) => LinkImportedFile((PCOCueBase)parameters.TargetCue!, imported, process, PlaceholderLinkSource.DragDrop));
+			completeCallback: (imported, process) => LinkImportedFile((PCOCueBase)parameters.TargetCue!, imported, process, PlaceholderLinkSource.DragDrop));
 	}
 
 	private void OnOpenAttachmentManagerCommand(ProPresenterCue cue)

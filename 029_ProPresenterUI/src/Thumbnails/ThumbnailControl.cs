@@ -76,6 +76,10 @@ public class Thumbnail : FrameworkElement, IThumbnailControl
 		base.OnContextMenuOpening(e);
 	}
 
+	/// <summary>The size of the preview area inside the frame.</summary>
+	public Pro.Common.Mathematics.Vector2<double> ContainerSize
+		=> new(Math.Max(0, ActualWidth - 2 * FRAME), Math.Max(0, ActualWidth - 2 * FRAME) / AspectRatio);
+
 	private double AspectRatio => _source?.ThumbnailAspectRatio is > 0 and var ratio ? ratio : 16.0 / 9.0;
 
 	protected override Size MeasureOverride(Size availableSize)

@@ -216,6 +216,11 @@ namespace ProPresenter.UI.ViewModels
         ICommand<ProContentDropParameter<GeneralPlaylist>> DropProContentAssetCommand { get; }
 
         /// <summary>
+        /// Selects the row of a cue just added; false when the cue view does not show it.
+        /// </summary>
+        bool SelectAddedCue(ProPresenterCue cue);
+
+        /// <summary>
         /// Raised after a new presentation exists.
         /// </summary>
         event Action<NewPresentationEventArgs> NewPresentationCreated;

@@ -59,7 +59,7 @@ namespace ProPresenter.UI.ViewModels
         IPlaylistTemplateCollectionVM PlaylistTemplatesVM { get; }
 
         // Library
-        ILibraryVM LibraryVM { get; }
+        Library.ILibraryVM LibraryVM { get; }
 
         // Export
         IExportVM ExportVM { get; }

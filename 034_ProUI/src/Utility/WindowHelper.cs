@@ -21,7 +21,17 @@ public static class WindowHelper
     public static readonly DependencyProperty SendKeyEventsToMainWindowProperty = DependencyProperty.RegisterAttached(
         "SendKeyEventsToMainWindow", typeof(bool), typeof(WindowHelper), new FrameworkPropertyMetadata(false, OnSendKeyEventsToMainWindowChanged));
 
+    /// <summary>
+    /// True: closing the window only hides it, so it can be shown again.
+    /// </summary>
+    public static readonly DependencyProperty HideOnCloseProperty = DependencyProperty.RegisterAttached(
+        "HideOnClose", typeof(bool), typeof(WindowHelper), new FrameworkPropertyMetadata(false, OnHideOnCloseChanged));
+
     public static Window? MainWindow() => Application.Current?.MainWindow;
+
+    public static bool GetHideOnClose(Window window) => (bool)window.GetValue(HideOnCloseProperty);
+
+    public static void SetHideOnClose(this Window window, bool value) => window.SetValue(HideOnCloseProperty, value);
 
     public static bool GetSendKeyEventsToMainWindow(Window window) => (bool)window.GetValue(SendKeyEventsToMainWindowProperty);
 
@@ -41,6 +51,25 @@ public static class WindowHelper
     /// </summary>
     public static void MakeClickThrough(IntPtr handle) =>
         SetWindowLong(handle, GWL_EXSTYLE, GetWindowLong(handle, GWL_EXSTYLE) | WS_EX_TRANSPARENT | WS_EX_LAYERED);
+
+    private static void OnHideOnCloseChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        if (d is not Window window)
+        {
+            return;
+        }
+        window.Closing -= HideInsteadOfClosing;
+        if ((bool)e.NewValue)
+        {
+            window.Closing += HideInsteadOfClosing;
+        }
+    }
+
+    private static void HideInsteadOfClosing(object? sender, System.ComponentModel.CancelEventArgs e)
+    {
+        e.Cancel = true;
+        ((Window)sender!).Hide();
+    }
 
     private static void OnSendKeyEventsToMainWindowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {

@@ -59,6 +59,12 @@ namespace ProPresenter.DO.Capture
 		/// The member is named Notch, but its display name is NotchLC.
 		/// </summary>
 		[Description("NotchLC"), LocalizedString("RECORDING_WINDOW_CODEC_NOTCHLC_title")]
-		Notch
+		Notch,
+
+		[Description("PNG"), LocalizedString("RECORDING_WINDOW_CODEC_PNG_title")]
+		Png,
+
+		[Description("H.264 ProRes"), LocalizedString("RECORDING_WINDOW_CODEC_H264_PRORES_title")]
+		H264_ProRes
 	}
 }

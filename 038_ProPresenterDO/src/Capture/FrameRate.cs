@@ -35,5 +35,8 @@ namespace ProPresenter.DO.Capture
 
 		[Description("60 fps"), LocalizedString("RECORDING_WINDOW_FRAMERATE_60FPS_title")]
 		_60,
+
+		[Description("48 fps"), LocalizedString("RECORDING_WINDOW_FRAMERATE_48FPS_title")]
+		_48,
 	}
 }

@@ -36,6 +36,9 @@ namespace ProPresenter.DO.Cues
         public override CueType Type => CueType.Media;
         IEnumerable<IAction> IActionRepository.Actions => Actions;
         public MediaAction MediaAction => Actions.FirstOrDefaultOf<MediaAction>();
+
+        /// <summary>Whether the cue's media action is valid; false without one.</summary>
+        public bool IsValid => MediaAction?.IsValid == true;
         public bool IsDeviceLocal { get; set; }
 
         public bool HoldsUnsupportedMedia =>
@@ -175,6 +178,7 @@ namespace ProPresenter.DO.Cues
                 CompletionAction = CompletionAction.First;
                 // A change to HasDuration is raised again as ShowsDuration.
                 LinkProperties(nameof(MediaAction.HasDuration), nameof(ShowsDuration));
+                LinkProperties(nameof(MediaAction.IsValid), nameof(IsValid));
 
                 _supportsPlaybackMarkers = supportsPlaybackMarkers;
             }
@@ -210,6 +214,7 @@ namespace ProPresenter.DO.Cues
             OnPropertyChanged(nameof(Path));
             OnPropertyChanged(nameof(LiveVideoInput));
             OnPropertyChanged(nameof(SupportsPlaybackMarkers));
+            OnPropertyChanged(nameof(IsValid));
         }
 
         /// <summary>

@@ -17,6 +17,7 @@ public sealed class PresentationAvailability : IPresentationAvailability
     private readonly Subject<Unit> _changed = new();
     private readonly HashSet<string> _downloading = new(StringComparer.OrdinalIgnoreCase);
     private readonly Dictionary<Guid, string> _locatorsById = new();
+    private HashSet<string> _unavailable = new(StringComparer.OrdinalIgnoreCase);
     /// <summary>
     /// Incremented only by Clear; callers capture it and pass it back so updates from before a
     /// Clear are dropped.
@@ -90,24 +91,31 @@ public sealed class PresentationAvailability : IPresentationAvailability
     }
 
     /// <summary>
-    /// Does nothing unless the old locator is currently downloading; id mappings pointing at it are
-    /// moved to the new one.
+    /// Does nothing unless the old locator is currently downloading or unavailable; id mappings
+    /// pointing at it are moved to the new one.
     /// </summary>
     public void Relocate(long epoch, string oldLocator, string newLocator)
     {
         var oldKey = Normalize(oldLocator);
         var newKey = Normalize(newLocator);
-        bool changed;
         using (_gate.EnterScope())
         {
             if (epoch != _epoch)
                 return;
-            changed = _downloading.Remove(oldKey);
-            if (!changed)
-                return;
-            _downloading.Add(newKey);
-            foreach (var id in _locatorsById.Where(entry => IsSameLocator(entry.Value, oldKey)).Select(entry => entry.Key).ToArray())
-                _locatorsById[id] = newKey;
+            var wasUnavailable = _unavailable.Remove(oldKey);
+            if (wasUnavailable)
+                _unavailable.Add(newKey);
+            if (!_downloading.Remove(oldKey))
+            {
+                if (!wasUnavailable)
+                    return;
+            }
+            else
+            {
+                _downloading.Add(newKey);
+                foreach (var id in _locatorsById.Where(entry => IsSameLocator(entry.Value, oldKey)).Select(entry => entry.Key).ToArray())
+                    _locatorsById[id] = newKey;
+            }
         }
         _changed.OnNext(Unit.Default);
     }
@@ -125,11 +133,34 @@ public sealed class PresentationAvailability : IPresentationAvailability
         }
     }
 
+    /// <summary>
+    /// Ignored when epoch differs from the current one; true when the unavailable set changed.
+    /// </summary>
+    public bool ReplaceUnavailable(long epoch, IReadOnlyCollection<string> locators)
+    {
+        var keys = new HashSet<string>(locators.Select(Normalize), StringComparer.OrdinalIgnoreCase);
+        using (_gate.EnterScope())
+        {
+            if (epoch != _epoch || keys.SetEquals(_unavailable))
+                return false;
+            _unavailable = keys;
+        }
+        _changed.OnNext(Unit.Default);
+        return true;
+    }
+
+    public bool IsUnavailable(string locator)
+    {
+        using (_gate.EnterScope())
+            return _unavailable.Contains(Normalize(locator));
+    }
+
     public void Clear()
     {
         using (_gate.EnterScope())
         {
             _downloading.Clear();
+            _unavailable.Clear();
             _locatorsById.Clear();
             Interlocked.Increment(ref _epoch);
         }

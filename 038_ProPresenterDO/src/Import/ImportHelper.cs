@@ -45,6 +45,26 @@ public static class ImportHelper
         messageDialogService.ShowAlert(Pro.Localization.LocalizedStrings.Get("IMPORT_ERROR_UNKNOWN_MEDIA_FORMAT_info"),
             Pro.Localization.LocalizedStrings.Get("IMPORT_ERROR_UNKNOWN_MEDIA_FORMAT_description", Path.GetFileName(file)));
 
+    /// <summary>
+    /// Asks whether the item named <paramref name="name"/> that already stands in <paramref name="folder"/> is
+    /// written over or skipped; <paramref name="applyToAll"/> is the dialog's apply-to-all box. A dismissed dialog
+    /// or Cancel sets <paramref name="cancel"/>.
+    /// </summary>
+    public static void ResolveConflict(string name, string folder, out bool applyToAll, out bool skip, out bool overwrite, out bool cancel)
+    {
+        var checkboxContent = new Pro.UI.DialogService.CheckboxDialogContent
+        {
+            Message = Pro.Localization.LocalizedStrings.Get("FILE_CONFLICT_label", Path.Combine(folder, name)),
+            CheckboxText = Pro.Localization.LocalizedStrings.Get("FILE_CONFLICT_APPLY_TO_ALL_title")
+        };
+        var fileResult = Pro.UI.DialogService.MessageDialogService.ShowDialog(Pro.Localization.LocalizedStrings.Get("FILE_CONFLICT_title"),
+            checkboxContent, FileExistsResult.WriteOver | FileExistsResult.Skip | FileExistsResult.Cancel, FileExistsResult.WriteOver);
+        applyToAll = checkboxContent.Checked;
+        overwrite = fileResult == FileExistsResult.WriteOver;
+        skip = fileResult == FileExistsResult.Skip;
+        cancel = !overwrite && !skip;
+    }
+
     /// <summary>A new, empty folder in the temp folder.</summary>
     public static string GetTempDirectory()
     {

@@ -188,7 +188,7 @@ public static partial class MediaHelper
         };
     }
 
-    public static void ApplyImportSettings(MediaCue cue)
+    public static void ApplyImportSettings(this MediaCue cue)
     {
         ApplyImportSettings(cue, Settings.Import.Settings);
     }
@@ -346,6 +346,10 @@ public static partial class MediaHelper
                && (playlist == null || playlist.Type == PlaylistType.Custom);
     }
 
+    /// <summary>The files of a dropped folder, its subfolders included.</summary>
+    public static IEnumerable<string> ExpandDroppedFile(string folder)
+        => System.IO.Directory.EnumerateFiles(folder, "*", System.IO.SearchOption.AllDirectories);
+
     public static bool CanDropFile(IEnumerable<string> files, IPlaylist<MediaCue> playlist,
         IFileFilterProvider fileFilterProvider)
     {
@@ -402,6 +406,10 @@ public static partial class MediaHelper
 
         playlists.AddPlaylist(playlist, parent, index, true);
     }
+
+    /// <summary>Takes a playlist added by <see cref="InsertPlaylist"/> out of the collection again.</summary>
+    public static void DiscardInsertedPlaylist(this VisualPlaylist playlist, IVisualPlaylistCollection playlists)
+        => playlists?.RemovePlaylist(playlist);
 
     #endregion
 

@@ -67,6 +67,12 @@ public class GeneralPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPr
 		return Insert(cue, index);
 	}
 
+	/// <summary>Adds a cue for the audio stream the stream window returned at the index (the end for -1) and returns it.</summary>
+	public ProPresenterCue InsertAudioStreamItem(ProPresenter.DO.Media.HlsStream.HlsStreamWindowResult result, int index) => Insert(_cueFactory.CreateAudioStreamCue(result), index);
+
+	/// <summary>Adds a cue for the video stream the stream window returned at the index (the end for -1) and returns it.</summary>
+	public ProPresenterCue InsertHlsStreamItem(ProPresenter.DO.Media.HlsStream.HlsStreamWindowResult result, int index) => Insert(_cueFactory.CreateHlsStreamCue(result.Url, result.Name), index);
+
 	private ProPresenterCue Insert(ProPresenterCue cue, int index)
 	{
 		InsertItem(cue, null, index);

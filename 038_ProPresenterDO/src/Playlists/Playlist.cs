@@ -26,7 +26,7 @@ namespace ProPresenter.DO.Playlists;
 /// A playlist holding cues (not other playlists). Changes to its cues, name or order raise
 /// DataModified; insertions and removals go on the undo stack unless asked not to.
 /// </summary>
-public abstract class Playlist<T> : ImmutableObservableCollection<T>, IPlaylist<T>, IDragDropCollection<T>, ICutPasteCollection<T>
+public abstract class Playlist<T> : ImmutableObservableCollection<T>, IPlaylist<T>, IDragDropNotifyEnumerableChanged<T>, ICutPasteCollection<T>
 	where T : ProPresenterCue
 {
 	private string _name;

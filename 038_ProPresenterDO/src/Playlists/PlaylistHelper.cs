@@ -139,6 +139,18 @@ public static class PlaylistHelper
         }
     }
 
+    /// <summary>The tracked media of the items of every playlist of the tree, in tree order.</summary>
+    public static ITrackedMedia[] GetTrackedMediaFromPlaylists<T>(IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
+        => TrackedMediaOf(GetPlaylists(playlists));
+
+    /// <summary>The tracked media of the items of the smart playlists of the tree.</summary>
+    public static ITrackedMedia[] GetTrackedMediaFromSmartPlaylists<T>(IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
+        => TrackedMediaOf(GetPlaylists(playlists).Where(p => p.Type == PlaylistType.Smart));
+
+    private static ITrackedMedia[] TrackedMediaOf<T>(IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
+        => playlists.OfType<Playlist<T>>().SelectMany(p => p).OfType<IMediaCue>()
+            .Select(c => c.MediaAction?.Media).OfType<ITrackedMedia>().ToArray();
+
     /// <summary>The presentations of the items of every playlist of the tree, in tree order.</summary>
     public static IEnumerable<global::ProPresenter.DO.Presentation.IPresentation> FindPresentations<T>(IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
         => GetPlaylists(playlists).OfType<Playlist<T>>().SelectMany(p => p).OfType<IDocumentCue>()
@@ -188,7 +200,12 @@ public static class PlaylistHelper
 
     /// <summary>Adds a copy of each playlist right after it, in one undoable step.</summary>
     public static void Duplicate<T>(PlaylistCollectionBase<T> collection, IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
+        => DuplicateWithResult(collection, playlists);
+
+    /// <summary>As <see cref="Duplicate{T}"/>, returning the copies in the order of the playlists given.</summary>
+    public static IReadOnlyList<IPlaylist<T>> DuplicateWithResult<T>(PlaylistCollectionBase<T> collection, IEnumerable<IPlaylist<T>> playlists) where T : ProPresenterCue
     {
+        var copies = new List<IPlaylist<T>>();
         using (collection.UndoStack?.Transaction(UndoActionTypes.DuplicatePlaylists.ToAction(), null, null, true))
         {
             foreach (var playlist in playlists.ToArray())
@@ -198,8 +215,10 @@ public static class PlaylistHelper
                     group.AddChild(group.IndexOf(playlist) + 1, copy);
                 else
                     collection.AddPlaylist(copy, null, collection.IndexOf(playlist) + 1);
+                copies.Add(copy);
             }
         }
+        return copies;
     }
 
     /// <summary>

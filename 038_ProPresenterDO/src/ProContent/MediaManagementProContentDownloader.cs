@@ -47,7 +47,7 @@ namespace ProPresenter.DO.ProContent
         private readonly IMediaFactory                  _mediaFactory;
         private readonly ITransitionDescriptionCollection _transitionDescriptions;
         private readonly IWorkspacePathProvider         _workspacePathProvider;
-        private readonly IUriCacheService<NullableBitmapSource> _thumbnailCache;
+        private readonly Cache.IUriCacheService<NullableBitmapSource> _thumbnailCache;
 
         // How long an item waits for its preview thumbnail before it is added without one.
         private static readonly TimeSpan StandInFetchDeadline = TimeSpan.FromSeconds( 2 );
@@ -68,7 +68,7 @@ namespace ProPresenter.DO.ProContent
             , IMediaFactory mediaFactory
             , ITransitionDescriptionCollection transitionDescriptions
             , IWorkspacePathProvider workspacePathProvider
-            , IUriCacheService<NullableBitmapSource> thumbnailCache
+            , Cache.IUriCacheService<NullableBitmapSource> thumbnailCache
             , Pro.Common.Delay.IDelayFactory delayFactory
         ) : base( dialogService )
         {

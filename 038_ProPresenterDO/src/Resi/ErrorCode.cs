@@ -27,4 +27,5 @@ public enum ErrorCode
 	DestinationGroupDeleted = 1 << 9,
 	Destination_Unreachable = 1 << 10,
 	Encoder_Error = 1 << 11,
+	NoAuthCode = 1 << 12,
 }

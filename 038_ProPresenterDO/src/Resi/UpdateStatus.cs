@@ -13,5 +13,6 @@ public enum UpdateStatus
 	[LocalizedString("RESI_PREFERENCES_SETTINGS_INSTALLING_label")]
 	Installing,
 	[LocalizedString("RESI_PREFERENCES_SETTINGS_STARTING_label")]
-	Starting
+	Starting,
+	Stopped
 }

@@ -96,6 +96,16 @@ namespace ProPresenter.DO.Settings
 				OnPropertyChanged(nameof(CloudTeaseDismissed));
 			}
 		}
+        public bool MediaBehaviorUpdateEligible
+        {
+            get => GetValue(nameof(MediaBehaviorUpdateEligible), false);
+            set => SetValue(nameof(MediaBehaviorUpdateEligible), value);
+        }
+        public string[] MediaBehaviorAskedWorkspaces
+        {
+            get => GetValue<string[]>(nameof(MediaBehaviorAskedWorkspaces), null) ?? Array.Empty<string>();
+            set => SetValue(nameof(MediaBehaviorAskedWorkspaces), value);
+        }
         /// <summary>
         /// Holds the version stored by the previous launch, or 0.0 if none was stored.
         /// </summary>

@@ -436,6 +436,10 @@ public interface IApp : INotifyPropertyChanged, ICollaborationPeerIdProvider
     bool DisableGPUSlideRendering { get; set; }
 
     bool CloudTeaseDismissed { get; set; }
+    /// <summary>Set once an upgrade makes the media behavior question due; never cleared.</summary>
+    bool MediaBehaviorUpdateEligible { get; set; }
+    /// <summary>Cloud IDs of the workspaces already asked the media behavior question.</summary>
+    string[] MediaBehaviorAskedWorkspaces { get; set; }
 
     /// <summary>
     /// Updates the next macro color using the Golden Ratio.

@@ -22,6 +22,13 @@ namespace ProPresenter.DO.Themes;
 /// </summary>
 public static class TemplateHelper
 {
+    /// <summary>Applies the template to every slide of each presentation, one undo step per presentation.</summary>
+    public static void AssignTemplateToSelectedPresentation(TemplateSlide template, IEnumerable<ProPresenter.DO.Presentation.CustomPresentation> presentations, bool applyMediaAction)
+    {
+        foreach (var presentation in presentations)
+            presentation.ApplyTemplateToSlides(template, applyMediaAction);
+    }
+
     public static Theme GenerateDefaultTheme(IProPresenterDOFactoryProvider factoryProvider, ITransitionDescriptionCollection transitionDescriptions, IFlagService flagService)
     {
         var theme = new Theme(factoryProvider, transitionDescriptions, flagService, "Default");

@@ -13,5 +13,6 @@ public enum ThemePickerGroup
 	AudienceLook,
 	Messages,
 	NewPresentation,
-	Libraries
+	Libraries,
+	Slides
 }

@@ -20,6 +20,8 @@ namespace ProPresenter.DO.Web
 					return ResourceType.InAppBibles;
 				case InAppStoreType.Renewal:
 					return ResourceType.InAppRenewal;
+				case InAppStoreType.PurchaseSeat:
+					return ResourceType.InAppPurchaseSeat;
 				default:
 					// Any value outside the declared members throws.
 					throw new NotSupportedException();

@@ -7,7 +7,7 @@ namespace Pro.Common.Collections;
 /// A list of targets made one for one from a source sequence (e.g. view models of models), kept
 /// in the source's order as the source changes. A target whose source leaves is released.
 /// </summary>
-public class PairedCollection<TSource, TTarget> : ObservableCollection<TTarget>, INotifyEnumerableChanged<TTarget>, IDisposable
+public class PairedCollection<TSource, TTarget> : ObservableCollection<TTarget>, IImmutableObservableCollection<TTarget>, IDisposable
 {
     private readonly Func<TSource, TTarget> _create;
     private readonly Action<TTarget> _safeTeardown;

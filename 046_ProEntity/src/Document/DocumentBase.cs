@@ -70,4 +70,12 @@ internal abstract class DocumentBase : Subscriber,// 感兴趣变更事件
     public byte[] ExportUpdateFromVersionVector(byte[] versionVector) => Doc.ExportUpdates(VersionVector.Decode(versionVector));
 
     public byte[] GetVersionVector() => Doc.StateVv().Encode();
+
+    public Task<byte[]> ExportUpdateFromVersionVectorAsync(byte[] versionVector) => Task.FromResult(ExportUpdateFromVersionVector(versionVector));
+
+    public Task<(byte[] doc, byte[] versionVector)> ExportUpdateInformationAsync(byte[] fromVersionVector)
+        => Task.FromResult((ExportUpdateFromVersionVector(fromVersionVector), GetVersionVector()));
+
+    public Task<(byte[] doc, byte[] versionVector)> ExportFullSnapshotWithVersionAsync()
+        => Task.FromResult((ExportFullSnapshot(), GetVersionVector()));
 }

@@ -54,6 +54,16 @@ public interface IEntityDocumentRegistry
 
     void Unregister(Guid id);
 
+    /// <summary>
+    /// Unregisters a document that Core removed; it sends nothing further.
+    /// </summary>
+    void Retire(Guid id);
+
+    /// <summary>
+    /// Settles a registered document with the patch Core applied and Core's durable version vector.
+    /// </summary>
+    Task SettleCoreMutationAsync(Guid id, byte[] patch, byte[] durableVersionVector);
+
 #if LEGACY_ENTITY_GENERATION
     void MarkDocumentAsKnownToCore(Guid id);
 #endif

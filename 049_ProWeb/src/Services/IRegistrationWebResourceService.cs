@@ -20,6 +20,9 @@ public interface IRegistrationWebResourceService
 
     string GetManageSeats();
 
+    /// <summary>Account page listing the organization's cloud workspaces.</summary>
+    string GetWorkspaceDashboard();
+
     string GetPurchase(PurchaseOrigin origin);
 
     string GetUpgradeProContent();

@@ -51,6 +51,9 @@ public class RegistrationWebResourceService : IRegistrationWebResourceService
     /// <inheritdoc cref="IRegistrationWebResourceService.GetManageSeats"/>
     public string GetManageSeats() => GetProNamespace().AppendPathSegments("account", "manage-seats");
 
+    /// <inheritdoc cref="IRegistrationWebResourceService.GetWorkspaceDashboard"/>
+    public string GetWorkspaceDashboard() => GetProNamespace().AppendPathSegments("account", "workspace-dashboard");
+
     /// <inheritdoc cref="IRegistrationWebResourceService.GetPurchase"/>
     public string GetPurchase(PurchaseOrigin origin) => GetProNamespace().AppendPathSegments("account", "purchase").AppendOrigin(origin);
 

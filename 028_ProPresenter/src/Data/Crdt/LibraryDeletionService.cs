@@ -59,6 +59,166 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
     public Task DeleteLibrariesAsync(IReadOnlyCollection<ILibrary> libraries, Guid operationId)
         => DeleteLibrariesAsync(libraries, operationId, true);
 
+    /// <summary>
+    /// Sends Core one durable request for the selected libraries: their folders, the ids of the
+    /// presentations they show, and patches of the library tree and library playlists that drop
+    /// them. When the live tree lists a library twice, Core first merges the duplicates and the
+    /// deletion starts again once, with <paramref name="mergeDuplicates"/> false.
+    /// </summary>
+    private async Task DeleteLibrariesAsync(IReadOnlyCollection<ILibrary> libraries, Guid operationId,
+        bool mergeDuplicates)
+    {
+        if (libraries.Count == 0)
+        {
+            return;
+        }
+        var workspacePath = _commonPaths.Base;
+        var workspace = await _documentService.ReadWorkspaceAsync().ConfigureAwait(false);
+        EnsureWorkspaceUnchanged(workspacePath, workspace.Generation);
+
+        // The library models are read on the UI scheduler, which owns them.
+        string[] selectedLibraryPaths = [];
+        string[] selectedLibraryDirectories = [];
+        HashSet<string> presentationPaths = [];
+        Dictionary<string, Guid> modelPresentations = [];
+        ITrackedMedia[] trackedMedia = [];
+        await RunOnUiSchedulerAsync(() =>
+        {
+            selectedLibraryPaths = libraries
+                .Select(library => NormalizeWorkspacePath(library.Location.FullPath, workspacePath))
+                .Distinct(StringComparer.Ordinal).Order(StringComparer.Ordinal).ToArray();
+            selectedLibraryDirectories = libraries.Select(library => library.Location.FullPath).ToArray();
+            presentationPaths = libraries.SelectMany(library => library.SortedItems)
+                .Select(cue => NormalizeWorkspacePath(cue.Path.FullPath, workspacePath))
+                .ToHashSet(StringComparer.Ordinal);
+            modelPresentations = BuildModelPresentationMap(libraries, workspacePath);
+            // Only presentations that are loaded hold media objects to release.
+            trackedMedia = libraries.SelectMany(library => library.SortedItems)
+                .Select(cue => cue.DocumentAction?.Presentation)
+                .OfType<ProPresenter.DO.Presentation.IPresentation>()
+                .SelectMany(presentation => presentation.ArrangementGroups.SelectMany(group => group.Cues))
+                .OfType<SlideCue>()
+                .SelectMany(cue => cue.GetTrackedMedia())
+                .Distinct<ITrackedMedia>(ReferenceEqualityComparer.Instance).ToArray();
+            return Task.CompletedTask;
+        }).ConfigureAwait(false);
+
+        var libraryTree = LiveIntrinsic<ILibraryTreeDocumentDoc>(workspace, IntrinsicDocumentType.LibraryData);
+        if (libraryTree != null && ListsALibraryTwice(libraryTree.RootLibrary.Value))
+        {
+            if (!mergeDuplicates)
+            {
+                throw new InvalidOperationException("Core library tree still lists a library twice after the merge.");
+            }
+            await MergeDuplicateLibrariesAsync(workspacePath, workspace.Generation, selectedLibraryPaths, libraryTree).ConfigureAwait(false);
+            await DeleteLibrariesAsync(libraries, operationId, false).ConfigureAwait(false);
+            return;
+        }
+
+        var (deletedIds, _) = ResolvePresentationIds(workspace, presentationPaths, modelPresentations, selectedLibraryPaths);
+        var selectedLibraries = selectedLibraryPaths.ToHashSet(StringComparer.Ordinal);
+        var patches = new List<DeleteLibrariesIntrinsicPatch>();
+        if (await CreateIntrinsicPatchAsync<ILibraryTreeDocumentDoc>(workspace, IntrinsicDocumentType.LibraryData,
+                tree => RemoveLibraryEntries(tree.RootLibrary.Value, selectedLibraries)).ConfigureAwait(false) is { } treePatch)
+        {
+            patches.Add(treePatch);
+        }
+        if (await CreateIntrinsicPatchAsync<IPlaylistDocumentDoc>(workspace, IntrinsicDocumentType.PlaylistLibrary,
+                playlists => RemovePlaylistReferences(playlists.Playlists, presentationPaths)).ConfigureAwait(false) is { } playlistPatch)
+        {
+            patches.Add(playlistPatch);
+        }
+
+        var request = new DeleteLibrariesRequest(operationId, workspacePath, workspace.Generation,
+            selectedLibraryPaths, deletedIds, patches);
+        var acknowledgement = await _documentService.DeleteLibrariesAsync(request).ConfigureAwait(false);
+        await ReconcileDurableDeletionAsync(request, acknowledgement, trackedMedia, selectedLibraryDirectories,
+            workspacePath).ConfigureAwait(false);
+    }
+
+    /// <summary>
+    /// The registered live document of the workspace's intrinsic document of the type; null when the
+    /// catalog has none or it is not open.
+    /// </summary>
+    private TDocument? LiveIntrinsic<TDocument>(WorkspaceDocumentIndex workspace, IntrinsicDocumentType type)
+        where TDocument : class, IEntityDocument
+        => workspace.Documents.OfType<WorkspaceIntrinsicDocumentDescriptor>()
+               .FirstOrDefault(descriptor => descriptor.DocumentType == type) is { } descriptor
+           && _documentRegistry.TryGet(descriptor.DocumentId, out var document)
+            ? document as TDocument
+            : null;
+
+    /// <summary>
+    /// Makes the edit in a throwaway copy of the live document, built from its snapshot under a
+    /// peer no version vector names, and returns the edit as a patch on the live version; null when
+    /// the document is missing or the edit changes nothing.
+    /// </summary>
+    private async Task<DeleteLibrariesIntrinsicPatch?> CreateIntrinsicPatchAsync<TDocument>(
+        WorkspaceDocumentIndex workspace, IntrinsicDocumentType type, Func<TDocument, bool> edit)
+        where TDocument : class, IEntityDocument
+    {
+        var descriptor = workspace.Documents.OfType<WorkspaceIntrinsicDocumentDescriptor>()
+            .FirstOrDefault(document => document.DocumentType == type);
+        if (descriptor == null || LiveIntrinsic<TDocument>(workspace, type) is not { } live)
+        {
+            return null;
+        }
+        var (state, causalBase) = await live.ExportFullSnapshotWithVersionAsync().ConfigureAwait(false);
+        using var proposal = ((IDocFactory<TDocument>)_documentFactory).CreateInstance(state, CreateProposalPeer([causalBase]));
+        var changed = false;
+        proposal.PerformChanges(() => changed = edit(proposal));
+        if (!changed)
+        {
+            return null;
+        }
+        var patch = await proposal.ExportUpdateFromVersionVectorAsync(causalBase).ConfigureAwait(false);
+        return new DeleteLibrariesIntrinsicPatch(descriptor.DocumentId, type, patch, causalBase);
+    }
+
+    /// <summary>
+    /// A random peer id that none of the version vectors names, so a proposal's edits are never
+    /// taken for a real peer's.
+    /// </summary>
+    private static ulong CreateProposalPeer(IEnumerable<byte[]> versionVectors)
+    {
+        var knownPeers = new HashSet<ulong>();
+        foreach (var bytes in versionVectors)
+        {
+            using var vector = Pro.Loro.VersionVector.Decode(bytes);
+            knownPeers.UnionWith(vector.ToHashmap().Keys);
+        }
+        ulong peer;
+        do
+        {
+            peer = (ulong)Random.Shared.NextInt64(1, long.MaxValue);
+        }
+        while (knownPeers.Contains(peer));
+        return peer;
+    }
+
+    /// <summary>
+    /// Drops the root's child libraries whose workspace-relative path is selected; true when one was
+    /// dropped.
+    /// </summary>
+    private bool RemoveLibraryEntries(Pro.Entity.ILibrary root, IReadOnlySet<string> selectedLibraryPaths)
+    {
+        if (root.ChildType.Value is not Pro.Entity.ILibrary.Types.IChildType.ILibraryChildren children)
+        {
+            return false;
+        }
+        var entries = children.Value.Libraries;
+        var removed = false;
+        for (var index = entries.Items.Count - 1; index >= 0; index--)
+        {
+            if (TryGetShowRelativePath(entries.Items[index].Url.Value) is { } path && selectedLibraryPaths.Contains(path))
+            {
+                entries.RemoveAt(index);
+                removed = true;
+            }
+        }
+        return removed;
+    }
+
     private async Task ReconcileDurableDeletionAsync(DeleteLibrariesRequest request,
         DeleteLibrariesAcknowledgement acknowledgement,
         IReadOnlyCollection<ITrackedMedia> trackedMedia, IReadOnlyCollection<string> selectedLibraryDirectories,
@@ -147,9 +307,9 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
                 EnsureWorkspaceUnchanged(workspacePath, generation);
                 foreach (var media in trackedMedia)
                 {
-                    // Media that other documents still use is kept; media that is only visible is
-                    // released.
-                    media.RemoveFromMediaService(keepIfVisible: false, keepIfUsedByDocuments: true);
+                    // The reference is withdrawn and no asset is deleted, so media that other
+                    // documents still use is kept.
+                    media.WithdrawFromMediaService();
                 }
                 foreach (var directory in libraryDirectories)
                 {
@@ -322,7 +482,7 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
         return (deletedIds, ownershipOnly);
     }
 
-    private void RemovePlaylistReferences(IKeyedTree<Guid, IPlaylistNode> nodes,
+    private bool RemovePlaylistReferences(IKeyedTree<Guid, IPlaylistNode> nodes,
         IReadOnlySet<string> presentationPaths)
     {
         // Stale items are collected first and changed only after the loop, so the tree is not
@@ -368,6 +528,7 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
             // removed presentation is cleared.
             staleMapping.Set(null);
         }
+        return staleNodes.Count > 0 || staleMappings.Count > 0;
     }
 
     private bool IsLinkedToDeletedPresentation(IComplexObservableProperty<IPlaylistItem> linkedData,

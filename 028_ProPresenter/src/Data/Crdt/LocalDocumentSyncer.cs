@@ -75,7 +75,7 @@ public sealed class LocalDocumentSyncer<T> : ILocalDocumentSyncer<T>, IAsyncDisp
         // Copy local document changes within a throttle time and send them to Core.
         var localChangesStream = _document.WhenChangeHappened
             .TakeUntil(_stopSignal)
-            .Where(change => change.Local)
+            .Where(change => change.Item2)
             .Throttle(throttleTimeout, scheduler.Scheduler)
             .Select(change => Observable.FromAsync(() => SaveDocumentAsync(change)));
 

@@ -235,7 +235,7 @@ namespace ProPresenter.ViewModels.Bibles
 		/// Turning the break setting either way forces a reference style other than none, since no
 		/// reference would leave the split slides unlabelled.
 		/// </summary>
-		public bool BreakOnNewVerse { get => _breakOnNewVerse; set => SetValue(nameof(BreakOnNewVerse), ref _breakOnNewVerse, value, (o, n) => { BibleSettings.Settings.BreakOnNewVerse = n; if (ReferenceType == ReferenceType.NoReference) { ReferenceType = ReferenceType.HeaderReference; } UpdateContent(); }); }
+		public bool BreakOnNewVerse { get => _breakOnNewVerse; set => SetValue(nameof(BreakOnNewVerse), ref _breakOnNewVerse, value, (o, n) => { BibleSettings.Settings.BreakOnNewVerse = n; if (ReferenceType == ReferenceType.NoReference) { ReferenceType = ReferenceType.VerseRefs; } UpdateContent(); }); }
 
 		public bool DisplayTranslation { get => _displayTranslation; set => SetValue(nameof(DisplayTranslation), ref _displayTranslation, value, (o, n) => { BibleSettings.Settings.DisplayTranslation = n; UpdateContent(); }); }
 
@@ -543,9 +543,9 @@ namespace ProPresenter.ViewModels.Bibles
 		private bool CanSelectTemplateElement((SlideElementBase?, BibleTranslation) data)
 		{
 			// An element is selectable when it clears the choice (null) or is not already in use
-			// by any translation; a reference element counts as taken only when references are not
-			// inline.
-			return data.Item1 == null || !Translations.All.Any(b => b.VerseElement == data.Item1 || (b.ReferenceElement == data.Item1 && ReferenceType != ReferenceType.InlineReference));
+			// by any translation; a reference element counts as taken only when that translation's
+			// reference is not inline with the verse.
+			return data.Item1 == null || !Translations.All.Any(b => b.VerseElement == data.Item1 || (b.ReferenceElement == data.Item1 && !b.IncludeReferenceWithVerse));
 		}
 		private static void OnSelectVerseTemplateElement((SlideElementBase?, BibleTranslation) p)
 		{

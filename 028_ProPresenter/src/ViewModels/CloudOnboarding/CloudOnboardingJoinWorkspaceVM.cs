@@ -187,7 +187,7 @@ public sealed partial class CloudOnboardingJoinWorkspaceVM : ObservableObject, I
             }
 
             transfer.Succeed();
-            _shell.HandleNavigationIntent(OnboardingIntent.CompleteJoin);
+            _shell.HandleNavigationIntent(OnboardingIntent.CompleteJoin, null);
         }
         finally
         {

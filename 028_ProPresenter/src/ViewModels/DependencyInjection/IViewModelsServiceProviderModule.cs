@@ -127,6 +127,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 
 	[Transient<IUserAttachmentVMFactory, UserAttachmentVMFactory>]
 	[Singleton<ProPresenter.UI.ViewModels.FeedbackCrash.IFeedbackVM, FeedbackVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IFeedbackVM>(Factory = nameof(GetRootFeedbackVM))]
 	[Singleton<ICrashReportingVM>(Factory = nameof(GetCrashReportingVM))]
 	[Singleton<IAttachmentUploadVM, AttachmentUploadVM>]
 	[Transient<ICrashReportUserFeedbackDialogProvider, CrashReportUserFeedbackDialogProvider>]
@@ -202,13 +203,20 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<APlayImportProgressPresenter>]
 	[Singleton<ProPresenter.DO.CloudOnboarding.IUnavailableSmartPlaylistMediaNotice, UnavailableSmartPlaylistMediaNotice>]
 	// Asked for by MainLayoutVM.
+	[Singleton<ProPresenter.UI.ViewModels.IPresentationEditorVM, ProPresenter.ViewModels.Editor.PresentationEditorVM>]
+	[Singleton<ProPresenter.UI.ViewModels.ITemplateEditorVM, ProPresenter.ViewModels.Editor.TemplateEditorVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IPropsEditorVM, ProPresenter.ViewModels.Editor.PropsEditorVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IMaskEditorVM, ProPresenter.ViewModels.Editor.MaskEditorVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IPlaylistTemplateCollectionVM, ProPresenter.ViewModels.PlaylistTemplateCollectionVM>]
+	[Singleton<ProPresenter.UI.ViewModels.Library.ILibraryVM>(Factory = nameof(GetLibraryVM))]
+	[Transient<ProPresenter.ViewModels.Library.ILibraryPrompt, ProPresenter.ViewModels.Library.LibraryPrompt>]
+	[Transient<ProPresenter.ViewModels.Library.IPowerPointImportOptionsDialog, ProPresenter.ViewModels.Library.PowerPointImportOptionsDialog>]
 	[Singleton<ProPresenter.UI.ViewModels.IExportVM, ProPresenter.ViewModels.Export.ExportVM>]
 	[Singleton<ProPresenter.UI.ViewModels.Export.IProDisplayExportVM, ProPresenter.ViewModels.Export.ProDisplayExportVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IAudioLibraryVM, ProPresenter.ViewModels.AudioLibraryVM>]
 	[Singleton<ProPresenter.UI.ViewModels.MediaLibrary.IMediaLibraryVM, ProPresenter.ViewModels.MediaLibrary.MediaLibraryVM>]
 	[Singleton<ProPresenter.UI.ViewModels.Bibles.IBiblesVM, ProPresenter.ViewModels.Bibles.BiblesVM>]
-	[Singleton<ProPresenter.UI.ViewModels.IPCOLiveVM, ProPresenter.ViewModels.PCOLiveVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IPCOLiveVM>(Factory = nameof(GetPCOLiveVM))]
 	[Singleton<ProPresenter.UI.ViewModels.IAPlayServiceImportVM, ProPresenter.ViewModels.APlayServiceImportVM>]
 	[Singleton<ProPresenter.UI.ViewModels.ICalendarVM, ProPresenter.ViewModels.Calendar.CalendarVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IStageVM, ProPresenter.ViewModels.StageVM>]
@@ -221,7 +229,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<ProPresenter.UI.ViewModels.ITextStyleVM, ProPresenter.ViewModels.TextStyleVM>]
 	[Singleton<ProPresenter.UI.ViewModels.TestPattern.ITestPatternVM, ProPresenter.ViewModels.TestPattern.TestPatternVM>]
 	[Singleton<ProPresenter.UI.ViewModels.LooksDialog.ILooksDialogVM, ProPresenter.ViewModels.LooksDialog.LooksDialogVM>]
-	[Singleton<ProPresenter.UI.ViewModels.QuickSearch.IQuickSearchVM, ProPresenter.ViewModels.QuickSearch.QuickSearchVM>]
+	[Singleton<ProPresenter.UI.ViewModels.QuickSearch.IQuickSearchVM>(Factory = nameof(GetQuickSearchVM))]
 	[Singleton<ProPresenter.UI.ViewModels.IImportDocumentVM, ProPresenter.ViewModels.ImportDocumentVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IMultiTracksImportDialogVM, ProPresenter.ViewModels.MultiTracksImportDialogVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IToolBarVM, ProPresenter.ViewModels.ToolBarVM>]
@@ -229,6 +237,43 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<ProPresenter.UI.ViewModels.Macros.IMacroGroupCollectionVM, ProPresenter.ViewModels.Macros.MacroGroupCollectionVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IClearGroupCollectionVM, ProPresenter.ViewModels.ClearGroupCollectionVM>]
 	[Singleton<ProPresenter.UI.ViewModels.Downloads.IDownloadsVM, ProPresenter.ViewModels.Downloads.DownloadsVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IWelcomeVM, ProPresenter.ViewModels.WelcomeVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IMenuLayoutVM, ProPresenter.ViewModels.MenuLayoutVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IMessagesVM, ProPresenter.ViewModels.MessagesVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IUtilityViewVM, ProPresenter.ViewModels.UtilityViewVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IScreenConfigVM, ProPresenter.ViewModels.ScreenConfigVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IScreenPreviewVM, ProPresenter.ViewModels.ScreenPreviewVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IPrintVM>(Factory = nameof(GetPrintVM))]
+	[Singleton<ProPresenter.ViewModels.TemplateVM>]
+	[Singleton<ProPresenter.UI.ViewModels.ITransportStatusVM, ProPresenter.ViewModels.TransportStatus.TransportStatusVM>]
+	[Transient<ProPresenter.ViewModels.KeyMapping.IKeyGesturePrompt, ProPresenter.ViewModels.KeyMapping.KeyGesturePrompt>]
+	[Transient<ProPresenter.ViewModels.KeyMapping.IInputActionGroupVMFactory, ProPresenter.ViewModels.KeyMapping.InputActionGroupVMFactory>]
+	[Singleton<ProPresenter.UI.ViewModels.KeyMapping.IKeyMappingVM, ProPresenter.ViewModels.Preferences.KeyMappingVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IPresentationVM, ProPresenter.ViewModels.PresentationVM>]
+	[Singleton<ProPresenter.UI.ViewModels.IMigrationVM, ProPresenter.ViewModels.Migration.MigrationVM>]
+	[Singleton<ProPresenter.UI.ViewModels.PCO.IAttachmentManagerVM, ProPresenter.ViewModels.PCO.AttachmentManagerVM>]
+	// Services and factories the view models above take.
+	[Singleton<IAPlayServiceBrowserProvider, APlayServiceBrowserProvider>]
+	[Singleton<APlayTriggerAlert>]
+	[Singleton<IDeviceSelectorVM, DeviceSelectorVM>]
+	[Singleton<ProPresenter.ViewModels.TextStyle.ITextStyleFacade, ProPresenter.ViewModels.TextStyle.TextStyleFacade>]
+	[Transient<IPropGroupCollectionFactoryVM, PropGroupCollectionFactoryVM>]
+	[Transient<ProPresenter.UI.ViewModels.TestPattern.ITestPatternVMFactory, ProPresenter.ViewModels.TestPattern.TestPatternVMFactory>]
+	[Transient<ProPresenter.DO.Import.Results.IImportLocationSelectionDialogService>(Factory = nameof(GetImportLocationSelectionDialogService))]
+	[Transient<IExportImagesInteractor>(Factory = nameof(GetExportImagesInteractor))]
+	[Transient<ProPresenter.DO.PCO.PCOOrganization>(Factory = nameof(GetPCOOrganization))]
+	[Transient<ProPresenter.DO.Timer.ITimerCollection>(Factory = nameof(GetTimerCollection))]
+	[Transient<ProPresenter.DO.OutputConfiguration.AudienceScreenArrangementCollection>(Factory = nameof(GetAudienceScreens))]
+	[Transient<ILibrarySearchService, LibrarySearchService>]
+	[Transient<ISongSelectSearchService, SongSelectSearchService>]
+	[Transient<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService, MultiTracksSearchService>]
+	[Singleton<LibrarySearchPageVM>]
+	[Singleton<SongSelectSearchPageVM>]
+	[Singleton<MultiTracksSearchPageVM>]
+	[Transient<ProPresenter.DO.InputActionMap.IProPresenterGroup>(Factory = nameof(GetProPresenterGroup))]
+	[Transient<Pro.UI.InputActions.CommonInputActionGroup>(Factory = nameof(GetCommonInputActions))]
+	[Singleton<ProPresenter.ViewModels.ProContent.IInternalProContentVM, ProPresenter.ViewModels.ProContent.ProContentVM>]
+	[Transient<ProPresenter.ViewModels.ProContent.IProContentVMsFactory, ProPresenter.ViewModels.ProContent.ProContentVMsFactory>]
 
 	public interface IViewModelsServiceProviderModule
 	{
@@ -278,9 +323,12 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		public static CaptureController GetCaptureController( CaptureController controller )
 		=> controller;
 
-		// The crash directory is read from the static Pro.Reporting.CrashFeedback.DirectoryPath,
+		// The crash directory is read from the static Pro.Reporting.Stargazer.LastCrashOutputFolder,
 		// not injected from the container. This is why the view model is built by a factory. As a
 		// singleton, it is constructed once, on first resolve.
+		// MainLayoutVM reads the feedback form under the older contract of the same form: one shared view model.
+		public static ProPresenter.UI.ViewModels.IFeedbackVM GetRootFeedbackVM( ProPresenter.UI.ViewModels.FeedbackCrash.IFeedbackVM vm ) => (FeedbackVM)vm;
+
 		public static ICrashReportingVM GetCrashReportingVM(
 			ILogger logger,
 			IUserFeedbackConsumer apiConsumer,
@@ -297,7 +345,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		=> new CrashReportingVM( logger,
 			apiConsumer,
 			registrationStateProvider,
-			Pro.Reporting.CrashFeedback.DirectoryPath,
+			Pro.Reporting.Stargazer.LastCrashOutputFolder,
 			fileSystem,
 			userAttachmentVMFactory,
 			internetAccessCheck,
@@ -346,5 +394,88 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		// This returns whatever DataVault.PlaylistTemplates holds at resolve time. Transient here
 		// only means the property is read again on each resolve.
 		public static PlaylistTemplateCollection GetPlaylistTemplateCollection() => DataVault.PlaylistTemplates;
+
+		// No class implements IPrintPrompt, so, as in the automation's print window, a print with
+		// no target does nothing and asks nothing.
+		public static ProPresenter.UI.ViewModels.IPrintVM GetPrintVM(IApp app, Pro.Common.ErrorReporting.IErrorReporter errorReporter) =>
+			new PrintVM(app, errorReporter, null);
+
+		// The search window's pages, in the order its tabs show them.
+		// The running program's library asks the import prompts to add into its playlists (initializeImportPrompt).
+		public static ProPresenter.UI.ViewModels.Library.ILibraryVM GetLibraryVM(
+			ProPresenter.Controller.ICoreManager manager, ProPresenter.UI.ViewModels.IPlaylistTemplateCollectionVM playlistTemplatesVM,
+			Pro.Common.MessageService.IMessageService messageService, ProPresenter.DO.ProContent.IProContentDownloader proContentDownloader,
+			ProPresenter.DO.IThemeService themeService, ProPresenter.DO.Settings.IApp app, ILibraryService libraryService,
+			ProPresenter.Controller.ITriggeringFactory triggeringFactory, ProPresenter.DO.Presentation.IPresentationFactory presentationFactory,
+			ProPresenter.DO.IProPresenterResourceService resourceService, ProPresenter.Data.Crdt.ILibraryDeletionService libraryDeletionService,
+			ProPresenter.Controller.ITimelineManager timelineManager, ProPresenter.ViewModels.Library.ILibraryPrompt prompt,
+			ProPresenter.DO.Import.IImportProcessFactory importProcessFactory, Pro.Entity.IEntityFactory entityFactory,
+			Pro.UI.Utility.IFileSelectorService fileSelectorService, Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider,
+			ProPresenter.DO.Playlists.IProPresenterCueFactory cueFactory, Pro.Common.Logging.ILogger logger,
+			Pro.UI.DialogService.IMessageDialogService messageDialogService,
+			ProPresenter.ViewModels.Library.IPowerPointImportOptionsDialog powerPointImportOptionsDialog,
+			ProPresenter.UI.ViewModels.Library.Cue.IProPresenterCueVMFactory cueVMFactory, ProPresenter.DO.Settings.IGeneral general,
+			Pro.Common.Dispatcher.IUiDispatcher uiDispatcher, Pro.Common.Utility.IInternetAccess internetAccess,
+			Pro.Localization.Services.ILocalization localization, Pro.Common.FeatureFlag.IFlagService flagService,
+			ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider,
+			Pro.CoreApplication.Workspace.ICloudWorkspaceService cloudWorkspaceService,
+			ProPresenter.DO.Documents.IDocumentLifecycleService documentLifecycleService,
+			Pro.Common.ErrorReporting.IErrorReporter errorReporter, Pro.CoreApplication.Document.IDocumentService documentService )
+		=> new ProPresenter.ViewModels.Library.LibraryVM( manager, playlistTemplatesVM, messageService, proContentDownloader, themeService, app,
+			libraryService, triggeringFactory, presentationFactory, resourceService, libraryDeletionService, timelineManager, prompt,
+			importProcessFactory, entityFactory, fileSelectorService, fileFilterProvider, cueFactory, logger, messageDialogService,
+			powerPointImportOptionsDialog, cueVMFactory, general, uiDispatcher, internetAccess, localization, flagService,
+			hlsStreamWindowProvider, true, cloudWorkspaceService, documentLifecycleService, errorReporter, documentService );
+
+		public static ProPresenter.UI.ViewModels.QuickSearch.IQuickSearchVM GetQuickSearchVM( IApp app, LibrarySearchPageVM library, SongSelectSearchPageVM songSelect, MultiTracksSearchPageVM multiTracks )
+		=> new ProPresenter.ViewModels.QuickSearch.QuickSearchVM( app, library, songSelect, multiTracks );
+
+		// The library service is built when a dialog first asks for it.
+		public static ProPresenter.DO.Import.Results.IImportLocationSelectionDialogService GetImportLocationSelectionDialogService( Func<ILibraryService> getLibraryService )
+		=> new ProPresenter.ViewModels.Import.ImportLocationSelectionDialogService( new Lazy<ILibraryService>( getLibraryService ) );
+
+		// The images are exported from the cues selected in the library at the moment of each call.
+		public static IExportImagesInteractor GetExportImagesInteractor( Func<IMainLayoutVM> getMainLayoutVM, IExportProcessFactory exportProcessFactory )
+		=> new ExportImagesInteractor( () => ( getMainLayoutVM().LibraryVM as LibraryVM )?.SelectedActiveCues ?? Enumerable.Empty<ProPresenter.DO.Cues.IDocumentCue>(), exportProcessFactory );
+
+		// The organization, the timers and the audience screens the data vault and the output configuration hold, read on each resolve.
+		public static ProPresenter.DO.PCO.PCOOrganization GetPCOOrganization() => DataVault.PCOOrganization;
+
+		// The input action groups the search pages bind their commands to.
+		public static ProPresenter.DO.InputActionMap.IProPresenterGroup GetProPresenterGroup( ProPresenter.DO.InputActionMap.IInputActions inputActions ) => inputActions.ProCommon;
+
+		public static Pro.UI.InputActions.CommonInputActionGroup GetCommonInputActions( ProPresenter.DO.InputActionMap.IInputActions inputActions ) => inputActions.CommonInputActions;
+
+		// A plan is added as a playlist of the library; "open search" puts the item's name in the quick search.
+		public static ProPresenter.UI.ViewModels.IPCOLiveVM GetPCOLiveVM(
+			ProPresenter.Controller.ICoreManager manager,
+			ProPresenter.DO.PCO.PCOOrganization organization,
+			ProPresenter.UI.ViewModels.Library.ILibraryVM libraryVM,
+			ProPresenter.UI.ViewModels.PCO.IAttachmentManagerVM attachmentManagerVM,
+			Func<IMainLayoutVM> getMainLayoutVM,
+			ProPresenter.DO.SongSelect.ISongSelectConsumer songSelectConsumer,
+			Pro.Web.Cookies.ICookieManagerService cookieManagerService,
+			IApp app,
+			ProPresenter.DO.Librarian.ILibraryCollection libraryCollection,
+			ProPresenter.DO.InputActionMap.IInputActions inputActions,
+			IImportProcessFactory importProcessFactory,
+			IMediaFactory mediaFactory,
+			ProPresenter.DO.PCO.IMatchSongsInteractor matchSongsInteractor,
+			IUiDispatcher uiDispatcher,
+			IFileFilterProvider fileFilterProvider,
+			ILinkFileSelectionService linkFileSelection,
+			IDocumentLifecycleService documentLifecycleService,
+			ILogger logger )
+		=> new ProPresenter.ViewModels.PCOLiveVM( manager, organization,
+			plan => ( (LibraryVM)libraryVM ).AddPCOPlaylist( plan ),
+			libraryVM, attachmentManagerVM,
+			text => getMainLayoutVM().QuickSearchVM.SearchText = text,
+			songSelectConsumer, cookieManagerService, app, libraryCollection, inputActions, importProcessFactory, mediaFactory,
+			matchSongsInteractor, uiDispatcher, fileFilterProvider, linkFileSelection, documentLifecycleService, logger );
+
+		public static ProPresenter.DO.Timer.ITimerCollection GetTimerCollection( IProPresenterResourceService resources ) => resources.TimerDocument.Timers;
+
+		public static ProPresenter.DO.OutputConfiguration.AudienceScreenArrangementCollection GetAudienceScreens( ProPresenter.DO.OutputConfiguration.IOutputConfiguration outputConfiguration )
+		=> outputConfiguration.AudienceArrangementScreens;
 	}
 }

@@ -18,7 +18,7 @@ using ProPresenter.UI.ViewModels.Editor;
 namespace ProPresenter.ViewModels.Editor;
 
 [Disposable]
-public partial class DocumentInspectorVM : ObservableObject, IDocumentInspectorVM
+public partial class DocumentInspectorVM : ObservableObject, IDocumentInspectorVM, ProPresenter.UI.ViewModels.IDocumentInspectorVM
 {
     /// <summary>
     /// Holds the song id subscription for the current presentation only; assigning a new one

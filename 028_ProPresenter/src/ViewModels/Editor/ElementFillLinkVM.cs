@@ -13,7 +13,7 @@ using ProPresenter.DO.Slide.Links;
 namespace ProPresenter.ViewModels.Editor;
 
 public class ElementFillLinkVM : Pro.Common
-    .Components.NotifyPropertyChangedBase, ProPresenter.UI.ViewModels.Editor.IElementFillLinkVM
+    .Components.NotifyPropertyChangedBase, ProPresenter.UI.ViewModels.Editor.IElementFillLinkVM, ProPresenter.UI.ViewModels.IElementFillLinkVM
 {
     private readonly ObservableCollection<ICanvasElement> _selectedCanvasElements;
 

@@ -33,7 +33,7 @@ namespace ProPresenter.ViewModels.Editor;
 /// Applies one linked-fill type to every selected closed path and re-raises LinkedFillType when the
 /// selection or any watched link changes.
 /// </summary>
-public class FillLinkVM : NotifyPropertyChangedBase, IFillLinkVM
+public class FillLinkVM : NotifyPropertyChangedBase, IFillLinkVM, ProPresenter.UI.ViewModels.IFillLinkVM
 {
 	#region Fields
 
@@ -63,6 +63,10 @@ public class FillLinkVM : NotifyPropertyChangedBase, IFillLinkVM
 	public IElementFillLinkVM ElementFillLinkVM { get; }
 	public IOutputScreenLinkVM OutputScreenLinkVM { get; }
 	public ISlideImageLinkVM SlideImageLinkVM { get; }
+
+	// The older contract names the child view models' older copies.
+	ProPresenter.UI.ViewModels.IElementFillLinkVM ProPresenter.UI.ViewModels.IFillLinkVM.ElementFillLinkVM => (ProPresenter.UI.ViewModels.IElementFillLinkVM)ElementFillLinkVM;
+	ProPresenter.UI.ViewModels.ISlideImageLinkVM ProPresenter.UI.ViewModels.IFillLinkVM.SlideImageLinkVM => (ProPresenter.UI.ViewModels.ISlideImageLinkVM)SlideImageLinkVM;
 	public IPCOLinkVM PCOLinkVM { get; }
 	public IGroupColorFillLinkVM GroupColorFillLinkVM { get; }
 	public ISlideLabelColorFillLinkVM SlideLabelColorFillLinkVM { get; }

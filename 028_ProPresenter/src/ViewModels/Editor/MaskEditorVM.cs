@@ -43,9 +43,12 @@ using ProPresenter.UI.Thumbnails;
 
 namespace ProPresenter.ViewModels.Editor;
 
-public class MaskEditorVM : SlideEditorVM, IMaskEditorVM
+public class MaskEditorVM : SlideEditorVM, IMaskEditorVM, ProPresenter.UI.ViewModels.IMaskEditorVM
 {
     public IMaskCollection Masks { get; }
+
+    // The main layout holds this editor under the older contract, which names the collection class.
+    MaskCollection ProPresenter.UI.ViewModels.IMaskEditorVM.Masks => (MaskCollection)Masks;
 
     public ObservableCollection<SlideContainerBase> SlideContainers { get; } = new();
 

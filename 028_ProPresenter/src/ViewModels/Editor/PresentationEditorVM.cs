@@ -55,8 +55,11 @@ using ProPresenter.UI.ViewModels.MediaLibrary;
 namespace ProPresenter.ViewModels.Editor;
 
 [Disposable(new[] { "_documentLease", "_liveEditRetriggerDebouncer" })]
-public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM
+public partial class PresentationEditorVM : SlideEditorVM, IPresentationEditorVM, ProPresenter.UI.ViewModels.IPresentationEditorVM
 {
+    // The main layout holds this editor under the older contract, which names the inspector's older copy.
+    ProPresenter.UI.ViewModels.IDocumentInspectorVM ProPresenter.UI.ViewModels.IPresentationEditorVM.DocumentInspectorVM => (ProPresenter.UI.ViewModels.IDocumentInspectorVM)DocumentInspectorVM;
+
     private const double LiveEditRetriggerDelayMilliseconds = 200;
 
     private readonly IDocumentInterest _documentLease;

@@ -35,7 +35,7 @@ using ProPresenter.UI.ViewModels.Editor;
 
 namespace ProPresenter.ViewModels.Editor
 {
-    public class PropsEditorVM : SlideEditorVM, IPropsEditorVM
+    public class PropsEditorVM : SlideEditorVM, IPropsEditorVM, ProPresenter.UI.ViewModels.IPropsEditorVM
     {
         private IPropGroup _propGroup;
         private IPropCue _selectedProp;

@@ -21,7 +21,7 @@ namespace ProPresenter.ViewModels.Editor;
 /// Inspector state for the selected cue. Every value is read from and written to the selected cue's
 /// slide. With nothing selected, reads return defaults and writes are ignored.
 /// </summary>
-public class PropsInspectorVM : LinkedNotifyPropertyChangedBase, IPropsInspectorVM
+public class PropsInspectorVM : LinkedNotifyPropertyChangedBase, IPropsInspectorVM, ProPresenter.UI.ViewModels.IPropsInspectorVM
 {
     #region Private fields
 

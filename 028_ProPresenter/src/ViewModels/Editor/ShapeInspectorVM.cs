@@ -40,7 +40,7 @@ namespace ProPresenter.ViewModels.Editor
 	/// shape; boolean state flags report true if any selected element has them. Setters apply the
 	/// value to every selected element of the matching type.
 	/// </summary>
-	public class ShapeInspectorVM : LinkedNotifyPropertyChangedBase, IShapeInspectorVM
+	public class ShapeInspectorVM : LinkedNotifyPropertyChangedBase, IShapeInspectorVM, ProPresenter.UI.ViewModels.IShapeInspectorVM
 	{
 		private EditMode _editMode;
 
@@ -73,6 +73,10 @@ namespace ProPresenter.ViewModels.Editor
 		public IFillLinkVM FillLinkVM { get; }
 
 		public IVisibilityLinkVM VisibilityLinkVM { get; }
+
+		// The older contract names the link view models' older copies.
+		ProPresenter.UI.ViewModels.IFillLinkVM ProPresenter.UI.ViewModels.IShapeInspectorVM.FillLinkVM => (ProPresenter.UI.ViewModels.IFillLinkVM)FillLinkVM;
+		ProPresenter.UI.ViewModels.IVisibilityLinkVM ProPresenter.UI.ViewModels.IShapeInspectorVM.VisibilityLinkVM => (ProPresenter.UI.ViewModels.IVisibilityLinkVM)VisibilityLinkVM;
 
 		public CustomSlide? SelectedSlide
 		{
@@ -635,6 +639,9 @@ namespace ProPresenter.ViewModels.Editor
 		public VideoInputDeviceCollection AvailableVideoInputs => _outputRepository.VideoInputDeviceCollection;
 
 		public AudioInputDeviceCollection AvailableAudioInputs => _outputRepository.AudioInputDeviceCollection;
+
+		// The older contract names the collection class.
+		LiveVideoInputCollection ProPresenter.UI.ViewModels.IShapeInspectorVM.AvailableInputs => (LiveVideoInputCollection)AvailableInputs;
 
 		public ILiveVideoInputCollection AvailableInputs
 		{

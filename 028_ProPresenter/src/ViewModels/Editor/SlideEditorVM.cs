@@ -81,8 +81,10 @@ namespace ProPresenter.ViewModels.Editor
     using IShapeInspectorVM = ProPresenter.UI.ViewModels.Editor.IShapeInspectorVM;
     using ITextInspectorVM = ProPresenter.UI.ViewModels.Editor.ITextInspectorVM;
     using ITextLinkVM = ProPresenter.UI.ViewModels.Editor.ITextLinkVM;
+    // The main layout holds the editors under the older contracts: they are implemented as well, below.
+    using Root = ProPresenter.UI.ViewModels;
 
-    public abstract class SlideEditorVM : LinkedNotifyPropertyChangedBase, ISlideEditorVM
+    public abstract class SlideEditorVM : LinkedNotifyPropertyChangedBase, ISlideEditorVM, Root.ISlideEditorVM
     {
         protected SlideEditorVM(
             IEditorService editorService,
@@ -841,6 +843,45 @@ namespace ProPresenter.ViewModels.Editor
         public ITextLinkVM TextLinkVM { get; }
 
         public IBuildInspectorVM BuildInspectorVM { get; }
+
+        #region Older editor contract
+        // The older contract names the inspectors under its own copies, takes the add parameters
+        // one by one instead of in AddElementCommandParameters, and most adds without their source.
+        Root.IPropsInspectorVM Root.ISlideEditorVM.PropsInspectorVM => (Root.IPropsInspectorVM)PropsInspectorVM;
+        Root.IShapeInspectorVM Root.ISlideEditorVM.ShapeInspectorVM => (Root.IShapeInspectorVM)ShapeInspectorVM;
+        Root.ITextInspectorVM Root.ISlideEditorVM.TextInspectorVM => (Root.ITextInspectorVM)TextInspectorVM;
+        ICommand Root.ISlideEditorVM.ActivatePenCommand => new RelayCommand(() => ActivatePenCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddMediaCommand => new RelayCommand(() => AddMediaCommand.Execute(InsertEditorObjectSourceType.None));
+        Pro.UI.Components.ICommand<(FileInfo[] Files, Vector2<double> TargetPos)> Root.ISlideEditorVM.ImportMediaCommand => ImportMediaCommand;
+        ICommand Root.ISlideEditorVM.AddLiveVideoElementCommand => new RelayCommand(() => AddLiveVideoElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddHTMLElementCommand => new RelayCommand(() => AddHTMLElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddMessageCommand => new RelayCommand(() => AddMessageCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddStageVideoCountDownElementCommand => new RelayCommand(() => AddStageVideoCountDownElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddAudioCountDownElementCommand => new RelayCommand(() => AddAudioCountDownElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddTimecodeElementCommand => new RelayCommand(() => AddTimecodeElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddSystemClockElementCommand => new RelayCommand(() => AddSystemClockElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddChordChartElementCommand => new RelayCommand(() => AddChordChartElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddPCOLiveElementCommand => new RelayCommand(() => AddPCOLiveElementCommand.Execute(InsertEditorObjectSourceType.None));
+        ICommand Root.ISlideEditorVM.AddCaptureStatusElementCommand => new RelayCommand(() => AddCaptureStatusElementCommand.Execute(InsertEditorObjectSourceType.None));
+        Pro.UI.Components.ICommand<ShapeType> Root.ISlideEditorVM.AddShapeCommand
+            => new RelayCommand<ShapeType>(shape => AddShapeCommand.Execute(new AddElementCommandParameters { NewShape = shape }));
+        Pro.UI.Components.ICommand<SlideMenuTextMode> Root.ISlideEditorVM.AddCurrentStageSlideCommand
+            => new RelayCommand<SlideMenuTextMode>(mode => AddCurrentStageSlideCommand.Execute(new AddElementCommandParameters { SlideMenuTextMode = mode }));
+        Pro.UI.Components.ICommand<SlideMenuTextMode> Root.ISlideEditorVM.AddNextStageSlideCommand
+            => new RelayCommand<SlideMenuTextMode>(mode => AddNextStageSlideCommand.Execute(new AddElementCommandParameters { SlideMenuTextMode = mode }));
+        Pro.UI.Components.ICommand<TimerData> Root.ISlideEditorVM.AddTimerStageItemCommand
+            => new RelayCommand<TimerData>(timer => AddTimerStageItemCommand.Execute(new AddElementCommandParameters { TimerData = timer }));
+        Pro.UI.Components.ICommand<PlaybackMarkerIdentifierType> Root.ISlideEditorVM.AddPlaybackMarkerElementCommand
+            => new RelayCommand<PlaybackMarkerIdentifierType>(type => AddPlaybackMarkerElementCommand.Execute(new AddElementCommandParameters { PlaybackMarkerIdentifierType = type }));
+        Pro.UI.Components.ICommand<ScreenArrangementBase> Root.ISlideEditorVM.AddScreenPreviewElementCommand
+            => new RelayCommand<ScreenArrangementBase>(screen => AddScreenPreviewElementCommand.Execute(new AddElementCommandParameters { ScreenArrangementBase = screen }));
+        Pro.UI.Components.ICommand<GroupSourceType> Root.ISlideEditorVM.AddGroupElementCommand
+            => new RelayCommand<GroupSourceType>(source => AddGroupElementCommand.Execute(new AddElementCommandParameters { GroupSourceType = source }));
+        Pro.UI.Components.ICommand<SlideTargetSourceMode> Root.ISlideEditorVM.AddSlideLabelElementCommand
+            => new RelayCommand<SlideTargetSourceMode>(mode => AddSlideLabelElementCommand.Execute(new AddElementCommandParameters { SlideTargetSourceMode = mode }));
+        Pro.UI.Components.ICommand<SlideTargetSourceMode> Root.ISlideEditorVM.AddStaticSlideImageCommand
+            => new RelayCommand<SlideTargetSourceMode>(mode => AddStaticSlideImageCommand.Execute(new AddElementCommandParameters { SlideTargetSourceMode = mode }));
+        #endregion
 
         public OverlayEditorVM OverlayEditorVM { get; } = new();
 

@@ -13,7 +13,7 @@ namespace ProPresenter.ViewModels.Editor
     using Pro.Editor;
     using Pro.UI.Components;
 
-    public class SlideImageLinkVM : NotifyPropertyChangedBase, ISlideImageLinkVM
+    public class SlideImageLinkVM : NotifyPropertyChangedBase, ISlideImageLinkVM, ProPresenter.UI.ViewModels.ISlideImageLinkVM
     {
         private ObservableCollection<ICanvasElement> _selectedCanvasElements;
 

@@ -39,7 +39,7 @@ using ProPresenter.UI.ViewModels.Editor;
 
 namespace ProPresenter.ViewModels.Editor
 {
-	public class TemplateEditorVM : SlideEditorVM, ITemplateEditorVM
+	public class TemplateEditorVM : SlideEditorVM, ITemplateEditorVM, ProPresenter.UI.ViewModels.ITemplateEditorVM
 	{
 		private Theme _theme;
 
@@ -194,8 +194,8 @@ namespace ProPresenter.ViewModels.Editor
 
 			// Changes to the base background properties are re-raised for the template-specific
 			// properties that derive from them.
-			LinkProperties(nameof(SlideEditorVM.UseBackgroundColor), [nameof(UsePrimaryBackground), nameof(Background)]);
-			LinkProperties(nameof(SlideEditorVM.BackgroundColor), [nameof(PrimaryBackgroundColor), nameof(Background)]);
+			LinkProperties(nameof(SlideBase.UseBackgroundColor), [nameof(UsePrimaryBackground), nameof(Background)]);
+			LinkProperties(nameof(SlideBase.BackgroundColor), [nameof(PrimaryBackgroundColor), nameof(Background)]);
 		}
 
 		protected override void OnDropSlidesCommand(DragDropCommandParameters<CustomSlide, PresentationBase> e)

@@ -27,7 +27,7 @@ using Range = Pro.Text.Range;
 
 namespace ProPresenter.ViewModels.Editor;
 
-public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspectorVM
+public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspectorVM, ProPresenter.UI.ViewModels.ITextInspectorVM
 {
     private readonly ObservableCollection<ICanvasElement> _selectedElements;
     private readonly ITextFillInspectorPrompt _prompt;
@@ -89,6 +89,7 @@ public partial class TextInspectorVM : NotifyPropertyChangedBase, ITextInspector
     private UndoStack UndoStack => FirstElement?.UndoStack;
     public CommandTargetType CommandTargetType { get; set; }
     public IScrollingTextInspectorVM ScrollingTextInspectorVM { get; }
+    ProPresenter.UI.ViewModels.IScrollingTextInspectorVM ProPresenter.UI.ViewModels.ITextInspectorVM.ScrollingTextInspectorVM => (ProPresenter.UI.ViewModels.IScrollingTextInspectorVM)ScrollingTextInspectorVM;
 
     public IMediaProvider MediaProvider => _mediaProvider;
 

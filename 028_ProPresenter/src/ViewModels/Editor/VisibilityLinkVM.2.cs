@@ -24,8 +24,14 @@ namespace ProPresenter.ViewModels.Editor;
 /// Edits the visibility link of every selected closed path at once, while reads come from the first
 /// selected path only.
 /// </summary>
-public class VisibilityLinkVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.Editor.IVisibilityLinkVM
+public class VisibilityLinkVM : LinkedNotifyPropertyChangedBase, UI.ViewModels.Editor.IVisibilityLinkVM, UI.ViewModels.IVisibilityLinkVM
 {
+	// The older contract, under which the older shape inspector contract holds this view model,
+	// names the tuple members and the input collection class.
+	ICommand<(VisibilityCondition condition, SlideElementBase elementBase)> UI.ViewModels.IVisibilityLinkVM.SetElementVisibilityLinkCommand => SetElementVisibilityLinkCommand;
+	ICommand<(VisibilityCondition condition, TimerData data)> UI.ViewModels.IVisibilityLinkVM.SetTimerVisibilityLinkCommand => SetTimerVisibilityLinkCommand;
+	LiveVideoInputCollection UI.ViewModels.IVisibilityLinkVM.AvailableLiveVideoInputs => (LiveVideoInputCollection)AvailableLiveVideoInputs;
+
 	private readonly ObservableCollection<ICanvasElement> _selectedElements;
 
 	private CustomSlide? _selectedSlide;

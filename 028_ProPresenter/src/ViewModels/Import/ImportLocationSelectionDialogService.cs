@@ -84,7 +84,7 @@ public class ImportLocationSelectionDialogService(Lazy<ILibraryService> libraryS
 		{
 			// Files coming out of a .proPlaylist or .proTheme import keep the destination set by
 			// their parent request.
-			case FileImportRequest { ParentRequest: FileImportRequest { FileExtension: ".proPlaylist" or ".proTheme" } }:
+			case FileImportRequest { ParentRequest: FileImportRequest { FullName: var parentName } } when System.IO.Path.GetExtension(parentName) is ".proPlaylist" or ".proTheme":
 				return false;
 			default:
 				return true;

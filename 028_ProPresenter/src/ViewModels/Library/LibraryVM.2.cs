@@ -244,6 +244,26 @@ namespace ProPresenter.ViewModels.Library {
         public event Action<NewPresentationEventArgs> NewPresentationCreated;
 
         public event Action<ShowSource, CustomPresentation, EditMode> PresentationEdited;
+
+        /// <summary>
+        /// Creates the presentation the new-presentation dialog describes in the dialog's library, and adds it to
+        /// the dialog's playlist when one is chosen. False (nothing created) keeps the dialog open.
+        /// </summary>
+        private async Task<bool> AddNewPresentationAsync()
+        {
+            if (NewPresentationVM.SelectedLibrary is not { } library)
+                return false;
+            var presentation = _presentationFactory.CreateCustom(NewPresentationVM.SelectedTemplate);
+            presentation.Name = NewPresentationVM.Name;
+            if (NewPresentationVM.Size != Vector2<double>.Zero)
+                presentation.ChangeSize(NewPresentationVM.Size);
+            var cue = await library.AddAsync(presentation, true);
+            if (cue is null)
+                return false;
+            (NewPresentationVM.SelectedPlaylist as GeneralPlaylist)?.AddPresentationItem(cue.DocumentAction);
+            NewPresentationCreated?.Invoke(new NewPresentationEventArgs(cue));
+            return true;
+        }
     }
 
 }

@@ -166,8 +166,7 @@ namespace ProPresenter.ViewModels.Library
 				c =>
 				{
 					c.Dispose();
-				},
-				c => c.Cue);
+				});
 
 			CueCollectionView = new CollectionViewSource { Source = _cueVms }.View;
 			HiddenCueCollectionView = new CollectionViewSource { Source = _cueVms }.View;

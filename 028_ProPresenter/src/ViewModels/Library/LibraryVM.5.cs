@@ -134,6 +134,12 @@ namespace ProPresenter.ViewModels.Library
             }
         }
 
+        /// <summary>
+        /// Starts an import of the files; the import asks for the library and playlist, and OnImportCompleted
+        /// selects and places what it brought in.
+        /// </summary>
+        private void ImportFile(FileImportRequest[] requests) => _importProcessFactory.Create(requests).StartImport();
+
         private void OnCopyCuesCommand()
         {
             // Unlinked PCO cues are left out. The rest keep list order, not selection order.
@@ -165,7 +171,7 @@ namespace ProPresenter.ViewModels.Library
             }
             else if (ActivePlaylist is Playlist<ProPresenterCue> playlist)
             {
-                ClipboardManagerHelper.PasteIntoCollection(playlist, maxIndex);
+                ClipboardManagerHelper.PasteIntoCollection<Playlist<ProPresenterCue>, ProPresenterCue>(playlist, maxIndex);
             }
         }
 
@@ -176,7 +182,7 @@ namespace ProPresenter.ViewModels.Library
             // If the selected cue came from one of the libraries, reuse it rather
             // than creating a new one. Avoids some issues with name
             // generation and collisions in the case of PCO cues.
-            DocumentCue[] pasteable = ClipboardManagerHelper.GetPasteableItems().OfType<DocumentCue>()
+            DocumentCue[] pasteable = ClipboardManagerHelper.GetPasteableItems<ProPresenterCue>().OfType<DocumentCue>()
                 .Select(cue => FindRow(cue.DocumentAction.Descriptor.ID) ?? cue)
                 .ToArray();
             if (pasteable.Length == 0) return;
@@ -217,7 +223,7 @@ namespace ProPresenter.ViewModels.Library
             if (ActivePlaylist is Playlist<ProPresenterCue> playlist)
             {
                 // Playlist removal needs no confirmation.
-                playlist.RemoveItems(selectedCues.Select(c => c.Cue).ToList(), moveMediaToBinAction: true);
+                playlist.RemoveItems(selectedCues.Select(c => c.Cue).ToList(), true);
                 ChangeUndoStack(Playlists?.UndoStack);
             }
             else if (!_prompt.ConfirmDeletePresentation(selectedCues.Select(c => c.Cue.Name).ToArray()))

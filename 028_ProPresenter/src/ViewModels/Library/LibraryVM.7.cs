@@ -91,7 +91,7 @@ namespace ProPresenter.ViewModels.Library
 				}
 				// The query is cleared before refreshing so an earlier search does not filter the
 				// imported items out of either list.
-				SearchQuery = string.Empty;
+				FilterText = string.Empty;
 				UpdateFilteredCues();
 				UpdateFilteredPlaylistCues();
 			}, DispatcherPriority.Background);
@@ -118,7 +118,21 @@ namespace ProPresenter.ViewModels.Library
 				// it has none.
 				AddImportedDocumentsToPlaylist(playlist, process.CompletedRequests.OfType<FileImportRequest>(), process.SelectedLibrary);
 			}
+
+			// The selection is queued behind the navigation above, so the navigation cannot undo it.
+			void OnDocumentCueAvailable() => _uiDispatcher.InvokeAsync((Action)(() => SelectAddedCue(documentCue)), DispatcherPriority.Background);
+
+			// Waits for the imported document to arrive in the library, then stops listening.
+			void OnDocumentCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+			{
+				if ((documentCue = FindDocument(targetLibrary, requestName)) is null)
+					return;
+				((INotifyCollectionChanged)targetLibrary).CollectionChanged -= OnDocumentCollectionChanged;
+				OnDocumentCueAvailable();
+			}
 		}
+
+		private static DocumentCue FindDocument(ILibrary library, string name) => library.FirstOrDefault((DocumentCue d) => d.Name == name);
 
 		private static void AddImportedDocumentsToPlaylist(IPlaylist<ProPresenterCue> playlist, IEnumerable<FileImportRequest> importRequests, ILibrary fallbackLibrary)
 		{

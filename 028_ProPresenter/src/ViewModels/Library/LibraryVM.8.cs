@@ -28,11 +28,11 @@ namespace ProPresenter.ViewModels.Library
 			// the new one is built, so handlers tied to the previous source stop firing.
 			ClearReservedImportIndices();
 			_cueVmsWhenCollectionChangesSubscription?.Dispose();
-			((PairedCollection<IDragDropNotifyEnumerableChanged<ProPresenterCue>, ProPresenterCue, IProPresenterCueVM>)_cueVms).ClearSource();
+			_cueVms.ChangeSource(null);
 			_cueVms = new DragDropPairedCollection<ProPresenterCue, IProPresenterCueVM>(newSource, _cueVmFactory.Create, delegate(IProPresenterCueVM c)
 			{
 				c.Dispose();
-			}, (IProPresenterCueVM c) => c.Cue);
+			});
 			CueCollectionView = new CollectionViewSource
 			{
 				Source = _cueVms
@@ -82,14 +82,14 @@ namespace ProPresenter.ViewModels.Library
 			}
 			// The cue view models are new objects, so the active one is mapped to the view model
 			// holding the same cue. If that cue is gone, ActiveCue becomes null.
-			if (ActiveCue != null && !((ReadOnlyCollection<IProPresenterCueVM>)_cueVms).Contains(ActiveCue))
+			if (ActiveCue != null && !_cueVms.Contains(ActiveCue))
 			{
 				ActiveCue = _cueVms.FirstOrDefault((IProPresenterCueVM c) => c.Cue == ActiveCue.Cue);
 			}
 			// The multi-selection is reset, and only the single selected cue is carried over to
 			// its new view model.
 			SelectedCues.Clear();
-			if (SelectedCue != null && !((ReadOnlyCollection<IProPresenterCueVM>)_cueVms).Contains(SelectedCue))
+			if (SelectedCue != null && !_cueVms.Contains(SelectedCue))
 			{
 				SelectedCue = _cueVms.FirstOrDefault((IProPresenterCueVM c) => c.Cue == SelectedCue.Cue);
 				if (SelectedCue != null)

@@ -282,6 +282,15 @@ namespace ProPresenter.ViewModels.Library
         }
 
         /// <summary>
+        /// Whether the cue toolbars are hidden; selecting a cue of a kind other than media or PCO shows them again.
+        /// </summary>
+        public bool HideToolbars
+        {
+            get => this._hideToolbars;
+            set => SetValue(ref this._hideToolbars, value);
+        }
+
+        /// <summary>
         /// Gets or sets the selected cue.
         /// </summary>
         public IProPresenterCueVM SelectedCue
@@ -645,6 +654,7 @@ namespace ProPresenter.ViewModels.Library
         /// The cue collection.
         /// </summary>
         private DragDropPairedCollection<ProPresenterCue, IProPresenterCueVM> _cueVms;
+        private bool _hideToolbars;
 
         /// <summary>
         /// Tracks the IDisposable for the "when collection changes" subscription

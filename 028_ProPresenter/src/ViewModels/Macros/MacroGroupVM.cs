@@ -218,7 +218,7 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		MacroGroup = macroGroup;
 		Parent = parent;
 		_sourceMacros = new MacroItemVMDragDropPairedCollection(this, overlayVMFactory, validator, calendar);
-		((ImmutableObservableCollection<IMacroItemVM>)_sourceMacros).CollectionChanged += delegate
+		_sourceMacros.CollectionChanged += delegate
 		{
 			OnPropertyChanged("SourceMacros");
 		};

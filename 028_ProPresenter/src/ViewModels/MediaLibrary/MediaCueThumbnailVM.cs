@@ -318,7 +318,7 @@ public partial class MediaCueThumbnailVM : ObservableObject, IMediaCueThumbnailV
     /// followed object triggers the same targets.
     /// </summary>
     private static readonly Dictionary<string, string[]> Links = BuildLinks(
-        ([nameof(MediaCue.CompletionTarget), nameof(TransportProperties.PlaybackBehaviorType), nameof(TransportProperties.InOutDuration), nameof(ITransportMedia.IsDeviceConnected), nameof(VideoProperties.SoftLoop), nameof(MediaAction.SelectedTransition), "Duration", nameof(MediaAction.TriggerLayer), nameof(Cue.Metadata)], nameof(ScrimItems)),
+        ([nameof(MediaCue.CompletionTarget), nameof(TransportProperties.PlaybackBehaviorType), nameof(TransportProperties.InOutDuration), nameof(ProPresenter.DO.LiveVideo.LiveVideoInput.IsDeviceConnected), nameof(VideoProperties.SoftLoop), nameof(MediaAction.SelectedTransition), "Duration", nameof(MediaAction.TriggerLayer), nameof(FileMediaBase.Metadata)], nameof(ScrimItems)),
         ([nameof(Pro.DO.Triggering.ActionBase.Name)], nameof(Name)),
         ([nameof(Pro.DO.Triggering.ActionBase.IsEnabled)], nameof(IsEnabled)),
         ([nameof(MediaCue.LiveVideoInput)], nameof(LiveVideoInput)),

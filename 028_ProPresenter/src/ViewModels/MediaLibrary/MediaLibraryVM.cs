@@ -324,7 +324,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 				// is discarded again.
 				var insertNewPlaylist = !_playlists.GetPlaylists(p => p.ID == addNewPlaylistInCallback.ID).Any();
 				addNewPlaylistInCallback.InsertPlaylist(_playlists, PlaylistVM.ActivePlaylist?.ID);
-				var successfulInsert = addNewPlaylistInCallback.InsertFiles(new RelativePath(downloader.FullFilePath, false).ToEnumerable(), setNameInOrder: true, doSetSelected: true);
+				var successfulInsert = addNewPlaylistInCallback.InsertFiles(new RelativePath(downloader.FullFilePath, false).ToEnumerable(), true, true);
 				if (successfulInsert && insertNewPlaylist && addNewPlaylistInCallback.Count == 0) {
 					addNewPlaylistInCallback.DiscardInsertedPlaylist(_playlists);
 				}
@@ -574,6 +574,11 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 				else if (parameters.Files != null)
 					ImportFiles(parameters.Files);
 			}
+
+			// The files go into the target playlist the same way as files chosen in the add-media
+			// dialog.
+			void ImportFiles(IEnumerable<FileInfo> files) =>
+				selectedPlaylist.InsertFiles(files.Select(f => (RelativePath) f.FullName), ProPresenter.DO.Settings.Advanced.Settings.ManageMediaAutomatically, true);
 		}
 
 		private void OnSortMediaItems(SortMediaItemsCommandParameter param)

@@ -229,7 +229,7 @@ public class MigrationProcess : NotifyPropertyChangedBase
             return;
         }
 
-        var importProcess = _importProcessFactory.Create(requests, manageMedia: true);
+        var importProcess = _importProcessFactory.Create(requests);
         importProcess.ShowProgressDialog = showProgressDialog;
 
         // RunContinuationsAsynchronously stops the awaiting migration from resuming inline inside
@@ -360,14 +360,12 @@ public class MigrationProcess : NotifyPropertyChangedBase
             // The importer may place the workspace somewhere other than the requested target path,
             // so the registered entry takes the path it reports.
             workspace.Path = imported.TargetPath;
-            _workspaceService.Workspaces.Add(workspace, addToRecent: false);
+            _workspaceService.Workspaces.Add(workspace, makeActive: false);
             // Set straight after Add so a rollback removes the registered workspace instead of
             // only deleting files at the target path.
             registered = true;
             if (!await _changeWorkspaceHandler.ChangeWorkspaceAsync(
-                    workspace,
-                    saveCurrentIfNeeded: false,
-                    promptToLogin: false)
+                    workspace)
                 .ConfigureAwait(true))
             {
                 // Throwing sends activation failure through the general catch below, which rolls

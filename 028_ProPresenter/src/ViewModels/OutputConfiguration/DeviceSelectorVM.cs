@@ -95,8 +95,7 @@ public class DeviceSelectorVM : NotifyPropertyChangedBase, IDeviceSelectorVM
 			parameter.TargetRectangle,
 			parameter.Device,
 			parameter.Mode,
-			d => SelectedScreenArrangement = GetArrangementCollection(parameter.ScreenTargetType.Value).AddScreenArrangement(parameter.Device),
-			AssignOutputButtons.WarperConfigurationSelection);
+			d => SelectedScreenArrangement = GetArrangementCollection(parameter.ScreenTargetType.Value).AddScreenArrangement(parameter.Device));
 	}
 
 	private ScreenArrangementCollectionBase GetArrangementCollection(ScreenTargetType targetType) => targetType switch

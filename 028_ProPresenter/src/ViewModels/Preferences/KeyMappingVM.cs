@@ -147,7 +147,7 @@ public class KeyMappingVM : LinkedNotifyPropertyChangedBase, IKeyMappingVM
         // An action raising HasConflicts is re-raised through RaiseLinkedValues as
         // ConflictButtonContent, so the button label is recomputed. The handlers below attach to
         // the top-level groups present now and to their current actions.
-        LinkProperties(nameof(HasConflicts), nameof(ConflictButtonContent));
+        LinkProperties(nameof(InputAction.HasConflicts), nameof(ConflictButtonContent));
         (inputActions as IEnumerable<InputActionGroupBase>)
             .ForEach(g => g.CollectionChanged += Group_CollectionChanged);
         (inputActions as IEnumerable<InputActionGroupBase>).ForEach(g => g.OfType<InputAction>().ForEach(i =>

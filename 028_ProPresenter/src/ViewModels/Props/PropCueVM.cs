@@ -256,7 +256,7 @@ public class PropCueVM : LinkedNotifyPropertyChangedBase, IPropCueVMInternal
 
 		// Transparent unless the slide opts into its own background colour.
 		Color backgroundColor = SlideAction?.Slide.UseBackgroundColor == true ? SlideAction.Slide.BackgroundColor : Colors.Transparent;
-		SlidePreviewRenderParams previewRenderParams = new (previewSize, forceUncompressedTextures: true, renderWatermark: false, backgroundColor, ElementsRenderOption.ShowPlaceholders);
+		SlidePreviewRenderParams previewRenderParams = new (previewSize, IncludeBackground: true, IncludeBackgroundMedia: false, backgroundColor, ElementsRenderOption.ShowPlaceholders);
 		CustomSlide? slideForPreview = SlideAction?.Slide as CustomSlide;
 		slideForPreview.ThrowWhenNull(nameof(slideForPreview));
 		// The rendered result is disposed after its bitmap is taken, so only BitmapSource must

@@ -64,7 +64,7 @@ namespace ProPresenter.ViewModels.Resi
             // the two never disagree.
             LinkAction(nameof(_plugin.AccountStatus), () =>
             {
-                if (_plugin.AccountStatus is AccountStatus.NotLoggedIn)
+                if (_plugin.AccountStatus is AccountStatus.Invalid)
                 {
                     Deauthorize();
                 }
@@ -103,6 +103,32 @@ namespace ProPresenter.ViewModels.Resi
             {
                 TrackChange();
             }
+        }
+
+        /// <summary>
+        /// Opens the sign-in page in the login window; a window closed on a page that carries the
+        /// token completes the authorization with that page's address.
+        /// </summary>
+        private async Task<ILoginDialog> GetAuthorizationDialog()
+        {
+            var url = await _webClient.BeginAuthorizationAsync();
+            var dialog = _loginDialogFactory.CreateDialogForMainWindow(
+                CommonPaths.WebCache,
+                Pro.Web.Cookies.CookieSession.Resi,
+                url,
+                u => QueryHelper.TryGetValueFromURLQuery(u, "token", out _),
+                "RESI_LOGIN_WINDOW_title",
+                string.Empty,
+                700,
+                700);
+            dialog.ShowDialog();
+
+            if (!string.IsNullOrWhiteSpace(dialog.FinalLoginUrl))
+            {
+                _webClient.TryCompleteAuthorization(dialog.FinalLoginUrl);
+            }
+
+            return dialog;
         }
 
         /// <summary>
@@ -196,7 +222,7 @@ namespace ProPresenter.ViewModels.Resi
 
         private void TrackChange()
         {
-            TrackedEvents.ResiLoginChangeEvent.Publish(_webClient.AuthorizationState is CredentialState.Signin);
+            DO.Analytics.Events.TrackedEvents.ResiLoginChangeEvent.Publish(_webClient.AuthorizationState is CredentialState.Signin);
         }
     }
 }

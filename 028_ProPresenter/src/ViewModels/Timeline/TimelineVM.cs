@@ -478,7 +478,7 @@ namespace ProPresenter.ViewModels.Timeline
             LinkAction(
                 [
                     nameof(IsTimecodeEnabled),
-                    nameof(IContains<Presentation>.IsActive),
+                    nameof(ITimecodeSettings.IsActive),
                     nameof(Playlist),
                 ],
                 () =>

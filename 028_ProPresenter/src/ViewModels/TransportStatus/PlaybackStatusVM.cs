@@ -34,7 +34,7 @@ using ProPresenterCore.ProCore.Interop;
 
 namespace ProPresenter.ViewModels.TransportStatus;
 
-public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatusVM, IAddActionInteractor
+public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatusVM, ProPresenter.UI.ViewModels.IPlaybackStatusVM, IAddActionInteractor
 {
     private readonly ICoreManager _manager;
     private readonly IPlaybackMarkerAnalyticsEvents _playbackMarkerAnalyticsEvents;

@@ -15,7 +15,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 	/// <summary>
 	/// Holds one playback status panel per view and routes commands to the view currently selected.
 	/// </summary>
-	public class TransportStatusVM : LinkedNotifyPropertyChangedBase, ITransportStatusVM
+	public class TransportStatusVM : LinkedNotifyPropertyChangedBase, ITransportStatusVM, ProPresenter.UI.ViewModels.ITransportStatusVM
 	{
 		readonly ICoreManager _manager;
 
@@ -30,6 +30,11 @@ namespace ProPresenter.ViewModels.TransportStatus
 		public IPlaybackStatusVM PresentationStatusVM { get; }
 		public IPlaybackStatusVM AnnouncementStatusVM { get; }
 		public IPlaybackStatusVM AudioStatusVM { get; }
+
+		// The main layout takes the UI.ViewModels copy of this contract; its status panels are the same objects.
+		ProPresenter.UI.ViewModels.IPlaybackStatusVM ProPresenter.UI.ViewModels.ITransportStatusVM.PresentationStatusVM => (ProPresenter.UI.ViewModels.IPlaybackStatusVM)PresentationStatusVM;
+		ProPresenter.UI.ViewModels.IPlaybackStatusVM ProPresenter.UI.ViewModels.ITransportStatusVM.AnnouncementStatusVM => (ProPresenter.UI.ViewModels.IPlaybackStatusVM)AnnouncementStatusVM;
+		ProPresenter.UI.ViewModels.IPlaybackStatusVM ProPresenter.UI.ViewModels.ITransportStatusVM.AudioStatusVM => (ProPresenter.UI.ViewModels.IPlaybackStatusVM)AudioStatusVM;
 
 		public bool SlideOnStageDisplayOnly => _manager.SlideOnStageDisplayOnly;
 

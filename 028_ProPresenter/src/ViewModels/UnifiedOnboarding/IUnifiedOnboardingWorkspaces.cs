@@ -16,9 +16,10 @@ public interface IUnifiedOnboardingWorkspaces
     void Select(string path);
 
     /// <summary>
-    /// Total size in bytes and last change time, which is null when unknown.
+    /// Total size in bytes, folder plus linked media (a task that may finish later; null when
+    /// unknown), and last change time, which is null when unknown.
     /// </summary>
-    Task<(long bytes, System.DateTime? lastModified)> MeasureAsync(string path);
+    Task<(Task<long?> LinkedMediaBytes, System.DateTime? Modified)> MeasureAsync(string path);
 
     /// <summary>
     /// Null means the cloud list could not be fetched, as distinct from an empty list.

@@ -150,9 +150,9 @@ public sealed class UnifiedOnboardingAccount
 
     public void SignIn() => _hyperlinkService.Open(new Uri(_registrationWebResourceService.GetSignIn()));
 
-    public void Subscribe() => _hyperlinkService.Open(new Uri(_registrationWebResourceService.GetSignUp(RegistrationType.Subscribe)));
+    public void Subscribe() => _hyperlinkService.Open(new Uri(_registrationWebResourceService.GetSignUp()));
 
-    public void StartFreeTrial() => _hyperlinkService.Open(new Uri(_registrationWebResourceService.GetSignUp(RegistrationType.FreeTrial)));
+    public void StartFreeTrial() => _hyperlinkService.Open(new Uri(_registrationWebResourceService.GetSignUp()));
 
     /// <summary>
     /// The server counts the available Cloud Editor seats; when there is none, the usual

@@ -90,8 +90,8 @@ public sealed class UnifiedOnboardingCloudPlan : IUnifiedOnboardingCloudPlan
 				_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_title"),
 				_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_message"),
 				[
-					new ButtonDescriptor(_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_try_again"), isDefault: true, action: () => retry = true, hideOnButtonBar: true),
-					new ButtonDescriptor(_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_skip"), action: () => retry = false, hideOnButtonBar: true)
+					new ButtonDescriptor(_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_try_again"), isDefault: true, action: () => retry = true),
+					new ButtonDescriptor(_localization.Get("CLOUD_ONBOARDING_ERROR_ALERT_skip"), action: () => retry = false)
 				],
 				DialogIcon.Default);
 		}

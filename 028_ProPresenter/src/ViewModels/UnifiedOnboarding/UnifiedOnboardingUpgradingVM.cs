@@ -156,6 +156,12 @@ public sealed partial class UnifiedOnboardingUpgradingVM : ObservableObject, IUn
     public int UpgradeStep { get; init; }
 
     /// <summary>
+    /// True when the media behavior chosen for the upgraded workspace keeps its media in the
+    /// cloud only.
+    /// </summary>
+    public bool MediaIsCloudOnly { get; init; }
+
+    /// <summary>
     /// True once the upgrade has finished, so every step shows as done.
     /// </summary>
     private bool _upgradeDone;

@@ -5,10 +5,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using ProPresenter.DO;
 using ProPresenter.DO.Workspaces;
-using ProPresenter.UI.ViewModels.Launch;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Media;
-using Pro.SerializationUtilities;
 using ProPresenter.UI.ViewModels.UnifiedOnboarding;
 
 namespace ProPresenter.ViewModels.UnifiedOnboarding

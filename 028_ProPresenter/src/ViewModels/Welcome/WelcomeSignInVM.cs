@@ -44,8 +44,8 @@ public sealed partial class WelcomeSignInVM : ObservableObject, IWelcomeSignInVM
         _service = service;
         _hyperlinkService = hyperlinkService;
         _signInUri = new System.Uri(registrationWebResourceService.GetSignIn());
-        _signUpUri = new System.Uri(registrationWebResourceService.GetSignUp(RegistrationType.New));
-        _freeTrialUri = new System.Uri(registrationWebResourceService.GetSignUp(RegistrationType.FreeTrial));
+        _signUpUri = new System.Uri(registrationWebResourceService.GetSignUp());
+        _freeTrialUri = new System.Uri(registrationWebResourceService.GetSignUp());
         _advanceFlow = advanceFlow;
         _continueAction = continueAction;
         _skipAction = skipAction;

@@ -57,7 +57,7 @@ public sealed class CloudWorkspaceJoiner : ICloudWorkspaceJoiner
             var completed = await _changeWorkspaceHandler.OpenRemoteWorkspaceAsync(
                 targetWorkspace,
                 transfer,
-                showMainWindow: showMainWindowAfterJoin);
+                showProgress: showMainWindowAfterJoin);
             if (!completed)
             {
                 return CloudWorkspaceJoinResult.Failed(CloudWorkspaceJoinFailure.OpenFailed);

@@ -383,7 +383,7 @@ namespace ProPresenter.ViewModels.Workspaces
                     return false;
                 }
 
-                if (!await _changeWorkspaceHandler.ChangeWorkspaceAsync(internalVM.Workspace, false, resetState: false))
+                if (!await _changeWorkspaceHandler.ChangeWorkspaceAsync(internalVM.Workspace, false))
                 {
                     return false;
                 }
@@ -617,7 +617,7 @@ namespace ProPresenter.ViewModels.Workspaces
 
             bool isCloudWorkspace = false;
             var dialogResult = _manageWorkspacesWindowProvider.ShowNameWorkspaceDialog(
-                heading, newWorkspace, out isCloudWorkspace, DoesWorkspaceNameExists);
+                heading, newWorkspace, out isCloudWorkspace);
 
             if (!dialogResult)
             {
@@ -1781,8 +1781,7 @@ namespace ProPresenter.ViewModels.Workspaces
             var copyByteProgress = new WorkspaceCopyByteProgress();
             using (_manageWorkspacesWindowProvider.ShowImportProgressWindow(
                 destination.Name,
-                out var progress,
-                onCancel: copyCancellation.Cancel))
+                out var progress))
             using (_cloudWorkspaceService.WhenImportProgressChanged
                 .Where(update => update.LocalId == copyId && update.Phase != LegacyWorkspaceImportPhase.WaitingForCoreReady)
                 .Select(copyByteProgress.Apply)
@@ -2118,8 +2117,7 @@ namespace ProPresenter.ViewModels.Workspaces
             var copyByteProgress = new WorkspaceCopyByteProgress();
             using (_manageWorkspacesWindowProvider.ShowImportProgressWindow(
                 destination.Name,
-                out var rawProgress,
-                onCancel: copyCancellation.Cancel))
+                out var rawProgress))
             {
                 var progress = new Progress<LegacyWorkspaceImportProgress>(
                     update => rawProgress.Report(copyByteProgress.Apply(update)));
@@ -2314,8 +2312,7 @@ namespace ProPresenter.ViewModels.Workspaces
             // ActivatingWorkspace phase then covers the wait.
             var activation = _changeWorkspaceHandler.ChangeWorkspaceAsync(
                 newWorkspace,
-                publishAfterChange,
-                resetState: false);
+                publishAfterChange);
             progress.Report(new LegacyWorkspaceImportProgress(
                 workspaceId,
                 LegacyWorkspaceImportPhase.OpeningWorkspace,
@@ -2520,7 +2517,7 @@ namespace ProPresenter.ViewModels.Workspaces
         /// number.
         /// </summary>
         private static string ShortfallDescription(InsufficientDiskSpaceException exception) =>
-            ((long)Math.Min(exception.ShortfallBytes, long.MaxValue)).BytesToCeilingReadableSizeFormat();
+            FormatByteHelper.BytesToCeilingReadableSizeFormat((long)Math.Min(exception.ShortfallBytes, long.MaxValue));
 
         private string ManagedWorkspacePath(Guid workspaceId) => _commonPathsWrapper.ManagedWorkspacePath(workspaceId);
 

@@ -277,4 +277,8 @@ public interface ILibraryVM : ISizeableTarget, INotifyPropertyChanged
 	/// selection.
 	/// </summary>
 	void HoldContextMenuDocument(IProPresenterCueVM cue);
+	/// <summary>
+	/// Selects the row of a cue just added; false when the cue view does not show it.
+	/// </summary>
+	bool SelectAddedCue(ProPresenterCue cue);
 }

@@ -14,6 +14,7 @@ namespace Pro.CoreApplication.Media.V2
         IObservable<MediaManagementStatus> WhenMediaManagementStatusChanged { get; }
         IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged { get; }
         IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash { get; }
+        IObservable<UnmanagedMediaImportProgress> WhenUnmanagedMediaImportProgressChanged { get; }
 
         Guid GetProContentAssetId(string formatIdentifier);
         /// <summary>

@@ -271,6 +271,8 @@ public sealed class MediaServiceV2 : IMediaServiceV2
 
     public IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash => _startupTask.ToObservable().Select(t => t.Subscription.WhenMediaNotMovedToTrash).Switch();
 
+    public IObservable<UnmanagedMediaImportProgress> WhenUnmanagedMediaImportProgressChanged => _startupTask.ToObservable().Select(t => t.Subscription.WhenUnmanagedMediaImportProgressChanged).Switch();
+
     public Task<IMediaServiceResponse> AddProContentReference(AddProContentReference request, Pro.SerializationInterop.RVProtoData.MediaManagement.v2.Workspace workspace)
     {
         request.Workspace = workspace;

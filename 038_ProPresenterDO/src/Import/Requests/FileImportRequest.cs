@@ -41,6 +41,9 @@ namespace ProPresenter.DO.Import.Requests
 
         public ImportSource Source { get; set; } = ImportSource.Other;
 
+        /// <summary>The library the request names for its result; null leaves it to the library chosen for the import.</summary>
+        public ProPresenter.DO.Librarian.ILibrary? TargetLibrary { get; set; }
+
         public string SanitizedFilename => FileHelper.SanitizeFilename( Name );
 
         public RALVAVIAData RALVAVIAInfo { get; } = new RALVAVIAData();

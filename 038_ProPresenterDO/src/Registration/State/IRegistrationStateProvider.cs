@@ -15,6 +15,7 @@ namespace ProPresenter.DO.Registration.State
 		OAuthToken Token { get; }
 		bool IsLicenseValid { get;}
 		HardwareInfo HardwareInformation { get; }
+		BannerMessage BannerMessage { get; }
 
 		/// <summary>
 		/// Use OrganizationId for logging only; its source is fragile and may change, as the

@@ -93,6 +93,18 @@ namespace ProPresenter.DO.Slide.Links
 		public string ElementName { get; private set; } = string.Empty;
 
 		private ClosedBezierPath? _element;
+
+		/// <summary>
+		/// How the linked element's text is broken into lines in this element; saved with the link.
+		/// </summary>
+		public ElementTextLinkTransform TextTransform
+		{
+			get => _textTransform;
+			set => SetValue(nameof(TextTransform), ref _textTransform, value,
+				(o, n) => UndoStack?.Commit(UndoActionTypes.LinkTextTransform.ToAction(), this, nameof(TextTransform), o, n));
+		}
+
+		private ElementTextLinkTransform _textTransform;
 		
 		#endregion
 		
@@ -133,7 +145,8 @@ namespace ProPresenter.DO.Slide.Links
 			return new ElementTextLinkedObject
 			{
 				ElementID   = ElementID,
-				ElementName = ElementName
+				ElementName = ElementName,
+				_textTransform = _textTransform
 			};
 		}
 
@@ -144,7 +157,8 @@ namespace ProPresenter.DO.Slide.Links
 			dataLink.AlternateText = new DataLink.Types.AlternateElementText
 			{
 				OtherElementUuid = (Element?.ID ?? ElementID).ToUUID(),
-				OtherElementName = Element?.Name ?? ElementName
+				OtherElementName = Element?.Name ?? ElementName,
+				TextTransform = TextTransform.Serialize()
 			};
 		}
 
@@ -153,7 +167,8 @@ namespace ProPresenter.DO.Slide.Links
 			var link = new ElementTextLinkedObject
 			{
 				ElementID   = protoElementText.OtherElementUuid?.ToGuid() ?? Guid.Empty,
-				ElementName = protoElementText.OtherElementName
+				ElementName = protoElementText.OtherElementName,
+				_textTransform = protoElementText.TextTransform.Deserialize()
 			};
 			
 			// Resolves the element from the given shapes using the saved ID and name. With no

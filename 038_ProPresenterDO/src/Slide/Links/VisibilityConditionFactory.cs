@@ -12,7 +12,7 @@ public static class VisibilityConditionFactory
 {
     /// <summary>
     /// An element condition is resolved against <paramref name="otherElements"/> by ID, then by
-    /// name; timer and video input conditions are read too; a condition of no known type gives null.
+    /// name; timer, video input, countdown and capture session conditions are read too; a condition of no known type gives null.
     /// </summary>
     public static ILinkedVisibilityObject? GenerateLinkedVisibilityObject(Condition proto, IEnumerable<SlideElementBase> otherElements)
     {
@@ -31,6 +31,12 @@ public static class VisibilityConditionFactory
                 return TimerLinkedVisibilityObject.Deserialize(proto.TimerVisibility, () => DataVault.TimerDocument?.Timers);
             case Condition.ConditionTypeOneofCase.VideoInputVisibility:
                 return VideoInputLinkedVisibilityObject.Deserialize(proto.VideoInputVisibility);
+            case Condition.ConditionTypeOneofCase.VideoCountdownVisibility:
+                return VideoCountdownLinkedVisibilityObject.Deserialize(proto.VideoCountdownVisibility);
+            case Condition.ConditionTypeOneofCase.AudioCountdownVisibility:
+                return AudioCountdownLinkedVisibilityObject.Deserialize(proto.AudioCountdownVisibility);
+            case Condition.ConditionTypeOneofCase.CaptureSessionVisibility:
+                return CaptureSessionLinkedVisibilityObject.Deserialize(proto.CaptureSessionVisibility);
             default:
                 return null;
         }

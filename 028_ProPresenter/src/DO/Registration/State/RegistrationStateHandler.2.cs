@@ -33,6 +33,9 @@ public partial class RegistrationStateHandler : ObservableObject, IRegistrationC
 
     [ObservableProperty] private HardwareInfo _hardwareInformation = new(String.Empty, String.Empty);
 
+    [ObservableProperty]
+    private BannerMessage _bannerMessage;
+
     public RegistrationStateHandler(DateTime currentBuildDate, JsonWebTokenHandler jsonWebTokenHandler,
         string deviceName)
     {
@@ -106,6 +109,7 @@ public partial class RegistrationStateHandler : ObservableObject, IRegistrationC
         // The previous registration is passed in so the conversion can build on it; Token is set
         // first, so token observers run before the registration changes.
         Registration = verificationComplete.ToRegistrationState(_currentBuildDate, _deviceName, Registration);
+        BannerMessage = global::ProPresenter.DO.Registration.State.Extensions.BannerMessageExtension.ToBannerMessage(verificationComplete.Banner);
         // When the response has no bible section, the previously known free and bought bibles are
         // kept as they were.
         if (verificationComplete.Bibles != null)

@@ -141,9 +141,9 @@ public partial class MediaCueVM : ObservableObject, IMediaCueVM
         // other stream changes are ignored.
         if (e.PropertyName is nameof(HlsStreamMedia.Provider)
             or nameof(HlsStreamMedia.ProviderItemId)
-            or nameof(HlsStreamMedia.StreamProvider)
+            or nameof(AudioMedia.StreamProvider)
             or nameof(HlsStreamMedia.Url)
-            or nameof(HlsStreamMedia.StreamUrl))
+            or nameof(AudioMedia.StreamUrl))
         {
             OnPropertyChanged(nameof(IsEditableHlsStream));
             OnPropertyChanged(nameof(IsAPlayItem));

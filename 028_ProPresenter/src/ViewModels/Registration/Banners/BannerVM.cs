@@ -50,6 +50,26 @@ public partial class BannersVM : ObservableObject, IBannersVM
     /// </summary>
     private void UpdateBanners() => Banners = GenerateBanners();
     #endregion
+
+    /// <summary>
+    /// The activation banner comes first, then the update banner while a newer build is available;
+    /// the update banner opens the release notes of that build.
+    /// </summary>
+    private IReadOnlyList<IBannerVM> GenerateBanners()
+    {
+        var banners = new List<IBannerVM>();
+        if (_registrationStateProvider.BannerMessage == BannerMessage.ActivateProPresenter)
+        {
+            banners.Add(new BannerVM(_localization.Get("REGISTRATION_BANNER_ACTIVATE_label"), BannerStyle.Activate, _openRegistrationCommand));
+        }
+
+        if (_appUpdateService.BuildAvailable is { } build)
+        {
+            banners.Add(new BannerVM(_localization.Get("REGISTRATION_BANNER_UPDATE_AVAILABLE_label", build.Version), BannerStyle.UpdateAvailable, new RelayCommand(_appUpdateService.ShowUpdateViewer)));
+        }
+
+        return banners;
+    }
 }
 
 public record class BannerVM(

@@ -21,6 +21,7 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
     private readonly Subject<ConnectionStatus> _connectionStatusSubject = new();
     private readonly Subject<SmartPlaylistMembershipSnapshot> _smartPlaylistMembershipSubject = new();
     private readonly Subject<IReadOnlyList<string>> _mediaNotMovedToTrashSubject = new();
+    private readonly Subject<UnmanagedMediaImportProgress> _unmanagedMediaImportProgressSubject = new();
     /// <summary>
     /// Starts with an all-false, zero status so late subscribers always get a current value.
     /// </summary>
@@ -37,6 +38,7 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
     public IObservable<ConnectionStatus> WhenConnectionStatusChanged => _connectionStatusSubject;
     public IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged => _smartPlaylistMembershipSubject;
     public IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash => _mediaNotMovedToTrashSubject;
+    public IObservable<UnmanagedMediaImportProgress> WhenUnmanagedMediaImportProgressChanged => _unmanagedMediaImportProgressSubject;
     public IObservable<MediaManagementStatus> WhenMediaManagementStatusUpdated => _mediaManagementStatusSubject;
 
     public async ValueTask DisposeAsync()
@@ -52,6 +54,7 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
         _connectionStatusSubject.Dispose();
         _smartPlaylistMembershipSubject.Dispose();
         _mediaNotMovedToTrashSubject.Dispose();
+        _unmanagedMediaImportProgressSubject.Dispose();
         _mediaManagementStatusSubject.Dispose();
     }
 
@@ -120,6 +123,12 @@ public class CoreMediaSubscriptionV2 : CoreMediaServiceSubscriberV2, ICoreMediaS
 
                 case Notification.NotificationOneofCase.MediaNotMovedToTrash:
                     _mediaNotMovedToTrashSubject.OnNext(notification.MediaNotMovedToTrash.Paths.ToArray());
+                    break;
+
+                case Notification.NotificationOneofCase.UnmanagedMediaImportProgress:
+                    _unmanagedMediaImportProgressSubject.OnNext(new UnmanagedMediaImportProgress(
+                        notification.UnmanagedMediaImportProgress.CompletedFiles,
+                        notification.UnmanagedMediaImportProgress.TotalFiles));
                     break;
 
                 // Other notification kinds are ignored.

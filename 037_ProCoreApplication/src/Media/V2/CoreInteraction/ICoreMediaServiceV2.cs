@@ -26,6 +26,7 @@ namespace Pro.CoreApplication.Media.V2.CoreInteraction
         IObservable<ImportMediaV2> WhenMediaImported { get; }
         IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged { get; }
         IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash { get; }
+        IObservable<UnmanagedMediaImportProgress> WhenUnmanagedMediaImportProgressChanged { get; }
         IObservable<ConnectionStatus> WhenConnectionStatusChanged { get; }
         IObservable<MediaManagementStatus> WhenMediaManagementStatusUpdated { get; }
     }

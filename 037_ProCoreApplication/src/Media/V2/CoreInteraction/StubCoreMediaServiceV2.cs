@@ -39,6 +39,7 @@ public class StubCoreMediaServiceV2 : ICoreMediaServiceV2
         public IObservable<MediaManagementStatus> WhenMediaManagementStatusUpdated { get; } = Observable.Empty<MediaManagementStatus>();
         public IObservable<SmartPlaylistMembershipSnapshot> WhenSmartPlaylistMembershipChanged { get; } = Observable.Empty<SmartPlaylistMembershipSnapshot>();
         public IObservable<IReadOnlyList<string>> WhenMediaNotMovedToTrash { get; } = Observable.Empty<IReadOnlyList<string>>();
+        public IObservable<UnmanagedMediaImportProgress> WhenUnmanagedMediaImportProgressChanged { get; } = Observable.Empty<UnmanagedMediaImportProgress>();
 
         public ValueTask DisposeAsync() => ValueTask.CompletedTask;
     }

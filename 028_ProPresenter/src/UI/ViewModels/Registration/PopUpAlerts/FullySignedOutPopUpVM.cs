@@ -21,8 +21,7 @@ public partial class FullySignedOutPopUpVM : ISignedOutPopUpVM
   {
     _hyperlinkService = hyperlinkService;
     _signInUri = new Uri(registrationWebResourceService.GetSignIn());
-    // Sign-up always uses the Teams registration type.
-    _signUpUri = new Uri(registrationWebResourceService.GetSignUp(RegistrationType.Teams));
+    _signUpUri = new Uri(registrationWebResourceService.GetSignUp());
     _helpUri = new Uri(registrationWebResourceService.GetLaunchPopUpKnowledgeBase(LaunchPopUp.SignedOutNoLicense));
   }
 

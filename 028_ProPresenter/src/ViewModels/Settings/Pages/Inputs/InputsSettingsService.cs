@@ -114,6 +114,6 @@ public class InputsSettingsService : IInputsSettingsService
 
     public void RenderPreview(IntPtr texture, Vector2<int> textureSize)
     {
-        _procore.RenderOutputPreview(ProRenderViewType.Layer, texture, textureSize.X, textureSize.Y);
+        _procore.RenderOutputPreview(ProRenderViewType.VideoInputPreferenceTab, texture, textureSize.X, textureSize.Y);
     }
 }

@@ -21,7 +21,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.Header
             // Both links are resolved once at construction. The sign-up link asks for the
             // ProPresenter registration type.
             _signInUri = new Uri(registrationWebResourceService.GetSignIn());
-            _signUpUri = new Uri(registrationWebResourceService.GetSignUp(RegistrationType.ProPresenter));
+            _signUpUri = new Uri(registrationWebResourceService.GetSignUp());
         }
 
         [RelayCommand]
