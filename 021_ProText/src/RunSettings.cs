@@ -131,6 +131,12 @@ namespace Pro.Text
         /// </summary>
         public GlyphOverride? ExplicitGlyph { get; set; }
 
+        [TextDocumentAttribute(TextAttributeType.Ignore)]
+        /// <summary>
+        /// What the run's settings belong to; runs pasted into an element are given to the element.
+        /// </summary>
+        public TextOwner Owner { get; set; }
+
         public bool LigaturesEnabled
         {
             get => _ligaturesEnabled;

@@ -124,7 +124,7 @@ public partial class MainWindow
         _communications = communications;
         Log.Info("Building the main layout...");
         _mainLayout = new MainLayout(_outputController, app, testPatternService, testPatternAnalyticEventsPublisher, settingsVM,
-            ResourceBundle.EULA_FOR_APP.Value, messageService, afterStartupCompleteQueue, whatsNewV2VM);
+            Licenses.ProPresenterLicense, messageService, afterStartupCompleteQueue, whatsNewV2VM);
         // Subscribed before InitializeComponent and before Content is set, so the first
         // ContentRendered is not missed.
         ContentRendered += OnContentRendered;

@@ -16,6 +16,7 @@ using static Pro.SerializationInterop.RVProtoData.Stage.Types;
 using ProPresenter.Controller.NetworkAPI;
 using ProPresenter.Controller.NetworkAPI.Transmit;
 using ProPresenter.Controller.Triggering;
+using StageData = ProPresenter.Controller.Triggering.StageData;
 using ProPresenter.DO;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;

@@ -40,6 +40,7 @@ using Pro.Common.SourceGenerator;
 using Pro.CoreApplication.Document;
 using Pro.Text;
 using ProPresenter.Controller.Triggering;
+using StageData = ProPresenter.Controller.Triggering.StageData;
 using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.APlay;

@@ -79,6 +79,13 @@ namespace ProPresenter.DO.Actions
         }
 
         /// <summary>
+        /// Whether a drop that made this action opens its dialog: only for an editable action made
+        /// from a dropped action type or media type, which still needs its settings.
+        /// </summary>
+        public static bool CanShowDialogOnDrop(this IAction action, System.Collections.IEnumerable droppedItems)
+            => action.IsActionEditable() && droppedItems.Cast<object>().Any(item => item is ActionType or ProPresenter.DO.Media.MediaType);
+
+        /// <summary>
         /// This matches the editable list plus PlaylistArchiveAndTrigger.
         /// </summary>
         public static bool IsActionRemoveable(this IAction action)

@@ -131,6 +131,9 @@ public class DocumentCue : ProPresenterCue, IDocumentCue, IFileResource, INotify
 
 	public Playlist<ProPresenterCue>? PlaylistParent { get; set; }
 
+
+	public StageData StageData { get; } = new();
+
 	/// <summary>
 	/// Initializes a new instance of the <see cref="DocumentCue"/> class.
 	/// This document cue will use a <see cref="DocumentAction"/> to target the specified <paramref name="action"/>.

@@ -30,6 +30,7 @@ namespace ProPresenter.DO.Cues
         IDocumentAction DocumentAction { get; }
         string LibraryName { get; }
         Playlist<ProPresenterCue> PlaylistParent { get; set; }
+        StageData StageData { get; }
     }
 
     /// <summary>

@@ -118,6 +118,9 @@ namespace ProPresenter.DO.Cues
 		}
 
         public Playlist<ProPresenterCue>? PlaylistParent { get; set; }
+
+
+        public StageData StageData { get; } = new();
         
         public PlaceholderCue(IApp app, IProPresenterResourceService resourceService, IMediaFactory mediaFactory, ITransitionDescriptionCollection transitionDescriptions)
             : this(string.Empty, app, resourceService, mediaFactory, transitionDescriptions)

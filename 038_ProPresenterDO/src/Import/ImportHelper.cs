@@ -243,9 +243,14 @@ public static class ImportHelper
         return match is { Success: true } ? (match.Groups.Count > 1 ? match.Groups[1].Value : match.Value).Trim() : null;
     }
 
+    private static IEnumerable<GroupLabel>? _groupLabels;
+
+    /// <summary>Keeps the library's group labels that imports look up (set once DataVault is initialized).</summary>
+    public static void InitializeData(IEnumerable<GroupLabel> groupLabels) => _groupLabels = groupLabels;
+
     /// <summary>The library's group label with this text, so imported sections reuse it.</summary>
     public static GroupLabel? FindExistingLabel(string? text) =>
-        string.IsNullOrWhiteSpace(text) ? null : DataVault.GroupLabels?.FirstOrDefault(l => l.Text == text);
+        string.IsNullOrWhiteSpace(text) ? null : _groupLabels?.FirstOrDefault(l => l.Text == text);
 
     private static readonly string[] SongDataLabels = ["Title:", "Author:", "Copyright:", "RALVAVIA:", "RALVAVIA License #", "RALVAVIA Song #", "Song ID:", "Hymnal:", "Notes:", "PlayOrder:", "\u00a9"];
 

@@ -21,6 +21,9 @@ public interface IResiWebClient : IConsumer, INotifyPropertyChanged
 
 	CredentialState AuthorizationState { get; }
 
+	/// <summary>How the last request to the service ended.</summary>
+	RestSharp.ResponseStatus StateOfLastRequest { get; }
+
 	Task<string> BeginAuthorizationAsync();
 	/// <summary>
 	/// Returns false when the url does not complete the authorisation, rather than throwing.

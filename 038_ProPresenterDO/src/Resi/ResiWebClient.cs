@@ -55,6 +55,9 @@ namespace ProPresenter.DO.Resi
 
         public bool UsesCustomEndpoints => _resiCustomEndpoints.IsCustom;
 
+        /// <summary>How the last request to the service ended.</summary>
+        public ResponseStatus StateOfLastRequest { get; private set; }
+
         public ResiWebClient(IRegistrationStateProvider registrationStateProvider,
                              IResiPlugin resiPlugin,
                              ProPresenter.DO.Settings.IApp app,
@@ -182,7 +185,9 @@ namespace ProPresenter.DO.Resi
 
             var client = _clientFactory.Get();
 
-            return await client.ExecuteAsync(request);
+            var response = await client.ExecuteAsync(request);
+            StateOfLastRequest = response.ResponseStatus;
+            return response;
         }
     }
 }

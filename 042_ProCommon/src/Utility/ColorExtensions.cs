@@ -38,5 +38,8 @@ public static class ColorExtensions
     public static Color Blend(this Color color, Color other) =>
         Color.FromArgb((byte)((color.A + other.A + 1) / 2), (byte)((color.R + other.R + 1) / 2), (byte)((color.G + other.G + 1) / 2), (byte)((color.B + other.B + 1) / 2));
 
+    /// <summary>The colour to store in place of <paramref name="color"/>: <paramref name="value"/>, or the current colour when no colour is given.</summary>
+    public static Color? EvaluateColor(this Color? color, Color? value) => value ?? color;
+
     private static byte ToByte(double component) => (byte)Math.Round(component * 255);
 }

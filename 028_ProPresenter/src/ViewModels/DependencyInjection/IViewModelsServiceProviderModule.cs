@@ -309,17 +309,17 @@ namespace ProPresenter.ViewModels.DependencyInjection
 			showAccountSettings, getRegistrationOperationFactory,
 			hyperlinkService, registrationWebResourceService );
 
-		// CaptureController is registered once as a singleton, and this factory returns the
-		// instance it is given. ICaptureController, ICaptureService and IResiService are all
-		// mapped through it, so all three resolve to that one shared controller. Mapping those
-		// interfaces straight to the type as transients would build a separate controller for each
-		// one and split the capture state.
 		// The settings pages read the network link view model under the contract of the settings pages.
 		public static ProPresenter.UI.ViewModels.Settings.Pages.INetworkLinkVM GetSettingsNetworkLinkVM( NetworkLinkVM vm ) => vm;
 
 		// One signal provider: the core's send-data responses feed the same one the cue view models read.
 		public static ProPresenter.DO.APlay.IAPlaySignalProvider GetAPlaySignalProvider( CoreAPlaySignalProvider provider ) => provider;
 
+		// CaptureController is registered once as a singleton, and this factory returns the
+		// instance it is given. ICaptureController, ICaptureService and IResiService are all
+		// mapped through it, so all three resolve to that one shared controller. Mapping those
+		// interfaces straight to the type as transients would build a separate controller for each
+		// one and split the capture state.
 		public static CaptureController GetCaptureController( CaptureController controller )
 		=> controller;
 

@@ -250,7 +250,7 @@ namespace ProPresenter.ViewModels.Editor
                 SelectedBuilds.AddRange(builds);
 
                 UpdateStartMode();
-                UndoStack?.EndCommit(setUnchanged: true);
+                UndoStack?.EndCommit();
 
                 OnPropertyChanged(nameof(Delivery));
                 OnPropertyChanged(nameof(SelectedBuildFromPoint));
@@ -289,7 +289,7 @@ namespace ProPresenter.ViewModels.Editor
                     // before every cued build.
                     Builds.ArrangeBuildOrder(Builds.Where(b => b.Start == StartMode.WithSlide).ToArray(), 0, false, false, false);
                 }
-                UndoStack?.EndCommit(setUnchanged: true);
+                UndoStack?.EndCommit();
                 OnPropertyChanged(nameof(Start));
             }
         }
@@ -456,7 +456,7 @@ namespace ProPresenter.ViewModels.Editor
             // Each build is removed through the method for its kind; ToArray takes a snapshot
             // because removal changes the collection.
             SelectedBuilds.OfType<Build>().ToArray().ForEach(b => (b.IsBuildIn ? (Action<SlideElementBase>)Builds.RemoveBuildIn : Builds.RemoveBuildOut)(b.Element));
-            UndoStack?.EndCommit(setUnchanged: true);
+            UndoStack?.EndCommit();
             SelectedBuilds.Clear();
             NotifyPropertyChanges();
         }
@@ -493,7 +493,7 @@ namespace ProPresenter.ViewModels.Editor
                     if (build != null) build.SelectedTransition = transition.ToOwnedCopy();
                 }
             }
-            UndoStack?.EndCommit(setUnchanged: true);
+            UndoStack?.EndCommit();
         }
 
         private void RemoveBuild(bool isBuildIn)
@@ -505,7 +505,7 @@ namespace ProPresenter.ViewModels.Editor
             SelectedElements.ForEach(func);
             // Drops selected builds that the removal took out of Builds.
             SelectedBuilds.RemoveIf(b => !Builds.Contains(b));
-            UndoStack?.EndCommit(setUnchanged: true);
+            UndoStack?.EndCommit();
         }
 
         private static bool IsTextAnimation(TransitionParameters transition)

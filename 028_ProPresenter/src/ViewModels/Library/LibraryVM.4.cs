@@ -325,6 +325,64 @@ public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, IS
 		}
 	}
 
+	void ImportDownloadedRemoteFile(IPlaylist<ProPresenterCue> targetPlaylist, int index, System.IO.FileInfo file, bool selectImported)
+		=> ImportFiles(targetPlaylist, new[] { new FileImportRequest(file.FullName) }, index, selectImported);
+
+	/// <summary>
+	/// Imports the files and places what they bring in into the target playlist in arrival order, from the drop index;
+	/// with no drop index (below zero) from a block reserved where the operator is pointing. With no playlist to
+	/// place them in, the import asks for the library and playlist itself.
+	/// </summary>
+	void ImportFiles(IPlaylist<ProPresenterCue> target, FileImportRequest[] requests, int index, bool selectImported) {
+		if (target is not Playlist<ProPresenterCue> targetPlaylist) {
+			ImportFile(requests);
+			return;
+		}
+		bool reserved = index < 0;
+		int next = reserved ? ReserveImportIndices(targetPlaylist, requests.Length) : index;
+		int outstanding = requests.Length;
+		var process = _importProcessFactory.Create(requests);
+		foreach (var request in requests) {
+			// The cue is placed here, so the process does not append it to its selected playlist as well.
+			request.ShouldAddItemToPlaylist = false;
+			request.CompleteCallback = imported => {
+				ProPresenterCue? cue = imported switch {
+					ProPresenter.DO.Import.ImportedMedia { Created: { } media } => _cueFactory.CreateMediaCue(media),
+					ProPresenter.DO.Import.ImportedPresentation presentation => (process.SelectedLibrary ?? ActiveLibrary)?
+						.FirstOrDefault(c => string.Equals(c.Name, presentation.Name, StringComparison.OrdinalIgnoreCase))?.Clone() as ProPresenterCue,
+					_ => null,
+				};
+				if (cue is not null) {
+					targetPlaylist.InsertItem(cue, index: Math.Min(next++, targetPlaylist.Count()));
+					if (selectImported) {
+						SelectAddedCue(cue);
+					}
+				}
+				outstanding--;
+				if (reserved) {
+					ImportedOneOfTheReserved();
+				}
+			};
+		}
+		// Places the import never filled (cancelled or failed requests) are given back, on the thread the items were placed on.
+		process.ImportComplete += _ => _uiDispatcher.Invoke(() => {
+			if (reserved && outstanding > 0) {
+				ReleaseCancelledReservation(outstanding);
+			}
+		});
+		process.StartImport();
+	}
+
+	/// <summary>
+	/// Asks for media files and imports them into the active general playlist where the operator is pointing.
+	/// </summary>
+	void OnAddNewMediaItemCommand() {
+		if (ActiveGeneralPlaylist is null || !_fileSelectorService.SelectFiles(out string[] files, _fileFilterProvider.MediaFileFilter) || files.Length == 0) {
+			return;
+		}
+		ImportFiles(ActiveGeneralPlaylist, files.Select(f => new FileImportRequest(f)).ToArray(), -1, true);
+	}
+
 	void OnDropPresentationsCommand((IEnumerable<IDocumentCueVM> cues, int libraryIndex, bool copy) p) {
 		var (cues, libraryIndex, copy) = p;
 		// An out-of-range index passes a null library.

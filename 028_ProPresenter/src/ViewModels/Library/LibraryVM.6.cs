@@ -126,9 +126,9 @@ namespace ProPresenter.ViewModels.Library
             var originalPlaylist   = ActivePlaylist;
             var convertedPlaylist  = convertedPlaylists.LastOrDefault();
             Playlists.UndoStack?.Commit(
-                doAction:   () => Playlists.Move(convertedPlaylist, (Playlist<ProPresenterCue>)originalPlaylist.Parent ?? Playlists, 
-                                Playlists.IndexOf(originalPlaylist)+1),
-                undoAction: () => Playlists.Remove(convertedPlaylist));
+                redo:   () => Playlists.MovePlaylistTo(convertedPlaylist, originalPlaylist.PlaylistParent as GroupPlaylist<ProPresenterCue>, 
+                                ((originalPlaylist.PlaylistParent as GroupPlaylist<ProPresenterCue>)?.Children ?? Playlists).ToList().IndexOf(originalPlaylist)+1),
+                undo: () => Playlists.RemovePlaylist(convertedPlaylist));
 
             // Set before EndCommit so the selection change happens inside the same undo block as
             // the move.
@@ -458,7 +458,7 @@ namespace ProPresenter.ViewModels.Library
             // Creating the playlist, flagging it and adding the cues form one undo entry.
             Playlists.UndoStack?.BeginCommit(UndoActionTypes.StartAPlayItemFromIOSCommand.ToAction());
             GeneralPlaylist playlistToAdd = Playlists.AddNewPlaylist(name, FindCurrentGroup(), FindInsertIndex());
-            playlistToAdd.IsAPlayPlaylist = true;
+            playlistToAdd.ProviderRecord = new ProviderReference("aplay", string.Empty, string.Empty, string.Empty, string.Empty);
             playlistToAdd.AddItems(cues);
             Playlists.UndoStack?.EndCommit();
             ActivePlaylist = playlistToAdd;

@@ -93,7 +93,7 @@ namespace ProPresenter.ViewModels.Library
 				// imported items out of either list.
 				FilterText = string.Empty;
 				UpdateFilteredCues();
-				UpdateFilteredPlaylistCues();
+				UpdateFilteredCues();
 			}, DispatcherPriority.Background);
 			// The navigation above is already queued, so it still runs when there is nothing to
 			// select.

@@ -167,6 +167,51 @@ namespace ProPresenter.ViewModels.UnifiedOnboarding
             return await Run(WindowDispatcher, () => Ask(workspaceName, workspacePath, downloadSize, measureDownloadSize, onboardingInProgress));
         }
 
+        /// <summary>
+        /// Shows the first-launch pages for the blank workspace the core created: join one of the
+        /// account's workspaces, or create a new one. Returns once the window closes; true when a
+        /// workspace was joined or created, false when the user quit.
+        /// </summary>
+        public bool RunFirstLaunch(Guid? launchBlankLocalId)
+        {
+            AskedThisLaunch = true;
+            var firstLaunch = _firstLaunch();
+            var finished = false;
+            var window = CreateWindow();
+            var join = new UnifiedOnboardingJoinVM(firstLaunch.Join(launchBlankLocalId, Finish));
+            var joinPage = new UnifiedOnboardingJoinPage { DataContext = join };
+            var destination = new UnifiedOnboardingWelcomeVM(string.Empty, _flagService.IsFlagEnabled(Flag.NewNavigation),
+                _account.Access, _localization);
+            var create = new UnifiedOnboardingCreateVM(firstLaunch.Create(Finish), destination) { CanGoBack = true };
+            var createPage = new UnifiedOnboardingCreatePage { DataContext = create };
+            join.CreateRequested += (_, _) => window.Content = createPage;
+            join.QuitRequested += (_, _) => window.Close();
+            create.BackRequested += (_, _) =>
+            {
+                join.Refresh();
+                window.Content = joinPage;
+            };
+            create.QuitRequested += (_, _) => window.Close();
+            window.ContentRendered += (_, _) => HideSplash();
+            window.Content = joinPage;
+            firstLaunch.SetOnboardingInProgress(true);
+            try
+            {
+                window.ShowDialog();
+            }
+            finally
+            {
+                firstLaunch.SetOnboardingInProgress(false);
+            }
+            return finished;
+
+            void Finish()
+            {
+                finished = true;
+                window.Close();
+            }
+        }
+
         private Task<LegacyWorkspaceMigrationChoice> Ask(string workspaceName, string workspacePath, string downloadSize,
             Func<Task<string>> measureDownloadSize, IDisposable onboardingInProgress)
         {

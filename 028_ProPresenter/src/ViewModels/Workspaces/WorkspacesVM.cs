@@ -815,6 +815,8 @@ namespace ProPresenter.ViewModels.Workspaces
                 _localization.Get("EXPORT_LEGACY_WORKSPACE_PROGRESS_waiting"),
                 out var downloadProgress);
 
+            // The export's own progress events carry the operation id it is started with.
+            var operationId = Guid.NewGuid();
             using var subscription = _cloudWorkspaceService.WhenExportProgressChanged
                 .Where(update =>
                 {
@@ -824,7 +826,7 @@ namespace ProPresenter.ViewModels.Workspaces
                             $"Workspace '{selectedWorkspace.Name}' does not name its Core workspace.");
                     }
 
-                    return update.CloudId == vm.Workspace.CloudId;
+                    return update.OperationId == operationId.ToString();
                 })
                 .Subscribe(downloadProgress);
 
@@ -833,7 +835,8 @@ namespace ProPresenter.ViewModels.Workspaces
             {
                 exported = await _cloudWorkspaceService.ExportLegacyWorkspaceAsync(
                     selectedWorkspace.Path,
-                    LegacyWorkspaceExportMissingMediaPolicy.PreserveAndReport);
+                    LegacyWorkspaceExportMissingMediaPolicy.PreserveAndReport,
+                    operationId);
                 ReportLegacyWorkspaceExportShortfall(LegacyWorkspaceExportShortfall.Read(
                     _fileSystem,
                     exported.ManifestPath));
@@ -861,13 +864,13 @@ namespace ProPresenter.ViewModels.Workspaces
 
             // The progress window is closed before the save dialog so the two are not shown at the
             // same time.
-            progress.Close();
+            progress.Dispose();
 
             var savePath = _fileSelectorService.SaveFile(
-                _localization.Get("SAVE_WORKSPACE_EXPORT_DIALOG_title"),
+                FileFilters.Build(_localization.Get("SAVE_WORKSPACE_EXPORT_DIALOG_title"), [".json"]),
                 _localization.Get("SAVE_WORKSPACE_EXPORT_DIALOG_name"),
-                fileType: "json",
-                fileSelectionResult: out var filePath);
+                string.Empty,
+                out var filePath);
             if (!savePath)
             {
                 return;

@@ -115,6 +115,8 @@ namespace ProPresenter.DO.Cues.PCO
 
         [JsonIgnoreNullable]
         public Playlist<ProPresenterCue>? PlaylistParent { get; set; }
+
+        public StageData StageData { get; } = new();
         #endregion
 
         #region Constructors

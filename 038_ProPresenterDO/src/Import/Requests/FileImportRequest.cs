@@ -93,6 +93,19 @@ namespace ProPresenter.DO.Import.Requests
 
         public MediaOverwrite? SameNameOverwrite { get; set; }
 
+        /// <summary>
+        /// Whether the requester adds the request's existing media itself once a same-name
+        /// overwrite has finished.
+        /// </summary>
+        public bool AddsExistingMediaAfterOverwriting { get; set; }
+
+        /// <summary>
+        /// Whether this request asked to overwrite same-name media and <paramref name="process"/>
+        /// ended it with no result or an error.
+        /// </summary>
+        public bool OverwriteFailed( IImportProcess process )
+            => SameNameOverwrite != null && process.GetResultOfRequest( this ) is null or Results.ErrorResult;
+
         public bool OverWriteOnConflict { get; set; }
 
         public bool IsPlaylist { get; set; }

@@ -80,6 +80,13 @@ namespace ProPresenter.ViewModels.Library.Cue
         }
 
         public RelativePath Path => Descriptor?.Path;
+
+        [ObservableProperty]
+        private bool _reflowTarget;
+
+        [ObservableProperty]
+        private bool _isSelected;
+
         /// <summary>
         /// The ID is null when there is no descriptor. The logical path is passed either way.
         /// </summary>

@@ -24,6 +24,12 @@ namespace ProPresenter.ViewModels.Library.Cue
 
         public bool IsEditableHlsStream => false;
 
+        [ObservableProperty]
+        private bool _reflowTarget;
+
+        [ObservableProperty]
+        private bool _isSelected;
+
         /// <summary>
         /// Headers never report availability, so these stay false and no subscription is made.
         /// </summary>

@@ -70,6 +70,13 @@ public partial class MediaCueVM : ObservableObject, IMediaCueVM
     public bool IsEditableHlsStream =>
         MediaAction is { IsEditableHlsStream: true } or { IsEditableAudioStream: true };
     public bool IsAPlayItem => Media.ShowsAPlayLocation;
+
+    [ObservableProperty]
+    private bool _reflowTarget;
+
+    [ObservableProperty]
+    private bool _isSelected;
+
     public bool IsDownloading => false;
 
     /// <summary>

@@ -98,6 +98,13 @@ public partial class PcoCueVM : ObservableObject, IPcoCueVM, IDocumentCueVM
     public IDocumentCue? Document => _pco;
     public IDocumentAction? DocumentAction => _pco.DocumentAction;
     public IDescriptor? Descriptor => DocumentAction?.Descriptor;
+
+    [ObservableProperty]
+    private bool _reflowTarget;
+
+    [ObservableProperty]
+    private bool _isSelected;
+
     public bool IsDownloading => false;
     public RelativePath? Path => _pco.Path;
 

@@ -83,6 +83,12 @@ public partial class PlaceholderCueVM : ObservableObject, IPlaceholderCueVM
     /// <inheritdoc />
     public IPresentationDescriptor? Descriptor => DocumentAction?.Descriptor;
 
+    [ObservableProperty]
+    private bool _reflowTarget;
+
+    [ObservableProperty]
+    private bool _isSelected;
+
     /// <inheritdoc />
     public bool IsDownloading => false;
 

@@ -34,6 +34,13 @@ public interface IProPresenterCueVM : INotifyPropertyChanged, IDisposable
 	/// True while the content behind the cue is still downloading.
 	/// </summary>
 	bool IsDownloading { get; }
+
+	/// <summary>
+	/// Set by the library on the selected and the active cue when the selection changes.
+	/// </summary>
+	bool ReflowTarget { get; set; }
+
+	bool IsSelected { get; set; }
 }
 
 /// <summary>

@@ -70,4 +70,10 @@ public interface IManageWorkspacesWindowProvider
     /// before disposing.
     /// </summary>
     System.IDisposable ShowImportProgressWindow(string workspaceName, out System.IProgress<LegacyWorkspaceImportProgress> progress);
+    /// <summary>
+    /// The export's progress window: open until the returned handle is disposed; updates go through
+    /// progress.
+    /// </summary>
+    System.IDisposable ShowExportProgressWindow(string title, string status, out System.IObserver<LegacyWorkspaceExportProgress> progress);
+    void ShowMessageDialog(string message);
 }

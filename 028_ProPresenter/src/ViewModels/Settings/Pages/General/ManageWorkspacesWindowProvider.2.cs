@@ -498,6 +498,36 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 DefaultButtons.OK);
         }
 
+        public void ShowMessageDialog(string message)
+        {
+            MessageDialogService.ShowDialog(null, message, DefaultButtons.OK, DefaultButtons.OK);
+        }
+
+        public IDisposable ShowExportProgressWindow(string title, string status, out IObserver<LegacyWorkspaceExportProgress> progress)
+        {
+            DuplicateWorkspaceProgressWindow progressWindow = null;
+            _dispatcher.Invoke(() =>
+            {
+                progressWindow = new DuplicateWorkspaceProgressWindow
+                {
+                    CanCancel = false,
+                    DuplicationTitle = title,
+                    IsIndeterminate = true,
+                    Status = status
+                };
+                progressWindow.Show();
+            });
+
+            // Updates are shown as they come, on the UI thread.
+            progress = System.Reactive.Observer.Create<LegacyWorkspaceExportProgress>(update => _dispatcher.Invoke(() =>
+            {
+                progressWindow.IsIndeterminate = !update.IsDeterminate;
+                progressWindow.Progress = update.Fraction;
+            }));
+
+            return Disposable.Create(() => _dispatcher.Invoke(() => progressWindow.Close()));
+        }
+
         public IDisposable ShowImportProgressWindow(string workspaceName, out IProgress<LegacyWorkspaceImportProgress> progress)
         {
             DuplicateWorkspaceProgressWindow progressWindow = null;
