@@ -83,6 +83,7 @@ using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Registration.State;
 using ProPresenter.DO.Repositories;
 using ProPresenter.DO.Settings;
+using ProPresenter.Reporting;
 using static ProPresenter.DO.Settings.General;
 using ProPresenter.DO.Themes;
 using ProPresenter.DO.Updates;
@@ -136,6 +137,8 @@ namespace ProPresenter
 		private readonly ServiceProvider _serviceProvider;
 		private readonly IApplicationEventPublisher _applicationEventPublisher;
 		private readonly CancellationTokenSource _shutdown = new CancellationTokenSource();
+
+		private ReportingBindings _reportingBindings;
 
 		private IDisposable _actionFactoryResetter;
 		private APIv1EventHandler _apiHandler;
@@ -284,8 +287,10 @@ namespace ProPresenter
 			Log.Info("Loading registration...");
 			var registrationStateProvider = _serviceProvider.GetTypedService<IRegistrationStateProvider>();
 
-			_serviceProvider.GetTypedService<IReportingService>().RegistrationInfoProvider =
-				new ReportingRegistrationInfoProvider(registrationStateProvider);
+			var reportingService = _serviceProvider.GetTypedService<IReportingService>();
+			reportingService.RegistrationInfoProvider = new ReportingRegistrationInfoProvider(registrationStateProvider);
+			// The crash-reporting setting switches reporting on and off from here on.
+			_reportingBindings = new ReportingBindings(_serviceProvider.GetTypedService<IGeneral>(), reportingService);
 
 			var splash = ShowSplash(firstLaunch, flagService.IsFlagEnabled(Flag.UnifiedOnboarding));
 			// Registered so that HandleUnexpectedStartupFailure can close the splash later.
