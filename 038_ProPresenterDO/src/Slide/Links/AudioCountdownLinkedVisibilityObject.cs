@@ -1,55 +1,16 @@
-using System;
-using System.Diagnostics.CodeAnalysis;
-using Pro.Common.Components;
-using Pro.Common.Components.Reversibility;
-using Pro.Common.Utility;
-using Pro.DO.Utility;
-using Pro.Localization;
 using Rve = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types;
 
 namespace ProPresenter.DO.Slide.Links;
 
 /// <summary>
-/// A visibility condition on the audio countdown: time left, playing or looping. It has no target of its own, only the criteria.
+/// A visibility condition on the audio countdown: time left, playing or looping.
 /// </summary>
-public class AudioCountdownLinkedVisibilityObject : LinkedNotifyPropertyChangedBase, ILinkedVisibilityObject
+public class AudioCountdownLinkedVisibilityObject() : CriteriaLinkedVisibilityObject<AudioCountdownLinkedVisibilityObject, AudioCountdownVisibilityCriteria>(UndoActionTypes.VisibilityLinkChangeCondition)
 {
-    private AudioCountdownVisibilityCriteria _criteria;
-    private UndoStack? _undoStack;
-
-    public event Action? DataModified;
-
-    public VisibilityLinkType Type => VisibilityLinkType.AudioCountdown;
-
-    public string Content => string.Empty;
-
-    public string DisplayText => LocalizedStrings.Get(Type);
-
-    public UndoStack UndoStack
-    {
-        get => _undoStack!;
-        set => _undoStack = value;
-    }
-
-    public AudioCountdownVisibilityCriteria Criteria
-    {
-        get => _criteria;
-        set => SetValue(nameof(Criteria), ref _criteria, value, (o, n) =>
-        {
-            _undoStack?.Commit(UndoActionTypes.VisibilityLinkChangeCondition.ToAction(), this, nameof(Criteria), o, n);
-            DataModified?.Invoke();
-        });
-    }
-
-    public bool RenderEquals([NotNullWhen(true)] ILinkedVisibilityObject? other)
-        => other is AudioCountdownLinkedVisibilityObject o && o.Criteria == Criteria;
-
-    public int GetRenderHashCode() => RenderHashCodeHelper.GenerateHashCode(Type, Criteria);
-
-    public ILinkedVisibilityObject Clone() => new AudioCountdownLinkedVisibilityObject { _criteria = _criteria };
+    public override VisibilityLinkType Type => VisibilityLinkType.AudioCountdown;
 
     // The stored criterion lists the members in the same order as AudioCountdownVisibilityCriteria.
-    public void Serialize(Rve.VisibilityLink.Types.Condition protoVisibilityLinkCondition)
+    public override void Serialize(Rve.VisibilityLink.Types.Condition protoVisibilityLinkCondition)
     {
         protoVisibilityLinkCondition.AudioCountdownVisibility = new Rve.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility
         {
@@ -58,5 +19,5 @@ public class AudioCountdownLinkedVisibilityObject : LinkedNotifyPropertyChangedB
     }
 
     public static AudioCountdownLinkedVisibilityObject Deserialize(Rve.VisibilityLink.Types.Condition.Types.AudioCountdownVisibility proto)
-        => new() { _criteria = (AudioCountdownVisibilityCriteria)proto.VisibilityCriterion };
+        => WithCriteria((AudioCountdownVisibilityCriteria)proto.VisibilityCriterion);
 }
