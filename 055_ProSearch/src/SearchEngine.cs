@@ -112,7 +112,7 @@ namespace Pro.Search
                 MatchType.TermExact => termWords.Any(t => words.Any(w => w.Equals(t, comparison))),
                 MatchType.TermPrefix => termWords.Any(t => words.Any(w => w.StartsWith(t, comparison))),
                 MatchType.TermPrefixFront => words.Length > 0 && termWords.Length > 0 && words[0].StartsWith(termWords[0], comparison),
-                MatchType.PhraseExact => termWords.Length > 0 && Enumerable.Range(0, words.Length - termWords.Length + 1)
+                MatchType.PhraseExact => termWords.Length > 0 && termWords.Length <= words.Length && Enumerable.Range(0, words.Length - termWords.Length + 1)
                     .Any(i => termWords.Select((t, j) => words[i + j].Equals(t, comparison)).All(equal => equal)),
                 _ => false
             };

@@ -3,7 +3,8 @@
 // holding real values), commits that raise the subscribed events, and snapshots/updates that
 // round-trip through its own byte format. Version vectors are plain per-peer op counters. Only the
 // entry points the project's code calls are exported, plus the checksum and contract-version
-// functions the bindings check at load (LoroChecksums.cs).
+// functions the bindings check at load (LoroChecksums.cs). Every entry point that touches a document
+// holds one lock, so calls from several threads run one at a time (re-entrant from subscribers).
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -141,11 +142,25 @@ sealed class Doc {
         var c = new Cont(type) { Doc = this, Id = id ?? NewId(type), Parent = parent, KeyInParent = key };
         All[c.Id] = c;
         if (detached != null) { c.Map = detached.Map; c.List = detached.List; c.Text = detached.Text; c.Counter = detached.Counter; }
+        AdoptNested(c);
         return c;
+    }
+
+    /// <summary>Detached containers nested in an adopted one join the document where they are, with their own ids.</summary>
+    void AdoptNested(Cont c) {
+        var slots = c.Map.Select(kv => ((object)kv.Key, kv.Value)).Concat(c.List.Select((v, i) => ((object)i, v)));
+        foreach (var (key, value) in slots.ToList()) {
+            if (value is not Cont { Doc: null } nested) continue;
+            nested.Doc = this; nested.Id = NewId(nested.Type); nested.Parent = c; nested.KeyInParent = key;
+            All[nested.Id] = nested;
+            AdoptNested(nested);
+        }
     }
 }
 
 static unsafe partial class Exports {
+    static readonly object Gate = new();
+
     // ---- handles: every object crosses as a GCHandle; each clone is a new handle ----
     static IntPtr New(object o) => GCHandle.ToIntPtr(GCHandle.Alloc(o));
     static T Get<T>(IntPtr p) => (T)GCHandle.FromIntPtr(p).Target!;
@@ -435,30 +450,30 @@ static unsafe partial class Exports {
     // ---- runtime ----
     [UnmanagedCallersOnly(EntryPoint = "ffi_loro_ffi_uniffi_contract_version")] static uint ContractVersion() => 26;
     [UnmanagedCallersOnly(EntryPoint = "ffi_loro_ffi_rustbuffer_alloc")]
-    static RustBuffer Alloc(ulong size, CallStatus* st) {
+    static RustBuffer Alloc(ulong size, CallStatus* st) { lock (Gate) {
         var b = new RustBuffer { capacity = size, len = size, data = (byte*)NativeMemory.Alloc((nuint)Math.Max(size, 1)) };
         return b;
-    }
-    [UnmanagedCallersOnly(EntryPoint = "ffi_loro_ffi_rustbuffer_free")] static void FreeBuf(RustBuffer b, CallStatus* st) => NativeMemory.Free(b.data);
+    } }
+    [UnmanagedCallersOnly(EntryPoint = "ffi_loro_ffi_rustbuffer_free")] static void FreeBuf(RustBuffer b, CallStatus* st) { lock (Gate) NativeMemory.Free(b.data); }
 
     // ---- LoroDoc ----
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorodoc_new")] static IntPtr DocNew(CallStatus* st) => New(new Doc());
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorodoc")] static IntPtr DocClone(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorodoc")] static void DocFree(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_commit")] static void DocCommit(IntPtr p, CallStatus* st) => Call(st, () => Commit(Take<Doc>(p), 1));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_attach")] static void DocAttach(IntPtr p, CallStatus* st) => Take<Doc>(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_next_commit_origin")] static void DocOrigin(IntPtr p, RustBuffer o, CallStatus* st) => Take<Doc>(p).Origin = Str(o);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_record_timestamp")] static void DocRecordTs(IntPtr p, sbyte r, CallStatus* st) => Take<Doc>(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_change_merge_interval")] static void DocMergeInterval(IntPtr p, long i, CallStatus* st) => Take<Doc>(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_peer_id")] static ulong DocPeer(IntPtr p, CallStatus* st) => Take<Doc>(p).Peer;
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorodoc_new")] static IntPtr DocNew(CallStatus* st) { lock (Gate) return New(new Doc()); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorodoc")] static IntPtr DocClone(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorodoc")] static void DocFree(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_commit")] static void DocCommit(IntPtr p, CallStatus* st) { lock (Gate) Call(st, () => Commit(Take<Doc>(p), 1)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_attach")] static void DocAttach(IntPtr p, CallStatus* st) { lock (Gate) Take<Doc>(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_next_commit_origin")] static void DocOrigin(IntPtr p, RustBuffer o, CallStatus* st) { lock (Gate) Take<Doc>(p).Origin = Str(o); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_record_timestamp")] static void DocRecordTs(IntPtr p, sbyte r, CallStatus* st) { lock (Gate) Take<Doc>(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_change_merge_interval")] static void DocMergeInterval(IntPtr p, long i, CallStatus* st) { lock (Gate) Take<Doc>(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_peer_id")] static ulong DocPeer(IntPtr p, CallStatus* st) { lock (Gate) return Take<Doc>(p).Peer; }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_peer_id")]
-    static void DocSetPeer(IntPtr p, ulong peer, CallStatus* st) => Call(st, () => { var d = Take<Doc>(p); d.Peer = peer; d.Next = d.Vv.GetValueOrDefault(peer); });
+    static void DocSetPeer(IntPtr p, ulong peer, CallStatus* st) { lock (Gate) Call(st, () => { var d = Take<Doc>(p); d.Peer = peer; d.Next = d.Vv.GetValueOrDefault(peer); }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_export_snapshot")]
-    static RustBuffer DocExportSnapshot(IntPtr p, CallStatus* st) => Call(st, () => { var d = Take<Doc>(p); Commit(d, 1); return Buf(new W().Bytes(Export(d))); });
+    static RustBuffer DocExportSnapshot(IntPtr p, CallStatus* st) { lock (Gate) return Call(st, () => { var d = Take<Doc>(p); Commit(d, 1); return Buf(new W().Bytes(Export(d))); }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_export_updates")]
-    static RustBuffer DocExportUpdates(IntPtr p, IntPtr vv, CallStatus* st) => Call(st, () => { var d = Take<Doc>(p); Take<VV>(vv); Commit(d, 1); return Buf(new W().Bytes(Export(d))); });
+    static RustBuffer DocExportUpdates(IntPtr p, IntPtr vv, CallStatus* st) { lock (Gate) return Call(st, () => { var d = Take<Doc>(p); Take<VV>(vv); Commit(d, 1); return Buf(new W().Bytes(Export(d))); }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_import")]
-    static RustBuffer DocImport(IntPtr p, RustBuffer bytes, CallStatus* st) => Call(st, () => {
+    static RustBuffer DocImport(IntPtr p, RustBuffer bytes, CallStatus* st) { lock (Gate) return Call(st, () => {
         var d = Take<Doc>(p); var blob = new R(Bytes(bytes)).Bytes();
         Commit(d, 1);
         var before = new Dictionary<ulong, int>(d.Vv);
@@ -466,94 +481,94 @@ static unsafe partial class Exports {
         var w = new W(); var gained = d.Vv.Where(kv => before.GetValueOrDefault(kv.Key) < kv.Value).ToList();
         w.I32(gained.Count); foreach (var (peer, end) in gained) w.I64((long)peer).I32(before.GetValueOrDefault(peer)).I32(end);
         return Buf(w.U8(0));
-    });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_state_vv")] static IntPtr DocStateVv(IntPtr p, CallStatus* st) => New(new VV(new(Take<Doc>(p).Vv)));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_oplog_vv")] static IntPtr DocOplogVv(IntPtr p, CallStatus* st) => New(new VV(new(Take<Doc>(p).Vv)));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_value")] static RustBuffer DocValue(IntPtr p, CallStatus* st) => DocValueOf(Take<Doc>(p), false);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_deep_value")] static RustBuffer DocDeepValue(IntPtr p, CallStatus* st) => DocValueOf(Take<Doc>(p), true);
+    }); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_state_vv")] static IntPtr DocStateVv(IntPtr p, CallStatus* st) { lock (Gate) return New(new VV(new(Take<Doc>(p).Vv))); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_oplog_vv")] static IntPtr DocOplogVv(IntPtr p, CallStatus* st) { lock (Gate) return New(new VV(new(Take<Doc>(p).Vv))); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_value")] static RustBuffer DocValue(IntPtr p, CallStatus* st) { lock (Gate) return DocValueOf(Take<Doc>(p), false); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_deep_value")] static RustBuffer DocDeepValue(IntPtr p, CallStatus* st) { lock (Gate) return DocValueOf(Take<Doc>(p), true); }
     static RustBuffer DocValueOf(Doc d, bool deep) {
         var w = new W().I32(8).I32(d.Roots.Count);
         foreach (var c in d.Roots) { w.Str(c.Id.Name!); WriteValue(w, deep ? c : c.Id, deep); }
         return Buf(w);
     }
     static IntPtr DocGet(IntPtr p, IntPtr id, int type, CallStatus* st) => Call(st, () => { var d = Take<Doc>(p); var cid = AskContainerId(id, type); return New(d.Find(cid)); });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_map")] static IntPtr DocGetMap(IntPtr p, IntPtr id, CallStatus* st) => DocGet(p, id, T.Map, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_list")] static IntPtr DocGetList(IntPtr p, IntPtr id, CallStatus* st) => DocGet(p, id, T.List, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_movable_list")] static IntPtr DocGetMovable(IntPtr p, IntPtr id, CallStatus* st) => DocGet(p, id, T.MovableList, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_text")] static IntPtr DocGetText(IntPtr p, IntPtr id, CallStatus* st) => DocGet(p, id, T.Text, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_tree")] static IntPtr DocGetTree(IntPtr p, IntPtr id, CallStatus* st) => DocGet(p, id, T.Tree, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_counter")] static IntPtr DocGetCounter(IntPtr p, IntPtr id, CallStatus* st) => DocGet(p, id, T.Counter, st);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_map")] static IntPtr DocGetMap(IntPtr p, IntPtr id, CallStatus* st) { lock (Gate) return DocGet(p, id, T.Map, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_list")] static IntPtr DocGetList(IntPtr p, IntPtr id, CallStatus* st) { lock (Gate) return DocGet(p, id, T.List, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_movable_list")] static IntPtr DocGetMovable(IntPtr p, IntPtr id, CallStatus* st) { lock (Gate) return DocGet(p, id, T.MovableList, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_text")] static IntPtr DocGetText(IntPtr p, IntPtr id, CallStatus* st) { lock (Gate) return DocGet(p, id, T.Text, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_tree")] static IntPtr DocGetTree(IntPtr p, IntPtr id, CallStatus* st) { lock (Gate) return DocGet(p, id, T.Tree, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_get_counter")] static IntPtr DocGetCounter(IntPtr p, IntPtr id, CallStatus* st) { lock (Gate) return DocGet(p, id, T.Counter, st); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_subscribe_root")]
-    static IntPtr DocSubscribeRoot(IntPtr p, IntPtr sub, CallStatus* st) => New(Subscribe(Take<Doc>(p), null, sub));
+    static IntPtr DocSubscribeRoot(IntPtr p, IntPtr sub, CallStatus* st) { lock (Gate) return New(Subscribe(Take<Doc>(p), null, sub)); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_subscribe")]
-    static IntPtr DocSubscribe(IntPtr p, RustBuffer id, IntPtr sub, CallStatus* st) => Call(st, () => New(Subscribe(Take<Doc>(p), CId.Read(new R(Bytes(id))), sub)));
+    static IntPtr DocSubscribe(IntPtr p, RustBuffer id, IntPtr sub, CallStatus* st) { lock (Gate) return Call(st, () => New(Subscribe(Take<Doc>(p), CId.Read(new R(Bytes(id))), sub))); }
 
     // ---- Subscription ----
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_subscription")] static IntPtr SubClone(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_subscription")] static void SubFree(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_subscription_detach")] static void SubDetach(IntPtr p, CallStatus* st) => Take<Subscription>(p);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_subscription")] static IntPtr SubClone(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_subscription")] static void SubFree(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_subscription_detach")] static void SubDetach(IntPtr p, CallStatus* st) { lock (Gate) Take<Subscription>(p); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_subscription_unsubscribe")]
-    static void SubUnsubscribe(IntPtr p, CallStatus* st) {
+    static void SubUnsubscribe(IntPtr p, CallStatus* st) { lock (Gate) {
         var s = Take<Subscription>(p);
         if (s.Doc.Subs.Remove(s)) ((delegate* unmanaged[Cdecl]<ulong, void>)(s.Cs ? subscriberCallback : subscriber).free)(s.Handle);
-    }
+    } }
 
     // ---- containers: shared members ----
     static Cont Detached(int type) => new(type) { Id = new CId(null, 0, 0, type) };
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_loromap_new")] static IntPtr MapNew(CallStatus* st) => New(Detached(T.Map));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorolist_new")] static IntPtr ListNew(CallStatus* st) => New(Detached(T.List));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_loromovablelist_new")] static IntPtr MovableNew(CallStatus* st) => New(Detached(T.MovableList));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorotext_new")] static IntPtr TextNew(CallStatus* st) => New(Detached(T.Text));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorotree_new")] static IntPtr TreeNew(CallStatus* st) => New(Detached(T.Tree));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorocounter_new")] static IntPtr CounterNew(CallStatus* st) => New(Detached(T.Counter));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_loromap")] static IntPtr C1(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorolist")] static IntPtr C2(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_loromovablelist")] static IntPtr C3(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorotext")] static IntPtr C4(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorotree")] static IntPtr C5(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorocounter")] static IntPtr C6(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_loromap")] static void F1(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorolist")] static void F2(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_loromovablelist")] static void F3(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorotext")] static void F4(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorotree")] static void F5(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorocounter")] static void F6(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_id")] static RustBuffer Id1(IntPtr p, CallStatus* st) => IdBuf(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_id")] static RustBuffer Id2(IntPtr p, CallStatus* st) => IdBuf(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_id")] static RustBuffer Id3(IntPtr p, CallStatus* st) => IdBuf(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_id")] static RustBuffer Id4(IntPtr p, CallStatus* st) => IdBuf(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_id")] static RustBuffer Id5(IntPtr p, CallStatus* st) => IdBuf(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_id")] static RustBuffer Id6(IntPtr p, CallStatus* st) => IdBuf(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_doc")] static RustBuffer D1(IntPtr p, CallStatus* st) => OptDoc(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_doc")] static RustBuffer D2(IntPtr p, CallStatus* st) => OptDoc(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_doc")] static RustBuffer D3(IntPtr p, CallStatus* st) => OptDoc(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_doc")] static RustBuffer D4(IntPtr p, CallStatus* st) => OptDoc(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_doc")] static RustBuffer D5(IntPtr p, CallStatus* st) => OptDoc(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_doc")] static RustBuffer D6(IntPtr p, CallStatus* st) => OptDoc(Take<Cont>(p));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_is_attached")] static sbyte A1(IntPtr p, CallStatus* st) => Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_is_attached")] static sbyte A2(IntPtr p, CallStatus* st) => Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_is_attached")] static sbyte A3(IntPtr p, CallStatus* st) => Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_is_attached")] static sbyte A4(IntPtr p, CallStatus* st) => Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_is_attached")] static sbyte A5(IntPtr p, CallStatus* st) => Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_is_attached")] static sbyte A6(IntPtr p, CallStatus* st) => Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0;
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_loromap_new")] static IntPtr MapNew(CallStatus* st) { lock (Gate) return New(Detached(T.Map)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorolist_new")] static IntPtr ListNew(CallStatus* st) { lock (Gate) return New(Detached(T.List)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_loromovablelist_new")] static IntPtr MovableNew(CallStatus* st) { lock (Gate) return New(Detached(T.MovableList)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorotext_new")] static IntPtr TextNew(CallStatus* st) { lock (Gate) return New(Detached(T.Text)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorotree_new")] static IntPtr TreeNew(CallStatus* st) { lock (Gate) return New(Detached(T.Tree)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_lorocounter_new")] static IntPtr CounterNew(CallStatus* st) { lock (Gate) return New(Detached(T.Counter)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_loromap")] static IntPtr C1(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorolist")] static IntPtr C2(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_loromovablelist")] static IntPtr C3(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorotext")] static IntPtr C4(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorotree")] static IntPtr C5(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorocounter")] static IntPtr C6(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_loromap")] static void F1(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorolist")] static void F2(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_loromovablelist")] static void F3(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorotext")] static void F4(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorotree")] static void F5(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorocounter")] static void F6(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_id")] static RustBuffer Id1(IntPtr p, CallStatus* st) { lock (Gate) return IdBuf(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_id")] static RustBuffer Id2(IntPtr p, CallStatus* st) { lock (Gate) return IdBuf(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_id")] static RustBuffer Id3(IntPtr p, CallStatus* st) { lock (Gate) return IdBuf(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_id")] static RustBuffer Id4(IntPtr p, CallStatus* st) { lock (Gate) return IdBuf(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_id")] static RustBuffer Id5(IntPtr p, CallStatus* st) { lock (Gate) return IdBuf(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_id")] static RustBuffer Id6(IntPtr p, CallStatus* st) { lock (Gate) return IdBuf(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_doc")] static RustBuffer D1(IntPtr p, CallStatus* st) { lock (Gate) return OptDoc(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_doc")] static RustBuffer D2(IntPtr p, CallStatus* st) { lock (Gate) return OptDoc(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_doc")] static RustBuffer D3(IntPtr p, CallStatus* st) { lock (Gate) return OptDoc(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_doc")] static RustBuffer D4(IntPtr p, CallStatus* st) { lock (Gate) return OptDoc(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_doc")] static RustBuffer D5(IntPtr p, CallStatus* st) { lock (Gate) return OptDoc(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_doc")] static RustBuffer D6(IntPtr p, CallStatus* st) { lock (Gate) return OptDoc(Take<Cont>(p)); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_is_attached")] static sbyte A1(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_is_attached")] static sbyte A2(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_is_attached")] static sbyte A3(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_is_attached")] static sbyte A4(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_is_attached")] static sbyte A5(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_is_attached")] static sbyte A6(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Attached ? (sbyte)1 : (sbyte)0; }
     static RustBuffer ContSubscribe(IntPtr p, IntPtr sub) {
         var c = Take<Cont>(p);
         return Buf(c.Doc == null ? new W().U8(0) : new W().U8(1).I64((long)New(Subscribe(c.Doc, c.Id, sub))));
     }
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_subscribe")] static RustBuffer S1(IntPtr p, IntPtr s, CallStatus* st) => ContSubscribe(p, s);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_subscribe")] static RustBuffer S2(IntPtr p, IntPtr s, CallStatus* st) => ContSubscribe(p, s);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_subscribe")] static RustBuffer S3(IntPtr p, IntPtr s, CallStatus* st) => ContSubscribe(p, s);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_subscribe")] static RustBuffer S4(IntPtr p, IntPtr s, CallStatus* st) => ContSubscribe(p, s);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_subscribe")] static RustBuffer S5(IntPtr p, IntPtr s, CallStatus* st) => ContSubscribe(p, s);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_subscribe")] static RustBuffer S6(IntPtr p, IntPtr s, CallStatus* st) => ContSubscribe(p, s);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_value")] static RustBuffer V1(IntPtr p, CallStatus* st) => ContValue(p, false);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_get_value")] static RustBuffer V2(IntPtr p, CallStatus* st) => ContValue(p, false);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_get_value")] static RustBuffer V3(IntPtr p, CallStatus* st) => ContValue(p, false);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_get_value")] static RustBuffer V5(IntPtr p, CallStatus* st) => ContValue(p, false);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_deep_value")] static RustBuffer DV1(IntPtr p, CallStatus* st) => ContValue(p, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_get_deep_value")] static RustBuffer DV2(IntPtr p, CallStatus* st) => ContValue(p, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_get_deep_value")] static RustBuffer DV3(IntPtr p, CallStatus* st) => ContValue(p, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_get_value_with_meta")] static RustBuffer DV5(IntPtr p, CallStatus* st) => ContValue(p, true);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_subscribe")] static RustBuffer S1(IntPtr p, IntPtr s, CallStatus* st) { lock (Gate) return ContSubscribe(p, s); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_subscribe")] static RustBuffer S2(IntPtr p, IntPtr s, CallStatus* st) { lock (Gate) return ContSubscribe(p, s); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_subscribe")] static RustBuffer S3(IntPtr p, IntPtr s, CallStatus* st) { lock (Gate) return ContSubscribe(p, s); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_subscribe")] static RustBuffer S4(IntPtr p, IntPtr s, CallStatus* st) { lock (Gate) return ContSubscribe(p, s); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_subscribe")] static RustBuffer S5(IntPtr p, IntPtr s, CallStatus* st) { lock (Gate) return ContSubscribe(p, s); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_subscribe")] static RustBuffer S6(IntPtr p, IntPtr s, CallStatus* st) { lock (Gate) return ContSubscribe(p, s); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_value")] static RustBuffer V1(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, false); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_get_value")] static RustBuffer V2(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, false); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_get_value")] static RustBuffer V3(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, false); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_get_value")] static RustBuffer V5(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, false); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_deep_value")] static RustBuffer DV1(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_get_deep_value")] static RustBuffer DV2(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_get_deep_value")] static RustBuffer DV3(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_get_value_with_meta")] static RustBuffer DV5(IntPtr p, CallStatus* st) { lock (Gate) return ContValue(p, true); }
     static RustBuffer ContValue(IntPtr p, bool deep) { var w = new W(); WriteContValue(w, Take<Cont>(p), deep); return Buf(w); }
 
     /// <summary>Inserts a child container at a map key or sequence position (replacing it when set).</summary>
@@ -575,31 +590,31 @@ static unsafe partial class Exports {
 
     // ---- LoroMap ----
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert")]
-    static void MapInsert(IntPtr p, RustBuffer key, IntPtr v, CallStatus* st) => Call(st, () => { var c = Take<Cont>(p); Put(c, Str(key), AskValue(v), true); });
+    static void MapInsert(IntPtr p, RustBuffer key, IntPtr v, CallStatus* st) { lock (Gate) Call(st, () => { var c = Take<Cont>(p); Put(c, Str(key), AskValue(v), true); }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get")]
-    static RustBuffer MapGet(IntPtr p, RustBuffer key, CallStatus* st) { var c = Take<Cont>(p); var k = Str(key); return OptVoC(c.Map.GetValueOrDefault(k), c.Map.ContainsKey(k)); }
+    static RustBuffer MapGet(IntPtr p, RustBuffer key, CallStatus* st) { lock (Gate) { var c = Take<Cont>(p); var k = Str(key); return OptVoC(c.Map.GetValueOrDefault(k), c.Map.ContainsKey(k)); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_delete")]
-    static void MapDelete(IntPtr p, RustBuffer key, CallStatus* st) { var c = Take<Cont>(p); var k = Str(key); c.Doc?.Touch(c); c.Map.Remove(k); c.Keys.Add(k); }
+    static void MapDelete(IntPtr p, RustBuffer key, CallStatus* st) { lock (Gate) { var c = Take<Cont>(p); var k = Str(key); c.Doc?.Touch(c); c.Map.Remove(k); c.Keys.Add(k); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_clear")]
-    static void MapClear(IntPtr p, CallStatus* st) { var c = Take<Cont>(p); c.Doc?.Touch(c); foreach (var k in c.Map.Keys) c.Keys.Add(k); c.Map.Clear(); }
+    static void MapClear(IntPtr p, CallStatus* st) { lock (Gate) { var c = Take<Cont>(p); c.Doc?.Touch(c); foreach (var k in c.Map.Keys) c.Keys.Add(k); c.Map.Clear(); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_keys")]
-    static RustBuffer MapKeys(IntPtr p, CallStatus* st) { var c = Take<Cont>(p); var w = new W().I32(c.Map.Count); foreach (var k in c.Map.Keys) w.Str(k); return Buf(w); }
+    static RustBuffer MapKeys(IntPtr p, CallStatus* st) { lock (Gate) { var c = Take<Cont>(p); var w = new W().I32(c.Map.Count); foreach (var k in c.Map.Keys) w.Str(k); return Buf(w); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_values")]
-    static RustBuffer MapValues(IntPtr p, CallStatus* st) { var c = Take<Cont>(p); var w = new W().I32(c.Map.Count); foreach (var v in c.Map.Values) w.I64((long)New(new VoC(v))); return Buf(w); }
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_len")] static uint MapLen(IntPtr p, CallStatus* st) => (uint)Take<Cont>(p).Map.Count;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_is_empty")] static sbyte MapEmpty(IntPtr p, CallStatus* st) => Take<Cont>(p).Map.Count == 0 ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_map_container")] static IntPtr MI1(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Map, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_list_container")] static IntPtr MI2(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.List, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_movable_list_container")] static IntPtr MI3(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.MovableList, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_text_container")] static IntPtr MI4(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Text, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_tree_container")] static IntPtr MI5(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Tree, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_counter_container")] static IntPtr MI6(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Counter, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_map_container")] static IntPtr MG1(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Map, st, getOrCreate: true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_list_container")] static IntPtr MG2(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.List, st, getOrCreate: true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_movable_list_container")] static IntPtr MG3(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.MovableList, st, getOrCreate: true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_text_container")] static IntPtr MG4(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Text, st, getOrCreate: true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_tree_container")] static IntPtr MG5(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Tree, st, getOrCreate: true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_counter_container")] static IntPtr MG6(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) => InsertChild(p, Str(k), c, T.Counter, st, getOrCreate: true);
+    static RustBuffer MapValues(IntPtr p, CallStatus* st) { lock (Gate) { var c = Take<Cont>(p); var w = new W().I32(c.Map.Count); foreach (var v in c.Map.Values) w.I64((long)New(new VoC(v))); return Buf(w); } }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_len")] static uint MapLen(IntPtr p, CallStatus* st) { lock (Gate) return (uint)Take<Cont>(p).Map.Count; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_is_empty")] static sbyte MapEmpty(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Map.Count == 0 ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_map_container")] static IntPtr MI1(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Map, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_list_container")] static IntPtr MI2(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.List, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_movable_list_container")] static IntPtr MI3(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.MovableList, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_text_container")] static IntPtr MI4(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Text, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_tree_container")] static IntPtr MI5(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Tree, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_insert_counter_container")] static IntPtr MI6(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Counter, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_map_container")] static IntPtr MG1(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Map, st, getOrCreate: true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_list_container")] static IntPtr MG2(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.List, st, getOrCreate: true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_movable_list_container")] static IntPtr MG3(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.MovableList, st, getOrCreate: true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_text_container")] static IntPtr MG4(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Text, st, getOrCreate: true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_tree_container")] static IntPtr MG5(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Tree, st, getOrCreate: true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromap_get_or_create_counter_container")] static IntPtr MG6(IntPtr p, RustBuffer k, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, Str(k), c, T.Counter, st, getOrCreate: true); }
 
     // ---- LoroList and LoroMovableList ----
     static void ListInsert(IntPtr p, uint pos, IntPtr v, CallStatus* st, bool replace = false) => Call(st, () => { var c = Take<Cont>(p); Put(c, (int)pos, AskValue(v), replace); });
@@ -612,47 +627,47 @@ static unsafe partial class Exports {
     static void ListClear(IntPtr p) { var c = Take<Cont>(p); c.Doc?.Touch(c); c.List.Clear(); }
     static RustBuffer ListGet(IntPtr p, uint i) { var c = Take<Cont>(p); return OptVoC(i < c.List.Count ? c.List[(int)i] : null, i < c.List.Count); }
     static RustBuffer ListToVec(IntPtr p) { var c = Take<Cont>(p); var w = new W().I32(c.List.Count); foreach (var x in c.List) WriteValue(w, x, false); return Buf(w); }
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert")] static void LInsert(IntPtr p, uint pos, IntPtr v, CallStatus* st) => ListInsert(p, pos, v, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert")] static void MLInsert(IntPtr p, uint pos, IntPtr v, CallStatus* st) => ListInsert(p, pos, v, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set")] static void MLSet(IntPtr p, uint pos, IntPtr v, CallStatus* st) => ListInsert(p, pos, v, st, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_push")] static void LPush(IntPtr p, IntPtr v, CallStatus* st) => ListPush(p, v, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_push")] static void MLPush(IntPtr p, IntPtr v, CallStatus* st) => ListPush(p, v, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_delete")] static void LDelete(IntPtr p, uint pos, uint len, CallStatus* st) => ListDelete(p, pos, len, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_delete")] static void MLDelete(IntPtr p, uint pos, uint len, CallStatus* st) => ListDelete(p, pos, len, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_clear")] static void LClear(IntPtr p, CallStatus* st) => ListClear(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_clear")] static void MLClear(IntPtr p, CallStatus* st) => ListClear(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_get")] static RustBuffer LGet(IntPtr p, uint i, CallStatus* st) => ListGet(p, i);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_get")] static RustBuffer MLGet(IntPtr p, uint i, CallStatus* st) => ListGet(p, i);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_len")] static uint LLen(IntPtr p, CallStatus* st) => (uint)Take<Cont>(p).List.Count;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_len")] static uint MLLen(IntPtr p, CallStatus* st) => (uint)Take<Cont>(p).List.Count;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_is_empty")] static sbyte LEmpty(IntPtr p, CallStatus* st) => Take<Cont>(p).List.Count == 0 ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_is_empty")] static sbyte MLEmpty(IntPtr p, CallStatus* st) => Take<Cont>(p).List.Count == 0 ? (sbyte)1 : (sbyte)0;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_to_vec")] static RustBuffer LToVec(IntPtr p, CallStatus* st) => ListToVec(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_to_vec")] static RustBuffer MLToVec(IntPtr p, CallStatus* st) => ListToVec(p);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert")] static void LInsert(IntPtr p, uint pos, IntPtr v, CallStatus* st) { lock (Gate) ListInsert(p, pos, v, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert")] static void MLInsert(IntPtr p, uint pos, IntPtr v, CallStatus* st) { lock (Gate) ListInsert(p, pos, v, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set")] static void MLSet(IntPtr p, uint pos, IntPtr v, CallStatus* st) { lock (Gate) ListInsert(p, pos, v, st, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_push")] static void LPush(IntPtr p, IntPtr v, CallStatus* st) { lock (Gate) ListPush(p, v, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_push")] static void MLPush(IntPtr p, IntPtr v, CallStatus* st) { lock (Gate) ListPush(p, v, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_delete")] static void LDelete(IntPtr p, uint pos, uint len, CallStatus* st) { lock (Gate) ListDelete(p, pos, len, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_delete")] static void MLDelete(IntPtr p, uint pos, uint len, CallStatus* st) { lock (Gate) ListDelete(p, pos, len, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_clear")] static void LClear(IntPtr p, CallStatus* st) { lock (Gate) ListClear(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_clear")] static void MLClear(IntPtr p, CallStatus* st) { lock (Gate) ListClear(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_get")] static RustBuffer LGet(IntPtr p, uint i, CallStatus* st) { lock (Gate) return ListGet(p, i); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_get")] static RustBuffer MLGet(IntPtr p, uint i, CallStatus* st) { lock (Gate) return ListGet(p, i); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_len")] static uint LLen(IntPtr p, CallStatus* st) { lock (Gate) return (uint)Take<Cont>(p).List.Count; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_len")] static uint MLLen(IntPtr p, CallStatus* st) { lock (Gate) return (uint)Take<Cont>(p).List.Count; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_is_empty")] static sbyte LEmpty(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).List.Count == 0 ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_is_empty")] static sbyte MLEmpty(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).List.Count == 0 ? (sbyte)1 : (sbyte)0; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_to_vec")] static RustBuffer LToVec(IntPtr p, CallStatus* st) { lock (Gate) return ListToVec(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_to_vec")] static RustBuffer MLToVec(IntPtr p, CallStatus* st) { lock (Gate) return ListToVec(p); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_mov")]
-    static void MLMov(IntPtr p, uint from, uint to, CallStatus* st) => Call(st, () => {
+    static void MLMov(IntPtr p, uint from, uint to, CallStatus* st) { lock (Gate) Call(st, () => {
         var c = Take<Cont>(p);
         if (from >= c.List.Count || to >= c.List.Count) throw new LoroError($"OutOfBound: pos {Math.Max(from, to)}, len {c.List.Count}");
         c.Doc?.Touch(c); var x = c.List[(int)from]; c.List.RemoveAt((int)from); c.List.Insert((int)to, x);
-    });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_map_container")] static IntPtr LI1(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Map, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_list_container")] static IntPtr LI2(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.List, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_movable_list_container")] static IntPtr LI3(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.MovableList, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_text_container")] static IntPtr LI4(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Text, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_tree_container")] static IntPtr LI5(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Tree, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_counter_container")] static IntPtr LI6(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Counter, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_map_container")] static IntPtr MLI1(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Map, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_list_container")] static IntPtr MLI2(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.List, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_movable_list_container")] static IntPtr MLI3(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.MovableList, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_text_container")] static IntPtr MLI4(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Text, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_tree_container")] static IntPtr MLI5(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Tree, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_counter_container")] static IntPtr MLI6(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Counter, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_map_container")] static IntPtr MLS1(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Map, st, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_list_container")] static IntPtr MLS2(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.List, st, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_movable_list_container")] static IntPtr MLS3(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.MovableList, st, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_text_container")] static IntPtr MLS4(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Text, st, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_tree_container")] static IntPtr MLS5(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Tree, st, true);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_counter_container")] static IntPtr MLS6(IntPtr p, uint i, IntPtr c, CallStatus* st) => InsertChild(p, (int)i, c, T.Counter, st, true);
+    }); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_map_container")] static IntPtr LI1(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Map, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_list_container")] static IntPtr LI2(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.List, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_movable_list_container")] static IntPtr LI3(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.MovableList, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_text_container")] static IntPtr LI4(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Text, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_tree_container")] static IntPtr LI5(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Tree, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorolist_insert_counter_container")] static IntPtr LI6(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Counter, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_map_container")] static IntPtr MLI1(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Map, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_list_container")] static IntPtr MLI2(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.List, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_movable_list_container")] static IntPtr MLI3(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.MovableList, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_text_container")] static IntPtr MLI4(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Text, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_tree_container")] static IntPtr MLI5(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Tree, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_insert_counter_container")] static IntPtr MLI6(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Counter, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_map_container")] static IntPtr MLS1(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Map, st, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_list_container")] static IntPtr MLS2(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.List, st, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_movable_list_container")] static IntPtr MLS3(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.MovableList, st, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_text_container")] static IntPtr MLS4(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Text, st, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_tree_container")] static IntPtr MLS5(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Tree, st, true); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_loromovablelist_set_counter_container")] static IntPtr MLS6(IntPtr p, uint i, IntPtr c, CallStatus* st) { lock (Gate) return InsertChild(p, (int)i, c, T.Counter, st, true); }
 
     // ---- LoroText (positions in Unicode scalars) ----
     static void TextEdit(Cont c, int pos, int len, string insert) {
@@ -660,20 +675,20 @@ static unsafe partial class Exports {
         c.Doc?.Touch(c); c.Text = c.Text[..from] + insert + c.Text[to..];
     }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_insert")]
-    static void TextInsert(IntPtr p, uint pos, RustBuffer s, CallStatus* st) => Call(st, () => TextEdit(Take<Cont>(p), (int)pos, 0, Str(s)));
+    static void TextInsert(IntPtr p, uint pos, RustBuffer s, CallStatus* st) { lock (Gate) Call(st, () => TextEdit(Take<Cont>(p), (int)pos, 0, Str(s))); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_push_str")]
-    static void TextPush(IntPtr p, RustBuffer s, CallStatus* st) => Call(st, () => { var c = Take<Cont>(p); TextEdit(c, c.TextLen, 0, Str(s)); });
+    static void TextPush(IntPtr p, RustBuffer s, CallStatus* st) { lock (Gate) Call(st, () => { var c = Take<Cont>(p); TextEdit(c, c.TextLen, 0, Str(s)); }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_delete")]
-    static void TextDelete(IntPtr p, uint pos, uint len, CallStatus* st) => Call(st, () => TextEdit(Take<Cont>(p), (int)pos, (int)len, ""));
+    static void TextDelete(IntPtr p, uint pos, uint len, CallStatus* st) { lock (Gate) Call(st, () => TextEdit(Take<Cont>(p), (int)pos, (int)len, "")); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_slice")]
-    static RustBuffer TextSlice(IntPtr p, uint start, uint end, CallStatus* st) => Call(st, () => {
+    static RustBuffer TextSlice(IntPtr p, uint start, uint end, CallStatus* st) { lock (Gate) return Call(st, () => {
         var c = Take<Cont>(p);
         if (end < start) throw new LoroError($"OutOfBound: pos {start}, len {end}");
         return StrBuf(c.Text[c.Utf16((int)start)..c.Utf16((int)end)]);
-    });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_uniffi_trait_display")] static RustBuffer TextString(IntPtr p, CallStatus* st) => StrBuf(Take<Cont>(p).Text);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_len_unicode")] static uint TextLen(IntPtr p, CallStatus* st) => (uint)Take<Cont>(p).TextLen;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_is_empty")] static sbyte TextEmpty(IntPtr p, CallStatus* st) => Take<Cont>(p).Text.Length == 0 ? (sbyte)1 : (sbyte)0;
+    }); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_uniffi_trait_display")] static RustBuffer TextString(IntPtr p, CallStatus* st) { lock (Gate) return StrBuf(Take<Cont>(p).Text); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_len_unicode")] static uint TextLen(IntPtr p, CallStatus* st) { lock (Gate) return (uint)Take<Cont>(p).TextLen; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotext_is_empty")] static sbyte TextEmpty(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Text.Length == 0 ? (sbyte)1 : (sbyte)0; }
 
     // ---- LoroTree ----
     static RustBuffer TreeCreate(IntPtr p, RustBuffer parent, int? index, CallStatus* st) => Call(st, () => {
@@ -688,8 +703,8 @@ static unsafe partial class Exports {
         TreeOp(c, id, 1, node);
         var w = new W(); id.Write(w); return Buf(w);
     });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_create")] static RustBuffer TCreate(IntPtr p, RustBuffer parent, CallStatus* st) => TreeCreate(p, parent, null, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_create_at")] static RustBuffer TCreateAt(IntPtr p, RustBuffer parent, uint i, CallStatus* st) => TreeCreate(p, parent, (int)i, st);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_create")] static RustBuffer TCreate(IntPtr p, RustBuffer parent, CallStatus* st) { lock (Gate) return TreeCreate(p, parent, null, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_create_at")] static RustBuffer TCreateAt(IntPtr p, RustBuffer parent, uint i, CallStatus* st) { lock (Gate) return TreeCreate(p, parent, (int)i, st); }
     static void TreeMove(IntPtr p, RustBuffer target, RustBuffer parent, int? to, CallStatus* st) => Call(st, () => {
         var c = Take<Cont>(p); var node = c.Node(TreeId.Read(new R(Bytes(target)))); var par = ReadParent(new R(Bytes(parent)));
         for (var x = par; x is { } xi; x = c.Node(xi).Parent) if (xi == node.Id) throw new LoroError("CyclicMoveError");
@@ -698,89 +713,89 @@ static unsafe partial class Exports {
         c.Nodes.Insert(at < siblings.Count ? c.Nodes.IndexOf(siblings[at]) : c.Nodes.Count, node);
         TreeOp(c, node.Id, 2, node, old);
     });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_mov")] static void TMov(IntPtr p, RustBuffer t, RustBuffer par, CallStatus* st) => TreeMove(p, t, par, null, st);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_mov_to")] static void TMovTo(IntPtr p, RustBuffer t, RustBuffer par, uint to, CallStatus* st) => TreeMove(p, t, par, (int)to, st);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_mov")] static void TMov(IntPtr p, RustBuffer t, RustBuffer par, CallStatus* st) { lock (Gate) TreeMove(p, t, par, null, st); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_mov_to")] static void TMovTo(IntPtr p, RustBuffer t, RustBuffer par, uint to, CallStatus* st) { lock (Gate) TreeMove(p, t, par, (int)to, st); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_delete")]
-    static void TDelete(IntPtr p, RustBuffer target, CallStatus* st) => Call(st, () => {
+    static void TDelete(IntPtr p, RustBuffer target, CallStatus* st) { lock (Gate) Call(st, () => {
         var c = Take<Cont>(p); var node = c.Node(TreeId.Read(new R(Bytes(target))));
         foreach (var kid in c.Children(node.Id)) kid.Deleted = true;
         TreeOp(c, node.Id, 3, node); node.Deleted = true;
-    });
+    }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_children")]
-    static RustBuffer TChildren(IntPtr p, RustBuffer parent, CallStatus* st) => Call(st, () => {
+    static RustBuffer TChildren(IntPtr p, RustBuffer parent, CallStatus* st) { lock (Gate) return Call(st, () => {
         var c = Take<Cont>(p); var par = ReadParent(new R(Bytes(parent)));
         if (par is { } pp && !c.Live.Any(n => n.Id == pp)) return Buf(new W().U8(0));
         var kids = c.Children(par); var w = new W().U8(1).I32(kids.Count); foreach (var n in kids) n.Id.Write(w); return Buf(w);
-    });
+    }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_children_num")]
-    static RustBuffer TChildrenNum(IntPtr p, RustBuffer parent, CallStatus* st) => Call(st, () => {
+    static RustBuffer TChildrenNum(IntPtr p, RustBuffer parent, CallStatus* st) { lock (Gate) return Call(st, () => {
         var c = Take<Cont>(p); var par = ReadParent(new R(Bytes(parent)));
         return Buf(par is { } pp && !c.Live.Any(n => n.Id == pp) ? new W().U8(0) : new W().U8(1).I32(c.Children(par).Count));
-    });
+    }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_contains")]
-    static sbyte TContains(IntPtr p, RustBuffer target, CallStatus* st) { var c = Take<Cont>(p); var id = TreeId.Read(new R(Bytes(target))); return c.Nodes.Any(n => n.Id == id) ? (sbyte)1 : (sbyte)0; }
+    static sbyte TContains(IntPtr p, RustBuffer target, CallStatus* st) { lock (Gate) { var c = Take<Cont>(p); var id = TreeId.Read(new R(Bytes(target))); return c.Nodes.Any(n => n.Id == id) ? (sbyte)1 : (sbyte)0; } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_is_node_deleted")]
-    static sbyte TIsDeleted(IntPtr p, RustBuffer target, CallStatus* st) => Call(st, () => {
+    static sbyte TIsDeleted(IntPtr p, RustBuffer target, CallStatus* st) { lock (Gate) return Call(st, () => {
         var c = Take<Cont>(p); var id = TreeId.Read(new R(Bytes(target)));
         return (c.Nodes.FirstOrDefault(n => n.Id == id) ?? throw new LoroError($"TreeNodeNotExist({id.Counter}@{id.Peer})")).Deleted ? (sbyte)1 : (sbyte)0;
-    });
+    }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_get_meta")]
-    static IntPtr TMeta(IntPtr p, RustBuffer target, CallStatus* st) => Call(st, () => New(Take<Cont>(p).Node(TreeId.Read(new R(Bytes(target)))).Meta));
+    static IntPtr TMeta(IntPtr p, RustBuffer target, CallStatus* st) { lock (Gate) return Call(st, () => New(Take<Cont>(p).Node(TreeId.Read(new R(Bytes(target)))).Meta)); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_parent")]
-    static RustBuffer TParent(IntPtr p, RustBuffer target, CallStatus* st) => Call(st, () => {
+    static RustBuffer TParent(IntPtr p, RustBuffer target, CallStatus* st) { lock (Gate) return Call(st, () => {
         var c = Take<Cont>(p); var id = TreeId.Read(new R(Bytes(target))); var node = c.Nodes.FirstOrDefault(n => n.Id == id);
         var w = new W();
         if (node == null) w.I32(4); else if (node.Deleted) w.I32(3); else WriteParent(w, node.Parent);
         return Buf(w);
-    });
+    }); }
     static RustBuffer Ids(IEnumerable<TreeNode> nodes) { var l = nodes.ToList(); var w = new W().I32(l.Count); foreach (var n in l) n.Id.Write(w); return Buf(w); }
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_nodes")] static RustBuffer TNodes(IntPtr p, CallStatus* st) => Ids(Take<Cont>(p).Live);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_roots")] static RustBuffer TRoots(IntPtr p, CallStatus* st) => Ids(Take<Cont>(p).Children(null));
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_nodes")] static RustBuffer TNodes(IntPtr p, CallStatus* st) { lock (Gate) return Ids(Take<Cont>(p).Live); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorotree_roots")] static RustBuffer TRoots(IntPtr p, CallStatus* st) { lock (Gate) return Ids(Take<Cont>(p).Children(null)); }
 
     // ---- LoroCounter ----
     static void CounterAdd(IntPtr p, double v) { var c = Take<Cont>(p); c.Doc?.Touch(c); c.Counter += v; c.CounterDelta += v; }
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_increment")] static void CInc(IntPtr p, double v, CallStatus* st) => CounterAdd(p, v);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_decrement")] static void CDec(IntPtr p, double v, CallStatus* st) => CounterAdd(p, -v);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_get_value")] static double CValue(IntPtr p, CallStatus* st) => Take<Cont>(p).Counter;
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_increment")] static void CInc(IntPtr p, double v, CallStatus* st) { lock (Gate) CounterAdd(p, v); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_decrement")] static void CDec(IntPtr p, double v, CallStatus* st) { lock (Gate) CounterAdd(p, -v); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorocounter_get_value")] static double CValue(IntPtr p, CallStatus* st) { lock (Gate) return Take<Cont>(p).Counter; }
 
     // ---- ValueOrContainer ----
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_valueorcontainer")] static IntPtr VocClone(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_valueorcontainer")] static void VocFree(IntPtr p, CallStatus* st) => Free(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_is_value")] static sbyte VocIsValue(IntPtr p, CallStatus* st) => Take<VoC>(p).Value is Cont ? (sbyte)0 : (sbyte)1;
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_is_container")] static sbyte VocIsCont(IntPtr p, CallStatus* st) => Take<VoC>(p).Value is Cont ? (sbyte)1 : (sbyte)0;
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_valueorcontainer")] static IntPtr VocClone(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_valueorcontainer")] static void VocFree(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_is_value")] static sbyte VocIsValue(IntPtr p, CallStatus* st) { lock (Gate) return Take<VoC>(p).Value is Cont ? (sbyte)0 : (sbyte)1; }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_is_container")] static sbyte VocIsCont(IntPtr p, CallStatus* st) { lock (Gate) return Take<VoC>(p).Value is Cont ? (sbyte)1 : (sbyte)0; }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_value")]
-    static RustBuffer VocValue(IntPtr p, CallStatus* st) { var v = Take<VoC>(p).Value; var w = new W(); if (v is Cont) w.U8(0); else { w.U8(1); WriteValue(w, v, false); } return Buf(w); }
+    static RustBuffer VocValue(IntPtr p, CallStatus* st) { lock (Gate) { var v = Take<VoC>(p).Value; var w = new W(); if (v is Cont) w.U8(0); else { w.U8(1); WriteValue(w, v, false); } return Buf(w); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_container")]
-    static RustBuffer VocContainer(IntPtr p, CallStatus* st) { var w = new W(); if (Take<VoC>(p).Value is Cont c) { w.U8(1); c.Id.Write(w); } else w.U8(0); return Buf(w); }
+    static RustBuffer VocContainer(IntPtr p, CallStatus* st) { lock (Gate) { var w = new W(); if (Take<VoC>(p).Value is Cont c) { w.U8(1); c.Id.Write(w); } else w.U8(0); return Buf(w); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_container_type")]
-    static RustBuffer VocType(IntPtr p, CallStatus* st) => Buf(Take<VoC>(p).Value is Cont c ? new W().U8(1).I32(c.Type) : new W().U8(0));
+    static RustBuffer VocType(IntPtr p, CallStatus* st) { lock (Gate) return Buf(Take<VoC>(p).Value is Cont c ? new W().U8(1).I32(c.Type) : new W().U8(0)); }
     static RustBuffer VocAs(IntPtr p, int type) => Buf(Take<VoC>(p).Value is Cont c && c.Type == type ? new W().U8(1).I64((long)New(c)) : new W().U8(0));
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_map")] static RustBuffer VocMap(IntPtr p, CallStatus* st) => VocAs(p, T.Map);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_list")] static RustBuffer VocList(IntPtr p, CallStatus* st) => VocAs(p, T.List);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_movable_list")] static RustBuffer VocMovable(IntPtr p, CallStatus* st) => VocAs(p, T.MovableList);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_text")] static RustBuffer VocText(IntPtr p, CallStatus* st) => VocAs(p, T.Text);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_tree")] static RustBuffer VocTree(IntPtr p, CallStatus* st) => VocAs(p, T.Tree);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_counter")] static RustBuffer VocCounter(IntPtr p, CallStatus* st) => VocAs(p, T.Counter);
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_map")] static RustBuffer VocMap(IntPtr p, CallStatus* st) { lock (Gate) return VocAs(p, T.Map); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_list")] static RustBuffer VocList(IntPtr p, CallStatus* st) { lock (Gate) return VocAs(p, T.List); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_movable_list")] static RustBuffer VocMovable(IntPtr p, CallStatus* st) { lock (Gate) return VocAs(p, T.MovableList); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_text")] static RustBuffer VocText(IntPtr p, CallStatus* st) { lock (Gate) return VocAs(p, T.Text); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_tree")] static RustBuffer VocTree(IntPtr p, CallStatus* st) { lock (Gate) return VocAs(p, T.Tree); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_valueorcontainer_as_loro_counter")] static RustBuffer VocCounter(IntPtr p, CallStatus* st) { lock (Gate) return VocAs(p, T.Counter); }
 
     // ---- VersionVector ----
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_versionvector_new")] static IntPtr VvNew(CallStatus* st) => New(new VV(new()));
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_versionvector_new")] static IntPtr VvNew(CallStatus* st) { lock (Gate) return New(new VV(new())); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_constructor_versionvector_decode")]
-    static IntPtr VvDecode(RustBuffer bytes, CallStatus* st) => Call(st, () => {
+    static IntPtr VvDecode(RustBuffer bytes, CallStatus* st) { lock (Gate) return Call(st, () => {
         var r = new R(new R(Bytes(bytes)).Bytes()); var m = new Dictionary<ulong, int>();
         for (var i = r.Varint(); i > 0; i--) { var peer = r.Varint(); var z = (uint)r.Varint(); m[peer] = (int)(z >> 1) ^ -(int)(z & 1); }
         return New(new VV(m));
-    });
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_versionvector")] static IntPtr VvClone(IntPtr p, CallStatus* st) => Clone(p);
-    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_versionvector")] static void VvFree(IntPtr p, CallStatus* st) => Free(p);
+    }); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_versionvector")] static IntPtr VvClone(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_versionvector")] static void VvFree(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_encode")]
-    static RustBuffer VvEncode(IntPtr p, CallStatus* st) { var v = Take<VV>(p); var w = new W().Varint((ulong)v.Map.Count); foreach (var (k, c) in v.Map) w.Varint(k).Varint((uint)((c << 1) ^ (c >> 31))); return Buf(new W().Bytes(w.ToArray())); }
+    static RustBuffer VvEncode(IntPtr p, CallStatus* st) { lock (Gate) { var v = Take<VV>(p); var w = new W().Varint((ulong)v.Map.Count); foreach (var (k, c) in v.Map) w.Varint(k).Varint((uint)((c << 1) ^ (c >> 31))); return Buf(new W().Bytes(w.ToArray())); } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_to_hashmap")]
-    static RustBuffer VvMap(IntPtr p, CallStatus* st) { var v = Take<VV>(p); var w = new W().I32(v.Map.Count); foreach (var (k, c) in v.Map) w.I64((long)k).I32(c); return Buf(w); }
+    static RustBuffer VvMap(IntPtr p, CallStatus* st) { lock (Gate) { var v = Take<VV>(p); var w = new W().I32(v.Map.Count); foreach (var (k, c) in v.Map) w.I64((long)k).I32(c); return Buf(w); } }
     static bool Includes(VV a, VV b) => b.Map.All(kv => a.Map.GetValueOrDefault(kv.Key) >= kv.Value);
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_includes_vv")]
-    static sbyte VvIncludes(IntPtr p, IntPtr o, CallStatus* st) => Includes(Take<VV>(p), Take<VV>(o)) ? (sbyte)1 : (sbyte)0;
+    static sbyte VvIncludes(IntPtr p, IntPtr o, CallStatus* st) { lock (Gate) return Includes(Take<VV>(p), Take<VV>(o)) ? (sbyte)1 : (sbyte)0; }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_eq")]
-    static sbyte VvEq(IntPtr p, IntPtr o, CallStatus* st) { var a = Take<VV>(p); var b = Take<VV>(o); return Includes(a, b) && Includes(b, a) ? (sbyte)1 : (sbyte)0; }
+    static sbyte VvEq(IntPtr p, IntPtr o, CallStatus* st) { lock (Gate) { var a = Take<VV>(p); var b = Take<VV>(o); return Includes(a, b) && Includes(b, a) ? (sbyte)1 : (sbyte)0; } }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_versionvector_merge")]
-    static void VvMerge(IntPtr p, IntPtr o, CallStatus* st) { var a = Take<VV>(p); foreach (var (k, c) in Take<VV>(o).Map) if (a.Map.GetValueOrDefault(k) < c) a.Map[k] = c; }
+    static void VvMerge(IntPtr p, IntPtr o, CallStatus* st) { lock (Gate) { var a = Take<VV>(p); foreach (var (k, c) in Take<VV>(o).Map) if (a.Map.GetValueOrDefault(k) < c) a.Map[k] = c; } }
 }

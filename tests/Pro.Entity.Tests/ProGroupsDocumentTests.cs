@@ -51,6 +51,26 @@ public class ProGroupsDocumentTests
     }
 
     [Fact]
+    public void MacroAddedInsideAnAttachedCollectionIsNotifiedAndReachesTheOtherPeer()
+    {
+        var factory = NewFactory(out _);
+        using var first = new MacrosDocumentDoc(factory, factory.Scheduler, peerId: 1);
+        var collection = new IMacrosDocument.Types.MacroCollection(factory, factory.Scheduler);
+        first.MacroCollections.Add(collection);
+        using var second = new MacrosDocumentDoc(factory, factory.Scheduler, first.ExportFullSnapshot().ToLoroDoc()!, peerId: 2);
+        var changes = new List<string>();
+        using var subscription = collection.WhenFieldChanges.Subscribe(changes.Add);
+
+        var macro = new IMacrosDocument.Types.Macro(factory, factory.Scheduler);
+        collection.Macros.Add(macro);
+        macro.Name.Set("Opening");
+        second.Import(first.ExportUpdateFromVersionVector(second.GetVersionVector()));
+
+        Assert.Contains("Macros", changes);
+        Assert.Equal("Opening", Assert.Single(second.MacroCollections.Items[0].Macros.Items).Name.Value);
+    }
+
+    [Fact]
     public void GroupsKeyHoldingAnotherKindOfContainerRefusesTheAddAndReportsIt()
     {
         var factory = NewFactory(out var errors);

@@ -62,4 +62,33 @@ public class SearchEngineTests
             Directory.Delete(path, true);
         }
     }
+
+    private sealed class PhraseEngine(string storagePath) : SearchEngine(storagePath,
+        [new SearchField("Title", 1.0, MatchType.PhraseExact, AnalyzerType.Simple)])
+    {
+        protected override int IndexVersion => 1;
+
+        public SearchResult<string>[] Find(string term, Dictionary<string, (string Title, string)> songs)
+        {
+            IndexRange(songs.Keys, (id, _) => songs[id].Title);
+            return Search(term, id => id);
+        }
+    }
+
+    [Fact]
+    public void MatchesAPhraseOnlyWhereTheFieldHoldsItsWordsInOrder()
+    {
+        var path = Path.Combine(Path.GetTempPath(), "search-" + Guid.NewGuid().ToString("N"));
+        try
+        {
+            var engine = new PhraseEngine(path);
+            Assert.Equal(["4"], engine.Find("great thou", Songs).Select(r => r.Item));
+            // A phrase longer than every field matches none.
+            Assert.Empty(engine.Find("how sweet the sound", Songs));
+        }
+        finally
+        {
+            Directory.Delete(path, true);
+        }
+    }
 }

@@ -36,8 +36,10 @@ public static class SequenceExtensions
     public static T FirstOf<T>(this IEnumerable items) => items.OfType<T>().First();
 
     /// <summary>
-    /// Cuts the sequence at each item matching the predicate. The matching item starts the next
-    /// part when splitBefore is set, else it ends the current one. Empty parts are left out.
+    /// Cuts the sequence at each item matching the predicate. When splitBefore is set, the parts
+    /// are the runs between matching items, which are left out; empty runs count too, the one
+    /// before the first match and the one after the last included. Else each matching item ends
+    /// the current part, and empty parts are left out.
     /// </summary>
     public static IEnumerable<T[]> Split<T>(this IEnumerable<T> items, Func<T, bool> isSeparator, bool splitBefore = false)
     {
@@ -45,19 +47,20 @@ public static class SequenceExtensions
         foreach (T item in items)
         {
             bool separator = isSeparator(item);
-            if (separator && splitBefore && part.Count > 0)
+            if (separator && splitBefore)
             {
                 yield return part.ToArray();
                 part.Clear();
+                continue;
             }
             part.Add(item);
-            if (separator && !splitBefore)
+            if (separator)
             {
                 yield return part.ToArray();
                 part.Clear();
             }
         }
-        if (part.Count > 0)
+        if (splitBefore || part.Count > 0)
             yield return part.ToArray();
     }
 }
