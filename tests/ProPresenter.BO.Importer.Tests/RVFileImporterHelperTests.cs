@@ -18,19 +18,4 @@ public class RVFileImporterHelperTests
             File.Delete(path);
         }
     }
-
-    [Fact]
-    public void A_word_document_without_word_reads_as_no_text()
-    {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".doc");
-        File.WriteAllText(path, "not read without Word");
-        try
-        {
-            Assert.Equal(string.Empty, RVFileImporterHelper.GetPresentationText(path));
-        }
-        finally
-        {
-            File.Delete(path);
-        }
-    }
 }

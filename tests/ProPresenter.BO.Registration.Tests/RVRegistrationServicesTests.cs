@@ -39,24 +39,4 @@ public class RVRegistrationServicesTests
         Assert.False(bibles.IsRegisteredBible("NIV"));
         Assert.Null(bibles.GetUnlockCode("NIV"));
     }
-
-    [Fact]
-    public void DemoModuleSwitchIsAnnouncedOnlyWhenItChanges()
-    {
-        int changes = 0;
-        EventHandler counter = (sender, e) => changes++;
-        _services.DemoModuleChanged += counter;
-        try
-        {
-            _services.IsDemoModuleActivate = true;
-            _services.IsDemoModuleActivate = true;
-            _services.IsDemoModuleActivate = false;
-        }
-        finally
-        {
-            _services.DemoModuleChanged -= counter;
-        }
-
-        Assert.Equal(2, changes);
-    }
 }

@@ -26,8 +26,8 @@ using ProtoWorkspaceCreation = Pro.SerializationInterop.RVProtoData.Analytics.Tr
 namespace ProPresenter.DO.Tests;
 
 // Outputs and services of 038: a screen's output configuration saved and reloaded, an analytics event
-// handed to its publisher, the upgrade feed asked of a local listener, the registration state on the
-// refusing licence library, and a calendar event fired by the calendar's timer.
+// handed to its publisher, the upgrade feed asked of a local listener, and a calendar event fired by
+// the calendar's timer.
 public class OutputAndServicesTests
 {
     // Answers every call with the default value; the collaborators these tests do not exercise.
