@@ -40,8 +40,9 @@ public class RelayCommand<T, V> : ICommand<T, V>, ICommand
             return false;
         }
 
-        // A null parameter makes the command unavailable, even though TryGet accepts null.
-        return parameter is not null && _canExecute(typedParameter);
+        // A null parameter makes the command unavailable, even though TryGet accepts null, unless
+        // the command takes no parameter.
+        return (parameter is not null || IgnoresParameter) && _canExecute(typedParameter);
     }
 
     public bool CanExecute(V? parameter)
@@ -57,8 +58,9 @@ public class RelayCommand<T, V> : ICommand<T, V>, ICommand
             return;
         }
 
-        // A null parameter is accepted without error, but nothing runs.
-        if (parameter is not null)
+        // A null parameter is accepted without error, but nothing runs unless the command takes no
+        // parameter.
+        if (parameter is not null || IgnoresParameter)
         {
             Execute(typedParameter);
         }
@@ -78,6 +80,9 @@ public class RelayCommand<T, V> : ICommand<T, V>, ICommand
     }
 
     public void NotifyCanExecuteChanged() => _canExecuteChanged?.Invoke(this, new EventArgs());
+
+    /// <summary>True for a command that takes no parameter: it runs with a null one, as the asynchronous commands do.</summary>
+    protected virtual bool IgnoresParameter => false;
 }
 
 /// <summary>
@@ -107,4 +112,6 @@ public class RelayCommand : RelayCommand<object>
         : base(x => execute(), x => canExecute())
     {
     }
+
+    protected override bool IgnoresParameter => true;
 }
