@@ -448,6 +448,11 @@ namespace ProPresenterCore.ProCore.Interop
         ProResult UpdateAudioInputs(AudioInputSettings settings);
 
         /// <summary>
+        /// Send the clear groups with the layers and timelines each one clears
+        /// </summary>
+        ProResult UpdateClearGroups(ClearGroupsDocument protoClearGroupsDocument);
+
+        /// <summary>
         /// Send Display Settings Worksapce
         /// </summary>
         ProResult UpdateDisplaySettings(TriggerHandle handle, ProPresenterWorkspace workspace, object clientObject);

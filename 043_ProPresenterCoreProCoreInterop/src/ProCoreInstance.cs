@@ -361,6 +361,16 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         }
     }
 
+    public unsafe ProResult UpdateClearGroups(ClearGroupsDocument protoClearGroupsDocument)
+    {
+        ObjectDisposedException.ThrowIf(_hasCoreShutDown, this);
+        byte[] bytes = protoClearGroupsDocument.ToByteArray();
+        fixed (byte* bytePtr = bytes)
+        {
+            return UpdateClearGroups((IntPtr)bytePtr, bytes.Length);
+        }
+    }
+
     public ProResult UpdateVideoInputs(VideoInputSettings settings)
     {
         ObjectDisposedException.ThrowIf(_hasCoreShutDown, this);
@@ -1081,8 +1091,9 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
     {
         // Binary messages are handled only from the NetworkAPI endpoint. A NetworkApi payload is
         // passed on with no reply. A NetworkApiV1 payload gets no immediate reply (null): its
-        // answer is sent when APIV1Callback completes. A HandlerIn payload is answered with the
-        // serialized LinkCallback result, or with empty bytes when there is none.
+        // answer is sent to the requesting connection when APIV1Callback completes. A HandlerIn
+        // payload is answered with the serialized LinkCallback result, or with empty bytes when
+        // there is none.
         if (!_hasCoreShutDown
             && e == ProNetworkEndpointType.kProNetworkEndpointNetworkAPI)
         {
@@ -1099,7 +1110,7 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
                 _ = NetworkAPIV1Reply.SendAsync(() => apiV1Callback(request), reply =>
                 {
                     if (!_hasCoreShutDown)
-                        SendProtoAPIOut(reply);
+                        SendProtoAPIOut(reply, h);
                 });
                 return null;
             }
@@ -1135,7 +1146,7 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         });
     }
 
-    private ProResult SendProtoAPIOut(ProApiOut protoApiOut)
+    private ProResult SendProtoAPIOut(ProApiOut protoApiOut, ulong? replyTo = null)
     {
         ObjectDisposedException.ThrowIf(_hasCoreShutDown, this);
         using ProWSMessageData messageData = new()
@@ -1148,7 +1159,9 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         messageData.Buffer = ProCore.DataTransferAlloc((uint)protoData.Length);
         messageData.Length = (ulong)protoData.Length;
         Marshal.Copy(protoData, 0, messageData.Buffer, protoData.Length);
-        return NetSendNetworkAPIMessage(messageData);
+        // A connection handle in replyTo answers that connection's request; without one the
+        // message goes to every subscribed connection.
+        return replyTo is { } handle ? NetSendNetworkAPIReply(handle, messageData) : NetSendNetworkAPIMessage(messageData);
     }
 
     public void SendLinkActionResponse(ProLink.Types.HandlerOut response)
@@ -1487,9 +1500,13 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         HandleCallbackSafe(() =>
         {
             TriggerAddress address = new(rawAddress);
-            TriggerTransfer transfer = TriggerTransfer.FromNative((ProTriggerTransfer.__Internal*)rawRequest);
-
-            InvokeOnDispatcherAsync(() => TriggerTransferHandler?.Invoke(address, transfer));
+            // The engine waits for the answer: the handler fills the transfer and Apply writes it
+            // back before the callback returns, as in ImageRequestCallback.
+            using TriggerTransfer? transfer = TriggerTransfer.FromNative((ProTriggerTransfer.__Internal*)rawRequest);
+            if (transfer == null)
+                return;
+            TriggerTransferHandler?.Invoke(address, transfer);
+            transfer.Apply();
         });
     }
 

@@ -411,6 +411,11 @@ namespace ProPresenterCore.ProCore.Interop
             internal static extern ProResult NetSendNetworkAPIMessage(global::System.IntPtr __instance, global::System.IntPtr messageData);
             
             [System.Runtime.InteropServices.DllImport("ProCore.dll", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
+                EntryPoint="proNetSendNetworkAPIReply")]
+            [System.Security.SuppressUnmanagedCodeSecurity]
+            internal static extern ProResult NetSendNetworkAPIReply(global::System.IntPtr __instance, ulong clientHandle, global::System.IntPtr messageData);
+            
+            [System.Runtime.InteropServices.DllImport("ProCore.dll", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl,
                 EntryPoint="proNetSetNetworkMessageData")]
             [System.Security.SuppressUnmanagedCodeSecurity]
             internal static extern ProResult NetSetNetworkMessageData(global::System.IntPtr __instance, global::System.IntPtr messageData, int packetSize);
@@ -1495,6 +1500,16 @@ namespace ProPresenterCore.ProCore.Interop
             // Same conversion as NetWSSendClient, but no client handle is given.
             global::System.IntPtr __arg0 = messageData is null ? global::System.IntPtr.Zero : messageData.__Instance;
             var __ret = __Internal.NetSendNetworkAPIMessage(__Instance, __arg0);
+            return __ret;
+        }
+        
+        // <summary>
+        // Send a message using the 'unified' network API protocol to the one connection whose request it answers.
+        // </summary>
+        public ProResult NetSendNetworkAPIReply(ulong clientHandle, ProWSMessageData messageData)
+        {
+            global::System.IntPtr __arg1 = messageData is null ? global::System.IntPtr.Zero : messageData.__Instance;
+            var __ret = __Internal.NetSendNetworkAPIReply(__Instance, clientHandle, __arg1);
             return __ret;
         }
         

@@ -140,6 +140,7 @@ public partial class CoreManager
                     // A layer with no entry shows zero remaining time.
                     ActiveSlideAutoAdvanceTimeRemaining = AutoAdvanceTimeRemaining.TryGetValue(ProLayerIndex.Slide, out var autoAdvTimeRemaining) ? autoAdvTimeRemaining : TimeSlice.Zero;
                     BackgroundSlideAutoAdvanceTimeRemaining = AutoAdvanceTimeRemaining.TryGetValue(ProLayerIndex.PresentationBackground, out autoAdvTimeRemaining) ? autoAdvTimeRemaining : TimeSlice.Zero;
+                    UpdateAutoAdvance(address, autoAdvanceInfo);
                 });
                 break;
 

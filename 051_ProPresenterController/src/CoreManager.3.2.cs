@@ -186,9 +186,21 @@ namespace ProPresenter.Controller
                     renderViewType = ProRenderViewType.VideoInputPreferenceTab;
                     break;
 
+                case RenderViewType.InChild:
+                    renderViewType = ProRenderViewType.ControlOutputInChild;
+                    break;
+
+                case RenderViewType.InChildScreenBuffer:
+                    renderViewType = ProRenderViewType.ControlOutput;
+                    break;
+
+                case RenderViewType.InChildClipResult:
+                    renderViewType = ProRenderViewType.ControlOutputClipResult;
+                    break;
+
                 default:
-                    // Only the three mapped view types can be created. The engine handle is
-                    // written back into the parameters.
+                    // Only the mapped view types can be created. The engine handle is written
+                    // back into the parameters.
                     throw new NotSupportedException("Unknown RenderViewType");
             }
             createParams.RenderViewHandle = ProCore.CreateRenderView(renderViewType, createParams.HostHandle);

@@ -1,4 +1,7 @@
 using System.Collections.Concurrent;
+using ProPresenter.Controller.Triggering;
+using ProPresenter.DO;
+using ProPresenter.DO.Cues;
 using Pro.Common.Time;
 using ProPresenterCore.ProCore.Interop;
 using ResourceAddress = ProPresenterCore.ProCore.Interop.Triggering.Types.ResourceAddress;
@@ -76,7 +79,72 @@ public partial class CoreManager
             case ProResourceType.Prop:
                 OnPropsStateChanged(address, resourceState);
                 break;
+            case ProResourceType.Media:
+                OnMediaStateChanged(address, resourceState);
+                break;
         }
+    }
+
+    /// <summary>The trigger handle of the media last activated, per layer.</summary>
+    private ConcurrentDictionary<ProLayerIndex, ulong> LiveMediaHandles { get; } = new();
+
+    /// <summary>
+    /// Media asked for, started and ended: the transport and the live rings follow it. A layer is
+    /// cleared when the media that ends on it is still the last one started there.
+    /// </summary>
+    private void OnMediaStateChanged(ResourceAddress address, ProResourceState resourceState)
+    {
+        var layer = address.Layer;
+        var handle = address.Trigger.Handle.RawValue;
+        address.Trigger.TryGetOperation(out var operation);
+        var mediaCueInfo = operation?.CueInfo as MediaCueInfo<MediaCue>;
+        var presentationMediaInfo = operation?.CueInfo as MediaCueInfo<ProPresenterCue>;
+        var media = mediaCueInfo?.OriginalMedia ?? presentationMediaInfo?.OriginalMedia;
+        var isAudio = layer is ProLayerIndex.Music or ProLayerIndex.SoundEffects;
+        if (resourceState == ProResourceState.Activated)
+            LiveMediaHandles[layer] = handle;
+        var layerCleared = resourceState == ProResourceState.Deactivated && LiveMediaHandles.TryRemove(new KeyValuePair<ProLayerIndex, ulong>(layer, handle));
+
+        InvokeOnDispatcherAsync(() =>
+        {
+            switch (resourceState)
+            {
+                case ProResourceState.Prerolling when media?.MediaAction is { } mediaAction:
+                    MediaTriggerRequested?.Invoke(mediaAction, layer, handle);
+                    break;
+                case ProResourceState.Activated when media is not null:
+                    MediaTriggered?.Invoke(new MediaTriggeredParameters(media, media.MediaAction, layer, resourceState));
+                    if (isAudio && mediaCueInfo is not null)
+                        ApplyAudioLiveRing(media, mediaCueInfo.OriginalPlaylist);
+                    PresentationCueFocusChanged?.Invoke(media);
+                    break;
+                case ProResourceState.Deactivated:
+                    MediaResourceEnded?.Invoke(layer, handle);
+                    if (isAudio && media is not null)
+                        ClearNowRunningMediaIfNoLiveRings(media);
+                    if (!layerCleared)
+                        break;
+                    if (media is not null)
+                        MediaTriggered?.Invoke(new MediaTriggeredParameters(media, media.MediaAction, layer, resourceState));
+                    ClearRequested?.Invoke(layer);
+                    if (isAudio)
+                    {
+                        AudioCleared?.Invoke();
+                    }
+                    else
+                    {
+                        if (media is not null && mediaCueInfo is not null)
+                            ClearNowRunningMediaIfNoLiveRings(media, mediaCueInfo);
+                        if (layer == ProLayerIndex.PresentationBackground)
+                            BackgroundCleared?.Invoke();
+                        if (presentationMediaInfo is not null)
+                            SlideCleared?.Invoke(layer == ProLayerIndex.AnnouncementsBackground ? OutputDestination.Announcement : OutputDestination.Presentation);
+                    }
+                    if (LiveMediaHandles.IsEmpty && ActiveSlide is null)
+                        AllCleared?.Invoke();
+                    break;
+            }
+        });
     }
 
     /// <summary>

@@ -1,3 +1,4 @@
+using ProPresenter.Controller.Triggering;
 using ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers;
 using ProPresenterCore.ProCore.Interop.Triggering.Transfers;
 using ProPresenterCore.ProCore.Interop.Triggering.Types;
@@ -14,13 +15,19 @@ public partial class CoreManager
         => _transferHandlerFactory.CreateTransferHandler(this, transfer.TransferType)?.Handle(address, transfer);
 
     /// <summary>
-    /// A network trigger data request is answered under the trigger handle the engine made for it.
+    /// A network trigger data request is answered under the trigger handle the engine made for it;
+    /// a next cue request with the cue after the current operation's presentation slide or media.
     /// </summary>
     private void AsyncTriggerTransferHandler(TriggerAddress address, AsyncTriggerTransfer transfer)
     {
         if (transfer is NetworkTriggerDataTransfer networkTriggerDataTransfer)
         {
             _networkTriggerDataTransferFactory.Handle(this, networkTriggerDataTransfer, CreateTriggerOperation(networkTriggerDataTransfer.NewTriggerHandle));
+        }
+        else if (transfer is NextCueAsyncTransfer nextCueTransfer && address.TryGetOperation(out var currOp))
+        {
+            var nextOp = (Triggering.TriggerOperation)CreateTriggerOperation(nextCueTransfer.NextCueHandle);
+            nextCueTransfer.SendNextCue((ResolveNextPresentationCue(currOp, nextOp) ?? ResolveNextMediaCue(currOp, nextOp))!, null!, nextOp);
         }
     }
 }

@@ -155,7 +155,7 @@ public partial class CoreManager
     public void GotoPresentationBackgroundStart() => JumpToTime(ProLayerIndex.PresentationBackground, 0);
     public void GotoPresentationBackgroundEnd() => GotoEnd(ProLayerIndex.PresentationBackground);
     public void SetPresentationBackgroundPos(TimeSlice position) => JumpToTime(ProLayerIndex.PresentationBackground, position.TotalSeconds);
-    public void CancelPresentationGotoNext() => CancelAutoAdvance(ProLayerIndex.PresentationBackground);
+    public void CancelPresentationGotoNext() => CancelAutoAdvance(ProLayerIndex.Slide);
 
     public void PlayAnnouncementBackground() => Play(ProLayerIndex.AnnouncementsBackground);
     public void PauseAnnouncementBackground() => Pause(ProLayerIndex.AnnouncementsBackground);

@@ -378,6 +378,10 @@ namespace ProPresenter.Controller
             // starts from the stored timer state.
             TriggerTimers();
 
+            // Clear groups are sent once here, then resent in full on every change.
+            ProCore.UpdateClearGroups(DataVault.ClearGroups.Serialize());
+            DataVault.ClearGroups.DataModified += () => ProCore.UpdateClearGroups(DataVault.ClearGroups.Serialize());
+
             LinkAction("AudioInputTransitionTime", OnAudioInputsChanged);
             // Changes to the output configuration and to general settings are re-raised as linked
             // values on this object.

@@ -5,7 +5,7 @@ using ProPresenterCore.ProCore.Interop;
 namespace ProPresenter.Controller;
 
 /// <summary>
-/// Builds the handler for a transfer the engine sends: element text data and new trigger contexts.
+/// Builds the handler for a transfer the engine sends: element text data, new trigger contexts and message slides.
 /// Other transfer types have no handler here (null).
 /// </summary>
 public class TransferHandlerFactory(IProPresenterResourceService resources, ITimecodeService timecodeService) : ITransferHandlerFactory
@@ -14,6 +14,7 @@ public class TransferHandlerFactory(IProPresenterResourceService resources, ITim
     {
         ProTriggerTransferType.SlideElementTextData => new SlideElementTextDataTransferHandler(manager),
         ProTriggerTransferType.GetNewContext => new NewContextTransferHandler(manager, resources, timecodeService),
+        ProTriggerTransferType.MessageSlide => new MessageSlideTransferHandler(),
         _ => null!
     };
 }

@@ -300,6 +300,10 @@ static unsafe class Exports
     static int proNetSendNetworkAPIMessage(nint __instance, nint messageData)
         { Keep(__instance, "proNetSendNetworkAPIMessage", []); return Success; }
 
+    [UnmanagedCallersOnly(EntryPoint = "proNetSendNetworkAPIReply")]
+    static int proNetSendNetworkAPIReply(nint __instance, ulong clientHandle, nint messageData)
+        { Keep(__instance, "proNetSendNetworkAPIReply", []); return Success; }
+
     [UnmanagedCallersOnly(EntryPoint = "proNetSetNetworkMessageData")]
     static int proNetSetNetworkMessageData(nint __instance, nint messageData, int packetSize)
         { Keep(__instance, "proNetSetNetworkMessageData", Copy(messageData, packetSize)); return Success; }

@@ -7,6 +7,7 @@ using ProPresenter.DO.Events;
 using ProPresenter.DO.Timer;
 using ProPresenter.Controller.NetworkAPI.Receive.Command;
 using ProPresenter.Controller.NetworkAPI.Transmit;
+using ProPresenter.Controller.NetworkAPI.Transmit.Command;
 using ProPresenterCore.ProCore.Interop;
 using ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers;
 
@@ -137,5 +138,19 @@ public unsafe class NetworkLinkTests
         var (call, args) = Assert.Single(triggering.Calls);
         Assert.Equal("TriggerActivate", call);
         Assert.Equal(new object?[] { 7, 1.5 }, args);
+    }
+
+    // A linked machine acts on the Play this program's own transmit side sends, as it arrives.
+    [Fact]
+    public void Transmitted_play_of_the_presentation_background_is_played_on_that_layer()
+    {
+        var triggering = new RecordingTriggering();
+        var play = Pro.SerializationInterop.RVProtoData.NetworkAPI.Parser.ParseFrom(new PlayCommand(ProLayerIndex.PresentationBackground).GetCommandProto().ToByteArray());
+
+        new TransportCommandHandler(triggering).Handle(play.Action);
+
+        var (call, args) = Assert.Single(triggering.Calls);
+        Assert.Equal("Play", call);
+        Assert.Equal(ProLayerIndex.PresentationBackground, args[0]);
     }
 }

@@ -131,7 +131,7 @@ public class CueInspectorVM : NotifyPropertyChangedBase, ICueInspectorVM
         PropertiesVM = new PropertiesVM(CIMediaControlVM, manager, dispatcher, debouncerFactory);
         InfoVM = new InfoVM(CIMediaControlVM, importProcessFactory, coreManager);
         PlaybackMarkersVM = new PlaybackMarkersVM(CIMediaControlVM, coreManager, playbackMarkerAnalyticsEvents, app, actionsMenuVMFactory, importProcessFactory, mediaFactory, entityFactory, transitionDescriptions, fileFilterProvider, flagService, hlsStreamWindowProvider);
-        PreviewVM = previewControlVMFactory.Create(RenderViewType.Preview);
+        PreviewVM = previewControlVMFactory.Create(RenderViewType.InChildClipResult);
     }
 
     public ICommand<InspectorParameter?> InspectCuesCommand => new RelayCommand<InspectorParameter?>(InspectCuesExecute);

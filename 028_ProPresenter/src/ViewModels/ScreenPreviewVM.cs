@@ -47,7 +47,7 @@ public class ScreenPreviewVM : IScreenPreviewVM
         _manager = manager;
         _resources = resources;
         CaptureVM = captureVM;
-        PreviewVM = previewFactory.Create(RenderViewType.Preview);
+        PreviewVM = previewFactory.Create(RenderViewType.InChildScreenBuffer);
 
         ToggleOutputCommand = new RelayCommand(ToggleOutput);
         TriggerLogoCommand = new RelayCommand(_manager.TriggerLogo, () => _manager.Logo != null);

@@ -18,7 +18,15 @@ namespace ProPresenter.Controller.NetworkAPI
     nameof(_slideTriggeredEventHandler),
     nameof(_presentationFocusChangedEventHandler),
     nameof(_chordChartEventHandler),
-    nameof(_libraryPlaylistFocusedEventsHandler)
+    nameof(_libraryPlaylistFocusedEventsHandler),
+    nameof(_audioPlaylistsUpdateEventHandler),
+    nameof(_visualPlaylistsUpdateEventHandler),
+    nameof(_looksUpdateEventHandler),
+    nameof(_liveLookUpdateEventHandler),
+    nameof(_stageLayoutMapUpdateEventHandler),
+    nameof(_stageLayoutsUpdateEventHandler),
+    nameof(_stageScreensUpdateEventHandler),
+    nameof(_videoCountdownEventHandler)
   )]
   internal partial class DebouncedEventAggregator : EventSender, IDisposable
   {
@@ -32,6 +40,14 @@ namespace ProPresenter.Controller.NetworkAPI
     private readonly PresentationFocusChangedEventHandler _presentationFocusChangedEventHandler;
     private readonly ChordChartEventHandler _chordChartEventHandler;
     private readonly LibraryPlaylistCollectionUpdateEventHandler _libraryPlaylistsUpdateEventHandler;
+    private readonly AudioPlaylistCollectionUpdateEventHandler _audioPlaylistsUpdateEventHandler;
+    private readonly VisualPlaylistCollectionUpdateEventHandler _visualPlaylistsUpdateEventHandler;
+    private readonly LooksUpdateEventHandler _looksUpdateEventHandler;
+    private readonly LiveLookUpdateEventHandler _liveLookUpdateEventHandler;
+    private readonly StageLayoutMapUpdateEventHandler _stageLayoutMapUpdateEventHandler;
+    private readonly StageLayoutsUpdateEventHandler _stageLayoutsUpdateEventHandler;
+    private readonly StageScreensUpdateEventHandler _stageScreensUpdateEventHandler;
+    private readonly VideoCountdownEventHandler _videoCountdownEventHandler;
 
     /// <summary>
     /// Builds every status sender and forwards all of their messages through this object's single
@@ -61,6 +77,14 @@ namespace ProPresenter.Controller.NetworkAPI
       _regularlyTimedEventSender = new RegularlyTimedEventSender(service, changeDirectoryPrompt);
       _slideTriggeredEventHandler = new SlideTriggeredEventHandler(service);
       _presentationFocusChangedEventHandler = new PresentationFocusChangedEventHandler(service);
+      _audioPlaylistsUpdateEventHandler = new AudioPlaylistCollectionUpdateEventHandler(service.AudioPlaylists, service.Dependencies.ApplicationEventPublisher);
+      _visualPlaylistsUpdateEventHandler = new VisualPlaylistCollectionUpdateEventHandler(service.VisualPlaylists, service.Dependencies.ApplicationEventPublisher);
+      _looksUpdateEventHandler = new LooksUpdateEventHandler(service.Looks, service.Dependencies.ApplicationEventPublisher);
+      _liveLookUpdateEventHandler = new LiveLookUpdateEventHandler(service, service.Dependencies.ApplicationEventPublisher);
+      _stageLayoutMapUpdateEventHandler = new StageLayoutMapUpdateEventHandler(service.ScreenLayoutMap, service.Dependencies.ApplicationEventPublisher);
+      _stageLayoutsUpdateEventHandler = new StageLayoutsUpdateEventHandler(service.StageLayouts, service.Dependencies.ApplicationEventPublisher);
+      _stageScreensUpdateEventHandler = new StageScreensUpdateEventHandler(service.StageScreens, service.Dependencies.ApplicationEventPublisher);
+      _videoCountdownEventHandler = new VideoCountdownEventHandler(service.Dependencies.ApplicationEventPublisher);
 
       // Only senders in this list reach clients. A handler left out is created but its messages
       // are never forwarded.
@@ -74,7 +98,15 @@ namespace ProPresenter.Controller.NetworkAPI
         _slideTriggeredEventHandler,
         _chordChartEventHandler,
         _presentationFocusChangedEventHandler,
-        _libraryPlaylistsUpdateEventHandler
+        _libraryPlaylistsUpdateEventHandler,
+        _audioPlaylistsUpdateEventHandler,
+        _visualPlaylistsUpdateEventHandler,
+        _looksUpdateEventHandler,
+        _liveLookUpdateEventHandler,
+        _stageLayoutMapUpdateEventHandler,
+        _stageLayoutsUpdateEventHandler,
+        _stageScreensUpdateEventHandler,
+        _videoCountdownEventHandler
       }.ForEach(s => s.Send += OnSend);
     }
 

@@ -40,15 +40,15 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
 
     public void Handle(IApplicationEvent @event)
     {
-        // Only Activated and Prerolling states are recorded, as additions; any other state returns
-        // before the lists or the snapshot change.
+        // Activated states are recorded as additions and Deactivated as removals; any other state
+        // returns before the lists or the snapshot change.
         if (@event is LibraryPlaylistActiveItemUpdated(var destination, var playlistItem, var playlist, var layer, var state))
         {
             if (playlistItem is not null && playlist is null)
             {
                 return; // We can not use an item without a playlist
             }
-            else if (state != ProResourceState.Activated && state != ProResourceState.Prerolling)
+            else if (state != ProResourceState.Activated && state != ProResourceState.Deactivated)
             {
                 return;
             }
@@ -114,8 +114,8 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
                     return;
                 }
 
-                // Any state other than On (here only InTransition) clears this layer's bit, and
-                // the entry is dropped once no layer bits remain.
+                // A deactivated layer clears this layer's bit, and the entry is dropped once no
+                // layer bits remain.
                 var existing = active.FindIndex(x => x.Playlist == playlist && x.Item == playlistItem);
                 if (existing >= 0)
                 {

@@ -6,15 +6,15 @@ namespace ProPresenter.Controller.NetworkAPI;
 
 class LiveLookUpdateEventHandler : DebouncedEventSender<CurrentLookUpdated>
 {
-	private readonly DO.OutputConfiguration.OutputConfiguration _outputConfiguration;
+	private readonly IAPIv1Service _service;
 	private API_v1_Look? _previous;
 	private API_v1_Look? _current;
 
-	public LiveLookUpdateEventHandler(DO.OutputConfiguration.OutputConfiguration outputConfiguration, IApplicationEventPublisher applicationEventPublisher)
+	public LiveLookUpdateEventHandler(IAPIv1Service service, IApplicationEventPublisher applicationEventPublisher)
 		: base(applicationEventPublisher)
 	{
-		_outputConfiguration = outputConfiguration;
-		_current = LookHandler.Look(outputConfiguration.LiveLook, outputConfiguration.AudienceLooks);
+		_service = service;
+		_current = LookHandler.Look(service.LiveLook, service.Looks);
 		// Starting equal means no update is sent until the look differs from the one live at
 		// construction.
 		_previous = _current;
@@ -26,7 +26,7 @@ class LiveLookUpdateEventHandler : DebouncedEventSender<CurrentLookUpdated>
 		// The change is compared against the last look actually published, not the last one
 		// received, so a change and revert inside the debounce window is still dropped when
 		// Publish runs.
-		_current = LookHandler.Look(update.LiveLook, _outputConfiguration.AudienceLooks);
+		_current = LookHandler.Look(update.LiveLook, _service.Looks);
 
 		return !_current.NullableEquals(_previous)
 			? EventResult.Debounce

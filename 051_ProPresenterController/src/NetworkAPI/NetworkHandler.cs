@@ -25,7 +25,7 @@ public class NetworkHandler : LinkedNotifyPropertyChangedBase
     {
         _network = network;
         
-        _receiverHandler = new ReceiveHandler(receiveService, new CommandHandlerFactory(triggering, null, null, null));
+        _receiverHandler = new ReceiveHandler(receiveService, new CommandHandlerFactory(triggering, networkCommandTrigger, null, null, null));
         // Both handlers start in whatever state they default to until OnModeChanged runs below.
         _transmitHandler = new TransmitHandler(commandSender, networkCommandTrigger);
 

@@ -31,6 +31,7 @@ namespace ProPresenter.Controller.NetworkAPI
 						: await _service.Dependencies.UiDispatcher.InvokeAsync(() => v1?.Action switch
 						{
 							{ AnnouncementRequest: { } req		} => PresentationHandler.Handle(_service, req),
+							{ AudioRequest: { } req				} => AudioHandler.Handle(_service, req),
 							{ CaptureRequest: { } req			} => CaptureHandler.Handle(_service.Dependencies.CaptureService, _service.Dependencies.ResiService, _service.Dependencies.UiDispatcher, req),
 							{ ClearingRequest: { } req			} => ClearHandler.Handle(_service.ClearGroups, _service.Triggering, _service.Dependencies.UiDispatcher, req, _service.Dependencies.FactoryProvider.EntityFactory),
 							{ GroupsRequest: { } req			} => GroupHandler.Handle(_service, req),

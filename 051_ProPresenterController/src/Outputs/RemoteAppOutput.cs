@@ -155,13 +155,14 @@ namespace ProPresenter.Controller.Outputs {
         }
 
         /// <summary>
-        /// Stage-display changes only reconfigure the service, while enable and port changes
-        /// restart or stop the listener; other property names are ignored.
+        /// Stage-display and remote password changes only reconfigure the service, while enable
+        /// and port changes restart or stop the listener; other property names are ignored.
         /// </summary>
         private void OnNetworkSettingsChanged(object? sender, PropertyChangedEventArgs e) {
             switch (e.PropertyName) {
                 case nameof(INetwork.EnableRemoteStageDisplay):
                 case nameof(INetwork.RemoteStageDisplayPassword):
+                case nameof(INetwork.ProRemoteV2Password):
                     this.UpdateNetConfig();
                     break;
                 case nameof(INetwork.EnableNetwork):
@@ -173,7 +174,8 @@ namespace ProPresenter.Controller.Outputs {
 
         /// <summary>
         /// Pushes stage-display settings to the core; remote web access is always on and slave
-        /// triggering always off, whatever the network settings say.
+        /// triggering always off, whatever the network settings say. Remotes sign in with the
+        /// remote password from the network settings.
         /// </summary>
         private void UpdateNetConfig() {
             _proCore.NetSetServiceConfig(new ProNetServiceConfig() {
@@ -183,9 +185,12 @@ namespace ProPresenter.Controller.Outputs {
                 SlaveTriggerEnabled = false
             });
             
-            // Applying a new service config is followed by disabling the remote endpoint, so
-            // remotes must reconnect after stage-display settings change.
+            _proRemoteHandler.ControlPassword = _proRemoteHandler.ObserverPassword = _network.ProRemoteV2Password ?? string.Empty;
+
+            // Applying a new service config is followed by disabling and enabling the remote
+            // endpoint again, so remotes must reconnect after stage-display settings change.
             _webSocketHandler.DisableEndpoint(ProRemoteEndpoint);
+            _webSocketHandler.EnableEndpoint(ProRemoteEndpoint);
         }
 
         private void UpdateNetListeningState() {

@@ -43,8 +43,8 @@ namespace ProPresenter.ViewModels.TransportStatus
 
 		void CoreManager_MediaResourceEnded(ProLayerIndex layer, ulong trigger)
 		{
-			// End-of-resource events are forwarded only for media layers, so the Timer and
-			// AnnouncementTimer layers that map to a view never raise TriggerEnded.
+			// End-of-resource events are forwarded only for media layers, so the slide layers that
+			// map to a view never raise TriggerEnded.
 			if (layer.ToTransportStatusView() == _view && IsMediaLayer(layer))
 			{
 				TriggerEnded?.Invoke(trigger);
@@ -56,7 +56,8 @@ namespace ProPresenter.ViewModels.TransportStatus
 		{
 			return layer switch
 			{
-				ProLayerIndex.Presentation
+				ProLayerIndex.Music
+					or ProLayerIndex.SoundEffects
 					or ProLayerIndex.AnnouncementsBackground
 					or ProLayerIndex.Background => true,
 				_ => false,

@@ -42,31 +42,29 @@ namespace ProPresenter.ViewModels.TransportStatus
 
 		public static TransportStatusView ToTransportStatusView(this ProLayerIndex layer)
 		{
-			// Timer layers map to the same view as their visual layer, so both share one status
-			// panel.
+			// The background and foreground layers of a destination share one status panel.
 			return layer switch
 			{
-				ProLayerIndex.Presentation or ProLayerIndex.Timer => TransportStatusView.Presentation,
+				ProLayerIndex.PresentationBackground or ProLayerIndex.Slide => TransportStatusView.Presentation,
 				ProLayerIndex.AnnouncementsBackground or ProLayerIndex.AnnouncementsForeground => TransportStatusView.Announcement,
-				ProLayerIndex.Background => TransportStatusView.Audio,
+				ProLayerIndex.Music or ProLayerIndex.SoundEffects => TransportStatusView.Audio,
 				_ => TransportStatusView.Unknown,
 			};
 		}
 
 		/// <summary>
 		/// Convert a <see cref="TransportStatusView"/> to a <see cref="ProLayerIndex"/>
-		/// For visual layers, this will default to the first layer in the series (<see cref="ProLayerIndex.Presentation"/> <see cref="ProLayerIndex.AnnouncementsBackground"/>)
+		/// This will default to the first layer in the series (<see cref="ProLayerIndex.PresentationBackground"/> <see cref="ProLayerIndex.AnnouncementsBackground"/> <see cref="ProLayerIndex.Music"/>)
 		/// </summary>
 		public static ProLayerIndex ToProLayerIndex(this TransportStatusView view)
 		{
-			// This is not the inverse of ToTransportStatusView for timer layers, since each view
-			// maps back to its first layer only. None and unknown views give -1, which is no
-			// defined layer, so callers must check the view first.
+			// Each view maps back to its first layer only. None and unknown views give -1, which
+			// is no defined layer, so callers must check the view first.
 			return view switch
 			{
-				TransportStatusView.Presentation => ProLayerIndex.Presentation,
+				TransportStatusView.Presentation => ProLayerIndex.PresentationBackground,
 				TransportStatusView.Announcement => ProLayerIndex.AnnouncementsBackground,
-				TransportStatusView.Audio => ProLayerIndex.Background,
+				TransportStatusView.Audio => ProLayerIndex.Music,
 				_ => (ProLayerIndex)(-1),
 			};
 		}

@@ -6,8 +6,8 @@ using ActionTypes = Pro.SerializationInterop.RVProtoData.NetworkAPI.Types.Action
 namespace ProPresenter.Controller.NetworkAPI.Receive.Command;
 
 /// <summary>
-/// Translates network API transport actions into triggering calls on the media, countdown or timer
-/// layer.
+/// Translates network API transport actions into triggering calls on the media, slide, countdown or
+/// timer layer.
 /// </summary>
 public class TransportCommandHandler : CommandHandlerBase
 {
@@ -29,10 +29,13 @@ public class TransportCommandHandler : CommandHandlerBase
                 break;
             case ActionTypes.Types.API_Transport.TransportActionOneofCase.TransportGetStatus:
                 break;
+            // Play and Pause are what this program's own transmit side sends.
             case ActionTypes.Types.API_Transport.TransportActionOneofCase.TransportPlay:
+            case ActionTypes.Types.API_Transport.TransportActionOneofCase.Play:
                 Play(cmd.Layer);
                 break;
             case ActionTypes.Types.API_Transport.TransportActionOneofCase.TransportPause:
+            case ActionTypes.Types.API_Transport.TransportActionOneofCase.Pause:
                 Pause(cmd.Layer);
                 break;
             case ActionTypes.Types.API_Transport.TransportActionOneofCase.SkipBackward:
@@ -96,8 +99,12 @@ public class TransportCommandHandler : CommandHandlerBase
     {
         return layer switch
         {
-            ActionTypes.Types.API_Transport.Types.TransportLayer.Media =>
+            ActionTypes.Types.API_Transport.Types.TransportLayer.Media or ActionTypes.Types.API_Transport.Types.TransportLayer.Video =>
                 ProPresenterCore.ProCore.Interop.ProLayerIndex.PresentationBackground,
+            ActionTypes.Types.API_Transport.Types.TransportLayer.Slide =>
+                ProPresenterCore.ProCore.Interop.ProLayerIndex.PresentationForeground,
+            ActionTypes.Types.API_Transport.Types.TransportLayer.Presentation =>
+                ProPresenterCore.ProCore.Interop.ProLayerIndex.Presentation,
             ActionTypes.Types.API_Transport.Types.TransportLayer.Countdown =>
                 ProPresenterCore.ProCore.Interop.ProLayerIndex.Countdown,
             ActionTypes.Types.API_Transport.Types.TransportLayer.Timer =>
