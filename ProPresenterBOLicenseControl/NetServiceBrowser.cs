@@ -1,6 +1,7 @@
 // Stand-in for the Bonjour service browser: finds the services published in this process (see NetService).
 using System;
 using System.Collections.Generic;
+using System.Threading;
 
 namespace ProPresenter.BO.LicenseControl
 {
@@ -32,11 +33,16 @@ namespace ProPresenter.BO.LicenseControl
                     _browsers.Add(this);
                 }
             }
+            // Services already there are reported later on another thread, as the discovery
+            // service reports them, so a handler attached right after this call still hears of them.
             List<NetService> found = NetService.Published(type);
-            for (int i = 0; i < found.Count; i++)
+            ThreadPool.QueueUserWorkItem(_ =>
             {
-                DidFindService?.Invoke(this, found[i], i < found.Count - 1);
-            }
+                for (int i = 0; i < found.Count; i++)
+                {
+                    DidFindService?.Invoke(this, found[i], i < found.Count - 1);
+                }
+            });
         }
 
         public void Stop()

@@ -34,9 +34,12 @@ namespace ProPresenter.BO.Registration
                 Save();
         }
 
+        /// <summary>Whether a Bible is registered with an unlock code the licence accepts.</summary>
         public bool IsRegisteredBible(string bibleAbbreviation)
         {
-            return RVRegistrationDocument.GetInstance().RegisteredBibles.ContainsKey(bibleAbbreviation);
+            string unlockCode = GetUnlockCode(bibleAbbreviation);
+            RVLicenseInfo licenseInfo = RVLicenseInfo.GetLicenseInfo(RVRegistrationServices.GetInstance().RegistrationInfo);
+            return unlockCode != null && licenseInfo != null && licenseInfo.VerifyBibleUnlockCode(bibleAbbreviation, unlockCode);
         }
 
         /// <summary>The unlock code a Bible was registered with; null when it is not registered.</summary>

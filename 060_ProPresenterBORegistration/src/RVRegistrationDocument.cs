@@ -12,7 +12,7 @@ namespace ProPresenter.BO.Registration
     /// <summary>
     /// The saved registration: the registration info kept, encrypted for this machine, in the
     /// Mapdata file (MAPDATA0 the entropy, MAPDATA1 the protected document). A missing or
-    /// unreadable file gives an empty registration.
+    /// unreadable file, or a registration whose licence is not valid, gives an empty registration.
     /// </summary>
     [DataContract(Namespace = "")]
     public class RVRegistrationDocument
@@ -58,8 +58,13 @@ namespace ProPresenter.BO.Registration
                 long entropy = long.Parse(mapdata.SelectSingleNode("//MAPDATA/MAPDATA0").InnerText);
                 byte[] document = ProtectedData.Unprotect(Convert.FromBase64String(mapdata.SelectSingleNode("//MAPDATA/MAPDATA1").InnerText),
                     GetBytes(entropy), DataProtectionScope.LocalMachine);
+                RVRegistrationDocument loaded;
                 using (var stream = new MemoryStream(document))
-                    return (RVRegistrationDocument)new DataContractSerializer(typeof(RVRegistrationDocument)).ReadObject(stream);
+                    loaded = (RVRegistrationDocument)new DataContractSerializer(typeof(RVRegistrationDocument)).ReadObject(stream);
+                // A stored registration counts only when its licence is valid: any other is dropped.
+                if (loaded.RegistrationInfo != null && RVLicenseInfo.GetLicenseInfo(loaded.RegistrationInfo) == null)
+                    loaded.RegistrationInfo = null;
+                return loaded;
             }
             catch
             {

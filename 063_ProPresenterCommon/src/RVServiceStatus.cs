@@ -6,9 +6,7 @@ namespace ProPresenter.Common
     public enum RVServiceStatus
     {
         Running,
-        Started,
         Stopped,
-        NotFound,
-        NotInstalled
+        NotFound
     }
 }

@@ -144,7 +144,7 @@ namespace ProPresenter.BO.Plugin.ProNetwork
             RVServiceStatus status = RVBonjourServiceManager.CheckBonjourServiceStatus();
             // Announcing depends on Bonjour, so the server is not started at all unless that
             // service is running; otherwise the user gets a message box.
-            if (status == RVServiceStatus.Started)
+            if (status == RVServiceStatus.Running)
             {                
                 // A second Start while the server exists does nothing, including not publishing
                 // newly enabled services.
@@ -176,7 +176,7 @@ namespace ProPresenter.BO.Plugin.ProNetwork
             else
             {
                 string message = LocalizedResources.MSG_BONJOUR_SERVICE_STOPPED;
-                if (status == RVServiceStatus.NotInstalled)
+                if (status == RVServiceStatus.NotFound)
                 {
                     message = LocalizedResources.MSG_BONJOUR_NOT_INSTALLED;
                 }
