@@ -184,7 +184,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		AddSlideCommand = new RelayCommand(() => Execute(presentationVM.DeriveAndAddSlideCommand));
 		ShowMainViewCommand = new RelayCommand<ShowSource>(_ => OpenMainView(InlineType.Presentation));
 		CheckForUpdatesCommand = new RelayCommand(updateService.InitiateCheckForUpgrades);
-		EditCopyrightTemplateCommand = new RelayCommand<ShowSource>(_ => ShowInline(InlineType.TemplateEditor));
+		EditCopyrightTemplateCommand = new RelayCommand<ShowSource>(_ => OnEditCopyrightTemplate());
 	}
 
 	public IApp Settings { get; }
@@ -352,6 +352,13 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	{
 		TemplateEditorVM.Theme = theme;
 		ShowInline(InlineType.TemplateEditor);
+	}
+
+	/// <summary>The song-licence template is a theme of its own, opened in its own editor.</summary>
+	private void OnEditCopyrightTemplate()
+	{
+		TemplateEditorVM.Theme = (DO.Themes.Theme)_resources.RALVAVIAPresentation;
+		ShowInline(InlineType.RALVAVIATemplateEditor);
 	}
 
 	private void ShowInline(InlineType view)

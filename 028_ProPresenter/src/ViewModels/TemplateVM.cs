@@ -8,6 +8,7 @@ using Pro.Localization;
 using Pro.UI.Components;
 using ProPresenter.DO;
 using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.Export;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Themes;
 using ProPresenter.UI.Export;
@@ -29,17 +30,19 @@ public class TemplateVM : LinkedNotifyPropertyChangedBase, ITemplateVM
     private readonly IProPresenterDOFactoryProvider _factoryProvider;
     private readonly IFlagService _flagService;
     private readonly Func<IMainLayoutVM> _mainLayout;
+    private readonly IExportProcessFactory _exportProcessFactory;
 
     public event Action<Theme>? EditTheme;
 
     public TemplateVM(IThemeService themeService, IProPresenterResourceService resources, IProPresenterDOFactoryProvider factoryProvider,
-        IFlagService flagService, Func<IMainLayoutVM> mainLayout)
+        IFlagService flagService, Func<IMainLayoutVM> mainLayout, IExportProcessFactory exportProcessFactory)
     {
         _themeService = themeService;
         _resources = resources;
         _factoryProvider = factoryProvider;
         _flagService = flagService;
         _mainLayout = mainLayout;
+        _exportProcessFactory = exportProcessFactory;
 
         NewThemeCommand = new RelayCommand(() => Themes.Add(NewThemeName(), CurrentPath()));
         DeleteThemeCommand = new RelayCommand<Theme>(t => Themes.RemoveAsync(t!).ExecuteAsync(), t => t != null);
@@ -134,8 +137,8 @@ public class TemplateVM : LinkedNotifyPropertyChangedBase, ITemplateVM
     }
 
     /// <summary>
-    /// Lets the user choose the themes to export, then writes each chosen theme's document into
-    /// the folder picked next, as a document file named after the theme.
+    /// Lets the user choose the themes to export, then exports each chosen theme with its assets
+    /// into the folder picked next, as a theme archive named after the theme.
     /// </summary>
     private void OnExportTheme()
     {
@@ -152,7 +155,7 @@ public class TemplateVM : LinkedNotifyPropertyChangedBase, ITemplateVM
         }
         foreach (var theme in exportVM.ThemesToExport)
         {
-            File.WriteAllBytes(Path.Combine(folderDialog.FolderName, theme.Name + ".pro"), theme.Serialize().ToByteArray());
+            _exportProcessFactory.Create([theme], Path.Combine(folderDialog.FolderName, theme.Name + ".proTheme")).StartExport();
         }
     }
 }

@@ -74,6 +74,7 @@ public class ImportProcessFactory : IImportProcessFactory
             new ZipHandler(zipService, fileSystem, logger, localization),                           // step 2: decompress zip files
             new PdfHandler(fileCreator),                                                            // step 2: convert pdf files to jpg
             new PowerPointHandler(presentationFactory, powerPointImageLoader, powerPointEvents, powerPointImportService, fileSystem, localization, importLocationSelectionDialogService),   // step 2: read PPT files directly
+            new Pro6DocumentHandler(),                                                              // step 2: migrate Pro6 documents to .pro through ProCore
             new ProPresentationHandler(importLocationSelectionDialogService, cloudWorkspaceService, presentationImports, snapshotProvider, commonPaths, fileSystem),    // step 2: read legacy PRP files
             new PlainTextHandler(),                                                                 // step 3: convert plain text to RTF
             new RTFHandler(),                                                                       // step 3: convert RTF to HTML

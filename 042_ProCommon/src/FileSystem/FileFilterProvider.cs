@@ -14,7 +14,7 @@ namespace Pro.Common.FileSystem {
 
         public string ImportableFileFilter =>
             FileFilters.Build("Importable Files", FilenameExtensions.ImageExtensions.Concat(FilenameExtensions.VideoExtensions).Concat(FilenameExtensions.AudioExtensions)
-                .Concat(new[] { ".pro", ".proBundle", ".proPlaylist", ".pdf", ".txt", ".pro6", ".pro5", ".pro4" })) + "|All Files|*.*";
+                .Concat(new[] { ".pro", ".proBundle", ".proPlaylist", ".proTheme", ".pdf", ".txt", ".rtf", ".docx", ".ppt", ".pptx", ".zip", ".pro6" })) + "|All Files|*.*";
 
         public bool IsImportableMediaFile(string path) => path.IsMediaFile();
 

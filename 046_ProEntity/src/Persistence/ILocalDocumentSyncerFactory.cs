@@ -13,7 +13,11 @@ public interface ILocalDocumentSyncerFactory
 
     public ILocalDocumentSyncer<IProPresenterLocalCommunicationsDoc> CreateCommunications();
 
+    public ILocalDocumentSyncer<IPlaylistLocalDocumentDoc> CreateLibraryPlaylist();
+
     public ILocalDocumentSyncer<IPlaylistLocalDocumentDoc> CreateMediaPlaylist();
+
+    public ILocalDocumentSyncer<IPlaylistLocalDocumentDoc> CreateAudioPlaylist();
 
     public ILocalDocumentSyncer<ITestPatternDocumentDoc> CreateTestPatterns();
 }

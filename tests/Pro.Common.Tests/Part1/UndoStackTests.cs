@@ -6,6 +6,7 @@ namespace Pro.Common.Tests.Part1;
 public class UndoStackTests
 {
     private enum Edit { Rename, Move }
+    private enum Notice { Blocked, Told }
 
     private sealed class Item : NotifyPropertyChangedBase
     {
@@ -90,5 +91,30 @@ public class UndoStackTests
         Assert.True(result.EntryDiscarded);
         Assert.Equal(1, result.RefusedSteps);
         Assert.False(stack.CanRedo);
+    }
+
+    [Fact]
+    public void AnEntryClosedWithBlockNoticeIsRecordedWithoutTheDoingNotice()
+    {
+        var stack = new UndoStack();
+        var notices = new List<Enum>();
+        Action<Enum> onDoing = tag => { if (tag is Notice) lock (notices) notices.Add(tag); };
+        UndoStack.Doing += onDoing;
+        try
+        {
+            stack.BeginCommit(Notice.Blocked.ToAction());
+            stack.Commit(() => { }, () => { });
+            stack.EndCommit(blockNotice: true);
+            stack.BeginCommit(Notice.Told.ToAction());
+            stack.Commit(() => { }, () => { });
+            stack.EndCommit();
+        }
+        finally
+        {
+            UndoStack.Doing -= onDoing;
+        }
+
+        Assert.Equal([Notice.Told], notices);
+        Assert.Equal(2, stack.Count());
     }
 }

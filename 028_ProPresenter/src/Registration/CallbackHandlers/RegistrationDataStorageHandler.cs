@@ -32,13 +32,13 @@ public class RegistrationDataStorageHandler : IRegistrationCallbackHandler
     }
 
     /// <summary>
-    /// Only Public maps to Public. Every other app channel, including any added later, is reported
+    /// Only Production maps to Public. Every other app channel, including any added later, is reported
     /// as Beta.
     /// </summary>
     private static UpdateChannel ToProtoUpdateChannel(ProPresenter.DO.Registration.Model.UpdateChannel updateChannel) =>
         updateChannel switch
         {
-            ProPresenter.DO.Registration.Model.UpdateChannel.Production => UpdateChannel.Production,
+            ProPresenter.DO.Registration.Model.UpdateChannel.Production => UpdateChannel.Public,
             _ => UpdateChannel.Beta
         };
 }

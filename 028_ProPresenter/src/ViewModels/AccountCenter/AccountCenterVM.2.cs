@@ -376,7 +376,7 @@ public partial class AccountCenterVM
         // Prompt to register unless ProPresenter is in its initial or code state or
         // ProContent is registered.
         var isProRegistered = registration.ProPresenter is InitialState or CodeState
-            || registration.ProContent != ProContentRegistrationState.Free;
+            || registration.ProContent != ProContentRegistrationState.NotSignedIn;
 
         // An invalid license is blocking regardless of registration state.
         if (!isProRegistered || !isLicenseValid)

@@ -287,6 +287,32 @@ namespace ProPresenter.ViewModels.Library
 			ImportPrompt.SetAddToSelectedPlaylist(AddToSelectedPlaylist);
 			ImportPrompt.SetAddToPlaylist(AddToPlaylist);
 			ImportPrompt.SetImportCompleted(OnImportCompleted);
+			ImportPrompt.SetImportStarted(OnImportStarted);
+			ProPresenter.DO.Export.ExportPrompt.SetExportStarted(OnExportStarted);
+		}
+
+		/// <summary>Shows the import's progress window until the import completes.</summary>
+		private void OnImportStarted(ImportProcess process)
+		{
+			if (!process.ShowProgressDialog)
+				return;
+			_uiDispatcher.Invoke(() =>
+			{
+				var window = new ProPresenter.UI.Import.ImportProgressWindow { ImportProcess = process };
+				process.ImportComplete += _ => _uiDispatcher.Invoke(window.Close);
+				window.Show();
+			});
+		}
+
+		/// <summary>Shows the export's progress window until the export completes.</summary>
+		private void OnExportStarted(ProPresenter.DO.Export.IExportProcess process)
+		{
+			_uiDispatcher.Invoke(() =>
+			{
+				var window = new ProPresenter.UI.Export.ExportProgressWindow { ExportProcess = process };
+				process.ExportComplete += () => _uiDispatcher.Invoke(window.Close);
+				window.Show();
+			});
 		}
 
 		/// <summary>

@@ -133,7 +133,7 @@ namespace ProPresenter.ViewModels.Library
             // Set before EndCommit so the selection change happens inside the same undo block as
             // the move.
             ActivePlaylist = convertedPlaylist;
-            Playlists.UndoStack?.EndCommit();
+            Playlists.UndoStack?.EndCommit(blockNotice: true);
         }
 
         //returns the absolute index at which a new item should be inserted based on the item that is currently selected or active
@@ -460,7 +460,7 @@ namespace ProPresenter.ViewModels.Library
             GeneralPlaylist playlistToAdd = Playlists.AddNewPlaylist(name, FindCurrentGroup(), FindInsertIndex());
             playlistToAdd.ProviderRecord = new ProviderReference("aplay", string.Empty, string.Empty, string.Empty, string.Empty);
             playlistToAdd.AddItems(cues);
-            Playlists.UndoStack?.EndCommit();
+            Playlists.UndoStack?.EndCommit(blockNotice: true);
             ActivePlaylist = playlistToAdd;
             return playlistToAdd;
         }

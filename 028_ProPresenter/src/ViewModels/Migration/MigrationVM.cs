@@ -12,6 +12,8 @@ using ProPresenter.DO.Import.Requests;
 using ProPresenter.DO.Migration;
 using ProPresenter.UI.Migration;
 using ProPresenter.UI.ViewModels;
+using ProPresenter.UI.ViewModels.MediaLibrary;
+using ProPresenter.ViewModels.Library;
 
 namespace ProPresenter.ViewModels.Migration;
 
@@ -28,6 +30,8 @@ public class MigrationVM : NotifyPropertyChangedBase, IMigrationVM
     private readonly IFileFilterProvider _fileFilterProvider;
     private readonly IMessageDialogService _messageDialogService;
     private readonly ILocalization _localization;
+    private readonly IPowerPointImportOptionsDialog _powerPointImportOptionsDialog;
+    private readonly Func<IMainLayoutVM> _mainLayout;
     private bool _migrateLibraries = true;
     private bool _addToCloud;
     private bool _migratePlaylists = true;
@@ -35,7 +39,8 @@ public class MigrationVM : NotifyPropertyChangedBase, IMigrationVM
     private bool _migrateSettings = true;
 
     public MigrationVM(MigrationProcess migrationProcess, IImportProcessFactory importProcessFactory, IFileSelectorService fileSelectorService,
-        IFileFilterProvider fileFilterProvider, IMessageDialogService messageDialogService, ILocalization localization)
+        IFileFilterProvider fileFilterProvider, IMessageDialogService messageDialogService, ILocalization localization,
+        IPowerPointImportOptionsDialog powerPointImportOptionsDialog, Func<IMainLayoutVM> mainLayout)
     {
         _migrationProcess = migrationProcess;
         _importProcessFactory = importProcessFactory;
@@ -43,12 +48,14 @@ public class MigrationVM : NotifyPropertyChangedBase, IMigrationVM
         _fileFilterProvider = fileFilterProvider;
         _messageDialogService = messageDialogService;
         _localization = localization;
+        _powerPointImportOptionsDialog = powerPointImportOptionsDialog;
+        _mainLayout = mainLayout;
 
         ImportPresentationCommand = new RelayCommand(() => ImportFiles(_fileFilterProvider.ImportableFileFilter, null));
         ImportFromClipboardCommand = new RelayCommand(ImportFromClipboard);
-        ImportPowerPointCommand = new RelayCommand(() => ImportFiles(PowerPointFilter, new PowerPointInfo(UseLegacyPPTImport: false, IgnoreBackgrounds: false)));
-        ImportPowerPointLegacyCommand = new RelayCommand(() => ImportFiles(PowerPointFilter, new PowerPointInfo(UseLegacyPPTImport: true, IgnoreBackgrounds: false)));
-        ImportMediaCommand = new RelayCommand(() => ImportFiles(_fileFilterProvider.MediaFileFilter, null));
+        ImportPowerPointCommand = new RelayCommand(() => ImportFiles(PowerPointFilter, AskPowerPointInfo));
+        ImportPowerPointLegacyCommand = new RelayCommand(() => ImportFiles(PowerPointFilter, () => new PowerPointInfo(UseLegacyPPTImport: true, IgnoreBackgrounds: false)));
+        ImportMediaCommand = new RelayCommand(ImportMedia);
         ImportFromPreviousVersionCommand = new RelayCommand(ImportFromPreviousVersion);
         ReplaceLibraryCommand = new RelayCommand<MigrationLibrary>(ReplaceLibrary);
     }
@@ -71,14 +78,34 @@ public class MigrationVM : NotifyPropertyChangedBase, IMigrationVM
     public ICommand ImportFromPreviousVersionCommand { get; }
     public ICommand<MigrationLibrary> ReplaceLibraryCommand { get; }
 
-    private void ImportFiles(string filter, IPowerPointInfo? powerPointInfo)
+    /// <summary>A null answer from <paramref name="powerPointInfo"/> cancels the import.</summary>
+    private void ImportFiles(string filter, Func<IPowerPointInfo?>? powerPointInfo)
     {
         if (!_fileSelectorService.SelectFiles(out string[] files, filter) || files.Length == 0)
             return;
+        IPowerPointInfo? info = null;
+        if (powerPointInfo != null && (info = powerPointInfo()) is null)
+            return;
         var process = _importProcessFactory.Create(files);
-        if (powerPointInfo != null)
-            process.PowerPointInfo = powerPointInfo;
+        if (info != null)
+            process.PowerPointInfo = info;
         process.StartImport();
+    }
+
+    /// <summary>Asks whether slide backgrounds are left out; null when the user cancels.</summary>
+    private IPowerPointInfo? AskPowerPointInfo()
+        => _powerPointImportOptionsDialog.ShowIgnoreBackgroundOptions() is bool ignoreBackgrounds
+            ? new PowerPointInfo(UseLegacyPPTImport: false, IgnoreBackgrounds: ignoreBackgrounds)
+            : null;
+
+    /// <summary>The chosen media files go through the media library's import into its active playlist.</summary>
+    private void ImportMedia()
+    {
+        if (!_fileSelectorService.SelectFiles(out string[] files, _fileFilterProvider.MediaFileFilter) || files.Length == 0)
+            return;
+        var mediaLibrary = _mainLayout().MediaLibraryVM;
+        mediaLibrary.ImportMediaCommand.Execute(new ImportMediaCommandParameters(files.Select(f => new FileInfo(f)).ToArray(),
+            TargetPlaylist: mediaLibrary.PlaylistVM.ActivePlaylist));
     }
 
     /// <summary>The clipboard's text becomes a presentation named after its first line.</summary>

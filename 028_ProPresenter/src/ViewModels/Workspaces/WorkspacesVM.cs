@@ -617,7 +617,7 @@ namespace ProPresenter.ViewModels.Workspaces
 
             bool isCloudWorkspace = false;
             var dialogResult = _manageWorkspacesWindowProvider.ShowNameWorkspaceDialog(
-                heading, newWorkspace, out isCloudWorkspace);
+                heading, newWorkspace, out isCloudWorkspace, DoesWorkspaceNameExists);
 
             if (!dialogResult)
             {
@@ -1784,7 +1784,8 @@ namespace ProPresenter.ViewModels.Workspaces
             var copyByteProgress = new WorkspaceCopyByteProgress();
             using (_manageWorkspacesWindowProvider.ShowImportProgressWindow(
                 destination.Name,
-                out var progress))
+                out var progress,
+                onCancel: copyCancellation.Cancel))
             using (_cloudWorkspaceService.WhenImportProgressChanged
                 .Where(update => update.LocalId == copyId && update.Phase != LegacyWorkspaceImportPhase.WaitingForCoreReady)
                 .Select(copyByteProgress.Apply)
@@ -2120,7 +2121,8 @@ namespace ProPresenter.ViewModels.Workspaces
             var copyByteProgress = new WorkspaceCopyByteProgress();
             using (_manageWorkspacesWindowProvider.ShowImportProgressWindow(
                 destination.Name,
-                out var rawProgress))
+                out var rawProgress,
+                onCancel: copyCancellation.Cancel))
             {
                 var progress = new Progress<LegacyWorkspaceImportProgress>(
                     update => rawProgress.Report(copyByteProgress.Apply(update)));

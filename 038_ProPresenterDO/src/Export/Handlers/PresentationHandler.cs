@@ -7,8 +7,7 @@ using ProPresenter.DO.Export.Requests;
 namespace ProPresenter.DO.Export.Handlers;
 
 /// <summary>
-/// Writes each selected presentation as a .pro file: one document goes to the destination path,
-/// several go into the destination folder as "&lt;Name&gt;.pro". When Core owns the presentation
+/// Writes each selected presentation into the destination folder as "&lt;Name&gt;.pro". When Core owns the presentation
 /// files each one is staged through it first; otherwise its own file is copied.
 /// </summary>
 public class PresentationHandler : IRequestHandler
@@ -38,8 +37,7 @@ public class PresentationHandler : IRequestHandler
         }
 
         var documents = documentRequest.Documents.ToArray();
-        if (documents.Length > 1)
-            _fileSystem.Directory.CreateDirectory(process.Destination);
+        _fileSystem.Directory.CreateDirectory(process.Destination);
 
         foreach (var document in documents)
         {
@@ -49,9 +47,7 @@ public class PresentationHandler : IRequestHandler
             request.CurrentItemName = document.Name;
             await updateStatus(request);
 
-            var destination = documents.Length == 1
-                ? process.Destination
-                : _fileSystem.Path.Combine(process.Destination, document.Name + ".pro");
+            var destination = _fileSystem.Path.Combine(process.Destination, document.Name + ".pro");
             // A destination that stays locked skips this document, and the export goes on.
             if (!_fileService.WaitForFileAccess(destination, false))
                 continue;

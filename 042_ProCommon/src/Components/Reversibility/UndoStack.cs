@@ -126,9 +126,11 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     /// Closes the entry opened by BeginCommit. <paramref name="before"/> and <paramref name="after"/>
     /// run around each replay of the entry. An entry that recorded nothing is dropped unless
     /// <paramref name="canUndoEmpty"/>; with <paramref name="stopDuplicateCheck"/> it stays an
-    /// entry of its own instead of joining a like entry below it.
+    /// entry of its own instead of joining a like entry below it; with <paramref name="blockNotice"/>
+    /// the entry is recorded without raising <see cref="Doing"/>.
     /// </summary>
-    public void EndCommit(Action before = null, Action after = null, bool autoFinalize = true, bool canUndoEmpty = false, bool stopDuplicateCheck = false)
+    public void EndCommit(Action before = null, Action after = null, bool autoFinalize = true, bool canUndoEmpty = false, bool stopDuplicateCheck = false,
+        bool blockNotice = false)
     {
         if (_openDepth == 0 || --_openDepth > 0)
             return;
@@ -137,7 +139,7 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
         entry.Before = before;
         entry.After = after;
         if (entry.Action.Steps.Length > 0 || canUndoEmpty)
-            Record(entry, autoFinalize, !stopDuplicateCheck);
+            Record(entry, autoFinalize, !stopDuplicateCheck, !blockNotice);
         OnPropertyChanged(nameof(IsRecording));
     }
 
@@ -251,7 +253,7 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     }
 
     /// <summary>Adds the entry's steps to an unfinalized entry on top that takes them, else pushes the entry.</summary>
-    private void Record(Entry entry, bool autoFinalize, bool mayJoin = true)
+    private void Record(Entry entry, bool autoFinalize, bool mayJoin = true, bool notify = true)
     {
         Entry top = _undo.Count > 0 ? _undo[^1] : null;
         if (mayJoin && top is not null && _redo.Count == 0 && top.Action.Takes(entry.Action))
@@ -263,7 +265,8 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
             top = entry;
             _undo.Add(entry);
             _redo.Clear();
-            Doing?.Invoke(entry.Action.EventTag);
+            if (notify)
+                Doing?.Invoke(entry.Action.EventTag);
         }
         if (autoFinalize && entry.Action.AutoFinalize)
             top.Action.FinalizeAction();

@@ -251,12 +251,12 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 // Make the settings file agree with whichever workspace is now in use.
                 IWorkspace? persistedWorkspace = completed.outcome switch
                 {
-                    WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.Failed => completed.process.NewWorkspace,
+                    WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.ActivatedIncomplete => completed.process.NewWorkspace,
                     WorkspaceChangeOutcome.Restored => completed.process.OldWorkspace,
                     _ => null
                 };
-                // Outcomes other than Completed, Refused or Cancelled leave the settings file
-                // untouched.
+                // Outcomes other than Activated, ActivatedIncomplete or Restored leave the settings
+                // file untouched.
                 if (persistedWorkspace != null)
                 {
                     try { _commonPaths.UpdateSettingsFile(); }
@@ -386,9 +386,9 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             try
             {
                 WorkspaceChangeOutcome outcome = await process.Completion;
-                // Refused counts as success here, matching ChangeWorkspaceCompleted.Success; both
-                // must change together.
-                return outcome is WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.Failed;
+                // ActivatedIncomplete counts as success here, matching ChangeWorkspaceCompleted.Success;
+                // both must change together.
+                return outcome is WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.ActivatedIncomplete;
             }
             catch when (!propagateFailure)
             {

@@ -18,9 +18,10 @@ public interface IManageWorkspacesWindowProvider
     bool ConfirmDeletion(string workspaceName, bool isCloud = false);
     /// <summary>
     /// Returns false when the user cancels; isCloudWorkspace is always assigned, as C# requires of
-    /// an out parameter, but is meaningful only on true.
+    /// an out parameter, but is meaningful only on true. IsInvalid, when given, rejects a name for
+    /// which it returns true.
     /// </summary>
-    bool ShowNameWorkspaceDialog(string title, IWorkspace workspace, out bool isCloudWorkspace);
+    bool ShowNameWorkspaceDialog(string title, IWorkspace workspace, out bool isCloudWorkspace, System.Func<string, bool>? IsInvalid = null);
     /// <summary>
     /// IsInvalid, when given, is asked about each candidate name, and a true result rejects it;
     /// null means no extra name check.
@@ -67,9 +68,9 @@ public interface IManageWorkspacesWindowProvider
 
     /// <summary>
     /// The window stays open until the returned handle is disposed; report through progress only
-    /// before disposing.
+    /// before disposing. With onCancel the window offers Cancel and calls it when the user cancels.
     /// </summary>
-    System.IDisposable ShowImportProgressWindow(string workspaceName, out System.IProgress<LegacyWorkspaceImportProgress> progress);
+    System.IDisposable ShowImportProgressWindow(string workspaceName, out System.IProgress<LegacyWorkspaceImportProgress> progress, System.Action? onCancel = null);
     /// <summary>
     /// The export's progress window: open until the returned handle is disposed; updates go through
     /// progress.

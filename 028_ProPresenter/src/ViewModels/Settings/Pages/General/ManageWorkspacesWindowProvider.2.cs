@@ -433,7 +433,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             }
         }
 
-        public bool ShowNameWorkspaceDialog(string title, ProPresenter.DO.Workspaces.IWorkspace workspace, out bool isCloudWorkspace)
+        public bool ShowNameWorkspaceDialog(string title, ProPresenter.DO.Workspaces.IWorkspace workspace, out bool isCloudWorkspace, Func<string, bool> IsInvalid = null)
         {
             var dialog = CreateAddWorkspaceDialog(string.Empty);
 
@@ -450,11 +450,9 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                     return false;
                 }
 
-                // This dialog checks only for blank and overlong names. It does not check whether
-                // the name already exists.
                 workspaceName = dialog.WorkspaceName?.TrimEnd(' ', '.') ?? string.Empty;
             }
-            while (IsWorkspaceNameBlank(workspaceName) || IsWorkspaceNameTooLong(workspaceName));
+            while (IsWorkspaceNameBlank(workspaceName) || IsWorkspaceNameTooLong(workspaceName) || DoesWorkspaceNameExist(IsInvalid, workspaceName));
 
             workspace.Name = workspaceName;
 
@@ -528,10 +526,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             return Disposable.Create(() => _dispatcher.Invoke(() => progressWindow.Close()));
         }
 
-        public IDisposable ShowImportProgressWindow(string workspaceName, out IProgress<LegacyWorkspaceImportProgress> progress)
+        public IDisposable ShowImportProgressWindow(string workspaceName, out IProgress<LegacyWorkspaceImportProgress> progress, Action onCancel = null)
         {
             DuplicateWorkspaceProgressWindow progressWindow = null;
             LegacyWorkspaceImportProgress latestProgress = null;
+            var cancelRegistration = default(System.Threading.CancellationTokenRegistration);
 
             // Window creation runs synchronously on the dispatcher, so progressWindow is assigned
             // before the progress callback or the dispose handle can use it.
@@ -539,11 +538,20 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             {
                 progressWindow = new DuplicateWorkspaceProgressWindow
                 {
-                    CanCancel = false,
+                    CanCancel = onCancel is not null,
                     DuplicationTitle = _localization.Get("CLOUDWORKSPACE_IMPORTING_title"),
                     IsIndeterminate = true,
                     Status = _localization.Get("CLOUDWORKSPACE_IMPORT_PROGRESS_INVENTORY_label")
                 };
+                if (onCancel is not null)
+                {
+                    // Cancel is withdrawn before onCancel runs, so it is offered once.
+                    cancelRegistration = progressWindow.CancellationTokenSource.Token.Register(() =>
+                    {
+                        _dispatcher.Invoke(() => progressWindow.CanCancel = false);
+                        onCancel();
+                    });
+                }
                 progressWindow.Show();
             });
 
@@ -582,10 +590,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 });
             });
 
-            // Disposing the handle is the only thing that closes the progress window. CanCancel is
-            // false, so the user cannot close it.
+            // Disposing the handle is the only thing that closes the progress window; Cancel only
+            // asks the caller to stop.
             return Disposable.Create(() =>
             {
+                cancelRegistration.Dispose();
                 _dispatcher.Invoke(() => progressWindow?.Close());
             });
         }
