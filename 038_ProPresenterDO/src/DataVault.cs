@@ -510,11 +510,12 @@ namespace ProPresenter.DO
 
         public static async Task CleanupAsync()
         {
-            // Only these five owners are disposed asynchronously here; any of them may still be
+            // Only these six owners are disposed asynchronously here; any of them may still be
             // null if Initialize never ran or threw partway, which the null-conditional below
             // absorbs.
             var owners = new[] { (IAsyncDisposable)LibraryCollection,
                                    LibraryPlaylistCollection,
+                                   AudioPlaylistCollection,
                                    VisualPlaylistCollection,
                                    Messages,
                                    StagePresentation };

@@ -55,4 +55,5 @@ public interface IPresentationDataSyncer : IDisposable
 	bool TryUnload(Guid documentId);
 	bool HasUndoHistory(Guid documentId);
 	bool IsAwaitingInitialPublication(Guid documentId);
+	Task<InitialPublicationOutcome> WhenInitiallyPublishedAsync(Guid documentId);
 }

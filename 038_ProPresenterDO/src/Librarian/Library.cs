@@ -16,8 +16,8 @@ using Cue = Pro.DO.Triggering.Cue;
 namespace ProPresenter.DO.Librarian;
 
 /// <summary>
-/// One library: a folder of presentation documents, listed as DocumentCue items. Without a data
-/// syncer the library keeps its list in memory only.
+/// One library: a folder of presentation documents, listed as DocumentCue items. Its data syncer
+/// keeps the documents in the folder; without one the library keeps its list in memory only.
 /// </summary>
 public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 {
@@ -78,10 +78,12 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 		return cue;
 	}
 
+	/// <summary>The outcome is what the publication of the new document did; a library without a syncer has nothing to publish.</summary>
 	public async Task<(DocumentCue Cue, InitialPublicationOutcome Outcome)> AddAndPublishAsync(IPresentation presentation, bool userInitiated)
 	{
 		var cue = await AddAsync(presentation, userInitiated);
-		return (cue, InitialPublicationOutcome.Published);
+		var outcome = _syncer is null ? InitialPublicationOutcome.Published : await _syncer.WhenInitiallyPublishedAsync(presentation.ID);
+		return (cue, outcome);
 	}
 
 	public async Task<LibraryPublication> PublishWithoutUndoAsync(IPresentation presentation, bool userInitiated, Func<Guid, Action<Exception>, IDisposable> observeErrors,
@@ -210,6 +212,16 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 		if (Collection.Remove(cue))
 			PresentationRemovedBySync?.Invoke(this, cue);
 	}
+
+	/// <summary>Takes out the cue of a document that left the library folder.</summary>
+	internal void RemoveBySync(Guid documentId)
+	{
+		if (Collection.FirstOrDefault(c => c.DocumentAction?.Descriptor?.ID == documentId) is { } cue)
+			RemoveBySync(cue);
+	}
+
+	/// <summary>Lists documents found in the library folder, outside the undo history.</summary>
+	internal void AddBySync(IEnumerable<DocumentCue> cues) => Insert(cues.Where(c => !Collection.Contains(c)), Collection.Count, false);
 
 	public void DraggedFrom(IEnumerable<ProPresenterCue> items) => Remove(items.OfType<DocumentCue>(), true);
 

@@ -10,7 +10,9 @@ using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Common.FileSystem;
 using Pro.Common.Logging;
+using Pro.Common.ObjectBinding;
 using Pro.CoreApplication.Document;
+using Pro.CoreApplication.Document.Intrinsic;
 using Pro.DO.Storage;
 using Pro.DO.Triggering;
 using Pro.Entity.Persistence;
@@ -23,17 +25,33 @@ using ProPresenter.DO.CommonPathsWrapper;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Documents;
+using ProPresenter.DO.Extensions;
 using ProPresenter.DO.Presentation;
 using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.DO.Librarian;
 
 /// <summary>
-/// All libraries, sharing one UndoStack; finds documents by path or by library and cue name.
+/// All libraries, sharing one UndoStack; finds documents by path or by library and cue name. The
+/// libraries are those the library document of the active workspace lists, each keeping its
+/// documents through its own PresentationEntitySyncer.
 /// </summary>
 public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibraryCollection, IAsyncDisposable
 {
 	private readonly ILogger _logger;
+	private readonly IPresentationFactory _presentationFactory;
+	private readonly IFileSystem _fileSystem;
+	private readonly IMessageDialogService _messageDialogService;
+	private readonly ILocalization _localization;
+	private readonly IProPresenterDOFactoryProvider _factoryProvider;
+	private readonly IUiScheduler _scheduler;
+	private readonly IUiDispatcher _dispatcher;
+	private readonly ICommonPathsWrapper _commonPathsWrapper;
+	private readonly ICollectionStorage _collectionStorage;
+	private readonly IActionBinderFactory _actionBinderFactory;
+	private readonly IDocumentLifecycleService _documentLifecycleService;
+	private readonly IDisposable _changeDirectoryRegistration;
+	private IEntityDocumentSyncer<Pro.Entity.ILibraryTreeDocumentDoc>? _syncer;
 	private bool _isLibraryOperationInProgress;
 
 	public LibraryCollection(IPresentationFactory presentationFactory, IDataIdDuplicatedEventPublisher dataIdDuplicatedEventPublisher,
@@ -44,6 +62,20 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 		IPresentationMetadataCache? metadataCache = null)
 	{
 		_logger = logger;
+		_presentationFactory = presentationFactory;
+		_fileSystem = fileSystem;
+		_messageDialogService = messageDialogService;
+		_localization = localization;
+		_factoryProvider = factoryProvider;
+		_scheduler = scheduler;
+		_dispatcher = dispatcher;
+		_commonPathsWrapper = commonPathsWrapper;
+		_collectionStorage = collectionStorage;
+		_actionBinderFactory = actionBinderFactory;
+		_documentLifecycleService = documentLifecycleService;
+		// The libraries are loaded once a workspace folder is set up and let go before it changes.
+		_changeDirectoryRegistration = changeDirectoryPrompt.RegisterDelegate(
+			new ChangeDirectoryListener(TeardownDocumentSyncerAsync, SetupDocumentSyncer));
 	}
 
 	public event Action<ILibrary, NotifyCollectionChangedEventArgs> LibraryCollectionChanged;
@@ -67,13 +99,66 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 	public UndoStack UndoStack { get; } = new UndoStack();
 
 	/// <summary>The synced document behind the libraries; empty while none is set up.</summary>
-	public Guid DocumentId => Guid.Empty;
+	public Guid DocumentId => _syncer?.Id ?? Guid.Empty;
 
-	public IDocument GetDocument() => null;
+	/// <summary>Null while no library document is set up.</summary>
+	public IDocument GetDocument()
+		=> _syncer is null ? null : new LibraryDataDocument(((Pro.Entity.ICanExportSnapshot)_syncer.Document).ExportFullSnapshot(), _syncer.Id);
+
+	private async Task TeardownDocumentSyncerAsync()
+	{
+		var syncer = _syncer;
+		_syncer = null;
+		if (syncer is not null)
+			await syncer.DisposeAsync();
+		foreach (var library in Collection.ToArray())
+			Remove(library);
+		UndoStack.Clear();
+	}
+
+	private void SetupDocumentSyncer()
+		=> _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<Pro.Entity.ILibraryTreeDocumentDoc>(IntrinsicDocumentType.LibraryData, Bind);
+
+	/// <summary>
+	/// Each library the document lists under its root is loaded by its folder name; the document
+	/// itself is kept by Core as presentations are listed in their libraries.
+	/// </summary>
+	private ObjectBinder<LibraryCollection, Pro.Entity.ILibraryTreeDocumentDoc> Bind(Pro.Entity.ILibraryTreeDocumentDoc document)
+		=> new ObjectBinder<LibraryCollection, Pro.Entity.ILibraryTreeDocumentDoc>(this, document).Bind(static _ => System.Reactive.Linq.Observable.Never<bool>(),
+			static document => document.WhenChangeHappened,
+			static (_, _) => { },
+			(document, collection) =>
+			{
+				if (document.RootLibrary.Value?.ChildType.Value is not Pro.Entity.ILibrary.Types.IChildType.ILibraryChildren children)
+					return;
+				foreach (var entry in children.Value.Libraries.Items)
+				{
+					if (entry.Url.Value?.RelativeFilePath is Pro.Entity.Url.Types.RelativeFilePath.Local local
+						&& LogicalPath.GetFileName(local._Local.Path) is { Length: > 0 } name && collection.FindLibrary(name) is null)
+						collection.Add(name);
+				}
+			}, null, _scheduler.Scheduler);
 
 	public ILibrary Add(string name)
 	{
-		var library = new Library(name, UndoStack);
+		// Documents the syncer finds in the folder before the library exists are listed once it does.
+		Library? library = null;
+		var found = new List<DocumentCue>();
+		var syncer = new PresentationEntitySyncer(name, _commonPathsWrapper, _collectionStorage, _fileSystem, _presentationFactory,
+			_factoryProvider, _scheduler, _dispatcher, _actionBinderFactory, _messageDialogService, _localization, _documentLifecycleService,
+			cue =>
+			{
+				if (library is null)
+					found.Add(cue);
+				else
+					_dispatcher.Invoke(() => library.AddBySync([cue]));
+			},
+			id => _dispatcher.Invoke(() => library?.RemoveBySync(id)),
+			(_, _) => { },
+			_ => { },
+			folder => FindLibrary(folder) is not null);
+		library = new Library(name, UndoStack, syncer);
+		library.AddBySync(found);
 		library.CollectionChanged += (_, e) => LibraryCollectionChanged?.Invoke(library, e);
 		library.PropertyChanged += (_, e) =>
 		{
@@ -166,15 +251,17 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 		});
 	}
 
-	/// <summary>Nothing to resolve while the libraries are held in memory only.</summary>
+	/// <summary>Nothing to resolve: the libraries follow the library document of the workspace.</summary>
 	public void ResolveDirectories()
 	{
 	}
 
-	public ValueTask DisposeAsync()
+	public async ValueTask DisposeAsync()
 	{
+		_changeDirectoryRegistration.Dispose();
+		if (_syncer is not null)
+			await _syncer.DisposeAsync();
 		foreach (var library in Collection)
 			library.Dispose();
-		return ValueTask.CompletedTask;
 	}
 }

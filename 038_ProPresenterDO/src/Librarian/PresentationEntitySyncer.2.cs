@@ -1065,6 +1065,12 @@ public sealed partial class PresentationEntitySyncer : IPresentationDataSyncer, 
     public bool IsAwaitingInitialPublication(Guid documentId)
         => _syncers.TryGetValue(documentId, out var syncerData) && syncerData.Syncer.IsAwaitingInitialPublication;
 
+    /// <summary>An id not held here counts as Published.</summary>
+    public Task<InitialPublicationOutcome> WhenInitiallyPublishedAsync(Guid documentId)
+        => _syncers.TryGetValue(documentId, out var syncerData)
+            ? syncerData.Syncer.WhenInitiallyPublishedAsync()
+            : Task.FromResult(InitialPublicationOutcome.Published);
+
     /// <summary>
     /// Unloads a resident document, keeping it as an unloaded record.
     /// </summary>
