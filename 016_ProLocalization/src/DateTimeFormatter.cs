@@ -29,10 +29,9 @@ public enum FormatLength
 public static partial class DateTimeFormatter
 {
     /// <summary>
-    /// Relative path, so it resolves against the process working directory when the type is first
-    /// touched.
+    /// Beside the program, read when the type is first touched.
     /// </summary>
-    private const string FormatDataFile = "locales/format_data.json";
+    private static readonly string FormatDataFile = Path.Combine(AppContext.BaseDirectory, "locales", "format_data.json");
     /// <summary>
     /// Must exist in the data file: pattern lookups index it directly and throw if it is missing.
     /// </summary>

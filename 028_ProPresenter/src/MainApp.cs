@@ -179,6 +179,8 @@ namespace ProPresenter
 		internal MainApp(ServiceProvider serviceProvider)
 		{
 			_serviceProvider = serviceProvider;
+			// Views resolve their services from the root through Pro.UI's UIServiceProvider.
+			Properties["ApplicationServiceProviderPropertyName"] = serviceProvider;
 			_applicationEventPublisher = serviceProvider.GetTypedService<IApplicationEventPublisher>();
 		}
 		
@@ -944,6 +946,8 @@ namespace ProPresenter
 				_serviceProvider.GetTypedService<IInputsSettingsVM>());
 
 			_mainWindow = _serviceProvider.GetTypedService<MainWindow>();
+			// Its DataContextChanged handler binds the menus and keys to the layout view model.
+			_mainWindow.DataContext = mainLayoutVM;
 			// Closing the main window ends the app. The flag lets deferred dispatcher actions,
 			// which can run after closing begins, see that the window is gone.
 			_mainWindow.Closed += (_, _) =>
@@ -1918,6 +1922,18 @@ namespace ProPresenter
 					splash?.Close();
 					Shutdown();
 					return true;
+				// The next launch opens a new workspace; without the written request it only quits.
+				case WorkspaceLaunchValidationResult.NewWorkspace:
+					splash?.Close();
+					var requested = LegacyWorkspaceMigration.RequestNewWorkspaceOnNextLaunch(
+						CommonPaths.NewWorkspaceRequestPath, out var requestError);
+					if (!requested)
+					{
+						Log.Error("Could not write the request to open a new workspace on the next launch: {0}", requestError);
+					}
+
+					ExecuteApplicationExit(requested ? StartupExitRequest.Restart : StartupExitRequest.Close);
+					return true;
 				default:
 					throw new ArgumentOutOfRangeException(nameof(validationResult));
 			}
@@ -1976,22 +1992,21 @@ namespace ProPresenter
 					break;
 			}
 
-			// Migrate only drives the window change above. ToMigrationPhase has no case for it and
-			// would throw.
-			if (phase != CoreStartupPhase.Migrating)
+			// The other phases only drive the window change above.
+			if (ToMigrationPhase(phase) is { } migrationPhase)
 			{
-				ReportStartupMigrationProgress(ToMigrationPhase(phase));
+				ReportStartupMigrationProgress(migrationPhase);
 			}
 		}
 
-		private static WorkspaceMigrationPhase ToMigrationPhase(CoreStartupPhase phase) => phase switch
+		private static WorkspaceMigrationPhase? ToMigrationPhase(CoreStartupPhase phase) => phase switch
 		{
 			CoreStartupPhase.Preparing => WorkspaceMigrationPhase.Preparing,
 			CoreStartupPhase.Converting => WorkspaceMigrationPhase.Migrating,
 			CoreStartupPhase.EncryptDocuments => WorkspaceMigrationPhase.EncryptingDocuments,
 			CoreStartupPhase.CacheContent => WorkspaceMigrationPhase.CloudImages,
 			CoreStartupPhase.Finalizing => WorkspaceMigrationPhase.Finalizing,
-			_ => throw new ArgumentOutOfRangeException(nameof(phase))
+			_ => null
 		};
 
 		private void ReportStartupMigrationProgress(WorkspaceMigrationPhase phase)

@@ -40,7 +40,12 @@ namespace ProPresenter
             _ = ReceiveLaunchesAsync(serviceProvider, app);
             app.Run();
 
-            serviceProvider.GetTypedService<AppContinuationService>().Run();
+            // Disposing the root shuts the core down before the continuation runs. The dispatcher has
+            // stopped, so the async disposal continues on the thread pool instead of a UI context.
+            var continuation = serviceProvider.GetTypedService<AppContinuationService>();
+            SynchronizationContext.SetSynchronizationContext(null);
+            serviceProvider.Dispose();
+            continuation.Run();
         }
 
         // Each forwarded argument is one connection carrying one line.

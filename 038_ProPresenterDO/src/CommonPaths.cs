@@ -487,10 +487,10 @@ namespace ProPresenter.DO
 		static CommonPaths()
 		{
 			SystemWideStorage = @"/Library/Application Support";
-			UserSpecificStorage = OperatingSystem.IsMacOS() ? @"/Library/Application Support" : null;
-			UserSpecificLocalStorage = OperatingSystem.IsMacOS() ? @"/Library/Application Support" : null;
-			UserDocumentStorage = OperatingSystem.IsMacOS() ? @"/Library/Documents" : null;
-			TempStorage = OperatingSystem.IsMacOS() ? @"/Library/Caches" : null;
+			UserSpecificStorage = OperatingSystem.IsMacOS() ? @"/Library/Application Support" : Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+			UserSpecificLocalStorage = OperatingSystem.IsMacOS() ? @"/Library/Application Support" : Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+			UserDocumentStorage = OperatingSystem.IsMacOS() ? @"/Library/Documents" : Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+			TempStorage = OperatingSystem.IsMacOS() ? @"/Library/Caches" : Path.GetTempPath();
 
 			// Preferences, bibles, logs, caches and temp all live under this folder; registration
 			// and managed workspaces use PathSettingsStorage.
@@ -511,6 +511,7 @@ namespace ProPresenter.DO
 				: Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), RVPostfix, ProPostfix, TempPostfix);
 
 			DefaultRegistration = Path.Combine(PathSettingsStorage, RegistrationPostfix);
+			Registration = DefaultRegistration;
 			DefaultPreferences = Path.Combine(LegacyPathSettingsStorage, PreferencesPostfix);
 			DefaultBibles = Path.Combine(LegacyPathSettingsStorage, BiblesPostfix);
 			DefaultLogs = Path.Combine(LegacyPathSettingsStorage, LogsPostfix);

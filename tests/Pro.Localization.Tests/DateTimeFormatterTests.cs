@@ -9,9 +9,9 @@ public class DateTimeFormatterTests
 
     public DateTimeFormatterTests()
     {
-        // DateTimeFormatter reads locales/format_data.json from the working directory once.
-        Directory.CreateDirectory("locales");
-        File.WriteAllText(Path.Combine("locales", "format_data.json"), """
+        // DateTimeFormatter reads locales/format_data.json beside the program once.
+        Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "locales"));
+        File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "locales", "format_data.json"), """
             {"languages": [
               {"key": "en", "date": {"medium": "MMM d, y", "long": "MMMM d, y"},
                "combine": {"medium": "{1} 'at' {0}"},

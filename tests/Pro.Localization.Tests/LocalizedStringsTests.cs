@@ -38,4 +38,28 @@ public class LocalizedStringsTests
             Directory.Delete(root, true);
         }
     }
+
+    [Fact]
+    public void LoadsTheTablesWrittenFromTheTranslationsForEnglishAndGerman()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), "loc-" + Guid.NewGuid().ToString("N"));
+        Pro.Localization.Export.Program.Write(folder);
+        var root = Path.Combine(folder, "resources", "Localizations");
+        try
+        {
+            Assert.True(LocalizedStrings.Load(root, new CultureInfo("en-US"), out _));
+            Assert.Equal("Settings", LocalizedStrings.Get("MAIN_MENU_APPLICATION_SETTINGS_title"));
+            Assert.Equal("Pro Channel 2", LocalizedStrings.Get("AUDIO_PREFERENCES_ROUTING_PROPRESENTER_CHANNEL_INDEX_label", 2));
+            LocalizedStrings.Unload();
+
+            Assert.True(LocalizedStrings.Load(root, new CultureInfo("de-DE"), out _));
+            Assert.Equal("Einstellungen", LocalizedStrings.Get("MAIN_MENU_APPLICATION_SETTINGS_title"));
+            Assert.Equal("Pro-Kanal 2", LocalizedStrings.Get("AUDIO_PREFERENCES_ROUTING_PROPRESENTER_CHANNEL_INDEX_label", 2));
+        }
+        finally
+        {
+            LocalizedStrings.Unload();
+            Directory.Delete(folder, true);
+        }
+    }
 }
