@@ -1444,7 +1444,8 @@ namespace ProPresenter
 			// With DisableLocalization on, nothing is loaded, and the result is success with an
 			// empty message.
 			return flagService.IsFlagEnabled(Flag.DisableLocalization) ||
-			       LocalizedStrings.Load(@"resources\Localizations", culture, out localizationFailErrorMessage);
+			       LocalizedStrings.Load(Path.Combine(AppContext.BaseDirectory, "resources", "Localizations"), culture,
+				       out localizationFailErrorMessage);
 		}
 
 		private SplashDialog ShowSplash(bool isFirstLaunch, bool unifiedOnboarding)
