@@ -84,7 +84,7 @@ namespace ProPresenter.ViewModels
             var original = DocumentAction.ActiveArrangement;
             // The undo entry captures the previous arrangement before it is overwritten below;
             // reading it after the assignment would make undo reapply the new one.
-            UndoStack?.Commit(UndoActionTypes.ChangeArrangement.ToAction(), () => DocumentAction.ActiveArrangement = original, () => DocumentAction.ActiveArrangement = arrangement);
+            UndoStack?.Commit(UndoActionTypes.ChangeArrangement.ToAction(isSaveRelevant: false), () => DocumentAction.ActiveArrangement = original, () => DocumentAction.ActiveArrangement = arrangement);
 
             DocumentAction.ActiveArrangement = arrangement;
         }
@@ -104,7 +104,7 @@ namespace ProPresenter.ViewModels
             // The creation and the selection change are grouped into one undo step, so a single
             // undo restores the previous arrangement; the end call must run on every path after
             // this begin.
-            UndoStack?.BeginCommit(UndoActionTypes.AddArrangement.ToAction());
+            UndoStack?.BeginCommit(UndoActionTypes.AddArrangement.ToAction(isSaveRelevant: false));
 
             var original = DocumentAction.ActiveArrangement;
             // The new arrangement starts as a copy of the default arrangement's contents under the

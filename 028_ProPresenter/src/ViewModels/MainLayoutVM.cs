@@ -162,6 +162,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		DownloadsVM = downloadsVM;
 		TemplateVM = templateVM;
 		templateVM.EditTheme += OnEditTheme;
+		libraryVM.PresentationEdited += OnPresentationEdited;
 
 		_props = resources.PropGroupCollection.FirstOrDefault() ?? resources.PropGroupCollection.AddGroup();
 		propsVM.EditProps += OnEditProps;
@@ -244,7 +245,14 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public InlineType ActiveInlineView
 	{
 		get => _activeInlineView;
-		set => SetValue(ref _activeInlineView, value);
+		set
+		{
+			var old = _activeInlineView;
+			SetValue(ref _activeInlineView, value);
+			// Leaving the slide or stage editor lets the edited presentation go.
+			if (IsPresentationEditor(old) && !IsPresentationEditor(value))
+				PresentationEditorVM.Close();
+		}
 	}
 
 	public ICueInspectorVM CueInspectorVM { get; }
@@ -325,7 +333,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public void OpenMainView(InlineType view, CustomPresentation? presentation = null)
 	{
 		if (presentation != null)
-			PresentationEditorVM.Presentation = presentation;
+			PresentationEditorVM.Open(presentation, EditMode.Presentation);
 		ShowInline(view);
 	}
 
@@ -350,6 +358,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 
 	private void OnEditTheme(DO.Themes.Theme theme)
 	{
+		TemplateEditorVM.EditMode = EditMode.Template;
 		TemplateEditorVM.Theme = theme;
 		ShowInline(InlineType.TemplateEditor);
 	}
@@ -387,8 +396,16 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 
 	private void OnEditStagePresentation(EditStageLayoutCommandParameter? parameter)
 	{
-		PresentationEditorVM.Presentation = _resources.StagePresentation;
+		PresentationEditorVM.Open(_resources.StagePresentation, EditMode.Stage);
 		ShowInline(InlineType.StageEditor);
+	}
+
+	private void OnPresentationEdited(ShowSource source, CustomPresentation? presentation, EditMode editMode)
+	{
+		if (presentation == null)
+			return;
+		PresentationEditorVM.Open(presentation, editMode);
+		ShowInline(InlineType.SlideEditor);
 	}
 
 	private void OnEditProps(IPropGroup? group, IPropCue? cue)
@@ -409,6 +426,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		if (e.PropertyName == nameof(IGeneral.ShowHoW))
 			OnPropertyChanged(nameof(ShowHouseOfWorshipIntegration));
 	}
+
+	private static bool IsPresentationEditor(InlineType view) => view is InlineType.SlideEditor or InlineType.StageEditor;
 
 	private static bool IsEditor(InlineType view) => view is InlineType.SlideEditor or InlineType.TemplateEditor
 		or InlineType.MaskEditor or InlineType.StageEditor or InlineType.PropsEditor or InlineType.RALVAVIATemplateEditor

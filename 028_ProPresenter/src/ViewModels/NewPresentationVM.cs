@@ -28,7 +28,16 @@ namespace ProPresenter.ViewModels
         [NotifyCanExecuteChangedFor(nameof(SubmitCommand))]
         private string _name;
 
-        [ObservableProperty] private Vector2<double> _size = Vector2<double>.Zero;
+        /// <summary>
+        /// The size chosen in the size selector, read when the presentation is made.
+        /// </summary>
+        public Vector2<double> Size
+        {
+            get => SizeSelector.SelectedSize;
+            set => SizeSelector.SelectSizeCommand.Execute(value);
+        }
+
+        public ISizeSelectorVM SizeSelector { get; }
 
         [ObservableProperty]
         [NotifyCanExecuteChangedFor(nameof(SubmitCommand))]
@@ -53,11 +62,17 @@ namespace ProPresenter.ViewModels
             _app.SelectedNewPresentationTemplateID = value?.Slide.ID ?? Guid.Empty;
         }
     
-        public NewPresentationVM(Func<Task<bool>> trySubmit, ILibraryVM libraryVM, IApp app, IThemeService themeService)
+        public NewPresentationVM(Func<Task<bool>> trySubmit, ILibraryVM libraryVM, IApp app, IThemeService themeService, ISizeSelectorVM sizeSelector)
         {
             _trySubmit = trySubmit;
             _libraryVM = libraryVM;
             _app = app;
+            SizeSelector = sizeSelector;
+            SizeSelector.PropertyChanged += (_, e) =>
+            {
+                if (e.PropertyName == nameof(ISizeSelectorVM.SelectedSize))
+                    OnPropertyChanged(nameof(Size));
+            };
             // Restores the last template chosen in any earlier dialog, since
             // OnSelectedTemplateChanged writes each selection back to the app.
             SelectedTemplate = themeService.Themes.FindTemplate(app.SelectedNewPresentationTemplateID);

@@ -70,7 +70,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     public PresentationVM(ICoreManager manager, ITriggeringFactory triggeringFactory, IProPresenterResourceService resources, IMediaLibraryVM mediaLibraryVM,
         IActionsMenuVMFactory actionsMenuVMFactory, IApp app, IImportProcessFactory importProcessFactory, IMediaFactory mediaFactory,
         ITransitionDescriptionCollection transitionDescriptions, Pro.Common.MessageService.IMessageService messageService,
-        Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider)
+        Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, IQuickEditVM quickEditVM, IArrangementVM arrangementVM)
     {
         _manager = manager;
         _resources = resources;
@@ -83,7 +83,11 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         TransitionHandler = new TransitionHandler(resources.Transitions, null);
         TransitionHandler.TransitionFinalized += t => SelectedTransition = t;
 
-        var customSlideMenuVM = new CustomSlideMenuVM(SelectedSlides, messageService, app, importProcessFactory, actionsMenuVMFactory, mediaFactory, transitionDescriptions, resources.Transitions);
+        var customSlideMenuVM = new CustomSlideMenuVM(SelectedSlides, messageService, app, importProcessFactory, actionsMenuVMFactory, mediaFactory, transitionDescriptions, resources.Transitions)
+        {
+            QuickEditVM = quickEditVM
+        };
+        ArrangementVM = arrangementVM;
         CustomSlideMenuVM = customSlideMenuVM;
         CustomSlideMenuVM.ShowActionDialog += (target, action, repository, repositories) => ShowActionDialog?.Invoke(target!, action!, repository!, repositories, _actionDialog = new ActionDialogHandle(this));
         TimelineActionsMenuVM = actionsMenuVMFactory.Create(customSlideMenuVM);
@@ -207,6 +211,11 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     public IActionsMenuVM TimelineActionsMenuVM { get; }
     public IActionsMenuVM PlaylistCueActionsMenuVM { get; }
     public ICustomSlideMenuVM CustomSlideMenuVM { get; }
+
+    /// <summary>
+    /// The arrangement manager's view model, pointed at the active playlist item's document.
+    /// </summary>
+    public IArrangementVM ArrangementVM { get; }
 
     public int PresentationRowCapacity { get => _presentationRowCapacity; set => SetValue(nameof(PresentationRowCapacity), ref _presentationRowCapacity, value); }
     public int ReflowRowCapacity { get => _reflowRowCapacity; set => SetValue(nameof(ReflowRowCapacity), ref _reflowRowCapacity, value); }
@@ -403,6 +412,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     {
         ScrollToCue = true;
         ActivePresentation = (item as IDocumentCue)?.DocumentAction?.Presentation;
+        ArrangementVM.DocumentAction = ((item as IDocumentCue)?.DocumentAction as DocumentAction)!;
         OnPropertyChanged(nameof(ActivePlaylistItem));
     }
 

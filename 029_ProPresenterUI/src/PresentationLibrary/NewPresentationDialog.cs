@@ -34,9 +34,9 @@ namespace ProPresenter.UI.PresentationLibrary
             var dialogVM = e.NewValue as INewPresentationVM;
             if (dialogVM != null)
             {
-                // Seeds the new presentation's size from the selector's current choice, or a zero
-                // size if the selector has no SizeSelectorVM.
-                dialogVM.Size = ((sizeSelector.DataContext as SizeSelectorVM)?.SelectedSize ?? Vector2<double>.Zero);
+                // The size selector edits the view model's selector, from which the size is read
+                // when the presentation is made.
+                sizeSelector.DataContext = dialogVM.SizeSelector;
                 dialogVM.CloseDialog += Accept;
             }
         }

@@ -20,6 +20,7 @@ public interface INewPresentationVM : INotifyPropertyChanged
 {
     string Name { get; set; }
     Vector2<double> Size { get; set; }
+    ISizeSelectorVM SizeSelector { get; }
     ILibrary? SelectedLibrary { get; }
     TemplateSlide? SelectedTemplate { get; set; }
     IPlaylist<ProPresenterCue>? SelectedPlaylist { get; }

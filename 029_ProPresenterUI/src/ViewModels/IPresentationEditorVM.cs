@@ -42,5 +42,15 @@ namespace ProPresenter.UI.ViewModels
         /// Applies the template only to the slides selected at the time of the call.
         /// </summary>
         ICommand<TemplateSlide> ApplyTemplateToSelectedSlidesCommand { get; }
+
+        /// <summary>
+        /// Holds the presentation's document and edits it in the given mode.
+        /// </summary>
+        void Open(CustomPresentation presentation, ProPresenter.DO.EditMode editMode);
+
+        /// <summary>
+        /// Leaves the presentation and lets its document go.
+        /// </summary>
+        void Close();
     }
 }

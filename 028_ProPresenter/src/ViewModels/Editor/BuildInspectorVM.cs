@@ -250,7 +250,7 @@ namespace ProPresenter.ViewModels.Editor
                 SelectedBuilds.AddRange(builds);
 
                 UpdateStartMode();
-                UndoStack?.EndCommit();
+                UndoStack?.EndCommit(setUnchanged: true);
 
                 OnPropertyChanged(nameof(Delivery));
                 OnPropertyChanged(nameof(SelectedBuildFromPoint));
@@ -267,8 +267,8 @@ namespace ProPresenter.ViewModels.Editor
                 if (Builds == null || Builds.Empty() || SelectedBuilds.Empty()) yield break;
 
                 if (EditMode is EditMode.Template) yield return StartMode.WithPrevious;
-                // The first build cannot start on the first cue.
-                if (SelectedBuild != Builds.First()) yield return StartMode.WithSlide;
+                // The first build has no build before it to follow.
+                if (SelectedBuild != Builds.First()) yield return StartMode.AfterPrevious;
                 yield return StartMode.OnClick;
                 // WithSlide is offered only when every selected build is the build in at the head
                 // of Builds.
@@ -289,7 +289,7 @@ namespace ProPresenter.ViewModels.Editor
                     // before every cued build.
                     Builds.ArrangeBuildOrder(Builds.Where(b => b.Start == StartMode.WithSlide).ToArray(), 0, false, false, false);
                 }
-                UndoStack?.EndCommit();
+                UndoStack?.EndCommit(setUnchanged: true);
                 OnPropertyChanged(nameof(Start));
             }
         }
@@ -456,7 +456,7 @@ namespace ProPresenter.ViewModels.Editor
             // Each build is removed through the method for its kind; ToArray takes a snapshot
             // because removal changes the collection.
             SelectedBuilds.OfType<Build>().ToArray().ForEach(b => (b.IsBuildIn ? (Action<SlideElementBase>)Builds.RemoveBuildIn : Builds.RemoveBuildOut)(b.Element));
-            UndoStack?.EndCommit();
+            UndoStack?.EndCommit(setUnchanged: true);
             SelectedBuilds.Clear();
             NotifyPropertyChanges();
         }
@@ -493,7 +493,7 @@ namespace ProPresenter.ViewModels.Editor
                     if (build != null) build.SelectedTransition = transition.ToOwnedCopy();
                 }
             }
-            UndoStack?.EndCommit();
+            UndoStack?.EndCommit(setUnchanged: true);
         }
 
         private void RemoveBuild(bool isBuildIn)
@@ -505,7 +505,7 @@ namespace ProPresenter.ViewModels.Editor
             SelectedElements.ForEach(func);
             // Drops selected builds that the removal took out of Builds.
             SelectedBuilds.RemoveIf(b => !Builds.Contains(b));
-            UndoStack?.EndCommit();
+            UndoStack?.EndCommit(setUnchanged: true);
         }
 
         private static bool IsTextAnimation(TransitionParameters transition)
@@ -603,9 +603,9 @@ namespace ProPresenter.ViewModels.Editor
 
         private void UpdateStartMode()
         {
-            // In presentation and RALVAVIA template modes, WithPreviousBuild is replaced by OnCue on
-            // the selected builds.
-            SelectedBuilds.Where(b => b.Start == StartMode.WithPrevious && (EditMode is EditMode.Presentation or EditMode.RALVAVIATemplate)).ForEach(b => b.Start = StartMode.OnClick);
+            // WithPrevious is offered in template mode only; elsewhere the selected builds starting
+            // with the previous build start on a click instead.
+            SelectedBuilds.Where(b => b.Start == StartMode.WithPrevious && EditMode is not EditMode.Template).ForEach(b => b.Start = StartMode.OnClick);
         }
 
         private void OnChangeThemeRevealFromIndexCommand(int index)

@@ -155,7 +155,8 @@ namespace ProPresenter.ViewModels.Library
 				rename => rename.Item1.RenameAsync(rename.Item2),
 				CommunityToolkit.Mvvm.Input.AsyncRelayCommandOptions.AllowConcurrentExecutions);
 
-			NewPresentationVM = new NewPresentationVM(AddNewPresentationAsync, this, app, themeService);
+			NewPresentationVM = new NewPresentationVM(AddNewPresentationAsync, this, app, themeService,
+				new SizeSelectorVM(manager.OutputConfiguration!.AudienceArrangementScreens, manager.OutputConfiguration.StageArrangementScreens));
 
 			messageService.SubscribeToMessage<ThemePickerSettingsUpdatedMessage>(HandleSettingsUpdated);
 

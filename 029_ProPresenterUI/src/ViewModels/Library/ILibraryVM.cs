@@ -37,6 +37,11 @@ public interface ILibraryVM : ISizeableTarget, INotifyPropertyChanged
 	/// to open an editor for the new item or scroll the list to it.
 	/// </summary>
 	event Action<NewPresentationEventArgs> NewPresentationCreated;
+
+	/// <summary>
+	/// Fires when a presentation is to be opened in the editor, in the given edit mode.
+	/// </summary>
+	event Action<ProPresenter.UI.Commands.ShowSource, ProPresenter.DO.Presentation.CustomPresentation, EditMode> PresentationEdited;
 	#endregion Events
 
 	/*******************************************/

@@ -3,7 +3,7 @@ namespace Pro.Common.Components.Reversibility;
 /// <summary>An undo entry labelled by a tag (usually an enum member with a localized name).</summary>
 public class TaggedUndoAction<T> : UndoAction
 {
-    public TaggedUndoAction(T tag, bool consecutive = true, bool autoFinalize = true) : base(consecutive, autoFinalize)
+    public TaggedUndoAction(T tag, bool consecutive = true, bool autoFinalize = true, bool isSaveRelevant = true) : base(consecutive, autoFinalize, isSaveRelevant)
     {
         Tag = tag;
     }

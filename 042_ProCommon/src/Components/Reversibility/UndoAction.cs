@@ -9,10 +9,11 @@ public class UndoAction
 {
     private readonly List<IUndoStep> _steps = new();
 
-    public UndoAction(bool consecutive = true, bool autoFinalize = true)
+    public UndoAction(bool consecutive = true, bool autoFinalize = true, bool isSaveRelevant = true)
     {
         Consecutive = consecutive;
         AutoFinalize = autoFinalize;
+        IsSaveRelevant = isSaveRelevant;
     }
 
     public IUndoStep[] Steps => _steps.ToArray();
@@ -22,6 +23,9 @@ public class UndoAction
 
     /// <summary>Whether the entry is finalized as soon as its commit ends.</summary>
     internal bool AutoFinalize { get; }
+
+    /// <summary>Whether the entry changes the document; one that does not (a selection) is recorded without the stack's Doing notice.</summary>
+    public bool IsSaveRelevant { get; }
 
     /// <summary>A finalized entry takes no more steps from later commits.</summary>
     internal bool IsFinalized { get; private set; }

@@ -54,7 +54,9 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
 
     public void Commit(IUndoStep step) => Commit(null, step);
 
-    public void Commit(UndoAction action, IUndoStep step, bool autoFinalize = true)
+    public void Commit(UndoAction action, IUndoStep step, bool autoFinalize = true) => Commit(action, step, autoFinalize, notify: true);
+
+    private void Commit(UndoAction action, IUndoStep step, bool autoFinalize, bool notify)
     {
         if (IgnoreCommits || IsReplaying)
             return;
@@ -65,7 +67,7 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
         }
         action ??= new UndoAction(false);
         action.Add(step);
-        Record(new Entry(action), autoFinalize);
+        Record(new Entry(action), autoFinalize, notify: notify);
     }
 
     public void Commit(Action undo, Action redo) => Commit(null, new CallbackStep(undo, redo));
@@ -94,9 +96,12 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
         Commit(action, target, propertyName, oldValue, newValue);
     }
 
-    /// <summary>Commits the change of a property of <paramref name="target"/>; undo sets it back to <paramref name="oldValue"/>.</summary>
+    /// <summary>
+    /// Commits the change of a property of <paramref name="target"/>; undo sets it back to <paramref name="oldValue"/>.
+    /// A stub (<paramref name="isStub"/>) records the change as leaving the document unchanged.
+    /// </summary>
     public void Commit<T>(UndoAction action, object target, string propertyName, T oldValue, T newValue,
-        Action before = null, Action after = null, bool autoFinalize = true)
+        Action before = null, Action after = null, bool autoFinalize = true, bool isStub = false)
     {
         var property = new PropertyStep(target, propertyName, oldValue, newValue);
         IUndoStep step = before is null && after is null
@@ -105,8 +110,11 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
                 async () => { before?.Invoke(); bool done = await property.UndoAsync(); after?.Invoke(); return done; },
                 async () => { before?.Invoke(); bool done = await property.RedoAsync(); after?.Invoke(); return done; },
                 target);
-        Commit(action, step, autoFinalize);
+        Commit(action, step, autoFinalize, notify: !isStub);
     }
+
+    void IUndoStack.Commit<T>(UndoAction action, object target, string propertyName, T oldValue, T newValue, Action before, Action after, bool autoFinalize)
+        => Commit(action, target, propertyName, oldValue, newValue, before, after, autoFinalize);
 
     public void CommitAsync(Func<Task<bool>> undo, Func<Task<bool>> redo, params object[] targets)
         => Commit(new CallbackStep(undo, redo, targets));
@@ -126,9 +134,12 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     /// Closes the entry opened by BeginCommit. <paramref name="before"/> and <paramref name="after"/>
     /// run around each replay of the entry. An entry that recorded nothing is dropped unless
     /// <paramref name="canUndoEmpty"/>; with <paramref name="stopDuplicateCheck"/> it stays an
-    /// entry of its own instead of joining a like entry below it.
+    /// entry of its own instead of joining a like entry below it; with <paramref name="blockNotice"/>
+    /// the entry is recorded without raising <see cref="Doing"/>; with <paramref name="setUnchanged"/>
+    /// it is recorded as leaving the document unchanged, like an entry that is not save relevant.
     /// </summary>
-    public void EndCommit(Action before = null, Action after = null, bool autoFinalize = true, bool canUndoEmpty = false, bool stopDuplicateCheck = false)
+    public void EndCommit(Action before = null, Action after = null, bool autoFinalize = true, bool canUndoEmpty = false, bool stopDuplicateCheck = false,
+        bool blockNotice = false, bool setUnchanged = false)
     {
         if (_openDepth == 0 || --_openDepth > 0)
             return;
@@ -137,7 +148,7 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
         entry.Before = before;
         entry.After = after;
         if (entry.Action.Steps.Length > 0 || canUndoEmpty)
-            Record(entry, autoFinalize, !stopDuplicateCheck);
+            Record(entry, autoFinalize, !stopDuplicateCheck, !blockNotice && !setUnchanged);
         OnPropertyChanged(nameof(IsRecording));
     }
 
@@ -251,7 +262,7 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
     }
 
     /// <summary>Adds the entry's steps to an unfinalized entry on top that takes them, else pushes the entry.</summary>
-    private void Record(Entry entry, bool autoFinalize, bool mayJoin = true)
+    private void Record(Entry entry, bool autoFinalize, bool mayJoin = true, bool notify = true)
     {
         Entry top = _undo.Count > 0 ? _undo[^1] : null;
         if (mayJoin && top is not null && _redo.Count == 0 && top.Action.Takes(entry.Action))
@@ -263,7 +274,8 @@ public class UndoStack : NotifyPropertyChangedBase, IUndoStack, IEnumerable<Undo
             top = entry;
             _undo.Add(entry);
             _redo.Clear();
-            Doing?.Invoke(entry.Action.EventTag);
+            if (notify && entry.Action.IsSaveRelevant)
+                Doing?.Invoke(entry.Action.EventTag);
         }
         if (autoFinalize && entry.Action.AutoFinalize)
             top.Action.FinalizeAction();

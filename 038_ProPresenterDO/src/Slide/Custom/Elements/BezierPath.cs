@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
@@ -229,11 +230,99 @@ public abstract class BezierPath : SlideElementBase
         ITransitionDescriptionCollection transitionDescriptions, ISlideElement right, IErrorReporter errorReporter, Action onPathTypeChanged)
     {
         var graphicsBinder = CreateGraphicsElementBinder(uiScheduler, factoryProvider, right._Element.Value, errorReporter, onPathTypeChanged);
+        var entityFactory = factoryProvider.EntityFactory;
+        var buildInBinding = new SerialDisposable();
+        var buildOutBinding = new SerialDisposable();
 
-        return new ObjectBinder<BezierPath, ISlideElement>(this, right)
+        var binder = new ObjectBinder<BezierPath, ISlideElement>(this, right)
             .DoBeforeInitializeLeftFromRight(graphicsBinder.InitializeLeftFromRight)
             .DoBeforeInitializeRightFromLeft(graphicsBinder.InitializeRightFromLeft)
-            .RegisterChildDisposable(graphicsBinder);
+            .RegisterChildDisposable(graphicsBinder)
+            .RegisterChildDisposable(buildInBinding)
+            .RegisterChildDisposable(buildOutBinding)
+            .Bind(l => l.WhenPropertyChanges(nameof(AdditionalInfo)),
+                r => r.Info.WhenValueChanges,
+                (l, r) => r.Info.Set((uint)l.AdditionalInfo),
+                (r, l) => l.AdditionalInfo = (AdditionalInfo)r.Info.Value)
+            .Bind(l => l.WhenPropertyChanges(nameof(BuildIn)),
+                r => r.BuildIn.WhenValueChanges,
+                (l, r) => r.BuildIn.Set(WriteBuild(l.BuildIn, buildInBinding, entityFactory, uiScheduler)),
+                (r, l) => l.SetValue(nameof(BuildIn), ref l._buildIn, ReadBuild(l, l.BuildIn, r.BuildIn.Value, buildInBinding, entityFactory, uiScheduler, transitionDescriptions),
+                    (o, n) => l.OnBuildInChanged(o, n, isReversible: false)),
+                uiScheduler: uiScheduler.Scheduler)
+            .Bind(l => l.WhenPropertyChanges(nameof(BuildOut)),
+                r => r.BuildOut.WhenValueChanges,
+                (l, r) => r.BuildOut.Set(WriteBuild(l.BuildOut, buildOutBinding, entityFactory, uiScheduler)),
+                (r, l) => l.SetValue(nameof(BuildOut), ref l._buildOut, ReadBuild(l, l.BuildOut, r.BuildOut.Value, buildOutBinding, entityFactory, uiScheduler, transitionDescriptions),
+                    (o, n) => l.OnBuildOutChanged(o, n, isReversible: false)),
+                uiScheduler: uiScheduler.Scheduler)
+            .Bind(l => l.WhenPropertyChanges(nameof(RevealType)),
+                r => r.RevealType.WhenValueChanges,
+                (l, r) => r.RevealType.Set(l.RevealType.ToEntityTextRevealType()),
+                (r, l) => l.SetValue(nameof(RevealType), ref l._revealType, r.RevealType.Value.ToTextRevealType(),
+                    (o, n) => l.OnRevealTypeChanged(o, n, isReversible: false)),
+                uiScheduler: uiScheduler.Scheduler);
+
+        if (this is ClosedBezierPath closed)
+        {
+            var childBuilds = closed.ChildBuilds.CreateBinding(entityFactory, uiScheduler);
+            binder
+                .Bind(_ => closed.ChildBuilds.WhenCollectionChangeArgs(),
+                    r => r.ChildBuilds.WhenCollectionChanges,
+                    (_, change, r) => childBuilds.Write(closed.ChildBuilds, change, r.ChildBuilds),
+                    (r, _) => childBuilds.Apply(r.ChildBuilds, closed.ChildBuilds),
+                    null,
+                    uiScheduler.Scheduler)
+                .Bind(_ => closed.WhenPropertyChanges(nameof(ClosedBezierPath.RevealFromIndex)),
+                    r => r.RevealFromIndex.WhenValueChanges,
+                    (_, r) => r.RevealFromIndex.Set((uint)closed.RevealFromIndex),
+                    (r, _) => closed.DeserializeRevealFromIndex(r.RevealFromIndex.Value),
+                    uiScheduler: uiScheduler.Scheduler,
+                    undoable: false)
+                .RegisterChildDisposable(childBuilds);
+        }
+
+        return binder;
+    }
+
+    /// <summary>
+    /// A new build entity filled from <paramref name="build"/> and kept in step with it, or null
+    /// for no build.
+    /// </summary>
+    private static Pro.Entity.ISlide.Types.IElement.Types.IBuild? WriteBuild(Builds.Build? build, SerialDisposable binding,
+        IEntityFactory entityFactory, IUiScheduler uiScheduler)
+    {
+        if (build is null)
+        {
+            binding.Disposable = null;
+            return null;
+        }
+        var entity = entityFactory.Create<Pro.Entity.ISlide.Types.IElement.Types.IBuild>();
+        var buildBinder = Builds.Build.CreateBinder(build, entity, entityFactory, uiScheduler);
+        buildBinder.InitializeRightFromLeft();
+        binding.Disposable = entity.RegisterLinkedDisposable(buildBinder);
+        return entity;
+    }
+
+    /// <summary>
+    /// The build the entity describes: the current one when the ids match, else a new one; null
+    /// for no entity or a transition that can't be resolved.
+    /// </summary>
+    private static Builds.Build? ReadBuild(BezierPath element, Builds.Build? current, Pro.Entity.ISlide.Types.IElement.Types.IBuild? entity,
+        SerialDisposable binding, IEntityFactory entityFactory, IUiScheduler uiScheduler, ITransitionDescriptionCollection transitionDescriptions)
+    {
+        var build = entity is null ? null
+            : current?.ID == entity.Uuid.Value ? current
+            : Builds.Build.FromEntity(element, entity, transitionDescriptions);
+        if (build is null || entity is null)
+        {
+            binding.Disposable = null;
+            return null;
+        }
+        var buildBinder = Builds.Build.CreateBinder(build, entity, entityFactory, uiScheduler);
+        buildBinder.InitializeLeftFromRight();
+        binding.Disposable = entity.RegisterLinkedDisposable(buildBinder);
+        return build;
     }
 
     protected virtual ObjectBinder<BezierPath, IGraphicsElement> CreateGraphicsElementBinder(IUiScheduler uiScheduler, IProPresenterDOFactoryProvider factoryProvider,

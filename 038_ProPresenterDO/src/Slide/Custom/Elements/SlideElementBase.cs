@@ -89,7 +89,22 @@ namespace ProPresenter.DO.Slide.Custom.Elements
                         ObservableHelpers.WhenPropertyChanges(l, nameof(IsAspectRatioLockForced))),
                     r => r.AspectRatioLocked.WhenValueChanges,
                     (l, r) => r.AspectRatioLocked.Set(l.IsAspectRatioLocked || l.IsAspectRatioLockForced),
-                    (r, l) => l.SetValue(nameof(IsAspectRatioLocked), ref l._isAspectRatioLocked, r.AspectRatioLocked.Value));
+                    (r, l) => l.SetValue(nameof(IsAspectRatioLocked), ref l._isAspectRatioLocked, r.AspectRatioLocked.Value))
+                .Bind(l => Observable.Merge(
+                        ObservableHelpers.WhenPropertyChanges(l, nameof(Position)),
+                        ObservableHelpers.WhenPropertyChanges(l, nameof(Size))),
+                    r => r.Bounds.WhenValueChanges,
+                    (l, r) => r.Bounds.Set(Pro.Entity.PointExtensions.ToRect(new Rect<double>(l.Position, l.Size))),
+                    (r, l) =>
+                    {
+                        var bounds = Pro.Entity.PointExtensions.ToRectd(r.Bounds.Value);
+                        l.Position = bounds.Position;
+                        l.Size = bounds.Size;
+                    })
+                .Bind(l => ObservableHelpers.WhenPropertyChanges(l, nameof(Rotation)),
+                    r => r.Rotation.WhenValueChanges,
+                    (l, r) => r.Rotation.Set(l.Rotation.ToCartesianDegrees()),
+                    (r, l) => l.Rotation = r.Rotation.Value.ToCartesianAngle());
             return binder;
         }
 
@@ -129,6 +144,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements
             protected set
             {
                 _additionalInfo = value;
+                OnPropertyChanged(nameof(AdditionalInfo));
                 OnDataModified();
             }
         }
@@ -212,7 +228,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements
             {
                 OnVisualInvalidated();
 
-                UndoStack?.Commit(UndoActionTypes.ElementFlip.ToAction(), this, nameof(FlipMode), o, n);
+                UndoStack?.Commit(UndoActionTypes.ElementFlip.ToAction(), this, nameof(FlipMode), o, n, isStub: true);
             });
         }
         public override int ZOrder
