@@ -91,4 +91,32 @@ public class UndoStackTests
         Assert.Equal(1, result.RefusedSteps);
         Assert.False(stack.CanRedo);
     }
+
+    private enum Selection { Arrangement, Build, Flip }
+
+    [Fact]
+    public void EntriesLeavingTheDocumentUnchangedAreUndoableWithoutTheDoingNotice()
+    {
+        var stack = new UndoStack();
+        var item = new Item { Stack = stack };
+        var noticed = new List<Enum>();
+        Action<Enum> doing = tag => { if (tag is Selection) lock (noticed) noticed.Add(tag); };
+        UndoStack.Doing += doing;
+        try
+        {
+            stack.Commit(Selection.Arrangement.ToAction(isSaveRelevant: false), () => { }, () => { });
+            stack.BeginCommit(Selection.Build);
+            stack.Commit(() => { }, () => { });
+            stack.EndCommit(setUnchanged: true);
+            stack.Commit(Selection.Flip.ToAction(), item, nameof(Item.Name), "a", "b", isStub: true);
+            stack.Commit(Selection.Build.ToAction(), () => { }, () => { });
+        }
+        finally
+        {
+            UndoStack.Doing -= doing;
+        }
+
+        Assert.Equal([Selection.Build], noticed);
+        Assert.Equal(4, stack.Count());
+    }
 }
