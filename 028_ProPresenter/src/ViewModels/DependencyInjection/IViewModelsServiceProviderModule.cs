@@ -173,6 +173,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Transient<IMediaValidator, FillMediaValidator>]
 	[Transient<IExportService, ExportService>]
 	[Transient<IArrangementVM, ArrangementVM>]
+	[Transient<ProPresenter.UI.ViewModels.IPresentationHeaderVM, ProPresenter.ViewModels.PresentationHeaderVM>]
 	[Transient<ITimecodeItemVMFactory, TimecodeItemVMFactory>]
 	[Singleton<ITimecodeVM, TimecodeVM>]
 	[Transient<IHeaderContentContextMenuVM, HeaderContentContextMenuVM>]
