@@ -280,6 +280,15 @@ public abstract class BezierPath : SlideElementBase
                     uiScheduler: uiScheduler.Scheduler,
                     undoable: false)
                 .RegisterChildDisposable(childBuilds);
+
+            if (closed.TextScroller is Scrollers.TextScroller scroller && right.TextScroller.Value is { } scrollerEntity)
+            {
+                var scrollerBinder = Scrollers.TextScroller.CreateBinder(scroller, scrollerEntity);
+                binder
+                    .DoBeforeInitializeLeftFromRight(scrollerBinder.InitializeLeftFromRight)
+                    .DoBeforeInitializeRightFromLeft(scrollerBinder.InitializeRightFromLeft)
+                    .RegisterChildDisposable(scrollerBinder);
+            }
         }
 
         return binder;
