@@ -93,28 +93,31 @@ public class UndoStackTests
         Assert.False(stack.CanRedo);
     }
 
+    private enum Selection { Arrangement, Build, Flip }
+
     [Fact]
-    public void AnEntryClosedWithBlockNoticeIsRecordedWithoutTheDoingNotice()
+    public void EntriesLeavingTheDocumentUnchangedAreUndoableWithoutTheDoingNotice()
     {
         var stack = new UndoStack();
-        var notices = new List<Enum>();
-        Action<Enum> onDoing = tag => { if (tag is Notice) lock (notices) notices.Add(tag); };
-        UndoStack.Doing += onDoing;
+        var item = new Item { Stack = stack };
+        var noticed = new List<Enum>();
+        Action<Enum> doing = tag => { if (tag is Selection) lock (noticed) noticed.Add(tag); };
+        UndoStack.Doing += doing;
         try
         {
-            stack.BeginCommit(Notice.Blocked.ToAction());
+            stack.Commit(Selection.Arrangement.ToAction(isSaveRelevant: false), () => { }, () => { });
+            stack.BeginCommit(Selection.Build);
             stack.Commit(() => { }, () => { });
-            stack.EndCommit(blockNotice: true);
-            stack.BeginCommit(Notice.Told.ToAction());
-            stack.Commit(() => { }, () => { });
-            stack.EndCommit();
+            stack.EndCommit(setUnchanged: true);
+            stack.Commit(Selection.Flip.ToAction(), item, nameof(Item.Name), "a", "b", isStub: true);
+            stack.Commit(Selection.Build.ToAction(), () => { }, () => { });
         }
         finally
         {
-            UndoStack.Doing -= onDoing;
+            UndoStack.Doing -= doing;
         }
 
-        Assert.Equal([Notice.Told], notices);
-        Assert.Equal(2, stack.Count());
+        Assert.Equal([Selection.Build], noticed);
+        Assert.Equal(4, stack.Count());
     }
 }
