@@ -60,6 +60,14 @@ namespace ProPresenterCore.ProCore.Interop
 
         public global::System.IntPtr __Instance { get; protected set; }
 
+        public unsafe global::ProPresenterCore.ProCore.Interop.ProScreenCaptureDiskStatus DiskStatus => ((__Internal*)__Instance)->diskStatus;
+
+        public unsafe int DroppedFrames => ((__Internal*)__Instance)->droppedFrames;
+
+        public unsafe double PercentDroppedFrames => ((__Internal*)__Instance)->percentDroppedFrames;
+
+        public unsafe double BitRate => ((__Internal*)__Instance)->bitRate;
+
         protected bool __ownsNativeInstance;
 
         private bool __fileName_OwnsNativeMemory;

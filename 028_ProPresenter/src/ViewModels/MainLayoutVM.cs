@@ -135,6 +135,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		PCOAttachmentManagerVM = pcoAttachmentManagerVM;
 		PCOLiveVM = pcoLiveVM;
 		APlayServiceImportVM = aPlayServiceImportVM;
+		aPlayServiceImportVM.ServiceImported += libraryVM.AddAPlayPlaylist;
+		aPlayServiceImportVM.ImportedPlaylistChosen += playlist => libraryVM.ActivePlaylist = playlist;
 		CalendarVM = calendarVM;
 		StageVM = stageVM;
 		OutputVM = outputVM;

@@ -12,6 +12,7 @@ public class DestinationFactory : IDestinationFactory
 			DestinationType.Disk => new DiskDestination(),
 			DestinationType.RTMP => new RtmpDestination(),
 			DestinationType.Resi => new ResiDestination(),
+			DestinationType.HLS => new HlsDestination(),
 			_ => throw new NotSupportedException(),
 		};
 
@@ -27,6 +28,7 @@ public class DestinationFactory : IDestinationFactory
 			StreamProto.Types.Destination.DestinationOneofCase.Disk => new DiskDestination(),
 			StreamProto.Types.Destination.DestinationOneofCase.Rtmp => new RtmpDestination(),
 			StreamProto.Types.Destination.DestinationOneofCase.Resi => new ResiDestination(),
+			StreamProto.Types.Destination.DestinationOneofCase.Hls => new HlsDestination(),
 			_ => throw new NotSupportedException(),
 		};
 	}

@@ -1,9 +1,12 @@
 using Pro.Common.Components;
 using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
+using Pro.Common.Utility;
 using Pro.DO.Utility;
 using Pro.Entity;
 using Pro.Entity.Factory;
+using System.Reactive;
+using System.Reactive.Linq;
 using OutputDisplay = Pro.SerializationInterop.RVProtoData.OutputDisplay;
 using ProtoScreen = Pro.SerializationInterop.RVProtoData.Screen;
 
@@ -205,12 +208,65 @@ public class Screen : NotifyPropertyChangedBase
 			.Bind(l => l.WhenPropertyChanges(nameof(Rotation)), r => r.Rotation.WhenValueChanges, (l, r) => r.Rotation.Set(l.Rotation), (r, l) => l.Rotation = r.Rotation.Value)
 			.Bind(l => l.WhenPropertyChanges(nameof(IsAspectRatioLocked)), r => r.AspectRatioLocked.WhenValueChanges, (l, r) => r.AspectRatioLocked.Set(l.IsAspectRatioLocked), (r, l) => l.IsAspectRatioLocked = r.AspectRatioLocked.Value)
 			.Bind(l => l.CornerPinning.WhenPropertyChanges(nameof(CornerPinningOptions.IsEnabled)), r => r.CornerPinningEnabled.WhenValueChanges, (l, r) => r.CornerPinningEnabled.Set(l.CornerPinning.IsEnabled), (r, l) => l.CornerPinning.IsEnabled = r.CornerPinningEnabled.Value)
-			.Bind(l => l.WhenPropertyChanges(nameof(AlphaBlendMode)), r => alphaSettings.Mode.WhenValueChanges, (l, r) => alphaSettings.Mode.Set(l.AlphaBlendMode.ToEntity()), (r, l) => l.AlphaBlendMode = r.ToAlphaBlendMode());
+			.Bind(l => l.WhenPropertyChanges(nameof(AlphaBlendMode)), r => alphaSettings.Mode.WhenValueChanges, (l, r) => alphaSettings.Mode.Set(l.AlphaBlendMode.ToEntity()), (r, l) => l.AlphaBlendMode = r.ToAlphaBlendMode())
+			// The devices and the parts of them the screen shows, the subrects as fractions of the output size.
+			.Bind(l => l.MainOutput.WhenPropertyChanges(nameof(HardwareScreenRectangleOptions.OutputDevice), nameof(HardwareScreenRectangleOptions.Subrect)),
+				r => r.OutputDisplay.WhenValueChanges.Select(_ => Unit.Default).Merge(r.SubscreenUnitRect.WhenValueChanges.Select(_ => Unit.Default)),
+				(l, r) => {
+					r.OutputDisplay.Set(BindDisplay(entityFactory, l.MainOutput.OutputDevice));
+					r.SubscreenUnitRect.Set(ToUnitRect(l.MainOutput).ToRect());
+				},
+				(r, l) => Restore(entityFactory, l.MainOutput, r.OutputDisplay.Value, r.SubscreenUnitRect.Value))
+			.Bind(l => l.AlphaOutput.WhenPropertyChanges(nameof(HardwareScreenRectangleOptions.OutputDevice), nameof(HardwareScreenRectangleOptions.Subrect)),
+				r => alphaSettings.AlphaDevice.WhenValueChanges.Select(_ => Unit.Default),
+				(l, r) => {
+					IScreen.Types.IAlphaSettings.Types.IAlphaDevice? alphaDevice = null;
+					if (l.AlphaOutput.OutputDevice is { } device) {
+						alphaDevice = entityFactory.Create<IScreen.Types.IAlphaSettings.Types.IAlphaDevice>();
+						alphaDevice.Display.Set(BindDisplay(entityFactory, device));
+						alphaDevice.SubscreenUnitRect.Set(ToUnitRect(l.AlphaOutput).ToRect());
+					}
+					alphaSettings.AlphaDevice.Set(alphaDevice!);
+				},
+				(r, l) => Restore(entityFactory, l.AlphaOutput, alphaSettings.AlphaDevice.Value?.Display.Value, alphaSettings.AlphaDevice.Value?.SubscreenUnitRect.Value));
 		// The child options bind to the entity's own child objects, created when missing.
 		WithChild(binder, ColorAdjustment.Bind(entity.ColorAdjustment.Value ?? Set(entity.ColorAdjustment, entityFactory.Create<IScreen.Types.IColorAdjustment>())));
 		WithChild(binder, CornerPinning.Bind(entity.CornerValues.Value ?? Set(entity.CornerValues, entityFactory.Create<ICornerValues>())));
 		WithChild(binder, BlendCompensation.Bind(entity.BlendCompensation.Value ?? Set(entity.BlendCompensation, entityFactory.Create<IScreen.Types.IBlendCompensation>())));
 		return binder;
+	}
+
+	/// <summary>A new stored display bound to the device, or null without a device.</summary>
+	private static IOutputDisplay? BindDisplay(IEntityFactory entityFactory, IDevice? device) {
+		if (device is null)
+			return null;
+		var display = entityFactory.Create<IOutputDisplay>();
+		if (device is PlaceholderDevice)
+			display.Type.Set(IOutputDisplay.Types.Type.Placeholder);
+		var binder = device.Bind(entityFactory, display);
+		binder.InitializeRightFromLeft();
+		display.RegisterLinkedDisposable(binder);
+		return display;
+	}
+
+	/// <summary>The device of a stored display, bound to it: physical and soft devices are shared per render ID.</summary>
+	private static void Restore(IEntityFactory entityFactory, HardwareScreenRectangleOptions output, IOutputDisplay? display, IGraphics.Types.Rect? unitRect) {
+		IDevice? device = display?.Type.Value switch {
+			null => null,
+			IOutputDisplay.Types.Type.Placeholder => new PlaceholderDevice(default),
+			IOutputDisplay.Types.Type.Ndi or IOutputDisplay.Types.Type.Custom or IOutputDisplay.Types.Type.Syphon => SoftDevice.ForRenderId(display.RenderId.Value),
+			_ => PhysicalDevice.FromEntityOutputDisplay(display),
+		};
+		if (device is not null) {
+			var binder = device.Bind(entityFactory, display!);
+			binder.InitializeLeftFromRight();
+			display!.RegisterLinkedDisposable(binder);
+		}
+		output.OutputDevice = device;
+		if (device is not null && unitRect is not null) {
+			Rect<double> unit = unitRect.ToRectd();
+			output.Subrect = new Rect<double>(unit.Position.ComponentwiseProduct(output.OutputSize), unit.Size.ComponentwiseProduct(output.OutputSize));
+		}
 	}
 
 	private static void WithChild(ObjectBinder<Screen, IScreen> binder, IReadOnlyObjectBinder child)

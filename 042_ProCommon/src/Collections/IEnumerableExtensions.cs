@@ -2,9 +2,10 @@ namespace Pro.Common.Collections;
 
 public static class IEnumerableExtensions
 {
+    /// <summary>Runs <paramref name="action"/> on each item of a snapshot, so the action may change the collection.</summary>
     public static void ForEach<T>(this IEnumerable<T> items, Action<T> action)
     {
-        foreach (T item in items)
+        foreach (T item in items.ToList())
             action(item);
     }
 

@@ -123,11 +123,11 @@ public class CaptureController : ICaptureController
 		}
 	}
 
-	// The engine's capture status carries no frame, rate or disk figures this side can read.
-	public int DroppedFrames => 0;
-	public double PercentDroppedFrames => 0;
-	public double BitRate => 0;
-	public DiskStatus DiskStatus => DiskStatus.OK;
+	// The figures of the engine's last capture status.
+	public int DroppedFrames { get; private set; }
+	public double PercentDroppedFrames { get; private set; }
+	public double BitRate { get; private set; }
+	public DiskStatus DiskStatus { get; private set; }
 
 	public RelativePath CaptureFile
 	{
@@ -175,7 +175,7 @@ public class CaptureController : ICaptureController
 
 		CaptureStatus = CaptureStatus.Starting;
 		StreamStatus = Stream.DestinationType == DestinationType.Disk ? StreamStatus.Inactive : StreamStatus.Connecting;
-		var result = _proCore.StartScreenCapture(new RecordRequest(), out int errorCode);
+		var result = _proCore.StartScreenCapture(new RecordRequest { Stream = Stream.Serialize(), EventName = EventName, EventDescription = SocialDescription }, out int errorCode);
 		if (result != ProResult.Success)
 		{
 			StreamStatus = Stream.DestinationType == DestinationType.Disk ? StreamStatus.Inactive : StreamStatus.ConnectionFailed;
@@ -272,7 +272,11 @@ public class CaptureController : ICaptureController
 
 	private void OnScreenCaptureStatusChanged(object? sender, ScreenCaptureStatusEventArgs e)
 	{
-		RaisePropertyChanged(nameof(CaptureTimeLapse));
+		DroppedFrames = e.ScreenCaptureStatus.DroppedFrames;
+		PercentDroppedFrames = e.ScreenCaptureStatus.PercentDroppedFrames;
+		BitRate = e.ScreenCaptureStatus.BitRate;
+		DiskStatus = (DiskStatus)e.ScreenCaptureStatus.DiskStatus;
+		RaisePropertyChanged(nameof(CaptureTimeLapse), nameof(DroppedFrames), nameof(PercentDroppedFrames), nameof(BitRate), nameof(DiskStatus));
 		ScreenCaptureStatusChanged?.Invoke(this, e);
 	}
 

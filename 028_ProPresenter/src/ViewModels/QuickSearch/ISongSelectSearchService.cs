@@ -20,5 +20,6 @@ namespace ProPresenter.ViewModels.QuickSearch
 		void Search(string searchText, Action completedCallback);
 		void Import(ISongSelectSearchResult selectedItem);
 		void ImportAndLinkToItem(ProPresenterCue target, ISongSelectSearchResult selectedItem);
+		void ToggleAuthorization();
 	}
 }

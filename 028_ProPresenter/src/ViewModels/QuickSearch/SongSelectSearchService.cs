@@ -132,7 +132,7 @@ public partial class SongSelectSearchService : LinkedNotifyPropertyChangedBase, 
     /// <summary>
     /// Toggles authorization between the SongSelect service
     /// </summary>
-    internal void ToggleAuthorization()
+    public void ToggleAuthorization()
     {
         if (_consumer.IsAuthorized)
         {

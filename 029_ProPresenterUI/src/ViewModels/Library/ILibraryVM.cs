@@ -272,6 +272,8 @@ public interface ILibraryVM : ISizeableTarget, INotifyPropertyChanged
 	/*                  Methods                */
 	/*******************************************/
 	public void AddToActivePlaylist(IEnumerable<ProPresenterCue> cues);
+	/// <summary>Creates a playlist of the cues of an imported A-Play service and makes it the active one.</summary>
+	GeneralPlaylist AddAPlayPlaylist(string name, IReadOnlyList<ProPresenterCue> cues);
 	/// <summary>
 	/// Stores the cue under the context menu so menu commands act on it rather than on the
 	/// selection.

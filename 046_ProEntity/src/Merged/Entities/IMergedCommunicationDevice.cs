@@ -6,7 +6,8 @@ namespace Pro.Entity.Merged.Entities;
 /// Merges a shared communication device (name, type, behaviour) and its device-local half
 /// (hardware, connection). Id is restated because both bases declare it.
 /// </summary>
-public interface IMergedCommunicationDevice : ICommunicationDeviceCloud, ICommunicationDeviceLocal
+public interface IMergedCommunicationDevice : ICommunicationDeviceCloud, ICommunicationDeviceLocal,
+    IMergedEntity<ICommunicationDeviceLocal, ICommunicationDeviceCloud>, IRebindableMergedEntity<ICommunicationDeviceCloud, ICommunicationDeviceLocal>
 {
     new IObservableProperty<Guid> Id { get; }
 }

@@ -16,11 +16,15 @@ public interface IMergedProPresenterWorkspace : IDisposable
     
     // =========== Audio ==================
 
+#if LEGACY_ENTITY_GENERATION // read through to the workspace, whose built class has no AudioSettings
     IComplexObservableProperty<IAudio.Types.ISettingsDocument> AudioSettings { get; }
+#endif
     
     // =========== Library ==================
     
+#if LEGACY_ENTITY_GENERATION // read through to the workspace, whose built class has no SelectedLibraryName
     IObservableProperty<string> SelectedLibraryName { get; }
+#endif
     
     // =========== Record Settings ==================
 

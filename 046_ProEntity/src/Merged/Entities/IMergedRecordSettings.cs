@@ -12,13 +12,14 @@ public interface IMergedRecordSettings : IEntity
 }
 
 /// <summary>A capture preset merged from its shared and its device-local record.</summary>
-public interface IMergedCapturePreset : IEntity
+public interface IMergedCapturePreset : IEntity, IRecording.Types.IPreset, IRecording.Types.ILocalPreset,
+    IMergedEntity<IRecording.Types.ILocalPreset, IRecording.Types.IPreset>, IRebindableMergedEntity<IRecording.Types.IPreset, IRecording.Types.ILocalPreset>
 {
-    IObservableProperty<Guid> Id { get; }
+    new IObservableProperty<Guid> Id { get; }
 
-    IObservableProperty<string> Name { get; }
+    new IObservableProperty<string> Name { get; }
 
-    IMergedCollection<IMergedCaptureStream> Streams { get; }
+    new IMergedCollection<IMergedCaptureStream> Streams { get; }
 }
 
 /// <summary>A disk destination of a capture preset, merged from its shared and device-local parts.</summary>

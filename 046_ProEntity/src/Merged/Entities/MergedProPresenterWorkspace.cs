@@ -10,7 +10,7 @@ namespace Pro.Entity.Merged.Entities;
 /// local workspace's own properties, plus the merged screens, inputs and
 /// record settings.
 /// </summary>
-internal sealed partial class MergedProPresenterWorkspace : System.IDisposable
+internal sealed partial class MergedProPresenterWorkspace : System.IDisposable, IMergedProPresenterWorkspace
 {
 	/// <summary>
 	/// Holds the merged parts as given. Dispose releases only what was registered through
@@ -34,7 +34,7 @@ internal sealed partial class MergedProPresenterWorkspace : System.IDisposable
 	}
 
 	/// <summary>
-	/// These four read through to the shared remote workspace.
+	/// These read through to the shared remote workspace.
 	/// </summary>
 	public IComplexCollection<IProAudienceLook> AudienceLooks => Remote.AudienceLooks;
 	public IComplexCollection<IProMask> Masks => Remote.Masks;
@@ -52,6 +52,8 @@ internal sealed partial class MergedProPresenterWorkspace : System.IDisposable
 
 	public IDisposable RegisterLinkedDisposable(IDisposable disposable)
 		=> LinkedDisposableEntry.Register(_disposables, disposable);
+
+	void IMergedProPresenterWorkspace.RegisterLinkedDisposable(IDisposable disposable) => RegisterLinkedDisposable(disposable);
 
 	private readonly ReverseCompositeDisposable _disposables = new();
 }

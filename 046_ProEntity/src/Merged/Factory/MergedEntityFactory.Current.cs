@@ -3,6 +3,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Entity.Collections;
 using Pro.Entity.Merged.Collections;
 using Pro.Entity.Merged.Entities;
+using Pro.Entity.Merged.Properties;
 using Pro.Loro;
 
 namespace Pro.Entity.Merged.Factory;
@@ -83,7 +84,31 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
             _scheduler);
 
     public IMergedCollection<IMergedCommunicationDevice> CreateCollection(IComplexCollection<ICommunicationDeviceCloud> remoteDevices, IComplexCollection<ICommunicationDeviceLocal> localDevices) =>
-        throw new NotSupportedException("No merged communication device is built.");
+        new MergedCollection<ICommunicationDeviceCloud, ICommunicationDeviceLocal, IMergedCommunicationDevice>(
+            remoteDevices, localDevices, SyncDirection.RemoteToLocal,
+            (remote, local, _) => new MergedCommunicationDevice(remote, local),
+            (remote, local) => remote.Id.Value == local.Id.Value,
+            remote => WithUuid<ICommunicationDeviceLocal>(remote.Id.Value, e => e.Id),
+            local => WithUuid<ICommunicationDeviceCloud>(local.Id.Value, e => e.Id),
+            _scheduler);
+
+    private IMergedCollection<IMergedCapturePreset> CreatePresetCollection(IComplexCollection<IRecording.Types.IPreset> remotePresets, IComplexCollection<IRecording.Types.ILocalPreset> localPresets) =>
+        new MergedCollection<IRecording.Types.IPreset, IRecording.Types.ILocalPreset, IMergedCapturePreset>(
+            remotePresets, localPresets, SyncDirection.RemoteToLocal,
+            (remote, local, _) => MergePreset(remote, local),
+            (remote, local) => remote.Id.Value == local.Id.Value,
+            remote => WithUuid<IRecording.Types.ILocalPreset>(remote.Id.Value, e => e.Id),
+            local => WithUuid<IRecording.Types.IPreset>(local.Id.Value, e => e.Id),
+            _scheduler);
+
+    private MergedCollection<IRecording.Types.IStream, IRecording.Types.ILocalStream, IMergedCaptureStream> CreateStreamCollection(IComplexCollection<IRecording.Types.IStream> remoteStreams, IComplexCollection<IRecording.Types.ILocalStream> localStreams) =>
+        new MergedCollection<IRecording.Types.IStream, IRecording.Types.ILocalStream, IMergedCaptureStream>(
+            remoteStreams, localStreams, SyncDirection.RemoteToLocal,
+            (remote, local, _) => new MergedCaptureStream(remote, local),
+            (remote, local) => remote.Id.Value == local.Id.Value,
+            remote => WithUuid<IRecording.Types.ILocalStream>(remote.Id.Value, e => e.Id),
+            local => WithUuid<IRecording.Types.IStream>(local.Id.Value, e => e.Id),
+            _scheduler);
 
     #endregion
 
@@ -103,18 +128,55 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
     public IMergedMessage CreateMergedMessage(Guid id) =>
         new MergedMessage(WithUuid<IMessage>(id, e => e.Uuid), WithUuid<ILocalMessage>(id, e => e.Uuid));
 
-    /// <summary>No merged workspace is built: the workspace's record settings have no merged presets.</summary>
-    public IMergedProPresenterWorkspace CreateMergedProPresenterWorkspace(IProPresenterWorkspace remote, IProPresenterLocalWorkspace local) =>
-        throw new NotSupportedException("No merged workspace is built.");
+    /// <summary>
+    /// The workspace's screens and inputs are merged collections, its record settings a merged
+    /// property of both record settings documents; all of them are disposed with the workspace.
+    /// A shared record settings document without its local half gets a new local one.
+    /// </summary>
+    public IMergedProPresenterWorkspace CreateMergedProPresenterWorkspace(IProPresenterWorkspace remote, IProPresenterLocalWorkspace local)
+    {
+        var recordSettings = new MergedObservableProperty<IRecording.Types.ISettingsLocalDocument, IRecording.Types.ISettingsDocument, IMergedRecordSettings>(
+            remote.RecordSettings, local.RecordSettings, SyncDirection.RemoteToLocal,
+            (remoteSettings, localSettings, _) => remoteSettings is null ? null! : CreateInstance(remoteSettings, localSettings ?? SetNew(local.RecordSettings)),
+            merged => ((MergedRecordSettings)merged).Local,
+            merged => ((MergedRecordSettings)merged).Remote,
+            _scheduler);
+        var workspace = new MergedProPresenterWorkspace(remote, local,
+            CreateScreenCollection(remote.CloudOutputScreens, local.ProScreens),
+            CreateVideoInputCollection(remote.CloudVideoInputs, local.VideoInputs),
+            CreateAudioInputCollection(remote.CloudAudioInputs, local.AudioInputs),
+            recordSettings);
+        workspace.RegisterLinkedDisposable(workspace.Screens);
+        workspace.RegisterLinkedDisposable(workspace.VideoInputs);
+        workspace.RegisterLinkedDisposable(workspace.AudioInputs);
+        workspace.RegisterLinkedDisposable(recordSettings);
+        return workspace;
+    }
 
     public IMergedProPresenterWorkspace CreateInstance(IProPresenterWorkspace remote, IProPresenterLocalWorkspace local) =>
         CreateMergedProPresenterWorkspace(remote, local);
 
-    public IMergedRecordSettings CreateInstance(IRecording.Types.ISettingsDocument remote, IRecording.Types.ISettingsLocalDocument local) =>
-        throw new NotSupportedException("No merged capture preset is built.");
+    /// <summary>
+    /// The presets are merged by id; the active preset is kept in the local document, both its
+    /// shared and its local half.
+    /// </summary>
+    public IMergedRecordSettings CreateInstance(IRecording.Types.ISettingsDocument remote, IRecording.Types.ISettingsLocalDocument local)
+    {
+        var presets = CreatePresetCollection(remote.Presets, local.Presets);
+        var activePreset = new ComplexMergedObservableProperty<IRecording.Types.ILocalPreset, IRecording.Types.IPreset, IMergedCapturePreset>(
+            local.ActivePreset, local.ActiveLocalPreset, SyncDirection.RemoteToLocal,
+            (remotePreset, localPreset, _) => remotePreset is null ? null! : MergePreset(remotePreset, localPreset ?? WithUuid<IRecording.Types.ILocalPreset>(remotePreset.Id.Value, e => e.Id)),
+            merged => merged?.Local!,
+            merged => merged?.Remote!,
+            _scheduler);
+        var settings = new MergedRecordSettings(remote, local, presets, activePreset);
+        settings.RegisterLinkedDisposable(presets);
+        settings.RegisterLinkedDisposable(activePreset);
+        return settings;
+    }
 
     public IMergedCapturePreset CreateActivePreset(Guid id) =>
-        throw new NotSupportedException("No merged capture preset is built.");
+        MergePreset(WithUuid<IRecording.Types.IPreset>(id, e => e.Id), WithUuid<IRecording.Types.ILocalPreset>(id, e => e.Id));
 
     /// <summary>
     /// The playlist and live video trees are merged with the local node states of the same
@@ -147,6 +209,9 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
         var t when t == typeof(IMergedVideoInput) => (T)(object)CreateMergedVideoInput(id),
         var t when t == typeof(IMergedMessage) => (T)(object)CreateMergedMessage(id),
         var t when t == typeof(IMergedMessageToken) => (T)(object)MergeToken(id),
+        var t when t == typeof(IMergedCapturePreset) => (T)(object)CreateActivePreset(id),
+        var t when t == typeof(IMergedCaptureStream) => (T)(object)new MergedCaptureStream(WithUuid<IRecording.Types.IStream>(id, e => e.Id), WithUuid<IRecording.Types.ILocalStream>(id, e => e.Id)),
+        var t when t == typeof(IMergedCommunicationDevice) => (T)(object)new MergedCommunicationDevice(WithUuid<ICommunicationDeviceCloud>(id, e => e.Id), WithUuid<ICommunicationDeviceLocal>(id, e => e.Id)),
         _ => throw new NotSupportedException($"No merged {typeof(T).Name} is built."),
     };
 
@@ -162,6 +227,16 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
         return new MergedTimer(remote, new LazyLocalEntry<ILocalTimer>(id,
             () => WithUuid<ILocalTimer>(id, e => e.Uuid),
             local => local.Configuration.WhenAnyValueChanges.Select(_ => System.Reactive.Unit.Default)));
+    }
+
+    private IMergedCapturePreset MergePreset(IRecording.Types.IPreset remote, IRecording.Types.ILocalPreset local) =>
+        new MergedCapturePreset(remote, local, CreateStreamCollection(remote.Streams, local.Streams));
+
+    private T SetNew<T>(Pro.Entity.Properties.IComplexObservableProperty<T> property) where T : class
+    {
+        var entity = _entityFactory.Create<T>();
+        property.Set(entity);
+        return entity;
     }
 
     private IMergedMessageToken MergeToken(Guid id)

@@ -5,7 +5,7 @@ using Pro.Entity.Merged.Entities;
 
 namespace Pro.Entity.Merged.Properties;
 
-public sealed class ComplexMergedObservableProperty<TLocal, TRemote, TMerged> : MergedObservableProperty<TLocal, TRemote, TMerged, ICorrectableObservableProperty<TLocal>, ICorrectableObservableProperty<TRemote>>
+public sealed class ComplexMergedObservableProperty<TLocal, TRemote, TMerged> : MergedObservableProperty<TLocal, TRemote, TMerged, ICorrectableObservableProperty<TLocal>, ICorrectableObservableProperty<TRemote>>, ICorrectableObservableProperty<TMerged>
 {
     public ComplexMergedObservableProperty(
         ICorrectableObservableProperty<TRemote> remote,

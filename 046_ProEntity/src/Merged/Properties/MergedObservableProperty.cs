@@ -24,7 +24,7 @@ public sealed class MergedObservableProperty<TLocal, TRemote, TMerged> : MergedO
 }
 
 [Disposable(nameof(_subscriptions), nameof(_mergedValueSubject))]
-public partial class MergedObservableProperty<TLocal, TRemote, TMerged, TLocalProperty, TRemoteProperty> where TLocalProperty : IObservableProperty<TLocal> where TRemoteProperty : IObservableProperty<TRemote>
+public partial class MergedObservableProperty<TLocal, TRemote, TMerged, TLocalProperty, TRemoteProperty> : IObservableProperty<TMerged> where TLocalProperty : IObservableProperty<TLocal> where TRemoteProperty : IObservableProperty<TRemote>
 {
     private protected readonly Func<TMerged, TLocal> _getLocal;
     private protected readonly Func<TMerged, TRemote> _getRemote;

@@ -55,7 +55,10 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
             ILocalization localization,
             ISettingsSearchFactory settingsSearchFactory,
             IGeneral general,
-            IFlagService flagService)
+            IFlagService flagService,
+            ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService songSelectSearchService,
+            ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService multiTracksSearchService,
+            ProPresenter.UI.ViewModels.IPCOLiveVM pcoLiveVM)
         {
             // The ID is new for each instance, so it is not stable across runs.
             ID = Guid.NewGuid();
@@ -76,6 +79,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
             SongSelect.SetParent(this);
             Resi.SetParent(this);
             APlay.SetParent(this);
+
+            // Each page's sign-in/out button runs its service's sign-in.
+            SongSelect.ToggleAuthorization += songSelectSearchService.ToggleAuthorization;
+            MultiTracks.ToggleAuthorization += multiTracksSearchService.ToggleAuthorization;
+            VelreRel.ToggleAuthorization += pcoLiveVM.ToggleAuthorization;
 
             // Keeps ShowHoW in step with the general settings.
             LinkProperties(nameof(_general.ShowHoW), nameof(ShowHoW));

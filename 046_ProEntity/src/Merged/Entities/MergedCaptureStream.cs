@@ -1,0 +1,46 @@
+using Pro.Common.Components;
+using Pro.Entity.Collections;
+using Pro.Entity.Properties;
+
+namespace Pro.Entity.Merged.Entities;
+
+/// <summary>
+/// A capture stream of the shared record settings and its device-local half: the id, encoder,
+/// destinations and source come from the shared stream, the local destinations and the audio map
+/// from the local one.
+/// </summary>
+public sealed class MergedCaptureStream : IMergedCaptureStream
+{
+	public MergedCaptureStream(IRecording.Types.IStream remote, IRecording.Types.ILocalStream local)
+	{
+		Remote = remote;
+		Local = local;
+	}
+
+	public IRecording.Types.IStream Remote { get; private set; }
+
+	public IRecording.Types.ILocalStream Local { get; private set; }
+
+	/// <summary>Points the stream at another pair; every member reads through to the current pair.</summary>
+	public void Rebind(IRecording.Types.IStream remote, IRecording.Types.ILocalStream local)
+	{
+		Remote = remote;
+		Local = local;
+	}
+
+	public IObservableProperty<Guid> Id => Remote.Id;
+	public IComplexObservableProperty<IRecording.Types.IStream.Types.IEncoder> Encoder => Remote.Encoder;
+	public IComplexObservableProperty<IRecording.Types.IStream.Types.ISource> Source => Remote.Source;
+	public IComplexCollection<IDigitalAudio.Types.IDevice.Types.IMap> AudioMap => Local.AudioMap;
+	public IObservableProperty<bool> IsAudioCustomMapped => Local.IsAudioCustomMapped;
+
+	IComplexCollection<IRecording.Types.IStream.Types.IDestination> IRecording.Types.IStream.Destinations => Remote.Destinations;
+	IComplexCollection<IRecording.Types.ILocalStream.Types.ILocalDestination> IRecording.Types.ILocalStream.Destinations => Local.Destinations;
+
+	public void Dispose() => _disposables.Dispose();
+
+	public IDisposable RegisterLinkedDisposable(IDisposable disposable)
+		=> LinkedDisposableEntry.Register(_disposables, disposable);
+
+	private readonly ReverseCompositeDisposable _disposables = new();
+}
