@@ -213,20 +213,18 @@ public class Screen : NotifyPropertyChangedBase
 			.Bind(l => l.MainOutput.WhenPropertyChanges(nameof(HardwareScreenRectangleOptions.OutputDevice), nameof(HardwareScreenRectangleOptions.Subrect)),
 				r => r.OutputDisplay.WhenValueChanges.Select(_ => Unit.Default).Merge(r.SubscreenUnitRect.WhenValueChanges.Select(_ => Unit.Default)),
 				(l, r) => {
-					r.OutputDisplay.Set(BindDisplay(entityFactory, l.MainOutput.OutputDevice));
+					BindDisplay(entityFactory, l.MainOutput.OutputDevice, r.OutputDisplay);
 					r.SubscreenUnitRect.Set(ToUnitRect(l.MainOutput).ToRect());
 				},
 				(r, l) => Restore(entityFactory, l.MainOutput, r.OutputDisplay.Value, r.SubscreenUnitRect.Value))
 			.Bind(l => l.AlphaOutput.WhenPropertyChanges(nameof(HardwareScreenRectangleOptions.OutputDevice), nameof(HardwareScreenRectangleOptions.Subrect)),
 				r => alphaSettings.AlphaDevice.WhenValueChanges.Select(_ => Unit.Default),
 				(l, r) => {
-					IScreen.Types.IAlphaSettings.Types.IAlphaDevice? alphaDevice = null;
-					if (l.AlphaOutput.OutputDevice is { } device) {
-						alphaDevice = entityFactory.Create<IScreen.Types.IAlphaSettings.Types.IAlphaDevice>();
-						alphaDevice.Display.Set(BindDisplay(entityFactory, device));
+					alphaSettings.AlphaDevice.Set(l.AlphaOutput.OutputDevice is null ? null! : entityFactory.Create<IScreen.Types.IAlphaSettings.Types.IAlphaDevice>());
+					if (alphaSettings.AlphaDevice.Value is { } alphaDevice) {
+						BindDisplay(entityFactory, l.AlphaOutput.OutputDevice, alphaDevice.Display);
 						alphaDevice.SubscreenUnitRect.Set(ToUnitRect(l.AlphaOutput).ToRect());
 					}
-					alphaSettings.AlphaDevice.Set(alphaDevice!);
 				},
 				(r, l) => Restore(entityFactory, l.AlphaOutput, alphaSettings.AlphaDevice.Value?.Display.Value, alphaSettings.AlphaDevice.Value?.SubscreenUnitRect.Value));
 		// The child options bind to the entity's own child objects, created when missing.
@@ -236,17 +234,19 @@ public class Screen : NotifyPropertyChangedBase
 		return binder;
 	}
 
-	/// <summary>A new stored display bound to the device, or null without a device.</summary>
-	private static IOutputDisplay? BindDisplay(IEntityFactory entityFactory, IDevice? device) {
+	/// <summary>
+	/// Stores a new display for the device (none without a device) and binds the device to it.
+	/// </summary>
+	private static void BindDisplay(IEntityFactory entityFactory, IDevice? device, Pro.Entity.Properties.IComplexObservableProperty<IOutputDisplay> stored) {
+		stored.Set(device is null ? null! : entityFactory.Create<IOutputDisplay>());
 		if (device is null)
-			return null;
-		var display = entityFactory.Create<IOutputDisplay>();
+			return;
+		var display = stored.Value;
 		if (device is PlaceholderDevice)
 			display.Type.Set(IOutputDisplay.Types.Type.Placeholder);
 		var binder = device.Bind(entityFactory, display);
 		binder.InitializeRightFromLeft();
 		display.RegisterLinkedDisposable(binder);
-		return display;
 	}
 
 	/// <summary>The device of a stored display, bound to it: physical and soft devices are shared per render ID.</summary>

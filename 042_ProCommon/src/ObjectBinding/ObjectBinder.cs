@@ -147,11 +147,18 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
         _children.Clear();
     }
 
+    /// <summary>
+    /// A value the observable replays while it is subscribed to is its current value, not a
+    /// change: it is left to the Initialize methods.
+    /// </summary>
     private void Subscribe<T>(IObservable<T> changes, Action<T> onNext, IScheduler scheduler, bool fromLeft)
     {
+        bool subscribing = true;
+        changes = changes.Where(_ => !subscribing);
         if (scheduler is not null)
         {
             _subscriptions.Add(changes.ObserveOn(scheduler).Subscribe(onNext));
+            subscribing = false;
             return;
         }
         _subscriptions.Add(changes.Subscribe(value =>
@@ -162,6 +169,7 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
             else
                 late.Schedule(() => onNext(value));
         }));
+        subscribing = false;
     }
 
     /// <summary>

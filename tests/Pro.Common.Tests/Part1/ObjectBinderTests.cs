@@ -29,6 +29,9 @@ public class ObjectBinderTests
                 (l, r) => { writesToEntity++; r.Name.OnNext(l.Name); },
                 (r, l) => l.Name = r.Name.Value);
 
+        // Binding reads nothing: the stored value comes over when the model is initialized from it.
+        Assert.Null(model.Name);
+        binder.InitializeLeftFromRight();
         Assert.Equal("stored", model.Name);
         writesToEntity = 0;
 
