@@ -37,6 +37,16 @@ public unsafe class EngineInteropTests
     }
 
     [Fact]
+    public void Capture_figures_are_read_from_the_engines_capture_status_record()
+    {
+        var record = new ProScreenCaptureStatus.__Internal { diskStatus = ProScreenCaptureDiskStatus.Low, droppedFrames = 12, percentDroppedFrames = 0.5, bitRate = 6000 };
+
+        using var status = ProScreenCaptureStatus.__CreateInstance(record);
+
+        Assert.Equal((ProScreenCaptureDiskStatus.Low, 12, 0.5, 6000.0), (status.DiskStatus, status.DroppedFrames, status.PercentDroppedFrames, status.BitRate));
+    }
+
+    [Fact]
     public void Next_cue_request_without_a_cue_is_answered_not_found()
     {
         ProResult? answer = null;
