@@ -6,7 +6,6 @@ namespace Pro.Common.Tests.Part1;
 public class UndoStackTests
 {
     private enum Edit { Rename, Move }
-    private enum Notice { Blocked, Told }
 
     private sealed class Item : NotifyPropertyChangedBase
     {
