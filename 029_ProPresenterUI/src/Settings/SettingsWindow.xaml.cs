@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows;
 using Pro.UI.Controls.Windowing;
+using ProPresenter.Controller;
 using ProPresenter.UI.ViewModels.Navigation;
 using ProPresenter.UI.ViewModels.Settings;
 
@@ -30,6 +31,21 @@ public partial class SettingsWindow : ChromedWindow
     public SettingsWindow()
     {
         this.InitializeComponent();
+        // The render view is made and destroyed by the view model's preview commands.
+        this.Resources[PreviewRenderTarget] = new global::ProPresenter.UI.PreviewRenderTarget(
+            CreatePreviewRenderView,
+            _ => (this.DataContext as ISettingsVM)?.UnloadPreviewCommand.Execute(null));
+    }
+
+    /// <summary>
+    /// Returns the handle of the input preview's render view made in the given host window, or
+    /// zero when no view model made one.
+    /// </summary>
+    private nint CreatePreviewRenderView(nint hostHandle)
+    {
+        var parameters = new CreateRenderViewParameters(RenderViewType.InputPreferenceTab, hostHandle);
+        (this.DataContext as ISettingsVM)?.LoadPreviewCommand.Execute(parameters);
+        return parameters.RenderViewHandle;
     }
 
     /// <summary>

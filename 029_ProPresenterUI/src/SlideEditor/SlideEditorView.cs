@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Controls;
+using Pro.UI.Utility;
+using ProPresenter.UI.ViewModels.Editor;
 
 namespace ProPresenter.UI.SlideEditor;
 
@@ -10,6 +12,16 @@ namespace ProPresenter.UI.SlideEditor;
 public class SlideEditorView : UserControl
 {
 	public event Action? Close;
+
+	public SlideEditorView()
+	{
+		// The menus find the editor as the command target of its view model's type.
+		DataContextChanged += (_, e) =>
+		{
+			if (e.NewValue is ISlideEditorVM vm)
+				CommandTargets.SetRegister(this, vm.CommandTargetType);
+		};
+	}
 
 	/// <summary>
 	/// Leaves the editor: tells the host to show its previous view again.

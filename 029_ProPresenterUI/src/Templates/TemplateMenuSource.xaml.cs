@@ -7,9 +7,9 @@ using System.Windows.Input;
 using Pro.Common;
 using Pro.Common.Collections;
 using Pro.Common.FeatureFlag;
-using ServiceManager = Pro.Common.ServiceManager;
 using Pro.UI;
 using Pro.UI.Components;
+using Pro.UI.DependencyInjection;
 
 using ProPresenter.DO;
 using ProPresenter.DO.Themes;
@@ -135,9 +135,9 @@ namespace ProPresenter.UI.Templates
     {
       InitializeComponent();
 
-      _resourceService = ServiceManager.DependencyManager.GetInstance<IProPresenterResourceService>();
+      _resourceService = UIServiceProvider.GetOptionalService<IProPresenterResourceService>();
 
-      IFlagService flagService = ServiceManager.DependencyManager.GetInstance<IFlagService>();
+      IFlagService flagService = UIServiceProvider.GetOptionalService<IFlagService>();
       // Without a flag service, the tree is built only when a resource service exists. With one,
       // it is built only while the View flag is not set. If neither holds, Source stays null and
       // the menu never updates.

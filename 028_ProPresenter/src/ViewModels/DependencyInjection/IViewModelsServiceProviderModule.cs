@@ -196,6 +196,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<IStartupWorkspaceActivator, StartupWorkspaceActivator>]
 	[Singleton<IBundledThemeInstaller, BundledThemeInstaller>]
 	[Singleton<IWorkspacesVM, WorkspacesVM>]
+	[Singleton<ProPresenter.UI.ViewModels.MediaOnDemand.IMediaBehaviorMock, ProPresenter.UI.ViewModels.MediaOnDemand.MediaBehaviorMock>]
 	[Singleton<IWorkspaceCollectionVM, WorkspaceCollectionVM>]
 	[Transient<IWorkspaceDeletedPrompt, WorkspaceDeletedPrompt>]
 	[Transient<IWorkspaceForcedLocalPrompt, WorkspaceForcedLocalPrompt>]

@@ -172,6 +172,15 @@ namespace ProPresenter.ViewModels.Editor
 
             switch (CommandTargetType)
             {
+                case CommandTargetType.SlideEditor:
+                    TextInspectorVM.CommandTargetType = CommandTargetType.SlideTextInspector;
+                    break;
+                case CommandTargetType.MaskEditor:
+                    TextInspectorVM.CommandTargetType = CommandTargetType.MaskTextInspector;
+                    break;
+                case CommandTargetType.PropEditor:
+                    TextInspectorVM.CommandTargetType = CommandTargetType.PropTextInspector;
+                    break;
                 case CommandTargetType.TemplateEditor:
                     TextInspectorVM.CommandTargetType = CommandTargetType.TemplateTextInspector;
                     break;

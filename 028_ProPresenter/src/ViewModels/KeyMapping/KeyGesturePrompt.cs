@@ -16,6 +16,9 @@ namespace ProPresenter.ViewModels.KeyMapping
 
 		public void ShowGestureIsReservedForAlternate(string name, string alternate)
 		{
+			MessageDialogService.ShowSimpleContent(string.Empty,
+				LocalizedStrings.Get("KEYMAPPING_PREFERENCES_VALIDATION_MODIFIER_RESERVED_message", name),
+				true);
 		}
 		public bool ShowResetAllConfirmation()
 		{

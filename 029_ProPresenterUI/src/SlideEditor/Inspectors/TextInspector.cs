@@ -1,6 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pro.Text;
+using Pro.UI.Utility;
+using ProPresenter.UI.ViewModels.Editor;
 
 namespace ProPresenter.UI.SlideEditor.Inspectors;
 
@@ -17,6 +19,16 @@ public class TextInspector : UserControl
 	public static readonly DependencyProperty ParagraphAlignmentProperty = DependencyProperty.Register(nameof(ParagraphAlignment), typeof(ParagraphAlignment), typeof(TextInspector));
 
 	public static readonly DependencyProperty DocumentAlignmentProperty = DependencyProperty.Register(nameof(DocumentAlignment), typeof(DocumentAlignment), typeof(TextInspector));
+
+	public TextInspector()
+	{
+		// The menus find the inspector as the text command target of its view model's type.
+		DataContextChanged += (_, e) =>
+		{
+			if (e.NewValue is ITextInspectorVM vm)
+				CommandTargets.SetRegister(this, vm.CommandTargetType);
+		};
+	}
 
 	public bool LigaturesEnabled
 	{
