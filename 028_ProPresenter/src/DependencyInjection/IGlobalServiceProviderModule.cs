@@ -217,6 +217,8 @@ namespace ProPresenter.DependencyInjection
     [Singleton(typeof(global::Pro.Web.Services.IApiService), typeof(global::Pro.Web.Services.ApiService))]
     [Singleton(typeof(global::Pro.Web.Cookies.ICookieManagerService), typeof(global::Pro.Web.Cookies.CookieManagerService))]
     [Singleton(typeof(global::ProPresenter.Rendering.ISlidePreviewService), typeof(global::ProPresenter.Rendering.SlidePreviewService))]
+    [Singleton(typeof(global::ProPresenter.Rendering.Web.IWebFillRenderer), typeof(global::ProPresenter.Rendering.Web.WebFillRenderer))]
+    [Singleton(typeof(global::ProPresenter.Rendering.Web.IPCOLiveRenderer), typeof(global::ProPresenter.Rendering.Web.PCOLiveRenderer))]
     [Singleton(typeof(global::Pro.DO.Utility.ITextDocumentFactory), typeof(global::Pro.DO.Utility.TextDocumentFactory))]
     [Singleton(typeof(global::Pro.Common.Time.ICurrentTimeOffset), typeof(global::Pro.Common.Time.CurrentTimeOffset))]
     [Singleton(typeof(global::Pro.Common.Utility.IImageLoader), typeof(global::Pro.Common.Utility.ImageLoader))]

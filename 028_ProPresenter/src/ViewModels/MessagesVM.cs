@@ -42,8 +42,6 @@ public class MessagesVM : LinkedNotifyPropertyChangedBase, IMessagesVM
     private bool _isEditing;
     private bool _renameNextItem;
     private string _addTokenText = string.Empty;
-    private MessageClearType _clearType = MessageClearType.Manual;
-    private TimeSlice _clearTime = TimeSlice.Zero;
 
     public event Action<UndoStack>? StackChanged;
 
@@ -77,12 +75,12 @@ public class MessagesVM : LinkedNotifyPropertyChangedBase, IMessagesVM
         ResetCommand = new RelayCommand<TimerData>(t => TriggerTimer(t, TimerActionType.Reset), t => t != null);
         SelectTemplateCommand = new RelayCommand<TemplateSlide>(OnSelectTemplate, t => t != null && SelectedMessage != null);
         ClearAllMessagesCommand = new RelayCommand(() => _manager.ClearMessages(TriggerSource.Application));
-        SetMessageClearTypeCommand = new RelayCommand<MessageClearType>(type => _clearType = type);
+        SetMessageClearTypeCommand = new RelayCommand<MessageClearType>(type => SelectedMessage.ClearType = type, _ => SelectedMessage != null);
         SetMessageClearTimeCommand = new RelayCommand<TimeSlice>(time =>
         {
-            _clearTime = time;
-            _clearType = _clearTime == TimeSlice.Zero ? MessageClearType.Manual : MessageClearType.AfterTime;
-        });
+            SelectedMessage.TimeToRemove = time;
+            SelectedMessage.ClearType = time == TimeSlice.Zero ? MessageClearType.Manual : MessageClearType.AfterTime;
+        }, _ => SelectedMessage != null);
         GotFocusCommand = new RelayCommand(() => StackChanged?.Invoke(Messages.UndoStack));
         DocumentChangeStartedCommand = new RelayCommand<bool>(_ => Messages.IgnoreTokenChanges = true);
         DocumentChangeEndedCommand = new RelayCommand<bool>(_ => Messages.IgnoreTokenChanges = false);
@@ -263,18 +261,18 @@ public class MessagesVM : LinkedNotifyPropertyChangedBase, IMessagesVM
     }
 
     /// <summary>
-    /// A message shown while the clear type is AfterTime clears itself once the chosen time has
-    /// passed; AfterTimers clears it once every timer its text names has stopped.
+    /// A message whose clear type is AfterTime clears itself once its time to remove has passed;
+    /// AfterTimers clears it once every timer of the collection its text names has stopped.
     /// </summary>
     private void ScheduleClear(Message message)
     {
         CancelClear(message);
-        if (_clearType == MessageClearType.AfterTime && _clearTime > TimeSlice.Zero)
+        if (message.ClearType == MessageClearType.AfterTime && message.TimeToRemove > TimeSlice.Zero)
         {
             var cancel = new CancellationTokenSource();
             _pendingClears[message] = cancel;
             var context = SynchronizationContext.Current;
-            _ = Task.Delay(TimeSpan.FromSeconds(_clearTime.TotalSeconds), cancel.Token).ContinueWith(t =>
+            _ = Task.Delay(TimeSpan.FromSeconds(message.TimeToRemove.TotalSeconds), cancel.Token).ContinueWith(t =>
             {
                 if (!t.IsCanceled)
                 {
@@ -289,9 +287,9 @@ public class MessagesVM : LinkedNotifyPropertyChangedBase, IMessagesVM
                 }
             }, TaskScheduler.Default);
         }
-        else if (_clearType == MessageClearType.AfterTimers)
+        else if (message.ClearType == MessageClearType.AfterTimers)
         {
-            var timers = message.Tokens.OfType<TimerToken>().Select(t => t.Timer).Where(t => t != null).ToList();
+            var timers = message.Tokens.OfType<TimerToken>().Select(t => TimerCollection.FirstOrDefault(d => d.ID == t.TimerUuid)).Where(t => t != null).ToList();
             foreach (var timer in timers)
             {
                 timer!.Source.PropertyChanged += OnTimerChanged;

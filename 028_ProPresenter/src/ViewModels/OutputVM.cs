@@ -59,8 +59,7 @@ namespace ProPresenter.ViewModels
         public ICommand ClearSlideCommand => new RelayCommand(_service.ClearSlide);
         public ICommand ClearBackgroundCommand => new RelayCommand(_service.ClearBackground);
         public ICommand ClearVideoInputCommand => new RelayCommand(_service.ClearVideoInput);
-        // Neither ICoreManager nor ITriggering holds a telestrator layer to clear, so this stays disabled.
-        public ICommand ClearTelestratorCommand => new RelayCommand(() => { }, () => false);
+        public ICommand ClearTelestratorCommand => TelestratorVM.ClearCommand;
         public ICommand DisplayLogoCommand => new RelayCommand(_manager.TriggerLogo, HasLogo);
 
         private void OnTriggerClearGroupCommand(ClearGroup clearGroup)
@@ -72,9 +71,13 @@ namespace ProPresenter.ViewModels
             PreviewAreaClearGroupTriggerEvent.Publish();
         }
 
-        public OutputVM(ICoreManager manager, IApp app, ITriggeringFactory triggeringFactory)
+        /// <summary>The drawing over the output, which ClearTelestratorCommand wipes.</summary>
+        public ITelestratorVM TelestratorVM { get; }
+
+        public OutputVM(ICoreManager manager, IApp app, ITriggeringFactory triggeringFactory, ITelestratorVM telestratorVM)
         {
             _manager = manager;
+            TelestratorVM = telestratorVM;
             _app = app;
             _service = triggeringFactory.Create(TriggerSource.Application);
         }

@@ -44,5 +44,9 @@ namespace ProPresenter.ViewModels
         /// created in the constructor.
         /// </summary>
         public ICommand<ArrangedCue> TriggerSlideCommand => new RelayCommand<ArrangedCue>(s => _service.TriggerSlide(s));
+
+        public System.Windows.Input.ICommand ClearCommand => new RelayCommand(() => Cleared?.Invoke());
+
+        public event Action? Cleared;
     }
 }

@@ -19,5 +19,11 @@ namespace ProPresenter.UI.ViewModels
 		/// Makes the given slide live.
 		/// </summary>
 		ICommand<ArrangedCue> TriggerSlideCommand { get; }
+
+		/// <summary>
+		/// Wipes the drawing off the output; Cleared tells the drawing surface.
+		/// </summary>
+		System.Windows.Input.ICommand ClearCommand { get; }
+		event System.Action? Cleared;
 	}
 }

@@ -3,6 +3,7 @@ using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.Dispatcher;
 using Pro.Common.ObjectBinding;
+using Pro.Common.Time;
 using Pro.Common.Utility;
 using Pro.DO.Triggering;
 using Pro.DO.Utility;
@@ -36,7 +37,6 @@ public class Message : NotifyPropertyChangedBase, ICloneable<Message>, IIdentifi
 	private TemplateSlide? _selectedTemplate;
 	private UndoStack? _undoStack;
 
-	// Kept only so that loading and saving carry them through unchanged.
 	private double _timeToRemove;
 	private ProtoMessage.Types.ClearType _clearType;
 
@@ -60,6 +60,12 @@ public class Message : NotifyPropertyChangedBase, ICloneable<Message>, IIdentifi
 	public TemplateSlide? SelectedTemplate { get => _selectedTemplate; private set => SetValue(nameof(SelectedTemplate), ref _selectedTemplate, value); }
 
 	public MessageTokenCollection Tokens { get; } = new MessageTokenCollection();
+
+	/// <summary>How the message clears itself once shown.</summary>
+	public MessageClearType ClearType { get => _clearType.ToMessageClearType(); set => SetValue(nameof(ClearType), ref _clearType, value.ToProtoMessageClearType(), OnDataModified); }
+
+	/// <summary>The time after which a message cleared after a time clears itself.</summary>
+	public TimeSlice TimeToRemove { get => TimeSlice.FromSeconds(_timeToRemove); set => SetValue(nameof(TimeToRemove), ref _timeToRemove, value.TotalSeconds, OnDataModified); }
 
 	public UndoStack? UndoStack
 	{

@@ -38,6 +38,9 @@ namespace ProPresenter.DO.Messages
 
         public override string Content => _name;
 
+        /// <summary>The ID of the timer in the timer collection.</summary>
+        public Guid TimerUuid => _timerUuid;
+
         /// <summary>Null when no timer has the token's timer ID.</summary>
         public TimerData? Timer { get; }
 

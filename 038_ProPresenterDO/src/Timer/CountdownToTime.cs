@@ -39,7 +39,13 @@ namespace ProPresenter.DO.Timer {
 
 		public override TimeSlice RunningTime {
 			get {
-				var diff = EndTime - (TimeSlice)DateTime.Now.TimeOfDay;
+				// A 12-hour time counts to its hour of the day: PM adds 12 hours, 12 AM is midnight.
+				var endOfDay = TimeFormat switch {
+					TimeFormat.PM when EndTime < TimeSlice.FromHours(12) => EndTime + TimeSlice.FromHours(12),
+					TimeFormat.AM when EndTime >= TimeSlice.FromHours(12) => EndTime - TimeSlice.FromHours(12),
+					_ => EndTime
+				};
+				var diff = endOfDay - (TimeSlice)DateTime.Now.TimeOfDay;
 				// As for the countdown: past the time, the display holds at zero unless overrun is
 				// allowed, in which case the negative value is the overrun.
 				if (diff <= TimeSlice.Zero && IsTimerRunning) {

@@ -221,6 +221,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Singleton<ProPresenter.UI.ViewModels.ICalendarVM, ProPresenter.ViewModels.Calendar.CalendarVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IStageVM, ProPresenter.ViewModels.StageVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IOutputVM, ProPresenter.ViewModels.OutputVM>]
+	[Singleton<ProPresenter.UI.ViewModels.ITelestratorVM, ProPresenter.ViewModels.TelestratorVM>]
 	[Singleton<ProPresenter.UI.ViewModels.ITimerCollectionVM, ProPresenter.ViewModels.TimerCollectionVM>]
 	[Singleton<ProPresenter.UI.ViewModels.IPropsVM, ProPresenter.ViewModels.PropsVM>]
 	[Singleton<ProPresenter.UI.ViewModels.Props.IPropGroupCollectionVM, ProPresenter.ViewModels.Props.PropGroupCollectionVM>]

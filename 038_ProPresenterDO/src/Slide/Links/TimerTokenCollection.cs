@@ -30,9 +30,9 @@ public class TimerTokenCollection : ImmutableObservableCollection<TokenBase>, IT
     }
 
     /// <summary>
-    /// Adding reports success without adding anything, and removing always fails.
+    /// The one token is fixed: nothing is added or removed, and both answer false.
     /// </summary>
-    public bool Add(TokenBase token) => true;
+    public bool Add(TokenBase token) => false;
     public bool Remove(TokenBase token) => false;
     public void SortTokens(IEnumerable<TokenBase> referenceItems) { }
 }
