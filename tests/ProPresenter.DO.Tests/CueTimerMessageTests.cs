@@ -33,6 +33,33 @@ public class CueTimerMessageTests
     }
 
     [Fact]
+    public void CountdownToA12HourTimeCountsToItsHourOfTheDay()
+    {
+        var threePm = new CountdownToTime(TimeSlice.FromHours(3), TimeFormat.PM);
+        var fifteen = new CountdownToTime(TimeSlice.FromHours(15), TimeFormat.TwentyFour);
+        var twelveAm = new CountdownToTime(TimeSlice.FromHours(12), TimeFormat.AM);
+        var midnight = new CountdownToTime(TimeSlice.Zero, TimeFormat.TwentyFour);
+
+        Assert.InRange((threePm.RunningTime - fifteen.RunningTime).TotalSeconds, -1, 1);
+        Assert.InRange((twelveAm.RunningTime - midnight.RunningTime).TotalSeconds, -1, 1);
+    }
+
+    [Fact]
+    public void MessageStoresHowItClearsItself()
+    {
+        var message = new Message(new PublishedEvents(), null!);
+        // A message stored with no clear type is cleared by hand.
+        Assert.Equal(MessageClearType.Manual, message.ClearType);
+
+        message.ClearType = MessageClearType.AfterTime;
+        message.TimeToRemove = TimeSlice.FromSeconds(10);
+
+        var stored = message.Serialize();
+        Assert.Equal(Pro.SerializationInterop.RVProtoData.Message.Types.ClearType.AfterTime, stored.ClearType);
+        Assert.Equal(10, stored.TimeToRemove);
+    }
+
+    [Fact]
     public void ElapsedTimeCountsOnFromItsStartTime()
     {
         var elapsed = new ElapsedTime { StartTime = TimeSlice.FromSeconds(10) };

@@ -1,12 +1,11 @@
+using Pro.DO.Triggering;
+using ProPresenter.DO;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Playlists;
 using ProPresenter.DO.Presentation;
-using ProPresenter.DO.Slide;
-using ProPresenter.DO.Slide.Custom;
-using ProPresenter.DO.Themes;
+using ProPresenter.ViewModels.Actions;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace ProPresenter.ViewModels
 {
@@ -16,43 +15,27 @@ namespace ProPresenter.ViewModels
 	/// </summary>
 	public class PresentationPlaylistActionHandler : IPlaylistActionHandler
 	{
-		public void Execute<T>(IEnumerable<IPlaylist<T>> playlists, IDocumentCue documentCue, SlideCue targetItem, bool droppedOutside, bool droppedBefore)
+		private readonly PlaylistActionHandler _handler;
+
+		public PresentationPlaylistActionHandler(IActionRepositoryProvider provider)
+		{
+			_handler = new PlaylistActionHandler(provider);
+		}
+
+		public ActionBase Execute<T>(IEnumerable<IPlaylist<T>> playlists, IActionRepoContainer repoContainer, IActionRepository repo, bool droppedBefore, bool droppedOutside, out IActionRepository placement)
 			where T : ProPresenterCue
 		{
 			// Only custom presentations accept the action; any other presentation, or a missing
 			// document action, makes the drop a no-op.
-			if (!(documentCue.DocumentAction?.Presentation is CustomPresentation customPresentation))
+			if (repoContainer is not IDocumentCue { DocumentAction.Presentation: CustomPresentation })
 			{
-				return;
+				placement = null;
+				return null;
 			}
 
-			// Only the last dropped playlist is used; an empty sequence yields a null playlist
-			// passed to GetAction.
-			PlaylistAction action = GetAction(playlists.LastOrDefault());
-
-			// A drop outside the slide list, or one with no target slide, creates a new slide
-			// instead of modifying one.
-			if (droppedOutside || targetItem == null)
-			{
-				customPresentation.InsertCue(GenerateSlide(action), targetItem, documentCue.DocumentAction?.ActiveArrangement, droppedBefore);
-			}
-			else
-			{
-				targetItem.AddAction(action);
-			}
-		}
-
-		private static PlaylistAction GetAction<T>(IPlaylist<T> playlist)
-			where T : ProPresenterCue
-		{
-			return playlist.ToAction() as PlaylistAction;
-		}
-
-		private static SlideCue GenerateSlide(Pro.DO.Triggering.ActionBase action)
-		{
-			var slide = new SlideCue(new CustomSlide());
-			slide.AddAction(action);
-			return slide;
+			// Only the last dropped playlist is used. A drop outside the slide list, or one with no
+			// target slide, creates a new slide instead of modifying one.
+			return _handler.Execute(playlists, repoContainer, repo, droppedBefore, droppedOutside, out placement);
 		}
 	}
 }

@@ -52,6 +52,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     private readonly IMediaFactory _mediaFactory;
     private readonly IImportProcessFactory _importProcessFactory;
     private readonly Pro.Common.FileSystem.IFileFilterProvider _fileFilterProvider;
+    private readonly PresentationDropOperation _dropOperation;
     private IPresentation? _activePresentation;
     private TransitionParameters? _selectedTransition;
     private int _presentationRowCapacity = 4;
@@ -70,7 +71,8 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     public PresentationVM(ICoreManager manager, ITriggeringFactory triggeringFactory, IProPresenterResourceService resources, IMediaLibraryVM mediaLibraryVM,
         IActionsMenuVMFactory actionsMenuVMFactory, IApp app, IImportProcessFactory importProcessFactory, IMediaFactory mediaFactory,
         ITransitionDescriptionCollection transitionDescriptions, Pro.Common.MessageService.IMessageService messageService,
-        Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider)
+        Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
+        Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider)
     {
         _manager = manager;
         _resources = resources;
@@ -78,6 +80,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         _importProcessFactory = importProcessFactory;
         _fileFilterProvider = fileFilterProvider;
         _service = triggeringFactory.Create(TriggerSource.User);
+        _dropOperation = new PresentationDropOperation(factoryProvider, transitionDescriptions, app, importProcessFactory, mediaFactory, fileFilterProvider, flagService, hlsStreamWindowProvider);
         MediaLibraryVM = mediaLibraryVM;
 
         TransitionHandler = new TransitionHandler(resources.Transitions, null);
@@ -124,10 +127,23 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         OpenSearchCommand = new RelayCommand<ProPresenterCue>(_ => { }, _ => false);
         DropOnPlaylistCueCommand = new RelayCommand<UIPresentationView.PlaylistCueDrop>(_ => { }, _ => false);
         AddMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIMediaLibrary.AddMediaCueParameters handledFile)>(AddMediaActions, p => p.handledFile?.TargetItem != null);
-        AddDroppedMediaActionCommand = Unavailable<(IDocumentCue, UIActionPalette.MediaActionCommandParameters)>();
-        DropMediaFilesCommand = Unavailable<(IDocumentCue, DropMediaFilesCommandParameters)>();
-        AddMediaPlaylistActionCommand = Unavailable<(IDocumentCue, UIMediaLibrary.AddMediaPlaylistParameters)>();
-        AddDroppedActionCommand = Unavailable<(IDocumentCue, UIActionPalette.ActionCommandParameters)>();
+        AddDroppedMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.MediaActionCommandParameters p)>(d =>
+        {
+            foreach (var mediaType in d.p.MediaTypes)
+                _dropOperation.Execute(mediaType, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside);
+        }, d => d.cue != null && d.p != null);
+        DropMediaFilesCommand = new RelayCommand<(IDocumentCue cue, DropMediaFilesCommandParameters p)>(d =>
+        {
+            if (d.p.RemoteFile != null)
+                _dropOperation.Execute(d.p.RemoteFile, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside);
+            else
+                _dropOperation.Execute(d.p.Files, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside);
+        }, d => d.cue != null && d.p != null);
+        AddMediaPlaylistActionCommand = new RelayCommand<(IDocumentCue cue, UIMediaLibrary.AddMediaPlaylistParameters p)>(
+            d => _dropOperation.Execute(d.p.Playlists, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside), d => d.cue != null && d.p != null);
+        AddDroppedActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.ActionCommandParameters p)>(
+            d => _dropOperation.Execute(d.p.ActionTypes.Select(t => Pro.DO.Triggering.ActionFactory.ConstructAction(t)).ToArray(), d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside, out _),
+            d => d.cue != null && d.p != null);
         DropProContentAssetCommand = Unavailable<(IDocumentCue, ProPresenter.UI.ProContent.ProContentDropParameter<ArrangedCue>)>();
         DropPropCommand = new RelayCommand<ProPresenter.UI.ViewModels.Props.DropPropCommandParameter>(_ => { }, _ => false);
         LinkNewPresentationCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
