@@ -60,6 +60,8 @@ namespace ProPresenter
     [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion>), Factory = nameof(GetCloudConversionAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>), Factory = nameof(GetFirstLaunchAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM>), Factory = nameof(GetConnectedAppsAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService>), Factory = nameof(GetSongSelectSearchServiceAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService>), Factory = nameof(GetMultiTracksSearchServiceAccessor))]
     [Singleton(typeof(Action), Name = IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, Factory = nameof(GetShowRegistrationSettings))]
     [Singleton(typeof(MainWindow))]
     [Singleton(typeof(IProcessSupervisor), Name = WorkspaceHelperProcessSupervisorKey, Factory = nameof(CreateWorkspaceHelperSupervisor))]
@@ -130,6 +132,11 @@ namespace ProPresenter
         private Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch> GetFirstLaunchAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>();
 
         private Func<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM> GetConnectedAppsAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM>();
+
+        // The search services link into the presentation view, which takes them.
+        private Func<ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService> GetSongSelectSearchServiceAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService>();
+
+        private Func<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService> GetMultiTracksSearchServiceAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService>();
 
         private Action GetShowRegistrationSettings() => () => this.GetTypedService<IMainLayoutVM>().ActivateRegistrationUI();
     }

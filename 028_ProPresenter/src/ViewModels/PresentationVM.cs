@@ -72,7 +72,8 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         IActionsMenuVMFactory actionsMenuVMFactory, IApp app, IImportProcessFactory importProcessFactory, IMediaFactory mediaFactory,
         ITransitionDescriptionCollection transitionDescriptions, Pro.Common.MessageService.IMessageService messageService,
         Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
-        Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider)
+        Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider,
+        Func<QuickSearch.ISongSelectSearchService> songSelectSearch, Func<QuickSearch.IMultiTracksSearchService> multiTracksSearch)
     {
         _manager = manager;
         _resources = resources;
@@ -159,8 +160,9 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
             PlaceholderLinkEvent.Publish(PlaceholderLinkType.Media, PlaceholderLinkSource.DragDrop);
         }, p => p?.TargetCue is PlaceholderCue && p.Media != null);
         LinkDropFilesCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p => LinkFiles((PlaceholderCue)p!.TargetCue, p.Files!, PlaceholderLinkSource.DragDrop), p => p?.TargetCue is PlaceholderCue && p.Files is { Length: > 0 });
-        LinkSongSelectItemCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
-        LinkMultiTracksItemCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
+        LinkSongSelectItemCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p => songSelectSearch().ImportAndLinkToItem(p!.TargetCue, p.SongSelectResult!), p => p?.SongSelectResult != null);
+        LinkMultiTracksItemCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(
+            p => multiTracksSearch().ImportAndLinkToItem(p!.TargetCue, (ProPresenter.DO.MultiTracks.MultiTracksSearchResult)p.MultiTracksSearchResult!), p => p?.MultiTracksSearchResult is ProPresenter.DO.MultiTracks.MultiTracksSearchResult);
     }
 
     private void LinkImport(UIPresentationView.LinkCommandParameters? parameters)
