@@ -73,7 +73,8 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         ITransitionDescriptionCollection transitionDescriptions, Pro.Common.MessageService.IMessageService messageService,
         Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
         Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider,
-        Func<QuickSearch.ISongSelectSearchService> songSelectSearch, Func<QuickSearch.IMultiTracksSearchService> multiTracksSearch)
+        Func<QuickSearch.ISongSelectSearchService> songSelectSearch, Func<QuickSearch.IMultiTracksSearchService> multiTracksSearch,
+        ProPresenter.DO.InputActionMap.IInputActions inputActions)
     {
         _manager = manager;
         _resources = resources;
@@ -125,7 +126,8 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         ItemActivatedCommand = new RelayCommand<ProPresenterCue>(c => ActivePlaylistItem = c, c => c != null);
         TriggerHeaderItemCommand = new RelayCommand<HeaderAction>(h => _service.TriggerHeader(h!), h => h != null);
         UnlinkItemCommand = new RelayCommand<ProPresenterCue>(c => ((PlaceholderCue)c!).PlaceholderAction?.Unlink(), c => c is PlaceholderCue { IsLinked: true });
-        OpenSearchCommand = new RelayCommand<ProPresenterCue>(_ => { }, _ => false);
+        // The quick search opens to link its result to the cue.
+        OpenSearchCommand = new RelayCommand<ProPresenterCue>(c => inputActions.CommonInputActions.Find.BindCommand?.Execute(new ProPresenter.UI.ViewModels.QuickSearch.SearchContext(c)), c => c != null);
         DropOnPlaylistCueCommand = new RelayCommand<UIPresentationView.PlaylistCueDrop>(_ => { }, _ => false);
         AddMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIMediaLibrary.AddMediaCueParameters handledFile)>(AddMediaActions, p => p.handledFile?.TargetItem != null);
         AddDroppedMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.MediaActionCommandParameters p)>(d =>
