@@ -52,6 +52,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     private readonly IMediaFactory _mediaFactory;
     private readonly IImportProcessFactory _importProcessFactory;
     private readonly Pro.Common.FileSystem.IFileFilterProvider _fileFilterProvider;
+    private readonly PresentationDropOperation _dropOperation;
     private IPresentation? _activePresentation;
     private TransitionParameters? _selectedTransition;
     private int _presentationRowCapacity = 4;
@@ -70,7 +71,10 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
     public PresentationVM(ICoreManager manager, ITriggeringFactory triggeringFactory, IProPresenterResourceService resources, IMediaLibraryVM mediaLibraryVM,
         IActionsMenuVMFactory actionsMenuVMFactory, IApp app, IImportProcessFactory importProcessFactory, IMediaFactory mediaFactory,
         ITransitionDescriptionCollection transitionDescriptions, Pro.Common.MessageService.IMessageService messageService,
-        Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, IQuickEditVM quickEditVM, IArrangementVM arrangementVM)
+        Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
+        Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider,
+        Func<QuickSearch.ISongSelectSearchService> songSelectSearch, Func<QuickSearch.IMultiTracksSearchService> multiTracksSearch,
+        ProPresenter.DO.InputActionMap.IInputActions inputActions, IQuickEditVM quickEditVM, IArrangementVM arrangementVM)
     {
         _manager = manager;
         _resources = resources;
@@ -78,6 +82,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         _importProcessFactory = importProcessFactory;
         _fileFilterProvider = fileFilterProvider;
         _service = triggeringFactory.Create(TriggerSource.User);
+        _dropOperation = new PresentationDropOperation(factoryProvider, transitionDescriptions, app, importProcessFactory, mediaFactory, fileFilterProvider, flagService, hlsStreamWindowProvider);
         MediaLibraryVM = mediaLibraryVM;
 
         TransitionHandler = new TransitionHandler(resources.Transitions, null);
@@ -125,13 +130,27 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         ItemActivatedCommand = new RelayCommand<ProPresenterCue>(c => ActivePlaylistItem = c, c => c != null);
         TriggerHeaderItemCommand = new RelayCommand<HeaderAction>(h => _service.TriggerHeader(h!), h => h != null);
         UnlinkItemCommand = new RelayCommand<ProPresenterCue>(c => ((PlaceholderCue)c!).PlaceholderAction?.Unlink(), c => c is PlaceholderCue { IsLinked: true });
-        OpenSearchCommand = new RelayCommand<ProPresenterCue>(_ => { }, _ => false);
+        // The quick search opens to link its result to the cue.
+        OpenSearchCommand = new RelayCommand<ProPresenterCue>(c => inputActions.CommonInputActions.Find.BindCommand?.Execute(new ProPresenter.UI.ViewModels.QuickSearch.SearchContext(c)), c => c != null);
         DropOnPlaylistCueCommand = new RelayCommand<UIPresentationView.PlaylistCueDrop>(_ => { }, _ => false);
         AddMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIMediaLibrary.AddMediaCueParameters handledFile)>(AddMediaActions, p => p.handledFile?.TargetItem != null);
-        AddDroppedMediaActionCommand = Unavailable<(IDocumentCue, UIActionPalette.MediaActionCommandParameters)>();
-        DropMediaFilesCommand = Unavailable<(IDocumentCue, DropMediaFilesCommandParameters)>();
-        AddMediaPlaylistActionCommand = Unavailable<(IDocumentCue, UIMediaLibrary.AddMediaPlaylistParameters)>();
-        AddDroppedActionCommand = Unavailable<(IDocumentCue, UIActionPalette.ActionCommandParameters)>();
+        AddDroppedMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.MediaActionCommandParameters p)>(d =>
+        {
+            foreach (var mediaType in d.p.MediaTypes)
+                _dropOperation.Execute(mediaType, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside);
+        }, d => d.cue != null && d.p != null);
+        DropMediaFilesCommand = new RelayCommand<(IDocumentCue cue, DropMediaFilesCommandParameters p)>(d =>
+        {
+            if (d.p.RemoteFile != null)
+                _dropOperation.Execute(d.p.RemoteFile, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside);
+            else
+                _dropOperation.Execute(d.p.Files, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside);
+        }, d => d.cue != null && d.p != null);
+        AddMediaPlaylistActionCommand = new RelayCommand<(IDocumentCue cue, UIMediaLibrary.AddMediaPlaylistParameters p)>(
+            d => _dropOperation.Execute(d.p.Playlists, d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside), d => d.cue != null && d.p != null);
+        AddDroppedActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.ActionCommandParameters p)>(
+            d => _dropOperation.Execute(d.p.ActionTypes.Select(t => Pro.DO.Triggering.ActionFactory.ConstructAction(t)).ToArray(), d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside, out _),
+            d => d.cue != null && d.p != null);
         DropProContentAssetCommand = Unavailable<(IDocumentCue, ProPresenter.UI.ProContent.ProContentDropParameter<ArrangedCue>)>();
         DropPropCommand = new RelayCommand<ProPresenter.UI.ViewModels.Props.DropPropCommandParameter>(_ => { }, _ => false);
         LinkNewPresentationCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
@@ -147,8 +166,9 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
             PlaceholderLinkEvent.Publish(PlaceholderLinkType.Media, PlaceholderLinkSource.DragDrop);
         }, p => p?.TargetCue is PlaceholderCue && p.Media != null);
         LinkDropFilesCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p => LinkFiles((PlaceholderCue)p!.TargetCue, p.Files!, PlaceholderLinkSource.DragDrop), p => p?.TargetCue is PlaceholderCue && p.Files is { Length: > 0 });
-        LinkSongSelectItemCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
-        LinkMultiTracksItemCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
+        LinkSongSelectItemCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p => songSelectSearch().ImportAndLinkToItem(p!.TargetCue, p.SongSelectResult!), p => p?.SongSelectResult != null);
+        LinkMultiTracksItemCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(
+            p => multiTracksSearch().ImportAndLinkToItem(p!.TargetCue, (ProPresenter.DO.MultiTracks.MultiTracksSearchResult)p.MultiTracksSearchResult!), p => p?.MultiTracksSearchResult is ProPresenter.DO.MultiTracks.MultiTracksSearchResult);
     }
 
     private void LinkImport(UIPresentationView.LinkCommandParameters? parameters)
