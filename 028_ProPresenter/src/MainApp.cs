@@ -139,6 +139,7 @@ namespace ProPresenter
 		private readonly CancellationTokenSource _shutdown = new CancellationTokenSource();
 
 		private ReportingBindings _reportingBindings;
+		private ProPresenter.Services.Automation.AutomationClient _automationClient;
 
 		private IDisposable _actionFactoryResetter;
 		private APIv1EventHandler _apiHandler;
@@ -186,6 +187,12 @@ namespace ProPresenter
 		{
 			CrashSession.SetPhase("Starting application");
 			base.OnStartup(e);
+
+			// A crash writes its report under the crash-report folder, stages it with the session's
+			// kept messages where the next launch's feedback finds it, and opens the crash window.
+			Stargazer.SetAppInfoProvider(GetCrashReportInfo);
+			var reportDeliveryClient = _serviceProvider.GetTypedService<IReportDeliveryClient>();
+			Dreamcatcher.WakeUp += crash => ShowCrashWindow(crash, reportDeliveryClient, e.Args);
 			
 			var app = _serviceProvider.GetTypedService<IApp>();
 			var flagService = _serviceProvider.GetTypedService<IFlagService>();
@@ -911,6 +918,11 @@ namespace ProPresenter
 
 			var requestHandler = new RequestHandler(apiService);
 			_serviceProvider.GetTypedService<IProCoreInstance>().APIV1Callback = requestHandler.Handle;
+			// Automation requests wait for the client until it is started here.
+			_automationClient = _serviceProvider.GetTypedService<ProPresenter.Services.Automation.AutomationClient>();
+			_ = _automationClient.StartAsync(requestHandler, _serviceProvider.GetTypedService<ProPresenter.Controller.Automation.IAutomationNativeOperations>()).ExecuteAsync();
+			_ = _serviceProvider.GetTypedService<ProPresenter.Automation.AutomationSongHistory>().StartAsync().ExecuteAsync();
+			_serviceProvider.GetTypedService<INetworkLinkService>().ReleaseConfiguration();
 
 			new RemoteAppOutput(_serviceProvider.GetTypedService<IProCoreInstance>(), _serviceProvider.GetTypedService<IServerStateHandler>(), _manager, triggerFactory, _serviceProvider.GetTypedService<ITimelineManager>(), _serviceProvider.GetTypedService<INetwork>(), _serviceProvider.GetTypedService<IDocumentLifecycleService>());
 
@@ -1316,6 +1328,7 @@ namespace ProPresenter
 			_mainWindow?.Dispose();
 			Log.Info("Shutdown step: API handler");
 			_apiHandler?.Dispose();
+			_automationClient?.Dispose();
 			Log.Info("Shutdown step: core manager");
 			_manager?.Shutdown();
 			Log.Info("Shutdown step: data vault");
@@ -1370,6 +1383,23 @@ namespace ProPresenter
 		{
 			[MemberNotNullWhen(true, nameof(Instance))]
 			public bool IsSuccess => Result == ProResult.Success;
+		}
+
+		private static void GetCrashReportInfo(out string reportRootPath, out string logFileName, out string appName)
+		{
+			reportRootPath = CommonPaths.CrashReports;
+			logFileName = Dreamcatcher.LastLogFileName;
+			appName = CrashAppName;
+		}
+
+		private static string CrashAppName => Assembly.GetEntryAssembly()?.GetName().Name ?? string.Empty;
+
+		private static void ShowCrashWindow(Crash crash, IReportDeliveryClient reportDeliveryClient, string[] args)
+		{
+			global::Pro.CrashRecovery.CrashHelper.StageCrashReportFiles(Stargazer.LastCrashOutputFolder, crash.GetValidFiles());
+			reportDeliveryClient.StageMessages();
+			global::Pro.CrashRecovery.CrashHelper.ShowCrashReport(CrashAppName,
+				string.Join(" ", args.Select(arg => $"\"{arg}\"")), crash.ReportFile);
 		}
 
 		private static void InitializeAnalytics()

@@ -61,6 +61,7 @@ namespace ProPresenter
     [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>), Factory = nameof(GetFirstLaunchAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM>), Factory = nameof(GetConnectedAppsAccessor))]
     [Singleton(typeof(Action), Name = IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, Factory = nameof(GetShowRegistrationSettings))]
+    [Singleton(typeof(Action), Name = ProPresenter.Data.StartupArguments.LinkStartupArgumentExecutor.UsedToRegisterActionKeyName, Factory = nameof(GetMarkUsedStartupArgumentToRegisterActionKey))]
     [Singleton(typeof(MainWindow))]
     [Singleton(typeof(IProcessSupervisor), Name = WorkspaceHelperProcessSupervisorKey, Factory = nameof(CreateWorkspaceHelperSupervisor))]
     internal partial class ServiceProvider
@@ -130,6 +131,8 @@ namespace ProPresenter
         private Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch> GetFirstLaunchAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingFirstLaunch>();
 
         private Func<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM> GetConnectedAppsAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.ConnectedApps.ConnectedAppsVM>();
+
+        private Action GetMarkUsedStartupArgumentToRegisterActionKey() => () => UsedStartupArgumentToRegisterActionKey = true;
 
         private Action GetShowRegistrationSettings() => () => this.GetTypedService<IMainLayoutVM>().ActivateRegistrationUI();
     }

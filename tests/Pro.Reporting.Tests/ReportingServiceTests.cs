@@ -11,6 +11,7 @@ public class ReportingServiceTests
     public List<ReportDeliverySettings> Notified { get; } = [];
     public void Publish(ReportMessage message) => Published.Add(message);
     public void Notify(ReportDeliverySettings settings) => Notified.Add(settings.Clone());
+    public void StageMessages() { }
     public Task WaitForFeedbackAsync(CancellationToken cancellationToken) => Task.CompletedTask;
   }
 

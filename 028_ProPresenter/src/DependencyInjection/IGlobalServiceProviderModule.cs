@@ -232,6 +232,7 @@ namespace ProPresenter.DependencyInjection
     [Singleton(typeof(DocumentUpdateProvider))]
     [Singleton(typeof(global::Pro.Entity.Persistence.IEntityDocumentRegistry), Factory = nameof(GetEntityDocumentRegistry))]
     [Transient(typeof(IStartupArgumentsExecutor), typeof(FileStartupArgumentExecutor))]
+    [Transient(typeof(IStartupArgumentsExecutor), typeof(LinkStartupArgumentExecutor))]
     [Singleton(typeof(IMessageHandler), typeof(FocusWindowMessageHandler))]
     [Singleton(typeof(AppContinuationService))]
     [Singleton(typeof(global::ProPresenter.APlay.APlayUpdateTracker))]

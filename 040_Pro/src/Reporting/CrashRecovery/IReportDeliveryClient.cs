@@ -13,6 +13,11 @@ public interface IReportDeliveryClient
     void Notify(ReportDeliverySettings settings);
 
     /// <summary>
+    /// Writes the kept messages into the crash report's folder, so the report carries them.
+    /// </summary>
+    void StageMessages();
+
+    /// <summary>
     /// Completes once a crash report is ready for the user's feedback.
     /// </summary>
     Task WaitForFeedbackAsync(CancellationToken cancellationToken);

@@ -3,11 +3,13 @@ namespace Pro.Reporting.CrashRecovery;
 /// <summary>
 /// Stand-in for the link to the crash handler outside the process (not in the tree): it keeps the
 /// latest breadcrumbs and handled errors of the current session while delivery is enabled, drops
-/// them when it is turned off, and sees a crash report as ready once the crash folder holds a file.
+/// them when it is turned off, writes them into the crash folder beside a crash's files, and sees a
+/// crash report as ready once the crash folder holds a file.
 /// </summary>
 public sealed class ReportDeliveryClient : IReportDeliveryClient
 {
     const int Capacity = 200;
+    const string MessagesFileName = "report-messages.jsonl";
     static readonly TimeSpan PollInterval = TimeSpan.FromSeconds(5);
 
     readonly Lock _sync = new();
@@ -52,6 +54,24 @@ public sealed class ReportDeliveryClient : IReportDeliveryClient
             }
 
             _settings = settings.Clone();
+        }
+    }
+
+    /// <summary>
+    /// One JSON line per message, oldest first; nothing is written when no message is kept.
+    /// </summary>
+    public void StageMessages()
+    {
+        lock (_sync)
+        {
+            if (_messages.Count == 0)
+            {
+                return;
+            }
+
+            Directory.CreateDirectory(_crashFolder);
+            File.WriteAllLines(Path.Combine(_crashFolder, MessagesFileName),
+                _messages.Select(message => Google.Protobuf.JsonFormatter.Default.Format(message)));
         }
     }
 
