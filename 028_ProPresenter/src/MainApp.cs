@@ -140,6 +140,7 @@ namespace ProPresenter
 
 		private ReportingBindings _reportingBindings;
 		private ProPresenter.Services.Automation.AutomationClient _automationClient;
+		private readonly LaunchTimingRecorder _launchTiming = new();
 
 		private IDisposable _actionFactoryResetter;
 		private APIv1EventHandler _apiHandler;
@@ -219,6 +220,8 @@ namespace ProPresenter
 			// Read the flag before registration can persist the upgraded settings this launch
 			// writes; capturing it inside the callback would read them back already updated.
 			var hadSeenCloudOnboarding = app.HasSeenOnboarding;
+			_launchTiming.RecordLaunchKind(LaunchTimingRecorder.ClassifyLaunch(firstLaunch, app.HighestVersion,
+				VersionInfo.AppVersion, Stargazer.HadCrashHappened()));
 			var messages = _serviceProvider.GetTypedService<IMessages<AppMessages>>();
 			var startupArgumentsExecutors = _serviceProvider.GetServices<IStartupArgumentsExecutor>().ToArray();
 			IAfterStartupCompleteQueue afterStartupCompleteQueue;
@@ -236,6 +239,10 @@ namespace ProPresenter
 				{
 					if (executor.ProcessArgument(arg))
 					{
+						if (executor is FileStartupArgumentExecutor)
+						{
+							_launchTiming.RecordOpenedWithFile();
+						}
 						break;
 					}
 				}
@@ -378,6 +385,7 @@ namespace ProPresenter
 			StartSupervisoingWorkspaceHelper();
 			
 			var unifiedOnboarding = _serviceProvider.GetTypedService<UnifiedOnboardingWindowHost>();
+			unifiedOnboarding.LaunchTiming = _launchTiming;
 			// Both onboarding flags must be set before progress reporting begins, because
 			// ReportStartupMigrationProgress reads them.
 			_onboardingLaunch = flagService.IsFlagEnabled(Flag.UnifiedOnboarding) && unifiedOnboarding.AskedThisLaunch;
@@ -389,6 +397,7 @@ namespace ProPresenter
 			// deferred until startup finishes.
 			_startupInProgress = true;
 			
+			_launchTiming.CoreBootstrapStarted();
 			StartupCoreApplication(_serviceProvider, flagService, app);
 			CrashSession.SetPhase("Setting up the services...");
 			Log.Info("Setting up the services...");
@@ -412,6 +421,7 @@ namespace ProPresenter
 			var startupOutcome = await _serviceProvider
 				.GetTypedService<ICoreApplication>()
 				.GetStartupOutcomeAsync();
+			_launchTiming.CoreBootstrapCompleted();
 
 			// Held by local id until the main window is up. ShowLegacyMigrationShortfall later
 			// takes it for the active workspace.
@@ -1054,8 +1064,10 @@ namespace ProPresenter
 			CrashSession.SetPhase("Running");
 			// The app is marked ready only once the main window is visible and the dispatcher is
 			// idle.
+			WhenShown(_mainWindow, () => _launchTiming.MarkWindowShown());
 			WhenShown(_mainWindow, () => Dispatcher.BeginInvoke(new Action(() =>
 			{
+				_launchTiming.MarkResponsive();
 				app.TemporaryForAutomationAppDidBecomeReady = true;
 				app.UpdateSettingsFile();
 			}), DispatcherPriority.ApplicationIdle));

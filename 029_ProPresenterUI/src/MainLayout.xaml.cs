@@ -189,9 +189,9 @@ public partial class MainLayout : ITestPatternWindowHost
         _mediaCueInspector = new
             Lazy<CueInspectorWindow>(() => WithDataContext(new CueInspectorWindow(), MainLayoutVM.CueInspectorVM));
 
-        _settingsWindow = new Lazy<SettingsWindow>(() => new SettingsWindow());
+        _settingsWindow = new Lazy<SettingsWindow>(() => WithDataContext(new SettingsWindow(), _settingsVM));
 
-        _whatsNewWindow = new Lazy<WhatsNewWindow>(() => new WhatsNewWindow());
+        _whatsNewWindow = new Lazy<WhatsNewWindow>(() => WithDataContext(new WhatsNewWindow(), _whatsNewV2VM));
 
         _outputConfigurationWindow = new Lazy<OutputConfigurationWindow>(() =>
         {

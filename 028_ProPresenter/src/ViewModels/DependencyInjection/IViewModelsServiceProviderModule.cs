@@ -213,6 +213,7 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Transient<ProPresenter.ViewModels.Library.IPowerPointImportOptionsDialog, ProPresenter.ViewModels.Library.PowerPointImportOptionsDialog>]
 	[Singleton<ProPresenter.UI.ViewModels.IExportVM, ProPresenter.ViewModels.Export.ExportVM>]
 	[Singleton<ProPresenter.UI.ViewModels.Export.IProDisplayExportVM, ProPresenter.ViewModels.Export.ProDisplayExportVM>]
+	[Singleton<IProDisplayExportInteractor>(Factory = nameof(GetProDisplayExportInteractor))]
 	[Singleton<ProPresenter.UI.ViewModels.IAudioLibraryVM, ProPresenter.ViewModels.AudioLibraryVM>]
 	[Singleton<ProPresenter.UI.ViewModels.MediaLibrary.IMediaLibraryVM, ProPresenter.ViewModels.MediaLibrary.MediaLibraryVM>]
 	[Singleton<ProPresenter.UI.ViewModels.Bibles.IBiblesVM, ProPresenter.ViewModels.Bibles.BiblesVM>]
@@ -437,6 +438,12 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		// The images are exported from the cues selected in the library at the moment of each call.
 		public static IExportImagesInteractor GetExportImagesInteractor( Func<IMainLayoutVM> getMainLayoutVM, IExportProcessFactory exportProcessFactory )
 		=> new ExportImagesInteractor( () => ( getMainLayoutVM().LibraryVM as LibraryVM )?.SelectedActiveCues ?? Enumerable.Empty<ProPresenter.DO.Cues.IDocumentCue>(), exportProcessFactory );
+
+		// Like the images, a ProDisplay export takes the cues selected in the library when it runs.
+		public static IProDisplayExportInteractor GetProDisplayExportInteractor( Func<IMainLayoutVM> getMainLayoutVM, Pro.CoreApplication.ProDisplay.IProDisplayService proDisplayService,
+			ProPresenter.DO.Export.ProDisplay.Preflight.IProDisplayPreflightAnalyzer preflightAnalyzer, IProDisplayExportWindowProvider windowProvider, Pro.Common.FeatureFlag.IFlagService flagService, ILogger logger )
+		=> new ProDisplayExportInteractor( () => ( getMainLayoutVM().LibraryVM as LibraryVM )?.SelectedActiveCues ?? Enumerable.Empty<ProPresenter.DO.Cues.IDocumentCue>(),
+			proDisplayService, preflightAnalyzer, windowProvider, flagService, logger );
 
 		// The organization, the timers and the audience screens the data vault and the output configuration hold, read on each resolve.
 		public static ProPresenter.DO.PCO.PCOOrganization GetPCOOrganization() => DataVault.PCOOrganization;

@@ -1,6 +1,7 @@
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using CommunityToolkit.Mvvm.Input;
 using ProPresenter.DO.Export.ProDisplay;
 using ProPresenter.UI.ViewModels.Export;
 
@@ -11,6 +12,12 @@ public class ProDisplayExportVM : IProDisplayExportVM
     private readonly IProDisplayExportInteractor _interactor;
 
     public ICommand ExportToProDisplayCommand { get; }
+
+    public ProDisplayExportVM(IProDisplayExportInteractor interactor)
+    {
+        _interactor = interactor;
+        ExportToProDisplayCommand = new AsyncRelayCommand(ExportToProDisplayAsync, interactor.CanExecute);
+    }
 
     /// <summary>
     /// Passes no cancellation token, so a started export cannot be cancelled from this command.

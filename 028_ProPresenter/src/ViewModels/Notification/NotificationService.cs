@@ -5,6 +5,7 @@ using Pro.Common.SourceGenerator.Attributes;
 using Pro.CoreApplication.Registration.Interaction;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using ProPresenter.DO.Notifications;
+using ProPresenter.Registration.CallbackHandlers.Notifications;
 using ProPresenter.UI.ViewModels.Notification;
 
 namespace ProPresenter.ViewModels.Notification;
@@ -20,6 +21,16 @@ public partial class NotificationService : INotificationService
     private readonly ObservableCollectionProxy<ProPresenter.DO.Notifications.Notification> _notifications;
     
     public Pro.Common.Collections.INotifyEnumerableChanged<INotification> Notifications => _notifications;
+
+    /// <summary>
+    /// Each list the registration service sends replaces the one shown.
+    /// </summary>
+    public NotificationService(IRegistrationRequestSender requestSender, INotificationCallbackHandler notificationCallbackHandler)
+    {
+        _requestSender = requestSender;
+        _notifications = new ObservableCollectionProxy<ProPresenter.DO.Notifications.Notification>();
+        _subscription = notificationCallbackHandler.WhenNotificationsChanged.Subscribe(notifications => _notifications.Reset(notifications));
+    }
 
     public void MarkAsRead(Guid id)
     {

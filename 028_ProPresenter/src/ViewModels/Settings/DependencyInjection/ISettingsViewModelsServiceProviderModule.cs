@@ -154,8 +154,43 @@ namespace ProPresenter.ViewModels.Settings.DependencyInjection;
 
 [Transient<IMissingFontVM, MissingFontVM>]
 [Transient<ProPresenter.DO.Import.IMissingFontWindowProvider, MissingFontWindowProvider>]
+
+// The settings list, in the order it shows; each header starts a new group.
+[Singleton<ISettingsListItem>(Factory = nameof(GetRegistrationPage))]
+[Transient<ISettingsListItem, SettingsHeaderItemVM>]
+[Singleton<ISettingsListItem>(Factory = nameof(GetGeneralPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetUpdatesPage))]
+[Transient<ISettingsListItem, SettingsHeaderItemVM>]
+[Singleton<ISettingsListItem>(Factory = nameof(GetScreensPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetAudioPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetNetworkPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetInputsPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetDevicesPage))]
+[Transient<ISettingsListItem, SettingsHeaderItemVM>]
+[Singleton<ISettingsListItem>(Factory = nameof(GetMediaPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetImportPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetIntegrationsPage))]
+[Transient<ISettingsListItem, SettingsHeaderItemVM>]
+[Singleton<ISettingsListItem>(Factory = nameof(GetGroupsPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetLabelsPage))]
 public interface ISettingsViewModelsServiceProviderModule
 {
+    // Each page is the one registered under its own contract, so the list, the search and the
+    // rest of the program share it.
+    public static ISettingsListItem GetRegistrationPage(IRegistrationMainPageVM page) => page;
+    public static ISettingsListItem GetGeneralPage(IGeneralSettingsVM page) => page;
+    public static ISettingsListItem GetUpdatesPage(IUpdatesSettingsVM page) => page;
+    public static ISettingsListItem GetScreensPage(IScreenSettingsVM page) => page;
+    public static ISettingsListItem GetAudioPage(IAudioSettingsVM page) => page;
+    public static ISettingsListItem GetNetworkPage(INetworkSettingsVM page) => page;
+    public static ISettingsListItem GetInputsPage(IInputsSettingsVM page) => page;
+    public static ISettingsListItem GetDevicesPage(IDevicesSettingsVM page) => page;
+    public static ISettingsListItem GetMediaPage(IMediaSettingsVM page) => page;
+    public static ISettingsListItem GetImportPage(IImportSettingsVM page) => page;
+    public static ISettingsListItem GetIntegrationsPage(IIntegrationsSettingsVM page) => page;
+    public static ISettingsListItem GetGroupsPage(IGroupsSettingsVM page) => page;
+    public static ISettingsListItem GetLabelsPage(ILabelsSettingsVM page) => page;
+
     // Built once because the engine is registered as a Singleton. Settings pages registered after
     // the engine is first resolved are not seen by it, since the page array is fixed at
     // construction. Jab resolves settingsItems as every registered ISettingsListItem, so this
