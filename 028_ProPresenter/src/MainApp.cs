@@ -139,6 +139,8 @@ namespace ProPresenter
 		private readonly CancellationTokenSource _shutdown = new CancellationTokenSource();
 
 		private ReportingBindings _reportingBindings;
+		private ProPresenter.Services.Automation.AutomationClient _automationClient;
+		private readonly LaunchTimingRecorder _launchTiming = new();
 
 		private IDisposable _actionFactoryResetter;
 		private APIv1EventHandler _apiHandler;
@@ -188,6 +190,12 @@ namespace ProPresenter
 		{
 			CrashSession.SetPhase("Starting application");
 			base.OnStartup(e);
+
+			// A crash writes its report under the crash-report folder, stages it with the session's
+			// kept messages where the next launch's feedback finds it, and opens the crash window.
+			Stargazer.SetAppInfoProvider(GetCrashReportInfo);
+			var reportDeliveryClient = _serviceProvider.GetTypedService<IReportDeliveryClient>();
+			Dreamcatcher.WakeUp += crash => ShowCrashWindow(crash, reportDeliveryClient, e.Args);
 			
 			var app = _serviceProvider.GetTypedService<IApp>();
 			var flagService = _serviceProvider.GetTypedService<IFlagService>();
@@ -214,6 +222,8 @@ namespace ProPresenter
 			// Read the flag before registration can persist the upgraded settings this launch
 			// writes; capturing it inside the callback would read them back already updated.
 			var hadSeenCloudOnboarding = app.HasSeenOnboarding;
+			_launchTiming.RecordLaunchKind(LaunchTimingRecorder.ClassifyLaunch(firstLaunch, app.HighestVersion,
+				VersionInfo.AppVersion, Stargazer.HadCrashHappened()));
 			var messages = _serviceProvider.GetTypedService<IMessages<AppMessages>>();
 			var startupArgumentsExecutors = _serviceProvider.GetServices<IStartupArgumentsExecutor>().ToArray();
 			IAfterStartupCompleteQueue afterStartupCompleteQueue;
@@ -231,6 +241,10 @@ namespace ProPresenter
 				{
 					if (executor.ProcessArgument(arg))
 					{
+						if (executor is FileStartupArgumentExecutor)
+						{
+							_launchTiming.RecordOpenedWithFile();
+						}
 						break;
 					}
 				}
@@ -373,6 +387,7 @@ namespace ProPresenter
 			StartSupervisoingWorkspaceHelper();
 			
 			var unifiedOnboarding = _serviceProvider.GetTypedService<UnifiedOnboardingWindowHost>();
+			unifiedOnboarding.LaunchTiming = _launchTiming;
 			// Both onboarding flags must be set before progress reporting begins, because
 			// ReportStartupMigrationProgress reads them.
 			_onboardingLaunch = flagService.IsFlagEnabled(Flag.UnifiedOnboarding) && unifiedOnboarding.AskedThisLaunch;
@@ -384,6 +399,7 @@ namespace ProPresenter
 			// deferred until startup finishes.
 			_startupInProgress = true;
 			
+			_launchTiming.CoreBootstrapStarted();
 			StartupCoreApplication(_serviceProvider, flagService, app);
 			CrashSession.SetPhase("Setting up the services...");
 			Log.Info("Setting up the services...");
@@ -407,6 +423,7 @@ namespace ProPresenter
 			var startupOutcome = await _serviceProvider
 				.GetTypedService<ICoreApplication>()
 				.GetStartupOutcomeAsync();
+			_launchTiming.CoreBootstrapCompleted();
 
 			// Held by local id until the main window is up. ShowLegacyMigrationShortfall later
 			// takes it for the active workspace.
@@ -913,6 +930,11 @@ namespace ProPresenter
 
 			var requestHandler = new RequestHandler(apiService);
 			_serviceProvider.GetTypedService<IProCoreInstance>().APIV1Callback = requestHandler.Handle;
+			// Automation requests wait for the client until it is started here.
+			_automationClient = _serviceProvider.GetTypedService<ProPresenter.Services.Automation.AutomationClient>();
+			_ = _automationClient.StartAsync(requestHandler, _serviceProvider.GetTypedService<ProPresenter.Controller.Automation.IAutomationNativeOperations>()).ExecuteAsync();
+			_ = _serviceProvider.GetTypedService<ProPresenter.Automation.AutomationSongHistory>().StartAsync().ExecuteAsync();
+			_serviceProvider.GetTypedService<INetworkLinkService>().ReleaseConfiguration();
 
 			new RemoteAppOutput(_serviceProvider.GetTypedService<IProCoreInstance>(), _serviceProvider.GetTypedService<IServerStateHandler>(), _manager, triggerFactory, _serviceProvider.GetTypedService<ITimelineManager>(), _serviceProvider.GetTypedService<INetwork>(), _serviceProvider.GetTypedService<IDocumentLifecycleService>());
 
@@ -1046,8 +1068,10 @@ namespace ProPresenter
 			CrashSession.SetPhase("Running");
 			// The app is marked ready only once the main window is visible and the dispatcher is
 			// idle.
+			WhenShown(_mainWindow, () => _launchTiming.MarkWindowShown());
 			WhenShown(_mainWindow, () => Dispatcher.BeginInvoke(new Action(() =>
 			{
+				_launchTiming.MarkResponsive();
 				app.TemporaryForAutomationAppDidBecomeReady = true;
 				app.UpdateSettingsFile();
 			}), DispatcherPriority.ApplicationIdle));
@@ -1320,6 +1344,7 @@ namespace ProPresenter
 			_mainWindow?.Dispose();
 			Log.Info("Shutdown step: API handler");
 			_apiHandler?.Dispose();
+			_automationClient?.Dispose();
 			Log.Info("Shutdown step: core manager");
 			_manager?.Shutdown();
 			Log.Info("Shutdown step: data vault");
@@ -1374,6 +1399,23 @@ namespace ProPresenter
 		{
 			[MemberNotNullWhen(true, nameof(Instance))]
 			public bool IsSuccess => Result == ProResult.Success;
+		}
+
+		private static void GetCrashReportInfo(out string reportRootPath, out string logFileName, out string appName)
+		{
+			reportRootPath = CommonPaths.CrashReports;
+			logFileName = Dreamcatcher.LastLogFileName;
+			appName = CrashAppName;
+		}
+
+		private static string CrashAppName => Assembly.GetEntryAssembly()?.GetName().Name ?? string.Empty;
+
+		private static void ShowCrashWindow(Crash crash, IReportDeliveryClient reportDeliveryClient, string[] args)
+		{
+			global::Pro.CrashRecovery.CrashHelper.StageCrashReportFiles(Stargazer.LastCrashOutputFolder, crash.GetValidFiles());
+			reportDeliveryClient.StageMessages();
+			global::Pro.CrashRecovery.CrashHelper.ShowCrashReport(CrashAppName,
+				string.Join(" ", args.Select(arg => $"\"{arg}\"")), crash.ReportFile);
 		}
 
 		private static void InitializeAnalytics()

@@ -63,6 +63,7 @@ namespace ProPresenter
     [Singleton(typeof(Func<ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService>), Factory = nameof(GetSongSelectSearchServiceAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService>), Factory = nameof(GetMultiTracksSearchServiceAccessor))]
     [Singleton(typeof(Action), Name = IRegistrationServiceProviderModule.ShowRegistrationSettingsKey, Factory = nameof(GetShowRegistrationSettings))]
+    [Singleton(typeof(Action), Name = ProPresenter.Data.StartupArguments.LinkStartupArgumentExecutor.UsedToRegisterActionKeyName, Factory = nameof(GetMarkUsedStartupArgumentToRegisterActionKey))]
     [Singleton(typeof(MainWindow))]
     [Singleton(typeof(IProcessSupervisor), Name = WorkspaceHelperProcessSupervisorKey, Factory = nameof(CreateWorkspaceHelperSupervisor))]
     internal partial class ServiceProvider
@@ -137,6 +138,8 @@ namespace ProPresenter
         private Func<ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService> GetSongSelectSearchServiceAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.QuickSearch.ISongSelectSearchService>();
 
         private Func<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService> GetMultiTracksSearchServiceAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.QuickSearch.IMultiTracksSearchService>();
+
+        private Action GetMarkUsedStartupArgumentToRegisterActionKey() => () => UsedStartupArgumentToRegisterActionKey = true;
 
         private Action GetShowRegistrationSettings() => () => this.GetTypedService<IMainLayoutVM>().ActivateRegistrationUI();
     }

@@ -191,7 +191,7 @@ public partial class MainLayout : ITestPatternWindowHost
 
         _settingsWindow = new Lazy<SettingsWindow>(() => WithDataContext(new SettingsWindow(), _settingsVM));
 
-        _whatsNewWindow = new Lazy<WhatsNewWindow>(() => new WhatsNewWindow());
+        _whatsNewWindow = new Lazy<WhatsNewWindow>(() => WithDataContext(new WhatsNewWindow(), _whatsNewV2VM));
 
         _outputConfigurationWindow = new Lazy<OutputConfigurationWindow>(() =>
         {
