@@ -332,7 +332,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
             else
             {
                 string message = ProPresenter.Common.Resources.LocalizedResources.MSG_BONJOUR_SERVICE_STOPPED;
-                if (result == RVServiceStatus.NotInstalled)
+                if (result == RVServiceStatus.NotFound)
                 {
                     message = ProPresenter.Common.Resources.LocalizedResources.MSG_BONJOUR_NOT_INSTALLED;
                 }
