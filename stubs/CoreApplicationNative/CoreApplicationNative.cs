@@ -1,14 +1,27 @@
 // Stand-in for the native core application library (core_application) behind the CoreApplication
-// bridge (018). It is not the core: it keeps what it is handed (the start parameters, the logging
-// receiver, subscriptions, the documents loaded and the patches sent) and answers each call once
-// through the receiver it was given: a patch is acknowledged with the echo of its operation and
-// generation, and an unsubscribe with the confirmation the subscriber waits for. It has no
-// workspaces, media, automation, content provider, legacy data or theme engine, so those calls
-// answer with the receiver's error callback (the workspace read answers generation 0, no
-// documents); the registration
-// service is a licence-server stand-in that refuses every command (error callback), never
-// answering registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a
-// table of four functions (instance pointer, bytes, error, destroy) and the managed handle.
+// bridge (018). It is not the core: it keeps what it is handed and does the core's work for the
+// calls the program makes, answering each call through the receiver it was given. It keeps a
+// workspace registry in its support folder (the user's application data folder, under the product
+// name of the start parameters): the first start creates a blank local workspace and reports it as
+// the launch workspace; opening, importing, starting fresh and local copies add entries, renaming,
+// deleting and changing the active one edit it, and every change is pushed to the registry's
+// subscribers. It keeps the documents loaded, added and patched, and answers snapshot reads from
+// them. The cloud, automation, content provider, ProDisplay device, legacy data and theme engine
+// are not here: their calls are refused (in the core's error form where the call has one, else
+// with the receiver's error callback). The registration service is a licence-server stand-in that
+// refuses every command in the protocol's form: a verification with a failure status and no
+// licence, an unregistered watermark, and a failure reply to each command; it never answers
+// registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a table of four
+// functions (instance pointer, bytes, error, destroy) and the managed handle.
+using Google.Protobuf;
+using Pro.SerializationInterop.RVProtoData.Application;
+using Pro.SerializationInterop.RVProtoData.Registration;
+using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
+using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using DocumentError = Pro.SerializationInterop.RVProtoData.Service.Document.Call.Error;
+using Registry = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Registry;
+using WorkspaceError = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.Error;
+using WorkspaceNotification = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification;
 using System.Runtime.InteropServices;
 
 namespace CoreApplicationNative;
@@ -19,17 +32,14 @@ static unsafe class Exports
 
     static readonly Lock Gate = new();
     static readonly Dictionary<nint, Service> Services = [];
-    static readonly Dictionary<string, byte[]> Documents = [];
-    static readonly List<(string Document, string Operation, byte[] Patch)> Patches = [];
     static byte[]? _startParams;
     static void* _logging;
     static void* _application;
     static void* _registration;
 
-    // Answers, encoded by their field numbers in the .proto files: Load.Result with an empty `ok`
-    // (field 3), ReadWorkspace.Result with an empty `ok` (field 1: generation 0, no documents) and a
-    // document Notification with `unsubscribe` (field 3).
-    static readonly byte[] ResultOk = [0x1A, 0x00];
+    // Answers, encoded by their field numbers in the .proto files: ReadWorkspace.Result with an
+    // empty `ok` (field 1: generation 0, no documents) and a document Notification with
+    // `unsubscribe` (field 3).
     static readonly byte[] ReadWorkspaceOk = [0x0A, 0x00];
     static readonly byte[] DocumentUnsubscribed = [0x1A, 0x00];
     // Unsubscribe confirmations: feature-flag Notification `end_of_stream` (field 2), media v2
@@ -76,18 +86,92 @@ static unsafe class Exports
         lock (Gate) subscriber.Subscribers.Remove((nint)subscription);
     }
 
+    static void Answer(void* receiver, IMessage message) => Answer(receiver, message.ToByteArray());
+    static T Parse<T>(MessageParser<T> parser, byte* request, ulong length) where T : IMessage<T> => parser.ParseFrom(new ReadOnlySpan<byte>(request, (int)length));
+
     // ---- application ----
+    // The support folder of the started application, the registry file in it and the registry.
+    static string _support = "";
+    static string RegistryFile => Path.Combine(_support, "workspace_registry.pb");
+    static Registry _registry = new();
+
+    // Reads the workspace registry (a first start has none and creates a blank local workspace),
+    // reports the start's phases and units and the launch workspace, then hands over the instance.
+    // An unreadable registry is reported and ends the start without an instance.
     [UnmanagedCallersOnly(EntryPoint = "ApplicationStart")]
     static void ApplicationStart(byte* @params, ulong length, void* receiver, void* logging)
     {
+        var start = Parse(ApplicationStartParams.Parser, @params, length);
         lock (Gate)
         {
             _startParams = new ReadOnlySpan<byte>(@params, (int)length).ToArray();
             _logging = logging;
+            _support = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create),
+                start.Application?.ProductInfo?.ProductName is { Length: > 0 } product ? product : "Core");
+        }
+        Data(receiver, new StartupEvent { Progress = new() { Phase = StartupEvent.Types.Phase.Preparing, Message = "Reading the workspace registry" } }.ToByteArray());
+        try
+        {
+            lock (Gate) _registry = File.Exists(RegistryFile) ? Registry.Parser.ParseFrom(File.ReadAllBytes(RegistryFile)) : new Registry();
+        }
+        catch (InvalidProtocolBufferException)
+        {
+            Answer(receiver, new StartupEvent { RegistryUnreadable = new() });
+            return;
+        }
+        var created = false;
+        Registry.Types.Workspace active;
+        lock (Gate)
+        {
+            if (start.Workspace?.OpenNewWorkspace == true || _registry.Workspaces.Count == 0)
+            {
+                _registry.ActiveLocalUuid = AddWorkspace(Guid.NewGuid().ToString(), $"{Path.GetFileName(_support)} Workspace", null).LocalUuid;
+                created = true;
+            }
+            active = _registry.Workspaces.FirstOrDefault(w => w.LocalUuid == _registry.ActiveLocalUuid) ?? _registry.Workspaces[0];
+            _registry.ActiveLocalUuid = active.LocalUuid;
+            SaveRegistry();
             _application = NativeMemory.AllocZeroed(8);
         }
+        var total = (ulong)_registry.Workspaces.Count;
+        Data(receiver, new StartupEvent { Progress = new() { Phase = StartupEvent.Types.Phase.Loading, Message = active.DisplayName } }.ToByteArray());
+        Data(receiver, new StartupEvent { Units = new() { Completed = total, Total = total } }.ToByteArray());
+        Data(receiver, new StartupEvent { Progress = new() { Phase = StartupEvent.Types.Phase.WorkspaceReady, Message = active.DisplayName } }.ToByteArray());
+        Data(receiver, new StartupEvent { Completion = new() { LocalUuid = active.LocalUuid, RootPath = active.RootPath, CreatedBlankWorkspace = created } }.ToByteArray());
         Instance(receiver, _application);
         Release(receiver);
+    }
+
+    // Adds a local workspace to the registry, its folder under the support folder's Workspaces
+    // unless a root is given. Called under the gate.
+    static Registry.Types.Workspace AddWorkspace(string localUuid, string name, string? root)
+    {
+        var workspace = new Registry.Types.Workspace { LocalUuid = localUuid.Length > 0 ? localUuid : Guid.NewGuid().ToString(), DisplayName = name, Availability = "local" };
+        workspace.RootPath = root is { Length: > 0 } ? root : Path.Combine(_support, "Workspaces", $"{name} {workspace.LocalUuid[..8]}");
+        Directory.CreateDirectory(workspace.RootPath);
+        _registry.Workspaces.Add(workspace);
+        return workspace;
+    }
+
+    static void SaveRegistry()
+    {
+        Directory.CreateDirectory(_support);
+        File.WriteAllBytes(RegistryFile, _registry.ToByteArray());
+    }
+
+    // Keeps the registry and tells every subscriber of the workspace service.
+    static void RegistryChanged()
+    {
+        byte[] notification;
+        nint[] subscribers;
+        lock (Gate)
+        {
+            SaveRegistry();
+            notification = new WorkspaceNotification { Registry = _registry.Clone() }.ToByteArray();
+            subscribers = _workspaceService == null ? [] : [.. Of(_workspaceService).Subscribers];
+        }
+        foreach (var subscriber in subscribers)
+            Data((void*)subscriber, notification);
     }
 
     [UnmanagedCallersOnly(EntryPoint = "ApplicationShutdown")]
@@ -154,11 +238,47 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "ApplicationAcquireLaunchRegistrationService")]
     static void* ApplicationAcquireLaunchRegistrationService(byte* startParams, ulong startParamsLength, byte* config, ulong configLength, void* receiver) => Registration(receiver);
 
+    // Each command is refused in the protocol's form, with the status of a licence server that
+    // can't be reached: a verification without licence and an unregistered watermark for the
+    // commands that verify, and its own reply with that status for the others. Answers the program
+    // sends back (product information, notification data) get none.
+    const Status Refused = Status.ServiceUnreachable;
+
     [UnmanagedCallersOnly(EntryPoint = "RegistrationServiceExecuteCommand")]
     static void RegistrationServiceExecuteCommand(void* service, byte* command, ulong length)
     {
-        foreach (var receiver in Of(service).Subscribers.ToArray())
-            Error((void*)receiver);
+        var request = Parse(Request.Parser, command, length);
+        var replies = new List<Callback>();
+        if (request.Refresh != null || request.RegistrationData != null || request.Unregister != null || request.Signout != null
+            || request.UpdateToken != null || request.ActivateLink != null || request.ChangeSeatType != null || request.Register != null
+            || request.OldTokenData != null)
+        {
+            replies.Add(new Callback { VerificationComplete = new() { Result = Refused } });
+            replies.Add(new Callback { SetWatermark = new() { IsRegistered = false } });
+        }
+        if (request.ActivateBible != null)
+            replies.Add(new Callback { BibleActivationComplete = new() { Status = Refused } });
+        if (request.DeactivateBible != null)
+            replies.Add(new Callback { BibleDeactivationComplete = new() { Status = Refused } });
+        if (request.ActivateBible != null || request.DeactivateBible != null || request.RefreshAccessToken != null)
+            replies.Add(new Callback { OpportunisticRegistrationResult = new() });
+        if (request.DownloadNewVersion != null)
+            replies.Add(new Callback { DownloadProgress = new() { Status = Refused, Complete = true } });
+        if (request.DownloadBible != null)
+            replies.Add(new Callback { BibleDownloadProgress = new() { Status = Refused, BibleId = request.DownloadBible.BibleId, Complete = true } });
+        if (request.GetFreeBibles != null)
+            replies.Add(new Callback { FreeBibles = new() { Status = Refused } });
+        if (request.GetPurchasedBibles != null || request.GetBibles != null)
+            replies.Add(new Callback { PurchasedBibles = new() { Status = Refused } });
+        if (request.GetDowngradeAvailable != null)
+            replies.Add(new Callback { DowngradeAvailable = new() { Status = Refused } });
+        if (request.GetUpgradesAvailable != null)
+            replies.Add(new Callback { UpgradesAvailable = new() { Status = Refused } });
+        nint[] receivers;
+        lock (Gate) receivers = [.. Of(service).Subscribers];
+        foreach (var reply in replies)
+            foreach (var receiver in receivers)
+                Data((void*)receiver, reply.ToByteArray());
     }
 
     [UnmanagedCallersOnly(EntryPoint = "ApplicationReleaseRegistrationService")]
@@ -167,82 +287,117 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "ApplicationShutdownLaunchRegistrationService")]
     static void ApplicationShutdownLaunchRegistrationService(void* service) { lock (Gate) Services.Remove((nint)service); }
 
+    // Moves the registry file aside, so the next start begins with none.
     [UnmanagedCallersOnly(EntryPoint = "ApplicationResetWorkspaceRegistry")]
-    static void ApplicationResetWorkspaceRegistry(void* receiver) => AnswerError(receiver);
+    static void ApplicationResetWorkspaceRegistry(void* receiver)
+    {
+        try
+        {
+            lock (Gate)
+                if (File.Exists(RegistryFile))
+                    File.Move(RegistryFile, RegistryFile + $".unreadable-{DateTime.UtcNow:yyyyMMddHHmmss}");
+            Answer(receiver, new ResultEnvelope());
+        }
+        catch (IOException exception)
+        {
+            Answer(receiver, new ResultEnvelope { Error = new() { Description = exception.Message } });
+        }
+    }
     [UnmanagedCallersOnly(EntryPoint = "ApplicationMeasureLegacyWorkspaceCloudFiles")]
     static void ApplicationMeasureLegacyWorkspaceCloudFiles(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "ApplicationMeasureLegacyWorkspaceLinkedMedia")]
     static void ApplicationMeasureLegacyWorkspaceLinkedMedia(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "ApplicationListLaunchCloudWorkspaces")]
     static void ApplicationListLaunchCloudWorkspaces(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
-    // ---- documents: kept as handed over; loads with a uuid and patches of them are acknowledged ----
-    // Field 2 (string uuid) of Load and Patch.
-    static string Uuid(byte* request, ulong length) => System.Text.Encoding.UTF8.GetString(Field(new ReadOnlySpan<byte>(request, (int)length), 2));
-
-    static ulong Varint(ReadOnlySpan<byte> bytes, ref int i)
+    // ---- documents: kept with the patches applied to them ----
+    // A document's state, the generation of its last change, the operations applied to it, and
+    // where it is kept as a file (a workspace root and a path in it) once it has one.
+    sealed class Kept
     {
-        ulong value = 0;
-        for (var shift = 0; i < bytes.Length; shift += 7)
-        {
-            var b = bytes[i++];
-            value |= (ulong)(b & 0x7F) << shift;
-            if (b < 0x80) break;
-        }
-        return value;
+        public byte[] State = [];
+        public ulong Generation;
+        public readonly HashSet<string> Operations = [];
+        public string Workspace = "";
+        public string Path = "";
+        public string File => System.IO.Path.Combine(Workspace, Path);
+    }
+
+    static readonly Dictionary<string, Kept> Documents = [];
+
+    static DocumentError Refusal(DocumentError.Types.Code code, string description) => new() { Code = code, Description = description };
+
+    // Writes a document that has a path to its file in the workspace.
+    static void Store(Kept document)
+    {
+        if (document.Path.Length == 0 || document.Workspace.Length == 0) return;
+        Directory.CreateDirectory(Path.GetDirectoryName(document.File)!);
+        File.WriteAllBytes(document.File, document.State);
     }
 
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceLoad")]
     static void DocumentServiceLoad(void* service, byte* request, ulong length, void* receiver)
     {
         // A load names its document by uuid; without one it is refused like an unknown patch.
-        var uuid = Uuid(request, length);
-        if (uuid.Length == 0)
+        var load = Parse(Load.Parser, request, length);
+        if (load.Uuid.Length == 0)
         {
-            Answer(receiver, Message(2, Varint(2, 5)));
+            Answer(receiver, new Load.Types.Result { Error = Refusal(DocumentError.Types.Code.InvalidArgument, "A load names its document.") });
             return;
         }
-        lock (Gate) Documents[uuid] = new ReadOnlySpan<byte>(request, (int)length).ToArray();
-        Answer(receiver, ResultOk);
+        lock (Gate)
+        {
+            if (!Documents.TryGetValue(load.Uuid, out var document))
+                Documents[load.Uuid] = document = new Kept();
+            document.State = load.Blob.ToByteArray();
+            if (load.Workspace?.Path is { Length: > 0 } workspace) document.Workspace = workspace;
+        }
+        Answer(receiver, new Load.Types.Result { Ok = new() });
     }
 
-    // A patch of a loaded document is kept and acknowledged (Patch.Result `ok`, field 3) with the
-    // echo of its operation (request field 3 -> Ok field 1) and generation (request field 6 -> Ok
-    // field 2), outcome (Ok field 4) AlreadyApplied (1) when that operation was kept before; a
-    // patch of a document never loaded is refused: Patch.Result `error` (field 2) with code
-    // (Error field 2) INVALID_ARGUMENT (5).
+    // A patch of a kept document is applied and acknowledged with the echo of its operation and
+    // generation, outcome AlreadyApplied when that operation was applied before; a patch of a
+    // document never kept is refused with INVALID_ARGUMENT. The patches the program sends are
+    // exports of its whole document (the Loro stand-in's updates carry the document's state), so
+    // applying one makes it the document's state.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServicePatch")]
     static void DocumentServicePatch(void* service, byte* request, ulong length, void* receiver)
     {
-        var bytes = new ReadOnlySpan<byte>(request, (int)length);
-        var uuid = Uuid(request, length);
-        var operation = System.Text.Encoding.UTF8.GetString(Field(bytes, 3));
-        bool known, repeated = false;
+        var patch = Parse(Patch.Parser, request, length);
+        Kept? document;
+        var repeated = false;
         lock (Gate)
-        {
-            known = Documents.ContainsKey(uuid);
-            if (known)
+            if (Documents.TryGetValue(patch.Uuid, out document) && !(repeated = !document.Operations.Add(patch.OperationUuid)))
             {
-                repeated = Patches.Exists(p => p.Document == uuid && p.Operation == operation);
-                Patches.Add((uuid, operation, bytes.ToArray()));
+                document.State = patch.Patch_.ToByteArray();
+                document.Generation = patch.Generation;
+                Store(document);
             }
-        }
-        if (!known)
+        if (document is null)
         {
-            Answer(receiver, Message(2, Varint(2, 5)));
+            Answer(receiver, new Patch.Types.Result { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {patch.Uuid} is kept.") });
             return;
         }
-        Answer(receiver, Message(3, [
-            .. Message(1, Field(bytes, 3)),
-            .. Varint(2, FieldVarint(bytes, 6)),
-            .. (repeated ? Varint(4, 1) : [])]));
+        Answer(receiver, new Patch.Types.Result { Ok = new() { OperationUuid = patch.OperationUuid, AcceptedGeneration = patch.Generation, Outcome = repeated ? MutationOutcome.AlreadyApplied : MutationOutcome.Applied } });
+    }
+
+    // Answers a kept document's state and the generation of its last change.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadSnapshot")]
+    static void DocumentServiceReadSnapshot(void* service, byte* request, ulong length, void* receiver)
+    {
+        var read = Parse(ReadSnapshot.Parser, request, length);
+        ReadSnapshot.Types.Result result;
+        lock (Gate)
+            result = Documents.TryGetValue(read.Uuid, out var document)
+                ? new() { Ok = new() { Generation = document.Generation, Snapshot = ByteString.CopyFrom(document.State) } }
+                : new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {read.Uuid} is kept.") };
+        Answer(receiver, result);
     }
 
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadWorkspace")]
     static void DocumentServiceReadWorkspace(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, ReadWorkspaceOk);
 
-    // ---- protobuf encoding of the answers, and reading of the requests' fields ----
+    // ---- protobuf encoding of the fixed answers ----
     static byte[] Message(int field, ReadOnlySpan<byte> payload) => [.. Key(field, 2), .. VarintBytes((ulong)payload.Length), .. payload];
-    static byte[] Varint(int field, ulong value) => [.. Key(field, 0), .. VarintBytes(value)];
     static byte[] Key(int field, int wire) => VarintBytes((ulong)(field << 3 | wire));
     static byte[] VarintBytes(ulong value)
     {
@@ -250,39 +405,6 @@ static unsafe class Exports
         for (; value >= 0x80; value >>= 7) bytes.Add((byte)(value | 0x80));
         bytes.Add((byte)value);
         return [.. bytes];
-    }
-
-    // The last occurrence of a length-delimited field, or nothing.
-    static ReadOnlySpan<byte> Field(ReadOnlySpan<byte> bytes, int field)
-    {
-        ReadOnlySpan<byte> found = [];
-        for (var i = 0; i < bytes.Length;)
-        {
-            var key = Varint(bytes, ref i);
-            var wire = (int)(key & 7);
-            if (wire == 2) { var size = (int)Varint(bytes, ref i); if ((int)(key >> 3) == field) found = bytes.Slice(i, size); i += size; }
-            else if (wire == 0) Varint(bytes, ref i);
-            else if (wire == 1) i += 8;
-            else if (wire == 5) i += 4;
-            else break;
-        }
-        return found;
-    }
-
-    static ulong FieldVarint(ReadOnlySpan<byte> bytes, int field)
-    {
-        ulong found = 0;
-        for (var i = 0; i < bytes.Length;)
-        {
-            var key = Varint(bytes, ref i);
-            var wire = (int)(key & 7);
-            if (wire == 0) { var value = Varint(bytes, ref i); if ((int)(key >> 3) == field) found = value; }
-            else if (wire == 2) { var size = (int)Varint(bytes, ref i); i += size; }
-            else if (wire == 1) i += 8;
-            else if (wire == 5) i += 4;
-            else break;
-        }
-        return found;
     }
 
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSubscribe")]
@@ -298,8 +420,6 @@ static unsafe class Exports
     static void DocumentServiceInitializeDeviceLocal(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRequestIndex")]
     static void DocumentServiceRequestIndex(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadSnapshot")]
-    static void DocumentServiceReadSnapshot(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceConvertLegacyIntrinsic")]
     static void DocumentServiceConvertLegacyIntrinsic(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSearchPresentations")]
@@ -318,35 +438,173 @@ static unsafe class Exports
     static void DocumentServiceRelocate(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRemove")]
     static void DocumentServiceRemove(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    // ---- services with nothing behind them: calls answer with the error callback ----
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceConvertToLocal")]
-    static void WorkspaceServiceConvertToLocal(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceResumeSync")]
-    static void WorkspaceServiceResumeSync(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    // ---- workspaces: the registry's local workspaces; the cloud is refused ----
+    // A Result of the workspace calls with `error` (field 2), the core's error form.
+    static byte[] WorkspaceRefusal(string description) => Message(2, new WorkspaceError { Description = description }.ToByteArray());
+    static readonly byte[] NoCloud = WorkspaceRefusal("No cloud is reachable from this core.");
+
+    static Registry.Types.Workspace? Find(string localUuid) => _registry.Workspaces.FirstOrDefault(w => w.LocalUuid == localUuid);
+
+    // Opens a local workspace folder: it joins the registry under its own id, name and root.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenLocal")]
-    static void WorkspaceServiceOpenLocal(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenRemote")]
-    static void WorkspaceServiceOpenRemote(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServicePauseSync")]
-    static void WorkspaceServicePauseSync(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServicePublish")]
-    static void WorkspaceServicePublish(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void WorkspaceServiceOpenLocal(void* service, byte* request, ulong length, void* receiver)
+    {
+        var open = Parse(OpenLocal.Parser, request, length);
+        var metadata = open.Workspace?.Metadata ?? new();
+        Registry.Types.Workspace opened;
+        lock (Gate) opened = Find(metadata.Uuid) ?? AddWorkspace(metadata.Uuid, metadata.Name, metadata.Path);
+        RegistryChanged();
+        Answer(receiver, new OpenLocal.Types.Result { Ok = new() { PersistenceAuthority = open.PersistenceAuthority, LocalUuid = opened.LocalUuid, RootPath = opened.RootPath } });
+    }
+
+    // Imports a legacy workspace folder: its files are copied into the target, which joins the registry.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyWorkspace")]
+    static void WorkspaceServiceImportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver)
+    {
+        var import = Parse(ImportLegacyWorkspace.Parser, request, length);
+        ulong files;
+        Registry.Types.Workspace imported;
+        lock (Gate)
+        {
+            imported = AddWorkspace(import.LocalUuid, import.DisplayName, import.TargetPath);
+            files = CopyFolder(import.SourcePath, imported.RootPath);
+        }
+        RegistryChanged();
+        Answer(receiver, new ImportLegacyWorkspace.Types.Result { Ok = new() { TargetPath = imported.RootPath, DocumentStreamCount = files } });
+    }
+
+    // Starts a fresh blank workspace in place of the one named, which stays listed, and makes it active.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceStartFresh")]
+    static void WorkspaceServiceStartFresh(void* service, byte* request, ulong length, void* receiver)
+    {
+        var fresh = Parse(StartFresh.Parser, request, length);
+        Registry.Types.Workspace started;
+        lock (Gate)
+        {
+            var name = Find(fresh.LocalUuid)?.DisplayName ?? $"{Path.GetFileName(_support)} Workspace";
+            started = AddWorkspace(Guid.NewGuid().ToString(), name, null);
+            _registry.ActiveLocalUuid = started.LocalUuid;
+        }
+        RegistryChanged();
+        Answer(receiver, new StartFresh.Types.Result { Ok = new() { LocalUuid = started.LocalUuid, RootPath = started.RootPath, Discard = StartFresh.Types.Result.Types.Discard.Keep } });
+    }
+
+    // Copies a listed workspace's folder into a new local workspace.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenAsLocalCopy")]
+    static void WorkspaceServiceOpenAsLocalCopy(void* service, byte* request, ulong length, void* receiver)
+    {
+        var copy = Parse(OpenAsLocalCopy.Parser, request, length);
+        Registry.Types.Workspace? copied = null;
+        lock (Gate)
+            if (Find(copy.SourceLocalUuid) is { } source)
+            {
+                copied = AddWorkspace(copy.LocalUuid, copy.DisplayName, copy.TargetPath);
+                CopyFolder(source.RootPath, copied.RootPath);
+            }
+        if (copied is null)
+        {
+            Answer(receiver, WorkspaceRefusal($"No workspace {copy.SourceLocalUuid} is listed."));
+            return;
+        }
+        RegistryChanged();
+        Answer(receiver, new OpenAsLocalCopy.Types.Result { Ok = new() { RootPath = copied.RootPath } });
+    }
+
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRename")]
-    static void WorkspaceServiceRename(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void WorkspaceServiceRename(void* service, byte* request, ulong length, void* receiver)
+    {
+        var rename = Parse(Rename.Parser, request, length);
+        Registry.Types.Workspace? renamed;
+        lock (Gate)
+            if ((renamed = Find(rename.LocalUuid)) is not null)
+                renamed.DisplayName = rename.Name;
+        if (renamed is null)
+        {
+            Answer(receiver, WorkspaceRefusal($"No workspace {rename.LocalUuid} is listed."));
+            return;
+        }
+        RegistryChanged();
+        Answer(receiver, new Rename.Types.Result { Ok = new() });
+    }
+
+    // Removes the workspace at the path from the registry; its folder is kept.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceDeleteLocalWorkspace")]
+    static void WorkspaceServiceDeleteLocalWorkspace(void* service, byte* request, ulong length, void* receiver)
+    {
+        var delete = Parse(DeleteLocalWorkspace.Parser, request, length);
+        bool removed;
+        lock (Gate)
+        {
+            var listed = _registry.Workspaces.FirstOrDefault(w => PathsEqual(w.RootPath, delete.TargetPath));
+            removed = listed is not null && listed.LocalUuid != _registry.ActiveLocalUuid && _registry.Workspaces.Remove(listed);
+        }
+        if (!removed)
+        {
+            Answer(receiver, WorkspaceRefusal($"No inactive workspace is listed at {delete.TargetPath}."));
+            return;
+        }
+        RegistryChanged();
+        Answer(receiver, new DeleteLocalWorkspace.Types.Result { Ok = new() { FolderKept = true } });
+    }
+
+    // Makes another listed workspace the active one and answers its root.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceChangeWorkspace")]
+    static void WorkspaceServiceChangeWorkspace(void* service, byte* request, ulong length, void* receiver)
+    {
+        var change = Parse(ChangeWorkspace.Parser, request, length);
+        Registry.Types.Workspace? target;
+        lock (Gate)
+            if ((target = Find(change.LocalUuid)) is not null)
+                _registry.ActiveLocalUuid = target.LocalUuid;
+        if (target is null)
+        {
+            Answer(receiver, WorkspaceRefusal($"No workspace {change.LocalUuid} is listed."));
+            return;
+        }
+        RegistryChanged();
+        Answer(receiver, new ChangeWorkspace.Types.Result { Ok = new() { RootPath = target.RootPath } });
+    }
+
+    static bool PathsEqual(string a, string b) => string.Equals(Path.TrimEndingDirectorySeparator(Path.GetFullPath(a)), Path.TrimEndingDirectorySeparator(Path.GetFullPath(b)), StringComparison.OrdinalIgnoreCase);
+
+    // Copies a folder's files into another, answering how many were copied; a missing source copies nothing.
+    static ulong CopyFolder(string source, string target)
+    {
+        ulong copied = 0;
+        if (!Directory.Exists(source)) return copied;
+        foreach (var file in Directory.EnumerateFiles(source, "*", SearchOption.AllDirectories))
+        {
+            var destination = Path.Combine(target, Path.GetRelativePath(source, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(destination)!);
+            File.Copy(file, destination, overwrite: false);
+            copied++;
+        }
+        return copied;
+    }
+
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServicePublish")]
+    static void WorkspaceServicePublish(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServicePauseSync")]
+    static void WorkspaceServicePauseSync(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceResumeSync")]
+    static void WorkspaceServiceResumeSync(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenRemote")]
+    static void WorkspaceServiceOpenRemote(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceConvertToLocal")]
+    static void WorkspaceServiceConvertToLocal(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceAcknowledgeDeletedFromCloud")]
-    static void WorkspaceServiceAcknowledgeDeletedFromCloud(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void WorkspaceServiceAcknowledgeDeletedFromCloud(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceCheckWorkspaceAccess")]
+    static void WorkspaceServiceCheckWorkspaceAccess(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceShowJoinableWorkspaces")]
+    static void WorkspaceServiceShowJoinableWorkspaces(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    // ---- services with nothing behind them: calls answer with the error callback ----
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceArchiveDocumentData")]
     static void WorkspaceServiceArchiveDocumentData(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceAttachLegacyPlaylistMedia")]
     static void WorkspaceServiceAttachLegacyPlaylistMedia(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceChangeWorkspace")]
-    static void WorkspaceServiceChangeWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceCheckWorkspaceAccess")]
-    static void WorkspaceServiceCheckWorkspaceAccess(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceConvertLegacyPlaylist")]
     static void WorkspaceServiceConvertLegacyPlaylist(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceDeleteLocalWorkspace")]
-    static void WorkspaceServiceDeleteLocalWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportLegacyWorkspace")]
     static void WorkspaceServiceExportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportMigrationRecovery")]
@@ -363,8 +621,6 @@ static unsafe class Exports
     static void WorkspaceServiceImportLegacyBundle(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyDocument")]
     static void WorkspaceServiceImportLegacyDocument(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyWorkspace")]
-    static void WorkspaceServiceImportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportMediaAsset")]
     static void WorkspaceServiceImportMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceInstallBundledThemes")]
@@ -373,18 +629,12 @@ static unsafe class Exports
     static void WorkspaceServiceKeepChangedLegacySource(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceMaterializeMediaAsset")]
     static void WorkspaceServiceMaterializeMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenAsLocalCopy")]
-    static void WorkspaceServiceOpenAsLocalCopy(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceReadUsage")]
     static void WorkspaceServiceReadUsage(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRelinkMediaAsset")]
     static void WorkspaceServiceRelinkMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceSetSchemaVersion")]
     static void WorkspaceServiceSetSchemaVersion(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceShowJoinableWorkspaces")]
-    static void WorkspaceServiceShowJoinableWorkspaces(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceStartFresh")]
-    static void WorkspaceServiceStartFresh(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceExecute")]
     static void AutomationServiceExecute(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceAssistantCommand")]
@@ -452,8 +702,16 @@ static unsafe class Exports
     // A PowerPoint import needs the engine; the result code 1 is a failure.
     [UnmanagedCallersOnly(EntryPoint = "CorePPTImport")]
     static int CorePPTImport(byte* request, ulong length) => 1;
+    // A new subscriber of the workspace service is told the registry as it stands.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceSubscribe")]
-    static void* WorkspaceServiceSubscribe(void* service, void* receiver) => Subscribe(service, receiver);
+    static void* WorkspaceServiceSubscribe(void* service, void* receiver)
+    {
+        Subscribe(service, receiver);
+        byte[] registry;
+        lock (Gate) registry = new WorkspaceNotification { Registry = _registry.Clone() }.ToByteArray();
+        Data(receiver, registry);
+        return receiver;
+    }
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceSubscribe")]
     static void* AutomationServiceSubscribe(void* service, void* receiver) => Subscribe(service, receiver);
     [UnmanagedCallersOnly(EntryPoint = "FeatureFlagsServiceSubscribe")]

@@ -16,9 +16,18 @@ public class CoreApplicationBridgeTests
         public void NativeErrorCallback() => Answer.TrySetResult("error");
     }
 
+    // The core reports its start (phases, units, launch workspace) before it hands over its instance.
+    private sealed class Startup : IManagedNativeCallbackReceiver
+    {
+        public readonly TaskCompletionSource<nint> Instance = new(TaskCreationOptions.RunContinuationsAsynchronously);
+        public void NativeCallback(nint instancePointer) => Instance.TrySetResult(instancePointer);
+        public void NativeCallback(byte[] protoData) { }
+        public void NativeErrorCallback() => Instance.TrySetException(new InvalidOperationException());
+    }
+
     private sealed class Application : global::CoreApplication.CoreApplication
     {
-        public void Start(Receiver startup, Receiver logging) => Start([], startup, logging);
+        public void Start(Startup startup, Receiver logging) => Start([], startup, logging);
         public nint Documents(nint application) => GetDocumentService(application);
         public void Stop(nint application, Receiver receiver) => Shutdown(application, receiver);
         public void Complete() => OnShutdownComplete();
@@ -39,9 +48,9 @@ public class CoreApplicationBridgeTests
     public async Task Started_core_answers_a_document_load_and_patch()
     {
         var application = new Application();
-        var startup = new Receiver();
+        var startup = new Startup();
         application.Start(startup, new Receiver());
-        var instance = (nint)await startup.Answer.Task;
+        var instance = await startup.Instance.Task;
         Assert.NotEqual(nint.Zero, instance);
 
         var service = application.Documents(instance);

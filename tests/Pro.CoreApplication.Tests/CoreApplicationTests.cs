@@ -2,6 +2,7 @@ using Pro.Common.Background;
 using Pro.Common.Logging;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Document;
+using Pro.CoreApplication.Workspace;
 using Pro.SerializationInterop.RVProtoData.Application;
 using CoreError = Pro.SerializationInterop.RVProtoData.Service.Document.Call.Error;
 
@@ -12,25 +13,95 @@ public class CoreApplicationTests
 {
     private sealed class NoFailureMessages : IApplicationFailureMessageService
     {
+        public IApplicationFailureMessageService.WorkspaceRegistryUserSelection RegistryAnswer = IApplicationFailureMessageService.WorkspaceRegistryUserSelection.Quit;
         public IApplicationFailureMessageService.StartupUserSelection ShowMediaServiceStartupFailure(string error) => IApplicationFailureMessageService.StartupUserSelection.Quit;
         public IApplicationFailureMessageService.VersionMismatchUserSelection ShowMediaServiceApiVersionMismatch() => IApplicationFailureMessageService.VersionMismatchUserSelection.Quit;
         public void ShowServiceBootstrapError() { }
         public IApplicationFailureMessageService.LegacyMigrationFailureUserSelection ShowLegacyMigrationFailure() => IApplicationFailureMessageService.LegacyMigrationFailureUserSelection.Quit;
         public void ShowInsufficientDiskSpace(ulong shortfallBytes) { }
-        public IApplicationFailureMessageService.WorkspaceRegistryUserSelection ShowUnreadableWorkspaceRegistry() => IApplicationFailureMessageService.WorkspaceRegistryUserSelection.Quit;
+        public IApplicationFailureMessageService.WorkspaceRegistryUserSelection ShowUnreadableWorkspaceRegistry() => RegistryAnswer;
         public void ShowWorkspaceRegistryResetFailed() { }
     }
 
-    private static CoreInteraction.CoreApplication StartCore()
+    // The stand-in keeps its workspace registry in the user's application data folder, under the
+    // product name the core is started with.
+    private static string SupportFolder(string product) => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), product);
+
+    private static CoreInteraction.CoreApplication StartCore(string product = "Tests", NoFailureMessages? messages = null,
+        Action? restart = null, Action<CoreStartupPhase, string>? progress = null)
     {
         var core = new CoreInteraction.CoreApplication(new Logger(), new AsyncExecutor(), new ApplicationExceptionFactory(), null!);
-        core.BeginLaunch(new CoreLaunchIdentity(new ProductInformation { ProductName = "Tests" }, 1, []));
-        core.Start(new ApplicationStartParams(), new NoFailureMessages(), () => { }, () => { }, () => { }, (_, _) => { }, (_, _) => { });
+        core.BeginLaunch(new CoreLaunchIdentity(new ProductInformation { ProductName = product }, 1, []));
+        core.Start(new ApplicationStartParams(), messages ?? new NoFailureMessages(), () => { }, restart ?? (() => { }), () => { }, progress ?? ((_, _) => { }), (_, _) => { });
         return core;
     }
 
     [Fact]
-    public async Task Started_core_answers_a_document_load_and_patch()
+    public async Task First_start_reports_a_blank_launch_workspace_that_the_next_start_launches_again()
+    {
+        var product = $"Tests {Guid.NewGuid()}";
+        var phases = new List<CoreStartupPhase>();
+        try
+        {
+            var core = StartCore(product, progress: (phase, _) => phases.Add(phase));
+            var first = (await core.GetStartupOutcomeAsync()).Completion;
+            await core.DisposeAsync();
+            core = StartCore(product);
+            var second = (await core.GetStartupOutcomeAsync()).Completion;
+            await core.DisposeAsync();
+
+            Assert.True(first.CreatedBlankWorkspace);
+            Assert.True(Directory.Exists(first.RootPath));
+            Assert.Contains(CoreStartupPhase.WorkspaceReady, phases);
+            Assert.Equal(first.LocalId, second.LocalId);
+            Assert.False(second.CreatedBlankWorkspace);
+        }
+        finally { Directory.Delete(SupportFolder(product), true); }
+    }
+
+    [Fact]
+    public async Task Unreadable_workspace_registry_is_reset_and_the_app_restarts()
+    {
+        var product = $"Tests {Guid.NewGuid()}";
+        Directory.CreateDirectory(SupportFolder(product));
+        File.WriteAllBytes(Path.Combine(SupportFolder(product), "workspace_registry.pb"), [0xFF, 0xFF, 0xFF]);
+        var restarted = false;
+        try
+        {
+            var core = StartCore(product, new NoFailureMessages { RegistryAnswer = IApplicationFailureMessageService.WorkspaceRegistryUserSelection.ResetAndRestart }, () => restarted = true);
+
+            Assert.True((await core.GetStartupOutcomeAsync()).IsFatalError);
+            Assert.True(restarted);
+            Assert.False(File.Exists(Path.Combine(SupportFolder(product), "workspace_registry.pb")));
+            await core.DisposeAsync();
+        }
+        finally { Directory.Delete(SupportFolder(product), true); }
+    }
+
+    [Fact]
+    public async Task Opened_local_workspace_joins_the_registry_and_becomes_active_when_changed_to()
+    {
+        var product = $"Tests {Guid.NewGuid()}";
+        var folder = Path.Combine(SupportFolder(product), "Opened");
+        try
+        {
+            var core = StartCore(product);
+            var documents = new DocumentService(core, new Logger());
+            var workspaces = new CloudWorkspaceService(core, new Logger(), null!, documents);
+            var opened = await workspaces.OpenLocalAsync(folder, "Opened", "1", null);
+            var root = await workspaces.ChangeWorkspaceAsync(opened.LocalId);
+
+            Assert.Equal(folder, root);
+            Assert.Equal(opened.LocalId, workspaces.LatestRegistry.ActiveLocalId);
+            Assert.Contains(workspaces.LatestRegistry.Workspaces, w => w.LocalId == opened.LocalId && w.DisplayName == "Opened");
+            await documents.DisposeAsync();
+            await core.DisposeAsync();
+        }
+        finally { Directory.Delete(SupportFolder(product), true); }
+    }
+
+    [Fact]
+    public async Task Started_core_applies_a_document_patch_and_reads_it_back()
     {
         var core = StartCore();
         var documents = new DocumentService(core, new Logger());
@@ -43,6 +114,7 @@ public class CoreApplicationTests
 
         Assert.Equal(operationId, acknowledgement.OperationId);
         Assert.Equal(DocumentMutationOutcome.Applied, acknowledgement.Outcome);
+        Assert.Equal([4, 5], (await documents.ReadSnapshotAsync(documentId, DocumentScope.Shared, 0)).Snapshot);
         Assert.False((await core.GetStartupOutcomeAsync()).IsFatalError);
         await documents.DisposeAsync();
         await core.DisposeAsync();

@@ -15,6 +15,7 @@ using Pro.CoreApplication.Registration.CoreInteraction;
 using Pro.CoreApplication.Workspace.CoreInteraction;
 using Pro.SerializationInterop.RVProtoData.Application;
 using Pro.SerializationInterop.RVProtoData.Logging;
+using Pro.SerializationInterop.RVProtoData.MediaManagement.v1;
 using Pro.SerializationInterop.RVProtoData.Service.Workspace;
 using System.Diagnostics.CodeAnalysis;
 using LogLevel = Pro.SerializationInterop.RVProtoData.Logging.LogLevel;
@@ -299,16 +300,22 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
     
     /// <summary>
     /// Waits for the launch and the startup options, then starts Core with the launch's application
-    /// and registration options. A media service failure may be retried; from the third attempt on
-    /// the Workspace Helper is terminated first. Any other failure is fatal.
+    /// and registration options, forwarding the phases and units Core reports and keeping the
+    /// workspace it launched. A media service failure may be retried; from the third attempt on
+    /// the Workspace Helper is terminated first. A media API mismatch offers the update, an
+    /// unreadable workspace registry offers its reset and a restart; any other failure is fatal.
     /// </summary>
     private async Task<StartupResult> StartupAsync()
     {
-        // Core reports no launch workspace through this start, so the completion names none.
+        // Until Core reports its launch workspace, the completion names none.
         var completion = new CoreStartupCompletion(null, string.Empty, false);
         ApplicationStartParams startParams;
         IApplicationFailureMessageService failureMessages;
         Action quit;
+        Action restart;
+        Action update;
+        Action<CoreStartupPhase, string> progress;
+        Action<ulong, ulong> progressUnits;
         try
         {
             var launch = await _launch.Task.ConfigureAwait(false);
@@ -318,6 +325,10 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
             startParams.Registration = launch.Registration;
             failureMessages = options.ApplicationFailureMessageService;
             quit = options.Quit;
+            restart = options.Restart;
+            update = options.Update;
+            progress = options.Progress;
+            progressUnits = options.ProgressUnits;
         }
         catch (OperationCanceledException declined)
         {
@@ -332,13 +343,30 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
 
             _logger.Info("[{0}] Connecting to Core Application attempt {1}", nameof(CoreApplication), i);
             var started = new TaskCompletionSource<nint>(TaskCreationOptions.RunContinuationsAsynchronously);
-            Start(startParams.ToByteArray(), new StartupCallbackReceiver(started, _applicationExceptionFactory), new LoggingCallbackReceiver(_logger));
+            var receiver = new StartupCallbackReceiver(started, _applicationExceptionFactory, progress, progressUnits);
+            Start(startParams.ToByteArray(), receiver, new LoggingCallbackReceiver(_logger));
 
             try
             {
                 var application = await started.Task.ConfigureAwait(false);
                 _logger.Info("[{0}] Done connecting to Core Application", nameof(CoreApplication));
-                return new StartupResult(application, null, false, completion);
+                return new StartupResult(application, null, false, receiver.Completion ?? completion, receiver.WorkspaceRefusal);
+            }
+            catch (MediaServiceException exception) when (exception.ErrorCode == RequestError.Types.ErrorCode.MediaServiceApiMismatch)
+            {
+                _logger.Error("[{0}] Media service API mismatch detected", nameof(CoreApplication));
+                var stop = false;
+                switch (failureMessages.ShowMediaServiceApiVersionMismatch())
+                {
+                    case IApplicationFailureMessageService.VersionMismatchUserSelection.Update:
+                        update();
+                        break;
+                    case IApplicationFailureMessageService.VersionMismatchUserSelection.Quit:
+                        quit();
+                        stop = true;
+                        break;
+                }
+                return new StartupResult(nint.Zero, exception, stop, completion);
             }
             catch (MediaServiceException exception)
             {
@@ -346,6 +374,16 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
                 if (failureMessages.ShowMediaServiceStartupFailure(exception.ToString()) == IApplicationFailureMessageService.StartupUserSelection.Retry)
                     continue;
                 quit();
+                return new StartupResult(nint.Zero, exception, true, completion);
+            }
+            catch (ApplicationException exception) when (receiver.RegistryUnreadable)
+            {
+                _logger.Error("[{0}] The workspace registry could not be read: {1}", nameof(CoreApplication), exception);
+                if (failureMessages.ShowUnreadableWorkspaceRegistry() == IApplicationFailureMessageService.WorkspaceRegistryUserSelection.ResetAndRestart
+                    && await ResetWorkspaceRegistryAsync(failureMessages).ConfigureAwait(false))
+                    restart();
+                else
+                    quit();
                 return new StartupResult(nint.Zero, exception, true, completion);
             }
             catch (ApplicationException exception)
@@ -463,8 +501,18 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
         OnShutdownComplete();
     }
     
-    private sealed class StartupCallbackReceiver(TaskCompletionSource<nint> _completor, IApplicationExceptionFactory applicationExceptionFactory) : global::CoreApplication.IManagedNativeCallbackReceiver
+    /// <summary>
+    /// Takes what Core reports while it starts: phases and units are forwarded as they come, the
+    /// launch workspace (or its refusal) is kept for the outcome, and an error, or an unreadable
+    /// workspace registry, fails the start.
+    /// </summary>
+    private sealed class StartupCallbackReceiver(TaskCompletionSource<nint> _completor, IApplicationExceptionFactory applicationExceptionFactory,
+        Action<CoreStartupPhase, string> _progress, Action<ulong, ulong> _progressUnits) : global::CoreApplication.IManagedNativeCallbackReceiver
     {
+        public CoreStartupCompletion? Completion { get; private set; }
+        public CoreStartupWorkspaceRefusal? WorkspaceRefusal { get; private set; }
+        public bool RegistryUnreadable { get; private set; }
+
         /// <summary>
         /// SetResult throws if a second instance pointer arrives after completion.
         /// </summary>
@@ -474,10 +522,43 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
         {
             try
             {
-                // A byte payload always means an error here, so it fails startup even when it
-                // parses.
-                var exception = Error.Parser.ParseFrom(protoData);
-                _completor.TrySetException(applicationExceptionFactory.Create(exception));
+                var report = StartupEvent.Parser.ParseFrom(protoData);
+                switch (report.EventCase)
+                {
+                    case StartupEvent.EventOneofCase.Progress:
+                        _progress((CoreStartupPhase)report.Progress.Phase, report.Progress.Message);
+                        break;
+                    case StartupEvent.EventOneofCase.Units:
+                        _progressUnits(report.Units.Completed, report.Units.Total);
+                        break;
+                    case StartupEvent.EventOneofCase.Completion:
+                        var done = report.Completion;
+                        Completion = new CoreStartupCompletion(
+                            Guid.TryParse(done.LocalUuid, out var localId) ? localId : null,
+                            done.RootPath,
+                            done.LegacyCleanupMayBegin,
+                            done.CreatedBlankWorkspace,
+                            Workspace.LegacyMigrationShortfall.FromProto(done.LegacyMigrationShortfall),
+                            done.LaunchFallback is { } fallback
+                                ? new CoreStartupLaunchFallback(Guid.TryParse(fallback.LocalUuid, out var fallbackId) ? fallbackId : null, fallback.RootPath, fallback.DisplayName)
+                                : null);
+                        break;
+                    case StartupEvent.EventOneofCase.WorkspaceRefusal:
+                        var refusal = report.WorkspaceRefusal;
+                        WorkspaceRefusal = new CoreStartupWorkspaceRefusal(
+                            Guid.TryParse(refusal.LocalUuid, out var refusedId) ? refusedId : null,
+                            refusal.RootPath,
+                            refusal.RequiredSchemaVersion,
+                            refusal.DisplayName);
+                        break;
+                    case StartupEvent.EventOneofCase.RegistryUnreadable:
+                        RegistryUnreadable = true;
+                        _completor.TrySetException(new ApplicationException());
+                        break;
+                    default:
+                        _completor.TrySetException(applicationExceptionFactory.Create(report.Error ?? new Error()));
+                        break;
+                }
             }
             catch (Exception parsing)
             {
