@@ -5,12 +5,14 @@
 // name of the start parameters): the first start creates a blank local workspace and reports it as
 // the launch workspace; opening, importing, starting fresh and local copies add entries, renaming,
 // deleting and changing the active one edit it, and every change is pushed to the registry's
-// subscribers. It keeps the documents loaded, added and patched, and answers snapshot reads from
-// them. The cloud, automation, content provider, ProDisplay device, legacy data and theme engine
-// are not here: their calls are refused (in the core's error form where the call has one, else
+// subscribers. It keeps the documents loaded, added and patched (as files under the workspace
+// root once they have a path, libraries as folders) and answers snapshot reads, library listings
+// and name searches from them; it keeps the media imported into the active workspace (copied into
+// its Media folder, or linked in place). The cloud, automation, content provider, ProDisplay
+// device, media service, legacy data conversion and theme engine are not here: their calls are refused (in the core's error form where the call has one, else
 // with the receiver's error callback). The registration service is a licence-server stand-in that
-// refuses every command in the protocol's form: a verification with a failure status and no
-// licence, an unregistered watermark, and a failure reply to each command; it never answers
+// refuses every command in the protocol's form: an unregistered watermark, a verification with a
+// failure status and no licence, and a failure reply to each command; it never answers
 // registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a table of four
 // functions (instance pointer, bytes, error, destroy) and the managed handle.
 using Google.Protobuf;
@@ -37,10 +39,8 @@ static unsafe class Exports
     static void* _application;
     static void* _registration;
 
-    // Answers, encoded by their field numbers in the .proto files: ReadWorkspace.Result with an
-    // empty `ok` (field 1: generation 0, no documents) and a document Notification with
+    // Answers, encoded by their field numbers in the .proto files: a document Notification with
     // `unsubscribe` (field 3).
-    static readonly byte[] ReadWorkspaceOk = [0x0A, 0x00];
     static readonly byte[] DocumentUnsubscribed = [0x1A, 0x00];
     // Unsubscribe confirmations: feature-flag Notification `end_of_stream` (field 2), media v2
     // Notification `core_shutdown` (field 5), media v1 Notification `end_of_stream` (field 5).
@@ -239,7 +239,7 @@ static unsafe class Exports
     static void* ApplicationAcquireLaunchRegistrationService(byte* startParams, ulong startParamsLength, byte* config, ulong configLength, void* receiver) => Registration(receiver);
 
     // Each command is refused in the protocol's form, with the status of a licence server that
-    // can't be reached: a verification without licence and an unregistered watermark for the
+    // can't be reached: an unregistered watermark and a verification without licence for the
     // commands that verify, and its own reply with that status for the others. Answers the program
     // sends back (product information, notification data) get none.
     const Status Refused = Status.ServiceUnreachable;
@@ -253,8 +253,8 @@ static unsafe class Exports
             || request.UpdateToken != null || request.ActivateLink != null || request.ChangeSeatType != null || request.Register != null
             || request.OldTokenData != null)
         {
-            replies.Add(new Callback { VerificationComplete = new() { Result = Refused } });
             replies.Add(new Callback { SetWatermark = new() { IsRegistered = false } });
+            replies.Add(new Callback { VerificationComplete = new() { Result = Refused } });
         }
         if (request.ActivateBible != null)
             replies.Add(new Callback { BibleActivationComplete = new() { Status = Refused } });
@@ -319,8 +319,14 @@ static unsafe class Exports
         public readonly HashSet<string> Operations = [];
         public string Workspace = "";
         public string Path = "";
+        public Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind Kind;
+        public bool Listed;
         public string File => System.IO.Path.Combine(Workspace, Path);
+        public string Name => System.IO.Path.GetFileNameWithoutExtension(Path);
     }
+
+    // Counts the changes to the libraries' listing.
+    static ulong _catalogRevision;
 
     static readonly Dictionary<string, Kept> Documents = [];
 
@@ -393,8 +399,202 @@ static unsafe class Exports
         Answer(receiver, result);
     }
 
+    // Adds a document as a file at its path in the workspace, listed in its library (the folder
+    // of its path) when asked.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAdd")]
+    static void DocumentServiceAdd(void* service, byte* request, ulong length, void* receiver)
+    {
+        var add = Parse(Add.Parser, request, length);
+        Add.Types.Result result;
+        lock (Gate)
+        {
+            if (!Documents.TryGetValue(add.Uuid, out var document))
+                Documents[add.Uuid] = document = new Kept();
+            var repeated = !document.Operations.Add(add.OperationUuid);
+            if (!repeated)
+            {
+                (document.State, document.Workspace, document.Path, document.Kind, document.Generation) = (add.Data.ToByteArray(), add.Workspace?.Path ?? "", add.Path, add.Kind, add.Generation);
+                document.Listed |= add.List;
+                Store(document);
+                _catalogRevision++;
+            }
+            result = new() { Ok = new() { OperationUuid = add.OperationUuid, DocumentUuid = add.Uuid, AcceptedGeneration = add.Generation, CatalogRevision = _catalogRevision,
+                LibraryRows = LibraryRows(document.Workspace, add.Generation), Outcome = repeated ? MutationOutcome.AlreadyApplied : MutationOutcome.Applied } };
+        }
+        Answer(receiver, result);
+    }
+
+    // Moves a document's file to another path (another library), listing it again when asked.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRelocate")]
+    static void DocumentServiceRelocate(void* service, byte* request, ulong length, void* receiver)
+    {
+        var relocate = Parse(Relocate.Parser, request, length);
+        Relocate.Types.Result result;
+        lock (Gate)
+        {
+            if (Documents.TryGetValue(relocate.Uuid, out var document))
+            {
+                var from = document.File;
+                document.Path = relocate.Path;
+                document.Listed |= relocate.Relist;
+                if (File.Exists(from)) File.Delete(from);
+                Store(document);
+                _catalogRevision++;
+                result = new() { Ok = new() { LibraryRows = LibraryRows(document.Workspace, 0), CatalogRevision = _catalogRevision } };
+            }
+            else
+                result = new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {relocate.Uuid} is kept.") };
+        }
+        Answer(receiver, result);
+    }
+
+    // Removes a document and its file.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRemove")]
+    static void DocumentServiceRemove(void* service, byte* request, ulong length, void* receiver)
+    {
+        var remove = Parse(Remove.Parser, request, length);
+        Remove.Types.Result result;
+        lock (Gate)
+        {
+            if (Documents.Remove(remove.Uuid, out var document))
+            {
+                if (document.Path.Length > 0 && File.Exists(document.File)) File.Delete(document.File);
+                _catalogRevision++;
+                result = new() { Ok = new() { LibraryRows = LibraryRows(document.Workspace, 0), CatalogRevision = _catalogRevision } };
+            }
+            else
+                result = new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {remove.Uuid} is kept.") };
+        }
+        Answer(receiver, result);
+    }
+
+    // Takes a presentation out of its library's listing; its file stays.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceUnlistItem")]
+    static void DocumentServiceUnlistItem(void* service, byte* request, ulong length, void* receiver)
+    {
+        var unlist = Parse(UnlistItem.Parser, request, length);
+        UnlistItem.Types.Result result;
+        lock (Gate)
+        {
+            var workspace = unlist.Workspace?.Path ?? "";
+            foreach (var document in Documents.Values.Where(d => d.Workspace == workspace && d.Path == unlist.Path))
+                document.Listed = false;
+            _catalogRevision++;
+            result = new() { Ok = new() { LibraryRows = LibraryRows(workspace, unlist.Generation) } };
+        }
+        Answer(receiver, result);
+    }
+
+    // Deletes library folders and the presentations named, and applies the patches of intrinsic documents.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceDeleteLibraries")]
+    static void DocumentServiceDeleteLibraries(void* service, byte* request, ulong length, void* receiver)
+    {
+        var delete = Parse(DeleteLibraries.Parser, request, length);
+        var ok = new DeleteLibraries.Types.Result.Types.Ok { OperationUuid = delete.OperationUuid, AcceptedGeneration = delete.Generation, Outcome = DeleteLibraries.Types.Result.Types.Outcome.Applied };
+        lock (Gate)
+        {
+            var workspace = delete.Workspace?.Path ?? "";
+            var removed = Documents.Where(d => d.Value.Workspace == workspace && (delete.PresentationUuids.Contains(d.Key)
+                || delete.LibraryPaths.Any(library => d.Value.Path.StartsWith(library.TrimEnd('/') + "/", StringComparison.OrdinalIgnoreCase)))).ToList();
+            foreach (var (uuid, document) in removed)
+            {
+                Documents.Remove(uuid);
+                if (File.Exists(document.File)) File.Delete(document.File);
+                ok.RemovedPresentationUuids.Add(uuid);
+            }
+            foreach (var library in delete.LibraryPaths.Select(library => Path.Combine(workspace, library)).Where(Directory.Exists))
+                Directory.Delete(library, true);
+            foreach (var patch in delete.IntrinsicPatches)
+            {
+                if (!Documents.TryGetValue(patch.DocumentUuid, out var intrinsic))
+                    Documents[patch.DocumentUuid] = intrinsic = new Kept { Workspace = workspace };
+                intrinsic.State = patch.Patch.ToByteArray();
+                ok.DurableIntrinsics.Add(new DeleteLibraries.Types.Result.Types.DurableIntrinsic { DocumentUuid = patch.DocumentUuid, Kind = patch.Kind });
+            }
+            ok.CatalogRevision = ++_catalogRevision;
+        }
+        Answer(receiver, new DeleteLibraries.Types.Result { Ok = ok });
+    }
+
+    // A path in the workspace that no file and no reserved path takes: the name asked for, else
+    // the name followed by the first free number.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAvailablePath")]
+    static void DocumentServiceAvailablePath(void* service, byte* request, ulong length, void* receiver)
+    {
+        var available = Parse(AvailablePath.Parser, request, length);
+        var workspace = available.Workspace?.Path ?? "";
+        var folder = Path.GetDirectoryName(available.Path) ?? "";
+        var path = available.Path;
+        for (var number = 2; File.Exists(Path.Combine(workspace, path)) || available.Reserved.Contains(path, StringComparer.OrdinalIgnoreCase); number++)
+            path = Path.Combine(folder, $"{Path.GetFileNameWithoutExtension(available.Path)} {number}{Path.GetExtension(available.Path)}");
+        Answer(receiver, new AvailablePath.Types.Result { Ok = new() { Path = path } });
+    }
+
+    // Presentations whose name holds every word of the query, the closest first.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSearchPresentations")]
+    static void DocumentServiceSearchPresentations(void* service, byte* request, ulong length, void* receiver)
+    {
+        var search = Parse(SearchPresentations.Parser, request, length);
+        var words = search.Query.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        Answer(receiver, Matches(search.Generation, search.Limit, name => words.Length > 0 && words.All(word => name.Contains(word, StringComparison.OrdinalIgnoreCase))
+            ? (double)words.Sum(word => word.Length) / Math.Max(1, name.Length) : 0));
+    }
+
+    // Presentations whose name is one of the fields, in the fields' order.
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceMatchPresentations")]
+    static void DocumentServiceMatchPresentations(void* service, byte* request, ulong length, void* receiver)
+    {
+        var match = Parse(MatchPresentations.Parser, request, length);
+        var fields = match.Fields.ToList();
+        Answer(receiver, Matches(match.Generation, match.Limit, name => fields.FindIndex(field => string.Equals(field.Trim(), name, StringComparison.OrdinalIgnoreCase)) is var index and >= 0
+            ? 1.0 / (index + 1) : 0));
+    }
+
+    static SearchPresentations.Types.Result Matches(ulong generation, uint limit, Func<string, double> score)
+    {
+        var ok = new SearchPresentations.Types.Result.Types.Ok { Generation = generation };
+        lock (Gate)
+            ok.Matches.Add(Documents
+                .Where(d => d.Value.Kind == 0 && d.Value.Path.Length > 0)
+                .Select(d => new SearchPresentations.Types.Result.Types.Match { Uuid = d.Key, Path = d.Value.Path, Score = score(d.Value.Name) })
+                .Where(m => m.Score > 0)
+                .OrderByDescending(m => m.Score).ThenBy(m => m.Path, StringComparer.OrdinalIgnoreCase)
+                .Take(limit > 0 ? (int)limit : int.MaxValue));
+        return new() { Ok = ok };
+    }
+
+    // The listed presentations of a workspace, one library per folder. Called under the gate.
+    static LibraryRows LibraryRows(string workspace, ulong generation)
+    {
+        var rows = new LibraryRows { Generation = generation, Revision = _catalogRevision, Complete = true };
+        foreach (var library in Documents.Where(d => d.Value.Workspace == workspace && d.Value.Listed && d.Value.Kind == 0)
+                     .GroupBy(d => Path.GetDirectoryName(d.Value.Path) ?? "").OrderBy(g => g.Key, StringComparer.OrdinalIgnoreCase))
+        {
+            var set = new LibraryRows.Types.Library { Folder = library.Key, Uuid = new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(library.Key))).ToString() };
+            set.Rows.Add(library.OrderBy(d => d.Value.Path, StringComparer.OrdinalIgnoreCase).Select(d => new LibraryRows.Types.Row
+            {
+                Uuid = d.Key, Folder = library.Key, Presentation = new() { Uuid = d.Key, Path = d.Value.Path, Materialized = true },
+            }));
+            rows.Libraries.Add(set);
+        }
+        return rows;
+    }
+
+    // Lists the documents kept with a path.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadWorkspace")]
-    static void DocumentServiceReadWorkspace(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, ReadWorkspaceOk);
+    static void DocumentServiceReadWorkspace(void* service, byte* request, ulong length, void* receiver)
+    {
+        var ok = new ReadWorkspace.Types.Result.Types.Ok();
+        lock (Gate)
+            ok.Documents.Add(Documents.Where(d => d.Value.Path.Length > 0).Select(d => new DocumentDescriptor
+            {
+                Uuid = d.Key, Path = d.Value.Path, SharedMaterialized = true, DocumentKind = d.Value.Kind, CollectionKind = d.Value.Kind,
+            }));
+        Answer(receiver, new ReadWorkspace.Types.Result { Ok = ok });
+    }
+
+    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRequestIndex")]
+    static void DocumentServiceRequestIndex(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, new RequestIndex.Types.Result { Ok = new() });
 
     // ---- protobuf encoding of the fixed answers ----
     static byte[] Message(int field, ReadOnlySpan<byte> payload) => [.. Key(field, 2), .. VarintBytes((ulong)payload.Length), .. payload];
@@ -418,26 +618,8 @@ static unsafe class Exports
     }
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceInitializeDeviceLocal")]
     static void DocumentServiceInitializeDeviceLocal(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRequestIndex")]
-    static void DocumentServiceRequestIndex(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceConvertLegacyIntrinsic")]
     static void DocumentServiceConvertLegacyIntrinsic(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSearchPresentations")]
-    static void DocumentServiceSearchPresentations(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceMatchPresentations")]
-    static void DocumentServiceMatchPresentations(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAvailablePath")]
-    static void DocumentServiceAvailablePath(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceUnlistItem")]
-    static void DocumentServiceUnlistItem(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceDeleteLibraries")]
-    static void DocumentServiceDeleteLibraries(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAdd")]
-    static void DocumentServiceAdd(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRelocate")]
-    static void DocumentServiceRelocate(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRemove")]
-    static void DocumentServiceRemove(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     // ---- workspaces: the registry's local workspaces; the cloud is refused ----
     // A Result of the workspace calls with `error` (field 2), the core's error form.
     static byte[] WorkspaceRefusal(string description) => Message(2, new WorkspaceError { Description = description }.ToByteArray());
@@ -598,6 +780,133 @@ static unsafe class Exports
     static void WorkspaceServiceCheckWorkspaceAccess(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceShowJoinableWorkspaces")]
     static void WorkspaceServiceShowJoinableWorkspaces(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, NoCloud);
+    // ---- media of the active workspace: files copied into its Media folder, or linked in place ----
+    sealed class Asset
+    {
+        public string Reference = "";
+        public string Source = "";
+        public string Managed = "";
+    }
+
+    static readonly Dictionary<string, Asset> Assets = [];
+
+    static string MediaFolder => Path.Combine(Find(_registry.ActiveLocalUuid)?.RootPath ?? _support, "Media");
+
+    // Copies a file into the Media folder under its own name (a number added when the name is
+    // taken) and answers its path there.
+    static string CopyIntoMedia(string source)
+    {
+        Directory.CreateDirectory(MediaFolder);
+        var name = Path.GetFileName(source);
+        for (var number = 2; File.Exists(Path.Combine(MediaFolder, name)); number++)
+            name = $"{Path.GetFileNameWithoutExtension(source)} {number}{Path.GetExtension(source)}";
+        File.Copy(source, Path.Combine(MediaFolder, name));
+        return name;
+    }
+
+    static byte[] MediaRefusal(string description) => Message(2, new WorkspaceError { Code = WorkspaceError.Types.Code.MediaSourcePermissionDenied, Description = description }.ToByteArray());
+
+    // Imports a media file: copied into the workspace when media is managed (or an overwrite
+    // names the asset it replaces), else linked where it is.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportMediaAsset")]
+    static void WorkspaceServiceImportMediaAsset(void* service, byte* request, ulong length, void* receiver)
+    {
+        var import = Parse(ImportMediaAsset.Parser, request, length);
+        if (!File.Exists(import.SourcePath))
+        {
+            Answer(receiver, MediaRefusal($"{import.SourcePath} can't be read."));
+            return;
+        }
+        var ok = new ImportMediaAsset.Types.Result.Types.Ok { OperationUuid = import.OperationUuid, ReferenceUuid = import.ReferenceUuid };
+        lock (Gate)
+        {
+            if (import.Overwrite is { } overwrite && Assets.TryGetValue(overwrite.AssetUuid, out var replaced) && replaced.Managed.Length > 0)
+            {
+                File.Copy(import.SourcePath, Path.Combine(MediaFolder, replaced.Managed), overwrite: true);
+                (ok.AssetUuid, ok.ManagedRelativePath) = (overwrite.AssetUuid, Path.Combine("Media", replaced.Managed));
+                Answer(receiver, new ImportMediaAsset.Types.Result { Ok = ok });
+                return;
+            }
+            var asset = new Asset { Reference = import.ReferenceUuid, Source = import.SourcePath, Managed = import.ForceManageMedia ? CopyIntoMedia(import.SourcePath) : "" };
+            Assets[ok.AssetUuid = Guid.NewGuid().ToString()] = asset;
+            if (asset.Managed.Length > 0) ok.ManagedRelativePath = Path.Combine("Media", asset.Managed);
+            else ok.UnmanagedAbsolutePath = asset.Source;
+        }
+        Answer(receiver, new ImportMediaAsset.Types.Result { Ok = ok });
+    }
+
+    // Copies a media file into the workspace for an occurrence in a document.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportAndAttachMedia")]
+    static void WorkspaceServiceImportAndAttachMedia(void* service, byte* request, ulong length, void* receiver)
+    {
+        var import = Parse(ImportAndAttachMedia.Parser, request, length);
+        if (!File.Exists(import.SourcePath))
+        {
+            Answer(receiver, MediaRefusal($"{import.SourcePath} can't be read."));
+            return;
+        }
+        var ok = new ImportAndAttachMedia.Types.Result.Types.Ok { OperationUuid = import.OperationUuid, AssetUuid = Guid.NewGuid().ToString(),
+            ReferenceUuid = import.ExpectedReferenceUuid.Length > 0 ? import.ExpectedReferenceUuid : Guid.NewGuid().ToString() };
+        lock (Gate)
+        {
+            var asset = Assets[ok.AssetUuid] = new Asset { Reference = ok.ReferenceUuid, Source = import.SourcePath, Managed = CopyIntoMedia(import.SourcePath) };
+            ok.ManagedRelativePath = Path.Combine("Media", asset.Managed);
+        }
+        Answer(receiver, new ImportAndAttachMedia.Types.Result { Ok = ok });
+    }
+
+    // Points an asset at another source file.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRelinkMediaAsset")]
+    static void WorkspaceServiceRelinkMediaAsset(void* service, byte* request, ulong length, void* receiver)
+    {
+        var relink = Parse(RelinkMediaAsset.Parser, request, length);
+        var ok = new RelinkMediaAsset.Types.Result.Types.Ok { OperationUuid = relink.OperationUuid, ReferenceUuid = relink.ReferenceUuid, AssetUuid = relink.ExpectedAssetUuid, Phase = RelinkMediaAsset.Types.Phase.Complete };
+        lock (Gate)
+            if (!File.Exists(relink.SourcePath))
+                (ok.FailureCode, ok.FailureDetail) = ("unreadable", $"{relink.SourcePath} can't be read.");
+            else if (Assets.TryGetValue(relink.ExpectedAssetUuid, out var asset))
+            {
+                asset.Source = relink.SourcePath;
+                if (asset.Managed.Length > 0) File.Copy(relink.SourcePath, Path.Combine(MediaFolder, asset.Managed), overwrite: true);
+            }
+            else
+                (ok.FailureCode, ok.FailureDetail) = ("unknown", $"No asset {relink.ExpectedAssetUuid} is held.");
+        Answer(receiver, new RelinkMediaAsset.Types.Result { Ok = ok });
+    }
+
+    // Copies a linked asset into the workspace.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceMaterializeMediaAsset")]
+    static void WorkspaceServiceMaterializeMediaAsset(void* service, byte* request, ulong length, void* receiver)
+    {
+        var materialize = Parse(MaterializeMediaAsset.Parser, request, length);
+        var ok = new MaterializeMediaAsset.Types.Result.Types.Ok { OperationUuid = materialize.OperationUuid, ReferenceUuid = materialize.ReferenceUuid, AssetUuid = materialize.ExpectedAssetUuid, Phase = MaterializeMediaAsset.Types.Phase.Complete };
+        lock (Gate)
+            if (!Assets.TryGetValue(materialize.ExpectedAssetUuid, out var asset))
+                (ok.FailureCode, ok.FailureDetail) = ("unknown", $"No asset {materialize.ExpectedAssetUuid} is held.");
+            else if (asset.Managed.Length == 0)
+            {
+                if (File.Exists(asset.Source)) asset.Managed = CopyIntoMedia(asset.Source);
+                else (ok.FailureCode, ok.FailureDetail) = ("unreadable", $"{asset.Source} can't be read.");
+            }
+        Answer(receiver, new MaterializeMediaAsset.Types.Result { Ok = ok });
+    }
+
+    // The held assets whose file name a file to import would take.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindMediaNameConflicts")]
+    static void WorkspaceServiceFindMediaNameConflicts(void* service, byte* request, ulong length, void* receiver)
+    {
+        var find = Parse(FindMediaNameConflicts.Parser, request, length);
+        var ok = new FindMediaNameConflicts.Types.Result.Types.Ok();
+        lock (Gate)
+        {
+            ok.LocalUuid = _registry.ActiveLocalUuid;
+            foreach (var source in find.SourcePaths)
+                foreach (var (uuid, asset) in Assets.Where(a => string.Equals(Path.GetFileName(a.Value.Managed.Length > 0 ? a.Value.Managed : a.Value.Source), Path.GetFileName(source), StringComparison.OrdinalIgnoreCase)))
+                    ok.Conflicts.Add(new FindMediaNameConflicts.Types.Result.Types.Conflict { SourcePath = source, AssetUuid = uuid, FileName = Path.GetFileName(source) });
+        }
+        Answer(receiver, new FindMediaNameConflicts.Types.Result { Ok = ok });
+    }
+
     // ---- services with nothing behind them: calls answer with the error callback ----
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceArchiveDocumentData")]
     static void WorkspaceServiceArchiveDocumentData(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
@@ -613,26 +922,16 @@ static unsafe class Exports
     static void WorkspaceServiceFindChangedLegacySource(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindLegacyBundleNameConflicts")]
     static void WorkspaceServiceFindLegacyBundleNameConflicts(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindMediaNameConflicts")]
-    static void WorkspaceServiceFindMediaNameConflicts(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportAndAttachMedia")]
-    static void WorkspaceServiceImportAndAttachMedia(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyBundle")]
     static void WorkspaceServiceImportLegacyBundle(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyDocument")]
     static void WorkspaceServiceImportLegacyDocument(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportMediaAsset")]
-    static void WorkspaceServiceImportMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceInstallBundledThemes")]
     static void WorkspaceServiceInstallBundledThemes(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceKeepChangedLegacySource")]
     static void WorkspaceServiceKeepChangedLegacySource(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceMaterializeMediaAsset")]
-    static void WorkspaceServiceMaterializeMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceReadUsage")]
     static void WorkspaceServiceReadUsage(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRelinkMediaAsset")]
-    static void WorkspaceServiceRelinkMediaAsset(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceSetSchemaVersion")]
     static void WorkspaceServiceSetSchemaVersion(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceExecute")]
