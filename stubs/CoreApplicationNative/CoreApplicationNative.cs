@@ -7,10 +7,11 @@
 // deleting and changing the active one edit it, and every change is pushed to the registry's
 // subscribers. It keeps the documents loaded, added and patched (as files under the workspace
 // root once they have a path, libraries as folders) and answers snapshot reads, library listings
-// and name searches from them; it keeps the media imported into the active workspace (copied into
-// its Media folder, or linked in place). The cloud, automation, content provider, ProDisplay
-// device, media service, legacy data conversion and theme engine are not here: their calls are refused (in the core's error form where the call has one, else
-// with the receiver's error callback). The registration service is a licence-server stand-in that
+// and name searches from them; it keeps the media imported into the active workspace (copied
+// into its Media folder, or linked in place) and the media references the program adds. The
+// cloud, automation, content provider, ProDisplay device, media engine, legacy data conversion
+// and theme engine are not here: their calls are refused (in the core's error form where the
+// call has one, else with the receiver's error callback). The registration service is a licence-server stand-in that
 // refuses every command in the protocol's form: an unregistered watermark, a verification with a
 // failure status and no licence, and a failure reply to each command; it never answers
 // registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a table of four
@@ -20,6 +21,8 @@ using Pro.SerializationInterop.RVProtoData.Application;
 using Pro.SerializationInterop.RVProtoData.Registration;
 using Pro.SerializationInterop.RVProtoData.Service.Document.Call;
 using Pro.SerializationInterop.RVProtoData.Service.Workspace.Call;
+using Media = Pro.SerializationInterop.RVProtoData.MediaManagement.v2;
+using MediaService = Pro.SerializationInterop.RVProtoData.MediaService.v2;
 using DocumentError = Pro.SerializationInterop.RVProtoData.Service.Document.Call.Error;
 using Registry = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Registry;
 using WorkspaceError = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.Error;
@@ -976,8 +979,55 @@ static unsafe class Exports
     static void* ContentProviderSubscribe(void* service, void* receiver) => Subscribe(service, receiver);
     [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceSubscribe")]
     static void* ProDisplayServiceSubscribe(void* service, void* receiver) => Subscribe(service, receiver);
+    // ---- media service: the media references the program adds, each a file it names ----
+    static readonly Dictionary<string, string> MediaReferences = [];
+    static readonly string[] StillImages = [".jpg", ".jpeg", ".png", ".gif", ".bmp", ".tif", ".tiff", ".heic", ".webp"];
+
+    // A reference's state: the file's name, location and kind (by its extension) while it is there.
+    static Media.MediaReference ReferenceState(Media.ReferenceIdentifier id)
+    {
+        var state = new Media.MediaReference { Id = id };
+        lock (Gate)
+            if (MediaReferences.TryGetValue(id.Uuid, out var url) && File.Exists(Uri.TryCreate(url, UriKind.Absolute, out var uri) && uri.IsFile ? uri.LocalPath : url))
+                state.Success = new()
+                {
+                    MediaInfo = new()
+                    {
+                        Title = Path.GetFileNameWithoutExtension(url), Url = url, Availability = new() { Local = new() },
+                        ContentType = StillImages.Contains(Path.GetExtension(url).ToLowerInvariant()) ? Media.MediaReferenceInfo.Types.MediaInfo.Types.ContentType.StillImage : Media.MediaReferenceInfo.Types.MediaInfo.Types.ContentType.Audio,
+                    },
+                    Availability = new() { Local = new() },
+                };
+            else
+                state.Error = new() { Code = Media.MediaReference.Types.Error.Types.ErrorCode.Reference, Description = $"No media is held for {id.Uuid}." };
+        return state;
+    }
+
+    // Adds, duplicates, removes and reads media references; what needs the media engine (thumbnails,
+    // transformations, smart playlists, sync, clean-up) is refused with the request's error.
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceSendRequest")]
-    static void MediaServiceSendRequest(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void MediaServiceSendRequest(void* service, byte* request, ulong length, void* receiver)
+    {
+        var envelope = Parse(MediaService.RequestEnvelope.Parser, request, length);
+        var response = new MediaService.ResponseEnvelope.Types.Response();
+        lock (Gate)
+        {
+            if (envelope.AddMediaReference is { } add)
+                (MediaReferences[add.Id.Uuid], response.Add) = (add.Url, new());
+            if (envelope.DuplicateMediaReference is { } duplicate && MediaReferences.TryGetValue(duplicate.SrcId.Uuid, out var source))
+                (MediaReferences[duplicate.DestId.Uuid], response.Duplicate) = (source, new());
+            if (envelope.RemoveMediaReference is { } remove)
+            {
+                foreach (var id in remove.Id) MediaReferences.Remove(id.Uuid);
+                response.Remove = new();
+            }
+            if (envelope.TriggerMediaReference != null) response.Trigger = new();
+        }
+        if (envelope.GetMediaReference is { } get) response.Get = new() { State = ReferenceState(get.Id) };
+        Answer(receiver, response.CalculateSize() > 0
+            ? new MediaService.ResponseEnvelope { Ok = response }
+            : new MediaService.ResponseEnvelope { Error = new() { Code = Media.RequestError.Types.ErrorCode.MediaApplicationFailed, Description = "The media engine is not here." } });
+    }
     [UnmanagedCallersOnly(EntryPoint = "MediaServiceSendRequestV1")]
     static void MediaServiceSendRequestV1(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceCancelImport")]
