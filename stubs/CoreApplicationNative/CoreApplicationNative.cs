@@ -647,15 +647,14 @@ static unsafe class Exports
     static void WorkspaceServiceImportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver)
     {
         var import = Parse(ImportLegacyWorkspace.Parser, request, length);
-        ulong files;
         Registry.Types.Workspace imported;
         lock (Gate)
         {
             imported = AddWorkspace(import.LocalUuid, import.DisplayName, import.TargetPath);
-            files = CopyFolder(import.SourcePath, imported.RootPath);
+            CopyFolder(import.SourcePath, imported.RootPath);
         }
         RegistryChanged();
-        Answer(receiver, new ImportLegacyWorkspace.Types.Result { Ok = new() { TargetPath = imported.RootPath, DocumentStreamCount = files } });
+        Answer(receiver, new ImportLegacyWorkspace.Types.Result { Ok = new() { TargetPath = imported.RootPath } });
     }
 
     // Starts a fresh blank workspace in place of the one named, which stays listed, and makes it active.
@@ -752,19 +751,16 @@ static unsafe class Exports
 
     static bool PathsEqual(string a, string b) => string.Equals(Path.TrimEndingDirectorySeparator(Path.GetFullPath(a)), Path.TrimEndingDirectorySeparator(Path.GetFullPath(b)), StringComparison.OrdinalIgnoreCase);
 
-    // Copies a folder's files into another, answering how many were copied; a missing source copies nothing.
-    static ulong CopyFolder(string source, string target)
+    // Copies a folder's files into another; a missing source copies nothing.
+    static void CopyFolder(string source, string target)
     {
-        ulong copied = 0;
-        if (!Directory.Exists(source)) return copied;
+        if (!Directory.Exists(source)) return;
         foreach (var file in Directory.EnumerateFiles(source, "*", SearchOption.AllDirectories))
         {
             var destination = Path.Combine(target, Path.GetRelativePath(source, file));
             Directory.CreateDirectory(Path.GetDirectoryName(destination)!);
             File.Copy(file, destination, overwrite: false);
-            copied++;
         }
-        return copied;
     }
 
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServicePublish")]
