@@ -47,7 +47,7 @@ namespace Pro.Registration
         string StoragePath { get; }
     }
 
-#if LEGACY_REGISTRATION_CLIENT // older copy of Pro.Registration.IRegistrationClient (033), which the callers use
+#if LEGACY_REGISTRATION_CLIENT // older copy of Pro.Registration.IRegistrationClient, which the callers use
     public interface IRegistrationClient : INotifyPropertyChanged {
         /// <summary>
         /// Settable, so callers can mark an action as running; PropertyChanged reports changes.

@@ -57,7 +57,7 @@ using Pro.UI;
 using ProPresenter.DO.Librarian;
 using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.Web;
-// The newer contracts, which 028's QuickSearchVM and TestPatternVM implement (the older copies stand in ProPresenter.UI.ViewModels).
+// The newer contracts, which QuickSearchVM and TestPatternVM implement (the older copies stand in ProPresenter.UI.ViewModels).
 using SearchContext = ProPresenter.UI.ViewModels.QuickSearch.SearchContext;
 using IQuickSearchPageVM = ProPresenter.UI.ViewModels.QuickSearch.IQuickSearchPageVM;
 using ITestPatternVM = ProPresenter.UI.ViewModels.TestPattern.ITestPatternVM;

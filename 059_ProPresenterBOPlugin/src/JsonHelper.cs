@@ -5,8 +5,7 @@ using System.Text;
 namespace ProPresenter.BO.Plugin
 {
     /// <summary>
-    /// Reads the social media services' JSON answers into their [DataContract] shapes (written from its calls;
-    /// the file that held it is missing).
+    /// Reads the social media services' JSON answers into their [DataContract] shapes.
     /// </summary>
     internal static class JsonHelper
     {

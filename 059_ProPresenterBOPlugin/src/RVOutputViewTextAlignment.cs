@@ -1,8 +1,7 @@
 namespace ProPresenter.BO.Plugin
 {
     /// <summary>
-    /// Text alignment of a stage display field as the stage display file stores it (written from its use: the
-    /// file that held it is missing).
+    /// Text alignment of a stage display field as the stage display file stores it.
     /// </summary>
     public enum RVOutputViewTextAlignment
     {

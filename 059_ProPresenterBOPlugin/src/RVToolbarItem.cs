@@ -4,8 +4,7 @@ using ProPresenter.BO.Plugin.Enum;
 namespace ProPresenter.BO.Plugin
 {
     /// <summary>
-    /// One entry of the toolbar, stored with the toolbar document (written from the document's use; the file
-    /// that held it is missing).
+    /// One entry of the toolbar, stored with the toolbar document.
     /// </summary>
     [DataContract]
     public class RVToolbarItem

@@ -1,7 +1,7 @@
 namespace ProPresenter.BO.Tools
 {
     /// <summary>
-    /// Status of a node's finished pre-roll message: none yet, sent or received (written from its callers).
+    /// Status of a node's finished pre-roll message: none yet, sent or received.
     /// </summary>
     public enum FinishedPreRollStatus
     {

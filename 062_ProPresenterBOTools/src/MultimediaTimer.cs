@@ -4,7 +4,7 @@ namespace ProPresenter.BO.Tools
 {
     /// <summary>
     /// A Windows multimedia timer (timeSetEvent through NativeMethods) raising Tick every Period milliseconds,
-    /// or once in OneShot mode. Written from its callers: the file that held it is missing.
+    /// or once in OneShot mode.
     /// </summary>
     public class MultimediaTimer : IDisposable
     {

@@ -6,8 +6,8 @@ using System.Text;
 namespace ProPresenter.BO.Tools
 {
     /// <summary>
-    /// One TCP connection between a master and a slave node carrying command text (written from the callers of
-    /// RVSlaveNode and RVSlaveControl): what arrives is raised as DataReceived, SendData writes UTF-8 text.
+    /// One TCP connection between a master and a slave node carrying command text (for RVSlaveNode and
+    /// RVSlaveControl): what arrives is raised as DataReceived, SendData writes UTF-8 text.
     /// </summary>
     public abstract class RVSlaveConnection
     {

@@ -233,7 +233,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public ICalendarVM CalendarVM { get; }
 	public IStageVM StageVM { get; }
 	public IOutputVM OutputVM { get; }
-	// 029 resolves ITemplateVM and IActionDialogService through this class (GetTemplateVM,
+	// The UI resolves ITemplateVM and IActionDialogService through this class (GetTemplateVM,
 	// GetActionDialigService), so the theme browser comes in as its class, not as ITemplateVM; the
 	// action dialog service has no implementation yet.
 	public ITemplateVM TemplateVM { get; }

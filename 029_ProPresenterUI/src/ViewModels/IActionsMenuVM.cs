@@ -7,7 +7,7 @@ using ProPresenter.DO.Actions;
 namespace ProPresenter.UI.ViewModels
 {
 	/// <summary>
-	/// Contract of the actions menu (028's ActionsMenuVM): the action holders it works on and the
+	/// Contract of the actions menu (ActionsMenuVM): the action holders it works on and the
 	/// request to open an action's editor.
 	/// </summary>
 	public interface IActionsMenuVM

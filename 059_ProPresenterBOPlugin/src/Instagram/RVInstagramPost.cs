@@ -7,8 +7,7 @@ using ProPresenter.BO.Plugin.SocialMedia;
 namespace ProPresenter.BO.Plugin.Instagram
 {
     /// <summary>
-    /// An Instagram post as a social media item, made from a post of the recent-media answer (written from the
-    /// manager's and the social media view's use; the file that held it is missing).
+    /// An Instagram post as a social media item, made from a post of the recent-media answer.
     /// </summary>
     public class RVInstagramPost : RVSocialItem
     {

@@ -6,7 +6,7 @@ namespace ProPresenter.BO.Plugin.MasterControl
 {
     /// <summary>
     /// A slave the master-control watcher found: a TCP connection to its endpoint carrying command text, with
-    /// the state of its finished pre-roll (written from the watcher's calls; the file that held it is missing).
+    /// the state of its finished pre-roll.
     /// </summary>
     public class RVMasterClientConnection : RVSlaveConnection
     {

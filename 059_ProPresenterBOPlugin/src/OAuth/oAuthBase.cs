@@ -8,8 +8,7 @@ namespace ProPresenter.BO.Plugin
 {
     /// <summary>
     /// OAuth 1.0 request signing (HMAC-SHA1, RFC 5849) for the social media and song search clients: nonce,
-    /// time stamp, parameter encoding and the signature over the normalized request. Written from the clients'
-    /// calls; the file that held it is missing.
+    /// time stamp, parameter encoding and the signature over the normalized request.
     /// </summary>
     public class oAuthBase
     {
@@ -150,8 +149,7 @@ namespace ProPresenter.BO.Plugin
     }
 
     /// <summary>
-    /// The OAuth 1.0 signing of the song search client, whose encoding is called on the class (written from its
-    /// calls; the file that held it is missing).
+    /// The OAuth 1.0 signing of the song search client, whose encoding is called on the class.
     /// </summary>
     public class OAuthSongSelectBase
     {

@@ -2,7 +2,7 @@ namespace ProPresenter.BO.Tools.ProRemote
 {
     /// <summary>
     /// A ProRemote client's connection as the command parser reads it: what the client may do and the size of
-    /// the slide images sent to it (written from the parser's use; the remote server's file is missing).
+    /// the slide images sent to it.
     /// </summary>
     public class RVRemoteConnection
     {

@@ -1,8 +1,8 @@
 namespace ProPresenter.UI.Common.Resources
 {
     /// <summary>
-    ///   A strongly-typed resource class for the strings of RVCommonResources.resx (written from the names
-    ///   its callers read; the values are the names).
+    ///   A strongly-typed resource class for the strings of RVCommonResources.resx (the values
+    ///   are the names).
     /// </summary>
     public class RVCommonResources
     {

@@ -1,8 +1,8 @@
 namespace ProPresenter.UI.Plugin.Resources
 {
     /// <summary>
-    ///   A strongly-typed resource class for the strings of RVDocumentInspectorResource.resx (written from the names
-    ///   its callers read; the values are the names).
+    ///   A strongly-typed resource class for the strings of RVDocumentInspectorResource.resx (the values
+    ///   are the names).
     /// </summary>
     public class RVDocumentInspectorResource
     {

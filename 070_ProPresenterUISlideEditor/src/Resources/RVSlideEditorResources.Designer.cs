@@ -1,8 +1,8 @@
 namespace ProPresenter.UI.SlideEditor.Resources
 {
     /// <summary>
-    ///   A strongly-typed resource class for the strings of RVSlideEditorResources.resx (written from the names
-    ///   its callers read; the values are the names).
+    ///   A strongly-typed resource class for the strings of RVSlideEditorResources.resx (the values
+    ///   are the names).
     /// </summary>
     public class RVSlideEditorResources
     {

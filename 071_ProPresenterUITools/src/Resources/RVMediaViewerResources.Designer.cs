@@ -1,8 +1,8 @@
 namespace ProPresenter.UI.Tools.Resources
 {
     /// <summary>
-    ///   A strongly-typed resource class for the strings of RVMediaViewerResources.resx (written from the names
-    ///   its callers read; the values are the names).
+    ///   A strongly-typed resource class for the strings of RVMediaViewerResources.resx (the values
+    ///   are the names).
     /// </summary>
     public class RVMediaViewerResources
     {

@@ -20,7 +20,7 @@ using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
 using ICommand = System.Windows.Input.ICommand;
-// 029 holds an older copy of these contracts in ProPresenter.UI.ViewModels; the fill link editors implement the Editor ones
+// ProPresenter.UI.ViewModels holds an older copy of these contracts; the fill link editors implement the Editor ones
 using IFillLinkVM = ProPresenter.UI.ViewModels.Editor.IFillLinkVM;
 using IElementFillLinkVM = ProPresenter.UI.ViewModels.Editor.IElementFillLinkVM;
 using ISlideImageLinkVM = ProPresenter.UI.ViewModels.Editor.ISlideImageLinkVM;

@@ -72,7 +72,7 @@ namespace ProPresenter.ViewModels.Editor
     using Pro.Text;
     using Pro.UI.Components;
     using Pro.UI.DialogService;
-    // 029 holds an older copy of these contracts in ProPresenter.UI.ViewModels; this editor implements the Editor ones
+    // ProPresenter.UI.ViewModels holds an older copy of these contracts; this editor implements the Editor ones
     using ISlideEditorVM = ProPresenter.UI.ViewModels.Editor.ISlideEditorVM;
     using IDocumentInspectorVM = ProPresenter.UI.ViewModels.Editor.IDocumentInspectorVM;
     using ISlideInspectorVM = ProPresenter.UI.ViewModels.Editor.ISlideInspectorVM;

@@ -43,7 +43,7 @@ using ProPresenter.UI.ViewModels.MediaLibrary;
 using ProPresenter.UI.ViewModels.Thumbnails;
 using Key = System.Windows.Input.Key;
 using ICommand = System.Windows.Input.ICommand;
-// 029 holds an older copy of this contract in ProPresenter.UI.ViewModels; the slide editor uses the Editor one
+// ProPresenter.UI.ViewModels holds an older copy of this contract; the slide editor uses the Editor one
 using ISlideInspectorVM = ProPresenter.UI.ViewModels.Editor.ISlideInspectorVM;
 #nullable enable
 

@@ -21,7 +21,7 @@ using ProPresenter.UI.ViewModels;
 using ProPresenter.UI.ViewModels.Editor;
 using ProPresenter.UI.ViewModels.Editor.Links;
 using ClosedBezierPath = ProPresenter.DO.Slide.Custom.Elements.ClosedBezierPath;
-// 029 holds an older copy of these contracts in ProPresenter.UI.ViewModels; the link editors implement the Editor ones
+// ProPresenter.UI.ViewModels holds an older copy of these contracts; the link editors implement the Editor ones
 using ITextLinkVM = ProPresenter.UI.ViewModels.Editor.ITextLinkVM;
 using IClockTextLinkVM = ProPresenter.UI.ViewModels.Editor.IClockTextLinkVM;
 using ISlideTextLinkVM = ProPresenter.UI.ViewModels.Editor.ISlideTextLinkVM;

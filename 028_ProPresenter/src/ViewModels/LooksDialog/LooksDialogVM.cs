@@ -33,7 +33,7 @@ using ProPresenter.UI.ViewModels.LooksDialog;
 
 namespace ProPresenter.ViewModels.LooksDialog;
 
-// 028 has its own ProPresenter.ViewModels.AudienceLookVM; this dialog and its contract use ProPresenter.UI's.
+// ProPresenter.ViewModels has its own AudienceLookVM; this dialog and its contract use ProPresenter.UI's.
 using AudienceLookVM = ProPresenter.UI.ViewModels.LooksDialog.AudienceLookVM;
 
 [Disposable]
