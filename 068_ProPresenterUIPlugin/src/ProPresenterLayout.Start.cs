@@ -2,10 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Windows.Input;
 using ProPresenter.BO.Common;
+using ProPresenter.BO.Registration;
 using ProPresenter.BO.UndoRedo;
 using ProPresenter.BO.RenderingEngine.Entities;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.UI.Plugin.MigrationAssistant;
+using ProPresenter.UI.Plugin.StageNetwork;
 using ProPresenter.UI.Plugin.ViewModel;
 
 namespace ProPresenter.UI.Plugin
@@ -78,13 +80,19 @@ namespace ProPresenter.UI.Plugin
         {
             InitializeComponent();
             _layoutVM = RVLayoutViewModel.GetLayoutViewModel();
+            _layoutVM.LibraryVM = new RVLibraryViewModel();
+            _layoutVM.MediaBinVM = new RVMediaBinViewModel();
+            _layoutVM.AudioBinVM = new RVAudioBinViewModel();
             DataContext = _layoutVM;
             RegisterUIServices();
             RVToolsServices.GetInstance().LibraryLoadedFinished = Library_LoadedFinished;
+            RVRegistrationServices.GetInstance().OpenPreferenceWindow = (sender, e) =>
+                RVPreferencesDialog.ShowPreferencesDialog(RVPreferencesDialog.GetInstance().PreferencesTabControl.Items.IndexOf(RVPreferencesDialog.GetInstance().ModuleTabItem));
             BindCommands();
             InitializeDragDrop();
             InitializePreview();
             LoadWindowState(args ?? new string[0]);
+            NetworkControlManager.GetInstance().InitProNetwork();
         }
 
         private void UndoExecuted(object sender, ExecutedRoutedEventArgs e)

@@ -1,3 +1,4 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("ProPresenter.BO.Tools.Tests")]
+[assembly: InternalsVisibleTo("ProPresenter.UI.Plugin")]

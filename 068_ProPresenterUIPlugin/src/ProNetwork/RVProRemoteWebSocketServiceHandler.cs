@@ -13,11 +13,14 @@ namespace ProPresenter.UI.Plugin.ProNetwork
     /// signs in ("authenticate" with its password), which makes it an observer or a controller. Only
     /// controllers may trigger slides, clear layers, run clocks, show messages and change the stage
     /// display; the actions are carried out by the remote command handler the program fills in.
-    /// Frames that fail to parse, or name an action not handled here, are dropped.
+    /// A frame that is not JSON is a command of the XML protocol (a header, a blank line and the
+    /// command), answered by the remote command parser with the same header. Frames that fail to
+    /// parse, or name an action not handled here, are dropped.
     /// </summary>
     public class RVProRemoteWebSocketServiceHandler : RVWebSocketServiceHandler
     {
         private RVRemoteAccessMode _accessMode = RVRemoteAccessMode.None;
+        private System.Drawing.Size _imageSize;
 
         public override RVWebSocketServiceType Type
         {
@@ -31,10 +34,16 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 
         public override void OnReceive()
         {
+            string frame = _userContext.DataFrame.ToString();
+            if (!frame.TrimStart().StartsWith("{"))
+            {
+                ReceiveCommand(frame);
+                return;
+            }
             JObject request;
             try
             {
-                request = JObject.Parse(_userContext.DataFrame.ToString());
+                request = JObject.Parse(frame);
             }
             catch (JsonException)
             {
@@ -52,6 +61,39 @@ namespace ProPresenter.UI.Plugin.ProNetwork
             else if (_accessMode == RVRemoteAccessMode.Observer && action == "presentationSlideIndex")
             {
                 SendSlideIndex();
+            }
+        }
+
+        /// <summary>
+        /// Hands a command of the XML protocol to the parser; a login sets the access and the size of
+        /// the slide images the client asked for.
+        /// </summary>
+        private void ReceiveCommand(string frame)
+        {
+            try
+            {
+                System.Drawing.Size imageSize;
+                string header;
+                bool isLogin = RVRemoteCommandParser.IsLoginCommand(frame, out imageSize, out header);
+                if (isLogin)
+                    _imageSize = imageSize;
+                var connection = new RVRemoteConnection { AccessMode = _accessMode, ImageSize = _imageSize };
+                foreach (string result in RVRemoteCommandParser.ExecuteCommand(connection, frame))
+                {
+                    RVRemoteAccessMode access;
+                    if (isLogin)
+                    {
+                        RVRemoteCommandParser.IsLoginSuccessfull(result, out access);
+                        _accessMode = access;
+                    }
+                    Send(RVRemoteCommandParser.AttachHeader(header, result));
+                }
+            }
+            catch (System.Xml.XmlException)
+            {
+            }
+            catch (ArgumentException)
+            {
             }
         }
 

@@ -298,6 +298,8 @@ namespace ProPresenter.UI.Plugin.StageNetwork
         public void InitProNetwork()
         {
             _proNetwork = RVProNetwork.GetInstance();
+            RVRemoteCommandHooks.Attach();
+            RVProNetworkCommands.AttachCommands();
             ProNetworkRequestHandler.Attach(_proNetwork);
             _proNetwork.Init();
         }

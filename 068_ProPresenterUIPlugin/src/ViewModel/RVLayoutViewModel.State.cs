@@ -8,7 +8,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
     /// <summary>
     /// The main window's shared state. What is active (presentation, playlist, slides, the selected
     /// library presentations) is the slide editor's, so each of those reads and writes the editor's
-    /// view model; the pane view models are set by their panes.
+    /// view model; the pane view models are created by the main window before it binds its commands.
     /// </summary>
     public partial class RVLayoutViewModel
     {

@@ -157,6 +157,8 @@ namespace ProPresenter.UI.MainApp
             ProPresenterLayout.ProcessAppDataLocationChanged(eventArgs.CommandLine.ToArray());
 
             var currentSession = RVSessionManager.GetSessionObject();
+            // The first launch is the one before any general preferences of this version were saved.
+            currentSession.IsFirstLaunch = !File.Exists(Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "GeneralPreferences.pro6pref"));
             // This sets the default principal for threads created later in this domain. The
             // runtime allows this only once per AppDomain, so calling it a second time throws.
             AppDomain.CurrentDomain.SetThreadPrincipal(currentSession);
@@ -723,6 +725,8 @@ namespace ProPresenter.UI.MainApp
                 if (eventArgs.CommandLine.Count > 0)
                 {
                     var currentSession = RVSessionManager.GetSessionObject();
+            // The first launch is the one before any general preferences of this version were saved.
+            currentSession.IsFirstLaunch = !File.Exists(Path.Combine(GarroNexDataFolders.Instance.PreferencesPath, "GeneralPreferences.pro6pref"));
                     // The event arrives on a thread other than the one that set the principal at
                     // startup, so the principal is set again here.
                     Thread.CurrentPrincipal = currentSession;
