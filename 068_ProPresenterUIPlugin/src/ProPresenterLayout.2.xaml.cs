@@ -39,6 +39,13 @@ namespace ProPresenter.UI.Plugin
         /// </summary>
         public static RoutedCommand ShopForLoopsCommand = new RoutedCommand();
         public static RoutedCommand BuyLoopsFromCommand = new RoutedCommand();
+        public static RoutedCommand ImportPresentationCommand = new RoutedCommand();
+        public static RoutedCommand ChangeLibraryCommand = new RoutedCommand();
+        public static RoutedCommand ManageLibraryCommand = new RoutedCommand();
+        public static RoutedCommand SaveAllCommand = new RoutedCommand();
+        public static RoutedCommand RevertToSavedCommand = new RoutedCommand();
+        public static RoutedCommand ExportTemplatesCommand = new RoutedCommand();
+        public static RoutedCommand OptimizeDocumentsCommand = new RoutedCommand();
 
         /// <summary>
         /// Starts at -1, which differs from any count or flag value, so code can tell that no

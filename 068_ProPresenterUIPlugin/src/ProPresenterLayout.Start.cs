@@ -233,21 +233,25 @@ namespace ProPresenter.UI.Plugin
         private void ExecutedCloseBibleCommand(object sender, ExecutedRoutedEventArgs e)
         {
             ProPresenter.UI.Common.RVApplicationCommands.SwitchBiblesCommand.CommandState = false;
+            BibleViewer.Visibility = System.Windows.Visibility.Collapsed;
         }
 
         private void ExecutedCloseSocialMediaCommand(object sender, ExecutedRoutedEventArgs e)
         {
             ProPresenter.UI.Common.RVApplicationCommands.OpenSocialMediaCommand.CommandState = false;
+            SocialMediaViewer.Visibility = System.Windows.Visibility.Collapsed;
         }
 
         private void ExecutedCloseTelestratorCommand(object sender, ExecutedRoutedEventArgs e)
         {
             ProPresenter.UI.Common.RVApplicationCommands.OpenTelestratorCommand.CommandState = false;
+            TelestratorViewer.Visibility = System.Windows.Visibility.Collapsed;
         }
 
         private void ExecutedCloseReflowCommand(object sender, ExecutedRoutedEventArgs e)
         {
             ProPresenter.UI.Common.RVApplicationCommands.OpenReflowCommand.CommandState = false;
+            ReflowEditorHost.Visibility = System.Windows.Visibility.Collapsed;
         }
 
         /// <summary>Turns the song search tool on or off.</summary>
@@ -255,6 +259,40 @@ namespace ProPresenter.UI.Plugin
         {
             var command = ProPresenter.UI.Common.RVApplicationCommands.SwitchSongSelectCommand;
             command.CommandState = !command.CommandState;
+            SwitchDockedTool(RVSongSelectSearchControl.GetInstance());
+        }
+
+        /// <summary>
+        /// Shows a tool docked over the slide editor, or hides it when shown; the command's state
+        /// tells whether the tool is open.
+        /// </summary>
+        private static void SwitchTool(System.Windows.UIElement tool, ProPresenter.UI.Common.RVRoutedCommand<bool> command)
+        {
+            bool show = tool.Visibility != System.Windows.Visibility.Visible;
+            tool.Visibility = show ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+            if (command != null)
+                command.CommandState = show;
+        }
+
+        /// <summary>A tool that docks and undocks itself opens under the toolbar, or closes.</summary>
+        private void SwitchDockedTool(ProPresenter.UI.Tools.DockUndockControl tool)
+        {
+            if (tool.PlacementTarget == null)
+                tool.PlacementTarget = ToolbarGrid;
+            tool.ToggleVisibility();
+        }
+
+        /// <summary>The reflow editor opens on the active presentation, over the slide editor.</summary>
+        private void OpenReflowCommand_Executed(object sender, ExecutedRoutedEventArgs e)
+        {
+            ReflowEditorHost.Content = RVReflowEditor.GetControlInstance((RVPresentation)_layoutVM.ActivePresentation);
+            ProPresenter.UI.Common.RVApplicationCommands.OpenReflowCommand.CommandState = true;
+            ReflowEditorHost.Visibility = System.Windows.Visibility.Visible;
+        }
+
+        private void CanOpenReflowCommand(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = _layoutVM != null && _layoutVM.ActivePresentation is RVPresentation;
         }
 
         /// <summary>Turns the cue palette on or off.</summary>

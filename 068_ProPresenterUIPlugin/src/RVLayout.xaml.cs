@@ -238,6 +238,34 @@ namespace ProPresenter.UI.Plugin
 
             this.CommandBindings.Add(new CommandBinding(RVAudioBinViewModel.SelectAudioPlaylistItemCommand, this.AudioBinVertical.SelectAudioPlaylistItem_Executed));
 
+            // The main menu's commands.
+            this.CommandBindings.Add(new CommandBinding(ImportPresentationCommand, this.ImportPresentationCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(ChangeLibraryCommand, this.ChangeLibraryCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(ManageLibraryCommand, this.ManageLibraryCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(SaveAllCommand, this.SaveAllCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RevertToSavedCommand, this.RevertToSavedCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(ExportTemplatesCommand, this.ExportTemplatesCommand_Executed, this.ExportTemplatesCommand_CanExecute));
+            this.CommandBindings.Add(new CommandBinding(OptimizeDocumentsCommand, this.OptimizeDocumentsCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.CloseFocusedWindowCommand, this.CloseFocusedWindowCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenPreferencesCommand, this.OpenPreferencesCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenAboutProPresenterCommand, this.OpenAboutProPresenterCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenRegistrationCommand, this.OpenRegistrationCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenPurchaseProPresenterCommand, this.OpenPurchaseProPresenterCommand_Executed));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.CheckForUpdatesCommand, this.CheckForUpdates_Executed, this.CheckForUpdates_CanExecute));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.SendFeedbackCommand, this.SendFeedback_Executed, this.SendFeedback_CanExecute));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.QuitProPresenterCommand, this.QuitProPresenterCommand_Executed));
+
+            // The tools the menu and the toolbar open.
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.SwitchBiblesCommand, (sender, e) => SwitchTool(this.BibleViewer, RVApplicationCommands.SwitchBiblesCommand)));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenSocialMediaCommand, (sender, e) => SwitchTool(this.SocialMediaViewer, RVApplicationCommands.OpenSocialMediaCommand)));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenTelestratorCommand, (sender, e) => SwitchTool(this.TelestratorViewer, RVApplicationCommands.OpenTelestratorCommand)));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenReflowCommand, this.OpenReflowCommand_Executed, this.CanOpenReflowCommand));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenRecordOutputCommand, (sender, e) => SwitchTool(this.OutputRecorder, RVApplicationCommands.OpenRecordOutputCommand)));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.SwitchFormatBarCommand, (sender, e) => SwitchTool(this.FormattingBar, null)));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.SwitchPropsCommand, (sender, e) => SwitchDockedTool(RVProps.GetInstance())));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.SwitchMasksCommand, (sender, e) => SwitchDockedTool(RVMasks.GetInstance())));
+            this.CommandBindings.Add(new CommandBinding(RVApplicationCommands.OpenSchedulerCommand, (sender, e) => SwitchDockedTool(ProPresenter.UI.Plugin.Scheduler.RVPro6SchedulerViewer.GetInstance())));
+
         }
 
         #endregion BindCommands
