@@ -105,7 +105,7 @@ namespace ProPresenter.BO.Importer
         }
 
         /// <summary>
-        /// The plugin for the file: a .usr file, a song-select song, a media-info string, else plain text.
+        /// The plugin for the file: the program's own presentation or bundle, a .usr file, a song-select song, a media-info string, else plain text.
         /// </summary>
         private IRVFileImporter GetPlugin(string file, RVPresentationLibraryHandler libraryHandler)
         {
@@ -117,6 +117,7 @@ namespace ProPresenter.BO.Importer
             // Made one at a time: the media-info importer builds a text box, which wants the UI thread.
             Func<IRVFileImporter>[] plugins =
             {
+                () => new RVProFormatImporterPlugin(RVImportExportMode.ProFormat, _delimiterString, _insertBlanks, libraryHandler),
                 () => new RVUsrFileImporterPlugin(RVImportExportMode.UsrFormat, _delimiterString, _insertBlanks, libraryHandler),
                 () => new RVSongSelectImporterPlugin(RVImportExportMode.SongSelect, _delimiterString, _insertBlanks, libraryHandler),
                 () => new RVMediaShoutImporterPlugin(RVImportExportMode.MediaInfoString, _delimiterString, _insertBlanks, libraryHandler),

@@ -1,5 +1,7 @@
 using System;
 using System.Xml;
+using System.Xml.Linq;
+using ProPresenter.Common;
 using ProPresenter.BO.RenderingEngine.Entities.Enum;
 using ProPresenter.BO.RenderingEngine.Entities.Interface;
 using ProPresenter.BO.Common;
@@ -17,8 +19,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             get { return _actionType; }
             // Every assignment, including the one in the constructor, refreshes DisplayName before
-            // the change is raised, so listeners never see a stale name.
-            private set { _actionType = value; SetDisplayName(); OnPropertyChanged("ActionType"); }
+            // the change is raised, so listeners never see a stale name. The cue's base action is
+            // kept the same, as the document writes and reads that one.
+            private set { _actionType = value; base.ActionType = value; SetDisplayName(); OnPropertyChanged("ActionType"); }
         }
 
         public RVActionControlCue(RVCueAction actionType)
@@ -54,6 +57,12 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     DisplayName = "Unknown Cue";
                     break;
             }
+        }
+
+        public override void ReadXElement(RVSerializerInfo si, XElement node)
+        {
+            base.ReadXElement(si, node);
+            ActionType = base.ActionType;
         }
 
         private int GetSlideIndex()

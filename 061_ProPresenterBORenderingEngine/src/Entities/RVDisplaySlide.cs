@@ -944,6 +944,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     return new RVImage();
                 case "RVVideoElement":
                     return new RVVideo();
+                case "RVLiveVideoElement":
+                    return new RVLiveVideo();
+                case "RVDVDClip":
+                    return new RVDVD();
                 case "RVShapeElement":
                     return new RVShape();
                 case "RVHTMLShapeElement":
@@ -966,6 +970,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             switch (elementName)
             {
+                case "RVCue":
+                    return new RVActionControlCue(RVCueAction.RVClearAllCue);
                 case "RVMediaCue":
                 case "RVAudioCue":
                     return new RVMediaCue();
@@ -991,6 +997,18 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     return new RVTimelineCue();
                 case "RVHighlightCue":
                     return new RVHighlightCue();
+                case "RVTimerCue":
+                    return new RVTimerCue();
+                case "RVStageDisplayCue":
+                    return new RVStageDisplayCue();
+                case "RVMultiScreenCue":
+                    return new RVMultiScreenCue();
+                case "RVControlCue":
+                    return new RVControlCue();
+                case "RVCommunicationCue":
+                    return new RVCommunicationCue();
+                case "RVHeaderCue":
+                    return new RVHeaderCue();
                 default:
                     return null;
             }
