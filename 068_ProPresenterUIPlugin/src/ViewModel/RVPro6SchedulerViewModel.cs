@@ -67,6 +67,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 }
                 _events = value;
                 AttachAllEvents();
+                RVScheduleManager.GetInstance().Schedule(_events);
                 // Remove before add so that assigning the same collection again still leaves
                 // exactly one list handler.
                 _events.ObservableCollectionChanged -= new NotifyCollectionChangedEventHandler(this._events_ObservableCollectionChanged);
@@ -82,6 +83,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             // events start reporting property changes without tracking individual items.
             this.DetachAllEvents();
             this.AttachAllEvents();
+            RVScheduleManager.GetInstance().Schedule(this._events);
             RVScheduleManager.GetInstance().NotifyEventModified();
         }
 
@@ -111,6 +113,21 @@ namespace ProPresenter.UI.Plugin.ViewModel
         public RVPro6SchedulerViewModel()
         {
             RVUndoRedoManager.Register(this);
+            RVScheduleManager.GetInstance().FireScheduleEvent += this.FireScheduleEvent;
+        }
+
+        /// <summary>
+        /// A scheduled event of a presentation item triggers that presentation's slide at the
+        /// event's (one-based) trigger index, as a remote trigger does.
+        /// </summary>
+        private void FireScheduleEvent(RVPlaylistEvent playlistEvent)
+        {
+            RVPresentationPlaylistItem item = playlistEvent.Parent == null ? null : playlistEvent.Parent.FindItemCue(playlistEvent.DocumentCueUUID) as RVPresentationPlaylistItem;
+            System.Action<string, int> trigger = ProPresenter.BO.Tools.ProRemote.RVRemoteCommandHandler.Instance.RemoteSlideTriggerCmdExecute;
+            if (item != null && trigger != null)
+            {
+                RVBOHelper.DispatchIfRequired(() => trigger(item.Path, playlistEvent.TriggerIndex - 1));
+            }
         }
 
         /// <summary>
