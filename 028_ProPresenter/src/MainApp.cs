@@ -179,6 +179,8 @@ namespace ProPresenter
 		internal MainApp(ServiceProvider serviceProvider)
 		{
 			_serviceProvider = serviceProvider;
+			// Views reach their services through UIServiceProvider, which reads the provider from here.
+			Properties["ApplicationServiceProviderPropertyName"] = serviceProvider;
 			_applicationEventPublisher = serviceProvider.GetTypedService<IApplicationEventPublisher>();
 		}
 		

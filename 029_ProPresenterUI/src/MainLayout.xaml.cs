@@ -48,6 +48,7 @@ using Pro.Common.Startup;
 using Pro.Common.Utility;
 using Pro.Common.Versioning;
 using Pro.UI.Controls;
+using Pro.UI.DependencyInjection;
 using Pro.UI.Utility;
 using ProPresenter.Controller;
 using ProPresenter.UI.ViewModels;
@@ -253,7 +254,7 @@ public partial class MainLayout : ITestPatternWindowHost
 
         _keyMappingWindow = new Lazy<KeyMappingWindow>(() => WithDataContext(new KeyMappingWindow(), MainLayoutVM.KeyMappingVM));
 
-        _timecodeWindow = new Lazy<TimecodeWindow>(() => new TimecodeWindow());
+        _timecodeWindow = new Lazy<TimecodeWindow>(() => WithDataContext(new TimecodeWindow(), UIServiceProvider.GetService<ITimecodeVM>()));
 
         _attachmentManagerWindow = new Lazy<AttachmentManagerWindow>(() => WithDataContext(new AttachmentManagerWindow(),
             MainLayoutVM.PCOAttachmentManagerVM));

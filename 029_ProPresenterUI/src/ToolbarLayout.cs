@@ -5,6 +5,10 @@ namespace ProPresenter.UI;
 /// <summary>
 /// The main window's toolbar row of MainLayout; it shows its DataContext, the toolbar's view model.
 /// </summary>
-public class ToolbarLayout : UserControl
+public partial class ToolbarLayout : UserControl
 {
+	public ToolbarLayout()
+	{
+		InitializeComponent();
+	}
 }

@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI;
 
@@ -11,5 +12,16 @@ public partial class UtilityView : UserControl
 	public UtilityView()
 	{
 		this.InitializeComponent();
+	}
+
+	/// <summary>
+	/// The stage panel's Edit button opens the layouts of the selected stage screen for editing.
+	/// </summary>
+	private void StageDisplay_Edit()
+	{
+		if (DataContext is IMainLayoutVM mainLayoutVM)
+		{
+			mainLayoutVM.StageVM.EditLayoutsCommand.Execute(mainLayoutVM.StageVM.SelectedItem);
+		}
 	}
 }

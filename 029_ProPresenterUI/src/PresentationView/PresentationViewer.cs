@@ -6,6 +6,10 @@ namespace ProPresenter.UI.PresentationView;
 /// MainLayout's work area for the slides of the presentation or playlist being shown; it shows its
 /// DataContext, the presentation's view model.
 /// </summary>
-public class PresentationViewer : UserControl
+public partial class PresentationViewer : UserControl
 {
+	public PresentationViewer()
+	{
+		InitializeComponent();
+	}
 }
