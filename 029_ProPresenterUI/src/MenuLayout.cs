@@ -1,9 +1,11 @@
 using Pro.Common.Utility;
 using Pro.Text;
 using Pro.UI.Components;
+using Pro.UI.DependencyInjection;
 using Pro.UI.Utility;
 using ProPresenter.DO.Analytics;
 using ProPresenter.DO.Cues;
+using ProPresenter.DO.InputActionMap;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.UI.Stage;
 using ProPresenter.UI.ViewModels;
@@ -22,6 +24,12 @@ namespace ProPresenter.UI
     /// </summary>
     public partial class MenuLayout : UserControl
     {
+        /// <summary>
+        /// The application's input actions; the menu items run their routed commands, which the main
+        /// window binds.
+        /// </summary>
+        public IInputActions? InputActions { get; } = UIServiceProvider.GetOptionalService<IInputActions>();
+
         /// <summary>
         /// The layout map used as the datasource for the stage screen layout menu.
         /// </summary>

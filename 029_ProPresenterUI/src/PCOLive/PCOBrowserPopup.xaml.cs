@@ -24,5 +24,14 @@ namespace ProPresenter.UI.PCOLive
 			if (e.NewValue is PCOPlan plan)
 				SetCurrentValue(SelectedPCOLivePlanProperty, plan);
 		}
+
+		/// <summary>
+		/// A service type loads its plans the first time it is expanded.
+		/// </summary>
+		private void PlanTreeView_Expanded(object sender, RoutedEventArgs e)
+		{
+			if ((e.OriginalSource as TreeViewItem)?.DataContext is PCOServiceType serviceType)
+				serviceType.LoadPlans();
+		}
 	}
 }
