@@ -8,7 +8,7 @@ namespace ProPresenter.UI.PropGroups {
     public partial class PropCustomClearTime : UserControl
     {
         public static readonly DependencyProperty CustomTimeProperty =
-            DependencyProperty.Register(nameof(CustomTimeProperty), typeof(double), typeof(PropCustomClearTime));
+            DependencyProperty.Register(nameof(CustomTime), typeof(double), typeof(PropCustomClearTime));
 
         public double CustomTime
         {
