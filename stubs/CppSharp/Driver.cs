@@ -1,7 +1,6 @@
 // Stand-in for CppSharp's driver. The order of a run is CppSharp's: the library's Setup and
-// SetupPasses, parsing, Preprocess, the passes, Postprocess, then generation. Parsing C++ takes a
-// compiler front end (Clang), which this stand-in does not rebuild: each header gives an empty
-// translation unit, so a run from a header writes the modules' namespaces with nothing in them.
+// SetupPasses, parsing, Preprocess, the passes, Postprocess, then generation. Each module header is
+// parsed by Clang (through ClangSharp) into one translation unit.
 using CppSharp.AST;
 using CppSharp.Generators;
 using CppSharp.Generators.CSharp;
@@ -79,7 +78,7 @@ public class Driver
     public ParserOptions ParserOptions { get; } = new();
     public BindingContext Context { get; } = new();
 
-    /// <summary>One empty unit per module header (see the top of this file); false if a header is missing.</summary>
+    /// <summary>One unit per module header; false if a header is missing or does not parse.</summary>
     public bool ParseCode()
     {
         foreach (var module in Options.Modules)
@@ -92,8 +91,11 @@ public class Driver
                     return false;
                 }
 
-                Console.Error.WriteLine($"warning: '{header}': this CppSharp stand-in parses no C++; its translation unit is empty");
-                var unit = new TranslationUnit(header) { Module = module };
+                var unit = ClangParser.Parse(header, ParserOptions);
+                if (unit == null)
+                    return false;
+
+                unit.Module = module;
                 module.Units.Add(unit);
                 Context.ASTContext.TranslationUnits.Add(unit);
             }

@@ -1,0 +1,50 @@
+/* A small engine header in the engine's conventions: macro-declared enums, a struct, prefixed functions. */
+#ifndef PROCORE_H
+#define PROCORE_H
+
+#define PROAPI_ENUM_BEGIN(name, type) enum name : type
+#define PROAPI_OPTIONS_BEGIN(name, type) enum name : type
+
+#ifdef INTEROP_GENERATOR
+template <int Length> struct ProAPIFixedString { char text[Length]; };
+#define PROAPI_FIXED_STRING(name, length) ProAPIFixedString<length> name
+#else
+#define PROAPI_FIXED_STRING(name, length) char name[length]
+#endif
+
+#ifdef __cplusplus
+extern "C" {
+#endif
+
+typedef unsigned int ProBool;
+
+PROAPI_ENUM_BEGIN(ProResult, int)
+{
+    kProResultSuccess = 0,
+    kProResultNotFound = -2,
+};
+
+PROAPI_OPTIONS_BEGIN(ProOutputOptions, unsigned int)
+{
+    kProOutputOptionsNone = 0,
+    kProOutputOptionsMirror = 1,
+    kProOutputOptionsKeyed = 4,
+};
+
+struct ProOutputInfo
+{
+    PROAPI_FIXED_STRING(name, 32);
+    ProBool enabled;
+    int width;
+    int height;
+    ProOutputOptions options;
+};
+
+ProResult proGetOutputInfo(unsigned int index, ProOutputInfo* info);
+ProResult proSetOutputName(unsigned int index, const char* name);
+
+#ifdef __cplusplus
+}
+#endif
+
+#endif
