@@ -1,6 +1,6 @@
 // Stand-in for CppSharp's C++ parser: Clang (through ClangSharp) parses a header as C++, and the
-// declarations 052 reads are copied into the stand-in's AST: typedefs, enums, records and their
-// fields, free functions, and the class template specializations their types name.
+// declarations the binding passes read are copied into the stand-in's AST: typedefs, enums, records
+// and their fields, free functions, and the class template specializations their types name.
 using System.Text;
 using ClangSharp.Interop;
 using CppSharp.AST;

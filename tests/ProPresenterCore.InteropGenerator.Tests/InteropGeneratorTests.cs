@@ -12,7 +12,7 @@ namespace ProPresenterCore.InteropGenerator.Tests;
 
 public class InteropGeneratorTests
 {
-    // The CppSharp stand-in parses no C++, so the tests build the header's AST themselves.
+    // Built by hand, a header's AST reaches each pass's branches without a header per case.
     private static QualifiedType Q(AstType type, bool isConst = false) => new(type, new TypeQualifiers { IsConst = isConst });
     private static PointerType Ptr(AstType pointee, bool constPointee = false) => new(Q(pointee, constPointee));
     private static Parameter Param(string name, AstType type) => new() { Name = name, QualifiedType = Q(type) };
@@ -106,9 +106,6 @@ public class InteropGeneratorTests
         Assert.Equal("ProPresenterCore.ProCore.Interop", module.OutputNamespace);
         var file = Assert.Single(Directory.GetFiles(outputDir));
         Assert.Equal("ProCore.g.cs", Path.GetFileName(file));
-        var code = File.ReadAllText(file);
-        Assert.Contains("[DllImport(\"ProCore.dll\", EntryPoint = \"proSetOutputEnabled\"", code);
-        Assert.Contains("SetOutputEnabled(global::System.IntPtr __instance, uint enabled)", code);
     }
 
     [Fact]
@@ -243,17 +240,24 @@ public class InteropGeneratorTests
     }
 
     [Fact]
-    public void Tool_run_on_a_header_writes_its_bindings_file_into_the_output_path()
+    public void Tool_run_on_the_example_header_writes_its_enums_struct_layout_and_imports()
     {
-        var dir = Directory.CreateTempSubdirectory().FullName;
-        var header = Path.Combine(dir, "ProCore.h");
-        File.WriteAllText(header, "typedef unsigned int ProBool;\n");
+        var outputDir = Directory.CreateTempSubdirectory().FullName;
 
-        var (exitCode, _) = RunTool(header, Path.Combine(dir, "out"));
+        var (exitCode, error) = RunTool(Path.Combine(AppContext.BaseDirectory, "example", "ProCore.h"), outputDir);
 
-        Assert.Equal(0, exitCode);
-        var file = Assert.Single(Directory.GetFiles(Path.Combine(dir, "out")));
-        Assert.Equal("ProCore.g.cs", Path.GetFileName(file));
-        Assert.Contains("namespace ProPresenterCore.ProCore.Interop", File.ReadAllText(file));
+        Assert.True(exitCode == 0, error);
+        var code = File.ReadAllText(Path.Combine(outputDir, "ProCore.g.cs")).ReplaceLineEndings("\n");
+        Assert.Contains("public enum ProResult : int\n    {\n        Success = 0,\n        NotFound = -2,\n    }", code);
+        Assert.Contains("[Flags]\n    public enum ProOutputOptions : uint\n    {\n        None = 0,\n        Mirror = 1,\n        Keyed = 4,\n    }", code);
+        Assert.Contains("""
+                        public global::System.IntPtr name;
+                        public uint enabled;
+                        public int width;
+                        public int height;
+                        public ProOutputOptions options;
+            """.ReplaceLineEndings("\n"), code);
+        Assert.Contains("[DllImport(\"ProCore.dll\", EntryPoint = \"proGetOutputInfo\", CallingConvention = CallingConvention.Cdecl)]\n        public static extern ProResult GetOutputInfo(uint index, global::System.IntPtr info);", code);
+        Assert.Contains("[DllImport(\"ProCore.dll\", EntryPoint = \"proSetOutputName\", CallingConvention = CallingConvention.Cdecl)]\n        public static extern ProResult SetOutputName(uint index, void* name);", code);
     }
 }
