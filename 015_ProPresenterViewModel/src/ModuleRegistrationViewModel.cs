@@ -187,7 +187,7 @@ namespace ProPresenter.ViewModel
                                 _updateAdvancedModuleTabsVisibility(false);
                             }
 
-                            // Unlike the other modules, the Pro registration is deleted even when
+                            // Unlike the other modules, the Advanced registration is deleted even when
                             // no tab listener is attached.
                             RVRegistrationServices.GetInstance().DeleteModuleRegistration(RVProPresenterModuleType.Advanced);
                             break;

@@ -1370,7 +1370,7 @@ namespace ProPresenter
 		{
 			try
 			{
-				// Only Fp32 selects FP32, and every other setting renders at FP16.
+				// Only Enhanced selects FP32, and every other setting renders at Enhanced16.
 				var bitDepth = app.RenderBitDepth == BitDepth.Enhanced
 					? ProCoreRenderBitDepth.FP32
 					: ProCoreRenderBitDepth.Enhanced16;

@@ -375,7 +375,7 @@ public partial class MainLayout : ITestPatternWindowHost
     public void OnOpenSongSelectCommand()
     {
         ShowQuickSearch(new SearchContext(null));
-        // If there is no RALVAVIA page, quick search stays on its current page.
+        // If there is no SongSelect page, quick search stays on its current page.
         IQuickSearchPageVM? ralvaviaPage = MainLayoutVM.QuickSearchVM.AvailablePages.FirstOrDefault(p => p.SearchType == QuickSearchType.SongSelect);
         if (ralvaviaPage is not null)
         {

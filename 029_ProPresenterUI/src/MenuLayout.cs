@@ -249,7 +249,7 @@ namespace ProPresenter.UI
         }
 
         /// <summary>
-        /// Each File menu handler reports the action to analytics with the Menu source.
+        /// Each File menu handler reports the action to analytics with the ApplicationMenu source.
         /// </summary>
         private void OnOpenQuickSearchClick(object sender, RoutedEventArgs e)
         {

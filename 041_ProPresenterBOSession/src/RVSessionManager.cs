@@ -70,7 +70,7 @@ namespace ProPresenter.BO.Session {
                         _proPresenterSession = new ProPresenterWindowSession(Thread.CurrentPrincipal.Identity);
                         break;
 
-                    // Every type other than Desktop also gets a desktop window session.
+                    // Every type other than Windows also gets a ProPresenterWindowSession.
                     default:
 
                         AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.WindowsPrincipal);

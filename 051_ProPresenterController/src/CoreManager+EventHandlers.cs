@@ -88,7 +88,7 @@ public partial class CoreManager
             }
 
             // This is published even when the active slide did not change, so listeners still see
-            // the Started state for a retrigger.
+            // the Activated state for a retrigger.
             _applicationEventPublisher.Publish(new LibraryPlaylistActiveItemUpdated(destination, slideInfo.OriginalDocumentCue as ProPresenterCue, slideInfo.OriginalPlaylist, address.Layer, ProResourceState.Activated));
 
             SlideTriggered?.Invoke(activatedCue, 0, destination);
@@ -109,7 +109,7 @@ public partial class CoreManager
                 }
 
                 var destination = slideInfo.ContentDestination.ToDestination();
-                // The cast relies on Build updates always carrying a SlideBuildIndexUpdateInfo.
+                // The cast relies on SlideBuildIndex updates always carrying a SlideBuildIndexUpdateInfo.
                 // Any other type throws here.
                 var buildIndex = ((SlideBuildIndexUpdateInfo) updateInfo).BuildIndex;
 
@@ -238,7 +238,7 @@ public partial class CoreManager
         switch (resourceState)
         {
             case ProResourceState.Activated:
-            // Complete still runs the layout lookup but only Started assigns a screen.
+            // Deactivated still runs the layout lookup but only Activated assigns a screen.
             case ProResourceState.Deactivated:
                 if (!address.Trigger.TryGetOperation(out var operation))
                 {

@@ -385,10 +385,10 @@ namespace ProPresenter.Controller
 
             var suppressVideoStart = Keyboard.Modifiers.AnyFlags(ModifierKeys.Alt) && Settings.SuppressVideoStart;
 
-            // Destination precedence: Bible triggers always go to Primary; a live-edit retrigger
+            // Destination precedence: Bible triggers always go to Presentation; a live-edit retrigger
             // keeps the presentation's own destination and ignores override and Destination;
             // otherwise the option override wins, then Destination, then the presentation's
-            // destination, then Primary.
+            // destination, then Presentation.
             var destination = biblePresentationTrigger ? OutputDestination.Presentation : liveEditRetrigger ? (slide.Source.ParentPresentation?.Destination ?? OutputDestination.Presentation) : overrideDestination ?? Destination ?? (slide.Source.ParentPresentation?.Destination ?? OutputDestination.Presentation);
 
             var protoCue = slide.Source.Serialize();

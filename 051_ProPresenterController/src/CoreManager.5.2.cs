@@ -132,7 +132,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
             MostRecentActiveAudio = null;
         }
 
-        // Tune audio lives in the single ActiveAudio slot; all other audio types go in
+        // AudioTrack audio lives in the single ActiveAudio slot; all other audio types go in
         // ActiveAudioItems.
         if (ActiveAudio == media && media.MediaAction?.AudioMedia?.AudioType == AudioType.AudioTrack)
         {

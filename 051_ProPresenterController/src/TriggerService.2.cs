@@ -158,7 +158,7 @@ namespace ProPresenter.Controller
 			if (manager != null)
 			{
 				// Only content layers raise LayersStatusUpdated; any other layer index is ignored
-				// here. A layer counts as active only while its state is Playing, so paused or
+				// here. A layer counts as active only while its state is Activated, so paused or
 				// loading reports false.
 				manager.LayerTriggered += (l, s) =>
 				{

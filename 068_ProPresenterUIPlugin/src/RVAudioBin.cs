@@ -266,7 +266,7 @@ namespace ProPresenter.UI.Plugin
 
         /// <summary>
         /// Runs when the audio manager signals the current track should move on. This only acts for
-        /// NextAfter cues: it finds the list entry holding the same cue ID and activates the entry
+        /// Next cues: it finds the list entry holding the same cue ID and activates the entry
         /// after it, wrapping from the last entry to the first. For example, with 4 items and the
         /// cue at index 3, index becomes 0.
         /// </summary>
@@ -736,7 +736,7 @@ namespace ProPresenter.UI.Plugin
                 case "CurrentAudioState":
                 {
                     //
-                    // if audio state is IDLE, set all extra UI state back to normal
+                    // if audio state is Stopped, set all extra UI state back to normal
                     //
                     RVAudioBinViewModel viewModel = DataContext as RVAudioBinViewModel;
                     if (viewModel != null && viewModel.CurrentAudioState == VideoState.Stopped)
@@ -800,7 +800,7 @@ namespace ProPresenter.UI.Plugin
                         #endregion
 
                         // The button state follows the audio state after completion handling,
-                        // including the PLAY_STARTED set just above.
+                        // including the Initialize set just above.
                         if (viewModel.CurrentAudioState == VideoState.Running || viewModel.CurrentAudioState == VideoState.Stopped)
                         {
                             PlayButton.IsChecked = false;

@@ -565,7 +565,7 @@ namespace ProPresenter.UI.Plugin
           {
             foreach (RVMediaPlaylistItem item in this._audioLibraryViewModel.SelectedPlaylistItems)
             {
-              // "Stop" maps to Normal mode.
+              // "Stop" maps to Stop mode.
               item.MediaCueItem.Mode = RVMediaPlayMode.Stop;
               item.PlaybackBehaviorIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_SetToStop_16x16.png";
             }

@@ -208,8 +208,8 @@ namespace ProPresenter.UI.Plugin
                         this.PlayButton.IsChecked = true;
                         break;
 
-                    // Disables the whole panel while media loads; the next Paused, Seeking or
-                    // Playing state enables it again.
+                    // Disables the whole panel while media loads; the next Paused, FastForward or
+                    // Running state enables it again.
                     case VideoState.Initialize:
                         container.IsEnabled = false;
                         break;

@@ -265,7 +265,7 @@ namespace ProPresenter.UI.Plugin
                             if (existingTag != null)
                                 tags.Remove(existingTag);
                             // The deleted tag's name is stripped from every media cue in the
-                            // CompoundMedia document's non-tag leaf playlists.
+                            // Media document's non-tag leaf playlists.
                             var playlistDocument2 = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Media);
                             List<RVMediaCue> list = new List<RVMediaCue>();
                             RecursePlaylistItems(playlistDocument2.Playlists, list);

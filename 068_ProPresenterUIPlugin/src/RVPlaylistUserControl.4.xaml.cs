@@ -621,7 +621,7 @@ namespace ProPresenter.UI.Plugin
 
         void SetHotPlaylistBehavior(object sender, ExecutedRoutedEventArgs e)
         {
-            // A missing or non-string parameter becomes an empty string, which maps to Unknown and
+            // A missing or non-string parameter becomes an empty string, which maps to None and
             // ends the command without changing anything.
             RVHotFolderType behavior = RVSerializerHelper.DeserializeEnum(e.Parameter as String ?? String.Empty, RVHotFolderType.None);
             if (behavior == RVHotFolderType.None)

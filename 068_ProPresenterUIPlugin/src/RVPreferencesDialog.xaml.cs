@@ -1811,7 +1811,7 @@ namespace ProPresenter.UI.Plugin
                 Registration.Modules.RVProPresenterModuleType.MasterControl);
             if (module != null)
             {
-                // The timed-out demo module goes back to NotRegistered.
+                // The timed-out demo module goes back to Unregistered.
                 module.RegistrationStatus = BO.Registration.Enums.RVRegistrationStatus.Unregistered;
             }
             RVPreferencesNetwork.GetInstance().IsMasterControlActivated = false;
@@ -1855,8 +1855,8 @@ namespace ProPresenter.UI.Plugin
 
                 foreach (var item in registrationService.AllModules)
                 {
-                    // Turning demo on moves every NotRegistered module to Demo. Turning it off
-                    // moves every Demo module back to NotRegistered. Registered modules are never
+                    // Turning demo on moves every Unregistered module to Demo. Turning it off
+                    // moves every Demo module back to Unregistered. Registered modules are never
                     // touched.
                     if (!registrationService.IsDemoModuleActivate && item.RegistrationStatus == BO.Registration.Enums.RVRegistrationStatus.Unregistered)
                     {

@@ -69,7 +69,7 @@ namespace ProPresenter.UI.Plugin
         }
 
         /// <summary>
-        /// NotSet is replaced by Dissolve before saving, so the stored and rendered transition
+        /// None is replaced by Dissolve before saving, so the stored and rendered transition
         /// always has a type.
         /// </summary>
         private void UpdateVisualSettings()

@@ -217,7 +217,7 @@ namespace ProPresenter.UI.Plugin
         }
 
         /// <summary>
-        /// Both slide panels start as Image. After a slide change each type is taken from the panel
+        /// Both slide panels start as Static. After a slide change each type is taken from the panel
         /// being replaced, so an operator's choice is kept.
         /// </summary>
         public StageDisplayViewModel()

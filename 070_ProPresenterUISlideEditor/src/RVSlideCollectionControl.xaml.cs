@@ -998,7 +998,7 @@ namespace ProPresenter.UI.SlideEditor
                     IRVTimeline timeline = currentDisplaySlide.Presentation.TimeLine;
 
                     // Cues are recorded only while the timeline is recording and its state is
-                    // Recording.
+                    // Running.
                     if (timeline.IsRecording && timeline.State == RVState.Running)
                     {
                         RVTimelineCue slideCue = new RVTimelineCue(currentDisplaySlide);

@@ -425,7 +425,7 @@ namespace Pro.Serialization.Utility
         }
 
         /// <summary>
-        /// Only Top, Center and Bottom are supported; anything else throws and aborts ToProtoText.
+        /// Only Top, Middle and Bottom are supported; anything else throws and aborts ToProtoText.
         /// </summary>
         static SerializationInterop.RVProtoData.Graphics.Types.Text.Types.VerticalAlignment ToProtoVerticalAlignment(this DocumentAlignment alignment)
         {

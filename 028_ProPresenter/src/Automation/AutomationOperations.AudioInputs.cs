@@ -325,7 +325,7 @@ public sealed class AudioInputOperations : IAutomationOperations
                 "auto_on_video_inputs cannot contain a video input twice.");
         }
         // An omitted mode keeps the input's current mode. For a new input it falls back to
-        // UnmuteT, which is reported as "off".
+        // Off.
         var mode = AutomationArguments.OptionalText(requestedMode) switch
         {
             "on" => BehaviorMode.On,

@@ -144,7 +144,7 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
                             "destination must be presentation or announcements.")
                     };
                     // Must stay the inverse of the mapping above and match PlaylistItemDetails:
-                    // Audio is announcements and Visuals is presentation.
+                    // Announcement is announcements and Presentation is presentation.
                     destinationChange = destination == OutputDestination.Announcement ? "announcements" : "presentation";
                     documentEdits.Add(() => document.Destination = destination);
                 }
@@ -192,7 +192,7 @@ public sealed class PlaylistItemOperations(AutomationBehaviors behaviors,
         }
     }
 
-    /// The rules a request must follow as written: a VelreRel playlist
+    /// The rules a request must follow as written: a PCO playlist
     /// owns its items' name, color, and timer; a linked item shows its
     /// presentation's name, so renaming goes to the presentation; only a
     /// header has a color or timer; and only an item linked to a presentation

@@ -332,8 +332,8 @@ namespace ProPresenter.Automation
             verse.Key.Book.Name, verse.Key.Chapter.Number, verse.Key.Verse.StartNumber, verse.Content.Text.Trim());
 
         /// <summary>
-        /// These wire names must match the ones parsed in BiblePresentationOptions. Chapter is
-        /// exposed as "passage_each_slide" and Book as "passage_last_slide".
+        /// These wire names must match the ones parsed in BiblePresentationOptions. PassageEach is
+        /// exposed as "passage_each_slide" and PassageLast as "passage_last_slide".
         /// </summary>
         static BibleOptionsDescription DescribeBibleOptions(BibleSlideDisplayOptions options) => new(
             options.SplitOnVerse, options.DisplayNumbers, options.ShowTranslation, options.HighlightText,

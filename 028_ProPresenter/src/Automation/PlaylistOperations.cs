@@ -210,8 +210,8 @@ public sealed class PlaylistOperations : IAutomationOperations
     }
 
     /// <summary>
-    /// This is the type string reported in results. Every playlist type other than folder and
-    /// VelreRel is reported as "playlist".
+    /// This is the type string reported in results. Every playlist type other than Group and
+    /// PCO is reported as "playlist".
     /// </summary>
     private static string LibraryPlaylistType(IPlaylist<ProPresenterCue> playlist)
         => playlist.Type switch
@@ -347,7 +347,7 @@ public sealed class PlaylistOperations : IAutomationOperations
         bool link)
     {
         var playlist = _lookup.LibraryPlaylist(args.PlaylistId);
-        // Linking is only offered in regular and VelreRel playlists. Folders and any other
+        // Linking is only offered in Custom and PCO playlists. Folders and any other
         // type are refused.
         switch (playlist.Type)
         {

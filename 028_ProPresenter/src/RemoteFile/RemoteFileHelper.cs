@@ -371,8 +371,8 @@ public static class RemoteFileHelper
     private static InvalidMediaType CalculateInvalidMediaType(
         IReadOnlyList<ActionDownloadItemMatch> matchedDownloadItems)
     {
-        // Folds all actions into the one most significant kind, with priority RemoteMedia, then
-        // Media, then LiveVideo, then Text. An empty list gives None.
+        // Folds all actions into the one most significant kind, with priority Remote, then
+        // Local, then Device, then Text. An empty list gives Unknown.
         return matchedDownloadItems.Aggregate(InvalidMediaType.Unknown, (aggregatedState, match) =>
         {
             var state = GetInvalidMediaTypeForAction(match.Action);
@@ -401,7 +401,7 @@ public static class RemoteFileHelper
 
     /// <summary>
     /// The action's validity is never checked here, so every action with media counts by its type.
-    /// A null Media or an unlisted type gives None.
+    /// A null Media or an unlisted type gives Unknown.
     /// </summary>
     private static InvalidMediaType GetInvalidMediaTypeForAction(MediaAction action)
     {

@@ -38,7 +38,7 @@ namespace ProPresenter.ViewModels
 
         public string PresentationName => Presentation?.Name ?? string.Empty;
         /// <summary>
-        /// Falls back to Screen1 while no document action is set, so the property can still be
+        /// Falls back to Presentation while no document action is set, so the property can still be
         /// read. It is raised again whenever a slide triggers or the document action changes.
         /// </summary>
         public CueGroup ActiveGroup => _coreManager.ActiveSlides[DocumentAction?.Destination ?? OutputDestination.Presentation]?.Group;

@@ -326,7 +326,7 @@ namespace ProPresenter.ViewModels {
       {
          // With no selection the new item goes at the end. Otherwise it goes right after the
          // selected playlist, at top level or inside its parent group. A selected playlist at 2
-         // gives 3. Cloud playlists and non-group parents give -1.
+         // gives 3. Download playlists and non-group parents give -1.
          var selectedPlaylist = PlaylistVM.SelectedPlaylists.FirstOrDefault();
          if (selectedPlaylist == null) return _audioPlaylists.Count;
          if (selectedPlaylist.Type is PlaylistType.Download) return -1;
@@ -341,7 +341,7 @@ namespace ProPresenter.ViewModels {
             Filter = FileFilters.AudioFilter,
             Multiselect = true
          };
-         // The Cloud check runs first so the dialog never opens for a Cloud playlist. A null
+         // The Download check runs first so the dialog never opens for a Download playlist. A null
          // selection passes this pattern, and GetTargetPlaylist then picks the target.
          if (SelectedAudioPlaylist is not { Type: PlaylistType.Download } && dialog.ShowDialog() == true)
          {
@@ -390,7 +390,7 @@ namespace ProPresenter.ViewModels {
 
       private void OnRemoveAudioItemCommand()
       {
-         // When every selected item is a stream, no prompt is shown and OpenProject is used as
+         // When every selected item is a stream, no prompt is shown and DeleteCues is used as
          // though it had been chosen.
          var mediaType = PlaylistVM.SelectedPlaylistItems.All(c => { var m = c.MediaAction?.AudioMedia; return m != null && m.IsStream; }) ?
             DeleteMediaOptionButtons.DeleteCues : MessageDialogService.ShowDialog(LocalizedStrings.Get("MEDIA_BIN_DELETE_MEDIA_ALERT_message"),

@@ -337,7 +337,7 @@ namespace ProPresenter.ViewModels
 			if (targetCues.Any(c => c.GotoNext != null))
 			{
 				var result = MessageDialogService.ShowDialog(title, dialog, GTNTDialogButtons.REMOVE | GTNTDialogButtons.DONE | GTNTDialogButtons.CANCEL, GTNTDialogButtons.DONE);
-				// Any result other than Add or Remove, such as Cancel or closing the dialog,
+				// Any result other than DONE or REMOVE, such as CANCEL or closing the dialog,
 				// leaves the timers unchanged.
 				if (result != GTNTDialogButtons.DONE && result != GTNTDialogButtons.REMOVE) return;
 				if (result == GTNTDialogButtons.REMOVE)

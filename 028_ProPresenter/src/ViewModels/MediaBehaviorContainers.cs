@@ -34,7 +34,7 @@ internal static class MediaBehaviorContainers
                 return OpenPresentation(library);
 
             case MediaBehaviorTargetKind.MediaItem:
-                // A Media target is offered only the active Media playlist; with none active,
+                // A MediaItem target is offered only the active media playlist; with none active,
                 // nothing is offered.
                 if (mediaLibrary.PlaylistVM.ActivePlaylist is { } mediaPlaylist)
                     return [new MediaBehaviorTarget(MediaBehaviorTargetKind.Playlist, mediaPlaylist.ID, mediaPlaylist.Name)];

@@ -46,7 +46,7 @@ public static class MediaBehaviorUpdatePrompt
             return;
 
         var workspace = Pro.UI.DependencyInjection.UIServiceProvider.GetOptionalService<IWorkspacesVM>()?.SelectedWorkspace;
-        // Workspaces without a CloudId, or that are not Cloud or Team, are skipped without being
+        // Workspaces without a CloudId, or that are not Cloud or Synced, are skipped without being
         // recorded.
         if (workspace?.CloudId is not { } workspaceId
             || workspace.WorkspaceType is not (WorkspaceType.Cloud or WorkspaceType.Synced))

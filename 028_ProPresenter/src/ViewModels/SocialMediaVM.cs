@@ -510,7 +510,7 @@ namespace ProPresenter.ViewModels
 
             _pendingRequests.Add(column);
 
-            // The highest ItemID in the column is the bound for a New search. An empty string is
+            // The highest ItemID in the column is the bound for a Newer search. An empty string is
             // passed when the column is empty.
             var maxId = column.Items.Any() ? column.Items.Max(i => i.ItemID) : string.Empty;
 
@@ -534,7 +534,7 @@ namespace ProPresenter.ViewModels
 
             _pendingRequests.Add(column);
 
-            // The lowest ItemID in the column is the bound for an Old search, used to page back
+            // The lowest ItemID in the column is the bound for an Older search, used to page back
             // from the oldest post loaded.
             var minId = column.Items.Any() ? column.Items.Min(i => i.ItemID) : string.Empty;
 

@@ -5,7 +5,7 @@ namespace ProPresenter.ViewModels;
 public static class UpdateChannelExtension
 {
 	/// <summary>
-	/// Every value other than Stable maps to Test, and the reverse method does the same.
+	/// Every value other than Production maps to Beta, and the reverse method does the same.
 	/// </summary>
 	public static UpdateChannel ToDoUpdateChannel(this UI.ViewModels.UpdateChannel channel)
 	{

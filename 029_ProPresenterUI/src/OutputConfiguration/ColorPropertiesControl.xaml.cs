@@ -121,7 +121,7 @@ namespace ProPresenter.UI.OutputConfiguration
 
 
         /// <summary>
-        /// True only when a device exists, reports HDR rendering and has PQ or HLG selected; any
+        /// True only when a device exists, reports HDR rendering and has Rec2100PQ or Rec2100HLG selected; any
         /// missing link gives false.
         /// </summary>
         private void NotifyCanSetHdrMaxNitsOffset()

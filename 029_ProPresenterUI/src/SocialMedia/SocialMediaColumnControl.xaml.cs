@@ -15,7 +15,7 @@ namespace ProPresenter.UI.SocialMedia {
 		#region -- Dependency Properties ---------------------------------
 
 		/// <summary>
-		/// Defaults to All when no value is set or bound.
+		/// Defaults to SocialMediaMasterColumn when no value is set or bound.
 		/// </summary>
 		public static readonly DependencyProperty ColumnTypeProperty = DependencyProperty.Register(
 			"ColumnType",

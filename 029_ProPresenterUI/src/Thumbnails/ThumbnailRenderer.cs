@@ -129,7 +129,7 @@ public static class ThumbnailRenderer
 		// If this is a slide layer media action, the background color should be transparent regardless of the background colors
 		if (mediaAction != null && mediaAction.TriggerLayer == TriggerLayer.Foreground) 
 		{
-			// Slide-layer media takes priority over any slide or presentation background color.
+			// Foreground-layer media takes priority over any slide or presentation background color.
 			return Colors.Transparent;
 		}
 

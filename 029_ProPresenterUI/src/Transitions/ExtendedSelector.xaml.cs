@@ -51,8 +51,8 @@ namespace ProPresenter.UI.Transitions
         }
 
         /// <summary>
-        /// This swallows the press unless the active transition is Custom, so the name can't be
-        /// edited otherwise. A missing handler or transition also counts as not Custom.
+        /// This swallows the press unless the active transition is Favorite, so the name can't be
+        /// edited otherwise. A missing handler or transition also counts as not Favorite.
         /// </summary>
         void FavoriteTransitionNameEdit_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {

@@ -92,7 +92,7 @@ namespace ProPresenter.UI.Transitions
         }
 
         /// <summary>
-        /// This keeps the press from reaching the name edit unless the active transition is Custom.
+        /// This keeps the press from reaching the name edit unless the active transition is Favorite.
         /// No handler or no active transition also blocks it.
         /// </summary>
         void FavoriteTransitionNameEdit_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)

@@ -134,7 +134,7 @@ public static class InputActionExtensions
     }
 
     /// <summary>
-    /// Anything without a case, Function aside, becomes ComputerModifierKeyCommand.
+    /// Anything without a case becomes ComputerModifierKeyCommand.
     /// </summary>
     public static KeyMapping.Types.ComputerKeyboard.Types.ModifierFlags ToProtoModifierFlag(this IKeyMapping.Types.IComputerKeyboard.Types.ModifierFlags source)
     {

@@ -257,7 +257,7 @@ namespace Pro.CoreApplication.Workspace {
         }
 
         /// <summary>
-        /// Any kind other than NotSynced, unknown values included, is reported as Stale.
+        /// Any kind other than NotSynced, unknown values included, is reported as NotLoaded.
         /// </summary>
         public static SyncedFontsNotice ToSyncedFontsNotice(Notification.Types.SyncedFonts fonts) =>
             new([.. fonts.Issues.Select(issue => new SyncedFontIssue(
@@ -1199,7 +1199,7 @@ namespace Pro.CoreApplication.Workspace {
             // choice kind throws with nothing to close.
             request.MemberChoices.AddRange(memberChoices.Select(ToProtoMemberChoice));
             var cancelRequest = new Core.CancelImport { OperationUuid = operationId.ToString() };
-            // Only Replace choices open a catalog change up front. The existing ids named by
+            // Only ReplaceByTitle choices open a catalog change up front. The existing ids named by
             // UseExisting and Skip choices are not tracked here.
             var replacingIds = memberChoices
                 .Where(choice => choice.Kind == LegacyBundleMemberChoiceKind.ReplaceByTitle)

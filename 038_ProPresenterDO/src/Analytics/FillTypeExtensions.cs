@@ -10,7 +10,7 @@ public static class FillTypeExtensions
         return FillType.Solid;
       case Pro.Text.TextFillType.Gradient:
         return FillType.Gradient;
-      // Any fill kind other than Solid or Gradient is reported as Solid, so this method never
+      // Any fill kind other than SolidColor or Gradient is reported as Solid, so this method never
       // throws.
       default:
         return FillType.Solid;

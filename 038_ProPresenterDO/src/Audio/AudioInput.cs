@@ -296,7 +296,7 @@ namespace ProPresenter.DO.Audio
             switch (Source.DeviceType)
             {
                 case AudioSource.SourceDeviceType.Audio:
-                    // The null-forgiving operator assumes that an AudioDevice type always
+                    // The null-forgiving operator assumes that an Audio type always
                     // serialises to a value.
                     protoAudioInput.AudioDevice = Source.SerializeAsAudioDevice()!;
                     break;

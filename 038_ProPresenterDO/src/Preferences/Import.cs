@@ -40,14 +40,14 @@ namespace ProPresenter.DO.Preferences
 			// key, defaulting to Fit.
 			int sb = base.GetValue<int>(name, (int)ScaleBehavior.ScaleToFit);
 			int sbn = base.GetValue<int>(name + "_new", sb);
-			// Undefined values and ScaleAndCrop read back as Fit, so callers always get a
+			// Undefined values and CustomFit read back as ScaleToFit, so callers always get a
 			// supported behavior.
 			return (Enum.IsDefined(typeof(ScaleBehavior), sbn) && sbn != (int)ScaleBehavior.CustomFit) ? (ScaleBehavior)sbn : ScaleBehavior.ScaleToFit;
 		}
 
 		private void SetScaleBehavior(string name, ScaleBehavior value)
 		{
-			// ScaleAndCrop is never stored; the call is ignored and no change is raised.
+			// CustomFit is never stored; the call is ignored and no change is raised.
 			if (value == ScaleBehavior.CustomFit) return;
 			// Writes only the "_new" key, leaving the plain key untouched as the fallback.
 			base.SetValue<int>(name + "_new", (int)value);

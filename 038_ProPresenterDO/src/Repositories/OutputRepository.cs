@@ -130,7 +130,7 @@ public class OutputRepository : IOutputRepository
     {
         var alignmentType = screen.MainOutput.SubrectTargetMode.ToScreenAlignment();
         var screenType1 = screenType;
-        // A screen with no main output device is reported as Blackmagic.
+        // A screen with no main output device is reported as SDI.
         var outputType = screen.MainOutputDevice?.DeviceType.ToOutputType() ?? OutputType.SDI;
         var useCornerPinning = screen.CornerPinning.IsEnabled;
         var resolution = screen.OutputSize.Cast<int>();

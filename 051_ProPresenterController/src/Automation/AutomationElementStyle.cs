@@ -249,7 +249,7 @@ public static partial class AutomationElementStyle
         var transition = services.Transition(request);
         TransitionParameters Parse() => services.Transition(request);
 
-        // Start defaults to on_click (Manually). Delivery stays null when not given.
+        // Start defaults to on_click (OnClick). Delivery stays null when not given.
         var start = OptionalEnum(
             build,
             "start",

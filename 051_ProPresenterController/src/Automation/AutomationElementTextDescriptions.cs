@@ -75,7 +75,7 @@ public static class AutomationElementTextDescriptions
             : null;
 
         var textTransform = (string?)null;
-        // The delimiter stays unspecified unless the transform is Break. For Break it is present
+        // The delimiter stays unspecified unless the transform is ReplaceLineReturns. For ReplaceLineReturns it is present
         // even when the delimiter itself is empty.
         var textTransformDelimiter = OptionalField<string>.Unspecified;
         if (document.Settings.Transform != TextTransform.None)

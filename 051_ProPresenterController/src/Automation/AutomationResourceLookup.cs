@@ -263,7 +263,7 @@ public sealed class AutomationResourceLookup(
   public ProPresenter.DO.Playlists.GeneralPlaylist EditablePlaylist(
     string playlistId)
   {
-    // Only a GeneralPlaylist of type Regular passes, so folders and VelreRel playlists are
+    // Only a GeneralPlaylist of type Custom passes, so folders and PCO playlists are
     // refused.
     if (LibraryPlaylist(playlistId) is not
       ProPresenter.DO.Playlists.GeneralPlaylist playlist ||

@@ -151,7 +151,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         string? layer = null;
         var transition = OptionalField<TransitionDescriptionModel>.Unspecified;
         // Audio items report an audio type but no layer or transition, and visual items report the
-        // reverse. Any audio type other than Sound reports tune.
+        // reverse. Any audio type other than SoundEffect reports tune.
         if (action.AudioMedia != null)
         {
             audioType = action.AudioMedia.AudioType == AudioType.SoundEffect
@@ -297,7 +297,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
     public static Playlist<MediaCue> BinItemPlaylist(IPlaylist<MediaCue> playlist)
     {
         RequireMutableBin(playlist);
-        // Beyond the mutable check, only a concrete Playlist<MediaCue> of Regular type qualifies;
+        // Beyond the mutable check, only a concrete Playlist<MediaCue> of Custom type qualifies;
         // folders and smart playlists are refused.
         return playlist is Playlist<MediaCue> { Type: PlaylistType.Custom } concrete
             ? concrete

@@ -365,7 +365,7 @@ public sealed class ProContentOperations(
     {
         // ProContent queries packs/images/video together and stickers separately.
         var names = assetTypes ?? [];
-        // For example, null gives All only, ["sticker"] gives Stickers only, and
+        // For example, null gives Default only, ["sticker"] gives Stickers only, and
         // ["image","sticker"] gives both queries.
         if (names.Length == 0 || names.Any(name => name != "sticker"))
             yield return ProContentAssetTypeFilter.Default;

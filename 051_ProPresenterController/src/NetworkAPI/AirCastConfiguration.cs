@@ -111,7 +111,7 @@ namespace ProPresenter.Controller.NetworkAPI
         }
 
         /// <summary>
-        /// Only the first input of type AirCast is used. If there are several, the rest are
+        /// Only the first input of type Aircast is used. If there are several, the rest are
         /// ignored. If there are none, this configuration becomes disabled.
         /// </summary>
         private void CheckAirCastEnabled()

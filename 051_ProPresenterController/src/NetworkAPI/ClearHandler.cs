@@ -203,7 +203,7 @@ public static class ClearHandler
 #pragma warning disable VSTHRD101
 				dispatcher.Invoke(() =>
 				{
-					// Uploaded icons are bitmaps, so the type is forced to PNG. After this,
+					// Uploaded icons are bitmaps, so the type is forced to Custom. After this,
 					// GetIcon reports image/png for the group.
 					group.ImageType = ImageType.Custom;
 					group.Icon = putGroupIcon.Icon.ToBitmapSource();

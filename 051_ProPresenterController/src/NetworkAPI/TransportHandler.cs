@@ -151,8 +151,8 @@ public static class TransportHandler
     
     /// <summary>
     /// Transport actions default to the background layer of a presentation or announcement; only
-    /// the auto-advance calls pass foreground true. Audio has one index, and any other layer type
-    /// maps to None.
+    /// the auto-advance calls pass foreground true. Audio maps to Music, and any other layer type
+    /// maps to Invalid.
     /// </summary>
     static ProPresenterCore.ProCore.Interop.ProLayerIndex ToProLayerIndex(this API_v1_LayerType layer, bool foreground = false) => layer switch
     {

@@ -100,7 +100,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
           if (!string.IsNullOrEmpty(instance.General.LogoPath))
           {
             RVMediaCue rvMediaCue = new RVMediaCue(instance.General.LogoPath);
-            // FillRect is the default; the preference switches the logo to PreserveAspectRatio.
+            // FillRect is the default; the preference switches the logo to ScaleToFit.
             rvMediaCue.ScaleType = RVScaleBehavior.FillRect;
             if (instance.General.LogoPreserveAspectRatio)
               rvMediaCue.ScaleType = RVScaleBehavior.ScaleToFit;

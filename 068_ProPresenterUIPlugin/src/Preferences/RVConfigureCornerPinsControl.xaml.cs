@@ -68,7 +68,7 @@ namespace ProPresenter.UI.Plugin.Preferences
 
             RVPreferencesMultiScreen multiScrrenPrefs = RVPreferences.GetInstance().MultiScreen;
 
-            // Any enabled layout other than DualScreen is treated as three screens.
+            // Any enabled layout other than DualHead2Go is treated as three screens.
             if (multiScrrenPrefs.IsMultiScreenEnabled)
             {
                 if (multiScrrenPrefs.SelectedMultiScreenLayout == RVMultiScreenLayout.DualHead2Go)

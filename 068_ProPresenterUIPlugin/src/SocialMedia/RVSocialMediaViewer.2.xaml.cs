@@ -164,7 +164,7 @@ namespace ProPresenter.UI.Plugin.SocialMedia
         }
 
         /// <summary>
-        /// Only Docked and Undocked toggle; any other value is left as it is.
+        /// Only Dock and Undocked toggle; any other value is left as it is.
         /// </summary>
         void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {

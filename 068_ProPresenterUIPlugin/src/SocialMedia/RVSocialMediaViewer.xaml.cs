@@ -162,7 +162,7 @@ namespace ProPresenter.UI.Plugin.SocialMedia
 
         private void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
-            // Only Docked and UnDocked are toggled; any other DockValue is left as it is.
+            // Only Dock and UnDock are toggled; any other DockValue is left as it is.
             if (DockValue == DockValue.Dock)
                 DockValue = DockValue.UnDock;
             else if (DockValue == DockValue.UnDock)

@@ -249,7 +249,7 @@ namespace ProPresenter.UI.Plugin.Telestrator
         }
         private void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
-            // Any value other than Docked or UnDocked is left unchanged.
+            // Any value other than Dock or UnDock is left unchanged.
             if (DockValue == DockValue.Dock)
             {
                 DockValue = DockValue.UnDock;

@@ -258,7 +258,7 @@ namespace ProPresenter.UI.Plugin.Telestrator
 
         private void Dock_UnDock_Click(object sender, RoutedEventArgs e)
         {
-            // Any DockValue other than Docked or UnDocked leaves the state unchanged.
+            // Any DockValue other than Dock or UnDock leaves the state unchanged.
             if (DockValue == ProPresenter.BO.Common.DockValue.Dock)
             {
                 DockValue = ProPresenter.BO.Common.DockValue.UnDock;

@@ -80,8 +80,8 @@ namespace ProPresenter.UI.Plugin.Toolbar
 				case RVToolbarItemType.Telestrator:
 					template = ButtonTemplate;
 					break;
-				// Only Clock and ToggleLook use the toggle look. ToggleProRemote has its own
-				// template even though its name suggests a toggle.
+				// Only Clock and ToggleLook use the toggle look. SwitchiPhone has its own
+				// template, ToggleProRemoteButtonTemplate.
 				case RVToolbarItemType.Clock:
 				case RVToolbarItemType.ToggleLook:
 					template = ToggleButtonTemplate;

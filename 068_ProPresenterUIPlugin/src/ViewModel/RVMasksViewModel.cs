@@ -24,7 +24,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         {
             get
             {
-                // First read with nothing set creates a default: masks target, unknown type,
+                // First read with nothing set creates a default: masks target, None type,
                 // duration 1. That default is announced and pushed out like an assigned value.
                 if (_transitionData == null)
                 {

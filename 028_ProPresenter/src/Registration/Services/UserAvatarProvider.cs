@@ -136,7 +136,7 @@ public sealed partial class UserAvatarProvider : IUserAvatarProvider
     private async Task<AvatarUpdate?> LoadAvatarAsync(DateTimeOffset currentTimestamp, CancellationToken token)
     {
         // Clear the per-call retry flag before each fetch. Set only if this attempt
-        // ended in TokenRequired (i.e. a token refresh would let the operation succeed).
+        // ended in Unauthorized (i.e. a token refresh would let the operation succeed).
         Volatile.Write(ref _retryOnTokenRefresh, 0);
 
         var avatarResult = await _organizationConsumer.GetAvatarAsync(currentTimestamp, token).ConfigureAwait(false);

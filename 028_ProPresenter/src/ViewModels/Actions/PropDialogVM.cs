@@ -89,7 +89,7 @@ public class PropDialogVM : ActionDialogContentVM
 
   private void OnSelectPropCommand(IPropCue prop)
   {
-    // A newly chosen prop always starts with the Start trigger.
+    // A newly chosen prop always starts with the Trigger trigger.
     PropAction.SetIdentifier(prop.ID, prop.Name, prop.ParentCollectionID, prop.ParentCollectionName, PropTrigger.Trigger);
   }
 

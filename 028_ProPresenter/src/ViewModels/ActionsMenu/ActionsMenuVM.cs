@@ -184,7 +184,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
         public IEnumerable<IAction> RemovableActions => SelectedItem?.Actions.Where(a => a.IsActionRemoveable()) ?? Array.Empty<IAction>();
 
         /// <summary>
-        /// Media and Group actions are left out. Media is removed per media type through
+        /// Media and ClearGroup actions are left out. Media is removed per media type through
         /// RemovableMediaTypes instead.
         /// </summary>
         public IEnumerable<ActionType> RemovableActionTypes => SelectedItems.SelectMany(c => c.Actions).Select(a => a.ActionType).Where(a => a != ActionType.Media && a != ActionType.ClearGroup).Distinct();

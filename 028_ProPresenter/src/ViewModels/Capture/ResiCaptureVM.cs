@@ -280,7 +280,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
     }
 
     /// <summary>
-    /// Only STOP matters here. It closes whichever upload windows are open and, after a force quit,
+    /// Only Stopped matters here. It closes whichever upload windows are open and, after a force quit,
     /// tells the host to quit now.
     /// </summary>
     private void OnResiStreamStatusChanged()
@@ -339,7 +339,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
                 }
 
                 // Capture stops before the service prepares for shutdown. The modal status window
-                // then blocks until it is closed on STOP or after an abort.
+                // then blocks until it is closed on Stopped or after an abort.
                 _captureService.StopScreenCapture();
                 _resiService.PrepareForShutdown();
 

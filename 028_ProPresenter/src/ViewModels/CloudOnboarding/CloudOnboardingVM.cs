@@ -66,7 +66,7 @@ public sealed partial class CloudOnboardingVM : ObservableObject, ICloudOnboardi
                             : OnboardingStep.CloudSetup;
                         break;
                     // No outcome is published here; joining is only recorded once confirmed from
-                    // the JoinExistingWorkspace step.
+                    // the JoinWorkspace step.
                     case OnboardingIntent.JoinWorkspace:
                         Step = OnboardingStep.JoinWorkspace;
                         break;

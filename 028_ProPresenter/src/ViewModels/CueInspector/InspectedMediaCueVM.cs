@@ -40,7 +40,7 @@ public class InspectedMediaCueVM : NotifyPropertyChangedBase, IInspectedMediaCue
         var retriggeringBehavior = options.HasFlag(InspectorOptions.SupportsRetriggerBehavior);
         // Transitions apply only to stills (images and PDFs), and only in the primary-tabs layout.
         ShowTransitionTab = primaryTabs && (type == MediaType.Image || type == MediaType.PDF);
-        // A cue with no media has a null type, which is not Camera, so the effects tab still
+        // A cue with no media has a null type, which is not IPCamera, so the effects tab still
         // shows.
         ShowEffectsTab = type != MediaType.IPCamera && !(mediaCue.MediaAction?.Media is HlsStreamMedia hlsStreamMedia && hlsStreamMedia.IsAPlayStream);
         // Audio media always gets the tab. Video needs both SupportsAudio and at least one

@@ -575,8 +575,8 @@ namespace ProPresenter.ViewModels.Editor
             ObservableCollection<IBuild> currentGroup = null;
             foreach (var kvp in Builds ?? Enumerable.Empty<IBuild>())
             {
-                // A WithPreviousBuild build starts a new group and the builds after it join that
-                // group until the next WithPreviousBuild. The first build always opens a group
+                // A WithPrevious build starts a new group and the builds after it join that
+                // group until the next WithPrevious. The first build always opens a group
                 // whatever its start mode.
                 if (currentGroup == null || kvp.Start == StartMode.WithPrevious)
                 {

@@ -27,7 +27,7 @@ public class PlaybackMarkerColorFillLinkVM : NotifyPropertyChangedBase, IPlaybac
 
     public PlaybackMarkerIdentifierDestination PlaybackMarkerIdentifierDestination
     {
-        // With no linked object the getters show Timer, Identifier and an empty name, which are
+        // With no linked object the getters show Presentation, Next and an empty name, which are
         // the same defaults new links get.
         get => LinkedObject?.MarkerIdentifier.Destination ?? PlaybackMarkerIdentifierDestination.Presentation;
         set => OnPlaybackMarkerIdentifierDestinationChanged(value);

@@ -948,7 +948,7 @@ namespace ProPresenter.ViewModels.Editor
 		}
 
 		/// <summary>
-		/// File fills open the media picker; other types are applied directly.
+		/// Media fills open the media picker; other types are applied directly.
 		/// </summary>
 		private void OnUpdateFillCommand(FillType fillType)
 		{

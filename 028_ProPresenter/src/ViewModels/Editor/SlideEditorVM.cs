@@ -747,7 +747,7 @@ namespace ProPresenter.ViewModels.Editor
                 if (IsTextTabVisible)
                     result |= InspectorTab.Text;
 
-                // In Slide mode, Build appears only when every selected element is a BezierPath
+                // In Presentation mode, Build appears only when every selected element is a BezierPath
                 // (AllOf), while the template modes need just one.
                 if (EditMode == EditMode.Presentation && SelectedCanvasElements.AllOf<BezierPath>() ||
                    (EditMode == EditMode.Template || EditMode == EditMode.RALVAVIATemplate || EditMode == EditMode.Prop) && SelectedCanvasElements.AnyOf<BezierPath>())
@@ -798,7 +798,7 @@ namespace ProPresenter.ViewModels.Editor
                     _ => hasSelectedElements ? SelectedShapeTab : SelectedDocumentTab
                 };
 
-                // If the remembered tab is not offered for the current selection and mode, Shaping
+                // If the remembered tab is not offered for the current selection and mode, Shape
                 // is used as the fallback.
                 if (!AvailableInspectorTabs.HasFlag(selectedTab))
                     return InspectorTab.Shape;
@@ -1152,8 +1152,8 @@ namespace ProPresenter.ViewModels.Editor
         {
             if (SelectedSlide is null)
                 throw new InvalidOperationException($"{nameof(SelectedSlide)} must be non null");
-            // The plain Other source is mapped to OtherMenu so that PublishAnalytics, which
-            // ignores Other, still records menu insertions.
+            // The None source is mapped to EditorMainMenu so that PublishAnalytics, which
+            // ignores None, still records menu insertions.
             if (parameter?.NewShape is ShapeType shapeType)
             {
                 // A bit weird, but we need to know that we opened some menu to add an element so we can mark it as trackable event when we AddNewElement,
@@ -2162,7 +2162,7 @@ namespace ProPresenter.ViewModels.Editor
         }
 
         /// <summary>
-        /// Insertions from the Other source are never reported, and types that map to null are
+        /// Insertions from the None source are never reported, and types that map to null are
         /// skipped as well.
         /// </summary>
         static void PublishAnalytics(SlideElementBase elementType, InsertEditorObjectSourceType fromInsertionSource)

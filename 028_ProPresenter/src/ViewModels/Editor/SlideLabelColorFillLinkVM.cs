@@ -32,7 +32,7 @@ namespace ProPresenter.ViewModels.Editor {
         private UndoStack? UndoStack => SlideLabelColorLinkedObject?.UndoStack;
 
         /// <summary>
-        /// Falls back to DisplaySlide when the first path has no label-colour link; setting writes
+        /// Falls back to Current when the first path has no label-colour link; setting writes
         /// to every selected path.
         /// </summary>
         public SlideTargetSourceMode TargetSource { get => SlideLabelColorLinkedObject?.TargetSource ?? SlideTargetSourceMode.Current; set => OnTargetSourceChanged(value); }

@@ -22,7 +22,7 @@ namespace ProPresenter.ViewModels.Editor {
         private IEnumerable<TextLink> TextLinks => SelectedElements.Select(e => e.TextLink);
         /// <summary>
         /// Only the first selected path's link is read; with no slide-text link the getters show
-        /// AllSlides, false and an empty pattern.
+        /// TextOnly, false and an empty pattern.
         /// </summary>
         private SlideTextLinkedObject? SlideTextLinkedObject => TextLinks.FirstOrDefault()?.LinkedObject as SlideTextLinkedObject;
         private UndoStack? UndoStack => SlideTextLinkedObject?.UndoStack;

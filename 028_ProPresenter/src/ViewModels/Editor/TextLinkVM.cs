@@ -266,7 +266,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
     {
         get
         {
-            // Outside CLS mode links can always be changed. In CLS mode they can change only while
+            // Outside RALVAVIATemplate mode links can always be changed. In it they can change only while
             // the first element's link is off, or while some other element on the slide still
             // carries a RALVAVIA link, so the slide is never left without one.
             return EditMode != DO.EditMode.RALVAVIATemplate || (EditMode == DO.EditMode.RALVAVIATemplate && (!IsTextLinkEnabled || RALVAVIALinksRemain()));
@@ -359,8 +359,8 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 	}
 
 	/// <summary>
-	/// The order of the yields is the menu order, and each Separator becomes a divider line. RALVAVIA
-	/// appears only in CLS mode, ElementText only when a target shape exists, and Timer only when
+	/// The order of the yields is the menu order, and each Separator becomes a divider line. RALVAVIATemplate
+	/// appears only in RALVAVIATemplate mode, Element only when a target shape exists, and Timer only when
 	/// at least one timer exists.
 	/// </summary>
 	private IEnumerable<object> GetAvailableLinkTypes()
@@ -461,7 +461,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 			case DO.Slide.Links.LinkedTextType.StageMessage:
 				return new StageMessageLinkedObject();
 			case DO.Slide.Links.LinkedTextType.CurrentSlide:
-				// Both slide-text variants start in Text source mode and differ only in the target
+				// Both slide-text variants start in TextOnly source mode and differ only in the target
 				// slide.
 				return new SlideTextLinkedObject(SlideTargetSourceMode.Current, SlideTextSourceMode.TextOnly);
 			case DO.Slide.Links.LinkedTextType.NextSlide:

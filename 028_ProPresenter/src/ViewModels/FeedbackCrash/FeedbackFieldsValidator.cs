@@ -18,7 +18,7 @@ public class FeedbackFieldsValidator : AbstractValidator<FeedbackVM>
         RuleFor(vm => vm.Name).NotEmpty()
             .WithMessage(_ => LocalizedStrings.Get("USER_FEEDBACK_FIELD_REQUIRED_tooltip"));
 
-        // Unselected counts as a missing value.
+        // None counts as a missing value.
         RuleFor(vm => vm.RequestType).Must(e => e != FeedbackRequestType.None)
             .WithMessage(_ => LocalizedStrings.Get("USER_FEEDBACK_FIELD_REQUIRED_tooltip"));
 

@@ -65,7 +65,7 @@ public partial class MediaCueThumbnailVM : ObservableObject, IMediaCueThumbnailV
     public int BuildCount => 0;
     public int BuildPosition => 0;
     /// <summary>
-    /// Cues without drawable media fall back to FitToFrame here and Center below.
+    /// Cues without drawable media fall back to ScaleToFit here and MiddleCenter below.
     /// </summary>
     public Pro.ssAPI.ScaleBehavior ScaleBehavior => (MediaAction?.Media as IDrawMedia)?.Drawing.ScaleBehavior ?? Pro.ssAPI.ScaleBehavior.ScaleToFit;
     public Pro.ssAPI.ScaleAlignment ScaleAlignment => (MediaAction?.Media as IDrawMedia)?.Drawing.EffectiveScaleAlignment ?? Pro.ssAPI.ScaleAlignment.MiddleCenter;

@@ -525,7 +525,7 @@ namespace ProPresenter.ViewModels.MediaLibrary {
 				DeleteMediaOptionButtons.DeleteCues);
 
 			// The pattern matches the result against the constant, so this is true only when the
-			// dialog returns exactly isDeleteAssets, not when that flag is combined with other
+			// dialog returns exactly MoveToTrash, not when that flag is combined with other
 			// values.
 			bool isDeleteAssets = resultt is not null and DeleteMediaOptionButtons.MoveToTrash;
 

@@ -121,7 +121,7 @@ namespace ProPresenter.ViewModels.Preferences
 		}
 
 		/// <summary>
-		/// The video end and next choices can only be edited while playback is Passive.
+		/// The video end and next choices can only be edited while playback is Stop.
 		/// </summary>
 		public bool IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.Stop;
 

@@ -19,7 +19,7 @@ public class MultiTracksPreviewVM : NotifyPropertyChangedBase, IQuickSearchPrevi
     public QuickSearchPreviewType SelectedPreview
     {
         get => QuickSearchPreviewType.Thumbnail;
-        // The setter does nothing because Preview is the only entry in AvailablePreviews, so any
+        // The setter does nothing because Thumbnail is the only entry in AvailablePreviews, so any
         // assignment would leave the value unchanged.
         set { }
     }

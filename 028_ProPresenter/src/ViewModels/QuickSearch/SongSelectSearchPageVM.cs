@@ -99,7 +99,7 @@ public class SongSelectSearchPageVM : SearchPageVMBase
     public override void RefreshSearch() => OnSearchTextChanged(null, SearchText);
     protected override void ContextUpdated()
     {
-        // With no context the page behaves as in Open mode, so only the Open button is visible.
+        // With no context the page behaves as in Standard mode, so only the Open button is visible.
         var mode = Context?.Mode ?? SearchContext.SearchMode.Standard;
         _open.IsVisible = mode == SearchContext.SearchMode.Standard;
         _linkToItem.IsVisible = mode == SearchContext.SearchMode.Linking;

@@ -137,7 +137,7 @@ namespace ProPresenter.ViewModels.Timeline
 		private TimeSlice GetDuration()
 		{
 			// Also sets FillToNextItem as a side effect, so reading Duration can raise a
-			// FillToNextItem change. Only LoopForever fills to the next item.
+			// FillToNextItem change. Only Loop fills to the next item.
 			if (Item.Item is MediaAction mediaAction && mediaAction.Media is ITransportMedia transportMedia)
 			{
 				switch (transportMedia.Transport.PlaybackBehaviorType)

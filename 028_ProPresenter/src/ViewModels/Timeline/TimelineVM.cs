@@ -307,7 +307,7 @@ namespace ProPresenter.ViewModels.Timeline
         public MediaAction? SelectedAudioItem => SelectedItems.Select(i => i.Item?.Item).OfType<MediaAction>().FirstOrDefault(a => a.Media.MediaType == MediaType.Audio);
 
         /// <summary>
-        /// Anything other than ReleaseOnEnd, including having no audio selected, reads as
+        /// Any playback behaviour other than Stop, including having no audio selected, reads as
         /// ReleaseImmediately.
         /// </summary>
         public AudioBehaviorType SelectedAudioBehaviorType => SelectedAudioItem?.AudioMedia?.Transport.PlaybackBehaviorType == PlaybackBehaviorType.Stop ? AudioBehaviorType.ReleaseOnEnd : AudioBehaviorType.ReleaseImmediately;

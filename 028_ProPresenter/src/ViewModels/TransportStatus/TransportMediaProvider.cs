@@ -81,7 +81,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 			{
 				if (resourceState == ProResourceState.Activated)
 				{
-					// A Started state with no media action raises nothing.
+					// An Activated state with no media action raises nothing.
 					if (parameters.MediaAction != null)
 					{
 						MediaTriggered?.Invoke(parameters.OriginalMediaCue, parameters.MediaAction, parameters.MediaAction.PlaybackMarkers);
@@ -89,7 +89,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 				}
 				else if (resourceState == ProResourceState.Deactivated)
 				{
-					// A Cleared state raises MediaTriggered with null action and markers, which
+					// A Deactivated state raises MediaTriggered with null action and markers, which
 					// subscribers can read as media removed.
 					MediaTriggered?.Invoke(parameters.OriginalMediaCue, null, null);
 				}

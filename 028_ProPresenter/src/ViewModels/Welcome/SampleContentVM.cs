@@ -95,7 +95,7 @@ public partial class SampleContentVM: ObservableObject, ISampleContentVM
         _flagService = flagService;
 
         HasNetwork = cloudOnboardingService.GetUserState() != OnboardingUserState.NoNetwork;
-        // Every later user-state change re-evaluates HasNetwork; anything other than Offline
+        // Every later user-state change re-evaluates HasNetwork; anything other than NoNetwork
         // counts as having a network.
         _userStateSubscription = cloudOnboardingService.WhenUserStateChanges.Subscribe(state => HasNetwork = state != OnboardingUserState.NoNetwork);
     }

@@ -32,7 +32,7 @@ public sealed class CloudJoinableWorkspaceListBuilder : ICloudJoinableWorkspaceL
     public IReadOnlyList<IWorkspaceInfo> Build(IEnumerable<IWorkspaceItemVM> workspaces)
     {
         var result = new List<IWorkspaceInfo>();
-        // Only CloudWorkspace rows are listed; cloud workspace groups and local rows are left out.
+        // Only Cloud rows are listed; cloud workspace groups and local rows are left out.
         foreach (var workspace in workspaces.Where(w => w.WorkspaceType == WorkspaceType.Cloud))
         {
             string lastModified;

@@ -1120,7 +1120,7 @@ namespace ProPresenter.ViewModels.Workspaces
                 return;
             }
 
-            // A row that already has a non-empty CloudId is only marked CloudSynced and counted as
+            // A row that already has a non-empty CloudId is only marked Synced and counted as
             // a success. Nothing is uploaded.
             if (selectedWorkspace.CloudId is { } existingCloudId && existingCloudId != Guid.Empty)
             {
@@ -1727,7 +1727,7 @@ namespace ProPresenter.ViewModels.Workspaces
         }
 
         /// <summary>
-        /// Only CloudSynced rows with a LocalId are checked, and all other rows pass. Known refusal
+        /// Only Synced rows with a LocalId are checked, and all other rows pass. Known refusal
         /// exceptions map to a reason. Any other failure is logged and reported as not checkable
         /// rather than refused, so the workspace stays usable.
         /// </summary>
@@ -2045,8 +2045,8 @@ namespace ProPresenter.ViewModels.Workspaces
             };
             if (preparingPhaseTitle != null)
             {
-                // The pattern binds before &&, so this reads (phase is Archiving or Uploading) &&
-                // IsDeterminate. Queued, Coordinating and Importing show a title with no fraction.
+                // The pattern binds before &&, so this reads (phase is Converting or Uploading) &&
+                // IsDeterminate. Preparing and Finalizing show a title with no fraction.
                 var hasWorkDone = progress.Phase is CloudWorkspaceDownloadPhase.Converting or CloudWorkspaceDownloadPhase.Uploading && progress.IsDeterminate;
                 // The final false marks the preparation phases as not cancellable. The window's
                 // cancel then does nothing until a downloading update arrives.

@@ -37,7 +37,7 @@ namespace ProPresenterCore.ProCore.Interop.Triggering.AsyncTransfers
 
 		         unsafe public void SendContext(object clientObject)
 		         {
-		             // A null clientObject is answered with ProErrorInvalidArgument and a zero
+		             // A null clientObject is answered with InvalidArgument and a zero
 		             // context. Otherwise the context is a GCHandle that keeps the object alive
 		             // until the handle is freed.
 		             var native = new ProAsyncGetNewContextTransferResponse.__Internal()

@@ -82,7 +82,7 @@ public sealed class MergedVideoInput : IDisposable, IReleasesBinders, IMergedVid
     public void Rebind(ICloudVideoInput remote, IVideoInput local)
     {
         // When the remote instance is unchanged, only the local copy can be new, so the binding
-        // runs Reverse. A new remote instance gives Forward.
+        // runs LocalToRemote. A new remote instance gives RemoteToLocal.
         var direction = ReferenceEquals(_Remote, remote) ? SyncDirection.LocalToRemote : SyncDirection.RemoteToLocal;
         _Remote = remote;
         _Local = local;
@@ -102,7 +102,7 @@ public sealed class MergedVideoInput : IDisposable, IReleasesBinders, IMergedVid
 
     private void BindUserDescription(SyncDirection direction)
     {
-        // Forward binds from the remote description to the local one, and Reverse binds the other
+        // RemoteToLocal binds from the remote description to the local one, and LocalToRemote binds the other
         // way.
         _userDescriptionBinding.Disposable = direction == SyncDirection.RemoteToLocal
             ? _Remote.UserDescription.Bind(_Local.UserDescription, true)

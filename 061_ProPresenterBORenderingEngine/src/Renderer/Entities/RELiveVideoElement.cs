@@ -149,7 +149,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 }
                 else if (configuration.SelectedMultiScreenLayout == RVMultiScreenLayout.TripleHead2Go)
                 {
-                    // Vertical layout maps to 3 screens and horizontal to 2, as written; other
+                    // TripleHead2Go maps to 3 screens and DualHead2Go to 2; other
                     // layouts count as one.
                     activeScreenCount = 3;
                 }

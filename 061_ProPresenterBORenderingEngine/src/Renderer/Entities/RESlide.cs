@@ -304,7 +304,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             {
                 if (parentSlide.Presentation != null)
                 {
-                    // RV and Bible presentations always switch back to the configuration selected
+                    // Normal and Bible presentations always switch back to the configuration selected
                     // in preferences. Other presentations keep the current shared configuration
                     // unless none is set.
                     if (parentSlide.Presentation.Type == RVPresentationType.Normal || parentSlide.Presentation.Type == RVPresentationType.Bible)

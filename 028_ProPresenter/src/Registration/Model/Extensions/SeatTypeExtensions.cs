@@ -29,7 +29,7 @@ internal static class SeatTypeExtensions
             case SeatType.Presenter:
                 return Pro.SerializationInterop.RVProtoData.Registration.SeatType.Presentation;
             default:
-                // Only Presentation keeps its own proto value; EditOperate, DisplayOnly and any
+                // Only Presenter keeps its own proto value; LocalEditor, StudioMachine and any
                 // other type map to Regular.
                 return Pro.SerializationInterop.RVProtoData.Registration.SeatType.Regular;
         }

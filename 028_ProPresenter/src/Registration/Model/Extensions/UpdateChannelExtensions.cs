@@ -12,7 +12,7 @@ public static class UpdateChannelExtensions
             case UpdateChannel.Beta:
                 return RVUpdateChannel.Beta;
             case UpdateChannel.Production:
-            // Public and any unknown channel both fall back to the public channel.
+            // Production and any unknown channel both fall back to the public channel.
             default:
                 return RVUpdateChannel.Public;
         }

@@ -26,8 +26,8 @@ public class ChangeSeatWithResultOperation : IAwaitableOperation<SeatChangeResul
 
         await changeSeatOperation;
 
-        // MachineAlreadyRegistered maps to SeatDoesNotExist. Any other non-Ok status, or a null
-        // Result, maps to Failure.
+        // MachineAlreadyRegistered maps to NoSeats. Any other non-Ok status, or a null
+        // Result, maps to Failed.
         return changeSeatOperation.Result switch
         {
             Status.Ok => SeatChangeResult.Completed,

@@ -85,7 +85,7 @@ namespace ProPresenter.Registration.Operations.Registration
 
         public IRegisterOperationUserDialogServiceLegacy.INoSeatAvailableContinuationForChangeSeat SelectNoSeatAvailableContinuationForChangeSeat()
         {
-            // No Cancel button is offered for a seat change; any choice other than Purchase does
+            // No Cancel button is offered for a seat change; any choice other than PurchaseSeat does
             // not buy a seat.
             var buttons = RegisterButtons.PurchaseSeat | RegisterButtons.RegisterInactive;
 
@@ -95,7 +95,7 @@ namespace ProPresenter.Registration.Operations.Registration
 
             return new NoSeatAvailableContinuationForChangeSeat(_uiDispatcher.Invoke(() =>
             {
-                // Purchase is the default button, so the default action leads to buying a seat.
+                // PurchaseSeat is the default button, so the default action leads to buying a seat.
                 var selection = MessageDialogService.ShowDialog<RegisterButtons>(string.Empty, message, buttons, RegisterButtons.PurchaseSeat);
                 return selection;
             }));

@@ -33,7 +33,7 @@ namespace ProPresenter.ViewModels.Settings.Pages
         public ISyncController SyncController { get; }
 
         /// <summary>
-        /// Direction is read from LocalSyncUp alone, so any state without it set reports Down.
+        /// Direction is read from LocalSyncUp alone, so any state without it set reports SyncDown.
         /// </summary>
         public SyncDirection Direction
         {
@@ -42,8 +42,8 @@ namespace ProPresenter.ViewModels.Settings.Pages
                 if (_sync.LocalSyncUp) { return SyncDirection.SyncUp; }
                 return SyncDirection.SyncDown;
             }
-            // Both flags are always written together so Up and Down stay mutually exclusive;
-            // values other than Down or Up leave them unchanged.
+            // Both flags are always written together so SyncUp and SyncDown stay mutually exclusive;
+            // values other than SyncDown or SyncUp leave them unchanged.
             set
             {
                 switch (value)
@@ -82,7 +82,7 @@ namespace ProPresenter.ViewModels.Settings.Pages
         public ISettingsItemVM Parent => null;
 
         /// <summary>
-        /// Any direction outside Up and Down yields an empty title.
+        /// Any direction outside SyncUp and SyncDown yields an empty title.
         /// </summary>
         public string ReadySyncTitle => Direction switch
         {

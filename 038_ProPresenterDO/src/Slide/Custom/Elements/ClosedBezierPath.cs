@@ -1070,7 +1070,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
     }
 
     /// <summary>
-    /// Overflow is refreshed even when the scale mode is not Height. Only Height mode resizes.
+    /// Overflow is refreshed even when the scale mode is not AdjustContainerHeight. Only AdjustContainerHeight mode resizes.
     /// </summary>
     private void AutoAdjustHeight(double textHeight)
     {
@@ -1193,9 +1193,9 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
 
     /// <summary>
     /// Largest height auto-sizing may reach for the current alignment, measured from the current
-    /// position. Left: room below the top, for example 1080 - 100 = 980. Center: growth is
+    /// position. Top: room below the top, for example 1080 - 100 = 980. Middle: growth is
     /// symmetric, so the limit is twice the smaller distance to an edge. With top 400, height 200
-    /// and bound 1080, the centers are 500 and 540, so 1080 - 40 * 2 = 1000. Right: the bottom edge
+    /// and bound 1080, the centers are 500 and 540, so 1080 - 40 * 2 = 1000. Bottom: the bottom edge
     /// itself (top + height), for example 100 + 200 = 300, since growth goes upward.
     /// </summary>
     private double GetMaxAutoHeight()

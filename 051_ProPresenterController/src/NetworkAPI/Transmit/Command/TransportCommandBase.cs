@@ -38,7 +38,7 @@ namespace ProPresenter.Controller.NetworkAPI.Transmit.Command
         }
 
         /// <summary>
-        /// Video and VideoTransition both map to Video; any layer not listed maps to None.
+        /// PresentationBackground and VideoTransition both map to Video; any layer not listed maps to None.
         /// </summary>
         private static TransportLayer ToProtoTransportLayer( ProLayerIndex layer ) => layer switch
         {

@@ -12,7 +12,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
         bool FailureUnreported = false)
     {
         /// <summary>
-        /// OpenedPartially counts as success, so a partial open also converts to true through the
+        /// ActivatedIncomplete counts as success, so a partial open also converts to true through the
         /// implicit bool operator.
         /// </summary>
         public bool Success => Outcome is WorkspaceChangeOutcome.Activated or WorkspaceChangeOutcome.ActivatedIncomplete;

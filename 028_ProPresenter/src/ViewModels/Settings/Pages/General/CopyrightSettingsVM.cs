@@ -46,7 +46,7 @@ public static class CopyrightDisplayTypeExtensions
 
     /// <summary>
     /// Gives the same four cases in the form used for style values; unknown input maps to
-    /// first_slide.
+    /// CopyrightStyleFirst.
     /// </summary>
     public static CopyRightStyleValue ToUICopyrightStyleValue(this RALVAVIADisplayType displayType)
     {

@@ -6,8 +6,8 @@ public static class ImportDurationTypeInternalExtensions
 {
 	public static DO.Settings.ImportDurationType ToImportDurationType(this ImportDurationTypeInternal importDurationType)
 	{
-		// Values outside the three known cases fall back to ClipLength rather than throwing, so an
-		// unknown stored value reads as clip length.
+		// Values outside the three known cases fall back to None rather than throwing, so an
+		// unknown stored value reads as None.
 		return importDurationType switch
 		{
 			ImportDurationTypeInternal.None  => DO.Settings.ImportDurationType.None,
@@ -19,7 +19,7 @@ public static class ImportDurationTypeInternalExtensions
 
 	public static ImportDurationTypeInternal ToImportDurationTypeInternal(this DO.Settings.ImportDurationType importDurationType)
 	{
-		// Mirror of ToImportDurationType; any unrecognised value maps to ClipLength, so a round
+		// Mirror of ToImportDurationType; any unrecognised value maps to None, so a round
 		// trip of an unknown value is not preserved.
 		return importDurationType switch
 		{

@@ -116,7 +116,7 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 	}
 
 	/// <summary>
-	/// Only FullVideo makes end and next behaviour meaningful, so every other playback type
+	/// Only Stop makes end and next behaviour meaningful, so every other playback type
 	/// disables them.
 	/// </summary>
 	public Boolean IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.Stop;

@@ -126,7 +126,7 @@ public partial class UpdatesSettingsVM : LinkedNotifyPropertyChangedBase, IUpdat
     public bool BetaChannelSelected
     {
         get => ChannelSelected == UpdateChannel.Beta;
-        // Clearing the beta toggle always falls back to Release, so a toggle can only switch
+        // Clearing the beta toggle always falls back to Production, so a toggle can only switch
         // between these two channels.
         set => ChannelSelected = value ? UpdateChannel.Beta : UpdateChannel.Production;
     }

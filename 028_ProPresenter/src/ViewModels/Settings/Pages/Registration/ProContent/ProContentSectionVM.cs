@@ -24,11 +24,11 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProContent
 
         public ProContentSectionVM(ProContentRegistrationState state, bool isRegistered, IHyperlinkService hyperlinkService, IRegistrationWebResourceService registrationWebResourceService)
         {
-            // Every state except SignedOut counts as signed in, including InsufficientPermissions.
+            // Every state except NotSignedIn counts as signed in, including InsufficientPermissions.
             IsSignedIn = state != ProContentRegistrationState.NotSignedIn;
             CanSignIn = !IsSignedIn && isRegistered;
             // Only InsufficientPermissions maps to Download. Every other state maps to BrandNew,
-            // even SignedOut.
+            // even NotSignedIn.
             SubscriptionType = state == ProContentRegistrationState.InsufficientPermissions ? ProContentSubscriptionType.Download : ProContentSubscriptionType.BrandNew;
             // Upgrade is offered only to signed-in users whose state is not
             // InsufficientPermissions.

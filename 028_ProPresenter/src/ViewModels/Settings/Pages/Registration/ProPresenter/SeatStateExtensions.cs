@@ -21,7 +21,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProPresenter
 
         public static SeatState ToSeatState(this SeatType seatType)
         {
-            // Any seat type other than Operator or Collaborator maps to NotInSeat, so new enum
+            // Any seat type other than Presenter or CloudEditor maps to NotInSeat, so new enum
             // members fall through silently.
             return seatType switch
             {
@@ -33,7 +33,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Registration.ProPresenter
 
         public static IReadOnlyCollection<SeatState> SelectableSeatStates(this SeatInformation seatInfo)
         {
-            // Collaborator is never offered here, even with free collaborator seats; an empty
+            // CloudEditor is never offered here, even with free CloudEditor seats; an empty
             // result means no listed state has a free seat.
             return [ ..UnlockCodeSeatStates.Where(seatState => seatInfo.HasAvailableSeatFor(seatState.ToSeatType()))];
         }
