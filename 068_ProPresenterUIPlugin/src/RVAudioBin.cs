@@ -753,8 +753,8 @@ namespace ProPresenter.UI.Plugin
                     {
                         int index = -1;
                         #region Play Next after functionality
-                        // On completion, a NextAfter cue looks up its own position by cue equality
-                        // and computes the next index with wraparound. A ClearAfter cue clears the
+                        // On completion, a Next cue looks up its own position by cue equality
+                        // and computes the next index with wraparound. A Stop cue clears the
                         // loaded audio instead.
                         if (viewModel.CurrentAudioState == VideoState.Complete)
                         {

@@ -1753,7 +1753,7 @@ namespace ProPresenter.UI.Plugin
             if (!string.IsNullOrEmpty(selectedModule))
             {
                 // The codes map to module types. "ADV" and "MTS" both mean the advanced
-                // configuration module. Unknown, null or empty codes give NoModule.
+                // configuration module. Unknown, null or empty codes give None.
                 switch (selectedModule)
                 {
                     case "ADV":

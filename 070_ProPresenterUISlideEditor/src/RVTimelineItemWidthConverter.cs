@@ -67,7 +67,7 @@ namespace ProPresenter.UI.SlideEditor
 
                         if (durationInCurrentMeasureUnit != 0)
                         {
-                            // Example: 30 seconds in Minute units at width 63 gives 0.5 * 63 * 107
+                            // Example: 30 seconds in Minutes units at width 63 gives 0.5 * 63 * 107
                             // / 63 = 53.5.
                             width = durationInCurrentMeasureUnit * (cueMinuteWidth * 107 / 63);
                         }

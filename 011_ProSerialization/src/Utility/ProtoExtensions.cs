@@ -555,7 +555,7 @@ namespace Pro.Serialization.Utility
         }
 
         /// <summary>
-        /// None, AllCaps, SmallCaps and Title map one to one; any other value throws.
+        /// None, AllCaps, SmallCaps and TitleCase map one to one; any other value throws.
         /// </summary>
         static SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Capitalization ToProtoCapitalization(this CapitalizationType capitalizationType)
         {
@@ -852,7 +852,7 @@ namespace Pro.Serialization.Utility
         }
 
         /// <summary>
-        /// Justify maps to Justified; other alignments throw.
+        /// Left, Center, Right and Justified map one to one; other alignments throw.
         /// </summary>
         public static SerializationInterop.RVProtoData.Graphics.Types.Text.Types.Attributes.Types.Alignment ToProtoParagraphAlignment(this ParagraphAlignment paragraphAlignment)
         {

@@ -520,7 +520,7 @@ namespace ProPresenter.ViewModels {
 
       /// <summary>
       /// Time and Stop both clear the completion target and differ only in playback behavior. Next
-      /// keeps Normal playback and adds a Next target. Items without audio media still get the new
+      /// sets Stop playback and adds a Next target. Items without audio media still get the new
       /// completion target.
       /// </summary>
       private void OnUpdateBehaviorCommand(AudioBehaviorType behavior)

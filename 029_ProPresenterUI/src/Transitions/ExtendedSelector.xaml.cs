@@ -85,7 +85,7 @@ namespace ProPresenter.UI.Transitions
             }
             else
             {
-                // A Custom transition opens the menu below the button instead of creating a
+                // A Favorite transition opens the menu below the button instead of creating a
                 // favourite.
                 FavoriteButton.ContextMenu.PlacementTarget = FavoriteButton;
                 FavoriteButton.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;

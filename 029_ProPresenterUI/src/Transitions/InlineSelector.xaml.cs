@@ -123,7 +123,7 @@ namespace ProPresenter.UI.Transitions
             }
             else
             {
-                // A Custom transition opens the button's menu below it instead of creating another
+                // A Favorite transition opens the button's menu below it instead of creating another
                 // favourite.
                 FavoriteButton.ContextMenu.PlacementTarget = FavoriteButton;
                 FavoriteButton.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;

@@ -227,7 +227,7 @@ public class ActionGateway(
 
     /// <summary>
     /// Most action types may be added more than once. Audio input needs at least one available
-    /// input. Live video, Clear, System and Capture are limited to one each.
+    /// input. Live video, Clear, Header and Capture are limited to one each.
     /// </summary>
     private bool CanAddAction(ActionType actionType)
         => actionType switch

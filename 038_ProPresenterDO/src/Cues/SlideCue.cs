@@ -642,7 +642,7 @@ namespace ProPresenter.DO.Cues
 
         /// <summary>
         /// The flag stops the loop back from UpdateFromGotoNext, which sets these same properties.
-        /// Any completion action other than Bookmark clears GotoNext.
+        /// Any completion action other than AfterTime clears GotoNext.
         /// </summary>
         private void OnCompletionPropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
@@ -655,7 +655,7 @@ namespace ProPresenter.DO.Cues
 
             if (CompletionAction == CompletionAction.AfterTime)
             {
-                // An Index target is read as "loop to beginning"; any other target type means go
+                // A First target is read as "loop to beginning"; any other target type means go
                 // to the next slide.
                 bool loopToBeginning = CompletionTarget.Type == CompletionTargetType.First;
                 ProPresenter.DO.Slide.GotoNext? existing = _gotoNext;
@@ -678,7 +678,7 @@ namespace ProPresenter.DO.Cues
         void UpdateFromGotoNext(ProPresenter.DO.Slide.GotoNext? gotoNext)
         {
             // The flag is reset in finally, so a throwing setter cannot leave completion changes
-            // ignored for good. A null GotoNext yields zero time, NoTarget and None.
+            // ignored for good. A null GotoNext yields zero time, NoTarget and First.
             _isApplyingGotoNext = true;
             try
             {

@@ -520,7 +520,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
         if (playlist is global::ProPresenter.DO.Playlists.LiveVideoPlaylist)
             return;
 
-        // The index is taken before removal so undo can reinsert at the same place. ClampIndex
+        // The index is taken before removal so undo can reinsert at the same place. ClampIndexToCount
         // keeps it valid if the collection has shrunk since.
         int index = this.Collection.IndexOf(playlist);
 

@@ -370,7 +370,7 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
 
     /// <summary>
     /// This sends a request with no presentation ids and no patches. Core must answer
-    /// MergedAndRequiresRefresh. The method then polls the live library up to 20 times, 50 ms apart
+    /// DuplicatesMerged. The method then polls the live library up to 20 times, 50 ms apart
     /// (about 1 s), until a fresh snapshot no longer lists a library twice.
     /// </summary>
     private async Task MergeDuplicateLibrariesAsync(string workspacePath, ulong generation,

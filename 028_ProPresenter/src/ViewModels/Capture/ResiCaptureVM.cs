@@ -298,7 +298,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
             }
 
             // Only the ForceQuit choice in QuitResiStreaming sets this. The quit is held back
-            // until the service reports STOP.
+            // until the service reports Stopped.
             if (_quitImmediately)
             {
                 QuitImmediately?.Invoke();

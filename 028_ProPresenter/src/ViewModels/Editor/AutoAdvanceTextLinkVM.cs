@@ -27,7 +27,7 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
 
     /// <summary>
     /// Null when nothing suitable is selected or the first link is not auto-advance; the getters
-    /// then fall back to Current and Ignored.
+    /// then fall back to Presentation and None.
     /// </summary>
     private AutoAdvanceLinkedObject AutoAdvanceLinkedObject => TextLinks.FirstOrDefault()?.LinkedObject as AutoAdvanceLinkedObject;
 

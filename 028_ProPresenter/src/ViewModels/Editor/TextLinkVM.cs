@@ -131,7 +131,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 	{
         get
         {
-            // A null result, either with no slide or with no elements, hides ElementText in
+            // A null result, either with no slide or with no elements, hides Element in
             // GetAvailableLinkTypes.
             var selectedSlide = SelectedSlide;
             if (selectedSlide == null)

@@ -58,7 +58,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 		/// </summary>
 		public static ProLayerIndex ToProLayerIndex(this TransportStatusView view)
 		{
-			// Each view maps back to its first layer only. None and unknown views give -1, which
+			// Each view maps back to its first layer only. Unknown and any other view give -1, which
 			// is no defined layer, so callers must check the view first.
 			return view switch
 			{

@@ -374,7 +374,7 @@ public sealed class UnifiedOnboardingCloudConversion
                 return NoSeat();
             }
 
-            // The seat is taken before sync is activated; a later KeepPaused or Failed returns
+            // The seat is taken before sync is activated; a later Declined or ResumeFailed returns
             // without giving it back.
             await _service.AcquireCloudWorkspaceSeatAsync();
 

@@ -373,8 +373,8 @@ namespace ProPresenter.ViewModels.Welcome
             !string.IsNullOrWhiteSpace(WorkspaceName) && !ContainsInvalidCharacters(WorkspaceName);
 
         /// <summary>
-        /// Cloud creation requires the onboarding state to be exactly None. Offline,
-        /// Unauthenticated or any other state disables it, while local creation still only needs a
+        /// Cloud creation requires the onboarding state to be exactly None. NoNetwork,
+        /// SignedOut or any other state disables it, while local creation still only needs a
         /// valid name and no operation in progress.
         /// </summary>
         public bool CanCreateCloudWorkspace =>

@@ -2314,7 +2314,7 @@ namespace ProPresenter.ViewModels.Workspaces
                 0, 1, 0, 0));
             // The activation task is started before OpeningWorkspace is reported as 1/1. Opening
             // counts as done once the handler has accepted the request, and the
-            // ActivatingWorkspace phase then covers the wait.
+            // Activation phase then covers the wait.
             var activation = _changeWorkspaceHandler.ChangeWorkspaceAsync(
                 newWorkspace,
                 publishAfterChange);

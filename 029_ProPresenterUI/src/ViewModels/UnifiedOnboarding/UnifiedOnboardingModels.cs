@@ -22,8 +22,8 @@ public sealed record UnifiedOnboardingPartialItem(string Name, string Count)
 public sealed record UnifiedOnboardingStep(string Number, string Title, UnifiedOnboardingStepState State, bool ConnectorDone, bool IsLast)
 {
     /// <summary>
-    /// Example with three titles and current 1: steps "1" Done, "2" Current, "3" Upcoming, the last
-    /// flagged IsLast. A current below zero leaves every step Upcoming; one at or past the count
+    /// Example with three titles and current 1: steps "1" Done, "2" Current, "3" Future, the last
+    /// flagged IsLast. A current below zero leaves every step Future; one at or past the count
     /// marks all Done.
     /// </summary>
     public static IReadOnlyList<UnifiedOnboardingStep> For(IReadOnlyList<string> titles, int current)

@@ -49,7 +49,7 @@ internal class Pro6MaskHandler : IRequestHandler
             {
                 // No extension is given to the temp file, unlike the document handler's ".pro".
                 string tempFileName = ImportHelper.GetTempFile(string.Empty);
-                // Masks go through the plain Document migration type; there is no mask-specific
+                // Masks go through the Presentation migration type; there is no mask-specific
                 // type.
                 if (proCore is null || proCore.MigrateDocument(request.FullName, tempFileName, ProMigrationType.Presentation) != ProResult.Success)
                     throw new Exception("Failed to migrate Pro6 to Pro7 document");

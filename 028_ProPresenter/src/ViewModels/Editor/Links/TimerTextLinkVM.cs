@@ -6,7 +6,7 @@ using ProPresenter.UI.ViewModels.Editor.Links;
 namespace ProPresenter.ViewModels.Editor.Links
 {
     /// <summary>
-    /// Timer text links only expose formatting, using CreateTextLink and ChangeTextLinkFormat as
+    /// Timer text links only expose formatting, using CreateTextLink and LinkFormatText as
     /// their undo action types.
     /// </summary>
     public class TimerTextLinkVM : ITimerTextLinkVM

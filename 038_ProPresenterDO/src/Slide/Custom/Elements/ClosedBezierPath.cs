@@ -1120,8 +1120,8 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
 
     /// <summary>
     /// Resizes to the text height, capped by GetMaxAutoHeight, and moves the top edge so the
-    /// alignment anchor stays put. With Size.Y 200, text 120 and Center, delta is (200 - 120) * 0.5
-    /// = 40: the top moves down 40 and the middle stays in place. Left keeps the top fixed. Right
+    /// alignment anchor stays put. With Size.Y 200, text 120 and Middle, delta is (200 - 120) * 0.5
+    /// = 40: the top moves down 40 and the middle stays in place. Top keeps the top fixed. Bottom
     /// keeps the bottom fixed.
     /// </summary>
     private void FitToText(double textHeight)
