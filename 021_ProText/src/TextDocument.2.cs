@@ -748,7 +748,7 @@ public class TextDocument : IEquatable<TextDocument>, IEnumerable<Paragraph>, IC
     private static bool DrawsLine(IUnderline? style) => style is not null && style.Style.Value != IUnderline.Types.Style.None;
 
     /// <summary>
-    /// Solid fills are never written as custom attributes; only these types are.
+    /// SolidColor fills are never written as custom attributes; only these types are.
     /// </summary>
     private static bool IsCustomAttributeFill(TextFillBase fill) => fill.TextFillType.IsAnyOf(
         TextFillType.Gradient,

@@ -99,7 +99,7 @@ public sealed class PrintOperations : IAutomationOperations
         return (items, resolved, resolved.Name);
     }
 
-    /// <summary>Playlist cues whose presentations exist, for regular and VelreRel playlists, in order, with repeats.</summary>
+    /// <summary>Playlist cues whose presentations exist, for Custom and PCO playlists, in order, with repeats.</summary>
     public static IDocumentCue[] NativePrintableItems(IPlaylist<ProPresenterCue> playlist)
     {
         // Folders and smart playlists are rejected, not treated as empty.

@@ -272,7 +272,7 @@ namespace ProPresenter.DO.OutputConfiguration
             {
                 _deviceType = DeviceType.Screen;
 
-                // Screens offer SDR and PQ only. Cards keep the full enum list set by the base
+                // Screens offer Sdr and Rec2100PQ only. Cards keep the full enum list set by the base
                 // constructor.
                 AvailableHdrFormats = new[] { HdrFormats.Sdr, HdrFormats.Rec2100PQ };
             }

@@ -68,7 +68,7 @@ namespace ProPresenter.Controller.NetworkAPI
 
         public OutboundMessageBuilder ProPresenterInfo()
         {
-            // Reports this host as Windows, with the OS version as major.minor.build and a
+            // Reports this host as Win, with the OS version as major.minor.build and a
             // localized application name followed by the short app version.
             return ProPresenterInfo(PlatformType.Win, $"{VersionInfo.OSVersion.Major}.{VersionInfo.OSVersion.Minor}.{VersionInfo.OSVersion.Build}", $"{LocalizedStrings.Get("MAIN_MENU_APPLICATION_title")} {VersionInfo.ShortDisplayAppVersion}");
         }

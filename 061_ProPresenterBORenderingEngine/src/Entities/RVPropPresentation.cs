@@ -159,7 +159,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                             if (RVPreferencesGeneral.GetInstance().LogoPreserveAspectRatio)
                             {
                                 // Preserving aspect ratio maps to None, otherwise ScaleToFit,
-                                // while the Logo getter uses Stretch for the off case, so the
+                                // while the Logo getter uses StretchToFill for the off case, so the
                                 // scale differs by path.
                                 cue.ScaleType = RVScaleBehavior.None;
                             }

@@ -350,7 +350,7 @@ namespace ProPresenter.BO.Tools.TimerControl
         private void TimerTick(object sender, EventArgs e)
         {
             bool shouldStopCount = false;
-            // Elapsed mode counts up by one second per tick. Without OverRun it clamps at
+            // ElapsedTimer mode counts up by one second per tick. Without OverRun it clamps at
             // EndTimeTimeSpan and stops there. A zero end time means it counts without limit.
             if (TimerType == RVTimerType.ElapsedTimer)
             {

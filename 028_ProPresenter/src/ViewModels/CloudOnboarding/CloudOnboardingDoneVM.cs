@@ -314,7 +314,7 @@ public sealed partial class CloudOnboardingDoneVM : ObservableObject, ICloudOnbo
         }
 
         // Uses a distinct intent from the other exits, so the shell can route the no-seats case
-        // differently from Done.
+        // differently from Dismiss.
         _shell.HandleNavigationIntent(OnboardingIntent.NoCloudEditorSeat, closeable);
     }
 

@@ -18,7 +18,7 @@ namespace ProPresenter.ViewModels.TransportStatus
 		/// <param name="audioAction">The action to perform if it's an audio action view</param>
 		public static void ViewAction(this TransportStatusView view, Action? presentationAction, Action? announcementAction, Action? audioAction)
 		{
-			// None and unknown views run no action, and a null action for the matching view is
+			// Unknown and any other view run no action, and a null action for the matching view is
 			// skipped.
 			switch (view)
 			{

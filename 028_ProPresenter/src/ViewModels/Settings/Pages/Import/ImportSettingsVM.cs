@@ -60,8 +60,8 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 			// The duration type is stored before the next behaviour is reset, so listeners on the
 			// import object see the new type first.
 			_import.ImportDurationType = value.ToImportDurationType();
-			// Clip length leaves no gap for a next behaviour, so it is forced to None; choosing
-			// Fixed or RandomRange leaves the previous value untouched.
+			// None leaves no gap for a next behaviour, so it is forced to None; choosing
+			// Time or Random leaves the previous value untouched.
 			if (value == ImportDurationTypeInternal.None)
 			{
 				ImageNextBehavior = CompletionTargetType.None;
