@@ -17,7 +17,7 @@ namespace ProPresenter.Automation;
 public sealed class AudioInputOperations : IAutomationOperations
 {
     /// <summary>
-    /// Links holds video input indexes. It is empty unless Mode is AudioMuteLiveD.
+    /// Links holds video input indexes. It is empty unless Mode is AutoOn.
     /// </summary>
     public sealed record NativeAudioInputMode(BehaviorMode Mode, int[] Links);
 

@@ -415,7 +415,7 @@ namespace ProPresenter.ViewModels {
                PlaylistVM.SelectedPlaylistItem = nextPlaylistItem;
             }
 
-            // The undo stack is only activated for the OpenProject choice.
+            // The undo stack is only activated for the DeleteCues choice.
             if (deleteAssociatedAudio)
             {
                ActivateAudioPlaylistUndoStack();

@@ -275,7 +275,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
     {
         PlaylistType.Group => "group",
         PlaylistType.Smart => "smart",
-        // ProContent and live video have service-owned container and item ownership. Replacing
+        // Download (ProContent) and live video playlists have service-owned container and item ownership. Replacing
         // those more specific playlist types with a regular playlist here can silently remove
         // their backing content, so this API does not expose them as writable bins.
         PlaylistType.Download => "procontent",
@@ -283,7 +283,7 @@ public sealed class BinOperations(AutomationChanges changes, AutomationResourceL
         _ => "playlist"
     };
 
-    /// <summary>ProContent and live video have service-owned containers and memberships.</summary>
+    /// <summary>Download (ProContent) and live video playlists have service-owned containers and memberships.</summary>
     private static void RequireMutableBin(IPlaylist<MediaCue> playlist)
     {
         // This is called before any dry-run return, so previews of these bins fail the same way

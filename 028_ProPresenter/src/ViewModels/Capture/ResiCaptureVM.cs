@@ -297,7 +297,7 @@ public class ResiCaptureVM : LinkedNotifyPropertyChangedBase, IResiCaptureVM
                 _resiUploadStatusWindow.Value.Close();
             }
 
-            // Only the ForceQuit choice in QuitResiStreaming sets this. The quit is held back
+            // Only the QuitImmediately choice in QuitResiStreaming sets this. The quit is held back
             // until the service reports Stopped.
             if (_quitImmediately)
             {

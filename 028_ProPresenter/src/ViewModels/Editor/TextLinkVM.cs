@@ -506,7 +506,7 @@ public class TextLinkVM : LinkedNotifyPropertyChangedBase, ITextLinkVM
 		{
 			// Except drops the selected elements, so only the slide's other shapes count toward a
 			// remaining RALVAVIA link. With no slide selected this returns false, which blocks changes
-			// to an enabled link in CLS mode.
+			// to an enabled link in RALVAVIATemplate mode.
 			return SelectedSlide.Elements.Except<SlideElementBase>(SelectedElements).AnyOf((ClosedBezierPath e) => e.TextLink.LinkedObject is RALVAVIATextLinkedObject);
 		}
 		return false;

@@ -79,7 +79,7 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
         _general.PropertyChanged += RaiseLinkedValues;
 
         _searchTimer.Tick += (s, e) => OnExecuteSearch();
-        // Sets command visibility for the starting context; with no context, Normal mode shows
+        // Sets command visibility for the starting context; with no context, Standard mode shows
         // Import and hides Link.
         ContextUpdated();
     }

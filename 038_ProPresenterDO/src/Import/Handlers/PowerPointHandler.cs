@@ -79,7 +79,7 @@ namespace ProPresenter.DO.Import.Handlers
 				}
 				updateStatus(request, ImportStatus.Importing);
 				// Stays true unless the native conversion succeeds, so the analytics event in
-				// finally reports FromPPTX for the fallback path and for failures, and FromPPT
+				// finally reports CoreOpenXml for the fallback path and for failures, and SlidesAsImages
 				// only after a successful native conversion.
 				var importTypeProtoCore = true;
 				try

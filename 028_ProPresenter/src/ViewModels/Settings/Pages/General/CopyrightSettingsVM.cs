@@ -94,7 +94,7 @@ public class CopyrightSettingsVM : ChildPageSettingsVMBase, ICopyrightSettingsVM
 
     /// <summary>
     /// The value is converted on each get and set, so the stored type stays the single source of
-    /// truth; an unmapped stored value reads back as OnFirstSlide.
+    /// truth; an unmapped stored value reads back as First.
     /// </summary>
     public CopyrightDisplayType CopyrightDisplayType
     {
