@@ -17,7 +17,7 @@ namespace ProPresenter.Automation;
 public sealed class AudioInputOperations : IAutomationOperations
 {
     /// <summary>
-    /// Links holds video input indexes. It is empty unless Mode is AudioMuteLiveD.
+    /// Links holds video input indexes. It is empty unless Mode is AutoOn.
     /// </summary>
     public sealed record NativeAudioInputMode(BehaviorMode Mode, int[] Links);
 
@@ -325,7 +325,7 @@ public sealed class AudioInputOperations : IAutomationOperations
                 "auto_on_video_inputs cannot contain a video input twice.");
         }
         // An omitted mode keeps the input's current mode. For a new input it falls back to
-        // UnmuteT, which is reported as "off".
+        // Off.
         var mode = AutomationArguments.OptionalText(requestedMode) switch
         {
             "on" => BehaviorMode.On,

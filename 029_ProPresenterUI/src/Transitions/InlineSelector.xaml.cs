@@ -92,7 +92,7 @@ namespace ProPresenter.UI.Transitions
         }
 
         /// <summary>
-        /// This keeps the press from reaching the name edit unless the active transition is Custom.
+        /// This keeps the press from reaching the name edit unless the active transition is Favorite.
         /// No handler or no active transition also blocks it.
         /// </summary>
         void FavoriteTransitionNameEdit_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
@@ -123,7 +123,7 @@ namespace ProPresenter.UI.Transitions
             }
             else
             {
-                // A Custom transition opens the button's menu below it instead of creating another
+                // A Favorite transition opens the button's menu below it instead of creating another
                 // favourite.
                 FavoriteButton.ContextMenu.PlacementTarget = FavoriteButton;
                 FavoriteButton.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;

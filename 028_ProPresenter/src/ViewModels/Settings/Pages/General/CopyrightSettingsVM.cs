@@ -46,7 +46,7 @@ public static class CopyrightDisplayTypeExtensions
 
     /// <summary>
     /// Gives the same four cases in the form used for style values; unknown input maps to
-    /// first_slide.
+    /// CopyrightStyleFirst.
     /// </summary>
     public static CopyRightStyleValue ToUICopyrightStyleValue(this RALVAVIADisplayType displayType)
     {
@@ -94,7 +94,7 @@ public class CopyrightSettingsVM : ChildPageSettingsVMBase, ICopyrightSettingsVM
 
     /// <summary>
     /// The value is converted on each get and set, so the stored type stays the single source of
-    /// truth; an unmapped stored value reads back as OnFirstSlide.
+    /// truth; an unmapped stored value reads back as First.
     /// </summary>
     public CopyrightDisplayType CopyrightDisplayType
     {

@@ -60,8 +60,8 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 			// The duration type is stored before the next behaviour is reset, so listeners on the
 			// import object see the new type first.
 			_import.ImportDurationType = value.ToImportDurationType();
-			// Clip length leaves no gap for a next behaviour, so it is forced to None; choosing
-			// Fixed or RandomRange leaves the previous value untouched.
+			// None leaves no gap for a next behaviour, so it is forced to None; choosing
+			// Time or Random leaves the previous value untouched.
 			if (value == ImportDurationTypeInternal.None)
 			{
 				ImageNextBehavior = CompletionTargetType.None;
@@ -116,7 +116,7 @@ public class ImportSettingsVM : LinkedNotifyPropertyChangedBase, IImportSettings
 	}
 
 	/// <summary>
-	/// Only FullVideo makes end and next behaviour meaningful, so every other playback type
+	/// Only Stop makes end and next behaviour meaningful, so every other playback type
 	/// disables them.
 	/// </summary>
 	public Boolean IsVideoEndAndNextBehaviorEnabled => VideoPlaybackBehavior == PlaybackBehaviorType.Stop;
