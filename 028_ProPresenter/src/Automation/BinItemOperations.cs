@@ -218,10 +218,10 @@ public sealed class BinItemOperations(
             {
                 cue.CompletionTarget = target;
                 // On audio items a next cue cannot coexist with endless looping, so looping
-                // playback is set to Loop when the edit runs. This happens even when
+                // playback is set to Stop (play once) when the edit runs. This happens even when
                 // playback was not part of the request.
                 if (target is not NoTarget && action.AudioMedia is { } media && media.Transport.PlaybackBehaviorType == PlaybackBehaviorType.Loop)
-                    media.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Loop;
+                    media.Transport.PlaybackBehaviorType = PlaybackBehaviorType.Stop;
             });
         }
         // A request that names no setting, or only fields that add no edit, is rejected.
