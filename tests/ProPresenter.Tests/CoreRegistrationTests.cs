@@ -14,6 +14,7 @@ using ProPresenter.Registration.Operations.State;
 namespace ProPresenter.Tests;
 
 // Runs on the core application stand-in (stubs/CoreApplicationNative), published beside the tests.
+[Collection("Core application stand-in")]
 public class CoreRegistrationTests
 {
     private sealed class Flags : IFlagService

@@ -11,6 +11,8 @@ namespace ProPresenter.Tests;
 
 // Runs on the core application stand-in (stubs/CoreApplicationNative), published beside the tests.
 // The orchestrator that binds the workspace takes the WPF dispatcher, so a recording one stands in.
+// The stand-in holds one started application per process, so its tests run one after another.
+[Collection("Core application stand-in")]
 public class StartupWorkspaceTests
 {
     [Fact]
