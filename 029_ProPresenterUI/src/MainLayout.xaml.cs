@@ -653,6 +653,10 @@ public partial class MainLayout : ITestPatternWindowHost
         if (e.NewValue is bool isVisible && isVisible && sender is Decorator host && host.Child is null)
         {
             SlideEditorView slideEditor = new SlideEditorView();
+            slideEditor.DataContext = host == TemplateEditorHost ? MainLayoutVM.TemplateEditorVM
+                : host == PropsEditorHost ? MainLayoutVM.PropsEditorVM
+                : host == MaskEditorHost ? MainLayoutVM.MaskEditorVM
+                : MainLayoutVM.PresentationEditorVM;
             slideEditor.Close += ResetInlineView;
             host.Child = slideEditor;
         }
