@@ -1,6 +1,14 @@
 using System.Windows;
+using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using Pro.Common.Mathematics;
+using Pro.UI.Commands;
+using Pro.UI.Controls;
+using Pro.UI.DependencyInjection;
+using Pro.UI.Utility;
+using ProPresenter.DO.InputActionMap;
+using ProPresenter.DO.Slide.Custom.Elements;
+using ProPresenter.UI.ViewModels;
 
 namespace ProPresenter.UI.SlideQuickEdit;
 
@@ -11,7 +19,9 @@ public partial class QuickEditWindow : Window
 {
 	public QuickEditWindow()
 	{
+		IInputActions inputActions = UIServiceProvider.GetService<IInputActions>();
 		InitializeComponent();
+		this.AddTunnelingCommand(inputActions.ProCommon.BreakTextToNewSlide.BindCommand, BreakToNewSlide);
 	}
 
 	/// <summary>
@@ -22,5 +32,17 @@ public partial class QuickEditWindow : Window
 		Left = position.X;
 		Top = position.Y;
 		slideImage.Source = slideImageSource;
+	}
+
+	/// <summary>
+	/// Breaks the text element being edited into a new slide at its caret.
+	/// </summary>
+	private void BreakToNewSlide()
+	{
+		if (DataContext is IQuickEditVM vm
+			&& (Keyboard.FocusedElement as DependencyObject)?.FindVisualParent<FormattedTextBox>() is { DataContext: ClosedBezierPath path } textBox)
+		{
+			vm.BreakToNewSlideCommand.Execute((path, textBox.CaretIndex));
+		}
 	}
 }
