@@ -9,7 +9,7 @@ namespace ProPresenter.UI.Export;
 public partial class ProDisplayAccessRequiredWindow : ChromedWindow
 {
 	/// <summary>
-	/// Heading text is left for the caller to set through HeadingText.
+	/// The heading, message and button come from the access view model the caller gives as DataContext.
 	/// </summary>
 	public ProDisplayAccessRequiredWindow()
 	{

@@ -1,3 +1,4 @@
+using System.Windows.Data;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -133,6 +134,9 @@ public partial class EditImportFileWindow : ChromedWindow
     {
         InitializeComponent();
         SetCurrentValue(PresentationVMProperty, presentationVM);
+        // The reflow editor edits the working presentation's cue this window builds.
+        ReflowEditor.SetBinding(ProPresenter.UI.ReflowEditor.ReflowEditor.PlaylistItemProperty, new Binding { Source = this, Path = new PropertyPath(DocumentCueProperty) });
+        ReflowEditor.SetBinding(ProPresenter.UI.ReflowEditor.ReflowEditor.DocumentCueProperty, new Binding { Source = this, Path = new PropertyPath(DocumentCueProperty) });
         // Undo and Redo are attached to the app's shared input actions, so the usual shortcuts act
         // on this window's stack.
         CommandBindings.Add(inputActions.CommonInputActions.Undo.BindCommand, UndoCommand);

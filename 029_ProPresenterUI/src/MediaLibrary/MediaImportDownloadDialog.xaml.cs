@@ -1,3 +1,4 @@
+using System.Windows;
 using Pro.UI.Controls.Windowing;
 
 namespace ProPresenter.UI.MediaLibrary;
@@ -12,4 +13,9 @@ public partial class MediaImportDownloadDialog : ChromedWindow
 	{
 		InitializeComponent();
 	}
+
+	/// <summary>
+	/// Accepts the chosen playlist or new playlist name; ShowDialog then returns true.
+	/// </summary>
+	private void OkButton_Click(object sender, RoutedEventArgs e) => DialogResult = true;
 }
