@@ -13,8 +13,7 @@ namespace ProPresenter.UI.APlay;
 
 public partial class APlayServiceBrowser : ChromedWindow {
   /// <summary>
-  /// The command is not invoked in this code, so any binding a consumer sets here is only held on
-  /// the window.
+  /// The Select button runs it with the service picked in the tree.
   /// </summary>
   public static readonly DependencyProperty ImportServiceCommandProperty = DependencyProperty.Register(nameof(ImportServiceCommand), typeof(ICommand<object>), typeof(APlayServiceBrowser));
 
