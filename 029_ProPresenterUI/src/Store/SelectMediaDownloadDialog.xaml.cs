@@ -25,9 +25,8 @@ namespace ProPresenter.UI.Store
         {
             InitializeComponent();
 
-            // Source is the DataContext as it stands right after InitializeComponent; a
-            // DataContext assigned later does not re-point this binding.
-            this.SetBinding(SelectedPlaylistProperty, new System.Windows.Data.Binding("SelectedPlaylist") { Source = DataContext });
+            // Follows the DataContext, so a view model assigned after construction is bound too.
+            this.SetBinding(SelectedPlaylistProperty, new System.Windows.Data.Binding("SelectedPlaylist"));
         }
 
         private void Cancel_Click(object sender, RoutedEventArgs e)
