@@ -368,6 +368,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	/// <summary>The song-licence template is a theme of its own, opened in its own editor.</summary>
 	private void OnEditCopyrightTemplate()
 	{
+		TemplateEditorVM.EditMode = EditMode.RALVAVIATemplate;
 		TemplateEditorVM.Theme = (DO.Themes.Theme)_resources.RALVAVIAPresentation;
 		ShowInline(InlineType.RALVAVIATemplateEditor);
 	}
