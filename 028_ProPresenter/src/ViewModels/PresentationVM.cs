@@ -74,7 +74,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
         Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider,
         Func<QuickSearch.ISongSelectSearchService> songSelectSearch, Func<QuickSearch.IMultiTracksSearchService> multiTracksSearch,
-        ProPresenter.DO.InputActionMap.IInputActions inputActions, IQuickEditVM quickEditVM, IArrangementVM arrangementVM)
+        ProPresenter.DO.InputActionMap.IInputActions inputActions, IQuickEditVM quickEditVM, IArrangementVM arrangementVM, ProPresenter.DO.ProContent.IProContentDownloader proContentDownloader)
     {
         _manager = manager;
         _resources = resources;
@@ -151,8 +151,17 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         AddDroppedActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.ActionCommandParameters p)>(
             d => _dropOperation.Execute(d.p.ActionTypes.Select(t => Pro.DO.Triggering.ActionFactory.ConstructAction(t)).ToArray(), d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside, out _),
             d => d.cue != null && d.p != null);
-        DropProContentAssetCommand = Unavailable<(IDocumentCue, ProPresenter.UI.ProContent.ProContentDropParameter<ArrangedCue>)>();
-        DropPropCommand = new RelayCommand<ProPresenter.UI.ViewModels.Props.DropPropCommandParameter>(_ => { }, _ => false);
+        // A content-store asset is imported into the user library; its media cue is then dropped onto the target slide.
+        DropProContentAssetCommand = new RelayCommand<(IDocumentCue cue, ProPresenter.UI.ProContent.ProContentDropParameter<ArrangedCue> p)>(
+            d => Pro.Common.Background.TaskExtensions.ExecuteAsync(proContentDownloader.ImportAssetAsync((ProPresenter.DO.ProContent.Model.Asset.IProContentDownloadableAsset)((ProPresenter.ViewModels.ProContent.Asset.IProContentAssetVMInternal)d.p.Asset).Asset, null, data =>
+            {
+                if (data is ProPresenter.DO.ProContent.ProContentDownloadObserveCallbackData { RegistrationComplete: false, Cleanup: false } downloaded)
+                    _dropOperation.Execute([downloaded.MediaCue], d.cue, d.p.Target?.Source!, false, d.p.Target == null);
+            })),
+            d => d.cue != null && d.p?.Asset is ProPresenter.ViewModels.ProContent.Asset.IProContentAssetVMInternal { Asset: ProPresenter.DO.ProContent.Model.Asset.IProContentDownloadableAsset });
+        DropPropCommand = new RelayCommand<ProPresenter.UI.ViewModels.Props.DropPropCommandParameter>(
+            d => _dropOperation.Execute(d!.Props.OfType<ProPresenter.ViewModels.Props.IPropCueVMInternal>().Select(p => p.Source.ToAction()).OfType<IAction>().ToArray(), d.Document, (d.TargetThumbnail?.Source as ArrangedCue)?.Source!, d.DroppedBefore, d.DroppedOutside, out _),
+            d => d?.Document != null && d.Props != null);
         LinkNewPresentationCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
         LinkImportCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(LinkImport, p => p?.TargetCue is PlaceholderCue);
         LinkDocumentCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p =>
