@@ -151,7 +151,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         AddDroppedActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.ActionCommandParameters p)>(
             d => _dropOperation.Execute(d.p.ActionTypes.Select(t => Pro.DO.Triggering.ActionFactory.ConstructAction(t)).ToArray(), d.cue, d.p.TargetItem!, d.p.DroppedBefore, d.p.DroppedOutside, out _),
             d => d.cue != null && d.p != null);
-        // A content-store asset is imported into the user library; its media cue is then dropped onto the target slide.
+        // A content-store asset is imported with no target playlist, as the library's drop imports it; its media cue is then dropped onto the target slide.
         DropProContentAssetCommand = new RelayCommand<(IDocumentCue cue, ProPresenter.UI.ProContent.ProContentDropParameter<ArrangedCue> p)>(
             d => Pro.Common.Background.TaskExtensions.ExecuteAsync(proContentDownloader.ImportAssetAsync((ProPresenter.DO.ProContent.Model.Asset.IProContentDownloadableAsset)((ProPresenter.ViewModels.ProContent.Asset.IProContentAssetVMInternal)d.p.Asset).Asset, null, data =>
             {
