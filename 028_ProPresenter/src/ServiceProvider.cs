@@ -55,6 +55,7 @@ namespace ProPresenter
     [Singleton(typeof(Func<IRegistrationOperationFactory>), Factory = nameof(GetRegistrationOperationFactoryAccessor))]
     [Singleton(typeof(Func<IProPresenterCueFactory>), Factory = nameof(GetCueFactoryAccessor))]
     [Singleton(typeof(Func<IAPlayConnection>), Factory = nameof(GetAPlayConnectionAccessor))]
+    [Singleton(typeof(Func<ProPresenter.ViewModels.Actions.ActionDialogVM>), Factory = nameof(GetActionDialogVMAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.Library.ILibraryService>), Factory = nameof(GetLibraryServiceAccessor))]
     [Singleton(typeof(Func<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM>), Factory = nameof(GetAdditionalResourcesAccessor))]
     [Singleton(typeof(Func<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingCloudConversion>), Factory = nameof(GetCloudConversionAccessor))]
@@ -120,6 +121,9 @@ namespace ProPresenter
         private Func<IRegistrationOperationFactory> GetRegistrationOperationFactoryAccessor() => () => this.GetTypedService<IRegistrationOperationFactory>();
 
         private Func<IProPresenterCueFactory> GetCueFactoryAccessor() => () => this.GetTypedService<IProPresenterCueFactory>();
+
+        // The action dialog's content provider takes the action dialog service, which opens the dialog.
+        private Func<ProPresenter.ViewModels.Actions.ActionDialogVM> GetActionDialogVMAccessor() => () => this.GetTypedService<ProPresenter.ViewModels.Actions.ActionDialogVM>();
 
         private Func<IAPlayConnection> GetAPlayConnectionAccessor() => () => this.GetTypedService<IAPlayConnection>();
 

@@ -51,7 +51,7 @@ public class CalendarActionBindingTests
     }
 
     /// <summary>Runs every scheduled change at once on the calling thread.</summary>
-    private sealed class InlineScheduler : IEntityScheduler
+    internal sealed class InlineScheduler : IEntityScheduler
     {
         public bool IsRunningAction { get; private set; }
 
@@ -70,7 +70,7 @@ public class CalendarActionBindingTests
         public Task InvokeAsync(Action toCall) { Invoke(toCall); return Task.CompletedTask; }
     }
 
-    private sealed class SilentErrorReporter : IErrorReporter
+    internal sealed class SilentErrorReporter : IErrorReporter
     {
         public void Error(Exception e, string message, params object[] args) { }
         public void Error(NativeError error) { }

@@ -105,8 +105,13 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		IClearGroupCollectionVM clearGroupsVM,
 		UI.ViewModels.KeyMapping.IKeyMappingVM keyMappingVM,
 		IDownloadsVM downloadsVM,
-		TemplateVM templateVM)
+		TemplateVM templateVM,
+		UI.ViewModels.Registration.Banners.IBannersVM bannersVM,
+		Actions.ActionDialogService actionDialogService)
 	{
+		BannersVM = bannersVM;
+		_actionDialogService = actionDialogService;
+		actionDialogService.ShowSettingsPage += page => ShowSettingsPage?.Invoke(page);
 		Settings = settings;
 		_resources = resources;
 		_flagService = flagService;
@@ -234,8 +239,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	public IStageVM StageVM { get; }
 	public IOutputVM OutputVM { get; }
 	// 029 resolves ITemplateVM and IActionDialogService through this class (GetTemplateVM,
-	// GetActionDialigService), so the theme browser comes in as its class, not as ITemplateVM; the
-	// action dialog service has no implementation yet.
+	// GetActionDialigService), so the theme browser comes in as its class, not as ITemplateVM.
 	public ITemplateVM TemplateVM { get; }
 	public ITimerCollectionVM TimerVM { get; }
 	public IScreenConfigVM ScreenConfigVM { get; }
@@ -351,7 +355,12 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		inputsSettings.StackChanged += OnSettingsStackChanged;
 	}
 
-	public IActionDialogService GetActionDialogService() => throw new NotSupportedException("The action dialog service is not written yet.");
+	public IActionDialogService GetActionDialogService() => _actionDialogService;
+
+	private readonly Actions.ActionDialogService _actionDialogService;
+
+	/// <summary>The licence and update banners shown at the top of the layout.</summary>
+	public UI.ViewModels.Registration.Banners.IBannersVM BannersVM { get; }
 
 	/// <summary>The undo stack of the settings page the user last changed.</summary>
 	public UndoStack? SettingsUndoStack { get; private set; }

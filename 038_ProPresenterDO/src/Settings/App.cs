@@ -1478,6 +1478,8 @@ namespace ProPresenter.DO.Settings
 			}
 		}
 
+		public IImport BinPreferences => Import.Settings;
+
 		public int ProContentPackDownloadPreferences
 		{
 			get => GetValue(nameof(ProContentPackDownloadPreferences), 1);

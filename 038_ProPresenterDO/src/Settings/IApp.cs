@@ -397,6 +397,11 @@ public interface IApp : INotifyPropertyChanged, ICollaborationPeerIdProvider
     int ProContentPackDownloadPreferences { get; set; }
 
     /// <summary>
+    /// The preferences media added to the media bin takes: the import defaults.
+    /// </summary>
+    IImport BinPreferences { get; }
+
+    /// <summary>
     /// Gets or sets simultaneous download article limit.
     /// </summary>
     int ConcurrentDownloadLimit { get; set; }

@@ -99,10 +99,8 @@ public sealed class AutomationMediaImporter(
 			}
 			if (audio && media is not AudioMedia) throw AutomationException.UnsupportedHere("The file is not an audio file.");
 			
-			// No bin media preference store stands in this build, so applyBinPreferences has nothing to
-			// apply; the media keeps the settings the import gave it. The step was:
-			// if (applyBinPreferences) BinMediaPreferences.Apply(media, ProPresenter.DO.Playlists.PlaylistCollectionType.BinMedia, _app.Values.BinPreferences);
-			var result_mediaCue = new CueMediaAction(_app, media, _transitionDescriptions);
+			if (applyBinPreferences) BinMediaPreferences.Apply(media, ProPresenter.DO.Playlists.PlaylistCollectionType.BinMedia, _app.BinPreferences);
+			var result_mediaCue = CueActionFactory.Create<CueMediaAction>(media, _app, _transitionDescriptions);
 			return new PreparedBinCue(result_mediaCue, workspace, ownsImportedAsset);
 		} catch {
 			try {

@@ -183,6 +183,10 @@ namespace ProPresenter.ViewModels.DependencyInjection
 	[Transient<IProDisplayAccessRequiredVM, ProDisplayAccessRequiredVM>]
 	[Transient<IProDisplayExportWindowProvider, ProDisplayExportWindowProvider>]
 	[Transient<IHlsStreamWindowProvider, HlsStreamWindowProvider>]
+	[Singleton<ProPresenter.ViewModels.Actions.ActionDialogService>]
+	[Singleton<ProPresenter.ViewModels.Actions.ActionDialogVM>]
+	[Transient<ProPresenter.UI.ViewModels.IActionDialogContentProvider, ProPresenter.ViewModels.Actions.ActionDialogContentProvider>]
+	[Singleton<ProPresenter.UI.ViewModels.Registration.Banners.IBannersVM>(Factory = nameof(GetBannersVM))]
 	// Asked for by MainApp's start.
 	[Singleton<ProPresenter.ViewModels.UnifiedOnboarding.UnifiedOnboardingWindowHost>]
 	[Transient<ProPresenter.UI.ViewModels.Welcome.IAdditionalResourcesVM, ProPresenter.ViewModels.Welcome.AdditionalResourcesVM>]
@@ -297,6 +301,14 @@ namespace ProPresenter.ViewModels.DependencyInjection
 		// name elsewhere in the container.
 		public static IStickerSignInDialogService GetStickerSignInDialogService( ILocalization localization, [FromNamedServices(ProPresenter.Registration.DependencyInjection.IRegistrationServiceProviderModule.ShowRegistrationSettingsKey)] Action showAccountSettings )
 		=> new StickerSignInDialogService( localization, showAccountSettings );
+
+		// The activation banner opens the registration through the named account-settings Action.
+		public static ProPresenter.UI.ViewModels.Registration.Banners.IBannersVM GetBannersVM(
+			IRegistrationStateProvider registrationStateProvider,
+			ILocalization localization,
+			[FromNamedServices(ProPresenter.Registration.DependencyInjection.IRegistrationServiceProviderModule.ShowRegistrationSettingsKey)] Action showAccountSettings,
+			ProPresenter.DO.Updates.IAppUpdateService appUpdateService )
+		=> new ProPresenter.ViewModels.Registration.Banners.BannersVM( registrationStateProvider, localization, showAccountSettings, appUpdateService );
 
 		// This uses the same named account-settings Action as the sticker sign-in dialog. The
 		// registration operation factory is passed as a Func, so it is resolved only when the

@@ -1,5 +1,7 @@
 using System.Linq;
 using Pro.Common.Components.Reversibility;
+using Pro.Entity;
+using static Pro.Entity.ISlide.Types.IElement.Types;
 using Pro.Localization;
 using DataLink = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink;
 using ProtoVisibilityCriterion = Pro.SerializationInterop.RVProtoData.Slide.Types.Element.Types.DataLink.Types.VisibilityLink.Types.VisibilityCriterion;
@@ -25,6 +27,39 @@ public class VisibilityLink : LinkBase
     {
         Conditions = conditions;
         Conditions.DataModified += OnLinkObjectUpdated;
+    }
+
+    /// <summary>
+    /// Model-to-records direction, as <see cref="FillLink.HandleModelChanges"/>: the record list
+    /// holds one visibility entry while the element's link is enabled. The stored entry carries no
+    /// conditions.
+    /// </summary>
+    public static void HandleModelChanges(IEntityFactory entityFactory, VisibilityLink? link, Pro.Entity.Collections.ICollection<IDataLink> entity)
+    {
+        var enabled = link?.IsEnabled == true;
+        if (entity.Items.Any(d => d.PropertyType.Value is IDataLink.Types.IPropertyType.IVisibilityLink) == enabled)
+        {
+            return;
+        }
+        if (!enabled)
+        {
+            entity.RemoveAt(entity.Items.ToList().FindIndex(d => d.PropertyType.Value is IDataLink.Types.IPropertyType.IVisibilityLink));
+            return;
+        }
+        var dataLink = entityFactory.Create<IDataLink>();
+        dataLink.PropertyType.Set(entityFactory.Create<IDataLink.Types.IPropertyType.IVisibilityLink>());
+        entity.Add(dataLink);
+    }
+
+    /// <summary>
+    /// Records-to-model direction: a visibility entry enables the element's link.
+    /// </summary>
+    public static void HandleEntityChanges(VisibilityLink? link, Pro.Entity.Collections.ICollection<IDataLink> entity)
+    {
+        if (link is not null)
+        {
+            link.IsEnabled = entity.Items.Any(d => d.PropertyType.Value is IDataLink.Types.IPropertyType.IVisibilityLink);
+        }
     }
 
     public override LinkType LinkType => LinkType.Visibility;

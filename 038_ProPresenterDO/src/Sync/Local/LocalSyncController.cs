@@ -15,7 +15,7 @@ using System.Linq;
 
 namespace ProPresenter.DO.Sync.Local
 {
-	public class LocalSyncController : SyncControllerBase
+	public class LocalSyncController : SyncControllerBase, ISyncController
 	{
 		private readonly SyncHistory _remoteSyncHistory;
 
@@ -88,6 +88,28 @@ namespace ProPresenter.DO.Sync.Local
 		public string MediaFolder => "Media";
 
 		public string PlaylistFolder => "Playlists";
+
+		public event Action? Completed;
+
+		public ISyncData Current { get; set; }
+
+		bool ISyncController.IsSyncing
+		{
+			get => IsSyncing;
+			set => IsSyncing = value;
+		}
+
+		/// <summary>
+		/// Stores the direction and the replace choice in the sync settings the controller reads,
+		/// then starts the sync.
+		/// </summary>
+		public void Sync(bool syncUp, bool replaceData)
+		{
+			ProPresenter.DO.Settings.Sync.Settings.LocalSyncUp = syncUp;
+			ProPresenter.DO.Settings.Sync.Settings.LocalSyncDown = !syncUp;
+			ProPresenter.DO.Settings.Sync.Settings.ReplaceFiles = replaceData;
+			StartSync(SyncType.Default);
+		}
 
 		public LocalSyncController()
 		{
@@ -660,6 +682,7 @@ namespace ProPresenter.DO.Sync.Local
 				// new or removed library folders show up.
 				DataVault.LibraryCollection.ResolveDirectories();
 			}
+			Completed?.Invoke();
 		}
 	}
 }

@@ -87,6 +87,8 @@ namespace ProPresenter.ViewModels.Settings.DependencyInjection;
 //Audio Settings
 [Singleton(typeof(IAudioSettingsVM), typeof(AudioSettingsVM))]
 
+[Singleton<ProPresenter.UI.ViewModels.Settings.Pages.Sync.ISyncSettingsVM, SyncSettingsVM>]
+[Singleton<ProPresenter.DO.Sync.Local.ISyncController, ProPresenter.DO.Sync.Local.LocalSyncController>]
 //Updates
 [Singleton(typeof(IUpdatesSettingsVM), typeof(UpdatesSettingsVM))]
 [Transient<IMediaCleanupPrompt, MediaCleanupPrompt>]
@@ -170,6 +172,7 @@ namespace ProPresenter.ViewModels.Settings.DependencyInjection;
 [Singleton<ISettingsListItem>(Factory = nameof(GetMediaPage))]
 [Singleton<ISettingsListItem>(Factory = nameof(GetImportPage))]
 [Singleton<ISettingsListItem>(Factory = nameof(GetIntegrationsPage))]
+[Singleton<ISettingsListItem>(Factory = nameof(GetSyncPage))]
 [Transient<ISettingsListItem, SettingsHeaderItemVM>]
 [Singleton<ISettingsListItem>(Factory = nameof(GetGroupsPage))]
 [Singleton<ISettingsListItem>(Factory = nameof(GetLabelsPage))]
@@ -188,6 +191,7 @@ public interface ISettingsViewModelsServiceProviderModule
     public static ISettingsListItem GetMediaPage(IMediaSettingsVM page) => page;
     public static ISettingsListItem GetImportPage(IImportSettingsVM page) => page;
     public static ISettingsListItem GetIntegrationsPage(IIntegrationsSettingsVM page) => page;
+    public static ISettingsListItem GetSyncPage(ProPresenter.UI.ViewModels.Settings.Pages.Sync.ISyncSettingsVM page) => page;
     public static ISettingsListItem GetGroupsPage(IGroupsSettingsVM page) => page;
     public static ISettingsListItem GetLabelsPage(ILabelsSettingsVM page) => page;
 

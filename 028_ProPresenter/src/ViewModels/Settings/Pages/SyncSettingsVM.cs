@@ -17,6 +17,7 @@ using CommunityToolkit.Mvvm.Input;
 using ProPresenter.DO.Sync.Local;
 using ProPresenter.UI.ViewModels.Settings.Pages.Sync;
 using ProPresenter.UI.ViewModels.Navigation;
+using ProPresenter.ViewModels.Settings.Search;
 
 namespace ProPresenter.ViewModels.Settings.Pages
 {
@@ -31,6 +32,23 @@ namespace ProPresenter.ViewModels.Settings.Pages
         private readonly IWebSourceProvider _webSourceProvider;
 
         public ISyncController SyncController { get; }
+
+        public SyncSettingsVM(ISync sync, ISyncController syncController, IFileSelectorService fileSelector, ILocalization localization, IFileSystem fileSystem,
+            IHyperlinkService hyperlinkService, IWebSourceProvider webSourceProvider, ISettingsSearchFactory settingsSearchFactory)
+        {
+            _sync = sync;
+            SyncController = syncController;
+            _fileSelector = fileSelector;
+            _localization = localization;
+            _fileSystem = fileSystem;
+            _hyperlinkService = hyperlinkService;
+            _webSourceProvider = webSourceProvider;
+            ID = System.Guid.NewGuid();
+            SubPages = System.Linq.Enumerable.Empty<ISettingsSearchPage>();
+            Name = _localization.Get("SETTINGS_SYNC_PAGE_title");
+            PageField = settingsSearchFactory.CreatePageField(Name, this);
+            Fields = settingsSearchFactory.GetFields("SETTINGS_SYNC_PAGE_title", this, false, PageField);
+        }
 
         /// <summary>
         /// Direction is read from LocalSyncUp alone, so any state without it set reports Down.

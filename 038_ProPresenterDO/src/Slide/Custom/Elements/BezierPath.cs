@@ -10,6 +10,7 @@ using Pro.Common.Mathematics;
 using Pro.Common.ObjectBinding;
 using Pro.Common.Utility;
 using Pro.Entity;
+using ProPresenter.DO.Slide.Links;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Slide.Custom.Elements.Feathers;
 using ProPresenter.DO.Slide.Custom.Elements.Shadows;
@@ -261,11 +262,18 @@ public abstract class BezierPath : SlideElementBase
                 (l, r) => r.RevealType.Set(l.RevealType.ToEntityTextRevealType()),
                 (r, l) => l.SetValue(nameof(RevealType), ref l._revealType, r.RevealType.Value.ToTextRevealType(),
                     (o, n) => l.OnRevealTypeChanged(o, n, isReversible: false)),
+                uiScheduler: uiScheduler.Scheduler)
+            .Bind(l => WhenLinkUpdated(l.VisibilityLink),
+                r => r.DataLinks.WhenCollectionChanges,
+                (l, r) => VisibilityLink.HandleModelChanges(entityFactory, l.VisibilityLink, r.DataLinks),
+                (r, l) => VisibilityLink.HandleEntityChanges(l.VisibilityLink, r.DataLinks),
                 uiScheduler: uiScheduler.Scheduler);
 
         if (this is ClosedBezierPath closed)
         {
             var childBuilds = closed.ChildBuilds.CreateBinding(entityFactory, uiScheduler);
+            var fillLinkBinding = new DataLinkBinding();
+            var textLinkBinding = new DataLinkBinding();
             binder
                 .Bind(_ => closed.ChildBuilds.WhenCollectionChangeArgs(),
                     r => r.ChildBuilds.WhenCollectionChanges,
@@ -279,7 +287,19 @@ public abstract class BezierPath : SlideElementBase
                     (r, _) => closed.DeserializeRevealFromIndex(r.RevealFromIndex.Value),
                     uiScheduler: uiScheduler.Scheduler,
                     undoable: false)
-                .RegisterChildDisposable(childBuilds);
+                .RegisterChildDisposable(childBuilds)
+                .Bind(_ => WhenLinkUpdated(closed.FillLink),
+                    r => r.DataLinks.WhenCollectionChanges,
+                    (l, r) => FillLink.HandleModelChanges(entityFactory, l, r.DataLinks, fillLinkBinding),
+                    (r, l) => FillLink.HandleEntityChanges(l, r.DataLinks, fillLinkBinding),
+                    uiScheduler: uiScheduler.Scheduler)
+                .Bind(_ => WhenLinkUpdated(closed.TextLink),
+                    r => r.DataLinks.WhenCollectionChanges,
+                    (l, r) => TextLink.HandleModelChanges(entityFactory, l, r.DataLinks, textLinkBinding),
+                    (r, l) => TextLink.HandleEntityChanges(entityFactory, l, r.DataLinks, textLinkBinding),
+                    uiScheduler: uiScheduler.Scheduler)
+                .RegisterChildDisposable(fillLinkBinding)
+                .RegisterChildDisposable(textLinkBinding);
 
             if (closed.TextScroller is Scrollers.TextScroller scroller && right.TextScroller.Value is { } scrollerEntity)
             {
@@ -293,6 +313,10 @@ public abstract class BezierPath : SlideElementBase
 
         return binder;
     }
+
+    private static IObservable<System.Reactive.Unit> WhenLinkUpdated(LinkBase? link) => link is null
+        ? Observable.Empty<System.Reactive.Unit>()
+        : Observable.FromEvent(h => link.LinkObjectUpdated += h, h => link.LinkObjectUpdated -= h);
 
     /// <summary>
     /// A new build entity filled from <paramref name="build"/> and kept in step with it, or null
