@@ -36,6 +36,9 @@ namespace ProPresenter.ViewModels
         #region Members
 
         private CoreManager _manager;
+        private readonly SearchProvider _searchProvider;
+        private readonly ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider _factoryProvider;
+        private readonly ITransitionDescriptionCollection _transitionDescriptions;
 
         private string _searchText = string.Empty;
         private TransitionParameters _selectedTransition;
@@ -110,7 +113,7 @@ namespace ProPresenter.ViewModels
         /// </summary>
         public SearchProvider SearchProvider
         {
-            get { return _manager.SearchProvider; }
+            get { return _searchProvider; }
         }
 
         /// <summary>
@@ -289,9 +292,13 @@ namespace ProPresenter.ViewModels
         /// <param name="templateVM">Template VM used for template selection (ISocialMediaVM.TemplateVM).</param>
         /// <param name="socialMediaTemplateVM">Social media template VM for text/media templates (ISocialMediaVM.SocialMediaTemplateVM).</param>
         /// <param name="outputController">Output controller for showing content (ISocialMediaVM.OutputController).</param>
-        public SocialMediaVM(CoreManager manager, ITemplateVM templateVM, ISocialMediaTemplateVM socialMediaTemplateVM, ssAPIOutput outputController)
+        public SocialMediaVM(CoreManager manager, SearchProvider searchProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
+            ITransitionDescriptionCollection transitionDescriptions, ITemplateVM templateVM, ISocialMediaTemplateVM socialMediaTemplateVM, ssAPIOutput outputController)
         {
             _manager = manager;
+            _searchProvider = searchProvider;
+            _factoryProvider = factoryProvider;
+            _transitionDescriptions = transitionDescriptions;
             _templateVM = templateVM;
             _socialMediaTemplateVM = socialMediaTemplateVM;
             _outputController = outputController;
@@ -590,12 +597,12 @@ namespace ProPresenter.ViewModels
             // null, and TriggerSocialMedia counts a null image as ready.
             if (!string.IsNullOrEmpty(item.User.ProfileImageDownloadPath))
             {
-                profileImage = new VisualMedia(item.User.ProfileImageDownloadPath);
+                profileImage = (VisualMedia)_factoryProvider.MediaFactory.CreateEmptyFileMedia(item.User.ProfileImageDownloadPath);
             }
 
             if (item.ItemMedia != null && !string.IsNullOrEmpty(item.ItemMedia.Path))
             {
-                mediaImage = new VisualMedia(item.ItemMedia.Path);
+                mediaImage = (VisualMedia)_factoryProvider.MediaFactory.CreateEmptyFileMedia(item.ItemMedia.Path);
             }
 
             // The two images can finish loading in either order, so both call TriggerSocialMedia.
@@ -791,7 +798,7 @@ namespace ProPresenter.ViewModels
         private void OnCopyToCurrentDocumentCommand()
         {
             ((_manager.ActivePlaylistItem as DocumentCue)?.DocumentAction?.Presentation as CustomPresentation)
-                                                        ?.InsertCues(GenerateSlides().Select(s => new SlideCue(s)));
+                                                        ?.InsertCues(GenerateSlides().Select(s => new SlideCue(_factoryProvider, s, _transitionDescriptions)));
         }
 
         private void OnSaveToSelectedPlaylistCommand()
@@ -823,7 +830,7 @@ namespace ProPresenter.ViewModels
 
             var naminging = new ImportSocialMediaNameControl();
 
-            if (MessageDialogService.ShowSimpleContent(LocaleStrings.CommonControl, LocaleStrings.SocialMedia.NAMESETTINGTITLE, naminging))
+            if (MessageDialogService.ShowSimpleContent(LocaleStrings.SocialMedia.NAMESETTINGTITLE, naminging))
             {
                 importName = naminging.ImportName;
 
