@@ -26,6 +26,8 @@ public partial class SignedOutFooter : UserControl, IHyperlinkCommandProvider
             signedOutFooterVM.EnterConfirmationCodeVM.IsVisible = true;
         }
     }
+    private void EnterConfirmationCode_Click(object sender, RoutedEventArgs e) => ShowConfirmationKeyPopUp();
+
     // For actions
     public ICommand? Get(string key) => key switch
     {
