@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using ProPresenter.UI.ViewModels.Workspaces;
 using static Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types;
 
 namespace ProPresenter.UI.Workspaces;
@@ -36,5 +37,14 @@ public partial class WorkspaceControl : UserControl
 	public WorkspaceControl()
 	{
 		this.InitializeComponent();
+	}
+
+	/// <summary>
+	/// Switches to the clicked workspace, telling the view model this control's entry point.
+	/// </summary>
+	private void Workspace_Click(object sender, RoutedEventArgs e)
+	{
+		if (this.DataContext is IWorkspacesVM vm && (sender as FrameworkElement)?.DataContext is IWorkspaceItemVM workspace)
+			vm.SelectWorkspaceCommand.Execute(new WorkspaceSelection(workspace, this.EntryPoint));
 	}
 }

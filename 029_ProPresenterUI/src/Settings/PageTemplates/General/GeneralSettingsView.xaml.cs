@@ -1,4 +1,6 @@
+using Pro.UI.DependencyInjection;
 using ProPresenter.UI.ViewModels.Settings.Pages;
+using ProPresenter.UI.ViewModels.Workspaces;
 using Pro.UI.Utility;
 using System.Windows.Controls;
 
@@ -11,7 +13,8 @@ public partial class GeneralSettingsView
 {
     public GeneralSettingsView()
     {
-        // Loads the control's XAML content; nothing else is wired up here.
         InitializeComponent();
+        // The workspace section works on the app's one workspaces view model.
+        workspaceControl.DataContext = UIServiceProvider.GetOptionalService<IWorkspacesVM>();
     }
 }
