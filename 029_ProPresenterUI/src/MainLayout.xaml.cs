@@ -272,6 +272,21 @@ public partial class MainLayout : ITestPatternWindowHost
         _keyPressService.OnKeyReleased += (_, _) => Dispatcher.Invoke(() => MainLayoutVM.PresentationVM.ForceFlipView = false);
     }
 
+    // A transport lane's scrubber runs its lane's scrub commands at the thumb's position.
+    private void Scrubber_DragStarted(object sender, DragStartedEventArgs e) => Scrub(sender, vm => vm.BeginScrubCommand);
+
+    private void Scrubber_DragDelta(object sender, DragDeltaEventArgs e) => Scrub(sender, vm => vm.ScrubCommand);
+
+    private void Scrubber_DragCompleted(object sender, DragCompletedEventArgs e) => Scrub(sender, vm => vm.EndScrubCommand);
+
+    private static void Scrub(object sender, Func<ViewModels.TransportStatus.IPlaybackStatusVM, Pro.UI.Components.ICommand<Pro.Common.Time.TimeSlice>> command)
+    {
+        if (sender is Slider { DataContext: ViewModels.TransportStatus.IPlaybackStatusVM vm } slider)
+        {
+            command(vm).Execute(Pro.Common.Time.TimeSlice.FromSeconds(slider.Value));
+        }
+    }
+
     private void MainLayout_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
     {
         // The DataContext may be assigned only once. The handlers attached below are not detached
@@ -288,6 +303,14 @@ public partial class MainLayout : ITestPatternWindowHost
             // The source is the settings object itself, so the path is just the property name.
             SetBinding(IsPlaylistLibraryExpandedProperty,
                 new Binding(nameof(MainLayoutVM.Settings.IsPlaylistLibraryExpanded)) { Source = mainLayoutVM.Settings });
+
+            // The clear buttons take an array, so it is rebuilt whenever the groups or one of them
+            // changes; groups hidden in preview get no button.
+            var clearGroups = mainLayoutVM.ClearGroupsVM.ClearGroupCollection;
+            void UpdateClearGroups() => Dispatcher.Invoke(() => ClearActions.ClearGroups = clearGroups.Where(g => !g.IsHiddenInPreview).ToArray());
+            clearGroups.CollectionChanged += (_, _) => UpdateClearGroups();
+            clearGroups.DataModified += UpdateClearGroups;
+            UpdateClearGroups();
 
             mainLayoutVM.SetSelectedView += OnSetSelectedView;
             mainLayoutVM.ShowRegistration += OnShowRegistration;

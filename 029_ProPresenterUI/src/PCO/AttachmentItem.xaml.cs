@@ -6,7 +6,7 @@ namespace ProPresenter.UI.PCO
     public partial class AttachmentItem
     {
         /// <summary>
-        /// Shows a fixed attachment label and icons; no data binding.
+        /// Shows the icon and file name of its attachment (its DataContext).
         /// </summary>
         public AttachmentItem()
         {

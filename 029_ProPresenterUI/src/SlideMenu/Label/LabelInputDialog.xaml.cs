@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows;
 using ProPresenter.DO.Label;
 
@@ -43,6 +44,9 @@ namespace ProPresenter.UI.SlideMenu.Label
         public LabelInputDialog()
         {
         	this.InitializeComponent();
+
+            // The default label colours, each named by its colour value.
+            ColorSelectionComboBox.ItemsSource = DefaultColors.DefaultLabelColors.Select(c => new ColorInfo(c, c.ToString())).ToList();
 
             Loaded += InputDialogLoaded;
         }
