@@ -212,13 +212,13 @@ namespace ProPresenter.UI
 
         private void SelectStageDisplayCueClick(object sender, RoutedEventArgs e)
         {
-            // The item template sets each item's DataContext to the map entry's Value, so only
-            // entries whose value is a SlideCue act on a click.
+            // Each layout item under a stage screen has a stage layout as its DataContext, so only
+            // items whose DataContext is a SlideCue act on a click.
             if ((sender as MenuItem)?.DataContext is not SlideCue cue)
                 return;
 
-            // CommandParameter carries the entry's Key, taken from the templated parent's content;
-            // it is null when the key is not a ScreenArrangementBase.
+            // CommandParameter carries the screen, the Key of the parent item's map entry; it is
+            // null when the key is not a ScreenArrangementBase.
             var param = new StageCueAssignmentParameter((sender as MenuItem)?.CommandParameter as ScreenArrangementBase, cue);
             SetStageCueCommand?.Invoke(param);
         }
