@@ -10,6 +10,7 @@ using Pro.Common.FeatureFlag;
 using Pro.UI;
 using Pro.UI.Components;
 using Pro.UI.DependencyInjection;
+using Pro.UI.Utility;
 
 using ProPresenter.DO;
 using ProPresenter.DO.Themes;
@@ -154,6 +155,15 @@ namespace ProPresenter.UI.Templates
             Dispatcher.Invoke(() => BuildTree());
           }
         };
+      }
+    }
+
+    void TemplateMenuItem_Click(object sender, RoutedEventArgs e)
+    {
+      // The container's DataContext is the slide it shows; a missing command ignores the click.
+      if (((FrameworkElement)sender).DataContext is TemplateSlide slide)
+      {
+        SelectTemplateCommand?.Invoke(slide);
       }
     }
 
