@@ -93,6 +93,15 @@ namespace ProPresenter.UI.Transitions
             }
         }
 
+        void TransitionList_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        {
+            // The chosen favourite, recent or standard transition becomes the handler's active one.
+            if (e.AddedItems.Count > 0 && e.AddedItems[0] is Pro.DO.Transitions.TransitionBase transition)
+            {
+                TransitionHandler?.ActivateTransition(transition);
+            }
+        }
+
         void FavoriteCreatedFromSaveAs()
         {
             FavoriteTransitionNameEdit.EnterEditMode();
