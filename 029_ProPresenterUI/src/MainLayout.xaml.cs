@@ -49,6 +49,7 @@ using Pro.Common.Utility;
 using Pro.Common.Versioning;
 using Pro.UI.Controls;
 using Pro.UI.DependencyInjection;
+using ProPresenter.UI.ViewModels.AccountCenter;
 using Pro.UI.Utility;
 using ProPresenter.Controller;
 using ProPresenter.UI.ViewModels;
@@ -174,6 +175,7 @@ public partial class MainLayout : ITestPatternWindowHost
         OutputController = outputController;
 
         InitializeComponent();
+        AccountCenterView.DataContext = UIServiceProvider.GetService<IAccountCenterVM>();
         DataContextChanged += MainLayout_DataContextChanged;
         Loaded += MainLayout_Loaded;
         // The key service is disposed and the test pattern model detached whenever the control
