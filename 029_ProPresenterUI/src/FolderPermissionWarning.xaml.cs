@@ -8,7 +8,7 @@ namespace ProPresenter.UI
   public partial class FolderPermissionWarning : UserControl
   {
     private static readonly DependencyProperty FolderWarningMessageProperty = DependencyProperty.Register("FolderWarningMessage", typeof(string), typeof(FolderPermissionWarning));
-    private string FolderWarningMessage { get => (string)GetValue(FolderWarningMessageProperty); set => SetValue(FolderWarningMessageProperty, value); }
+    public string FolderWarningMessage { get => (string)GetValue(FolderWarningMessageProperty); set => SetValue(FolderWarningMessageProperty, value); }
 
     /// <summary>
     /// The message is stored before InitializeComponent so bindings created while loading the
