@@ -1,4 +1,5 @@
 using System.Windows;
+using ProPresenter.UI.ViewModels.Workspaces;
 using EntryPoint = Pro.SerializationInterop.RVProtoData.Analytics.TrackedEvents.CloudWorkspaceTransfer.Types.EntryPoint;
 
 namespace ProPresenter.UI.CloudWorkspaces;
@@ -30,5 +31,14 @@ public partial class CloudWorkspaceControl
    public CloudWorkspaceControl()
    {
       InitializeComponent();
+   }
+
+   /// <summary>
+   /// Switches to the clicked workspace, telling the view model this control's entry point.
+   /// </summary>
+   private void Workspace_Click(object sender, RoutedEventArgs e)
+   {
+      if (DataContext is IWorkspacesVM vm && (sender as FrameworkElement)?.DataContext is IWorkspaceItemVM workspace)
+         vm.SelectWorkspaceCommand.Execute(new WorkspaceSelection(workspace, EntryPoint));
    }
 }
