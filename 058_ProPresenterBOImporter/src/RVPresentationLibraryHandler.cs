@@ -10,8 +10,7 @@ namespace ProPresenter.BO.Importer
     #endregion
 
     /// <summary>
-    /// Hands the importers' presentations to the presentation library (written from the importers' calls:
-    /// the assembly that held it is missing).
+    /// Hands the importers' presentations to the presentation library.
     /// </summary>
     public class RVPresentationLibraryHandler
     {
