@@ -107,6 +107,43 @@ namespace ProPresenter.UI.Transitions
             FavoriteTransitionNameEdit.EnterEditMode();
         }
 
+        /// <summary>
+        /// The favourite button's menu: keeps the edited parameters in the active favourite.
+        /// </summary>
+        void SaveFavoriteChanges_Click(object sender, RoutedEventArgs e)
+        {
+            TransitionHandler?.SaveChanges();
+        }
+
+        /// <summary>
+        /// The favourite button's menu: saves the active parameters as a new favourite and opens
+        /// its name for editing.
+        /// </summary>
+        void SaveAsNewFavorite_Click(object sender, RoutedEventArgs e)
+        {
+            if (TransitionHandler is not { IsActive: true })
+            {
+                return;
+            }
+
+            TransitionHandler.CreateFavorite(TransitionHelper.CreateNewFavoriteTransitionName(
+                TransitionHandler.ActiveTransition.Preset.Name,
+                Math.Round(TransitionHandler.ActiveParameters.Duration.TotalSeconds, 1),
+                TransitionHandler.Set.FavoriteTransitions));
+            FavoriteCreatedFromSaveAs();
+        }
+
+        /// <summary>
+        /// The favourite button's menu: removes the active favourite from the set.
+        /// </summary>
+        void RemoveFavorite_Click(object sender, RoutedEventArgs e)
+        {
+            if (TransitionHandler is { ActiveTransition: Pro.DO.Transitions.Favorite.FavoriteTransition favorite })
+            {
+                TransitionHandler.RemoveFavorite(favorite);
+            }
+        }
+
         void FavoriteTransitionNameEdit_TextCommitted(EditableTextBlock sender, string name)
         {
             // Only a favourite can be renamed; otherwise the committed name is dropped.
