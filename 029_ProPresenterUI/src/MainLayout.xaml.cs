@@ -50,6 +50,7 @@ using Pro.Common.Versioning;
 using Pro.UI.Controls;
 using Pro.UI.DependencyInjection;
 using ProPresenter.UI.ViewModels.AccountCenter;
+using ProPresenter.UI.ViewModels.Notification;
 using Pro.UI.Utility;
 using ProPresenter.Controller;
 using ProPresenter.UI.ViewModels;
@@ -176,6 +177,7 @@ public partial class MainLayout : ITestPatternWindowHost
 
         InitializeComponent();
         AccountCenterView.DataContext = UIServiceProvider.GetService<IAccountCenterVM>();
+        NotificationCenterView.DataContext = UIServiceProvider.GetService<INotificationCollectionVM>();
         DataContextChanged += MainLayout_DataContextChanged;
         Loaded += MainLayout_Loaded;
         // The key service is disposed and the test pattern model detached whenever the control

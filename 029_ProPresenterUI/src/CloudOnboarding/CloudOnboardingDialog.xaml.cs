@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pro.UI.Controls.Windowing;
+using Pro.UI.DependencyInjection;
 using ProPresenter.UI.ViewModels.CloudOnboarding;
 
 namespace ProPresenter.UI.CloudOnboarding;
@@ -50,6 +51,8 @@ public partial class CloudOnboardingEligibilityView : UserControl
     public CloudOnboardingEligibilityView()
     {
         InitializeComponent();
+        // The step template shows the step value; each page takes its own view model.
+        DataContext = UIServiceProvider.GetOptionalService<ICloudOnboardingEligibilityVM>();
 
         Loaded += OnLoaded;
     }
@@ -75,6 +78,8 @@ public partial class CloudOnboardingPricingOptionsView : UserControl
     public CloudOnboardingPricingOptionsView()
     {
         InitializeComponent();
+        // The step template shows the step value; each page takes its own view model.
+        DataContext = UIServiceProvider.GetOptionalService<ICloudOnboardingPricingVM>();
     }
 }
 
@@ -85,6 +90,8 @@ public partial class CloudOnboardingLocalWorkspacesView : UserControl
     public CloudOnboardingLocalWorkspacesView()
     {
         InitializeComponent();
+        // The step template shows the step value; each page takes its own view model.
+        DataContext = UIServiceProvider.GetOptionalService<ICloudOnboardingLocalWorkspacesVM>();
     }
 }
 
@@ -95,6 +102,8 @@ public partial class CloudOnboardingManageMediaView : UserControl
     public CloudOnboardingManageMediaView()
     {
         InitializeComponent();
+        // The step template shows the step value; each page takes its own view model.
+        DataContext = UIServiceProvider.GetOptionalService<ICloudOnboardingManageMediaVM>();
     }
 }
 
@@ -105,6 +114,8 @@ public partial class CloudOnboardingDoneView : UserControl
     public CloudOnboardingDoneView()
     {
         InitializeComponent();
+        // The step template shows the step value; each page takes its own view model.
+        DataContext = UIServiceProvider.GetOptionalService<ICloudOnboardingDoneVM>();
         Loaded += OnLoaded;
     }
 
@@ -132,6 +143,8 @@ public partial class CloudOnboardingJoinWorkspaceView : UserControl
     public CloudOnboardingJoinWorkspaceView()
     {
         InitializeComponent();
+        // The step template shows the step value; each page takes its own view model.
+        DataContext = UIServiceProvider.GetOptionalService<ICloudOnboardingJoinWorkspaceVM>();
         Loaded += OnLoaded;
     }
 
