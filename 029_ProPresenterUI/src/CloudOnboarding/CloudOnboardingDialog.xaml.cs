@@ -36,8 +36,8 @@ public sealed class CloudOnboardingTemplateSelector : DataTemplateSelector
             OnboardingStep.Eligibility => EligibilityTemplate,
             OnboardingStep.Pricing => PricingTemplate,
             OnboardingStep.LocalWorkspaces => LocalWorkspacesTemplate,
-            OnboardingStep.ManageMedia => ManageMediaTemplate,
-            OnboardingStep.Done => DoneTemplate,
+            OnboardingStep.ManageMedia or OnboardingStep.LocalWithIssues => ManageMediaTemplate,
+            OnboardingStep.Done or OnboardingStep.CloudSetup => DoneTemplate,
             OnboardingStep.JoinWorkspace => JoinWorkspaceTemplate,
             _ => base.SelectTemplate(item, container),
         };
