@@ -18,6 +18,15 @@ namespace ProPresenter.UI.Settings.PageTemplates.Audio { public partial class Au
 		/// Stops every test tone once the menu closes, however it was dismissed, so none keeps
 		/// playing afterwards.
 		/// </summary>
+		/// <summary>
+		/// The routing control's auto and clear actions act on the main output's channel map.
+		/// </summary>
+		private void MainRouter_AutoMap()
+			=> (this.DataContext as IAudioSettingsVM)?.MainDestination?.Routing?.ChannelMap?.AutoMap();
+
+		private void MainRouter_ClearMap()
+			=> (this.DataContext as IAudioSettingsVM)?.MainDestination?.Routing?.ChannelMap?.ClearMap();
+
 		private void ContextMenu_OnClosed(object sender, RoutedEventArgs e)
 		{
 			if (this.DataContext is IAudioSettingsVM vm)
