@@ -19,6 +19,22 @@ public partial class PropGroups : System.Windows.Controls.UserControl
         PreviewMouseDown += PropGroups_PreviewMouseDown;
     }
 
+    /// <summary>
+    /// The group's copy, cut, duplicate, delete and auto-clear commands act on its SelectedCues,
+    /// so the list's selection is copied there.
+    /// </summary>
+    private void PropCueList_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+    {
+        if (PropCueList.DataContext is IPropGroupVM group)
+        {
+            group.SelectedCues.Clear();
+            foreach (IPropCueVM cue in PropCueList.SelectedItems)
+            {
+                group.SelectedCues.Add(cue);
+            }
+        }
+    }
+
     private void PropGroups_PreviewMouseDown(object sender, MouseButtonEventArgs e)
     {
         if (DataContext is IPropGroupCollectionVM vm)
