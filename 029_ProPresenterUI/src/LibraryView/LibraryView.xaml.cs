@@ -28,6 +28,11 @@ namespace ProPresenter.UI.LibraryView
         /// more downward expands it, and anything between leaves the setting unchanged.
         /// </summary>
         private const double DragCollapseThreshold = 100;
+        /// <summary>
+        /// The application's input actions; the new-presentation and planning-service playlist items
+        /// run their routed commands, which the main window binds.
+        /// </summary>
+        public ProPresenter.DO.InputActionMap.IInputActions? InputActions { get; } = Pro.UI.DependencyInjection.UIServiceProvider.GetOptionalService<ProPresenter.DO.InputActionMap.IInputActions>();
         public LibraryView()
         {
             InitializeComponent();
