@@ -629,6 +629,30 @@ public partial class MainLayout : ITestPatternWindowHost
     {
         _keyPressService?.OnKeyDown(e);
         SetHiddenOptionsVisibility(KeyboardHelper.IsModifierPressed(ModifierKeys.Alt));
+        TriggerTypedSlideNumber(e);
+    }
+
+    /// <summary>
+    /// A digit typed over the presentation view (not into a text field) joins the slide number
+    /// shown in the slide trigger popup, and the slide with that number is triggered.
+    /// </summary>
+    private void TriggerTypedSlideNumber(KeyEventArgs e)
+    {
+        if (ActiveInlineView != InlineType.Presentation || e.OriginalSource is TextBoxBase || Keyboard.Modifiers != ModifierKeys.None)
+            return;
+
+        int digit;
+        if (e.Key is >= Key.D0 and <= Key.D9)
+            digit = e.Key - Key.D0;
+        else if (e.Key is >= Key.NumPad0 and <= Key.NumPad9)
+            digit = e.Key - Key.NumPad0;
+        else
+            return;
+
+        var slideCount = MainLayoutVM.PresentationVM.ActivePresentation?.ActiveArrangement?.ArrangedCues.Count ?? 0;
+        SlideTriggerControl.UpdateSlideNumber(digit, slideCount);
+        if (int.TryParse(SlideTriggerControl.SlideNumber, out var number))
+            MainLayoutVM.PresentationVM.TriggerNumberCommand.Execute(number);
     }
 
     protected override void OnKeyUp(KeyEventArgs e)
