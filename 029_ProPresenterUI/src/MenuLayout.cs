@@ -31,6 +31,16 @@ namespace ProPresenter.UI
         public IInputActions? InputActions { get; } = UIServiceProvider.GetOptionalService<IInputActions>();
 
         /// <summary>
+        /// The audience and stage screens the Screens menu offers for the preview.
+        /// </summary>
+        public ViewModels.Preview.IScreenSelectorVM? ScreenSelectorVM { get; } = UIServiceProvider.GetOptionalService<ViewModels.Preview.IScreenSelectorVM>();
+
+        /// <summary>
+        /// The screens the Screens menu can open as desktop windows.
+        /// </summary>
+        public ViewModels.Preview.IWindowedOutputVM? WindowedOutputVM { get; } = UIServiceProvider.GetOptionalService<ViewModels.Preview.IWindowedOutputVM>();
+
+        /// <summary>
         /// The layout map used as the datasource for the stage screen layout menu.
         /// </summary>
         public StageScreenLayoutMap ScreenLayoutMap
