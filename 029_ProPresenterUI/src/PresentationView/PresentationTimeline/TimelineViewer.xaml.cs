@@ -403,6 +403,14 @@ public partial class TimelineViewer : UserControl
 		AddAudioActionCommand?.Invoke(_menuOpenedTime);
 	}
 
+	// The scrubber's thumb starts scrubbing where it is picked up and ends it, playing from there,
+	// where it is let go.
+	private void Scrubber_DragStarted(object sender, System.Windows.Controls.Primitives.DragStartedEventArgs e)
+		=> _vm.StartScrubCommand.Execute(TimeSlice.FromSeconds(((Slider)sender).Value));
+
+	private void Scrubber_DragCompleted(object sender, System.Windows.Controls.Primitives.DragCompletedEventArgs e)
+		=> _vm.EndScrubCommand.Execute(TimeSlice.FromSeconds(((Slider)sender).Value));
+
 	private void OnMediaRowTransitionClicked(object sender, RoutedEventArgs e)
 	{
 		UIElement? element = (sender as MenuItem)?.FindVisualParent<ContextMenu>()?.PlacementTarget;
