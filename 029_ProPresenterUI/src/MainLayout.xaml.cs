@@ -391,6 +391,9 @@ public partial class MainLayout : ITestPatternWindowHost
         OnSetSelectedView(PopupType.NewPresentation);
     }
 
+    // The new-presentation dialog closes its popup when it makes the presentation or is cancelled.
+    private void NewPresentationDialog_Closed() => OnSetSelectedView(PopupType.NewPresentation);
+
     public void OnFindCommand(bool isHotkey, SearchContext? context = null)
     {
         ShowQuickSearch(context ?? new SearchContext(null));
