@@ -17,7 +17,7 @@ public partial class AboutProPresenterDialog : ChromedWindow
     public AboutProPresenterDialog(string license)
     {
         InitializeComponent();
-        LicenseText.Text = license;
+        LicenseText.LicenseContent = license;
     }
 
     public string AssemblyVersionDescription
