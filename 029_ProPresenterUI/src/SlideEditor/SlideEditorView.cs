@@ -5,6 +5,9 @@ using System.Windows.Input;
 using Pro.UI.Utility;
 using ProPresenter.DO.Slide.Custom;
 using ProPresenter.DO.Slide.Custom.Elements.Shapes;
+using ProPresenter.DO.Slide.Links;
+using ProPresenter.DO.Slide.Links.Text.Slide;
+using ProPresenter.DO.Timer;
 using ProPresenter.UI.Commands;
 using ProPresenter.UI.ViewModels.Editor;
 
@@ -47,6 +50,16 @@ public partial class SlideEditorView : UserControl
 		Bind(EditorCommands.AddPCOLiveElementCommand, vm => vm.AddPCOLiveElementCommand, () => InsertEditorObjectSourceType.EditorMainMenu);
 		Bind(EditorCommands.AddSystemClockElementCommand, vm => vm.AddSystemClockElementCommand, () => InsertEditorObjectSourceType.EditorMainMenu);
 		Bind(EditorCommands.AddStageVideoCountDownElementCommand, vm => vm.AddStageVideoCountDownElementCommand, () => InsertEditorObjectSourceType.EditorMainMenu);
+		Bind(EditorCommands.AddCurrentStageSlideTextOnlyCommand, vm => vm.AddCurrentStageSlideCommand, () => new AddElementCommandParameters { SlideMenuTextMode = SlideMenuTextMode.TextOnly, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu });
+		Bind(EditorCommands.AddCurrentStageSlideNoteCommand, vm => vm.AddCurrentStageSlideCommand, () => new AddElementCommandParameters { SlideMenuTextMode = SlideMenuTextMode.Notes, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu });
+		Bind(EditorCommands.AddStaticCurrentSlideImageCommand, vm => vm.AddStaticSlideImageCommand, () => new AddElementCommandParameters { SlideTargetSourceMode = SlideTargetSourceMode.Current, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu });
+		Bind(EditorCommands.AddNextStageSlideTextOnlyCommand, vm => vm.AddNextStageSlideCommand, () => new AddElementCommandParameters { SlideMenuTextMode = SlideMenuTextMode.TextOnly, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu });
+		Bind(EditorCommands.AddNextStageSlideNoteCommand, vm => vm.AddNextStageSlideCommand, () => new AddElementCommandParameters { SlideMenuTextMode = SlideMenuTextMode.Notes, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu });
+		Bind(EditorCommands.AddStaticNextSlideImageCommand, vm => vm.AddStaticSlideImageCommand, () => new AddElementCommandParameters { SlideTargetSourceMode = SlideTargetSourceMode.Next, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu });
+		// The timer to show comes as the routed command's parameter.
+		CommandBindings.Add(new CommandBinding(EditorCommands.AddTimerStageItemCommand,
+			(_, e) => { if (DataContext is ISlideEditorVM vm) vm.AddTimerStageItemCommand.Execute(new AddElementCommandParameters { TimerData = e.Parameter as TimerData, InsertionSource = InsertEditorObjectSourceType.EditorMainMenu }); },
+			(_, e) => e.CanExecute = DataContext is ISlideEditorVM && e.Parameter is TimerData));
 		Bind(EditorCommands.BringForwardCommand, vm => vm.BringForwardElementsCommand);
 		Bind(EditorCommands.BringToFrontCommand, vm => vm.BringToFrontElementsCommand);
 		Bind(EditorCommands.SendBackwardCommand, vm => vm.SendBackwardElementsCommand);
@@ -83,6 +96,14 @@ public partial class SlideEditorView : UserControl
 		if (DataContext is ISlideEditorVM vm && SlideList.SelectedItem is CustomSlide slide && slide != vm.SelectedSlide)
 		{
 			vm.SelectSlideCommand.Execute(slide);
+		}
+	}
+
+	private void SlideNotesTextBox_GotFocus(object sender, RoutedEventArgs e)
+	{
+		if (DataContext is ISlideEditorVM vm)
+		{
+			vm.SlideNoteTextBoxGotFocusCommand.Execute(null);
 		}
 	}
 

@@ -61,8 +61,8 @@ public class TextInspector : UserControl
 	}
 
 	/// <summary>
-	/// Font, size, capitalisation, character spacing, paragraph alignment and text fill of the
-	/// selected text. Each field shows the active run settings and hands a change to the view
+	/// Font, size, capitalisation, character spacing, paragraph alignment, text fill and scrolling of
+	/// the selected text. Each field shows the active run settings and hands a change to the view
 	/// model's apply commands.
 	/// </summary>
 	private StackPanel BuildContent()
@@ -118,8 +118,11 @@ public class TextInspector : UserControl
 				vm.ChangeTextFillTypeCommand.Execute(t);
 		};
 
+		var scrolling = new ScrollingText.ScrollingTextInspector();
+		scrolling.SetBinding(DataContextProperty, new Binding(nameof(ITextInspectorVM.ScrollingTextInspectorVM)));
+
 		var panel = new StackPanel();
-		foreach (var element in new UIElement[] { font, size, caps, spacing, alignment, fill })
+		foreach (var element in new UIElement[] { font, size, caps, spacing, alignment, fill, scrolling })
 			panel.Children.Add(element);
 		return panel;
 	}
