@@ -180,7 +180,7 @@ namespace ProPresenter.UI.Templates
 
     void AddStaticItems(string key, CompositeCollection target, object dataContext = null)
     {
-      // These are the element instances held in Resources, not copies. Each call moves them into
+      // The resources are not shared, so each lookup gives new items. Each call moves them into
       // the target and overwrites their DataContext: null for the root entries, the theme for
       // theme options. Non-FrameworkElement entries in the resource are skipped.
       foreach (FrameworkElement item in ((CompositeCollection)Resources[key]).OfType<FrameworkElement>())
