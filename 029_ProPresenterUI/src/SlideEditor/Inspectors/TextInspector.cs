@@ -61,8 +61,8 @@ public class TextInspector : UserControl
 	}
 
 	/// <summary>
-	/// Font, size, capitalisation, character spacing, paragraph alignment, text fill and scrolling of
-	/// the selected text. Each field shows the active run settings and hands a change to the view
+	/// Font, size, capitalisation, character spacing, paragraph alignment, text fill, line-fill mask
+	/// and scrolling of the selected text. Each field shows the active run settings and hands a change to the view
 	/// model's apply commands.
 	/// </summary>
 	private StackPanel BuildContent()
@@ -118,11 +118,20 @@ public class TextInspector : UserControl
 				vm.ChangeTextFillTypeCommand.Execute(t);
 		};
 
+		var lineFillMask = new CheckBox();
+		lineFillMask.SetBinding(ToggleButton.IsCheckedProperty, new Binding("ActiveLineFillMask.IsEnabled") { Mode = BindingMode.OneWay });
+		lineFillMask.Click += (_, _) =>
+		{
+			var enabled = lineFillMask.IsChecked == true;
+			if (DataContext is ITextInspectorVM vm)
+				vm.ApplyLineFillMaskSettingsCommand.Execute(new LineFillMaskCommandParameters((m, _) => m.IsEnabled = enabled, ProPresenter.DO.UndoActionTypes.LineFillMaskEnabled, true));
+		};
+
 		var scrolling = new ScrollingText.ScrollingTextInspector();
 		scrolling.SetBinding(DataContextProperty, new Binding(nameof(ITextInspectorVM.ScrollingTextInspectorVM)));
 
 		var panel = new StackPanel();
-		foreach (var element in new UIElement[] { font, size, caps, spacing, alignment, fill, scrolling })
+		foreach (var element in new UIElement[] { font, size, caps, spacing, alignment, fill, lineFillMask, scrolling })
 			panel.Children.Add(element);
 		return panel;
 	}
