@@ -119,4 +119,6 @@ public partial class SlideEditorView : UserControl
 	/// Leaves the editor: tells the host to show its previous view again.
 	/// </summary>
 	public void CloseEditor() => Close?.Invoke();
+
+	private void CloseButton_Click(object sender, RoutedEventArgs e) => CloseEditor();
 }
