@@ -391,6 +391,9 @@ public partial class MainLayout : ITestPatternWindowHost
         OnSetSelectedView(PopupType.NewPresentation);
     }
 
+    // The reflow editor's close button leaves the reflow editor.
+    private void ReflowEditor_Close() => MainLayoutVM?.ToggleReflowEditorCommand.Execute(null);
+
     // The new-presentation dialog closes its popup when it makes the presentation or is cancelled.
     private void NewPresentationDialog_Closed() => OnSetSelectedView(PopupType.NewPresentation);
 
