@@ -461,6 +461,13 @@ static unsafe partial class Exports {
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_clone_lorodoc")] static IntPtr DocClone(IntPtr p, CallStatus* st) { lock (Gate) return Clone(p); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_free_lorodoc")] static void DocFree(IntPtr p, CallStatus* st) { lock (Gate) Free(p); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_commit")] static void DocCommit(IntPtr p, CallStatus* st) { lock (Gate) Call(st, () => Commit(Take<Doc>(p), 1)); }
+    // A commit with options: the origin, when given, is the commit's (the other options change nothing here).
+    [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_commit_with")]
+    static void DocCommitWith(IntPtr p, RustBuffer options, CallStatus* st) { lock (Gate) Call(st, () => {
+        var d = Take<Doc>(p); var r = new R(Bytes(options));
+        if (r.U8() == 1) d.Origin = r.Str();
+        Commit(d, 1);
+    }); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_attach")] static void DocAttach(IntPtr p, CallStatus* st) { lock (Gate) Take<Doc>(p); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_next_commit_origin")] static void DocOrigin(IntPtr p, RustBuffer o, CallStatus* st) { lock (Gate) Take<Doc>(p).Origin = Str(o); }
     [UnmanagedCallersOnly(EntryPoint = "uniffi_loro_ffi_fn_method_lorodoc_set_record_timestamp")] static void DocRecordTs(IntPtr p, sbyte r, CallStatus* st) { lock (Gate) Take<Doc>(p); }
