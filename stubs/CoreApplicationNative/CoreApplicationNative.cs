@@ -3,15 +3,25 @@
 // calls the program makes, answering each call through the receiver it was given. It keeps a
 // workspace registry in its support folder (the user's application data folder, under the product
 // name of the start parameters): the first start creates a blank local workspace and reports it as
-// the launch workspace; opening, importing, starting fresh and local copies add entries, renaming,
-// deleting and changing the active one edit it, and every change is pushed to the registry's
-// subscribers. It keeps the documents loaded, added and patched (as files under the workspace
-// root once they have a path, libraries as folders) and answers snapshot reads, library listings
-// and name searches from them; it keeps the media imported into the active workspace (copied
-// into its Media folder, or linked in place) and the media references the program adds. The
-// cloud, automation, content provider, ProDisplay device, media engine, legacy data conversion
-// and theme engine are not here: their calls are refused (in the core's error form where the
-// call has one, else with the receiver's error callback). The registration service is a licence-server stand-in that
+// the launch workspace; opening (a folder listed at its root is not added again), importing,
+// starting fresh and local copies add entries, renaming, deleting and changing the active one edit
+// it, and every change is pushed to the registry's subscribers. It keeps the documents loaded,
+// added and patched (as files under the workspace root once they have a path, libraries as
+// folders, listed in the workspace's catalog file; device-local states in the support folder) and
+// answers snapshot reads, library listings and searches of names and slide text from them. A
+// workspace gets an intrinsic document of every kind when it is created, written in the Loro
+// stand-in's snapshot form: the playlist trees seeded with a root, the LibraryData tree listing
+// the library folders (a changed listing is pushed as a patch). It keeps the media imported into
+// the active workspace (copied into its Media folder, or linked in place), the media attached to
+// documents (pushed as the media inventory) and the media references the program adds. Legacy
+// files are kept as they are, not converted: an export writes each document's state as its file
+// (or copies the workspace folder), an import keeps the file as the document and a bundle's other
+// files as media. Of the automation calls it keeps the song history and the API tokens (with an
+// audit of their changes) in the support folder, answering in the automation protocol's envelope;
+// the rest needs the engine or a cloud and is refused in that form. The cloud, content provider,
+// ProDisplay device, media engine and theme engine are not here: their calls are refused (in the
+// core's error form where the call has one, else with the receiver's error callback). The
+// registration service is a licence-server stand-in that
 // refuses every command in the protocol's form: an unregistered watermark, a verification with a
 // failure status and no licence, and a failure reply to each command; it never answers
 // registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a table of four
@@ -27,7 +37,16 @@ using DocumentError = Pro.SerializationInterop.RVProtoData.Service.Document.Call
 using Registry = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification.Types.Registry;
 using WorkspaceError = Pro.SerializationInterop.RVProtoData.Service.Workspace.Call.Error;
 using WorkspaceNotification = Pro.SerializationInterop.RVProtoData.Service.Workspace.Notification;
+using DocumentKind = Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind;
+using DocumentNotification = Pro.SerializationInterop.RVProtoData.Service.Document.Notification;
+using IntrinsicKind = Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types.Kind;
+using System.Buffers.Binary;
+using System.IO.Compression;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 
 namespace CoreApplicationNative;
 
@@ -50,8 +69,10 @@ static unsafe class Exports
     static readonly byte[] FeatureFlagsEndOfStream = [0x12, 0x00];
     static readonly byte[] MediaCoreShutdown = [0x2A, 0x00];
     static readonly byte[] MediaV1EndOfStream = [0x2A, 0x00];
-    // A workspace Notification with `unsubscribed` (field 10).
+    // A workspace Notification with `unsubscribed` (field 10); a ProDisplay Notification with
+    // `unsubscribed` (field 1).
     static readonly byte[] WorkspaceUnsubscribed = [0x52, 0x00];
+    static readonly byte[] ProDisplayUnsubscribed = [0x0A, 0x00];
 
     static void** Table(void* receiver) => *(void***)receiver;
     static void Instance(void* receiver, void* instance) => ((delegate* unmanaged<void*, void*, void>)Table(receiver)[0])(receiver, instance);
@@ -146,13 +167,16 @@ static unsafe class Exports
     }
 
     // Adds a local workspace to the registry, its folder under the support folder's Workspaces
-    // unless a root is given. Called under the gate.
-    static Registry.Types.Workspace AddWorkspace(string localUuid, string name, string? root)
+    // unless a root is given, and opens its documents, or fills it with a copy of the source
+    // folder's. Called under the gate.
+    static Registry.Types.Workspace AddWorkspace(string localUuid, string name, string? root, string? source = null)
     {
         var workspace = new Registry.Types.Workspace { LocalUuid = localUuid.Length > 0 ? localUuid : Guid.NewGuid().ToString(), DisplayName = name, Availability = "local" };
         workspace.RootPath = root is { Length: > 0 } ? root : Path.Combine(_support, "Workspaces", $"{name} {workspace.LocalUuid[..8]}");
         Directory.CreateDirectory(workspace.RootPath);
         _registry.Workspaces.Add(workspace);
+        if (source is null) Open(workspace.RootPath);
+        else CopyFolder(source, workspace.RootPath);
         return workspace;
     }
 
@@ -313,34 +337,206 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "ApplicationListLaunchCloudWorkspaces")]
     static void ApplicationListLaunchCloudWorkspaces(byte* @params, ulong length, void* receiver) => AnswerError(receiver);
     // ---- documents: kept with the patches applied to them ----
-    // A document's state, the generation of its last change, the operations applied to it, and
-    // where it is kept as a file (a workspace root and a path in it) once it has one.
+    // A document's state, its device-local state, the generation of its last change, the
+    // operations applied to it, where it is kept as a file (a workspace root and a path in it) once
+    // it has one, the words of its slides and the media attached to it.
     sealed class Kept
     {
         public byte[] State = [];
+        public byte[]? Local;
         public ulong Generation;
         public readonly HashSet<string> Operations = [];
         public string Workspace = "";
         public string Path = "";
-        public Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind Kind;
+        public DocumentKind Kind;
+        public IntrinsicKind? Intrinsic;
         public bool Listed;
+        public string Text = "";
+        public readonly List<DocumentNotification.Types.MediaInventory.Types.Reference> Attachments = [];
         public string File => System.IO.Path.Combine(Workspace, Path);
         public string Name => System.IO.Path.GetFileNameWithoutExtension(Path);
+        public bool Presentation => Intrinsic is null && Kind == DocumentKind.Presentation;
     }
 
-    // Counts the changes to the libraries' listing.
-    static ulong _catalogRevision;
+    // Counts the changes to the libraries' listing and to the media inventory.
+    static ulong _catalogRevision, _inventoryRevision;
 
     static readonly Dictionary<string, Kept> Documents = [];
 
     static DocumentError Refusal(DocumentError.Types.Code code, string description) => new() { Code = code, Description = description };
 
-    // Writes a document that has a path to its file in the workspace.
+    static string ActiveRoot => Find(_registry.ActiveLocalUuid)?.RootPath ?? "";
+
+    // Writes a document that has a path to its file in the workspace, and indexes a presentation's
+    // slide text.
     static void Store(Kept document)
     {
         if (document.Path.Length == 0 || document.Workspace.Length == 0) return;
         Directory.CreateDirectory(Path.GetDirectoryName(document.File)!);
         File.WriteAllBytes(document.File, document.State);
+        if (document.Presentation) document.Text = SlideText(document.State);
+    }
+
+    // A device keeps the device-local state of documents in its support folder.
+    static string LocalFile(string uuid) => Path.Combine(_support, "DeviceLocal", uuid);
+    static void KeepLocal(string uuid, Kept document, byte[] state)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(LocalFile(uuid))!);
+        File.WriteAllBytes(LocalFile(uuid), document.Local = state);
+    }
+
+    // A workspace's catalog: one line a document kept with a path (uuid, intrinsic kind, kind,
+    // listed, path), in the workspace folder beside the documents' files.
+    static string CatalogFile(string workspace) => Path.Combine(workspace, "Documents.catalog");
+    static void SaveCatalog(string workspace)
+    {
+        var lines = Documents.Where(d => d.Value.Workspace == workspace && d.Value.Path.Length > 0)
+            .Select(d => string.Join('\t', d.Key, (int?)d.Value.Intrinsic, (int)d.Value.Kind, d.Value.Listed, d.Value.Path)).ToList();
+        if (lines.Count > 0 || File.Exists(CatalogFile(workspace))) File.WriteAllLines(CatalogFile(workspace), lines);
+    }
+
+    // Reads the documents of a workspace's catalog that are not held as its own (a copied workspace
+    // lists the same ones), and creates the intrinsic documents of every kind it lacks. Called under
+    // the gate.
+    static void Open(string workspace)
+    {
+        if (workspace.Length == 0) return;
+        if (File.Exists(CatalogFile(workspace)))
+            foreach (var entry in File.ReadLines(CatalogFile(workspace)).Select(line => line.Split('\t'))
+                         .Where(entry => !(Documents.TryGetValue(entry[0], out var held) && held.Workspace == workspace)))
+            {
+                var document = Documents[entry[0]] = new Kept { Workspace = workspace, Intrinsic = entry[1].Length > 0 ? (IntrinsicKind)int.Parse(entry[1]) : null,
+                    Kind = (DocumentKind)int.Parse(entry[2]), Listed = bool.Parse(entry[3]), Path = entry[4] };
+                document.State = File.Exists(document.File) ? File.ReadAllBytes(document.File) : [];
+                document.Local = File.Exists(LocalFile(entry[0])) ? File.ReadAllBytes(LocalFile(entry[0])) : null;
+                if (document.Presentation) document.Text = SlideText(document.State);
+            }
+        foreach (var kind in Enum.GetValues<IntrinsicKind>().Where(kind => !Documents.Values.Any(d => d.Workspace == workspace && d.Intrinsic == kind)))
+            Store(Documents[Guid.NewGuid().ToString()] = new Kept { Workspace = workspace, Intrinsic = kind, Path = $".intrinsic/{kind}", State = Seed(kind, workspace) });
+        SaveCatalog(workspace);
+    }
+
+    // Keeps a workspace's catalog and its LibraryData document listing its library folders; a
+    // changed listing is a patch of that document for the document service's subscribers. Called
+    // under the gate.
+    static byte[]? Changed(string workspace)
+    {
+        SaveCatalog(workspace);
+        if (Documents.FirstOrDefault(d => d.Value.Workspace == workspace && d.Value.Intrinsic == IntrinsicKind.LibraryData) is not { Value: { } libraries } entry
+            || LibraryTree(workspace) is var state && state.AsSpan().SequenceEqual(libraries.State))
+            return null;
+        libraries.State = state;
+        Store(libraries);
+        return new DocumentNotification { Workspace = new() { Path = workspace }, Patch = new() { Uuid = entry.Key, Blob = ByteString.CopyFrom(state) } }.ToByteArray();
+    }
+
+    // Tells the document service's subscribers.
+    static void Notify(byte[]? notification)
+    {
+        nint[] subscribers;
+        lock (Gate) subscribers = notification is null || _documentService == null ? [] : [.. Of(_documentService).Subscribers];
+        foreach (var subscriber in subscribers)
+            Data((void*)subscriber, notification);
+    }
+
+    // A document's version vector as Loro encodes it (count, then peer and zigzag counter varints),
+    // read from the head of the Loro stand-in's snapshot; a state in another form has an empty one.
+    static byte[] VersionVector(byte[] state)
+    {
+        var peers = state.AsSpan().StartsWith("LSTB"u8) ? BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(4)) : 0;
+        return [.. VarintBytes((ulong)peers), .. Enumerable.Range(0, peers).SelectMany(i => VarintBytes((ulong)BinaryPrimitives.ReadInt64BigEndian(state.AsSpan(8 + 12 * i)))
+            .Concat(VarintBytes((ulong)BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(16 + 12 * i)) << 1)))];
+    }
+
+    // The words of a presentation's slides: the text of each RTF text its document holds, with the
+    // font, colour and style tables and hidden groups left out.
+    static string SlideText(byte[] state)
+    {
+        var data = Encoding.Latin1.GetString(state);
+        var text = new StringBuilder();
+        for (var start = data.IndexOf(@"{\rtf", StringComparison.Ordinal); start >= 0; start = data.IndexOf(@"{\rtf", start + 1, StringComparison.Ordinal))
+        {
+            var end = start;
+            for (var depth = 0; end < data.Length && !(data[end] == '}' && --depth == 0); end++)
+                if (data[end] == '\\') end++;
+                else if (data[end] == '{') depth++;
+            var rtf = Regex.Replace(data[start..Math.Min(end, data.Length)], @"\{\\(\*|fonttbl|colortbl|stylesheet)([^{}]|\{[^{}]*\})*\}", " ");
+            rtf = Regex.Replace(rtf, @"\\'([0-9a-fA-F]{2})|\\u(-?\d+)\??", m => ((char)(m.Groups[1].Success ? Convert.ToByte(m.Groups[1].Value, 16) : (ushort)short.Parse(m.Groups[2].Value))).ToString());
+            text.Append(Regex.Replace(rtf, @"\\[a-zA-Z]+-?\d* ?|\\.|[{}]", " ")).Append(' ');
+        }
+        return text.ToString();
+    }
+
+    // ---- intrinsic documents as the Loro stand-in (stubs/LoroNative) keeps a snapshot: "LSTB", the
+    // version vector, then each root container's id and content. The seeds hold what the program's
+    // entities read under the "root" map: a root node in each playlist tree, and the library folders.
+    const long CorePeer = 0x436F7265;
+
+    // A container of a seeded document: a map of (key, value) entries, a movable list (4) or a tree
+    // (5) whose items are its root nodes' maps.
+    sealed record Container(int Type, params object?[] Items);
+
+    static byte[] Seed(IntrinsicKind kind, string workspace) => kind switch
+    {
+        IntrinsicKind.LibraryData => LibraryTree(workspace),
+        IntrinsicKind.PlaylistAudio or IntrinsicKind.PlaylistLibrary or IntrinsicKind.PlaylistMedia => LoroDocument(
+            ("playlists", new Container(5, new Container(2, ("uuid", Guid.NewGuid().ToString())))),
+            ("live_video_playlist_nodes", new Container(5, new Container(2, ("uuid", Guid.NewGuid().ToString()))))),
+        _ => LoroDocument(),
+    };
+
+    // The root library holding a library for each folder of the workspace's listed presentations.
+    static byte[] LibraryTree(string workspace)
+    {
+        var libraries = Documents.Values.Where(d => d.Workspace == workspace && d.Listed && d.Presentation)
+            .Select(d => Path.GetDirectoryName(d.Path) ?? "").Where(folder => folder.Length > 0).Distinct(StringComparer.OrdinalIgnoreCase).Order(StringComparer.OrdinalIgnoreCase)
+            .Select(folder => (object?)new Container(2, ("url", new (string, object?)[] {
+                ("platform__3", 0L), ("Storage__union", new (string, object?)[] { ("__tag", "absolute_string__1"), ("absolute_string__1", "") }),
+                ("RelativeFilePath__union", new (string, object?)[] { ("__tag", "local__4"), ("local__4", new (string, object?)[] { ("root__1", 10L), ("path__2", folder) }) }) })));
+        return LoroDocument(("rootLibrary", new Container(2, ("ChildType", new Container(2, ("__tag", "libraryChildren"),
+            ("libraryChildren", new Container(2, ("libraries", new Container(4, [.. libraries])))))))));
+    }
+
+    static byte[] LoroDocument(params (string Key, object? Value)[] root)
+    {
+        var body = new MemoryStream();
+        var counter = 0;
+        void I32(int value) { Span<byte> bytes = stackalloc byte[4]; BinaryPrimitives.WriteInt32BigEndian(bytes, value); body.Write(bytes); }
+        void I64(long value) { Span<byte> bytes = stackalloc byte[8]; BinaryPrimitives.WriteInt64BigEndian(bytes, value); body.Write(bytes); }
+        void Text(string value) { I32(Encoding.UTF8.GetByteCount(value)); body.Write(Encoding.UTF8.GetBytes(value)); }
+        void Value(object? value)
+        {
+            switch (value)
+            {
+                case long number: I32(4); I64(number); break;
+                case string text: I32(6); Text(text); break;
+                case (string, object?)[] map: I32(8); I32(map.Length); foreach (var (key, item) in map) { Text(key); Value(item); } break;
+                default: I32(1); break;
+            }
+        }
+        void Content(Container container)
+        {
+            I32(container.Items.Length);
+            foreach (var item in container.Items)
+                if (container.Type == 5) { I64(CorePeer); I32(counter); body.WriteByte(0); body.WriteByte(0); Child((Container)item!); }
+                else if (container.Type == 2 && item is (string key, var value)) { Text(key); Slot(value); }
+                else Slot(item);
+        }
+        void Child(Container container) { I32(2); I64(CorePeer); I32(counter++); I32(container.Type); Content(container); }
+        void Slot(object? value)
+        {
+            body.WriteByte(value is Container ? (byte)1 : (byte)0);
+            if (value is Container container) Child(container); else Value(value);
+        }
+        I32(1); Text("root"); I32(2);
+        Content(new Container(2, [.. root.Select(entry => (object?)entry)]));
+        var head = new byte[24];
+        "LSTB"u8.CopyTo(head);
+        BinaryPrimitives.WriteInt32BigEndian(head.AsSpan(4), 1);
+        BinaryPrimitives.WriteInt64BigEndian(head.AsSpan(8), CorePeer);
+        BinaryPrimitives.WriteInt32BigEndian(head.AsSpan(16), counter);
+        BinaryPrimitives.WriteInt32BigEndian(head.AsSpan(20), 1);
+        return [.. head, .. body.ToArray()];
     }
 
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceLoad")]
@@ -367,7 +563,8 @@ static unsafe class Exports
     // generation, outcome AlreadyApplied when that operation was applied before; a patch of a
     // document never kept is refused with INVALID_ARGUMENT. The patches the program sends are
     // exports of its whole document (the Loro stand-in's updates carry the document's state), so
-    // applying one makes it the document's state.
+    // applying one makes it the document's state, or its device-local state in that scope. The
+    // acknowledgement carries the version vector of the state kept.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServicePatch")]
     static void DocumentServicePatch(void* service, byte* request, ulong length, void* receiver)
     {
@@ -377,7 +574,8 @@ static unsafe class Exports
         lock (Gate)
             if (Documents.TryGetValue(patch.Uuid, out document) && !(repeated = !document.Operations.Add(patch.OperationUuid)))
             {
-                document.State = patch.Patch_.ToByteArray();
+                if (patch.Scope == Scope.DeviceLocal) KeepLocal(patch.Uuid, document, patch.Patch_.ToByteArray());
+                else document.State = patch.Patch_.ToByteArray();
                 document.Generation = patch.Generation;
                 Store(document);
             }
@@ -386,10 +584,11 @@ static unsafe class Exports
             Answer(receiver, new Patch.Types.Result { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {patch.Uuid} is kept.") });
             return;
         }
-        Answer(receiver, new Patch.Types.Result { Ok = new() { OperationUuid = patch.OperationUuid, AcceptedGeneration = patch.Generation, Outcome = repeated ? MutationOutcome.AlreadyApplied : MutationOutcome.Applied } });
+        Answer(receiver, new Patch.Types.Result { Ok = new() { OperationUuid = patch.OperationUuid, AcceptedGeneration = patch.Generation, Outcome = repeated ? MutationOutcome.AlreadyApplied : MutationOutcome.Applied,
+            DurableVersionVector = ByteString.CopyFrom(VersionVector(patch.Scope == Scope.DeviceLocal ? document.Local ?? [] : document.State)) } });
     }
 
-    // Answers a kept document's state and the generation of its last change.
+    // Answers a kept document's state (or device-local state) and the generation of its last change.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadSnapshot")]
     static void DocumentServiceReadSnapshot(void* service, byte* request, ulong length, void* receiver)
     {
@@ -397,7 +596,7 @@ static unsafe class Exports
         ReadSnapshot.Types.Result result;
         lock (Gate)
             result = Documents.TryGetValue(read.Uuid, out var document)
-                ? new() { Ok = new() { Generation = document.Generation, Snapshot = ByteString.CopyFrom(document.State) } }
+                ? new() { Ok = new() { Generation = document.Generation, Snapshot = ByteString.CopyFrom(read.Scope == Scope.DeviceLocal ? document.Local ?? [] : document.State) } }
                 : new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {read.Uuid} is kept.") };
         Answer(receiver, result);
     }
@@ -409,6 +608,7 @@ static unsafe class Exports
     {
         var add = Parse(Add.Parser, request, length);
         Add.Types.Result result;
+        byte[]? notice = null;
         lock (Gate)
         {
             if (!Documents.TryGetValue(add.Uuid, out var document))
@@ -419,11 +619,14 @@ static unsafe class Exports
                 (document.State, document.Workspace, document.Path, document.Kind, document.Generation) = (add.Data.ToByteArray(), add.Workspace?.Path ?? "", add.Path, add.Kind, add.Generation);
                 document.Listed |= add.List;
                 Store(document);
+                notice = Changed(document.Workspace);
                 _catalogRevision++;
             }
             result = new() { Ok = new() { OperationUuid = add.OperationUuid, DocumentUuid = add.Uuid, AcceptedGeneration = add.Generation, CatalogRevision = _catalogRevision,
-                LibraryRows = LibraryRows(document.Workspace, add.Generation), Outcome = repeated ? MutationOutcome.AlreadyApplied : MutationOutcome.Applied } };
+                LibraryRows = LibraryRows(document.Workspace, add.Generation), Outcome = repeated ? MutationOutcome.AlreadyApplied : MutationOutcome.Applied,
+                DurableVersionVector = ByteString.CopyFrom(VersionVector(document.State)) } };
         }
+        Notify(notice);
         Answer(receiver, result);
     }
 
@@ -433,6 +636,7 @@ static unsafe class Exports
     {
         var relocate = Parse(Relocate.Parser, request, length);
         Relocate.Types.Result result;
+        byte[]? notice = null;
         lock (Gate)
         {
             if (Documents.TryGetValue(relocate.Uuid, out var document))
@@ -442,12 +646,14 @@ static unsafe class Exports
                 document.Listed |= relocate.Relist;
                 if (File.Exists(from)) File.Delete(from);
                 Store(document);
+                notice = Changed(document.Workspace);
                 _catalogRevision++;
                 result = new() { Ok = new() { LibraryRows = LibraryRows(document.Workspace, 0), CatalogRevision = _catalogRevision } };
             }
             else
                 result = new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {relocate.Uuid} is kept.") };
         }
+        Notify(notice);
         Answer(receiver, result);
     }
 
@@ -457,17 +663,20 @@ static unsafe class Exports
     {
         var remove = Parse(Remove.Parser, request, length);
         Remove.Types.Result result;
+        byte[]? notice = null;
         lock (Gate)
         {
             if (Documents.Remove(remove.Uuid, out var document))
             {
                 if (document.Path.Length > 0 && File.Exists(document.File)) File.Delete(document.File);
+                notice = Changed(document.Workspace);
                 _catalogRevision++;
                 result = new() { Ok = new() { LibraryRows = LibraryRows(document.Workspace, 0), CatalogRevision = _catalogRevision } };
             }
             else
                 result = new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {remove.Uuid} is kept.") };
         }
+        Notify(notice);
         Answer(receiver, result);
     }
 
@@ -477,14 +686,17 @@ static unsafe class Exports
     {
         var unlist = Parse(UnlistItem.Parser, request, length);
         UnlistItem.Types.Result result;
+        byte[]? notice;
         lock (Gate)
         {
             var workspace = unlist.Workspace?.Path ?? "";
             foreach (var document in Documents.Values.Where(d => d.Workspace == workspace && d.Path == unlist.Path))
                 document.Listed = false;
+            notice = Changed(workspace);
             _catalogRevision++;
             result = new() { Ok = new() { LibraryRows = LibraryRows(workspace, unlist.Generation) } };
         }
+        Notify(notice);
         Answer(receiver, result);
     }
 
@@ -494,6 +706,7 @@ static unsafe class Exports
     {
         var delete = Parse(DeleteLibraries.Parser, request, length);
         var ok = new DeleteLibraries.Types.Result.Types.Ok { OperationUuid = delete.OperationUuid, AcceptedGeneration = delete.Generation, Outcome = DeleteLibraries.Types.Result.Types.Outcome.Applied };
+        byte[]? notice;
         lock (Gate)
         {
             var workspace = delete.Workspace?.Path ?? "";
@@ -512,10 +725,14 @@ static unsafe class Exports
                 if (!Documents.TryGetValue(patch.DocumentUuid, out var intrinsic))
                     Documents[patch.DocumentUuid] = intrinsic = new Kept { Workspace = workspace };
                 intrinsic.State = patch.Patch.ToByteArray();
-                ok.DurableIntrinsics.Add(new DeleteLibraries.Types.Result.Types.DurableIntrinsic { DocumentUuid = patch.DocumentUuid, Kind = patch.Kind });
+                Store(intrinsic);
+                ok.DurableIntrinsics.Add(new DeleteLibraries.Types.Result.Types.DurableIntrinsic { DocumentUuid = patch.DocumentUuid, Kind = patch.Kind,
+                    DurableVersionVector = ByteString.CopyFrom(VersionVector(intrinsic.State)) });
             }
+            notice = Changed(workspace);
             ok.CatalogRevision = ++_catalogRevision;
         }
+        Notify(notice);
         Answer(receiver, new DeleteLibraries.Types.Result { Ok = ok });
     }
 
@@ -533,14 +750,15 @@ static unsafe class Exports
         Answer(receiver, new AvailablePath.Types.Result { Ok = new() { Path = path } });
     }
 
-    // Presentations whose name holds every word of the query, the closest first.
+    // Presentations whose name or slide text holds every word of the query, those with more of the
+    // words in their name first.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceSearchPresentations")]
     static void DocumentServiceSearchPresentations(void* service, byte* request, ulong length, void* receiver)
     {
         var search = Parse(SearchPresentations.Parser, request, length);
         var words = search.Query.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-        Answer(receiver, Matches(search.Generation, search.Limit, name => words.Length > 0 && words.All(word => name.Contains(word, StringComparison.OrdinalIgnoreCase))
-            ? (double)words.Sum(word => word.Length) / Math.Max(1, name.Length) : 0));
+        Answer(receiver, Matches(search.Generation, search.Limit, document => words.Length > 0 && words.All(word => $"{document.Name} {document.Text}".Contains(word, StringComparison.OrdinalIgnoreCase))
+            ? 1 + words.Count(word => document.Name.Contains(word, StringComparison.OrdinalIgnoreCase)) : 0));
     }
 
     // Presentations whose name is one of the fields, in the fields' order.
@@ -549,17 +767,17 @@ static unsafe class Exports
     {
         var match = Parse(MatchPresentations.Parser, request, length);
         var fields = match.Fields.ToList();
-        Answer(receiver, Matches(match.Generation, match.Limit, name => fields.FindIndex(field => string.Equals(field.Trim(), name, StringComparison.OrdinalIgnoreCase)) is var index and >= 0
+        Answer(receiver, Matches(match.Generation, match.Limit, document => fields.FindIndex(field => string.Equals(field.Trim(), document.Name, StringComparison.OrdinalIgnoreCase)) is var index and >= 0
             ? 1.0 / (index + 1) : 0));
     }
 
-    static SearchPresentations.Types.Result Matches(ulong generation, uint limit, Func<string, double> score)
+    static SearchPresentations.Types.Result Matches(ulong generation, uint limit, Func<Kept, double> score)
     {
         var ok = new SearchPresentations.Types.Result.Types.Ok { Generation = generation };
         lock (Gate)
             ok.Matches.Add(Documents
-                .Where(d => d.Value.Kind == 0 && d.Value.Path.Length > 0)
-                .Select(d => new SearchPresentations.Types.Result.Types.Match { Uuid = d.Key, Path = d.Value.Path, Score = score(d.Value.Name) })
+                .Where(d => d.Value.Presentation && d.Value.Path.Length > 0)
+                .Select(d => new SearchPresentations.Types.Result.Types.Match { Uuid = d.Key, Path = d.Value.Path, Score = score(d.Value) })
                 .Where(m => m.Score > 0)
                 .OrderByDescending(m => m.Score).ThenBy(m => m.Path, StringComparer.OrdinalIgnoreCase)
                 .Take(limit > 0 ? (int)limit : int.MaxValue));
@@ -570,7 +788,7 @@ static unsafe class Exports
     static LibraryRows LibraryRows(string workspace, ulong generation)
     {
         var rows = new LibraryRows { Generation = generation, Revision = _catalogRevision, Complete = true };
-        foreach (var library in Documents.Where(d => d.Value.Workspace == workspace && d.Value.Listed && d.Value.Kind == 0)
+        foreach (var library in Documents.Where(d => d.Value.Workspace == workspace && d.Value.Listed && d.Value.Presentation)
                      .GroupBy(d => Path.GetDirectoryName(d.Value.Path) ?? "").OrderBy(g => g.Key, StringComparer.OrdinalIgnoreCase))
         {
             var set = new LibraryRows.Types.Library { Folder = library.Key, Uuid = new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(library.Key))).ToString() };
@@ -583,21 +801,30 @@ static unsafe class Exports
         return rows;
     }
 
-    // Lists the documents kept with a path.
+    // Lists the active workspace's documents kept with a path, the intrinsic ones with their kind.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadWorkspace")]
     static void DocumentServiceReadWorkspace(void* service, byte* request, ulong length, void* receiver)
     {
         var ok = new ReadWorkspace.Types.Result.Types.Ok();
         lock (Gate)
-            ok.Documents.Add(Documents.Where(d => d.Value.Path.Length > 0).Select(d => new DocumentDescriptor
-            {
-                Uuid = d.Key, Path = d.Value.Path, SharedMaterialized = true, DocumentKind = d.Value.Kind, CollectionKind = d.Value.Kind,
-            }));
+        {
+            Open(ActiveRoot);
+            ok.Documents.Add(Documents.Where(d => d.Value.Workspace == ActiveRoot && d.Value.Path.Length > 0).Select(d => d.Value.Intrinsic is { } kind
+                ? new DocumentDescriptor { Uuid = d.Key, SharedMaterialized = true, DeviceLocalMaterialized = d.Value.Local != null, IntrinsicKind = kind }
+                : new DocumentDescriptor { Uuid = d.Key, Path = d.Value.Path, SharedMaterialized = true, DocumentKind = d.Value.Kind, CollectionKind = d.Value.Kind }));
+        }
         Answer(receiver, new ReadWorkspace.Types.Result { Ok = ok });
     }
 
+    // Indexes the slide text of the active workspace's presentations again.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRequestIndex")]
-    static void DocumentServiceRequestIndex(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, new RequestIndex.Types.Result { Ok = new() });
+    static void DocumentServiceRequestIndex(void* service, byte* request, ulong length, void* receiver)
+    {
+        lock (Gate)
+            foreach (var document in Documents.Values.Where(d => d.Workspace == ActiveRoot && d.Presentation))
+                document.Text = SlideText(document.State);
+        Answer(receiver, new RequestIndex.Types.Result { Ok = new() });
+    }
 
     // ---- protobuf encoding of the fixed answers ----
     static byte[] Message(int field, ReadOnlySpan<byte> payload) => [.. Key(field, 2), .. VarintBytes((ulong)payload.Length), .. payload];
@@ -619,8 +846,18 @@ static unsafe class Exports
         Unsubscribe(service, subscription);
         Data(subscription, DocumentUnsubscribed);
     }
+    // Keeps the first device-local state of a document on this device.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceInitializeDeviceLocal")]
-    static void DocumentServiceInitializeDeviceLocal(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void DocumentServiceInitializeDeviceLocal(void* service, byte* request, ulong length, void* receiver)
+    {
+        var initialize = Parse(InitializeDeviceLocal.Parser, request, length);
+        bool kept;
+        lock (Gate)
+            if (kept = Documents.TryGetValue(initialize.Uuid, out var document))
+                KeepLocal(initialize.Uuid, document!, initialize.Snapshot.ToByteArray());
+        Answer(receiver, kept ? new InitializeDeviceLocal.Types.Result { Ok = new() }
+            : new InitializeDeviceLocal.Types.Result { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {initialize.Uuid} is kept.") });
+    }
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceConvertLegacyIntrinsic")]
     static void DocumentServiceConvertLegacyIntrinsic(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     // ---- workspaces: the registry's local workspaces; the cloud is refused ----
@@ -630,14 +867,16 @@ static unsafe class Exports
 
     static Registry.Types.Workspace? Find(string localUuid) => _registry.Workspaces.FirstOrDefault(w => w.LocalUuid == localUuid);
 
-    // Opens a local workspace folder: it joins the registry under its own id, name and root.
+    // Opens a local workspace folder: it joins the registry under its own id, name and root, unless
+    // it is listed under that id (or, with none, at that root).
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceOpenLocal")]
     static void WorkspaceServiceOpenLocal(void* service, byte* request, ulong length, void* receiver)
     {
         var open = Parse(OpenLocal.Parser, request, length);
         var metadata = open.Workspace?.Metadata ?? new();
         Registry.Types.Workspace opened;
-        lock (Gate) opened = Find(metadata.Uuid) ?? AddWorkspace(metadata.Uuid, metadata.Name, metadata.Path);
+        lock (Gate) opened = _registry.Workspaces.FirstOrDefault(w => metadata.Uuid.Length > 0 ? w.LocalUuid == metadata.Uuid : metadata.Path.Length > 0 && PathsEqual(w.RootPath, metadata.Path))
+            ?? AddWorkspace(metadata.Uuid, metadata.Name, metadata.Path);
         RegistryChanged();
         Answer(receiver, new OpenLocal.Types.Result { Ok = new() { PersistenceAuthority = open.PersistenceAuthority, LocalUuid = opened.LocalUuid, RootPath = opened.RootPath } });
     }
@@ -648,11 +887,7 @@ static unsafe class Exports
     {
         var import = Parse(ImportLegacyWorkspace.Parser, request, length);
         Registry.Types.Workspace imported;
-        lock (Gate)
-        {
-            imported = AddWorkspace(import.LocalUuid, import.DisplayName, import.TargetPath);
-            CopyFolder(import.SourcePath, imported.RootPath);
-        }
+        lock (Gate) imported = AddWorkspace(import.LocalUuid, import.DisplayName, import.TargetPath, import.SourcePath);
         RegistryChanged();
         Answer(receiver, new ImportLegacyWorkspace.Types.Result { Ok = new() { TargetPath = imported.RootPath } });
     }
@@ -681,10 +916,7 @@ static unsafe class Exports
         Registry.Types.Workspace? copied = null;
         lock (Gate)
             if (Find(copy.SourceLocalUuid) is { } source)
-            {
-                copied = AddWorkspace(copy.LocalUuid, copy.DisplayName, copy.TargetPath);
-                CopyFolder(source.RootPath, copied.RootPath);
-            }
+                copied = AddWorkspace(copy.LocalUuid, copy.DisplayName, copy.TargetPath, source.RootPath);
         if (copied is null)
         {
             Answer(receiver, WorkspaceRefusal($"No workspace {copy.SourceLocalUuid} is listed."));
@@ -711,20 +943,23 @@ static unsafe class Exports
         Answer(receiver, new Rename.Types.Result { Ok = new() });
     }
 
-    // Removes the workspace at the path from the registry; its folder is kept.
+    // Removes the workspace at the path from the registry; its folder is kept. The active one is
+    // refused in the words the program looks for.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceDeleteLocalWorkspace")]
     static void WorkspaceServiceDeleteLocalWorkspace(void* service, byte* request, ulong length, void* receiver)
     {
         var delete = Parse(DeleteLocalWorkspace.Parser, request, length);
-        bool removed;
+        string? refusal;
         lock (Gate)
         {
             var listed = _registry.Workspaces.FirstOrDefault(w => PathsEqual(w.RootPath, delete.TargetPath));
-            removed = listed is not null && listed.LocalUuid != _registry.ActiveLocalUuid && _registry.Workspaces.Remove(listed);
+            refusal = listed is null ? $"No workspace is listed at {delete.TargetPath}."
+                : listed.LocalUuid == _registry.ActiveLocalUuid ? "Cannot delete the active workspace." : null;
+            if (refusal is null) _registry.Workspaces.Remove(listed!);
         }
-        if (!removed)
+        if (refusal is not null)
         {
-            Answer(receiver, WorkspaceRefusal($"No inactive workspace is listed at {delete.TargetPath}."));
+            Answer(receiver, WorkspaceRefusal(refusal));
             return;
         }
         RegistryChanged();
@@ -761,6 +996,173 @@ static unsafe class Exports
             Directory.CreateDirectory(Path.GetDirectoryName(destination)!);
             File.Copy(file, destination, overwrite: false);
         }
+    }
+
+    // ---- legacy files, kept as they are (this core converts no data): an export writes each
+    // document's kept state as its file, an import keeps the file as the document ----
+    // Exports the documents asked for into the target folder as files, or the whole active
+    // workspace folder, with a manifest of the documents and media it could not export.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportLegacyWorkspace")]
+    static void WorkspaceServiceExportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver)
+    {
+        var export = Parse(ExportLegacyWorkspace.Parser, request, length);
+        var started = System.Diagnostics.Stopwatch.GetTimestamp();
+        var ok = new ExportLegacyWorkspace.Types.Result.Types.Ok { TargetPath = export.TargetPath, ManifestPath = Path.Combine(export.TargetPath, "manifest.json") };
+        var missing = new JsonArray();
+        lock (Gate)
+        {
+            Directory.CreateDirectory(export.TargetPath);
+            if (export.DocumentUuids.Count == 0)
+            {
+                CopyFolder(ActiveRoot, export.TargetPath);
+                ok.DocumentCount = (ulong)Documents.Values.Count(d => d.Workspace == ActiveRoot && d.Intrinsic is null && d.Path.Length > 0);
+                ok.MediaFileCount = (ulong)(Directory.Exists(MediaFolder) ? Directory.GetFiles(MediaFolder).Length : 0);
+            }
+            foreach (var uuid in export.DocumentUuids)
+                if (Documents.TryGetValue(uuid, out var document) && document.Path.Length > 0)
+                {
+                    File.WriteAllBytes(Path.Combine(export.TargetPath, Path.GetFileName(document.Path)), document.State);
+                    ok.DocumentCount++;
+                }
+                else
+                    missing.Add((JsonNode)new JsonObject { ["core_path"] = uuid, ["kind"] = export.BundleKind.ToString(), ["reason"] = "The document is not kept." });
+        }
+        File.WriteAllText(ok.ManifestPath, new JsonObject { ["missing_documents"] = missing, ["missing_media"] = new JsonArray() }.ToJsonString());
+        ok.ElapsedMillis = (ulong)System.Diagnostics.Stopwatch.GetElapsedTime(started).TotalMilliseconds;
+        Answer(receiver, new ExportLegacyWorkspace.Types.Result { Ok = ok });
+    }
+
+    static WorkspaceError Unreadable(string path, string reason) => new() { Code = WorkspaceError.Types.Code.LegacySourceUnreadable, Description = $"{path} can't be read: {reason}" };
+
+    // Imports a presentation file as a document of the active workspace at the path asked, in
+    // place of the one it replaces.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyDocument")]
+    static void WorkspaceServiceImportLegacyDocument(void* service, byte* request, ulong length, void* receiver)
+    {
+        var import = Parse(ImportLegacyDocument.Parser, request, length);
+        if (!File.Exists(import.SourcePath))
+        {
+            Answer(receiver, new ImportLegacyDocument.Types.Result { Error = Unreadable(import.SourcePath, "no such file") });
+            return;
+        }
+        var ok = new ImportLegacyDocument.Types.Result.Types.Ok { Uuid = import.ExpectedUuid, Generation = import.Generation, Path = import.Path };
+        byte[]? notice;
+        lock (Gate)
+        {
+            if (Documents.Remove(import.ReplaceUuid, out var replaced) && File.Exists(replaced.File)) File.Delete(replaced.File);
+            ok.ReplacedUuid = replaced is null ? "" : import.ReplaceUuid;
+            var document = Documents[import.ExpectedUuid] = new Kept { State = File.ReadAllBytes(import.SourcePath), Workspace = ActiveRoot, Path = import.Path, Listed = import.List, Generation = import.Generation };
+            Store(document);
+            notice = Changed(ActiveRoot);
+            (ok.CatalogRevision, ok.LibraryRows, ok.DurableVersionVector) = (++_catalogRevision, LibraryRows(ActiveRoot, import.Generation), ByteString.CopyFrom(VersionVector(document.State)));
+        }
+        Notify(notice);
+        Answer(receiver, new ImportLegacyDocument.Types.Result { Ok = ok });
+    }
+
+    // A bundle (a zip file) extracted into a folder: each member's name in it and its file. A
+    // member other than a presentation (.pro) or a playlist's data is media.
+    static List<(string Member, string File)> Unbundle(string bundle, string folder)
+    {
+        ZipFile.ExtractToDirectory(bundle, folder);
+        return [.. Directory.EnumerateFiles(folder, "*", SearchOption.AllDirectories).Select(file => (Path.GetRelativePath(folder, file).Replace('\\', '/'), file))];
+    }
+    static bool IsPresentation(string member) => member.EndsWith(".pro", StringComparison.OrdinalIgnoreCase);
+    static bool IsMedia(string member) => !IsPresentation(member) && Path.GetFileName(member) != "data";
+
+    // Imports a bundle: its media are copied into the workspace, and each presentation becomes a
+    // document in the destination library, unless a member choice skips it or uses an existing
+    // one; a choice may name the document it replaces.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyBundle")]
+    static void WorkspaceServiceImportLegacyBundle(void* service, byte* request, ulong length, void* receiver)
+    {
+        var import = Parse(ImportLegacyBundle.Parser, request, length);
+        var ok = new ImportLegacyBundle.Types.Result.Types.Ok();
+        var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        byte[]? notice;
+        try
+        {
+            lock (Gate)
+            {
+                var members = Unbundle(import.SourcePath, folder);
+                var media = (ulong)members.Where(member => IsMedia(member.Member)).Select(member => CopyIntoMedia(member.File)).Count();
+                foreach (var (member, file) in members.Where(member => IsPresentation(member.Member)))
+                {
+                    var choice = import.MemberChoices.FirstOrDefault(choice => choice.MemberKey == member) ?? new();
+                    if (Documents.TryGetValue(choice.UseExistingUuid, out var existing))
+                        ok.UsedExisting.Add(new ImportLegacyBundle.Types.Result.Types.Ok.Types.UsedExistingMember { MemberKey = member, Uuid = choice.UseExistingUuid, Path = existing.Path });
+                    if (choice.Skip || existing is not null) continue;
+                    if (Documents.Remove(choice.ReplaceUuid, out var replaced) && File.Exists(replaced.File)) File.Delete(replaced.File);
+                    var uuid = Guid.NewGuid().ToString();
+                    var document = Documents[uuid] = new Kept { State = File.ReadAllBytes(file), Workspace = ActiveRoot, Listed = import.List, Generation = import.Generation,
+                        Path = string.Join('/', new[] { import.DestinationPath, Path.GetFileName(member) }.Where(part => part.Length > 0)) };
+                    Store(document);
+                    ok.Documents.Add(new ImportLegacyBundle.Types.Result.Types.Ok.Types.Document { Uuid = uuid, ReplacedUuid = replaced is null ? "" : choice.ReplaceUuid, OperationUuid = import.OperationUuid,
+                        Generation = import.Generation, Path = document.Path, ImportedMediaCount = media, DurableVersionVector = ByteString.CopyFrom(VersionVector(document.State)) });
+                }
+                notice = Changed(ActiveRoot);
+                (ok.CatalogRevision, ok.LibraryRows) = (++_catalogRevision, LibraryRows(ActiveRoot, import.Generation));
+            }
+        }
+        catch (Exception exception) when (exception is IOException or InvalidDataException or UnauthorizedAccessException)
+        {
+            Answer(receiver, new ImportLegacyBundle.Types.Result { Error = Unreadable(import.SourcePath, exception.Message) });
+            return;
+        }
+        finally
+        {
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        }
+        Notify(notice);
+        Answer(receiver, new ImportLegacyBundle.Types.Result { Ok = ok });
+    }
+
+    // A legacy playlist file is kept as it is: copied to the target.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceConvertLegacyPlaylist")]
+    static void WorkspaceServiceConvertLegacyPlaylist(void* service, byte* request, ulong length, void* receiver)
+    {
+        var convert = Parse(ConvertLegacyPlaylist.Parser, request, length);
+        try
+        {
+            File.Copy(convert.SourcePath, convert.TargetPath, overwrite: true);
+        }
+        catch (Exception exception) when (exception is IOException or UnauthorizedAccessException)
+        {
+            Answer(receiver, new ConvertLegacyPlaylist.Types.Result { Error = Unreadable(convert.SourcePath, exception.Message) });
+            return;
+        }
+        Answer(receiver, new ConvertLegacyPlaylist.Types.Result { Ok = new() });
+    }
+
+    // Copies a playlist bundle's media into the workspace for the media references of a kept
+    // playlist document; references beyond the media found stay unresolved.
+    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceAttachLegacyPlaylistMedia")]
+    static void WorkspaceServiceAttachLegacyPlaylistMedia(void* service, byte* request, ulong length, void* receiver)
+    {
+        var attach = Parse(AttachLegacyPlaylistMedia.Parser, request, length);
+        var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        AttachLegacyPlaylistMedia.Types.Result result;
+        try
+        {
+            lock (Gate)
+                if (!Documents.TryGetValue(attach.DocumentUuid, out var document))
+                    result = new() { Error = new() { Description = $"No document {attach.DocumentUuid} is kept." } };
+                else
+                {
+                    var media = Unbundle(attach.SourcePath, folder).Where(member => IsMedia(member.Member)).Select(member => CopyIntoMedia(member.File)).Count();
+                    result = new() { Ok = new() { Generation = attach.Generation, DurableVersionVector = ByteString.CopyFrom(VersionVector(document.State)),
+                        ImportedMediaCount = (ulong)media, UnresolvedMediaCount = (ulong)Math.Max(0, attach.ReferenceUuids.Count - media) } };
+                }
+        }
+        catch (Exception exception) when (exception is IOException or InvalidDataException or UnauthorizedAccessException)
+        {
+            result = new() { Error = Unreadable(attach.SourcePath, exception.Message) };
+        }
+        finally
+        {
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        }
+        Answer(receiver, result);
     }
 
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServicePublish")]
@@ -834,7 +1236,9 @@ static unsafe class Exports
         Answer(receiver, new ImportMediaAsset.Types.Result { Ok = ok });
     }
 
-    // Copies a media file into the workspace for an occurrence in a document.
+    // Copies a media file into the workspace and attaches it to an occurrence in a kept document,
+    // under the reference the operation names; the document's media inventory is told to the
+    // document service's subscribers.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportAndAttachMedia")]
     static void WorkspaceServiceImportAndAttachMedia(void* service, byte* request, ulong length, void* receiver)
     {
@@ -844,13 +1248,28 @@ static unsafe class Exports
             Answer(receiver, MediaRefusal($"{import.SourcePath} can't be read."));
             return;
         }
-        var ok = new ImportAndAttachMedia.Types.Result.Types.Ok { OperationUuid = import.OperationUuid, AssetUuid = Guid.NewGuid().ToString(),
-            ReferenceUuid = import.ExpectedReferenceUuid.Length > 0 ? import.ExpectedReferenceUuid : Guid.NewGuid().ToString() };
+        var ok = new ImportAndAttachMedia.Types.Result.Types.Ok { OperationUuid = import.OperationUuid, AssetUuid = Guid.NewGuid().ToString(), ReferenceUuid = import.OperationUuid };
+        byte[]? inventory = null;
         lock (Gate)
+            if (Documents.TryGetValue(import.DocumentUuid, out var document))
+            {
+                var asset = Assets[ok.AssetUuid] = new Asset { Reference = ok.ReferenceUuid, Source = import.SourcePath, Managed = CopyIntoMedia(import.SourcePath) };
+                ok.ManagedRelativePath = Path.Combine("Media", asset.Managed);
+                document.Attachments.RemoveAll(attachment => attachment.OccurrencePath == import.OccurrencePath);
+                using (var media = File.OpenRead(import.SourcePath))
+                    document.Attachments.Add(new() { ReferenceUuid = ok.ReferenceUuid, DocumentUuid = import.DocumentUuid, OccurrencePath = import.OccurrencePath,
+                        AssetUuid = ok.AssetUuid, DescriptorFingerprint = ByteString.CopyFrom(SHA256.HashData(media)) });
+                ok.DurableDocumentVersionVector = ByteString.CopyFrom(VersionVector(document.State));
+                var known = new DocumentNotification.Types.MediaInventory { Initialized = true, Revision = ++_inventoryRevision };
+                known.References.Add(Documents.Values.Where(d => d.Workspace == document.Workspace).SelectMany(d => d.Attachments));
+                inventory = new DocumentNotification { Workspace = new() { Path = document.Workspace }, MediaInventory = known }.ToByteArray();
+            }
+        if (inventory is null)
         {
-            var asset = Assets[ok.AssetUuid] = new Asset { Reference = ok.ReferenceUuid, Source = import.SourcePath, Managed = CopyIntoMedia(import.SourcePath) };
-            ok.ManagedRelativePath = Path.Combine("Media", asset.Managed);
+            Answer(receiver, WorkspaceRefusal($"No document {import.DocumentUuid} is kept."));
+            return;
         }
+        Notify(inventory);
         Answer(receiver, new ImportAndAttachMedia.Types.Result { Ok = ok });
     }
 
@@ -909,22 +1328,12 @@ static unsafe class Exports
     // ---- services with nothing behind them: calls answer with the error callback ----
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceArchiveDocumentData")]
     static void WorkspaceServiceArchiveDocumentData(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceAttachLegacyPlaylistMedia")]
-    static void WorkspaceServiceAttachLegacyPlaylistMedia(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceConvertLegacyPlaylist")]
-    static void WorkspaceServiceConvertLegacyPlaylist(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportLegacyWorkspace")]
-    static void WorkspaceServiceExportLegacyWorkspace(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceExportMigrationRecovery")]
     static void WorkspaceServiceExportMigrationRecovery(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindChangedLegacySource")]
     static void WorkspaceServiceFindChangedLegacySource(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceFindLegacyBundleNameConflicts")]
     static void WorkspaceServiceFindLegacyBundleNameConflicts(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyBundle")]
-    static void WorkspaceServiceImportLegacyBundle(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
-    [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyDocument")]
-    static void WorkspaceServiceImportLegacyDocument(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceInstallBundledThemes")]
     static void WorkspaceServiceInstallBundledThemes(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceKeepChangedLegacySource")]
@@ -933,16 +1342,95 @@ static unsafe class Exports
     static void WorkspaceServiceReadUsage(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceSetSchemaVersion")]
     static void WorkspaceServiceSetSchemaVersion(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    // ---- automation: the calls that are local work, their records kept in the support folder; the
+    // others need the engine's operations or a cloud and are refused. Answers are the automation
+    // protocol's envelopes: {"ok":true,"result":…} or {"ok":false,"error":{"code":…,"message":…}} ----
+    static string AutomationFile(string name) => Path.Combine(_support, "Automation", name + ".json");
+    static JsonArray Records(string name) => File.Exists(AutomationFile(name)) ? JsonNode.Parse(File.ReadAllText(AutomationFile(name)))!.AsArray() : [];
+    static void Keep(string name, JsonArray records)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(AutomationFile(name))!);
+        File.WriteAllText(AutomationFile(name), records.ToJsonString());
+    }
+    static JsonObject Succeeded(JsonNode result) => new() { ["ok"] = true, ["result"] = result };
+    static JsonObject Refusing(string code, string message) => new() { ["ok"] = false, ["error"] = new JsonObject { ["code"] = code, ["message"] = message } };
+    static void AnswerJson(void* receiver, JsonObject envelope) => Answer(receiver, Encoding.UTF8.GetBytes(envelope.ToJsonString()));
+    static string Now => DateTimeOffset.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
+
+    // Runs an operation: the song history (imported and recorded plays) and the API tokens (listed,
+    // created with a secret shown once, revoked) with an audit of their changes.
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceExecute")]
-    static void AutomationServiceExecute(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void AutomationServiceExecute(void* service, byte* request, ulong length, void* receiver)
+    {
+        var call = JsonNode.Parse(new ReadOnlySpan<byte>(request, (int)length))?.AsObject() ?? [];
+        var operation = (string?)call["op"];
+        var args = call["args"] as JsonObject ?? [];
+        JsonObject answer;
+        lock (Gate)
+        {
+            var history = Records("song_history");
+            var tokens = Records("api_tokens");
+            JsonObject? token;
+            switch (operation)
+            {
+                case "history.import":
+                    foreach (var entry in args["entries"]?.AsArray() ?? []) history.Add(entry?.DeepClone());
+                    Keep("song_history", history);
+                    answer = Succeeded(new JsonObject { ["imported"] = args["entries"]?.AsArray().Count ?? 0 });
+                    break;
+                case "history.record":
+                    var play = args.DeepClone().AsObject();
+                    play["at"] = Now;
+                    history.Add((JsonNode)play);
+                    Keep("song_history", history);
+                    answer = Succeeded(new JsonObject());
+                    break;
+                case "auth.tokens.list":
+                    answer = Succeeded(new JsonObject { ["tokens"] = tokens.DeepClone(), ["storage_ready"] = true });
+                    break;
+                case "auth.tokens.create" when ((string?)args["name"])?.Trim() is { Length: > 0 } name:
+                    var secret = "pp_" + Convert.ToBase64String(RandomNumberGenerator.GetBytes(24)).Replace('+', '-').Replace('/', '_');
+                    tokens.Add((JsonNode)(token = new JsonObject { ["id"] = Guid.NewGuid().ToString(), ["name"] = name, ["hint"] = secret[^4..], ["created_at"] = Now,
+                        ["expires_at"] = (int?)args["expires_in_days"] is int days ? DateTimeOffset.UtcNow.AddDays(days).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") : null, ["last_used_at"] = null }));
+                    answer = Audited(operation, token, tokens, Succeeded(new JsonObject { ["token"] = secret, ["id"] = token["id"]!.DeepClone() }));
+                    break;
+                case "auth.tokens.revoke" when tokens.OfType<JsonObject>().FirstOrDefault(t => (string?)t["id"] == (string?)args["id"]) is { } revoked:
+                    tokens.Remove(revoked);
+                    answer = Audited(operation, revoked, tokens, Succeeded(new JsonObject()));
+                    break;
+                case "auth.tokens.create" or "auth.tokens.revoke":
+                    answer = Refusing("invalid_arguments", operation == "auth.tokens.create" ? "A token needs a name." : $"No token {args["id"]} is listed.");
+                    break;
+                case "auth.audit.list":
+                    answer = Succeeded(new JsonObject { ["entries"] = new JsonArray([.. Records("auth_audit").Reverse().Take((int?)args["limit"] ?? int.MaxValue).Select(entry => entry?.DeepClone())]) });
+                    break;
+                default:
+                    answer = Refusing("not_supported", $"{operation} needs the presentation engine, which this core does not run.");
+                    break;
+            }
+        }
+        AnswerJson(receiver, answer);
+    }
+
+    // Keeps the changed tokens and an audit entry of the change. Called under the gate.
+    static JsonObject Audited(string operation, JsonObject token, JsonArray tokens, JsonObject answer)
+    {
+        Keep("api_tokens", tokens);
+        var audit = Records("auth_audit");
+        audit.Add((JsonNode)new JsonObject { ["at"] = Now, ["op"] = operation, ["token_name"] = token["name"]!.DeepClone(), ["caller"] = "app", ["ok"] = true, ["error"] = "", ["dry_run"] = false });
+        Keep("auth_audit", audit);
+        return answer;
+    }
+
+    static readonly JsonObject NoAssistant = Refusing("unavailable", "The assistant needs its cloud service, which this core cannot reach.");
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceAssistantCommand")]
-    static void AutomationServiceAssistantCommand(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void AutomationServiceAssistantCommand(void* service, byte* request, ulong length, void* receiver) => AnswerJson(receiver, NoAssistant);
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceClientCommand")]
-    static void AutomationServiceClientCommand(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void AutomationServiceClientCommand(void* service, byte* request, ulong length, void* receiver) => AnswerJson(receiver, Refusing("not_supported", "Connected apps' commands need the presentation engine, which this core does not run."));
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceCopyCatalog")]
-    static void AutomationServiceCopyCatalog(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void AutomationServiceCopyCatalog(void* service, byte* request, ulong length, void* receiver) => AnswerJson(receiver, Refusing("not_supported", "The operation catalog comes with the presentation engine, which this core does not run."));
     [UnmanagedCallersOnly(EntryPoint = "AutomationPrepareBehavior")]
-    static void AutomationPrepareBehavior(byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void AutomationPrepareBehavior(byte* request, ulong length, void* receiver) => AnswerJson(receiver, NoAssistant);
     [UnmanagedCallersOnly(EntryPoint = "ThemeApplyToSlide")]
     static void ThemeApplyToSlide(byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "ThemeApplyToCue")]
@@ -1073,10 +1561,19 @@ static unsafe class Exports
     }
 
     [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceUnsubscribe")]
-    static void ProDisplayServiceUnsubscribe(void* service, void* subscription) => Unsubscribe(service, subscription);
+    static void ProDisplayServiceUnsubscribe(void* service, void* subscription)
+    {
+        Unsubscribe(service, subscription);
+        Data(subscription, ProDisplayUnsubscribed);
+    }
 
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceUnsubscribe")]
-    static byte AutomationServiceUnsubscribe(void* service, void* subscription) { Unsubscribe(service, subscription); return 1; }
+    static byte AutomationServiceUnsubscribe(void* service, void* subscription)
+    {
+        Unsubscribe(service, subscription);
+        Data(subscription, "{\"type\":\"unsubscribed\"}"u8);
+        return 1;
+    }
 
     [UnmanagedCallersOnly(EntryPoint = "ContentProviderUnsubscribe")]
     static byte ContentProviderUnsubscribe(void* service, void* subscription) { Unsubscribe(service, subscription); return 1; }

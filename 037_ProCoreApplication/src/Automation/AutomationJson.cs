@@ -5,12 +5,13 @@ namespace Pro.CoreApplication.Automation;
 
 /// <summary>
 /// The JSON settings of the automation messages exchanged with Core, shared by every reader and
-/// writer of them.
+/// writer of them. The protocol names its fields in snake case (call_id, dry_run, created_at).
 /// </summary>
 public static class AutomationJson
 {
     private static readonly JsonSerializerOptions Options = new(JsonSerializerDefaults.Web)
     {
+        PropertyNamingPolicy = JsonNamingPolicy.SnakeCaseLower,
         Converters = { new OptionalFieldConverterFactory() },
         TypeInfoResolver = new DefaultJsonTypeInfoResolver(),
     };
