@@ -9,7 +9,7 @@ using CoreError = Pro.SerializationInterop.RVProtoData.Service.Document.Call.Err
 namespace Pro.CoreApplication.Tests;
 
 // Runs on the core application stand-in (stubs/CoreApplicationNative), published beside the tests.
-public class CoreApplicationTests
+public partial class CoreApplicationTests
 {
     private sealed class NoFailureMessages : IApplicationFailureMessageService
     {
