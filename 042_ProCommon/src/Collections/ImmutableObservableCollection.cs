@@ -7,7 +7,8 @@ namespace Pro.Common.Collections;
 
 /// <summary>
 /// An observable list that is read-only to its users; the owning subclass changes it through
-/// the protected <see cref="Collection"/>, and every change is raised from this object.
+/// the protected <see cref="Collection"/>, and every change is raised from this object after the
+/// <see cref="OnCollectionChanged"/> hook has run.
 /// </summary>
 public class ImmutableObservableCollection<T> : IImmutableObservableCollection<T>
 {
@@ -19,7 +20,11 @@ public class ImmutableObservableCollection<T> : IImmutableObservableCollection<T
     public ImmutableObservableCollection(ObservableCollection<T> collection)
     {
         Collection = collection;
-        Collection.CollectionChanged += (_, e) => OnCollectionChanged(e);
+        Collection.CollectionChanged += (_, e) =>
+        {
+            OnCollectionChanged(e);
+            CollectionChanged?.Invoke(this, e);
+        };
         ((INotifyPropertyChanged)Collection).PropertyChanged += (_, e) => OnPropertyChanged(e);
     }
 
@@ -40,7 +45,8 @@ public class ImmutableObservableCollection<T> : IImmutableObservableCollection<T
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-    protected virtual void OnCollectionChanged(NotifyCollectionChangedEventArgs e) => CollectionChanged?.Invoke(this, e);
+    /// <summary>A hook run on every change of <see cref="Collection"/>, before the change is raised.</summary>
+    protected virtual void OnCollectionChanged(NotifyCollectionChangedEventArgs e) { }
 
     protected virtual void OnPropertyChanged(PropertyChangedEventArgs e) => PropertyChanged?.Invoke(this, e);
 

@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
@@ -56,7 +57,10 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
         return this;
     }
 
-    /// <summary>A binding whose left-to-right side effect also receives the left value that was emitted (e.g. a collection change).</summary>
+    /// <summary>
+    /// A binding whose left-to-right side effect also receives the left value that was emitted (e.g.
+    /// a collection change). Initializing the right from the left hands it a Reset change.
+    /// </summary>
     public ObjectBinder<TLeft, TRight> Bind<TL, TR>(
         Func<TLeft, IObservable<TL>> leftToRightSelector,
         Func<TRight, IObservable<TR>> rightToLeftSelector,
@@ -68,8 +72,11 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
         bool undoable = true,
         bool initialize = true)
     {
+        Action leftToRight = sideEffectLeftToRight is not null && new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset) is TL reset
+            ? () => Apply(() => sideEffectLeftToRight(Left, reset, Right), true)
+            : null;
         Action rightToLeft = sideEffectRightToLeft is null ? null : () => Apply(() => sideEffectRightToLeft(Right, Left), undoable);
-        _bindings.Add(new Binding(null, rightToLeft, initialize));
+        _bindings.Add(new Binding(leftToRight, rightToLeft, initialize));
         if (leftToRightSelector is not null && sideEffectLeftToRight is not null)
             Subscribe(leftToRightSelector(Left), change => Apply(() => sideEffectLeftToRight(Left, change, Right), true), scheduler, true);
         if (rightToLeftSelector is not null && rightToLeft is not null)
@@ -128,9 +135,9 @@ public class ObjectBinder<TLeft, TRight> : IReadOnlyObjectBinder<TLeft, TRight>
     /// <summary>Disposes <paramref name="child"/> with the binder.</summary>
     public ObjectBinder<TLeft, TRight> RegisterChildDisposable(IDisposable child) => RegisterChildDisposable(() => child);
 
-    /// <summary>Disposes each of the disposables <paramref name="children"/> returns when the binder is disposed.</summary>
+    /// <summary>Disposes each of the disposables <paramref name="children"/> returns (those not null) when the binder is disposed.</summary>
     public ObjectBinder<TLeft, TRight> RegisterChildDisposable(Func<IDisposable[]> children)
-        => RegisterChildDisposable(() => new CompositeDisposable(children()));
+        => RegisterChildDisposable(() => new CompositeDisposable(children().Where(child => child is not null)));
 
     /// <summary>Disposes whatever <paramref name="child"/> returns when the binder is disposed.</summary>
     public ObjectBinder<TLeft, TRight> RegisterChildDisposable(Func<IDisposable> child)

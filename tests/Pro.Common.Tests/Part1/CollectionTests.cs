@@ -8,21 +8,25 @@ namespace Pro.Common.Tests.Part1;
 
 public class CollectionTests
 {
+    // Overrides the hook without calling base, as the program's collections do.
     private sealed class Numbers : ImmutableObservableCollection<int>
     {
+        public List<string> Heard { get; } = [];
+
         public void Add(int value) => Collection.Add(value);
+
+        protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e) => Heard.Add("hook");
     }
 
     [Fact]
-    public void ImmutableObservableCollectionRaisesTheChangesOfItsInnerCollection()
+    public void ImmutableObservableCollectionRaisesTheChangesOfItsInnerCollectionAfterItsHook()
     {
         var numbers = new Numbers();
-        var changes = new List<NotifyCollectionChangedAction>();
-        numbers.CollectionChanged += (_, e) => changes.Add(e.Action);
+        numbers.CollectionChanged += (_, e) => numbers.Heard.Add(e.Action.ToString());
 
         numbers.Add(4);
 
-        Assert.Equal([NotifyCollectionChangedAction.Add], changes);
+        Assert.Equal(["hook", "Add"], numbers.Heard);
         Assert.Equal([4], numbers);
     }
 
