@@ -336,11 +336,13 @@ public partial class ValuesFactory
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.ILocalStream>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDiskDestination>
+    , IInternalValueFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.IDisk>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IPreset>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.ISettingsDocument>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.ISettingsLocalDocument>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination>
+    , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IDisk>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IHls>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IResi>
     , IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp>
@@ -1436,6 +1438,9 @@ public partial class ValuesFactory
     global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDiskDestination IFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDiskDestination>.CreateInstance() => new global::Pro.Entity.IRecording.Types.ILocalStream.Types.LocalDiskDestination(this, Scheduler);
     global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDiskDestination IInternalValueFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDiskDestination>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.ILocalStream.Types.LocalDiskDestination(this, Scheduler, map, parent);
 
+    global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.IDisk IFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.IDisk>.CreateInstance() => new global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.Disk(this, Scheduler);
+    global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.IDisk IInternalValueFactory<global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.IDisk>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.Disk(this, Scheduler, map, parent);
+
     global::Pro.Entity.IRecording.Types.IPreset IFactory<global::Pro.Entity.IRecording.Types.IPreset>.CreateInstance() => new global::Pro.Entity.IRecording.Types.Preset(this, Scheduler);
     global::Pro.Entity.IRecording.Types.IPreset IInternalValueFactory<global::Pro.Entity.IRecording.Types.IPreset>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.Preset(this, Scheduler, map, parent);
 
@@ -1450,6 +1455,9 @@ public partial class ValuesFactory
 
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination IFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination>.CreateInstance() => new global::Pro.Entity.IRecording.Types.IStream.Types.Destination(this, Scheduler);
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.IStream.Types.Destination(this, Scheduler, map, parent);
+
+    global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IDisk IFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IDisk>.CreateInstance() => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.Disk(this, Scheduler);
+    global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IDisk IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IDisk>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.Disk(this, Scheduler, map, parent);
 
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IHls IFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IHls>.CreateInstance() => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.Hls(this, Scheduler);
     global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IHls IInternalValueFactory<global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.IHls>.CreateInstance(LoroMap map, IParent? parent) => new global::Pro.Entity.IRecording.Types.IStream.Types.IDestination.Types.IDestination.Hls(this, Scheduler, map, parent);

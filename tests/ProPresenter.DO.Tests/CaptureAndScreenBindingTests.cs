@@ -1,30 +1,68 @@
+using System.Reactive.Concurrency;
+using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Mathematics;
 using Pro.DO.Audio;
+using Pro.DO.Storage;
 using Pro.Entity;
+using Pro.Entity.Factory;
+using Pro.Entity.Merged.Factory;
 using Pro.Loro;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.OutputConfiguration;
-using CaptureStream = ProPresenter.DO.Capture.Stream;
 
 namespace ProPresenter.DO.Tests;
 
-// A capture stream's destination changed and loaded, and a screen's devices stored in its entity
-// and read back.
+// A capture preset's streams and their destinations saved in the workspace documents and read back,
+// and a screen's devices stored in its entity and read back.
 public class CaptureAndScreenBindingTests
 {
     [Fact]
-    public void A_capture_stream_changes_its_destination_to_disk_and_to_hls_and_a_saved_hls_stream_loads()
+    public void A_capture_preset_with_a_disk_and_an_hls_stream_is_saved_in_the_workspace_documents_and_read_back_whole()
     {
-        var stream = new CaptureStream(new ChannelSet<Bus>(), new DestinationFactory());
+        var values = new ValuesFactory(new SilentErrorReporter(), new InlineScheduler());
+        var documents = new DocumentFactory(values, values.Scheduler);
+        var merged = new MergedEntityFactory(values, new SilentErrorReporter(), values.Scheduler);
+        var streams = new StreamFactory(new ChannelSet<Bus>());
+        var location = new RelativePath("/recordings");
+        const string address = "https://example.org/live.m3u8";
+        byte[] shared, device;
+        using (var remote = ((IDocFactory<IProPresenterWorkspaceDoc>)documents).CreateInstance(1))
+        using (var local = ((IDocFactory<IProPresenterLocalWorkspaceDoc>)documents).CreateInstance(1))
+        using (var workspace = merged.CreateInstance(remote, local))
+        {
+            workspace.RecordSettings.Set(merged.CreateInstance(values.Create<IRecording.Types.ISettingsDocument>(), values.Create<IRecording.Types.ISettingsLocalDocument>()));
+            var settings = new CaptureSettingsDocument(streams);
+            using var binder = settings.Bind(new ImmediateUi(), values, merged, workspace.RecordSettings.Value);
+            binder.InitializeRightFromLeft();
 
-        stream.DestinationType = DestinationType.Disk;
-        Assert.IsType<DiskDestination>(Assert.Single(stream));
-        stream.DestinationType = DestinationType.HLS;
-        Assert.IsType<HlsDestination>(Assert.Single(stream));
+            // The preset is built whole (its first stream made with it), then added: its streams
+            // and destinations are written as it is bound.
+            var preset = settings.Presets.Create();
+            preset.Name = "Sunday";
+            var disk = preset.Streams.Single();
+            disk.DestinationType = DestinationType.Disk;
+            ((DiskDestination)disk.Single()).Location = location;
+            var hls = streams.CreateStream();
+            hls.DestinationType = DestinationType.HLS;
+            ((HlsDestination)hls.Single()).Address = address;
+            preset.Streams.AddStream(hls);
+            settings.Presets.AddPreset(preset);
+            shared = remote.ExportFullSnapshot();
+            device = local.ExportFullSnapshot();
+        }
 
-        // A copy is the stream saved and loaded again.
-        Assert.IsType<HlsDestination>(Assert.Single(stream.Clone()));
+        using var loadedRemote = ((IDocFactory<IProPresenterWorkspaceDoc>)documents).CreateInstance(shared, 2);
+        using var loadedLocal = ((IDocFactory<IProPresenterLocalWorkspaceDoc>)documents).CreateInstance(device, 2);
+        using var loadedWorkspace = merged.CreateInstance(loadedRemote, loadedLocal);
+        var loaded = new CaptureSettingsDocument(streams);
+        using var loadBinder = loaded.Bind(new ImmediateUi(), values, merged, loadedWorkspace.RecordSettings.Value);
+        loadBinder.InitializeLeftFromRight();
+
+        var sunday = Assert.Single(loaded.Presets, p => p.Name == "Sunday");
+        Assert.Collection(sunday.Streams,
+            s => Assert.Equal(location.FullPath, Assert.IsType<DiskDestination>(Assert.Single(s)).Location.FullPath),
+            s => Assert.Equal(address, Assert.IsType<HlsDestination>(Assert.Single(s)).Address));
     }
 
     [Fact]
@@ -48,6 +86,11 @@ public class CaptureAndScreenBindingTests
         Assert.Equal(main.DeviceID, loaded.MainOutput.OutputDevice!.DeviceID);
         Assert.Equal(screen.MainOutput.Subrect, loaded.MainOutput.Subrect);
         Assert.Equal(alpha.DeviceID, loaded.AlphaOutput.OutputDevice!.DeviceID);
+    }
+
+    private sealed class ImmediateUi : IUiScheduler
+    {
+        public IScheduler Scheduler => ImmediateScheduler.Instance;
     }
 
     /// <summary>Runs every scheduled change at once on the calling thread.</summary>

@@ -422,7 +422,7 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
         // While a resource root is set, a global native path under it is re-stored as
         // ResourceRoot-relative so it survives relocation of that root. This mutates the stored
         // URL.
-        if( (_protoURL.Platform == URL.Types.Platform.NativeOS) && (_protoURL.StorageCase == URL.StorageOneofCase.Global) &&
+        if( (_protoURL.Platform == URL.Types.Platform.NativeOS) && (_protoURL.StorageCase == URL.StorageOneofCase.AbsoluteString) &&
             (_protoURL.RelativeFilePathCase == URL.RelativeFilePathOneofCase.Local) && (_protoURL.Local.Root != URL.Types.LocalRelativePath.Types.Root.ResourceRoot) )
         {
             string rootPath = CurrentResourceRootHandle?.RootPath ?? string.Empty;
@@ -487,7 +487,7 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
             }
         }
 
-        if( _protoURL?.StorageCase == URL.StorageOneofCase.Global )
+        if( _protoURL?.StorageCase == URL.StorageOneofCase.AbsoluteString )
         {
             if( (_protoURL.Platform == URL.Types.Platform.Unknown) || (_protoURL.Platform == URL.Types.Platform.NativeOS) )
             {
@@ -545,7 +545,8 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
         AddSearchReference();
     }
 
-    private static string GetLocalRoot( URL.Types.LocalRelativePath localPath ) => _localRootMap[localPath.Root]();
+    /// <summary>Null for a root this machine has no folder for; the path then resolves by its absolute string.</summary>
+    private static string GetLocalRoot( URL.Types.LocalRelativePath localPath ) => _localRootMap.TryGetValue( localPath.Root, out Func<string> root ) ? root() : null;
 
     private static VolumeInfo[] GetExternalVolumes( URL.Types.ExternalRelativePath externalPath )
     {

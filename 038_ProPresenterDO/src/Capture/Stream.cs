@@ -86,13 +86,30 @@ public class Stream : ImmutableObservableCollection<IDestination>, IStream
 
 	/// <summary>
 	/// Keeps a stream and its merged entity in step both ways: the ID, the output screen of the
-	/// source, the encoder (through its own binder) and the device-local audio map. The
-	/// destinations are not bound here: the merged stream offers no merged destinations.
+	/// source, the encoder (through its own binder), the device-local audio map and the
+	/// destinations, each bound through its own Bind.
 	/// </summary>
 	public static ObjectBinder<Stream, IMergedCaptureStream> CreateBinder(IUiScheduler scheduler, Pro.Entity.IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory, Stream left, IMergedCaptureStream right)
 	{
 		var encoderBinder = StreamEncoder.CreateBinder(scheduler, left.Encoder, right.Encoder.Value);
+		// A destination read from the entity is made for the kind of its case.
+		var destinations = KeyedListBinding<IDestination, IMergedCaptureDestination>.ByContainer(
+			(destination, entity) => destination.Bind(mergedEntityFactory, entity),
+			_ => mergedEntityFactory.Create<IMergedCaptureDestination>(),
+			entity => left._destinationFactory.Create(ToDestinationType(entity)),
+			(destination, index) =>
+			{
+				destination.DataModified += left.OnDataModified;
+				left.Collection.Insert(index, destination);
+			},
+			left.Collection.Move,
+			left.RemoveDestination);
 		return new ObjectBinder<Stream, IMergedCaptureStream>(left, right)
+			.Bind(l => l.Collection.WhenCollectionChangeArgs(), r => r.Destinations.WhenCollectionChanges,
+				(l, change, r) => destinations.Write(l.Collection, change, r.Destinations),
+				(r, l) => destinations.Apply(r.Destinations, l.Collection),
+				null, scheduler.Scheduler)
+			.RegisterChildDisposable(destinations)
 			.Bind(l => l.WhenPropertyChanges(nameof(ID)), r => r.Id.WhenValueChanges,
 				(l, r) => r.Id.Set(l.ID),
 				(r, l) => l.ID = r.Id.Value,

@@ -3,12 +3,15 @@ using Pro.Entity.Properties;
 namespace Pro.Entity.Merged.Entities;
 
 /// <summary>
-/// The current destination case of a capture stream, and the case kinds its readers test for:
-/// a disk (with a device-local half) or one of the stream-only RTMP, HLS and Resi destinations.
+/// A capture stream's destination merged from the shared destination and its device-local half,
+/// with the current destination case, and the case kinds its readers test for: a disk (with a
+/// device-local half) or one of the stream-only RTMP, HLS and Resi destinations.
 /// </summary>
-public partial interface IMergedCaptureDestination
+public partial interface IMergedCaptureDestination : IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination,
+	IMergedEntity<IRecording.Types.ILocalStream.Types.ILocalDestination, IRecording.Types.IStream.Types.IDestination>,
+	IRebindableMergedEntity<IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination>, IReleasesBinders
 {
-	IObservableProperty<MergedTypes.IDestination> Destination { get; }
+	new IObservableProperty<MergedTypes.IDestination> Destination { get; }
 
 	public static partial class MergedTypes
 	{

@@ -5,16 +5,19 @@ using Pro.Entity.Properties;
 namespace Pro.Entity.Merged.Entities;
 
 /// <summary>
-/// A capture stream of the shared record settings and its device-local half: the id, encoder,
-/// destinations and source come from the shared stream, the local destinations and the audio map
-/// from the local one.
+/// A capture stream of the shared record settings and its device-local half: the id, encoder and
+/// source come from the shared stream, the audio map from the local one, and the destinations are
+/// merged from both. The merged destinations are disposed with the stream.
 /// </summary>
 public sealed class MergedCaptureStream : IMergedCaptureStream
 {
-	public MergedCaptureStream(IRecording.Types.IStream remote, IRecording.Types.ILocalStream local)
+	public MergedCaptureStream(IRecording.Types.IStream remote, IRecording.Types.ILocalStream local,
+		Pro.Entity.Merged.Collections.MergedCollection<IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination, IMergedCaptureDestination> destinations)
 	{
 		Remote = remote;
 		Local = local;
+		_destinations = destinations;
+		_disposables.Add(destinations);
 	}
 
 	public IRecording.Types.IStream Remote { get; private set; }
@@ -26,7 +29,10 @@ public sealed class MergedCaptureStream : IMergedCaptureStream
 	{
 		Remote = remote;
 		Local = local;
+		_destinations.Rebind(remote.Destinations, local.Destinations);
 	}
+
+	public Pro.Entity.Merged.Collections.IMergedCollection<IMergedCaptureDestination> Destinations => _destinations;
 
 	public IObservableProperty<Guid> Id => Remote.Id;
 	public IComplexObservableProperty<IRecording.Types.IStream.Types.IEncoder> Encoder => Remote.Encoder;
@@ -42,5 +48,6 @@ public sealed class MergedCaptureStream : IMergedCaptureStream
 	public IDisposable RegisterLinkedDisposable(IDisposable disposable)
 		=> LinkedDisposableEntry.Register(_disposables, disposable);
 
+	private readonly Pro.Entity.Merged.Collections.MergedCollection<IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination, IMergedCaptureDestination> _destinations;
 	private readonly ReverseCompositeDisposable _disposables = new();
 }

@@ -104,11 +104,24 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
     private MergedCollection<IRecording.Types.IStream, IRecording.Types.ILocalStream, IMergedCaptureStream> CreateStreamCollection(IComplexCollection<IRecording.Types.IStream> remoteStreams, IComplexCollection<IRecording.Types.ILocalStream> localStreams) =>
         new MergedCollection<IRecording.Types.IStream, IRecording.Types.ILocalStream, IMergedCaptureStream>(
             remoteStreams, localStreams, SyncDirection.RemoteToLocal,
-            (remote, local, _) => new MergedCaptureStream(remote, local),
+            (remote, local, _) => MergeStream(remote, local),
             (remote, local) => remote.Id.Value == local.Id.Value,
             remote => WithUuid<IRecording.Types.ILocalStream>(remote.Id.Value, e => e.Id),
             local => WithUuid<IRecording.Types.IStream>(local.Id.Value, e => e.Id),
             _scheduler);
+
+    /// <summary>A stream's destinations carry no id: the shared and device-local ones pair by position.</summary>
+    private MergedCollection<IRecording.Types.IStream.Types.IDestination, IRecording.Types.ILocalStream.Types.ILocalDestination, IMergedCaptureDestination> CreateDestinationCollection(
+        IComplexCollection<IRecording.Types.IStream.Types.IDestination> remoteDestinations, IComplexCollection<IRecording.Types.ILocalStream.Types.ILocalDestination> localDestinations) =>
+        new(remoteDestinations, localDestinations, SyncDirection.RemoteToLocal,
+            (remote, local, _) => new MergedCaptureDestination(remote, local, _entityFactory, _scheduler),
+            (_, _) => true,
+            _ => _entityFactory.Create<IRecording.Types.ILocalStream.Types.ILocalDestination>(),
+            _ => _entityFactory.Create<IRecording.Types.IStream.Types.IDestination>(),
+            _scheduler);
+
+    private IMergedCaptureStream MergeStream(IRecording.Types.IStream remote, IRecording.Types.ILocalStream local) =>
+        new MergedCaptureStream(remote, local, CreateDestinationCollection(remote.Destinations, local.Destinations));
 
     #endregion
 
@@ -193,6 +206,10 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
     /// </summary>
     public T Create<T>() where T : class => typeof(T) switch
     {
+        var t when t == typeof(IMergedCaptureDestination) => (T)(object)new MergedCaptureDestination(
+            _entityFactory.Create<IRecording.Types.IStream.Types.IDestination>(), _entityFactory.Create<IRecording.Types.ILocalStream.Types.ILocalDestination>(), _entityFactory, _scheduler),
+        var t when t == typeof(IMergedCaptureDestination.MergedTypes.IDestination.IDisk) => (T)(object)MergedCaptureDestination.CreateDisk(
+            _entityFactory.Create<IRecording.Types.IStream.Types.IDestination.Types.IDestination.IDisk>(), _entityFactory.Create<IRecording.Types.ILocalStream.Types.ILocalDestination.Types.IDestination.IDisk>(), _scheduler),
         var t when t == typeof(IMergedCaptureDestination.MergedTypes.IDestination.IRtmp) =>
             (T)(object)new IMergedCaptureDestination.MergedTypes.IDestination.Rtmp(_entityFactory.Create<IRecording.Types.IStream.Types.IDestination.Types.IDestination.IRtmp>()),
         var t when t == typeof(IMergedCaptureDestination.MergedTypes.IDestination.IHls) =>
@@ -210,7 +227,7 @@ public sealed class MergedEntityFactory : IMergedEntityFactory
         var t when t == typeof(IMergedMessage) => (T)(object)CreateMergedMessage(id),
         var t when t == typeof(IMergedMessageToken) => (T)(object)MergeToken(id),
         var t when t == typeof(IMergedCapturePreset) => (T)(object)CreateActivePreset(id),
-        var t when t == typeof(IMergedCaptureStream) => (T)(object)new MergedCaptureStream(WithUuid<IRecording.Types.IStream>(id, e => e.Id), WithUuid<IRecording.Types.ILocalStream>(id, e => e.Id)),
+        var t when t == typeof(IMergedCaptureStream) => (T)(object)MergeStream(WithUuid<IRecording.Types.IStream>(id, e => e.Id), WithUuid<IRecording.Types.ILocalStream>(id, e => e.Id)),
         var t when t == typeof(IMergedCommunicationDevice) => (T)(object)new MergedCommunicationDevice(WithUuid<ICommunicationDeviceCloud>(id, e => e.Id), WithUuid<ICommunicationDeviceLocal>(id, e => e.Id)),
         _ => throw new NotSupportedException($"No merged {typeof(T).Name} is built."),
     };
