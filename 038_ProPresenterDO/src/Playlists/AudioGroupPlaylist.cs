@@ -54,9 +54,9 @@ public class AudioGroupPlaylist : GroupPlaylist<MediaCue> {
         null,
         n => n.Children.WhenValueChanges,  // auto-switches when children list changes
         (l, n) => l.BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, n,
-            children => n.Children.Set(children)),
+            children => n.Children.Set(children)).InitializeRightFromLeft(),
         (n, l) => l.BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, n,
-            children => n.Children.Set(children)));
+            children => n.Children.Set(children)).InitializeLeftFromRight());
 
     return result;
   }

@@ -63,8 +63,8 @@ namespace ProPresenter.DO.Playlists
             binder.Bind<Unit, IMergedPlaylistNodeChildren>(
                 null,
                 r => r.Children.WhenValueChanges,
-                (l, r) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Set(c)),
-                (r, l) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Set(c))
+                (l, r) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Set(c))?.InitializeRightFromLeft(),
+                (r, l) => l.BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, c => r.Children.Set(c))?.InitializeLeftFromRight()
             );
 
             return binder;

@@ -111,7 +111,7 @@ public class AudioPlaylistCollection : PlaylistCollectionBase<MediaCue>, IAsyncD
             null,
             static node => node.Children.WhenValueChanges,
             (left, node) => { },
-            (node, _) => BindChildren(node, children => node.Children.Set(children)));
+            (node, _) => BindChildren(node, children => node.Children.Set(children)).InitializeLeftFromRight());
         // The merged document is disposed together with the binder that wraps it.
         binder.RegisterChildDisposable(() => merged);
         return binder;

@@ -56,11 +56,11 @@ public class GeneralGroupPlaylist : GroupPlaylist<ProPresenterCue>
                                                        (l, r) => BindChildren(scheduler, entityFactory,
                                                                               mergedEntityFactory,
                                                                               actionBinderFactory, r, nc =>
-                                                                                  r.Children.Set(nc)),
+                                                                                  r.Children.Set(nc)).InitializeRightFromLeft(),
                                                        (r, l) => l.BindChildren(scheduler, entityFactory,
                                                                                 mergedEntityFactory,
                                                                                 actionBinderFactory, r, nc =>
-                                                                                    r.Children.Set(nc)));
+                                                                                    r.Children.Set(nc)).InitializeLeftFromRight());
 
 
         #endregion

@@ -191,15 +191,21 @@ public class PCOPlaylist : Playlist<ProPresenterCue>, ILibraryPlaylist<ProPresen
     {
         var binder = new ObjectBinder<PCOPlaylist, IMergedPlaylistNode>(this, node);
         Bind(binder);
-        binder.Bind<Unit, IMergedPlaylistNodeChildren>(null, r => r.Children.WhenValueChanges, (l, r) => { }, (r, l) =>
+        // A new node gets item children (which give it its kind) filled from this playlist; a stored
+        // node's items fill this playlist.
+        binder.Bind<Unit, IMergedPlaylistNodeChildren>(null, r => r.Children.WhenValueChanges,
+            (l, r) => BindItemChildren(r).InitializeRightFromLeft(), (r, l) => BindItemChildren(r).InitializeLeftFromRight());
+        return binder;
+
+        IReadOnlyObjectBinder BindItemChildren(IMergedPlaylistNode r)
         {
             var children = r.Children.Value as IMergedPlaylistNodeChildren.IItems ?? r.Tree.CreateItemChildren(r);
             if (r.Children.Value != children)
                 r.Children.Set(children);
             var itemsBinder = BindItems(scheduler, binder, entityFactory, actionBinderFactory, children.Items);
             children.RegisterLinkedDisposable(itemsBinder);
-        });
-        return binder;
+            return itemsBinder;
+        }
     }
 
     public override IReadOnlyObjectBinder BindItems(IUiScheduler scheduler, IReadOnlyObjectBinder baseBinder, IEntityFactory entityFactory,

@@ -43,7 +43,7 @@ public class VisualGroupPlaylist : GroupPlaylist<MediaCue>
                 null
                 , static (IMergedPlaylistNode r) => r.Children.WhenValueChanges
                 , (l, r) => l.Collection.Clear()
-                , (r, l) => BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, r, children => r.Children.Set(children)));
+                , (r, l) => BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, r, children => r.Children.Set(children)).InitializeLeftFromRight());
 
         return obj;
     }

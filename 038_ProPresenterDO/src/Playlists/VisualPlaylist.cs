@@ -36,14 +36,14 @@ namespace ProPresenter.DO.Playlists
 
             binder.Bind<Unit, IMergedPlaylistNodeChildren>(null,
                 r => r.Children.WhenValueChanges,
-                (l, _) =>{},
+                (l, r) => BindChildren(scheduler, binder, entityFactory, actionBinderFactory, r, children => r.Children.Set(children)).InitializeRightFromLeft(),
                 (r, l) => BindChildren(scheduler,
                         binder,
                         entityFactory,
                         actionBinderFactory,
                         r,
                         children => r.Children.Set(children)
-                        ));
+                        ).InitializeLeftFromRight());
 
             return binder;
         }

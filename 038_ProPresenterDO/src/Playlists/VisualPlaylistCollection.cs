@@ -332,7 +332,7 @@ public partial class VisualPlaylistCollection : PlaylistCollectionBase<MediaCue>
                 null,
                 static node => node.Children.WhenValueChanges,
                 (left, node) => { },
-                (node, _) => BindChildren(node, children => node.Children.Set(children)));
+                (node, _) => BindChildren(node, children => node.Children.Set(children)).InitializeLeftFromRight());
 
         // The live video playlist is bound to its own tree in the document.
         var liveVideoRootNode = entityDocument.LiveVideoPlaylistTree.AdoptRoot()
