@@ -30,11 +30,11 @@ namespace ProPresenter.ViewModels
 
 		public PresentationDropOperation(IProPresenterDOFactoryProvider factoryProvider, ITransitionDescriptionCollection transitionDescriptions, IApp app,
 			IImportProcessFactory importProcessFactory, IMediaFactory mediaFactory, IFileFilterProvider fileFilterProvider, IFlagService flagService,
-			IHlsStreamWindowProvider hlsStreamWindowProvider)
+			IHlsStreamWindowProvider hlsStreamWindowProvider, IEnumerable<Pro.DO.Label.GroupLabel> groupLabels)
 		{
 			var actionRepositoryProvider = new PresentationActionRepositoryProvider(factoryProvider, transitionDescriptions);
 			_dropOperation = new ActionDropOperation(
-				new MediaActionHandler(new PresentationMediaActionRepositoryProvider(factoryProvider, transitionDescriptions), null),
+				new MediaActionHandler(new PresentationMediaActionRepositoryProvider(factoryProvider, transitionDescriptions), new PresentationGroupStrategy(groupLabels)),
 				new PresentationPlaylistActionHandler(actionRepositoryProvider),
 				new ActionHandler(actionRepositoryProvider),
 				app, importProcessFactory, mediaFactory, transitionDescriptions, fileFilterProvider, flagService, hlsStreamWindowProvider);

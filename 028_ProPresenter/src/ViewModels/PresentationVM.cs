@@ -82,7 +82,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         _importProcessFactory = importProcessFactory;
         _fileFilterProvider = fileFilterProvider;
         _service = triggeringFactory.Create(TriggerSource.User);
-        _dropOperation = new PresentationDropOperation(factoryProvider, transitionDescriptions, app, importProcessFactory, mediaFactory, fileFilterProvider, flagService, hlsStreamWindowProvider);
+        _dropOperation = new PresentationDropOperation(factoryProvider, transitionDescriptions, app, importProcessFactory, mediaFactory, fileFilterProvider, flagService, hlsStreamWindowProvider, resources.GroupLabels);
         MediaLibraryVM = mediaLibraryVM;
 
         TransitionHandler = new TransitionHandler(resources.Transitions, null);
