@@ -32,7 +32,10 @@ namespace Pro.Common.Downloads {
 
         public IObservable<DownloadProgress> WhenDownloadProgressChanged => _progress;
 
-        public Task<DownloadResult> DownloadAsync(CancellationToken token) => DownloadAsync(_url!, token, _isDuplicate, _destination!);
+        // A process made for a destination downloads into a temporary file of the same extension
+        // and answers that file; the caller moves it to the destination.
+        public Task<DownloadResult> DownloadAsync(CancellationToken token) =>
+            DownloadAsync(_url!, token, _isDuplicate, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + Path.GetExtension(_destination)));
 
         public async Task<DownloadResult> DownloadAsync(string url, CancellationToken token, Func<IEnumerable<KeyValuePair<string, IEnumerable<string>>>, Task<bool>>? isDuplicate, string destination) {
             var target = _overwrite || !File.Exists(destination) ? destination : FreePath(destination);
