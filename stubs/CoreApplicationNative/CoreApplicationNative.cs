@@ -854,12 +854,13 @@ static unsafe class Exports
         Answer(receiver, new ImportAndAttachMedia.Types.Result { Ok = ok });
     }
 
-    // Points an asset at another source file.
+    // Points an asset at another source file. Only a relink done reaches the Complete phase; a
+    // failure stays at the first phase with its code and detail.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceRelinkMediaAsset")]
     static void WorkspaceServiceRelinkMediaAsset(void* service, byte* request, ulong length, void* receiver)
     {
         var relink = Parse(RelinkMediaAsset.Parser, request, length);
-        var ok = new RelinkMediaAsset.Types.Result.Types.Ok { OperationUuid = relink.OperationUuid, ReferenceUuid = relink.ReferenceUuid, AssetUuid = relink.ExpectedAssetUuid, Phase = RelinkMediaAsset.Types.Phase.Complete };
+        var ok = new RelinkMediaAsset.Types.Result.Types.Ok { OperationUuid = relink.OperationUuid, ReferenceUuid = relink.ReferenceUuid, AssetUuid = relink.ExpectedAssetUuid };
         lock (Gate)
             if (!File.Exists(relink.SourcePath))
                 (ok.FailureCode, ok.FailureDetail) = ("unreadable", $"{relink.SourcePath} can't be read.");
@@ -867,6 +868,7 @@ static unsafe class Exports
             {
                 asset.Source = relink.SourcePath;
                 if (asset.Managed.Length > 0) File.Copy(relink.SourcePath, Path.Combine(MediaFolder, asset.Managed), overwrite: true);
+                ok.Phase = RelinkMediaAsset.Types.Phase.Complete;
             }
             else
                 (ok.FailureCode, ok.FailureDetail) = ("unknown", $"No asset {relink.ExpectedAssetUuid} is held.");

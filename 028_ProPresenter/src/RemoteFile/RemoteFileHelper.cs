@@ -633,7 +633,7 @@ public static class RemoteFileHelper
                 })
         {
             ExistingMedia = media,
-            ImportIntent = MediaImportIntent.LegacySourceUpdate,
+            ImportIntent = MediaImportIntent.Relink,
         }).StartImport();
     }
 

@@ -334,9 +334,13 @@ public class ImportProcess : NotifyPropertyChangedBase, IImportProcess
         if ( request is not FileImportRequest fileRequest )
             return;
 
-        ImportedItem item = result is MediaManagementFileImportResult media
-            ? new ImportedMedia( media.CreatedMedia.SourceFile, media.CreatedMedia )
-            : new ImportedPresentation( request.FinalName );
+        // A file kept as it is (a PDF, a configuration file) is media that no model was made for.
+        ImportedItem item = result switch
+        {
+            MediaManagementFileImportResult media => new ImportedMedia( media.CreatedMedia.SourceFile, media.CreatedMedia ),
+            IImportedFileResult file => new ImportedMedia( file.GetImportedFile( this, request ), null! ),
+            _ => new ImportedPresentation( request.FinalName ),
+        };
         var callback = fileRequest.CompleteCallback;
         var addToPlaylist = fileRequest.ShouldAddItemToPlaylist && item is ImportedPresentation && result is not MemoryImportResult;
 

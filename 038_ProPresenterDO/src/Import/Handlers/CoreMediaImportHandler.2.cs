@@ -70,7 +70,7 @@ namespace ProPresenter.DO.Import.Handlers
 
         try
         {
-          handlingComplete(fileImportRequest, RequestHandlerType.Media, new MediaManagementFileImportResult(await HandleCoreAuthoritativeAsync(process, fileImportRequest).ConfigureAwait(false)));
+          handlingComplete(fileImportRequest, RequestHandlerType.Media, await HandleCoreAuthoritativeAsync(process, fileImportRequest).ConfigureAwait(false));
         }
         catch (Exception ex)
         {
@@ -85,11 +85,11 @@ namespace ProPresenter.DO.Import.Handlers
       }
     }
 
-    private async Task<FileMediaBase> HandleCoreAuthoritativeAsync(
+    private async Task<IImportResult> HandleCoreAuthoritativeAsync(
       ImportProcess process,
       FileImportRequest request)
     {
-      FileMediaBase media;
+      IImportResult result;
       // Core ties the asset to this operation, and the identity check after import compares
       // against it, so an empty ID is refused up front.
       if (request.OperationId == Guid.Empty)
@@ -99,11 +99,21 @@ namespace ProPresenter.DO.Import.Handlers
 
       switch (request.ImportIntent)
       {
+        // Media added from a slide, a presentation's or a fill's files, a chord chart and a video
+        // input's thumbnail are new occurrences too.
         case MediaImportIntent.NewOccurrence:
-          media = await ImportNewOccurrenceAsync(process, request).ConfigureAwait(false);
+        case MediaImportIntent.UseAsIs:
+        case MediaImportIntent.UsingMetadata:
+        case MediaImportIntent.ReferenceOnly:
+        case MediaImportIntent.ChordChart:
+        case MediaImportIntent.VideoInputThumbnail:
+          result = new MediaManagementFileImportResult(await ImportNewOccurrenceAsync(process, request).ConfigureAwait(false));
+          break;
+        case MediaImportIntent.Relink:
+          result = await RelinkOccurrenceAsync(request).ConfigureAwait(false);
           break;
         case MediaImportIntent.ManageExistingOccurrence:
-          media = await AttachExistingOccurrenceAsync(request).ConfigureAwait(false);
+          result = new MediaManagementFileImportResult(await AttachExistingOccurrenceAsync(request).ConfigureAwait(false));
           break;
         // Legacy source updates are rejected outright rather than falling through to the
         // unknown-intent error.
@@ -113,7 +123,7 @@ namespace ProPresenter.DO.Import.Handlers
           throw new InvalidOperationException($"Unknown media import intent: {request.ImportIntent}.");
       }
 
-      return media;
+      return result;
     }
 
     private async Task<FileMediaBase> ImportNewOccurrenceAsync(
@@ -128,8 +138,9 @@ namespace ProPresenter.DO.Import.Handlers
         : _mediaFactory.CreateEmptyFileMedia(request.FullName, request.OverrideMediaId));
 
       // Theme folders and workspaces with a cloud ID always get managed placement, whatever the
-      // request asked for.
-      bool forceManagedMedia = request.ForceManageMedia || ImportHelper.IsThemeTargetFolder(request.TargetFolder);
+      // request asked for. A chord chart is kept among the imported media, as a PDF's page is.
+      bool forceManagedMedia = request.ForceManageMedia || ImportHelper.IsThemeTargetFolder(request.TargetFolder)
+        || request.ImportIntent == MediaImportIntent.ChordChart;
       if (ActiveWorkspaceRequiresManagedPlacement())
         forceManagedMedia = true;
 
@@ -192,6 +203,21 @@ namespace ProPresenter.DO.Import.Handlers
         new Guid?(request.OperationId)).ConfigureAwait(false);
 
       return media;
+    }
+
+    /// <summary>
+    /// Points the asset of an existing model at the chosen file, by the reference and asset the
+    /// model holds. The file is reported where it is, with no new model, so the requester points
+    /// the existing model at it.
+    /// </summary>
+    private async Task<IImportResult> RelinkOccurrenceAsync(FileImportRequest request)
+    {
+      FileMediaBase media = request.ExistingMedia
+        ?? throw new InvalidOperationException("Relinking media requires an existing model.");
+      await _workspaceService.RelinkMediaAssetAsync(request.FullName,
+        new ProjectedMediaOccurrenceLocation(Guid.Empty, string.Empty, media.ID, media.AssetId.GetValueOrDefault(), []),
+        request.OperationId).ConfigureAwait(false);
+      return new FileImportResult(request.FullName, Path.GetDirectoryName(request.FullName)!, null);
     }
 
     /// <summary>

@@ -28,5 +28,6 @@ namespace ProPresenter.DO.Import.Requests
         UseAsIs,
         UsingMetadata,
         VideoInputThumbnail,
+        Relink,
     }
 }
