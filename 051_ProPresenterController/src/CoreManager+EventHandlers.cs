@@ -81,6 +81,11 @@ public partial class CoreManager
 
                 _applicationEventPublisher.Publish(new SlidesUpdated(ActivePresentationSlide?.Source, NextPresentationSlide?.Source));
 
+                if (slideInfo is PresentationSlideCueInfo presentation)
+                {
+                    ApplyPlaylistLiveRing(presentation);
+                }
+
                 if (selectPlaylistItem)
                 {
                     ActivePlaylistItem = slideInfo.OriginalDocumentCue as ProPresenterCue;

@@ -61,6 +61,13 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
         {
             _reportRepo.Add(new RALVAVIAReport(docRALVAVIA));
         }
+
+        if (presentationSlideCueInfo.OriginalDocumentCue?.DocumentAction is { } document)
+        {
+            var playlist = presentationSlideCueInfo.OriginalPlaylist;
+            _applicationEventPublisher.Publish(new PresentationPlayed(document.Descriptor.ID, document.Descriptor.Name,
+                document.Presentation?.RALVAVIAInfo?.SongNumber ?? "", playlist?.ID, playlist?.Name ?? "", document.ActiveArrangementName ?? ""));
+        }
         
         // The playlist ring and active-media properties are updated even when there is no RALVAVIA
         // info to report: the presentation takes the ring from the library media that was live.

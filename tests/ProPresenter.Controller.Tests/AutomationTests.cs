@@ -107,4 +107,14 @@ public class AutomationTests
         Assert.Equal("Invalid argument at $.active.", error.GetProperty("message").GetString());
         Assert.True(_calendar.IsActive);
     }
+
+    [Fact]
+    public async Task Argument_the_operation_does_not_know_is_refused_before_the_handler_runs()
+    {
+        var reply = Reply(await Operations().RunAsync("calendar.active.set", Encoding.UTF8.GetBytes("""{"active":false,"actve":true}"""), Context(dryRun: false)));
+
+        Assert.False(reply.GetProperty("ok").GetBoolean());
+        Assert.Equal("invalid_arguments", reply.GetProperty("error").GetProperty("code").GetString());
+        Assert.True(_calendar.IsActive);
+    }
 }

@@ -180,7 +180,7 @@ public sealed class LabelOperations : IAutomationOperations
 
     private GroupDescriptionModel GroupDescription(GroupLabel group) =>
         new(group.ID.ToString(), group.Name, _resources.GroupLabels.ToList().IndexOf(group),
-            AutomationArguments.Hex(group.Color), group.Hotkey?.ToString());
+            AutomationArguments.Hex(group.Color), group.Hotkey?.Key.ToString());
 
     internal sealed record LabelDescriptionModel(string Name, int Index, string? Color);
     internal sealed record LabelListResult(LabelDescriptionModel[] Labels);

@@ -11,6 +11,7 @@ public static class AutomationJson
 {
     private static readonly JsonSerializerOptions Options = new(JsonSerializerDefaults.Web)
     {
+        PropertyNamingPolicy = JsonNamingPolicy.SnakeCaseLower,
         Converters = { new OptionalFieldConverterFactory() },
         TypeInfoResolver = new DefaultJsonTypeInfoResolver(),
     };

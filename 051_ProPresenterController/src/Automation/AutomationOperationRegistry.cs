@@ -18,12 +18,16 @@ public sealed class AutomationOperationRegistry {
 		string operation,
 		JsonTypeInfo<TArgs> arguments,
 		Func<TArgs, AutomationNativeContext, Task<AutomationResult>> handler
-	) where TArgs : class => _handlers.Add(operation, async (args, context) => {
+	) where TArgs : class {
+		var strict = (JsonTypeInfo<TArgs>)new JsonSerializerOptions(arguments.Options) {
+			UnmappedMemberHandling = System.Text.Json.Serialization.JsonUnmappedMemberHandling.Disallow,
+		}.GetTypeInfo(typeof(TArgs));
+		_handlers.Add(operation, async (args, context) => {
 		TArgs typed;
 		try {
 			// A literal JSON null deserializes to null. It is treated like malformed JSON, so the
 			// reply reads "Invalid argument at $.".
-			typed = JsonSerializer.Deserialize(args.Span, arguments) ?? throw new JsonException();
+			typed = JsonSerializer.Deserialize(args.Span, strict) ?? throw new JsonException();
 		} catch (JsonException error) {
 			// The reply names the first required property that is absent at the top level. For
 			// example, `{"b":1}` with required "a" gives "a is required.". Otherwise it falls back
@@ -39,6 +43,7 @@ public sealed class AutomationOperationRegistry {
 		// "invalid_arguments".
 		return await handler(typed, context);
 	});
+	}
 
 	/// <summary>Adapts a wire-neutral handler result to the typed byte protocol.</summary>
 	public void AddTyped<TArgs, TResult>(
