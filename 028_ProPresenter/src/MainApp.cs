@@ -936,7 +936,9 @@ namespace ProPresenter
 			_ = _serviceProvider.GetTypedService<ProPresenter.Automation.AutomationSongHistory>().StartAsync().ExecuteAsync();
 			_serviceProvider.GetTypedService<INetworkLinkService>().ReleaseConfiguration();
 
-			new RemoteAppOutput(_serviceProvider.GetTypedService<IProCoreInstance>(), _serviceProvider.GetTypedService<IServerStateHandler>(), _manager, triggerFactory, _serviceProvider.GetTypedService<ITimelineManager>(), _serviceProvider.GetTypedService<INetwork>(), _serviceProvider.GetTypedService<IDocumentLifecycleService>());
+			var telestrator = _serviceProvider.GetTypedService<ITelestratorVM>();
+			new RemoteAppOutput(_serviceProvider.GetTypedService<IProCoreInstance>(), _serviceProvider.GetTypedService<IServerStateHandler>(), _manager, triggerFactory, _serviceProvider.GetTypedService<ITimelineManager>(), _serviceProvider.GetTypedService<INetwork>(), _serviceProvider.GetTypedService<IDocumentLifecycleService>())
+				.ClearTelestrator += () => telestrator.ClearCommand.Execute(null);
 
 			_serviceProvider.GetTypedService<IPCOUpdater>();
 			

@@ -142,6 +142,7 @@ public partial class CoreManager
         {
             UpdateNextPresentations();
             ActivePlaylistItemChanged?.Invoke(o, n);
+            _applicationEventPublisher.Publish(new LibraryPlaylistFocusedUpdated(n, _activeLibraryPlaylist));
         });
     }
 
@@ -159,6 +160,7 @@ public partial class CoreManager
         {
             UpdateNextPresentations();
             ActivePlaylistChanged?.Invoke(o, n);
+            _applicationEventPublisher.Publish(new LibraryPlaylistFocusedUpdated(_activePlaylistItem, n));
         });
     }
 
@@ -171,7 +173,11 @@ public partial class CoreManager
     public AudioPlaylist? ActiveAudioPlaylist
     {
         get => _activeAudioPlaylist;
-        set => SetValue(nameof(ActiveAudioPlaylist), ref _activeAudioPlaylist, value, (_, n) => ActiveAudioPlaylistChanged?.Invoke(n));
+        set => SetValue(nameof(ActiveAudioPlaylist), ref _activeAudioPlaylist, value, (_, n) =>
+        {
+            ActiveAudioPlaylistChanged?.Invoke(n);
+            _applicationEventPublisher.Publish(new AudioPlaylistFocusedUpdated(n));
+        });
     }
 
     public ILibrary? ActiveLibrary

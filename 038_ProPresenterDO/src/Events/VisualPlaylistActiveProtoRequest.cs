@@ -6,4 +6,4 @@ namespace ProPresenter.DO.Events;
 /// The callback receives the active playlist as a protobuf API response.
 /// </summary>
 public record VisualPlaylistActiveProtoRequest(Action<API_v1_Media_Response.Types.GetActivePlaylist> Callback)
-    : PlaylistProtoRequest<API_v1_Media_Response.Types.GetActivePlaylist>(Callback), IVisualPlaylistEvent;
+    : PlaylistProtoRequest<API_v1_Media_Response.Types.GetActivePlaylist>(Callback), IVisualPlaylistEvent, IPlaylistActiveEvent;

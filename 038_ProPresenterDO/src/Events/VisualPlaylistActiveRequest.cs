@@ -6,4 +6,4 @@ namespace ProPresenter.DO.Events;
 /// <summary>
 /// The callback receives the active playlist as a domain Playlist of media cues.
 /// </summary>
-public record VisualPlaylistActiveRequest(Action<Playlist<MediaCue>> Callback) : PlaylistRequest<Playlist<MediaCue>>(Callback), IVisualPlaylistEvent;
+public record VisualPlaylistActiveRequest(Action<Playlist<MediaCue>> Callback) : PlaylistRequest<Playlist<MediaCue>>(Callback), IVisualPlaylistEvent, IPlaylistActiveEvent;

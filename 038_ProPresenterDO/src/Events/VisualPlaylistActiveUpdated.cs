@@ -9,6 +9,6 @@ namespace ProPresenter.DO.Events;
 /// <param name="Item">The visualCue that was updated to make the playlist active.</param>
 /// <param name="Playlist">The playlist the item is in.</param>
 public record VisualPlaylistActiveUpdated(MediaCue Item, Playlist<MediaCue> Playlist)
-    : PlaylistUpdated<MediaCue>(Item, Playlist), IVisualPlaylistEvent
+    : PlaylistUpdated<MediaCue>(Item, Playlist), IVisualPlaylistEvent, IPlaylistActiveEvent
 {
 }

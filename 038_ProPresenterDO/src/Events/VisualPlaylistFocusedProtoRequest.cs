@@ -6,4 +6,4 @@ namespace ProPresenter.DO.Events;
 /// The callback receives the focused playlist as a protobuf API response.
 /// </summary>
 public record VisualPlaylistFocusedProtoRequest(Action<API_v1_Media_Response.Types.GetFocusedPlaylist> Callback)
-    : PlaylistProtoRequest<API_v1_Media_Response.Types.GetFocusedPlaylist>(Callback), IVisualPlaylistEvent;
+    : PlaylistProtoRequest<API_v1_Media_Response.Types.GetFocusedPlaylist>(Callback), IVisualPlaylistEvent, IPlaylistFocusedEvent;

@@ -8,6 +8,6 @@ namespace ProPresenter.DO.Events;
 /// </summary>
 /// <param name="Playlist">The playlist that was focused.</param>
 public record VisualPlaylistFocusedUpdated(Playlist<MediaCue> Playlist)
-    : PlaylistUpdated<MediaCue>(null!, Playlist), IVisualPlaylistEvent
+    : PlaylistUpdated<MediaCue>(null!, Playlist), IVisualPlaylistEvent, IPlaylistFocusedEvent
 {
 }

@@ -34,6 +34,7 @@ namespace ProPresenter.DO.Playlists;
 /// </summary>
 public class AudioPlaylistCollection : PlaylistCollectionBase<MediaCue>, IAsyncDisposable
 {
+    private readonly IApplicationEventPublisher _eventPublisher;
     private readonly IApp _app;
     private readonly IAsyncFileImporter _importer;
     private readonly IMediaFactory _mediaFactory;
@@ -50,6 +51,7 @@ public class AudioPlaylistCollection : PlaylistCollectionBase<MediaCue>, IAsyncD
         ITransitionDescriptionCollection transitionDescriptions, IFlagService flagService, IProPresenterDOFactoryProvider factoryProvider,
         IUiScheduler scheduler, IActionBinderFactory actionBinderFactory, IChangeDirectoryPrompt changeDirectoryPrompt) : base(null)
     {
+        _eventPublisher = eventPublisher;
         _app = app;
         _importer = importer;
         _mediaFactory = mediaFactory;
@@ -223,4 +225,6 @@ public class AudioPlaylistCollection : PlaylistCollectionBase<MediaCue>, IAsyncD
     }
 
     protected override P GetNewPlaylist<P>() => AddNewPlaylist() as P;
+
+    protected override void DataModifiedHook() => _eventPublisher.Publish(new AudioPlaylistCollectionUpdated(this));
 }

@@ -36,6 +36,7 @@ namespace ProPresenter.DO.Playlists;
 /// </summary>
 public class LibraryPlaylistCollection : PlaylistCollectionBase<ProPresenterCue>, IAsyncDisposable
 {
+    private readonly IApplicationEventPublisher _eventPublisher;
     private readonly IProPresenterResourceService _resourceService;
     private readonly IImportProcessFactory _importProcessFactory;
     private readonly IEntityFactory _entityFactory;
@@ -54,6 +55,7 @@ public class LibraryPlaylistCollection : PlaylistCollectionBase<ProPresenterCue>
         IMediaFactory mediaFactory, IUiScheduler scheduler, IFlagService flagService, IProPresenterDOFactoryProvider factoryProvider,
         IActionBinderFactory actionBinderFactory, IChangeDirectoryPrompt changeDirectoryPrompt) : base(null)
     {
+        _eventPublisher = eventPublisher;
         _resourceService = resourceService;
         _importProcessFactory = importProcessFactory;
         _entityFactory = entityFactory;
@@ -273,6 +275,8 @@ public class LibraryPlaylistCollection : PlaylistCollectionBase<ProPresenterCue>
     }
 
     protected override P GetNewPlaylist<P>() => AddNewPlaylist() as P;
+
+    protected override void DataModifiedHook() => _eventPublisher.Publish(new LibraryPlaylistCollectionUpdated(this));
 
     /// <summary>Stops following its playlists' changes and disposes its document syncers.</summary>
     public async ValueTask DisposeAsync()

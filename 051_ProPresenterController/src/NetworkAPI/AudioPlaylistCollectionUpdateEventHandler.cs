@@ -17,6 +17,8 @@ namespace ProPresenter.Controller.NetworkAPI
         {
         }
 
+        protected override bool CanHandle(IApplicationEvent @event) => @event is IAudioPlaylistEvent;
+
         /// <summary>
         /// Builds the network message sent to remote clients from the changed audio playlist
         /// collection.

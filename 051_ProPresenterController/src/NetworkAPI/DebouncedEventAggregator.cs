@@ -2,6 +2,8 @@ using ProPresenter.DO.Events;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO;
 using P = Pro.SerializationInterop.RVProtoData.API_v1_Playlist_Response.Types;
+using A = Pro.SerializationInterop.RVProtoData.API_v1_Audio_Response.Types;
+using M = Pro.SerializationInterop.RVProtoData.API_v1_Media_Response.Types;
 using Pro.Common.Collections;
 using Pro.Common.SourceGenerator.Attributes;
 using Pro.SerializationInterop.RVProtoData;
@@ -19,6 +21,10 @@ namespace ProPresenter.Controller.NetworkAPI
     nameof(_presentationFocusChangedEventHandler),
     nameof(_chordChartEventHandler),
     nameof(_libraryPlaylistFocusedEventsHandler),
+    nameof(_audioPlaylistFocusedEventsHandler),
+    nameof(_audioPlaylistActiveEventsHandler),
+    nameof(_visualPlaylistFocusedEventsHandler),
+    nameof(_visualPlaylistActiveEventsHandler),
     nameof(_audioPlaylistsUpdateEventHandler),
     nameof(_visualPlaylistsUpdateEventHandler),
     nameof(_looksUpdateEventHandler),
@@ -34,6 +40,10 @@ namespace ProPresenter.Controller.NetworkAPI
     private readonly LayersStatusEventHandler _layersStatusEventHandler;
     private readonly LibraryPlaylistActiveItemEventHandler _libraryPlaylistActiveItemEventHandler;
     private readonly PlaylistAndItemEventsHandler<ProPresenterCue, ILibraryPlaylistEvent, IPlaylistFocusedEvent, P.GetFocusedPlaylist> _libraryPlaylistFocusedEventsHandler;
+    private readonly PlaylistAndItemEventsHandler<MediaCue, IAudioPlaylistEvent, IPlaylistFocusedEvent, A.FocusedPlaylist> _audioPlaylistFocusedEventsHandler;
+    private readonly PlaylistAndItemEventsHandler<MediaCue, IAudioPlaylistEvent, IPlaylistActiveEvent, A.ActivePlaylist> _audioPlaylistActiveEventsHandler;
+    private readonly PlaylistAndItemEventsHandler<MediaCue, IVisualPlaylistEvent, IPlaylistFocusedEvent, M.GetFocusedPlaylist> _visualPlaylistFocusedEventsHandler;
+    private readonly PlaylistAndItemEventsHandler<MediaCue, IVisualPlaylistEvent, IPlaylistActiveEvent, M.GetActivePlaylist> _visualPlaylistActiveEventsHandler;
     private readonly PlaylistUpdatedEventHandler<LibraryPlaylistCollectionUpdated, ProPresenterCue> _libraryPlaylistEventHandler;
     private readonly RegularlyTimedEventSender _regularlyTimedEventSender;
     private readonly SlideTriggeredEventHandler _slideTriggeredEventHandler;
@@ -66,6 +76,14 @@ namespace ProPresenter.Controller.NetworkAPI
           new PlaylistAndItemEventsHandler<ProPresenterCue, ILibraryPlaylistEvent, IPlaylistFocusedEvent, P.GetFocusedPlaylist>(
             service.LibraryPlaylists, service.Libraries, LibraryPlaylistHandler.CreateFocusedPlaylistProto, LibraryPlaylistHandler.FocusedPlaylistProtoEqual, p => LibraryPlaylistHandler.FocusedPlaylistUpdated(p, service),
             false, service.Dependencies.ApplicationEventPublisher);
+      _audioPlaylistFocusedEventsHandler = new(service.AudioPlaylists, service.Libraries, AudioHandler.CreateFocusedPlaylistProto,
+        AudioHandler.FocusedPlaylistProtoEqual, AudioHandler.FocusedPlaylistUpdated, false, service.Dependencies.ApplicationEventPublisher);
+      _audioPlaylistActiveEventsHandler = new(service.AudioPlaylists, service.Libraries, (playlist, item, _) => AudioHandler.CreateActivePlaylistProto(playlist, item),
+        AudioHandler.ActivePlaylistProtoEqual, AudioHandler.ActivePlaylistUpdated, false, service.Dependencies.ApplicationEventPublisher);
+      _visualPlaylistFocusedEventsHandler = new(service.VisualPlaylists, service.Libraries, MediaHandler.CreateFocusedPlaylistProto,
+        MediaHandler.FocusedPlaylistProtoEqual, MediaHandler.FocusedPlaylistUpdated, false, service.Dependencies.ApplicationEventPublisher);
+      _visualPlaylistActiveEventsHandler = new(service.VisualPlaylists, service.Libraries, (playlist, item, _) => MediaHandler.CreateActivePlaylistProto(playlist, item),
+        MediaHandler.ActivePlaylistProtoEqual, MediaHandler.ActivePlaylistUpdated, false, service.Dependencies.ApplicationEventPublisher);
       _libraryPlaylistEventHandler =
         new PlaylistUpdatedEventHandler<LibraryPlaylistCollectionUpdated, ProPresenterCue>(
           ProPresenter.DO.DataVault.LibraryPlaylistCollection,
@@ -93,6 +111,10 @@ namespace ProPresenter.Controller.NetworkAPI
         _captureStatusEventHandler,
         _layersStatusEventHandler,
         _libraryPlaylistFocusedEventsHandler,
+        _audioPlaylistFocusedEventsHandler,
+        _audioPlaylistActiveEventsHandler,
+        _visualPlaylistFocusedEventsHandler,
+        _visualPlaylistActiveEventsHandler,
         _regularlyTimedEventSender,
         _libraryPlaylistEventHandler,
         _slideTriggeredEventHandler,

@@ -16,6 +16,8 @@ internal class VisualPlaylistCollectionUpdateEventHandler : PlaylistCollectionUp
     {
     }
 
+    protected override bool CanHandle(IApplicationEvent @event) => @event is IVisualPlaylistEvent;
+
     /// <summary>
     /// Supplies the message the base class sends after a debounced, content-changed playlist tree;
     /// without this override the base would send null.

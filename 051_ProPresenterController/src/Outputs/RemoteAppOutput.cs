@@ -42,6 +42,13 @@ namespace ProPresenter.Controller.Outputs {
 
         private readonly ProRemoteHandler _proRemoteHandler;
 
+        /// <summary>A remote app asked for the telestrator's drawing to be cleared.</summary>
+        public event Action? ClearTelestrator
+        {
+            add => _proRemoteHandler.ClearTelestrator += value;
+            remove => _proRemoteHandler.ClearTelestrator -= value;
+        }
+
         public RemoteAppOutput(IProCoreInstance proCore, IServerStateHandler serverStateHandler, ICoreManager manager, ITriggeringFactory triggeringFactory, ITimelineManager timelineManager, INetwork network, IDocumentLifecycleService lifecycleService) {
             _proCore = proCore;
             _network = network;
