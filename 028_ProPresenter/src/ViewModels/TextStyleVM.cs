@@ -23,8 +23,8 @@ public class TextStyleVM : LinkedNotifyPropertyChangedBase, ITextStyleVM
     readonly ITextStyleFacade _textStyleFacade;
     public bool CanShowTextStylePopover => _textStyleFacade.CanShowTextStylePopover;
 
-    public ICommand<TargetStrategy> CopyTextStyleCommand => new RelayCommand<TargetStrategy>(OnCopyTextStyleCommand, CanCopyTextStyle);
-    public ICommand<TargetStrategy> PasteTextStyleCommand => new RelayCommand<TargetStrategy>(OnPasteTextStyleCommand, CanPasteTextStyle);
+    public ICommand<TargetStrategy> CopyTextStyleCommand => new OptionalParameterRelayCommand<TargetStrategy>(OnCopyTextStyleCommand, CanCopyTextStyle);
+    public ICommand<TargetStrategy> PasteTextStyleCommand => new OptionalParameterRelayCommand<TargetStrategy>(OnPasteTextStyleCommand, CanPasteTextStyle);
     public ICommand ApplyTextStyleToAllSlidesCommand => new RelayCommand(OnApplyTextStyleToAllSlidesCommand, CanApplyTextStyleToAllSlides);
     public ICommand<TemplateSlide> ApplyTemplateCommand => new RelayCommand<TemplateSlide>(OnApplyTemplateCommand);
     public ICommand<(Action<TextDocumentSettings> updateHandler, UndoActionTypes actionType, bool combine)> ApplyDocumentSettingsCommand => new RelayCommand<(Action<TextDocumentSettings> updateHandler, UndoActionTypes actionType, bool combine)>(ApplyDocumentSettings);

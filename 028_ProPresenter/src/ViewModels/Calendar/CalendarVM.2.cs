@@ -333,7 +333,7 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
     /// <summary>
     /// Each getter builds a new command instance on every read.
     /// </summary>
-    public ICommand<IIdentifiable> ShowCalendarCommand => new RelayCommand<IIdentifiable>(OnShowCalendarCommand);
+    public ICommand<IIdentifiable> ShowCalendarCommand => new OptionalParameterRelayCommand<IIdentifiable>(OnShowCalendarCommand);
     public ICommand TestCommand => new RelayCommand(OnTestCommand);
     public ICommand GotoCurrentEventCommand => new RelayCommand(OnGoToCurrentEventCommand, () => Events.Any() && _calendar.ActiveEvent is not null);
     public ICommand AddEventCommand => new RelayCommand(OnAddEventCommand);

@@ -164,7 +164,7 @@ namespace ProPresenter.ViewModels.Editor
         /// Each access builds a new command instance.
         /// </summary>
         public override ICommand<TemplateSlide> AddCommand => new RelayCommand<TemplateSlide>(OnAddCommandExecuted);
-        public override System.Windows.Input.ICommand DuplicateCommand => new RelayCommand<IPropCue>(OnDuplicateCommandExecuted);
+        public override System.Windows.Input.ICommand DuplicateCommand => new OptionalParameterRelayCommand<IPropCue>(OnDuplicateCommandExecuted);
 
         public override System.Windows.Input.ICommand CopyCommand => new RelayCommand(OnCopyCommandExecuted);
         public override System.Windows.Input.ICommand CutCommand => new RelayCommand(OnCutCommandExecuted);

@@ -425,7 +425,7 @@ namespace ProPresenter.ViewModels.Library
         /// The command is enabled either for an explicit playlist argument or, when none is passed,
         /// for the active playlist.
         /// </summary>
-        public Pro.UI.Components.ICommand<IPlaylist<ProPresenterCue>> ExportPlaylistCommand => new Pro.UI.Components.RelayCommand<IPlaylist<ProPresenterCue>>(this.OnExportPlaylistCommand,
+        public Pro.UI.Components.ICommand<IPlaylist<ProPresenterCue>> ExportPlaylistCommand => new Pro.UI.Components.OptionalParameterRelayCommand<IPlaylist<ProPresenterCue>>(this.OnExportPlaylistCommand,
             p => p != null || this.ActivePlaylist != null);
 
         public ICommand ExportToTextCommand => new Pro.UI.Components.RelayCommand(this.OnExportToTextCommand, this.OnCanExportAsText);
