@@ -107,7 +107,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		IDownloadsVM downloadsVM,
 		TemplateVM templateVM,
 		UI.ViewModels.Registration.Banners.IBannersVM bannersVM,
-		Actions.ActionDialogService actionDialogService)
+		Actions.ActionDialogService actionDialogService,
+		ProIntelligence.ProIntelligenceVM proIntelligenceVM)
 	{
 		BannersVM = bannersVM;
 		_actionDialogService = actionDialogService;
@@ -173,12 +174,51 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 
 		_props = resources.PropGroupCollection.FirstOrDefault() ?? resources.PropGroupCollection.AddGroup();
 		propsVM.EditProps += OnEditProps;
+		propGroupCollectionVM.EditProps += (group, cue) => OnEditProps((group as ViewModels.Props.IPropGroupVMInternal)?.Source, (cue as ViewModels.Props.IPropCueVMInternal)?.Source);
+		audienceLookVM.EditMasks += OnEditMasks;
+		presentationVM.CustomSlideMenuVM.EditCue += OnEditCue;
+		bibleVM.ShowRegistration += () => ActivateRegistrationUI();
+		proIntelligenceVM.AccountSettingsRequested += () => ShowSettingsPage?.Invoke(SettingsPage.Account);
+
+		// The action edit popover opens for the panels' action-dialog requests.
+		presentationVM.ShowActionDialog += ShowActionDialog;
+		macroGroupsVM.ShowActionDialog += (target, action, repository, others) => ShowActionDialog(target, action, repository, others);
+		cueInspectorVM.PlaybackMarkersVM.ShowActionDialog += (target, action, repository, others) => ShowActionDialog(target, action, repository, others);
+		foreach (var status in new[] { transportStatusVM.PresentationStatusVM, transportStatusVM.AnnouncementStatusVM, transportStatusVM.AudioStatusVM })
+		{
+			status.ShowActionDialog += (target, action, repository, others) => ShowActionDialog(target, action, repository, others);
+			status.StackChanged += stack => _followStack(stack);
+		}
+
+		// Setting up a video input opens the inputs settings page; Resi's preferences open its page.
+		mediaLibraryVM.OpenLiveVideoSetup += actionDialogService.OpenSetup;
+		cueInspectorVM.InfoVM.OpenVideoInputSetup += actionDialogService.OpenSetup;
+		captureVM.ResiVM.ShowResiPreferences += () => ShowSettingsPage?.Invoke(SettingsPage.Resi);
+		foreach (var editor in new object[] { presentationEditorVM, templateEditorVM, propsEditorVM, maskEditorVM }.OfType<Editor.SlideEditorVM>())
+		{
+			editor.SlideInspectorVM.OpenLiveVideoSetup += actionDialogService.OpenSetup;
+			editor.ShapeInspectorVM.OpenLiveVideoSetup += actionDialogService.OpenSetup;
+		}
+
+		// Edit > Undo/Redo follows the undo stack of the panel last used (the menu itself follows
+		// the messages, screens, clear groups and capture stacks).
+		_followStack = menuLayoutVM is MenuLayoutVM menu ? menu.OnStackChanged : _ => { };
+		presentationVM.StackChanged += _followStack;
+		timerVM.StackChanged += stack => _followStack(stack);
+		macroGroupsVM.StackChanged += _followStack;
+		propGroupCollectionVM.StackChanged += _followStack;
+		propsEditorVM.StackChanged += _followStack;
+		(libraryVM as Library.LibraryVM)?.StackChanged += _followStack;
+		(mediaLibraryVM as MediaLibrary.MediaLibraryVM)?.StackChanged += _followStack;
+		(audioLibraryVM as ViewModels.AudioLibraryVM)?.StackChanged += stack => _followStack(stack);
+		(templateEditorVM as Editor.TemplateEditorVM)?.StackChanged += stack => _followStack(stack);
 		utilityViewVM.PropertyChanged += OnUtilityViewPropertyChanged;
 		((INotifyPropertyChanged)general).PropertyChanged += OnGeneralPropertyChanged;
 
 		EditStagePresentationCommand = new RelayCommand<EditStageLayoutCommandParameter>(OnEditStagePresentation);
-		ShowEditorCommand = new RelayCommand<ShowSource>(_ => ShowEditor());
-		ShowReflowEditorCommand = new RelayCommand<ShowSource>(_ => ShowInline(InlineType.Reflow));
+		// View > Show, Show Editor and Show Reflow Editor run from the menu and keys with no parameter.
+		ShowEditorCommand = new OptionalParameterRelayCommand<ShowSource>(_ => ShowEditor());
+		ShowReflowEditorCommand = new OptionalParameterRelayCommand<ShowSource>(_ => ShowInline(InlineType.Reflow));
 		ToggleEditorCommand = new RelayCommand(ToggleEditor);
 		ToggleReflowEditorCommand = new RelayCommand(() => ToggleInline(InlineType.Reflow));
 		ReflowGotFocusCommand = new RelayCommand(() => ShowInline(InlineType.Reflow));
@@ -190,7 +230,7 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 		TriggerNextSlideWithSuppressionCommand = new RelayCommand(() => Execute(presentationVM.TriggerNextSlideCommand));
 		TriggerPreviousSlideCommand = new RelayCommand(() => Execute(presentationVM.TriggerPreviousSlideCommand));
 		AddSlideCommand = new RelayCommand(() => Execute(presentationVM.DeriveAndAddSlideCommand));
-		ShowMainViewCommand = new RelayCommand<ShowSource>(_ => OpenMainView(InlineType.Presentation));
+		ShowMainViewCommand = new OptionalParameterRelayCommand<ShowSource>(_ => OpenMainView(InlineType.Presentation));
 		CheckForUpdatesCommand = new RelayCommand(updateService.InitiateCheckForUpgrades);
 		EditCopyrightTemplateCommand = new RelayCommand<ShowSource>(_ => OnEditCopyrightTemplate());
 	}
@@ -258,6 +298,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 			// Leaving the slide or stage editor lets the edited presentation go.
 			if (IsPresentationEditor(old) && !IsPresentationEditor(value))
 				PresentationEditorVM.Close();
+			if (EditorUndoStack(value) is { } stack)
+				_followStack(stack);
 		}
 	}
 
@@ -349,6 +391,8 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 
 	public void SetupSettingsStackChanged(IGeneralSettingsVM generalSettings, IGroupsSettingsVM groupsSettings, ILabelsSettingsVM labelsSettings, IDevicesSettingsVM devicesSettings, IInputsSettingsVM inputsSettings)
 	{
+		generalSettings.CopyrightSettingsVM.StackChanged += OnSettingsStackChanged;
+		generalSettings.CopyrightSettingsVM.EditCopyrightTemplate += _ => OnEditCopyrightTemplate();
 		groupsSettings.StackChanged += OnSettingsStackChanged;
 		labelsSettings.StackChanged += OnSettingsStackChanged;
 		devicesSettings.StackChanged += OnSettingsStackChanged;
@@ -365,7 +409,41 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	/// <summary>The undo stack of the settings page the user last changed.</summary>
 	public UndoStack? SettingsUndoStack { get; private set; }
 
-	private void OnSettingsStackChanged(UndoStack stack) => SettingsUndoStack = stack;
+	private void OnSettingsStackChanged(UndoStack stack) => _followStack(SettingsUndoStack = stack);
+
+	private readonly Action<UndoStack> _followStack;
+
+	/// <summary>The undo stack of what the editor shown in the work area edits.</summary>
+	private UndoStack? EditorUndoStack(InlineType view) => view switch
+	{
+		InlineType.SlideEditor or InlineType.StageEditor => PresentationEditorVM.Presentation?.UndoStack,
+		InlineType.TemplateEditor or InlineType.RALVAVIATemplateEditor => TemplateEditorVM.Theme?.UndoStack,
+		InlineType.MaskEditor => MaskEditorVM.Masks?.UndoStack,
+		InlineType.PropsEditor => PropsEditorVM.SelectedPropGroup?.UndoStack,
+		_ => null
+	};
+
+	/// <summary>Opens the action edit popover on the action, beside the element the request names.</summary>
+	private void ShowActionDialog(System.Windows.FrameworkElement? target, Pro.DO.Triggering.IAction? action, DO.Actions.IActionRepository? repository,
+		IEnumerable<DO.Actions.IActionRepository>? others, IDisposable? requestLifetime = null) =>
+		_actionDialogService.ShowEditActionDialog(new ActionDialogParameter(target, action!, repository, others,
+			System.Windows.Controls.Primitives.PlacementMode.Bottom, System.Windows.HorizontalAlignment.Center, System.Windows.VerticalAlignment.Stretch), requestLifetime);
+
+	/// <summary>Looks > Edit Masks opens the mask editor, with a new mask when one is asked for.</summary>
+	private void OnEditMasks(bool addNewMask)
+	{
+		ShowInline(InlineType.MaskEditor);
+		if (addNewMask)
+			MaskEditorVM.AddCommand.Execute((DO.Themes.TemplateSlide?)null);
+	}
+
+	/// <summary>The slide menu's Edit opens the slide editor on the presentation, with the slide selected.</summary>
+	private void OnEditCue(DO.Arrangements.ArrangedCue? cue, DO.Presentation.IPresentation? presentation)
+	{
+		OpenMainView(InlineType.SlideEditor, (presentation ?? PresentationVM.ActivePresentation) as CustomPresentation);
+		if (cue?.Source.SlideAction?.Slide is DO.Slide.Custom.CustomSlide slide)
+			PresentationEditorVM.SelectSlide(slide);
+	}
 
 	private void OnEditTheme(DO.Themes.Theme theme)
 	{
@@ -417,6 +495,9 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 	{
 		PresentationEditorVM.Open(_resources.StagePresentation, EditMode.Stage);
 		ShowInline(InlineType.StageEditor);
+		// Edit Selected Layout names the layout to select in the editor.
+		if (parameter?.Slide != null)
+			PresentationEditorVM.SelectSlide(parameter.Slide);
 	}
 
 	private void OnPresentationEdited(ShowSource source, CustomPresentation? presentation, EditMode editMode)

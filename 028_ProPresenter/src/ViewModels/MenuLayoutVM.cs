@@ -248,7 +248,7 @@ public class MenuLayoutVM : LinkedNotifyPropertyChangedBase, IMenuLayoutVM
         _ => CommandTargetType.MainWindow
     };
 
-    private void OnStackChanged(UndoStack stack)
+    internal void OnStackChanged(UndoStack stack)
     {
         if (_activeUndoStack != null)
         {

@@ -19,9 +19,11 @@ public class ActionDialogContentProvider : IActionDialogContentProvider
     private readonly IOutputService _outputService;
     private readonly IPropPrompts _propPrompts;
     private readonly IActionDialogService _dialogService;
+    private readonly Func<IMainLayoutVM> _mainLayout;
 
-    public ActionDialogContentProvider(IProPresenterResourceService resourceService, IOutputService  outputService, IPropPrompts propPrompts, IActionDialogService dialogService)
+    public ActionDialogContentProvider(IProPresenterResourceService resourceService, IOutputService  outputService, IPropPrompts propPrompts, IActionDialogService dialogService, Func<IMainLayoutVM> mainLayout)
     {
+        _mainLayout = mainLayout;
         _resourceService = resourceService;
         _outputService = outputService;
         _propPrompts = propPrompts;
@@ -41,7 +43,8 @@ public class ActionDialogContentProvider : IActionDialogContentProvider
         FrameworkElement content = actionType switch
         {
             ActionType.StageLayout => new StageDisplayActionDialog().WithDataContext(new StageDisplayDialogVM()),
-            ActionType.Timer => new TimerActionDialog().WithDataContext(new TimerDialogVM()),
+            // Its "edit timers" entry opens the timers window through the main layout.
+            ActionType.Timer => new TimerActionDialog { OpenTimersCommand = _mainLayout().SetSelectedViewCommand }.WithDataContext(new TimerDialogVM()),
             ActionType.Media => new LiveVideoActionDialogue().WithDataContext(new LiveVideoDialogVM(_dialogService)),
             ActionType.Communication => new CommunicationActionDialog().WithDataContext(new CommunicationDialogVM(_dialogService.Devices)),
             ActionType.Message => new MessageActionDialog().WithDataContext(new MessageDialogVM()),

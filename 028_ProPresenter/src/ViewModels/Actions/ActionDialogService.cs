@@ -40,7 +40,10 @@ public class ActionDialogService : IActionDialogService
 
     public void UpdateDialogPlacementTarget(FrameworkElement placement) => _getActionDialogVM().UpdatePlacementTarget(placement);
 
-    public void ShowEditActionDialog(ActionDialogParameter parameter)
+    public void ShowEditActionDialog(ActionDialogParameter parameter) => ShowEditActionDialog(parameter, null);
+
+    /// <summary>The request lifetime is disposed when the dialog closes, or at once when none is shown.</summary>
+    public void ShowEditActionDialog(ActionDialogParameter parameter, IDisposable? requestLifetime)
         => _getActionDialogVM().ShowActionDialog(parameter.PlacementTarget, parameter.Action, parameter.Repository, parameter.OtherRepositories,
-            parameter.Placement, parameter.HorizontalAlignment, parameter.VerticalAlignment);
+            parameter.Placement, parameter.HorizontalAlignment, parameter.VerticalAlignment, requestLifetime);
 }
