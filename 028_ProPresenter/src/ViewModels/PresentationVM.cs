@@ -74,7 +74,8 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         Pro.Common.FileSystem.IFileFilterProvider fileFilterProvider, ProPresenter.DO.DependencyInjection.IProPresenterDOFactoryProvider factoryProvider,
         Pro.Common.FeatureFlag.IFlagService flagService, ProPresenter.DO.Media.HlsStream.IHlsStreamWindowProvider hlsStreamWindowProvider,
         Func<QuickSearch.ISongSelectSearchService> songSelectSearch, Func<QuickSearch.IMultiTracksSearchService> multiTracksSearch,
-        ProPresenter.DO.InputActionMap.IInputActions inputActions, IQuickEditVM quickEditVM, IArrangementVM arrangementVM, ProPresenter.DO.ProContent.IProContentDownloader proContentDownloader)
+        ProPresenter.DO.InputActionMap.IInputActions inputActions, IQuickEditVM quickEditVM, IArrangementVM arrangementVM, ProPresenter.DO.ProContent.IProContentDownloader proContentDownloader,
+        ProPresenter.UI.ViewModels.Library.ILibraryVM libraryVM)
     {
         _manager = manager;
         _resources = resources;
@@ -132,6 +133,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         UnlinkItemCommand = new RelayCommand<ProPresenterCue>(c => ((PlaceholderCue)c!).PlaceholderAction?.Unlink(), c => c is PlaceholderCue { IsLinked: true });
         // The quick search opens to link its result to the cue.
         OpenSearchCommand = new RelayCommand<ProPresenterCue>(c => inputActions.CommonInputActions.Find.BindCommand?.Execute(new ProPresenter.UI.ViewModels.QuickSearch.SearchContext(c)), c => c != null);
+        // Dropping onto a playlist cue is not carried out here: the command exists for the bindings and stays disabled.
         DropOnPlaylistCueCommand = new RelayCommand<UIPresentationView.PlaylistCueDrop>(_ => { }, _ => false);
         AddMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIMediaLibrary.AddMediaCueParameters handledFile)>(AddMediaActions, p => p.handledFile?.TargetItem != null);
         AddDroppedMediaActionCommand = new RelayCommand<(IDocumentCue cue, UIActionPalette.MediaActionCommandParameters p)>(d =>
@@ -162,7 +164,7 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         DropPropCommand = new RelayCommand<ProPresenter.UI.ViewModels.Props.DropPropCommandParameter>(
             d => _dropOperation.Execute(d!.Props.OfType<ProPresenter.ViewModels.Props.IPropCueVMInternal>().Select(p => p.Source.ToAction()).OfType<IAction>().ToArray(), d.Document, (d.TargetThumbnail?.Source as ArrangedCue)?.Source!, d.DroppedBefore, d.DroppedOutside, out _),
             d => d?.Document != null && d.Props != null);
-        LinkNewPresentationCommand = Unavailable<UIPresentationView.LinkCommandParameters>();
+        LinkNewPresentationCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p => LinkNewPresentation((PlaceholderCue)p!.TargetCue, libraryVM, inputActions), p => p?.TargetCue is PlaceholderCue);
         LinkImportCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(LinkImport, p => p?.TargetCue is PlaceholderCue);
         LinkDocumentCommand = new RelayCommand<UIPresentationView.LinkCommandParameters>(p =>
         {
@@ -186,6 +188,26 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
         OpenFileDialog dialog = new() { Filter = _fileFilterProvider.ImportableFileFilter };
         if (dialog.ShowDialog() is true)
             LinkFiles(placeholder, [new FileInfo(dialog.FileName)], PlaceholderLinkSource.ImportButton);
+    }
+
+    /// <summary>
+    /// File > New Presentation runs for the placeholder; the presentation it creates is linked to
+    /// the placeholder instead of being opened.
+    /// </summary>
+    private static void LinkNewPresentation(PlaceholderCue placeholder, ProPresenter.UI.ViewModels.Library.ILibraryVM libraryVM, ProPresenter.DO.InputActionMap.IInputActions inputActions)
+    {
+        libraryVM.NewPresentationCreated += Created;
+        if (!Pro.UI.Utility.ICommandExtensions.Invoke(inputActions.FileMenu.NewPresentation.BindCommand))
+            libraryVM.NewPresentationCreated -= Created;
+
+        void Created(ProPresenter.UI.PresentationLibrary.NewPresentationEventArgs args)
+        {
+            libraryVM.NewPresentationCreated -= Created;
+            if (args?.Document is not { } created) return;
+            args.ShouldActivate = false;
+            placeholder.PlaceholderAction?.LinkDocument(created.DocumentAction);
+            PlaceholderLinkEvent.Publish(PlaceholderLinkType.Presentation, PlaceholderLinkSource.Automatic);
+        }
     }
 
     /// <summary>Imports the files and links the first imported item to the placeholder.</summary>
@@ -217,9 +239,6 @@ public class PresentationVM : NotifyPropertyChangedBase, IPresentationVM, IAddAc
             presentation.AddSlideAction(new[] { slide }, media, cloneAction: true);
     }
 
-    // Operations this view model does not carry out itself (linking and dropping onto playlist
-    // cues): the commands exist for the bindings and stay disabled.
-    private static RelayCommand<T> Unavailable<T>() => new(_ => { }, _ => false);
 
     private bool HasSelection() => SelectedSlides.Count > 0 && ActivePresentation != null;
 
