@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using Pro.Common.Components;
 using Pro.UI.Components;
 using ProPresenter.Controller;
 using ProPresenter.DO;
@@ -12,9 +13,10 @@ namespace ProPresenter.ViewModels;
 
 /// <summary>
 /// The output preview beside the work area: which layers show content (from the core's layer
-/// reports), output on/off, the logo, the clear groups and which screen the preview shows.
+/// reports), output on/off, the logo, the clear groups and which screen the preview shows; each
+/// change refreshes all of them.
 /// </summary>
-public class ScreenPreviewVM : IScreenPreviewVM
+public class ScreenPreviewVM : NotifyPropertyChangedBase, IScreenPreviewVM
 {
     private readonly ICoreManager _manager;
     private readonly IProPresenterResourceService _resources;
@@ -54,7 +56,12 @@ public class ScreenPreviewVM : IScreenPreviewVM
         SetScreenIDCommand = new RelayCommand<IOutputScreenVM>(SetScreen, s => s != null);
 
         _manager.LayerTriggered += OnLayerTriggered;
-        _manager.AllCleared += () => _layers.Clear();
+        _manager.AllCleared += () => { _layers.Clear(); OnPropertyChanged(string.Empty); };
+        _manager.PropertyChanged += (_, e) =>
+        {
+            if (e.PropertyName is nameof(ICoreManager.AudienceEnable) or nameof(ICoreManager.StageEnable) or nameof(ICoreManager.Logo))
+                OnPropertyChanged(string.Empty);
+        };
     }
 
     private bool Get(ClearType layer) => _layers.TryGetValue(layer, out var active) && active;
@@ -76,6 +83,7 @@ public class ScreenPreviewVM : IScreenPreviewVM
         if (type is { } t)
         {
             _layers[t] = state is ProResourceState.Activated or ProResourceState.Updated or ProResourceState.Prerolling;
+            OnPropertyChanged(string.Empty);
         }
     }
 
@@ -100,6 +108,7 @@ public class ScreenPreviewVM : IScreenPreviewVM
             return;
         }
         SelectedPreviewScreen = screen;
+        OnPropertyChanged(nameof(SelectedPreviewScreen));
         _manager.ProCore.SetSidebarPreviewScreenID(screen.Id);
     }
 }
