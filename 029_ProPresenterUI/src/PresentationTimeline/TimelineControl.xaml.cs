@@ -38,6 +38,27 @@ namespace ProPresenter.UI.PresentationTimeline
         }
 
         /// <summary>
+        /// The timeline's length, which the rows placed in this control span: they show it whole,
+        /// from its start, as the item panel does (both follow the timeline's duration).
+        /// </summary>
+        public static readonly DependencyProperty ActualDurationProperty = DependencyProperty.Register(nameof(ActualDuration), typeof(TimeSlice), typeof(TimelineControl));
+        public static readonly DependencyProperty VisibleDurationProperty = DependencyProperty.Register(nameof(VisibleDuration), typeof(TimeSlice), typeof(TimelineControl));
+
+        public TimeSlice ActualDuration
+        {
+            get => (TimeSlice)GetValue(ActualDurationProperty);
+            set => SetValue(ActualDurationProperty, value);
+        }
+
+        public TimeSlice VisibleDuration
+        {
+            get => (TimeSlice)GetValue(VisibleDurationProperty);
+            set => SetValue(VisibleDurationProperty, value);
+        }
+
+        public TimeSlice VisibleDurationStart => TimeSlice.Zero;
+
+        /// <summary>
         /// The rows of timeline items shown inside this control, top to bottom.
         /// </summary>
         public IEnumerable<ProPresenter.UI.PresentationView.PresentationTimeline.TimelineRow> Rows => this.FindVisualChildren<ProPresenter.UI.PresentationView.PresentationTimeline.TimelineRow>();
@@ -55,6 +76,8 @@ namespace ProPresenter.UI.PresentationTimeline
         public TimelineControl()
         {
             InitializeComponent();
+            this.Bind(ActualDurationProperty, this, "TimelineData.Duration");
+            this.Bind(VisibleDurationProperty, this, "TimelineData.Duration");
             Loaded += TimelineControl_Loaded;
         }
 

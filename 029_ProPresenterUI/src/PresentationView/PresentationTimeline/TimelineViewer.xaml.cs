@@ -75,6 +75,8 @@ public partial class TimelineViewer : UserControl
 				}
 
 				viewer.ActionsMenuVM = e.NewValue as IActionsMenuVM;
+				// The timeline view model hands the actions picked by a menu's opening to this menu.
+				viewer._vm.ActionsMenuVM = viewer.ActionsMenuVM;
 
 				if (viewer.ActionsMenuVM is not null)
 				{
