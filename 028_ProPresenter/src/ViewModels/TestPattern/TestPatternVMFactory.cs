@@ -70,6 +70,7 @@ public class TestPatternVMFactory(
             IIntProperty intProperty => new Properties.IntPropertyVM(intProperty),
             IFontProperty fontProperty => new Properties.FontPropertyVM(fontProperty),
             IStringProperty stringProperty => new Properties.StringPropertyVM(stringProperty),
+            ISelectorProperty selectorProperty => new Properties.SelectorPropertyVM(selectorProperty),
             _ => null
         };
     }

@@ -50,6 +50,7 @@ public class PropertyTemplateSelector : DataTemplateSelector
                 IBoolPropertyVM => _resources[BoolPropertyView],
                 IStringPropertyVM => _resources[StringPropertyView],
                 IFontPropertyVM => _resources[FontPropertyView],
+                ISelectorPropertyVM => _resources[SelectorPropertyView],
                 _ => null,
             };
 
