@@ -2,6 +2,8 @@ using System.ComponentModel;
 using System.Windows.Input;
 using Pro.Common.Components;
 using Pro.DO.Transitions;
+using Pro.Localization;
+using Pro.UI.DialogService;
 using Pro.UI.Components;
 using ProPresenter.Controller;
 using ProPresenter.DO;
@@ -41,7 +43,7 @@ public class PresentationHeaderVM : NotifyPropertyChangedBase, IPresentationHead
         };
         RemoveSlideShowCommand = new RelayCommand(() => SetSlideShow(null), () => DocumentAction?.Presentation != null);
         SetSlideShowCommand = new RelayCommand<double>(duration => SetSlideShow(duration), _ => DocumentAction?.Presentation != null);
-        SetCustomSlideShowCommand = new RelayCommand(() => SetSlideShow(DocumentAction!.Presentation.SlideShowDuration), () => DocumentAction?.Presentation != null);
+        SetCustomSlideShowCommand = new RelayCommand(SetCustomSlideShow, () => DocumentAction?.Presentation != null);
         ResolveMissingFontsCommand = new RelayCommand(ResolveMissingFonts, () => HasMissingFonts);
         ChangeOutputDestinationCommand = new RelayCommand<OutputDestination>(destination => DocumentAction!.Destination = destination, _ => DocumentAction != null);
     }
@@ -105,6 +107,18 @@ public class PresentationHeaderVM : NotifyPropertyChangedBase, IPresentationHead
         if (duration is { } seconds)
             presentation.SlideShowDuration = seconds;
         presentation.SlideShowEnabled = duration.HasValue;
+    }
+
+    /// <summary>
+    /// Asks for a slide show duration in the custom duration control, starting from the current
+    /// one, and turns the slide show on at the duration entered; a cancelled dialog changes nothing.
+    /// </summary>
+    private void SetCustomSlideShow()
+    {
+        var entry = new UI.PresentationView.CustomSlideShowDuration(DocumentAction!.Presentation.SlideShowDuration);
+        if (MessageDialogService.ShowDialog(LocalizedStrings.Get("PRESENTATION_HEADER_SLIDE_SHOW_MENU_CUSTOM_title"), entry,
+                DefaultButtons.OK | DefaultButtons.Cancel, DefaultButtons.OK) == DefaultButtons.OK)
+            SetSlideShow(entry.CustomDuration);
     }
 
     /// <summary>
