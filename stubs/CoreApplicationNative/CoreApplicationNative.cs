@@ -37,7 +37,6 @@ static unsafe class Exports
 
     static readonly Lock Gate = new();
     static readonly Dictionary<nint, Service> Services = [];
-    static byte[]? _startParams;
     static void* _logging;
     static void* _application;
     static void* _registration;
@@ -107,7 +106,6 @@ static unsafe class Exports
         var start = Parse(ApplicationStartParams.Parser, @params, length);
         lock (Gate)
         {
-            _startParams = new ReadOnlySpan<byte>(@params, (int)length).ToArray();
             _logging = logging;
             _support = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create),
                 start.Application?.ProductInfo?.ProductName is { Length: > 0 } product ? product : "Core");

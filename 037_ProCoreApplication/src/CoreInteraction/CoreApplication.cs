@@ -556,7 +556,10 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
                         _completor.TrySetException(new ApplicationException());
                         break;
                     default:
-                        _completor.TrySetException(applicationExceptionFactory.Create(report.Error ?? new Error()));
+                        // Any other byte payload is an error, so it fails startup even when it
+                        // parses.
+                        var exception = Error.Parser.ParseFrom(protoData);
+                        _completor.TrySetException(applicationExceptionFactory.Create(exception));
                         break;
                 }
             }
