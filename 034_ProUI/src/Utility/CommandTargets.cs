@@ -50,8 +50,10 @@ public static class CommandTargets
     {
         var target = new CommandTarget(e.NewValue, (IInputElement)d);
 
-        // A second control registering a key replaces the first one as its target.
-        _targets.RemoveAll(t => t.Key.Equals(e.NewValue));
+        // Each key may be registered once. A second control using the same key throws.
+        if (_targets.Any(t => t.Key.Equals(e.NewValue)))
+            throw new NotSupportedException("Target already registered");
+
         _targets.Add(target);
 
         foreach ((var key, var source) in _waitingSources.ToArray())
