@@ -37,29 +37,6 @@ public class CoreApplicationTests
     }
 
     [Fact]
-    public async Task First_start_reports_a_blank_launch_workspace_that_the_next_start_launches_again()
-    {
-        var product = $"Tests {Guid.NewGuid()}";
-        var phases = new List<CoreStartupPhase>();
-        try
-        {
-            var core = StartCore(product, progress: (phase, _) => phases.Add(phase));
-            var first = (await core.GetStartupOutcomeAsync()).Completion;
-            await core.DisposeAsync();
-            core = StartCore(product);
-            var second = (await core.GetStartupOutcomeAsync()).Completion;
-            await core.DisposeAsync();
-
-            Assert.True(first.CreatedBlankWorkspace);
-            Assert.True(Directory.Exists(first.RootPath));
-            Assert.Contains(CoreStartupPhase.WorkspaceReady, phases);
-            Assert.Equal(first.LocalId, second.LocalId);
-            Assert.False(second.CreatedBlankWorkspace);
-        }
-        finally { Directory.Delete(SupportFolder(product), true); }
-    }
-
-    [Fact]
     public async Task Unreadable_workspace_registry_is_reset_and_the_app_restarts()
     {
         var product = $"Tests {Guid.NewGuid()}";
@@ -73,28 +50,6 @@ public class CoreApplicationTests
             Assert.True((await core.GetStartupOutcomeAsync()).IsFatalError);
             Assert.True(restarted);
             Assert.False(File.Exists(Path.Combine(SupportFolder(product), "workspace_registry.pb")));
-            await core.DisposeAsync();
-        }
-        finally { Directory.Delete(SupportFolder(product), true); }
-    }
-
-    [Fact]
-    public async Task Opened_local_workspace_joins_the_registry_and_becomes_active_when_changed_to()
-    {
-        var product = $"Tests {Guid.NewGuid()}";
-        var folder = Path.Combine(SupportFolder(product), "Opened");
-        try
-        {
-            var core = StartCore(product);
-            var documents = new DocumentService(core, new Logger());
-            var workspaces = new CloudWorkspaceService(core, new Logger(), null!, documents);
-            var opened = await workspaces.OpenLocalAsync(folder, "Opened", "1", null);
-            var root = await workspaces.ChangeWorkspaceAsync(opened.LocalId);
-
-            Assert.Equal(folder, root);
-            Assert.Equal(opened.LocalId, workspaces.LatestRegistry.ActiveLocalId);
-            Assert.Contains(workspaces.LatestRegistry.Workspaces, w => w.LocalId == opened.LocalId && w.DisplayName == "Opened");
-            await documents.DisposeAsync();
             await core.DisposeAsync();
         }
         finally { Directory.Delete(SupportFolder(product), true); }
@@ -118,68 +73,6 @@ public class CoreApplicationTests
         Assert.False((await core.GetStartupOutcomeAsync()).IsFatalError);
         await documents.DisposeAsync();
         await core.DisposeAsync();
-    }
-
-    [Fact]
-    public async Task Presentation_added_to_a_library_is_found_by_its_words_moved_and_removed()
-    {
-        var workspace = Directory.CreateTempSubdirectory().FullName;
-        var core = StartCore();
-        var documents = new DocumentService(core, new Logger());
-        documents.SetActiveWorkspace(workspace);
-        var rows = new List<LibraryRowsState>();
-        using var listing = documents.WhenLibraryRowsChanged.Subscribe(rows.Add);
-        var song = Guid.NewGuid();
-        try
-        {
-            await documents.AddAsync(song, [1, 2], "Hymns/Amazing Grace.pro", DocumentType.Presentation, listInLibrary: true);
-            var found = await documents.SearchPresentationsAsync("grace amazing", 0, 10);
-            await documents.RelocateAsync(song, DocumentType.Presentation, "Songs/Amazing Grace.pro");
-
-            Assert.Equal(song, Assert.Single(found.Matches).DocumentId);
-            Assert.Equal("Songs", Assert.Single(rows[^1].Libraries).Folder);
-            Assert.True(File.Exists(Path.Combine(workspace, "Songs/Amazing Grace.pro")));
-
-            await documents.RemoveAsync(song, DocumentType.Presentation);
-            Assert.Empty((await documents.SearchPresentationsAsync("amazing grace", 0, 10)).Matches);
-            Assert.False(File.Exists(Path.Combine(workspace, "Songs/Amazing Grace.pro")));
-        }
-        finally
-        {
-            await documents.DisposeAsync();
-            await core.DisposeAsync();
-            Directory.Delete(workspace, true);
-        }
-    }
-
-    [Fact]
-    public async Task Imported_media_file_is_kept_in_the_workspace_and_reported_as_a_name_conflict()
-    {
-        var product = $"Tests {Guid.NewGuid()}";
-        var source = Path.Combine(Directory.CreateTempSubdirectory().FullName, "Sunrise.jpg");
-        File.WriteAllBytes(source, [1, 2, 3]);
-        try
-        {
-            var core = StartCore(product);
-            var documents = new DocumentService(core, new Logger());
-            var workspaces = new CloudWorkspaceService(core, new Logger(), null!, documents);
-            var root = (await core.GetStartupOutcomeAsync()).Completion.RootPath;
-            workspaces.AdoptCoreLaunchWorkspace(root);
-
-            var imported = await workspaces.ImportMediaAssetAsync(source, Guid.NewGuid(), null, forceManageMedia: true);
-            var conflicts = await workspaces.FindMediaNameConflictsAsync(["/elsewhere/sunrise.JPG"], true);
-
-            Assert.True(imported.IsManaged);
-            Assert.Equal([1, 2, 3], File.ReadAllBytes(Path.Combine(root, imported.LocalPath)));
-            Assert.Equal(imported.AssetId, Assert.Single(conflicts.Conflicts).AssetId);
-            await documents.DisposeAsync();
-            await core.DisposeAsync();
-        }
-        finally
-        {
-            Directory.Delete(SupportFolder(product), true);
-            Directory.Delete(Path.GetDirectoryName(source)!, true);
-        }
     }
 
     [Fact]

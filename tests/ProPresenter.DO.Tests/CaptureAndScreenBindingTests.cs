@@ -1,11 +1,10 @@
-using Pro.Common.ErrorReporting;
 using Pro.Common.Mathematics;
 using Pro.DO.Audio;
 using Pro.Entity;
-using Pro.Loro;
 using ProPresenter.DO.Capture;
 using ProPresenter.DO.OutputConfiguration;
 using CaptureStream = ProPresenter.DO.Capture.Stream;
+using static ProPresenter.DO.Tests.CalendarActionBindingTests;
 
 namespace ProPresenter.DO.Tests;
 
@@ -48,35 +47,5 @@ public class CaptureAndScreenBindingTests
         Assert.Equal(main.DeviceID, loaded.MainOutput.OutputDevice!.DeviceID);
         Assert.Equal(screen.MainOutput.Subrect, loaded.MainOutput.Subrect);
         Assert.Equal(alpha.DeviceID, loaded.AlphaOutput.OutputDevice!.DeviceID);
-    }
-
-    /// <summary>Runs every scheduled change at once on the calling thread.</summary>
-    private sealed class InlineScheduler : IEntityScheduler
-    {
-        public bool IsRunningAction { get; private set; }
-
-        public T Invoke<T>(Func<T> toCall)
-        {
-            var outer = IsRunningAction;
-            IsRunningAction = true;
-            try { return toCall(); }
-            finally { IsRunningAction = outer; }
-        }
-
-        public void Invoke(Action toCall) => Invoke(() => { toCall(); return 0; });
-
-        public Task<T> InvokeAsync<T>(Func<T> toCall) => Task.FromResult(Invoke(toCall));
-
-        public Task InvokeAsync(Action toCall) { Invoke(toCall); return Task.CompletedTask; }
-    }
-
-    private sealed class SilentErrorReporter : IErrorReporter
-    {
-        public void Error(Exception e, string message, params object[] args) { }
-        public void Error(NativeError error) { }
-        public void FatalError(NativeError error) { }
-        public void Error(string message, params object[] args) { }
-        public void FatalError(Exception e, string message, params object[] args) { }
-        public void FatalError(string message, params object[] args) { }
     }
 }

@@ -1,7 +1,5 @@
-using Pro.Common.ErrorReporting;
 using Pro.Common.Time;
 using Pro.DO.Triggering;
-using Pro.Loro;
 using ProPresenter.DO.Actions;
 using ProPresenter.DO.Arrangements;
 using ProPresenter.DO.Cues;
@@ -9,6 +7,7 @@ using ProPresenter.DO.Events;
 using ProPresenter.DO.Messages;
 using ProPresenter.DO.Timer;
 using EntityArrangement = Pro.Entity.IPresentation.Types.IArrangement;
+using static ProPresenter.DO.Tests.CalendarActionBindingTests;
 
 namespace ProPresenter.DO.Tests;
 
@@ -128,35 +127,5 @@ public class CueTimerMessageTests
         public void AddHandler(IApplicationEventHandler handler) { }
         public void RemoveHandler(IApplicationEventHandler handler) { }
         public void Publish(IApplicationEvent @event) => Published.Add(@event);
-    }
-
-    /// <summary>Runs every scheduled change at once on the calling thread.</summary>
-    private sealed class InlineScheduler : IEntityScheduler
-    {
-        public bool IsRunningAction { get; private set; }
-
-        public T Invoke<T>(Func<T> toCall)
-        {
-            var outer = IsRunningAction;
-            IsRunningAction = true;
-            try { return toCall(); }
-            finally { IsRunningAction = outer; }
-        }
-
-        public void Invoke(Action toCall) => Invoke(() => { toCall(); return 0; });
-
-        public Task<T> InvokeAsync<T>(Func<T> toCall) => Task.FromResult(Invoke(toCall));
-
-        public Task InvokeAsync(Action toCall) { Invoke(toCall); return Task.CompletedTask; }
-    }
-
-    private sealed class SilentErrorReporter : IErrorReporter
-    {
-        public void Error(Exception e, string message, params object[] args) { }
-        public void Error(NativeError error) { }
-        public void FatalError(NativeError error) { }
-        public void Error(string message, params object[] args) { }
-        public void FatalError(Exception e, string message, params object[] args) { }
-        public void FatalError(string message, params object[] args) { }
     }
 }

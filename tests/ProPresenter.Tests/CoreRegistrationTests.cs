@@ -28,7 +28,7 @@ public class CoreRegistrationTests
     private static async Task Answered(RefreshRegistrationOperation operation) => await operation;
 
     [Fact]
-    public async Task Refused_refresh_leaves_the_app_unregistered_with_its_watermark_on()
+    public async Task Refused_refresh_leaves_the_app_unregistered_without_a_valid_licence()
     {
         var product = $"Tests {Guid.NewGuid()}";
         var core = new Pro.CoreApplication.CoreInteraction.CoreApplication(new Logger(), new AsyncExecutor(), new ApplicationExceptionFactory(), null!);

@@ -3,8 +3,8 @@ using System.Reflection;
 namespace ProPresenter.Tests;
 
 /// <summary>
-/// An interface stood in by a proxy: each call is recorded and answered by the handler (null by
-/// default).
+/// An interface stood in by a proxy: each call is recorded and answered by the handler; a null
+/// answer becomes the return type's default.
 /// </summary>
 public class Fake : DispatchProxy
 {
@@ -23,6 +23,8 @@ public class Fake : DispatchProxy
     protected override object? Invoke(MethodInfo? targetMethod, object?[]? args)
     {
         Calls.Add((targetMethod!.Name, args ?? []));
-        return Handler(targetMethod, args ?? []);
+        return Handler(targetMethod, args ?? []) ?? (targetMethod.ReturnType.IsValueType && targetMethod.ReturnType != typeof(void)
+            ? Activator.CreateInstance(targetMethod.ReturnType)
+            : null);
     }
 }

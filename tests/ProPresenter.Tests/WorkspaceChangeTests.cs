@@ -1,4 +1,3 @@
-using System.Reflection;
 using Pro.Common.Logging;
 using Pro.CoreApplication.Workspace;
 using Pro.Localization.Services;
@@ -64,21 +63,6 @@ public class WorkspaceChangeTests
         }
     }
 
-    private static T Stand<T>(Func<string, object?[]?, object?>? answer = null)
-    {
-        var proxy = DispatchProxy.Create<T, Answering>();
-        ((Answering)(object)proxy!).Answer = answer ?? ((_, _) => null);
-        return proxy;
-    }
-
-    /// <summary>Answers by method name; a null answer becomes the return type's default.</summary>
-    public class Answering : DispatchProxy
-    {
-        public Func<string, object?[]?, object?> Answer { get; set; } = (_, _) => null;
-
-        protected override object? Invoke(MethodInfo? method, object?[]? args)
-            => Answer(method!.Name, args) ?? (method.ReturnType.IsValueType && method.ReturnType != typeof(void)
-                ? Activator.CreateInstance(method.ReturnType)
-                : null);
-    }
+    private static T Stand<T>(Func<string, object?[]?, object?>? answer = null) where T : class
+        => Fake.Of<T>(out _, answer == null ? null : (method, args) => answer(method.Name, args));
 }

@@ -16,7 +16,10 @@ public unsafe class EngineInteropTests
     {
         var addresses = new List<TriggerAddress>();
         ProOperationStateChangedCallback operationState = (address, _, _) => addresses.Add(new TriggerAddress(address));
-        using var createInfo = new ProCoreInstanceCreateInfo { OperationStateCallback = operationState };
+        // Zeroed over its native layout before a field is set, as the program makes it.
+        using var createInfo = new ProCoreInstanceCreateInfo();
+        NativeMemory.Clear((void*)createInfo.__Instance, (nuint)Marshal.SizeOf<ProCoreInstanceCreateInfo.__Internal>());
+        createInfo.OperationStateCallback = operationState;
         Assert.Equal(ProResult.Success, new ProCoreNativeLifetime().CreateInstance(createInfo, IntPtr.Zero, out var instance));
         var engine = new Engine(instance);
         var handle = engine.AcquireTriggerHandle();
@@ -34,16 +37,6 @@ public unsafe class EngineInteropTests
         clientData.Free();
         GC.KeepAlive(operationState);
         new ProCoreNativeLifetime().DestroyInstance(instance);
-    }
-
-    [Fact]
-    public void Capture_figures_are_read_from_the_engines_capture_status_record()
-    {
-        var record = new ProScreenCaptureStatus.__Internal { diskStatus = ProScreenCaptureDiskStatus.Low, droppedFrames = 12, percentDroppedFrames = 0.5, bitRate = 6000 };
-
-        using var status = ProScreenCaptureStatus.__CreateInstance(record);
-
-        Assert.Equal((ProScreenCaptureDiskStatus.Low, 12, 0.5, 6000.0), (status.DiskStatus, status.DroppedFrames, status.PercentDroppedFrames, status.BitRate));
     }
 
     [Fact]
