@@ -56,7 +56,6 @@ static unsafe class Exports
 
     static readonly Lock Gate = new();
     static readonly Dictionary<nint, Service> Services = [];
-    static byte[]? _startParams;
     static void* _logging;
     static void* _application;
     static void* _registration;
@@ -128,7 +127,6 @@ static unsafe class Exports
         var start = Parse(ApplicationStartParams.Parser, @params, length);
         lock (Gate)
         {
-            _startParams = new ReadOnlySpan<byte>(@params, (int)length).ToArray();
             _logging = logging;
             _support = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create),
                 start.Application?.ProductInfo?.ProductName is { Length: > 0 } product ? product : "Core");

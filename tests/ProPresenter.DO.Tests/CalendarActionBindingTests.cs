@@ -50,6 +50,11 @@ public class CalendarActionBindingTests
         public System.Reactive.Concurrency.IScheduler Scheduler { get; } = new System.Reactive.Concurrency.HistoricalScheduler();
     }
 
+    internal sealed class ImmediateUi : IUiScheduler
+    {
+        public System.Reactive.Concurrency.IScheduler Scheduler => System.Reactive.Concurrency.ImmediateScheduler.Instance;
+    }
+
     /// <summary>Runs every scheduled change at once on the calling thread.</summary>
     internal sealed class InlineScheduler : IEntityScheduler
     {

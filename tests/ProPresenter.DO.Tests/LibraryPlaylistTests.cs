@@ -1,8 +1,6 @@
-using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reflection;
 using Pro.Common.Dispatcher;
-using Pro.Common.ErrorReporting;
 using Pro.Entity;
 using Pro.Entity.Factory;
 using Pro.Entity.Merged.Factory;
@@ -12,6 +10,7 @@ using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;
 using ProPresenter.DO.Playlists;
 using static ProPresenter.DO.Tests.OutputAndServicesTests;
+using static ProPresenter.DO.Tests.CalendarActionBindingTests;
 
 namespace ProPresenter.DO.Tests;
 
@@ -97,39 +96,5 @@ public class LibraryPlaylistTests
         public Task PrepareChangeAsync() => _listener!.StartAsync();
 
         public void CompleteChange() => _listener!.Complete();
-    }
-
-    private sealed class ImmediateUi : IUiScheduler
-    {
-        public IScheduler Scheduler => ImmediateScheduler.Instance;
-    }
-
-    private sealed class InlineScheduler : IEntityScheduler
-    {
-        public bool IsRunningAction { get; private set; }
-
-        public T Invoke<T>(Func<T> toCall)
-        {
-            var outer = IsRunningAction;
-            IsRunningAction = true;
-            try { return toCall(); }
-            finally { IsRunningAction = outer; }
-        }
-
-        public void Invoke(Action toCall) => Invoke(() => { toCall(); return 0; });
-
-        public Task<T> InvokeAsync<T>(Func<T> toCall) => Task.FromResult(Invoke(toCall));
-
-        public Task InvokeAsync(Action toCall) { Invoke(toCall); return Task.CompletedTask; }
-    }
-
-    private sealed class SilentErrorReporter : IErrorReporter
-    {
-        public void Error(Exception e, string message, params object[] args) { }
-        public void Error(NativeError error) { }
-        public void FatalError(NativeError error) { }
-        public void Error(string message, params object[] args) { }
-        public void FatalError(Exception e, string message, params object[] args) { }
-        public void FatalError(string message, params object[] args) { }
     }
 }
