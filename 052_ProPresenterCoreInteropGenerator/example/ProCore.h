@@ -1,6 +1,8 @@
-/* A small engine header in the engine's conventions: macro-declared enums, a struct, prefixed functions. */
+/* A small engine header in the engine's conventions: macro-declared enums, a struct, a callback, prefixed functions. */
 #ifndef PROCORE_H
 #define PROCORE_H
+
+#include <stdint.h>
 
 #define PROAPI_ENUM_BEGIN(name, type) enum name : type
 #define PROAPI_OPTIONS_BEGIN(name, type) enum name : type
@@ -38,10 +40,15 @@ struct ProOutputInfo
     int width;
     int height;
     ProOutputOptions options;
+    uint64_t frameCount;
+    char deviceID[6];
 };
+
+typedef void (*ProOutputChangedCallback)(uint32_t index, const ProOutputInfo* info, void* userData);
 
 ProResult proGetOutputInfo(unsigned int index, ProOutputInfo* info);
 ProResult proSetOutputName(unsigned int index, const char* name);
+ProResult proAddOutputChangedCallback(ProOutputChangedCallback callback, void* userData);
 
 #ifdef __cplusplus
 }

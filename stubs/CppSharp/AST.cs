@@ -74,6 +74,9 @@ public class Class : DeclarationContext
 
     /// <summary>Declared without a body (<c>struct Foo;</c>), so its layout is unknown.</summary>
     public bool IsOpaque { get; set; }
+
+    /// <summary>Its size in bytes, as the compiler lays it out.</summary>
+    public long Size { get; set; }
 }
 
 public class ClassTemplateSpecialization : Class
@@ -90,6 +93,9 @@ public class TemplateArgument
 public class Field : Declaration
 {
     public QualifiedType QualifiedType { get; set; }
+
+    /// <summary>Its offset in bytes from the start of its class, as the compiler lays it out.</summary>
+    public long Offset { get; set; }
 }
 
 public class TypedefDecl : Declaration

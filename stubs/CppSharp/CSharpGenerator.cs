@@ -1,6 +1,8 @@
-// Stand-in for CppSharp's C# generator: enums, class layouts and the native imports of the generated
-// declarations, with type maps giving the native types they map. It writes no managed wrappers.
+// Stand-in for CppSharp's C# generator: enums, callback delegates, class layouts (sizes and field
+// offsets as Clang gives them) and the native imports of the generated declarations, with type maps
+// giving the native types they map. It writes no managed wrappers.
 using CppSharp.AST;
+using CppSharp.AST.Extensions;
 using CppSharp.Types;
 
 namespace CppSharp.Generators.CSharp;
@@ -21,15 +23,24 @@ public static class CSharpGenerator
             foreach (var @enum in unit.Enums.Where(e => e.IsGenerated))
                 WriteEnum(gen, @enum);
 
+            foreach (var typedef in unit.Declarations.OfType<TypedefDecl>().Where(t => t.IsGenerated))
+                if (typedef.QualifiedType.Type.Desugar() is PointerType pointer && pointer.Pointee.Desugar() is FunctionType callback)
+                    WriteDelegate(gen, typedef.Name, callback, typeMaps);
+
             foreach (var @class in unit.Classes.Where(c => c.IsGenerated))
             {
                 gen.WriteLine($"public unsafe partial class {@class.Name}");
                 gen.WriteStartBraceIndent();
-                gen.WriteLine("[StructLayout(LayoutKind.Sequential)]");
+                gen.WriteLine($"[StructLayout(LayoutKind.Explicit, Size = {@class.Size})]");
                 gen.WriteLine("public partial struct __Internal");
                 gen.WriteStartBraceIndent();
                 foreach (var field in @class.Fields.Where(f => f.IsGenerated))
-                    gen.WriteLine($"public {Native(field.QualifiedType.Type, typeMaps)} {field.Name};");
+                {
+                    gen.WriteLine($"[FieldOffset({field.Offset})]");
+                    gen.WriteLine(field.QualifiedType.Type.Desugar() is ArrayType array
+                        ? FixedBuffer(field.Name, array, typeMaps)
+                        : $"public {Native(field.QualifiedType.Type, typeMaps)} {field.Name};");
+                }
                 gen.WriteCloseBraceIndent();
                 foreach (var method in @class.Methods.Where(m => m.IsGenerated))
                     WriteImport(gen, module, method, !method.IsStatic, typeMaps);
@@ -62,6 +73,26 @@ public static class CSharpGenerator
         gen.WriteCloseBraceIndent();
     }
 
+    /// <summary>A callback type: a delegate native code calls back (cdecl, as the imports).</summary>
+    private static void WriteDelegate(TextGenerator gen, string name, FunctionType callback, TypeMapDatabase typeMaps)
+    {
+        var parameters = callback.Parameters.Select(p => $"{Native(p.Type, typeMaps)} {p.Name}");
+        gen.WriteLine("[UnmanagedFunctionPointer(CallingConvention.Cdecl)]");
+        gen.WriteLine($"public unsafe delegate {Native(callback.ReturnType.Type, typeMaps)} {name}({string.Join(", ", parameters)});");
+    }
+
+    /// <summary>
+    /// An array field is a fixed buffer of its elements where C# allows one (primitives), else of
+    /// its bytes.
+    /// </summary>
+    private static string FixedBuffer(string name, ArrayType array, TypeMapDatabase typeMaps)
+    {
+        var element = Native(array.Type, typeMaps);
+        return element is "bool" or "sbyte" or "byte" or "short" or "ushort" or "int" or "uint" or "long" or "ulong" or "float" or "double"
+            ? $"public fixed {element} {name}[{array.Size}];"
+            : $"public fixed byte {name}[{array.Size * array.ElementSize}];";
+    }
+
     /// <summary>An instance method's import takes the native object first.</summary>
     private static void WriteImport(TextGenerator gen, Module module, Function function, bool instance, TypeMapDatabase typeMaps)
     {
@@ -81,6 +112,7 @@ public static class CSharpGenerator
         return type switch
         {
             PointerType { Pointee: TagType { Declaration: Class } } => "global::System.IntPtr",
+            PointerType pointer when pointer.Pointee.Desugar() is FunctionType => "global::System.IntPtr",
             PointerType pointer => Native(pointer.Pointee, typeMaps) + "*",
             TagType { Declaration: Class @class } => @class.Name + ".__Internal",
             TypedefType typedef => Native(typedef.Declaration.QualifiedType.Type, typeMaps),

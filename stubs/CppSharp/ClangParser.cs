@@ -1,6 +1,7 @@
 // Stand-in for CppSharp's C++ parser: Clang (through ClangSharp) parses a header as C++, and the
 // declarations the binding passes read are copied into the stand-in's AST: typedefs, enums, records
-// and their fields, free functions, and the class template specializations their types name.
+// and their fields with Clang's layout, free functions, callbacks, and the class template
+// specializations their types name.
 using System.Text;
 using ClangSharp.Interop;
 using CppSharp.AST;
@@ -23,6 +24,8 @@ internal class ClangParser
             args.AddRange(["--target=x86_64-pc-windows-msvc", "-fms-extensions", "-fms-compatibility"]);
         args.AddRange(options.Defines.Select(define => "-D" + define));
         args.AddRange(options.IncludeDirs.Select(dir => "-I" + dir));
+        if (ResourceDir() is { } resources)
+            args.AddRange(["-resource-dir", resources]);
 
         using var index = CXIndex.Create();
         var error = CXTranslationUnit.TryParse(index, header, args.ToArray(), [], CXTranslationUnit_Flags.CXTranslationUnit_DetailedPreprocessingRecord, out var handle);
@@ -59,6 +62,23 @@ internal class ClangParser
         uint previousEnd = 0;
         new ClangParser(handle.GetFile(header)).AddDeclarations(unit, clangUnit.TranslationUnitDecl.Decls, macros, ref previousEnd);
         return unit;
+    }
+
+    /// <summary>
+    /// The folder of Clang's own headers (stddef.h, stdint.h, ...), which the packaged libclang comes
+    /// without: that of the newest Clang installed (LLVM's Linux packages, or its Windows installer).
+    /// </summary>
+    private static string? ResourceDir()
+    {
+        List<string> roots = ["/usr/lib", "/usr/local/lib"];
+        if (Environment.GetEnvironmentVariable("ProgramFiles") is { } programFiles)
+            roots.Add(Path.Combine(programFiles, "LLVM", "lib"));
+        return roots.Where(Directory.Exists)
+            .SelectMany(root => Directory.GetDirectories(root, "llvm*").Select(llvm => Path.Combine(llvm, "lib")).Append(root))
+            .Select(lib => Path.Combine(lib, "clang")).Where(Directory.Exists)
+            .SelectMany(Directory.GetDirectories)
+            .Where(dir => File.Exists(Path.Combine(dir, "include", "stddef.h")))
+            .MaxBy(dir => int.TryParse(Path.GetFileName(dir).Split('.')[0], out var major) ? major : 0);
     }
 
     private static uint Offset(CXSourceLocation location)
@@ -124,6 +144,10 @@ internal class ClangParser
                 var typedefDecl = new TypedefDecl { Name = typedef.Name };
                 _declarations[decl] = typedefDecl;
                 typedefDecl.QualifiedType = MapQualified(typedef.UnderlyingType);
+                // A callback's parameters are named in the typedef, not in its type.
+                if (typedefDecl.QualifiedType.Type is PointerType { Pointee: FunctionType callback })
+                    foreach (var (parameter, declared) in callback.Parameters.Zip(typedef.CursorChildren.OfType<Clang.ParmVarDecl>().Where(p => p.Name.Length > 0)))
+                        parameter.Name = declared.Name;
                 return typedefDecl;
             case Clang.ClassTemplateSpecializationDecl specialization:
                 // Named as its template, as type maps look it up.
@@ -137,8 +161,11 @@ internal class ClangParser
             case Clang.RecordDecl record:
                 var @class = new Class { Name = record.Name, IsOpaque = record.Definition == null };
                 _declarations[decl] = @class;
+                if (!@class.IsOpaque)
+                    @class.Size = record.TypeForDecl.Handle.SizeOf;
+                // Clang gives a field's offset in bits.
                 foreach (var field in ((Clang.RecordDecl?)record.Definition)?.Fields ?? [])
-                    @class.Fields.Add(new Field { Name = field.Name, QualifiedType = MapQualified(field.Type), Namespace = @class });
+                    @class.Fields.Add(new Field { Name = field.Name, QualifiedType = MapQualified(field.Type), Offset = field.Handle.OffsetOfField / 8, Namespace = @class });
                 return @class;
             default:
                 throw new NotSupportedException($"'{decl.Spelling}': a {decl.CursorKindSpelling} is not mapped");
@@ -161,6 +188,15 @@ internal class ClangParser
         return function;
     }
 
+    /// <summary>A callback's signature; its parameters are numbered until a declaration names them.</summary>
+    private FunctionType MapFunctionType(Clang.FunctionProtoType type)
+    {
+        var function = new FunctionType { ReturnType = MapQualified(type.ReturnType) };
+        for (int i = 0; i < type.ParamTypes.Count; i++)
+            function.Parameters.Add(new Parameter { Name = "_" + i, QualifiedType = MapQualified(type.ParamTypes[i]) });
+        return function;
+    }
+
     private QualifiedType MapQualified(Clang.Type type) =>
         new(Map(type), new TypeQualifiers { IsConst = type.Handle.IsConstQualified });
 
@@ -171,6 +207,9 @@ internal class ClangParser
         Clang.PointerType pointer => new PointerType(MapQualified(pointer.PointeeType)),
         Clang.LValueReferenceType reference => new PointerType(MapQualified(reference.PointeeType), PointerType.TypeModifier.LVReference),
         Clang.TagType tag => new TagType(Map(tag.Decl)),
+        Clang.ParenType paren => Map(paren.InnerType),
+        Clang.ConstantArrayType array => new ArrayType(MapQualified(array.ElementType), array.Size, array.ElementType.Handle.SizeOf),
+        Clang.FunctionProtoType function => MapFunctionType(function),
         Clang.BuiltinType builtin => new BuiltinType(MapBuiltin(builtin)),
         _ when type.CanonicalType != type => Map(type.CanonicalType),
         _ => throw new NotSupportedException($"'{type.AsString}': a {type.KindSpelling} type is not mapped"),

@@ -1,4 +1,4 @@
-// Stand-in for CppSharp's AST types: builtin, pointer/reference, tag (class/enum) and typedef types.
+// Stand-in for CppSharp's AST types: builtin, pointer/reference, tag (class/enum), typedef, fixed array and function types.
 namespace CppSharp.AST;
 
 public enum PrimitiveType { Void, Bool, Char, UChar, Short, UShort, Int, UInt, LongLong, ULongLong, Float, Double }
@@ -82,4 +82,33 @@ public class TypedefType : Type
     public TypedefDecl Declaration { get; }
 
     public override string ToString() => Declaration.Name;
+}
+
+/// <summary>An array of fixed length, <c>char name[32]</c>.</summary>
+public class ArrayType : Type
+{
+    public ArrayType(QualifiedType element, long size, long elementSize)
+    {
+        QualifiedType = element;
+        Size = size;
+        ElementSize = elementSize;
+    }
+
+    public QualifiedType QualifiedType { get; }
+    public Type Type => QualifiedType.Type;
+    public long Size { get; }
+
+    /// <summary>The bytes one element takes, as the compiler lays it out.</summary>
+    public long ElementSize { get; }
+
+    public override string ToString() => $"{Type}[{Size}]";
+}
+
+/// <summary>The type a function pointer points to (a callback).</summary>
+public class FunctionType : Type
+{
+    public QualifiedType ReturnType { get; set; }
+    public List<Parameter> Parameters { get; } = [];
+
+    public override string ToString() => $"{ReturnType}({string.Join(", ", Parameters.Select(p => p.QualifiedType))})";
 }
