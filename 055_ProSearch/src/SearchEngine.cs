@@ -8,7 +8,8 @@ namespace Pro.Search
 {
     /// <summary>
     /// Keeps the text of each indexed item's fields in a file under the storage path and ranks the
-    /// items for a search term by the weights of the field matches they make.
+    /// items for a search term by the weights of the field matches they make, each counted for the
+    /// term's words it holds.
     /// </summary>
     public abstract class SearchEngine
     {
@@ -74,8 +75,8 @@ namespace Pro.Search
         }
 
         /// <summary>
-        /// Each field adds the weight of its best matching way to match; items that score nothing
-        /// are left out, the rest come best first, at most MaxResults of them.
+        /// Each field adds the best score of its ways to match; items that score nothing are left
+        /// out, the rest come best first, at most MaxResults of them.
         /// </summary>
         protected SearchResult<T>[] Search<T>(string term, Func<string, T?> resolve)
         {
@@ -92,9 +93,14 @@ namespace Pro.Search
         }
 
         private static double Score(SearchField field, string text, string term) =>
-            field.Matches.Where(m => IsMatch(m.MatchType, text, term, field.Analyzer)).Select(m => m.Weight).DefaultIfEmpty(0).Max();
+            field.Matches.Select(m => m.Weight * Matched(m.MatchType, text, term, field.Analyzer)).DefaultIfEmpty(0).Max();
 
-        private static bool IsMatch(MatchType matchType, string text, string term, AnalyzerType analyzer)
+        /// <summary>
+        /// How many of the term's words the text matches, one more where a term of several words
+        /// stands in it in a row (a phrase above scattered words). The ways that take the term
+        /// whole match all its words in a row or nothing; TermPrefixFront matches its first word.
+        /// </summary>
+        private static double Matched(MatchType matchType, string text, string term, AnalyzerType analyzer)
         {
             var comparison = analyzer == AnalyzerType.StandardCasing ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             if (analyzer == AnalyzerType.Enhanced)
@@ -103,20 +109,33 @@ namespace Pro.Search
                 term = FoldAccents(term);
             }
             string[] words = Words(text), termWords = Words(term);
-            return matchType switch
+            int phraseBonus = termWords.Length > 1 ? 1 : 0;
+            Func<string, string, bool>? wordMatches = matchType switch
+            {
+                MatchType.AnyWordsPartialWord or MatchType.TermPartial => (w, t) => w.Contains(t, comparison),
+                MatchType.TermExact => (w, t) => w.Equals(t, comparison),
+                MatchType.TermPrefix => (w, t) => w.StartsWith(t, comparison),
+                _ => null
+            };
+            if (wordMatches != null)
+                return termWords.Count(t => words.Any(w => wordMatches(w, t))) + (phraseBonus > 0 && InARow(words, termWords, wordMatches) ? 1 : 0);
+            if (matchType == MatchType.TermPrefixFront)
+                return words.Length > 0 && termWords.Length > 0 && words[0].StartsWith(termWords[0], comparison) ? 1 : 0;
+            bool whole = matchType switch
             {
                 MatchType.ExactMatch => string.Equals(text.Trim(), term.Trim(), comparison),
                 MatchType.CaseInsensitiveContains => text.Contains(term, StringComparison.OrdinalIgnoreCase),
                 MatchType.CaseSensitiveContains => text.Contains(term, StringComparison.Ordinal),
-                MatchType.AnyWordsPartialWord or MatchType.TermPartial => termWords.Any(t => words.Any(w => w.Contains(t, comparison))),
-                MatchType.TermExact => termWords.Any(t => words.Any(w => w.Equals(t, comparison))),
-                MatchType.TermPrefix => termWords.Any(t => words.Any(w => w.StartsWith(t, comparison))),
-                MatchType.TermPrefixFront => words.Length > 0 && termWords.Length > 0 && words[0].StartsWith(termWords[0], comparison),
-                MatchType.PhraseExact => termWords.Length > 0 && termWords.Length <= words.Length && Enumerable.Range(0, words.Length - termWords.Length + 1)
-                    .Any(i => termWords.Select((t, j) => words[i + j].Equals(t, comparison)).All(equal => equal)),
+                MatchType.PhraseExact => InARow(words, termWords, (w, t) => w.Equals(t, comparison)),
                 _ => false
             };
+            return whole ? Math.Max(1, termWords.Length + phraseBonus) : 0;
         }
+
+        /// <summary>The term's words match words of the text one after another.</summary>
+        private static bool InARow(string[] words, string[] termWords, Func<string, string, bool> wordMatches) =>
+            termWords.Length > 0 && termWords.Length <= words.Length && Enumerable.Range(0, words.Length - termWords.Length + 1)
+                .Any(i => termWords.Select((t, j) => wordMatches(words[i + j], t)).All(match => match));
 
         private static string[] Words(string text) => WordPattern.Matches(text).Select(m => m.Value).ToArray();
 

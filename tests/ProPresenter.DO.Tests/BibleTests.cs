@@ -1,15 +1,26 @@
 using Microsoft.Data.Sqlite;
 using ProPresenter.DO.Bibles;
+using ProPresenter.DO.Searching;
 
 namespace ProPresenter.DO.Tests;
 
-// Bibles of 038: a Bible database made here loaded and searched for a verse. Not here: the import
+// Bibles of 038: a Bible database made here loaded and searched for a verse, and searched for words.
+// Not here: the import
 // process (ImportProcess.StartImport needs WPF's PresentationCore),
 // RTF files (the RTF reader of Pro.Text keeps WPF colours) and the text export (it takes presentations,
 // whose members are WPF-typed); none of them runs without WPF.
 public class BibleTests : IDisposable
 {
     private readonly string _dir = Directory.CreateTempSubdirectory("BibleTests").FullName;
+
+    public BibleTests()
+    {
+        // The database bible maps its books to USX codes through this file, read from the working
+        // folder once, by the first bible loaded.
+        Directory.CreateDirectory("documents");
+        File.WriteAllText(Path.Combine("documents", "LegacyToUSXKeys.xml"),
+            "<USXKeys><Bible abbreviation=\"tst\"><Book index=\"1\" code=\"GEN\"/><Book index=\"2\" code=\"JHN\"/></Bible></USXKeys>");
+    }
 
     public void Dispose()
     {
@@ -20,10 +31,6 @@ public class BibleTests : IDisposable
     [Fact]
     public void Bible_made_here_is_loaded_and_searched_for_a_verse()
     {
-        // The database bible maps its books to USX codes through this file, read from the working folder.
-        Directory.CreateDirectory("documents");
-        File.WriteAllText(Path.Combine("documents", "LegacyToUSXKeys.xml"),
-            "<USXKeys><Bible abbreviation=\"tst\"><Book index=\"1\" code=\"GEN\"/><Book index=\"2\" code=\"JHN\"/></Bible></USXKeys>");
         var biblePath = Path.Combine(_dir, "bible");
         Directory.CreateDirectory(biblePath);
         using (var db = new SqliteConnection("Filename=" + Path.Combine(biblePath, "bible.db3")))
@@ -51,5 +58,54 @@ public class BibleTests : IDisposable
         var verse = Assert.Single(bible.GetVerseContentRange(start, end));
         Assert.Equal("JHN", verse.Key.Book.Key);
         Assert.Equal("For God so loved the world ", verse.Content.Text);
+    }
+
+    [Fact]
+    public void Search_ranks_the_verse_holding_the_query_as_a_phrase_first_then_its_words_scattered()
+    {
+        // Books, chapters and verses of a database bible, in its order.
+        (int Book, string Name, int Chapter, int Verse, string Text)[] verses =
+        [
+            (1, "Genesis", 2, 24, "and they shall be one flesh."),
+            (1, "Genesis", 11, 3, "And they said one to another, Go to, let us make brick."),
+            (2, "John", 3, 16, "For God so loved the world"),
+            (2, "John", 13, 34, "A new commandment I give unto you, That ye love one another."),
+        ];
+        var biblePath = Path.Combine(_dir, "words");
+        Directory.CreateDirectory(biblePath);
+        using (var db = new SqliteConnection("Filename=" + Path.Combine(biblePath, "bible.db3")))
+        {
+            db.Open();
+            using var schema = db.CreateCommand();
+            schema.CommandText =
+                "CREATE TABLE ZBIBLE (ZBIBLE_NAME TEXT, ZBIBLE_ABBREVIATION TEXT, ZBIBLE_COPYRIGHT TEXT);" +
+                "CREATE TABLE ZBOOK (Z_PK INTEGER PRIMARY KEY, ZBOOK_INDEX INTEGER, ZBOOK_NAME TEXT);" +
+                "CREATE TABLE ZCHAPTER (Z_PK INTEGER PRIMARY KEY, ZCHAPTER_NUMBER INTEGER, ZTOBOOK INTEGER);" +
+                "CREATE TABLE ZVERSE (Z_PK INTEGER PRIMARY KEY, ZVERSE_NUMBER INTEGER, ZVERSE_CONTENT TEXT, ZTOCHAPTER INTEGER);" +
+                "INSERT INTO ZBIBLE VALUES ('Words', 'tst', 'Public domain');";
+            schema.ExecuteNonQuery();
+            for (int i = 0; i < verses.Length; i++)
+            {
+                using var insert = db.CreateCommand();
+                insert.CommandText = "INSERT OR IGNORE INTO ZBOOK VALUES ($book, $book, $name);" +
+                    "INSERT INTO ZCHAPTER VALUES ($pk, $chapter, $book); INSERT INTO ZVERSE VALUES ($pk, $verse, $text, $pk);";
+                insert.Parameters.AddWithValue("$book", verses[i].Book);
+                insert.Parameters.AddWithValue("$name", verses[i].Name);
+                insert.Parameters.AddWithValue("$pk", i + 1);
+                insert.Parameters.AddWithValue("$chapter", verses[i].Chapter);
+                insert.Parameters.AddWithValue("$verse", verses[i].Verse);
+                insert.Parameters.AddWithValue("$text", verses[i].Text);
+                insert.ExecuteNonQuery();
+            }
+        }
+        using var bible = BibleLoader.TryLoad(biblePath, BibleFormat.DB3, "Words");
+        Assert.NotNull(bible);
+        BibleSearchEngine.IndexBible(bible);
+
+        var results = new BibleSearchEngine(bible).Search("love one another").Select(r => r.PassageText).ToArray();
+
+        // All three words in a row, then two of them apart, then one ("one"; "love" inside "loved").
+        Assert.Equal(["John 13:34", "Genesis 11:3"], results.Take(2));
+        Assert.Equal(["Genesis 2:24", "John 3:16"], results.Skip(2).Order());
     }
 }
