@@ -74,7 +74,8 @@ namespace ProPresenter.UI.Plugin
         /// <summary>
         /// Builds the main window: its markup, the shared view model, the services other layers call
         /// back into, the command bindings, drag and drop, the output preview and the saved layout
-        /// (the start arguments say whether the thumbnail cache is rebuilt).
+        /// (the start arguments say whether the thumbnail cache is rebuilt); then the network link
+        /// and the channel to the sync app.
         /// </summary>
         public ProPresenterLayout(string[] args)
         {
@@ -93,6 +94,8 @@ namespace ProPresenter.UI.Plugin
             InitializePreview();
             LoadWindowState(args ?? new string[0]);
             NetworkControlManager.GetInstance().InitProNetwork();
+            // Opens the channel to the sync app's messaging service and subscribes to it.
+            _ = CommunicationService.CommunicationManager.Instance;
         }
 
         private void UndoExecuted(object sender, ExecutedRoutedEventArgs e)
@@ -363,10 +366,14 @@ namespace ProPresenter.UI.Plugin
             CommandManager.InvalidateRequerySuggested();
         }
 
-        /// <summary>Once the library has loaded (again), its list is shown afresh with the new thumbnails.</summary>
+        /// <summary>
+        /// Once the library has loaded (again), its list is shown afresh with the new thumbnails, and
+        /// the scheduler's events are read from its playlists, so the saved schedules fire.
+        /// </summary>
         private void Library_LoadedFinished()
         {
             _loadingComplete = true;
+            RVPro6SchedulerViewModel.GetInstance().UpdateEventsAndPlaylists();
             CommandManager.InvalidateRequerySuggested();
         }
 

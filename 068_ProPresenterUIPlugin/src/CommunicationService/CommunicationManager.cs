@@ -8,8 +8,9 @@ namespace CommunicationService
     /// <summary>
     /// The program's end of the messaging service it shares with the sync app: one duplex client on
     /// the service's named pipe (address from the COMMUNICATION_SERVICE_ADDRESS setting, else the
-    /// local service's pipe, as the sync app's client). IsServiceRunning tells whether the channel
-    /// opened; messages are dropped while it is not.
+    /// local service's pipe, as the sync app's client), subscribed as Sync_Client so the service
+    /// hands it the sync app's messages. IsServiceRunning tells whether the channel opened and the
+    /// subscription was taken; messages are dropped while it is not.
     /// </summary>
     public sealed class CommunicationManager
     {
@@ -23,7 +24,8 @@ namespace CommunicationService
             try
             {
                 CommunicationClient.Open();
-                IsServiceRunning = true;
+                // The service relays the sync app's messages only to a subscribed program.
+                IsServiceRunning = CommunicationClient.Subscribe(ApplicationID.Sync_Client);
             }
             catch (Exception exception)
             {
