@@ -116,6 +116,10 @@ public partial class CoreManager
                     MediaTriggered?.Invoke(new MediaTriggeredParameters(media, media.MediaAction, layer, resourceState));
                     if (isAudio && mediaCueInfo is not null)
                         ApplyAudioLiveRing(media, mediaCueInfo.OriginalPlaylist);
+                    else if (mediaCueInfo is not null)
+                        ApplyPlaylistLiveRing(mediaCueInfo);
+                    else if (presentationMediaInfo is not null)
+                        ApplyPlaylistLiveRing(presentationMediaInfo);
                     PresentationCueFocusChanged?.Invoke(media);
                     break;
                 case ProResourceState.Deactivated:

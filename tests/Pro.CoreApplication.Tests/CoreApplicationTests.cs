@@ -75,7 +75,6 @@ public partial class CoreApplicationTests
         await core.DisposeAsync();
     }
 
-    [Fact]
     // The relink the media bin's relink command asks for, by the occurrence and asset the media holds.
     [Fact]
     public async Task Relinked_media_asset_is_found_under_its_new_file_and_one_the_core_does_not_hold_is_refused()
