@@ -38,7 +38,7 @@ public partial class ToastNotificationService : IToastNotificationService
         try
         {
             // When the notifier cannot be created, toasts are disabled and CanSendToasts reads
-            // false. ShowToast then does nothing visible.
+            // false. ShowToast then answers each toast as dismissed at once.
             _toastNotifier = ToastNotificationManager.CreateToastNotifier(_amuid);
         }
         catch
@@ -49,6 +49,13 @@ public partial class ToastNotificationService : IToastNotificationService
 
     public void ShowToast(string title, string message, bool showLong, Action? onToastActivated, Action? onToastDismissed, params IReadOnlyList<ToastButton> buttons)
     {
+        // Callers still get their answer when no toast can be shown.
+        if (_toastNotifier is null)
+        {
+            onToastDismissed?.Invoke();
+            return;
+        }
+
         // Each toast gets a new Guid. That Guid is stored as the toast Tag, which lets the
         // activation and dismissal handlers find these callbacks again.
         var toastNotificationInteractions = new ToastNotificationInteractions(onToastActivated, onToastDismissed, buttons);
@@ -75,10 +82,8 @@ public partial class ToastNotificationService : IToastNotificationService
         _activeNotifications[toastNotificationInteractions.Id] = toastNotificationInteractions;
         toastNotification.Activated += Toast_Activated;
         toastNotification.Dismissed += Toast_Dismissed;
-        toastNotification.Failed += (_, _) =>
-        {
-            CleanupCallbacks(toastNotificationInteractions.Id);
-        };
+        // A failed toast goes through the dismissal path and runs OnDismiss.
+        toastNotification.Failed += Toast_Dismissed;
 
         try
         {
@@ -87,9 +92,10 @@ public partial class ToastNotificationService : IToastNotificationService
         catch
         {
             // A failed Show disables toasts from then on and drops the pending callbacks of every
-            // toast, not only this one.
+            // toast, not only this one; this toast is answered as dismissed.
             _activeNotifications.Clear();
             _toastNotifier = null;
+            onToastDismissed?.Invoke();
         }
     }
 
@@ -157,11 +163,6 @@ public partial class ToastNotificationService : IToastNotificationService
         {
             ToastNotificationManager.History.Remove(sender.Tag, sender.Group, _amuid);
         }
-    }
-
-    private void CleanupCallbacks(Guid id)
-    {
-        _activeNotifications.TryRemove(id, out _);
     }
 
     private bool TryGetInteractions(ToastNotification sender, [NotNullWhen(true)] out ToastNotificationInteractions? interactions)

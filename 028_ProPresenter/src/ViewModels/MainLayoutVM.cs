@@ -413,9 +413,10 @@ public class MainLayoutVM : NotifyPropertyChangedBase, IMainLayoutVM
 
 	private readonly Action<UndoStack> _followStack;
 
-	/// <summary>The undo stack of what the editor shown in the work area edits.</summary>
+	/// <summary>The undo stack of what the editor shown in the work area edits; back on the slides, the presentation's.</summary>
 	private UndoStack? EditorUndoStack(InlineType view) => view switch
 	{
+		InlineType.Presentation => PresentationVM.ActivePresentation?.UndoStack,
 		InlineType.SlideEditor or InlineType.StageEditor => PresentationEditorVM.Presentation?.UndoStack,
 		InlineType.TemplateEditor or InlineType.RALVAVIATemplateEditor => TemplateEditorVM.Theme?.UndoStack,
 		InlineType.MaskEditor => MaskEditorVM.Masks?.UndoStack,

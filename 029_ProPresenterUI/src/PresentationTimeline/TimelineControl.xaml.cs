@@ -1,8 +1,15 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Pro.Common.Collections;
 using Pro.Common.Mathematics;
+using Pro.DO.Triggering;
+using Pro.UI.Components;
 using Pro.Common.Time;
 using Pro.UI.Utility;
 using ProPresenter.DO.Presentation;
+using ProPresenter.UI.Controls;
+using ProPresenter.UI.ViewModels;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
@@ -78,6 +85,22 @@ namespace ProPresenter.UI.PresentationTimeline
             InitializeComponent();
             this.Bind(ActualDurationProperty, this, "TimelineData.Duration");
             this.Bind(VisibleDurationProperty, this, "TimelineData.Duration");
+            // The item panel's drops (a cue, or an audio file) reach the timeline view model's
+            // TimelineItemDroppedCommand with the factory's arguments, and its selection is copied to
+            // the view model's SelectedItems, each item as its view model.
+            var dropArgs = new TimelineDropArgsFactory();
+            TimelineItemPanel.DropTimelineItemCommand = TimelineItemPanel.DropMediaCueCommand = TimelineItemPanel.DropAudioFileCommand =
+                new RelayCommand<DropTimelineItemCommandParameter>(p => (DataContext as ITimelineVM)?.TimelineItemDroppedCommand.Invoke(p!.Item is FileInfo file
+                    ? dropArgs.Create(p.Time, new[] { file })
+                    : dropArgs.Create(p.Time, new[] { (ITriggerable)p.Item })));
+            TimelineItemPanel.SelectedTimelineItems.CollectionChanged += (_, _) =>
+            {
+                if (DataContext is ITimelineVM vm)
+                {
+                    vm.SelectedItems.Clear();
+                    vm.SelectedItems.AddRange(TimelineItemPanel.SelectedTimelineItems.Select(vm.TimelineItems.GetTargetForSource).NonNull());
+                }
+            };
             Loaded += TimelineControl_Loaded;
         }
 

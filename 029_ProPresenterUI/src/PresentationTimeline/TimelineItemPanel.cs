@@ -70,17 +70,17 @@ namespace ProPresenter.UI.PresentationTimeline
 			set { SetValue(DropTimelineItemCommandProperty, value); }
 		}
 
-		public static readonly DependencyProperty DropMediaCueCommandProperty = DependencyProperty.Register("DropMediaCueCommand", typeof(ICommand<MediaCue>), typeof(TimelineItemPanel));
-		public ICommand<MediaCue> DropMediaCueCommand
+		public static readonly DependencyProperty DropMediaCueCommandProperty = DependencyProperty.Register("DropMediaCueCommand", typeof(ICommand<DropTimelineItemCommandParameter>), typeof(TimelineItemPanel));
+		public ICommand<DropTimelineItemCommandParameter> DropMediaCueCommand
 		{
-			get { return (ICommand<MediaCue>)GetValue(DropMediaCueCommandProperty); }
+			get { return (ICommand<DropTimelineItemCommandParameter>)GetValue(DropMediaCueCommandProperty); }
 			set { SetValue(DropMediaCueCommandProperty, value); }
 		}
 
-		public static readonly DependencyProperty DropAudioFileCommandProperty = DependencyProperty.Register("DropAudioFileCommand", typeof(ICommand<string>), typeof(TimelineItemPanel));
-		public ICommand<string> DropAudioFileCommand
+		public static readonly DependencyProperty DropAudioFileCommandProperty = DependencyProperty.Register("DropAudioFileCommand", typeof(ICommand<DropTimelineItemCommandParameter>), typeof(TimelineItemPanel));
+		public ICommand<DropTimelineItemCommandParameter> DropAudioFileCommand
 		{
-			get { return (ICommand<string>)GetValue(DropAudioFileCommandProperty); }
+			get { return (ICommand<DropTimelineItemCommandParameter>)GetValue(DropAudioFileCommandProperty); }
 			set { SetValue(DropAudioFileCommandProperty, value); }
 		}
 
@@ -203,11 +203,10 @@ namespace ProPresenter.UI.PresentationTimeline
 				TimeSlice slideTime = TimeSlice.FromSeconds((pos * TimelineData.Duration.TotalSeconds) / Width);
 				foreach (Pro.DO.Triggering.ITriggerable source in droppedItems)
 				{
-					// Video media cues go through their own command and take no time from the drop
-					// position.
+					// Video media cues go through their own command.
 					if (source is MediaCue mediaCue && mediaCue.MediaAction.Media.MediaType == MediaType.Video)
 					{
-						DropMediaCueCommand?.Invoke(mediaCue);
+						DropMediaCueCommand?.Invoke(new DropTimelineItemCommandParameter(mediaCue, slideTime));
 					}
 					else
 					{
@@ -519,13 +518,16 @@ namespace ProPresenter.UI.PresentationTimeline
 		private bool OnValidAudioFileDropped(FileInfo[] files, DragEventArgs e)
 		{
 			// Every dropped file must be audio. Only the last file is passed to
-			// DropAudioFileCommand.
+			// DropAudioFileCommand, with the time at the drop x as in AddDroppedItems.
 			return files.All(f => f.FullName.IsAudioFile());
 		}
 
 		private void OnAudioFileDropped(FileInfo[] files, DragEventArgs e)
 		{
-			DropAudioFileCommand?.Invoke(files.LastOrDefault().FullName);
+			if (TimelineData != null)
+			{
+				DropAudioFileCommand?.Invoke(new DropTimelineItemCommandParameter(files.LastOrDefault(), TimeSlice.FromSeconds(e.GetPosition(this).X * TimelineData.Duration.TotalSeconds / Width)));
+			}
 		}
 
 		#endregion
