@@ -7,6 +7,7 @@ using Pro.DO.Triggering;
 using Pro.UI.Components;
 using Pro.Common.Time;
 using Pro.UI.Utility;
+using ProPresenter.DO.Cues;
 using ProPresenter.DO.Presentation;
 using ProPresenter.UI.Controls;
 using ProPresenter.UI.ViewModels;
@@ -85,14 +86,16 @@ namespace ProPresenter.UI.PresentationTimeline
             InitializeComponent();
             this.Bind(ActualDurationProperty, this, "TimelineData.Duration");
             this.Bind(VisibleDurationProperty, this, "TimelineData.Duration");
-            // The item panel's drops (a cue, or an audio file) reach the timeline view model's
-            // TimelineItemDroppedCommand with the factory's arguments, and its selection is copied to
-            // the view model's SelectedItems, each item as its view model.
+            // The item panel's drops (a cue, a video cue at the start, or an audio file) reach the
+            // timeline view model's TimelineItemDroppedCommand with the factory's arguments, and its
+            // selection is copied to the view model's SelectedItems, each item as its view model.
             var dropArgs = new TimelineDropArgsFactory();
-            TimelineItemPanel.DropTimelineItemCommand = TimelineItemPanel.DropMediaCueCommand = TimelineItemPanel.DropAudioFileCommand =
+            TimelineItemPanel.DropTimelineItemCommand = TimelineItemPanel.DropAudioFileCommand =
                 new RelayCommand<DropTimelineItemCommandParameter>(p => (DataContext as ITimelineVM)?.TimelineItemDroppedCommand.Invoke(p!.Item is FileInfo file
                     ? dropArgs.Create(p.Time, new[] { file })
                     : dropArgs.Create(p.Time, new[] { (ITriggerable)p.Item })));
+            TimelineItemPanel.DropMediaCueCommand = new RelayCommand<MediaCue>(cue =>
+                (DataContext as ITimelineVM)?.TimelineItemDroppedCommand.Invoke(dropArgs.Create(TimeSlice.Zero, new ITriggerable[] { cue! })));
             TimelineItemPanel.SelectedTimelineItems.CollectionChanged += (_, _) =>
             {
                 if (DataContext is ITimelineVM vm)

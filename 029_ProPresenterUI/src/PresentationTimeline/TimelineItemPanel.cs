@@ -70,10 +70,10 @@ namespace ProPresenter.UI.PresentationTimeline
 			set { SetValue(DropTimelineItemCommandProperty, value); }
 		}
 
-		public static readonly DependencyProperty DropMediaCueCommandProperty = DependencyProperty.Register("DropMediaCueCommand", typeof(ICommand<DropTimelineItemCommandParameter>), typeof(TimelineItemPanel));
-		public ICommand<DropTimelineItemCommandParameter> DropMediaCueCommand
+		public static readonly DependencyProperty DropMediaCueCommandProperty = DependencyProperty.Register("DropMediaCueCommand", typeof(ICommand<MediaCue>), typeof(TimelineItemPanel));
+		public ICommand<MediaCue> DropMediaCueCommand
 		{
-			get { return (ICommand<DropTimelineItemCommandParameter>)GetValue(DropMediaCueCommandProperty); }
+			get { return (ICommand<MediaCue>)GetValue(DropMediaCueCommandProperty); }
 			set { SetValue(DropMediaCueCommandProperty, value); }
 		}
 
@@ -203,10 +203,11 @@ namespace ProPresenter.UI.PresentationTimeline
 				TimeSlice slideTime = TimeSlice.FromSeconds((pos * TimelineData.Duration.TotalSeconds) / Width);
 				foreach (Pro.DO.Triggering.ITriggerable source in droppedItems)
 				{
-					// Video media cues go through their own command.
+					// Video media cues go through their own command and take no time from the drop
+					// position.
 					if (source is MediaCue mediaCue && mediaCue.MediaAction.Media.MediaType == MediaType.Video)
 					{
-						DropMediaCueCommand?.Invoke(new DropTimelineItemCommandParameter(mediaCue, slideTime));
+						DropMediaCueCommand?.Invoke(mediaCue);
 					}
 					else
 					{
