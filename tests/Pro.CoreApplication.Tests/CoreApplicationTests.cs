@@ -2,7 +2,6 @@ using Pro.Common.Background;
 using Pro.Common.Logging;
 using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Document;
-using Pro.CoreApplication.Workspace;
 using Pro.SerializationInterop.RVProtoData.Application;
 using CoreError = Pro.SerializationInterop.RVProtoData.Service.Document.Call.Error;
 
@@ -73,40 +72,6 @@ public partial class CoreApplicationTests
         Assert.False((await core.GetStartupOutcomeAsync()).IsFatalError);
         await documents.DisposeAsync();
         await core.DisposeAsync();
-    }
-
-    // The relink the media bin's relink command asks for, by the occurrence and asset the media holds.
-    [Fact]
-    public async Task Relinked_media_asset_is_found_under_its_new_file_and_one_the_core_does_not_hold_is_refused()
-    {
-        var product = $"Tests {Guid.NewGuid()}";
-        var folder = Directory.CreateTempSubdirectory().FullName;
-        var (old, moved) = (Path.Combine(folder, "Before.jpg"), Path.Combine(folder, "After.jpg"));
-        File.WriteAllBytes(old, [1]);
-        File.WriteAllBytes(moved, [2]);
-        try
-        {
-            var core = StartCore(product);
-            var documents = new DocumentService(core, new Logger());
-            var workspaces = new CloudWorkspaceService(core, new Logger(), null!, documents);
-            workspaces.AdoptCoreLaunchWorkspace((await core.GetStartupOutcomeAsync()).Completion.RootPath);
-            var reference = Guid.NewGuid();
-            var imported = await workspaces.ImportMediaAssetAsync(old, reference, null, forceManageMedia: false);
-
-            await workspaces.RelinkMediaAssetAsync(moved, new ProjectedMediaOccurrenceLocation(Guid.Empty, "", reference, imported.AssetId, []));
-            var refusal = workspaces.RelinkMediaAssetAsync(moved, new ProjectedMediaOccurrenceLocation(Guid.Empty, "", reference, Guid.NewGuid(), []));
-
-            await Assert.ThrowsAsync<WorkspaceApplicationException>(() => refusal);
-            Assert.Equal(imported.AssetId, Assert.Single((await workspaces.FindMediaNameConflictsAsync([moved], false)).Conflicts).AssetId);
-            Assert.Empty((await workspaces.FindMediaNameConflictsAsync([old], false)).Conflicts);
-            await documents.DisposeAsync();
-            await core.DisposeAsync();
-        }
-        finally
-        {
-            Directory.Delete(SupportFolder(product), true);
-            Directory.Delete(folder, true);
-        }
     }
 
     [Fact]

@@ -61,7 +61,7 @@ public class AutomationProtocolTests
     }
 
     [Fact]
-    public async Task Presentation_played_is_recorded_in_cores_song_history_under_its_playlist_id()
+    public async Task Played_presentation_is_sent_to_cores_song_history_with_its_playlist_in_snake_case_arguments()
     {
         byte[]? request = null;
         var service = Fake.Of<ICoreAutomationService>(out _, (method, args) => method.Name switch
@@ -85,7 +85,7 @@ public class AutomationProtocolTests
         await history.StartAsync();
         var playlistId = Guid.NewGuid();
 
-        // As CoreManager.ApplyPlaylistLiveRing publishes it when a presentation goes live.
+        // Published here: CoreManager publishes it on the WPF dispatcher, which does not run here.
         events.Publish(new PresentationPlayed(Guid.NewGuid(), "Amazing Grace", "22025", playlistId, "Sunday", "Verse Chorus"));
         await recorded.Task.WaitAsync(TimeSpan.FromSeconds(5));
 

@@ -10,7 +10,8 @@ namespace CommunicationService
     /// the service's named pipe (address from the COMMUNICATION_SERVICE_ADDRESS setting, else the
     /// local service's pipe, as the sync app's client), subscribed as Sync_Client so the service
     /// hands it the sync app's messages. IsServiceRunning tells whether the channel opened and the
-    /// subscription was taken; messages are dropped while it is not.
+    /// subscription was taken, and a failed send clears it; messages are sent while the channel is
+    /// open and dropped while it is not, whatever IsServiceRunning says.
     /// </summary>
     public sealed class CommunicationManager
     {
