@@ -5,8 +5,8 @@
 // name of the start parameters): the first start creates a blank local workspace and reports it as
 // the launch workspace; opening (a folder listed at its root is not added again), importing,
 // starting fresh and local copies add entries, renaming, deleting and changing the active one edit
-// it, and every change is pushed to the registry's subscribers. It keeps the documents loaded,
-// added and patched (as files under the workspace root once they have a path, libraries as
+// it, and every change is pushed to the registry's subscribers. It keeps each workspace's documents
+// loaded, added and patched (as files under the workspace root once they have a path, libraries as
 // folders, listed in the workspace's catalog file; device-local states in the support folder) and
 // answers snapshot reads, library listings and searches of names and slide text from them. A
 // workspace gets an intrinsic document of every kind when it is created, written in the Loro
@@ -15,17 +15,20 @@
 // the active workspace (copied into its Media folder, or linked in place), the media attached to
 // documents (pushed as the media inventory) and the media references the program adds. Legacy
 // files are kept as they are, not converted: an export writes each document's state as its file
-// (or copies the workspace folder), an import keeps the file as the document and a bundle's other
-// files as media. Of the automation calls it keeps the song history and the API tokens (with an
-// audit of their changes) in the support folder, answering in the automation protocol's envelope;
-// the rest needs the engine or a cloud and is refused in that form. The cloud, content provider,
-// ProDisplay device, media engine and theme engine are not here: their calls are refused (in the
-// core's error form where the call has one, else with the receiver's error callback). The
-// registration service is a licence-server stand-in that
-// refuses every command in the protocol's form: an unregistered watermark, a verification with a
-// failure status and no licence, and a failure reply to each command; it never answers
-// registered or valid. A receiver is the 16-byte object of 018's NativeReceiver: a table of four
-// functions (instance pointer, bytes, error, destroy) and the managed handle.
+// (or copies the workspace folder), an import keeps the file as the document (a bundle's
+// presentations named without the extension, a theme bundle's themes as theme documents, each
+// announced available) and a bundle's other files as media. Of the automation calls it keeps the
+// song history and the API tokens (with an audit of their changes) in the support folder,
+// answering in the automation protocol's envelope; the rest needs the engine or a cloud and is
+// refused in that form. The cloud, content provider, ProDisplay account (refused as not signed
+// in), slide renderer (a PowerPoint import is refused with the converter's SDK error code), media
+// engine and theme engine are not here: their calls are refused (in the core's error form where
+// the call has one, else with the receiver's error callback). The registration service is a
+// licence-server stand-in that refuses every command in the protocol's form: an unregistered
+// watermark, a verification with a failure status and no licence, and a failure reply to each
+// command; it never answers registered or valid. A receiver is the 16-byte object of 018's
+// NativeReceiver: a table of four functions (instance pointer, bytes, error, destroy) and the
+// managed handle.
 using Google.Protobuf;
 using Pro.SerializationInterop.RVProtoData.Application;
 using Pro.SerializationInterop.RVProtoData.Registration;
@@ -40,6 +43,7 @@ using WorkspaceNotification = Pro.SerializationInterop.RVProtoData.Service.Works
 using DocumentKind = Pro.SerializationInterop.RVProtoData.Service.Document.Document.Types.Kind;
 using DocumentNotification = Pro.SerializationInterop.RVProtoData.Service.Document.Notification;
 using IntrinsicKind = Pro.SerializationInterop.RVProtoData.Service.Document.Intrinsic.Types.Kind;
+using ProDisplayCall = Pro.SerializationInterop.RVProtoData.Service.ProDisplay.Call;
 using System.Buffers.Binary;
 using System.IO.Compression;
 using System.Runtime.InteropServices;
@@ -359,7 +363,8 @@ static unsafe class Exports
     // Counts the changes to the libraries' listing and to the media inventory.
     static ulong _catalogRevision, _inventoryRevision;
 
-    static readonly Dictionary<string, Kept> Documents = [];
+    // Kept by workspace and uuid: a copied workspace holds its own documents under the same uuids.
+    static readonly Dictionary<(string Workspace, string Uuid), Kept> Documents = [];
 
     static DocumentError Refusal(DocumentError.Types.Code code, string description) => new() { Code = code, Description = description };
 
@@ -375,12 +380,13 @@ static unsafe class Exports
         if (document.Presentation) document.Text = SlideText(document.State);
     }
 
-    // A device keeps the device-local state of documents in its support folder.
-    static string LocalFile(string uuid) => Path.Combine(_support, "DeviceLocal", uuid);
+    // A device keeps the device-local state of each workspace's documents in its support folder.
+    static string LocalFile(string workspace, string uuid) => Path.Combine(_support, "DeviceLocal", new Guid(MD5.HashData(Encoding.UTF8.GetBytes(workspace))).ToString(), uuid);
     static void KeepLocal(string uuid, Kept document, byte[] state)
     {
-        Directory.CreateDirectory(Path.GetDirectoryName(LocalFile(uuid))!);
-        File.WriteAllBytes(LocalFile(uuid), document.Local = state);
+        var file = LocalFile(document.Workspace, uuid);
+        Directory.CreateDirectory(Path.GetDirectoryName(file)!);
+        File.WriteAllBytes(file, document.Local = state);
     }
 
     // A workspace's catalog: one line a document kept with a path (uuid, intrinsic kind, kind,
@@ -389,28 +395,27 @@ static unsafe class Exports
     static void SaveCatalog(string workspace)
     {
         var lines = Documents.Where(d => d.Value.Workspace == workspace && d.Value.Path.Length > 0)
-            .Select(d => string.Join('\t', d.Key, (int?)d.Value.Intrinsic, (int)d.Value.Kind, d.Value.Listed, d.Value.Path)).ToList();
+            .Select(d => string.Join('\t', d.Key.Uuid, (int?)d.Value.Intrinsic, (int)d.Value.Kind, d.Value.Listed, d.Value.Path)).ToList();
         if (lines.Count > 0 || File.Exists(CatalogFile(workspace))) File.WriteAllLines(CatalogFile(workspace), lines);
     }
 
-    // Reads the documents of a workspace's catalog that are not held as its own (a copied workspace
-    // lists the same ones), and creates the intrinsic documents of every kind it lacks. Called under
-    // the gate.
+    // Reads the documents of a workspace's catalog that it does not hold yet, and creates the
+    // intrinsic documents of every kind it lacks. Called under the gate.
     static void Open(string workspace)
     {
         if (workspace.Length == 0) return;
         if (File.Exists(CatalogFile(workspace)))
             foreach (var entry in File.ReadLines(CatalogFile(workspace)).Select(line => line.Split('\t'))
-                         .Where(entry => !(Documents.TryGetValue(entry[0], out var held) && held.Workspace == workspace)))
+                         .Where(entry => !Documents.ContainsKey((workspace, entry[0]))))
             {
-                var document = Documents[entry[0]] = new Kept { Workspace = workspace, Intrinsic = entry[1].Length > 0 ? (IntrinsicKind)int.Parse(entry[1]) : null,
+                var document = Documents[(workspace, entry[0])] = new Kept { Workspace = workspace, Intrinsic = entry[1].Length > 0 ? (IntrinsicKind)int.Parse(entry[1]) : null,
                     Kind = (DocumentKind)int.Parse(entry[2]), Listed = bool.Parse(entry[3]), Path = entry[4] };
                 document.State = File.Exists(document.File) ? File.ReadAllBytes(document.File) : [];
-                document.Local = File.Exists(LocalFile(entry[0])) ? File.ReadAllBytes(LocalFile(entry[0])) : null;
+                document.Local = File.Exists(LocalFile(workspace, entry[0])) ? File.ReadAllBytes(LocalFile(workspace, entry[0])) : null;
                 if (document.Presentation) document.Text = SlideText(document.State);
             }
         foreach (var kind in Enum.GetValues<IntrinsicKind>().Where(kind => !Documents.Values.Any(d => d.Workspace == workspace && d.Intrinsic == kind)))
-            Store(Documents[Guid.NewGuid().ToString()] = new Kept { Workspace = workspace, Intrinsic = kind, Path = $".intrinsic/{kind}", State = Seed(kind, workspace) });
+            Store(Documents[(workspace, Guid.NewGuid().ToString())] = new Kept { Workspace = workspace, Intrinsic = kind, Path = $".intrinsic/{kind}", State = Seed(kind, workspace) });
         SaveCatalog(workspace);
     }
 
@@ -425,7 +430,7 @@ static unsafe class Exports
             return null;
         libraries.State = state;
         Store(libraries);
-        return new DocumentNotification { Workspace = new() { Path = workspace }, Patch = new() { Uuid = entry.Key, Blob = ByteString.CopyFrom(state) } }.ToByteArray();
+        return new DocumentNotification { Workspace = new() { Path = workspace }, Patch = new() { Uuid = entry.Key.Uuid, Blob = ByteString.CopyFrom(state) } }.ToByteArray();
     }
 
     // Tells the document service's subscribers.
@@ -547,12 +552,12 @@ static unsafe class Exports
             Answer(receiver, new Load.Types.Result { Error = Refusal(DocumentError.Types.Code.InvalidArgument, "A load names its document.") });
             return;
         }
+        var workspace = load.Workspace?.Path ?? "";
         lock (Gate)
         {
-            if (!Documents.TryGetValue(load.Uuid, out var document))
-                Documents[load.Uuid] = document = new Kept();
+            if (!Documents.TryGetValue((workspace, load.Uuid), out var document))
+                Documents[(workspace, load.Uuid)] = document = new Kept { Workspace = workspace };
             document.State = load.Blob.ToByteArray();
-            if (load.Workspace?.Path is { Length: > 0 } workspace) document.Workspace = workspace;
         }
         Answer(receiver, new Load.Types.Result { Ok = new() });
     }
@@ -570,7 +575,7 @@ static unsafe class Exports
         Kept? document;
         var repeated = false;
         lock (Gate)
-            if (Documents.TryGetValue(patch.Uuid, out document) && !(repeated = !document.Operations.Add(patch.OperationUuid)))
+            if (Documents.TryGetValue((patch.Workspace?.Path ?? "", patch.Uuid), out document) && !(repeated = !document.Operations.Add(patch.OperationUuid)))
             {
                 if (patch.Scope == Scope.DeviceLocal) KeepLocal(patch.Uuid, document, patch.Patch_.ToByteArray());
                 else document.State = patch.Patch_.ToByteArray();
@@ -586,16 +591,21 @@ static unsafe class Exports
             DurableVersionVector = ByteString.CopyFrom(VersionVector(patch.Scope == Scope.DeviceLocal ? document.Local ?? [] : document.State)) } });
     }
 
-    // Answers a kept document's state (or device-local state) and the generation of its last change.
+    // Answers a document of the active workspace: its state (or device-local state) with its
+    // version vector, and the generation of its last change.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceReadSnapshot")]
     static void DocumentServiceReadSnapshot(void* service, byte* request, ulong length, void* receiver)
     {
         var read = Parse(ReadSnapshot.Parser, request, length);
         ReadSnapshot.Types.Result result;
         lock (Gate)
-            result = Documents.TryGetValue(read.Uuid, out var document)
-                ? new() { Ok = new() { Generation = document.Generation, Snapshot = ByteString.CopyFrom(read.Scope == Scope.DeviceLocal ? document.Local ?? [] : document.State) } }
-                : new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {read.Uuid} is kept.") };
+            if (Documents.TryGetValue((ActiveRoot, read.Uuid), out var document))
+            {
+                var state = read.Scope == Scope.DeviceLocal ? document.Local ?? [] : document.State;
+                result = new() { Ok = new() { Generation = document.Generation, Snapshot = ByteString.CopyFrom(state), VersionVector = ByteString.CopyFrom(VersionVector(state)) } };
+            }
+            else
+                result = new() { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {read.Uuid} is kept.") };
         Answer(receiver, result);
     }
 
@@ -609,12 +619,13 @@ static unsafe class Exports
         byte[]? notice = null;
         lock (Gate)
         {
-            if (!Documents.TryGetValue(add.Uuid, out var document))
-                Documents[add.Uuid] = document = new Kept();
+            var workspace = add.Workspace?.Path ?? "";
+            if (!Documents.TryGetValue((workspace, add.Uuid), out var document))
+                Documents[(workspace, add.Uuid)] = document = new Kept { Workspace = workspace };
             var repeated = !document.Operations.Add(add.OperationUuid);
             if (!repeated)
             {
-                (document.State, document.Workspace, document.Path, document.Kind, document.Generation) = (add.Data.ToByteArray(), add.Workspace?.Path ?? "", add.Path, add.Kind, add.Generation);
+                (document.State, document.Path, document.Kind, document.Generation) = (add.Data.ToByteArray(), add.Path, add.Kind, add.Generation);
                 document.Listed |= add.List;
                 Store(document);
                 notice = Changed(document.Workspace);
@@ -637,7 +648,7 @@ static unsafe class Exports
         byte[]? notice = null;
         lock (Gate)
         {
-            if (Documents.TryGetValue(relocate.Uuid, out var document))
+            if (Documents.TryGetValue((relocate.Workspace?.Path ?? "", relocate.Uuid), out var document))
             {
                 var from = document.File;
                 document.Path = relocate.Path;
@@ -664,7 +675,7 @@ static unsafe class Exports
         byte[]? notice = null;
         lock (Gate)
         {
-            if (Documents.Remove(remove.Uuid, out var document))
+            if (Documents.Remove((remove.Workspace?.Path ?? "", remove.Uuid), out var document))
             {
                 if (document.Path.Length > 0 && File.Exists(document.File)) File.Delete(document.File);
                 notice = Changed(document.Workspace);
@@ -708,20 +719,20 @@ static unsafe class Exports
         lock (Gate)
         {
             var workspace = delete.Workspace?.Path ?? "";
-            var removed = Documents.Where(d => d.Value.Workspace == workspace && (delete.PresentationUuids.Contains(d.Key)
+            var removed = Documents.Where(d => d.Value.Workspace == workspace && (delete.PresentationUuids.Contains(d.Key.Uuid)
                 || delete.LibraryPaths.Any(library => d.Value.Path.StartsWith(library.TrimEnd('/') + "/", StringComparison.OrdinalIgnoreCase)))).ToList();
-            foreach (var (uuid, document) in removed)
+            foreach (var (key, document) in removed)
             {
-                Documents.Remove(uuid);
+                Documents.Remove(key);
                 if (File.Exists(document.File)) File.Delete(document.File);
-                ok.RemovedPresentationUuids.Add(uuid);
+                ok.RemovedPresentationUuids.Add(key.Uuid);
             }
             foreach (var library in delete.LibraryPaths.Select(library => Path.Combine(workspace, library)).Where(Directory.Exists))
                 Directory.Delete(library, true);
             foreach (var patch in delete.IntrinsicPatches)
             {
-                if (!Documents.TryGetValue(patch.DocumentUuid, out var intrinsic))
-                    Documents[patch.DocumentUuid] = intrinsic = new Kept { Workspace = workspace };
+                if (!Documents.TryGetValue((workspace, patch.DocumentUuid), out var intrinsic))
+                    Documents[(workspace, patch.DocumentUuid)] = intrinsic = new Kept { Workspace = workspace };
                 intrinsic.State = patch.Patch.ToByteArray();
                 Store(intrinsic);
                 ok.DurableIntrinsics.Add(new DeleteLibraries.Types.Result.Types.DurableIntrinsic { DocumentUuid = patch.DocumentUuid, Kind = patch.Kind,
@@ -774,8 +785,8 @@ static unsafe class Exports
         var ok = new SearchPresentations.Types.Result.Types.Ok { Generation = generation };
         lock (Gate)
             ok.Matches.Add(Documents
-                .Where(d => d.Value.Presentation && d.Value.Path.Length > 0)
-                .Select(d => new SearchPresentations.Types.Result.Types.Match { Uuid = d.Key, Path = d.Value.Path, Score = score(d.Value) })
+                .Where(d => d.Value.Workspace == ActiveRoot && d.Value.Presentation && d.Value.Path.Length > 0)
+                .Select(d => new SearchPresentations.Types.Result.Types.Match { Uuid = d.Key.Uuid, Path = d.Value.Path, Score = score(d.Value) })
                 .Where(m => m.Score > 0)
                 .OrderByDescending(m => m.Score).ThenBy(m => m.Path, StringComparer.OrdinalIgnoreCase)
                 .Take(limit > 0 ? (int)limit : int.MaxValue));
@@ -792,7 +803,7 @@ static unsafe class Exports
             var set = new LibraryRows.Types.Library { Folder = library.Key, Uuid = new Guid(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(library.Key))).ToString() };
             set.Rows.Add(library.OrderBy(d => d.Value.Path, StringComparer.OrdinalIgnoreCase).Select(d => new LibraryRows.Types.Row
             {
-                Uuid = d.Key, Folder = library.Key, Presentation = new() { Uuid = d.Key, Path = d.Value.Path, Materialized = true },
+                Uuid = d.Key.Uuid, Folder = library.Key, Presentation = new() { Uuid = d.Key.Uuid, Path = d.Value.Path, Materialized = true },
             }));
             rows.Libraries.Add(set);
         }
@@ -808,8 +819,8 @@ static unsafe class Exports
         {
             Open(ActiveRoot);
             ok.Documents.Add(Documents.Where(d => d.Value.Workspace == ActiveRoot && d.Value.Path.Length > 0).Select(d => d.Value.Intrinsic is { } kind
-                ? new DocumentDescriptor { Uuid = d.Key, SharedMaterialized = true, DeviceLocalMaterialized = d.Value.Local != null, IntrinsicKind = kind }
-                : new DocumentDescriptor { Uuid = d.Key, Path = d.Value.Path, SharedMaterialized = true, DocumentKind = d.Value.Kind, CollectionKind = d.Value.Kind }));
+                ? new DocumentDescriptor { Uuid = d.Key.Uuid, SharedMaterialized = true, DeviceLocalMaterialized = d.Value.Local != null, IntrinsicKind = kind }
+                : new DocumentDescriptor { Uuid = d.Key.Uuid, Path = d.Value.Path, SharedMaterialized = true, DocumentKind = d.Value.Kind, CollectionKind = d.Value.Kind }));
         }
         Answer(receiver, new ReadWorkspace.Types.Result { Ok = ok });
     }
@@ -851,7 +862,7 @@ static unsafe class Exports
         var initialize = Parse(InitializeDeviceLocal.Parser, request, length);
         bool kept;
         lock (Gate)
-            if (kept = Documents.TryGetValue(initialize.Uuid, out var document))
+            if (kept = Documents.TryGetValue((ActiveRoot, initialize.Uuid), out var document))
                 KeepLocal(initialize.Uuid, document!, initialize.Snapshot.ToByteArray());
         Answer(receiver, kept ? new InitializeDeviceLocal.Types.Result { Ok = new() }
             : new InitializeDeviceLocal.Types.Result { Error = Refusal(DocumentError.Types.Code.InvalidArgument, $"No document {initialize.Uuid} is kept.") });
@@ -1017,7 +1028,7 @@ static unsafe class Exports
                 ok.MediaFileCount = (ulong)(Directory.Exists(MediaFolder) ? Directory.GetFiles(MediaFolder).Length : 0);
             }
             foreach (var uuid in export.DocumentUuids)
-                if (Documents.TryGetValue(uuid, out var document) && document.Path.Length > 0)
+                if (Documents.TryGetValue((ActiveRoot, uuid), out var document) && document.Path.Length > 0)
                 {
                     File.WriteAllBytes(Path.Combine(export.TargetPath, Path.GetFileName(document.Path)), document.State);
                     ok.DocumentCount++;
@@ -1047,9 +1058,9 @@ static unsafe class Exports
         byte[]? notice;
         lock (Gate)
         {
-            if (Documents.Remove(import.ReplaceUuid, out var replaced) && File.Exists(replaced.File)) File.Delete(replaced.File);
+            if (Documents.Remove((ActiveRoot, import.ReplaceUuid), out var replaced) && File.Exists(replaced.File)) File.Delete(replaced.File);
             ok.ReplacedUuid = replaced is null ? "" : import.ReplaceUuid;
-            var document = Documents[import.ExpectedUuid] = new Kept { State = File.ReadAllBytes(import.SourcePath), Workspace = ActiveRoot, Path = import.Path, Listed = import.List, Generation = import.Generation };
+            var document = Documents[(ActiveRoot, import.ExpectedUuid)] = new Kept { State = File.ReadAllBytes(import.SourcePath), Workspace = ActiveRoot, Path = import.Path, Listed = import.List, Generation = import.Generation };
             Store(document);
             notice = Changed(ActiveRoot);
             (ok.CatalogRevision, ok.LibraryRows, ok.DurableVersionVector) = (++_catalogRevision, LibraryRows(ActiveRoot, import.Generation), ByteString.CopyFrom(VersionVector(document.State)));
@@ -1059,47 +1070,54 @@ static unsafe class Exports
     }
 
     // A bundle (a zip file) extracted into a folder: each member's name in it and its file. A
-    // member other than a presentation (.pro) or a playlist's data is media.
+    // member other than a presentation (.pro), a theme's "Theme" file or a playlist's data is media.
     static List<(string Member, string File)> Unbundle(string bundle, string folder)
     {
         ZipFile.ExtractToDirectory(bundle, folder);
         return [.. Directory.EnumerateFiles(folder, "*", SearchOption.AllDirectories).Select(file => (Path.GetRelativePath(folder, file).Replace('\\', '/'), file))];
     }
     static bool IsPresentation(string member) => member.EndsWith(".pro", StringComparison.OrdinalIgnoreCase);
-    static bool IsMedia(string member) => !IsPresentation(member) && Path.GetFileName(member) != "data";
+    static bool IsTheme(string member) => Path.GetFileName(member) == "Theme";
+    static bool IsMedia(string member) => !IsPresentation(member) && !IsTheme(member) && Path.GetFileName(member) != "data";
 
     // Imports a bundle: its media are copied into the workspace, and each presentation becomes a
-    // document in the destination library, unless a member choice skips it or uses an existing
-    // one; a choice may name the document it replaces.
+    // document in the destination library named as its file without the extension (each theme of
+    // a .proTheme a theme document at its folder's "Theme"), unless a member choice skips it or
+    // uses an existing one; a choice may name the document it replaces. Each stored document is
+    // announced available to the document service's subscribers before the answer.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceImportLegacyBundle")]
     static void WorkspaceServiceImportLegacyBundle(void* service, byte* request, ulong length, void* receiver)
     {
         var import = Parse(ImportLegacyBundle.Parser, request, length);
         var ok = new ImportLegacyBundle.Types.Result.Types.Ok();
         var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        byte[]? notice;
+        var theme = import.SourcePath.EndsWith(".proTheme", StringComparison.OrdinalIgnoreCase);
+        var available = new List<byte[]?>();
         try
         {
             lock (Gate)
             {
                 var members = Unbundle(import.SourcePath, folder);
                 var media = (ulong)members.Where(member => IsMedia(member.Member)).Select(member => CopyIntoMedia(member.File)).Count();
-                foreach (var (member, file) in members.Where(member => IsPresentation(member.Member)))
+                foreach (var (member, file) in members.Where(member => theme ? IsTheme(member.Member) : IsPresentation(member.Member)))
                 {
                     var choice = import.MemberChoices.FirstOrDefault(choice => choice.MemberKey == member) ?? new();
-                    if (Documents.TryGetValue(choice.UseExistingUuid, out var existing))
+                    if (Documents.TryGetValue((ActiveRoot, choice.UseExistingUuid), out var existing))
                         ok.UsedExisting.Add(new ImportLegacyBundle.Types.Result.Types.Ok.Types.UsedExistingMember { MemberKey = member, Uuid = choice.UseExistingUuid, Path = existing.Path });
                     if (choice.Skip || existing is not null) continue;
-                    if (Documents.Remove(choice.ReplaceUuid, out var replaced) && File.Exists(replaced.File)) File.Delete(replaced.File);
+                    if (Documents.Remove((ActiveRoot, choice.ReplaceUuid), out var replaced) && File.Exists(replaced.File)) File.Delete(replaced.File);
                     var uuid = Guid.NewGuid().ToString();
-                    var document = Documents[uuid] = new Kept { State = File.ReadAllBytes(file), Workspace = ActiveRoot, Listed = import.List, Generation = import.Generation,
-                        Path = string.Join('/', new[] { import.DestinationPath, Path.GetFileName(member) }.Where(part => part.Length > 0)) };
+                    var document = Documents[(ActiveRoot, uuid)] = new Kept { State = File.ReadAllBytes(file), Workspace = ActiveRoot, Kind = theme ? DocumentKind.Theme : DocumentKind.Presentation,
+                        Listed = import.List, Generation = import.Generation,
+                        Path = string.Join('/', new[] { import.DestinationPath, theme ? member : Path.GetFileNameWithoutExtension(member) }.Where(part => part.Length > 0)) };
                     Store(document);
+                    available.Add(new DocumentNotification { Workspace = new() { Path = ActiveRoot },
+                        Available = new() { Uuid = uuid, Blob = ByteString.CopyFrom(document.State), Path = document.Path, Kind = document.Kind } }.ToByteArray());
                     ok.Documents.Add(new ImportLegacyBundle.Types.Result.Types.Ok.Types.Document { Uuid = uuid, ReplacedUuid = replaced is null ? "" : choice.ReplaceUuid, OperationUuid = import.OperationUuid,
                         Generation = import.Generation, Path = document.Path, ImportedMediaCount = media, DurableVersionVector = ByteString.CopyFrom(VersionVector(document.State)) });
                 }
-                notice = Changed(ActiveRoot);
-                (ok.CatalogRevision, ok.LibraryRows) = (++_catalogRevision, LibraryRows(ActiveRoot, import.Generation));
+                available.Add(Changed(ActiveRoot));
+                (ok.CatalogRevision, ok.LibraryRows, ok.EventsPublished) = (++_catalogRevision, LibraryRows(ActiveRoot, import.Generation), true);
             }
         }
         catch (Exception exception) when (exception is IOException or InvalidDataException or UnauthorizedAccessException)
@@ -1111,7 +1129,7 @@ static unsafe class Exports
         {
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
-        Notify(notice);
+        available.ForEach(Notify);
         Answer(receiver, new ImportLegacyBundle.Types.Result { Ok = ok });
     }
 
@@ -1143,7 +1161,7 @@ static unsafe class Exports
         try
         {
             lock (Gate)
-                if (!Documents.TryGetValue(attach.DocumentUuid, out var document))
+                if (!Documents.TryGetValue((ActiveRoot, attach.DocumentUuid), out var document))
                     result = new() { Error = new() { Description = $"No document {attach.DocumentUuid} is kept." } };
                 else
                 {
@@ -1249,7 +1267,7 @@ static unsafe class Exports
         var ok = new ImportAndAttachMedia.Types.Result.Types.Ok { OperationUuid = import.OperationUuid, AssetUuid = Guid.NewGuid().ToString(), ReferenceUuid = import.OperationUuid };
         byte[]? inventory = null;
         lock (Gate)
-            if (Documents.TryGetValue(import.DocumentUuid, out var document))
+            if (Documents.TryGetValue((ActiveRoot, import.DocumentUuid), out var document))
             {
                 var asset = Assets[ok.AssetUuid] = new Asset { Reference = ok.ReferenceUuid, Source = import.SourcePath, Managed = CopyIntoMedia(import.SourcePath) };
                 ok.ManagedRelativePath = Path.Combine("Media", asset.Managed);
@@ -1392,11 +1410,11 @@ static unsafe class Exports
                     var secret = "pp_" + Convert.ToBase64String(RandomNumberGenerator.GetBytes(24)).Replace('+', '-').Replace('/', '_');
                     tokens.Add((JsonNode)(token = new JsonObject { ["id"] = Guid.NewGuid().ToString(), ["name"] = name, ["hint"] = secret[^4..], ["created_at"] = Now,
                         ["expires_at"] = (int?)args["expires_in_days"] is int days ? DateTimeOffset.UtcNow.AddDays(days).ToString("yyyy-MM-dd'T'HH:mm:ss'Z'") : null, ["last_used_at"] = null }));
-                    answer = Audited(operation, token, tokens, Succeeded(new JsonObject { ["token"] = secret, ["id"] = token["id"]!.DeepClone() }));
+                    answer = Audited(call, token, tokens, Succeeded(new JsonObject { ["token"] = secret, ["id"] = token["id"]!.DeepClone() }));
                     break;
                 case "auth.tokens.revoke" when tokens.OfType<JsonObject>().FirstOrDefault(t => (string?)t["id"] == (string?)args["id"]) is { } revoked:
                     tokens.Remove(revoked);
-                    answer = Audited(operation, revoked, tokens, Succeeded(new JsonObject()));
+                    answer = Audited(call, revoked, tokens, Succeeded(new JsonObject()));
                     break;
                 case "auth.tokens.create" or "auth.tokens.revoke":
                     answer = Refusing("invalid_arguments", operation == "auth.tokens.create" ? "A token needs a name." : $"No token {args["id"]} is listed.");
@@ -1412,12 +1430,14 @@ static unsafe class Exports
         AnswerJson(receiver, answer);
     }
 
-    // Keeps the changed tokens and an audit entry of the change. Called under the gate.
-    static JsonObject Audited(string operation, JsonObject token, JsonArray tokens, JsonObject answer)
+    // Keeps the changed tokens and an audit entry of the change: the call's operation, caller kind
+    // and dry-run flag, and whether the answer is a success. Called under the gate.
+    static JsonObject Audited(JsonObject call, JsonObject token, JsonArray tokens, JsonObject answer)
     {
         Keep("api_tokens", tokens);
         var audit = Records("auth_audit");
-        audit.Add((JsonNode)new JsonObject { ["at"] = Now, ["op"] = operation, ["token_name"] = token["name"]!.DeepClone(), ["caller"] = "app", ["ok"] = true, ["error"] = "", ["dry_run"] = false });
+        audit.Add((JsonNode)new JsonObject { ["at"] = Now, ["op"] = call["op"]?.DeepClone(), ["token_name"] = token["name"]!.DeepClone(), ["caller"] = call["caller"]?["kind"]?.DeepClone(),
+            ["ok"] = answer["ok"]?.DeepClone(), ["error"] = answer["error"]?["message"]?.DeepClone() ?? "", ["dry_run"] = call["dry_run"]?.DeepClone() ?? false });
         Keep("auth_audit", audit);
         return answer;
     }
@@ -1435,10 +1455,13 @@ static unsafe class Exports
     static void ThemeApplyToSlide(byte* request, ulong length, void* receiver) => AnswerError(receiver);
     [UnmanagedCallersOnly(EntryPoint = "ThemeApplyToCue")]
     static void ThemeApplyToCue(byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    // ProDisplay is an account service with no account behind it here: its calls are refused in
+    // their results' own error case, as for a user who is not signed in.
+    static readonly ProDisplayCall.Error NotSignedIn = new() { Code = ProDisplayCall.Error.Types.Code.Unauthenticated, Description = "No ProDisplay account is signed in on this core." };
     [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceGetExportOptions")]
-    static void ProDisplayServiceGetExportOptions(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void ProDisplayServiceGetExportOptions(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, new ProDisplayCall.GetExportOptions.Types.Result { Error = NotSignedIn });
     [UnmanagedCallersOnly(EntryPoint = "ProDisplayServiceExport")]
-    static void ProDisplayServiceExport(void* service, byte* request, ulong length, void* receiver) => AnswerError(receiver);
+    static void ProDisplayServiceExport(void* service, byte* request, ulong length, void* receiver) => Answer(receiver, new ProDisplayCall.Export.Types.Result { Error = NotSignedIn });
     // The content provider has no account behind it: every call is refused, and a started
     // operation gets an id (counted) that can be cancelled to no effect.
     static ulong _operations;
@@ -1532,9 +1555,10 @@ static unsafe class Exports
     [UnmanagedCallersOnly(EntryPoint = "AutomationServiceCompleteNativeCall")]
     static byte AutomationServiceCompleteNativeCall(void* service, byte* json, ulong length) => 0;
 
-    // A PowerPoint import needs the engine; the result code 1 is a failure.
+    // A PowerPoint import needs the core's slide renderer, which is not here: refused with 401, the
+    // code the import names an SDK error.
     [UnmanagedCallersOnly(EntryPoint = "CorePPTImport")]
-    static int CorePPTImport(byte* request, ulong length) => 1;
+    static int CorePPTImport(byte* request, ulong length) => 401;
     // A new subscriber of the workspace service is told the registry as it stands.
     [UnmanagedCallersOnly(EntryPoint = "WorkspaceServiceSubscribe")]
     static void* WorkspaceServiceSubscribe(void* service, void* receiver)

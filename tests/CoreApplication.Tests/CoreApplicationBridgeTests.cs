@@ -15,6 +15,6 @@ public class CoreApplicationBridgeTests
         var result = new Import().Run([1, 2, 3]);
 
         Assert.False(result.Success);
-        Assert.Equal(1, result.ErrorCode);
+        Assert.Equal(401, result.ErrorCode);
     }
 }

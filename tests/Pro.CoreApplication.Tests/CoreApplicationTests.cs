@@ -60,7 +60,7 @@ public partial class CoreApplicationTests
     {
         var core = StartCore();
         var documents = new DocumentService(core, new Logger());
-        documents.SetActiveWorkspace("/workspaces/tests");
+        documents.SetActiveWorkspace((await core.GetStartupOutcomeAsync()).Completion.RootPath);
         var documentId = Guid.NewGuid();
         var operationId = Guid.NewGuid();
 
