@@ -15,7 +15,7 @@ public static class DocumentUndoExtensions
     /// </summary>
     public static IDisposable ClearUndoStackWhenChangeHappened(this IDocument document, UndoStack undoStack, IUiScheduler scheduler, Action? explain = null)
         => document.WhenChangeHappened
-            .Where(change => change.asyncShouldNotify)
+            .Where(change => !change.asyncShouldNotify)
             .ObserveOn(scheduler.Scheduler)
             .Subscribe(_ =>
             {

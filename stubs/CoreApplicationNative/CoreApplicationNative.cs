@@ -483,16 +483,32 @@ static unsafe class Exports
         _ => LoroDocument(),
     };
 
-    // The root library holding a library for each folder of the workspace's listed presentations.
+    // The root library holding a library for each folder of the workspace's listed presentations,
+    // and each library the program listed in the document, which it keeps while it has none.
     static byte[] LibraryTree(string workspace)
     {
         var libraries = Documents.Values.Where(d => d.Workspace == workspace && d.Listed && d.Presentation)
-            .Select(d => Path.GetDirectoryName(d.Path) ?? "").Where(folder => folder.Length > 0).Distinct(StringComparer.OrdinalIgnoreCase).Order(StringComparer.OrdinalIgnoreCase)
+            .Select(d => Path.GetDirectoryName(d.Path) ?? "").Concat(ListedLibraries(workspace))
+            .Where(folder => folder.Length > 0).Distinct(StringComparer.OrdinalIgnoreCase).Order(StringComparer.OrdinalIgnoreCase)
             .Select(folder => (object?)new Container(2, ("url", new (string, object?)[] {
                 ("platform__3", 0L), ("Storage__union", new (string, object?)[] { ("__tag", "absolute_string__1"), ("absolute_string__1", "") }),
                 ("RelativeFilePath__union", new (string, object?)[] { ("__tag", "local__4"), ("local__4", new (string, object?)[] { ("root__1", 10L), ("path__2", folder) }) }) })));
         return LoroDocument(("rootLibrary", new Container(2, ("ChildType", new Container(2, ("__tag", "libraryChildren"),
             ("libraryChildren", new Container(2, ("libraries", new Container(4, [.. libraries])))))))));
+    }
+
+    // The folders the workspace's LibraryData document lists now: each entry's "path__2" string,
+    // written as the Loro stand-in writes a string value (tag 6, then its UTF-8 length and bytes).
+    static List<string> ListedLibraries(string workspace)
+    {
+        var state = Documents.Values.FirstOrDefault(d => d.Workspace == workspace && d.Intrinsic == IntrinsicKind.LibraryData)?.State ?? [];
+        var folders = new List<string>();
+        for (int at = 0, found; (found = state.AsSpan(at).IndexOf("path__2\0\0\0\u0006"u8)) >= 0; at += 4 + BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(at)))
+        {
+            at += found + 11;
+            folders.Add(Encoding.UTF8.GetString(state, at + 4, BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(at))));
+        }
+        return folders;
     }
 
     static byte[] LoroDocument(params (string Key, object? Value)[] root)

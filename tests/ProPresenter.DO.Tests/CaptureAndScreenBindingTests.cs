@@ -16,7 +16,7 @@ namespace ProPresenter.DO.Tests;
 public class CaptureAndScreenBindingTests
 {
     [Fact]
-    public void A_capture_preset_with_a_disk_and_an_hls_stream_is_saved_in_the_workspace_documents_and_read_back_whole()
+    public void A_bound_capture_preset_given_a_disk_folder_and_an_hls_stream_is_saved_in_the_workspace_documents_and_read_back()
     {
         var values = new ValuesFactory(new SilentErrorReporter(), new InlineScheduler());
         var documents = new DocumentFactory(values, values.Scheduler);
@@ -34,10 +34,12 @@ public class CaptureAndScreenBindingTests
             using var binder = settings.Bind(new ImmediateUi(), values, merged, workspace.RecordSettings.Value);
             binder.InitializeRightFromLeft();
 
-            // The preset is built whole (its first stream made with it), then added: its streams
-            // and destinations are written as it is bound.
+            // As in the capture window: the preset is added (and bound), then its first stream gets
+            // Disk picked (a new disk destination, its folder not set yet) and a folder, and an HLS
+            // stream is added.
             var preset = settings.Presets.Create();
             preset.Name = "Sunday";
+            settings.Presets.AddPreset(preset);
             var disk = preset.Streams.Single();
             disk.DestinationType = DestinationType.Disk;
             ((DiskDestination)disk.Single()).Location = location;
@@ -45,7 +47,6 @@ public class CaptureAndScreenBindingTests
             hls.DestinationType = DestinationType.HLS;
             ((HlsDestination)hls.Single()).Address = address;
             preset.Streams.AddStream(hls);
-            settings.Presets.AddPreset(preset);
             shared = remote.ExportFullSnapshot();
             device = local.ExportFullSnapshot();
         }

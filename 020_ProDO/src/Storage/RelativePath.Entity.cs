@@ -19,13 +19,18 @@ public sealed partial class RelativePath
         _protoURL.RelativeFilePathCase == URL.RelativeFilePathOneofCase.Local &&
         _protoURL.Local.Root == URL.Types.LocalRelativePath.Types.Root.ResourceRoot;
 
+    /// <summary>The entity model's empty Url: what a path with no storage and no location is stored as.</summary>
+    private static readonly Url EmptyUrl = new(Url.Types.Platform.Unknown, new Url.Types.Storage.AbsoluteString(string.Empty),
+        new Url.Types.RelativeFilePath.Local(new Url.Types.LocalRelativePath(Url.Types.LocalRelativePath.Types.Root.Unknown, string.Empty)));
+
     /// <summary>The path as the entity model stores it.</summary>
-    public static Url Create(RelativePath path) => path.Serialize().ToEntityUrl();
+    public static Url Create(RelativePath path) => path.Serialize() is { StorageCase: URL.StorageOneofCase.None, RelativeFilePathCase: URL.RelativeFilePathOneofCase.None }
+        ? EmptyUrl : path.Serialize().ToEntityUrl();
 
     /// <summary>The path an entity Url names; <paramref name="protoUrl"/> receives the Url in its serialized form.</summary>
     public static RelativePath Create(Url url, out URL protoUrl)
     {
-        protoUrl = url?.ToProtoUrl() ?? new URL();
+        protoUrl = url is null || url == EmptyUrl ? new URL() : url.ToProtoUrl();
         return new RelativePath(protoUrl);
     }
 

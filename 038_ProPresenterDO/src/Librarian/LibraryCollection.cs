@@ -120,8 +120,8 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 		=> _syncer = _factoryProvider.EntityDocumentSyncerFactory.CreateIntrinsicSyncer<Pro.Entity.ILibraryTreeDocumentDoc>(IntrinsicDocumentType.LibraryData, Bind);
 
 	/// <summary>
-	/// Each library the document lists under its root is loaded by its folder name; the document
-	/// itself is kept by Core as presentations are listed in their libraries.
+	/// Each library the document lists under its root is loaded by its folder name; Core lists the
+	/// folders of the presentations it lists, and the program the libraries the user makes.
 	/// </summary>
 	private ObjectBinder<LibraryCollection, Pro.Entity.ILibraryTreeDocumentDoc> Bind(Pro.Entity.ILibraryTreeDocumentDoc document)
 		=> new ObjectBinder<LibraryCollection, Pro.Entity.ILibraryTreeDocumentDoc>(this, document).Bind(static _ => System.Reactive.Linq.Observable.Never<bool>(),
@@ -166,7 +166,24 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 				LibraryNameChanged?.Invoke(library);
 		};
 		Collection.Add(library);
+		ListInDocument(name);
 		return library;
+	}
+
+	/// <summary>
+	/// A library the user makes is listed under the document's root as Core lists its library
+	/// folders, so it is loaded again on the next start; one the document lists already is left.
+	/// </summary>
+	private void ListInDocument(string name)
+	{
+		if (_syncer?.Document.RootLibrary.Value?.ChildType.Value is not Pro.Entity.ILibrary.Types.IChildType.ILibraryChildren children
+			|| children.Value.Libraries.Items.Any(entry => entry.Url.Value?.RelativeFilePath is Pro.Entity.Url.Types.RelativeFilePath.Local local
+				&& string.Equals(LogicalPath.GetFileName(local._Local.Path), name, StringComparison.OrdinalIgnoreCase)))
+			return;
+		var entry = _factoryProvider.EntityFactory.Create<Pro.Entity.ILibrary>();
+		entry.Url.Set(new Pro.Entity.Url(Pro.Entity.Url.Types.Platform.Unknown, new Pro.Entity.Url.Types.Storage.AbsoluteString(string.Empty),
+			new Pro.Entity.Url.Types.RelativeFilePath.Local(new Pro.Entity.Url.Types.LocalRelativePath(Pro.Entity.Url.Types.LocalRelativePath.Types.Root.Show, name))));
+		children.Value.Libraries.Add(entry);
 	}
 
 	public void Remove(ILibrary library, bool moveToRecycleBin = true)

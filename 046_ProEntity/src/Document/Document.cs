@@ -20,7 +20,7 @@ public partial class Document : Subscriber, IDisposable, IAsyncDisposable
     private bool IsDisposeRequested => Volatile.Read(ref _disposeRequested) != 0;
 
     /// <summary>
-    /// The flag is true only for diffs triggered by an import.
+    /// The flag is true only for diffs of changes made here (local commits), which are to be sent on.
     /// </summary>
     public IObservable<(ICanExportSnapshot source, bool asyncShouldNotify)> WhenChangeHappened => _changeSubject;
 
@@ -116,7 +116,7 @@ public partial class Document : Subscriber, IDisposable, IAsyncDisposable
             {
                 // This sits in finally so that subscribers are notified even when OnDiffReceived
                 // failed.
-                _changeSubject.OnNext(((ICanExportSnapshot)this, diff.TriggeredBy == EventTriggerKind.Import));
+                _changeSubject.OnNext(((ICanExportSnapshot)this, diff.TriggeredBy == EventTriggerKind.Local));
             }
             catch (Exception ex) when (_isInLoroCall)
             {
