@@ -2,17 +2,10 @@ using System.IO.Abstractions;
 using System.IO.Compression;
 using System.Reactive.Concurrency;
 using Google.Protobuf;
-using Pro.Common.Background;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
-using Pro.Common.Logging;
-using Pro.CoreApplication;
-using Pro.CoreApplication.CoreInteraction;
-using Pro.CoreApplication.Document;
-using Pro.CoreApplication.Workspace;
 using Pro.Entity.Persistence;
 using Pro.SerializationInterop.RVProtoData;
-using Pro.SerializationInterop.RVProtoData.Application;
 using ProPresenter.Data.Crdt;
 using ProPresenter.DO.CommonPathsWrapper;
 using ProPresenter.DO.Documents;
@@ -49,15 +42,10 @@ public class CoreImportTests
     private static async Task Import(Func<string, string[]> files, Action<CollectionStorage, CoreWorkspaceSnapshotCatalog> read)
     {
         var product = $"Tests {Guid.NewGuid()}";
-        var core = new Pro.CoreApplication.CoreInteraction.CoreApplication(new Logger(), new AsyncExecutor(), new ApplicationExceptionFactory(), null!);
-        core.BeginLaunch(new CoreLaunchIdentity(new ProductInformation { ProductName = product }, 1, []));
-        core.Start(new ApplicationStartParams(), null!, () => { }, () => { }, () => { }, (_, _) => { }, (_, _) => { });
-        var documents = new DocumentService(core, new Logger());
-        var workspaces = new CloudWorkspaceService(core, new Logger(), null!, documents);
-        var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), product);
+        var (core, documents, workspaces) = await CoreStandIn.StartAsync(product);
+        var folder = CoreStandIn.SupportFolder(product);
         try
         {
-            workspaces.AdoptCoreLaunchWorkspace((await core.GetStartupOutcomeAsync()).Completion.RootPath);
             var errors = Fake.Of<IErrorReporter>(out _);
             var catalog = new CoreWorkspaceSnapshotCatalog(documents, errors);
             await catalog.ActivateAsync();

@@ -45,6 +45,6 @@ public class CoreRegistrationTests
         Assert.False(state.IsLicenseValid);
         await client.DisposeAsync();
         await core.DisposeAsync();
-        Directory.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), product), true);
+        Directory.Delete(CoreStandIn.SupportFolder(product), true);
     }
 }

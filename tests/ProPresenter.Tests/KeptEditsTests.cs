@@ -2,15 +2,11 @@ using Pro.Common.Background;
 using Pro.Common.Dispatcher;
 using Pro.Common.ErrorReporting;
 using Pro.Common.Logging;
-using Pro.CoreApplication;
-using Pro.CoreApplication.CoreInteraction;
 using Pro.CoreApplication.Document;
-using Pro.CoreApplication.Workspace;
 using Pro.Entity;
 using Pro.Entity.Factory;
 using Pro.Entity.Merged.Factory;
 using Pro.Entity.Persistence;
-using Pro.SerializationInterop.RVProtoData.Application;
 using ProPresenter.Data;
 using ProPresenter.Data.Crdt;
 using ProPresenter.DO.Analytics.Events.CloudDiagnostics;
@@ -30,6 +26,7 @@ namespace ProPresenter.Tests;
 // them, on the program's document services bound to the launch workspace of the core stand-in
 // (stubs/CoreApplicationNative), the documents on the Loro stand-in. The playlist holds placeholder
 // items: a presentation item read back from the document reads its loop time through WPF types.
+[Collection("Core application stand-in")]
 public class KeptEditsTests
 {
     /// <summary>
@@ -53,11 +50,7 @@ public class KeptEditsTests
             var run = new Run();
             var logger = new Logger();
             var errors = Fake.Of<IErrorReporter>(out _);
-            run._application = new Pro.CoreApplication.CoreInteraction.CoreApplication(logger, new AsyncExecutor(), new ApplicationExceptionFactory(), null!);
-            run._application.BeginLaunch(new CoreLaunchIdentity(new ProductInformation { ProductName = product }, 1, []));
-            run._application.Start(new ApplicationStartParams(), Fake.Of<IApplicationFailureMessageService>(out _), () => { }, () => { }, () => { }, (_, _) => { }, (_, _) => { });
-            run.Core = new DocumentService(run._application, logger);
-            new CloudWorkspaceService(run._application, logger, null!, run.Core).AdoptCoreLaunchWorkspace((await run._application.GetStartupOutcomeAsync()).Completion.RootPath);
+            (run._application, run.Core, _) = await CoreStandIn.StartAsync(product);
             var catalog = new CoreWorkspaceSnapshotCatalog(run.Core, errors);
             await catalog.ActivateAsync();
 
@@ -129,7 +122,7 @@ public class KeptEditsTests
         }
         finally
         {
-            Directory.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), product), true);
+            Directory.Delete(CoreStandIn.SupportFolder(product), true);
         }
     }
 
@@ -166,7 +159,7 @@ public class KeptEditsTests
         }
         finally
         {
-            Directory.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), product), true);
+            Directory.Delete(CoreStandIn.SupportFolder(product), true);
         }
     }
 }

@@ -1,11 +1,4 @@
 using System.Runtime.CompilerServices;
-using Pro.Common.Background;
-using Pro.Common.Logging;
-using Pro.CoreApplication;
-using Pro.CoreApplication.CoreInteraction;
-using Pro.CoreApplication.Document;
-using Pro.CoreApplication.Workspace;
-using Pro.SerializationInterop.RVProtoData.Application;
 using ProPresenter.DO.Import;
 using ProPresenter.DO.Import.Handlers;
 using ProPresenter.DO.Import.Requests;
@@ -34,12 +27,7 @@ public class MediaRelinkTests
         File.WriteAllBytes(moved, [2]);
         try
         {
-            var core = new Pro.CoreApplication.CoreInteraction.CoreApplication(new Logger(), new AsyncExecutor(), new ApplicationExceptionFactory(), null!);
-            core.BeginLaunch(new CoreLaunchIdentity(new ProductInformation { ProductName = product }, 1, []));
-            core.Start(new ApplicationStartParams(), null!, () => { }, () => { }, () => { }, (_, _) => { }, (_, _) => { });
-            var documents = new DocumentService(core, new Logger());
-            var workspaces = new CloudWorkspaceService(core, new Logger(), null!, documents);
-            workspaces.AdoptCoreLaunchWorkspace((await core.GetStartupOutcomeAsync()).Completion.RootPath);
+            var (core, documents, workspaces) = await CoreStandIn.StartAsync(product);
             var (media, unknown) = (Uninitialized(), Uninitialized());
             media.ApplyAuthoritativeIdentity(media.ID, (await workspaces.ImportMediaAssetAsync(old, media.ID, null, forceManageMedia: false)).AssetId, "1");
             FileImportRequest Relink(FileMediaBase existing) => new(moved) { ExistingMedia = existing, ImportIntent = MediaImportIntent.Relink, OperationId = Guid.NewGuid() };
@@ -59,7 +47,7 @@ public class MediaRelinkTests
         }
         finally
         {
-            Directory.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), product), true);
+            Directory.Delete(CoreStandIn.SupportFolder(product), true);
             Directory.Delete(folder, true);
         }
     }
