@@ -33,7 +33,7 @@ public class KeptEditsTests
     /// A run of the program on the core started under the product name: its document services bound
     /// to the launch workspace, and the library collections DataVault builds once the workspace is set up.
     /// </summary>
-    private sealed class Run : IAsyncDisposable
+    internal sealed class Run : IAsyncDisposable
     {
         private Pro.CoreApplication.CoreInteraction.CoreApplication _application = null!;
         public DocumentService Core = null!;
@@ -91,7 +91,7 @@ public class KeptEditsTests
         }
     }
 
-    private static async Task Until(Func<bool> condition)
+    internal static async Task Until(Func<bool> condition)
     {
         for (var waited = 0; !condition() && waited < 5000; waited += 20)
             await Task.Delay(20);
