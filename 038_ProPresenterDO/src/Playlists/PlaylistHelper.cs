@@ -247,10 +247,14 @@ public static class PlaylistHelper
         return new GeneralPlaylist(logger, cueFactory, undoStack);
     }
 
-    /// <summary>The node's playlist children, made and attached when it has none yet.</summary>
+    /// <summary>
+    /// The node's playlist children, made and attached when it has none yet or only the placeholder
+    /// ones of a node with no kind (attaching gives a folder's node the group kind); the root, which
+    /// Core makes with no kind, keeps its own.
+    /// </summary>
     public static IMergedPlaylistNodeChildren.IPlaylists GroupChildren(this IMergedPlaylistNode node, Action<IMergedPlaylistNodeChildren> attach)
     {
-        if (node.Children.Value is IMergedPlaylistNodeChildren.IPlaylists existing)
+        if (node.Children.Value is IMergedPlaylistNodeChildren.IPlaylists existing && (node.Kind.Value is not null || node == node.Tree.Root))
             return existing;
         var created = node.Tree.CreateGroupChildren(node);
         attach(created);
@@ -294,8 +298,8 @@ public static class PlaylistHelper
     private static void Push<TItem>(IReadOnlyList<TItem> current, Func<TItem, Guid> idOf, NotifyCollectionChangedEventArgs change,
         IMergedTreeCollection items, Action<TItem, IMergedPlaylistNode> bind)
     {
-        // The keys before an index, nearest first, tell the tree where to place items.
-        IReadOnlyList<Guid> Preceding(int index) => current.Take(Math.Max(0, index)).Reverse().Select(idOf).ToList();
+        // The keys before an index, in their order (the last the nearest), tell the tree where to place items.
+        IReadOnlyList<Guid> Preceding(int index) => current.Take(Math.Max(0, index)).Select(idOf).ToList();
 
         switch (change.Action)
         {
