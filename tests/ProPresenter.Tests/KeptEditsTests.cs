@@ -12,8 +12,10 @@ using ProPresenter.Data.Crdt;
 using ProPresenter.DO.Analytics.Events.CloudDiagnostics;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.DataIdDuplicated;
 using ProPresenter.DO.ChangeDirectory;
+using ProPresenter.DO.CommonPathsWrapper;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.Documents;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Librarian;
 using ProPresenter.DO.Playlists;
@@ -40,21 +42,36 @@ public class KeptEditsTests
         private EntityScheduler _entities = null!;
         public DocumentFactory Documents = null!;
         public DocumentUpdateProvider Updates = null!;
+        public CoreWorkspaceSnapshotCatalog Catalog = null!;
+        public Pro.CoreApplication.Workspace.CloudWorkspaceService Workspaces = null!;
+        public CollectionStorage Storage = null!;
+        public ICommonPathsWrapper Paths = null!;
+        public IUiScheduler Ui = null!;
+        public DocumentLifecycleService Lifecycle = new();
         public TimerDocument Timers = null!;
         public LibraryCollection Libraries = null!;
         public LibraryPlaylistCollection Playlists = null!;
 
         /// <param name="service">What the program's document services reach Core through; Core's document service itself by default.</param>
-        public static async Task<Run> StartAsync(string product, Func<IDocumentService, IDocumentService>? service = null)
+        /// <param name="beforeLibraries">What the run does before the collections are built and load their documents.</param>
+        public static async Task<Run> StartAsync(string product, Func<IDocumentService, IDocumentService>? service = null, Func<Run, Task>? beforeLibraries = null)
         {
             var run = new Run();
             var logger = new Logger();
             var errors = Fake.Of<IErrorReporter>(out _);
-            (run._application, run.Core, _) = await CoreStandIn.StartAsync(product);
-            var catalog = new CoreWorkspaceSnapshotCatalog(run.Core, errors);
+            (run._application, run.Core, run.Workspaces) = await CoreStandIn.StartAsync(product);
+            var catalog = run.Catalog = new CoreWorkspaceSnapshotCatalog(run.Core, errors);
             await catalog.ActivateAsync();
 
-            var ui = Fake.Of<IUiScheduler>(out _, (_, _) => System.Reactive.Concurrency.ImmediateScheduler.Instance);
+            var ui = run.Ui = Fake.Of<IUiScheduler>(out _, (_, _) => System.Reactive.Concurrency.ImmediateScheduler.Instance);
+            // The workspace's folders, as CommonPaths names them under the launch workspace.
+            var workspace = (await run._application.GetStartupOutcomeAsync()).Completion.RootPath;
+            run.Paths = Fake.Of<ICommonPathsWrapper>(out _, (method, _) => method.Name switch
+            {
+                "get_Base" => workspace,
+                "get_Libraries" => Path.Combine(workspace, "Libraries"),
+                _ => null,
+            });
             var prompt = new ChangeDirectoryPrompt();
             var peer = Fake.Of<ICollaborationPeerIdProvider>(out _, (_, _) => 7UL);
             run._entities = new EntityScheduler(logger);
@@ -67,11 +84,15 @@ public class KeptEditsTests
             var factories = new ProPresenterDOFactoryProvider(null!, null!, values, documents, null!,
                 new EntityDocumentSyncerFactory(logger, documents, run.Updates, peer, new EntityFileLockFactory(), catalog), errors,
                 new MergedEntityFactory(values, errors, run._entities), new LocalDocumentSyncerFactory(new ThreadPoolScheduler(), peer, documents, core, catalog),
-                new ApplicationEventPublisher(null!), null!);
+                new ApplicationEventPublisher(null!), new DocumentRelocator(run.Updates, catalog));
+            run.Storage = new CollectionStorage(core, ui, catalog, errors, new PresentationAvailability());
+            if (beforeLibraries is not null)
+                await beforeLibraries(run);
             prompt.CompleteChange();
             run.Timers = new TimerDocument(ui, null!, factories, factories.LocalDocumentSyncerFactory, new WorkspacePathProvider("Configuration", prompt));
-            run.Libraries = new LibraryCollection(null!, new DataIdDuplicatedEventPublisher(), null!, null!, null!, null!, factories, ui,
-                null!, null!, Fake.Of<ICollectionStorage>(out _), null!, null!, null!, prompt, logger, null);
+            // No dispatcher: the UI dispatcher's type names WPF types.
+            run.Libraries = new LibraryCollection(null!, new DataIdDuplicatedEventPublisher(), null!, new System.IO.Abstractions.FileSystem(), null!, null!, factories, ui,
+                null!, run.Paths, run.Storage, null!, run.Lifecycle, null!, prompt, logger, null);
             run.Playlists = new LibraryPlaylistCollection(factories.EventPublisher, null!, null!, values, logger, new ProPresenterCueFactory(null!, null!, factories, null!),
                 null!, ui, null!, factories, null!, prompt);
             return run;
@@ -84,6 +105,8 @@ public class KeptEditsTests
             await Libraries.DisposeAsync();
             await Timers.DisposeAsync();
             await Playlists.DisposeAsync();
+            Storage.Dispose();
+            Lifecycle.Dispose();
             Updates.Dispose();
             await Core.DisposeAsync();
             await _application.DisposeAsync();

@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Pro.Common.Background;
 using Pro.Common.Collections;
 using Pro.Common.Components.Reversibility;
 using Pro.Common.ObjectBinding;
 using Pro.DO.Storage;
 using Pro.Entity.Persistence;
+using ProPresenter.DO.Actions;
 using ProPresenter.DO.Cues;
 using ProPresenter.DO.Presentation;
 using Action = System.Action;
@@ -22,13 +24,16 @@ namespace ProPresenter.DO.Librarian;
 public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 {
 	private readonly IPresentationDataSyncer? _syncer;
+	private readonly string _librariesFolder;
 	private string _name;
 	private RelativePath _location;
 
-	public Library(string name, UndoStack undoStack, IPresentationDataSyncer? syncer = null, Guid? id = null)
+	/// <param name="librariesFolder">The workspace's libraries folder, which holds the library's folder.</param>
+	public Library(string name, UndoStack undoStack, IPresentationDataSyncer? syncer = null, Guid? id = null, string librariesFolder = "")
 	{
 		_name = name;
-		_location = new RelativePath(name, true);
+		_librariesFolder = librariesFolder;
+		_location = new RelativePath(System.IO.Path.Combine(librariesFolder, name));
 		UndoStack = undoStack;
 		_syncer = syncer;
 		ID = id ?? Guid.NewGuid();
@@ -45,7 +50,7 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 		private set
 		{
 			if (SetValue(nameof(Name), ref _name, value))
-				Location = new RelativePath(value, true);
+				Location = new RelativePath(System.IO.Path.Combine(_librariesFolder, value));
 		}
 	}
 
@@ -60,7 +65,7 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 	/// <summary>The same items ordered by name; the collection keeps its own order.</summary>
 	public IList<DocumentCue> SortedItems => Collection.OrderBy(c => c.Name, StringComparer.CurrentCultureIgnoreCase).ToList();
 
-	public bool IsRowWithoutPresentation(DocumentCue cue) => cue.DocumentAction?.Presentation is null;
+	public bool IsRowWithoutPresentation(DocumentCue cue) => (cue.DocumentAction?.Descriptor.ID ?? Guid.Empty) == Guid.Empty;
 
 	public Task AddAsync(DocumentCue cue, bool userInitiated) => AddAsync([cue], userInitiated);
 
@@ -132,6 +137,19 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 			return false;
 		if (!string.IsNullOrEmpty(requestedName) && requestedName != cue.Name && target.DoesPresentationExist(requestedName))
 			return false;
+		// The document moves to the target's folder and its syncer there adopts it; the row follows.
+		if (_syncer is not null && target is Library { _syncer: { } adopter })
+		{
+			var name = string.IsNullOrEmpty(requestedName) ? cue.Name : requestedName;
+			var moved = cue.DocumentAction.Presentation is { } presentation
+				? await _syncer.MoveOutAsync(presentation, target.Name, name)
+				: await _syncer.MoveOutUnloadedAsync(cue.DocumentAction.Descriptor.ID, target.Name, name);
+			if (moved.Relocation.Outcome != DocumentRelocationOutcome.Relocated)
+				return false;
+			if (moved.Transfer is not null)
+				adopter.Adopt(moved.Transfer);
+			Repoint(cue, DocumentPathIn(target.Name, moved.Name));
+		}
 		Collection.Remove(cue);
 		await target.AddAsync(cue, origin == LibraryMoveOrigin.User);
 		return true;
@@ -144,7 +162,12 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 		return await MoveToAsync(cue, target, cue.Name, LibraryMoveOrigin.Unattended) ? DocumentRelocation.Relocated : DocumentRelocation.Failed;
 	}
 
-	public void Remove(IEnumerable<DocumentCue> cues, bool isReversible = false)
+	public void Remove(IEnumerable<DocumentCue> cues, bool isReversible = false) => RemoveAsync(cues, isReversible).ExecuteAsync();
+
+	public void Remove(DocumentCue cue, bool isReversible = false) => Remove([cue], isReversible);
+
+	/// <summary>False when no row was removed or a document could not be deleted.</summary>
+	public async Task<bool> RemoveAsync(IEnumerable<DocumentCue> cues, bool isReversible = false)
 	{
 		var undoStack = isReversible ? UndoStack : null;
 		var removed = cues.Where(Collection.Contains).ToArray();
@@ -153,21 +176,26 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 			Collection.RemoveItems(removed, undoStack);
 		}
 		// A reversible removal keeps the documents so undo can put the cues back.
+		var deleted = true;
 		if (_syncer is not null && !isReversible)
 		{
-			foreach (var presentation in removed.Select(c => c.DocumentAction?.Presentation).OfType<IPresentation>())
-				_syncer.Remove(presentation);
+			foreach (var cue in removed)
+				deleted &= await DeleteDocumentAsync(cue);
 		}
+		return removed.Length > 0 && deleted;
 	}
 
-	public void Remove(DocumentCue cue, bool isReversible = false) => Remove([cue], isReversible);
-
-	public Task<bool> RemoveAsync(IEnumerable<DocumentCue> cues, bool isReversible = false)
+	/// <summary>Deletes a row's document through its model; an unloaded one is materialized for it first.</summary>
+	private async Task<bool> DeleteDocumentAsync(DocumentCue cue)
 	{
-		var removing = cues.ToArray();
-		bool any = removing.Any(Collection.Contains);
-		Remove(removing, isReversible);
-		return Task.FromResult(any);
+		var model = cue.DocumentAction?.Presentation;
+		var id = cue.DocumentAction?.Descriptor.ID ?? Guid.Empty;
+		void Materialized(IPresentation presentation) => model = presentation.ID == id ? presentation : model;
+		_syncer.DocumentMaterialized += Materialized;
+		if (model is null && _syncer.TryMaterialize(id))
+			_syncer.PublishMaterialized(id);
+		_syncer.DocumentMaterialized -= Materialized;
+		return model is not null && await _syncer.RemoveAsync(model);
 	}
 
 	public Task<bool> RemoveAsync(DocumentCue cue, bool isReversible = false) => RemoveAsync([cue], isReversible);
@@ -205,6 +233,27 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 	}
 
 	public Task RenameUnloadedAsync(DocumentCue cue, string newName) => RenamePresentationWithoutPromptAsync(cue, newName);
+
+	private RelativePath DocumentPathIn(string libraryName, string fileName) => new(System.IO.Path.Combine(_librariesFolder, libraryName, fileName + ".pro"));
+
+	/// <summary>A loaded row's presentation, or an unloaded row's action, takes the document's new path.</summary>
+	private static void Repoint(DocumentCue cue, RelativePath path)
+	{
+		if (cue.DocumentAction.Presentation is { } presentation)
+			presentation.SourceFile = path;
+		else
+			((DocumentAction)cue.DocumentAction).RepointUnlinkedDocument(path);
+	}
+
+	/// <summary>Tells listeners of a row whose document changed or was renamed in the library folder; its path takes a new file name.</summary>
+	internal void UpdateBySync(Guid documentId, string? fileName = null)
+	{
+		if (Collection.FirstOrDefault(c => c.DocumentAction?.Descriptor?.ID == documentId) is not { } cue)
+			return;
+		if (fileName is not null)
+			Repoint(cue, DocumentPathIn(Name, fileName));
+		CueUpdated?.Invoke(cue);
+	}
 
 	/// <summary>Takes out a cue whose document left through sync, and tells listeners.</summary>
 	internal void RemoveBySync(DocumentCue cue)

@@ -52,6 +52,8 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 	private readonly IDocumentLifecycleService _documentLifecycleService;
 	private readonly IDisposable _changeDirectoryRegistration;
 	private IEntityDocumentSyncer<Pro.Entity.ILibraryTreeDocumentDoc>? _syncer;
+	// Libraries whose entry was written here and has not come back from Core yet.
+	private readonly HashSet<string> _unconfirmed = new(StringComparer.OrdinalIgnoreCase);
 	private bool _isLibraryOperationInProgress;
 
 	public LibraryCollection(IPresentationFactory presentationFactory, IDataIdDuplicatedEventPublisher dataIdDuplicatedEventPublisher,
@@ -121,23 +123,37 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 
 	/// <summary>
 	/// Each library the document lists under its root is loaded by its folder name; Core lists the
-	/// folders of the presentations it lists, and the program the libraries the user makes.
+	/// folders of the presentations it lists, and the program the libraries the user makes. A
+	/// library the document Core sends no longer lists is let go, unless its entry was written here
+	/// and has not reached Core yet.
 	/// </summary>
 	private ObjectBinder<LibraryCollection, Pro.Entity.ILibraryTreeDocumentDoc> Bind(Pro.Entity.ILibraryTreeDocumentDoc document)
 		=> new ObjectBinder<LibraryCollection, Pro.Entity.ILibraryTreeDocumentDoc>(this, document).Bind(static _ => System.Reactive.Linq.Observable.Never<bool>(),
-			static document => document.WhenChangeHappened,
+			static document => System.Reactive.Linq.Observable.Where(document.WhenChangeHappened, change => !change.asyncShouldNotify),
 			static (_, _) => { },
 			(document, collection) =>
 			{
 				if (document.RootLibrary.Value?.ChildType.Value is not Pro.Entity.ILibrary.Types.IChildType.ILibraryChildren children)
 					return;
-				foreach (var entry in children.Value.Libraries.Items)
+				var listed = children.Value.Libraries.Items.Select(LibraryNameOf).OfType<string>().ToHashSet(StringComparer.OrdinalIgnoreCase);
+				foreach (var name in listed)
 				{
-					if (entry.Url.Value?.RelativeFilePath is Pro.Entity.Url.Types.RelativeFilePath.Local local
-						&& LogicalPath.GetFileName(local._Local.Path) is { Length: > 0 } name && collection.FindLibrary(name) is null)
+					if (collection.FindLibrary(name) is null)
 						collection.Add(name);
 				}
+				collection._unconfirmed.ExceptWith(listed);
+				foreach (var library in collection.Collection.OfType<Library>().Where(library => !listed.Contains(library.Name) && !collection._unconfirmed.Contains(library.Name)).ToArray())
+					collection.Remove(library);
 			}, null, _scheduler.Scheduler);
+
+	/// <summary>The library an entry names: root Workspace, path "Libraries/&lt;name&gt;"; null for any other entry.</summary>
+	private static string? LibraryNameOf(Pro.Entity.ILibrary entry)
+		=> entry.Url.Value?.RelativeFilePath is Pro.Entity.Url.Types.RelativeFilePath.Local { _Local: { Root: Pro.Entity.Url.Types.LocalRelativePath.Types.Root.Workspace, Path: var path } }
+			&& string.Equals(LogicalPath.GetDirectory(path), CommonPaths.LibraryPostfix, StringComparison.OrdinalIgnoreCase) ? LogicalPath.GetFileName(path) : null;
+
+	private static Pro.Entity.Url LibraryUrl(string name)
+		=> new(Pro.Entity.Url.Types.Platform.Unknown, new Pro.Entity.Url.Types.Storage.AbsoluteString(string.Empty),
+			new Pro.Entity.Url.Types.RelativeFilePath.Local(new Pro.Entity.Url.Types.LocalRelativePath(Pro.Entity.Url.Types.LocalRelativePath.Types.Root.Workspace, $"{CommonPaths.LibraryPostfix}/{name}")));
 
 	public ILibrary Add(string name)
 	{
@@ -154,16 +170,22 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 					_dispatcher.Invoke(() => library.AddBySync([cue]));
 			},
 			id => _dispatcher.Invoke(() => library?.RemoveBySync(id)),
-			(_, _) => { },
-			_ => { },
-			folder => FindLibrary(folder) is not null);
-		library = new Library(name, UndoStack, syncer);
+			(presentation, _) => _dispatcher.Invoke(() => { library?.UpdateBySync(presentation.ID); PresentationNameChanged?.Invoke(presentation); }),
+			data => _dispatcher.Invoke(() => library?.UpdateBySync(data.PresentationID ?? Guid.Empty)),
+			folder => FindLibrary(folder) is not null,
+			// Storage events arrive on the UI scheduler.
+			onUnloadedRename: (id, fileName) => library?.UpdateBySync(id, fileName));
+		library = new Library(name, UndoStack, syncer, librariesFolder: _commonPathsWrapper.Libraries);
 		library.AddBySync(found);
 		library.CollectionChanged += (_, e) => LibraryCollectionChanged?.Invoke(library, e);
+		var listedName = name;
 		library.PropertyChanged += (_, e) =>
 		{
-			if (e.PropertyName == nameof(Library.Name))
-				LibraryNameChanged?.Invoke(library);
+			if (e.PropertyName != nameof(Library.Name))
+				return;
+			RenameInDocument(listedName, library.Name);
+			listedName = library.Name;
+			LibraryNameChanged?.Invoke(library);
 		};
 		Collection.Add(library);
 		ListInDocument(name);
@@ -177,13 +199,22 @@ public class LibraryCollection : ImmutableObservableCollection<ILibrary>, ILibra
 	private void ListInDocument(string name)
 	{
 		if (_syncer?.Document.RootLibrary.Value?.ChildType.Value is not Pro.Entity.ILibrary.Types.IChildType.ILibraryChildren children
-			|| children.Value.Libraries.Items.Any(entry => entry.Url.Value?.RelativeFilePath is Pro.Entity.Url.Types.RelativeFilePath.Local local
-				&& string.Equals(LogicalPath.GetFileName(local._Local.Path), name, StringComparison.OrdinalIgnoreCase)))
+			|| children.Value.Libraries.Items.Any(entry => string.Equals(LibraryNameOf(entry), name, StringComparison.OrdinalIgnoreCase)))
 			return;
 		var entry = _factoryProvider.EntityFactory.Create<Pro.Entity.ILibrary>();
-		entry.Url.Set(new Pro.Entity.Url(Pro.Entity.Url.Types.Platform.Unknown, new Pro.Entity.Url.Types.Storage.AbsoluteString(string.Empty),
-			new Pro.Entity.Url.Types.RelativeFilePath.Local(new Pro.Entity.Url.Types.LocalRelativePath(Pro.Entity.Url.Types.LocalRelativePath.Types.Root.Show, name))));
+		entry.Url.Set(LibraryUrl(name));
 		children.Value.Libraries.Add(entry);
+		_unconfirmed.Add(name);
+	}
+
+	/// <summary>A renamed library's entry follows its name.</summary>
+	private void RenameInDocument(string oldName, string newName)
+	{
+		if (_syncer?.Document.RootLibrary.Value?.ChildType.Value is not Pro.Entity.ILibrary.Types.IChildType.ILibraryChildren children
+			|| children.Value.Libraries.Items.FirstOrDefault(entry => string.Equals(LibraryNameOf(entry), oldName, StringComparison.OrdinalIgnoreCase)) is not { } entry)
+			return;
+		entry.Url.Set(LibraryUrl(newName));
+		_unconfirmed.Add(newName);
 	}
 
 	public void Remove(ILibrary library, bool moveToRecycleBin = true)
