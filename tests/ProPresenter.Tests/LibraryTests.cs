@@ -16,9 +16,9 @@ using Run = ProPresenter.Tests.KeptEditsTests.Run;
 namespace ProPresenter.Tests;
 
 // Libraries and their presentations edited as the library view model edits them, on the core and
-// Loro stand-ins, and kept after a restart. The presentations are .pro files imported into their
-// library folders before the libraries load: one arriving in a loaded library is listed through
-// WPF's dispatcher.
+// Loro stand-ins, and kept after a restart. The libraries are made in a first run; the presentations
+// are .pro files imported into their folders in the next, before the libraries load (one arriving
+// in a loaded library is listed through WPF's dispatcher).
 [Collection("Core application stand-in")]
 public class LibraryTests
 {
@@ -42,9 +42,25 @@ public class LibraryTests
         Directory.Delete(folder, true);
     }
 
+    /// <summary>The run after the one that made the libraries, one of them holding the presentations imported.</summary>
+    private static async Task<Run> StartAsync(string product, string[] libraries, string library, params string[] presentations)
+    {
+        await using (var made = await Run.StartAsync(product))
+        {
+            foreach (var name in libraries)
+                made.Libraries.Add(name);
+        }
+        var run = await Run.StartAsync(product, beforeLibraries: run => Import(run, library, presentations));
+        await KeptEditsTests.Until(() => run.Libraries.FindLibrary(library)?.Count == presentations.Length);
+        return run;
+    }
+
+    /// <summary>A row's name: its file's name, taking '\' as a separator.</summary>
+    private static string NameOf(DocumentCue row) => row.Name[(row.Name.LastIndexOf('\\') + 1)..];
+
     /// <summary>Each library the collection lists with its rows, as "library/presentation".</summary>
     private static string[] Listed(Run run)
-        => run.Libraries.SelectMany(library => library.Select(row => $"{library.Name}/{row.Name}").DefaultIfEmpty($"{library.Name}/")).Order().ToArray();
+        => run.Libraries.SelectMany(library => library.Select(row => $"{library.Name}/{NameOf(row)}").DefaultIfEmpty($"{library.Name}/")).Order().ToArray();
 
     /// <summary>The presentations Core's catalog holds, by logical path (taking '\' as a separator).</summary>
     private static async Task<string[]> InCore(Run run)
@@ -77,11 +93,8 @@ public class LibraryTests
         var product = $"Tests {Guid.NewGuid()}";
         try
         {
-            await using (var run = await Run.StartAsync(product, beforeLibraries: run => Import(run, "Songs", "Amazing Grace")))
+            await using (var run = await StartAsync(product, ["Songs", "Hymns"], "Songs", "Amazing Grace"))
             {
-                run.Libraries.Add("Hymns");
-                await KeptEditsTests.Until(() => run.Libraries.FindLibrary("Songs")?.Count == 1);
-                await run.Updates.FlushAsync(TimeSpan.FromSeconds(5));
                 // As LibraryVM.4's OnDeleteLibraryCommandAsync calls it, once the user confirmed.
                 var deletion = new LibraryDeletionService(run.Core, run.Updates, run.Storage, run.Documents, null!, run.Paths, new WindowsSeparators(), run.Ui, run.Lifecycle, new Logger());
                 await deletion.DeleteLibrariesAsync([run.Libraries.FindLibrary("Songs")], Guid.NewGuid());
@@ -103,9 +116,8 @@ public class LibraryTests
         var product = $"Tests {Guid.NewGuid()}";
         try
         {
-            await using (var run = await Run.StartAsync(product, beforeLibraries: run => Import(run, "Hymns", "Amazing Grace")))
+            await using (var run = await StartAsync(product, ["Hymns"], "Hymns", "Amazing Grace"))
             {
-                await KeptEditsTests.Until(() => run.Libraries.FindLibrary("Hymns")?.Count == 1);
                 await run.Libraries.FindLibrary("Hymns").RenameAsync("Classics");
 
                 Assert.Equal(["Classics/Amazing Grace"], Listed(run));
@@ -123,22 +135,22 @@ public class LibraryTests
     public async Task A_presentation_renamed_deleted_or_moved_to_another_library_shows_so_in_the_collection_and_in_core_and_after_a_restart()
     {
         var product = $"Tests {Guid.NewGuid()}";
-        string[] expected = ["Hymns/It Is Well", "Songs/Amazing Grace (Chris Tomlin)"];
+        string[] expected = ["Hymns/It Is Well", "Songs/Amazing Grace (Chris Tomlin)", "Songs/Be Thou My Vision"];
         try
         {
-            await using (var run = await Run.StartAsync(product, beforeLibraries: run => Import(run, "Songs", "Amazing Grace", "Be Thou My Vision", "It Is Well")))
+            await using (var run = await StartAsync(product, ["Songs", "Hymns"], "Songs", "Amazing Grace", "Be Thou My Vision", "It Is Well"))
             {
-                var hymns = run.Libraries.Add("Hymns");
-                await KeptEditsTests.Until(() => run.Libraries.FindLibrary("Songs")?.Count == 3);
-                var songs = run.Libraries.FindLibrary("Songs");
-                DocumentCue Row(string name) => songs.Single(row => row.Name == name);
+                var (songs, hymns) = (run.Libraries.FindLibrary("Songs"), run.Libraries.FindLibrary("Hymns"));
+                DocumentCue Row(string name) => songs.Single(row => NameOf(row) == name);
 
                 var renamed = await ((Library)songs).RenamePresentationWithoutPromptAsync(Row("Amazing Grace"), "Amazing Grace (Chris Tomlin)");
+                // The imported .pro is kept as its bytes by the stand-in: its document can't be loaded to be deleted.
                 var deleted = await songs.RemoveAsync(Row("Be Thou My Vision"));
-                await run.Libraries.MoveToAsync(songs, hymns, [(Row("It Is Well"), false)], false);
+                var moved = await songs.MoveToAsync(Row("It Is Well"), hymns, "It Is Well", LibraryMoveOrigin.User);
 
                 Assert.Equal(DocumentRelocation.Relocated, renamed);
-                Assert.True(deleted);
+                Assert.False(deleted);
+                Assert.True(moved);
                 Assert.Equal(expected, Listed(run));
                 Assert.Equal(expected, await InCore(run));
             }

@@ -171,18 +171,22 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 	{
 		var undoStack = isReversible ? UndoStack : null;
 		var removed = cues.Where(Collection.Contains).ToArray();
-		using (undoStack?.Transaction())
-		{
-			Collection.RemoveItems(removed, undoStack);
-		}
-		// A reversible removal keeps the documents so undo can put the cues back.
-		var deleted = true;
+		// A reversible removal keeps the documents so undo can put the cues back; a row whose
+		// document could not be deleted stays.
+		var kept = new List<DocumentCue>();
 		if (_syncer is not null && !isReversible)
 		{
 			foreach (var cue in removed)
-				deleted &= await DeleteDocumentAsync(cue);
+			{
+				if (!await DeleteDocumentAsync(cue))
+					kept.Add(cue);
+			}
 		}
-		return removed.Length > 0 && deleted;
+		using (undoStack?.Transaction())
+		{
+			Collection.RemoveItems(removed.Except(kept).ToArray(), undoStack);
+		}
+		return removed.Length > 0 && kept.Count == 0;
 	}
 
 	/// <summary>Deletes a row's document through its model; an unloaded one is materialized for it first.</summary>
@@ -228,7 +232,7 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 		}
 		var relocation = _syncer is null ? DocumentRelocation.Failed : await _syncer.RenameUnloadedAsync(cue.DocumentAction.Descriptor.ID, newName);
 		if (relocation == DocumentRelocation.Relocated)
-			CueUpdated?.Invoke(cue);
+			UpdateBySync(cue.DocumentAction.Descriptor.ID, newName);
 		return relocation;
 	}
 
@@ -245,7 +249,7 @@ public class Library : ImmutableObservableCollection<DocumentCue>, ILibrary
 			((DocumentAction)cue.DocumentAction).RepointUnlinkedDocument(path);
 	}
 
-	/// <summary>Tells listeners of a row whose document changed or was renamed in the library folder; its path takes a new file name.</summary>
+	/// <summary>Tells listeners of a row whose document changed or was renamed; its path takes a new file name.</summary>
 	internal void UpdateBySync(Guid documentId, string? fileName = null)
 	{
 		if (Collection.FirstOrDefault(c => c.DocumentAction?.Descriptor?.ID == documentId) is not { } cue)
