@@ -32,8 +32,9 @@ namespace ProPresenter.Tests;
 public class KeptEditsTests
 {
     /// <summary>
-    /// A run of the program on the core started under the product name: its document services bound
-    /// to the launch workspace, and the library collections DataVault builds once the workspace is set up.
+    /// A run of the program on the core started under the product name: its document services and
+    /// collection storage bound to the launch workspace, and the library collections DataVault builds
+    /// once the workspace is set up.
     /// </summary>
     internal sealed class Run : IAsyncDisposable
     {
