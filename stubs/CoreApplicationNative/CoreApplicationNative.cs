@@ -489,7 +489,9 @@ static unsafe class Exports
     };
 
     // The root library holding a library for each folder of the workspace's listed presentations,
-    // and each library the program listed in the document, which it keeps while it has none.
+    // and each library the program listed in the document, which it keeps while it has none. Each
+    // entry's Url is local to the workspace (root Workspace, 25 in Pro.Entity's LocalRelativePath
+    // roots) at "Libraries/<folder>", the form the program's library deletion reads.
     static byte[] LibraryTree(string workspace)
     {
         var libraries = Documents.Values.Where(d => d.Workspace == workspace && d.Listed && d.Presentation)
@@ -497,13 +499,14 @@ static unsafe class Exports
             .Where(folder => folder.Length > 0).Distinct(StringComparer.OrdinalIgnoreCase).Order(StringComparer.OrdinalIgnoreCase)
             .Select(folder => (object?)new Container(2, ("url", new (string, object?)[] {
                 ("platform__3", 0L), ("Storage__union", new (string, object?)[] { ("__tag", "absolute_string__1"), ("absolute_string__1", "") }),
-                ("RelativeFilePath__union", new (string, object?)[] { ("__tag", "local__4"), ("local__4", new (string, object?)[] { ("root__1", 10L), ("path__2", folder) }) }) })));
+                ("RelativeFilePath__union", new (string, object?)[] { ("__tag", "local__4"), ("local__4", new (string, object?)[] { ("root__1", 25L), ("path__2", $"Libraries/{folder}") }) }) })));
         return LoroDocument(("rootLibrary", new Container(2, ("ChildType", new Container(2, ("__tag", "libraryChildren"),
             ("libraryChildren", new Container(2, ("libraries", new Container(4, [.. libraries])))))))));
     }
 
     // The folders the workspace's LibraryData document lists now: each entry's "path__2" string,
-    // written as the Loro stand-in writes a string value (tag 6, then its UTF-8 length and bytes).
+    // written as the Loro stand-in writes a string value (tag 6, then its UTF-8 length and bytes),
+    // as a library folder.
     static List<string> ListedLibraries(string workspace)
     {
         var state = Documents.Values.FirstOrDefault(d => d.Workspace == workspace && d.Intrinsic == IntrinsicKind.LibraryData)?.State ?? [];
@@ -511,10 +514,14 @@ static unsafe class Exports
         for (int at = 0, found; (found = state.AsSpan(at).IndexOf("path__2\0\0\0\u0006"u8)) >= 0; at += 4 + BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(at)))
         {
             at += found + 11;
-            folders.Add(Encoding.UTF8.GetString(state, at + 4, BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(at))));
+            folders.Add(LibraryFolder(Encoding.UTF8.GetString(state, at + 4, BinaryPrimitives.ReadInt32BigEndian(state.AsSpan(at)))));
         }
         return folders;
     }
+
+    // A library's folder here (the folder of its presentations' paths, which are relative to the
+    // workspace's libraries) from its workspace-relative path "Libraries/<folder>", either separator.
+    static string LibraryFolder(string path) => path.Replace('\\', '/') is var folder && folder.StartsWith("Libraries/", StringComparison.Ordinal) ? folder["Libraries/".Length..] : folder;
 
     static byte[] LoroDocument(params (string Key, object? Value)[] root)
     {
@@ -625,8 +632,8 @@ static unsafe class Exports
         Answer(receiver, result);
     }
 
-    // Adds a document as a file at its path in the workspace, listed in its library (the folder
-    // of its path) when asked.
+    // Adds a document as a file at its path in the workspace (either separator), listed in its
+    // library (the folder of its path) when asked.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceAdd")]
     static void DocumentServiceAdd(void* service, byte* request, ulong length, void* receiver)
     {
@@ -641,7 +648,7 @@ static unsafe class Exports
             var repeated = !document.Operations.Add(add.OperationUuid);
             if (!repeated)
             {
-                (document.State, document.Path, document.Kind, document.Generation) = (add.Data.ToByteArray(), add.Path, add.Kind, add.Generation);
+                (document.State, document.Path, document.Kind, document.Generation) = (add.Data.ToByteArray(), add.Path.Replace('\\', '/'), add.Kind, add.Generation);
                 document.Listed |= add.List;
                 Store(document);
                 notice = Changed(document.Workspace);
@@ -655,7 +662,8 @@ static unsafe class Exports
         Answer(receiver, result);
     }
 
-    // Moves a document's file to another path (another library), listing it again when asked.
+    // Moves a document's file to another path (another library; either separator), listing it again
+    // when asked.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceRelocate")]
     static void DocumentServiceRelocate(void* service, byte* request, ulong length, void* receiver)
     {
@@ -667,7 +675,7 @@ static unsafe class Exports
             if (Documents.TryGetValue((relocate.Workspace?.Path ?? "", relocate.Uuid), out var document))
             {
                 var from = document.File;
-                document.Path = relocate.Path;
+                document.Path = relocate.Path.Replace('\\', '/');
                 document.Listed |= relocate.Relist;
                 if (File.Exists(from)) File.Delete(from);
                 Store(document);
@@ -725,25 +733,38 @@ static unsafe class Exports
         Answer(receiver, result);
     }
 
-    // Deletes library folders and the presentations named, and applies the patches of intrinsic documents.
+    // The receipt of each library deletion, by its operation.
+    static readonly Dictionary<string, DeleteLibraries.Types.Result.Types.Ok> Deletions = [];
+
+    // Deletes the libraries' folders (named "Libraries/<folder>") with their presentations and the
+    // presentations named, and applies the patches of intrinsic documents: as with a document's
+    // patch, each is the Loro stand-in's export of the whole document and becomes its state. A
+    // repeated operation is answered with its first receipt, outcome AlreadyApplied.
     [UnmanagedCallersOnly(EntryPoint = "DocumentServiceDeleteLibraries")]
     static void DocumentServiceDeleteLibraries(void* service, byte* request, ulong length, void* receiver)
     {
         var delete = Parse(DeleteLibraries.Parser, request, length);
+        DeleteLibraries.Types.Result.Types.Ok? first;
+        lock (Gate) Deletions.TryGetValue(delete.OperationUuid, out first);
+        if (first is not null)
+        {
+            Answer(receiver, new DeleteLibraries.Types.Result { Ok = new(first) { Outcome = DeleteLibraries.Types.Result.Types.Outcome.AlreadyApplied } });
+            return;
+        }
         var ok = new DeleteLibraries.Types.Result.Types.Ok { OperationUuid = delete.OperationUuid, AcceptedGeneration = delete.Generation, Outcome = DeleteLibraries.Types.Result.Types.Outcome.Applied };
         byte[]? notice;
         lock (Gate)
         {
             var workspace = delete.Workspace?.Path ?? "";
             var removed = Documents.Where(d => d.Value.Workspace == workspace && (delete.PresentationUuids.Contains(d.Key.Uuid)
-                || delete.LibraryPaths.Any(library => d.Value.Path.StartsWith(library.TrimEnd('/') + "/", StringComparison.OrdinalIgnoreCase)))).ToList();
+                || delete.LibraryPaths.Any(library => d.Value.Path.StartsWith(LibraryFolder(library).TrimEnd('/') + "/", StringComparison.OrdinalIgnoreCase)))).ToList();
             foreach (var (key, document) in removed)
             {
                 Documents.Remove(key);
                 if (File.Exists(document.File)) File.Delete(document.File);
                 ok.RemovedPresentationUuids.Add(key.Uuid);
             }
-            foreach (var library in delete.LibraryPaths.Select(library => Path.Combine(workspace, library)).Where(Directory.Exists))
+            foreach (var library in delete.LibraryPaths.Select(library => Path.Combine(workspace, LibraryFolder(library))).Where(Directory.Exists))
                 Directory.Delete(library, true);
             foreach (var patch in delete.IntrinsicPatches)
             {
@@ -756,6 +777,7 @@ static unsafe class Exports
             }
             notice = Changed(workspace);
             ok.CatalogRevision = ++_catalogRevision;
+            Deletions[delete.OperationUuid] = ok;
         }
         Notify(notice);
         Answer(receiver, new DeleteLibraries.Types.Result { Ok = ok });

@@ -150,8 +150,9 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
 
     /// <summary>
     /// Makes the edit in a throwaway copy of the live document, built from its snapshot under a
-    /// peer no version vector names, and returns the edit as a patch on the live version; null when
-    /// the document is missing or the edit changes nothing.
+    /// peer no version vector names, and returns the edit as a patch on the live version, empty of
+    /// changes when the edit changes nothing (Core takes a deletion only with both patches); null
+    /// when the document is missing.
     /// </summary>
     private async Task<DeleteLibrariesIntrinsicPatch?> CreateIntrinsicPatchAsync<TDocument>(
         WorkspaceDocumentIndex workspace, IntrinsicDocumentType type, Func<TDocument, bool> edit)
@@ -165,12 +166,7 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
         }
         var (state, causalBase) = await live.ExportFullSnapshotWithVersionAsync().ConfigureAwait(false);
         using var proposal = ((IDocFactory<TDocument>)_documentFactory).CreateInstance(state, CreateProposalPeer([causalBase]));
-        var changed = false;
-        proposal.PerformChanges(() => changed = edit(proposal));
-        if (!changed)
-        {
-            return null;
-        }
+        proposal.PerformChanges(() => edit(proposal));
         var patch = await proposal.ExportUpdateFromVersionVectorAsync(causalBase).ConfigureAwait(false);
         return new DeleteLibrariesIntrinsicPatch(descriptor.DocumentId, type, patch, causalBase);
     }
