@@ -87,7 +87,7 @@ public class LibraryTests
         }
     }
 
-    [Fact(Skip = "DeleteLibrariesAsync names SlideCue (for the media of loaded presentations), a type that loads WPF's WindowsBase, which this machine lacks")]
+    [Fact]
     public async Task A_deleted_library_is_gone_from_the_collection_and_from_core_and_after_a_restart()
     {
         var product = $"Tests {Guid.NewGuid()}";

@@ -96,9 +96,8 @@ public sealed partial class LibraryDeletionService : ILibraryDeletionService
             trackedMedia = libraries.SelectMany(library => library.SortedItems)
                 .Select(cue => cue.DocumentAction?.Presentation)
                 .OfType<ProPresenter.DO.Presentation.IPresentation>()
-                .SelectMany(presentation => presentation.ArrangementGroups.SelectMany(group => group.Cues))
-                .OfType<SlideCue>()
-                .SelectMany(cue => cue.GetTrackedMedia())
+                .SelectMany(presentation => presentation.ArrangementGroups.SelectMany(group => group.Cues)
+                    .OfType<SlideCue>().SelectMany(cue => cue.GetTrackedMedia()))
                 .Distinct<ITrackedMedia>(ReferenceEqualityComparer.Instance).ToArray();
             return Task.CompletedTask;
         }).ConfigureAwait(false);
