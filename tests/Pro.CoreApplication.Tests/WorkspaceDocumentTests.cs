@@ -61,7 +61,10 @@ public partial class CoreApplicationTests
     [Fact]
     public Task Both_workspaces_of_a_duplicate_keep_their_documents_when_each_is_opened_in_turn() => OnLaunchWorkspace(async services =>
     {
-        var original = services.Workspaces.LatestRegistry.ActiveLocalId!.Value;
+        // The registry reaches the service as Core pushes it, which a loaded machine may not have done yet.
+        for (var waited = 0; services.Workspaces.LatestRegistry?.ActiveLocalId is null && waited < 5000; waited += 20)
+            await Task.Delay(20);
+        var original = services.Workspaces.LatestRegistry!.ActiveLocalId!.Value;
         var copy = Guid.NewGuid();
         await services.Documents.AddAsync(Guid.NewGuid(), Song("Be thou my vision"), "Hymns/Be Thou My Vision", DocumentType.Presentation, listInLibrary: true);
         async Task<Guid[]> Open(Guid workspace)
