@@ -296,9 +296,10 @@ namespace CloudSyncApp.BusinessLogicLayer
             int localDeletions = 0;
             int cloudDeletions = 0;
 
-            // The counts are computed before the null check on DataFiles. GetLogInfo reads
+            // The counts are computed only when DataFiles is set. GetLogInfo reads
             // DataFiles directly for every listed type.
-            GetLogInfo(fileType, ref fileTypeMsg, ref uploads, ref downloads, ref localDeletions, ref cloudDeletions);
+            if (DataFiles != null)
+                GetLogInfo(fileType, ref fileTypeMsg, ref uploads, ref downloads, ref localDeletions, ref cloudDeletions);
 
             var downloadQueued = false;
 
@@ -573,8 +574,9 @@ namespace CloudSyncApp.BusinessLogicLayer
         internal void MarkDeletedFilesToCloud()
         {
             LogManager.Logger.Info("Marking Library Documents deleted.");
-            // Library documents are marked before data files. Libraries and DataFiles are read
-            // here without a null check.
+            // Library documents are marked before data files. A null Libraries or DataFiles
+            // list is skipped.
+            if (Libraries != null)
             Libraries.ForEach(delegate(Library library)
             {
                 library.MarkDeletedFilesToCloud();
@@ -583,7 +585,7 @@ namespace CloudSyncApp.BusinessLogicLayer
 
             // Only data files marked for cloud deletion are reported. When there are none, no
             // request is sent.
-            var deletedDataFiles = DataFiles.Where(item => item.Operation == SyncOperations.MarkDelete).ToList();
+            var deletedDataFiles = DataFiles == null ? null : DataFiles.Where(item => item.Operation == SyncOperations.MarkDelete).ToList();
             if (deletedDataFiles != null && deletedDataFiles.Count > 0)
             {
                 LogManager.Logger.Info("Marking data files for deletion.");
