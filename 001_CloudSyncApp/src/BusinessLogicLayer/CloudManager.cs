@@ -358,17 +358,18 @@ namespace CloudSyncApp.BusinessLogicLayer
                 try
                 {
                     _cloudUserInformation = _oauthCloudSync.GetLoggedUserAccount();
-                    // The list is cleared and refilled on the worker thread, while DataCollections
-                    // and the size properties enumerate it from other threads.
-                    _dataCollections.Clear();
+                    // A new list is filled on the worker thread and then swapped in, so
+                    // DataCollections and the size properties never see it change while enumerating.
+                    List<DataCollection> collections = new List<DataCollection>();
                     foreach (int collectionId in _cloudUserInformation.Collections)
                     {
                         DataCollection dataCollection = _oauthCloudSync.GetCollection(collectionId);
-                        // The collection is added before FetchData, so if FetchData throws the
-                        // list keeps a partly filled entry and the error is only logged.
-                        _dataCollections.Add(dataCollection);
+                        // The collection is added before FetchData; if FetchData throws the new
+                        // list is not swapped in and the error is only logged.
+                        collections.Add(dataCollection);
                         dataCollection.FetchData();
                     }
+                    _dataCollections = collections;
 
                 }
                 catch (Exception ex)
