@@ -889,7 +889,7 @@ namespace CloudSyncApp.BusinessLogicLayer {
         /// </summary>
         private static Boolean VerifyPlaylists(IList<RVPlaylist> originalPlaylists, IList<RVPlaylist> downloadedPlaylists)
         {
-            Boolean areSame = true;
+            Boolean areSame = originalPlaylists.Count == downloadedPlaylists.Count;
 
             if (originalPlaylists.Count == downloadedPlaylists.Count)
             {
@@ -900,7 +900,7 @@ namespace CloudSyncApp.BusinessLogicLayer {
                         // IndexOf finds the first equal element, so the positions used here depend
                         // on RVPlaylist equality.
                         int index = originalPlaylists.IndexOf(nextPlaylist);
-                        areSame = VerifyPlaylists(originalPlaylists[index].PlayLists, downloadedPlaylists[index].PlayLists);
+                        areSame = areSame && VerifyPlaylists(originalPlaylists[index].PlayLists, downloadedPlaylists[index].PlayLists);
                     }
                     else if (areSame)
                     {
