@@ -160,11 +160,22 @@ namespace CloudSyncApp.BusinessLogicLayer
         }
 
         /// <summary>
-        /// Drops references without aborting or unsubscribing the old channel.
+        /// Aborts the old channel without unsubscribing, then drops the references.
         /// </summary>
         private void Stop()
         {
             CommunicationManager.IsServiceRunning = false;
+            if (_communicationClient != null)
+            {
+                _communicationClient.InnerDuplexChannel.Faulted -= CommunicationManager_Faulted;
+                _communicationClient.Abort();
+            }
+
+            if (_instanceContext != null)
+            {
+                _instanceContext.Abort();
+            }
+
             _instanceContext = null;
             _communicationClient = null;
         }
