@@ -2,6 +2,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using CloudSyncApp.BusinessLogicLayer;
+using CloudSyncApp.Enum;
 
 namespace CloudSyncApp.Tests;
 
@@ -103,5 +104,25 @@ public class DocumentUploadTests
         Assert.True(server.Wait(TimeSpan.FromSeconds(10)));
         Assert.Single(received);
         Assert.Contains("refused.pro6", CloudSyncHelper.FilesFailedToSync);
+    }
+
+    [Fact]
+    public void Merge_DocumentDeletedInTheCloudAndMissingLocally_IsNotDownloaded()
+    {
+        var received = new List<Received>();
+        using var listener = new HttpListener();
+        listener.Prefixes.Add(Root);
+        listener.Start();
+        Task server = Serve(listener, received,
+            (200, """{"id":5,"documents":[{"id":9,"relativePath":"/gone.pro6","deleted":true},{"id":10,"relativePath":"/new.pro6","deleted":false}]}"""));
+
+        var library = new Library { ID = 5 };
+        library.FetchData();
+        Assert.True(server.Wait(TimeSpan.FromSeconds(10)));
+        library.MergeProFiles(new List<string>(), 2, 3);
+
+        Assert.Equal("/api/libraries/5", received.Single().Path);
+        Assert.Equal(new[] { ("/gone.pro6", SyncOperations.None), ("/new.pro6", SyncOperations.Download) },
+            library.LibraryDataInfo.Documents.Select(d => (d.RelativePath, d.Operation)));
     }
 }

@@ -235,9 +235,13 @@ namespace CloudSyncApp.BusinessLogicLayer
                             //// Update document operation to download.
                             if (String.IsNullOrWhiteSpace(matchingFilePath))
                             {
-                                // A document missing locally is downloaded, even one the cloud has
-                                // flagged as deleted.
-                                doc.Operation = SyncOperations.Download;
+                                // A document missing locally is downloaded, unless the cloud has
+                                // flagged it as deleted.
+                                if (!doc.IsDeleted)
+                                {
+                                    doc.Operation = SyncOperations.Download;
+                                }
+
                                 return;
                             }
 
