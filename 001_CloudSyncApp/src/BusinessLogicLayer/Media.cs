@@ -114,7 +114,7 @@ namespace CloudSyncApp.BusinessLogicLayer
 
                 FileInfo fileInfo = new FileInfo( path );
                 media.Size = fileInfo.Length;
-                media.DateModified = fileInfo.LastAccessTime;
+                media.DateModified = fileInfo.LastWriteTime;
                 media.Operation = SyncOperations.Upload;
             }
             return media;
