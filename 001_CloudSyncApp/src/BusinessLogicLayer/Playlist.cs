@@ -2,7 +2,6 @@ using CloudSyncApp.Enum;
 using ProPresenter.Common;
 using ProPresenter.BO.Common.Preferences;
 using System;
-using System.Configuration;
 using System.IO;
 using System.Runtime.Serialization;
 
@@ -107,7 +106,7 @@ namespace CloudSyncApp.BusinessLogicLayer
                 RVLibraryFolder playlistLibraryFolder = CloudSyncHelper.LocalLibraryLinkedToCloud( GetProVersion(), libraryId );
                 if ( playlistLibraryFolder != null )
                 { 
-                    string filePath = Path.Combine(GarroNexDataFolders.Instance.PlaylistLibraryPath, playlistLibraryFolder.Name + ConfigurationManager.AppSettings["PRO_PL"]);
+                    string filePath = Path.Combine(CloudSyncHelper.GetAppDataFolders(GetProVersion()).PlaylistLibraryPath, playlistLibraryFolder.Name + CloudSyncHelper.ReplaceFileExtensionForProVersion(GetProVersion(), ".pro6pl"));
                     // An existing local playlist is not overwritten; the download goes to a
                     // ".temp" file beside it.
                     if (File.Exists(filePath))
@@ -139,7 +138,7 @@ namespace CloudSyncApp.BusinessLogicLayer
             {
                 LogManager.Logger.Info(string.Format("Playlist::StartUpload   Uploading playlist: {{ID[{0}], Operation[{1}], RelativePath[{2}], Size[{3}], ParentLibraryData.Name[{4}]}}", 
                                                         ID, Operation.ToString(), RelativePath, Size, ParentLibraryData.Name ));
-                string FilePath = Path.Combine( GarroNexDataFolders.Instance.PlaylistLibraryPath, playlistLibraryFolder.Name + ConfigurationManager.AppSettings["PRO_PL"] );
+                string FilePath = Path.Combine( CloudSyncHelper.GetAppDataFolders( GetProVersion() ).PlaylistLibraryPath, playlistLibraryFolder.Name + CloudSyncHelper.ReplaceFileExtensionForProVersion( GetProVersion(), ".pro6pl" ) );
 
                 if ( !string.IsNullOrWhiteSpace( FilePath ) )
                 {
