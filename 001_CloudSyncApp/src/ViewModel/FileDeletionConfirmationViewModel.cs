@@ -151,7 +151,7 @@ namespace CloudSyncApp.ViewModel
 
         /// <summary>
         /// The dialog closes before deleting. Missing files are skipped, and only
-        /// UnauthorizedAccessException is logged and passed over. Any other exception leaves the
+        /// UnauthorizedAccessException and IOException are logged and passed over. Any other exception leaves the
         /// loop, so later files stay and ProPresenter is not told.
         /// </summary>
         public void ContinueCommand_Executed(object sender, ExecutedRoutedEventArgs e)
@@ -169,6 +169,10 @@ namespace CloudSyncApp.ViewModel
                     }
                 }
                 catch (UnauthorizedAccessException exception)
+                {
+                    LogManager.Logger.Error(exception.ToString());
+                }
+                catch (IOException exception)
                 {
                     LogManager.Logger.Error(exception.ToString());
                 }
