@@ -45,8 +45,8 @@ namespace Pro.PPTViewer
         {
           foreach (var masterPart in doc.PresentationPart.SlideMasterParts)
           {
-            // Removing the alternate-content blocks on masters, layouts and slides is how
-            // animations are taken out here.
+            // Removing the alternate-content blocks on masters, layouts and slides, and the
+            // slides' timing (their animations), is how animations are taken out here.
             masterPart.SlideMaster.RemoveAllChildren<AlternateContent>();
 
             foreach (var slidePart in masterPart.SlideLayoutParts)
@@ -55,10 +55,11 @@ namespace Pro.PPTViewer
             }
           }
           slideParts.ForEach( s => s.Slide.RemoveAllChildren<AlternateContent>());
+          slideParts.ForEach( s => s.Slide.RemoveAllChildren<DocumentFormat.OpenXml.Presentation.Timing>());
         }
 
         if (removeTransitions)
-          slideParts.ForEach( s => s.Slide.RemoveAllChildren<DocumentFormat.OpenXml.Presentation.Timing>());
+          slideParts.ForEach( s => s.Slide.RemoveAllChildren<DocumentFormat.OpenXml.Presentation.Transition>());
 
         doc.Save();
         doc.Dispose();

@@ -60,4 +60,19 @@ public class PPUtilityTests
     Assert.All(doc.PresentationPart!.SlideParts, s => Assert.Single(s.Slide.Elements<AlternateContent>()));
     File.Delete(path);
   }
+
+  [Fact]
+  public void StripPresentation_RemovesTransitionsAndKeepsAnimationsWhenOnlyTransitionsAreAsked()
+  {
+    string path = MakeDeck();
+    using (var deck = PresentationDocument.Open(path, true))
+      foreach (var slide in deck.PresentationPart!.SlideParts)
+        slide.Slide.InsertBefore(new Transition(), slide.Slide.GetFirstChild<Timing>());
+    PPUtility.StripPresentation(path, removeAnimations: false, removeTransitions: true, removeHidden: false, out _);
+
+    using var doc = PresentationDocument.Open(path, false);
+    Assert.All(doc.PresentationPart!.SlideParts, s => Assert.Empty(s.Slide.Elements<Transition>()));
+    Assert.All(doc.PresentationPart!.SlideParts, s => Assert.Single(s.Slide.Elements<Timing>()));
+    File.Delete(path);
+  }
 }
