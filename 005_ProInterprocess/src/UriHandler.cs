@@ -9,10 +9,10 @@ namespace Pro.Interprocess
 	public class UriHandler
 	{
 		/// <summary>
-		/// Greedy first group, so the link splits at its last colon: "app:a:b" gives scheme "app:a"
-		/// and argument "b".
+		/// Lazy first group, so the link splits at its first colon: "app:a:b" gives scheme "app"
+		/// and argument "a:b".
 		/// </summary>
-		private readonly Regex UriParser = new Regex("(.+):(.+)", RegexOptions.Compiled);
+		private readonly Regex UriParser = new Regex("(.+?):(.+)", RegexOptions.Compiled);
 		private Dictionary<string, Action<string>> _uriHandlers = new Dictionary<string, Action<string>>();
 
 		public void RegisterUriScheme(string scheme, Action<string> handler, bool setIcon = true)
@@ -48,7 +48,7 @@ namespace Pro.Interprocess
 
 		public bool ParseUri(string uriParameter)
 		{
-			// Unescaped before matching, so escaped colons also count as separators.
+			// Unescaped before matching; only the first colon separates scheme from argument.
 			var match = UriParser.Match(Uri.UnescapeDataString(uriParameter));
 			if (match.Success && _uriHandlers.TryGetValue(match.Groups[1].Value, out var handler))
 			{
