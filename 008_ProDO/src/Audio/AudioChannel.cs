@@ -127,9 +127,10 @@ namespace Pro.DO.Audio
 
             // A missing Uuid yields Guid.Empty rather than keeping the current ID.
             _id = data.Uuid?.ToGuid() ?? Guid.Empty;
-            // Goes through the setters, so the CanRename and CanMute checks apply here. Index,
-            // solo and test tone are not restored.
-            Name = data.Name;
+            // The name is restored only where the type can rename; Muted goes through its setter,
+            // so the CanMute check applies. Index, solo and test tone are not restored.
+            if (CanRename)
+                Name = data.Name;
             Muted = data.Muted;
         }
     }
