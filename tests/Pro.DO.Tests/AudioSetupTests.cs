@@ -30,6 +30,20 @@ public class AudioSetupTests
     }
 
     [Fact]
+    public void AChannelMapStaysEditableAfterAToggleForABusItDoesNotHold()
+    {
+        var setup = new AudioSetup(null);
+        setup.Buses.Resize(2);
+        var routing = setup.MainOutputDestination.Routing;
+        routing.ChannelSet.Resize(2);
+
+        Assert.Throws<ArgumentException>(() => routing.ChannelMap.ToggleOn(new Bus(), routing.ChannelSet[0]));
+        routing.ChannelMap.ToggleOn(setup.Buses[1], routing.ChannelSet[0]);
+
+        Assert.True(routing.ChannelMap.IsMapped(setup.Buses[1], routing.ChannelSet[0]));
+    }
+
+    [Fact]
     public void PreMigrationSettingsGiveEveryMainChannelTheOneDelayAndRouteEachListedChannel()
     {
         var bus = new ProtoAudio.Types.LogicalChannel { Index = 1, Name = "Band" };

@@ -358,14 +358,13 @@ namespace Pro.DO.Audio
 
         private void Toggle(I input, O output, bool? value)
         {
-            StoreCustomMap();
-
-            // StoreCustomMap has already run before this throw, so the pending state is left set
-            // and the next mutation will throw as well.
+            // The check runs before StoreCustomMap, so a rejected channel leaves no pending state.
             if (!InputSet.Contains(input) || !OutputSet.Contains(output))
             {
                 throw new ArgumentException("input/output value must exist in the Input/Output set");
             }
+
+            StoreCustomMap();
 
             if (_audioMap is not null)
             {
@@ -385,10 +384,13 @@ namespace Pro.DO.Audio
             // the grid is rebuilt.
             args.OldItems?.Cast<IChannel>().ForEach(RemovePropertyLinks);
 
-            // When either set is empty the grid is left at its old size, and handlers for new
-            // channels are not attached on this path.
+            // When either set is empty the grid is resized to the current counts, which hold no
+            // links, and handlers for new channels are attached before returning.
             if(InputSet.ChannelCount == 0 || OutputSet.ChannelCount == 0)
             {
+                _audioMap = new bool[InputSet.ChannelCount, OutputSet.ChannelCount];
+                args.NewItems?.Cast<IChannel>().ForEach(AddPropertyLinks);
+                InvalidateMap();
                 return;
             }
 

@@ -238,13 +238,13 @@ namespace Pro.DO.Audio
 
     private void Toggle(I input, O output, bool? value)
     {
-      // Runs before the membership check, so an invalid argument throws with the stored state left
-      // set and the next edit throws too.
-      StoreCustomMap();
+      // The membership check runs before StoreCustomMap, so a rejected channel leaves no stored
+      // state behind.
       if (!InputSet.Contains(input) || !OutputSet.Contains(output))
       {
         throw new ArgumentException("input/output value must exist in the Input/Output set");
       }
+      StoreCustomMap();
       if (_audioMap != null)
       {
         // Null flips the cell; true or false forces it.
@@ -258,11 +258,13 @@ namespace Pro.DO.Audio
 
     private void ResizeMap()
     {
-      // With either set empty the old grid is kept, so its sizes no longer match the sets until
-      // both are non-empty again.
+      // With either set empty the grid is resized to the current counts, which hold no mapping,
+      // and the channels' handlers are attached before returning.
       if (InputSet.ChannelCount == 0 || OutputSet.ChannelCount == 0)
       {
-        //nothing to do - exit
+        _audioMap = new bool[InputSet.ChannelCount, OutputSet.ChannelCount];
+        ResetChannelPropertyChanged();
+        InvalidateMap();
         return;
       }
       if (IsCustomMap)
