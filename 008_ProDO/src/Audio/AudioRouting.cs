@@ -16,6 +16,7 @@ namespace Pro.DO.Audio
     {
         public static ObjectBinder<IAudioRouting<Bus, DeviceChannel>, IDigitalAudio.Types.IDevice.Types.IRouting> Create(IUiScheduler uiScheduler, IEntityFactory entityFactory, IAudioRouting<Bus, DeviceChannel> left, IDigitalAudio.Types.IDevice.Types.IRouting right)
         {
+            var channelBinders = new Dictionary<IDigitalAudio.Types.IDevice.Types.IChannel, IDisposable>();
             var binder = new ObjectBinder<IAudioRouting<Bus, DeviceChannel>, IDigitalAudio.Types.IDevice.Types.IRouting>(left, right)
                 .Bind(x => x.ChannelSet.ObservableCollection.WhenCollectionChanges(), x => x.Channels.WhenCollectionChanges,
                     (l, r) =>
@@ -23,6 +24,7 @@ namespace Pro.DO.Audio
                         // Builds a fresh right-side channel for each left channel and replaces the
                         // whole right list at once, so the order matches the left set.
                         var channels = new List<IDigitalAudio.Types.IDevice.Types.IChannel>();
+                        channelBinders = new Dictionary<IDigitalAudio.Types.IDevice.Types.IChannel, IDisposable>();
                         foreach (DeviceChannel lChannel in l.ChannelSet)
                         {
                             IDigitalAudio.Types.IDevice.Types.IChannel rightChannel = entityFactory.Create<IDigitalAudio.Types.IDevice.Types.IChannel>();
@@ -32,6 +34,7 @@ namespace Pro.DO.Audio
                             // Ties each channel binder's lifetime to its right-side channel, so
                             // dropping the channel disposes the binder.
                             rightChannel.RegisterLinkedDisposable(channelBinder);
+                            channelBinders[rightChannel] = channelBinder;
                         }
 
                         r.Channels.Reset(channels);
@@ -41,12 +44,19 @@ namespace Pro.DO.Audio
                         // Resizes the left set first so index i exists for every right channel;
                         // for example, 3 right channels give 3 left slots.
                         l.ChannelSet.Resize(r.Channels.Items.Count);
+                        var previousBinders = channelBinders;
+                        channelBinders = new Dictionary<IDigitalAudio.Types.IDevice.Types.IChannel, IDisposable>();
                         for (int i = 0; i < r.Channels.Items.Count; i++)
                         {
                             IDigitalAudio.Types.IDevice.Types.IChannel rightChannel = r.Channels.Items[i];
+                            if (previousBinders.TryGetValue(rightChannel, out var oldBinder))
+                            {
+                                oldBinder.Dispose();
+                            }
                             var channelBinder = DeviceChannel.CreateBinder(l.ChannelSet[i], rightChannel);
                             channelBinder.InitializeLeftFromRight();
                             rightChannel.RegisterLinkedDisposable(channelBinder);
+                            channelBinders[rightChannel] = channelBinder;
                         }
                     }, uiScheduler.Scheduler, uiScheduler.Scheduler)
                 .Bind(x => x.WhenPropertyChanges(nameof(IAudioRouting<Bus, DeviceChannel>.MasterChannel)),
