@@ -286,7 +286,7 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
 
     private void DeserializeVariable(ParameterDescriptionBase parameter, IEffectVariable right)
     {
-        switch (right)
+        switch (right.Type.Value)
         {
             case IEffectVariable.Types.IType.IColor colorVariable:
                 SetValue(parameter, colorVariable.Value.Color.ToColor());
@@ -711,25 +711,25 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
             ParameterDescriptionBase paramDesc = EffectDescription!.Parameters[i];
             IEffectVariable paramVariable = effect.Variables.Items[i];
 
-            if (paramDesc.ParameterType == ParameterType.Int && paramVariable is IEffectVariable.Types.IEffectInt intVar)
+            if (paramDesc.ParameterType == ParameterType.Int && paramVariable.Type.Value is IEffectVariable.Types.IType.IInt intVar)
             {
-                SetValue(paramDesc, intVar.Value);
+                SetValue(paramDesc, intVar.Value.Value.Value);
             }
-            else if (paramDesc.ParameterType == ParameterType.Float && paramVariable is IEffectVariable.Types.IEffectFloat floatVar)
+            else if (paramDesc.ParameterType == ParameterType.Float && paramVariable.Type.Value is IEffectVariable.Types.IType.IFloat floatVar)
             {
-                SetValue(paramDesc, floatVar.Value);
+                SetValue(paramDesc, floatVar.Value.Value.Value);
             }
-            else if (paramDesc.ParameterType == ParameterType.Double && paramVariable is IEffectVariable.Types.IEffectDouble doubleVar)
+            else if (paramDesc.ParameterType == ParameterType.Double && paramVariable.Type.Value is IEffectVariable.Types.IType.IDouble doubleVar)
             {
-                SetValue(paramDesc, doubleVar.Value);
+                SetValue(paramDesc, doubleVar.Value.Value.Value);
             }
-            else if (paramDesc.ParameterType == ParameterType.Direction && paramVariable is IEffectVariable.Types.IEffectDirection dirVar)
+            else if (paramDesc.ParameterType == ParameterType.Direction && paramVariable.Type.Value is IEffectVariable.Types.IType.IDirection dirVar)
             {
-                SetValue(paramDesc, dirVar.Direction.Value);
+                SetValue(paramDesc, dirVar.Value.Direction.Value.ToDirection());
             }
-            else if (paramDesc.ParameterType == ParameterType.Color && paramVariable is IEffectVariable.Types.IEffectColor colorVar)
+            else if (paramDesc.ParameterType == ParameterType.Color && paramVariable.Type.Value is IEffectVariable.Types.IType.IColor colorVar)
             {
-                SetValue(paramDesc, colorVar.Color.Value.ToColor());
+                SetValue(paramDesc, colorVar.Value.Color.ToColor());
             }
             else
             {
