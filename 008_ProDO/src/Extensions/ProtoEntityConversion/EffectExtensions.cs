@@ -25,10 +25,10 @@ public static class EffectExtensions
         {
             Uuid = source.Uuid.Value.ToUUID(),
             Enabled = source.Enabled.Value,
-            Name = source.Name.Value,
+            Name = source.Name.Value ?? string.Empty,
             RenderId = source.RenderId.Value,
-            BehaviorDescription = source.BehaviorDescription.Value,
-            Category = source.Category.Value,
+            BehaviorDescription = source.BehaviorDescription.Value ?? string.Empty,
+            Category = source.Category.Value ?? string.Empty,
         };
 
         // Variables keep their entity order; each is converted through ToProtoVariable, which

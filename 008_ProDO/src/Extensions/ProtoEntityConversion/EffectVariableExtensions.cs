@@ -22,8 +22,8 @@ public static class EffectVariableExtensions
     {
         ProtoVariable variable = new()
         {
-            Name = source.Name.Value,
-            Description = source.Description.Value,
+            Name = source.Name.Value ?? string.Empty,
+            Description = source.Description.Value ?? string.Empty,
         };
 
         // Sets exactly one branch of the proto type oneof; an entity type that matches no case
