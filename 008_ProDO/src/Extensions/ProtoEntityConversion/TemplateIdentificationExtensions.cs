@@ -16,10 +16,10 @@ namespace Pro.DO.Extensions.ProtoEntityConversion
         {
             var templateIdentificationProto = new TemplateIdentification
             {
-                Name = templateIdentification.Name.Value,
+                Name = templateIdentification.Name.Value ?? string.Empty,
                 Uuid = templateIdentification.Uuid.Value?.ToUUID(),
                 SlideIndex = templateIdentification.SlideIndex.Value,
-                SlideName = templateIdentification.SlideName.Value,
+                SlideName = templateIdentification.SlideName.Value ?? string.Empty,
                 SlideUuid = templateIdentification.SlideUuid.Value.ToUUID(),
             };
 
