@@ -80,7 +80,9 @@ public class GroupLabel : LabelBase<GroupLabel>, IIdentifiable
 		var clone = CopyProperties(new GroupLabel());
 		// Copies the effective hotkey, so a clone of a linked group gets the master's key as its
 		// own.
+		clone._hotkey.PropertyChanged -= clone.Hotkey_PropertyChanged;
 		clone._hotkey = Hotkey.Clone();
+		clone._hotkey.PropertyChanged += clone.Hotkey_PropertyChanged;
 		return clone;
 	}
 
