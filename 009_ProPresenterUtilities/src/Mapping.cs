@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows;
 
 namespace ProPresenter.Utilities {
@@ -20,7 +21,7 @@ namespace ProPresenter.Utilities {
                 // Every public property must carry PropertyReference, otherwise the cast gives
                 // null and this line throws.
                 var newPropertyName = (atts.Where(x => x is PropertyReference).SingleOrDefault() as PropertyReference).PropertyName;
-                json = json.Replace(p.Name, newPropertyName);
+                json = Regex.Replace(json, "(?<!\\\\)\"" + Regex.Escape(p.Name) + "\"(?=\\s*:)", m => "\"" + newPropertyName + "\"");
             }
         }
     }
