@@ -36,7 +36,8 @@ namespace Pro.Network.DNS
 
         public Record()
         {
-            _data = new RecordData() { Type = DerivedType };
+            _data = new RecordData();
+            _data.Type = DerivedType;
         }
 
         internal Record(RecordData data, Reader reader)
