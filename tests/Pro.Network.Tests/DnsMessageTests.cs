@@ -42,6 +42,22 @@ public class DnsMessageTests
     }
 
     [Fact]
+    public void EncodesAFullyQualifiedNameWithoutAnEmptyLabel()
+    {
+        var message = new Message();
+        message.AddAnswer(new PTRRecord { Name = "_pro7._tcp.local.", DomainName = "Stage._pro7._tcp.local.", TTL = TimeSlice.FromSeconds(120) });
+        message.AddAdditional(new ARecord { Name = "stage.local.", Address = IPAddress.Parse("127.0.0.1") });
+
+        var decoded = new Message();
+        decoded.Decode(message.Encode());
+
+        var ptr = Assert.IsType<PTRRecord>(Assert.Single(decoded.Answers));
+        Assert.Equal(("_pro7._tcp.local", "Stage._pro7._tcp.local", 120.0), (ptr.Name, ptr.DomainName, ptr.TTL.TotalSeconds));
+        var a = Assert.IsType<ARecord>(Assert.Single(decoded.Additionals));
+        Assert.Equal(("stage.local", IPAddress.Parse("127.0.0.1")), (a.Name, a.Address));
+    }
+
+    [Fact]
     public void FollowsACompressionPointerBackAndRejectsOneForward()
     {
         // Header with one question and one CNAME answer whose name is a pointer to offset 12.

@@ -67,7 +67,7 @@ namespace Pro.Network.DNS
         {
             // Each dot-separated part becomes one length-prefixed label, ending with a zero byte;
             // no compression is written.
-            data.Split('.').ForEach(WriteString);
+            data.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ForEach(WriteString);
             WriteByte(0);
         }
 
