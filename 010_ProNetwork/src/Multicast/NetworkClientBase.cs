@@ -28,6 +28,8 @@ namespace Pro.Network.Multicast
         private List<InterfaceClient> _clients = new List<InterfaceClient>();
         private IPAddress[] _localAddresses = new IPAddress[0];
         private volatile bool _isAlive = true;
+        private NetworkAddressChangedEventHandler _addressChangedHandler;
+        private NetworkAvailabilityChangedEventHandler _availabilityChangedHandler;
 
         public IPAddress[] LocalAddresses => _localAddresses;
 
@@ -45,8 +47,10 @@ namespace Pro.Network.Multicast
             // has listeners to attach.
             UpdateClients();
             
-            NetworkChange.NetworkAddressChanged += (s, e) => UpdateClients();
-            NetworkChange.NetworkAvailabilityChanged += (s, e) => UpdateClients();
+            _addressChangedHandler = (s, e) => UpdateClients();
+            _availabilityChangedHandler = (s, e) => UpdateClients();
+            NetworkChange.NetworkAddressChanged += _addressChangedHandler;
+            NetworkChange.NetworkAvailabilityChanged += _availabilityChangedHandler;
 
             _receiveTask = HandleIncomingData();
         }
@@ -59,7 +63,11 @@ namespace Pro.Network.Multicast
         {
             lock (_clients)
             {
-                foreach (var adapter in NetworkInterface.GetAllNetworkInterfaces())
+                if (!_isAlive)
+                    return;
+
+                var adapters = NetworkInterface.GetAllNetworkInterfaces();
+                foreach (var adapter in adapters)
                 {
                     var properties = adapter.GetIPProperties();
                     bool exists = adapter.SupportsMulticast && adapter.OperationalStatus == OperationalStatus.Up &&
@@ -131,6 +139,12 @@ namespace Pro.Network.Multicast
                     }
                 }
 
+                foreach (var stale in _clients.Where(c => adapters.All(a => a.Id != c.Adapter.Id)).ToList())
+                {
+                    try { stale.UdpClient?.Close(); } catch { }
+                    _clients.Remove(stale);
+                }
+
                 // The union of addresses of all kept clients, with duplicates removed; empty when
                 // no adapter qualifies.
                 _localAddresses = _clients.SelectMany(c => c.Addresses).Distinct().ToArray();
@@ -141,6 +155,8 @@ namespace Pro.Network.Multicast
         {
             if (disposeObjects)
             {
+                NetworkChange.NetworkAddressChanged -= _addressChangedHandler;
+                NetworkChange.NetworkAvailabilityChanged -= _availabilityChangedHandler;
                 _isAlive = false;
                 // Waits for the receive loop to see the cleared flag, at most about one receive
                 // timeout, before sockets are closed.
