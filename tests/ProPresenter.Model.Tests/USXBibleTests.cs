@@ -62,6 +62,30 @@ public class USXBibleTests : IDisposable
     }
 
     [Fact]
+    public void Reads_a_layout_2_bible_whose_books_are_in_no_USX_folder()
+    {
+        Directory.Delete(Path.Combine(_folder, "USX_1"));
+        Directory.CreateDirectory(Path.Combine(_folder, "release"));
+        File.WriteAllText(Path.Combine(_folder, "metadata.xml"), """
+            <DBLMetadata version="2.0">
+              <identification><name>Test Bible</name><abbreviation>TB</abbreviation></identification>
+              <names><name id="book-gen"><short>Genesis</short></name></names>
+              <publications><publication>
+                <canonicalContent><book code="GEN"/></canonicalContent>
+                <structure><content name="book-gen" role="GEN" src="release/GEN.usx"/></structure>
+              </publication></publications>
+            </DBLMetadata>
+            """);
+        File.WriteAllText(Path.Combine(_folder, "release", "GEN.usx"), """
+            <usx><chapter number="1"/><para style="p"><verse number="1"/>In the beginning.</para></usx>
+            """);
+
+        var bible = new USXBible("test.usx", _folder);
+
+        Assert.Equal(new[] { "Genesis" }, bible.Books.Select(b => b.Name));
+    }
+
+    [Fact]
     public void Unsupported_metadata_revision_is_refused_when_books_load()
     {
         WriteMetadata("3");

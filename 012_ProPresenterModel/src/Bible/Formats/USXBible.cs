@@ -89,9 +89,9 @@ namespace ProPresenter.Model.Bible.Formats
         public USXBible(string fileName, string biblePath) : base(fileName)
         {
             _biblePath = biblePath;
-            // Uses the first subfolder whose name starts with "USX", ignoring case; First throws
+            // Uses the first subfolder whose name starts with "USX", ignoring case; it stays empty
             // when there is none. Only the layout 1 book paths use it.
-            _usxPath = Directory.GetDirectories(_biblePath).Where(d => Path.GetFileName(d).StartsWith("USX", StringComparison.OrdinalIgnoreCase)).First();
+            _usxPath = Directory.GetDirectories(_biblePath).Where(d => Path.GetFileName(d).StartsWith("USX", StringComparison.OrdinalIgnoreCase)).FirstOrDefault() ?? string.Empty;
 
             LoadMetaData();
         }
