@@ -468,18 +468,11 @@ namespace ProPresenter.Model.Bible
                                 lastVerseNode = lcn;
                             }
                         }
-                        // With several verses the last one is replayed; with exactly one, the
-                        // whole last paragraph is walked again.
+                        // The last verse marker is replayed, whether the paragraph holds one
+                        // verse or several.
                         if (numberOfVerseNodesInLastNode > -1)
                         {
-                            if (numberOfVerseNodesInLastNode > 0)
-                            {
-                                handleXML(lastVerseNode, context);
-                            }
-                            else
-                            {
-                                handleXML(lastnode, context);
-                            }
+                            handleXML(lastVerseNode, context);
                         }
                     }
                     return;
