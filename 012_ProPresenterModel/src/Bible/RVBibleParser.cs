@@ -102,7 +102,8 @@ namespace ProPresenter.Model.Bible
 
          if (Directory.Exists(GarroNexDataFolders.Instance.CommonBiblesPath + bibleName))
             {
-                string[] listOfItems  = GetListOfBibleFiles();
+                string[] listOfItems  = Directory.GetFiles(GarroNexDataFolders.Instance.CommonBiblesPath + bibleName,
+                    "*", System.IO.SearchOption.AllDirectories);
 
                 foreach (var itemPath in listOfItems)
                 {
@@ -113,6 +114,8 @@ namespace ProPresenter.Model.Bible
                         
                         // move the sqlite3 file into the common bibles folder
                         try {
+                            if (File.Exists(newItemPath))
+                                File.Delete(newItemPath);
                             File.Move(itemPath, newItemPath);
                             // if we succeed, delete the other entries in the common area
                             File.Delete(GarroNexDataFolders.Instance.CommonBiblesPath + archiveFileName);
