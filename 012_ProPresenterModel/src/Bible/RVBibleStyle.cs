@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -187,7 +188,7 @@ namespace ProPresenter.Model.Bible
 						{
 							// Percent becomes a factor, e.g. "150" gives 1.5; other units are
 							// ignored.
-							attributes_tmp.Add("RVStringAttributeFontSize", ((System.Convert.ToDouble(propertyValue))/100).ToString());
+							attributes_tmp.Add("RVStringAttributeFontSize", ((System.Convert.ToDouble(propertyValue, CultureInfo.InvariantCulture))/100).ToString(CultureInfo.InvariantCulture));
 						}
 					}
 					else if (propertyName.Equals("font-weight"))
@@ -218,7 +219,7 @@ namespace ProPresenter.Model.Bible
 						if (propertyUnit.Equals("in"))
 						{
 							// Inches to points at 72 per inch, e.g. 0.5 gives 36.
-							paragraphStyle.FirstLineIndent = ((System.Convert.ToDouble(propertyValue))*72.0).ToString();
+							paragraphStyle.FirstLineIndent = ((System.Convert.ToDouble(propertyValue, CultureInfo.InvariantCulture))*72.0).ToString(CultureInfo.InvariantCulture);
 							attributes_tmp.Add(propertyName, paragraphStyle.FirstLineIndent);
 						}
 					}
@@ -226,7 +227,7 @@ namespace ProPresenter.Model.Bible
 					{
 						if (propertyUnit.Equals("in"))
 						{
-							paragraphStyle.HeadIndent = ((System.Convert.ToDouble(propertyValue))*72.0).ToString();
+							paragraphStyle.HeadIndent = ((System.Convert.ToDouble(propertyValue, CultureInfo.InvariantCulture))*72.0).ToString(CultureInfo.InvariantCulture);
 							attributes_tmp.Add(propertyName, paragraphStyle.HeadIndent);
 						}
 					}
@@ -236,7 +237,7 @@ namespace ProPresenter.Model.Bible
 						{
 							// Negated so a right margin is a negative tail indent, e.g. 0.25 gives
 							// -18.
-							paragraphStyle.TailIndent = (System.Convert.ToDouble(propertyValue)*-72.0).ToString();
+							paragraphStyle.TailIndent = (System.Convert.ToDouble(propertyValue, CultureInfo.InvariantCulture)*-72.0).ToString(CultureInfo.InvariantCulture);
 							attributes_tmp.Add(propertyName, paragraphStyle.TailIndent);
 						}
 					}
