@@ -9,7 +9,7 @@ namespace ProPresenter.Model.Bible
 {
 	/// <summary>
 	/// Only the book dictionary is written to the binary cache; name, styles, fonts and flags are
-	/// not saved and come back unset after loading.
+	/// not saved and come back at their defaults after loading.
 	/// </summary>
 	[Serializable]
 	public class RVUsxBible : ISerializable
@@ -111,10 +111,10 @@ namespace ProPresenter.Model.Bible
 		}
 
 		/// <summary>
-		/// Deserialization path: only _books is restored, so _styles and _defaultFont stay null and
-		/// Styles or StyleForKey will throw on a loaded instance.
+		/// Deserialization path: only _books is restored; the other fields take the defaults set by
+		/// the parameterless constructor.
 		/// </summary>
-		public RVUsxBible(SerializationInfo info, StreamingContext ctxt)
+		public RVUsxBible(SerializationInfo info, StreamingContext ctxt) : this()
 		{
 			this._books = (Dictionary<String, RVBibleBook>)info.GetValue("Books", typeof(Dictionary<String, RVBibleBook>));
 		}
