@@ -71,6 +71,7 @@ namespace ProPresenter.Model
                 try {
                     string outputPath = Path.Combine(targetFolder, optionalOutputFileName + Path.GetExtension(sourceFilePath).Replace("pro4", "pro6").Replace("pro5", "pro6"));
                     File.Copy(sourceFilePath, outputPath, true);
+                    outputFilePath = outputPath;
                 }
                 catch (Exception) { }
 
@@ -131,7 +132,7 @@ namespace ProPresenter.Model
             PerformXslTransform(fromPath, toPath, a.GetManifestResourceStream("ProPresenter.Model.Resources.XSL.Pro6ToPro5.xsl"));
         }
         /// <summary>
-        /// Try to perform an XSL tranformation of fromPath with a stream, outputing to toPath; errors are swallowed.
+        /// Try to perform an XSL tranformation of fromPath with a stream, outputing to toPath; errors are passed to the caller.
         /// </summary>
         /// <param name="fromPath">Input file path</param>
         /// <param name="toPath">Output file path</param>
@@ -156,7 +157,7 @@ namespace ProPresenter.Model
                         }
                     }
                 }
-            } catch { }
+            } catch { throw; }
         }
     }
     #endregion
