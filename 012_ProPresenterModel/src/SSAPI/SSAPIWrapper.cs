@@ -33,6 +33,7 @@ namespace ProPresenter.Model.SSAPI
             }
         }
         static private object _lock = new object();
+        static private object _createLock = new object();
 
         /// <summary>
         /// The delegate is held in a static field so the garbage collector cannot reclaim it while
@@ -71,6 +72,12 @@ namespace ProPresenter.Model.SSAPI
             {
                 return true;
             }
+            lock (_createLock)
+            {
+            if (SSAPIState._rendererCreated == true)
+            {
+                return true;
+            }
             RVLogManager.Logger.Info("Creating renderer.");
             int success = -1;
             try
@@ -98,6 +105,7 @@ namespace ProPresenter.Model.SSAPI
             {
                 RVLogManager.Logger.Error("Failed creating renderer.");
                 return false;
+            }
             }
         }
 
