@@ -71,26 +71,26 @@ public class LoroMovableList : DisposableBase
         LoroMethods.MovableListSetValue(InternalList, position, value.InternalValue);
 
     /// <summary>
-    /// These container overloads call the native insert methods, not set, so they add a child at
-    /// the position instead of replacing one.
+    /// These container overloads call the native set methods, so they replace the child at
+    /// the position.
     /// </summary>
     public LoroCounter Set(uint position, LoroCounter counter) =>
-        new (InternalList.InsertCounterContainer(position, counter.InternalCounter));
+        new (InternalList.SetCounterContainer(position, counter.InternalCounter));
 
     public LoroList Set(uint position, LoroList list) =>
-        new (InternalList.InsertListContainer(position, list.InternalList));
+        new (InternalList.SetListContainer(position, list.InternalList));
 
     public LoroMap Set(uint position, LoroMap map) =>
-        new (InternalList.InsertMapContainer(position, map.InternalMap));
+        new (InternalList.SetMapContainer(position, map.InternalMap));
 
     public LoroMovableList Set(uint position, LoroMovableList list) =>
-        new (InternalList.InsertMovableListContainer(position, list.InternalList));
+        new (InternalList.SetMovableListContainer(position, list.InternalList));
 
     public LoroText Set(uint position, LoroText text) =>
-        new (InternalList.InsertTextContainer(position, text.InternalText));
+        new (InternalList.SetTextContainer(position, text.InternalText));
 
     public LoroTree Set(uint position, LoroTree tree) =>
-        new (InternalList.InsertTreeContainer(position, tree.InternalTree));
+        new (InternalList.SetTreeContainer(position, tree.InternalTree));
 
     /// <summary>
     /// Both indices are positions in the current list, passed straight to the native move.
