@@ -51,9 +51,9 @@ namespace ProPresenter.ViewModel
 		{
 			get
 			{
-				// An empty collection is replaced too, not only null, so a caller holding the
-				// earlier empty instance stops seeing later additions.
-				if (childitems.IsNullOrEmpty())
+				// Only a missing collection is created; an empty one is kept, so a caller holding
+				// it sees later additions.
+				if (childitems == null)
 				{
 					childitems = new ObservableCollection<object>();
 				}
@@ -136,10 +136,16 @@ namespace ProPresenter.ViewModel
 			var newvalue = containervalues[0].ToString();
 			var index = (Guid)containervalues[1];
 
-			// Only items directly in ChildItems match here, not items inside a group;
+			// Items directly in ChildItems are checked first, then items inside a group;
 			// SingleOrDefault throws if two items share the Guid.
 			dynamic i = ChildItems.Where((m) => { return m is MultipleItemInterfaceControlChildItem && ((MultipleItemInterfaceControlChildItem)m).Index == index; })
 				.SingleOrDefault();
+
+			if (i == null)
+			{
+				i = ChildItems.OfType<MultipleItemInterfaceControlChildItemCollection>()
+					.SelectMany((c) => c).Where((dx) => dx.Index == index).SingleOrDefault();
+			}
 
 			// Enum.Parse is case-sensitive and throws on a name that is not a member.
 			i.ContainerStyle = (MultipleItemInterfaceControlChildItemContainerStyle)Enum.Parse(typeof(MultipleItemInterfaceControlChildItemContainerStyle), newvalue);
@@ -194,15 +200,14 @@ namespace ProPresenter.ViewModel
 			// The enclosing Canvas supplies the size the position is clamped to.
 			var parentcontainer = VisualTreeLocater.FindParentObject<Canvas>((DependencyObject)args.Source) as Canvas;
 
-			// Max needs at least one top-level child item; with none it throws.
+			// Highest top-level z-index; this gives 0 when there is no top-level child item.
 			var i = ChildItems.Where((m) => { return m is MultipleItemInterfaceControlChildItem; })
-				.Max((m) => { return ((MultipleItemInterfaceControlChildItem)m).ZIndex; });
+				.Select((m) => { return ((MultipleItemInterfaceControlChildItem)m).ZIndex; }).DefaultIfEmpty().Max();
 
-			// Highest z-index inside the group; this gives 0 when there is no group, and
-			// SingleOrDefault throws when there are two or more.
+			// Highest z-index inside the groups; this gives 0 when there is no group.
 			var l = ChildItems.Where((m) => { return m is MultipleItemInterfaceControlChildItemCollection; })
 	.Select((m) => { return ((MultipleItemInterfaceControlChildItemCollection)m).Max((t) => { return t.ZIndex; }); })
-	.SingleOrDefault();
+	.DefaultIfEmpty().Max();
 
 			var o = Math.Max(i, l);
 

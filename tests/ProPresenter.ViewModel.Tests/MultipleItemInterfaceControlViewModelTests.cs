@@ -46,6 +46,14 @@ public class MultipleItemInterfaceControlViewModelTests
     }
 
     [Fact]
+    public void ContainerStyleCommandSetsTheStyleOfAnItemInsideAGroup()
+    {
+        _viewModel.SelectContainerStyleCommand.Execute(new object[] { "SingleBorder", _grouped.Index });
+
+        Assert.Equal(MultipleItemInterfaceControlChildItemContainerStyle.SingleBorder, _grouped.ContainerStyle);
+    }
+
+    [Fact]
     public void ContainerStyleCommandRefusesAnUnknownStyleName()
     {
         Assert.Throws<ArgumentException>(() =>
