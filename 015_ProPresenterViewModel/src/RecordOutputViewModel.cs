@@ -88,9 +88,9 @@ namespace ProPresenter.ViewModel
 			set
 			{
 				selectedtag = value;
-				// The raised name differs in case from the property, so bindings to SelectedTag
-				// are not told of the change.
-				NotifyPropertyChanged("Selectedtag");
+				// The raised name matches the property, so bindings to SelectedTag
+				// are told of the change.
+				NotifyPropertyChanged("SelectedTag");
 			}
 		}
 		public ObservableCollection<IBrushFactory> Tags
