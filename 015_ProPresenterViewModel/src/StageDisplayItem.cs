@@ -159,9 +159,9 @@ namespace ProPresenter.ViewModel
 			}
 			set
 			{
-				// Raises no change notification, so bound views read ClockType only when they
-				// first bind.
+				// Raises a change notification, so bound views pick up a new ClockType.
 				clocktype = value;
+				NotifyPropertyChanged("ClockType");
 			}
 		}
 	}
