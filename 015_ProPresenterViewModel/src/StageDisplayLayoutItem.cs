@@ -27,7 +27,7 @@ namespace ProPresenter.ViewModel
 		{
 			layoutname = layoutItem.layoutname;
 			// Shares the same collection instance, so adding or removing items in either layout
-			// affects both. If the source list was null or empty, the first read of
+			// affects both. If the source list was null, the first read of
 			// StageDisplayItems creates a separate list.
 			stagedisplayitems = layoutItem.stagedisplayitems;
 		}
@@ -49,8 +49,8 @@ namespace ProPresenter.ViewModel
 		{
 			get
 			{
-				// An empty collection is replaced too, not only null.
-				if (stagedisplayitems.IsNullOrEmpty())
+				// Only a null collection is replaced; an empty one is kept.
+				if (stagedisplayitems == null)
 				{
 					stagedisplayitems = new ObservableCollection<object>();
 				}

@@ -169,15 +169,14 @@ namespace ProPresenter.UI.Plugin
             }
         }
         /// <summary>
-        /// A null or empty backing collection is swapped for a new instance on every read. A
-        /// reference taken while Layouts is empty can therefore differ from the collection that
-        /// later receives Add calls.
+        /// Only a null backing collection is replaced; an empty one is kept, so a reference taken
+        /// while Layouts is empty sees later Add calls.
         /// </summary>
         public ObservableCollection<StageDisplayLayoutItem> Layouts 
         { 
             get 
             {
-                if (this.layouts.IsNullOrEmpty())
+                if (this.layouts == null)
                 {
                     this.layouts =
                         new ObservableCollection<StageDisplayLayoutItem>();
