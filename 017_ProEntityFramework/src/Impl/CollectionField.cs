@@ -299,6 +299,7 @@ namespace Pro.EntityFramework.Impl
                                 if (uplifted is not null)
                                 {
                                     var val = (T)uplifted;
+                                    AssignParent(val);
                                     Collection.Insert(index++, val);
                                 }
                                 else
@@ -385,7 +386,8 @@ namespace Pro.EntityFramework.Impl
                         {
                             if (crdtValue?.Type != LoroValueOrContainer.ContainerType.Map)
                             {
-                                _CRDTList.Delete(i, 1);
+                                if (crdtValue is not null)
+                                    _CRDTList.Delete(i, 1);
                                 entity._CRDTMap = _CRDTList.Insert(i, entity._CRDTMap ?? new LoroMap());
                             }
                             else
