@@ -323,6 +323,13 @@ public abstract class UnionFieldBase<S>: CommonObjectBase, IUnionField<S>, IUnio
                     _activeType = PropNameToType(propName2);
                     _activePropName = propName2;
                 }
+                else if (propKey.Length == 0 && _activePropName != null)
+                {
+                    StageChangeNotification(nameof(ActiveType));
+                    StageChangeNotification(_activePropName);
+                    _activeType = _EmptyType;
+                    _activePropName = null;
+                }
             }
 
             // The selection key is consumed even when its value is not a string or names an
