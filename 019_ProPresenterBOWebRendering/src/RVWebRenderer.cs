@@ -285,6 +285,7 @@ namespace ProPresenter.BO.WebRendering
             // Setting this to true fires URILoadComplete if it was false, so consumers waiting on
             // the load are released even though nothing rendered.
             URILoaded = true;
+            HandleNextRefreshState(RefreshState.URL);
         }
 
         /// <summary>
@@ -473,6 +474,7 @@ namespace ProPresenter.BO.WebRendering
                     // Drops pending refreshes; a later request wakes the renderer and
                     // CreateResources makes a new view.
                     _refreshState = RefreshState.None;
+                    _refreshInProgress = false;
                     _resizeInProgress = false;
                     try
                     {
