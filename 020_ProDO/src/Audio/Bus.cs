@@ -15,7 +15,7 @@ public class Bus : ChannelBase
 	{
 		get
 		{
-			// Whitespace-only names count as unset, so serializing stores the default name, not
+			// Whitespace-only names count as unset, so the default name is shown, not
 			// the blank one.
 			if (!string.IsNullOrWhiteSpace(_name))
 			{
@@ -49,7 +49,7 @@ public class Bus : ChannelBase
 	{
 		return new SerializationInterop.RVProtoData.DigitalAudio.Types.Bus
 		{
-			Name = (Name ?? string.Empty),
+			Name = (string.IsNullOrWhiteSpace(_name) ? string.Empty : _name),
 			Muted = MuteActive,
 			Solo = SoloActive,
 			TestTone = TestActive,
