@@ -317,8 +317,8 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
     private readonly Dictionary<ParameterDescriptionBase, object?> _parameterValueMap = new Dictionary<ParameterDescriptionBase, object?>();
     private readonly Subject<ParameterDescriptionBase> _whenParameterValueChanges = new Subject<ParameterDescriptionBase>();
     /// <summary>
-    /// Cached on first GetHashCode and never cleared, so later value changes do not change the
-    /// hash.
+    /// Cached on first GetHashCode and cleared whenever a value or IsEnabled changes, so it is
+    /// recomputed on the next use.
     /// </summary>
     private int? _hashCode;
     private bool _isEnabled;
@@ -397,6 +397,7 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
 
     protected void OnParametersChanged()
     {
+        _hashCode = null;
         ParametersChanged?.Invoke(this);
     }
 
@@ -493,6 +494,7 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
             ThrowIfLocked();
         }
         OnReset();
+        _hashCode = null;
         if (raiseNotification)
         {
             OnParametersChanged();
@@ -523,8 +525,8 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
     }
 
     /// <summary>
-    /// Compares the description and the values, but not ID or IsEnabled, although GenerateHashCode
-    /// includes IsEnabled.
+    /// Compares the description and the values, but not ID or IsEnabled, which GenerateHashCode
+    /// leaves out too.
     /// </summary>
     public bool Equals(EffectParameters? other)
     {
@@ -556,8 +558,8 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
 
     protected virtual int GenerateHashCode()
     {
-        // Hashes the values in dictionary order together with the description and IsEnabled.
-        return HashCodeHelper.GenerateHashCode(new IEnumerable[] { _parameterValueMap.Values }, EffectDescription, IsEnabled);
+        // Hashes the values in dictionary order together with the description.
+        return HashCodeHelper.GenerateHashCode(new IEnumerable[] { _parameterValueMap.Values }, EffectDescription);
     }
 
     /// <summary>
@@ -574,6 +576,7 @@ public class EffectParameters : NotifyPropertyChangedBase, IEquatable<EffectPara
 
         ThrowIfLocked();
         EffectDescription?.Parameters.ForEach(p => _parameterValueMap[p] = source._parameterValueMap[p]);
+        _hashCode = null;
         return this;
     }
 

@@ -21,8 +21,8 @@ namespace Pro.DO.Effects
 	{
 		private readonly Dictionary<ParameterDescriptionBase, object> _parameterValueMap = new Dictionary<ParameterDescriptionBase, object>();
 		/// <summary>
-		/// Cached once on first use and never recomputed, so a change to a value or IsEnabled after
-		/// hashing leaves the stored hash stale.
+		/// Cached on first use and cleared whenever a value or IsEnabled changes, so it is
+		/// recomputed on the next use.
 		/// </summary>
 		private int? _hashCode;
 		private bool _isEnabled;
@@ -60,7 +60,11 @@ namespace Pro.DO.Effects
 				Reset(true, false);
 		}
 
-		protected void OnParametersChanged() => ParametersChanged?.Invoke(this);
+		protected void OnParametersChanged()
+		{
+			_hashCode = null;
+			ParametersChanged?.Invoke(this);
+		}
 
 		protected void ThrowIfLocked()
 		{
@@ -139,6 +143,7 @@ namespace Pro.DO.Effects
 			if (!ignoreLock)
 				ThrowIfLocked();
 			OnReset();
+			_hashCode = null;
 			if (raiseNotification)
 				OnParametersChanged();
 		}
@@ -166,8 +171,8 @@ namespace Pro.DO.Effects
 		public override bool Equals(object obj) => obj is EffectParameters && Equals((EffectParameters)obj);
 
 		/// <summary>
-		/// Compares the effect and the parameter values only. IsEnabled is not compared, but it is
-		/// part of the hash.
+		/// Compares the effect and the parameter values only. IsEnabled is not compared, and it is
+		/// not part of the hash.
 		/// </summary>
 		public bool Equals(EffectParameters other)
 		{
@@ -192,9 +197,9 @@ namespace Pro.DO.Effects
 		}
 
 		/// <summary>
-		/// Hashes the stored values together with the effect and the enabled flag.
+		/// Hashes the stored values together with the effect.
 		/// </summary>
-		protected virtual int GenerateHashCode() => HashCodeHelper.GenerateHashCode(new[] { this._parameterValueMap.Values }, new object[] { EffectDescription, IsEnabled });
+		protected virtual int GenerateHashCode() => HashCodeHelper.GenerateHashCode(new[] { this._parameterValueMap.Values }, new object[] { EffectDescription });
 
 		/// <summary>
 		/// Copies the contents of the source to this <see cref="EffectParameters"/> instance.
@@ -210,6 +215,7 @@ namespace Pro.DO.Effects
 			ThrowIfLocked();
 
 			EffectDescription?.Parameters.ForEach(p => this._parameterValueMap[p] = source._parameterValueMap[p]);
+			_hashCode = null;
 			return this;
 		}
 
