@@ -78,10 +78,10 @@ public class GroupLabel : LabelBase<GroupLabel>, IIdentifiable
 	public override GroupLabel Clone()
 	{
 		var clone = CopyProperties(new GroupLabel());
-		// Copies the effective hotkey, so a clone of a linked group gets the master's key as its
-		// own.
+		// Copies the label's own hotkey; a clone of a linked group still shows the master's key
+		// through the copied MasterLabel.
 		clone._hotkey.PropertyChanged -= clone.Hotkey_PropertyChanged;
-		clone._hotkey = Hotkey.Clone();
+		clone._hotkey = _hotkey.Clone();
 		clone._hotkey.PropertyChanged += clone.Hotkey_PropertyChanged;
 		return clone;
 	}

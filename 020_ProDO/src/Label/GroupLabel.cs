@@ -67,6 +67,7 @@ namespace Pro.DO.Label
 			// Hotkey is read through the property here, but MasterLabel is still null during
 			// construction, so this sets the label's own hotkey.
 			Hotkey.Color = Color ?? Colors.Transparent;
+			_hotkey.PropertyChanged += Hotkey_PropertyChanged;
 			LinkProperties(nameof(Hotkey), nameof(Hotkey), null);
 		}
 
@@ -75,7 +76,7 @@ namespace Pro.DO.Label
 			var clone = CopyProperties(new GroupLabel());
 			// The clone gets its own hotkey copy so edits to it do not reach the source, and the
 			// setter hooks up change tracking on the copy.
-			clone.Hotkey = Hotkey.Clone();
+			clone.Hotkey = _hotkey.Clone();
 			return clone;
 		}
 
