@@ -62,8 +62,7 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
 
     private readonly URL _protoURL = null;
     /// <summary>
-    /// Cached on first use and never reset, so a later TryResolve that changes FullPath leaves the
-    /// hash unchanged.
+    /// Cached on first use and cleared by TryResolve, so the hash follows the current FullPath.
     /// </summary>
     private int? _hashCode = null;
     private string _filename = null;
@@ -393,6 +392,7 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
     {
         string lastFullPath = _fullPath;
 
+        _hashCode = null;
         _isResolved = false;
         _isValid = false;
         _rawRoot = null;
@@ -667,7 +667,11 @@ public sealed partial class RelativePath : NotifyPropertyChangedBase, ICloneable
     public override int GetHashCode()
     {
         if( !_hashCode.HasValue )
-            _hashCode = HashCodeHelper.GenerateHashCode( RawRoot, RawPath, FullPath );
+        {
+            // Hashes the normalized form that IsPathEqual compares, so equal paths hash alike.
+            (FullPath ?? string.Empty).TryNormalizePath( out string path, false );
+            _hashCode = StringComparer.OrdinalIgnoreCase.GetHashCode( path );
+        }
 
         return _hashCode.Value;
     }
