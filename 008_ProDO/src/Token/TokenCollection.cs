@@ -62,6 +62,8 @@ namespace Pro.DO.Token
             token.DataModified -= OnCollectionModified;
             // The index is read before removal so undo can put the token back where it was.
             int itemIndex = Collection.IndexOf(token);
+            if (itemIndex < 0)
+                return false;
             Collection.Remove(token);
             OnRemove(token, itemIndex);
             UndoStack?.Commit(UndoActionTypes.RemoveToken.ToAction(false),

@@ -58,6 +58,8 @@ namespace Pro.DO.Token
         {
             token.DataModified -= OnCollectionModified;
             int itemIndex = Collection.IndexOf(token);
+            if (itemIndex < 0)
+                return false;
             Collection.Remove(token);
             UndoStack?.Commit(UndoActionTypes.RemoveToken.ToAction(false),
                 () => Insert(Collection.ClampIndexExclusive(itemIndex), token), () => Remove(token));

@@ -59,6 +59,8 @@ public class TokenCollection : ImmutableObservableCollection<TokenBase>, ITokenC
         // The position is taken before removal so undo can reinsert it there, clamped in case the
         // collection has shrunk since.
         int itemIndex = Collection.IndexOf(token);
+        if (itemIndex < 0)
+            return false;
         Collection.Remove(token);
         UndoStack?.Commit(M.RemoveToken.ToAction(),
                           () => Insert(Collection.ClampIndexExclusive(itemIndex), token),
