@@ -181,6 +181,7 @@ namespace Pro.DO.Transitions
                 && !Set.StandardTransitions.Contains(transition))
             {
                 //This transition does not exist for this handler.
+                _ignoreActivation = false;
                 throw new InvalidOperationException();
             }
 
@@ -189,7 +190,7 @@ namespace Pro.DO.Transitions
 
             UpdateIsModified();
 
-            // Not reset if the membership check throws, which leaves later activations ignored.
+            // Also reset before the membership check throws, so later activations still run.
             _ignoreActivation = false;
         }
 
