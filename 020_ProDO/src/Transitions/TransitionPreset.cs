@@ -24,9 +24,6 @@ namespace Pro.DO.Transitions
         // The parameters
         private TransitionParameters _parameters;
 
-        // The hash code
-        private readonly int _hashCode;
-
         #endregion
 
         /*************************************************************************
@@ -125,10 +122,6 @@ namespace Pro.DO.Transitions
             // Locks the parameters, so a preset's stored values cannot be edited in place; a
             // change has to go through UpdateParameters.
             UpdateParameters(parameters);
-
-            // The hash is computed once, from the initial name and parameters, so a later rename
-            // or parameter update leaves it unchanged.
-            _hashCode = HashCodeHelper.GenerateHashCode(Name, CanRename, Parameters);
         }
 
 
@@ -181,7 +174,9 @@ namespace Pro.DO.Transitions
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return _hashCode;
+            // Hashes the ID that equality also uses, so a rename or parameter update leaves it
+            // unchanged.
+            return ID.GetHashCode();
         }
 
         #endregion
