@@ -199,7 +199,7 @@ public abstract class Cue : LinkedNotifyPropertyChangedBase, ICloneable<Cue>, II
     /// </summary>
     private void RemoveActions(IEnumerable<IAction> actions, bool userInitiated)
     {
-        var removed = actions.Select(a => (Action: a, Index: Actions.IndexOf(a))).Where(r => r.Index >= 0).ToArray();
+        var removed = actions.Select(a => (Action: a, Index: Actions.IndexOf(a))).Where(r => r.Index >= 0).OrderBy(r => r.Index).ToArray();
         if (removed.Length == 0)
             return;
         UndoStack?.BeginCommit(UndoActionTypes.RemoveAction.ToAction(false));

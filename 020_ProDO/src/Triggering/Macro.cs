@@ -268,7 +268,7 @@ namespace Pro.DO.Triggering
                                   {
                                       Action = a,
                                       Index = Actions.IndexOf(a)
-                                  }).ToArray();
+                                  }).OrderBy(v => v.Index).ToArray();
 
             foreach (var action in actions)
             {

@@ -158,7 +158,7 @@ namespace ProPresenter.DO.Actions
 												 {
 													 Action = a,
 													 Index  = Actions.IndexOf(a)
-												 }).ToArray();
+												 }).OrderBy(v => v.Index).ToArray();
 
 			foreach (var a in actions)
 			{

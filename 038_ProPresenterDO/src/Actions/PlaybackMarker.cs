@@ -241,7 +241,7 @@ public partial class PlaybackMarker : ObservableObject, IPlaybackMarker
 
         // Indexes are captured before anything is removed so that undo can put each action back
         // where it was.
-        var originalValues = actions.Select(a => new { Index = Actions.IndexOf(a), Action = a }).ToArray();
+        var originalValues = actions.Select(a => new { Index = Actions.IndexOf(a), Action = a }).OrderBy(v => v.Index).ToArray();
         foreach (var a in actions)
         {
             if (_actions.Remove(a))
