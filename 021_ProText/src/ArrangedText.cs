@@ -47,7 +47,10 @@ public class ArrangedText: IDisposable
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	void OnDispose()
 	{
-		this.Document = null;
+		if (!this.IsFrozen)
+		{
+			this.Document = null;
+		}
 	}
 	const double BaseFontSize = 24;
 	const double FillRatioLowerBound = 0.95;
@@ -1361,6 +1364,7 @@ public class ArrangedText: IDisposable
 			Margins margins = _document.Settings.Margins;
 			startingPos = IsMarginsIgnored ? new Vector2<double>(0, 0) : new Vector2<double>(margins.Left, margins.Top);
 			layoutPosition = startingPos;
+			lineLeft = startingPos.X;
 			annotationPosition = layoutPosition;
 
 			documentHasAnnotation = this.RenderAnnotations && _document.Any(p => p.Any(r => !string.IsNullOrWhiteSpace(r.Settings?.ChordAnnotation)));
@@ -2049,7 +2053,7 @@ public class ArrangedText: IDisposable
 						};
 
 						// Handle overflow...
-						if (!isYInfinite && !_didOverflow && StopOnOverflow && ((layoutPosition.Y + lineHeight) > maxSize.Y))
+						if (!isYInfinite && !_didOverflow && StopOnOverflow && ((layoutPosition.Y + lineHeight) > maxSize.Y + startingPos.Y))
 						{
 							_didOverflow = true;
 							_overflowCharacterIndex = character.Index;
@@ -2220,9 +2224,9 @@ public class ArrangedText: IDisposable
 			layoutPosition.Y += GetLineHeight(line.LineHeight, documentHasAnnotation, paragraphSettings); // Move vertical...
 			layoutPosition.X = startingPos.X + indent; // ...and back horizontal
 			annotationPosition = layoutPosition;
-			lineLeft = indent;
+			lineLeft = startingPos.X + indent;
 
-			if (characters.Count == 0 && !_didOverflow && this.StopOnOverflow && (layoutPosition.Y > maxSize.Y))
+			if (characters.Count == 0 && !_didOverflow && this.StopOnOverflow && (layoutPosition.Y > maxSize.Y + startingPos.Y))
 			{
 				_didOverflow = true;
 				_overflowCharacterIndex = line.IndexOffset;
