@@ -50,13 +50,13 @@ namespace Pro.Text
         private int? _hashCode;
 
         /// <summary>
-        /// The hash is computed once and cached, so it does not follow later property changes; a
-        /// Bar that is changed after being put in a hashed collection will be looked up under its
+        /// The hash is computed from the current field values, so it follows later property changes; a
+        /// Bar that is changed after being put in a hashed collection will not be found under its
         /// old hash.
         /// </summary>
         public override int GetHashCode()
         {
-            _hashCode ??= HashCodeHelper.GenerateHashCode(_type, _style, _color, _byWord);
+            _hashCode = HashCodeHelper.GenerateHashCode(_type, _style, _color, _byWord);
             return _hashCode.Value;
         }
 
