@@ -97,7 +97,8 @@ public class FallbackFontProvider
         for(int index = 0; index < length; ++index)
         {
             // If no code point qualifies, currentIndex stays 0 and the first one is used.
-            if(char.ConvertFromUtf32((int)codepoints[index]).Any(IsValidCharacter))
+            if(System.Text.Rune.IsValid((int)codepoints[index]) &&
+               char.ConvertFromUtf32((int)codepoints[index]).Any(IsValidCharacter))
             {
                 currentIndex = index;
                 break;
