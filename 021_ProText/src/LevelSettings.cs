@@ -169,10 +169,10 @@ namespace Pro.Text
                     if (commitFromSetter)
                         UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.ListNumberingFormat));
 
-                    // Parses prefix and suffix first so that UpdateBullet matches against the
-                    // format set by this call.
-                    UpdatePrefixAndSuffix();
+                    // Updates the bullet and mode first so that UpdatePrefixAndSuffix parses the
+                    // format set by this call with the patterns of its own mode.
                     UpdateBullet();
+                    UpdatePrefixAndSuffix();
 
                     if (commitFromSetter)
                     {
@@ -255,8 +255,8 @@ namespace Pro.Text
             {
                 Follow = _follow,
                 BulletType = _bulletType,
-                IsBullet = _isBullet,
                 NumberingScheme = _numberingScheme,
+                IsBullet = _isBullet,
                 NumberingFormat = _numberingFormat,
                 StartNumber = _startNumber
             };
@@ -330,12 +330,16 @@ namespace Pro.Text
             _updateInProgress = true;
             var match = BulletContentRegex.Match(NumberingFormat);
 
-            // A format with no known bullet glyph falls back to Dash rather than keeping the
-            // previous bullet.
+            // A placeholder (a single "{" past the numbering prefix) makes a numbered format, which
+            // keeps the previous bullet; any other format is a bullet format, and one with no known
+            // bullet glyph falls back to Dash.
+            var numbered = NumberingPrefixRegex().Match(NumberingFormat).Length < NumberingFormat.Length;
             if (match.Success)
                 BulletType = BulletLookupMap[match.Groups[1].Value];
-            else
+            else if (!numbered)
                 BulletType = BulletType.Dash;
+
+            IsBullet = match.Success || !numbered;
 
             _updateInProgress = false;
         }
