@@ -124,7 +124,13 @@ namespace Pro.Text
 
             // A segment made only of whitespace draws nothing.
             if (_lastHardCharacter!.IsWhitespace)
+            {
+                _lineFill = null;
+                _firstCharacter = null;
+                _lastSoftCharacter = null;
+                _lastHardCharacter = null;
                 return;
+            }
 
             var offset = GetOffset(_firstCharacter!);
             var top = line.Top + line.Baseline + offset;
