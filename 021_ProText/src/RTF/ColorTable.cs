@@ -65,9 +65,9 @@ internal class ColorTable
 			LoadDefaultColor();
 		}
 
-		var index = _colors.IndexOf(color);
-		// Unless allowed, a match at index zero counts as not found and the color is appended
-		// again, so zero is never returned for it.
+		var index = canCoalesce ? _colors.IndexOf(color) : _colors.IndexOf(color, 1);
+		// Unless allowed, the search skips index zero and a missing color is appended, so zero is
+		// never returned for it.
 		if (index < (canCoalesce ? 0 : 1))
 		{
 			return AddColor(color);
