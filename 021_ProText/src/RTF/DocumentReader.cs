@@ -197,6 +197,8 @@ public abstract class DocumentReader
     {
         _fontTable.Clear();
         _colorTable.Clear();
+        _listTableLookup.Clear();
+        _listOverrideTableLookup.Clear();
         var fontGroup = rootGroup.Tokens.FirstOrDefaultOf<Group>(g => g.GroupType == TokenType.FontTable);
         var colorGroup = rootGroup.Tokens.FirstOrDefaultOf<Group>(g => g.GroupType == TokenType.ColorTable);
         var expandedColorGroup = rootGroup.Tokens.FirstOrDefaultOf<Group>(g => g.GroupType == TokenType.ExpandedColorTable);
@@ -415,8 +417,8 @@ public abstract class DocumentReader
                     {
                         var index = ((ListIndex)token).Index;
 
-                        if (index > 0)
-                            ChangeList(_listOverrideTableLookup[index]);
+                        if (index > 0 && _listOverrideTableLookup.TryGetValue(index, out var overrideListIndex))
+                            ChangeList(overrideListIndex);
                         else
                             ResetList();
                     }
@@ -586,7 +588,8 @@ public abstract class DocumentReader
                     {
                         if (nextToken?.TokenType == TokenType.PlainText)
                         {
-                            var text = ((PlainText)nextToken).Text.Substring(placeholderCount);
+                            var fallbackText = ((PlainText)nextToken).Text;
+                            var text = fallbackText.Substring(Math.Min(placeholderCount, fallbackText.Length));
 
                             if (!string.IsNullOrEmpty(text))
                                 InsertPlainText(text);
@@ -618,8 +621,10 @@ public abstract class DocumentReader
         }
 
         parseEncodedCharacters();
-        // Closes the last paragraph of every group, including nested groups.
-        EndParagraph();
+        // Closes the last paragraph started within this group; the root group (the only one given
+        // ignored groups) closes the last paragraph even when no \par started it.
+        if (newParagraphStarted || ignoredGroups != null)
+            EndParagraph();
     }
 
     // Parses the font table group to store a cache that is used when inserting text
@@ -693,7 +698,7 @@ public abstract class DocumentReader
                         if (placeholderCount > 0)
                         {
                             if (nextToken is PlainText nextPlainText)
-                                family += nextPlainText.Text.Substring(placeholderCount);
+                                family += nextPlainText.Text.Substring(Math.Min(placeholderCount, nextPlainText.Text.Length));
                         }
 
                         break;
@@ -834,8 +839,8 @@ public abstract class DocumentReader
             var listID = group.Tokens.FirstOrDefaultOf<ListID>();
             var listIndex = group.Tokens.FirstOrDefaultOf<ListIndex>();
 
-            if (listID != null && listIndex != null)
-                _listOverrideTableLookup.Add(listIndex.Index, _listTableLookup[listID.ID]);
+            if (listID != null && listIndex != null && _listTableLookup.TryGetValue(listID.ID, out var mappedListIndex))
+                _listOverrideTableLookup.Add(listIndex.Index, mappedListIndex);
         }
     }
 
@@ -972,7 +977,7 @@ public abstract class DocumentReader
             case LevelNumberType.NumberType.LowercaseRussianAlphabet:
                 return NumberingScheme.LowercaseRussianAlphabet;
             case LevelNumberType.NumberType.UppercaseRussianAlphabet:
-                return NumberingScheme.UppercaseRomanNumeral;
+                return NumberingScheme.UppercaseRussianAlphabet;
             case LevelNumberType.NumberType.LowercaseGreekNumerals:
                 return NumberingScheme.LowercaseGreekNumerals;
             case LevelNumberType.NumberType.UppercaseGreekNumerals:
