@@ -299,8 +299,8 @@ namespace Pro.Text.RTF
                         EncodedCharacter = (byte)(text.Sum(s => s.Length) + placeholders.Count)
                     });
 
-                    // Reused as a running count of literal characters written so far. Placeholders
-                    // are not counted in it.
+                    // Reused as a running count of characters written so far. Placeholders are
+                    // counted in it.
                     offset = 0;
                     var writePlaceholder = new Action(() =>
                     {
@@ -312,11 +312,11 @@ namespace Pro.Text.RTF
                             {
                                 EncodedCharacter = (byte)p
                             });
-                            // The level number is that literal count plus one. For "{0}.{1}" the
-                            // numbers are 1 and then 2.
+                            // The level number is that count plus one. For "{0}.{1}" the
+                            // numbers are 1 and then 3.
                             levelNumbers.Tokens.Add(new HexCharacter
                             {
-                                EncodedCharacter = (byte)(offset + 1)
+                                EncodedCharacter = (byte)(++offset)
                             });
                         }
                     });
