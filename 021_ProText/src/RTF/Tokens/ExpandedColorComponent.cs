@@ -22,7 +22,7 @@ namespace Pro.Text.RTF.Tokens
         {
             // Cast to long because Value times 100000 can go past the int range for large raw
             // values.
-            return $"c{(long)(Value * 100000)}";
+            return $"c{(long)System.Math.Round(Value * 100000)}";
         }
     }
 }
