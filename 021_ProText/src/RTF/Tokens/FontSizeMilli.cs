@@ -42,8 +42,8 @@ namespace Pro.Text.RTF.Tokens
     /// </returns>
     protected internal override String ToRawValue()
     {
-      // Multiplies back by 1000 and truncates toward zero. A size of 12.5 writes "fsmilli12500".
-      return String.Format("fsmilli{0}", (Int64)(this.CharacterSize * 1000));
+      // Multiplies back by 1000 and rounds to the nearest whole number. A size of 12.5 writes "fsmilli12500".
+      return String.Format("fsmilli{0}", (Int64)Math.Round(this.CharacterSize * 1000));
     }
   }
 }
