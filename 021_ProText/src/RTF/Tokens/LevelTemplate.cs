@@ -7,7 +7,7 @@ namespace Pro.Text.RTF.Tokens
   /// </summary>
   public class LevelTemplate : TokenBase
   {
-    internal const String MatchPattern = @"leveltemplateid([0-9]+)";
+    internal const String MatchPattern = @"leveltemplateid(-?[0-9]+)";
 
     /// <summary>
     /// The type of token.
@@ -30,7 +30,7 @@ namespace Pro.Text.RTF.Tokens
     /// <param name="additionalValues">Any additional values captured by the token.</param>
     protected override void ParseRawValue(String value, String[] additionalValues)
     {
-      // Digits only, so the ID is never negative. Values beyond Int32 range throw.
+      // Digits with an optional leading minus sign. Values beyond Int32 range throw.
       this.TemplateID = Int32.Parse(value);
     }
 
