@@ -13,7 +13,7 @@ namespace Pro.Text
     /// <summary>
     /// Formatting for one run of text. Every setter that goes through SetValue raises change
     /// notification, and most also commit to UndoStack when one is attached. Equality is by value
-    /// over all formatting fields, and the hash is cached.
+    /// over all formatting fields, and the hash is recomputed on each call.
     /// </summary>
     public class RunSettings : NotifyPropertyChangedBase, IEquatable<RunSettings>, ICloneable<RunSettings>
     {
@@ -57,8 +57,8 @@ namespace Pro.Text
         private bool _ligaturesEnabled = true;
 
         /// <summary>
-        /// Cached result of GetHashCode. Only the Font setter and UpdateOriginalFont clear it, so a
-        /// change to any other field leaves the old hash in place.
+        /// Last result of GetHashCode. It is recomputed on every call, so a change to any field is
+        /// reflected in the hash.
         /// </summary>
         private int? _hashCode;
         
@@ -383,6 +383,7 @@ namespace Pro.Text
 
         public override int GetHashCode()
         {
+            _hashCode = null;
             if (!_hashCode.HasValue)
             {
                 HashCode hashCode = default;
@@ -394,7 +395,7 @@ namespace Pro.Text
                 hashCode.Add(_ligaturesEnabled);
                 hashCode.Add(_fill);
                 hashCode.Add(_strokeThickness);
-                hashCode.Add(_strokeColor);
+                hashCode.Add(_strokeThickness == 0.0 ? DefaultStrokeColor : _strokeColor);
                 hashCode.Add(_underline);
                 hashCode.Add(_underlineColor);
                 hashCode.Add(_highlightColor);
@@ -426,8 +427,7 @@ namespace Pro.Text
             if (other is null) return false;
             
             // Stroke colour is compared only when the stroke thickness is non-zero. GetHashCode
-            // still includes the colour, so two equal instances with zero thickness can have
-            // different hashes.
+            // likewise leaves the colour out when the thickness is zero.
             return _font == other._font &&
                 _characterSize == other._characterSize &&
                 _characterSpacing == other._characterSpacing &&
