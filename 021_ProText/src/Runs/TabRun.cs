@@ -78,10 +78,11 @@ public class TabRun : RunBase
 	/// <inheritdoc />
 	protected internal override RunBase Split(int characterIndex)
 	{
-		// The run keeps the trailing part and the new run holds the first characterIndex tabs; for
-		// 5 tabs split at 2, this run keeps 3 and the new one gets 2.
-		TabCount -= characterIndex;
-		return new TabRun(characterIndex, Settings.Clone());
+		// The run keeps the first characterIndex tabs and the new run holds the trailing part; for
+		// 5 tabs split at 2, this run keeps 2 and the new one gets 3.
+		var trailingCount = TabCount - characterIndex;
+		TabCount = characterIndex;
+		return new TabRun(trailingCount, Settings.Clone());
 	}
 
 	/// <inheritdoc />
