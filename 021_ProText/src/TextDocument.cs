@@ -2384,6 +2384,7 @@ namespace Pro.Text
 			paragraphSettings.FirstLineIndent = p.FirstLineHeadIndent.Value;
 			paragraphSettings.LeftIndent = p.HeadIndent.Value;
 			paragraphSettings.SpacingMode = LineSpacingMode.Multiple;
+			paragraphSettings.LineSpacing = p.LineHeightMultiple.Value;
 			paragraphSettings.AdditionalLineSpacing = p.LineSpacing.Value;
 			paragraphSettings.AfterParagraph = p.ParagraphSpacing.Value;
 			paragraphSettings.BeforeParagraph = p.ParagraphSpacingBefore.Value;
