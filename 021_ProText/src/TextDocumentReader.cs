@@ -243,7 +243,7 @@ public class TextDocumentReader : DocumentReader
     protected override void ResetParagraphSettings() => _paragraph?.AssignSettings(Constants.DefaultParagraphSettings);
 
     /// <inheritdoc/>
-    protected override void ResetRunSettings() => _run?.AssignSettings(Constants.DefaultRunSettings);
+    protected override void ResetRunSettings() => _runSettings = Constants.DefaultRunSettings.Clone();
 
     /// <inheritdoc/>
     protected override void PopSettings()
