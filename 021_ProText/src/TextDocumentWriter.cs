@@ -41,8 +41,8 @@ public class TextDocumentWriter : DocumentWriter
         SetTopMargin(document.Settings.Margins.Top);
         SetBottomMargin(document.Settings.Margins.Bottom);
 
-        // Unlike lastSettings, this value carries across paragraphs and has no first-run override.
-        // A value of 0 is never written, and a value is not re-sent when a new paragraph starts.
+        // Unlike lastSettings, this value carries across paragraphs.
+        // The first run of each paragraph writes the value again after the paragraph reset.
         uint lastStylisticAlternates = 0;
         foreach (var paragraph in document)
         {
@@ -142,9 +142,9 @@ public class TextDocumentWriter : DocumentWriter
                 if (firstSettings || settings.LigaturesEnabled != lastSettings.LigaturesEnabled)
                     SetLigaturesEnabled(settings.LigaturesEnabled);
 
-                // This check has no firstSettings term, so only a real change from the last
+                // After the first run, only a real change from the last
                 // written value emits it.
-                if (settings.StylisticAlternates != lastStylisticAlternates)
+                if (firstSettings || settings.StylisticAlternates != lastStylisticAlternates)
                 {
                     SetStylisticAlternates(settings.StylisticAlternates);
                     lastStylisticAlternates = settings.StylisticAlternates;
