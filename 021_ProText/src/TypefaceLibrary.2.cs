@@ -56,7 +56,7 @@ public class TypefaceLibrary : InternalBase, ITypefaceLibrary
             new (uint, uint)[] { (0x3040, 0x309F), (0x30A0, 0x30FF) }),
 
         new("ArialMT", 
-            new (uint, uint)[] { (0x0400, 0x04ff), (0x0500, 0x0f2f) }),
+            new (uint, uint)[] { (0x0400, 0x04ff), (0x0500, 0x052f) }),
 
         new("NirmalaUI",
             new (uint, uint)[] { (0x0900, 0x097f), (0xA8E0, 0xA8FF) }),

@@ -26,7 +26,7 @@ public class TypefaceLibrary : InternalBase, ITypefaceLibrary {
         ("MalgunGothic", [(0x3400, 0x4DBF), (0x4E00, 0x9FFF)]), // CJK Unif Ideo Ext A, CJK Unified Ideographs
         ("MalgunGothic", [(0x1100, 0x11FF), (0x3130, 0x318F), (0xA960, 0xA97F), (0xAC00, 0xD7AF), (0xD7B0, 0xD7FF)]), // Hangul Jamo, Hangul Compat Jamo, Hangul Jamo Extended A, Hangul Syllables, Hangul Jamo Extended B
         ("MalgunGothic", [(0x3040, 0x309F), (0x30A0, 0x30FF)]), // Hiragana, Katakana
-        ("ArialMT", [(0x0400, 0x04FF), (0x0500, 0x0F2F)]), // Cyrillic, Cyrillic Supp
+        ("ArialMT", [(0x0400, 0x04FF), (0x0500, 0x052F)]), // Cyrillic, Cyrillic Supp
         ("NirmalaUI", [(0x0900, 0x097F), (0xA8E0, 0xA8FF)]), //DEVANAGARI, Devanagari Extended
         ("NirmalaUI", [(0x0980, 0x09FF)]), //BENGALI
         ("NirmalaUI", [(0x0A00, 0x0A7F)]), //GURMUKHI
