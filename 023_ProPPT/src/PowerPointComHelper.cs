@@ -35,7 +35,7 @@ public static class PowerPointComHelper
                // other slides still come through.
                return null;
             }
-         }).NonNull();
+         }).NonNull().ToList();
       }
       catch (Exception ex)
       {
