@@ -262,9 +262,9 @@ namespace ProPresenter.DO.Tools
                         }
                         else if (!queryInput.VerseStart.Equals(string.Empty) && queryInput.VerseEnd.Equals(string.Empty))
                         {
-                            // With only VerseStart given, this loop stops before the last chapter,
-                            // so the last chapter in the list is not part of the query.
-                            for (int i = 1; i < queryInput.Chapters.Count - 1; i++)
+                            // With only VerseStart given, every chapter after the first is added
+                            // in full, so the loop runs up to Count.
+                            for (int i = 1; i < queryInput.Chapters.Count; i++)
                             {
                                 tempQueryStr = tempQueryStr + " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT," + (i + 1).ToString() + " from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[i];
                             }

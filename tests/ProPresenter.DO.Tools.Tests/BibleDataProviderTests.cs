@@ -63,6 +63,24 @@ public class BibleDataProviderTests : IDisposable
     }
 
     [Fact]
+    public void A_start_verse_over_three_chapters_runs_to_the_end_of_the_last_chapter()
+    {
+        using (var connection = new SQLiteConnection("Data Source=" + _file))
+        {
+            connection.Open();
+            using var command = connection.CreateCommand();
+            command.CommandText = "INSERT INTO ZCHAPTER VALUES (12, 1, 3); INSERT INTO ZVERSE VALUES (5, 12, 1, 'And God blessed Noah.');";
+            command.ExecuteNonQuery();
+        }
+        var provider = new RVBibleDataProvider("Data Source=" + _file);
+        var input = new RVBibleQueryInput { Chapters = new List<string> { "10", "11", "12" }, VerseStart = "3" };
+
+        var rows = Rows(provider.GetData(input));
+
+        Assert.Equal(new[] { "Let there be light.", "Thus the heavens were finished.", "And God blessed Noah." }, rows.Select(r => r.Text));
+    }
+
+    [Fact]
     public void A_verse_that_is_not_a_number_is_not_queried()
     {
         var provider = new RVBibleDataProvider("Data Source=" + _file);
