@@ -129,6 +129,7 @@ public sealed record BibleLookupResult(
     string? Text,
     IReadOnlyList<string> SlideText)
 {
+    [JsonConstructor]
     public BibleLookupResult(
         string Reference,
         BiblePassageReference? Passage,
@@ -138,7 +139,11 @@ public sealed record BibleLookupResult(
         string Category)
         : this(Reference, Passage, VersionId, Text, SlideText)
     {
+        this.Category = Category;
     }
+
+    [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
+    public string? Category { get; init; }
 }
 
 // ---- Search ----
