@@ -43,7 +43,7 @@ namespace ProPresenter.Automation
     /// <param name="Results">Search results.</param>
     /// <returns>A Bible search result description.</returns>
     [AutomationType(typeof(AutomationNames), "bibleSearchResult")]
-    public sealed record BibleSearchResult(int TotalResults, BibleSearchResultDescription[] Results);
+    public sealed partial record BibleSearchResult(int TotalResults, BibleSearchResultDescription[] Results);
 
     /// <summary>
     /// Options for creating a Bible presentation.
