@@ -95,6 +95,16 @@ public class AutomationProtocolTests
         Assert.Equal("Sunday", sent.GetProperty("args").GetProperty("playlist").GetString());
     }
 
+    [Fact]
+    public void A_failed_multitracks_import_after_the_download_keeps_its_error_details_beside_the_credit_flag()
+    {
+        var failure = MultiTracksOperations.ChargedDownloadFailure(
+            new AutomationException("not_found", "The song is gone.", AutomationPayload.Json("""{"song_id":"42"}""")),
+            AutomationPayload.Json("""{"song_id":"41"}"""));
+
+        Assert.Equal("""{"song_id":"42","download_may_have_consumed_credit":true}""", failure.ErrorDetails!.ToString());
+    }
+
     // The program's resources as the playlist operations read them: the library and its playlists.
     private sealed class LibraryResources(LibraryPlaylistCollection playlists, ILibraryCollection libraries) : IProPresenterResourceService
     {

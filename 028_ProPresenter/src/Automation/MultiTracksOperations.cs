@@ -351,6 +351,7 @@ public sealed class MultiTracksOperations(AutomationChanges changes, IMainLayout
         System.Buffers.ArrayBufferWriter<byte> buffer = new();
         using Utf8JsonWriter writer = new(buffer);
         payload.WriteTo(writer);
+        writer.Flush();
         return buffer.WrittenSpan.ToArray();
     }
 }
