@@ -349,7 +349,7 @@ public sealed class SlideDesignOperations : IAutomationOperations
         var text = element.Text.Clone();
         var fontSize = style.FontSize ?? throw new AutomationException("internal", "Core returned no text size.");
         var alignment = AutomationArguments.RequireText(style.Alignment, "alignment") switch { "left" => Pro.Text.ParagraphAlignment.Left, "center" => Pro.Text.ParagraphAlignment.Center, "right" => Pro.Text.ParagraphAlignment.Right, _ => throw new AutomationException("internal", "Core returned an unknown text alignment.") };
-        text.Settings.Alignment = AutomationArguments.RequireText(style.VerticalAlignment, "vertical_alignment") switch { "top" => Pro.Text.DocumentAlignment.Top, "middle" => Pro.Text.DocumentAlignment.Middle, _ => throw new AutomationException("internal", "Core returned an unknown vertical alignment.") };
+        text.Settings.Alignment = AutomationArguments.RequireText(style.VerticalAlignment, "vertical_alignment") switch { "top" => Pro.Text.DocumentAlignment.Top, "middle" => Pro.Text.DocumentAlignment.Middle, "bottom" => Pro.Text.DocumentAlignment.Bottom, _ => throw new AutomationException("internal", "Core returned an unknown vertical alignment.") };
         text.Settings.ScaleMode = Pro.Text.ScaleMode.None;
         text.Settings.Shadow.IsEnabled = true;
         text.Settings.Shadow.Color = System.Windows.Media.Colors.Black;
