@@ -96,6 +96,20 @@ public class AutomationProtocolTests
     }
 
     [Fact]
+    public async Task Test_patterns_read_before_they_have_loaded_are_answered_as_unavailable()
+    {
+        var service = Fake.Of<ProPresenter.DO.TestPattern.ITestPatternService>(out _, (method, _) =>
+            method.Name == "get_" + nameof(ProPresenter.DO.TestPattern.ITestPatternService.TestPatterns) ? Array.Empty<ProPresenter.DO.TestPattern.ITestPatternDefinition>() : null);
+        var changes = new AutomationChanges(Workspace());
+        var operations = new AutomationNativeOperations([new TestPatternOperations(null!, changes, null!, service, null!)], changes);
+
+        var error = await Assert.ThrowsAsync<AutomationException>(() =>
+            operations.RunAsync("test_patterns.get", ReadOnlyMemory<byte>.Empty, new("app", null!, false, false, "Get", "change-1", 3)));
+
+        Assert.Equal("unavailable", error.Code);
+    }
+
+    [Fact]
     public void A_failed_multitracks_import_after_the_download_keeps_its_error_details_beside_the_credit_flag()
     {
         var failure = MultiTracksOperations.ChargedDownloadFailure(

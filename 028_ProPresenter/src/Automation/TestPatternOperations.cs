@@ -37,7 +37,7 @@ public sealed class TestPatternOperations : IAutomationOperations
 
 	public void Register(AutomationOperationRegistry registry)
 	{
-		registry.Add("test_patterns.get", (AutomationNativeContext _) => new TestPatternsGetResult(_service.TestPatterns.Select(PatternDescription).ToArray(), PatternState(_service.CurrentState), _layout.TestPatternVM.IsWindowOpen));
+		registry.Add("test_patterns.get", (AutomationNativeContext _) => new TestPatternsGetResult(_service.TestPatterns.Select(PatternDescription).ToArray(), PatternState(_service.CurrentState ?? throw new AutomationException("unavailable", "Test patterns have not loaded.")), _layout.TestPatternVM.IsWindowOpen));
 		registry.AddResult("test_patterns.update", async delegate(TestPatternUpdateRequest args, AutomationNativeContext context)
 		{
 			ITestPatternState state = _service.CurrentState ?? throw new AutomationException("unavailable", "Test patterns have not loaded.");
