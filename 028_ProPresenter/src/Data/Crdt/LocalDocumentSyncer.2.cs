@@ -27,6 +27,7 @@ public sealed class LocalDocumentSyncer<T> : ILocalDocumentSyncer<T> where T : I
     private Guid _documentId;
     private byte[]? _lastVersionVector;
     private bool _disposed;
+    private readonly TaskCompletionSource _savesCompleted = new(TaskCreationOptions.RunContinuationsAsynchronously);
 
     /// <param name="intrinsicKind">The intrinsic document kind involved in this update.</param>
     /// <param name="scheduler">The scheduler the throttle runs on.</param>
@@ -60,7 +61,11 @@ public sealed class LocalDocumentSyncer<T> : ILocalDocumentSyncer<T> where T : I
             .Throttle(throttleTimeout, scheduler.Scheduler)
             .Select(change => Observable.FromAsync(() => SaveDocumentAsync(change)))
             .Concat()
-            .Subscribe();
+            .Subscribe(
+                _ => { },
+                _ => _savesCompleted.TrySetResult(),
+                () => _savesCompleted.TrySetResult()
+            );
     }
 
     private T LoadDocument(
@@ -127,6 +132,7 @@ public sealed class LocalDocumentSyncer<T> : ILocalDocumentSyncer<T> where T : I
         // Stopping first ends the change stream before the subscription is torn down and the
         // document disposed.
         _stopSignal.OnNext(System.Reactive.Unit.Default);
+        await _savesCompleted.Task.ConfigureAwait(false);
         _changeSubscription.Dispose();
         await Document.DisposeAsync().ConfigureAwait(false);
         _disposed = true;
