@@ -250,7 +250,8 @@ public static class RemoteFileHelper
         // actions, using the same rule both times. StartWith gives subscribers Empty at once,
         // because CombineLatest emits nothing until every inner source has produced a value.
         return matchedDownloadItems
-            .Select(i => i.DownloadItems.Select(item => item.WhenDownloadProgressChanged).CombineLatest(CalculateCombinedDownloadProgress))
+            .Select(i => i.DownloadItems.Select(item => item.WhenDownloadProgressChanged)
+                .DefaultIfEmpty(Observable.Return(DownloadProgress.Empty)).CombineLatest(CalculateCombinedDownloadProgress))
             .CombineLatest(CalculateCombinedDownloadProgress)
             .StartWith(DownloadProgress.Empty);
     }
