@@ -127,7 +127,7 @@ public class EntityScheduler : IEntityScheduler, IAsyncDisposable
     {
         // The queued wrapper catches everything, logs it and hands it to the caller through the
         // task, so a failing action never stops the read loop.
-        var tcs = new TaskCompletionSource<T>();
+        var tcs = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
         var toSchedule = new Action(() =>
         {
             try
@@ -148,7 +148,7 @@ public class EntityScheduler : IEntityScheduler, IAsyncDisposable
 
     private async Task InvokeAsyncCore(Action toCall)
     {
-        var tcs = new TaskCompletionSource();
+        var tcs = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
         var toSchedule = new Action(() =>
         {
             try
