@@ -595,6 +595,7 @@ namespace ProPresenter.UI.MainApp
                         }
                     }
                 }
+                preferences.IsVIBSamplesInstalled = true;
             }
             #endregion Install Samples
         }
