@@ -44,13 +44,13 @@ internal class NetworkLinkPrompt : INetworkLinkPrompt
     }
 
     /// <summary>
-    /// Creates the window if it was never shown, and only closes it when visible.
+    /// Creates the window if it was never shown, and only hides it when visible.
     /// </summary>
     public void HidePending()
     {
         if (_pendingConnectionView.Value.IsVisible)
         {
-            _pendingConnectionView.Value.Close();
+            _pendingConnectionView.Value.Hide();
         }
     }
 
