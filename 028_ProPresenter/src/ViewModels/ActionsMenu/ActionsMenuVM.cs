@@ -649,8 +649,8 @@ namespace ProPresenter.ViewModels.ActionsMenu
         /// </summary>
         private void OnAddPropActionCommand(Tuple<IPropCue, PropTriggerType> values)
         {
-            // A missing tuple or cue ends the add here.
-            if (values == null || values.Item1 == null)
+            // A missing tuple ends the add here.
+            if (values == null)
             {
                 return;
             }
@@ -660,7 +660,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
             var edit = cue == null;
             if (edit)
             {
-                cue = Props.FirstOrDefault(AddPropActionCommand.CanExecute);
+                cue = Props.FirstOrDefault(p => AddPropActionCommand.CanExecute(Tuple.Create(p, triggerType)));
             }
 
             if (cue != null)
@@ -921,7 +921,7 @@ namespace ProPresenter.ViewModels.ActionsMenu
         {
             // Passes null data and action through when the parameter is null. The decision is left
             // to SelectedItem.
-            return SelectedItem.CanAssignData(param?.Data, param?.Action);
+            return SelectedItem?.CanAssignData(param?.Data, param?.Action) == true;
         }
 
         /// <summary>
