@@ -1143,10 +1143,10 @@ namespace ProPresenter.ViewModels.Bibles
 
 		private void UpdateContent()
 		{
-			// Only raises the flag when no job is running, so a request made while slides are
-			// being built is dropped rather than queued; the 0.5 s timer then coalesces bursts of
+			// Always raises the flag, so a request made while slides are being built is queued
+			// until the job ends; the 0.5 s timer then coalesces bursts of
 			// changes (template, settings, translation edits) into one rebuild per tick.
-			_contentNeedsUpdate = !_updateInProgress;
+			_contentNeedsUpdate = true;
 			_timer.Start();
 		}
 
