@@ -506,7 +506,10 @@ public class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
             }
         }
 
-        RemovePlaylistEvent(group?.Main, targetAction);
+        if (group is not null && _calendar.FindGroup(group.Main) is null)
+        {
+            RemovePlaylistEvent(group.Main, targetAction);
+        }
     }
 
     private void RemovePlaylistEvent(Event? calendarEvent, IAction? action)
