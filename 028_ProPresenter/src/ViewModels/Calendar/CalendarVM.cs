@@ -493,6 +493,7 @@ public partial class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
 			Event? @event = _calendar.GetPrevious(eventCollection)?.Main ?? _calendar.GetNext(eventCollection)?.Main;
 			_calendar.RemoveEvent(eventCollection);
 			SelectedEvent = @event;
+			RemovePlaylistEvent(eventCollection?.Main, eventAction);
 		}
 		else
 		{
@@ -504,6 +505,7 @@ public partial class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
 					Event? @event = _calendar.GetPrevious(eventCollection)?.Main ?? _calendar.GetNext(eventCollection)?.Main;
 					_calendar.RemoveRecurringEvent(selectedOccurrence, removeFutureEvents);
 					SelectedEvent = @event;
+					RemovePlaylistEvent(eventCollection?.Main, eventAction);
 				}
 				else
 				{
@@ -515,7 +517,6 @@ public partial class CalendarVM : LinkedNotifyPropertyChangedBase, ICalendarVM
 				}
 			}
 		}
-		RemovePlaylistEvent(eventCollection?.Main, eventAction);
 	}
 
 	private void RemovePlaylistEvent(Event? calendarEvent, IAction? action)
