@@ -115,7 +115,7 @@ namespace ProPresenter.ViewModels
 			ActivePreset = preset;
 			Presets.AddPreset(preset);
 			OnPropertyChanged(nameof(ExistingPresetSelected));
-			preset.UndoStack?.StopIgnoring();
+			UndoStack?.StopIgnoring();
 		}
 
 		private void RenamePresetCommandExecuted()
