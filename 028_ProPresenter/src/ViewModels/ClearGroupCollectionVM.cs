@@ -44,8 +44,8 @@ public class ClearGroupCollectionVM : LinkedNotifyPropertyChangedBase, IClearGro
         // Create the value translator
         _clearGroups = new DragDropPairedCollection<ClearGroup, IClearGroupItemVM>(ClearGroupCollection,
             c => new ClearGroupItemVM(c, (StringValueValidationRule)NameValidationRule));
-        // An empty collection passes null here, which ResetSelection ignores, so ActiveGroup
-        // starts as null and every getter falls back to its default.
+        // An empty collection passes null here, which ResetSelection turns into an empty
+        // selection, so ActiveGroup starts as null and every getter falls back to its default.
         ResetSelection(_clearGroups.FirstOrDefault());
 
         // Any change to ClearTargets on the active group refreshes every flag, because each Clear*
@@ -326,9 +326,11 @@ public class ClearGroupCollectionVM : LinkedNotifyPropertyChangedBase, IClearGro
 
         ClearGroupCollection.RemoveClearGroups(SelectedGroups.Select(c => c.Item).ToArray());
 
-        // If no neighbour was found, selection falls back to the first group. If the collection is
-        // now empty, ResetSelection leaves the old selection untouched.
-        ResetSelection(nextItem ?? ClearGroups.FirstOrDefault());
+        // If no surviving neighbour was found, selection falls back to the first group. If the
+        // collection is now empty, ResetSelection clears the selection and ActiveGroup.
+        ResetSelection(nextItem != null && ClearGroups.Contains(nextItem)
+            ? nextItem
+            : ClearGroups.FirstOrDefault());
 
         ClearGroupDeleteEvent.Publish();
     }
@@ -453,12 +455,10 @@ public class ClearGroupCollectionVM : LinkedNotifyPropertyChangedBase, IClearGro
 
     private void ResetSelection(IClearGroupItemVM item)
     {
-        // A null item keeps the current selection and ActiveGroup unchanged.
-        if (item == null)
-            return;
-
+        // A null item clears the selection and ActiveGroup.
         SelectedGroups.Clear();
-        SelectedGroups.Add(item);
+        if (item != null)
+            SelectedGroups.Add(item);
         ActiveGroup = item;
     }
 }
