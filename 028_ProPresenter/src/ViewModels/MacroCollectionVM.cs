@@ -346,9 +346,9 @@ namespace ProPresenter.ViewModels
                 foreach (var assignment in actions.SelectMany(a => a.ScreenAssignments).Where(a => a.Layout != null))
                 {
                     // FirstOrDefault on the layout map yields a default pair when no screen
-                    // matches, so this relies on every assigned screen being present in
-                    // StageScreenLayoutMap.
+                    // matches; such an assignment keeps its layout.
                     var slideShowLayout = _manager.OutputConfiguration.StageScreenLayoutMap.FirstOrDefault(kp => kp.Key.ID == assignment.Screen.ID);
+                    if (slideShowLayout.Value is null) continue;
                     // The dropped assignment's layout is replaced by the layout currently mapped
                     // to the same screen ID, keeping both its ID and its name.
                     assignment.Layout = new Identifier(slideShowLayout.Value.ID, slideShowLayout.Value.Name);

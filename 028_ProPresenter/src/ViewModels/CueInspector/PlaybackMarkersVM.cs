@@ -448,9 +448,11 @@ namespace ProPresenter.ViewModels.CueInspector {
                 var stageLayoutActions = parameter.DroppedItems.Cast<ScreenArrangementBase>().Select(s => s.ToAction()).OfType<StageAction>().ToArray();
 
                 // Only assignments that already carry a layout are rewritten. Each gets the
-                // identifier of the layout that the output configuration maps to its screen ID.
+                // identifier of the layout that the output configuration maps to its screen ID, if
+                // the screen is mapped.
                 foreach (var assignment in stageLayoutActions.SelectMany(a => a.ScreenAssignments ?? Enumerable.Empty<StageScreenAssignment>()).Where(a => a.Layout is not null)) {
                     var foundCue = _manager.OutputConfiguration.StageScreenLayoutMap.FirstOrDefault(kp => kp.Key.ID == assignment.Screen.ID);
+                    if (foundCue.Value is null) continue;
                     assignment.Layout = new Identifier(foundCue.Value.ID, foundCue.Value.Name);
                 }
 

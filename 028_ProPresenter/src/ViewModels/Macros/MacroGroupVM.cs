@@ -496,10 +496,11 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		{
 			StageAction[] array = parameter.DroppedItems.Cast<ScreenArrangementBase>().Select((ScreenArrangementBase s) => s.ToAction()).OfType<StageAction>().ToArray();
 			// Each stage assignment that carries a layout is pointed at the layout currently
-			// mapped to the same screen ID in the output configuration.
+			// mapped to the same screen ID in the output configuration, if the screen is mapped.
 			foreach (StageScreenAssignment assignment in array.SelectMany((StageAction a) => a.ScreenAssignments ?? Enumerable.Empty<StageScreenAssignment>()).Where((StageScreenAssignment a) => a?.Layout != null))
 			{
 				KeyValuePair<ScreenArrangementBase, SlideCue> keyValuePair = _manager.OutputConfiguration.StageScreenLayoutMap.FirstOrDefault((KeyValuePair<ScreenArrangementBase, SlideCue> kp) => kp.Key.ID == assignment.Screen.ID);
+				if (keyValuePair.Value is null) continue;
 				assignment.Layout = new Identifier(keyValuePair.Value.ID, keyValuePair.Value.Name);
 			}
 			action = _dropOperation.Execute(array, MacroGroup, proPresenterMacro, flag, flag2, out target);
