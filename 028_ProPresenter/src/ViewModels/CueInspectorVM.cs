@@ -181,7 +181,7 @@ public class CueInspectorVM : NotifyPropertyChangedBase, ICueInspectorVM
         if (e.PropertyName is not nameof(MediaCue.InspectedActions)
             || sender is not MediaCue c
             || !_inspections.TryGetValue(c, out Inspection? original)
-            || original.Actions.SequenceEqual(c.InspectedActions)) return;
+            || (original.Actions ?? Array.Empty<MediaAction>()).SequenceEqual(c.InspectedActions ?? Array.Empty<MediaAction>())) return;
 
         // Position of the active item within this cue's own items, or -1 when the active item
         // belongs to another cue. In that case the selection is left alone below.
