@@ -324,6 +324,7 @@ namespace ProPresenter.ViewModels
 			// Orders the selection by position in the active arrangement, falling back to the
 			// default one, so the first and last entries bound the range.
 			var cuesArray = SelectedSlides.OrderBy(s => currentCues?.IndexOf(s)).ToArray();
+			if (cuesArray.Length == 0) return;
 			var targetCues = cuesArray.Select(s => s.Source);
 			// Loop to beginning is offered only for a contiguous run: for positions 3 to 5 with
 			// three slides selected, 5 - 3 + 1 == 3.
