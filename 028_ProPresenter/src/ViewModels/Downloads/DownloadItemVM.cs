@@ -131,9 +131,9 @@ namespace ProPresenter.ViewModels.Downloads
             var eta = GetDownloadEta(progress);
 
             // Above one minute the whole minutes are shown alongside the seconds part; for example
-            // 150 seconds shows "2" or "3" from F0 rounding of 2.5, plus 30.
+            // 150 seconds shows "2" minutes plus 30.
             var etaText = eta.TotalMinutes > 1
-                    ? _localization.Get("DOWNLOADS_POPOVER_ROW_VIEW_DOWNLOAD_PROGRESS_TIME_FORMAT_WITH_MINUTE_format", eta.TotalMinutes.ToString("F0"), eta.Seconds)
+                    ? _localization.Get("DOWNLOADS_POPOVER_ROW_VIEW_DOWNLOAD_PROGRESS_TIME_FORMAT_WITH_MINUTE_format", Math.Floor(eta.TotalMinutes).ToString("F0"), eta.Seconds)
                     : _localization.Get("DOWNLOADS_POPOVER_ROW_VIEW_DOWNLOAD_PROGRESS_TIME_FORMAT_SECOND_ONLY_format", eta.Seconds);
 
             return _localization.Get("DOWNLOADS_POPOVER_ROW_VIEW_DOWNLOAD_PROGRESS_LABEL_format",
