@@ -182,10 +182,10 @@ public class AutoAdvanceTextLinkVM : NotifyPropertyChangedBase, IAutoAdvanceText
                 timerFormatData.SecondFormat = secondFormat;
                 timerFormatData.MillisecondFormat = millisecondFormat;
             }
-            else
+            else if (AutoAdvanceLinkedObject != null)
             {
-                // A link without auto-advance gets a clone of the first link's object, or null if
-                // the first link has none; these new values are then not applied to it.
+                // A link without auto-advance gets a clone of the first link's object; if the
+                // first link has none, the link is left as it is.
                 textLink.LinkedObject = AutoAdvanceLinkedObject?.Clone();
             }
         }
