@@ -162,11 +162,11 @@ namespace ProPresenter.ViewModels.Editor
                     timerFormatData.SecondFormat = secondFormat;
                     timerFormatData.MillisecondFormat = millisecondFormat;
                 }
-                else
+                else if (CaptureTextLinkedObject != null)
                 {
                     // A shape without a capture link gets a copy of the first shape's link, which
-                    // already holds the new format; if the first shape has none this assigns null.
-                    link.LinkedObject = CaptureTextLinkedObject?.Clone();
+                    // already holds the new format; if the first shape has none the link is left as it is.
+                    link.LinkedObject = CaptureTextLinkedObject.Clone();
                 }
             }
 
