@@ -53,11 +53,11 @@ namespace ProPresenter.ViewModels.Editor.Links
             {
                 e.OldItems
                     ?.OfType<ClosedBezierPath>()
-                    .ForEach(elem => elem.FillLink.LinkObjectUpdated -= NotifyPropertyChanges);
+                    .ForEach(elem => elem.TextLink.LinkObjectUpdated -= NotifyPropertyChanges);
                 
                 e.NewItems
                     ?.OfType<ClosedBezierPath>()
-                    .ForEach(elem => elem.FillLink.LinkObjectUpdated += NotifyPropertyChanges);
+                    .ForEach(elem => elem.TextLink.LinkObjectUpdated += NotifyPropertyChanges);
 
                 NotifyPropertyChanges();
             };
