@@ -304,9 +304,9 @@ public class MaskEditorVM : SlideEditorVM, IMaskEditorVM, ProPresenter.UI.ViewMo
 
     private void OnPasteCommand()
     {
-        // Requires at least one selected slide; Last() throws on an empty selection, which
-        // CanPasteSlides alone does not rule out.
-        var pasteIndex = Slides.IndexOf(OrderedSelectedSlides.Last()) + 1;
+        // Pastes after the last selected slide, or appends when nothing is selected.
+        var lastSelectedSlide = OrderedSelectedSlides.LastOrDefault();
+        var pasteIndex = lastSelectedSlide == null ? Slides.Count : Slides.IndexOf(lastSelectedSlide) + 1;
         
         // The selection is copied into an array before the paste changes it, so undo can restore
         // the original set.

@@ -376,7 +376,7 @@ namespace ProPresenter.ViewModels.Editor
 		{
 			Theme.ThrowWhenNull();
 
-			var intervalIndex = Slides.IndexOf(OrderedSelectedSlides.Last()) + 1;
+			var intervalIndex = Slides.IndexOf(OrderedSelectedSlides.LastOrDefault()) + 1;
 			var originalSelectedSlides = SelectedSlides.ToArray();
 			Theme.UndoStack.BeginCommit(UndoActionTypes.PasteSlide.ToAction());
 
