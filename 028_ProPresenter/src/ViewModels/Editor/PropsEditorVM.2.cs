@@ -89,7 +89,7 @@ namespace ProPresenter.ViewModels.Editor
             get => _selectedProp;
             set => SetValue(nameof(SelectedProp), ref _selectedProp, value, (o, n) =>
             {
-                SelectSlide((n.SlideAction as SlideAction)?.Slide as CustomSlide);
+                SelectSlide((n?.SlideAction as SlideAction)?.Slide as CustomSlide);
             });
         }
 
