@@ -84,7 +84,7 @@ namespace ProPresenter.ViewModels
         /// <summary>
         /// Removals are handled before insertions. New cues go in from NewStartingIndex onward, one
         /// slot each. For example, three new cues at index 2 land at 2, 3 and 4. Containers are
-        /// matched to removed cues by slide reference.
+        /// matched to removed cues by slide reference, or by position for a cue without a custom slide.
         /// </summary>
         private void PropGroup_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
@@ -92,7 +92,10 @@ namespace ProPresenter.ViewModels
             e.OldItems?.Cast<IPropCue>().ForEach(t =>
             {
                 Slides.Remove(t.SlideAction.Slide as DO.Slide.Custom.CustomSlide);
-                SlideContainers.RemoveIf(c => c.Slide == (t.SlideAction.Slide as DO.Slide.Custom.CustomSlide));
+                if (t.SlideAction.Slide is DO.Slide.Custom.CustomSlide slide)
+                    SlideContainers.RemoveIf(c => c.Slide == slide);
+                else if (e.OldStartingIndex >= 0)
+                    SlideContainers.RemoveAt(e.OldStartingIndex);
             });
 
             e.NewItems?.Cast<IPropCue>().ForEach(t =>

@@ -105,7 +105,12 @@ namespace ProPresenter.ViewModels.Editor
                 if (slide is not null)
                     Slides.Remove(slide);
 
-                SlideContainers.RemoveIf(c => c.Slide == (t.SlideAction as SlideAction)?.Slide as CustomSlide);
+                // Containers are matched by slide; a cue without a CustomSlide is matched by its
+                // position instead.
+                if (slide is not null)
+                    SlideContainers.RemoveIf(c => c.Slide == slide);
+                else if (e.OldStartingIndex >= 0)
+                    SlideContainers.RemoveAt(e.OldStartingIndex);
             });
 
             e.NewItems?.Cast<IPropCue>().ForEach(t =>

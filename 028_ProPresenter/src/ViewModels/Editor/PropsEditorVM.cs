@@ -135,9 +135,17 @@ public class PropsEditorVM : SlideEditorVM, IPropsEditorVM
                 Slides.Remove(slide);
             }
 
-            // Containers are matched by slide, so a cue without a CustomSlide leaves its container
-            // here.
-            SlideContainers.RemoveIf(c => c.Slide == (t.SlideAction as SlideAction)?.Slide as CustomSlide);
+            // Containers are matched by slide; a cue without a CustomSlide is matched by its
+            // position instead.
+            CustomSlide oldSlide = (t.SlideAction as SlideAction)?.Slide as CustomSlide;
+            if (oldSlide != null)
+            {
+                SlideContainers.RemoveIf(c => c.Slide == oldSlide);
+            }
+            else if (e.OldStartingIndex >= 0)
+            {
+                SlideContainers.RemoveAt(e.OldStartingIndex);
+            }
         });
         e.NewItems?.Cast<IPropCue>().ForEach(t =>
         {
