@@ -120,7 +120,7 @@ namespace ProPresenter.ViewModels
 
         /// <summary>
         /// A null result means the prompt was cancelled and the duration stays as it was.
-        /// AutoClearEnabled is not changed here.
+        /// AutoClearEnabled follows the chosen duration, as with SetAutoClearCommand.
         /// </summary>
         private void SetCustomAutoClearCommandExecuted()
         {
@@ -128,6 +128,7 @@ namespace ProPresenter.ViewModels
             if( autoClearCustomDurrationInSeconds is not null)
             {
                 SelectedProp.SlideAction.AutoClearDuration = (double)autoClearCustomDurrationInSeconds;
+                SelectedProp.SlideAction.AutoClearEnabled = autoClearCustomDurrationInSeconds > 0;
             }
         }
 

@@ -147,8 +147,12 @@ public class PropsInspectorVM : LinkedNotifyPropertyChangedBase, IPropsInspector
 
         var result = _propPrompts.ShowDialogAutoClearCustomTimePrompt(SelectedProp.SlideAction.AutoClearDuration);
         // A null result means the prompt was dismissed, so the duration is kept. AutoClearEnabled
-        // is not changed here, so a custom time only takes effect if auto-clear is already on.
-        if (result is not null) SelectedProp.SlideAction.AutoClearDuration = result.Value;
+        // follows the chosen duration, as with the preset command.
+        if (result is not null)
+        {
+            SelectedProp.SlideAction.AutoClearDuration = result.Value;
+            SelectedProp.SlideAction.AutoClearEnabled = result.Value > 0;
+        }
     }
 
     #region Event Handlers
