@@ -802,10 +802,10 @@ namespace ProPresenter.ViewModels.Editor
 					// remembered from the previous change instead.
 					IEnumerable<ICanvasElement>? oldElements = ((e.Action != NotifyCollectionChangedAction.Reset) ? e.OldItems?.Cast<ICanvasElement>() : _previousSelectedElements);
 					oldElements?.ForEach(TeardownElement);
-					// Only the items added by this change are remembered, and only those get
-					// handlers attached here.
-					_previousSelectedElements = e.NewItems?.Cast<ICanvasElement>() ?? Enumerable.Empty<ICanvasElement>();
-					_previousSelectedElements.ForEach(SetupElement);
+					// Only the items added by this change get handlers attached here; the whole
+					// current selection is remembered for a later Reset.
+					(e.NewItems?.Cast<ICanvasElement>() ?? Enumerable.Empty<ICanvasElement>()).ForEach(SetupElement);
+					_previousSelectedElements = _selectedCanvasElements.ToList();
 				}
 				(AlignCommand as RelayCommand<AlignmentType>)?.NotifyCanExecuteChanged();
 				(DistributeCommand as RelayCommand<DistributionType>)?.NotifyCanExecuteChanged();
