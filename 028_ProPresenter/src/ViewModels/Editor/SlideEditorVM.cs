@@ -1303,6 +1303,11 @@ namespace ProPresenter.ViewModels.Editor
             if (SelectedSlide is not { } slide)
                 return;
 
+            LoadMediaInto(slide, files, position, forceManageMedia);
+        }
+
+        private void LoadMediaInto(CustomSlide slide, IEnumerable<string> files, Vector2<double>? position, bool forceManageMedia)
+        {
             var dropPosition = position;
             // The source is captured now, because _insertionSource may change before the import
             // callbacks run.
@@ -1747,7 +1752,7 @@ namespace ProPresenter.ViewModels.Editor
         }
 
         /// <summary>
-        /// A pasted media element that carries a source folder is re-imported through LoadMedia,
+        /// A pasted media element that carries a source folder is re-imported into the target slide,
         /// which adds a fresh element, so the pasted copy is skipped when elements are added. All
         /// other additions happen inside one undo transaction.
         /// </summary>
@@ -1766,7 +1771,7 @@ namespace ProPresenter.ViewModels.Editor
                 {
                     if (cbp.Fill is MediaFill { Media: not null } && pasteResult.Item2 is { } folder)
                     {
-                        LoadMedia(folder.FullPath.ToEnumerable(), forceManageMedia: true);
+                        LoadMediaInto(targetSlide, folder.FullPath.ToEnumerable(), null, true);
                         mediaLoadedForElements.Add(pasteResult.Item1);
                         continue;
                     }
