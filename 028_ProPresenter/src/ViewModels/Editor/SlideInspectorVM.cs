@@ -310,6 +310,8 @@ public partial class SlideInspectorVM : ObservableObject, ISlideInspectorVM {
             if (m is null)
                 return;
 
+            if (GraphicMediaAction is { } oldAction)
+                _selectedCue?.RemoveAction(oldAction);
             _selectedCue?.AddAction(new MediaAction(m, _app, _transitionDescriptions));
             OnPropertyChanged(nameof(GraphicMediaAction));
             OnPropertyChanged(nameof(GraphicMedia));
