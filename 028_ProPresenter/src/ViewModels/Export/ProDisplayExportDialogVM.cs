@@ -543,6 +543,7 @@ namespace ProPresenter.ViewModels.Export
 			OnPropertyChanged(nameof(NameSummary));
 			OnPropertyChanged(nameof(TagSummary));
 			// Key derived availability off the new state/selection.
+			((AsyncRelayCommand)ExportCommand).NotifyCanExecuteChanged();
 			_tryAgainCommand.NotifyCanExecuteChanged();
 			_cancelExportCommand.NotifyCanExecuteChanged();
 			_openInProDisplayCommand.NotifyCanExecuteChanged();
@@ -761,6 +762,7 @@ namespace ProPresenter.ViewModels.Export
 			OnPropertyChanged(nameof(StatusMessage));
 			OnPropertyChanged(nameof(FooterMessage));
 			OnPropertyChanged(nameof(CanExport));
+			((AsyncRelayCommand)ExportCommand).NotifyCanExecuteChanged();
 			OnPropertyChanged(nameof(IsReplacing));
 			OnPropertyChanged(nameof(ReplacementTargetName));
 		}
@@ -769,6 +771,7 @@ namespace ProPresenter.ViewModels.Export
 		{
 			ValidateNames();
 			OnPropertyChanged(nameof(CanExport));
+			((AsyncRelayCommand)ExportCommand).NotifyCanExecuteChanged();
 			OnPropertyChanged(nameof(StatusMessage));
 			OnPropertyChanged(nameof(FooterMessage));
 			OnPropertyChanged(nameof(IsReplacing));
