@@ -170,7 +170,7 @@ public partial class LibraryVM : LinkedNotifyPropertyChangedBase, ILibraryVM, IS
 		ReflowTargetCue = null;
 		UseContextMenuReflowTarget = false;
 		if (_manager?.MultiTracksConsumer?.IsAuthorized ?? false) {
-			if (newValue as IDocumentCue is { } documentCue) {
+			if (newValue?.Cue as IDocumentCue is { } documentCue) {
 				RefreshUnavailableMultiTracksAuthorization(documentCue);
 			}
 		}

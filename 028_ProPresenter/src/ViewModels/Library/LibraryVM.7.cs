@@ -335,7 +335,7 @@ namespace ProPresenter.ViewModels.Library
 				{
 					RefreshUnavailableMultiTracksAuthorizations(playlist);
 				}
-				else if (ActiveCue is IDocumentCue documentCue)
+				else if (ActiveCue?.Cue is IDocumentCue documentCue)
 				{
 					RefreshUnavailableMultiTracksAuthorization(documentCue);
 				}

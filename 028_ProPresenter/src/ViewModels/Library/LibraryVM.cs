@@ -106,7 +106,7 @@ namespace ProPresenter.ViewModels.Library
                 // being awaited, so the setter returns before the stop completes.
                 SetValue(ref _activeCue, value, (o, n) =>
                 {
-                    if (ActiveCue is IDocumentCue doc)
+                    if (ActiveCue?.Cue is IDocumentCue doc)
                         _timelineManager.StopTheActiveRecordingAsync(doc).ExecuteAsync();
                 });
             }
