@@ -401,7 +401,7 @@ namespace ProPresenter.ViewModels.Library
         {
             var isAnyPlaylistTreeViewFocused = newFocus.FindVisualParent<UI.LibraryView.PlaylistTreeView>() is not null;
             var isAnyLibraryListBoxFocused = newFocus.FindVisualParent<UI.LibraryView.LibraryListBox>() is not null;
-            var activePresentation = (ActiveCue as DO.Cues.IDocumentCue)?.DocumentAction?.Presentation;
+            var activePresentation = (ActiveCue?.Cue as DO.Cues.IDocumentCue)?.DocumentAction?.Presentation;
 
             // The playlist tree takes priority over the library list, then the active
             // presentation; with none of them the stack stays unchanged.

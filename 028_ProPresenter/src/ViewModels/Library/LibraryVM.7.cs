@@ -207,7 +207,7 @@ namespace ProPresenter.ViewModels.Library
 		{
 			PlaylistTreeView possiblePlaylistView = newFocus.FindVisualParent<PlaylistTreeView>(true);
 			LibraryListBox possibleLibraryView = newFocus.FindVisualParent<LibraryListBox>(true);
-			IPresentation presentation = (ActiveCue as IDocumentCue)?.DocumentAction?.Presentation;
+			IPresentation presentation = (ActiveCue?.Cue as IDocumentCue)?.DocumentAction?.Presentation;
 			// Focus inside the playlist tree wins over the library list, and the active document's
 			// stack is the last resort.
 			UndoStack newStack = (possiblePlaylistView != null) ? Playlists.UndoStack : ((possibleLibraryView != null) ? Libraries.UndoStack : presentation?.UndoStack);
