@@ -334,7 +334,11 @@ namespace ProPresenter.ViewModels.Library
                             }
                         }
 
-                        this.SelectedCue.IsSelected = this.ActiveCue.IsSelected = true;
+                        this.ActiveCue.IsSelected = true;
+                        if (this.SelectedCue != null)
+                        {
+                            this.SelectedCue.IsSelected = true;
+                        }
                     }
                 });
             }
