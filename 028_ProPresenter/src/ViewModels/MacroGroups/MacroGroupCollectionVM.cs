@@ -151,7 +151,7 @@ namespace ProPresenter.ViewModels.MacroGroups
 
 			if (manager != null)
 			{
-				manager.MacroTriggerCompleted += Manager_MacroTriggerStarted;
+				manager.MacroTriggerStarted += Manager_MacroTriggerStarted;
 				manager.MacroTriggerCompleted += Manager_MacroTriggerCompleted;
 				manager.PropertyChanged += Manager_PropertyChanged;
 			}
