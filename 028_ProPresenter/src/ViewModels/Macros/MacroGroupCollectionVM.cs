@@ -153,7 +153,7 @@ namespace ProPresenter.ViewModels.Macros
       });
 
       _service = triggeringFactory.Create(TriggerSource.MacroListMouseDown);
-      manager.MacroTriggerCompleted += Manager_MacroTriggerStarted;
+      manager.MacroTriggerStarted += Manager_MacroTriggerStarted;
       manager.MacroTriggerCompleted += Manager_MacroTriggerCompleted;
       manager.PropertyChanged += Manager_PropertyChanged;
 
