@@ -54,8 +54,9 @@ namespace ProPresenter.ViewModels
                     _groupStategy?.AssignGroup(repoContainer, name, repos);
                     // Each group is inserted after the previous group's last slot, so groups keep
                     // their order. For example, groups A then B give A's slots followed by B's.
-                    // droppedBefore still applies to each insert.
+                    // droppedBefore applies only to the first insert.
                     repo = repos.LastOrDefault();
+                    droppedBefore = false;
                 }
             }
             else

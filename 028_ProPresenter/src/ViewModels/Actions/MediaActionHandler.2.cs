@@ -118,8 +118,10 @@ public class MediaActionHandler: IMediaActionHandler
           repoContainer.Insert(repos, repo, droppedBefore);
           _groupStategy?.AssignGroup(repoContainer, groupName, repos);
           // Each group goes after the last one inserted, so the groups keep their order; for
-          // groups A then B the order is A's cues, then B's.
+          // groups A then B the order is A's cues, then B's. droppedBefore applies only to the
+          // first insert.
           repo = repos.LastOrDefault();
+          droppedBefore = false;
         }
       }
       else
