@@ -182,6 +182,7 @@ public partial class MediaBinHeaderNavigatorVM : ObservableObject, IMediaBinHead
         // the new back entry.
         if (CurrentItem is not null)
             _backWardStack.Push(CurrentItem);
+        _forwardStack.Clear();
 
         CurrentItem = item;
     }
