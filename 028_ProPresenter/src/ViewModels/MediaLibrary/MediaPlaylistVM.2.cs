@@ -671,7 +671,7 @@ public class MediaPlaylistVM : LinkedNotifyPropertyChangedBase, IMediaPlaylistVM
         foreach (var action in mediaActions)
         {
             // Live Video and AV should _always_ be Background.
-            if (triggerLayer == TriggerLayer.Background && action.Media.MediaType is MediaType.LiveVideo or MediaType.AVPlayer)
+            if (triggerLayer != TriggerLayer.Background && action.Media.MediaType is MediaType.LiveVideo or MediaType.AVPlayer)
             {
                 continue;
             }
