@@ -75,12 +75,14 @@ public partial class MultiTracksOverlayVM : ObservableObject, IMultiTracksOverla
             .WhenPropertyChanges(nameof(IPresentation.Extension))
             .Select(_ => System.Reactive.Unit.Default)
             .StartWith(System.Reactive.Unit.Default)
-            .Select(_ => presentation.Extension!
-                .WhenPropertyChanges(
-                    nameof(MultiTracksPresentationExtension.IsAvailable),
-                    nameof(MultiTracksPresentationExtension.IsCheckingAccountStatus))
-                .Select(_ => System.Reactive.Unit.Default)
-                .StartWith(System.Reactive.Unit.Default))
+            .Select(_ => presentation.Extension is { } extension
+                ? extension
+                    .WhenPropertyChanges(
+                        nameof(MultiTracksPresentationExtension.IsAvailable),
+                        nameof(MultiTracksPresentationExtension.IsCheckingAccountStatus))
+                    .Select(_ => System.Reactive.Unit.Default)
+                    .StartWith(System.Reactive.Unit.Default)
+                : Observable.Return(System.Reactive.Unit.Default))
             .Switch();
 
     partial void OnSelectedPresentationChanged(IPresentation? value)
