@@ -27,6 +27,7 @@ namespace ProPresenter.ViewModels
         private readonly SearchCommandVM _open, _linkToItem;
         private readonly DispatcherTimer _searchTimer;
         private readonly ObservableCollection<MultiTracksSearchResult> _searchResults;
+        private int _searchGeneration;
 
         public override QuickSearchType SearchType => QuickSearchType.MultiTracks;
         public override IQuickSearchPreviewVM PreviewVM => _previewVM;
@@ -90,6 +91,7 @@ namespace ProPresenter.ViewModels
         {
             // Results are cleared at once so stale results are not shown while the debounce waits.
             _searchResults.Clear();
+            _searchGeneration++;
 
             _searchTimer.Stop();
             _searchTimer.Start();
@@ -106,10 +108,11 @@ namespace ProPresenter.ViewModels
                 return;
             }
 
+            var generation = _searchGeneration;
             _service.Search(SearchText, result =>
             {
-                // A null result adds nothing and publishes no executed event.
-                if (result != null)
+                // A null result, or one for a superseded query, adds nothing and publishes no executed event.
+                if (result != null && generation == _searchGeneration)
                 {
                     _searchResults.AddRange(result.Items);
                     PublishExecutedEvent();
