@@ -83,6 +83,8 @@ public abstract partial class NavigationVMBase<T> : ObservableObject, INavigatio
         // then drops it again. Without this it would stay active.
         if (ReferenceEquals(ActiveItem, item))
             GoBack();
+        if (ReferenceEquals(ActiveItem, item))
+            ActiveItem = null;
 
         Cleanup(_backWardStack, item);
         Cleanup(_forwardStack, item);
