@@ -358,13 +358,13 @@ public class NetworkLinkVM :
 
     public ICommand<INetworkEntity> ConnectToCommand => new RelayCommand<INetworkEntity>(
         OnConnectToCommand,
-        e => e is not AvailableGroup || string.IsNullOrEmpty(Group.Name));
+        e => e is not AvailableGroup || string.IsNullOrEmpty(GroupName));
 
     public ICommand RemoveMemberCommand => new RelayCommand(
         OnRemoveCommand, () => SelectedMember is not null);
 
     public ICommand LeaveGroupCommand => new RelayCommand(
-        OnLeaveGroupCommand, () => !string.IsNullOrEmpty(Group.Name));
+        OnLeaveGroupCommand, () => !string.IsNullOrEmpty(GroupName));
 
     public ICommand RefreshEnvironmentCommand => new RelayCommand(
         OnRefreshEnvironmentCommand);
