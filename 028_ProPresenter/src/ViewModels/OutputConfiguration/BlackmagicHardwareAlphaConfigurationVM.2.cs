@@ -1,6 +1,7 @@
 using Pro.Common.Components;
 using ProPresenter.DO.OutputConfiguration;
 using ProPresenter.UI.ViewModels.OutputConfiguration;
+using BlackmagicAlphaKeyType = ProPresenter.UI.ViewModels.OutputConfiguration.BlackmagicAlphaKeyType;
 
 namespace ProPresenter.ViewModels.OutputConfiguration;
 
