@@ -25,7 +25,7 @@ namespace ProPresenter.ViewModels.PCO
     public override PCOObject ReferenceObject => _item;
 
     /// <inheritdoc/>
-    public ItemAttachmentGroupVM(IPCOConsumer consumer, IErrorReporter errorReporter, PCOItem item) : base(consumer, errorReporter)
+    public ItemAttachmentGroupVM(IPCOConsumer consumer, IErrorReporter errorReporter, PCOItem item) : base(consumer)
     {
       _item = item;
 
