@@ -337,8 +337,13 @@ public partial class PCOLiveVM : NotifyPropertyChangedBase, IPCOLiveVM
 
 		PCOConsumer.LoadPlanItemsAsync(pcoPlan).ContinueWith(loadPlanTask =>
 		{
-			// Result rethrows if the load task faulted, so a failed load ends this continuation
-			// without clearing the busy flag.
+			// A faulted or canceled load is logged and clears the busy flag before Result is read.
+			if (loadPlanTask.IsFaulted || loadPlanTask.IsCanceled)
+			{
+				_logger.Error("Loading the plan items failed: {0}", loadPlanTask.Exception?.GetBaseException().Message ?? "canceled");
+				PCOConsumer.IsPCOBusy = false;
+				return;
+			}
 			var plan = loadPlanTask.Result;
 			// Busy is cleared here only on failure; on success it stays set and is left for the
 			// playlist or matching code to reset.
