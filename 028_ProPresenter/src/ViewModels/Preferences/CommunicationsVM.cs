@@ -69,7 +69,11 @@ namespace ProPresenter.ViewModels.Preferences {
 
 			// The window is created on first use and then reused, so repeated opens do not stack
 			// windows.
-			_midiSettingsWindow = new Lazy<MIDISettingsWindow>(() => new MIDISettingsWindow { DataContext = this });
+			_midiSettingsWindow = new Lazy<MIDISettingsWindow>(() => {
+				var window = new MIDISettingsWindow { DataContext = this };
+				window.Closing += (s, e) => { e.Cancel = true; window.Hide(); };
+				return window;
+			});
 		}
 
 		/// <summary>

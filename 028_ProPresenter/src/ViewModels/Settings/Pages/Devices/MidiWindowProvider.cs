@@ -16,14 +16,16 @@ namespace ProPresenter.ViewModels.Settings.Pages.Devices
 
         public void ToggleWindowVisibility(IDevicesSettingsVM deviceSettingsVm)
         {
-            // The window is built once per provider, on the first Value access; the view model
-            // given on later calls is ignored and the first one stays its DataContext.
+            // The window is built on the first Value access, and again after it was closed from
+            // its title bar; until then the view model given on later calls is ignored.
             _midiSettingsWindow ??= new Lazy<MIDISettingsWindow>(() =>
             {
-                return new MIDISettingsWindow()
+                var window = new MIDISettingsWindow()
                 {
                     DataContext = deviceSettingsVm
                 };
+                window.Closed += (_, _) => _midiSettingsWindow = null;
+                return window;
             });
             
             // Each call flips the state: a hidden window is shown, a visible one is closed.
