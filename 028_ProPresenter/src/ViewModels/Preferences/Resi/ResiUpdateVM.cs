@@ -27,10 +27,10 @@ namespace ProPresenter.ViewModels.Preferences.Resi
     public partial class ResiUpdateVM : LinkedNotifyPropertyChangedBase, IResiUpdateVM
     {
         /// <summary>
-        /// Created lazily, so the update window exists only once it is first used. After that the
-        /// same instance is reused.
+        /// Created lazily, so the update window exists only once it is first used. Once it is
+        /// closed, a new instance is created on the next use.
         /// </summary>
-        private readonly Lazy<UpdateWindow> _updateWindow;
+        private Lazy<UpdateWindow> _updateWindow;
         private readonly IResiController _controller;
         private readonly IApp _app;
         private string _updateDisplayText;
@@ -65,7 +65,7 @@ namespace ProPresenter.ViewModels.Preferences.Resi
         {
             _controller = controller;
             _app = app;
-            _updateWindow = new Lazy<UpdateWindow>(() => new UpdateWindow().WithDataContext(this));
+            _updateWindow = CreateUpdateWindowLazy();
 
             LinkAction(nameof(IResiController.UpdateStatus), () =>
                 {
@@ -144,5 +144,12 @@ namespace ProPresenter.ViewModels.Preferences.Resi
         }
 
         private void OnInstall() => _controller.Download();
+
+        private Lazy<UpdateWindow> CreateUpdateWindowLazy() => new Lazy<UpdateWindow>(() =>
+        {
+            var window = new UpdateWindow().WithDataContext(this);
+            window.Closed += (sender, args) => _updateWindow = CreateUpdateWindowLazy();
+            return window;
+        });
     }
 }
