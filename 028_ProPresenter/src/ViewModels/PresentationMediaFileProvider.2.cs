@@ -42,7 +42,7 @@ namespace ProPresenter.ViewModels
 
             foreach (FileInfo file in files)
             {
-                if (file.Attributes == FileAttributes.Directory)
+                if (file.Attributes.HasFlag(FileAttributes.Directory))
                 {
                     // Inside folders only importable visual media is taken; other files are
                     // skipped.
