@@ -35,7 +35,7 @@ namespace ProPresenter.ViewModels.ProContent.Dialog
 			IProPresenterResourceService resources,
 			IApp app,
 			ILocalization localization,
-			IUriCacheService<BitmapSource> thumbnailCacheService,
+			IUriCacheService<NullableBitmapSource> thumbnailCacheService,
 			IUriCacheService<IReadOnlyList<IAnimationFrame>> previewCacheService,
 			IProContentPackAsset pack)
 			: base(resources, app, thumbnailCacheService, previewCacheService, pack)
