@@ -139,13 +139,13 @@ namespace ProPresenter.ViewModels.ProContent
         }
 
         /// <summary>
-        /// The toolkit passes the incoming value here, so the incoming root is unsubscribed before
-        /// OnSelectedRootElementChanged subscribes it again, keeping it subscribed only once.
+        /// The property still holds the outgoing root here, so that root is unsubscribed before
+        /// OnSelectedRootElementChanged subscribes the incoming one, keeping one subscription.
         /// </summary>
         partial void OnSelectedRootElementChanging(IProContentGroupVM value)
         {
-            if (value != null)
-                value.PropertyChanged -= OnSelectedRootElementPropertyChanged;
+            if (SelectedRootElement != null)
+                SelectedRootElement.PropertyChanged -= OnSelectedRootElementPropertyChanged;
         }
 
         private void OnSelectedRootElementPropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -247,9 +247,10 @@ namespace ProPresenter.ViewModels.ProContent
             if (oldValue != null)
             {
                 //  Make sure we don't dispose a group that is may root is we're switching between searches
-                //  Also, don't dispose of group if we're switching to a child of our old value.
+                //  Also, don't dispose of group if we're switching to a child of our old value, or back
+                //  to one of its parents (the header's forward history still holds it).
 
-                if (oldValue.Parent != this && !IsParent(oldValue, newValue))
+                if (oldValue.Parent != this && !IsParent(newValue, oldValue) && !IsParent(oldValue, newValue))
                     oldValue.Dispose();
 
                 oldValue.PropertyChanged -= OnCurrentGroupPropertyChanged;
@@ -291,14 +292,20 @@ namespace ProPresenter.ViewModels.ProContent
             if (assetVM is IProContentAssetVMInternal { Asset: var asset })
             {
                 IsLoadingData = true;
-                var result = await _provider.NavigateAsync(asset);
-                if (result != null)
+                try
                 {
-                    // The new group is parented to the asset's group, so FindRootGroup and
-                    // IsParent can walk back up to a root.
-                    CurrentGroup = _factory.CreateGroup(result, assetVM.ContainingGroup);
+                    var result = await _provider.NavigateAsync(asset);
+                    if (result != null)
+                    {
+                        // The new group is parented to the asset's group, so FindRootGroup and
+                        // IsParent can walk back up to a root.
+                        CurrentGroup = _factory.CreateGroup(result, assetVM.ContainingGroup);
+                    }
                 }
-                IsLoadingData = false;
+                finally
+                {
+                    IsLoadingData = false;
+                }
             }
         }
 
