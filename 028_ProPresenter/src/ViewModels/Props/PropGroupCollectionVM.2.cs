@@ -284,11 +284,11 @@ namespace ProPresenter.ViewModels.Props
 				this.SelectedGroup = this._groups[0];
 			}
 
-			// An active group with no cues gets an empty prop first, so the editor always has a
+			// A selected group with no cues gets an empty prop first, so the editor always has a
 			// cue to open.
-			if (this.ActiveGroup is not null && !this.ActiveGroup.PropCues.Any())
+			if (this.SelectedGroup is not null && !this.SelectedGroup.PropCues.Any())
 			{
-				((IPropGroupVMInternal)this.ActiveGroup).Source.AddProp(null);
+				((IPropGroupVMInternal)this.SelectedGroup).Source.AddProp(null);
 			}
 
 			this.OnEditProps(this.SelectedGroup, this.SelectedGroup.SelectedCue);

@@ -324,10 +324,10 @@ namespace ProPresenter.ViewModels.Props
 				SelectedGroup = _groups[0];
 			}
 
-			// Ensures the active group has at least one cue to edit.
-			if (ActiveGroup != null && !ActiveGroup.PropCues.Any())
+			// Ensures the selected group, which the editor opens, has at least one cue to edit.
+			if (SelectedGroup != null && !SelectedGroup.PropCues.Any())
 			{
-				((IPropGroupVMInternal)ActiveGroup).Source.AddProp();
+				((IPropGroupVMInternal)SelectedGroup).Source.AddProp();
 			}
 
 			OnEditProps(SelectedGroup, SelectedGroup.SelectedCue);
