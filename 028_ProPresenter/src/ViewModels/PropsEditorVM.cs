@@ -187,7 +187,7 @@ namespace ProPresenter.ViewModels
         {
             // Pasting starts one past the last selected slide. If the last one is at index 3, the
             // paste begins at 4.
-            var index = Slides.IndexOf(OrderedSelectedSlides.Last()) + 1;
+            var index = Slides.IndexOf(OrderedSelectedSlides.LastOrDefault()) + 1;
             var originalSelectedSlides = SelectedSlides.ToArray();
 
             // The change is bracketed by two selection steps: one holding the original selection
@@ -228,6 +228,11 @@ namespace ProPresenter.ViewModels
         {
             // The slide to select afterwards is worked out before removal changes Slides. It falls
             // back to the first unselected slide, and is null when every slide is deleted.
+            if (!OrderedSelectedSlides.Any())
+            {
+                return;
+            }
+
             var previousSlide = GetSlideAtOffset(Slides, OrderedSelectedSlides.First(), false) ?? Slides.Except(SelectedSlides).FirstOrDefault();
 
             var originalSelectedSlides = SelectedSlides.ToArray();

@@ -255,9 +255,9 @@ namespace ProPresenter.ViewModels.Editor
         {
             SelectedPropGroup.ThrowWhenNull();
 
-            // Pasted items go just after the last selected slide. Last() needs at least one
-            // selected slide.
-            var anchor = Slides.IndexOf(OrderedSelectedSlides.Last()) + 1;
+            // Pasted items go just after the last selected slide, or at the top when none is
+            // selected.
+            var anchor = Slides.IndexOf(OrderedSelectedSlides.LastOrDefault()) + 1;
             var originalSelectedSlides = SelectedSlides.ToArray();
 
             // The first Commit registers the undo step that restores the original selection. The
@@ -296,6 +296,8 @@ namespace ProPresenter.ViewModels.Editor
         private void OnDeleteCommandExecuted()
         {
             SelectedPropGroup.ThrowWhenNull();
+            if (!OrderedSelectedSlides.Any())
+                return;
 
             // After deleting, selection moves to the slide before the first selected one. If there
             // is none, it moves to the first slide that was not selected, or to null when
