@@ -52,7 +52,7 @@ namespace ProPresenter.ViewModels
             get => SelectedProp?.SlideAction.Slide.SelectedTransition;
             set
             {
-                if (SelectedProp?.SlideAction.Slide.SelectedTransition != value)
+                if (SelectedProp != null && SelectedProp.SlideAction.Slide.SelectedTransition != value)
                 {
                     TransitionHandler.ActivateTransition(value);
                     SelectedProp.SlideAction.Slide.SelectedTransition = value;
