@@ -36,6 +36,7 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
     /// </summary>
     readonly DispatcherTimer _searchTimer = new DispatcherTimer();
     private readonly ObservableCollection<MultiTracksSearchResult> _searchResults = new ObservableCollection<MultiTracksSearchResult>();
+    private int _searchId;
 
     public override QuickSearchType SearchType => QuickSearchType.MultiTracks;
     public override IQuickSearchPreviewVM PreviewVM => _previewVM;
@@ -107,6 +108,7 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
     {
         // Stop then Start restarts the delay, so only the last change within the interval actually
         // searches.
+        _searchId++;
         _searchResults.Clear();
         _searchTimer.Stop();
         _searchTimer.Start();
@@ -115,14 +117,15 @@ public class MultiTracksSearchPageVM : SearchPageVMBase
     private void OnExecuteSearch()
     {
         _searchTimer.Stop();
-        // Empty text clears results without a request. The callback adds to the current list, so
-        // results from an older request that arrives late can mix in.
+        // Empty text clears results without a request. The callback adds to the current list only
+        // when no newer text change has happened since the request was made.
         if (!string.IsNullOrEmpty(SearchText))
         {
+            var id = _searchId;
             _service.Search(SearchText, result =>
             {
                 // A null result adds nothing and publishes no executed event.
-                if (result != null)
+                if (result != null && id == _searchId)
                 {
                     _searchResults.AddRange(result.Items);
                     PublishExecutedEvent();
