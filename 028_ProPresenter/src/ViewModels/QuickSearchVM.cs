@@ -76,10 +76,10 @@ namespace ProPresenter.ViewModels {
 			_pages.AddRange(pages);
 			LinkAction(nameof(IQuickSearchPageVM.IsEnabled), () => {
 				OnPropertyChanged(nameof(AvailablePages));
-				// When the active page becomes disabled, the page GetPrevious returns from the
-				// full list, enabled or not, takes its place.
+				// When the active page becomes disabled, the nearest enabled page before it, or
+				// else the first enabled page, takes its place.
 				if (!ActivePage.IsEnabled) {
-					ActivePage = _pages.GetPrevious(ActivePage);
+					ActivePage = _pages.GetPrevious(ActivePage, p => p.IsEnabled) ?? AvailablePages.FirstOrDefault();
 				}
 			});
 			_pages.ForEach(p => {

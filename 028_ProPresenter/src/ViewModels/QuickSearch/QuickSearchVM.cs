@@ -49,9 +49,9 @@ public class QuickSearchVM : LinkedNotifyPropertyChangedBase, IQuickSearchVM
 
             if (ActivePage != null)
             {
-                // On a context change the active page is kept only if it needs authentication and
-                // is signed in; any other page falls back to the first enabled page.
-                ActivePage = ActivePage.RequiresAuthentication && ActivePage.IsAuthenticated ? ActivePage : AvailablePages.FirstOrDefault();
+                // On a context change the active page is kept unless it needs authentication and
+                // is not signed in; such a page falls back to the first enabled page.
+                ActivePage = !ActivePage.RequiresAuthentication || ActivePage.IsAuthenticated ? ActivePage : AvailablePages.FirstOrDefault();
             }
         });
     }
@@ -93,14 +93,14 @@ public class QuickSearchVM : LinkedNotifyPropertyChangedBase, IQuickSearchVM
         _pages.AddRange(pages);
 
         // When any page's IsEnabled changes, the list is refreshed and a page that is no longer
-        // enabled gives way to the one before it in the full list.
+        // enabled gives way to the nearest enabled page before it, or else the first enabled page.
         LinkAction(nameof(IQuickSearchPageVM.IsEnabled), () => 
         {
             OnPropertyChanged(nameof(AvailablePages));
 
             if (ActivePage?.IsEnabled != true)
             {
-                ActivePage = _pages.GetPrevious(ActivePage);
+                ActivePage = _pages.GetPrevious(ActivePage, p => p.IsEnabled) ?? AvailablePages.FirstOrDefault();
             }
         });
 
