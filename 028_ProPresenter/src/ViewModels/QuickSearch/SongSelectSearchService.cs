@@ -41,6 +41,7 @@ public partial class SongSelectSearchService : LinkedNotifyPropertyChangedBase, 
 
     private string _searchText = string.Empty;
     private Action? _callback;
+    private int _searchVersion;
 
     #endregion
 
@@ -82,6 +83,7 @@ public partial class SongSelectSearchService : LinkedNotifyPropertyChangedBase, 
     {
         _searchText = searchText;
         _callback = completedCallback;
+        _searchVersion++;
         // Earlier results are dropped right away so stale hits are not shown while the new search
         // waits.
         _items.Clear();
@@ -112,6 +114,7 @@ public partial class SongSelectSearchService : LinkedNotifyPropertyChangedBase, 
         // Captured on the timer tick, which runs on the UI thread, so results are added back on
         // that thread.
         var dispatcher = Dispatcher.CurrentDispatcher;
+        var version = _searchVersion;
         _consumer
             .SearchAsync(_searchText, 0, 100)
             .ContinueWith(task =>
@@ -121,6 +124,10 @@ public partial class SongSelectSearchService : LinkedNotifyPropertyChangedBase, 
             var searchResults = task.Result;
             dispatcher.Invoke(() =>
             {
+                if (version != _searchVersion)
+                {
+                    return;
+                }
                 _items.AddRange(searchResults.Items, true);
                 // The callback captured at the last Search call runs once results are added.
                 _callback?.Invoke();
