@@ -39,10 +39,10 @@ namespace ProPresenter.ViewModels {
 					ClearSelectedItems();
 					AvailablePages.ForEach(p => p.Context = n);
 					if (ActivePage != null) {
-						// After a context change the active page is kept only if it requires
-						// authentication and is authenticated; otherwise the first enabled page
+						// After a context change the active page is kept if it needs no
+						// authentication or is authenticated; otherwise the first enabled page
 						// takes over.
-						ActivePage = ActivePage.RequiresAuthentication && ActivePage.IsAuthenticated ? ActivePage : AvailablePages.FirstOrDefault();
+						ActivePage = !ActivePage.RequiresAuthentication || ActivePage.IsAuthenticated ? ActivePage : AvailablePages.FirstOrDefault();
 					}
 				});
 			}
