@@ -29,7 +29,7 @@ namespace ProPresenter.ViewModels.Resi
         /// Created on first use so no window exists until an update prompt, install or cancel needs
         /// it.
         /// </summary>
-        private readonly Lazy<UpdateWindow> _updateWindow;
+        private Lazy<UpdateWindow> _updateWindow;
         private readonly IResiController _controller;
         private readonly IApp _app;
         private string _updateDisplayText = string.Empty;
@@ -63,7 +63,7 @@ namespace ProPresenter.ViewModels.Resi
         {
             _controller = controller;
             _app = app;
-            _updateWindow = new Lazy<UpdateWindow>(() => new UpdateWindow().WithDataContext(this));
+            _updateWindow = new Lazy<UpdateWindow>(CreateUpdateWindow);
 
             LinkAction(nameof(_controller.UpdateStatus), () =>
             {
@@ -145,6 +145,13 @@ namespace ProPresenter.ViewModels.Resi
         private void OnInstall()
         {
             _controller.Download();
+        }
+
+        private UpdateWindow CreateUpdateWindow()
+        {
+            var window = new UpdateWindow().WithDataContext(this);
+            window.Closed += (_, _) => _updateWindow = new Lazy<UpdateWindow>(CreateUpdateWindow);
+            return window;
         }
     }
 }
