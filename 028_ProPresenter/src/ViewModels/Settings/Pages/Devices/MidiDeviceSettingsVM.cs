@@ -44,7 +44,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Devices
         /// collection the output currently holds.
         /// </summary>
         public DeviceCollection Devices => _communicationOutput.Devices;
-        public IDevice TargetDevice { get => _targetDevice; set => SetValue(nameof(TargetDevice), ref _targetDevice, value); }
+        public IDevice TargetDevice { get => _targetDevice; set { SetValue(nameof(TargetDevice), ref _targetDevice, value); RemoveDeviceItemCommand.NotifyCanExecuteChanged(); } }
         public Brush Background { get => null; }
         public ImageSource Icon { get => null; }
 
