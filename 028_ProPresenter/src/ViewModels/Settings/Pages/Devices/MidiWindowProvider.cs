@@ -28,14 +28,14 @@ namespace ProPresenter.ViewModels.Settings.Pages.Devices
                 return window;
             });
             
-            // Each call flips the state: a hidden window is shown, a visible one is closed.
+            // Each call flips the state: a hidden window is shown, a visible one is hidden.
             if (!_midiSettingsWindow.Value.IsVisible)
             {
                 _midiSettingsWindow.Value.Show();
             }
             else
             {
-                _midiSettingsWindow.Value.Close();
+                _midiSettingsWindow.Value.Hide();
             }
         }
     }
