@@ -11,10 +11,10 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
         /// <summary>
         /// True when the change put the new workspace in place.
         /// </summary>
-        public bool Success => Outcome is WorkspaceChangeOutcome.Completed or WorkspaceChangeOutcome.Refused;
+        public bool Success => Outcome is WorkspaceChangeOutcome.Completed;
 
         /// <summary>
-        /// Lets callers test a completion as a bool: true for Completed or Refused, false for any
+        /// Lets callers test a completion as a bool: true for Completed, false for any
         /// other outcome.
         /// </summary>
         public static implicit operator bool(ChangeWorkspaceCompleted value) => value.Success;
