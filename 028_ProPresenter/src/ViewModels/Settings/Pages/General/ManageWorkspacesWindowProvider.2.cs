@@ -187,7 +187,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             {
                 result = MessageDialogService.ShowDialog<WorkspaceOperationResult>(title, dialog, WorkspaceOperationResult.Duplicate | WorkspaceOperationResult.Cancel, WorkspaceOperationResult.Duplicate);
 
-                if (result == WorkspaceOperationResult.Cancel)
+                if (!result.HasValue || result == WorkspaceOperationResult.Cancel)
                 {
                     return false;
                 }
@@ -214,7 +214,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             {
                 result = MessageDialogService.ShowDialog<WorkspaceOperationResult>(title, dialog, WorkspaceOperationResult.Duplicate | WorkspaceOperationResult.Cancel, WorkspaceOperationResult.Duplicate);
 
-                if (result == WorkspaceOperationResult.Cancel)
+                if (!result.HasValue || result == WorkspaceOperationResult.Cancel)
                 {
                     return false;
                 }
