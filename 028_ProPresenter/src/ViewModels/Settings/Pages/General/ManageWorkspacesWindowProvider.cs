@@ -137,7 +137,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             {
                 result = MessageDialogService.ShowDialog<WorkspaceOperationResult>(title, addWorkspaceDialog, WorkspaceOperationResult.CancelAdd, WorkspaceOperationResult.CreateWorkspace);
 
-                if (result == null || result == WorkspaceOperationResult.CancelCreate)
+                if (result == null || result == WorkspaceOperationResult.CancelAdd)
                     return false;
 
                 // The cloud choice counts only when the option was offered. On a cancel the out
@@ -180,7 +180,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             {
                 result = MessageDialogService.ShowDialog<WorkspaceOperationResult>(title, genericTextBoxDialog, WorkspaceOperationResult.CancelRename, WorkspaceOperationResult.Confirm);
 
-                if (result == WorkspaceOperationResult.CancelCreate)
+                if (result == null || result == WorkspaceOperationResult.CancelRename)
                     return false;
 
                 var trimmedWorkspaceName = genericTextBoxDialog.ItemName?.TrimEnd(' ', '.') ?? string.Empty;
@@ -211,7 +211,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
             {
                 result = MessageDialogService.ShowDialog<WorkspaceOperationResult>(title, genericTextBoxDialog, WorkspaceOperationResult.CancelRename, WorkspaceOperationResult.Confirm);
 
-                if (result == WorkspaceOperationResult.CancelCreate)
+                if (result == null || result == WorkspaceOperationResult.CancelRename)
                     return false;
 
                 var trimmedWorkspaceName = genericTextBoxDialog.ItemName?.TrimEnd(' ', '.') ?? string.Empty;
@@ -434,7 +434,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.General
                 result = MessageDialogService.ShowDialog<WorkspaceOperationResult>(title, addWorkspaceDialog, WorkspaceOperationResult.CancelAdd, WorkspaceOperationResult.CreateWorkspace);
                 trimmedWorkspaceName = addWorkspaceDialog.WorkspaceName?.TrimEnd(' ', '.') ?? string.Empty;
 
-                if (result == null || result == WorkspaceOperationResult.CancelCreate)
+                if (result == null || result == WorkspaceOperationResult.CancelAdd)
                     return false;
 
             }
