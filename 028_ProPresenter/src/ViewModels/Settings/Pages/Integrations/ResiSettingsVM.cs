@@ -133,7 +133,7 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			LinkProperties(nameof(IResiController.EncoderName), nameof(EncoderName));
 			// DownloadButtonLabel reads PluginInstalled but is only re-raised when PluginVersion
 			// changes.
-			LinkProperties(nameof(IResiController.PluginVersion), [nameof(PluginVersion), nameof(DownloadButtonLabel)]);
+			LinkProperties(nameof(IResiController.PluginVersion), [nameof(PluginVersion), nameof(DownloadButtonLabel), nameof(EncoderName), nameof(ShowDownload), nameof(ShowCheckUpdate)]);
 			LinkProperties(nameof(IResiController.Schedule), nameof(Schedule));
 			LinkProperties(nameof(IResiController.UpdateAvailable), [nameof(ShowDownload), nameof(ShowCheckUpdate)]);
 			// UpdateStatus feeds PluginVersion (blank while installing) and both button
