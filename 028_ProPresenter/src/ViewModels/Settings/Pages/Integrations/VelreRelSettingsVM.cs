@@ -47,9 +47,8 @@ namespace ProPresenter.ViewModels.Settings.Pages.Integrations
 			_webSourceProvider = webSourceProvider;
 
 			// Maps source property names to properties of this page so changes from the consumer
-			// or options are re-raised here. This entry passes the current username value where
-			// the other entries pass a property name.
-			LinkProperties(nameof(Username), this.Username);
+			// or options are re-raised here. Each entry passes a property name.
+			LinkProperties(nameof(Username), nameof(Username));
 			// A single AuthorizationState change refreshes both the sign-in flag and the status
 			// text.
 			LinkProperties("AuthorizationState", new[] { nameof(IsLoggedIn), nameof(StatusText) });
