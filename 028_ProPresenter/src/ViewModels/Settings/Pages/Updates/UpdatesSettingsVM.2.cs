@@ -120,6 +120,7 @@ public partial class UpdatesSettingsVM : LinkedNotifyPropertyChangedBase, IUpdat
             {
                 _app.UpdateChannel = value.ToDoUpdateChannel();
                 OnPropertyChanged(nameof(BetaChannelSelected));
+                OnPropertyChanged(nameof(AvailableUpdates));
             });
         }
     }
