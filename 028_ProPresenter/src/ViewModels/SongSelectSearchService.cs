@@ -35,6 +35,7 @@ namespace ProPresenter.ViewModels
 		private readonly ILogger _logger;
 		private string _searchText;
 		private Action _callback;
+		private int _searchVersion;
 
 		public IEnumerable<ISongSelectSearchResult> Items => _items;
 		public bool IsAuthorized => _consumer.IsAuthorized;
@@ -60,6 +61,7 @@ namespace ProPresenter.ViewModels
 			// list simply stays empty.
 			_searchText = searchText;
 			_callback = completedCallback;
+			_searchVersion++;
 			_items.Clear();
 
 			if (!string.IsNullOrWhiteSpace(searchText))
@@ -74,6 +76,7 @@ namespace ProPresenter.ViewModels
 			// Captured on the timer's UI thread, so the continuation can marshal back to it and
 			// touch _items.
 			var dispatcher = Dispatcher.CurrentDispatcher;
+			var version = _searchVersion;
 			// Requests one page: offset 0, at most 100 results.
 			_consumer.SearchAsync(_searchText, 0, 100)
 				.ContinueWith(searchTask =>
@@ -83,8 +86,11 @@ namespace ProPresenter.ViewModels
 					var results = searchTask.Result;
 					dispatcher.Invoke(() =>
 					{
-						// _searchText and _callback are read when the response arrives, so a slow
-						// reply can still land after a newer Search call has cleared the list.
+						// A reply that arrives after a newer Search call is discarded.
+						if (version != _searchVersion)
+						{
+							return;
+						}
 						_items.AddRange(results.Items, true);
 						_callback();
 					});
