@@ -202,6 +202,7 @@ namespace ProPresenter.ViewModels
 			// Remove is given the current MediaAction, which may be null when this runs from the
 			// replace path.
 			SelectedTemplate.Actions.Remove(MediaAction);
+			OnPropertyChanged(nameof(TransportMedia));
 		}
 
 		/// <summary>

@@ -198,6 +198,7 @@ public class TemplateSlideInspectorVM : LinkedNotifyPropertyChangedBase, ITempla
         }
 
         SelectedTemplate.Actions.Remove(MediaAction);
+        OnPropertyChanged(nameof(TransportMedia));
     }
 
     private void OnSelectedSlideChanged(TemplateSlide? oldSlide, TemplateSlide? newSlide)
