@@ -91,6 +91,7 @@ public partial class TestPatternVM : ObservableObject, ITestPatternVM
     private void ConvertTestPatternsToVM()
     {
         TestPatterns = _testPatternService.TestPatterns?.Select(p => _vmFactory.Create(p)).NotNull().ToArray() ?? [];
+        UpdateSelectedPattern();
     }
 
     private void UpdateSelectedPattern()
