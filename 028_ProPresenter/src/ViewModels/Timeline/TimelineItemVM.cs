@@ -107,7 +107,7 @@ namespace ProPresenter.ViewModels.Timeline
 
 		private System.Windows.Media.Brush GetBackground()
 		{
-			if (ItemType == TimelineItemType.Unknown)
+			if (ItemType == TimelineItemType.Unknown || Item.Item is SlideTimelineItem)
 			{
 				if (Item.GroupColor.HasValue)
 				{
