@@ -237,10 +237,10 @@ namespace ProPresenter.ViewModels {
         private void OnSelectedSlideChanged(
             CustomSlide oldValue,
             CustomSlide newValue) {
-            if (oldValue != null) {
+            if (oldValue?.Elements != null) {
                 oldValue.Elements.CollectionChanged -= OnElementsChanged;
             }
-            if (newValue != null) {
+            if (newValue?.Elements != null) {
                 newValue.Elements.CollectionChanged += OnElementsChanged;
             }
 
