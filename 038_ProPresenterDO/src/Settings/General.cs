@@ -156,10 +156,9 @@ public class General : StoreBase, IGeneral, INotifyPropertyChanged, Pro.CoreAppl
 
     private static IReadOnlyCollection<CultureInfo> GetAvailableLanguages()
     {
-        // Each folder name under the relative localization path must be a valid culture name, or
-        // the CultureInfo constructor throws; the path resolves against the current working
-        // directory.
-        var dirs = Directory.GetDirectories(@"resources\Localizations").Select(f => new CultureInfo(Path.GetFileNameWithoutExtension(f)));
+        // Each folder name under the install folder's localization path must be a valid culture
+        // name, or the CultureInfo constructor throws.
+        var dirs = Directory.GetDirectories(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources", "Localizations")).Select(f => new CultureInfo(Path.GetFileNameWithoutExtension(f)));
 
         // Invariant is always an option!
         return dirs.Prepend(CultureInfo.InvariantCulture).ToArray();

@@ -29,9 +29,8 @@ public partial class FeatureItemVM : IFeatureItemVM
         Title = localization.Get(featureItem.Title);
         Description = localization.Get(featureItem.Description);
 
-        // Icons are looked up under a relative folder, so the result depends on the process
-        // working directory.
-        var iconPath = fileSystem.Path.Combine("resources\\Whats New", featureItem.ImageName);
+        // Icons are looked up in the install folder's resources, whatever the working directory.
+        var iconPath = fileSystem.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources", "Whats New", featureItem.ImageName);
 
         if (fileSystem.File.Exists(iconPath))
         {

@@ -22,7 +22,7 @@ namespace ProPresenter.ViewModels.WhatsNew
 			{
 				var contentByVersion = new Dictionary<Version, string[]>();
 
-				string[] versionFolders = Directory.GetDirectories("resources/Whats New");
+				string[] versionFolders = Directory.GetDirectories(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources", "Whats New"));
 				foreach (string versionFolder in versionFolders)
 				{
 					if (Version.TryParse(Path.GetFileName(versionFolder), out Version version))
