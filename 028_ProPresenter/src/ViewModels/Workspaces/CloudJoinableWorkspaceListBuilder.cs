@@ -47,7 +47,7 @@ public sealed class CloudJoinableWorkspaceListBuilder : ICloudJoinableWorkspaceL
                 }
 
                 lastModified = DateTimeFormatter.FormatDateTime(
-                    modified.DateTime,
+                    modified.LocalDateTime,
                     culture,
                     FormatLength.Long,
                     FormatLength.Short,
