@@ -477,7 +477,7 @@ public partial class WorkspaceCollectionVM : IWorkspaceCollectionVM
             // timeout.
             registrySnapshot = await _cloudWorkspaceService
                 .WhenRegistryChanged
-                .Where(candidate => !candidate.NeedsImport && !candidate.Workspaces.Any(entry => entry.LocalId == localId))
+                .Where(candidate => !candidate.NeedsImport && !candidate.Workspaces.Any(entry => entry.LocalId == localId && entry.CloudId is not null))
                 .Take(1)
                 .Timeout(timeout)
                 .ToTask();
