@@ -750,7 +750,7 @@ namespace ProPresenter.ViewModels.Workspaces
         private async Task ExportSelectedLegacyWorkspace()
         {
             string? path;
-            var workspace = SelectedManagedWorkspace;
+            var workspace = SelectedWorkspace;
             if (workspace is null)
             {
                 return;
