@@ -1573,6 +1573,7 @@ namespace ProPresenter.ViewModels.Workspaces
                 return;
             }
 
+            var userChoseLocalCopy = false;
             var userChoseUpdate = false;
             void OnUpdateButtonPressed() => userChoseUpdate = true;
 
@@ -1584,10 +1585,19 @@ namespace ProPresenter.ViewModels.Workspaces
                 {
                     new ButtonDescriptor(LocalizedStrings.Get("APP_OUTDATED_UPDATE_button"), isDefault: true,
                         action: OnUpdateButtonPressed),
-                    new ButtonDescriptor(LocalizedStrings.Get("CLOUDWORKSPACE_MAKE_LOCAL_COPY_OF_WORKSPACE_button")),
+                    new ButtonDescriptor(LocalizedStrings.Get("CLOUDWORKSPACE_MAKE_LOCAL_COPY_OF_WORKSPACE_button"),
+                        action: () => userChoseLocalCopy = true),
                     new ButtonDescriptor(LocalizedStrings.Get("GLOBAL_CANCEL_BUTTON_title"), isCancel: true)
                 },
                 DialogIcon.Default);
+
+            if (userChoseLocalCopy
+                && workspace is IWorkspaceItemVMInternal internalWorkspace
+                && internalWorkspace.Workspace.LocalId is { } sourceLocalId)
+            {
+                await OpenAsLocalCopyAsync(internalWorkspace, sourceLocalId);
+                return;
+            }
 
             if (!userChoseUpdate)
             {
