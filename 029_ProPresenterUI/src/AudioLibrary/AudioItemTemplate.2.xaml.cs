@@ -60,6 +60,7 @@ public partial class AudioItemTemplate : UserControl
     public AudioItemTemplate()
     {
         this.InitializeComponent();
+        this.DataContextChanged += (_, _) => this.UpdateStatus();
     }
 
     private void ActiveAudioItemsChanged(ObservableDictionary<MediaCue, bool> oldCollection, ObservableDictionary<MediaCue, bool> newCollection)

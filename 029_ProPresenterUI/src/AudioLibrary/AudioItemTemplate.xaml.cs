@@ -59,6 +59,7 @@ namespace ProPresenter.UI.AudioLibrary
         public AudioItemTemplate()
         {
             InitializeComponent();
+            DataContextChanged += (_, _) => UpdateStatus();
         }
 
         private static void OnActiveAudioItemsChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
