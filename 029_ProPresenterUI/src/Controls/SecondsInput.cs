@@ -31,7 +31,15 @@ public class SecondsInput : Control
     /// digit. For example, '5' passes and '.' or 'a' is blocked.
     /// </summary>
     public static readonly DependencyProperty InputRegexProperty = DependencyProperty.Register(
-        nameof(InputRegex), typeof(string), typeof(SecondsInput), new PropertyMetadata(".*[0-9]"));
+        nameof(InputRegex), typeof(string), typeof(SecondsInput), new PropertyMetadata(".*[0-9]", OnInputRegexChanged));
+
+    private static void OnInputRegexChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        if (d is SecondsInput input)
+        {
+            input.Regex = e.NewValue is string pattern ? new Regex(pattern) : null;
+        }
+    }
 
     private Regex? Regex;
 
@@ -48,7 +56,7 @@ public class SecondsInput : Control
     }
 
     /// <summary>
-    /// The regex is built once from InputRegex's default; values set later are never read.
+    /// The regex is built from InputRegex's default and rebuilt whenever InputRegex changes.
     /// </summary>
     public SecondsInput()
     {
