@@ -13,7 +13,7 @@ namespace ProPresenter.UI.CueInspector
     public partial class ChannelControl : UserControl
     {
         public static readonly DependencyProperty MediaAudioChannelProperty =
-            DependencyProperty.Register("MediaAudioChannel", typeof(MediaChannel), typeof(ChannelControl));
+            DependencyProperty.Register("MediaAudioChannel", typeof(MediaChannel), typeof(ChannelControl), new FrameworkPropertyMetadata((d, e) => ((ChannelControl)d).UpdateMappedOutputs()));
 
         public MediaChannel MediaAudioChannel
         {
