@@ -40,7 +40,7 @@ namespace ProPresenter.UI.FloatingHeaders
             else
             {
                 // The group is not realized yet. Bring it into view, then finish once it loads.
-                cueGroupView.Loaded += OnLoaded;
+                if (cueGroupView is not null) cueGroupView.Loaded += OnLoaded;
                 ScrollIntoView(cueGroupKey, 0, scrollIfVisible: true);
             }
 
