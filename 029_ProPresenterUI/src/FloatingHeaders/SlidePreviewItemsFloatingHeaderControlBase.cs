@@ -47,6 +47,7 @@ public abstract class SlidePreviewItemsFloatingHeaderControlBase<T> : FloatingHe
     /// Holds only digits typed since the last timer tick. It is emptied on every tick.
     /// </summary>
     private string _slideIndex = string.Empty;
+    private readonly List<CommandBinding> _viewModelBindings = new();
 
     public static readonly DependencyProperty SelectedSlidesProperty = DependencyProperty.Register(
         nameof(SelectedSlides),
@@ -106,8 +107,15 @@ public abstract class SlidePreviewItemsFloatingHeaderControlBase<T> : FloatingHe
         // ISlideEditorVM. Otherwise no bindings are added.
         DataContextChanged += (_, e) =>
         {
+            foreach (var binding in _viewModelBindings)
+            {
+                CommandBindings.Remove(binding);
+            }
+            _viewModelBindings.Clear();
+
             if (e.NewValue is ISlideEditorVM viewmodel)
             {
+                int firstAdded = CommandBindings.Count;
                 CommandBindings.Add(CommonApplicationCommands.NavigateUpCommand, viewmodel.MovePreviousSlideCommand);
                 CommandBindings.Add(CommonApplicationCommands.SelectPreviousCommand, viewmodel.MovePreviousSlideCommand);
 
@@ -120,6 +128,11 @@ public abstract class SlidePreviewItemsFloatingHeaderControlBase<T> : FloatingHe
                 CommandBindings.Add(CommonApplicationCommands.Delete, viewmodel.DeleteCommand);
                 CommandBindings.Add(CommonApplicationCommands.SelectAllCommand, viewmodel.SelectAllSlidesCommand);
                 CommandBindings.Add(CommonApplicationCommands.Duplicate, viewmodel.DuplicateCommand);
+
+                for (int i = firstAdded; i < CommandBindings.Count; i++)
+                {
+                    _viewModelBindings.Add(CommandBindings[i]);
+                }
             }
         };
 
