@@ -28,7 +28,7 @@ public static class PlaylistCueSlideDrop
         bool droppedBefore, bool droppedOutside, IProPresenterDOFactoryProvider factoryProvider,
         ITransitionDescriptionCollection transitionDescriptions)
     {
-        // Cues with nothing beyond their slide and media are dropped here; with none left, or no
+        // Cues with nothing beyond their slide action are dropped here; with none left, or no
         // presentation, the drop changes nothing.
         var actions = cues.Where(c => c.HasNonSlideAction).ToList();
         if (actions.Count == 0 || presentation is null) return;
