@@ -263,6 +263,8 @@ public class MacroGridPanel : UniformDragDropViewPanel<IMacroItemVM, MacroGridIt
                 UpdateDialogPlacementCommand?.Invoke(thumbnailControl);
             }
 
+            _showDialog = false;
+
             // Unhooked so the placement runs only on first load and not when a recycled tile loads
             // again.
             thumbnailControl.Loaded -= ThumbnailControl_Loaded;
