@@ -60,6 +60,10 @@ namespace ProPresenter.UI.OutputConfiguration
             {
                 oldValue.OutputDeviceChanged -= HardwareScreenRectangleOptions_OutputDeviceChanged;
 
+                if (oldValue.OutputDevice != null)
+                {
+                    oldValue.OutputDevice.PropertyChanged -= Device_PropertyChanged;
+                }
             }
 
             if (newValue != null)
