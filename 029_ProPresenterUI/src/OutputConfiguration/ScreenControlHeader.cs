@@ -53,6 +53,8 @@ namespace ProPresenter.UI.OutputConfiguration
         /// </summary>
         private void ScreenArrangementTypeComboBox_DropDownClosed(object sender, System.EventArgs e)
         {
+            if (ScreenArrangementTypeComboBox.SelectedItem == null)
+                return;
             var selectedType = (ScreenArrangementType)ScreenArrangementTypeComboBox.SelectedItem;
 
             // Re-picking the current type does nothing. With no arrangement selected the right
