@@ -8,7 +8,7 @@ namespace ProPresenter.UI;
 [Flags]
 public enum PopupType
 {
-	None = 1,
+	None = 0,
 	ClocksTimers = 1 << 1,
 	ActionPalette = 1 << 2,
 	Message = 1 << 3,
