@@ -186,7 +186,7 @@ namespace ProPresenter.UI.PresentationTimeline
 		{
 			// The drop is accepted only when at least one dragged cue's source is already in the
 			// presentation's default arrangement.
-			return TimelineData.Presentation.DefaultArrangement.ArrangedCues.Select(s => s.Source).ContainsAny(draggedItems.Items.Select(s => s.Source));
+			return TimelineData != null && TimelineData.Presentation.DefaultArrangement.ArrangedCues.Select(s => s.Source).ContainsAny(draggedItems.Items.Select(s => s.Source));
 		}
 
 		private void MediaCuesDropped(DraggedItems<MediaCue> draggeditems, DragEventArgs e)
@@ -272,14 +272,14 @@ namespace ProPresenter.UI.PresentationTimeline
 
 		private void ReloadElements(Timeline oldItems, Timeline newItems)
 		{
-			// Clearing Children also drops the selection box, so it is added back straight away.
-			Children.Clear();
-			Children.Add(_selectionBox);
 			if (oldItems != null)
 			{
 				oldItems.CollectionChanged -= ItemsChanged;
 				oldItems.ForEach(RemoveItem);
 			}
+			// Clearing Children also drops the selection box, so it is added back straight away.
+			Children.Clear();
+			Children.Add(_selectionBox);
 
 			if (newItems != null)
 			{
@@ -292,8 +292,9 @@ namespace ProPresenter.UI.PresentationTimeline
 		{
 			if (e.Action == NotifyCollectionChangedAction.Reset)
 			{
-				// On a Reset, the items are taken out of Children, but their handlers and their
-				// _itemTimeMap entries are not removed here.
+				// On a Reset, the items are taken out of Children, and their handlers and their
+				// _itemTimeMap entries are removed as well.
+				Children.OfType<TimelineItem>().ToArray().ForEach(t => RemoveItem(t.Info));
 				Children.Clear();
 				Children.Add(_selectionBox);
 				return;
@@ -508,9 +509,11 @@ namespace ProPresenter.UI.PresentationTimeline
 		{
 			_selectionBox.Visibility = Visibility.Visible;
 			_selectionBox.SelectionBounds = bounds;
-			// Items are chosen by their recorded start time at or left of the pointer X, not by
-			// whether they overlap the drawn box.
-			IEnumerable<TimelineItemInfo> selectedItems = _itemTimeMap.Where(kv => TimelineHelper.ToPosition(kv.Value, ZoomLevel) <= mousePos.X).Select(kv => kv.Key.Info);
+			// Items are chosen when their recorded span overlaps the horizontal range of the
+			// drawn box.
+			double left = Math.Min(_mouseDown.Value.X, mousePos.X);
+			double right = Math.Max(_mouseDown.Value.X, mousePos.X);
+			IEnumerable<TimelineItemInfo> selectedItems = _itemTimeMap.Where(kv => TimelineHelper.ToPosition(kv.Value, ZoomLevel) <= right && TimelineHelper.ToPosition(kv.Value, ZoomLevel) + TimelineHelper.ToPosition(kv.Key.Info.Duration, ZoomLevel) >= left).Select(kv => kv.Key.Info);
 			SelectItems(selectedItems);
 		}
 
