@@ -266,7 +266,7 @@ namespace ProPresenter.UI.PresentationView.PresentationTimeline
             foreach (var item in Items)
             {
                 var container = (TimelineSection)ItemContainerGenerator.ContainerFromItem(item);
-                if (container.IsMouseOver)
+                if (container != null && container.IsMouseOver)
                 {
                     isSectionClicked = true;
                 }
