@@ -348,8 +348,9 @@ public partial class UnlinkedViewHeaderBar : UserControl
 	private bool AreMediaValid(IEnumerable<MediaCue> draggedItems, DragEventArgs e)
 	{
 		// Every item must be generic, audio or video media, and an item without a media action
-		// rejects the whole drop. An empty selection passes, because All is true for no items.
-		return draggedItems.All((MediaCue m) => m.MediaAction?.Media.MediaType.IsAnyOf(MediaType.Generic, MediaType.Audio, MediaType.Video) ?? false);
+		// rejects the whole drop. At least one item must have no live video.
+		return draggedItems.All((MediaCue m) => m.MediaAction?.Media.MediaType.IsAnyOf(MediaType.Generic, MediaType.Audio, MediaType.Video) ?? false)
+			&& draggedItems.Any((MediaCue m) => m.MediaAction != null && m.MediaAction.LiveVideo == null);
 	}
 
 	private void OnFilesEntered(FileInfo[] files, DragEventArgs e)

@@ -286,11 +286,11 @@ namespace ProPresenter.UI.PresentationView {
 
         /// <summary>
         /// Every dragged item must carry an image, video or unknown media type. An item with no
-        /// media action rejects the whole drag. An empty selection passes, because All is true on
-        /// an empty sequence.
+        /// media action rejects the whole drag. At least one item must have no live video.
         /// </summary>
         private bool AreMediaValid(IEnumerable<MediaCue> draggedItems, DragEventArgs e) {
-            return draggedItems.All(m => m.MediaAction?.Media.MediaType.IsAnyOf(MediaType.Image, MediaType.Video, MediaType.Unsupported) ?? false);
+            return draggedItems.All(m => m.MediaAction?.Media.MediaType.IsAnyOf(MediaType.Image, MediaType.Video, MediaType.Unsupported) ?? false)
+                && draggedItems.Any(m => m.MediaAction is not null && m.MediaAction.LiveVideo is null);
         }
 
         private void OnFilesEntered(FileInfo[] files, DragEventArgs e) {
