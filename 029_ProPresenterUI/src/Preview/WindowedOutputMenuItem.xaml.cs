@@ -21,7 +21,7 @@ namespace ProPresenter.UI.Preview
 
         /// <summary>
         /// Keeps CommandBindings in step with both screen lists; Reset clears every binding,
-        /// including those of the list that did not change.
+        /// then rebinds the screens both lists still hold.
         /// </summary>
         void OutputScreens_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -39,6 +39,8 @@ namespace ProPresenter.UI.Preview
                     break;
                 case NotifyCollectionChangedAction.Reset:
                     CommandBindings.Clear();
+                    vm.AudienceScreens.ForEach(i => SetUpCommandBindings(i.Command, vm.CreateOutputWindowCommand));
+                    vm.StageScreens.ForEach(i => SetUpCommandBindings(i.Command, vm.CreateOutputWindowCommand));
                     break;
             }
         }
