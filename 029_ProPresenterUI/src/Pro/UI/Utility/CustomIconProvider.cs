@@ -15,7 +15,7 @@ public class CustomIconProvider : ICustomIconProvider
 		try
 		{
 			// Any failure to open, decode or re-encode the file returns false with icon null.
-			using var imgStream = new FileStream(selectedFile, FileMode.Open);
+			using var imgStream = new FileStream(selectedFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 			using var image = Image.FromStream(imgStream);
 
 			using var bitmap = new Bitmap(image, new(64, 64));
