@@ -19,8 +19,8 @@ namespace ProPresenter.UI.ProContent
         private static readonly DependencyProperty ThumbnailImageProperty = DependencyProperty.Register(nameof(ThumbnailImage), typeof(BitmapSource), typeof(ProContentThumbnail));
 
         /// <summary>
-        /// Source of the thumbnail. Changing it re-runs the visibility check, which loads only
-        /// while the control is visible and no image is held yet.
+        /// Source of the thumbnail. Changing it drops the held image and re-runs the visibility
+        /// check, which loads only while the control is visible.
         /// </summary>
         public static readonly DependencyProperty ThumbnailProperty = DependencyProperty.Register(nameof(Thumbnail), typeof(IAsyncValue<BitmapSource>), typeof(ProContentThumbnail), new PropertyMetadata(default(BitmapSource)) { PropertyChangedCallback = LoadableThumbnail_Changed });
         public IAsyncValue<BitmapSource> Thumbnail
@@ -41,7 +41,8 @@ namespace ProPresenter.UI.ProContent
         /// </summary>
         private static readonly DependencyProperty PreviewImageProperty = DependencyProperty.Register(nameof(PreviewImage), typeof(IReadOnlyList<IAnimationFrame>), typeof(ProContentThumbnail), new PropertyMetadata(Array.Empty<IAnimationFrame>()) { CoerceValueCallback = PreviewImage_CoerceValueCallback });
         /// <summary>
-        /// Changing the preview source re-evaluates whether frames should be loaded or cleared.
+        /// Changing the preview source drops the held frames and re-evaluates whether frames should
+        /// be loaded.
         /// </summary>
         public static readonly DependencyProperty PreviewProperty = DependencyProperty.Register(nameof(Preview), typeof(IAsyncValue<IReadOnlyList<IAnimationFrame>>), typeof(ProContentThumbnail), new PropertyMetadata(default(IReadOnlyList<IAnimationFrame>)) { PropertyChangedCallback = LoadablePreview_Changed });
         public IAsyncValue<IReadOnlyList<IAnimationFrame>> Preview
@@ -82,11 +83,19 @@ namespace ProPresenter.UI.ProContent
 
         static void LoadableThumbnail_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (d is ProContentThumbnail obj) obj.ThumbnailRelevantPropertyChanged();
+            if (d is ProContentThumbnail obj)
+            {
+                obj.ThumbnailImage = null;
+                obj.ThumbnailRelevantPropertyChanged();
+            }
         }
         static void LoadablePreview_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (d is ProContentThumbnail obj) obj.PreviewRelevantPropertyChanged();
+            if (d is ProContentThumbnail obj)
+            {
+                obj.PreviewImage = Array.Empty<IAnimationFrame>();
+                obj.PreviewRelevantPropertyChanged();
+            }
         }
         static void ShouldShowPreviewIfAvailableProperty_Changed(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
