@@ -175,7 +175,7 @@ namespace ProPresenter.UI.ProIntelligence
 
             // The band is the area between the outer rounded square and an inset one.
             var outer = new Rect(0, 0, side, side);
-            var inner = new Rect(lineWidth, lineWidth, side - lineWidth * 2, side - lineWidth * 2);
+            var inner = new Rect(lineWidth, lineWidth, Math.Max(0, side - lineWidth * 2), Math.Max(0, side - lineWidth * 2));
             var mask = new CombinedGeometry(GeometryCombineMode.Exclude,
                 new RectangleGeometry(outer, radius, radius),
                 new RectangleGeometry(inner, Math.Max(0, radius - lineWidth), Math.Max(0, radius - lineWidth)));
