@@ -15,9 +15,9 @@ namespace ProPresenter.UI.Props
     {
         protected override bool ConvertValues(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // Requires more than three values even though only the first three are read; with
-            // three or fewer the item is never checked.
-            if (values.Length > 3 &&
+            // Requires at least three values and reads only the first three; with
+            // fewer the item is never checked.
+            if (values.Length >= 3 &&
                 values[0] is double duration && values[1] is double otherDuration && duration == otherDuration)
             {
                 // For example, 10 against 10 with the custom flag false gives true, and with it
