@@ -10,13 +10,13 @@ namespace ProPresenter.UI.SlideEditor.Inspectors.Links
     public partial class TimerFormatSelector : UserControl
     {
         /// <summary>
-        /// Registered without metadata, so each selection starts at the enum's default value until
-        /// a binding or command sets it.
+        /// Registered as nullable with the enum's default as metadata, so each selection starts at
+        /// the enum's default value until a binding or command sets it.
         /// </summary>
-        public static readonly DependencyProperty SelectedHourFormatProperty = DependencyProperty.Register(nameof(SelectedHourFormat), typeof(TimerFormatStyle), typeof(TimerFormatSelector));
-        public static readonly DependencyProperty SelectedMinuteFormatProperty = DependencyProperty.Register(nameof(SelectedMinuteFormat), typeof(TimerFormatStyle), typeof(TimerFormatSelector));
-        public static readonly DependencyProperty SelectedSecondFormatProperty = DependencyProperty.Register(nameof(SelectedSecondFormat), typeof(TimerFormatStyle), typeof(TimerFormatSelector));
-        public static readonly DependencyProperty SelectedMillisecondFormatProperty = DependencyProperty.Register(nameof(SelectedMillisecondFormat), typeof(TimerFormatStyle), typeof(TimerFormatSelector));
+        public static readonly DependencyProperty SelectedHourFormatProperty = DependencyProperty.Register(nameof(SelectedHourFormat), typeof(TimerFormatStyle?), typeof(TimerFormatSelector), new PropertyMetadata(default(TimerFormatStyle)));
+        public static readonly DependencyProperty SelectedMinuteFormatProperty = DependencyProperty.Register(nameof(SelectedMinuteFormat), typeof(TimerFormatStyle?), typeof(TimerFormatSelector), new PropertyMetadata(default(TimerFormatStyle)));
+        public static readonly DependencyProperty SelectedSecondFormatProperty = DependencyProperty.Register(nameof(SelectedSecondFormat), typeof(TimerFormatStyle?), typeof(TimerFormatSelector), new PropertyMetadata(default(TimerFormatStyle)));
+        public static readonly DependencyProperty SelectedMillisecondFormatProperty = DependencyProperty.Register(nameof(SelectedMillisecondFormat), typeof(TimerFormatStyle?), typeof(TimerFormatSelector), new PropertyMetadata(default(TimerFormatStyle)));
 
         public static readonly DependencyProperty AvailableHourFormatsProperty = DependencyProperty.Register(nameof(AvailableHourFormats), typeof(IEnumerable<TimerFormatStyle>), typeof(TimerFormatSelector));
         public static readonly DependencyProperty AvailableMinuteFormatsProperty = DependencyProperty.Register(nameof(AvailableMinuteFormats), typeof(IEnumerable<TimerFormatStyle>), typeof(TimerFormatSelector));
