@@ -35,9 +35,10 @@ namespace ProPresenter.UI.SocialMedia
 				ItemAgeTextBlock.Text = SocialMediaItem.CreatedOn.ToRelativeTime();
 			};
 
-			// Started in the constructor and never stopped in this class, so the timer keeps
-			// ticking for as long as the control lives.
-			_itemAgeTimer.Start();
+			// Started when loaded and stopped when unloaded, so the timer ticks only while the
+			// control is in the visual tree.
+			Loaded += (s, e) => _itemAgeTimer.Start();
+			Unloaded += (s, e) => _itemAgeTimer.Stop();
 		}
 
 		#region DP Wrappers
