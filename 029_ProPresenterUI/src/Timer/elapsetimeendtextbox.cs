@@ -53,7 +53,7 @@ public partial class ElapseTimeEndTextBox : UserControl
 	[GeneratedRegex("^[0-9]|:$")]
 	private static partial Regex ValidInputRegex();
 
-	[GeneratedRegex("^-?|:[0-9]|:$")]
+	[GeneratedRegex("^[-0-9]|:$")]
 	private static partial Regex ValidInputAllowNegRegex();
 
 	private static void OnEndTimePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
