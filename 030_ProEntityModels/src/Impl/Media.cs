@@ -23,7 +23,7 @@ internal class Media : Pro.EntityFramework.Impl.EntityBase, IMedia
         // The union is created once here and the property has no setter, so the same union object
         // serves for the whole life of the entity. A different kind is chosen through the union's
         // members, not by replacing the union.
-        TypeProperties = CreateUnion<Types.TypePropertiesUnion>();
+        TypeProperties = CreateUnion<Types.TypePropertiesUnion>(nameof(TypeProperties));
     }
 
     /// <summary>
@@ -248,7 +248,7 @@ internal class Media : Pro.EntityFramework.Impl.EntityBase, IMedia
                     {
                         // Outputs has no setter and is created once here, so callers change the
                         // entries of this array rather than assigning a new one.
-                        Outputs = CreateArray<IMedia.Types.IAudio.Types.IChannel.Types.IOutput>();
+                        Outputs = CreateArray<IMedia.Types.IAudio.Types.IChannel.Types.IOutput>(nameof(Outputs));
                     }
 
                     protected override string PropNameToKey(string propName) => propName switch
@@ -322,7 +322,7 @@ internal class Media : Pro.EntityFramework.Impl.EntityBase, IMedia
             {
                 // AudioChannels is created once and never reassigned, so callers edit its entries
                 // in place.
-                AudioChannels = CreateArray<IMedia.Types.IAudio.Types.IChannel>();
+                AudioChannels = CreateArray<IMedia.Types.IAudio.Types.IChannel>(nameof(AudioChannels));
             }
 
             protected override string PropNameToKey(string propName) => propName switch
@@ -442,7 +442,7 @@ internal class Media : Pro.EntityFramework.Impl.EntityBase, IMedia
             {
                 // Effects is created once and never reassigned, so callers edit its entries in
                 // place.
-                Effects = CreateArray<IEffect>();
+                Effects = CreateArray<IEffect>(nameof(Effects));
             }
 
             /// <summary>

@@ -31,7 +31,7 @@ internal class PresentationSlide : EntityBase, IPresentationSlide
     {
         // The array is created once here and the property has no setter, so callers change its
         // contents but never replace the field itself.
-        TemplateGuidelines = CreateArray<IAlignmentGuide>();
+        TemplateGuidelines = CreateArray<IAlignmentGuide>(nameof(TemplateGuidelines));
     }
     /// <summary>
     /// Keys are stored in saved and synced documents; changing one orphans existing data under the
