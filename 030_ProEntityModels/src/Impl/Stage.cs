@@ -71,7 +71,7 @@ internal class Stage : EntityBase, IStage
             /// for the document's lifetime.
             /// </summary>
             public Document(bool enableCRDT) : base(enableCRDT) =>
-                Layouts = CreateArray<IStage.Types.ILayout>();
+                Layouts = CreateArray<IStage.Types.ILayout>(nameof(Layouts));
             protected override string PropNameToKey(string propName) => propName switch
             {
                 nameof(ApplicationInfo) => "application_info__1",
