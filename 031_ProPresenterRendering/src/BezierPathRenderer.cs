@@ -778,9 +778,11 @@ public static class BezierPathRenderer
             // Prevent changing the render bounds of the element due to different letters being displayed
             var renderBounds = new Rect<double>(arrangedText.RenderBounds.Position.Floor(), arrangedText.RenderBounds.Size.Ceiling());
             // Snapping stops the render bounds from moving as the shown letters change. For
-            // example, a position of 12 becomes 10, and a size of 33 becomes 33 + 3 = 36.
+            // example, a position of 12 becomes 10, and a size of 31 becomes 31 + 2 = 33, snapped up to 35.
             var constantPosition = renderBounds.Position - renderBounds.Position.Mod(ConstantSizeSnapIncrement);
-            var constantBoundsSize = renderBounds.Size + renderBounds.Size.Mod(ConstantSizeSnapIncrement);
+            var shiftedBoundsSize = renderBounds.Size + renderBounds.Position.Mod(ConstantSizeSnapIncrement);
+            var constantBoundsSize = shiftedBoundsSize + (new Vector2<double>(ConstantSizeSnapIncrement)
+                - shiftedBoundsSize.Mod(ConstantSizeSnapIncrement)).Mod(ConstantSizeSnapIncrement);
             dc.DrawRectangle(Brushes.Transparent, null, new Rect<double>(constantPosition, constantBoundsSize));
         }
         
