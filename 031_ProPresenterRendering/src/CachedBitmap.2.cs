@@ -51,7 +51,7 @@ internal class CachedBitmap : DisposableBase
 		using var _ = _gate.EnterScope();
 		// Handles may only be made for a valid, present bitmap; callers must check IsBitmapValid
 		// first or catch this.
-		if (!IsBitmapValid || CurrentRenderedBitmap is null)
+		if (IsDisposed || !IsBitmapValid || CurrentRenderedBitmap is null)
 		{
 			throw new InvalidOperationException();
 		}
