@@ -58,7 +58,7 @@ internal class DropShadowDrawer : IDrawer<IShadow>
         using (DrawingContext shadowDc = shadowVisual.RenderOpen())
         {
             IFill? fill = (path as ClosedBezierPath)?.Fill;
-            IDrawer<IFill>? fillDrawer = path.PathType == BezierPathType.Open && fill is not null ? drawers.GetFillDrawer(fill.Type) : null;
+            IDrawer<IFill>? fillDrawer = path.PathType != BezierPathType.Open && fill is not null ? drawers.GetFillDrawer(fill.Type) : null;
             IDrawer<IStroke>? strokeDrawer = drawers.GetStrokeDrawer(path.Stroke.Type);
             IDrawer<IFeather> featherDrawer = drawers.GetFeatherDrawer(path.Feather.Type);
 
