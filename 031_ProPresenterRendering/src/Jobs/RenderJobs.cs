@@ -108,14 +108,20 @@ internal class SlidePreviewRenderJob : IJob
         {
             if (_changesOccurred)
             {
-                InvokeDispatcher(() =>
+                if (InvokeDispatcher(() =>
                 {
                     // Re-copy on the callback dispatcher's thread; clearing the flag in the same
                     // call means later edits force another pass.
                     _renderSlide = CopySlide(_slide, _renderParams, out _renderSlideElements);
                    
                     _changesOccurred = false;
-                });
+                }) == false)
+                {
+                    _slide.VisualInvalidated -= Slide_VisualInvalidated;
+                    _failedCallback?.Invoke(new OperationCanceledException(
+                        "The slide preview's callback dispatcher shut down before the preview was delivered."));
+                    return;
+                }
             }
             
             var renderParams = _renderParams;

@@ -44,13 +44,16 @@ internal class SlidePreviewRenderJob : IJob
 		while (!isDone)
 		{
 			// The copy and the flag reset run in one blocking dispatcher call before the next
-			// render.
-			if (_changesOccurred)
-				InvokeDispatcher(() =>
+			// render; a shut-down dispatcher ends the job instead of rendering again forever.
+			if (_changesOccurred && !InvokeDispatcher(() =>
 				{
 					_renderSlide = CopySlide(_slide, _renderParams, out _renderSlideElements);
 					_changesOccurred = false;
-				});
+				}))
+			{
+				_slide.VisualInvalidated -= Slide_VisualInvalidated;
+				return ValueTask.CompletedTask;
+			}
 
 			// Render slide
 			var renderParams = _renderParams with { SlideElements = _renderSlideElements };
@@ -97,15 +100,17 @@ internal class SlidePreviewRenderJob : IJob
 	private void Slide_VisualInvalidated() =>
 		_changesOccurred = true;
 
-	private void InvokeDispatcher(Action action)
+	private bool InvokeDispatcher(Action action)
 	{
 		try
 		{
 			_callbackDispatcher.Invoke(action);
+			return true;
 		}
 		catch (TaskCanceledException)
 		{
 			// This can happen if the background job is disposed while this thread is running
+			return false;
 		}
 	}
 }
