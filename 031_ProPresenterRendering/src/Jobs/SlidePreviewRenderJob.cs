@@ -68,6 +68,10 @@ internal class SlidePreviewRenderJob : IJob
 				// Invoke blocks, so the worker waits until the callback has run.
 				InvokeDispatcher(() => _completedCallback(_slide, renderedBitmap));
 			}
+			else
+			{
+				(renderedBitmap as IDisposable)?.Dispose();
+			}
 		}
 
 		return ValueTask.CompletedTask;
