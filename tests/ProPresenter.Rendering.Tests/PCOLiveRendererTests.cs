@@ -67,4 +67,19 @@ public class PCOLiveRendererTests
         await _webRenderer.ActivateAsync(PlanUrl("plan-7"), Size);
         Assert.Single(_factory.Requests);
     }
+
+    [Fact]
+    public async Task ReleasingOneSizeKeepsTheOtherSizeFollowingThePlan()
+    {
+        var small = new Vector2<double>(640, 360);
+        await _renderer.ActivateAsync(PCOLiveTheme.Dark, PCOLiveCountdownType.EndItemOnTime, Size);
+        await _renderer.ActivateAsync(PCOLiveTheme.Dark, PCOLiveCountdownType.EndItemOnTime, small);
+        _renderer.Deactivate(PCOLiveTheme.Dark, PCOLiveCountdownType.EndItemOnTime, small);
+
+        _renderer.SetActivePlan(new PCOPlan("st1", "plan-7", "Sunday", null, "", ""));
+
+        // The browser still held at the other size moved to the plan's page.
+        await _webRenderer.ActivateAsync(PlanUrl("plan-7"), Size);
+        Assert.Equal(2, _factory.Requests.Count);
+    }
 }

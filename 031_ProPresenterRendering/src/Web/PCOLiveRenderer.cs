@@ -26,6 +26,7 @@ public sealed partial class PCOLiveRenderer : LinkedNotifyPropertyChangedBase, I
     private readonly IWebFillRenderer _webRenderer;
     private readonly ICookieManagerService _cookieManagerService;
     private readonly LockingList<ActivePcoConfiguration> _activePcoConfigurations = new();
+    private readonly Dictionary<ActivePcoConfiguration, HashSet<Vector2<double>>> _activeSizes = new();
 
     private PCOPlan? _activePlan;
 
@@ -82,6 +83,13 @@ public sealed partial class PCOLiveRenderer : LinkedNotifyPropertyChangedBase, I
         _activePcoConfigurations.TryGetOrAdd(configuration => configuration.Theme == theme && configuration.CountdownType == countdownType,
                                              () => new ActivePcoConfiguration(theme, countdownType), out var activePcoConfiguration);
 
+        lock (_activeSizes)
+        {
+            if (!_activeSizes.TryGetValue(activePcoConfiguration, out var sizes))
+                _activeSizes[activePcoConfiguration] = sizes = new HashSet<Vector2<double>>();
+            sizes.Add(size);
+        }
+
         // With no active plan this URL is empty, so every configuration activated before a plan is
         // set shares one browser keyed by the empty URL and size.
         var url = activePcoConfiguration.GenerateUrl(_activePlan?.ID);
@@ -121,9 +129,20 @@ public sealed partial class PCOLiveRenderer : LinkedNotifyPropertyChangedBase, I
         // callers still hold the same URL and size, the configuration stays listed.
         if (_webRenderer?.Deactivate(url, size) ?? false)
         {
+            var remaining = 0;
+            lock (_activeSizes)
+            {
+                if (_activeSizes.TryGetValue(activeConfig, out var sizes))
+                {
+                    sizes.Remove(size);
+                    remaining = sizes.Count;
+                    if (remaining == 0) _activeSizes.Remove(activeConfig);
+                }
+            }
+
             // Record equality means this removes the stored configuration with the same theme and
             // countdown type, not this new instance.
-            _activePcoConfigurations.Remove(activeConfig);
+            if (remaining == 0) _activePcoConfigurations.Remove(activeConfig);
         }
     }
 
