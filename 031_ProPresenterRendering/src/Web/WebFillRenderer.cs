@@ -115,6 +115,12 @@ namespace ProPresenter.Rendering.Web
                                               },
                                               (key, oldValue) =>
                                               {
+                                                  if (oldValue.ReferenceCount <= 0)
+                                                  {
+                                                      NavigateAsync(reference.BrowserPromise, newUrl, script: script).ExecuteAsync();
+                                                      return reference;
+                                                  }
+
                                                   // When a browser already exists under the new URL
                                                   // and size, the moved one is disposed and its count
                                                   // is added to the survivor, so each Deactivate still
