@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Windows;
@@ -122,15 +123,18 @@ public class FrameworkCollection : FrameworkElement, IEnumerable, INotifyCollect
     /// </summary>
     void OnCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e)
     {
-        if (e.OldItems != null)
+        IList? oldItems = e.Action == NotifyCollectionChangedAction.Reset ? _hooked.ToArray() : e.OldItems;
+        if (oldItems != null)
         {
-            foreach (var item in e.OldItems)
+            foreach (var item in oldItems)
             {
                 if (item is FrameworkCollection nested)
                 {
                     nested.CollectionChanged -= SubitemCollectionChanged;
                     VisibilityDescriptor?.RemoveValueChanged(
                         nested, OnNestedVisibilityChanged);
+                    _hooked.Remove(nested);
+                    RemoveVisualChild(nested);
                 }
             }
         }
@@ -144,9 +148,10 @@ public class FrameworkCollection : FrameworkElement, IEnumerable, INotifyCollect
                     nested.CollectionChanged += SubitemCollectionChanged;
                     VisibilityDescriptor?.AddValueChanged(
                         nested, OnNestedVisibilityChanged);
+                    _hooked.Add(nested);
 
                     // Adding the nested collection as a visual child places it in the visual tree,
-                    // so it can inherit context. It is not removed when the collection is.
+                    // so it can inherit context. It is removed again when the collection is.
                     AddVisualChild(nested);
                 }
             }
@@ -180,4 +185,6 @@ public class FrameworkCollection : FrameworkElement, IEnumerable, INotifyCollect
     }
 
     private bool _notifying;
+
+    private readonly List<FrameworkCollection> _hooked = new();
 }
