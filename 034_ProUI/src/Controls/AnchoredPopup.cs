@@ -646,7 +646,7 @@ namespace Pro.UI.Controls
                 // before the popup window is actually hidden.
                 Dispatcher.InvokeAsync(new Action(delegate
                 {
-                    _popupWindow.Hide();
+                    if (!this.IsOpen) _popupWindow.Hide();
                 }));
                 OnClosed(EventArgs.Empty);
                 // activate parent window when the popup closes if possible
