@@ -40,7 +40,7 @@ namespace Pro.UI.Controls
             // being reassigned.
             if (Document == flowDocument) return;
 
-            Document = flowDocument;
+            Document = flowDocument ?? new FlowDocument();
         }
     }
 }
