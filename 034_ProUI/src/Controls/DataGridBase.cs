@@ -27,11 +27,11 @@ public abstract class DataGridBase<T, I> : DataGrid
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, SelectedDataGridItemChanged));
 
     /// <summary>
-    /// This default collection is one shared instance for every grid that never sets its own.
+    /// Each grid gets its own default collection in its constructor unless one is set.
     /// </summary>
     public static readonly DependencyProperty SelectedDataGridItemsProperty = DependencyProperty.Register(
         nameof(SelectedDataGridItems), typeof(ObservableCollection<T>), typeof(DataGridBase<T, I>),
-        new FrameworkPropertyMetadata(new ObservableCollection<T>(), SelectedDataGridItemsChanged));
+        new FrameworkPropertyMetadata(null, SelectedDataGridItemsChanged));
 
     public static readonly DependencyProperty SelectOnMouseUpProperty =
         DependencyProperty.Register(nameof(SelectOnMouseUp), typeof(bool), typeof(DataGridBase<T, I>), new FrameworkPropertyMetadata(true));
@@ -101,6 +101,8 @@ public abstract class DataGridBase<T, I> : DataGrid
 
     public DataGridBase()
     {
+        SetCurrentValue(SelectedDataGridItemsProperty, new ObservableCollection<T>());
+
         CommandBindings.Add(CommonApplicationCommands.SelectAllCommand, () => SetSelection(Items.Cast<T>()), () => HasItems);
         CommandBindings.Add(CommonApplicationCommands.DeselectAll, DeselectAll, () => SelectedDataGridItems?.Any() == true);
 
