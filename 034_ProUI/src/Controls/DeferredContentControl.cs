@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 
 namespace Pro.UI.Controls;
 
@@ -60,11 +61,11 @@ public class DeferredContentControl : ContentControl
 
         // The template root is cast to FrameworkElement, so a root that is not one throws here.
         var content = (FrameworkElement)DeferredContentTemplate.LoadContent();
-        // A DataContext set inside the template wins; the control's own is copied only when the
+        // A DataContext set inside the template wins; the control's own is bound only when the
         // root has none.
         if (content.DataContext == null)
         {
-            content.DataContext = DataContext;
+            content.SetBinding(FrameworkElement.DataContextProperty, new Binding(nameof(DataContext)) { Source = this });
         }
 
         Content = content;
