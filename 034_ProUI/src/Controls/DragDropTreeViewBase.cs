@@ -380,7 +380,14 @@ public abstract class DragDropTreeViewBase<T, I> : TreeViewBase<T, I> where T : 
 	{
 		var pos = (Vector2<double>)e.GetPosition(this);
 
-		if (GetDropTarget(e) is not { } target) return;
+		if (GetDropTarget(e) is not { } target)
+		{
+			ResetDropPosition();
+			// Over no row the drop goes to the root.
+			if (!onlyInside)
+				_dropCollection = SourceTreeCollection;
+			return;
+		}
 			
 		// This only restarts the reset timer; while drag-over events keep arriving faster than the
 		// hover time, the timer never fires and forced expansions stay open.
