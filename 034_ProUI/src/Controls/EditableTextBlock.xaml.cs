@@ -101,8 +101,8 @@ public partial class EditableTextBlock : UserControl
     }
 
     /// <summary>
-    /// Each assignment adds the new rule to the shared binding's rules; an earlier rule stays in
-    /// the list, and a null value is added as well.
+    /// Each assignment replaces the earlier rule in the shared binding's rules; a null value only
+    /// removes it.
     /// </summary>
     private static void OnValidationRuleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
@@ -110,7 +110,11 @@ public partial class EditableTextBlock : UserControl
         var rule = (ValidationRule)e.NewValue;
 
         var bindingExpression = etb.EditTextBox.GetBindingExpression(TextBox.TextProperty);
-        bindingExpression.ParentBinding.ValidationRules.Add(rule);
+        var rules = bindingExpression.ParentBinding.ValidationRules;
+        if (e.OldValue is ValidationRule oldRule)
+            rules.Remove(oldRule);
+        if (rule != null)
+            rules.Add(rule);
     }
 
     public EditableTextBlock()
