@@ -34,13 +34,30 @@ public class FillSlider
         SizeChanged += (s, e) => UpdateMarkers();
 
         // Selection changes raise no virtual hook on Slider, so value-change notifications are
-        // subscribed through the property descriptor.
-        DependencyPropertyDescriptor.FromProperty(SelectionStartProperty, typeof(FillSlider))?.
-            AddValueChanged(this, (s, e) => UpdateMarkers());
+        // subscribed through the property descriptor while the control is loaded.
+        Loaded += (s, e) =>
+        {
+            DependencyPropertyDescriptor.FromProperty(SelectionStartProperty, typeof(FillSlider))?.
+                RemoveValueChanged(this, OnSelectionChanged);
+            DependencyPropertyDescriptor.FromProperty(SelectionStartProperty, typeof(FillSlider))?.
+                AddValueChanged(this, OnSelectionChanged);
 
-        DependencyPropertyDescriptor.FromProperty(SelectionEndProperty, typeof(FillSlider))?.
-            AddValueChanged(this, (s, e) => UpdateMarkers());
+            DependencyPropertyDescriptor.FromProperty(SelectionEndProperty, typeof(FillSlider))?.
+                RemoveValueChanged(this, OnSelectionChanged);
+            DependencyPropertyDescriptor.FromProperty(SelectionEndProperty, typeof(FillSlider))?.
+                AddValueChanged(this, OnSelectionChanged);
+        };
+
+        Unloaded += (s, e) =>
+        {
+            DependencyPropertyDescriptor.FromProperty(SelectionStartProperty, typeof(FillSlider))?.
+                RemoveValueChanged(this, OnSelectionChanged);
+            DependencyPropertyDescriptor.FromProperty(SelectionEndProperty, typeof(FillSlider))?.
+                RemoveValueChanged(this, OnSelectionChanged);
+        };
     }
+
+    private void OnSelectionChanged(object sender, EventArgs e) => UpdateMarkers();
 
     public override void OnApplyTemplate()
     {
@@ -84,9 +101,9 @@ public class FillSlider
 
         // In selection mode the fill runs from the selection start up to Value, capped at the
         // selection end; a negative width is clamped to 0.
-        double FillWidth = Math.Max((IsSelectionRangeEnabled ?
-            Math.Min(Value - SliderSelectionStart, SliderSelectionEnd - SliderSelectionStart) : (Value - SliderMin))
-            * ViewElementWidth, 0);
+        double FillWidth = Math.Max(IsSelectionRangeEnabled ?
+            Math.Min((Value - SliderSelectionStart) * ViewElementWidth, (SliderSelectionEnd - SliderSelectionStart) * ViewElementWidth)
+            : (Value - SliderMin) * ViewElementWidth, 0);
 
         double FillStart = (IsSelectionRangeEnabled ? SliderSelectionStart - SliderMin : 0) * ViewElementWidth;
         double FillEnd = (IsSelectionRangeEnabled ? SliderSelectionEnd - SliderMin : (SliderMax - SliderMin)) * ViewElementWidth;
