@@ -16,7 +16,8 @@ public partial class FormattedTextBlock
 
     public static readonly DependencyProperty FontSizeProperty =
         DependencyProperty.Register(nameof(FontSize), typeof(int), typeof(FormattedTextBlock),
-            new FrameworkPropertyMetadata(12, FrameworkPropertyMetadataOptions.AffectsMeasure, null,
+            new FrameworkPropertyMetadata(12,
+                FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender, null,
                 FontSizeCoerceCallback));
 
     public static readonly DependencyProperty FontSelectionProperty =
@@ -42,8 +43,8 @@ public partial class FormattedTextBlock
                 FontInfoPropertyChangedCallback));
 
     /// <summary>
-    /// Clear then insert at the last index replaces the whole text; the inserted runs get no
-    /// settings here, so fonts are not reapplied by this callback.
+    /// Clear then insert at the last index replaces the whole text; the fonts are then applied to
+    /// the inserted runs.
     /// </summary>
     private static void TextPropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
@@ -51,6 +52,7 @@ public partial class FormattedTextBlock
 
         text.Document?.Clear();
         text.Document?.InsertText(text.Document.LastCharacterIndex, (string)e.NewValue, null);
+        ((FormattedTextBlock)d).ApplyFont();
     }
 
     /// <summary>
@@ -118,8 +120,8 @@ public partial class FormattedTextBlock
     }
 
     /// <summary>
-    /// Font size is pushed into the runs at measure time because the size property only affects
-    /// measure and has no change callback.
+    /// Font size is pushed into the runs at measure time because the size property has no change
+    /// callback.
     /// </summary>
     protected override Size MeasureOverride(Size availableSize)
     {

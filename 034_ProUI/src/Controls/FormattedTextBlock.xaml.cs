@@ -14,12 +14,13 @@ namespace Pro.UI.Controls
                     TextPropertyChangedCallback));
 
         /// <summary>
-        /// Only marked AffectsMeasure; the size reaches the runs through ApplyFontSize during
+        /// Marked AffectsMeasure and AffectsRender; the size reaches the runs through ApplyFontSize during
         /// measure.
         /// </summary>
         public static readonly DependencyProperty FontSizeProperty =
             DependencyProperty.Register(nameof(FontSize), typeof(int), typeof(FormattedTextBlock),
-                new FrameworkPropertyMetadata(12, FrameworkPropertyMetadataOptions.AffectsMeasure, null,
+                new FrameworkPropertyMetadata(12,
+                    FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsRender, null,
                     FontSizeCoerceCallback));
 
         public static readonly DependencyProperty FontSelectionProperty =
@@ -98,6 +99,7 @@ namespace Pro.UI.Controls
             var text = ((FormattedTextBlock)d)._text;
             text.Document?.Clear();
             text.Document?.InsertText(text.Document.LastCharacterIndex, (string)e.NewValue);
+            ((FormattedTextBlock)d).ApplyFont();
         }
 
         private static object FontSizeCoerceCallback(DependencyObject d, object baseValue)
