@@ -595,6 +595,16 @@ namespace Pro.UI.Controls
 
         private void FormattedTextBox_Loaded(object sender, RoutedEventArgs e)
         {
+            if (_arrangedText is not null)
+            {
+                _arrangedText.ArrangeInvalidated -= ArrangedTextInvalidated;
+                _arrangedText.ArrangeInvalidated += ArrangedTextInvalidated;
+            }
+            LostFocus -= FormattedTextBox_LostFocus;
+            LostFocus += FormattedTextBox_LostFocus;
+            GotFocus -= FormattedTextBox_GotFocus;
+            GotFocus += FormattedTextBox_GotFocus;
+
             // A default starting position means none was given. The position is applied once,
             // after layout makes character lookup possible.
             if (_startingCaretPosition != default)
