@@ -213,17 +213,23 @@ public class ItemSpacingHelper
 
 		var itemSpacingHalf = GetItemSpacing(uniformGrid) / 2;
 
-		// Only runs when Rows is set; if Rows is 0 the loop does nothing and margins stay
-		// unchanged.
-		for (var i = 0; i < uniformGrid.Rows; i++)
+		// A Rows value of 0 is derived from Columns and the child count; with both 0 the grid is
+		// square, with the smallest side that holds every child.
+		var count = uniformGrid.Children.Count;
+		var side = (int)Math.Ceiling(Math.Sqrt(count));
+		var numRows = uniformGrid.Rows != 0 ? uniformGrid.Rows
+			: uniformGrid.Columns != 0 ? (count + uniformGrid.Columns - 1) / uniformGrid.Columns : side;
+		for (var i = 0; i < numRows; i++)
 		{
-			// A Columns value of 0 falls back to the child count.
-			var numCols = uniformGrid.Columns == 0 ? uniformGrid.Children.Count : uniformGrid.Columns;
+			// A Columns value of 0 is derived from Rows and the child count, or is the square's side.
+			var numCols = uniformGrid.Columns == 0
+				? (uniformGrid.Rows == 0 ? side : (count + uniformGrid.Rows - 1) / uniformGrid.Rows)
+				: uniformGrid.Columns;
 
 			for (var j = 0; j < numCols; j++)
 			{
 				// Row-major position, e.g. 3 columns, row 1, column 2 gives index 5.
-				var index = uniformGrid.Columns * i + j;
+				var index = numCols * i + j;
 				var left = 0d;
 				var top = 0d;
 				var right = 0d;
@@ -231,11 +237,11 @@ public class ItemSpacingHelper
 
 				if (j != 0)
 					left = itemSpacingHalf;
-				if (j >= uniformGrid.Columns - 1)
+				if (j < numCols - 1)
 					right = itemSpacingHalf;
 				if (i != 0)
 					top = itemSpacingHalf;
-				if (i >= uniformGrid.Rows - 1)
+				if (i < numRows - 1)
 					bottom = itemSpacingHalf;
 
 				// The last row may be partly filled, so indexes past the child count are skipped.
