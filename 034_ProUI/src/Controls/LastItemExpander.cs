@@ -78,7 +78,7 @@ public class LastItemExpander : Panel
 		_scrollBar.Maximum = Math.Max(size - availableSize.Height, 0);
 		_scrollBar.ViewportSize = availableSize.Height;
 
-		return availableSize;
+		return new Size(availableSize.Width, double.IsInfinity(availableSize.Height) ? size : availableSize.Height);
 	}
 
 	private double MeasureChildren(Size availableSize)
@@ -103,7 +103,7 @@ public class LastItemExpander : Panel
 			totalHeight += childDesiredSize;
 
 			// Don't let the last element be smaller than the available height
-			if (veryLastHeight > child.DesiredSize.Height && child == children.Last())
+			if (!double.IsInfinity(veryLastHeight) && veryLastHeight > child.DesiredSize.Height && child == children.Last())
 			{
 				// Make the last child occupy remaining height
 				child.Height = veryLastHeight;
