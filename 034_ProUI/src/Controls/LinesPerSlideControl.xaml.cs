@@ -182,9 +182,9 @@ public partial class LinesPerSlideControl
     private static void OnSelectedValuePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
         LinesPerSlideControl item = (LinesPerSlideControl)d;
-        // IndexOf returns -1 when the coerced value is not in the list, such as an odd value
-        // between the ends while ticked by twos. That -1 then feeds back into the handler above.
-        item.ActualSelectedValue = item.IsTickedByTwos ? item._values.IndexOf((int)e.NewValue) : (int)e.NewValue;
+        // When ticked by twos, a coerced value not in the list, such as an odd value between the
+        // ends, maps to the first position whose value is not below it.
+        item.ActualSelectedValue = item.IsTickedByTwos ? item._values.FindIndex(v => v >= (int)e.NewValue) : (int)e.NewValue;
     }
 
     /// <summary>
@@ -230,5 +230,9 @@ public partial class LinesPerSlideControl
         // Must run after _values and the range are rebuilt, because its change handler reads
         // _values to set SelectedValue.
         ActualSelectedValue = ActualMinimum;
+        if (!IsTickedByTwos || _values.Count > 0)
+        {
+            SelectedValue = Minimum;
+        }
     }
 }
