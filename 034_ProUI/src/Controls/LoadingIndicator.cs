@@ -76,6 +76,8 @@ public class LoadingIndicator : FrameworkElement
         };
         
         
+        Loaded += (s, e) => timer.Start();
+        Unloaded += (s, e) => timer.Stop();
         timer.Tick += (s, e) =>
         {
             // Keep getting new frames
