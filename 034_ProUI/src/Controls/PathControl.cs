@@ -107,8 +107,6 @@ public class PathControl : ContentControl
             _path.Stroke = (Brush) e.NewValue;
         else if (e.Property == StrokeThicknessProperty)
             _path.StrokeThickness = (double) e.NewValue;
-        else if (e.Property == OpacityProperty)
-            _path.Opacity = (double) e.NewValue;
         else if (e.Property == SnapsToDevicePixelsProperty)
             _path.SnapsToDevicePixels = (bool) e.NewValue;
     }
