@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -22,6 +23,11 @@ namespace Pro.UI.Controls
         /// own begin/scrub/end sequence on top of the drag commands.
         /// </summary>
         private bool _ignoreValueChanged;
+
+        /// <summary>
+        /// This is set while a track click or keyboard step changes the value.
+        /// </summary>
+        private bool _userValueChange;
 
         /// <summary>
         /// Gets the in marker tick control
@@ -97,12 +103,27 @@ namespace Pro.UI.Controls
             base.OnValueChanged(oldValue, newValue);
             // A value change that happens outside a drag, such as a track click or keyboard step,
             // is sent as a complete single-step scrub: begin, one value, end.
-            if (!_ignoreValueChanged)
+            if (!_ignoreValueChanged && _userValueChange)
             {
                 BeginScrubCommand?.Invoke();
                 ScrubCommand?.Invoke(newValue);
                 EndScrubCommand?.Invoke();
             }
+        }
+
+        protected override void OnPreviewMouseLeftButtonDown(MouseButtonEventArgs e) => RunAsUserChange(() => base.OnPreviewMouseLeftButtonDown(e));
+        protected override void OnIncreaseSmall() => RunAsUserChange(() => base.OnIncreaseSmall());
+        protected override void OnDecreaseSmall() => RunAsUserChange(() => base.OnDecreaseSmall());
+        protected override void OnIncreaseLarge() => RunAsUserChange(() => base.OnIncreaseLarge());
+        protected override void OnDecreaseLarge() => RunAsUserChange(() => base.OnDecreaseLarge());
+        protected override void OnMinimizeValue() => RunAsUserChange(() => base.OnMinimizeValue());
+        protected override void OnMaximizeValue() => RunAsUserChange(() => base.OnMaximizeValue());
+
+        private void RunAsUserChange(Action action)
+        {
+            _userValueChange = true;
+            try { action(); }
+            finally { _userValueChange = false; }
         }
 
         /// <summary>
