@@ -468,7 +468,10 @@ public abstract class NumericField<T> : Control where T : struct, IComparable<T>
     /// </returns>
     private bool TrySpin(SpinDirection direction)
     {
-        TryCommit(reformat: true);
+        if (_isEditing)
+        {
+            TryCommit(reformat: true);
+        }
 
         // Shift picks LargeIncrement and falls back to Increment when it is unset.
         T? increment = IsShiftHeld ? LargeIncrement ?? Increment : Increment;
