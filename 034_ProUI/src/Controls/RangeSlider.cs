@@ -224,7 +224,7 @@ namespace Pro.UI.Controls
             _gradientRect.Arrange(new Rect(DesiredSize));
             // Covers only the span between the two values, so only that span can be dragged as a
             // whole.
-            _draggableRect.Arrange(new Rect(desiredWidth * LowerValue, 0, desiredWidth * (HigherValue - LowerValue), desiredHeight));
+            _draggableRect.Arrange(new Rect(desiredWidth * LowerValue, 0, Math.Max(0D, desiredWidth * (HigherValue - LowerValue)), desiredHeight));
             _leftThumb.Arrange((Rect)new Rect<double>(
                 GetThumbPosition(_leftThumb, LowerValue),
                 GetThumbSize(_leftThumb)));
@@ -419,8 +419,9 @@ namespace Pro.UI.Controls
             e.Handled = true;
 
             var newValue = GetTrackValue(e.GetPosition);
-            // Points past half of Maximum move the higher end, others the lower end.
-            var useHigherValue = newValue > Maximum / 2;
+            // Points past the higher value move the higher end and points before the lower value
+            // move the lower end; between them, points past half of Maximum move the higher end.
+            var useHigherValue = newValue > HigherValue || (newValue >= LowerValue && newValue > Maximum / 2);
 
             SetCurrentValue(useHigherValue ? HigherValueProperty : LowerValueProperty, newValue);
             // Passes the press on to the thumb so the drag can continue from the snapped position.
