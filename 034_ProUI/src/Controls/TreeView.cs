@@ -126,7 +126,7 @@ public abstract partial class TreeViewBase<T, I> where T : class where I : TreeV
         container.ContextMenuClosing += Container_ContextMenuClosing;
         // The binding pushes this control's RenameNextItem into every generated container, so a
         // container that loads later can begin a rename itself.
-        container.SetBinding(TreeViewItem<TreeViewItem>.RenameNextItemProperty, new Binding(nameof(RenameNextItem))
+        container.SetBinding(TreeViewItem<I>.RenameNextItemProperty, new Binding(nameof(RenameNextItem))
         {
             Source = this,
             Mode = BindingMode.OneWay
@@ -337,9 +337,11 @@ public abstract partial class TreeViewBase<T, I> where T : class where I : TreeV
     {
         var flattenItems = FlattenItemSource();
         var currentSelection = (SelectedTreeItems?.Any() is true ? SelectedTreeItems.ToArray() : [SelectedTreeItem ?? ActiveItem])!;
-        // The ordering key is each item's own position in the same array, so the order of the
-        // current selection is kept unchanged.
-        var newSelection = SelectionHelper<T>.FindSelectedItems(flattenItems, currentSelection.OrderBy(i => currentSelection.IndexOf(i)), isDown, Keyboard.Modifiers).ToArray();
+        // The ordering key is each item's position in the flattened item source, so the current
+        // selection follows tree order.
+        var flatOrder = flattenItems.ToList();
+        currentSelection = currentSelection.OrderBy(i => flatOrder.IndexOf(i)).ToArray();
+        var newSelection = SelectionHelper<T>.FindSelectedItems(flattenItems, currentSelection, isDown, Keyboard.Modifiers).ToArray();
         // Only an unmodified arrow key moves the active item and focus. With modifiers held, the
         // selection is extended without moving them.
         if (newSelection.Any() && Keyboard.Modifiers == ModifierKeys.None)
@@ -430,7 +432,7 @@ public class TreeViewItem<T> : System.Windows.Controls.TreeViewItem where T : Tr
     protected override DependencyObject GetContainerForItemOverride()
     {
         var container = new T();
-        container.SetBinding(TreeViewItem<TreeViewItem>.RenameNextItemProperty, new Binding(nameof(RenameNextItem))
+        container.SetBinding(RenameNextItemProperty, new Binding(nameof(RenameNextItem))
         {
             Source = this,
             Mode = BindingMode.OneWay
