@@ -57,9 +57,9 @@ namespace Pro.UI.Converters
 				originalValue = value.TypeConversionCast<double>();
             }
 
-			// A string is also an IEnumerable, so a string input is converted character by
-			// character into a list rather than as one number.
-			var valCollection = value as IEnumerable;
+			// A string is also an IEnumerable, so it is excluded here and converted as one number
+			// rather than character by character.
+			var valCollection = value is string ? null : value as IEnumerable;
 
 			// For a collection the operation is applied to each element and a List<object> is
 			// returned; originalValue is only used for a single value.
