@@ -19,9 +19,9 @@ public class BorderClipConverter : IMultiValueConverter
         // unchanged.
         if (values.Length == 3 && values[0] is double actualWidth && values[1] is double actualHeight && values[2] is CornerRadius borderCornerRadius)
         {
-            // A zero-sized border gets an empty clip, which also keeps the width minus 3 from
-            // going negative.
-            if (actualWidth < double.Epsilon || actualHeight < double.Epsilon)
+            // A border narrower or shorter than 3 gets an empty clip, which keeps the width
+            // minus 3 from going negative.
+            if (actualWidth < 3.0 || actualHeight < 3.0)
             {
                 return Geometry.Empty;
             }
