@@ -30,8 +30,8 @@ public class SliderFillBarMultiConverter : MarkupExtension, IMultiValueConverter
             return Binding.DoNothing;
         }
 
-        // This is half of the slider's actual width, despite the variable's name.
-        var halfThumbWidth = actualWidth / 2;
+        // This is half of the thumb's width.
+        var halfThumbWidth = thumbWidth / 2;
 
         // Return zero width if at minimum (full width when inverted)
         if (Math.Abs(current - minimum) < double.Epsilon)
@@ -45,9 +45,9 @@ public class SliderFillBarMultiConverter : MarkupExtension, IMultiValueConverter
             return inverted ? 0d : sectionLength;
         }
 
-        // Between the ends the width depends only on the widths, not on where current lies in the
-        // range.
-        var fillBarWidth = thumbWidth + halfThumbWidth;
+        // Between the ends the width follows where current lies in the range, measured to the
+        // thumb's centre.
+        var fillBarWidth = ((current - minimum) / (maximum - minimum) * (actualWidth - thumbWidth)) + halfThumbWidth;
 
         fillBarWidth = inverted
             ? sectionLength - fillBarWidth
