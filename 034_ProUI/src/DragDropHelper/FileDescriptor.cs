@@ -35,7 +35,7 @@ namespace Pro.UI.DragDropHelper
             CreationTime = new DateTime(1601, 1, 1).AddTicks(reader.ReadInt64());
             LastAccessTime = new DateTime(1601, 1, 1).AddTicks(reader.ReadInt64());
             LastWriteTime = new DateTime(1601, 1, 1).AddTicks(reader.ReadInt64());
-            FileSize = reader.ReadInt64();
+            FileSize = ((long)reader.ReadUInt32() << 32) | reader.ReadUInt32();
             // The name occupies 520 bytes, which is 260 UTF-16 characters, terminated by a zero
             // character.
             var buffer = reader.ReadBytes(520);
