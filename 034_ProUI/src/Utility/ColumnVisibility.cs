@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -15,10 +16,10 @@ public static class ColumnVisibility
     private const string ToggleColumnVisibiliityPropertyName = "ToggleColumnVisibility";
 
     /// <summary>
-    /// One menu per grid, kept for the process lifetime; entries are never removed, so the grids
-    /// they reference stay reachable.
+    /// One menu per grid, held weakly so that an entry goes away once its grid is no longer
+    /// reachable.
     /// </summary>
-    private static Dictionary<DataGrid, ContextMenu> _dataGridColumnContextMenu = new Dictionary<DataGrid, ContextMenu>();
+    private static ConditionalWeakTable<DataGrid, ContextMenu> _dataGridColumnContextMenu = new ConditionalWeakTable<DataGrid, ContextMenu>();
     public static readonly DependencyProperty ToggleColumnVisibilityProperty = DependencyProperty.RegisterAttached(
         ToggleColumnVisibiliityPropertyName, typeof(bool), typeof(ColumnVisibility), new PropertyMetadata(false, OnToggleColumnVisibilityChanged));
 
@@ -53,9 +54,9 @@ public static class ColumnVisibility
                 item.Header = column.Header;
                 item.DataContext = column;
                 item.Click += MenuItem_Click;
-                // Items start checked whatever each column's current visibility is, and each
-                // rebuild resets them to checked.
-                item.IsChecked = true;
+                // Items start checked only for columns that are currently visible, and each
+                // rebuild reads the visibility again.
+                item.IsChecked = column.Visibility == Visibility.Visible;
                 list.Add(item);
             }
             contextMenu.ItemsSource = list;
