@@ -53,6 +53,18 @@ namespace Pro.UI.Utility
         
         private static void RegisterPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
+            _targets.RemoveAll(t => t.Target == d);
+            if (d is FrameworkElement fe) {
+                fe.Unloaded -= TargetUnloaded;
+                fe.Loaded -= TargetLoaded;
+            }
+            if (e.NewValue == null) {
+                return;
+            }
+            if (d is FrameworkElement element) {
+                element.Unloaded += TargetUnloaded;
+                element.Loaded += TargetLoaded;
+            }
             var ct = new CommandTarget(e.NewValue, (IInputElement)d);
             // Keys are unique: a second element under an equal key throws rather than replacing
             // the first.
@@ -69,6 +81,27 @@ namespace Pro.UI.Utility
                 }
             }
             _waitingSources.RemoveAll(s => Equals(s.Key, e.NewValue) || !s.Source.TryGetTarget(out _));
+        }
+        
+        private static void TargetUnloaded(object sender, RoutedEventArgs e)
+        {
+            _targets.RemoveAll(t => t.Target == sender);
+        }
+        
+        private static void TargetLoaded(object sender, RoutedEventArgs e)
+        {
+            var key = GetRegister((DependencyObject)sender);
+            if (key == null || _targets.Any(t => t.Target == sender || t.Key.Equals(key))) {
+                return;
+            }
+            var target = (IInputElement)sender;
+            _targets.Add(new CommandTarget(key, target));
+            foreach (var source in _waitingSources.ToArray()) {
+                if (Equals(source.Key, key) && source.Source.TryGetTarget(out var sourceElement)) {
+                    SetTarget(sourceElement, target);
+                }
+            }
+            _waitingSources.RemoveAll(s => Equals(s.Key, key) || !s.Source.TryGetTarget(out _));
         }
         
         private static void AssignPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
