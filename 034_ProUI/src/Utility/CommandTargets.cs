@@ -48,6 +48,19 @@ public static class CommandTargets
 
     private static void RegisterPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
+        // A control holds at most one entry; a new value replaces it and null only removes it.
+        _targets.RemoveAll(t => t.Target == d);
+        if (e.NewValue is null)
+            return;
+
+        if (d is FrameworkElement element)
+        {
+            element.Unloaded -= OnRegisteredUnloaded;
+            element.Unloaded += OnRegisteredUnloaded;
+            element.Loaded -= OnRegisteredLoaded;
+            element.Loaded += OnRegisteredLoaded;
+        }
+
         var target = new CommandTarget(e.NewValue, (IInputElement)d);
 
         // Each key may be registered once. A second control using the same key throws.
@@ -75,6 +88,17 @@ public static class CommandTargets
             _registrationWaits.Remove(wait);
             wait.OnRegistered(target.Target);
         }
+    }
+
+    private static void OnRegisteredUnloaded(object sender, RoutedEventArgs e)
+        => _targets.RemoveAll(t => t.Target == sender);
+
+    private static void OnRegisteredLoaded(object sender, RoutedEventArgs e)
+    {
+        if (sender is DependencyObject d
+            && GetRegister(d) is { } key
+            && !_targets.Any(t => t.Target == sender || t.Key.Equals(key)))
+            RegisterPropertyChanged(d, new DependencyPropertyChangedEventArgs(RegisterProperty, key, key));
     }
 
     private static void AssignPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
