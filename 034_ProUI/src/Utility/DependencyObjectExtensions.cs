@@ -38,7 +38,7 @@ namespace Pro.UI.Utility
         .Select(i => VisualTreeHelper.GetChild(depObj, i));
 
     private static IEnumerable<DependencyObject> GetLogicalChildren(DependencyObject depObj) =>
-      LogicalTreeHelper.GetChildren(depObj).Cast<DependencyObject>();
+      LogicalTreeHelper.GetChildren(depObj).OfType<DependencyObject>();
 
     /// <summary>
     /// Find a certain type of child in a visual tree.
