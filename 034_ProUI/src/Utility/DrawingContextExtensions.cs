@@ -35,13 +35,13 @@ namespace Pro.UI.Utility
 
     /// <summary>
     /// Width and height are clamped to at least 1, because FormattedText rejects zero or negative
-    /// limits and NaN maps to 1. With no size given, the result is 1×1, which limits the text area
-    /// to 1×1.
+    /// limits and NaN maps to 1. With no size given, the FormattedText defaults are used (width 0,
+    /// meaning no limit, and the largest height), so the text area is not limited.
     /// </summary>
     private static Vector2<double> GetMaxSize(Vector2<double>? maxSize)
     {
       if (maxSize == null)
-        return new Vector2<double>(1, 1);
+        return new Vector2<double>(0, double.MaxValue);
 
       var maxWidth = double.IsNaN(maxSize.Value.X) ? 1 : Math.Max(maxSize.Value.X, 1);
       var maxHeight = double.IsNaN(maxSize.Value.Y) ? 1 : Math.Max(maxSize.Value.Y, 1);
