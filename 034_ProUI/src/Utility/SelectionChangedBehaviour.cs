@@ -61,7 +61,7 @@ namespace Pro.UI.Utility
             }
 
             // Ignore when the selection has changed programmatically.
-            if (!selector.IsMouseCaptured && !selector.IsKeyboardFocused)
+            if (!selector.IsMouseCaptured && !selector.IsKeyboardFocusWithin)
             {
                 return;
             }
