@@ -94,12 +94,12 @@ public static class TextHelper
         if (e.Key == Key.Enter)
         {
             var textBox = sender as TextBox;
-            textBox?.GetBindingExpression(TextBox.TextProperty).UpdateSource();
+            textBox?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
         }
     }
 
     private static void TextBox_LostFocus(object? sender, RoutedEventArgs e)
     {
-        (sender as TextBox)?.GetBindingExpression(TextBox.TextProperty).UpdateSource();
+        (sender as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
     }
 }
