@@ -92,8 +92,7 @@ namespace Pro.UI.Utility
         #region KeepFocus
 
         /// <summary>
-        /// The property type is bool, while the getter and setter use UIElement. The change
-        /// callback casts the new value to bool.
+        /// While true, the element keeps keyboard focus.
         /// </summary>
         public static readonly DependencyProperty KeepFocusProperty = DependencyProperty.RegisterAttached(KeepFocus, typeof(bool), typeof(UIElementHelper), new FrameworkPropertyMetadata { PropertyChangedCallback = KeepFocusChanged });
         private const string KeepFocus = nameof(KeepFocus);
@@ -101,11 +100,11 @@ namespace Pro.UI.Utility
         {
             OnKeepFocusChanged((UIElement)callerObject, (bool)e.NewValue);
         }
-        public static UIElement GetKeepFocus(UIElement element)
+        public static bool GetKeepFocus(UIElement element)
         {
-            return (UIElement)element.GetValue(KeepFocusProperty);
+            return (bool)element.GetValue(KeepFocusProperty);
         }
-        public static void SetKeepFocus(UIElement element, UIElement value)
+        public static void SetKeepFocus(UIElement element, bool value)
         {
             element.SetValue(KeepFocusProperty, value);
         }
@@ -320,7 +319,7 @@ namespace Pro.UI.Utility
         #region FocusOnVisible
 
         /// <summary>
-        /// As with KeepFocus, the property type is bool while the getter and setter use UIElement.
+        /// While true, a text box takes keyboard focus each time it becomes visible.
         /// </summary>
         public static readonly DependencyProperty FocusOnVisibleProperty = DependencyProperty.RegisterAttached(FocusOnVisible, typeof(bool), typeof(UIElementHelper), new FrameworkPropertyMetadata() { PropertyChangedCallback = FocusOnVisibleChanged });
         private const string FocusOnVisible = nameof(FocusOnVisible);
@@ -328,11 +327,11 @@ namespace Pro.UI.Utility
         {
             OnFocusOnVisibleChanged((UIElement)callerObject, (bool)e.NewValue);
         }
-        public static UIElement GetFocusOnVisible(UIElement element)
+        public static bool GetFocusOnVisible(UIElement element)
         {
-            return (UIElement)element.GetValue(FocusOnVisibleProperty);
+            return (bool)element.GetValue(FocusOnVisibleProperty);
         }
-        public static void SetFocusOnVisible(UIElement element, UIElement value)
+        public static void SetFocusOnVisible(UIElement element, bool value)
         {
             element.SetValue(FocusOnVisibleProperty, value);
         }
