@@ -156,6 +156,11 @@ namespace Pro.ssAPI.Devices
 				// This handles the case of NDI discovery, where the format is unknown in-app.
 				_dummyMode.Name = inputStatus.ModeDescription;
 			}
+
+			OnPropertyChanged(nameof(IsActive));
+			OnPropertyChanged(nameof(HasSignal));
+			OnPropertyChanged(nameof(ModeIndex));
+			OnPropertyChanged(nameof(CurrentMode));
 		}
 
         private sealed class DummyMode : IVideoMode
