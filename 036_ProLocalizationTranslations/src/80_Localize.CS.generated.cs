@@ -291,7 +291,7 @@ namespace Pro.Localization.Translations
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_LOCALWORKSPACE_IMPORT_WORKSPACE_ERROR_message()
         {
-            return "Podařilo se importovat starší pracovní prostor. Zdrojová složka nebyla změněna.";
+            return "Nepodařilo se importovat starší pracovní prostor. Zdrojová složka nebyla změněna.";
         }
 
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
