@@ -114,7 +114,7 @@ namespace Pro.Localization.Translations {
 
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_MONTHS(object p0) {
-            return $"Geändert von {p0} vor Monaten";
+            return $"Geändert vor {p0} Monaten";
         }
 
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

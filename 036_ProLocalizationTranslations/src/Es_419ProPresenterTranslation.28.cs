@@ -341,7 +341,7 @@ namespace Pro.Localization.Translations
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_MONTHS(object p0) 
         {
-            return $"Modificado por {p0} hace meses";
+            return $"Modificado hace {p0} meses";
         }
 
         [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

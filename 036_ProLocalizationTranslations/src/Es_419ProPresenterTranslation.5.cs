@@ -170,7 +170,7 @@ namespace Pro.Localization.Translations
 
         /// <inheritdoc />
         [GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]
-        public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_DAYS(object p0) => string.Format("Modificado por {0} hace días", p0);
+        public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_DAYS(object p0) => string.Format("Modificado hace {0} días", p0);
 
         /// <inheritdoc />
         [GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]

@@ -324,11 +324,11 @@ public partial class FrProPresenterTranslation : IProPresenterTranslation
     public string Get_PROCONTENT_DOWNLOAD_DIALOG_IMAGE_STILLS_PLURAL_title(object p0) => string.Format("Images fixes de {0}", p0);
 
     /// <summary>
-    /// Unlike the singular month text above, this key takes an argument. p0 is inserted after
-    /// "Modifié par", so the caller must pass the name even though the text gives no count.
+    /// Unlike the singular month text above, this key takes an argument. p0 is the number of
+    /// months, inserted before "mois".
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
-    public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_MONTHS(object p0) => string.Format("Modifié par {0} il y a quelques mois", p0);
+    public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_MONTHS(object p0) => string.Format("Modifié il y a {0} mois", p0);
 
     [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_THEMES_MENU_NEW_THEME_title() => "Nouveau thème…";

@@ -417,12 +417,12 @@ public partial class FrProPresenterTranslation : IProPresenterTranslation
     }
 
     /// <summary>
-    /// Modifié par {0} il y a quelques jours
+    /// Modifié il y a {0} jours
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_DAYS(object p0)
     {
-        return string.Format("Modifié par {0} il y a quelques jours", p0);
+        return string.Format("Modifié il y a {0} jours", p0);
     }
 
     /// <summary>

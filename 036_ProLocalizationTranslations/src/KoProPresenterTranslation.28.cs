@@ -383,7 +383,7 @@ public partial class KoProPresenterTranslation : IProPresenterTranslation
 	[System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_MONTHS(object p0)
 	{
-		return string.Format("{0} 가 몇 달 전에 수정함", p0);
+		return string.Format("{0}개월 전에 수정됨", p0);
 	}
 	[System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public string Get_THEMES_MENU_NEW_THEME_title()

@@ -383,7 +383,7 @@ namespace Pro.Localization.Translations
         [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_UNIFIED_ONBOARDING_PICKER_MODIFIED_MONTHS(object p0)
         {
-            return string.Format("Upravil {0} před několika měsíci", p0);
+            return string.Format("Upraveno před {0} měsíci", p0);
         }
 
         [global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
