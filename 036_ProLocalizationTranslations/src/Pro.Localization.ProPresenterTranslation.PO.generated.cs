@@ -35,7 +35,7 @@ public partial class RuProPresenterTranslation : IProPresenterTranslation
     public string Get_UNDO_EFFECTS_INSERT() => "Вставить эффект";
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
-    public string Get_MAIN_MENU_EDITOR_TEXT_ALIGNMENT_MIDDLE_title() => "Низ";
+    public string Get_MAIN_MENU_EDITOR_TEXT_ALIGNMENT_MIDDLE_title() => "Середина";
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_VISIBILITY_LINK_VIDEO_COUNTDOWN_title() => "Оставшееся время видео";
