@@ -61,7 +61,7 @@ public static class CocoaStringsValue
                     case >= '0' and <= '9':
                         number = number * 10 + (current - '0');
                         break;
-                    case '@' or 'd' or 'i' or 'f' or 's':
+                    case '@' or 'd' or 'i' or 'f' or 's' or 'u' or 'x' or 'X' or 'c':
                         // "%2$@" is one-based, gives {1} and leaves head alone, so "%2$@ %@"
                         // yields "{1} {0}".
                         var argument = argumentIndex.HasValue ? argumentIndex.Value - 1 : head++;
