@@ -91,7 +91,7 @@ public partial class Es_419ProPresenterTranslation : IProPresenterTranslation
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_LEGACY_MIGRATION_SHORTFALL_KIND_PROPS()
     {
-        return "Agradecimientos: Todos";
+        return "Props: Todos";
     }
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]

@@ -237,7 +237,7 @@ public partial class KoProPresenterTranslation : IProPresenterTranslation
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public String Get_LEGACY_MIGRATION_SHORTFALL_KIND_PROPS()
 	{
-		return "출연진: 전원";
+		return "프롭스: 전체";
 	}
 	[GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
 	public String Get_SCREEN_CONFIGURATION_HARDWARE_TAB_OUTPUT_HDR_FORMAT_REC_709_title()

@@ -787,7 +787,7 @@ namespace Pro.Localization.Translations
 		[global::System.CodeDom.Compiler.GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
         public string Get_LEGACY_MIGRATION_SHORTFALL_KIND_PROPS()
         {
-            return "Agradecimentos: A todos";
+            return "Suportes: Todos";
         }
 		
 		
