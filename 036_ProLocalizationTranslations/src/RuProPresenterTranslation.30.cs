@@ -519,7 +519,7 @@ public partial class RuProPresenterTranslation : IProPresenterTranslation
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
     public string Get_MAIN_MENU_EDITOR_TEXT_ALIGNMENT_BOTTOM_title()
     {
-        return "Середина";
+        return "Низ";
     }
 
     [GeneratedCode("Pro.Common.SourceGenerator", "1.0.0.0")]
