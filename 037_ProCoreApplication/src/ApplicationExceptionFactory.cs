@@ -11,13 +11,13 @@ public class ApplicationExceptionFactory : IApplicationExceptionFactory
 {
     public ApplicationException Create(ProtoError error)
     {
-        // Any service other than Unknown or Media gets a message-less exception, so the core's
-        // description is dropped.
+        // Any service other than Unknown or Media gets a base exception that keeps the core's
+        // description.
         return error.Service switch
         {
             ServiceID.Unknown => new ApplicationException(error),
             ServiceID.Media => new MediaServiceException(error),
-            _ => new ApplicationException(),
+            _ => new ApplicationException(error),
         };
     }
 }
