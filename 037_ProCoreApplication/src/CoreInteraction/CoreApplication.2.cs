@@ -241,10 +241,17 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication,
             var shutdownTaskSource = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
             var shutdownReceiver = new ShutdownCallbackReceiver(shutdownTaskSource, _applicationExceptionFactory);
             base.Shutdown(result.ApplicationPointer, shutdownReceiver);
-            // Any error reported by the shutdown callback is rethrown here, and OnShutdownComplete
-            // is then skipped.
-            await shutdownTaskSource.Task;
-            _logger.Info("[{0}] Done disconnecting from Core Application", nameof(CoreApplication));
+            // An error reported by the shutdown callback is logged, and OnShutdownComplete still
+            // runs.
+            try
+            {
+                await shutdownTaskSource.Task;
+                _logger.Info("[{0}] Done disconnecting from Core Application", nameof(CoreApplication));
+            }
+            catch (Exception exception)
+            {
+                _logger.Error("[{0}] Could not disconnect from Core Application: {1}", nameof(CoreApplication), exception);
+            }
         }
 
         base.OnShutdownComplete();

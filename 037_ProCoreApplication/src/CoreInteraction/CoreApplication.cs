@@ -490,11 +490,17 @@ public partial class CoreApplication : global::CoreApplication.CoreApplication, 
             var tcs = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
             var result = new ResultCallbackReceiver(tcs, _applicationExceptionFactory);
             Shutdown(startupResult.ApplicationPointer, result);
-            // A failed native shutdown throws out of disposal, and OnShutdownComplete is then
-            // skipped.
-            await tcs.Task;
-            
-            _logger.Info("[{0}] Done disconnecting from Core Application", nameof(CoreApplication));
+            // A failed native shutdown is logged, and OnShutdownComplete still runs.
+            try
+            {
+                await tcs.Task;
+                
+                _logger.Info("[{0}] Done disconnecting from Core Application", nameof(CoreApplication));
+            }
+            catch (Exception exception)
+            {
+                _logger.Error("[{0}] Could not disconnect from Core Application: {1}", nameof(CoreApplication), exception);
+            }
         }
 
         // This also runs when Core never started and there was nothing to disconnect.
