@@ -8,18 +8,24 @@ public sealed record DeviceLocalDocumentStream(Guid DocumentId, byte[] Snapshot,
 
 public sealed record DeviceLocalDocumentState {
    private readonly IReadOnlyCollection<Guid> __documentIds;
+   private readonly IReadOnlyList<DeviceLocalDocumentStream> __streams;
 
    public DeviceLocalDocumentState(ulong Generation, IReadOnlyList<DeviceLocalDocumentStream> Streams) {
       this.Generation = Generation;
+      // Setting Streams takes the ids, here and in a `with` copy, in stream order with duplicates
+      // kept. A null Streams makes Select throw ArgumentNullException.
       this.Streams = Streams;
-      // Ids are taken once, here, in stream order with duplicates kept. A null Streams makes
-      // Select throw ArgumentNullException.
-      __documentIds = [.. Streams.Select(stream => stream.DocumentId)];
    }
 
    public ulong Generation { get; init; }
 
-   public IReadOnlyList<DeviceLocalDocumentStream> Streams { get; init; }
+   public IReadOnlyList<DeviceLocalDocumentStream> Streams {
+      get => __streams;
+      init {
+         __streams = value;
+         __documentIds = [.. value.Select(stream => stream.DocumentId)];
+      }
+   }
 
    public IReadOnlyCollection<Guid> DocumentIds => __documentIds;
 
