@@ -25,7 +25,7 @@ public class LocalThemeDocument : IDocument
     {
         // Timestamp is whole Unix seconds, so sub-second precision is dropped; a time before the
         // epoch gives a negative count that the ulong cast wraps.
-        Theme theme = new Theme()
+        global::Pro.SerializationInterop.RVProtoData.Service.Document.Theme theme = new global::Pro.SerializationInterop.RVProtoData.Service.Document.Theme()
         {
             Uuid = id.ToString(),
             Name = name,
