@@ -307,7 +307,9 @@ namespace ProPresenter.DO.Actions
         public override void Deserialize(Action data, ApplicationData applicationData)
         {
             // A missing identification becomes an empty id and name. The action then stays invalid
-            // unless a group matches. base.Deserialize is not called here.
+            // unless a group matches. base.Deserialize reads the shared state first.
+            base.Deserialize(data, applicationData);
+
             if (data?.ClearGroup != null)
             {
                 GroupIdentification = GroupIdentification with

@@ -220,6 +220,8 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 
 	public override void Deserialize(Action data, ApplicationData applicationData)
 	{
+		base.Deserialize(data, applicationData);
+
 		if(data?.ClearGroup != null)
 		{
 			// The with-expression makes a copy carrying the new fields; the value the setter
