@@ -347,9 +347,9 @@ public class CommunicationAction : ActionBase, IScrimSource, ITimelineItem
 		_communicationStore = communicationStore;
 		if (communicationStore != null)
 		{
-			// The first listed device of any type is preselected. This goes through the setter,
+			// The first listed MIDI device is preselected. This goes through the setter,
 			// which also sets DeviceType to MIDI.
-			DeviceID = communicationStore.Devices.FirstOrDefault()?.ID;
+			DeviceID = communicationStore.Devices.FirstOrDefault((IDevice d) => d.Type == DeviceType.MIDI)?.ID;
 			// Device PropertyChanged is routed to RaiseLinkedValues, so a change to IsConnected
 			// re-raises IsValid.
 			LinkProperties("IsConnected", "IsValid");
