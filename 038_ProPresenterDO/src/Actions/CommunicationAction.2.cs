@@ -243,7 +243,7 @@ public class CommunicationAction : ActionBase, IScrimSource, ITimelineItem
 			// selected device is listed and connected.
 			if (DeviceType != DeviceType.Unknown)
 			{
-				return _communicationStore.Devices.Any((IDevice d) => d.ID == DeviceID && d.IsConnected);
+				return _communicationStore?.Devices.Any((IDevice d) => d.ID == DeviceID && d.IsConnected) == true;
 			}
 
 			return false;

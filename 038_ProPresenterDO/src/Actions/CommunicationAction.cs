@@ -182,7 +182,7 @@ namespace ProPresenter.DO.Actions
 					// Valid only when a device type is set and a device with the same ID is
 					// present and reports IsConnected.
 					return DeviceType != DeviceType.Unset &&
-											_communicationStore.Devices.Any(d => d.ID == DeviceID && d.IsConnected);
+											_communicationStore?.Devices.Any(d => d.ID == DeviceID && d.IsConnected) == true;
 								}
 		}
 		
