@@ -638,6 +638,9 @@ public partial class DocumentAction : ActionBase, IDocumentAction
 			{
 				if (newValue != null)
 				{
+					if (oldValue != null)
+						UnHookupPresentationDataNotifications(oldValue);
+
 					HookupPresentationDataNotifications();
 					if (notifyDataModified)
 						OnDataModified();
