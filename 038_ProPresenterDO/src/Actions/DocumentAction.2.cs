@@ -664,6 +664,8 @@ public partial class DocumentAction : ActionBase, IDocumentAction
 			Presentation.ThrowWhenNull(nameof(Presentation));
 
 			Presentation.Arrangements.CollectionChanged += Arrangements_CollectionChanged;
+			Presentation.PropertyChanged += RaiseLinkedValues;
+			Presentation.DataModified += Presentation_DataModified;
 			Presentation.ArrangementGroups.CollectionChanged += ArrangementGroups_CollectionChanged;
 
 			Presentation.ArrangementGroups.ForEach(cueGroup =>

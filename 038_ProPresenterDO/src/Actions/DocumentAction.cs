@@ -633,6 +633,8 @@ namespace ProPresenter.DO.Actions
             Presentation.ThrowWhenNull();
 
             Presentation.Arrangements.CollectionChanged += Arrangements_CollectionChanged;
+            Presentation.PropertyChanged += base.RaiseLinkedValues;
+            Presentation.DataModified += Presentation_DataModified;
             Presentation.ArrangementGroups.CollectionChanged += ArrangementGroups_CollectionChanged;
             Presentation.ArrangementGroups.ForEach(cueGroup =>
             {
