@@ -164,6 +164,8 @@ namespace ProPresenter.DO.Actions
 
                         if (media == null) return;
 
+                        if (!(l.Media is ProPresenter.DO.Media.AudioMedia)) return;
+
                         var data = entityFactory.Create<EntityAction.Types.IMediaType.Types.IMediaType.IAudio>();
 
                         media._MediaType.Set(data);

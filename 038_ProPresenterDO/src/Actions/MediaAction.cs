@@ -147,10 +147,10 @@ namespace ProPresenter.DO.Actions
 				// until nullable support, this feels like a necessary evil
 				.Bind<Unit, Unit>(null, a => a.ActionTypeData.WhenCaseChanges(d => (d as IAction.Types.IActionTypeData.IMedia)?.Value._MediaType.WhenValueChanges.ToUnit()), (l, a) =>
 				{
-					if (MediaData(a) is not {} data)
+					// Only audio media has an audio media-type block.
+					if (MediaData(a) is not {} data || l.AudioMedia is null)
 						return;
 					var audio = entityFactory.Create<IAction.Types.IMediaType.Types.IMediaType.IAudio>();
-					// Media that is not audio passes null here.
 					var audioBinding = AudioMedia.CreateMediaTypeBinder(l.Media as AudioMedia, audio);
 					audioBinding.InitializeRightFromLeft();
 					audioTypeBinding.Disposable = audio.Value.RegisterLinkedDisposable(audioBinding);
