@@ -147,6 +147,7 @@ namespace ProPresenter.DO.Actions
                             if (actionBinderFactory.TryCreateAction(ca, out var action)
                                 && action is MediaAction lmedia)
                             {
+                                l.ApplyUnlinkedStateFromProjection(clearLinkedItemId: false);
                                 l.MediaAction = lmedia;
                                 var actionBinder = actionBinderFactory.CreateBinder(l.MediaAction, ca);
                                 actionBinder.InitializeLeftFromRight();
