@@ -114,6 +114,7 @@ public class PlaceholderAction
                         {
                             // MediaAction is set and bound before State becomes MediaLinked, so
                             // the state never points at an unbound action.
+                            l.ApplyUnlinkedStateFromProjection(clearLinkedItemId: false);
                             l.MediaAction = mediaAction;
                             var mediaBinder = actionBinderFactory.CreateBinder((Pro.DO.Triggering.IAction)l.MediaAction, firstAction);
                             mediaBinder.InitializeLeftFromRight();
