@@ -265,7 +265,7 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ITime
                 UndoStack?.BeginCommit();
                 UndoStack?.Commit(
                     UndoActionTypes.AutoClearTime.ToAction(false),
-                    this, nameof(AutoClearDuration), AutoClearDuration, Pro.Common.Time.TimeSlice.FromSeconds(value));
+                    this, nameof(AutoClearDuration), AutoClearDuration, value);
                 trigger.AutoClearDuration = Pro.Common.Time.TimeSlice.FromSeconds(value);
                 AutoClearEnabled = value > 0;
                 UndoStack?.EndCommit();
