@@ -328,7 +328,7 @@ public class StageScreenAssignment : NotifyPropertyChangedBase, ICloneable<Stage
     public void Deserialize(Pro.SerializationInterop.RVProtoData.Stage.Types.ScreenAssignment protoStageScreenAssignment)
     {
         Screen = new Identifier(protoStageScreenAssignment.Screen);
-        Layout = new Identifier(protoStageScreenAssignment.Layout);
+        SetLayout(protoStageScreenAssignment.Layout != null ? new Identifier(protoStageScreenAssignment.Layout) : null, false);
     }
 
     private void OnDataModified() => DataModified?.Invoke();

@@ -115,7 +115,7 @@ public class StageScreenAssignment : NotifyPropertyChangedBase, ICloneable<Stage
         // Uses the setters, so listeners are notified and the layout change can be recorded for
         // undo.
         Screen = new Identifier(protoStageScreenAssignment.Screen);
-        Layout = new Identifier(protoStageScreenAssignment.Layout);
+        Layout = protoStageScreenAssignment.Layout != null ? new Identifier(protoStageScreenAssignment.Layout) : null!;
     }
 
     private void OnDataModified()
