@@ -146,7 +146,8 @@ public class StageScreenAssignments : ImmutableObservableCollection<StageScreenA
     {
         screen.PropertyChanged -= Screen_PropertyChanged;
 
-        if (GetAssignmentFromScreen(screen.ID, screen.Name) is { } assignment)
+        var assignment = GetAssignmentFromScreen(screen.ID, screen.Name);
+        if (assignment is not null)
         {
             _deleted.Add(assignment);
         }
