@@ -266,7 +266,8 @@ namespace ProPresenter.DO.Actions
                 using (UndoStack?.Transaction(UndoActionTypes.ActionTimerActionType.ToAction(), triggerCommit: true))
                 {
                     UndoStack?.Commit(this, nameof(TimerActionType), oldValue, newValue);
-                    _actualTimerActionType = newValue;
+                    _actualTimerActionType = _setConfiguration && newValue is TimerActionType.Start ? TimerActionType.ResetAndStart
+                        : _setConfiguration && newValue is TimerActionType.Stop ? TimerActionType.ResetAndStop : newValue;
                     // Setting the property here runs OnSetConfigurationChanged, which folds a
                     // Reset variant back to plain Start or Stop.
                     if (_actualTimerActionType is not TimerActionType.Start and not TimerActionType.Stop)
@@ -412,6 +413,7 @@ namespace ProPresenter.DO.Actions
         {
             if (action is TimerAction timer)
             {
+                timer.TimerID = TimerID;
                 timer.TimerName = TimerName;
                 timer.Configuration = Configuration.Clone();
                 timer.TimerActionType = _timerActionType;

@@ -529,6 +529,7 @@ namespace ProPresenter.DO.Actions
         {
             if (action is TimerAction a)
             {
+                a.TimerID = this.TimerID;
                 a.TimerName = this.TimerName;
                 a.Configuration = this.Configuration.Clone();
                 a.TimerActionType = _timerActionType;
