@@ -356,6 +356,10 @@ namespace ProPresenter.DO.Actions
                 {
                     SetConfiguration = false;
                 }
+                else if (_setConfiguration)
+                {
+                    _actualTimerActionType = _actualTimerActionType == TimerActionType.Start ? TimerActionType.ResetAndStart : TimerActionType.ResetAndStop;
+                }
                 OnDataModified();
             }
             else
