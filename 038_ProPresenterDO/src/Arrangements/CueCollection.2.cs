@@ -121,7 +121,8 @@ public class CueCollection : ImmutableObservableCollection<SlideCue>
 				// raises no per-cue notifications; it is rehooked afterwards.
 				c.DataModified -= CueChanged;
 				c.ProtoDeserialize(p, applicationData);
-				c.DataModified += CueChanged;
+				if (Collection.Contains(c))
+					c.DataModified += CueChanged;
 
 				// New cues made by the factory delegate are not yet in the list, so they are added
 				// here, which attaches them and records an undo step; existing matched cues are
