@@ -171,7 +171,8 @@ namespace ProPresenter.DO.Arrangements
 
                                                           c.ProtoDeserialize(p, applicationData);
 
-                                                          c.DataModified += CueChanged;
+                                                          if (Collection.Contains(c))
+                                                              c.DataModified += CueChanged;
 
                                                           // Cues matched by ID are already in the list; only
                                                           // cues newly created for unmatched saved entries get
