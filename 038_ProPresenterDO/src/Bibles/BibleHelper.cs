@@ -267,7 +267,7 @@ public static partial class BibleHelper
 		{
 			// Only an exact, case-insensitive name match is accepted here; the variations used by
 			// MatchBook are not tried.
-			Book? book = bible.Books.FirstOrDefault(b => b.Name.Equals(text, StringComparison.InvariantCultureIgnoreCase));
+			Book? book = bible.Books.FirstOrDefault(b => b.Name.FoldDiacritics().Equals(text, StringComparison.InvariantCultureIgnoreCase));
 			if (book is not null)
 			{
 				startReference = new(book.Index, book.Key, book.Name, book.FirstChapterNumber, 1);
