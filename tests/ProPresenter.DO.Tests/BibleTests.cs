@@ -4,7 +4,8 @@ using ProPresenter.DO.Searching;
 
 namespace ProPresenter.DO.Tests;
 
-// Bibles of 038: a Bible database made here loaded and searched for a verse, and searched for words.
+// Bibles of 038: a Bible database made here loaded and searched for a verse, and searched for words;
+// and one whose book is stored in two rows.
 // Not here: the import
 // process (ImportProcess.StartImport needs WPF's PresentationCore),
 // RTF files (the RTF reader of Pro.Text keeps WPF colours) and the text export (it takes presentations,
@@ -58,6 +59,37 @@ public class BibleTests : IDisposable
         var verse = Assert.Single(bible.GetVerseContentRange(start, end));
         Assert.Equal("JHN", verse.Key.Book.Key);
         Assert.Equal("For God so loved the world ", verse.Content.Text);
+    }
+
+    [Fact]
+    public void Book_stored_in_two_rows_loads_as_one_and_leaves_no_empty_book()
+    {
+        var biblePath = Path.Combine(_dir, "split");
+        Directory.CreateDirectory(biblePath);
+        using (var db = new SqliteConnection("Filename=" + Path.Combine(biblePath, "bible.db3")))
+        {
+            db.Open();
+            using var command = db.CreateCommand();
+            command.CommandText =
+                "CREATE TABLE ZBIBLE (ZBIBLE_NAME TEXT, ZBIBLE_ABBREVIATION TEXT, ZBIBLE_COPYRIGHT TEXT);" +
+                "CREATE TABLE ZBOOK (Z_PK INTEGER PRIMARY KEY, ZBOOK_INDEX INTEGER, ZBOOK_NAME TEXT);" +
+                "CREATE TABLE ZCHAPTER (Z_PK INTEGER PRIMARY KEY, ZCHAPTER_NUMBER INTEGER, ZTOBOOK INTEGER);" +
+                "CREATE TABLE ZVERSE (Z_PK INTEGER PRIMARY KEY, ZVERSE_NUMBER INTEGER, ZVERSE_CONTENT TEXT, ZTOCHAPTER INTEGER);" +
+                "INSERT INTO ZBIBLE VALUES ('Split', 'tst', 'Public domain');" +
+                // Genesis is stored in two rows, one for each of its chapters.
+                "INSERT INTO ZBOOK VALUES (1, 1, 'Genesis'), (2, 1, 'Genesis'), (3, 2, 'John');" +
+                "INSERT INTO ZCHAPTER VALUES (1, 1, 1), (2, 2, 2), (3, 3, 3);" +
+                "INSERT INTO ZVERSE VALUES (1, 1, 'In the beginning', 1), (2, 1, 'Thus the heavens', 2), (3, 16, 'For God so loved the world', 3);";
+            command.ExecuteNonQuery();
+        }
+
+        using var bible = BibleLoader.TryLoad(biblePath, BibleFormat.DB3, "Split");
+
+        Assert.NotNull(bible);
+        Assert.Equal(["Genesis", "John"], bible.Books.Select(b => b.Name));
+        Assert.Equal([1, 2], bible.Books[0].Chapters.Select(c => c.Number));
+        // A book the bible lacks is not found.
+        Assert.False(BibleHelper.ParseReferenceText(bible, "Exodus", out _, out _));
     }
 
     [Fact]

@@ -206,7 +206,7 @@ public class DB3Bible : BibleBase {
 			throw new Exception("Error trying to load the books", ex);
 		}
 
-		return books;
+		return books.Where(b => b is not null).ToArray();
 	}
 
 	protected internal override Content LoadVerse(Book book, Chapter chapter, Verse verse) {

@@ -343,8 +343,8 @@ namespace ProPresenter.DO.Bibles.Formats {
                 throw new Exception ("Error trying to load the books", x);
             }
 
-            // Slots with no matching ZBOOK row stay null.
-            return bookArray;
+            // Slots with no matching ZBOOK row (left over when rows share an index) are dropped.
+            return bookArray.Where (b => b is not null).ToArray();
         }
 
         /// <inheritdoc />
