@@ -14,7 +14,7 @@ internal class BookElement : ElementBase
     {
         // Code is null at runtime when the attribute is absent, despite the non-nullable type.
         Code = node.GetAttribute("code")!;
-        // Node.Value is null for element nodes, so this is normally empty.
-        Description = node.Value ?? String.Empty;
+        // Node.Value is null for element nodes, so the text content is read instead.
+        Description = node.InnerText ?? String.Empty;
     }
 }
