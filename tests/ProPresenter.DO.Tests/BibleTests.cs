@@ -1,3 +1,4 @@
+using System.Globalization;
 using Microsoft.Data.Sqlite;
 using ProPresenter.DO.Bibles;
 using ProPresenter.DO.Searching;
@@ -5,7 +6,7 @@ using ProPresenter.DO.Searching;
 namespace ProPresenter.DO.Tests;
 
 // Bibles of 038: a Bible database made here loaded and searched for a verse, and searched for words;
-// and one whose book is stored in two rows.
+// one whose book is stored in two rows, and a USX bible read in a culture with a decimal comma.
 // Not here: the import
 // process (ImportProcess.StartImport needs WPF's PresentationCore),
 // RTF files (the RTF reader of Pro.Text keeps WPF colours) and the text export (it takes presentations,
@@ -90,6 +91,34 @@ public class BibleTests : IDisposable
         Assert.Equal([1, 2], bible.Books[0].Chapters.Select(c => c.Number));
         // A book the bible lacks is not found.
         Assert.False(BibleHelper.ParseReferenceText(bible, "Exodus", out _, out _));
+    }
+
+    [Fact]
+    public void Usx_bible_loads_its_books_in_a_culture_writing_decimals_with_a_comma()
+    {
+        var biblePath = Path.Combine(_dir, "usx");
+        Directory.CreateDirectory(biblePath);
+        File.WriteAllText(Path.Combine(biblePath, "metadata.xml"),
+            "<DBLMetadata version=\"2.0\"><identification><name>Usx</name><abbreviation>usx</abbreviation></identification>" +
+            "<names><name id=\"book-jhn\"><short>John</short></name></names>" +
+            "<publications><publication><canonicalContent><book code=\"JHN\"/></canonicalContent>" +
+            "<structure><content name=\"book-jhn\" role=\"JHN\" src=\"JHN.usx\"/></structure></publication></publications></DBLMetadata>");
+        File.WriteAllText(Path.Combine(biblePath, "JHN.usx"),
+            "<usx version=\"3.0\"><book code=\"JHN\"/><chapter number=\"3\"/><para style=\"p\"><verse number=\"16\"/>For God so loved the world</para></usx>");
+
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            using var bible = BibleLoader.TryLoad(biblePath, BibleFormat.USX, "Usx");
+
+            Assert.NotNull(bible);
+            Assert.Equal("John", Assert.Single(bible.Books).Name);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using System.Xml;
 
 
@@ -41,7 +42,8 @@ internal static class XmlNodeExtensions
 
     public static Single GetFloatAttribute(this XmlNode node, String attributeName, Single defaultValue)
     {
-        return GetAttribute(node, attributeName, defaultValue, Single.TryParse);
+        return GetAttribute(node, attributeName, defaultValue,
+            (String input, out Single output) => Single.TryParse(input, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out output));
     }
 
     /// <summary>
