@@ -22,6 +22,7 @@ public class PrefetchCapableUriCacheService<T> : DisposableBase, IPrefetchCapabl
         private readonly Uri _uri;
         private readonly T _defaultValue;
         private readonly TaskCompletionSource<T> _taskCompletionSource = new();
+        private readonly CancellationTokenRegistration _registration;
 
         public FetchItem(Uri uri, CancellationToken cancellation, T defaultValue)
         {
@@ -29,14 +30,17 @@ public class PrefetchCapableUriCacheService<T> : DisposableBase, IPrefetchCapabl
             _defaultValue = defaultValue;
             // Cancellation wins only if it comes first; TrySetResult ignores whichever result
             // arrives second.
-            cancellation.Register(() => _taskCompletionSource.TrySetResult(_defaultValue));
+            _registration = cancellation.Register(() => _taskCompletionSource.TrySetResult(_defaultValue));
         }
 
         public void DoFetch(IUriCacheService<T> cacheService)
         {
-            // t.Result rethrows if GetAsync faulted, so the completion source is then never set by
-            // this path.
-            cacheService.GetAsync(_uri).ContinueWith(t => _taskCompletionSource.TrySetResult(t.Result));
+            // A faulted or cancelled GetAsync completes the item with the default value.
+            cacheService.GetAsync(_uri).ContinueWith(t =>
+            {
+                _registration.Dispose();
+                _taskCompletionSource.TrySetResult(t.Status == TaskStatus.RanToCompletion ? t.Result : _defaultValue);
+            });
         }
 
         public Task<T> ToTask() => _taskCompletionSource.Task;
