@@ -148,7 +148,7 @@ namespace ProPresenter.DO.Calendar
                     m.RecurrenceExcludedDates.AddRange(e.RecurrenceExcludedDatesV2.Values.Select(t => t.ToLocalDateTime()));
                     m.OnPropertyChanged(nameof(Event.RecurrenceExcludedDates));
                 },
-                notifyNewDispatcher: uiScheduler.Scheduler)
+                notifyOldDispatcher: uiScheduler.Scheduler)
 
                 .DoBeforeInitializeLeftFromRight(actionsBinder.InitializeLeftFromRight)
                 .DoBeforeInitializeRightFromLeft(actionsBinder.InitializeRightFromLeft);
