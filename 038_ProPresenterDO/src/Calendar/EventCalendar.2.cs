@@ -292,7 +292,10 @@ namespace ProPresenter.DO.Calendar
         {
             if (dataClearSource == DataClearSource.FileRemoved)
             {
-                Collection.ForEach(RemoveEvent);
+                foreach (var eventCollection in Collection.ToArray())
+                {
+                    RemoveEvent(eventCollection);
+                }
             }
         }
 
