@@ -74,7 +74,7 @@ public sealed partial class CloudOnboardingService : ICloudOnboardingService
 		var internetChanges = _internet.WhenIsAvailableChanged.Select( _ => GetUserState() );
 		// StartWith gives new subscribers the current state at once; DistinctUntilChanged drops
 		// repeats when a registration or network change leaves the state the same.
-		WhenUserStateChanges = registrationChanges.Merge( internetChanges ).StartWith( GetUserState() ).DistinctUntilChanged();
+		WhenUserStateChanges = Observable.Defer( () => registrationChanges.Merge( internetChanges ).StartWith( GetUserState() ) ).DistinctUntilChanged();
 	}
 
 	public bool ShouldShow()
