@@ -62,8 +62,8 @@ public sealed class CloudOnboardingService : ICloudOnboardingService
 		var internetAvailabilityStream = _internet.WhenIsAvailableChanged.Select(_ => GetUserState());
 
 		// Signals to initial state before handling events
-		WhenUserStateChanges = Observable.Merge(registrationStateStream, internetAvailabilityStream)
-			.StartWith(GetUserState())
+		WhenUserStateChanges = Observable.Defer(() => Observable.Merge(registrationStateStream, internetAvailabilityStream)
+			.StartWith(GetUserState()))
 			.DistinctUntilChanged();
 	}
 
