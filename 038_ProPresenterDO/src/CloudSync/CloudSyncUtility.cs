@@ -180,13 +180,14 @@ namespace ProPresenter.DO.CloudSync
                         errorMessage = "ApplicationID and LibraryID are required";
                         return false;
                     }
-                    // Only the location is checked here. relativePath stays empty, so every
-                    // library playlist gets the same empty relative path under the "/data" prefix.
+                    // Only the location is checked here. The relative path is named after the
+                    // library ID, which GenerateLocalFilePath reads back from the file name.
                     if (!localFile.FullName.StartsWith(CommonPaths.Playlists))
                     {
                         errorMessage = "File must be stored in the default location or within a subfolder";
                         return false;
                     }
+                    relativePath = string.Format("/{0}{1}", libraryID.Value, localFile.Extension);
 
                     // A nullable int formats as its value here; HasValue was already confirmed
                     // above.
@@ -392,8 +393,8 @@ namespace ProPresenter.DO.CloudSync
 
                     // Example: "sub/12.ext" with the library name "Songs" gives "sub\Songs.ext" on
                     // Windows. When fileName has no directory, GetDirectoryName returns an empty
-                    // string and the result starts with a separator.
-                    string localLibPlaylistfilename = String.Format("{0}{1}{2}{3}", Path.GetDirectoryName(fileName), Path.DirectorySeparatorChar, libPlayLibrary.Name, Path.GetExtension(fileName));
+                    // string and the result is the file name alone.
+                    string localLibPlaylistfilename = Path.Combine(Path.GetDirectoryName(fileName), String.Format("{0}{1}", libPlayLibrary.Name, Path.GetExtension(fileName)));
                     
                     // Note: This is a bit icky to use the Temp dir. Should we create a new, temp library directory so we an enumerate all playlists when searching for references?
                     filePath = Path.Combine(CommonPaths.Temp, localLibPlaylistfilename);
