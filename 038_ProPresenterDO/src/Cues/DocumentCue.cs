@@ -126,7 +126,7 @@ public class DocumentCue : ProPresenterCue, IDocumentCue, IFileResource, INotify
 	/// </summary>
 	private static string FolderOf(RelativePath path)
 		=> path.FullPath is { Length: > 0 } full
-			? System.IO.Directory.GetParent(full)?.Name ?? string.Empty
+			? System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(full)) ?? string.Empty
 			: string.Empty;
 
 	public Playlist<ProPresenterCue>? PlaylistParent { get; set; }

@@ -77,7 +77,7 @@ public class DocumentCue : ProPresenterCue, IDocumentCue
     private static string FolderOf(RelativePath path) =>
         path.FullPath switch
         {
-            { Length: > 0 } => Directory.GetParent(path.FullPath)?.Name ?? string.Empty,
+            { Length: > 0 } => System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(path.FullPath)) ?? string.Empty,
             _ => string.Empty
         };
 
