@@ -275,9 +275,10 @@ namespace ProPresenter.DO.Cues.PCO
 
             PCOAction?.LinkMedia(media, _transitionDescriptions);
 
-            // The upload request is queued whatever addUpdateRequest is; the flag only decides
-            // whether ItemLinked is raised.
-            AddMediaUpdateRequest(media);
+            // The upload request is queued only when addUpdateRequest is true; the flag also
+            // decides whether ItemLinked is raised.
+            if (addUpdateRequest)
+                AddMediaUpdateRequest(media);
 
             // ItemLinked is static: one subscription hears every PCO cue.
             if (addUpdateRequest)
@@ -294,9 +295,10 @@ namespace ProPresenter.DO.Cues.PCO
 
             PCOAction?.LinkDocument(document, PCOItem);
 
-            // As with media, the upload request is queued even when addUpdateRequest is false;
-            // only the ItemLinked broadcast is gated.
-            AddPresentationUpdateRequest(document);
+            // As with media, the upload request is queued only when addUpdateRequest is true;
+            // the ItemLinked broadcast is gated the same way.
+            if (addUpdateRequest)
+                AddPresentationUpdateRequest(document);
 
             if (addUpdateRequest)
                 ItemLinked?.Invoke(this);

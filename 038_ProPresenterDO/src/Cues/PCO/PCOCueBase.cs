@@ -205,12 +205,11 @@ namespace ProPresenter.DO.Cues.PCO
 
             PCOAction?.LinkMedia(media, _transitionDescriptions);
 
-            AddMediaUpdateRequest(media);
-
-            // The flag only decides whether ItemLinked is raised. The upload request above is
-            // queued either way.
+            // The flag decides both whether the upload request is queued and whether ItemLinked
+            // is raised.
             if (addUpdateRequest)
             {
+                AddMediaUpdateRequest(media);
                 ItemLinked?.Invoke(this);
             }
         }
@@ -224,10 +223,9 @@ namespace ProPresenter.DO.Cues.PCO
 
             PCOAction?.LinkDocument(document, PCOItem);
 
-            AddPresentationUpdateRequest(document!, attachmentName);  // Forgive warning
-
             if (addUpdateRequest)
             {
+                AddPresentationUpdateRequest(document!, attachmentName);  // Forgive warning
                 ItemLinked?.Invoke(this);
             }
         }
