@@ -219,7 +219,19 @@ public class DocumentCue : ProPresenterCue, IDocumentCue, IFileResource, INotify
 	/// <summary>
 	/// Clone this cue.
 	/// </summary>
-	public override Cue Clone() => CopyProperties(new DocumentCue());
+	public override Cue Clone()
+	{
+		// The clone links and follows its own action as the constructor does.
+		var clone = CopyProperties(new DocumentCue());
+		clone.LinkProperties(nameof(Name), nameof(Name));
+		clone.LinkAction(nameof(IPresentation.SourceFile), clone.OnDataModified);
+		if (clone.DocumentAction is { } action)
+		{
+			((INotifyPropertyChanged)action).PropertyChanged += clone.Action_PropertyChanged;
+			clone.FollowPresentation(action.Presentation);
+		}
+		return clone;
+	}
 
 	/// <summary>
 	/// Subclasses override for when the playlist item is serialized via proxy.

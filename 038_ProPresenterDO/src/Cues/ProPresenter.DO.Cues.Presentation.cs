@@ -136,7 +136,19 @@ public class DocumentCue : ProPresenterCue, IDocumentCue
 
     #region Public methods
 
-    public override Cue Clone() => CopyProperties(new DocumentCue());
+    public override Cue Clone()
+    {
+        var clone = (DocumentCue)CopyProperties(new DocumentCue());
+        clone.LinkProperties(nameof(Name), nameof(IDocumentAction.Name));
+        clone.LinkAction(nameof(IDocumentAction.SourceFile), clone.OnDataModified);
+        var action = clone.DocumentAction;
+        if (action != null)
+        {
+            action.PropertyChanged += clone.Action_PropertyChanged;
+            clone.FollowPresentation(action.Presentation);
+        }
+        return clone;
+    }
 
     protected override void OnProtoSerializePlaylistItem(PlaylistItem playlistItem)
     {
