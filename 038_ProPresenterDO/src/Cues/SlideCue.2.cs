@@ -581,6 +581,8 @@ public class SlideCue : ProPresenterCue, ICloneable<SlideCue>, IActionRepository
         }
 
         ParentPresentation.PropertyChanged -= ParentPresentation_PropertyChanged;
+        ParentPresentation.DefaultArrangement.CollectionChanged -= OnDefaultArrangementCollectionChanged;
+        ParentPresentation.DefaultArrangement.ForEach(g => g.PropertyChanged -= RaiseLinkedValues);
         ParentPresentation = null;
     }
 

@@ -555,6 +555,8 @@ namespace ProPresenter.DO.Cues
             if (ParentPresentation == null) return;
 
             ParentPresentation.PropertyChanged -= ParentPresentation_PropertyChanged;
+            ParentPresentation.DefaultArrangement.CollectionChanged -= OnDefaultArrangementCollectionChanged;
+            ParentPresentation.DefaultArrangement.ForEach(g => g.PropertyChanged -= RaiseLinkedValues);
             ParentPresentation = null;
         }
 
