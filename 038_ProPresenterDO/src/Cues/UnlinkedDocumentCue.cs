@@ -101,7 +101,7 @@ namespace ProPresenter.DO.Cues
         public override Cue Clone()
         {
             // The proto item is cloned so the copy's constructor never alters this cue's item.
-            return CopyProperties(new UnlinkedDocumentCue(_protoPlaylistItem?.Clone()));
+            return CopyProperties(_protoPlaylistItem != null ? new UnlinkedDocumentCue(_protoPlaylistItem.Clone()) : new UnlinkedDocumentCue(DocumentPath));
         }
 
         protected override void OnProtoSerializePlaylistItem(PlaylistItem playlistItem)
