@@ -210,7 +210,7 @@ namespace ProPresenter.DO
             // Each added recent transition gets its preset's PropertyChanged handler and each
             // removed one loses it, so edits to a recent preset are also written back. The handler
             // is attached only after the set is constructed, so entries loaded at construction get
-            // no handler here and their edits do not trigger a save.
+            // their handler attached directly below.
             Transitions.RecentTransitions.CollectionChanged += (s, e) =>
             {
                 e.OldItems?.OfType<RecentTransition>().ForEach(item => item.Preset.PropertyChanged -= RecentPresetPropertyChanged);
@@ -218,6 +218,7 @@ namespace ProPresenter.DO
                 // Any add, remove, move or reset rewrites the whole persisted list.
                 UpdateRecentList();
             };
+            Transitions.RecentTransitions.OfType<RecentTransition>().ForEach(item => item.Preset.PropertyChanged += RecentPresetPropertyChanged);
 
             Log.Info("Done with data vault tier 1");
 
