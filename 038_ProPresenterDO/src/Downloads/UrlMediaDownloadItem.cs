@@ -30,7 +30,7 @@ public sealed class UrlMediaDownloadItem: DownloadItemBase, IUrlMediaDownloadIte
                                 IFileSystem fileSystem) : base(processFactory, fileService, fileSystem)
     {
         // Set only here. MatchesActiveDownload compares it by exact, case-sensitive string
-        // equality, and only while Status is Ready.
+        // equality, and only while Status is Active.
         DownloadUrl = url;
         // The name never changes, so the stream emits it once and completes.
         WhenNameChanged = Observable.Return(name);
@@ -41,7 +41,7 @@ public sealed class UrlMediaDownloadItem: DownloadItemBase, IUrlMediaDownloadIte
 
     /// <inheritdoc/>
     public bool MatchesActiveDownload(string url)
-        => Status == DownloadStatus.Ready
+        => Status == DownloadStatus.Active
         && DownloadUrl == url;
 
     /// <inheritdoc/>
