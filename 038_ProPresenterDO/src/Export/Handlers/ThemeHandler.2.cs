@@ -172,7 +172,7 @@ namespace ProPresenter.DO.Export.Handlers
                     _fileSystem.Directory.CreateDirectory(assetsPath);
 
                 foreach (var file in files)
-                    _fileSystem.File.Copy(file, _fileSystem.Path.Combine(assetsPath, _fileSystem.Path.GetFileName(file)));
+                    _fileSystem.File.Copy(file, _fileSystem.Path.Combine(assetsPath, _fileSystem.Path.GetFileName(file)), true);
             }
 
             return stage;
