@@ -169,12 +169,15 @@ public class ThemeHandler : IRequestHandler
             if (distinctAssetPaths.Length != 0)
                 _fileSystem.Directory.CreateDirectory(assetsStagePath);
 
-            // Assets are copied flat under their file names, without overwrite.
+            // Assets are copied flat under their file names, without overwrite; the first file
+            // with a given name is kept.
             foreach (var distinctAssetPath in distinctAssetPaths)
             {
-                _fileSystem.File.Copy(distinctAssetPath,
-                    _fileSystem.Path.Combine(assetsStagePath,
-                        _fileSystem.Path.GetFileName(distinctAssetPath)));
+                var assetStagePath = _fileSystem.Path.Combine(assetsStagePath,
+                    _fileSystem.Path.GetFileName(distinctAssetPath));
+
+                if (!_fileSystem.File.Exists(assetStagePath))
+                    _fileSystem.File.Copy(distinctAssetPath, assetStagePath);
             }
         }
 
