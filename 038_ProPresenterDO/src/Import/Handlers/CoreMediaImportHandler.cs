@@ -56,6 +56,10 @@ namespace ProPresenter.DO.Import.Handlers
 						.ConfigureAwait( false );
 					handlingComplete( fileRequest, RequestHandlerType.Unknown, new MediaManagementFileImportResult( media, owned, modelApplied ) );
 				}
+				catch ( MediaOverwrittenNotImportedException e )
+				{
+					ReportSameNameFailure( fileRequest, handlingComplete, e, "MEDIA_SAME_NAME_OVERWRITTEN_NOT_ADDED", true );
+				}
 				catch ( Exception e )
 				{
 					Log.Error( e );
