@@ -46,10 +46,10 @@ internal partial class Pro6RALVAVIATemplateHandler : IRequestHandler
 	}
 
 	/// <summary>
-	/// Group 2 holds the attribute value; the greedy ".+" runs to the last double quote on the
-	/// line.
+	/// Group 2 holds the attribute value; it runs to the next double quote, which closes the
+	/// attribute.
 	/// </summary>
-	[GeneratedRegex(@"(CopyrightTextTemplate=""(.+)"")")]
+	[GeneratedRegex(@"(CopyrightTextTemplate=""([^""]*)"")")]
 	private partial Regex CopyRightTextRegex();
 
 	[GeneratedRegex(@"\[!PLACEHOLDER(.*?)\]")]
