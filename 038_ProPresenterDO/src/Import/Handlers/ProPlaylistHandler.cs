@@ -296,7 +296,8 @@ namespace ProPresenter.DO.Import.Handlers
                            }
                            else
                            {
-                               playlists.ForEach(p => InsertPlaylist(p, targetPlaylist, insertIndex));
+                               for (var i = 0; i < playlists.Count; i++)
+                                   InsertPlaylist(playlists[i], targetPlaylist, insertIndex < 0 ? insertIndex : insertIndex + i);
                            }
 
                            return MediaReferenceIds(playlists);
