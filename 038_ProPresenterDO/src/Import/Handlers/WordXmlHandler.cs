@@ -49,9 +49,9 @@ namespace ProPresenter.DO.Import.Handlers
                     var outputText = new StringBuilder();
 
                     var fileImportRequest = request as FileImportRequest;
-                    // Only a null request gets here with an empty path, so a non-file request
-                    // skips on a failed wait or otherwise fails on open.
-                    if (fileImportRequest is null && !FileHelper.WaitForFileAccess(fileImportRequest?.FullName ?? string.Empty, false))
+                    // A file request skips on a failed wait; a non-file request has an empty
+                    // path and fails on open.
+                    if (fileImportRequest is not null && !FileHelper.WaitForFileAccess(fileImportRequest?.FullName ?? string.Empty, false, access: System.IO.FileAccess.Read))
                     {
                         continue;
                     }
