@@ -113,7 +113,7 @@ namespace ProPresenter.DO.InputActionMap
             {
                 var action = Collection.OfType<PropInputAction>().FirstOrDefaultBy(
                     i => i.PropId?.ID == protoKeyMap.PropIdentifier?.ParameterUuid.ToGuid(),
-                    i => fallbackToName && i.PropId?.Name == protoKeyMap.PropIdentifier.ParameterName);
+                    i => fallbackToName && protoKeyMap.PropIdentifier != null && i.PropId?.Name == protoKeyMap.PropIdentifier.ParameterName);
                 if (action != null)
                 {
                     protoKeyMappings.Remove(protoKeyMap);
