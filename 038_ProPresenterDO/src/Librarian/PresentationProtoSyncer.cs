@@ -121,13 +121,15 @@ public sealed partial class PresentationProtoSyncer: IPresentationDataSyncer
             {
                 _onCueUpdated(documentCue);
             }
-            // Reattached only on success; if deserialising throws, the handler stays detached and
-            // later edits to this model are no longer written to disk.
-            model.DataModified += Presentation_DataModified;
         }
         catch (Exception ex)
         {
             Log.Error($"Failed to update presentation file: {model.Name} with error: {ex}");
+        }
+        finally
+        {
+            // Reattached whether or not the update succeeded, so later edits are still written to disk.
+            model.DataModified += Presentation_DataModified;
         }
     }
     
