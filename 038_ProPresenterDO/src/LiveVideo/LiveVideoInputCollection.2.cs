@@ -117,13 +117,19 @@ namespace ProPresenter.DO.LiveVideo
             // Setting the field instead of InputCount keeps the setter from committing a second
             // undo entry and adding or removing more inputs.
             _inputCount--; // update count directly to prevent commit
-            OnRemoveInput(input);
+            if (isReversible) DetachInput(input); else OnRemoveInput(input);
             if (isReversible)
                 UndoStack.Commit(UndoActionTypes.RemoveVideoInput.ToAction(), () => InsertInput(input, index), () =>
                 {
                     _inputCount--; // update count directly to prevent commit
-                    OnRemoveInput(input);
+                    DetachInput(input);
                 });
+        }
+
+        private void DetachInput(LiveVideoInput input)
+        {
+            input.DataModified -= OnCollectionModified;
+            Collection.Remove(input);
         }
 
 
@@ -132,7 +138,7 @@ namespace ProPresenter.DO.LiveVideo
             if (input == null) return;
             input.DataModified -= OnCollectionModified;
             Collection.Remove(input);
-            // The input is disposed after removal, yet undo reinserts this same instance.
+            // The input is disposed after removal.
             input.Dispose();
         }
 
