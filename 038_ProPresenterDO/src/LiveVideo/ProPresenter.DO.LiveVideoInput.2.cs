@@ -326,6 +326,8 @@ public partial class LiveVideoInput: NotifyPropertyChangedBase, IIdentifiable
     {
         // The field is written directly, so no undo entry, audio reselection or DataModified
         // happens. Notifications are raised by hand below.
+        if (_videoDevice is IAirCastVideoInputDevice previousAircast)
+            previousAircast.DataModified -= OnDataModified;
         _videoDevice = videoInputDevices?.FindDevice(DeviceRenderID);
         // Stored AirCast settings are applied once to a pending device, then dropped, because that
         // device now holds them.
@@ -337,6 +339,8 @@ public partial class LiveVideoInput: NotifyPropertyChangedBase, IIdentifiable
                 aircastInputDevice.ApplyStoredSettings(_storedAirCastSettings, DeviceRenderID);
             _storedAirCastSettings = null;
         }
+        if (_videoDevice is IAirCastVideoInputDevice currentAircast)
+            currentAircast.DataModified += OnDataModified;
 
         // For devices with automatic mode selection, the index follows the current mode without
         // raising DataModified.
