@@ -117,6 +117,12 @@ public partial class LiveVideoInput : NotifyPropertyChangedBase, IIdentifiable, 
                             videoDevice.Name.Set(l.DeviceName);
                             videoDevice.UniqueId.Set(l.DeviceRenderID);
                             videoDevice.FormatIndex.Set((uint)l._videoModeIndex);
+                            // Stored settings belong to the device last written to the entity.
+                            if (l._storedAirCastSettings != null &&
+                                ((Pro.Entity.IVideoInput)r).VideoInputDevice.Value?.UniqueId.Value != l.DeviceRenderID)
+                            {
+                                l._storedAirCastSettings = null;
+                            }
                             // A live AirCast device supplies the values. Stored settings not yet
                             // applied are the fallback, so they are not lost while the device is
                             // absent.

@@ -78,6 +78,13 @@ public partial class LiveVideoInput: NotifyPropertyChangedBase, IIdentifiable
                         // to a mode again.
                         videoDevice.FormatIndex.Set((uint)l._videoModeIndex);
 
+                        // Stored settings belong to the device last written to the entity.
+                        if (l._storedAirCastSettings != null &&
+                            r.VideoInputDevice.Value?.UniqueId.Value != l.DeviceRenderID)
+                        {
+                            l._storedAirCastSettings = null;
+                        }
+
                         // Stored settings keep the AirCast block in the entity while no live
                         // AirCast device exists, so they are not lost on the next write.
                         if (l.VideoDevice is IAirCastVideoInputDevice ||
