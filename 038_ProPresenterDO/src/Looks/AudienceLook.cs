@@ -159,6 +159,10 @@ public class AudienceLook : NotifyPropertyChangedBase, ICloneable<AudienceLook>,
             Name = proto.Name,
             TransitionDuration = TimeSlice.FromSeconds(proto.TransitionDuration),
         };
+        if (Guid.TryParse(proto.Uuid?.String, out var id))
+        {
+            al._id = id;
+        }
         proto.ScreenLooks.Select(ScreenLook.Deserialize).ForEach(al.ScreenLooks.AddScreenLook);
         return al;
     }
