@@ -276,6 +276,7 @@ namespace ProPresenter.DO.MacroGroups
                     undo: () => itemIndices.ForEach(m =>
                     {
                         m.Value.DataModified += OnDataModified;
+                        m.Value.PropertyChanged += OnMacroPropertyChanged;
                         // Reinserting in ascending order restores the original positions. For
                         // example, removing 1 and 3 from [A,B,C,D,E] leaves [A,C,E]; inserting B
                         // at 1, then D at 3, gives back [A,B,C,D,E].
