@@ -356,7 +356,7 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         if (!availableMacros.Contains(macro)) return;
         UndoStack?.BeginCommit(UndoActionTypes.TriggerOnStartup.ToAction());
 
-        // The previous startup macro is kept so that undo can target it.
+        // The previous startup macro is kept so that undo can give the flag back to it.
         var existing = availableMacros.FirstOrDefault(m => m.TriggerOnStartup);
         
         macro.SetTriggerOnstartup(triggerOnStartUp);
@@ -364,7 +364,11 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
         availableMacros.Except(macro).ForEach(m => m.SetTriggerOnstartup(false));
 
         UndoStack?.Commit(
-            undo: () => SetTriggerOnStartup(existing, triggerOnStartUp),
+            undo: () =>
+            {
+                if (existing is null) SetTriggerOnStartup(macro, false);
+                else SetTriggerOnStartup(existing, true);
+            },
             redo: () => SetTriggerOnStartup(macro, triggerOnStartUp));
         
         UndoStack?.EndCommit();

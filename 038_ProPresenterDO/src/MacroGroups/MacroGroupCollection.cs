@@ -374,9 +374,13 @@ public partial class MacroGroupCollection : ImmutableObservableCollection<MacroG
     // Only one macro may trigger on startup, so every other macro is cleared.
     macros.Except(macro).ForEach(m => m.SetTriggerOnstartup(false));
 
-    // Undo targets the macro that held the flag before this call. When none did, undo does nothing
-    // because null returns early.
-    UndoStack?.Commit(() => SetTriggerOnStartup(existing, triggerOnStartUp), () => SetTriggerOnStartup(macro, triggerOnStartUp));
+    // Undo gives the flag back to the macro that held it before this call. When none did, undo
+    // clears the flag on the given macro.
+    UndoStack?.Commit(() =>
+      {
+        if (existing is null) SetTriggerOnStartup(macro, false);
+        else SetTriggerOnStartup(existing, true);
+      }, () => SetTriggerOnStartup(macro, triggerOnStartUp));
     UndoStack?.EndCommit(canUndoEmpty: true);
   }
 
