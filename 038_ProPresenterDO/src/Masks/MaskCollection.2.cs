@@ -198,9 +198,8 @@ namespace ProPresenter.DO.Masks
 
             OnRemove(masks);
 
-            // Undo re-inserts each mask at its recorded index in the dictionary's enumeration
-            // order.
-            UndoStack.Commit(() => originalValues.ForEach(kv => Insert(kv.Key, kv.Value)),
+            // Undo re-inserts each mask at its recorded index in ascending index order.
+            UndoStack.Commit(() => originalValues.OrderBy(kv => kv.Key).ToList().ForEach(kv => Insert(kv.Key, kv.Value)),
                 () => OnRemove(masks));
 
             // Runs inside the same Begin/EndCommit group, so the default mask added when the list

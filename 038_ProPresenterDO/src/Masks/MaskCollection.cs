@@ -138,7 +138,7 @@ public class MaskCollection : ImmutableObservableCollection<SlideCue>, IMaskColl
 		OnRemove(masks);
 
 		UndoStack.Commit(
-			undo: () => originalValues.ForEach(kv => Insert(kv.Key, kv.Value)),
+			undo: () => originalValues.OrderBy(kv => kv.Key).ToList().ForEach(kv => Insert(kv.Key, kv.Value)),
 			redo: () => OnRemove(masks));
 
 		// The blank replacement mask is added inside the same commit, so one undo removes it along
