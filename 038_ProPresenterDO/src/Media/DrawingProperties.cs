@@ -202,7 +202,12 @@ namespace ProPresenter.DO.Media
 				CropSize = drawing.CropSize;
 				CropPosition = drawing.CropPosition;
 				CropEnable = drawing.CropEnable;
-				Effects = drawing.Effects;
+				if (!ReferenceEquals(Effects, drawing.Effects))
+				{
+					Effects.CollectionChanged -= Effects_CollectionChanged;
+					Effects = drawing.Effects;
+					AttachEffects(Effects);
+				}
 			}
 		}
 
@@ -222,6 +227,16 @@ namespace ProPresenter.DO.Media
 		}
 
 		public EffectsCollection Effects { get; private set; }
+
+		private int _effectsGeneration;
+
+		private void AttachEffects(EffectsCollection effects)
+		{
+			int generation = ++_effectsGeneration;
+			effects.CollectionChanged += Effects_CollectionChanged;
+			effects.ParametersDataModified += (e, p) => { if (generation == _effectsGeneration) { OnDataModified(); } };
+			effects.DataModified += (p) => { if (generation == _effectsGeneration) { OnDataModified(); } };
+		}
 
 		public bool CropEnable
 		{
@@ -282,9 +297,7 @@ namespace ProPresenter.DO.Media
         private DrawingProperties(EffectsCollection effects = null)
         {
             Effects = effects ?? new EffectsCollection("");
-			Effects.CollectionChanged += Effects_CollectionChanged;
-			Effects.ParametersDataModified += (e, p) => { OnDataModified(); };
-			Effects.DataModified += (p) => { OnDataModified(); };
+			AttachEffects(Effects);
         }
 
 		/// <summary>
