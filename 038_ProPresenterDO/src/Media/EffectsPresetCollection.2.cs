@@ -56,7 +56,7 @@ public partial class EffectsPresetCollection : ImmutableObservableCollection<Eff
             await syncer.DisposeAsync();
         }
 
-        foreach (EffectsCollection collection in Collection)
+        foreach (EffectsCollection collection in new List<EffectsCollection>(Collection))
         {
             Collection.Remove(collection);
         }
