@@ -66,7 +66,7 @@ public partial class EffectsPresetCollection : ImmutableObservableCollection<Eff
         }
 
         // Clear local items in case there is no replacement collection to populate.
-        foreach (var item in Collection)
+        foreach (var item in new List<EffectsCollection>(Collection))
         {
             Collection.Remove(item);
         }
