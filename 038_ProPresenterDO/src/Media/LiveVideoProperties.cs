@@ -101,6 +101,15 @@ namespace ProPresenter.DO.Media
 			// Events fire only when a different instance now sits at the stored index.
 			if (oldValue != _input)
 			{
+				if (oldValue is not null)
+				{
+					oldValue.PropertyChanged -= _input_PropertyChanged;
+				}
+				if (_input is not null)
+				{
+					_input.PropertyChanged += _input_PropertyChanged;
+				}
+
 				OnPropertyChanged(nameof(Input));
 				OnDataModified();
 
