@@ -341,7 +341,7 @@ public static partial class MediaHelper
     {
         // Directories are allowed through unchecked; files must be importable visual media.
         // Dropping is allowed only with no target playlist or onto a custom playlist.
-        return files.All(f => f.Attributes == FileAttributes.Directory
+        return files.All(f => f.Attributes.HasFlag(FileAttributes.Directory)
                               || fileFilterProvider.IsImportableVisualMediaFile(f.FullName))
                && (playlist == null || playlist.Type == PlaylistType.Custom);
     }
@@ -612,9 +612,9 @@ public static partial class MediaHelper
                 yield return element.Element_.Fill.Media;
             }
 
-            // A text element's media fill is returned without checking its Media, so a null can be
-            // yielded here.
-            if (element.Element_?.Text?.Attributes?.MediaFill is not null)
+            // A text element's media fill is returned only when its Media is set.
+            if (element.Element_?.Text?.Attributes?.MediaFill is not null
+                && element.Element_.Text.Attributes.MediaFill.Media is not null)
             {
                 yield return element.Element_.Text.Attributes.MediaFill.Media;
             }
