@@ -401,7 +401,12 @@ namespace ProPresenter.DO.Media.Properties
 				CropSize = drawing.CropSize;
 				CropPosition = drawing.CropPosition;
 				CropEnable = drawing.CropEnable;
-				Effects = drawing.Effects;
+				if (!ReferenceEquals(Effects, drawing.Effects))
+				{
+					Effects.CollectionChanged -= Effects_CollectionChanged;
+					Effects = drawing.Effects;
+					AttachEffects(Effects);
+				}
 			}
 		}
 
@@ -500,13 +505,27 @@ namespace ProPresenter.DO.Media.Properties
 		{
 			_availableEffects = availableEffects;
 			Effects = effects ?? new EffectsCollection("");
-			Effects.CollectionChanged += Effects_CollectionChanged;
-			Effects.ParametersDataModified += (e, p) =>
+			AttachEffects(Effects);
+		}
+
+		private void AttachEffects(EffectsCollection effects)
+		{
+			effects.CollectionChanged += Effects_CollectionChanged;
+			effects.ParametersDataModified += (e, p) =>
 			{
-				OnDataModified();
-				OnRefreshThumbnail();
+				if (ReferenceEquals(effects, Effects))
+				{
+					OnDataModified();
+					OnRefreshThumbnail();
+				}
 			};
-			Effects.DataModified += p => OnDataModified();
+			effects.DataModified += p =>
+			{
+				if (ReferenceEquals(effects, Effects))
+				{
+					OnDataModified();
+				}
+			};
 		}
 		#endregion
 		#region Event Handlers
