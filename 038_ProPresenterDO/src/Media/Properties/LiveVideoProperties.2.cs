@@ -135,6 +135,8 @@ public class LiveVideoProperties : NotifyPropertyChangedBase, ICloneable<LiveVid
             _input = displays.ElementAtOrDefault(_inputIndex);
             if (old != _input)
             {
+                if (old != null) old.PropertyChanged -= _input_PropertyChanged;
+                if (_input != null) _input.PropertyChanged += _input_PropertyChanged;
                 OnPropertyChanged("Input");
                 OnDataModified();
                 VideoInputChanged?.Invoke(old, _input);
