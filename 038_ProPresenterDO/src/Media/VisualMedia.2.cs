@@ -249,7 +249,7 @@ public class VisualMedia : FileMediaBase, IDrawMedia, ITextFillMedia, ICloneable
                         {
                             Log.Error("Core refused to withdraw the replaced source of media {0}: {1}", ID,
                                 coreError);
-                            await UiDispatcher.InvokeAsync(MetadataLoadFail).ConfigureAwait(false);
+                            await UiDispatcher.InvokeAsync(FailMetadataLoad).ConfigureAwait(false);
                             return;
                         }
                         // Passing !userInitiated as isDeserializing means changes not made by the
@@ -258,7 +258,7 @@ public class VisualMedia : FileMediaBase, IDrawMedia, ITextFillMedia, ICloneable
                     }
                     catch (Exception)
                     {
-                        await UiDispatcher.InvokeAsync(MetadataLoadFail).ConfigureAwait(false);
+                        await UiDispatcher.InvokeAsync(FailMetadataLoad).ConfigureAwait(false);
                         throw;
                     }
                 }
