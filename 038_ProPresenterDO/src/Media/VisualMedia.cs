@@ -249,7 +249,7 @@ namespace ProPresenter.DO.Media
 							if (await Helpers.WithdrawAsync([this], true).ConfigureAwait(false) is IMediaServiceErrorResponse withdrawError)
 							{
 								Log.Error("Core refused to withdraw the replaced source of media {0}: {1}", ID, withdrawError);
-								await UiDispatcher.InvokeAsync(MetadataLoadFail).ConfigureAwait(false);
+								await UiDispatcher.InvokeAsync(FailMetadataLoad).ConfigureAwait(false);
 								return;
 							}
 
@@ -257,7 +257,7 @@ namespace ProPresenter.DO.Media
 						}
 						catch (Exception)
 						{
-							await UiDispatcher.InvokeAsync(MetadataLoadFail).ConfigureAwait(false);
+							await UiDispatcher.InvokeAsync(FailMetadataLoad).ConfigureAwait(false);
 							throw;
 						}
 					}
