@@ -46,18 +46,18 @@ namespace ProPresenter.DO.MediaShout
                 return groupCollection?.OfType<Group>().Skip(1).FirstOrDefault(g => g.Success)?.Value.Trim() ?? String.Empty;
             }
 
-            // Fields are assigned by the position of each match, not by its label. The text must
-            // list them in this exact order, or values land in the wrong properties.
+            // Fields are assigned by the label's capture group, so the text may list them in any
+            // order and may omit some of them.
             metadata = new Metadata()
             {
-                Title = getValue(matches.ElementAtOrDefault(0)?.Groups),
-                Author = getValue(matches.ElementAtOrDefault(1)?.Groups),
-                Copyright = getValue(matches.ElementAtOrDefault(2)?.Groups),
-                RALVAVIA = getValue(matches.ElementAtOrDefault(3)?.Groups),
-                SongID = getValue(matches.ElementAtOrDefault(4)?.Groups),
-                Hymnal = getValue(matches.ElementAtOrDefault(5)?.Groups),
-                Notes = getValue(matches.ElementAtOrDefault(6)?.Groups),
-                PlayOrder = getValue(matches.ElementAtOrDefault(7)?.Groups)?.Split(',') ?? Array.Empty<string>(),
+                Title = getValue(matches.FirstOrDefault(m => m.Groups[1].Success)?.Groups),
+                Author = getValue(matches.FirstOrDefault(m => m.Groups[2].Success)?.Groups),
+                Copyright = getValue(matches.FirstOrDefault(m => m.Groups[3].Success)?.Groups),
+                RALVAVIA = getValue(matches.FirstOrDefault(m => m.Groups[4].Success)?.Groups),
+                SongID = getValue(matches.FirstOrDefault(m => m.Groups[5].Success)?.Groups),
+                Hymnal = getValue(matches.FirstOrDefault(m => m.Groups[6].Success)?.Groups),
+                Notes = getValue(matches.FirstOrDefault(m => m.Groups[7].Success)?.Groups),
+                PlayOrder = getValue(matches.FirstOrDefault(m => m.Groups[8].Success)?.Groups)?.Split(',') ?? Array.Empty<string>(),
             };
 
             return true;
