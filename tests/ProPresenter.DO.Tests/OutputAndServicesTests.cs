@@ -59,6 +59,31 @@ public class OutputAndServicesTests
         Assert.Equal(saved, reloaded.Serialize());
     }
 
+    // A placeholder output whose hardware is plugged in later, as when a stored screen's device is found at start.
+    private sealed class LatePluggedDevice(Vector2<int> size) : PlaceholderDevice(size)
+    {
+        private bool _attached;
+
+        public override bool IsAttached => _attached;
+
+        public void PlugIn()
+        {
+            _attached = true;
+            OnPropertyChanged(nameof(IsAttached));
+        }
+    }
+
+    [Fact]
+    public void Output_tile_is_recomputed_for_the_device_size_once_the_device_is_attached()
+    {
+        var device = new LatePluggedDevice(new Vector2<int>(3840, 2160));
+        var output = new HardwareScreenRectangleOptions { OutputDevice = device, SubrectTargetMode = SubrectTargetMode.TwoByOne, SubrectTargetIndex = 1 };
+
+        device.PlugIn();
+
+        Assert.Equal(new Rect<double>(new Vector2<double>(1920, 0), new Vector2<double>(1920, 2160)), output.Subrect);
+    }
+
     private sealed class CallbackRecorder : IAnalyticsCallbackHandler
     {
         public List<(string Name, (string key, string value)[] Properties)> Received { get; } = [];

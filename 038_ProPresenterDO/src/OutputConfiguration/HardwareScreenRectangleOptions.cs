@@ -159,6 +159,7 @@ public partial class HardwareScreenRectangleOptions : ObservableObject, Pro.Comm
 				OnPropertyChanged(nameof(OutputName));
 				break;
 			case nameof(IDevice.IsAttached):
+				UpdateSubrect();
 				OnPropertyChanged(nameof(OutputName));
 				OnPropertyChanged(nameof(OutputSize));
 				OnPropertyChanged(nameof(IsConfigured));
