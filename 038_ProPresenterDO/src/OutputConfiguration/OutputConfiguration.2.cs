@@ -403,8 +403,15 @@ public partial class OutputConfiguration : ObservableObject, IOutputConfiguratio
                 },
                 (r, l) =>
                 {
-                    var binder = l.CaptureSettings.Bind(scheduler, proEntityFactory, factoryProvider.MergedEntityFactory, r.RecordSettings.Value);
-                    r.RecordSettings.Value.RegisterLinkedDisposable(binder);
+                    var recordSettings = r.RecordSettings.Value;
+                    // A workspace without record settings has none to bind; the capture settings
+                    // are left as they are.
+                    if (recordSettings is null)
+                    {
+                        return;
+                    }
+                    var binder = l.CaptureSettings.Bind(scheduler, proEntityFactory, factoryProvider.MergedEntityFactory, recordSettings);
+                    recordSettings.RegisterLinkedDisposable(binder);
                     binder.InitializeLeftFromRight();
                 }
             )

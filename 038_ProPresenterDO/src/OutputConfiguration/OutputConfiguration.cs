@@ -206,6 +206,13 @@ namespace ProPresenter.DO.OutputConfiguration
 					},
 					sideEffectRightToLeft: (r, l) =>
 					{
+						// A workspace without record settings has none to bind; the capture
+						// settings are left as they are.
+						if (r.RecordSettings.Value is null)
+						{
+							return;
+						}
+
 						IReadOnlyObjectBinder mergedBinder = l.CaptureSettings.Bind(
 							scheduler,
 							entityFactory,
