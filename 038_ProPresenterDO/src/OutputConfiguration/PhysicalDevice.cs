@@ -355,6 +355,8 @@ namespace ProPresenter.DO.OutputConfiguration
 
                 SyncCollections();
             }
+            else
+                SyncCollections();
         }
 
         static void OnTrackedOutputsChanged(object sender, NotifyCollectionChangedEventArgs e)
