@@ -63,7 +63,7 @@ public class SoftDevice : DeviceBase, IAlphaSettings
                     var sd = (SoftDevice)l;
                     // An incoming name already registered by another device is replaced with a
                     // fresh generated name instead of being reused.
-                    sd.SoftDeviceName = _softDevicesByName.ContainsKey(r.Name.Value) ? GetNextNDIName() : r.Name.Value;
+                    sd.SoftDeviceName = _softDevicesByName.TryGetValue(r.Name.Value, out var existing) && existing != sd ? GetNextNDIName() : r.Name.Value;
                 })
             .Bind(l => l.WhenPropertyChanges(nameof(l.Model)), r => r.Model.WhenValueChanges, (l, r) => r.Model.Set(l.Model),
                 (r, l) => ((SoftDevice)l)._model = r.Model.Value)
@@ -137,6 +137,16 @@ public class SoftDevice : DeviceBase, IAlphaSettings
             else
             {
                 ValidationError = default;
+            }
+
+            if (_softDevicesByName.TryGetValue(_softDeviceName, out var registeredDevice) && registeredDevice == this)
+            {
+                _softDevicesByName.Remove(_softDeviceName);
+            }
+
+            if (!ValidationError.HasValue)
+            {
+                _softDevicesByName[value] = this;
             }
             
             // The error is set before the value so the callback sees the new validation state; a
