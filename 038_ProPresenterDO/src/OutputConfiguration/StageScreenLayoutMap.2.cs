@@ -42,7 +42,7 @@ public class StageScreenLayoutMap : IReadOnlyDictionary<ScreenArrangementBase, S
             r => r.WhenCollectionChanges,
             (l, r) => {
                 var assignments = new List<IScreenAssignment>();
-                foreach ((ScreenArrangementBase screen, SlideCue cue) in l) {
+                foreach ((Identification screen, Identification cue) in l._dictionary) {
                     IScreenAssignment assignment = entityFactory.Create<IScreenAssignment>();
                     assignment.Screen.Set(
                         CreateIdentifier(entityFactory, screen.ID, screen.Name)

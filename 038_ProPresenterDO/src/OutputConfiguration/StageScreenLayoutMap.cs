@@ -37,8 +37,8 @@ namespace ProPresenter.DO.OutputConfiguration
                 {
                     var list = new List<IScreenAssignment>();
 
-                    // Serialize in-memory mappings
-                    foreach (var (screen, cue) in l)
+                    // Serialize in-memory mappings, unresolved ones included
+                    foreach (var (screen, cue) in l._dictionary)
                     {
                         var assignment = entityFactory.Create<IScreenAssignment>();
                         assignment.Screen.Set(CreateIdentifier(entityFactory, screen.ID, screen.Name));
