@@ -10,6 +10,7 @@ using Pro.Common.OAuth.Authenticator;
 using ProPresenter.DO.PCO;
 using ProPresenter.DO.PCO.Items;
 using static ProPresenter.DO.Tests.OutputAndServicesTests;
+using StoredAttachment = Pro.SerializationInterop.RVProtoData.VelreRelPlan.Types.PlanItem.Types.Attachment;
 
 namespace ProPresenter.DO.Tests;
 
@@ -188,6 +189,17 @@ public class PcoTests
         Assert.Equal("order.pdf", Assert.Single(plan.Attachments).Filename);
         Assert.All(service.Requests, r => Assert.Equal("Bearer token-1", r.Authorization));
         Assert.Contains(service.Requests, r => Uri.UnescapeDataString(r.PathAndQuery).Contains("include=song,arrangement,media"));
+    }
+
+    [Fact]
+    public void A_saved_plan_item_reloads_its_attachments_under_their_own_ids()
+    {
+        var saved = new PCOPlanItem("12", "Amazing Grace", "77", null, "5").Serialize();
+        saved.Attachments.Add(new StoredAttachment { PcoIdStr = "900", Name = "lead.pdf" });
+
+        var reloaded = Assert.Single(new PCOPlanItem(saved, "5").Attachments);
+
+        Assert.Equal(("900", "12", "lead.pdf"), (reloaded.ID, reloaded.PCOItemID, reloaded.Filename));
     }
 
     [Fact]

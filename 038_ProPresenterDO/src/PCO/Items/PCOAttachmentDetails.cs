@@ -213,8 +213,8 @@ public class PCODetailsBase : NotifyPropertyChangedBase
 		{
 			Url = attachment.Url?.ProtoURLToWebURL();
 			CreatedDate = attachment.CreatedDate?.ToDateTime().ToLocalTime();
-			// PCOItemID is restored from the stored attachment ids, not from ID.
-			PCOItemID = IdExtensions.FromProto(attachment.PcoIdStr, attachment.PcoIdNum);
+			// ID is restored from the stored attachment ids; PCOItemID keeps its constructed value.
+			ID = IdExtensions.FromProto(attachment.PcoIdStr, attachment.PcoIdNum);
 			UpdatedAt = attachment.UpdateDate?.ToDateTime().ToLocalTime();
 		}
 	}
