@@ -256,11 +256,12 @@ namespace ProPresenter.DO.PCO.PCOAPIHelpers
 					return GetAddSongAttachmentParameters(updateInformation.LinkedItemID, fileUploadIdentifier);
 
 				case PCOUpdateTypes.UpdateItemAttachment:
-				// Media attachments are posted to the plan item endpoint, not the standalone media
-				// endpoint, using the service, plan and item IDs.
-				case PCOUpdateTypes.UpdateMediaAttachment:
 					return GetAddItemAttachmentParameters(updateInformation.PCOServiceID, updateInformation.PCOPlanID, updateInformation.PCOItemID,
 						fileUploadIdentifier);
+
+				// Media attachments are posted to the standalone media endpoint using the media's own ID.
+				case PCOUpdateTypes.UpdateMediaAttachment:
+					return GetAddMediaAttachmentParameters(updateInformation.LinkedItemID, fileUploadIdentifier);
 
 				// Song creation and updates need their attribute objects; without them the switch
 				// falls through to return null.
