@@ -142,6 +142,20 @@ public class PcoTests
     }
 
     [Fact]
+    public void Finding_a_plan_of_a_service_type_whose_plans_are_already_loaded_answers_at_once()
+    {
+        var plan = new PCOPlan("5", "77", "Sunday", null, "April 5", "Easter");
+        var serviceType = new PCOServiceType("5", "Sunday") { Plans = [plan] };
+        var organization = new PCOOrganization();
+        organization.Reload("Grace Church", [serviceType], []);
+
+        var answers = new List<PCOPlan?>();
+        organization.FindPlan("5", "77", answers.Add);
+
+        Assert.Same(plan, Assert.Single(answers));
+    }
+
+    [Fact]
     public async Task Plan_items_are_read_and_loaded_into_the_plan_with_their_song_media_and_attachments()
     {
         const string items = """

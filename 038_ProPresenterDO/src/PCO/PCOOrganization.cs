@@ -39,6 +39,7 @@ public class PCOOrganization : NotifyPropertyChangedBase
       return;
     }
 
+    var answered = false;
     void OnServiceTypePropertyChanged(object sender, PropertyChangedEventArgs e)
     {
       // Waits until Plans holds a value; the null written while loading is skipped, and the
@@ -46,15 +47,22 @@ public class PCOOrganization : NotifyPropertyChangedBase
       if (e.PropertyName is "Plans" && serviceType.Plans is not null)
       {
         serviceType.PropertyChanged -= OnServiceTypePropertyChanged;
+        answered = true;
         callback(serviceType.Plans.FirstOrDefault(p => p.ID == planID));
       }
     }
 
-    // Subscribe before LoadPlans, since plans that are already loaded return at once and never
-    // raise the event.
+    // Subscribe before LoadPlans so a load that finishes at once is not missed; plans that are
+    // already loaded never raise the event and are answered after LoadPlans returns.
     serviceType.PropertyChanged += OnServiceTypePropertyChanged;
 
     serviceType.LoadPlans();
+    if (!answered && serviceType.Plans is not null)
+    {
+      serviceType.PropertyChanged -= OnServiceTypePropertyChanged;
+      answered = true;
+      callback(serviceType.Plans.FirstOrDefault(p => p.ID == planID));
+    }
   }
 
   internal void Reload(string name, PCOServiceType[] rootServiceTypes, PCOFolder[] folders)
