@@ -45,7 +45,7 @@ namespace ProPresenter.DO.Playlists
             binder.Bind<Unit, IMergedPlaylistNodeChildren>(
                 null,
                 r => r.Children.WhenValueChanges,
-                (l, r) => r.Children.Playlists.Where(e => e.Kind.Value is not null).SynchronizeTo(l, (e, m) => m.ID == e.Uuid.Value,
+                (l, r) => r.Children.Playlists.Where(e => e.Kind.Value is not null).SynchronizeTo(l.Children, (e, m) => m.ID == e.Uuid.Value,
                     (e, i) =>
                     {
                         var p = ConstructPlaylist(e);
