@@ -31,6 +31,7 @@ namespace ProPresenter.DO.Playlists
                     // state and clears the message.
                     if (!string.IsNullOrEmpty(message))
                     {
+                        consumer.PCOBusyMessage = message;
                         consumer.IsPCOBusy = true;
                     }
                     else
