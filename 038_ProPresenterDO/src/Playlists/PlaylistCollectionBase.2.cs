@@ -11,7 +11,7 @@ using ProPresenter.DO.Shared;
 
 namespace ProPresenter.DO.Playlists
 {
-    public abstract class PlaylistCollectionBase<T> : ImmutableObservableCollection<IPlaylist<T>>, IDragDropTreeCollection<IPlaylist<T>> where T : ProPresenterCue
+    public abstract partial class PlaylistCollectionBase<T> : ImmutableObservableCollection<IPlaylist<T>>, IDragDropTreeCollection<IPlaylist<T>> where T : ProPresenterCue
     {
         /// <summary>
         /// Event fires when elements are dragged out.
