@@ -264,9 +264,10 @@ public partial class VisualPlaylist : Playlist<MediaCue>, ICutPasteCollection<Me
     {
         // A target that is missing or null means append at the end. When inserting after, the
         // index is one past the target; for example, a target at 2 gives index 3. When no target
-        // is given, the index becomes Count + 1.
-        int index = (targetCue is not null && Collection.Contains(targetCue)) ? Collection.IndexOf(targetCue) : Collection.Count;
-        index = insertBefore ? index : index + 1;
+        // is given, the index is Count.
+        bool found = targetCue is not null && Collection.Contains(targetCue);
+        int index = found ? Collection.IndexOf(targetCue) : Collection.Count;
+        index = (insertBefore || !found) ? index : index + 1;
         AddFiles(filenames, manageMedia, userInitiated, index, isReversible);
     }
 

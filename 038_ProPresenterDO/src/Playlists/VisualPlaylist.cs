@@ -261,8 +261,9 @@ namespace ProPresenter.DO.Playlists
         {
             // With 5 cues and the target at index 2, the insert index is 3 after the target, or 2
             // with insertBefore.
-            var index = targetCue != null && Collection.Contains(targetCue) ? Collection.IndexOf(targetCue) : Collection.Count;
-            index = insertBefore ? index : index + 1;
+            var found = targetCue != null && Collection.Contains(targetCue);
+            var index = found ? Collection.IndexOf(targetCue) : Collection.Count;
+            index = insertBefore || !found ? index : index + 1;
 
             return AddFiles(filenames, manageMedia, index);
         }
