@@ -41,9 +41,10 @@ namespace ProPresenter.DO.Preferences.GeneralPreference
 
         internal string Encode()
         {
-            // One tab-separated line per report. A tab inside any field would shift the columns,
-            // so Decode would read the record wrongly.
-            return string.Join("\t", Created.ToString(CultureInfo.InvariantCulture), Title, Author, Publisher, Copyright, RALVAVIANumber);
+            // One tab-separated line per report. Tabs and line breaks inside fields are replaced
+            // by spaces so the columns and lines stay intact for Decode.
+            return string.Join("\t", new[] { Created.ToString(CultureInfo.InvariantCulture), Title, Author, Publisher, Copyright, RALVAVIANumber }
+                .Select(field => field?.Replace('\t', ' ').Replace('\r', ' ').Replace('\n', ' ')));
         }
 
         internal static RALVAVIAReport Decode(string data)
