@@ -220,10 +220,10 @@ namespace ProPresenter.DO.Preferences
             get => GetValue("MessagesOutlineVisible", true);
             set
             {
-                // No notification is raised for MessageOutlineHeight, although its getter depends
-                // on this flag. The bound row only updates on its next read.
+                // MessageOutlineHeight is derived from this flag and needs its own notification.
                 SetValue("MessagesOutlineVisible", value);
                 OnPropertyChanged("MessagesOutlineVisible");
+                OnPropertyChanged("MessageOutlineHeight");
             }
         }
 
