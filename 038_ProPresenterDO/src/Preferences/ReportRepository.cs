@@ -121,6 +121,8 @@ namespace ProPresenter.DO.Preferences
 			// Only one send runs at a time, so an entry is not reported twice by overlapping
 			// triggers.
 			await _sendReportTokenSemaphore.WaitAsync();
+			try
+			{
 				RALVAVIAReport[] toReport;
 				lock (_reports)
 				{
@@ -141,8 +143,11 @@ namespace ProPresenter.DO.Preferences
 				{
 					await OnSendReportAsync(toReport);
 				}
-
-			_sendReportTokenSemaphore.Release();
+			}
+			finally
+			{
+				_sendReportTokenSemaphore.Release();
+			}
 		}
 
 		private async Task OnSendReportAsync(IEnumerable<RALVAVIAReport> reports)
