@@ -114,6 +114,8 @@ public partial class BiblePresentation : CustomPresentation
 		// The reference change and the inserted cues go into one undo commit, so a single undo
 		// reverts both together.
 		UndoStack.BeginCommit(UndoActionTypes.ChangeBibleReference.ToAction());
+		try
+		{
 		if (isForward == true)
 		{
 			UndoStack.Commit(
@@ -149,8 +151,11 @@ public partial class BiblePresentation : CustomPresentation
 		// A verse added going back is inserted ahead of the current first cue; a verse added going
 		// forward is appended.
 		OnInsertCues(generatedSlides, isForward == false ? Cues.FirstOrDefault() : null, null, isForward == false);
-
-		UndoStack.EndCommit();
+		}
+		finally
+		{
+			UndoStack.EndCommit();
+		}
 	}
 
 	/// <remarks>This method might be called from a non-UI thread</remarks>
@@ -237,8 +242,8 @@ public partial class BiblePresentation : CustomPresentation
 				End = EndReference.VerseNumber
 			},
 			// this will be ignored on deserialization
-			TranslationDisplayAbbreviation = PrimaryAbbreviation,
-			TranslationInternalAbbreviation = PrimaryAbbreviation
+			TranslationDisplayAbbreviation = PrimaryAbbreviation ?? string.Empty,
+			TranslationInternalAbbreviation = PrimaryAbbreviation ?? string.Empty
 		};
 	}
 
