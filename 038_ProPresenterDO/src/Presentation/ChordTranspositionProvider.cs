@@ -30,7 +30,7 @@ public static class ChordTranspositionProvider
         var maxLength = (uint)(originalChord.Length + 32);
         // The native call takes UTF-8 bytes, so the length bound counts characters while the input
         // is measured in bytes.
-        var sourceBytes = System.Text.Encoding.UTF8.GetBytes(originalChord);
+        var sourceBytes = System.Text.Encoding.UTF8.GetBytes(originalChord + "\0");
         var outputBuffer = new sbyte[maxLength];
         unsafe
         {
