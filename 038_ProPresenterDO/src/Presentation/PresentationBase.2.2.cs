@@ -344,9 +344,9 @@ namespace ProPresenter.DO.Presentation
 			// Snapshot, because inserting changes the arrangement being searched. Each occurrence
 			// of the old group gets the new group right after it, but only in the first
 			// arrangement containing firstSlide.
-			foreach (var arrangedGroup in arrangement.Where(g => g.IsSameGroup(group)).ToArray())
+			foreach (var arrangedIndex in arrangement.Select((g, i) => g.IsSameGroup(group) ? i : -1).Where(i => i >= 0).Reverse().ToArray())
 			{
-				arrangement.InsertArrangementGroup(arrangement.IndexOf(arrangedGroup) + 1, newGroup);
+				arrangement.InsertArrangementGroup(arrangedIndex + 1, newGroup);
 			}
 		}
 

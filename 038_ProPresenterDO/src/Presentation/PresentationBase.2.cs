@@ -361,9 +361,9 @@ namespace ProPresenter.DO.Presentation
 			if (insertCollection == null) return;
 			// Snapshot first, since inserting changes the arrangement being scanned. Each
 			// occurrence of the split group is followed by the new group.
-			foreach (var splittingGroup in insertCollection.Where(g => g.IsSameGroup(group)).ToArray())
+			foreach (var splittingIndex in insertCollection.Select((g, i) => g.IsSameGroup(group) ? i : -1).Where(i => i >= 0).Reverse().ToArray())
 			{
-				insertCollection.InsertArrangementGroup(insertCollection.IndexOf(splittingGroup) + 1, newGroup);
+				insertCollection.InsertArrangementGroup(splittingIndex + 1, newGroup);
 			}
 		}
 
