@@ -120,6 +120,8 @@ public abstract partial class PresentationBase : NotifyPropertyChangedBase,
                                                 (r, l) =>
                                                 {
                                                   IPresentationEntity.Types.IRalvavia ralvavia = ((IObservableProperty<IPresentationEntity.Types.IRalvavia>)r.Ralvavia).Value;
+                                                  if (ralvavia == null)
+                                                    return;
                                                   // The RALVAVIA data gets its own child binder, which is
                                                   // first filled from the document. It is registered
                                                   // on the RALVAVIA entity, so it is disposed with that
