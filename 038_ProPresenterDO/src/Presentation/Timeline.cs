@@ -370,7 +370,7 @@ public partial class Timeline(PresentationBase presentation, IApp app, IMediaFac
          switch (item.Item.TimelineItemType)
          {
             case TimelineItemType.Slide:
-               slide.CueId = item.ID.ToUUID();
+               slide.CueId = item.Item.ID.ToUUID();
                break;
             case TimelineItemType.Actions:
             case TimelineItemType.MediaComposition:
