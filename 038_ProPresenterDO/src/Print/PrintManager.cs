@@ -366,7 +366,9 @@ namespace ProPresenter.DO.Print
             }
 
             // Have to use a Xps document as the fixed document
-            using (var xpsDocument = new XpsDocument(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()), FileAccess.ReadWrite))
+            // The package stays open while the returned sequence is in use; it is closed only when no sequence is returned.
+            var xpsDocument = new XpsDocument(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()), FileAccess.ReadWrite);
+            try
             {
                 var xpsWriter = XpsDocument.CreateXpsDocumentWriter(xpsDocument);
 
@@ -383,7 +385,13 @@ namespace ProPresenter.DO.Print
                     return xpsDocument.GetFixedDocumentSequence();
                 }
             }
+            catch
+            {
+                xpsDocument.Close();
+                throw;
+            }
 
+            xpsDocument.Close();
             return null;
         }
 
