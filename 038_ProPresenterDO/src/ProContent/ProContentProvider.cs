@@ -464,7 +464,7 @@ namespace ProPresenter.DO.ProContent
             // enumerating it would invalidate the enumeration.
             foreach (var oldGroup in _groups)
             {
-                if (!newGroups.Any(newGroup => oldGroup.Id == newGroup.Id))
+                if (!ReferenceEquals(oldGroup, _proContentSearchGroup) && !newGroups.Any(newGroup => oldGroup.Id == newGroup.Id))
                 {
                     groupsToRemove.Add(oldGroup);
                 }
