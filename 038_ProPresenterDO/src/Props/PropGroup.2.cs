@@ -197,13 +197,13 @@ public partial class PropGroup : ImmutableObservableCollection<IPropCue>, IPropG
 			Name = Name,
 			SingleMode = SingleMode
 		};
-		// The clones are added to the new group, then their parent ID and name are set to this
-		// group's values, overwriting what AddProp assigned.
+		// The clones are added to the new group, then their parent ID and name are set to the
+		// new group's values.
 		base.Collection.CloneItems().ForEach(delegate(IPropCue prop)
 		{
 			propGroup.AddProp(prop);
-			prop.ParentCollectionID = ID;
-			prop.ParentCollectionName = Name;
+			prop.ParentCollectionID = propGroup.ID;
+			prop.ParentCollectionName = propGroup.Name;
 		});
 		return propGroup;
 	}
