@@ -116,8 +116,8 @@ public partial class PropGroup : ImmutableObservableCollection<IPropCue>, IPropG
       .ForEach(prop =>
       {
         clone.AddProp(prop);
-        prop.ParentCollectionID = ID;
-        prop.ParentCollectionName = Name;
+        prop.ParentCollectionID = clone.ID;
+        prop.ParentCollectionName = clone.Name;
       });
     return clone;
   }
