@@ -187,6 +187,7 @@ public partial class PropGroupCollection
 
 	protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
 	{
+		base.OnCollectionChanged(e);
 		OnDataModified();
 	}
 
