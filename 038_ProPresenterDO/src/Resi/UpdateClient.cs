@@ -68,6 +68,7 @@ namespace ProPresenter.DO.Resi
         private readonly IDownloadItemFactory _downloadItemFactory;
         
         private IDisposable _downloadProgressSubscription;
+        private Pro.Common.Downloads.IDownloadItem _downloadItem;
         private readonly Lock _downloadLock = new ();
 
         public UpdateClient(IResiPlugin plugin,
@@ -128,6 +129,11 @@ namespace ProPresenter.DO.Resi
             var downloadLink = await _resiWebClient.GetLatestVersionDownloadLinkAsync(_plugin.SupportedApiVersion);
             if (string.IsNullOrEmpty(downloadLink) || !_plugin.CanCheckForUpdate)
             {
+                _ = _dispatcher.InvokeAsync(() =>
+                {
+                    IsDownloading = false;
+                    UpdateStatus = UpdateStatus.None;
+                });
                 return;
             }
 
@@ -138,6 +144,7 @@ namespace ProPresenter.DO.Resi
             using (_downloadLock.EnterScope())
             {
                 _downloadProgressSubscription = downloadItem.WhenDownloadProgressChanged.Subscribe(OnDownloading, OnDownloadError);
+                _downloadItem = downloadItem;
             }
 
             downloadItem.Download();
@@ -158,6 +165,7 @@ namespace ProPresenter.DO.Resi
                     {
                         _downloadProgressSubscription?.Dispose();
                         _downloadProgressSubscription = null;
+                        _downloadItem = null;
                     }
                 }
             });
@@ -168,6 +176,7 @@ namespace ProPresenter.DO.Resi
             _ = _dispatcher.InvokeAsync(() =>
             {
                 IsDownloading = false;
+                UpdateStatus = UpdateStatus.None;
                 DownloadProgress = 0;
                 Log.Error("Unable to download resi plugin with error - {0}", e);
             });
@@ -224,6 +233,14 @@ namespace ProPresenter.DO.Resi
 
         public void CancelDownload()
         {
+            using (_downloadLock.EnterScope())
+            {
+                _downloadProgressSubscription?.Dispose();
+                _downloadProgressSubscription = null;
+                _downloadItem?.Cancel();
+                _downloadItem = null;
+            }
+
             UpdateStatus = UpdateStatus.None;
             IsDownloading = false;
 
