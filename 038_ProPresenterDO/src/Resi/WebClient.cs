@@ -87,7 +87,7 @@ namespace ProPresenter.DO.Resi
             var apiRequest = new RestRequest(LoginEndpoint);
             apiRequest.AddParameter(LoginIDParameter, _hardwareIdentifier.Fingerprint);
             apiRequest.AddParameter(LoginPluginInstalledParameter, _checkPluginInstalled() ? "1" : "0");
-            return ExecuteRequest(apiRequest).ResponseUri.ToString();
+            return ExecuteRequest(apiRequest)?.ResponseUri?.ToString();
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace ProPresenter.DO.Resi
         {
             var apiRequest = new RestRequest(LogoutEndpoint);
             apiRequest.AddParameter(LoginIDParameter, _hardwareIdentifier.Fingerprint);
-            return ExecuteRequest(apiRequest)?.ResponseUri.ToString();
+            return ExecuteRequest(apiRequest)?.ResponseUri?.ToString();
         }
 
         /// <summary>
