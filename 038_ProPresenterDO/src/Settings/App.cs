@@ -1611,9 +1611,9 @@ namespace ProPresenter.DO.Settings
             RegisterDictionaryType<Guid, bool, ObservableDictionary<Guid, bool>>();
             // Unlike the other list registrations, this call passes no extra flag.
             RegisterListType<UtilityViewType>();
-            // A null Version is written as an empty string, but Version.Parse throws on empty or
-            // malformed text.
-            RegisterCustomType<Version>(v => v != null ? v.ToString() : string.Empty, Version.Parse);
+            // A null Version is written as an empty string and read back as null, but
+            // Version.Parse throws on malformed text.
+            RegisterCustomType<Version>(v => v != null ? v.ToString() : string.Empty, s => string.IsNullOrEmpty(s) ? null : Version.Parse(s));
             RegisterEnumType<UpdateChannel>();
             // Same scheme as below: null is stored as an empty string, and an unparsable value
             // reads back as null.
