@@ -117,7 +117,7 @@ namespace ProPresenter.DO.Settings
     {
       dynamic data = Newtonsoft.Json.Linq.JObject.Parse(jsonData);
       // An unknown stored type throws NotSupportedException instead of returning a partial device.
-      switch (data.type)
+      switch (((Newtonsoft.Json.Linq.JToken)data.type).ToObject<DeviceType>())
       {
         case DeviceType.MIDI:
           var device = new MIDIDevice((Guid)data.id);
