@@ -208,11 +208,11 @@ namespace ProPresenter.DO.Preferences {
 		/// </summary>
 		public ObservableDictionary<EditMode, bool> ShowCheckerboard {
 			get {
-				// When nothing is stored, a fresh default dictionary is built on each read, so
-				// edits to it only persist if the store keeps the returned instance.
-				return GetValue("ShowCheckerboard", GetDefaultShowCheckerboard());
+				// Read once in the constructor, so edits reach the watched instance.
+				return _showCheckerboard;
 			}
 		}
+		private readonly ObservableDictionary<EditMode, bool> _showCheckerboard;
 
 		#endregion Preset Editor Preferences
 
@@ -256,13 +256,11 @@ namespace ProPresenter.DO.Preferences {
 			RegisterEnumType<EditMode>();
 			RegisterDictionaryType<EditMode, bool, ObservableDictionary<EditMode, bool>>();
 
-			// Only the instance read here is watched; a different instance returned by a later
-			// read would not save its edits.
-			if (ShowCheckerboard != null) {
-				ShowCheckerboard.CollectionChanged += (s, e) => {
-					SetValue("ShowCheckerboard", ShowCheckerboard);
-				};
-			}
+			// The instance read here is kept and watched; every later read returns it.
+			_showCheckerboard = GetValue("ShowCheckerboard", GetDefaultShowCheckerboard());
+			_showCheckerboard.CollectionChanged += (s, e) => {
+				SetValue("ShowCheckerboard", _showCheckerboard);
+			};
 		}
 
 		/// <summary>

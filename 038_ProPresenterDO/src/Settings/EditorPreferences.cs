@@ -182,10 +182,11 @@ namespace ProPresenter.DO.Settings
 
         /// <summary>
         /// Has no setter. Callers change entries in place and the handler in the constructor saves
-        /// them. If the key is absent, each read builds a fresh default dictionary, which is a
-        /// different instance from the one the handler is attached to.
+        /// them. The dictionary is read once in the constructor, so every read returns the
+        /// instance the handler is attached to.
         /// </summary>
-        public ObservableDictionary<EditMode, bool> ShowCheckerboard => GetValue("ShowCheckerboard", GetDefaultShowCheckerboard());
+        public ObservableDictionary<EditMode, bool> ShowCheckerboard => _showCheckerboard;
+        private readonly ObservableDictionary<EditMode, bool> _showCheckerboard;
 
         public Color SlideNoteBackground
         {
@@ -224,16 +225,13 @@ namespace ProPresenter.DO.Settings
             // dictionary can be decoded.
             RegisterEnumType<EditMode>();
             RegisterDictionaryType<EditMode, bool, ObservableDictionary<EditMode, bool>>();
-            // Only the instance returned here is watched. If the key was absent, edits made to
-            // dictionaries obtained by later reads are not saved by this handler.
-            if (ShowCheckerboard != null)
+            // The instance read here is kept, so later reads return the same watched instance.
+            _showCheckerboard = GetValue("ShowCheckerboard", GetDefaultShowCheckerboard());
+            _showCheckerboard.CollectionChanged += delegate
             {
-                ShowCheckerboard.CollectionChanged += delegate
-                {
-                    // Writes the whole dictionary back on every add, remove or change.
-                    SetValue("ShowCheckerboard", ShowCheckerboard);
-                };
-            }
+                // Writes the whole dictionary back on every add, remove or change.
+                SetValue("ShowCheckerboard", _showCheckerboard);
+            };
         }
 
         private ObservableDictionary<EditMode, bool> GetDefaultShowCheckerboard()
