@@ -75,7 +75,7 @@ public class General : StoreBase, IGeneral, INotifyPropertyChanged, Pro.CoreAppl
     private const string RALVAVIALayoutText = nameof(RALVAVIALayoutText);
     private const string _defaultRALVAVIALayoutText = "\n\n © \n";
     private const string RALVAVIATokens = nameof(RALVAVIATokens);
-    private readonly RALVAVIA.RALVAVIAToken[] _defaultRALVAVIATokens;
+    private readonly RALVAVIA.RALVAVIAToken[] _defaultRALVAVIATokens = Array.Empty<RALVAVIA.RALVAVIAToken>();
 
     private RALVAVIA.ICCLILayoutData? _ralvaViaLayoutData;
     public RALVAVIA.ICCLILayoutData RALVAVIALayoutData
