@@ -43,11 +43,11 @@ namespace Pro.Common.FileSystem {
 
         private static FileIOResult TryOpen(string filename, bool enforceFileExists, FileAccess access) {
             if (!File.Exists(filename))
-                return enforceFileExists ? new FileIOResult(IOResult.NotFound, filename) : new FileIOResult(IOResult.CompletedSuccessful, filename);
+                return enforceFileExists ? new FileIOResult(IOResult.NotFound, filename) : FileIOResult.OK;
 
             try {
                 using (new FileStream(filename, FileMode.Open, access, FileShare.None)) { }
-                return new FileIOResult(IOResult.CompletedSuccessful, filename);
+                return FileIOResult.OK;
             }
             catch (UnauthorizedAccessException ex) {
                 return new FileIOResult(IOResult.NotAuthorized, filename, ex.Message);

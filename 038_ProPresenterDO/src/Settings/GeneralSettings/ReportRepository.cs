@@ -186,12 +186,17 @@ public partial class ReportRepository : LinkedNotifyPropertyChangedBase, IReport
             reportsToReport = pendingReports.ToArray();
         }
 
-        if (reportsToReport.Any())
+        try
         {
-            await OnSendReportAsync(reportsToReport);
+            if (reportsToReport.Any())
+            {
+                await OnSendReportAsync(reportsToReport);
+            }
         }
-
-        _sendReportTokenSemaphore.Release();
+        finally
+        {
+            _sendReportTokenSemaphore.Release();
+        }
     }
 
     private async Task OnSendReportAsync(IEnumerable<RALVAVIAReport> reports)
