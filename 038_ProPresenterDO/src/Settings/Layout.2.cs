@@ -221,6 +221,7 @@ public class Layout : StoreBase, ILayout
         {
             SetValue("MessagesOutlineVisible", value);
             OnPropertyChanged(nameof(MessagesOutlineVisible));
+            OnPropertyChanged(nameof(MessageOutlineHeight));
         }
     }
 
