@@ -161,7 +161,7 @@ namespace ProPresenter.DO.Settings
 		public bool MessagesOutlineVisible
 		{
 			get { return GetValue("MessagesOutlineVisible", true); }
-			set { SetValue("MessagesOutlineVisible", value); OnPropertyChanged("MessagesOutlineVisible"); }
+			set { SetValue("MessagesOutlineVisible", value); OnPropertyChanged("MessagesOutlineVisible"); OnPropertyChanged("MessageOutlineHeight"); }
 		}
 
 		public GridLength MessageOutlineHeight
