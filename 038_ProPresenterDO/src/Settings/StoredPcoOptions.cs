@@ -75,7 +75,7 @@ public class StoredPcoOptions : StoreBase, IStoredPcoOptions
     {
         // Read live from DataVault rather than from the preferences file, so it is never saved
         // here.
-        get { return DataVault.PCOOrganization.Name ?? string.Empty; }
+        get { return DataVault.PCOOrganization?.Name ?? string.Empty; }
     }
 
     private StoredPcoOptions() : base(Path.Combine(CommonPaths.Preferences, SettingsFile), true, true)
