@@ -143,7 +143,7 @@ namespace ProPresenter.DO.Slide.Builds
 		{
 			TeardownElement(element);
 
-			element.AllBuilds.ForEach(b => OnRemoveBuild(b, isReversible));
+			element.AllBuilds.ForEach(b => OnRemoveBuild(b, true, isReversible));
 		}
 
 		public void ReplaceElement(SlideElementBase element, SlideElementBase replacement)
