@@ -91,7 +91,7 @@ namespace ProPresenter.DO.Slide.Builds
 		public void RemoveBuilds (SlideElementBase element, bool isReversible = false)
 			{
 			TeardownElement (element);
-			element.AllBuilds.ForEach (b => OnRemoveBuild (b, isReversible));
+			element.AllBuilds.ForEach (b => OnRemoveBuild (b, true, isReversible));
 			}
 
 		public void ReplaceElement (SlideElementBase element, SlideElementBase replacement)
