@@ -368,10 +368,10 @@ public static class BezierPathMath
     {
         var newPosition = EvaluateCubicCurve(t, startPoint.Position, startPoint.ActiveQ1, endPoint.ActiveQ0, endPoint.Position);
 
-        Func<Vector2<double>, Vector2<double>, Vector2<double>> tweenPosition = (i, j) => (i + j) * t;
-        var q1 = tweenPosition(startPoint.Position, startPoint.Q1);
-        var q2 = tweenPosition(startPoint.Q1, endPoint.Q0);
-        var q3 = tweenPosition(endPoint.Position, endPoint.Q0);
+        Func<Vector2<double>, Vector2<double>, Vector2<double>> tweenPosition = (i, j) => i + ((j - i) * t);
+        var q1 = tweenPosition(startPoint.Position, startPoint.ActiveQ1);
+        var q2 = tweenPosition(startPoint.ActiveQ1, endPoint.ActiveQ0);
+        var q3 = tweenPosition(endPoint.ActiveQ0, endPoint.Position);
 
         startPoint.Q1 = q1;
         endPoint.Q0 = q3;
@@ -459,7 +459,7 @@ public static class BezierPathMath
             var np = path.Points[(i + 1) % path.Points.Length];
 
             for (var t = 0.0; t < 1; t += stepIncrement)
-                yield return EvaluateCubicCurve(t, p.Position, p.Q1, np.Q0, np.Position);
+                yield return EvaluateCubicCurve(t, p.Position, p.ActiveQ1, np.ActiveQ0, np.Position);
         }
     }
 
@@ -559,6 +559,21 @@ public static class BezierPathMath
     /// </summary>
     private static double[] GetCubicRoots(double a, double b, double c, double d)
     {
+        if (Math.Abs(a) < Epsilon)
+        {
+            if (Math.Abs(b) < Epsilon)
+                return Math.Abs(c) < Epsilon ? Array.Empty<double>() : new[] { -d / c };
+
+            var qd = (c * c) - (4 * b * d);
+
+            if (qd < 0)
+                return Array.Empty<double>();
+
+            var qs = Math.Sqrt(qd);
+
+            return new[] { (-c + qs) / (2 * b), (-c - qs) / (2 * b) };
+        }
+
         var p = b / a;
         var q = c / a;
         var v = d / a;

@@ -1,9 +1,9 @@
 using System.ComponentModel;
-using System.Reflection;
-using Pro.Common.FileSystem;
+using Pro.Common.Mathematics;
 using Pro.Common.Utility;
 using ProPresenter.DO.Communication.Devices;
 using ProPresenter.DO.Settings.GeneralSettings;
+using ProPresenter.DO.Slide.Custom.Elements;
 using ProPresenter.DO.SongSelect;
 using static ProPresenter.DO.Tests.OutputAndServicesTests;
 
@@ -11,7 +11,7 @@ namespace ProPresenter.DO.Tests;
 
 // Settings and shape editing of 038: a saved MIDI device read back from the communications
 // preferences, song usage reports sent again after a failed send, and a point added to a curve.
-public class MendsG2Tests
+public class SettingsAndShapeTests
 {
     [Fact]
     public void Saved_midi_device_is_read_back_from_the_communications_preferences()
@@ -52,16 +52,6 @@ public class MendsG2Tests
         public Task<SongSelectSongInfo> GetSongDetailsAsync(int songId, bool throwOnFailure, CancellationToken cancellationToken) => throw new NotSupportedException();
     }
 
-    // Files are always free; every other call answers the default value.
-    public class FreeFiles : DispatchProxy
-    {
-        public static IFileService Create() => Create<IFileService, FreeFiles>();
-
-        protected override object? Invoke(MethodInfo? method, object?[]? args)
-            => method!.Name == nameof(IFileService.WaitForFileAccess) ? FileIOResult.OK
-                : method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
-    }
-
     [Fact]
     public void Pending_song_usage_is_sent_on_the_next_sign_in_after_a_failed_send()
     {
@@ -69,7 +59,7 @@ public class MendsG2Tests
         File.WriteAllText(Path.Combine(folder, "RALVAVIAData.txt"),
             new RALVAVIAReport(DateTime.Today, "Song", "Author", "Publisher", "2020", "12345", ReportState.Pending).Encode());
         var service = new FlakyService();
-        var repository = new ReportRepository(service, new System.IO.Abstractions.FileSystem(), null!, FreeFiles.Create(),
+        var repository = new ReportRepository(service, new System.IO.Abstractions.FileSystem(), null!, new FileService(),
             null!, new DebouncerFactory(), Inert.Of<Pro.Common.Background.IAsyncExecutor>(), null!, folder);
 
         service.SignIn();
@@ -78,5 +68,33 @@ public class MendsG2Tests
         Assert.Equal(2, service.Calls);
         Assert.Equal(ReportState.Reported, Assert.Single(repository.Reports).ReportState);
         Directory.Delete(folder, true);
+    }
+
+    [Fact]
+    public void Point_added_to_a_curve_keeps_the_curve_shape()
+    {
+        var start = new BezierPoint { Position = new Vector2<double>(0.2, 0.8), Q1 = new Vector2<double>(0.2, 0.2), IsCurved = true };
+        var end = new BezierPoint { Position = new Vector2<double>(0.8, 0.8), Q0 = new Vector2<double>(0.8, 0.2), IsCurved = true };
+        // A corner point: its stored handle is stale and not part of the outline.
+        var corner = new BezierPoint { Position = new Vector2<double>(0.8, 0.8), Q0 = new Vector2<double>(0, 0) };
+        var curve = (Start: start.Clone(), End: end.Clone(), Corner: corner.Clone());
+
+        var added = BezierPathMath.SplitCurve(start, end, 0.25);
+        var addedBeforeCorner = BezierPathMath.SplitCurve(curve.Start.Clone(), corner, 0.25);
+
+        void AssertNear(Vector2<double> expected, Vector2<double> actual)
+        {
+            Assert.Equal(expected.X, actual.X, 9);
+            Assert.Equal(expected.Y, actual.Y, 9);
+        }
+        foreach (var s in new[] { 0.0, 0.3, 0.6, 1.0 })
+        {
+            AssertNear(BezierPathMath.EvaluateCubicCurve(s * 0.25, curve.Start.Position, curve.Start.ActiveQ1, curve.End.ActiveQ0, curve.End.Position),
+                BezierPathMath.EvaluateCubicCurve(s, start.Position, start.ActiveQ1, added.ActiveQ0, added.Position));
+            AssertNear(BezierPathMath.EvaluateCubicCurve(0.25 + (s * 0.75), curve.Start.Position, curve.Start.ActiveQ1, curve.End.ActiveQ0, curve.End.Position),
+                BezierPathMath.EvaluateCubicCurve(s, added.Position, added.ActiveQ1, end.ActiveQ0, end.Position));
+            AssertNear(BezierPathMath.EvaluateCubicCurve(0.25 + (s * 0.75), curve.Start.Position, curve.Start.ActiveQ1, curve.Corner.ActiveQ0, curve.Corner.Position),
+                BezierPathMath.EvaluateCubicCurve(s, addedBeforeCorner.Position, addedBeforeCorner.ActiveQ1, corner.ActiveQ0, corner.Position));
+        }
     }
 }
