@@ -1362,7 +1362,7 @@ public abstract class ClosedBezierPath : BezierPath, IFilledElement
         {
             // With no linked document, a clone of Text is made the display document first.
             // Transposition then never alters Text, which is what gets serialized.
-            if (_linkedText is null)
+            if (_linkedText is null || !(TextLink?.IsEnabled ?? false))
             {
                 SetLinkedTextDocument(Text?.Clone());
             }
