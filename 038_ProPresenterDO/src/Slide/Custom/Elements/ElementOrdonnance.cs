@@ -297,8 +297,8 @@ public static class ElementOrdonnance
         var highestPoint = orientHorizontally ?
             values.First(value => value.X == values.Max(v => v.X)) :
             values.First(value => value.Y == values.Max(v => v.Y));
-        // A single value divides by a count of zero; the vector division defines what that yields.
-        var increment = (highestPoint - lowestPoint) / (values.Count() - 1);
+        // A single value divides by one, giving a zero increment so the point stays where it is.
+        var increment = (highestPoint - lowestPoint) / Math.Max(values.Count() - 1, 1);
         for (var i = 0; i < values.Count(); i++)
         {
             yield return lowestPoint + increment * i;
