@@ -65,8 +65,12 @@ public class Feather : NotifyPropertyChangedBase, IFeather
     public FeatherType Type
     {
         get => _type;
-        // Type changes commit no undo entry and raise neither VisualInvalidated nor DataModified.
-        set => SetValue(nameof(Type), ref _type, value);
+        // Type changes commit no undo entry.
+        set => SetValue(nameof(Type), ref _type, value, (o, n) =>
+                                                        {
+                                                            OnDataModified();
+                                                            OnVisualInvalidated();
+                                                        });
     }
 
     public UndoStack? UndoStack { get; set; }
