@@ -131,12 +131,13 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
         public override IFill Clone()
         {
             // The constructor creates and subscribes to a fresh live video media, which the
-            // initializer then replaces with a clone; the handler stays attached only to the media
-            // made by the constructor.
+            // initializer then replaces with a clone; the handler is then attached to the cloned
+            // media as well.
             LiveVideoFill clone = new LiveVideoFill(_mediaFactory)
             {
                 LiveVideo = (ProPresenter.DO.Media.LiveVideoMedia)LiveVideo.Clone()
             };
+            clone.LiveVideo.DataModified += clone.LiveVideo_DataModified;
 
             this.CopyProperties(clone);
 
