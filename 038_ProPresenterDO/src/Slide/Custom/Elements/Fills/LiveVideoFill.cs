@@ -102,7 +102,10 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
         public override IFill Clone()
         {
             // The copy's LiveVideo is a clone of this one, so its settings are not shared.
-            var clone = new LiveVideoFill(_mediaFactory) { LiveVideo = (LiveVideoMedia)LiveVideo.Clone() };
+            var clone = new LiveVideoFill(_mediaFactory);
+            clone.LiveVideo.DataModified -= clone.LiveVideo_DataModified;
+            clone.LiveVideo = (LiveVideoMedia)LiveVideo.Clone();
+            clone.LiveVideo.DataModified += clone.LiveVideo_DataModified;
             CopyProperties(clone);
             return clone;
         }
