@@ -468,8 +468,12 @@ public class MediaFill : FillBase
         }
         else
         {
-            // If oldSize has a zero component, this ratio divides by zero. That can happen on the
-            // first layout, when the parent size starts at Zero.
+            // If oldSize has a zero component, there is no ratio to scale by. That can happen on the
+            // first layout, when the parent size starts at Zero, so the crop is kept as it is.
+            if(oldSize.X == 0 || oldSize.Y == 0)
+            {
+                return;
+            }
             var ratio = newSize.ComponentwiseQuotient(oldSize);
             // This branch runs when the rotation is not a multiple of 90. Both size and position
             // are scaled by the same ratio, so the rotated crop keeps its place relative to the

@@ -511,6 +511,11 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
 				return;
 			}
 
+			// A zero old size, as on the first layout, gives no ratio to scale by, so the crop is
+			// kept as it is.
+			if (oldSize.X == 0 || oldSize.Y == 0)
+				return;
+
 			var scaleVector = newSize.ComponentwiseQuotient(oldSize);
 
 			// A crop turned off the right angles keeps its shape. Size and position are scaled
