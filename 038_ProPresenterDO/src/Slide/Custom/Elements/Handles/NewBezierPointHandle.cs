@@ -50,11 +50,12 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Handles
             _startPoint = startPoint;
             _endPoint = endPoint;
             
-            // The timer ticks about 60 times a second and keeps running for the handle's lifetime,
+            // The timer ticks about 60 times a second while the handle is loaded,
             // stepping the fade on each tick.
             _animationTimer.Interval = TimeSpan.FromSeconds(1 / 60d);
             _animationTimer.Tick += (sender, e) => UpdateOpacity();
-            _animationTimer.Start();
+            Loaded += (sender, e) => _animationTimer.Start();
+            Unloaded += (sender, e) => _animationTimer.Stop();
             
             // The handle starts invisible and appears only once the mouse comes near it.
             Opacity = 0;
