@@ -11,7 +11,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements;
 /// below, so an unknown value never throws between model and entity.
 /// </summary>
 [MapEnum(typeof(LineMaskStyle), typeof(ILineFillMask.Types.LineMaskStyle), SourceToDestinationMethodName = "ToEntityLineMaskStyle", DestinationToSourceMethodName = "ToLineMaskStyle", SourceDefaultValue = nameof(LineMaskStyle.FullWidth), DestinationDefaultValue = nameof(LineMaskStyle.FullWidth))]
-public static class LineMaskStyleExtensions
+public static partial class LineMaskStyleExtensions
 {
 	/// <summary>
 	/// Converts the given <see cref="LineMaskStyle"/> to its equivalent <see cref="ProtoLineFillMask.Types.LineMaskStyle"/>
