@@ -221,9 +221,11 @@ namespace ProPresenter.DO.Slide.Custom.Elements
         /// <returns>The cloned element.</returns>
         public override SlideElementBase Clone()
         {
-            // The constructor enters edit mode while _points is still empty, so the clone starts
-            // in edit mode with no point or add-point handles for the copied points.
+            // The constructor enters edit mode while _points is still empty, so the handles for
+            // the copied points are added here.
             OpenBezierPath clone = new OpenBezierPath() { _points = _points.CloneItems().ToList() };
+            clone.AddCustomHandles(clone._points);
+            clone.GenerateAddPointHandles();
             CopyProperties(clone);
 
             return clone;

@@ -160,6 +160,10 @@ namespace ProPresenter.DO.Slide.Custom.Elements
                 _points = _points.CloneItems().ToList(),
             };
 
+            // The constructor entered edit mode while _points was still empty, so the handles for
+            // the copied points are added here.
+            clone.AddCustomHandles(clone._points);
+            clone.GenerateAddPointHandles();
             CopyProperties(clone);
             return clone;
         }
