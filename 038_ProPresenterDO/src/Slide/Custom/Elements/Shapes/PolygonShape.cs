@@ -153,7 +153,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		protected override void DeserializeShape(Shape shape)
 		{
 			// A missing polygon payload reads as 0 sides, which the setter clamps to 3.
-			PointCount = (int)shape.Polygon.NumberSides;
+			PointCount = (int)(shape.Polygon?.NumberSides ?? 0);
 		}
 
 		protected override bool IsSyncCompatibleShape(IGraphics.Types.IPath.Types.Shape.Types.Type type)

@@ -134,7 +134,8 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Shapes
 		/// </summary>
 		protected override void DeserializeShape(Shape shape)
 		{
-			Corner = shape.Arrow.Corner.ToVector();
+			// A missing arrow payload reads like an empty one, whose corner is the origin.
+			Corner = (shape.Arrow?.Corner).ToVector();
 		}
 
 		/// <summary>

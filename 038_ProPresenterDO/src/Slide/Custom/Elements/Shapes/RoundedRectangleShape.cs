@@ -257,7 +257,8 @@ public class RoundedRectangleShape : ClosedBezierPath
   /// <inheritdoc />
   protected override void DeserializeShape(Shape shape)
   {
-    CornerRadius = shape.RoundedRectangle.Roundness;
+    // A missing payload reads like an empty one.
+    CornerRadius = shape.RoundedRectangle?.Roundness ?? 0;
   }
 
   #endregion

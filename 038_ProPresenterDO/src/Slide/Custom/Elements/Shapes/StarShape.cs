@@ -201,8 +201,9 @@ public class StarShape : PolygonShape
   /// <inheritdoc />
   protected override void DeserializeShape(Shape shape)
   {
-    PointCount = (int)shape.Star.NumberPoints;
-    CenterRadius = 1 - shape.Star.InnerRadius;
+    // A missing star payload reads like an empty one.
+    PointCount = (int)(shape.Star?.NumberPoints ?? 0);
+    CenterRadius = 1 - (shape.Star?.InnerRadius ?? 0);
   }
 
   /// <inheritdoc />
