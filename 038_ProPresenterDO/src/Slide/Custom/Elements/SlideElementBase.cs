@@ -671,7 +671,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements
         /// </summary>
         public void FinalizeName()
         {
-            SetValue(nameof(Name), ref _name, Name);
+            SetValue(nameof(Name), ref _name, Name, (_, _) => OnPropertyChanged(nameof(InternalName)));
         }
     }
 }
