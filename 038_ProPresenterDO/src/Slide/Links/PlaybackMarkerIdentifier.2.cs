@@ -35,7 +35,7 @@ namespace ProPresenter.DO.Slide.Links
             Name = Name ?? "",
             Type = Type.ToProtoPlaybackMarkerIdentifierType()
         };
-        public override int GetHashCode() => HashCodeHelper.GenerateHashCode(Destination, Type, Name);
+        public override int GetHashCode() => HashCodeHelper.GenerateHashCode(Destination, Type, Type == PlaybackMarkerIdentifierType.Name ? Name : null);
         public static bool operator ==(PlaybackMarkerIdentifier lhs, PlaybackMarkerIdentifier rhs) => lhs.Equals(rhs);
         public static bool operator !=(PlaybackMarkerIdentifier lhs, PlaybackMarkerIdentifier rhs) => !lhs.Equals(rhs);
 
