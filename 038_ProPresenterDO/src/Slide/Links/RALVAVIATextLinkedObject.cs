@@ -21,7 +21,7 @@ public class RALVAVIATextLinkedObject : LinkedTextObjectBase
 
     #region Enhanced Properties
 
-    public override LinkedTextType LinkedTextType { get; }
+    public override LinkedTextType LinkedTextType => LinkedTextType.RALVAVIATemplate;
 
     public override FormattingType FormattingType => FormattingType.None;
 
