@@ -341,6 +341,12 @@ public abstract class SlideBase : LinkedNotifyPropertyChangedBase, IRenderEquata
             // Only the first paragraph is forced to left alignment.
             firstParagraphSettings.Alignment = ParagraphAlignment.Left;
         }
+
+        if (Note != null && _undoStack != null)
+        {
+            // Keeps the note's text edits on the same undo stack as the slide.
+            Note.UndoStack = _undoStack;
+        }
     }
 
     public PresentationSlide? Serialize()
