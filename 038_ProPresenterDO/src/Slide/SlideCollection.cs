@@ -133,7 +133,8 @@ namespace ProPresenter.DO.Slide
                         // for 1 and 3, slot 1 is refilled before 3 exists again.
                         indices.ForEach(i =>
                         {
-                            InsertSlide(i.Key, i.Value);
+                            SetupSlide(i.Value);
+                            Collection.InsertRange(i.Key, new[] { i.Value });
                         });
                     },
                     removeSlides);
