@@ -71,8 +71,9 @@ namespace ProPresenter.DO.SocialMedia
 			foreach (var item in savedItems)
 			{
 				var socialMediaItem = SocialMediaItemFactory.FromProtoSocialMediaItem(item);
-				// A saved tweet with no data gives null, and that null is added to the collection.
-				Add(socialMediaItem);
+				// A saved tweet with no data gives null, and that null is skipped.
+				if (socialMediaItem != null)
+					Add(socialMediaItem);
 			}
 		}
 
