@@ -50,7 +50,9 @@ namespace ProPresenter.DO.TestPattern.Properties
 
         protected override void OnSerialize(PropertyTypes property)
         {
-            property.ColorProperty = new ColorTypes { Value = Color.ToProtoColor(), AllowAlpha = AllowAlpha };
+            var colorProperty = new ColorTypes { Value = Color.ToProtoColor(), AllowAlpha = AllowAlpha };
+            colorProperty.DefaultColors.AddRange(DefaultColors.Select((c) => c.ToProtoColor()));
+            property.ColorProperty = colorProperty;
         }
 
         protected override void OnSerialize(TestPatternDocument.Types.TestPatternData.Types.Property property)
