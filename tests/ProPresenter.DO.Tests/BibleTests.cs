@@ -2,6 +2,7 @@ using System.Globalization;
 using Microsoft.Data.Sqlite;
 using ProPresenter.DO.Bibles;
 using ProPresenter.DO.Searching;
+using ProPresenter.DO.Themes;
 
 namespace ProPresenter.DO.Tests;
 
@@ -168,5 +169,17 @@ public class BibleTests : IDisposable
         // All three words in a row, then two of them apart, then one ("one"; "love" inside "loved").
         Assert.Equal(["John 13:34", "Genesis 11:3"], results.Take(2));
         Assert.Equal(["Genesis 2:24", "John 3:16"], results.Skip(2).Order());
+    }
+
+    [Fact]
+    public void A_verse_holding_two_numbers_is_named_with_its_whole_range()
+    {
+        // Verses 16 and 17 printed as one verse, as some translations print them.
+        var verse = new Verse(16, 17);
+        var chapter = new Chapter(3, [verse]);
+        var book = new Book(43, "JHN", "John", [chapter]);
+        var key = new VerseKey(book, chapter, verse);
+
+        Assert.Equal("John 3:16-17", BibleTemplateHelper.BuildReferenceText(key, key));
     }
 }

@@ -454,8 +454,8 @@ public static class BibleTemplateHelper
 				return string.Empty;
 
 			// First throws if no loaded bible has a matching abbreviation. The match here is
-			// case-sensitive, unlike the lookup above.
-			return " (" + loadedBibles.First(b => b.TrackingAbbreviation == translation.Abbreviation).DisplayAbbreviation + ")";
+			// case-insensitive, like the lookup above.
+			return " (" + loadedBibles.First(b => b.TrackingAbbreviation.Equals(translation.Abbreviation, StringComparison.OrdinalIgnoreCase)).DisplayAbbreviation + ")";
 		}
 
 		void IncrementProgress(int consumedCharacters)
@@ -570,7 +570,7 @@ public static class BibleTemplateHelper
 						if(progressCallback is not null)
 							progressCallback(consumedLength);
 
-						offsetScriptureCharactersConsumed += consumedLength;
+						offsetScriptureCharactersConsumed -= consumedLength;
 					}
 					else
 					{
@@ -856,7 +856,7 @@ public static class BibleTemplateHelper
 		if(start.Chapter != end.Chapter)
 			return rangeBook + rangeEnd + $":{end.Verse.EndNumber}";
 
-		if(start.Verse.StartNumber != end.Verse.StartNumber)
+		if(start.Verse.StartNumber != end.Verse.EndNumber)
 			return rangeBook + $"-{end.Verse.EndNumber}";		
 
 		return rangeBook;
