@@ -426,7 +426,7 @@ namespace ProPresenter.DO.Themes
                 // straight after the reference text.
                 if (!displayOptions.ShowTranslation || displayOptions.ReferenceType == ReferenceType.NoReference)
                     return string.Empty;
-                return $" ({loadedBibles.First(b => b.TrackingAbbreviation == translation.Abbreviation).DisplayAbbreviation})";
+                return $" ({loadedBibles.First(b => b.TrackingAbbreviation.Equals(translation.Abbreviation, StringComparison.OrdinalIgnoreCase)).DisplayAbbreviation})";
             }
 
             // now we can go through each individual verse in the content and create our individual slides
@@ -837,7 +837,7 @@ namespace ProPresenter.DO.Themes
                                 // After a split, progress counts only the characters moved off
                                 // earlier slides.
                                 progressCallback?.Invoke(consumedCharacters);
-                                attributeAdjustment += consumedCharacters;
+                                attributeAdjustment -= consumedCharacters;
                             }
                             else
                             {
@@ -1090,7 +1090,7 @@ namespace ProPresenter.DO.Themes
             {
                 return referenceBuilder + chapterBuilder + $":{end.Verse.EndNumber}";
             }
-            else if (start.Verse.StartNumber != end.Verse.StartNumber)
+            else if (start.Verse.StartNumber != end.Verse.EndNumber)
             {
                 return referenceBuilder + $"-{end.Verse.EndNumber}";
             }
