@@ -103,7 +103,7 @@ public static class SocialMediaTemplateHelper
 			}
 
 			//Highlight the user names and hashtags
-			if(highlightHashtagsAndUserNames && socialMediaItem is TwitterItem tweet)
+			if(highlightHashtagsAndUserNames && socialMediaMapping == SocialMediaTemplateMappings.Text && socialMediaItem is TwitterItem tweet)
 				HighlightHashtagsAndUserNames(tweet, newShape.Text);
 
 			// Every shape is added, mapped or not, so the slide keeps the template's full layout.
