@@ -113,7 +113,7 @@ public partial class ThemeCollection : ImmutableObservableCollection<Theme>, ITh
         if (syncer != null)
             await syncer.DisposeAsync();
 
-        foreach (var c in Collection)
+        foreach (var c in Collection.ToList())
             OnRemoveTheme(c);
     }
 
