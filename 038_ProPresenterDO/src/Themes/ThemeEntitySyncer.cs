@@ -159,7 +159,11 @@ public sealed partial class ThemeEntitySyncer : IDataSyncer<Theme>
         if (outcome == InitialPublicationOutcome.Canceled)
             return _syncers.ContainsKey(model.ID) ? outcome : InitialPublicationOutcome.Unavailable;
 
-        // Any outcome other than Canceled drops the entry here.
+        // Core took the document, so the entry stays tracked.
+        if (outcome is InitialPublicationOutcome.Published or InitialPublicationOutcome.Saved or InitialPublicationOutcome.Committed)
+            return outcome;
+
+        // Any other outcome drops the entry here.
         if (_syncers.TryRemove(model.ID, out var data))
         {
             // Preserve the model; only the unpublished replica should be discarded
