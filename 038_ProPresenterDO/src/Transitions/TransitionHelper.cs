@@ -124,7 +124,7 @@ namespace ProPresenter.DO.Transitions
 			bool favoriteIdChanged = incoming?.FavoriteId != entityTransition?.FavoriteUuid.Value;
 			bool favoriteMoved = favorite != null && incoming?.Preset != favorite;
 			bool linkDetached = !favoriteIdChanged && favorite == null && (incoming?.Preset)?.IsFavorite == true;
-			bool transitionChanged = favoriteMoved || linkDetached;
+			bool transitionChanged = favoriteMoved || linkDetached || (favoriteIdChanged && (incoming?.Preset)?.IsFavorite == true);
 			bool replaced = transitionChanged || incoming?.TransitionDescription?.ID != received?.TransitionDescription?.ID;
 
 			if (replaced)
