@@ -144,7 +144,7 @@ public class WorkspaceDocumentOrchestrator : IWorkspaceDocumentOrchestrator
         // When migration is needed the library is opened or kept at its own version and only
         // raised to CurrentDataModelVersion after the registry confirms the active row.
         var shouldUpgrade = Workspace.RequiresMigration(workspace.MinimumRequiredAppVersion);
-        var requestedSchema = shouldUpgrade ? Workspace.CurrentDataModelVersion : workspace.MinimumRequiredAppVersion;
+        var requestedSchema = workspace.MinimumRequiredAppVersion;
 
         if (workspace.LocalId is { } localId)
         {
