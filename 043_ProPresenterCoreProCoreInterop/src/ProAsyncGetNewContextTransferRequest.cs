@@ -54,6 +54,8 @@ namespace ProPresenterCore.ProCore.Interop {
 
         protected bool __ownsNativeInstance;
 
+        private global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback __callbackDelegate;
+
         internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ProAsyncGetNewContextTransferRequest @managed)
         {
             NativeToManagedMap[native] = new WeakReference<ProAsyncGetNewContextTransferRequest>(@managed);
@@ -128,6 +130,7 @@ namespace ProPresenterCore.ProCore.Interop {
             __Instance = Marshal.AllocHGlobal(72);
             __ownsNativeInstance = true;
             __RecordNativeToManagedMapping(__Instance, this);
+            __callbackDelegate = callback;
             var __callback = (callback == null) ? IntPtr.Zero : Marshal.GetFunctionPointerForDelegate<ProAsyncTriggerTransferRequestCallback>(callback);
             global::ProPresenterCore.ProCore.Interop.ProAsyncGetNewContextTransferRequest.__Internal.ctor(__Instance, __callback, userData, triggerHandle_, activateTime_);
         }

@@ -43,6 +43,8 @@ namespace ProPresenterCore.ProCore.Interop {
 
         protected bool __ownsNativeInstance;
 
+        private global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback __callbackDelegate;
+
         internal static void __RecordNativeToManagedMapping(global::System.IntPtr native, ProAsyncNextCueTransferRequest @managed)
         {
             NativeToManagedMap[native] = new WeakReference<ProAsyncNextCueTransferRequest>(@managed);
@@ -113,6 +115,7 @@ namespace ProPresenterCore.ProCore.Interop {
             __Instance = Marshal.AllocHGlobal(32);
             __ownsNativeInstance = true;
             __RecordNativeToManagedMapping(__Instance, this);
+            __callbackDelegate = callback;
             var __callback = (callback == null) ? IntPtr.Zero : Marshal.GetFunctionPointerForDelegate<ProAsyncTriggerTransferRequestCallback>(callback);
             global::ProPresenterCore.ProCore.Interop.ProAsyncNextCueTransferRequest.__Internal.ctor(__Instance, __callback, userData, nextHandle_);
         }
