@@ -240,6 +240,8 @@ namespace ProPresenterCore.ProCore.Interop
             __Instance = new IntPtr(native);
         }
 
+        private global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback __callback;
+
         public ProAsyncTriggerTransferRequest(global::ProPresenterCore.ProCore.Interop.ProTriggerTransferType type, global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback callback, global::System.IntPtr userData)
         {
             // Memory is reserved and mapped before the native constructor runs, which then fills
@@ -248,6 +250,7 @@ namespace ProPresenterCore.ProCore.Interop
             __ownsNativeInstance = true;
             NativeToManagedMap[__Instance] = new WeakReference<ProAsyncTriggerTransferRequest>(this);
             // A null delegate is passed to native code as a null function pointer.
+            __callback = callback;
             var __arg1 = callback == null ? global::System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate<global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback>(callback);
             // The native constructor receives the marshalled function pointer and userData exactly
             // as given.
@@ -380,6 +383,8 @@ namespace ProPresenterCore.ProCore.Interop
             __Instance = new IntPtr(native);
         }
 
+        private global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback __callback;
+
         public ProAsyncNetworkTriggerDataTransferRequest(global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback callback, IntPtr userData, ulong triggerHandle_, global::ProPresenterCore.ProCore.Interop.ProTriggerDataRequestType dataType_, IntPtr data_, uint dataLength_)
         {
             // Same order as the base request: reserve, mark owned, map, then construct in place.
@@ -387,6 +392,7 @@ namespace ProPresenterCore.ProCore.Interop
             __ownsNativeInstance = true;
             NativeToManagedMap[__Instance] = new WeakReference<ProAsyncNetworkTriggerDataTransferRequest>(this);
             // A null delegate becomes a null function pointer.
+            __callback = callback;
             var __arg0 = callback == null ? global::System.IntPtr.Zero : Marshal.GetFunctionPointerForDelegate<global::ProPresenterCore.ProCore.Interop.ProAsyncTriggerTransferRequestCallback>(callback);
             // data_ is passed through as a raw pointer together with dataLength_. The wrapper
             // never frees the buffer it points to, only its own block.
