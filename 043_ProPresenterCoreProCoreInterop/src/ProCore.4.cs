@@ -9,9 +9,9 @@ public class ProCore
 	public unsafe static void InitializeGPU(string appName)
 	{
 		// The byte array is pinned only inside this block, so the native side must not keep the
-		// pointer after the call. An empty name yields an empty array, which fixed turns into a
-		// null pointer.
-		fixed (byte* __bytePtr0 = Encoding.UTF8.GetBytes(appName))
+		// pointer after the call. The name is null-terminated, so an empty name yields an empty
+		// native string.
+		fixed (byte* __bytePtr0 = Encoding.UTF8.GetBytes(appName + "\0"))
 		{
 			ProCore.__Internal.InitializeGPU(new global::System.IntPtr(__bytePtr0));
 		}
