@@ -1049,7 +1049,16 @@ namespace ProPresenterCore.ProCore.Interop {
                     var stream = new UnmanagedMemoryStream((byte *)nativeMessageData->buffer, (Int32)nativeMessageData->length);
                     // Only one branch runs per message, in this order: NetworkApi, then
                     // NetworkApiV1, then HandlerIn.
-                    var apiIn = Pro.SerializationInterop.RVProtoData.ProApiIn.Parser.ParseFrom(stream);
+                    Pro.SerializationInterop.RVProtoData.ProApiIn apiIn;
+                    try
+                    {
+                        apiIn = Pro.SerializationInterop.RVProtoData.ProApiIn.Parser.ParseFrom(stream);
+                    }
+                    catch (InvalidProtocolBufferException e)
+                    {
+                        exceptionHandler?.Invoke(e);
+                        return [];
+                    }
                     if (apiIn.NetworkApi != null)
                     {
                         NetworkAPICallback?.Invoke(apiIn.NetworkApi);

@@ -1098,7 +1098,16 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
             && e == ProNetworkEndpointType.kProNetworkEndpointNetworkAPI)
         {
             UnmanagedMemoryStream stream = new((byte*)messageData->buffer, (int)messageData->length);
-            ProApiIn messageContent = ProApiIn.Parser.ParseFrom(stream);
+            ProApiIn messageContent;
+            try
+            {
+                messageContent = ProApiIn.Parser.ParseFrom(stream);
+            }
+            catch (InvalidProtocolBufferException exception)
+            {
+                _exceptionHandler?.Invoke(exception);
+                return [];
+            }
             if (messageContent.NetworkApi != null)
             {
                 NetworkAPICallback?.Invoke(messageContent.NetworkApi);
