@@ -1828,6 +1828,8 @@ namespace ProPresenterCore.ProCore.Interop
             // call returns. Native code must not keep it for later writes.
             global::System.IntPtr __arg2Ptr = new global::System.IntPtr(&__arg2);
             var __ret = __Internal.CreateInstance(__arg0, installPath, __arg2Ptr);
+            if (proCore != null)
+                proCore.__Instance = __arg2;
             return __ret;
         }
     }
