@@ -20,10 +20,10 @@ namespace ProPresenterCore.ProCore.Interop
             // Without an image the native image pointer and size are left as they were.
             if (this.ChordChartImage != null)
             {
-                // GetBuffer returns the whole backing array, which can be longer than Length, so
-                // only Length bytes are copied. It throws if the stream's buffer is not publicly
-                // visible.
-                byte[] b = this.ChordChartImage.GetBuffer();
+                // ToArray returns a copy of the stream's contents, exactly Length bytes long, so
+                // only Length bytes are copied. It works whether or not the stream's buffer is
+                // publicly visible.
+                byte[] b = this.ChordChartImage.ToArray();
                 int s = (int) this.ChordChartImage.Length;
                 this._native->chordChartImage = ProCore.DataTransferAlloc((uint) s);
                 this._native->chordChartImageSize = (uint) s;
