@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// <summary>
     /// implements the <see cref="IClock"/> interface
     /// </summary>
-    internal sealed class Clock : IClock
+    internal sealed partial class Clock : IClock
     {
         /// <summary>
         /// The clock has no properties, so this map is only kept and disposed.
