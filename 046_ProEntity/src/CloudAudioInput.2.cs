@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// <summary>
     /// implements the <see cref="ICloudAudioInput"/> interface
     /// </summary>
-    internal sealed class CloudAudioInput : ICloudAudioInput
+    internal sealed partial class CloudAudioInput : ICloudAudioInput
     {
         /// <summary>
         /// Root map holding the input's id and description.
