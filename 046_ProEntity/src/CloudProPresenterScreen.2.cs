@@ -12,7 +12,7 @@ namespace Pro.Entity
     /// <summary>
     /// implements the <see cref="ICloudProPresenterScreen"/> interface
     /// </summary>
-    internal sealed class CloudProPresenterScreen : ICloudProPresenterScreen
+    internal sealed partial class CloudProPresenterScreen : ICloudProPresenterScreen
     {
         /// <summary>
         /// Map holding the screen's name, type, id and size.
