@@ -332,7 +332,10 @@ internal sealed class KeyedMapCollection<TKey, TValue> : IDiffReceiver, IReceive
             if (oldValue is IInternalEntity oldEntity)
             {
                 DisposeItemSubscription(oldEntity);
-                oldEntity.Dispose();
+                if (!ReferenceEquals(oldEntity, item))
+                {
+                    oldEntity.Dispose();
+                }
             }
         }
 
