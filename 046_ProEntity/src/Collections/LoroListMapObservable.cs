@@ -71,8 +71,9 @@ internal sealed class LoroListMapObservable<T> : LoroListObservable<T>
         }
 
         var missingIds = new List<int>();
-        // Moves each item whose map id matches stored entry i into position i; after this pass,
-        // positions 0..i hold matched items where found.
+        // Brings each item whose map id matches stored entry i into position i; after this pass,
+        // positions 0..i hold matched items where found. An item found before i sits in an
+        // unmatched position and is swapped, so the positions already matched stay in place.
         for (var i = 0; i < nLoro; i++)
         {
             var targetId = List.Get((uint)i)?.AsLoroMap()?.Id();
@@ -86,7 +87,14 @@ internal sealed class LoroListMapObservable<T> : LoroListObservable<T>
 
                 if (entity.LoroMap.Id() == targetId)
                 {
-                    _values.Move(j, i);
+                    if (j < i)
+                    {
+                        (_values[j], _values[i]) = (_values[i], _values[j]);
+                    }
+                    else
+                    {
+                        _values.Move(j, i);
+                    }
                     found = true;
                     break;
                 }
