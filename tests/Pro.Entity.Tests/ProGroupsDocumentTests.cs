@@ -1,5 +1,6 @@
 using Pro.Common.ErrorReporting;
 using Pro.Entity;
+using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
 using Pro.Loro;
 
@@ -86,6 +87,34 @@ public class ProGroupsDocumentTests
 
         Assert.Empty(document.Groups.Items);
         Assert.Contains(errors, message => message.Contains("'groups'"));
+    }
+
+    [Fact]
+    public void GroupsReboundToAListWithANewFirstGroupKeepTheGroupThatMovedDown()
+    {
+        var factory = NewFactory(out _);
+        var doc = new LoroDoc();
+        using var root = doc.GetMap("root".ToLoroContainerIdLike());
+        var groups = new MapCollection<IGroup>(root, "groups", factory, factory.Scheduler, factory.ErrorReporter);
+        groups.Add(new Group(factory, factory.Scheduler));
+        groups.Add(new Group(factory, factory.Scheduler));
+        var first = groups.Items[0];
+        first.Name.Set("Band");
+
+        // Another peer put a new group in front and removed the last one: same length, shifted.
+        using (var list = root.Get("groups")!.AsLoroMovableList())
+        {
+            using (list.InsertMapContainer(0, new LoroMap()))
+            {
+            }
+            list.Delete(2, 1);
+        }
+        doc.Commit();
+        groups.UpdateMap(root);
+
+        Assert.Equal(2, groups.Items.Count);
+        Assert.Same(first, groups.Items[1]);
+        Assert.Equal("Band", groups.Items[1].Name.Value);
     }
 
     private static ValuesFactory NewFactory(out List<string> errors)

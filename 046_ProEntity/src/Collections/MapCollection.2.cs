@@ -86,6 +86,7 @@ internal sealed class MapCollection<T>
         }
 
         var hasChanged = false;
+        var reconciled = false;
 
         // Handle updates to existing items
         for (int i = 0; i < _values.Count; i++)
@@ -121,6 +122,16 @@ internal sealed class MapCollection<T>
                 // Mark that we found the same entity, so we don't need to replace it
                 isSameEntity = true;
                 break;
+            }
+
+            // Entities that moved further down are kept by reconciling by container id once, then
+            // this index is examined again.
+            if (!isSameEntity && !reconciled)
+            {
+                reconciled = true;
+                ReconcileWithLoroList();
+                i--;
+                continue;
             }
 
             // If the entity is not the same, we need to replace it
@@ -410,13 +421,18 @@ internal sealed class MapCollection<T>
     }
 
     /// <summary>
-    /// Clears without committing; the commit comes from AddRange, so an empty source leaves the
-    /// clear uncommitted.
+    /// Clears without committing; the commit comes from AddRange, or from here when a non-empty
+    /// list is cleared and nothing is added.
     /// </summary>
     public void Reset(IEnumerable<T> items)
     {
+        var wasEmpty = Items.Count == 0;
         InternalClear();
         AddRange(items);
+        if (!wasEmpty && Items.Count == 0)
+        {
+            Commit();
+        }
     }
 
     private void InternalClear()

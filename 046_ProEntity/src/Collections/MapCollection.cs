@@ -78,6 +78,7 @@ internal sealed partial class MapCollection<T> : IDisposable
         }
 
         var changed = false;
+        var reconciled = false;
         for (var i = 0; i < _values.Count; i++)
         {
             var itemMap = _list.GetChildMap((uint)i);
@@ -99,6 +100,16 @@ internal sealed partial class MapCollection<T> : IDisposable
                     found = true;
                     break;
                 }
+            }
+            // Entities that moved further down are kept by reconciling by container id once, then
+            // this index is examined again.
+            if (!found && !reconciled)
+            {
+                itemMap?.Dispose();
+                reconciled = true;
+                ReconcileWithLoroList();
+                i--;
+                continue;
             }
             // No entity has this container, so the value at i is replaced and the old entity is
             // unsubscribed and disposed. A null child map yields a default instance.
