@@ -175,6 +175,7 @@ internal sealed class MapDictionary<TKey, TValue> : MapDictionaryBase<TKey, TVal
         Dictionary<TKey, TValue> newCurrent = CopyDict(Current);
         List<IInternalEntity> added = [];
         List<IInternalEntity> dropped = [];
+        bool changed = false;
         foreach (KeyValuePair<TKey, string?> update in updated)
         {
             _ = Current.TryGetValue(update.Key, out TValue? originalItem);
@@ -196,20 +197,21 @@ internal sealed class MapDictionary<TKey, TValue> : MapDictionaryBase<TKey, TVal
             // A null CRDT key in the update means the entry was removed.
             if (newItemMap == null)
             {
-                _ = newCurrent.Remove(update.Key);
+                changed |= newCurrent.Remove(update.Key);
                 continue;
             }
 
             TValue newItem = _valueFactory.CreateInstance(newItemMap, this);
             newCurrent[update.Key] = newItem;
+            changed = true;
             if (newItem is IInternalEntity newItemObj)
             {
                 added.Add(newItemObj);
             }
         }
 
-        // Nothing is published when no entity was added or dropped.
-        if (added.Count == 0 && dropped.Count == 0)
+        // Nothing is published when no entry was added, replaced or removed.
+        if (!changed)
         {
             return;
         }
