@@ -168,12 +168,17 @@ internal abstract class ValueCollection<T>
     }
 
     /// <summary>
-    /// Clears without its own commit; an empty source leaves the clear uncommitted and unnotified.
+    /// Clears and adds the new items, then commits once; an empty source still commits the clear.
     /// </summary>
     public void Reset(IEnumerable<T> items)
     {
         InternalClear();
-        AddRange(items);
+        foreach (var item in items)
+        {
+            InternalAdd(item);
+        }
+
+        Commit();
     }
 
     public void OnDiff(ReadOnlySpan<PathItem> updatedPaths, Diff diff)
