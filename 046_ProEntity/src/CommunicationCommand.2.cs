@@ -11,7 +11,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Entity with no fields of its own; it only owns its map and any linked disposables.
 /// </summary>
-internal sealed class CommunicationCommand :
+internal sealed partial class CommunicationCommand :
     ICommunicationCommand,
     IDiffReceiver,
     IReceiveMapUpdates
