@@ -13,7 +13,7 @@ namespace Pro.Entity;
 /// Local hardware device entity with scalar properties, a collection of options and a union
 /// hardware type.
 /// </summary>
-internal sealed class CommunicationDeviceLocal :
+internal sealed partial class CommunicationDeviceLocal :
     ICommunicationDeviceLocal,
     IDiffReceiver,
     IReceiveMapUpdates
