@@ -7,7 +7,7 @@ namespace Pro.Entity.Document;
 /// Wraps a LoroDoc, owns it and its root subscription, and republishes every root diff as one
 /// change notification.
 /// </summary>
-public class Document : Subscriber, IDocument
+public partial class Document : Subscriber, IDocument
 {
     internal LoroDoc Doc { get; }
     /// <summary>
