@@ -52,6 +52,21 @@ public class ProGroupsDocumentTests
     }
 
     [Fact]
+    public async Task UpdateArrivingAfterTheDocumentClosedIsDropped()
+    {
+        var factory = NewFactory(out _);
+        using var first = new ProGroupsDocumentDoc(factory, factory.Scheduler, peerId: 1);
+        var second = new ProGroupsDocumentDoc(factory, factory.Scheduler, first.ExportFullSnapshot().ToLoroDoc()!, peerId: 2);
+        var secondVersion = second.GetVersionVector();
+        first.Groups.Add(new Group(factory, factory.Scheduler));
+        await second.DisposeAsync();
+
+        var error = Record.Exception(() => second.Import(first.ExportUpdateFromVersionVector(secondVersion)));
+
+        Assert.Null(error);
+    }
+
+    [Fact]
     public void MacroAddedInsideAnAttachedCollectionIsNotifiedAndReachesTheOtherPeer()
     {
         var factory = NewFactory(out _);

@@ -256,6 +256,11 @@ public partial class Document : Subscriber, IDisposable, IAsyncDisposable
         // transacting while the native Import holds its lock.
         Scheduler.Invoke(() =>
         {
+            if (IsDisposeRequested)
+            {
+                return;
+            }
+
             // The previous flag is restored afterwards, so nested imports leave the outer guard
             // intact.
             var previous = _isApplyingDiff;
