@@ -45,7 +45,7 @@ internal abstract class EntityDocumentBase : Document
             // Events outside the "root" map are ignored. The "root" step is stripped from the
             // path, so overrides see paths relative to the root map; a one-step path gives an
             // empty span.
-            if (span.Length is > 0 && span[0].Index is Index.Key("root") )
+            if (span.Length is > 0 && span[0].Index is Pro.Loro.Index.Key("root") )
             {
                 OnDiff(span[1..], elem.Diff);
             }
