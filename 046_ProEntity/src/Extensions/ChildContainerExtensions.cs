@@ -124,16 +124,16 @@ namespace Pro.Entity.Extensions
 
         /// <summary>
         /// An unattached parent takes the staged map as a new child. An attached one merges it into
-        /// the existing or repaired map through RepairFrom.
+        /// the existing or repaired map through RepairFrom; null when the key is refused.
         /// </summary>
-        public static LoroMap AttachStagedChildMap(this LoroMap parent, string key, LoroMap staged)
+        public static LoroMap? AttachStagedChildMap(this LoroMap parent, string key, LoroMap staged)
         {
             if (parent.IsAttached() == false)
             {
                 return parent.InsertMapContainer(key, staged);
             }
 
-            LoroMap attached = parent.RepairMap(key)!;
+            LoroMap? attached = parent.RepairMap(key);
             if (attached is { } attachedMap)
             {
                 attachedMap.RepairFrom(staged);
@@ -143,10 +143,11 @@ namespace Pro.Entity.Extensions
         }
 
         /// <summary>
-        /// When attached, staged elements are inserted at their own indices ahead of the existing
+        /// When attached, staged elements are inserted in their staged order ahead of the existing
         /// ones without clearing. For example, existing [a] and staged [x, y] become [x, y, a].
+        /// Null when the key is refused.
         /// </summary>
-        public static LoroMovableList AttachStagedChildMovableList(
+        public static LoroMovableList? AttachStagedChildMovableList(
             this LoroMap parent,
             string key,
             LoroMovableList staged)
@@ -156,7 +157,7 @@ namespace Pro.Entity.Extensions
                 return parent.InsertMovableListContainer(key, staged);
             }
 
-            LoroMovableList attached = parent.RepairMovableList(key)!;
+            LoroMovableList? attached = parent.RepairMovableList(key);
             if (attached is { } attachedList)
             {
                 attachedList.InsertElementsOf(staged);
@@ -318,11 +319,12 @@ namespace Pro.Entity.Extensions
         }
 
         /// <summary>
-        /// Each element goes to its staged index. Maps are inserted as map containers and values as
+        /// Copied elements keep their staged order. Maps are inserted as map containers and values as
         /// values; other elements are not copied.
         /// </summary>
         private static void InsertElementsOf(this LoroMovableList target, LoroMovableList staged)
         {
+            uint inserted = 0;
             for (uint position = 0; position < staged.Len(); position++)
             {
                 using ValueOrContainer? element = staged.Get(position);
@@ -330,7 +332,7 @@ namespace Pro.Entity.Extensions
                 {
                     if (map is not null)
                     {
-                        using (target.InsertMapContainer(position, map))
+                        using (target.InsertMapContainer(inserted++, map))
                         {
                             continue;
                         }
@@ -339,7 +341,7 @@ namespace Pro.Entity.Extensions
 
                 if (element?.AsValue() is { } value)
                 {
-                    target.Insert(position, value.AsValueLike());
+                    target.Insert(inserted++, value.AsValueLike());
                 }
             }
         }
