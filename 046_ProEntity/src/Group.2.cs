@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Each field reads and writes its own key in the shared map and reports its own changes.
 /// </summary>
-internal sealed class Group : IGroup,IInternalEntity
+internal sealed partial class Group : IGroup,IInternalEntity
 {
     private LoroMap _map;
     private CompositeDisposable _linkedDisposables;
