@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Holds a single key code stored under one key.
 /// </summary>
-internal sealed class HotKey : IHotKey,IInternalEntity
+internal sealed partial class HotKey : IHotKey,IInternalEntity
 {
     private LoroMap _map;
     private CompositeDisposable _linkedDisposables;
