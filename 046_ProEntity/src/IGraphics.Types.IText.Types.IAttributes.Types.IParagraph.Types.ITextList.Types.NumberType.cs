@@ -32,8 +32,8 @@ public partial interface IGraphics : IDisposable
                 // interface
                 public partial interface ITextList 
                 {
-                  // interface
-                  public partial interface Types
+                  // class
+                  public partial class Types
                   {
                     /// <summary>
                     /// Members take values in declaration order. None is 0, which is also
