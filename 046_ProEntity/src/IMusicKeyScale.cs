@@ -10,7 +10,7 @@ using Pro.Loro.Standard;
 
 namespace Pro.Entity
 {
-    public interface IMusicKeyScale : IDisposable
+    public partial interface IMusicKeyScale : IDisposable
     {
         /// <summary>
         /// Holds nested types for this interface; it declares none.
