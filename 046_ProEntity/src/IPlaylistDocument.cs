@@ -5,7 +5,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Whoever holds a document must call Dispose to release its resources.
 /// </summary>
-public interface IPlaylistDocument : IDisposable
+public partial interface IPlaylistDocument : IDisposable
 {
     public class Types
     {
