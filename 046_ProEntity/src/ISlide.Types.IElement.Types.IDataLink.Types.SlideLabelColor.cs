@@ -26,7 +26,7 @@ public partial interface ISlide
                         /// initializer hands SynchronizationContext.Current to
                         /// SynchronizationContextScheduler, which rejects null.
                         /// </summary>
-                        internal sealed class SlideLabelColor(
+                        internal sealed partial class SlideLabelColor(
                             ValuesFactory valuesFactory,
                             IEntityScheduler scheduler,
                             string key) : IDisposable
