@@ -26,7 +26,7 @@ public partial interface ISlide
                         /// initializer hands SynchronizationContext.Current to
                         /// SynchronizationContextScheduler, which rejects null.
                         /// </summary>
-                        internal sealed class Ticker(
+                        internal sealed partial class Ticker(
                             ValuesFactory valuesFactory,
                             IEntityScheduler scheduler,
                             string key) : IDisposable
