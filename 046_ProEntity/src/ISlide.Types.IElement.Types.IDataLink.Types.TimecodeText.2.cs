@@ -26,7 +26,7 @@ public partial interface ISlide
                         /// initializer hands SynchronizationContext.Current to
                         /// SynchronizationContextScheduler, which rejects null.
                         /// </summary>
-                        internal sealed class TimecodeText(
+                        internal sealed partial class TimecodeText(
                             ValuesFactory valuesFactory,
                             IEntityScheduler scheduler,
                             string key) : IDisposable
