@@ -26,7 +26,7 @@ public partial interface ISlide
                         /// initializer hands SynchronizationContext.Current to
                         /// SynchronizationContextScheduler, which rejects null.
                         /// </summary>
-                        internal sealed class TimerText(
+                        internal sealed partial class TimerText(
                             ValuesFactory valuesFactory,
                             IEntityScheduler scheduler,
                             string key) : IDisposable
