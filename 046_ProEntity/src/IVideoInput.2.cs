@@ -75,7 +75,7 @@ public partial interface IVideoInput : IEntity
             /// Union case whose map carries the tag "audio_device__6" and stores its device under
             /// that same key.
             /// </summary>
-            internal class AudioDevice : IVideoInput.Types.IAltAudioSource.IAudioDevice, IInternalEntity
+            internal partial class AudioDevice : IVideoInput.Types.IAltAudioSource.IAudioDevice, IInternalEntity
             {
                 private LoroMap _map;
 
@@ -152,7 +152,7 @@ public partial interface IVideoInput : IEntity
             /// <summary>
             /// Same layout as AudioDevice, using "video_device__7" as both the tag and the key.
             /// </summary>
-            internal class VideoDevice : IVideoInput.Types.IAltAudioSource.IVideoDevice, IInternalEntity
+            internal partial class VideoDevice : IVideoInput.Types.IAltAudioSource.IVideoDevice, IInternalEntity
             {
                 private LoroMap _map;
 
