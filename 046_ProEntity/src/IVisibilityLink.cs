@@ -84,7 +84,7 @@ public partial interface ISlide
 									}
 									public void Dispose()
 									{
-									_parent?.Dispose();
+									_parent = null;
 									LoroMap?.Dispose();
 									}
 									public void ReleaseLinkedDisposables(bool reusable)
