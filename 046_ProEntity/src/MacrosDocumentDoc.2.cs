@@ -7,7 +7,7 @@ using Pro.Loro;
 #nullable enable
 namespace Pro.Entity;
 
-internal sealed class MacrosDocumentDoc : EntityDocumentBase, IMacrosDocumentDoc
+internal sealed partial class MacrosDocumentDoc : EntityDocumentBase, IMacrosDocumentDoc
 {
     private readonly MacrosDocument _entity;
 
