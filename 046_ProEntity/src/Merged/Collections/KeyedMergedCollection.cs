@@ -368,7 +368,12 @@ namespace Pro.Entity.Merged.Collections
             var items = source.ToList();
             Schedule(() =>
             {
-                if (Reconcile(items, equal, create, Remote, discard: true, shouldIgnoreDestination))
+                var changed = false;
+                Remote.PerformChanges(() =>
+                {
+                    changed = Reconcile(items, equal, create, Remote, discard: true, shouldIgnoreDestination);
+                });
+                if (changed)
                 {
                     _mergedSubject.OnNext(_merged);
                 }
