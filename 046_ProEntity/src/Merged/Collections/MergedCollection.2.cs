@@ -228,6 +228,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IMergedCollecti
                     {
                         _remote.ScopedRemoveAt(index, remoteSyncContext);
                         _local.ScopedRemoveAt(index, localSyncContext);
+                        value.Dispose();
                         changed = true;
                     });
             }
@@ -278,6 +279,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IMergedCollecti
             (value, index) =>
             {
                 _local.ScopedRemoveAt(index, localContext);
+                value.Dispose();
                 changed = true;
             });
         }
@@ -316,6 +318,7 @@ public sealed class MergedCollection<TRemote, TLocal, TMerged> : IMergedCollecti
             (value, index) =>
             {
                 _remote.ScopedRemoveAt(index, remoteContext);
+                value.Dispose();
                 changed = true;
             });
         }
