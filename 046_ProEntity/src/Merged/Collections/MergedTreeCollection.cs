@@ -281,7 +281,13 @@ public sealed partial class MergedTreeCollection : IMergedTreeCollection
     /// </summary>
     private IReadOnlyList<IMergedPlaylistNode> Create(IReadOnlyList<Guid> keys, int index) =>
         Owner is null
-            ? keys.Select((key, offset) => _tree.Create(key, null!, index + offset)).ToArray()
+            ? keys.Select(key =>
+            {
+                var node = _tree.Create(key, null!, index);
+                if (node is not null)
+                    index++;
+                return node;
+            }).ToArray()
             : _tree.Create(keys, Owner, index) ?? new IMergedPlaylistNode[keys.Count];
 
     /// <remarks>
