@@ -51,7 +51,7 @@ internal static class OrderedReconcile
             // source items each need their own live item.
             for (var searchIndex = index; searchIndex < count(); searchIndex++)
             {
-                if (!matches(sourceItem, searchIndex))
+                if ((isAnchored is not null && isAnchored(searchIndex)) || !matches(sourceItem, searchIndex))
                     continue;
 
                 found = searchIndex;
