@@ -171,7 +171,7 @@ public sealed class MergedPlaylistNode : IMergedPlaylistNode, ITreeNode<IPlaylis
         _uuid.Rebind(remote.Uuid);
         _name.Rebind(remote.Name);
         _kind.Rebind(remote.Kind);
-        // A null local leaves _local as it was, so Local and ShellItems keep the earlier record
+        // A null local clears _local, so Local and ShellItems fall back to the default record
         // while Expanded reads collapsed.
         if (local is not null)
         {
@@ -179,6 +179,7 @@ public sealed class MergedPlaylistNode : IMergedPlaylistNode, ITreeNode<IPlaylis
         }
         else
         {
+            _local = null;
             _expanded.Rebind(CollapsedProperty.Instance);
         }
 
