@@ -136,7 +136,8 @@ public sealed partial class MergedPlaylistTree : IMergedPlaylistTree
 	public IReadOnlyList<IMergedPlaylistNode>? Create(IReadOnlyList<System.Guid> keys, IMergedPlaylistNode parent, int index)
 	{
 		var remotes = _nodes.Create(keys, parent.Uuid.Value, index);
-		return remotes is null ? null : [.. remotes.Select(node => _merged[node.Uuid.Value])];
+		// One entry per key, in order; null where no shell is reconciled, as the single-node overload.
+		return remotes is null ? null : [.. remotes.Select(node => Resolve(node)!)];
 	}
 
 	public IMergedPlaylistNodeChildren.IPlaylists CreateGroupChildren(IMergedPlaylistNode? node)
