@@ -12,7 +12,7 @@ namespace Pro.Entity.Merged.Entities
     /// and screens, video inputs and audio inputs become merged collections that this workspace
     /// owns.
     /// </summary>
-    internal sealed class MergedProPresenterWorkspace : IMergedProPresenterWorkspace
+    internal sealed partial class MergedProPresenterWorkspace : IMergedProPresenterWorkspace
         {
         private readonly CompositeDisposable _disposables = new();
 
