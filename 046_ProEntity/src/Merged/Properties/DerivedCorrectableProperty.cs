@@ -72,8 +72,10 @@ public sealed class DerivedCorrectableProperty<TSource, TResult> : ICorrectableO
 
             try
             {
-                DisposeValue(_value.Value);
+                var previous = _value.Value;
                 writeSource(value);
+                if (!ReferenceEquals(previous, value))
+                    DisposeValue(previous);
                 // The value given is published as is, not re-projected from the source.
                 _value.OnNext(value);
             }
