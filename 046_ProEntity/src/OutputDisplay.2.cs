@@ -11,7 +11,7 @@ namespace Pro.Entity;
 /// Record for one output display whose fields live in a shared replicated map; each field is a
 /// property object bound to its own key in that map.
 /// </summary>
-internal sealed class OutputDisplay : IOutputDisplay
+internal sealed partial class OutputDisplay : IOutputDisplay
 {
 	public LoroMap LoroMap => _map;
 	public void UpdateMap(LoroMap value)
