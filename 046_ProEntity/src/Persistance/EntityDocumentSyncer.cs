@@ -87,13 +87,13 @@ public sealed partial class EntityDocumentSyncer<TDocument> : IEntityDocumentSyn
     /// </summary>
     private void SaveDocument(ICanExportSnapshot snapshot)
     {
-        string filePath = GetFilePath();
-        string legacyFilePath = GetLegacyFilePath();
-
-        _logger.Debug("[{0}]Saving document to {1}", nameof(EntityDocumentSyncer<TDocument>), filePath);
-
         lock (_lock)
         {
+            string filePath = GetFilePath();
+            string legacyFilePath = GetLegacyFilePath();
+
+            _logger.Debug("[{0}]Saving document to {1}", nameof(EntityDocumentSyncer<TDocument>), filePath);
+
             _fileSystem.File.WriteAllBytes(filePath, snapshot.ExportFullSnapshot());
             _fileSystem.File.WriteAllBytes(legacyFilePath, _serializeLegacyDocument());
         }
