@@ -7,7 +7,7 @@ namespace Pro.Entity.Persistence;
 /// Hands out one ReaderWriterLockSlim per file id, shared by all callers and counted, so the lock
 /// is disposed only after its last user leaves.
 /// </summary>
-public class EntityFileLockFactory : IEntityFileLockFactory
+public partial class EntityFileLockFactory : IEntityFileLockFactory
 {
     private readonly Dictionary<Guid, RefCounted<ReaderWriterLockSlim>> _locks = new();
     /// <summary>
