@@ -14,7 +14,7 @@ namespace Pro.Entity
 	/// <summary>
 	/// Item that can be included in a Playlist
 	/// </summary>
-	internal sealed class PlaylistItem : IPlaylistItem, IInternalEntity
+	internal sealed partial class PlaylistItem : IPlaylistItem, IInternalEntity
 	{
 		/// <summary>
 		/// The map every field reads and writes; replaced in place by UpdateMap so fields follow
