@@ -13,7 +13,7 @@ namespace Pro.Entity
 	/// <summary>
 	/// Template for a Playlist
 	/// </summary>
-	internal sealed class PlaylistTemplate : IPlaylistTemplate, IInternalEntity
+	internal sealed partial class PlaylistTemplate : IPlaylistTemplate, IInternalEntity
 	{
 		/// <summary>
 		/// Backing map for the templates collection; swapped by UpdateMap.
