@@ -14,7 +14,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Root entity holding only the groups collection, stored under "groups__1".
 /// </summary>
-sealed internal class ProGroupsDocument : IProGroupsDocument, IInternalEntity
+sealed internal partial class ProGroupsDocument : IProGroupsDocument, IInternalEntity
 {
 	private LoroMap _map;
 	private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
