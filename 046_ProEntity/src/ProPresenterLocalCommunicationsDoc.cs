@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Document wrapper for local devices, bound to the top-level map "root".
 /// </summary>
-sealed internal class ProPresenterLocalCommunicationsDoc : EntityDocumentBase, IProPresenterLocalCommunicationsDoc
+sealed internal partial class ProPresenterLocalCommunicationsDoc : EntityDocumentBase, IProPresenterLocalCommunicationsDoc
 {
 	private readonly ProPresenterLocalCommunications _entity;
 
