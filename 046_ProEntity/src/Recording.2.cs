@@ -14,7 +14,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Recording entity with no fields of its own. Only its map and linked disposables are kept.
 /// </summary>
-internal sealed class Recording : IRecording, IEntity, IDisposable, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
+internal sealed partial class Recording : IRecording, IEntity, IDisposable, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 {
     private Pro.Loro.LoroMap _map;
     private System.Reactive.Disposables.CompositeDisposable _linkedDisposables;
