@@ -36,6 +36,7 @@ internal sealed class Screen : IScreen, IReceiveMapUpdates
     {
         // The field is assigned before the properties are repointed, so LoroMap already returns
         // the new map while they are being updated.
+        var previousMap = _map;
         _map = value;
 
         // Every property must be listed here; one left out would keep reading and writing the old
@@ -57,6 +58,11 @@ internal sealed class Screen : IScreen, IReceiveMapUpdates
         ColorAdjustment_.UpdateMap(_map);
         BlendCompensation_.UpdateMap(_map);
         AlphaSettings_.UpdateMap(_map);
+
+        if (!ReferenceEquals(previousMap, value))
+        {
+            previousMap.Dispose();
+        }
     }
 
     /// <summary>
@@ -65,6 +71,7 @@ internal sealed class Screen : IScreen, IReceiveMapUpdates
     /// </summary>
     public void UpdateMapOnInternalMapUpdate(LoroMap value)
     {
+        var previousMap = _map;
         _map = value;
 
         Uuid_.UpdateMapOnInternalMapUpdate(_map);
@@ -84,6 +91,11 @@ internal sealed class Screen : IScreen, IReceiveMapUpdates
         ColorAdjustment_.UpdateMapOnInternalMapUpdate(_map);
         BlendCompensation_.UpdateMapOnInternalMapUpdate(_map);
         AlphaSettings_.UpdateMapOnInternalMapUpdate(_map);
+
+        if (!ReferenceEquals(previousMap, value))
+        {
+            previousMap.Dispose();
+        }
     }
 
     public Screen() : this(new LoroMap()) { }
