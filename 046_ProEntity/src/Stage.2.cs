@@ -15,7 +15,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Stage entity with no properties yet: it only holds the map and linked disposables.
 /// </summary>
-internal sealed class Stage : IStage, IReceiveMapUpdates
+internal sealed partial class Stage : IStage, IReceiveMapUpdates
 {
     private LoroMap _map;
     private readonly CompositeDisposable _linkedDisposables;
