@@ -17,7 +17,7 @@ namespace Pro.Entity;
 /// <summary>
 /// Test pattern entity with no properties: only the map and linked disposables.
 /// </summary>
-internal sealed class TestPattern : ITestPattern, IReceiveMapUpdates
+internal sealed partial class TestPattern : ITestPattern, IReceiveMapUpdates
 {
     private LoroMap _map;
     private readonly CompositeDisposable _linkedDisposables;
