@@ -107,7 +107,7 @@ public partial interface ISlide
 								}
 								public IDisposable RegisterLinkedDisposable(IDisposable disposable)
 								{
-									return _Value_.Value.RegisterLinkedDisposable(disposable);
+									return _Value_.RegisterLinkedDisposable(disposable);
 								}
 
 								public IObservable<Unit> WhenChangeHappens => _Value_.WhenChangeHappens;
