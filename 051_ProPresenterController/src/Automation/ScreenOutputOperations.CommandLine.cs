@@ -129,7 +129,9 @@ public sealed class ScreenOutputOperations : IAutomationOperations
                 // Fill is tested before key, so a device wired as both main and alpha of one
                 // screen is listed once, as fill. Position is the index within that arrangement's
                 // Screens.
-                string? role = screen.MainOutput.OutputDevice?.DeviceID == output.DeviceID
+                string? role = output.DeviceID is null
+                    ? null
+                    : screen.MainOutput.OutputDevice?.DeviceID == output.DeviceID
                     ? "fill"
                     : screen.AlphaOutput.OutputDevice?.DeviceID == output.DeviceID
                         ? "key"
