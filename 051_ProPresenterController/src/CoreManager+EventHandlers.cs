@@ -282,11 +282,14 @@ public partial class CoreManager
                             var stageLayout = OutputConfiguration.StageArrangementScreens.FirstOrDefault(s => s.ID == screenID);
                             if (stageLayout is not null)
                             {
-                                // First throws if StagePresentation holds no layout with this id,
-                                // even though the trigger's stage document did.
-                                var layout = StagePresentation.Layouts.First(l => l.ID == layoutID);
+                                // No screen is assigned if StagePresentation holds no layout with
+                                // this id, even though the trigger's stage document did.
+                                var layout = StagePresentation.Layouts.FirstOrDefault(l => l.ID == layoutID);
 
-                                OutputConfiguration.StageScreenLayoutMap.AssignScreen(stageLayout, layout);
+                                if (layout is not null)
+                                {
+                                    OutputConfiguration.StageScreenLayoutMap.AssignScreen(stageLayout, layout);
+                                }
                             }
                         }
                     });
