@@ -417,10 +417,10 @@ namespace ProPresenter.Controller
             OutputConfiguration.LiveLook.Live.DataModified   += _liveLook.SourceUpdated;
             _themeService.Themes.CollectionChanged           += _liveLook.SourceUpdated;
             // This rebinds only when both the message slide and the RALVAVIA layout code already
-            // exist, and only when the modified theme is not the current parent. A change inside
-            // the current parent theme leaves the binding as it is.
+            // exist, and only when the modified theme is the current parent. A change to any
+            // other theme leaves the binding as it is.
             _themeService.Themes.ThemeDataModified           += (_,theme) => {
-                if (_renderMessageSlide != null && _ralvaviaLayoutAuthorizeCode != null && !ReferenceEquals(_renderMessageSlide.Parent, theme))
+                if (_renderMessageSlide != null && _ralvaviaLayoutAuthorizeCode != null && ReferenceEquals(_renderMessageSlide.Parent, theme))
                 {
                     // Removing and then re-adding TitleDisplayUpdatedTheme keeps exactly one
                     // subscription on TitleDisplay across repeated rebinds. Without the removal,
