@@ -336,7 +336,11 @@ namespace ProPresenter.Controller
             _themeService.Themes.CollectionChanged += _liveLook.SourceUpdated;
 
             // Themes and custom templates can be modified, which all impact layout information.
-            _themeService.Themes.ThemeDataModified += (_, _) => _propGroups.SourceUpdated();
+            _themeService.Themes.ThemeDataModified += (_, _) =>
+            {
+                _propGroups.SourceUpdated();
+                _stageLayoutTriggerer.RequestTrigger(StageDataUpdateSource.LayoutUpdates);
+            };
 
             OutputConfiguration.AudienceLooks.CollectionModified += _audienceLooks.SourceUpdated;
             _themeService.Themes.CollectionChanged += _audienceLooks.SourceUpdated;
