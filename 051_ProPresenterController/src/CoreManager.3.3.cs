@@ -67,7 +67,7 @@ public struct DestroyRenderViewParameters
 	public ulong RenderViewHandle;
 }
 
-public struct CreateRenderViewParameters
+public class CreateRenderViewParameters
 {
 	public RenderViewType RenderViewType;
 	public ulong RenderViewHandle;
