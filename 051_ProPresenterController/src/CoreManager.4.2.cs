@@ -90,10 +90,9 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
         {
             if (ActiveSlides.UpdateLink(output))
             {
-                // This uses the current Destination and ActiveSlide, not the output being looped
-                // over. forceUpdateNext makes the next slide be recomputed after the arrangement
-                // changed.
-                UpdateSlideEnvironments(Destination.GetValueOrDefault(), ActiveSlide, forceUpdateNext: true);
+                // This uses the output being looped over and its active slide. forceUpdateNext
+                // makes the next slide be recomputed after the arrangement changed.
+                UpdateSlideEnvironments(output, ActiveSlides[output], forceUpdateNext: true);
                 OnPropertyChanged(nameof(ActiveSlide));
             }
         }
