@@ -121,7 +121,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
             // link UpdateLink reports as changed.
             if (ActiveSlides.UpdateLink(destination))
             {
-                UpdateSlideEnvironments(Destination.GetValueOrDefault(), ActiveSlide, forceUpdateNext: true);
+                UpdateSlideEnvironments(destination, ActiveSlides[destination], forceUpdateNext: true);
                 OnPropertyChanged(nameof(ActiveSlide));
             }
         }

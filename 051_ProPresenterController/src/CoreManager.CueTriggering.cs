@@ -105,9 +105,8 @@ public partial class CoreManager
             if (!ActiveSlides.UpdateLink(destination))
                 continue;
 
-            // The current Destination's environment is refreshed once for each destination whose
-            // link changed.
-            UpdateSlideEnvironments(Destination.GetValueOrDefault(), ActiveSlide, forceUpdateNext: true);
+            // Each destination whose link changed has its own environment refreshed.
+            UpdateSlideEnvironments(destination, ActiveSlides[destination], forceUpdateNext: true);
             OnPropertyChanged(nameof(ActiveSlide));
         }
     }
