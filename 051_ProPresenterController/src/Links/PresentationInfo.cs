@@ -17,22 +17,32 @@ public class PresentationInfo : IPresentationInfo
     {
         get
         {
-            // The lock makes concurrent readers share one dispatcher call, so the notes are
-            // fetched at most once and later reads see the stored value.
+            // The lock guards the stored value; the dispatcher call runs outside it, so the
+            // first stored value wins and later reads see the stored value.
+            using (_notesGate.EnterScope())
+            {
+                if (_notes.HasValue)
+                {
+                    return _notes.Value;
+                }
+            }
+
+            var notes = _dispatcher.Invoke(() =>
+            {
+                // A missing cue, slide or parent presentation yields an empty string,
+                // which is stored like any other value and never refetched.
+                return _cueInfo?.OriginalCurrentSlide?.Source.ParentPresentation?.Notes ?? string.Empty;
+            });
+
             using (_notesGate.EnterScope())
             {
                 if (!_notes.HasValue)
                 {
-                    _notes.Value = _dispatcher.Invoke(() =>
-                    {
-                        // A missing cue, slide or parent presentation yields an empty string,
-                        // which is stored like any other value and never refetched.
-                        return _cueInfo?.OriginalCurrentSlide?.Source.ParentPresentation?.Notes ?? string.Empty;
-                    });
+                    _notes.Value = notes;
                 }
-            }
 
-            return _notes.Value;
+                return _notes.Value;
+            }
         }
     }
 
