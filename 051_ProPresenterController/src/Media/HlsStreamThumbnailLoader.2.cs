@@ -219,7 +219,7 @@ public sealed class HlsStreamThumbnailLoader : IHlsStreamThumbnailLoader
 			originalThumbY: 0,
 			timeOffset: time,
 			useOriginalAspectRatio: false,
-			thumbnailEnabled: false,
+			thumbnailEnabled: true,
 			nativeRotationType: Pro.SerializationInterop.RVProtoData.Media.Types.DrawingProperties.Types.NativeRotationType.NONE,
 			effects: [], 
 			generateAlphaThumbnail: false,
