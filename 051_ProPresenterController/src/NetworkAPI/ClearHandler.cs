@@ -286,9 +286,12 @@ public static class ClearHandler
 		// An icon name that matches no ImageType, compared case-insensitively, falls back to the
 		// enum's default value instead of failing.
 		group.ImageType = Enum.GetValues<ImageType>().FirstOrDefault(i => i.ToString().ToLower() == protoGroup.Icon.ToLower());
-		// The stored bitmap is dropped on every update, so a group edited this way keeps no
-		// uploaded icon until a later PutGroupIcon request sets one.
-		group.Icon = null;
+		// The stored bitmap is dropped when the update selects a built-in icon, so such a group
+		// keeps no uploaded icon until a later PutGroupIcon request sets one.
+		if (group.ImageType != ImageType.Custom)
+		{
+			group.Icon = null;
+		}
 		// Whether a tint is present in the request decides IsIconTinted. The colour itself is
 		// converted from whatever was sent.
 		group.IsIconTinted = protoGroup.Tint != null;
