@@ -5,6 +5,7 @@ using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller.AsyncTransferHandlers.NetworkTriggerDataHandlers;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Timer;
+using ProPresenter.Controller.NetworkAPI;
 using ProPresenter.Controller.NetworkAPI.Receive.Command;
 using ProPresenter.Controller.NetworkAPI.Transmit;
 using ProPresenter.Controller.NetworkAPI.Transmit.Command;
@@ -16,6 +17,7 @@ namespace ProPresenter.Controller.Tests;
 // Network link: the engine asks for the trigger data of an item another machine named, and a
 // two-step trigger from another machine is prerolled, then activated. (A found item's packet holds
 // its serialized action, whose label carries a WPF Color, so only the not-found answer runs here.)
+// Also the engine's answer to adding a machine to the group, as the link service gets it.
 public unsafe class NetworkLinkTests
 {
     // The engine's request: header (type at 0, callback at 8, user data at 16), trigger handle at
@@ -152,5 +154,20 @@ public unsafe class NetworkLinkTests
         var (call, args) = Assert.Single(triggering.Calls);
         Assert.Equal("Play", call);
         Assert.Equal(ProLayerIndex.PresentationBackground, args[0]);
+    }
+
+    [Fact]
+    public void Machine_that_could_not_be_added_is_reported_as_could_not_add()
+    {
+        var packet = new ProLink.Types.HandlerIn
+        {
+            AddConnectionResult = new() { Failure = new() { CouldNotAdd = new() } }
+        };
+        // As it arrives from the engine.
+        var handlerIn = ProLink.Types.HandlerIn.Parser.ParseFrom(packet.ToByteArray());
+
+        var failure = Assert.IsType<AddConnectionFailure>(new LinkRequestFactory().Create(handlerIn));
+
+        Assert.Equal(FailureResultType.CouldNotAdd, failure.Type);
     }
 }

@@ -81,7 +81,7 @@ namespace ProPresenter.Controller.NetworkAPI
                     new AddConnectionFailure(FailureResultType.AlreadyInGroup,
                         failure.AlreadyInGroup.MemberName, failure.AlreadyInGroup.GroupName),
                 ProLink.Types.HandlerIn.Types.AddConnectionResult.Types.Failure.ReasonOneofCase.CouldNotAdd =>
-                    new AddConnectionFailure(FailureResultType.CouldNotAdd, failure.AlreadyInGroup.MemberName),
+                    new AddConnectionFailure(FailureResultType.CouldNotAdd),
                 ProLink.Types.HandlerIn.Types.AddConnectionResult.Types.Failure.ReasonOneofCase.CouldNotJoin =>
                     new AddConnectionFailure(FailureResultType.CouldNotJoin, groupName: failure.CouldNotJoin.GroupName),
                 _ => new AddConnectionFailure(FailureResultType.Unexpected)
