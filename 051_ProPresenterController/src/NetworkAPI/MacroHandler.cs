@@ -199,9 +199,12 @@ namespace ProPresenter.Controller.NetworkAPI
                     {
                         if (change is not null && macroCollection.Item.TryFindItem(change.Id, out var inner))
                         {
-                            // Colour is always overwritten, even when the change carries no
-                            // colour; only the image type is optional.
-                            inner.Item.Color = change.Color.ToColor();
+                            // Colour is only overwritten when the change carries a colour;
+                            // the image type is optional as well.
+                            if (change.Color is not null)
+                            {
+                                inner.Item.Color = change.Color.ToColor();
+                            }
 
                             // Case-insensitive, so "bitmap" and "Bitmap" both match; a failed
                             // parse keeps the current type.
