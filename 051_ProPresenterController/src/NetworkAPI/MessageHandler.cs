@@ -455,7 +455,7 @@ public static partial class MessageHandler
                                     }
 
                                     API_v1_Message_Response messageResponse = Common.Action(v1).MessageResponse();
-                                    messageResponse.ClearMessage = new API_v1_Message_Response.Types.ClearMessage();
+                                    messageResponse.TriggerMessage = new API_v1_Message_Response.Types.TriggerMessage();
                                 }
                                 else
                                 {
