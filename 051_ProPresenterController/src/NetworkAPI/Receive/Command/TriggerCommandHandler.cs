@@ -222,8 +222,8 @@ public class TriggerCommandHandler(
         // arrangement, otherwise it is matched against the slide name. For example a path ending
         // in "2" picks the third arranged cue.
         ArrangedCue? revision = int.TryParse(path.Last(), out int cueIndex)
-            ? documentCue.DocumentAction.ActiveArrangement.ArrangedCues.ElementAtOrDefault(cueIndex)
-            : documentCue.DocumentAction.ActiveArrangement.ArrangedCues.FirstOrDefault(a => a.Source.Name == path.Last());
+            ? documentCue.DocumentAction.ActiveArrangement?.ArrangedCues.ElementAtOrDefault(cueIndex)
+            : documentCue.DocumentAction.ActiveArrangement?.ArrangedCues.FirstOrDefault(a => a.Source.Name == path.Last());
 
         if (revision == null) return false;
 
@@ -262,8 +262,8 @@ public class TriggerCommandHandler(
         doc.DocumentAction.Presentation.EnsureLoaded();
 
         var revision = int.TryParse(slide, out int slideIndex)
-            ? doc?.DocumentAction.ActiveArrangement.ArrangedCues.ElementAtOrDefault(slideIndex)
-            : doc?.DocumentAction.ActiveArrangement.ArrangedCues.FirstOrDefault(a => a.Source.Name == slide);
+            ? doc?.DocumentAction.ActiveArrangement?.ArrangedCues.ElementAtOrDefault(slideIndex)
+            : doc?.DocumentAction.ActiveArrangement?.ArrangedCues.FirstOrDefault(a => a.Source.Name == slide);
 
         if (revision == null) return false;
         this.Triggering.TriggerSlide(revision, new SlideTriggerOptions(false, false, null, null, doc), clientID);
