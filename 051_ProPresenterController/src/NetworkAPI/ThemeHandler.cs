@@ -214,7 +214,7 @@ public static class ThemeHandler
 					groupNode.Themes.Add(IntoTheme(innerTheme, index++));
 				else
 				{
-					var innerGrouopNode = new API_v1_ThemeGroup { Id = subTree.ID.ID(subTree.Name, (UInt32) index) };
+					var innerGrouopNode = new API_v1_ThemeGroup { Id = subTree.ID.ID(subTree.Name, (UInt32) index++) };
 					groupNode.Groups.Add(innerGrouopNode);
 					subTree.IntoGroup(innerGrouopNode);
 				}
