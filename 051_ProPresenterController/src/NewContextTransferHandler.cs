@@ -135,7 +135,7 @@ namespace ProPresenter.Controller
                 : TimeSlice.Zero;
             var timelineInfo = TriggerHelper.GetTimelineSlideInfo(
                 tl, 
-                tl.Duration,
+                tl != null ? tl.Duration : default,
                 getNewContextTransfer.TriggerTime, 
                 arrangedCues, 
                 offset);
