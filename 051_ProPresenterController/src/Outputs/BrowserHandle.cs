@@ -11,10 +11,10 @@ namespace ProPresenter.Controller.Outputs
     internal class BrowserHandle : DisposableBase
     {
         /// <summary>
-        /// At 72 DPI, one pixel is one device-independent unit in WPF, so a 1920x1080 buffer yields
+        /// At 96 DPI, one pixel is one device-independent unit in WPF, so a 1920x1080 buffer yields
         /// a 1920x1080 image.
         /// </summary>
-        private const double DPI = 72;
+        private const double DPI = 96;
 
         private static readonly PixelFormat CEFPixelFormat = PixelFormats.Pbgra32;
         /// <summary>
