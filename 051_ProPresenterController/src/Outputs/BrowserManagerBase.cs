@@ -58,6 +58,7 @@ namespace ProPresenter.Controller.Outputs
 
                     if (c.UseCount == 0)
                     {
+                        OnCloseContainer(key, c);
                         // Disposing the container returns its browser to the pool rather than
                         // destroying it outright.
                         c.Dispose();
