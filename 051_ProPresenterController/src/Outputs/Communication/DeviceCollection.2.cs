@@ -65,9 +65,7 @@ namespace ProPresenter.Controller.Outputs.Communication
 
             if (isReversible)
             {
-                // Undo goes through RemoveDevice, which itself commits a remove action to the same
-                // stack.
-                UndoStack.Commit(UndoActionTypes.AddDevice.ToAction(), () => RemoveDevice(device), () => OnAdd(device, conn), null, null, true);
+                UndoStack.Commit(UndoActionTypes.AddDevice.ToAction(), () => OnRemove(device), () => OnAdd(device, conn), null, null, true);
             }
         }
 

@@ -55,7 +55,7 @@ public class DeviceCollection
 		{
 			UndoStack.Commit(
 				UndoActionTypes.DeviceAdded.ToAction(),
-				new CallbackStep(() => RemoveDevice(device), () => OnAdd(device, isConnected, index), device)
+				new CallbackStep(() => OnRemove(device), () => OnAdd(device, isConnected, index), device)
 			);
 		}
 	}
