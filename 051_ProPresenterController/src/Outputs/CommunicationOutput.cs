@@ -38,7 +38,7 @@ namespace ProPresenter.Controller.Outputs;
 public partial class CommunicationOutput : NotifyPropertyChangedBase, ICommunicationOutput, IDocumentProvider, ICommunicationDeviceProvider
 {
     private DisposableCollection? _workspaceDisposables;
-    private readonly IEntityDocSyncerFactory<IProPresenterCommunicationsDoc> _entityDocumentSyncerFactory;
+    private readonly IEntityDocumentSyncerFactory _entityDocumentSyncerFactory;
     private IEntityDocumentSyncer<IProPresenterCommunicationsDoc>? _syncer;
     private ILocalDocumentSyncer<IProPresenterLocalCommunicationsDoc>? _localSyncer;
     private readonly IUiScheduler _scheduler;
