@@ -88,10 +88,12 @@ internal class TransitionPreviewCache(Dispatcher dispatcher, IProCoreInstance pr
             else
                 Log.Error("Failed to generate transition preview frames - {0}", result);
         }
-        // The flag is cleared only after the loop ends. A request queued between the last failed
-        // dequeue and this line finds the flag still set and waits until the next enqueue starts a
-        // job.
+        // The flag is cleared only after the loop ends, so the queue is checked again afterwards. A
+        // request queued between the last failed dequeue and this line found the flag still set and
+        // is picked up by a new job here.
         _loadJobRunning = false;
+        if (!_loadQueue.IsEmpty && worker.ShouldRun)
+            EnsureLoadJobRunning();
         return ValueTask.CompletedTask;
     }
 }
