@@ -41,15 +41,29 @@ public class ArrangementInformation : IArrangementInformation
             {
                 // Once gathered, the result is cached for the life of this object and later cue
                 // changes are not reread.
-                if (!_data.HasValue && !TryGatherArrangementInformationFromTimeline())
+                if (_data.HasValue || TryGatherArrangementInformationFromTimeline())
                 {
-                    // Reading the original document runs through the UI dispatcher while the gate
-                    // is held.
-                    _dispatcher.Invoke(
-                        GatherArrangementInformationFromOriginalDocument
-                    );
+                    return _data.Value;
                 }
+            }
 
+            // Reading the original document runs through the UI dispatcher, which takes the gate
+            // itself, so the gate is never held across the dispatch.
+            _dispatcher.Invoke(
+                () =>
+                {
+                    using (_dataGate.EnterScope())
+                    {
+                        if (!_data.HasValue)
+                        {
+                            GatherArrangementInformationFromOriginalDocument();
+                        }
+                    }
+                }
+            );
+
+            using (_dataGate.EnterScope())
+            {
                 return _data.Value;
             }
         }
