@@ -30,14 +30,16 @@ public class PresentationEncoder : IPresentationEncoder
         {
             Action = action,
             Path = path,
-            Presentation = EncodePresentation(documentCue, slideQuality)
+            Presentation = EncodePresentation(documentCue, path, slideQuality)
         };
 
-    private Presentation EncodePresentation(IDocumentCue documentCue, int slideQuality, Arrangement? arrangement = null)
+    private Presentation EncodePresentation(IDocumentCue documentCue, int slideQuality, Arrangement? arrangement = null) =>
+        EncodePresentation(documentCue, _pathProvider.GetPath(documentCue), slideQuality, arrangement);
+
+    private Presentation EncodePresentation(IDocumentCue documentCue, string path, int slideQuality, Arrangement? arrangement = null)
     {
         var action = documentCue.DocumentAction;
         var presentation = action?.Presentation;
-        var path = _pathProvider.GetPath(documentCue);
         
         return new Presentation
         {
@@ -48,7 +50,7 @@ public class PresentationEncoder : IPresentationEncoder
             SlideGroups = action?.Presentation?.IsAvailable() == false ?
                             Array.Empty<SlideGroup>() :
                             (arrangement ?? action?.ActiveArrangement)?.Select(g => EncodeSlideGroups(g, slideQuality)).ToArray(),
-            Destination = action!.Destination.Encode()
+            Destination = action?.Destination.Encode() ?? default
         };
     }
     private SlideGroup EncodeSlideGroups(CueGroup group, int slideQuality) =>
