@@ -476,6 +476,7 @@ namespace ProPresenter.Controller.Remote.Apps
 
             timerData.SourceChanged -= Timer_SourceChanged;
             timerData.ActiveChanged -= Timer_ActiveChanged;
+            timerData.SourceNameChanged -= NotifyClockNameChanged;
         }
 
         private void HookupTimerDataEvents(TimerData timerData)
@@ -486,6 +487,8 @@ namespace ProPresenter.Controller.Remote.Apps
             // When the Timer source or active changes we need to listen to the new one (and unhook the old)
             timerData.SourceChanged += Timer_SourceChanged;
             timerData.ActiveChanged += Timer_ActiveChanged;
+            // The name is the TimerData's own, not its source timer's.
+            timerData.SourceNameChanged += NotifyClockNameChanged;
         }
 
         private void UnhookTimerSourceEvents(TimerBase? timerSource)
@@ -528,11 +531,6 @@ namespace ProPresenter.Controller.Remote.Apps
         {
             switch (e.PropertyName)
             {
-                case nameof(TimerData.Name):
-                    // Passes sender as TimerData; a TimerBase sender makes this null, and the name
-                    // handler then finds no clock index and broadcasts nothing.
-                    NotifyClockNameChanged(sender as TimerData);
-                    break;
                 case nameof(TimerBase.StartTime):
                     NotifyClockDurationChanged(sender as TimerBase);
                     break;
@@ -1409,9 +1407,9 @@ namespace ProPresenter.Controller.Remote.Apps
 
                 string presentationPath = DocumentCueToPath(ActivePlaylistItem as IDocumentCue);
                 // The playlist form lets clients match the slide to the playlist entry they
-                // opened; the index counts all items, hidden ones included.
+                // opened; the index counts visible items only, as path lookup does.
                 if (ActivePlaylistItem is not null && (ActivePlaylist?.Contains(ActivePlaylistItem) ?? false))
-                    presentationPath = $"{GeneratePlaylistPath(ActivePlaylist)}:{ActivePlaylist.IndexOf(ActivePlaylistItem)}";
+                    presentationPath = $"{GeneratePlaylistPath(ActivePlaylist)}:{ActivePlaylist.Where(i => !i.IsHidden).ToList().IndexOf(ActivePlaylistItem)}";
 
                 int? slideIndex = (ActivePlaylistItem as IDocumentCue)?.DocumentAction?.ActiveArrangement?.ArrangedCues.IndexOf(arrangedCue);
                 Broadcast(PresentationTriggerIndexAction, JObject.FromObject(new
