@@ -92,9 +92,8 @@ public class ResiPlugin : LinkedNotifyPropertyChangedBase, IResiPlugin
         {
             using (_destinationGroupsLock.EnterScope())
             {
-                // OrderBy is deferred, so the lock only covers building the query; the list is
-                // read later, when the caller enumerates it.
-                return _destinationGroups.OrderBy(g => g.Name);
+                // The sorted copy is built while the lock is held, so callers enumerate a snapshot.
+                return _destinationGroups.OrderBy(g => g.Name).ToList();
             }
         }
     }
