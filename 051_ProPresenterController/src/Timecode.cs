@@ -349,7 +349,7 @@ public class TimecodeService : NotifyPropertyChangedBase, ITimecodeService
 
         ActiveSessionHandle = await _timedPlaybackRepository.CreateTimedPlaybackSessionAsync(proto);
 
-        if (!ActiveSessionHandle.Equals(null) && ActiveSessionHandle != TriggerHandle.Invalid)
+        if (ActiveSessionHandle is not null && ActiveSessionHandle != TriggerHandle.Invalid)
         {
             CurrentTimecodePlaybackStatus = await _timedPlaybackRepository.GetTimedPlaybackSessionStatusAsync(ActiveSessionHandle);
 

@@ -89,16 +89,8 @@ namespace ProPresenter.Controller
         // are always seen.
         public ITimecodeSettings? ActiveTimecodeSettings => _timecodeSettingsRepository.ActiveSettings;
 
-        private double SecondsPerFrame
-        {
-            get
-            {
-                var fps = ActiveTimecodeSettings!.Format.ToFps();
-                // At 30 fps this gives about 0.0333 s per frame. A rate of zero or below is
-                // returned unchanged rather than divided.
-                return fps > 0 ? 1.0 / fps : fps;
-            }
-        }
+        // ToFps gives the seconds one frame lasts, not a rate: about 0.0333 s at 30 fps.
+        private double SecondsPerFrame => ActiveTimecodeSettings!.Format.ToFps();
 
         private IEnumerable<TimecodeItem> _itemsCache = Array.Empty<TimecodeItem>();
         private Task _settingsUpdate = Task.CompletedTask;
