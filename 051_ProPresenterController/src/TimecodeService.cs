@@ -257,7 +257,8 @@ namespace ProPresenter.Controller
                 }
             };
 
-            ActiveSessionHandle = await _timedPlaybackRepository.CreateTimedPlaybackSessionAsync(proto);
+            TriggerHandle? createdHandle = await _timedPlaybackRepository.CreateTimedPlaybackSessionAsync(proto);
+            ActiveSessionHandle = createdHandle == TriggerHandle.Invalid ? null : createdHandle;
 
             // A null or Invalid handle means creation failed. No status is read and polling is not
             // started.
@@ -367,7 +368,8 @@ namespace ProPresenter.Controller
             await DestroyTimecodePlaybackSessionAsync();
             // If the destroy throws, no new session is created. The caller's proto is sent as
             // given, without the cached items.
-            ActiveSessionHandle = await _timedPlaybackRepository.CreateTimedPlaybackSessionAsync(proto);
+            TriggerHandle? createdHandle = await _timedPlaybackRepository.CreateTimedPlaybackSessionAsync(proto);
+            ActiveSessionHandle = createdHandle == TriggerHandle.Invalid ? null : createdHandle;
 
             if (ActiveSessionHandle != null && ActiveSessionHandle != TriggerHandle.Invalid)
             {

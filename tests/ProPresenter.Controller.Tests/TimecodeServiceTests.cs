@@ -70,4 +70,15 @@ public class TimecodeServiceTests
 
         Assert.Equal(0.04, Assert.Single(_timers.Intervals).TotalSeconds, 6);
     }
+
+    [Fact]
+    public async Task Session_the_engine_could_not_create_does_not_stop_a_later_settings_change_from_creating_one()
+    {
+        var service = Service(new EnginePlayback(TriggerHandle.Invalid, new TriggerHandle(7)));
+
+        await service.CreateTimecodePlaybackSessionAsync([]);
+        await service.UpdateTimecodeSettingsAsync(new TimedPlayback());
+
+        Assert.Equal(new TriggerHandle(7), service.ActiveSessionHandle);
+    }
 }
