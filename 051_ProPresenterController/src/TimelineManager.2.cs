@@ -87,7 +87,7 @@ public partial class TimelineManager : ITimelineManager
                 // republishes its current play state and time so listeners resync.
                 if (cueTriggeredMessage.TriggeredCue is DO.ClearGroups.ClearGroup)
                 {
-                    foreach (var activeTimeline in _activeTimelines)
+                    foreach (var activeTimeline in _activeTimelines.ToArray())
                     {
                         if (activeTimeline.DocumentCue?.GetTimeline() is { } timeline)
                         {
@@ -113,7 +113,7 @@ public partial class TimelineManager : ITimelineManager
         // A clear action is added to every recording timeline at that timeline's own current time.
         // Clear types whose action is not a timeline item are not recorded and do not count as
         // recorded.
-        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording))
+        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording).ToArray())
         {
             var currentStatus = await _timelineService.GetStatusAsync(activeTimeline.Handle);
             var currentTime = TimeSlice.FromSeconds(currentStatus.Time);
@@ -137,7 +137,7 @@ public partial class TimelineManager : ITimelineManager
         var triggeredSlideCue = (cueTriggeredMessage.TriggeredCue as ArrangedCue)?.Source;
 
         var didRecord = false;
-        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording))
+        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording).ToArray())
         {
             TimedPlaybackStatus? status = null;
             // Timecode-enabled timelines take their recording time from the external timecode only

@@ -109,7 +109,7 @@ public class TimelineManager : ITimelineManager
             {
                 // Every registered timeline republishes its state after a clear, not only one on
                 // the cleared destination.
-                foreach (var timeline in _activeTimelines)
+                foreach (var timeline in _activeTimelines.ToArray())
                 {
                     var timelineItem = timeline.DocumentCue?.GetTimeline();
                     if (timelineItem is null)
@@ -132,7 +132,7 @@ public class TimelineManager : ITimelineManager
         var didRecord = false;
 
         // Find any playing recordings
-        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording))
+        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording).ToArray())
         {
             // Get the time of the current timeline
             var status = await _timelineService.GetStatusAsync(activeTimeline.Handle);
@@ -163,7 +163,7 @@ public class TimelineManager : ITimelineManager
         var slideCue = (cueTriggeredMessage.TriggeredCue as ArrangedCue)?.Source;
 
         // Find any playing recordings
-        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording))
+        foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording).ToArray())
         {
             // Get the time of the current timeline
             TimedPlaybackStatus? status = null;
