@@ -55,7 +55,7 @@ namespace ProPresenter.Controller.Triggering
 				element.BuildIn = null;
 				element.BuildOut = null;
 				element.ChildBuilds.Clear();
-				element.RevealType = ASlide.Types.Element.Types.TextRevealType.Character;
+				element.RevealType = default(ASlide.Types.Element.Types.TextRevealType);
 				element.RevealFromIndex = 0;
 			}
 		}
