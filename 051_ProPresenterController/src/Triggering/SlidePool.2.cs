@@ -86,14 +86,16 @@ namespace ProPresenter.Controller.Triggering
         {
             if (slide == null) return null;
 
+            slide = slide.Clone(null);
             SlideEntry entry = new(slide);
             Guid newSlideID = Guid.NewGuid();
-            // Keyed under a fresh Guid rather than slide.ID, and the slide's own ID is left
-            // unchanged, so this entry cannot be found by the slide's ID.
+            // Keyed under a fresh Guid rather than slide.ID; the slide's own ID is reset to that
+            // key below so this entry can be found by the serialized slide's ID.
             if (!_slides.TryAdd(newSlideID, entry)) return null;
 
             using Lock.Scope _ = entry.Gate.EnterScope();
 
+            slide.ResetID(newSlideID);
             slide.ChangeSize(screenSize);
 
             if (templateSlide != null)
