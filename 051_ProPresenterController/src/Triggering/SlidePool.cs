@@ -69,7 +69,7 @@ public class SlidePool : ISlidePool
         var coreResultSlide = templateSlide != null && coreThemeApply != null
             ? TryApplyThemeInCore(coreThemeApply, slide, templateSlide)
             : null;
-        var resultSlide = coreResultSlide ?? slide;
+        var resultSlide = coreResultSlide ?? slide.Clone(null);
         var newEntry = new SlideEntry(resultSlide);
         // A fresh key means adding the same source slide repeatedly never collides with itself or
         // with AddSlide entries.
@@ -79,6 +79,9 @@ public class SlidePool : ISlidePool
         // The entry is already visible in _slides, so the lock makes any caller that finds it wait
         // until resize, theme apply and registration finish.
         using var _ = newEntry.Gate.EnterScope();
+        // This makes the slide's own ID match its pool key, so BeginRender and EndRender can be
+        // called with the slide's ID.
+        resultSlide.ResetID(newID);
         // The size is set before the client-side template apply, so that apply works against the
         // target screen size.
         resultSlide.ChangeSize(screenSize);
