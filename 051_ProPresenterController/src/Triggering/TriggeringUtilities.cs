@@ -110,8 +110,8 @@ public class MediaCueInfo<T> : CueInfo where T : ProPresenterCue
     {
         OriginalMedia = originalMedia;
         OriginalPlaylist = originalPlaylist;
-        // originalMedia is dereferenced here, so null throws despite the nullable type.
+        // originalMedia may be null, which leaves TriggerLayer null.
         // TriggerLayer is null when the media has no MediaAction.
-        TriggerLayer = originalMedia.MediaAction?.TriggerLayer;
+        TriggerLayer = originalMedia?.MediaAction?.TriggerLayer;
     }
 }
