@@ -187,7 +187,7 @@ public class InteropGeneratorTests
         Assert.Equal("string", Signature(map, TypePrinterContextKind.Managed));
         Assert.Equal("global::System.IntPtr", Signature(map, TypePrinterContextKind.Native));
         Assert.Contains("GetBytes(chars, name.Length, (byte*)__dst, 31);", toNative.Before.ToString());
-        Assert.Contains("((byte*)__dst)[global::System.Math.Min(name.Length, 31)] = 0;", toNative.Before.ToString());
+        Assert.Contains("((byte*)__dst)[global::System.Math.Min(byteCount, 31)] = 0;", toNative.Before.ToString());
         Assert.StartsWith("new string((sbyte*)__src, 0, (int)(nullByte - (sbyte*)__src)", toManaged.Return.ToString());
     }
 

@@ -44,10 +44,10 @@ namespace ProPresenterCore.InteropGenerator.TypeMaps
             ctx.Before.WriteLine($"fixed (char* chars = {ctx.ArgName})");
             ctx.Before.WriteStartBraceIndent();
             // Writes at most length-1 bytes, keeping room for the terminator.
-            ctx.Before.WriteLine($"global::System.Text.Encoding.UTF8.GetBytes(chars, {ctx.ArgName}.Length, (byte*){ctx.ReturnVarName}, {bufferLengthAsNumber - 1});");
-            // The terminator index uses the character count, which is not the byte count for
-            // non-ASCII text. For length 32 and the text "abc", the zero goes at byte 3.
-            ctx.Before.WriteLine($"((byte*){ctx.ReturnVarName})[global::System.Math.Min({ctx.ArgName}.Length, {bufferLengthAsNumber - 1})] = 0;");
+            ctx.Before.WriteLine($"int byteCount = global::System.Text.Encoding.UTF8.GetBytes(chars, {ctx.ArgName}.Length, (byte*){ctx.ReturnVarName}, {bufferLengthAsNumber - 1});");
+            // The terminator index uses the byte count returned by the encoder.
+            // For length 32 and the text "abc", the zero goes at byte 3.
+            ctx.Before.WriteLine($"((byte*){ctx.ReturnVarName})[global::System.Math.Min(byteCount, {bufferLengthAsNumber - 1})] = 0;");
             ctx.Before.WriteCloseBraceIndent();
         }
     }
