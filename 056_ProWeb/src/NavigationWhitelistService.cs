@@ -37,8 +37,9 @@ namespace Pro.Web {
         public void AddWhitelistedUrl(string url) {
             //escape the dots
             var urlRegex = url.Replace(".", "\\.");
-            //include _possible_ trailing slashes
-            urlRegex = urlRegex.Replace("/", "\\/?");
+            //escape slashes, keeping only a trailing slash optional
+            urlRegex = urlRegex.Replace("/", "\\/");
+            if (urlRegex.EndsWith("\\/")) urlRegex += "?";
             //wildcard
             urlRegex = urlRegex.Replace("*", ".*");
             //must match beginning

@@ -68,6 +68,16 @@ public class WebServicesTests
     Assert.Throws<ArgumentOutOfRangeException>(() => Service().GetAccountsKnowledgeBase((AccountState)99));
   }
 
+  [Fact]
+  public void NavigationWhitelist_FolderPatternDoesNotAllowAPathThatOnlyStartsWithTheFolderName()
+  {
+    var whitelist = new NavigationWhitelistService();
+    whitelist.AddWhitelistedUrl("myfavoritesite.example/news/*");
+
+    Assert.True(whitelist.CheckIfUrlIsWhitelisted("https://myfavoritesite.example/news/today.html"));
+    Assert.False(whitelist.CheckIfUrlIsWhitelisted("https://myfavoritesite.example/newsletter/signup.html"));
+  }
+
   private sealed class Db(IDatabase database) : IDatabaseService
   {
     public IDatabase Database { get; } = database;
