@@ -32,9 +32,13 @@ namespace ProPresenter.BO.Common
             DirectorySecurity auth = Directory.GetAccessControl(directoryPath);
             AuthorizationRuleCollection authRule = auth.GetAccessRules(true, true, typeof(SecurityIdentifier));
             string me = WindowsIdentity.GetCurrent().Name;
+            WindowsIdentity current = WindowsIdentity.GetCurrent();
 
             foreach (FileSystemAccessRule item in authRule)
             {
+                if (!item.IdentityReference.Equals(current.User) &&
+                    (current.Groups == null || !current.Groups.Contains(item.IdentityReference)))
+                    continue;
                 // ListDirectory is bit value 1, so this test is true when a rule grants or denies
                 // that bit.
                 if ((((int)item.FileSystemRights) & (int)FileSystemRights.ListDirectory) == 1)
