@@ -12,7 +12,7 @@ namespace ProPresenter.BO.Common
             var result = defaultValue;
             try
             {
-                result = (string)jToken.SelectToken(key);
+                result = (string)jToken.SelectToken(key) ?? defaultValue;
             }
             catch { }
 
