@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
+using System.Threading;
 
 namespace ProPresenter.BO.Common.Preferences
 {
@@ -42,6 +43,7 @@ namespace ProPresenter.BO.Common.Preferences
         private double _handBrakeInstallProgress;
         private bool? _isHandBrakeInstalled;
         private DriveInfo _dvdVideoDriveInfo; //DVD Monitoring Service 
+        private int _spinDownWorker;
 
         #endregion // StaticVariable
 
@@ -65,8 +67,8 @@ namespace ProPresenter.BO.Common.Preferences
             set
             {
                 _preventDVDSpinDown = value;
-                // Every assignment, including false, queues another worker. With false the worker
-                // returns at once, and any running loop exits when it next checks the flag.
+                // Every assignment queues a worker that replaces any running one, which exits when
+                // it next checks. With false the new worker returns at once.
                 var worker = new Action(PreventSpinDown);
                 worker.BeginInvoke(null, null);
                 OnPropertyChanged("PreventDVDSpinDown");
@@ -149,6 +151,8 @@ namespace ProPresenter.BO.Common.Preferences
                 // Reload keeps the same instance, so the monitor subscription and any running
                 // worker stay attached to it.
                 RVBOHelper.CopyProperties(dvdPrefs, _instance, true);
+                if (dvdPrefs != null)
+                    dvdPrefs._preventDVDSpinDown = false;
             }
         }
 
@@ -160,6 +164,8 @@ namespace ProPresenter.BO.Common.Preferences
             {
                 RVBOHelper.CopyProperties(dvdPrefs, _instance, true);
             }
+            if (dvdPrefs != null)
+                dvdPrefs._preventDVDSpinDown = false;
         }
 
         /// <summary>
@@ -208,6 +214,7 @@ namespace ProPresenter.BO.Common.Preferences
         /// </summary>
         private void PreventSpinDown()
         {
+            int worker = Interlocked.Increment(ref _spinDownWorker);
             _dvdDriveName = GetDVDDriveName();
 
             try
@@ -240,7 +247,7 @@ namespace ProPresenter.BO.Common.Preferences
                             // Checked on every pass, so clearing the preference stops the loop and
                             // releases the handle. While the drive is not ready, the loop keeps
                             // polling without reading.
-                            if (!PreventDVDSpinDown)
+                            if (!PreventDVDSpinDown || worker != Volatile.Read(ref _spinDownWorker))
                                 break;
                             
                             if (fs != null && _dvdVideoDriveInfo != null && _dvdVideoDriveInfo.IsReady)
