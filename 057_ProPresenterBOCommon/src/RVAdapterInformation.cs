@@ -56,7 +56,7 @@ namespace ProPresenter.BO.Common
         
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.AdapterNumber ^ (this.Description == null ? 0 : this.Description.GetHashCode());
         }
     }
 }

@@ -345,7 +345,7 @@ namespace ProPresenter.BO.Common.Preferences
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.AdapterNumber ^ (this.Description == null ? 0 : this.Description.GetHashCode());
         }
     }
 }
