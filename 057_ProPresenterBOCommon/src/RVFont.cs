@@ -321,9 +321,11 @@ namespace ProPresenter.BO.Common
         {
             get
             {
-                // The typeface is rebuilt only when it is empty or the family changed. A later
-                // change to style, weight or stretch alone keeps the cached typeface.
-                if (_fontTypeface == null || !_family.Equals(_fontTypeface.FontFamily))
+                // The typeface is rebuilt when it is empty or its family, style, weight or
+                // stretch differ from the fields.
+                if (_fontTypeface == null || !_family.Equals(_fontTypeface.FontFamily)
+                    || _fontTypeface.Style != _fontStyle || _fontTypeface.Weight != _fontWeight
+                    || _fontTypeface.Stretch != _fontStretch)
                 {
                     _fontTypeface = new Typeface(_family, _fontStyle, _fontWeight, _fontStretch);
 
@@ -427,12 +429,12 @@ namespace ProPresenter.BO.Common
                 {
                     // Runs before the new resolution is stored. The helpers check
                     // CurrentResolution, which still holds the old one.
-                    UpdateSizeforCoordinates(currentResolution);
-
                     if (this.IdealResolutionSize == 0)
                     {
-                        UpdateSizeForIdealCoordinates(currentResolution);
+                        UpdateSizeForIdealCoordinates(_currentResolution);
                     }
+
+                    UpdateSizeforCoordinates(currentResolution);
 
                     // Raised without old and new values, so resolution rescaling never reaches
                     // undo history.
