@@ -311,13 +311,13 @@ namespace ProPresenter.BO.Common
         {
             _leading = leading;
             StringBuilder sb = new StringBuilder(_rtf);
-            _rtf = Regex.Replace(sb.ToString(), @"pard", new MatchEvaluator(ParaDelimMatchEvaluator));
+            _rtf = Regex.Replace(sb.ToString(), @"\\pard(?![a-zA-Z])", new MatchEvaluator(ParaDelimMatchEvaluator));
         }
 
         string ParaDelimMatchEvaluator(Match match)
         {
             // Leading is written in twentieths: 2.5 becomes \slleading50. The pattern matches
-            // "pard" in any position, including inside \pardirnatural.
+            // only the \pard control word, not longer words such as \pardirnatural.
             string ret = match.Value + @"\slleading" + (_leading * 20).ToString();
             return ret;
         }
