@@ -114,6 +114,7 @@ namespace ProPresenter.BO.Common
             if (collection != null)
             {
                 _deferNotification = true;
+                int old = collection.Any() ? IndexOf(collection.First()) : -1;
                 // afterT is skipped so it stays in place as the anchor; Equals is called on each
                 // item, so null items throw.
                 foreach (var i in collection)
@@ -129,14 +130,9 @@ namespace ProPresenter.BO.Common
                         index = this.Count;
                 }
                 
-                int old = -1;
+                int start = index;
                 foreach (var i in collection)
                 {
-                    // Records the first item's index after removal, which is -1 since it was
-                    // already removed unless it equals afterT.
-                    if (old < 0)
-                        old = IndexOf(i);
-
                     if (!i.Equals(afterT))
                     {
                         InsertItem(index, i);
@@ -144,8 +140,8 @@ namespace ProPresenter.BO.Common
                     }
                 }
 
-                // index now points at the last inserted item.
-                index--;
+                // index now points at the first inserted item.
+                index = start;
 
                 _deferNotification = false;
                 OnObservableCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, new List<T>(collection), index, old));
