@@ -428,7 +428,7 @@ namespace ProPresenter.BO.Common
                                     {
                                         // Replace - with space and mark as a possible camel-case break
                                         rtfData = rtfData.Substring(0, i) + " " + rtfData.Substring(i + 1);
-                                        isBreakCandidate = false;
+                                        isBreakCandidate = true;
                                     }
                                     else if (Char.IsUpper(rtfData[i]))
                                     {
@@ -748,10 +748,10 @@ namespace ProPresenter.BO.Common
             if (match.Success)
             {
                 double xOffset = 0;
-                Double.TryParse(match.Groups["xoffset"].Value, out xOffset);
+                xOffset = DeserializeDouble(match.Groups["xoffset"].Value);
 
                 double yOffset = 0;
-                Double.TryParse(match.Groups["yoffset"].Value, out yOffset);
+                yOffset = DeserializeDouble(match.Groups["yoffset"].Value);
 
                 double lengthD = CalculateShadowLength(xOffset, yOffset);
                 if (!Double.IsNaN(lengthD))
@@ -1593,7 +1593,7 @@ namespace ProPresenter.BO.Common
         {
             // Saturation is stored offset by one in the same way as contrast.
             saturation += 1;
-            string strSaturation = saturation.ToString();
+            string strSaturation = saturation.Serialize();
             return strSaturation;
         }
 
