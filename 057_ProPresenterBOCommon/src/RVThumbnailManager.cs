@@ -13,6 +13,7 @@ namespace ProPresenter.BO.Common
         private RVThumbnailManager() 
         {
             _thumbnailPathDictionary = new Dictionary<int, string>();
+            _thumbnailSourceDictionary = new Dictionary<int, BitmapSource>();
         }
         static RVThumbnailManager() 
         {
