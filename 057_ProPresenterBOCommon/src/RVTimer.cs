@@ -89,6 +89,7 @@ namespace ProPresenter.BO.Common
         bool _onTickStateChanged = false;
         double _nextInterval;
         double _absNextInterval;
+        int _fullInterval = 0;
         #endregion
 
         #region create instant
@@ -122,6 +123,15 @@ namespace ProPresenter.BO.Common
                 this.StateChanged(this, null);
         }
 
+        private void RestoreInterval()
+        {
+            if (_fullInterval > 0)
+            {
+                this.Interval = _fullInterval;
+                _fullInterval = 0;
+            }
+        }
+
         public void StartTimer()
         {
             // On resume after a pause only the rest of the current interval is waited. With
@@ -138,11 +148,14 @@ namespace ProPresenter.BO.Common
                     elapsed = (int)(elapsed - _lastTickElapsedMilliseconds);
                 }
 
-                elapsed = this.Interval - elapsed;
+                if (_fullInterval == 0)
+                    _fullInterval = this.Interval;
+
+                elapsed = _fullInterval - elapsed;
 
                 // If the rest is zero or less, a full interval is used.
                 if (elapsed <= 0)
-                    elapsed = this.Interval;
+                    elapsed = _fullInterval;
 
                 this.Interval = elapsed;
             }
@@ -172,6 +185,7 @@ namespace ProPresenter.BO.Common
             this.State= RVState.Stopped;
             this.Stop();
             _Stopwatch.Reset();
+            this.RestoreInterval();
         }
 
         public void ResetTimer()
@@ -195,6 +209,7 @@ namespace ProPresenter.BO.Common
                 // The interval is first set to a fixed value and then to the new one.
                 Int32 maxValue = 10000;
 
+                _fullInterval = 0;
                 this.Interval = maxValue;
                 this.Interval = newInterval;
 
@@ -249,6 +264,7 @@ namespace ProPresenter.BO.Common
         protected override void OnTick(EventArgs e)
         {   
             _onTickStateChanged = false;
+            this.RestoreInterval();
             _Stopwatch.Stop();
             _lastTickElapsedMilliseconds = _Stopwatch.ElapsedMilliseconds;  
 
