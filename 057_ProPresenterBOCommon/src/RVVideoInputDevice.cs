@@ -33,9 +33,9 @@ namespace ProPresenter.BO.Common
 
         public override bool Equals( object obj )
         {
-            // This compares hash codes alone. A null obj throws, and any object whose hash matches
-            // counts as equal.
-            return GetHashCode().Equals( obj.GetHashCode() );
+            // Two devices are equal when their device paths match.
+            RVVideoInputDevice other = obj as RVVideoInputDevice;
+            return other != null && string.Equals( ID, other.ID );
         }
     }
 }
