@@ -20,9 +20,9 @@ namespace ProPresenter.BO.Common
 
             for( int i = 0; i < Screen.AllScreens.Length; i++ )
             {
-                // This compares with the overloaded Screen equality operator against the current
+                // This compares with the Screen Equals override against the current
                 // AllScreens list.
-                if( Screen.AllScreens[i] == _actualScreen )
+                if( Screen.AllScreens[i].Equals( _actualScreen ) )
                 {
                     _Index = i;
                     return;
