@@ -31,9 +31,9 @@ namespace ProPresenter.BO.Importer.FileImporters
         public PresentationEnumerator(RVMediaShoutImporterPlugin specializedimporter)
         {
             _specializedimporter = specializedimporter;
-            // Markers are rebuilt only if they already exist; a new importer must have
-            // SetLineMarker called before it is enumerated.
-            if (this._specializedimporter.LineMarkers != null)
+            // Markers are built here if they do not exist yet, so a new importer can be
+            // enumerated directly.
+            if (this._specializedimporter.LineMarkers == null)
             {
                 this._specializedimporter.SetLineMarker();
             }
