@@ -212,16 +212,17 @@ namespace ProPresenter.BO.Importer.FileImporters
             }
 
 
+            // Creates a buffer with all the lyric information we could find.
+            // the string buffer is parsed for empty lines.
+            string stringbuffer = null;
+
+            // Check to see if the title has any text...
+            // If it does, add it to the string buffer with an empty line after.
+            stringbuffer += presName + Environment.NewLine + Environment.NewLine;
+
             // Process every set of lines until we come back to a RALVAVIA copyright info or Title.
             for (int i = current_line_marker; i < End_line_marker; i++)
             {
-                // Creates a buffer with all the lyric information we could find.
-                // the string buffer is parsed for empty lines.
-                string stringbuffer = null;
-
-                // Check to see if the title has any text...
-                // If it does, add it to the string buffer with an empty line after.
-                stringbuffer += presName + Environment.NewLine + Environment.NewLine;
 
                 // The first element to parse is the END of RALVAVIA copyright info.
                 // this identifies the slide labels
@@ -338,6 +339,11 @@ namespace ProPresenter.BO.Importer.FileImporters
                                         // "1995", is skipped too.
                                         string firstwordinvalue = copyrightparts[0];
                                         bool isyear = true;
+                                        string publisher = null;
+                                        if (firstwordinvalue.Split('-').All(y => int.TryParse(y, out int firstyear)))
+                                        {
+                                            presentation.Year = firstwordinvalue;
+                                        }
                                         // Actuall we need to go through all of them and decide if it is a year
                                         for (int wordcounter = 0; wordcounter < copyrightparts.Count(); wordcounter++)
                                         {
@@ -366,10 +372,10 @@ namespace ProPresenter.BO.Importer.FileImporters
                                                 }
                                                 else
                                                 {
-                                                    // Publisher words are appended with no space between
-                                                    // them, and they are added to whatever Publisher
-                                                    // already held.
-                                                    presentation.Publisher += singlevalue;
+                                                    // Publisher words are joined with a space and
+                                                    // replace whatever Publisher already held.
+                                                    publisher = publisher == null ? singlevalue : publisher + " " + singlevalue;
+                                                    presentation.Publisher = publisher;
                                                 }
                                             }
                                         }
