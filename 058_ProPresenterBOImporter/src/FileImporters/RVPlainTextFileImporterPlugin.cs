@@ -163,8 +163,9 @@ namespace ProPresenter.BO.Importer.FileImporters
         {
             // Cuts the marker plus the two characters after it, which for marker-then-CRLF text is
             // the line break, and puts a blank line in its place. It assumes at least two
-            // characters follow the marker, or Substring throws.
-            string ReplacingString = Presentation.Substring(Presentation.IndexOf(ReplaceString), (ReplaceString.Length + 2));
+            // characters follow the marker; when fewer follow, it cuts up to the end of the text.
+            int markerIndex = Presentation.IndexOf(ReplaceString);
+            string ReplacingString = Presentation.Substring(markerIndex, Math.Min(ReplaceString.Length + 2, Presentation.Length - markerIndex));
             Presentation = Presentation.Replace(ReplacingString, "\r\n\r\n");
             if (Presentation.Contains(ReplaceString))
             {
@@ -294,7 +295,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                             // PresentationParams must be set here, or this line throws. Once
                             // DelemetersPerSlide pieces are gathered they become one slide; for
                             // example, with 2 and pieces A, B, C the slides are "A\r\nB" and "C".
-                            if (index == PresentationParams.DelemetersPerSlide)
+                            if (index >= PresentationParams.DelemetersPerSlide)
                             {
                                 //Adding the slide to the Presentation
                                 words = builder.ToString();
