@@ -292,10 +292,10 @@ namespace ProPresenter.BO.Importer.FileImporters
                         {
                             builder.Append(seps);
                             index++;
-                            // PresentationParams must be set here, or this line throws. Once
+                            // Without PresentationParams one piece makes a slide. Once
                             // DelemetersPerSlide pieces are gathered they become one slide; for
                             // example, with 2 and pieces A, B, C the slides are "A\r\nB" and "C".
-                            if (index >= PresentationParams.DelemetersPerSlide)
+                            if (index >= (PresentationParams != null ? PresentationParams.DelemetersPerSlide : 1))
                             {
                                 //Adding the slide to the Presentation
                                 words = builder.ToString();

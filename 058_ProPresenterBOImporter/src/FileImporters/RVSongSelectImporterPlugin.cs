@@ -255,7 +255,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                         {
                             // A label that stands alone in its part takes its lyrics from the next
                             // part. Otherwise the text after the label and its line break is used.
-                            if (bodyParts.Count() > partIndex + 1)
+                            if (words.Length == labelIndex + 1 && bodyParts.Count() > partIndex + 1)
                             {
                                 part = bodyParts[++partIndex];
                             }
@@ -286,7 +286,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                     // slide spans two blocks.
                     if (DelimiterString[0] != lineSeparators[0])
                     {
-                        if (slideCounter == PresentationParams.DelemetersPerSlide)
+                        if (slideCounter == (PresentationParams != null ? PresentationParams.DelemetersPerSlide : 1))
                         {
                             slideCounter = 0;
                             slide = null;
@@ -321,7 +321,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                 // in timeCode, is appended. A new slide also starts when the group changes.
                 if (DelimiterString[0] == lineSeparators[0])
                 {
-                    if ((seperatorCounter == PresentationParams.DelemetersPerSlide) || (slide != null && slide.ParentGroup != slideGroup))
+                    if ((seperatorCounter == (PresentationParams != null ? PresentationParams.DelemetersPerSlide : 1)) || (slide != null && slide.ParentGroup != slideGroup))
                     {
                         seperatorCounter = 0;
                         slide = null;
