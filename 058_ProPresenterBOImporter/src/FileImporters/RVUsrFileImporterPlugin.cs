@@ -89,9 +89,13 @@ namespace ProPresenter.BO.Importer.FileImporters
         public IEnumerable<IRVPresentation> GetImportedPresentations()
         {
             var list = new List<IRVPresentation>();
-            list.Add(ImportFromUsrFile());
-            // ImportFromUsrFile returns null after a caught failure, so this cast and loop throw
-            // in that case.
+            var imported = ImportFromUsrFile();
+            // ImportFromUsrFile returns null after a caught failure, and nothing is imported then.
+            if (imported == null)
+            {
+                return list;
+            }
+            list.Add(imported);
             foreach (var item in (list[0] as RVPresentation).SlideGroups)
             {
                 if (item.Label != null && item.Label.HotKeyValue != null)
@@ -204,7 +208,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                 // characters outside letters and spaces miss the match and are kept raw.
                 var authorRegEx = Regex.Matches(document.AuthorFormatted, @"((?<LastName>[a-zA-Z\s]+),[ ]*(?<FirstName>[a-zA-Z\s]+);?)");
 
-                if (authorRegEx.Count > 0)
+                if (authorRegEx.Count > 0 && authorRegEx.Cast<Match>().Sum(match => match.Length) == document.AuthorFormatted.Length)
                 {
                     int i = 0;
                     foreach (Match _eachMatch in authorRegEx)
@@ -265,10 +269,10 @@ namespace ProPresenter.BO.Importer.FileImporters
                         string timecode = null;
                         bool firstSlide = false;
 
-                        // PresentationParams must be set here. After DelemetersPerSlide pieces a
+                        // Without PresentationParams one piece makes a slide. After DelemetersPerSlide pieces a
                         // new slide starts. For example, with 2 and five pieces, the slides hold
                         // 2, 2 and 1 pieces.
-                        if (index == PresentationParams.DelemetersPerSlide)
+                        if (index == (PresentationParams != null ? PresentationParams.DelemetersPerSlide : 1))
                         {
                             index = 0;
                             slide = null;
@@ -353,6 +357,7 @@ namespace ProPresenter.BO.Importer.FileImporters
                 // presentation.
                 RVLogManager.ShowMessage(new RVException(exception));
                 RVLogManager.Logger.Error(exception.ToString());
+                presentation = null;
             }
 
             return presentation;
