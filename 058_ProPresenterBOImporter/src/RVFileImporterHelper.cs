@@ -122,8 +122,8 @@ namespace ProPresenter.BO.Importer
 
         /// <summary>
         /// Reads a binary .doc through Word COM automation, so Word must be installed.
-        /// Marshal.GetActiveObject throws when no Word instance is running; GetPresentationText
-        /// catches that and returns an empty string.
+        /// Marshal.GetActiveObject throws when no Word instance is running; that case is caught
+        /// and a new Word instance is started.
         /// </summary>
         private static string LoadDocInfo(string filePath)
         {
@@ -131,17 +131,25 @@ namespace ProPresenter.BO.Importer
             // get means of accessing the required references
             Microsoft.Office.Interop.Word.Application wordApplication;
             // This object is overwritten on every path below before it is read.
-            Microsoft.Office.Interop.Word.Document document = (Microsoft.Office.Interop.Word.Document)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00020906-0000-0000-C000-000000000046")));
+            Microsoft.Office.Interop.Word.Document document = null;
 
             // bool variable, required for later in the app.
             bool documentOpenedByMe = true;
+            bool documentAlreadyOpen = false;
 
             // setting up these dummy objects, required by COM interop.
             object paramMissing = Type.Missing;
             object paramSourceDocPath = filePath;
 
             // this call attaches to the running instance of Word
-            wordApplication = (Microsoft.Office.Interop.Word.Application)Marshal.GetActiveObject("Word.Application");
+            try
+            {
+                wordApplication = (Microsoft.Office.Interop.Word.Application)Marshal.GetActiveObject("Word.Application");
+            }
+            catch (COMException)
+            {
+                wordApplication = null;
+            }
 
             // if there wasn't any open instances, create one and open the document
             if (wordApplication == null || wordApplication.Documents.Count == 0)
@@ -177,6 +185,7 @@ namespace ProPresenter.BO.Importer
                         // wins. The path comparison is an exact, case-sensitive string match.
                         document = doc;
                         documentOpenedByMe = false;
+                        documentAlreadyOpen = true;
                     }
                 }
 
@@ -207,12 +216,12 @@ namespace ProPresenter.BO.Importer
 
             // we need to close the document, otherwise the document would stay locked
             object paramFalse = false;
-            // quit Word only if it was started here, otherwise just close the document
+            // quit Word only if it was started here, otherwise close the document unless the user already had it open
             if (documentOpenedByMe)
             {
                 ((Microsoft.Office.Interop.Word._Application)wordApplication).Quit(ref paramFalse, ref paramMissing, ref paramMissing);
             }
-            else
+            else if (!documentAlreadyOpen)
                 ((Microsoft.Office.Interop.Word._Document)document).Close(ref paramMissing, ref paramMissing, ref paramMissing);
 #pragma warning restore 612,618
             // return the string we build before...
@@ -237,7 +246,7 @@ namespace ProPresenter.BO.Importer
                 // document lives elsewhere makes GetPart throw.
                 Uri wordDocumentUri = new Uri("/word/document.xml", UriKind.Relative);
                 System.IO.Packaging.PackagePart wordDocumentPart = wordPackage.GetPart(wordDocumentUri);
-                using (StreamReader reader = new StreamReader(wordDocumentPart.GetStream(), Encoding.Default))
+                using (StreamReader reader = new StreamReader(wordDocumentPart.GetStream(), Encoding.UTF8))
                 {
                     xml = System.Xml.Linq.XElement.Load(reader);
                 }
@@ -257,28 +266,28 @@ namespace ProPresenter.BO.Importer
                 {
                     IEnumerable<XElement> text = from txt in thisrow.Descendants(ns + "t")
                                                  select txt;
-                    // Within each run, all w:cr elements are written first, then all w:br, then
-                    // all w:t. The order inside the XML is not kept, so a break between two text
-                    // pieces of one run moves in front of both.
+                    // Within each run, w:cr, w:br and w:t elements are written in the order they
+                    // appear in the XML.
                     IEnumerable<XElement> carriagereturn = from cr in thisrow.Descendants(ns + "cr")
                                                            select cr;
                     IEnumerable<XElement> lineBreak = from br in thisrow.Descendants(ns + "br")
                                                       select br;
-                    foreach (XElement thiscr in carriagereturn)
+                    foreach (XElement thisitem in carriagereturn.Concat(lineBreak).Concat(text).InDocumentOrder())
                     {
-                        content.Append(Environment.NewLine);
-                    }
-
-                    foreach (XElement thisbr in lineBreak)
-                    {
-                        // A vertical tab is written for w:br to match the character Word uses for
-                        // a manual line break.
-                        content.Append(((char)11)); // char(11) = line break in word
-                    }
-
-                    foreach (XElement thistxt in text)
-                    {
-                        content.Append(thistxt.Value.ToString());
+                        if (thisitem.Name == ns + "cr")
+                        {
+                            content.Append(Environment.NewLine);
+                        }
+                        else if (thisitem.Name == ns + "br")
+                        {
+                            // A vertical tab is written for w:br to match the character Word uses for
+                            // a manual line break.
+                            content.Append(((char)11)); // char(11) = line break in word
+                        }
+                        else
+                        {
+                            content.Append(thisitem.Value.ToString());
+                        }
                     }
                 }
                 // Paragraphs that come before any text adds no newline, so leading empty
