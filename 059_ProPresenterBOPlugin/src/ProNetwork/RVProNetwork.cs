@@ -261,11 +261,7 @@ namespace ProPresenter.BO.Plugin.ProNetwork
                 }
                 catch
                 {
-                    if (service != null)
-                    {
-                        service.Stop();
-                        service = null;
-                    }
+                    service = null;
                 }
                 service = null;
             }
