@@ -689,7 +689,7 @@ namespace ProPresenter.BO.Plugin
                                 }
                                 if (announcementDocument.StripLeadingZero == "RemoveMinuteZeros")
                                 {
-                                    if (timerPlaceHolder.CountDown.Minutes <= 0)
+                                    if (timerPlaceHolder.CountDown.Hours <= 0 && timerPlaceHolder.CountDown.Minutes <= 0)
                                     {
                                         filteredText = String.Format("{0:D2}", Math.Abs(timerPlaceHolder.CountDown.Seconds));
                                     }
@@ -704,7 +704,7 @@ namespace ProPresenter.BO.Plugin
                                 }
                                 if (announcementDocument.StripLeadingZero == "RemoveSecondZeros")
                                 {
-                                    if (timerPlaceHolder.CountDown.Minutes <= 0)
+                                    if (timerPlaceHolder.CountDown.Hours <= 0 && timerPlaceHolder.CountDown.Minutes <= 0)
                                     {
                                         filteredText = String.Format("{0:D1}", Math.Abs(timerPlaceHolder.CountDown.Seconds));
                                     }
@@ -857,7 +857,7 @@ namespace ProPresenter.BO.Plugin
                                 }
                                 if (announcementDocument.StripLeadingZero == "RemoveMinuteZeros")
                                 {
-                                    if (timerPlaceHolder.CountDown.Minutes <= 0)
+                                    if (timerPlaceHolder.CountDown.Hours <= 0 && timerPlaceHolder.CountDown.Minutes <= 0)
                                     {
                                         filteredText = String.Format("{0:D2}", Math.Abs(timerPlaceHolder.CountDown.Seconds));
                                     }
@@ -872,7 +872,7 @@ namespace ProPresenter.BO.Plugin
                                 }
                                 if (announcementDocument.StripLeadingZero == "RemoveSecondZeros")
                                 {
-                                    if (timerPlaceHolder.CountDown.Minutes <= 0)
+                                    if (timerPlaceHolder.CountDown.Hours <= 0 && timerPlaceHolder.CountDown.Minutes <= 0)
                                     {
                                         filteredText = String.Format("{0:D1}", Math.Abs(timerPlaceHolder.CountDown.Seconds));
                                     }
@@ -1016,7 +1016,7 @@ namespace ProPresenter.BO.Plugin
                     if (Dispatcher.CurrentDispatcher != null)
                     {
                         ThreadStart theprocess;
-                        theprocess = delegate () { Dispatcher.CurrentDispatcher.BeginInvoke(this.HideAnnouncement, DispatcherPriority.Background, new Object[] { this }); };
+                        theprocess = delegate () { RVBOHelper.DispatchIfRequired(() => { HideAnnouncement(this); }); };
                         Thread sd = new Thread(theprocess);
 
                         sd.Start();
