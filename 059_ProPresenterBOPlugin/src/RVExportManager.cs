@@ -28,6 +28,8 @@ using System.IO;
         //intimated to user, before exporting the files.
         foreach (IRVPresentation presentation in presentations)
         {
+            ShowOverWriteDialog = false;
+
             if (File.Exists(Path.Combine(selectedPath, presentation.Name + RVFileExtensions.PRO4)))
             {
                 ShowOverWriteDialog = true;                
