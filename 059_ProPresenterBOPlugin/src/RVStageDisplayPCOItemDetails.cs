@@ -254,7 +254,7 @@ namespace ProPresenter.BO.Plugin
         public void LoadDetails(RVStageDisplayPCOItemDetails itemDetails)
         {
             // Every setter here runs, so copying raises one undo event per property except
-            // SlideDisplayType. itemDetails must not be null.
+            // SlideDisplayType and PcoWebBrowserUrl. itemDetails must not be null.
             Top = itemDetails.Top;
             Left = itemDetails.Left;
             Height = itemDetails.Height;
@@ -265,6 +265,7 @@ namespace ProPresenter.BO.Plugin
             Foreground = itemDetails.Foreground;
             Alignment = itemDetails.Alignment;
             SlideDisplayType = itemDetails.SlideDisplayType;
+            PcoWebBrowserUrl = itemDetails.PcoWebBrowserUrl;
         }
 
         public void PostLoadProcessing()
