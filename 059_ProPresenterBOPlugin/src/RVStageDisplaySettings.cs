@@ -245,7 +245,8 @@ namespace ProPresenter.BO.Plugin
             this.MessageItem.LoadDetails(settings.MessageItem);
             this.TimeElapsedItem.LoadDetails(settings.TimeElapsedItem);
             this.ClockItem.LoadDetails(settings.ClockItem);
-            this.PCOItem.LoadDetails(settings.PCOItem);
+            if (this.PCOItem == null)
+                this.PCOItem = new RVStageDisplayPCOItemDetails();
 
             // settings.TimerItems must have at least as many entries as this.TimerItems, or
             // indexing throws.
@@ -295,6 +296,8 @@ namespace ProPresenter.BO.Plugin
                 this.TimerItems[i].PostLoadProcessing();
             this.ChordChartItem.PostLoadProcessing();
             this.VideoCountdownItem.PostLoadProcessing();
+            if (this.PCOItem == null)
+                this.PCOItem = new RVStageDisplayPCOItemDetails();
             this.PCOItem.PostLoadProcessing();
         }
 
