@@ -18,6 +18,8 @@ namespace ProPresenter.BO.Plugin.SocialMedia
     private String _itemText;
     private List<Inline> _socialMediaItemInlines;
     private FlowDocument _richTextDocument;
+    private FlowDocument _builtRichTextDocument;
+    private List<Inline> _builtRichTextInlines;
 
     public abstract SocialMediaItemType ItemType { get; }
     public virtual String ServiceBackgroundColor => "";
@@ -72,18 +74,25 @@ namespace ProPresenter.BO.Plugin.SocialMedia
     }
 
     /// <summary>
-    /// A new document is built on every read, so a value passed to the setter is never returned.
+    /// The document is built from the current inlines and rebuilt when they change, so a value
+    /// passed to the setter is never returned.
     /// </summary>
     public FlowDocument RichTextDocument
     {
       get
       {
-        _richTextDocument = new FlowDocument();
+        var inlines = SocialMediaItemInlines;
+        if (_builtRichTextDocument == null || _builtRichTextInlines != inlines)
+        {
+          _builtRichTextDocument = new FlowDocument();
 
-        Paragraph p = new Paragraph();
-        p.Inlines.AddRange(SocialMediaItemInlines);
+          Paragraph p = new Paragraph();
+          p.Inlines.AddRange(inlines);
 
-        _richTextDocument.Blocks.Add(p);
+          _builtRichTextDocument.Blocks.Add(p);
+          _builtRichTextInlines = inlines;
+        }
+        _richTextDocument = _builtRichTextDocument;
         return _richTextDocument;
       }
 
