@@ -348,9 +348,12 @@ namespace ProPresenter.BO.Plugin.SongSelectSearch
             }
             finally
             {
-                webRequest.GetResponse().GetResponseStream().Close();
-                responseReader.Close();
-                responseReader = null;
+                if (responseReader != null)
+                {
+                    webRequest.GetResponse().GetResponseStream().Close();
+                    responseReader.Close();
+                    responseReader = null;
+                }
             }
 
             return responseData;
