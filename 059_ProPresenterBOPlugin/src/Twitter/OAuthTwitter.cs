@@ -357,7 +357,7 @@ namespace ProPresenter.BO.Plugin.Twitter
       // This setting is process-wide and applies to every later connection, not just this request.
       ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
-      webRequest.Headers.Add("Authorization", "oauth_consumer_key=\"" + this.ConsumerKey + "\",oauth_token=\"" + this.Token + "\",oauth_signature_method=\"HMAC-SHA1\",oauth_signature=\"" + HttpUtility.UrlEncode(sig) + "\",oauth_timestamp=\"" + timeStamp + "\",oauth_nonce=\"" + nonce + "\",oauth_verifier=\"" + Verifier + "\", oauth_version=\"1.0\"");
+      webRequest.Headers.Add("Authorization", "OAuth oauth_consumer_key=\"" + this.ConsumerKey + "\",oauth_token=\"" + this.Token + "\",oauth_signature_method=\"HMAC-SHA1\",oauth_signature=\"" + HttpUtility.UrlEncode(sig) + "\",oauth_timestamp=\"" + timeStamp + "\",oauth_nonce=\"" + nonce + "\",oauth_verifier=\"" + Verifier + "\", oauth_version=\"1.0\"");
 
       // A null postData sends no body.
       if (postData != null)
@@ -527,6 +527,7 @@ namespace ProPresenter.BO.Plugin.Twitter
       StreamReader responseReader = null;
       Stream stream = null;
       bool isTweetRecieved = false;
+      bool isStreamEnded = false;
       List<string> tweetBuffer = new List<string>();
       try
       {
@@ -559,6 +560,11 @@ namespace ProPresenter.BO.Plugin.Twitter
           {
             bufferSize = 1;
             isTweetRecieved = true;
+          }
+          if (tweetBuffer.Count > 0 && tweetBuffer.Count < bufferSize && responseReader.EndOfStream)
+          {
+            bufferSize = tweetBuffer.Count;
+            isStreamEnded = true;
           }
           if (tweetBuffer.Count >= bufferSize)
           {
@@ -640,6 +646,10 @@ namespace ProPresenter.BO.Plugin.Twitter
             });
             // Runs synchronously on the reading thread; nothing here starts a background task.
             newAction.Invoke();
+            if (isStreamEnded && this.CancelSearching == false)
+            {
+              Application.Current.Dispatcher.Invoke(new Action(() => NotifyNewTweetRecieved()));
+            }
           }
         }
       }
