@@ -177,7 +177,7 @@ namespace ProPresenter.BO.Plugin.Twitter
             if (!string.IsNullOrEmpty(text))
             {
                 Tweet tweet = JsonHelper.Deserialize<Tweet>(text);
-                if (tweet == null)
+                if (tweet == null || tweet.MetaData == null)
                 {
                     return results;
                 }
