@@ -227,7 +227,7 @@ namespace ProPresenter.BO.RenderingEngine.Audio
                         {
                             // Fires once per player, at duration − transition − 0.5 s. For
                             // example, a 180 s track with a 2 s transition fires at 177.5 s.
-                            // _nextTriggered is never reset.
+                            // _nextTriggered is reset only by a seek back.
                             AudioPlayerNextTrigger?.Invoke(this);
                             _nextTriggered = true;
                         }
@@ -297,6 +297,8 @@ namespace ProPresenter.BO.RenderingEngine.Audio
                     return;
                 }
                 SSFunctions.AudioPlayerPlay(_audioPlayer);
+                _notifyFinished = false;
+                _calledCompleted = false;
                 _isPlaying = true;
                 _lastPlayTime = DateTime.Now;
                 UpdateStatus();
@@ -324,6 +326,10 @@ namespace ProPresenter.BO.RenderingEngine.Audio
                 if (!ValidAudioPlayer())
                 {
                     return;
+                }
+                if (time < SSFunctions.AudioPlayerGetCurPos(_audioPlayer))
+                {
+                    _nextTriggered = false;
                 }
                 SSFunctions.AudioPlayerSeek(_audioPlayer, time);
                 UpdateStatus();
