@@ -85,7 +85,7 @@ namespace ProPresenter.BO.RenderingEngine
             {
                 if (iDelMax == 0)
                 {
-                    iH = 0;
+                    return -1;
                 }
                 else if (iR == iMax)
                 {
