@@ -149,11 +149,10 @@ namespace ProPresenter.BO.RenderingEngine.Controller
             // stop/start path below, which rewinds when elapsed time is zero.
             if (_presentationTimer.State == RVState.Paused)
             {   // having paused presentation
-                if (_currentPresentation != presentation)
+                if (_currentPresentation != null && _currentPresentation != presentation)
                 {   // different presentation
-                    // This dereferences _currentPresentation without a null check, so this branch
-                    // assumes a presentation was already current whenever a paused timer is being
-                    // resumed.
+                    // _currentPresentation may be null here, because no presentation needs to be
+                    // current when a paused timer is being resumed.
                     if (_currentPresentation.TimeLine.TimelineTimer.State == RVState.Running)
                     {   // stop the currently running presentation
                         PausePresentation(_currentPresentation);
@@ -667,8 +666,11 @@ namespace ProPresenter.BO.RenderingEngine.Controller
             StopPresentation(_currentPresentation);
             CurrentSlideIndex = -1;
             _highlightedCueIndex = -1;
-            // Calling this with no current presentation throws at this dereference.
-            _currentPresentation.TimeLine.PropertyChanged -= currentTimeLine_PropertyChanged;
+            // Calling this with no current presentation leaves the handlers untouched.
+            if (_currentPresentation != null)
+            {
+                _currentPresentation.TimeLine.PropertyChanged -= currentTimeLine_PropertyChanged;
+            }
             _currentPresentation = null;
         }
 
@@ -865,21 +867,22 @@ namespace ProPresenter.BO.RenderingEngine.Controller
                         {
                             interval = 25;
                         }
-                        if (nextSlideIndex >= 0 && nextSlideIndex < slide.RenderInfo.CurrentPresentationView.Slides.Count)
+                        if (nextSlideIndex >= 0 && nextSlideIndex < currentPresView.Slides.Count)
                         {
-                            IRVDisplaySlide nextSlide = slide.RenderInfo.CurrentPresentationView.Slides[nextSlideIndex];
+                            IRVDisplaySlide nextSlide = currentPresView.Slides[nextSlideIndex];
                             // Disabled slides are skipped with wraparound to slide 0.
                             // CurrentSlideIndex is set one below the target, because the tick
-                            // advances it by one. If every slide is disabled, this loop never
-                            // ends.
-                            while (!nextSlide.Enabled)
+                            // advances it by one. If every slide is disabled, the search stops
+                            // after one pass.
+                            int skippedSlides = 0;
+                            while (!nextSlide.Enabled && skippedSlides++ < currentPresView.Slides.Count)
                             {
                                 nextSlideIndex++;
-                                if (nextSlideIndex >= slide.RenderInfo.CurrentPresentationView.Slides.Count)
+                                if (nextSlideIndex >= currentPresView.Slides.Count)
                                 {
                                     nextSlideIndex = 0;
                                 }
-                                nextSlide = slide.RenderInfo.CurrentPresentationView.Slides[nextSlideIndex];
+                                nextSlide = currentPresView.Slides[nextSlideIndex];
                                 CurrentSlideIndex = nextSlideIndex - 1;
                             }
                             SlideTimer.Tag = nextSlide;
