@@ -441,11 +441,11 @@ namespace ProPresenter.BO.RenderingEngine
             z = 20.0f * ((float)Math.Sin(angle));
 
             // Drawing is skipped once Dispose has released the surfaces.
-            if (_renderingSurface != null && !_renderingSurface.Disposed && _renderSurface != null && !_renderSurface.Disposed)
+            lock (_disposeLock) //Syncronize this method, use dispose lock, this lock two
             {
                 // Dispose takes the same lock, so the surfaces cannot be released in the middle of
                 // a scene.
-                lock (_disposeLock) //Syncronize this method, use dispose lock, this lock two
+                if (_renderingSurface != null && !_renderingSurface.Disposed && _renderSurface != null && !_renderSurface.Disposed)
                 {
                     //Begin our scene
                     _renderingSurface.BeginScene(_renderSurface);
@@ -513,6 +513,17 @@ namespace ProPresenter.BO.RenderingEngine
                 if (_timer != null)
                 {
                     _timer.Dispose();
+                }
+
+                if (device != null)
+                {
+                    device.DeviceReset -= new EventHandler(this.OnResetDevice);
+                }
+
+                if (vertexBuffer != null)
+                {
+                    vertexBuffer.Dispose();
+                    vertexBuffer = null;
                 }
             }
         }
