@@ -178,7 +178,11 @@ namespace ProPresenter.BO.RenderingEngine.DVDPlayer
             // The fields are stored even when the worker is busy. A second call during a rip does
             // not start another process.
             if (!_backgroundWorker.IsBusy)
+            {
+                IsRippingCanceled = false;
+                IsRippingDone = false;
                 _backgroundWorker.RunWorkerAsync();
+            }
         }
         /// <summary>
         /// Kills HandBrake if it is still running and raises RipCompleted at once.
@@ -187,9 +191,9 @@ namespace ProPresenter.BO.RenderingEngine.DVDPlayer
         /// </summary>
         public void CancelRip()
         {
+            IsRippingCanceled = true;
             if (_process != null && !_process.HasExited)
                 _process.Kill();
-            IsRippingCanceled = true;
             NotifyRipCompleted();
         }
         #endregion
@@ -238,6 +242,9 @@ namespace ProPresenter.BO.RenderingEngine.DVDPlayer
                 }
                 // Also reached when CancelRip kills the process, so IsRippingCanceled tells the
                 // two cases apart.
+                _process.WaitForExit();
+                if (!IsRippingCanceled && _process.ExitCode != 0)
+                    throw new InvalidOperationException("HandBrakeCLI exited with code " + _process.ExitCode.ToString(CultureInfo.InvariantCulture));
                 IsRippingDone = true;
             }
             catch
