@@ -48,6 +48,7 @@ namespace ProPresenter.BO.RenderingEngine.DVDPlayer
                 {
                     _DVDClip = value;
                     _DVDClip.DiscChanged += _DVDClip_DiscChanged;
+                    _DVDClip.VideoFrameChanged += _DVDClip_VideoFrameChanged;
                     OnPropertyChanged("DVDClip");
                 }
             }

@@ -228,6 +228,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         public event Action<bool, long> DiscChanged;
 
+        public event Action<MediaInfo> VideoFrameChanged;
+
         #endregion
 
         #region Overridden Properties
@@ -348,6 +350,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// </summary>
         private void RendererDVD_VideoFrameChanged(MediaInfo obj)
         {
+            VideoFrameChanged?.Invoke(obj);
             if (RendererVideo != null)
             {
                 // Title, chapter and disc id are tracked only for a full-disc element; a clip
