@@ -43,6 +43,8 @@ namespace ProPresenter.BO.RenderingEngine
 
         public override bool SetParameter(Texture sampleTexture, Texture newTexture)
         {
+            this.IsTextureNull.Value = 0f;
+
             if (sampleTexture != null && newTexture != null)
             {
                 this.InputTexture = sampleTexture;
@@ -57,7 +59,7 @@ namespace ProPresenter.BO.RenderingEngine
             else if (newTexture == null)
             {
                 // Marks a missing new texture for the shader. NewTexture keeps its previous value,
-                // and nothing here sets the flag back to 0.
+                // and the flag is set back to 0 at the start of each call.
                 this.IsTextureNull.Value = 1f;
                 this.InputTexture = sampleTexture;
             }
