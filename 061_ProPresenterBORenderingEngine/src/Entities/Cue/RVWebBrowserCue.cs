@@ -77,8 +77,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Cue
         #region INotifyPropertyChanged
 
         /// <summary>
-        /// These members hide the inherited ones of the same name, so URL changes are raised only
-        /// on this event.
+        /// These members hide the inherited ones of the same name, so URL changes are raised both
+        /// on this event and through the inherited notification.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -88,6 +88,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Cue
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
+            base.OnPropertyChanged(propertyName);
         }
 
         #endregion
