@@ -4,11 +4,12 @@ using System.Runtime.Serialization;
 namespace ProPresenter.BO.RenderingEngine.Entities.Enum
 {
     /// <summary>
-    /// Normal has no EnumMember attribute, so a data contract serializer cannot write it.
+    /// Every member has an EnumMember attribute, so a data contract serializer can write it.
     /// </summary>
     [DataContract]
     public enum RVPresentationType    
     {
+        [EnumMember]
         Normal,
         [EnumMember]
         Bible,
