@@ -4,11 +4,12 @@ using System.Runtime.Serialization;
 namespace ProPresenter.BO.RenderingEngine.Entities.Enum
 {
     /// <summary>
-    /// Slide has no EnumMember attribute, so a data contract serializer cannot write it.
+    /// Slide has an EnumMember attribute, so a data contract serializer can write it.
     /// </summary>
     [DataContract]
     public enum RVSlideType
     {
+        [EnumMember]
         Slide,
         [EnumMember]
         DisplaySlide,
