@@ -10,9 +10,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
         public PresentationEnumerator(RVMediaShoutImporter specializedimporter)
         {
             _specializedimporter = specializedimporter;
-            // PreProcess runs only when LineMarkers already exists, so a null list throws in
-            // MoveNext.
-            if (_specializedimporter.LineMarkers != null)
+            // PreProcess runs only when LineMarkers has not been computed yet.
+            if (_specializedimporter.LineMarkers == null)
             _specializedimporter.PreProcess();
         }
         public object Current
