@@ -312,8 +312,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
         protected void LoadDocInfo()
         {
             Word.Application app;
-            Word.Document doc = new Word.Document();
+            Word.Document doc = null;
             Boolean docOpen = true;
+            Boolean userDoc = false;
             Object filepath = FilePath;
             Object missing = Missing.Value;
 
@@ -341,11 +342,12 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
                 foreach (Word.Document docIterator in app.Documents)
                 {
                     // Matching is by exact, case-sensitive full path. When the file is already
-                    // open, that document is read and then closed below.
+                    // open, that document is read and left open.
                     if (docIterator.FullName.Equals(FilePath))
                     {
                         doc = docIterator;
                         docOpen = false;
+                        userDoc = true;
                     }
                 }
 
@@ -371,7 +373,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
             object saveChanges = false;
             if (docOpen)
                 app.Quit(SaveChanges: ref saveChanges);
-            else
+            else if (!userDoc)
                 doc.Close();
 
             presentationText = wordText.ToString();
@@ -390,7 +392,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
                     PackagePart documentPart = docXPack.GetPart(partUri);
                     // Only the main document part is read; headers, footers and notes are left
                     // out.
-                    using (var stream = new StreamReader(documentPart.GetStream(), Encoding.Default))
+                    using (var stream = new StreamReader(documentPart.GetStream(), Encoding.UTF8))
                     {
                         // DTDs are refused and no external resolver is used, so the part cannot
                         // pull in outside entities.
@@ -437,20 +439,16 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
                         select runElement;
 
 
-                    // Within each run, all carriage returns come first, then all breaks as
-                    // vertical tabs, then the text, whatever their order in the XML.
-                    foreach (var line in crarr)
+                    // Within each run, carriage returns, breaks as vertical tabs, and text are
+                    // emitted in their order in the XML.
+                    foreach (var line in runArray.Descendants())
                     {
-                        wordText.Append(Environment.NewLine);
-                    }
-
-                    foreach (var line in brarr)
-                    {
-                        wordText.Append("\v");
-                    }
-                    foreach (var line in tarr)
-                    {
-                        wordText.Append(line.Value.ToString());
+                        if (line.Name == w + "cr")
+                            wordText.Append(Environment.NewLine);
+                        else if (line.Name == w + "br")
+                            wordText.Append("\v");
+                        else if (line.Name == w + "t")
+                            wordText.Append(line.Value.ToString());
                     }
 
                     
