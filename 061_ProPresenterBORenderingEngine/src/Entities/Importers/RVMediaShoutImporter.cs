@@ -107,8 +107,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
 
 
                 #region Extract data from Xml
+                string Notes = null;
                 for (int j = current_line_marker; j < End_line_marker; j++) {
-                    string Notes = null;
                     var cline = songparts[j];
                     // Only the first ':' separates key and value; later parts are rejoined so
                     // values like times keep their colons.
@@ -189,12 +189,12 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
                                         int year = 0;
                                         for (int i1 = 0; i1 < copyrights.Count(); i1++) {
                                             String cword = copyrights[i1];
-                                            // Any later word equal to the first word is also
-                                            // skipped.
-                                            if (cword == cyear) {
+                                            // A later word equal to the first word is skipped;
+                                            // the first word is kept, a year range such as 1995-1996 too.
+                                            if (i1 > 0 && cword == cyear) {
                                                 continue;
                                             }
-                                            if (mcheckyear && !Int32.TryParse(cword, out year)) {
+                                            if (mcheckyear && !cword.Split('-').All(y => Int32.TryParse(y, out year))) {
                                                 mcheckyear = false;
                                             }
                                             if (mcheckyear) {
@@ -207,6 +207,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
                                                 xmlbuffer.DocumentElement.Attributes["RALVAVIACopyrightInfo"].Value += cword;
                                             }
                                             else {
+                                                if (!string.IsNullOrEmpty(xmlbuffer.DocumentElement.Attributes["RALVAVIAPublisher"].Value)) {
+                                                    xmlbuffer.DocumentElement.Attributes["RALVAVIAPublisher"].Value += " ";
+                                                }
                                                 xmlbuffer.DocumentElement.Attributes["RALVAVIAPublisher"].Value += cword;
                                             }
                                         }
@@ -219,8 +222,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
                                         break;
                                     case "PlayOrder" :
                                         // PlayOrder overwrites notes; Notes text is appended only
-                                        // if the Notes line came earlier, because Notes is reset
-                                        // for every line.
+                                        // if the Notes line came earlier.
                                         xmlbuffer.DocumentElement.Attributes["notes"].Value = value;
                                         if (Notes != null) {
                                             xmlbuffer.DocumentElement.Attributes["notes"].Value += Notes;
@@ -235,8 +237,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
                     #endregion
                 }
 
-                // Retries the save with a numeric suffix until a write succeeds; on success the
-                // return value becomes the full file path.
+                // Retries the save with a numeric suffix until a write succeeds or the library
+                // folder is missing or not writable; on success the return value becomes the
+                // full file path.
                 while (CheckTitle) {
                     try {
                         string path = Path.Combine(ProPresenter.BO.Common.Preferences.RVPreferences.GetInstance().General.SelectedLibraryFolder.Location,
@@ -250,9 +253,16 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
                         PresentationName = Path.Combine(ProPresenter.BO.Common.Preferences.RVPreferences.GetInstance().General.SelectedLibraryFolder.Location,
                                                         PresentationName + ProPresenter.Common.RVFileExtensions.PRO5);
                     }
-                    catch (System.Exception) {
-                        PresentationName = PresentationName + scount++;
-                        CheckTitle = true;
+                    catch (System.Exception ex) {
+                        if (ex is DirectoryNotFoundException || ex is UnauthorizedAccessException) {
+                            RVLogManager.Logger.Error("Failed to save presentation for Media Shout import: " + PresentationName + Environment.NewLine + ex.ToString());
+                            PresentationName = null;
+                            CheckTitle = false;
+                        }
+                        else {
+                            PresentationName = PresentationName + scount++;
+                            CheckTitle = true;
+                        }
                     }
                 }
             }
