@@ -83,9 +83,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers
                         }
                         else {
                             // With no separate lyric piece, the lyrics are whatever follows the
-                            // label line in the first piece; the +2 skips the "\r\n" after it.
-                            int idx = paragraph[0].IndexOf(cdata, StringComparison.CurrentCulture);
-                            words = paragraph[0].Substring(idx + cdata.Length + 2);
+                            // label line in the piece holding it; the +2 skips the "\r\n" after it.
+                            int idx = paragraph[j].IndexOf(cdata, StringComparison.CurrentCulture);
+                            words = paragraph[j].Substring(Math.Min(idx + cdata.Length + 2, paragraph[j].Length));
                             words = words.Trim(new char[] { '\r', '\n' });
                         }
                         nativeSlide.Label = new RVColoredLabel();
