@@ -24,6 +24,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
             var presentation = ImportFromUsrFile();
 
             ImportedPresentations = new List<IRVPresentation>();
+            if (presentation == null)
+            {
+                return false;
+            }
             ImportedPresentations.Add(presentation);
 
             return true;
@@ -48,7 +52,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities.Importers {
 				// "Last, First; Last, First" becomes "First Last, First Last"; names with other
 				// characters fall back to the raw text.
 				MatchCollection matchAutors = Regex.Matches(songSelect.AuthorFormatted, @"((?<LastName>[a-zA-Z\s]+),[ ]*(?<FirstName>[a-zA-Z\s]+);?)");
-				if (matchAutors.Count > 0)
+				if (matchAutors.Count > 0 && matchAutors.Cast<Match>().Sum(a => a.Length) == songSelect.AuthorFormatted.Length)
 				{
 					int i = 0;
 					foreach (Match match in matchAutors )
