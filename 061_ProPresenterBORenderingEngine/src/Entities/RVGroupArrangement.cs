@@ -302,9 +302,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         protected virtual void WriteXmlAttributes(System.Xml.XmlWriter writer)
         {
-            writer.WriteAttributeString("name", Label.Label);
+            writer.WriteAttributeString("name", Label?.Label ?? "");
             writer.WriteAttributeString("uuid", Common.RVSerializerHelper.Serialize(ID));
-            writer.WriteAttributeString("color", Common.RVSerializerHelper.Serialize(Label.LabelColor, true));
+            writer.WriteAttributeString("color", Label != null ? Common.RVSerializerHelper.Serialize(Label.LabelColor, true) : null);
         }
 
         protected virtual void WriteXmlIndexAttribute(System.Xml.XmlWriter writer, int index)
@@ -326,7 +326,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
             elemArrangement.SetAttributeValue("name", Label?.Label ?? "");
             elemArrangement.SetAttributeValue("uuid", Common.RVSerializerHelper.Serialize(ID));
-            elemArrangement.SetAttributeValue("color", Common.RVSerializerHelper.Serialize(Label.LabelColor, true));
+            elemArrangement.SetAttributeValue("color", Label != null ? Common.RVSerializerHelper.Serialize(Label.LabelColor, true) : null);
 
             XElement slideGroupsElem = new XElement("array");
             slideGroupsElem.SetElementIvarName("groupIDs");
