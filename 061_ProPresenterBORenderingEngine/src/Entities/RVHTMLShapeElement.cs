@@ -242,7 +242,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     double rotationAngleRadians = 0.017453292519943295 * Shadow.RotationAngle;
                     double offsetX = Shadow.Length * Math.Sin(rotationAngleRadians);
                     double offsetY = -1 * Shadow.Length * Math.Cos(rotationAngleRadians);
-                    double maxOffset = Math.Max(offsetX, offsetY);
+                    double maxOffset = Math.Max(Math.Abs(offsetX), Math.Abs(offsetY));
                     // The padding grows by half the blur radius plus the larger of the two
                     // offsets. For example, LineWidth 4, Shadow.Radius 10, Shadow.Length 6 at 90
                     // degrees gives 2 + 5 + 6 = 13.
