@@ -484,7 +484,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 // is 10.
                 double dX = Shadow.Length * Math.Sin(angle);
                 double dY = -1.0 * Shadow.Length * Math.Cos(angle);
-                double maxOffset = Math.Max(dX, dY);
+                double maxOffset = Math.Max(Math.Abs(dX), Math.Abs(dY));
 
                 // Apply shadow with bias toward line width (best we can do here without charging forward and doing the drawing on the texture)
                 lineOffset += Shadow.Radius / 2 + maxOffset;
