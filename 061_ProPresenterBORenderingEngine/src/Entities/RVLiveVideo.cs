@@ -103,8 +103,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 		public override bool IsEqualWith (RVDisplayElement displayElement)
 		{
-			if (!base.IsEqualWith (displayElement)) {
+			if (base.IsEqualWith (displayElement)) {
 				RVLiveVideo e = displayElement as RVLiveVideo;
+				if (e == null)
+					return false;
 
 				//audio source video source					
 				if (!object.Equals (SSVideoInputSource, e.SSVideoInputSource))
@@ -119,7 +121,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 				return true;
 			}
 
-			return true;
+			return false;
 		}
 
 		// READ VIDEO ATTRIBUTES
