@@ -2179,6 +2179,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                         mediaDataStructure.SetAttributeValue("inPoint", RVSerializerHelper.SerializeTimePoint(InTime, TimeScale));
                         mediaDataStructure.SetAttributeValue("outPoint", RVSerializerHelper.SerializeTimePoint(OutTime, TimeScale));
+                        mediaDataStructure.SetAttributeValue("endPoint", RVSerializerHelper.SerializeTimePoint(Duration, TimeScale));
                         mediaDataStructure.SetAttributeValue("displayName", DisplayName);
                         break;
                 }
