@@ -338,10 +338,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             this.AttachmentID = RVPCOPlaylistHelper.ParseStringToInt(reader.GetAttribute("id"));
             this.FileName = reader.GetAttribute("fileName");
             this.ContentType = reader.GetAttribute("contentType");
-            this.UpdatedAt = RVPCOPlaylistHelper.ParseStringToDateTime(reader.GetAttribute("updated-at"));
-            this.CreatedAt = RVPCOPlaylistHelper.ParseStringToDateTime(reader.GetAttribute("created-at"));
+            this.UpdatedAt = RVPCOPlaylistHelper.ParseStringToDateTime(reader.GetAttribute("updatedAt") ?? reader.GetAttribute("updated-at"));
+            this.CreatedAt = RVPCOPlaylistHelper.ParseStringToDateTime(reader.GetAttribute("createdAt") ?? reader.GetAttribute("created-at"));
             this.UrlString = reader.GetAttribute("url");
-            this.Filesize = RVPCOPlaylistHelper.ParseStringToInt(reader.GetAttribute("size"));
+            this.Filesize = RVPCOPlaylistHelper.ParseStringToInt(reader.GetAttribute("filesize") ?? reader.GetAttribute("size"));
         }
         #endregion ReadXml/ReadXmlAttributes
 
