@@ -160,6 +160,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     case "RVMediaCue":
                         reader.Read();
                         break;
+                    default:
+                        reader.Skip();
+                        break;
                 }
             }
             // Reading stops at the first non-start node; this consumes the cue's own end tag.
