@@ -1419,6 +1419,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 					case "_-RVPCOSong-_song":
 						SkipEntireNode(reader);
 						break;
+					default:
+						SkipEntireNode(reader);
+						break;
 				}
 			}
 		}
