@@ -135,8 +135,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 			// RVPCOAttachment per pass.
 			reader.Read();
 
-			// Only RVPCOAttachment elements are handled, and nothing else advances the reader
-			// inside the loop.
+			// Only RVPCOAttachment elements are handled; any other child element is skipped whole.
 			while (reader.IsStartElement())
 			{
 				switch (reader.Name)
@@ -148,6 +147,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 						// After ReadXml the rest of the attachment node is skipped, so the next
 						// pass starts on the following sibling.
 						RVSerializerHelper.SkipEntireNode(reader);
+						break;
+					default:
+						reader.Skip();
 						break;
 				}
 			}
