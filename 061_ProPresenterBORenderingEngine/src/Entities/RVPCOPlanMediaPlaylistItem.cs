@@ -134,6 +134,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                         PcoAttachments.Add(pcoAttachment);
                         RVSerializerHelper.SkipEntireNode(reader);
                         break;
+                    default:
+                        reader.Skip();
+                        break;
                 }
             }
             reader.Read();
