@@ -506,8 +506,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             try
             {
-                // The dirty flag is cleared before writing, so a failed write, which the catch
-                // swallows, leaves the document clean and unsaved until the next change.
+                // The dirty flag is cleared before writing; a failed write sets it again, turns the
+                // watcher back on and logs the error, so the next save tries again.
                 if (!string.IsNullOrEmpty(this.Path) && this._isDirty)
                 {
                     this._isDirty = false;
@@ -518,9 +518,11 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     SwitchLibraryWatch(this.DocumentType, true);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                this._isDirty = true;
+                SwitchLibraryWatch(this.DocumentType, true);
+                RVLogManager.Logger.Error(ex.ToString());
             }
         }
         public static void ForceSavePlayListDocument(RVPlaylistDocumentType type)
@@ -762,10 +764,13 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
                     else
                     {
-                        // The search returns as soon as it meets the first folder, so playlists
-                        // after that folder in the same list are never searched, even when nothing
-                        // was found.
-                        return this.FindPlaylistItem(playlist.PlayLists, requiredPlaylistItemID, ref parentPlaylist);
+                        // A folder is searched in place; when nothing is found there, the playlists
+                        // after it in the same list are searched too.
+                        IRVPlaylistItem foundItem = this.FindPlaylistItem(playlist.PlayLists, requiredPlaylistItemID, ref parentPlaylist);
+                        if (foundItem != null)
+                        {
+                            return foundItem;
+                        }
                     }
                 }
             }
@@ -803,9 +808,13 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
                     else
                     {
-                        // Same as in FindPlaylistItem: the first folder ends the search, whatever
-                        // it finds.
-                        return this.FindMediaPlaylistItem(playlist.PlayLists, mediaCueID, ref parentPlaylist);
+                        // Same as in FindPlaylistItem: a folder ends the search only when it finds
+                        // the cue.
+                        RVMediaPlaylistItem foundItem = this.FindMediaPlaylistItem(playlist.PlayLists, mediaCueID, ref parentPlaylist);
+                        if (foundItem != null)
+                        {
+                            return foundItem;
+                        }
                     }
                 }
             }
@@ -946,10 +955,13 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     playlistBundle.AddFile(exportedPlaylistPath, exportBundleName);
 
                     // ADD MEDIA PRESENTATIONS CONTAINED WITHIN PLAYLIST, INTO THE BUNDLE
-                    AddItemsToBundle(playlistDocumentToBeExported.Playlists[0], playlistBundle, exportBundleName, exportMode);
+                    foreach (RVPlaylist exportedPlaylist in playlistDocumentToBeExported.Playlists)
+                    {
+                        AddItemsToBundle(exportedPlaylist, playlistBundle, exportBundleName, exportMode);
 
-                    // ADD MEDIA PRESENTATIONS CONTAINED WITHIN PLAYLIST, INTO THE BUNDLE - BACKGROUND CUE BACKGROUNDS
-                    AddBackgroundCuesToBundle(playlistDocumentToBeExported.Playlists[0], playlistBundle, exportBundleName, exportMode);
+                        // ADD MEDIA PRESENTATIONS CONTAINED WITHIN PLAYLIST, INTO THE BUNDLE - BACKGROUND CUE BACKGROUNDS
+                        AddBackgroundCuesToBundle(exportedPlaylist, playlistBundle, exportBundleName, exportMode);
+                    }
 
                     // Zip64 is used only when sizes or entry counts need it, so large media
                     // bundles still save.
@@ -2112,17 +2124,17 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public static void Load(RVPlaylistDocumentType documentType)
         {
             int playlistType = 0;
-            // The loop looks for a cached document of this type. An empty slot throws, and if no
-            // match is found the index runs one past the end.
+            // The loop looks for a cached document of this type, skipping empty slots; the result
+            // is stored in the slot for this type.
             foreach (RVPlaylistDocument playlistDocument in PlaylistDocuments)
             {
-                if (playlistDocument.DocumentType == documentType)
+                if (playlistDocument != null && playlistDocument.DocumentType == documentType)
                 {
                     break;
                 }
                 ++playlistType;
             }
-            PlaylistDocuments[playlistType] = GetPlaylistDocument(documentType, true);
+            PlaylistDocuments[(int)documentType] = GetPlaylistDocument(documentType, true);
         }
         #endregion
         #region IXMLSerializable
