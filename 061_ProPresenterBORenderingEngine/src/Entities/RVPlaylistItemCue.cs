@@ -178,7 +178,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         	// with an empty string when that path is null.
         	if (this is RVPCOPlanHeaderItemCue == false)
         	{
-				element.SetAttributeValue("filePath", this.PcoPlanItem.Path ?? "");
+				element.SetAttributeValue("filePath", this.Path ?? "");
         	}
 
             // The plan item is written under the ivar name "planItem", which the subclass readers
@@ -459,6 +459,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                         continue;
                         
                     default:
+                        reader.Skip();
                         continue;
                 }
             }
@@ -684,6 +685,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                         }
                         continue;
                     default:
+                        reader.Skip();
                         continue;
                 }
             }
