@@ -1088,8 +1088,14 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                         // Save inside try so that we dont touch working copy if saving of presentation fails
                         try
                         {
-                            _serializerPro6.Save(this, PresentationPath);
-                            File.Delete(workingCopyPath);
+                            if (_serializerPro6.Save(this, PresentationPath))
+                            {
+                                File.Delete(workingCopyPath);
+                            }
+                            else
+                            {
+                                SaveAsWorkingCopy();
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -1302,6 +1308,12 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                                 catch (Exception ex)
                                 {
                                     RVLogManager.Logger.Error("Rename presentation failed.", ex);
+                                    if (File.Exists(oldfile))
+                                    {
+                                        _Name = oldName;
+                                        RVPresentationDocument.SwitchLibraryWatch(true);
+                                        throw;
+                                    }
                                 }
 
                                 RVPresentationDocument.SwitchLibraryWatch(true);
@@ -1639,7 +1651,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove)
             {
-                foreach (var arrangement in _groupArrangements)
+                foreach (RVGroupArrangement arrangement in e.OldItems)
                 {
                     arrangement.PropertyChanged -= Arrangement_PropertyChanged;
                 }
@@ -1945,7 +1957,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 		public void InsertSlideRangesAtBeginning(IEnumerable<IRVDisplaySlide> collection)
         {
             //On undo we need index away, so adding at index zero.
-            DefaultGroup.InsertSlide(0, collection.First());
+            DefaultGroup.InsertRange(0, collection.ToList());
         }
 
         /// <summary>
@@ -2674,6 +2686,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                         break;
 
                     default:
+                        reader.Skip();
                         break;
                 }
             }
