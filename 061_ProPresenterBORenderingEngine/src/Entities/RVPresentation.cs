@@ -1260,12 +1260,14 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 {
                     // If user gave name that could not be used by validator and it modified the
                     // name so that it could be used, let the user know about it
-                    string validated = RVPresentationDocument.Validate(newName);
+                    // A change of case only keeps the presentation's own name, which Validate
+                    // (case-insensitive) would report as taken.
+                    string validated = newName.Equals(oldName, StringComparison.InvariantCultureIgnoreCase) ? newName : RVPresentationDocument.Validate(newName);
 
                     if (validated != newName)
                     {
                         string message = String.Format(messageBoxService.GetResourceString("FILE_NAME_INVALID_CHARACTERS"), newName) + System.Environment.NewLine;
-                        if (RVPresentationDocument.ContainsPresentation(newName))
+                        if (RVPresentationDocument.GetPresentationInfo(newName) != null)
                         {
                             message = String.Format(messageBoxService.GetResourceString("DUPLICATE_PRESENTATION_TITLE"), newName) + System.Environment.NewLine;
                         }

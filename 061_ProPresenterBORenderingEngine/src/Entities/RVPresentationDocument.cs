@@ -546,9 +546,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     tempPresentationName.Append(" ");
                     tempPresentationName.Append(index);
                 }
-                // The uniqueness check uses ContainsPresentation, which is case-sensitive, while
-                // GetPresentationInfo ignores case.
-                if (!ContainsPresentation(tempPresentationName.ToString()))
+                // The uniqueness check ignores case, like GetPresentationInfo, since file names
+                // that differ only by case clash on disk.
+                if (GetPresentationInfo(tempPresentationName.ToString()) == null)
                 {
                     presentationName = tempPresentationName.ToString();
                     break;
@@ -770,8 +770,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// <summary>
         /// Fetches a presentation through every configured library folder whose path equals the
         /// file's folder (compared case-insensitively, trailing separator ignored). The first
-        /// library loads it and the others share the same instance. Where does not return null, so
-        /// the direct load in the else branch is never taken.
+        /// library loads it and the others share the same instance. A file outside every library
+        /// folder is loaded directly.
         /// </summary>
         public static RVPresentation FetchPresentation(string presentationPath)
         {
@@ -785,7 +785,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                             string.Compare( folderPath , new DirectoryInfo( libFolder.Location ).FullName.TrimEnd( new Char[] { Path.DirectorySeparatorChar } ) , StringComparison.InvariantCultureIgnoreCase ) == 0 );
 
             RVPresentation presentation = null;
-            if (libFolders != null)
+            if (libFolders.Any())
             {
                 foreach (RVLibraryFolder libraryFolder in libFolders)
                 {
@@ -2432,6 +2432,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public static IRVPresentation ImportPowerPointAsText(string pptOriginalPath)
         {
             RVPresentation presentation = null;
+            Microsoft.Office.Interop.PowerPoint.Application powerPoint = null;
+            Microsoft.Office.Interop.PowerPoint.Presentation pptFile = null;
 
             try
             {
@@ -2440,9 +2442,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                 RVDisplaySlide slide = null;
 
-                Microsoft.Office.Interop.PowerPoint.Application powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
+                powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
 
-                Microsoft.Office.Interop.PowerPoint.Presentation pptFile = powerPoint.Presentations.Open(
+                pptFile = powerPoint.Presentations.Open(
                       pptOriginalPath, MsoTriState.msoFalse, MsoTriState.msoFalse, MsoTriState.msoFalse);
 
                 Microsoft.Office.Interop.PowerPoint.Slide pptSlide = null;
@@ -2491,6 +2493,17 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 				RVLogManager.Logger.Error(e.ToString());
 			}
+            finally
+            {
+                if (pptFile != null)
+                {
+                    pptFile.Close();
+                }
+                if (powerPoint != null)
+                {
+                    powerPoint.Quit();
+                }
+            }
             return presentation;
         }
         /// <summary>
@@ -2500,6 +2513,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public static IRVPresentation ImportPowerPointAsTextAndImage(string pptOriginalPath)
         {
             RVPresentation presentation = null;
+            Microsoft.Office.Interop.PowerPoint.Application powerPoint = null;
+            Microsoft.Office.Interop.PowerPoint.Presentation pptFile = null;
 
             try
             {
@@ -2510,9 +2525,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 RVDisplaySlide slide = null;
                 //this will add the collected shapes as RVImages to the slide 
 
-                Microsoft.Office.Interop.PowerPoint.Application powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
+                powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
 
-                Microsoft.Office.Interop.PowerPoint.Presentation pptFile = powerPoint.Presentations.Open(
+                pptFile = powerPoint.Presentations.Open(
                       pptOriginalPath, MsoTriState.msoFalse, MsoTriState.msoFalse, MsoTriState.msoFalse);
 
                 string path = GetPowerPointFolderPath(presentationName, presentation.ID);
@@ -2590,6 +2605,17 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 				RVLogManager.Logger.Error(e.ToString());
 			}
+            finally
+            {
+                if (pptFile != null)
+                {
+                    pptFile.Close();
+                }
+                if (powerPoint != null)
+                {
+                    powerPoint.Quit();
+                }
+            }
             return presentation;
         }
         private static void ImportPowerPointTextShape(Microsoft.Office.Interop.PowerPoint.Slide pptSlide, Microsoft.Office.Interop.PowerPoint.Shape pptShape, RVDisplaySlide rvDisplaySlide)
@@ -2627,8 +2653,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// <summary>
         /// Each run containing a line break is split into paragraphs with the run's formatting. A
         /// trailing break yields no empty paragraph: "A\r\nB\r\n" splits into three pieces,
-        /// runCount drops to 2, and "A" and "B" result. The same paragraph object may be added to
-        /// Blocks more than once.
+        /// runCount drops to 2, and "A" and "B" result. Each paragraph object is added to Blocks
+        /// once.
         /// </summary>
         public static FlowDocument CreateFlowDocument(List<TextRange> paraTextRangeList)
         {
@@ -2660,7 +2686,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                         {
                             updatedRun.Text = parsedText[0];
                             paragraph.Inlines.Add(updatedRun);
-                            flowDocument.Blocks.Add(paragraph);
+                            if (!flowDocument.Blocks.Contains(paragraph))
+                            {
+                                flowDocument.Blocks.Add(paragraph);
+                            }
 
                             if (item.Text.EndsWith(Environment.NewLine, StringComparison.CurrentCulture))
                             {
@@ -2683,7 +2712,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     else
                     {
                         paragraph.Inlines.Add(item);
-                        flowDocument.Blocks.Add(paragraph);
+                        if (!flowDocument.Blocks.Contains(paragraph))
+                        {
+                            flowDocument.Blocks.Add(paragraph);
+                        }
                     }
                 }
             }
@@ -2858,6 +2890,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         public static IRVPresentation ImportPowerPointAsBackground(string pptOriginalPath)
         {
             RVPresentation presentation = null;
+            Microsoft.Office.Interop.PowerPoint.Application powerPoint = null;
+            Microsoft.Office.Interop.PowerPoint.Presentation pptFile = null;
 
             try
             {
@@ -2867,9 +2901,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 RVDisplaySlide slide = null;
                 //this will add the collected shapes as RVImages to the slide 
                 
-                Microsoft.Office.Interop.PowerPoint.Application powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
+                powerPoint = new Microsoft.Office.Interop.PowerPoint.Application();
 
-				Microsoft.Office.Interop.PowerPoint.Presentation pptFile = powerPoint.Presentations.Open(
+				pptFile = powerPoint.Presentations.Open(
                       pptOriginalPath, MsoTriState.msoFalse, MsoTriState.msoFalse, MsoTriState.msoFalse);
 
 				string path = GetPowerPointFolderPath(presentationName, presentation.ID);
@@ -2939,6 +2973,17 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 				RVLogManager.Logger.Error(e.ToString());
 			}
+            finally
+            {
+                if (pptFile != null)
+                {
+                    pptFile.Close();
+                }
+                if (powerPoint != null)
+                {
+                    powerPoint.Quit();
+                }
+            }
             return presentation;
         }
 
