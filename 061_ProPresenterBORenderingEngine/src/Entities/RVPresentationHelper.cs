@@ -24,11 +24,17 @@ namespace ProPresenter.BO.RenderingEngine.Entities
       if (!(documentElement.Attributes["category"].Value != category))
         return;
       documentElement.Attributes["category"].Value = category;
-      // The library watcher is paused so this save does not count as an outside change; if Save
-      // throws, it stays paused.
+      // The library watcher is paused so this save does not count as an outside change; it is
+      // switched back on even if Save throws.
       RVPresentationDocument.SwitchLibraryWatch(false);
-      xmlDocument.Save(presentationPath);
-      RVPresentationDocument.SwitchLibraryWatch(true);
+      try
+      {
+        xmlDocument.Save(presentationPath);
+      }
+      finally
+      {
+        RVPresentationDocument.SwitchLibraryWatch(true);
+      }
     }
 
     /// <summary>
