@@ -305,7 +305,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities {
 
         #region Public Functions
 		public override bool IsEqualWith(RVDisplayElement displayElement) {
-            bool retVal = true;
+            bool retVal = displayElement is RVShape;
             RVShape shape = displayElement as RVShape;
             if (shape != null) {
                 if (!Type.Equals(shape.Type)) {
@@ -374,7 +374,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities {
                 // One margin is applied to all four sides. It is the blur half-radius plus the
                 // larger offset component. Example: line width 2, blur 6, angle 90, length 10
                 // gives 1 + 3 + 10 = 14.
-                double maxOffset = Math.Max(deltaX, deltaY);
+                double maxOffset = Math.Max(Math.Abs(deltaX), Math.Abs(deltaY));
                 lineWidthOffset += Shadow.Radius / 2 + maxOffset;
             }
 
