@@ -28,8 +28,11 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             {
                 node.SetAttributeValue("name", "");
             }
-            // Colour is written without a null check on Label, unlike the name above.
-            node.SetAttributeValue("color", RVSerializerHelper.Serialize(this.Label.LabelColor, true));
+            // Colour is written only when a Label is present.
+            if (this.Label != null)
+            {
+                node.SetAttributeValue("color", RVSerializerHelper.Serialize(this.Label.LabelColor, true));
+            }
             node.SetAttributeValue("uuid", RVSerializerHelper.Serialize(this.ID));
 
             var arraySlides = new XElement("array");

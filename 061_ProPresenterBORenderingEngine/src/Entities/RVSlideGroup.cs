@@ -762,8 +762,11 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             }
 
             writer.WriteAttributeString("uuid", RVSerializerHelper.Serialize(this.ID));
-            // Unlike the name, the colour is not null-checked, so a null Label throws here.
-            writer.WriteAttributeString("color", RVSerializerHelper.Serialize(this.Label.LabelColor, true));
+            // Colour is written only when a Label is present.
+            if (this.Label != null)
+            {
+                writer.WriteAttributeString("color", RVSerializerHelper.Serialize(this.Label.LabelColor, true));
+            }
         }
 
         protected virtual void WriteXmlIndexAttribute(System.Xml.XmlWriter writer, int index)
