@@ -144,9 +144,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 // propagate down the hierarchy
                 foreach (IRVDisplaySlide slide in _slides)
                 {
-                    // Slides are always set to true here, even when the group itself is being set
-                    // to false.
-                    slide.IsAdded = true;
+                    // Slides follow the group's own added state.
+                    slide.IsAdded = _isAdded;
                 }
             }
         }
