@@ -141,9 +141,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
 
                     _selectedPresentationTemplate = value;
-                    // Dereferences the new value before the null check below, so assigning null
-                    // throws here. The same holds for every selection setter.
-                    visualSettings.SelectedPresentationTemplate = _selectedPresentationTemplate.ID;
+                    // A null selection is stored as Guid.Empty. The same holds for every selection
+                    // setter.
+                    visualSettings.SelectedPresentationTemplate = _selectedPresentationTemplate != null ? _selectedPresentationTemplate.ID : Guid.Empty;
 
                     if (_selectedPresentationTemplate != null)
                     {
@@ -177,7 +177,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
 
                     _selectedMessagesTemplate = value;
-                    visualSettings.SelectedMessagesTemplate = _selectedMessagesTemplate.ID;
+                    visualSettings.SelectedMessagesTemplate = _selectedMessagesTemplate != null ? _selectedMessagesTemplate.ID : Guid.Empty;
 
                     if (_selectedMessagesTemplate != null)
                     {
@@ -207,7 +207,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
 
                     _selectedBiblesTemplate = value;
-                    visualSettings.SelectedBibleTemplate = _selectedBiblesTemplate.ID;
+                    visualSettings.SelectedBibleTemplate = _selectedBiblesTemplate != null ? _selectedBiblesTemplate.ID : Guid.Empty;
 
                     if (_selectedBiblesTemplate != null)
                     {
@@ -236,7 +236,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
 
                     _selectedTwitterTemplate = value;
-                    visualSettings.SelectedTwitterTemplate = _selectedTwitterTemplate.ID;
+                    visualSettings.SelectedTwitterTemplate = _selectedTwitterTemplate != null ? _selectedTwitterTemplate.ID : Guid.Empty;
 
                     if (_selectedTwitterTemplate != null)
                     {
@@ -265,7 +265,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
 
                     _selectedTwitterMediaTemplate = value;
-                    visualSettings.SelectedTwitterMediaTemplate = _selectedTwitterMediaTemplate.ID;
+                    visualSettings.SelectedTwitterMediaTemplate = _selectedTwitterMediaTemplate != null ? _selectedTwitterMediaTemplate.ID : Guid.Empty;
 
                     if (_selectedTwitterMediaTemplate != null)
                     {
@@ -294,7 +294,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     }
 
                     _selectedInstagramTemplate = value;
-                    visualSettings.SelectedInstagramTemplate = _selectedInstagramTemplate.ID;
+                    visualSettings.SelectedInstagramTemplate = _selectedInstagramTemplate != null ? _selectedInstagramTemplate.ID : Guid.Empty;
 
                     if (_selectedInstagramTemplate != null)
                     {
@@ -378,10 +378,15 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             get
             {
-                // If loading fails, _socialMediaTemplateGroup stays null and the next line throws.
+                // If loading fails, _socialMediaTemplateGroup stays null and null is returned.
                 if (_socialMediaTemplateGroup == null || _socialMediaTemplateGroup.Templates.Count == 0)
                 {
                     RVTemplateDocument.LoadSocialMediaTemplates();
+                }
+
+                if (_socialMediaTemplateGroup == null)
+                {
+                    return null;
                 }
 
                 CollectionViewSource.GetDefaultView(_socialMediaTemplateGroup.Templates).SortDescriptions.Add(new SortDescription("TemplateGroupName", ListSortDirection.Ascending));
