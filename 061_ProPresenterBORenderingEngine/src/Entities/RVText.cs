@@ -270,7 +270,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                 if (value != null)
                 {
                     var filteredValue = TerribleWayToFixBadXAMLValueCharacters(value);
-                    if (filteredValue.Length > 0)
+                    if (filteredValue.Length > 0 && IsFlowDocumentXaml(filteredValue))
                         RVBOHelper.DispatchIfRequired(() => { _document = System.Windows.Markup.XamlReader.Parse(filteredValue) as System.Windows.Documents.FlowDocument; });
                     else
                         RVBOHelper.DispatchIfRequired(() => { _document = new FlowDocument(); });
@@ -280,6 +280,37 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                 InvalidateCachedFormattedText();
                 OnPropertyChanged("FormattedText");
+            }
+        }
+
+        private static bool IsFlowDocumentXaml(string xaml)
+        {
+            try
+            {
+                using (System.IO.StringReader sr = new System.IO.StringReader(xaml))
+                using (System.Xml.XmlReader xr = System.Xml.XmlReader.Create(sr))
+                using (System.Xaml.XamlXmlReader reader = new System.Xaml.XamlXmlReader(xr, System.Windows.Markup.XamlReader.GetWpfSchemaContext()))
+                {
+                    while (reader.Read())
+                    {
+                        if (reader.NodeType != System.Xaml.XamlNodeType.StartObject)
+                            continue;
+                        System.Type t = reader.Type == null ? null : reader.Type.UnderlyingType;
+                        if (t == null)
+                            return false;
+                        if (t == typeof(System.Windows.Markup.NullExtension))
+                            continue;
+                        if (t.Assembly != typeof(FlowDocument).Assembly && t.Assembly != typeof(Brush).Assembly)
+                            return false;
+                        if (!typeof(FrameworkContentElement).IsAssignableFrom(t) && !typeof(Freezable).IsAssignableFrom(t))
+                            return false;
+                    }
+                }
+                return true;
+            }
+            catch
+            {
+                return false;
             }
         }
 
