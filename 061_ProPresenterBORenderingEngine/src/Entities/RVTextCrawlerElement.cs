@@ -311,10 +311,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                     foreach (SyndicationItem si in sf.Items)
                     {
-                        // A missing title or summary throws here, and the catch below then leaves
-                        // the crawler text empty.
+                        // A missing title, or a missing summary when descriptions are shown, throws
+                        // here, and the catch below then leaves the crawler text empty.
                         title = si.Title.Text;
-                        description = si.Summary.Text;
+                        description = (_crawlerRssParsingStyle == 0) ? String.Empty : si.Summary.Text;
 
                         // Style 0 gives headlines only, and every other value gives "Headline:
                         // Description". The delimiter follows every item, the last one included,
