@@ -1136,7 +1136,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 		{
 			if (timeline != null)
 			{
-				TimelineOffset = RVSerializerHelper.DeserializeDouble(timeline.Attribute("timeOffSet", "0.0")); 
+				TimelineOffset = RVSerializerHelper.DeserializeDouble(timeline.Attribute("timeOffset", "0.0")); 
 				_readAudioIndex = RVSerializerHelper.DeserializeInt(timeline.Attribute("selectedMediaTrackIndex", "0"));
 				Duration = RVSerializerHelper.DeserializeDouble(timeline.Attribute("duration", "0"));
 				Loop = RVSerializerHelper.DeserializeBool(timeline.Attribute("loop", "0"));
