@@ -277,10 +277,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 			{
                 if ( _mode != value )
                 {
+                    var oldVal = _mode;
                     _mode = value;
-                    // Raised after the assignment, so the old and new values reported are both the
-                    // new value.
-                    OnPropertyChanged( "Mode", _mode, value );
+                    // Raised after the assignment, reporting the previous value and the new value.
+                    OnPropertyChanged( "Mode", oldVal, value );
                 }
 			}
 		}
@@ -413,12 +413,12 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 		public override bool IsEqualWith( RVDisplayElement displayElement )
 		{
-			if( !base.IsEqualWith( displayElement ) )
+			if( base.IsEqualWith( displayElement ) && displayElement is RVVideo )
 			{
 				RVVideo video = displayElement as RVVideo;
 
-				// Reached only when base.IsEqualWith returned false. The cast result is used
-				// without a null check, so displayElement must be an RVVideo here.
+				// Reached only when base.IsEqualWith returned true and displayElement is an
+				// RVVideo, so the cast result is not null here.
 				if( !VolumeLevel.Equals( video.VolumeLevel ) )
 				{
 					return false;
@@ -442,8 +442,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 				
 				return true;
 			}
-			// When base.IsEqualWith is true, the video-specific fields are not compared.
-			return true;
+			// When base.IsEqualWith is false or displayElement is not an RVVideo, the elements differ.
+			return false;
 		}
 
         #region Post load processing
