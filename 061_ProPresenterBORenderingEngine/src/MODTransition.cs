@@ -86,7 +86,7 @@ namespace ProPresenter.BO.RenderingEngine {
         }
 
         private void _timer_Elapsed(object obj) {
-            foreach (ModREEffects effects in this.modList) {
+            foreach (ModREEffects effects in new List<ModREEffects>(this.modList)) {
                 effects.Progress += this.delta;
             }
         }
@@ -124,6 +124,7 @@ namespace ProPresenter.BO.RenderingEngine {
         }
 
         public void Dispose() {
+            this._timer.Dispose();
             this.modList.ForEach(delegate (ModREEffects mod) {
                 mod.Dispose();
             });
