@@ -925,7 +925,7 @@ namespace ProPresenter.BO.RenderingEngine
             _renderingControl.Size = new System.Drawing.Size((itemWidth), (itemHeight));
 
             // need to recalculate the centered location of the render control
-            GetDisplayControlLocation(displayPreferences);
+            _renderingControl.Location = GetDisplayControlLocation(displayPreferences);
             Invalidate(true);
         }
 

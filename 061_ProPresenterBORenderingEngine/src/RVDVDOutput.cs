@@ -839,6 +839,7 @@ namespace ProPresenter.BO.RenderingEngine
             }
             _renderingControl.Size = new Size(width, height);
             Point rect = this.GetDisplayControlLocation(displayPrefs);
+            _renderingControl.Location = rect;
             this.Invalidate(true);
         }
         #endregion
