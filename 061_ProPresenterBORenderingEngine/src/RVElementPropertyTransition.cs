@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ProPresenter.BO.RenderingEngine
@@ -137,10 +138,14 @@ namespace ProPresenter.BO.RenderingEngine
                     this.Completed(this, new EventArgs());
                 }
             }
-
-            if (this.Completed != null)
+            else
             {
-                this.Completed(this, new EventArgs());
+                this.propertyData.Value += this.propertyData.Delta;
+                PropertyInfo property = this.parentObject.GetType().GetProperty(this.proprtyName);
+                if (property != null)
+                {
+                    property.SetValue(this.parentObject, Convert.ChangeType(this.propertyData.Value, property.PropertyType), null);
+                }
             }
         }
 
