@@ -106,6 +106,7 @@ namespace ProPresenter.BO.RenderingEngine
                 return;
             }
             bool isMedia = _ssRenderEngine.TriggerCIMedia(_displayingMedia);
+            _hasVideo = false;
             if (isMedia && _displayingMedia.MediaType == RVDisplayElementType.Video)
             {
                 _hasVideo = true;
