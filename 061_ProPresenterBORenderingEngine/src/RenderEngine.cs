@@ -644,7 +644,7 @@ namespace ProPresenter.BO.RenderingEngine
 
         /// <summary>
         /// Refused while a web page is shown. The flag is set only after PlayDVD returns, and
-        /// nothing shown here clears it.
+        /// HideDVD clears it.
         /// </summary>
         public void PlayDVD(RVDVD dvd)
         {
@@ -663,12 +663,14 @@ namespace ProPresenter.BO.RenderingEngine
                 return;
             }
             this._CustomOutputController.ShowDVD();
+            this._playingDVD = true;
             this._PowerPointController.CloseActivePowerPointPresentation();
         }
 
         public void HideDVD()
         {
             this._CustomOutputController.HideDVD();
+            this._playingDVD = false;
         }
 
         public bool IsDVDVisible()
