@@ -36,6 +36,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
         private IMediaEventEx _mediaEventEx;
 
         private float _volume;
+        private bool _hookAdded;
         private System.Windows.Forms.Timer updateTimer;
 
         #endregion
@@ -153,7 +154,11 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                     // The notify message carries this object's IUnknown pointer, which WndProcHook
                     // compares against to pick out its own events.
                     _mediaEventEx.SetNotifyWindow(RVDXRenderer.MessageHandler.Handle, WM_GRAPH_NOTIFY, Marshal.GetIUnknownForObject(this));
-                    RVDXRenderer.MessageHandler.AddHook((MessageHandlerWindow.WndProcHookDelegate)WndProcHook);
+                    if (!_hookAdded)
+                    {
+                        RVDXRenderer.MessageHandler.AddHook((MessageHandlerWindow.WndProcHookDelegate)WndProcHook);
+                        _hookAdded = true;
+                    }
                     long dur;
                     // DirectShow reports the duration in 100 ns units, the same unit as TimeSpan
                     // ticks, so it converts with FromTicks without scaling.
@@ -163,15 +168,21 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                     _mediaInfo.Duration = durTimeSpan;
                     _mediaInfo.EndTime = durTimeSpan;
 
+                    if (updateTimer != null)
+                    {
+                        updateTimer.Dispose();
+                    }
                     updateTimer = new System.Windows.Forms.Timer();
                     updateTimer.Tick += updateTimer_Tick;
                     // Progress is reported every 50 ms while a track runs. The timer is only
                     // started for audio tracks.
                     updateTimer.Interval = 50;
+                    _bgworker.DoWork -= new DoWorkEventHandler(_bgworker_DoWork);
                     _bgworker.DoWork += new DoWorkEventHandler(_bgworker_DoWork);
                     var dxrenderer = ParentRenderer as RVDXRenderer;
                     if (dxrenderer != null)
                     {
+                        dxrenderer.MasterVolumeChanged -= renderer_MasterVolumeChanged;
                         dxrenderer.MasterVolumeChanged += renderer_MasterVolumeChanged;
                     }
                 }
@@ -335,6 +346,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             if (_mediaControl != null)
             {
                 CurrentPosition = 0;
+                _mediaInfo.CurrentState = VideoState.Running;
                 _mediaControl.Run();
             }
         }
@@ -393,6 +405,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 if (_mediaInfo.CurrentState == VideoState.UnInitialize || _mediaInfo.CurrentState == VideoState.Stopped)
                 {
                     _mediaInfo.CurrentState = VideoState.Stopped;
+                    this.CloseGraph();
                     this.Initialize();
                     if (this._mediaInfo.CurrentState == VideoState.UnInitialize)
                     {
