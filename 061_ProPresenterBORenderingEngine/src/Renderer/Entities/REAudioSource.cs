@@ -43,7 +43,8 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                     RVInputSourceInfo.CurrentAudioDevicesInUse.Add(deviceId, this);
 
                     // Run starts capture and plays the device audio straight to the output.
-                    this._mediaControl.Run();
+                    hr = this._mediaControl.Run();
+                    DsError.ThrowExceptionForHR(hr);
                     IsAudioGraphInitialized = true;
                 }
                 else
