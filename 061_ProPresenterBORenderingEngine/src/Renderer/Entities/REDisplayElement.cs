@@ -206,6 +206,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             {
                 RVDXRenderer _DXRenderer = _ParentRenderer as RVDXRenderer;
                 _DXRenderer.DeviceLost += rvrenderer_DeviceLost;
+                _DXRenderer.DeviceReset += rvrenderer_DeviceReset;
 
             }
         }
