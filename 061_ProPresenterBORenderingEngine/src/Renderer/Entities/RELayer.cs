@@ -327,7 +327,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             transition = null;
             // The outgoing items are only cleaned up here once the visual transition is gone. The
             // last completion to arrive does the cleanup and raises TransitionCompleted.
-            if (_transition == null)
+            if (_transition == null && _propertyTransitionList.Count == 0)
             {
                 List<REDisplayElement> disposableElements = new List<REDisplayElement>(PreviousDrawingBuffer);
                 foreach (REDisplayElement ele in disposableElements)
@@ -895,7 +895,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             {
                 if (_temporaryLayers != null)
                 {
-                    _temporaryLayers.ForEach(layer =>
+                    _temporaryLayers.ToList().ForEach(layer =>
                     {
                         if (layer.CurrentDrawingBuffer.Exists(item => itemToRemove.Contains(item)))
                         {
