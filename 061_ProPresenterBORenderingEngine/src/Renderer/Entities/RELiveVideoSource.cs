@@ -225,6 +225,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 
             if (_mediaEventEx != null)
             {
+                RVDXRenderer.MessageHandler.RemoveHook(WndProcHook);
                 Marshal.FinalReleaseComObject(_mediaEventEx);
                 _mediaEventEx = null;
             }
