@@ -687,13 +687,14 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 }
                 base.Initialize();
             }
+            ParentRenderer.PropertyChanged -= new PropertyChangedEventHandler(ParentRenderer_PropertyChanged);
             ParentRenderer.PropertyChanged += new PropertyChangedEventHandler(ParentRenderer_PropertyChanged);
         }
         
         /// <summary>
         /// Any property change on the renderer rebuilds the audio output. The filter named
         /// CurrentAudioFilterName is removed and the selected device is added, then playback
-        /// resumes from the old position by moving InTime there.
+        /// resumes from the old position by seeking back to it.
         /// </summary>
         void ParentRenderer_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -730,11 +731,11 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                     DsError.ThrowExceptionForHR(hr);
                     this.CurrentAudioFilterName = ParentRenderer.SelectedAudioOutputDevice.DeviceName;
                 }
-                // InTime is overwritten with the old position, so the in point set for the clip is
-                // lost from here on.
-                InTime = currentPos;
+                // The old position is restored by a seek, so the in point set for the clip is
+                // kept.
                 if (state == VideoState.Running)
                     Play();
+                CurrentPosition = currentPos;
                 if (outputFilter != null)
                     Marshal.FinalReleaseComObject(outputFilter);
                 Marshal.FinalReleaseComObject(enumFilters);
@@ -1012,9 +1013,9 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                     }
                     else
                     {
-                        // Parks 10000 ticks (1 ms) before OutTime so the last frame stays on
+                        // Parks 1000000 ticks (0.1 s) before OutTime so the last frame stays on
                         // screen while paused.
-                        CurrentPosition = (OutTime - 10000);
+                        CurrentPosition = (OutTime - 1000000);
                     }
                     Pause();
                     NotifyCompleted();
@@ -1061,7 +1062,8 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 var recMediaCue = ParentProElement as RVVideo;
                 _mediaInfo.StartTime = recMediaCue.InTime;
                 _mediaInfo.EndTime = recMediaCue.OutTime;
-                _mediaInfo.Duration = recMediaCue.InTime.Subtract(recMediaCue.OutTime);
+                _mediaInfo.Duration = recMediaCue.OutTime.Subtract(recMediaCue.InTime);
+                this._duration = _mediaInfo.Duration.Ticks;
                 _mediaInfo.CurrentMedia = ParentProElement;
             }
             else
@@ -1085,6 +1087,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             var deviceRenderer = ParentRenderer as RVDXRenderer;
             if (deviceRenderer != null)
             {
+                deviceRenderer.MasterVolumeChanged -= new Action(renderer_MasterVolumeChanged);
                 deviceRenderer.MasterVolumeChanged += new Action(renderer_MasterVolumeChanged);
             }
             this.SetVolume();
@@ -1248,10 +1251,10 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
         {
             var currentTime = CurrentPosition;
             var newTime = currentTime + 10000000; //1 second
-            // Stepping past Duration wraps to 0 when looping, and otherwise parks 0.1 s before
-            // OutTime. With OutTime 0 that target is negative, which then fails the in/out check
-            // in SetCurrentPosition.
-            if (newTime > Duration)
+            // Stepping past InTime plus Duration wraps to 0 when looping, and otherwise parks 0.1 s
+            // before OutTime. With OutTime 0 that target is negative, which then fails the in/out
+            // check in SetCurrentPosition.
+            if (newTime - InTime > Duration)
             {
                 if (Loop)
                 {
@@ -1292,6 +1295,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             // Assumes the parent renderer is an RVDXRenderer. Any other renderer makes this line
             // throw.
             deviceRenderer.MasterVolumeChanged -= new Action(renderer_MasterVolumeChanged);
+            ParentRenderer.PropertyChanged -= new PropertyChangedEventHandler(ParentRenderer_PropertyChanged);
             this.CloseGraph();
             base.Dispose();
         }
@@ -1596,7 +1600,9 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             {
                 // Without a source element, the clone copies settings by hand and resumes playback
                 // at the position saved when the device was lost.
-                video = new REVideoElement(_parentRVRenderer, _parentMediaCue, IsBackground);
+                video = _parentMediaCue != null
+                    ? new REVideoElement(_parentRVRenderer, _parentMediaCue, IsBackground)
+                    : new REVideoElement(_parentRVRenderer, FilePath, IsBackground);
                 video.Size = Size;
                 video.Loop = this.Loop;
                 video.SizeMode = SizeMode;
