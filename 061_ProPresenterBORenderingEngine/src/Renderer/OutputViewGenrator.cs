@@ -264,6 +264,8 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
 		{
 			var effect = Effect.FromFile(device, Path.Combine(Application.StartupPath, "ShaderFiles\\Corners.fx"), null, ShaderFlags.None, null);
 			effect.Technique = "TransformTexture";
+			if (_cornerEffect != null)
+				_cornerEffect.Dispose();
 			_cornerEffect = effect;
 		}
 
