@@ -288,6 +288,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                     }
 
                     renderingSurface.EndScene(Filter.None);
+                    renderSurface.Dispose();
                     return
                         texture;
                 }
