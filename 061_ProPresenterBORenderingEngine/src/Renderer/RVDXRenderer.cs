@@ -871,7 +871,13 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             // The slide is processed even when recovery fails.
             if (_deviceLost)
             {
-                AttemptRecovery();
+                lock (_lockObject)
+                {
+                    if (_deviceLost)
+                    {
+                        AttemptRecovery();
+                    }
+                }
             }
 
             // Multiscreen
@@ -1169,11 +1175,13 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
         private bool RecreateDevice()
         {
             bool result = false;
+            bool ownsCreation = false;
             try
             {
                 if (!_creationIsInProcess)
                 {
                     _creationIsInProcess = true;
+                    ownsCreation = true;
                     lock (_lockObject)
                     {
                         if (_device != null)
@@ -1218,7 +1226,10 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             }
             finally
             {
-                _creationIsInProcess = false;
+                if (ownsCreation)
+                {
+                    _creationIsInProcess = false;
+                }
             }
             return result;
         }
@@ -1259,7 +1270,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             // cleared.
             if (targetLayer == LayerType.All || targetLayer == LayerType.Slide)
             {
-                if (oldTransitionData != null)
+                if (oldTransitionData != null && this._currentSlide != null)
                 {
                     this._currentSlide.LayersCollection[LayerType.Slide].TransitionData = oldTransitionData;
                 }

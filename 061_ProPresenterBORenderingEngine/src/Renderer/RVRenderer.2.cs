@@ -1031,7 +1031,13 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             // RenderLoop retries.
             if (_deviceLost)
             {
-                AttemptRecovery();
+                lock (_lockObject)
+                {
+                    if (_deviceLost)
+                    {
+                        AttemptRecovery();
+                    }
+                }
             }
             if (UseMultiScreen)
             {
@@ -1359,11 +1365,13 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             // A call made while another recreation runs returns false at once instead of waiting.
             // The flag is cleared in finally, so a failed attempt does not block later ones.
             var success = false;
+            var ownsCreation = false;
             try
             {
                 if (!_creationIsInProcess)
                 {
                     _creationIsInProcess = true;
+                    ownsCreation = true;
                     lock (_lockObject)
                     {
                         #region Destroy device
@@ -1412,9 +1420,11 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             }
             finally
             {
-                // Reached on every path, including failure and the skip when a recreation is
-                // already running.
-                _creationIsInProcess = false;
+                // Only the call that set the flag clears it, on success or failure.
+                if (ownsCreation)
+                {
+                    _creationIsInProcess = false;
+                }
             }
             return success;
         }
