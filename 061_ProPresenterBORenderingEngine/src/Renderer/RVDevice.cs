@@ -545,7 +545,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
 
             }
             _renderingControl.Size = new Size(nWidth, nHeight);
-            GetDisplayControlLocation(displayPreferences);
+            _renderingControl.Location = GetDisplayControlLocation(displayPreferences);
 
             // Repaints the host and its children with the new surface size.
             _displayControl.Invalidate(true);
