@@ -43,6 +43,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
         internal RVGifAllocator(Device device)
             : base(device)
         {
+            frameSurfaces = new List<Surface>();
 
         }
 
