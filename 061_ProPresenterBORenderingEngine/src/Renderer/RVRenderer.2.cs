@@ -1460,7 +1460,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
             // no-effect one.
             if (targetLayer == LayerType.All || targetLayer == LayerType.Slide)
             {
-                if (oldTransitionData != null)
+                if (oldTransitionData != null && _currentSlide != null)
                 {
                     _currentSlide.LayersCollection[LayerType.Slide].TransitionData = oldTransitionData;
                 }
