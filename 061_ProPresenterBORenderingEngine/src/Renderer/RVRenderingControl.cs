@@ -36,7 +36,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
              }
              set 
              {
-                 // Hiding never clears Visible; it undocks and shrinks to 0 by 0 instead, which
+                 // Hiding clears Visible, undocks and shrinks to 0 by 0, which
                  // the getter then reads as Collapsed.
                  if (value == Visibility.Visible)
                  {
@@ -46,6 +46,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                  }
                  else
                  {
+                     WebRenderer.Visible = false;
                      WebRenderer.Dock = DockStyle.None;
                      WebRenderer.Size = new System.Drawing.Size(0, 0);
                  }
