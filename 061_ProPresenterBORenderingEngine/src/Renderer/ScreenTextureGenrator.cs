@@ -221,6 +221,12 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                 }
             }
             
+            if (_surface != null)
+            {
+                _surface.Dispose();
+                _surface = null;
+            }
+
             if (_renderTexture != null)
             {
                 lock(_renderTexture)
