@@ -208,7 +208,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                 double shadowAngle = 2 * Math.PI * ShadowAngle / 360.00;
                 double setAdjust = ShadowLength * Math.Sin(shadowAngle);
                 double fontAdjust = -1.0 * ShadowLength * Math.Cos(shadowAngle);
-                double shadowAdjust = Math.Max(setAdjust, fontAdjust);
+                double shadowAdjust = Math.Max(Math.Abs(setAdjust), Math.Abs(fontAdjust));
 
                 boxAdjustment += ShadowRadius / 2.0 + shadowAdjust;
             }
