@@ -664,6 +664,8 @@ namespace ProPresenter.BO.RenderingEngine
                 {
                     lock (this.synclockobject)
                 {
+                    if (this.isDisposed)
+                        return;
                     this.isDisposed = true;
                     if (_oldLayerdrawingEffect != null)
                     {

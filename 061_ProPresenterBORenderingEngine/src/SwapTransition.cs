@@ -381,6 +381,8 @@ namespace ProPresenter.BO.RenderingEngine
             {
                 lock(synclockobject)
                 { 
+                    if (isDisposed)
+                        return;
                     this._renderingSurface.Value.BeginScene(this._renderSurface, view);
                     // Cleared to fully transparent black so areas left uncovered by either texture
                     // stay see-through.
@@ -418,6 +420,8 @@ namespace ProPresenter.BO.RenderingEngine
             {
                 lock(synclockobject)
                 { 
+                    if (isDisposed)
+                        return;
                     isDisposed = true;
                     if (this._oldLayerdrawingEffect != null)
                         this._oldLayerdrawingEffect.Dispose();
