@@ -421,7 +421,7 @@ namespace ProPresenter.BO.RenderingEngine.Transition
 
                         if (audioElement != null)
                         {
-                            double volume = audioElement.Volume;
+                            double volume = 100.0;
                             //If duration is not zero, calculate increment-decrement factor
                             //for gain as fade occurance rate is per 33 milisecond
                             //that is 30 frame/second.
