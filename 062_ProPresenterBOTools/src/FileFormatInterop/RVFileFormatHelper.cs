@@ -402,13 +402,14 @@ namespace ProPresenter.BO.Tools.FileFormatInterop
                         XslCompiledTransform xslt = GetXslTranform(RVFileFormatHelper.XSL_PRO4_WIN_TO_MAC);
                         XPathDocument doc = new XPathDocument(presentation.PresentationPath);
 
-                        // The converted Mac XML is written to ms, which is disposed without being
-                        // used; the bundle gets the original presentation file.
+                        // The converted Mac XML is written to ms, which the bundle reads when it
+                        // is saved.
                         xslt.Transform(doc, null, ms);
+                        ms.Seek(0, SeekOrigin.Begin);
 
-                        // AddFile keeps the file's directory path inside the zip by default, while
-                        // media goes under "media".
-                        presentationBundle.AddFile(presentation.PresentationPath);
+                        // The presentation goes at the root of the zip, while media goes under
+                        // "media".
+                        presentationBundle.AddEntry(Path.GetFileName(presentation.PresentationPath), ms);
                         AddItemsToBundle(presentation.GetPowerPointFiles(), presentationBundle, "media");
 
                         if (exportMode.HasFlag(RVImportExportMode.BundleFormatWithBackgroundMusic))
@@ -427,7 +428,7 @@ namespace ProPresenter.BO.Tools.FileFormatInterop
 
                         if (ms != null)
                         {
-                            ms.Dispose();
+                            msList.Add(ms);
                         }
                     }
 
