@@ -73,9 +73,9 @@ namespace ProPresenter.BO.Tools
         {
             lock (slaveNodeListLock)
             {
-                // Find if any slaves with specified name exist
+                // Find if any slaves with specified endpoint exist
                 RVSlaveNode foundSlaveNode = SlaveNodeList
-                    .Where(slave => slave.EndPoint.Equals(endPoint) && slave.Name == name)
+                    .Where(slave => slave.EndPoint.Equals(endPoint))
                     .FirstOrDefault();
 
                 if (foundSlaveNode != null)

@@ -158,9 +158,9 @@ namespace ProPresenter.BO.Plugin.MasterControl
         {
             lock (_connectionListLock)
             {
-                // Both name and endpoint must match; a node added under a suffixed name such as
-                // "Stage(2)" does not match a removal for "Stage".
-                RVMasterClientConnection slave = _connectionList.Where(slave1 => slave1.EndPoint.Equals(endPoint) && slave1.Name == name).FirstOrDefault();
+                // The endpoint alone identifies the node, so one added under a suffixed name such
+                // as "Stage(2)" is found by a removal for "Stage".
+                RVMasterClientConnection slave = _connectionList.Where(slave1 => slave1.EndPoint.Equals(endPoint)).FirstOrDefault();
                 if (slave != null)
                 {
                     if (slave.IsConnected)
