@@ -120,11 +120,11 @@ namespace ProPresenter.BO.Tools.TextStream
         internal void SendSlideData(string buffer)
         {
             // Sends the header, then the body; "<a/>" goes out as "Content-length:
-            // 4\r\nContent-type: text/xml\r\n\r\n<a/>". The length is the body's character count
-            // before UTF-8 encoding.
+            // 4\r\nContent-type: text/xml\r\n\r\n<a/>". The length is the body's byte count
+            // after UTF-8 encoding.
             string msgHeader = string.Format("Content-length: {0}\r\n" +
                                "Content-type: text/xml\r\n\r\n",
-                               buffer.Length);
+                               Encoding.UTF8.GetByteCount(buffer));
 
             buffer = msgHeader + buffer;
             // The lock keeps the connection check and BeginSend of one message together. When not
