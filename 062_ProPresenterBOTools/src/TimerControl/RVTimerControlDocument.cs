@@ -310,7 +310,7 @@ namespace ProPresenter.BO.Tools.TimerControl
 			TimeSpan duration =
 				new TimeSpan(0, 0, 0);
 
-			_countdownTimers =
+			CountdownTimers =
 				new RVObservableCollection<RVTimerPlaceholder>();
 
 			_countdownTimers.Add(new RVTimerPlaceholder(COUNTDOWNTIMER_1,
