@@ -1,5 +1,7 @@
 using ProPresenter.BO.Tools.ProRemote;
 using ProPresenter.BO.Tools.ProRemote.ProRemote_Commands;
+using ProPresenter.BO.Tools.TimerControl;
+using System.Runtime.CompilerServices;
 
 namespace ProPresenter.BO.Tools.Tests;
 
@@ -57,5 +59,15 @@ public class RVRemoteCommandParserTests
     {
         Assert.Equal("1:05:09", RVRemoteTimerValuesCommand.GetStringFromTimeSpan(new TimeSpan(1, 5, 9)));
         Assert.Equal("04:07", RVRemoteTimerValuesCommand.GetStringFromTimeSpan(new TimeSpan(0, 4, 7)));
+    }
+
+    [Fact]
+    public void A_timer_end_time_of_one_hour_is_sent_with_two_hour_digits()
+    {
+        // Made as a stored timer is read, without its constructor (which starts a Windows multimedia timer).
+        var timer = (RVTimerPlaceholder)RuntimeHelpers.GetUninitializedObject(typeof(RVTimerPlaceholder));
+        timer.EndTime = "1:05:09";
+
+        Assert.Equal("01:05:09", timer.EndTimeString);
     }
 }

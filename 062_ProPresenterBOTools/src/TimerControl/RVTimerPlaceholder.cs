@@ -141,6 +141,8 @@ namespace ProPresenter.BO.Tools.TimerControl
 
                             EndTimeTimeSpan = new TimeSpan(hours, mins, secs);
                         }
+                        else
+                            EndTimeTimeSpan = TimeSpan.Zero;
                         // A zero end time means "no limit" and is stored as an empty string.
                         // EndTimeString and TimerTick treat TimeSpan.Zero the same way.
                         if (EndTimeTimeSpan == TimeSpan.Zero)
@@ -268,9 +270,9 @@ namespace ProPresenter.BO.Tools.TimerControl
                 // Shows "No Limit" until the first start sets IsInitialized.
                 if (!IsInitialized)
                     return "No Limit";
-                // "%hh" prints the hours component without the day part. For example, 1:05:09
+                // "hh" prints the hours component without the day part. For example, 1:05:09
                 // shows as "01:05:09".
-                return CountDown.ToString(@"%hh\:mm\:ss");
+                return CountDown.ToString(@"hh\:mm\:ss");
             }
         }
 
@@ -284,7 +286,7 @@ namespace ProPresenter.BO.Tools.TimerControl
                 }
                 else
                 {
-                    return EndTimeTimeSpan.ToString(@"%hh\:mm\:ss");
+                    return EndTimeTimeSpan.ToString(@"hh\:mm\:ss");
                 }
             }
         }
@@ -818,8 +820,8 @@ namespace ProPresenter.BO.Tools.TimerControl
                             break;
                         case 3:
                             // Hmm format
-                            Int32.TryParse(timeArray[0].Substring(0, 2), out parsedTime[0]);
-                            Int32.TryParse(timeArray[0].Substring(2, 1), out parsedTime[1]);
+                            Int32.TryParse(timeArray[0].Substring(0, 1), out parsedTime[0]);
+                            Int32.TryParse(timeArray[0].Substring(1, 2), out parsedTime[1]);
                             break;
                         // The last two digits become minutes. For example, "1745" becomes hours 17
                         // and minutes 45.
