@@ -109,10 +109,12 @@ namespace ProPresenter.Common.Serializer
                     catch
                     {
                     }
+
+                    IsSaving = false;
+                    throw;
                 }
 
-                // The exception is not passed on, so the caller cannot tell whether the save
-                // succeeded.
+                // A failed save passes its exception on to the caller after the cleanup above.
                 IsSaving = false;
             }
         }
