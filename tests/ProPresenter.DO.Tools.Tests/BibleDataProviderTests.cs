@@ -81,6 +81,15 @@ public class BibleDataProviderTests : IDisposable
     }
 
     [Fact]
+    public void The_same_provider_answers_a_second_look_up()
+    {
+        var provider = new RVBibleDataProvider("Data Source=" + _file);
+
+        Assert.True(provider.BookExists("Genesis"));
+        Assert.True(provider.BookExists("Genesis"));
+    }
+
+    [Fact]
     public void A_verse_that_is_not_a_number_is_not_queried()
     {
         var provider = new RVBibleDataProvider("Data Source=" + _file);

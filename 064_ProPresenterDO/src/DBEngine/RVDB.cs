@@ -79,10 +79,11 @@ namespace ProPresenter.DO.DBEngine
             }
 
             //assign the provided parameters to the DataCommand object
+            _Command.Parameters.Clear();
             if (commandParameters != null)
             {
                 // The parameters are appended to the reused command's collection. Parameters from
-                // an earlier call on the same command are not removed here.
+                // an earlier call on the same command are cleared above.
                 foreach (IDataParameter param in commandParameters)
                 {
                     _Command.Parameters.Add(param);
@@ -228,7 +229,8 @@ namespace ProPresenter.DO.DBEngine
                 if (_Transaction == null)
                 {
                     _Connection.Close();
-                    _Command.Dispose();
+                    _Command?.Dispose();
+                    _Command = null;
                 }
                 else
                     RollbackTransaction();
@@ -355,7 +357,8 @@ namespace ProPresenter.DO.DBEngine
                 if (_Transaction == null)
                 {
                     _Connection.Close();
-                    _Command.Dispose();
+                    _Command?.Dispose();
+                    _Command = null;
                 }
             }
         }
@@ -418,7 +421,8 @@ namespace ProPresenter.DO.DBEngine
                 if (_Transaction == null)
                 {
                     _Connection.Close();
-                    _Command.Dispose();
+                    _Command?.Dispose();
+                    _Command = null;
                 }
             }
         }
