@@ -61,6 +61,11 @@ namespace ProPresenter.DO.Serialization
                 }
                 catch
                 {
+                    if (!opFailure)
+                    {
+                        RVUIServices.FileAccessFailNotify?.Invoke(Path);
+                    }
+
                     if (outputStream != null)
                     {
                         outputStream.Dispose();
@@ -70,8 +75,8 @@ namespace ProPresenter.DO.Serialization
                     try
                     {
                         // The file is deleted only when WriteObject itself failed, so a partly
-                        // written file does not remain. All other errors are swallowed and the
-                        // caller is not told.
+                        // written file does not remain. A failure to open the file is reported
+                        // through FileAccessFailNotify.
                         if (opFailure && File.Exists(Path))
                         {
                             try
