@@ -100,7 +100,7 @@ namespace ProPresenter.SetupHelper
             try
             {
                 var appLocation = Path.Combine(TargetDir.TrimEnd(Path.DirectorySeparatorChar), CLOUD_SYNC_APP);
-                if (File.Exists(appLocation))
+                if (!string.IsNullOrEmpty(TargetDir))
                 {
                     RegistryKey rk = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                     if (rk != null)
