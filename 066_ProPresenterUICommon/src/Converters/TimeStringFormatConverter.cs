@@ -42,7 +42,7 @@ namespace ProPresenter.UI.Common.Converters
                 DateTime dateTime;
 
                 // checking to see if it's a DateTime
-                if (DateTime.TryParse(stringValue, out dateTime))
+                if ((value is DateTime || value is string) && DateTime.TryParse(stringValue, out dateTime))
                 {
                     //If this is a date/time, use the user's system setting for the date format
                     String parameterVal = "{0:" + CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern.ToString()
@@ -71,7 +71,7 @@ namespace ProPresenter.UI.Common.Converters
                 else
                 {
                     //do the format
-                    formattedString = string.Format(parameter.ToString(), stringValue);
+                    formattedString = string.Format(parameter.ToString(), value);
                 }
             }
             // Non-date values keep the caller's format, as in StringFormatConverter.
