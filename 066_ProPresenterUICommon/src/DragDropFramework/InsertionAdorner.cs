@@ -230,7 +230,7 @@ namespace ProPresenter.UI.Common.DragDropFramework
                                     select item;
                 foreach (var item in sortedColumns)
                 {
-                    if (item.Header.ToString() == "Preview")
+                    if (item.Header != null && item.Header.ToString() == "Preview")
                     {
                         // A Preview column with no usable width or that is not visible falls back
                         // to half the row width.
