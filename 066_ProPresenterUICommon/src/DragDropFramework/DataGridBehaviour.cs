@@ -266,9 +266,13 @@ namespace ProPresenter.UI.Common.DragDropFramework
             }
             // send row data to target through RVDataObject.
             RVDataObject retDATaObj = null;
-            // Without an advisor the whole grid's data context is sent rather than the row's item,
-            // keyed by its assembly-qualified type name.
-            object row = this._dragSource.DataContext;
+            // Without an advisor the dragged row's item is sent, keyed by its assembly-qualified
+            // type name.
+            object row = (DraggedElement != null) ? DraggedElement.DataContext : null;
+            if (row == null)
+            {
+                return retDATaObj;
+            }
             String type = row.GetType().AssemblyQualifiedName;
             retDATaObj = new RVDataObject(type, row);
             return retDATaObj ;

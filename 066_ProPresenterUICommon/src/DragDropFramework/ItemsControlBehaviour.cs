@@ -183,7 +183,11 @@ namespace ProPresenter.UI.Common.DragDropFramework
             }
             // send row data to target through RVDataObject.
             RVDataObject retDATaObj = null;
-            var row = this._dragSource.DataContext;
+            var row = (DraggedElement != null) ? DraggedElement.DataContext : null;
+            if (row == null)
+            {
+                return retDATaObj;
+            }
             String type = row.GetType().AssemblyQualifiedName;
             retDATaObj = new RVDataObject(type, row);
             return retDATaObj;

@@ -158,9 +158,11 @@ namespace ProPresenter.UI.Common.DragDropFramework
 
             RVDataObject dataObj = null;
 
-            // Without an advisor the source's DataContext is dragged, tagged with its
+            // Without an advisor the dragged item's DataContext is dragged, tagged with its
             // assembly-qualified type name.
-            object realItem = this._dragSource.DataContext;
+            object realItem = (DraggedElement != null) ? DraggedElement.DataContext : null;
+            if (realItem == null)
+                return dataObj;
             string typeStr = realItem.GetType().AssemblyQualifiedName;
             dataObj = new RVDataObject(typeStr, realItem);
 
