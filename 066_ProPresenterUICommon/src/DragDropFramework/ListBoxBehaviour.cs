@@ -130,10 +130,10 @@ namespace ProPresenter.UI.Common.DragDropFramework
                 { dragItem = new ListBoxItem(); }
             }
 
-            // When the hit test returns null, dragItem is null here and reading IsSelected throws.
+            // When the hit test returns null, dragItem is null here and is not selected.
             DraggedElement = dragItem;
             // The item is always selected, with no opt-out as in the grid version.
-            if (!dragItem.IsSelected)
+            if (dragItem != null && !dragItem.IsSelected)
                 dragItem.IsSelected = true;
 
             return dragItem;
