@@ -335,6 +335,7 @@ namespace ProPresenter.UI.Common.DragDropFramework
             // Drop-on-only mode highlights any hit item wherever the pointer is inside it.
             if (!checkForDropOnArea && isDropOnEffectOnly)
             {
+                HighlightToDefault();
                 DropOnEffect(listBoxItem);
                 return;
             }
