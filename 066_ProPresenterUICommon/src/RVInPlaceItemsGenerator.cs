@@ -80,7 +80,7 @@ namespace ProPresenter.UI.Common
 			{
 				newCollectionChanged.CollectionChanged += new NotifyCollectionChangedEventHandler(ItemsSource_CollectionChanged);
 			}
-			PopulateItems();
+			RegenerateItems();
 		}
 		#endregion
 
