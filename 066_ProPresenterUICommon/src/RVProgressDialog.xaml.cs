@@ -58,6 +58,10 @@ namespace ProPresenter.UI.Common
             }
 
             this.backgroundWorker.RunWorkerCompleted += BackgroundWorker_RunWorkerCompleted;
+            if (!this.backgroundWorker.IsBusy)
+            {
+                BackgroundWorker_RunWorkerCompleted(this.backgroundWorker, new RunWorkerCompletedEventArgs(null, null, false));
+            }
         }
 
         private void BackgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
