@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -9,6 +10,8 @@ namespace ProPresenter.UI.Common
 	///</summary>
 	public class RVTreeViewItemStateBehavior : ControlBehavior
 	{
+		private readonly Dictionary<Control, EventHandler> _handlers = new Dictionary<Control, EventHandler> ();
+
 		#region ControlBehavior Members
 
 		/// <summary>
@@ -35,6 +38,8 @@ namespace ProPresenter.UI.Common
 				UpdateState (item, true);
 			};
 
+			_handlers[item] = handler;
+
 			// Update state when these properties change
 			VisualStateBehavior.AddValueChanged (RVTreeViewItem.IsSelectedInBOProperty, keyType, item, handler);
 
@@ -46,10 +51,12 @@ namespace ProPresenter.UI.Common
 			base.OnDetach (control);
 			RVTreeViewItem item = (RVTreeViewItem)control;
 			Type keyType = typeof (RVTreeViewItem);
-			EventHandler handler = delegate (object d, EventArgs e)
+			EventHandler handler;
+			if (!_handlers.TryGetValue (item, out handler))
 			{
-				UpdateState (item, true);
-			};
+				return;
+			}
+			_handlers.Remove (item);
 
 			// Stop updating state when these properties change
 			VisualStateBehavior.RemoveValueChanged (RVTreeViewItem.IsSelectedInBOProperty, keyType, item, handler);
