@@ -215,12 +215,14 @@ namespace ProPresenter.UI.Common
 			// one capture, and several Sets before a wake collapse into one capture.
 			while (WaitHandle.WaitAny(handles) != 0)
 			{
-				// The bitmap follows the window size; ActualWidth and ActualHeight are read here
-				// from the worker thread, not the dispatcher.
-				if (bitmap == null || bitmap.Width != (int)BrowserWindow.ActualWidth || bitmap.Height != (int)BrowserWindow.ActualHeight)
+				// The bitmap follows the window size; ActualWidth and ActualHeight are read on
+				// the window's dispatcher.
+				int width = 0, height = 0;
+				BrowserWindow.Dispatcher.Invoke(() => { width = (int)BrowserWindow.ActualWidth; height = (int)BrowserWindow.ActualHeight; });
+				if (bitmap == null || bitmap.Width != width || bitmap.Height != height)
 				{
 					if (bitmap != null) bitmap.Dispose();
-					bitmap = new System.Drawing.Bitmap((int)BrowserWindow.ActualWidth, (int)BrowserWindow.ActualHeight);
+					bitmap = new System.Drawing.Bitmap(width, height);
 				}
 				TakeSnapshot(bitmap);
 			}
