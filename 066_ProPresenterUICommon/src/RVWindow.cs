@@ -36,7 +36,7 @@ namespace ProPresenter.UI.Common
 
         /// <summary>
         /// Set once a close has been offered to WindowClosed, so a later WM_CLOSE for the same
-        /// close does not raise it a second time. It is never cleared.
+        /// close does not raise it a second time. It is cleared when WindowClosed vetoes the close.
         /// </summary>
         private bool flag = false;
 
@@ -321,8 +321,8 @@ namespace ProPresenter.UI.Common
 		{
 			if (msg == WM_SYSCOMMAND)
 			{
-				// The id is compared as-is, without masking the low four bits of wParam.
-				var id = wParam.ToInt32();
+				// The low four bits of wParam are used by the system, so they are masked off.
+				var id = wParam.ToInt32() & 0xFFF0;
 				if (id == SC_MAXIMIZE)
 				{
 					if (Maximized != null)
@@ -382,6 +382,7 @@ namespace ProPresenter.UI.Common
 
 						if (handled)
 						{
+							flag = false;
 							// change the window style flag
 							var newStyle = GetWindowStyle();
 							newStyle &= ~WS_CLOSE;
@@ -400,6 +401,8 @@ namespace ProPresenter.UI.Common
                     if (WindowClosed != null)
                     {
                         handled = WindowClosed();
+                        if (handled)
+                            flag = false;
                     }
                 }
             }
