@@ -15,7 +15,7 @@ namespace ProPresenter.UI.Common
             if (targetType != typeof(System.Double))
                 return null;
             double temp = 0;
-            bool success = Double.TryParse(value.ToString(), out temp);
+            bool success = Double.TryParse(value == null ? null : value.ToString(), out temp);
             if (!success)
                 temp = 0.0;
             return temp;
