@@ -414,6 +414,7 @@ namespace ProPresenter.UI.Plugin.MigrationAssistant
 									}
 									break;
 								case 5:
+								default:
 									// Version 5 keeps one playlist file per library in the shared
 									// playlist folder, named after the library's possibly edited
 									// Name.
@@ -423,8 +424,6 @@ namespace ProPresenter.UI.Plugin.MigrationAssistant
 									{
 										fileCount++;
 									}
-									break;
-								default:
 									break;
 							}
 						}
@@ -495,6 +494,7 @@ namespace ProPresenter.UI.Plugin.MigrationAssistant
 								{
 									case 4:
 									case 5:
+									default:
                                         DesktopMigration.ImportProFileUsingXsl(libraryFilePath,
                                                                                 GarroNexDataFolders.Instance.PlaylistLibraryPath,
                                                                                 out migratedFile,
