@@ -254,9 +254,10 @@ namespace ProPresenter.UI.Plugin
 
                 foreach (FileSystemAccessRule rule in accessRules)
                 {
-                    // Only rules naming the current user's SID with every Read bit are counted, so
-                    // access granted through a group is not seen here.
-                    if (!currentUser.User.Equals(rule.IdentityReference)
+                    // Only rules naming the current user's SID or one of its groups, with every
+                    // Read bit, are counted.
+                    if (!(currentUser.User.Equals(rule.IdentityReference)
+                          || (currentUser.Groups != null && currentUser.Groups.Contains(rule.IdentityReference)))
                         || (FileSystemRights.Read & rule.FileSystemRights)
                         != FileSystemRights.Read) continue;
 
@@ -585,8 +586,8 @@ namespace ProPresenter.UI.Plugin
                     {
 
                         //// Check for duplicates in client and server then add them to the list of files to be modified.
-                        var ClientfileDestinationFilePath = Path.Combine(ClientDirectoryPath, fileName);
-                        var ServerfileDestinationFilePath = Path.Combine(ServerDirectoryPath, fileName);
+                        var ClientfileDestinationFilePath = strDirName == Constants.dirClient ? destinationFilePath : sourceFilePath;
+                        var ServerfileDestinationFilePath = strDirName == Constants.dirClient ? sourceFilePath : destinationFilePath;
                         // With replace, every existing file is queued for the destination's side
                         // whatever the timestamps are.
                         if (replace)
@@ -610,11 +611,11 @@ namespace ProPresenter.UI.Plugin
                             // E.g. client newer means the server copy is overwritten.
                             if (File.GetLastWriteTime(ClientfileDestinationFilePath) > File.GetLastWriteTime(ServerfileDestinationFilePath))
                             {
-                                AddFileInServerList(fileName, strSourceDir, strDestinationDir);
+                                AddFileInServerList(fileName, Path.GetDirectoryName(ClientfileDestinationFilePath), Path.GetDirectoryName(ServerfileDestinationFilePath));
                             }
                             else if (File.GetLastWriteTime(ClientfileDestinationFilePath) < File.GetLastWriteTime(ServerfileDestinationFilePath))
                             {
-                                AddFileInClientList(fileName, strSourceDir, strDestinationDir);
+                                AddFileInClientList(fileName, Path.GetDirectoryName(ServerfileDestinationFilePath), Path.GetDirectoryName(ClientfileDestinationFilePath));
                             }
                         }
                     }
@@ -637,9 +638,9 @@ namespace ProPresenter.UI.Plugin
         /// <param name="destination">destination file path</param>
         void AddFileInServerList(string fileName, string source, string destination)
         {
-            // Deduplicated by file name alone, so the same name in two subfolders keeps only the
-            // first one found.
-            if (ServerFilestobeModified.Any(fl => fl.Name.Equals(fileName)))
+            // Deduplicated by file name and destination folder, so the same name in two subfolders
+            // is kept for each.
+            if (ServerFilestobeModified.Any(fl => fl.Name.Equals(fileName) && string.Equals(fl.Destination, destination)))
                 return;
             MoveFileDetail moveFileDetail = new MoveFileDetail();
             moveFileDetail.Name = fileName;
@@ -660,7 +661,7 @@ namespace ProPresenter.UI.Plugin
         /// <param name="destination">destination file path</param>
         void AddFileInClientList(string fileName, string source, string destination)
         {
-            if (ClientFilestobeModified.Any(fl => fl.Name.Equals(fileName)))
+            if (ClientFilestobeModified.Any(fl => fl.Name.Equals(fileName) && string.Equals(fl.Destination, destination)))
                 return;
 
             MoveFileDetail moveFileDetail = new MoveFileDetail();
