@@ -83,7 +83,11 @@ namespace ProPresenter.UI.Plugin.Print
 
                 if ((bool)dialogOk)
                 {
-                    Print(RVPrintDialog.Instance.GetPrintableDocument());
+                    FlowDocument printingDoc = RVPrintDialog.Instance.GetPrintableDocument();
+                    if (printingDoc != null)
+                    {
+                        Print(printingDoc);
+                    }
                 }
 
                 // The printer chosen here is passed back to the print dialog even after a cancel.

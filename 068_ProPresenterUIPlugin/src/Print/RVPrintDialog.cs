@@ -92,7 +92,13 @@ namespace ProPresenter.UI.Plugin.Print
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
-            PrintingManager.Print(this.GetPrintableDocument());
+            FlowDocument printingDoc = this.GetPrintableDocument();
+            if (printingDoc == null)
+            {
+                return;
+            }
+
+            PrintingManager.Print(printingDoc);
             RVPrintPreferences printPreferences = RVPrintPreferences.GetInstance();
             // Preferences are saved only after printing, so Cancel leaves them unsaved.
             printPreferences.SaveSetting();
