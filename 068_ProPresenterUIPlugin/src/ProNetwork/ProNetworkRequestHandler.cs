@@ -155,7 +155,7 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 						ServeFile(handler, context, "application/javascript", "Resources\\Messages\\messagesScript.js");
 						break;
 					case "/html/messages/":
-						handler.SendResponse(context, "HTTP/1.1 200 OK", "text/html", Encoding.ASCII.GetBytes(htmlForMessages()), true);
+						handler.SendResponse(context, "HTTP/1.1 200 OK", "text/html", Encoding.UTF8.GetBytes(htmlForMessages()), true);
 						break;
 					case "/html/message/preview":
 						HandleSubmission(handler, context, true);
@@ -249,8 +249,8 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 				}
 			}
 
-			// Encoding.ASCII turns every character outside ASCII into '?'.
-			handler.SendResponse(context, "HTTP/1.1 200 OK", "text/html", System.Text.Encoding.ASCII.GetBytes(previewText), true);
+			// Encoding.UTF8 keeps every character of the preview text.
+			handler.SendResponse(context, "HTTP/1.1 200 OK", "text/html", System.Text.Encoding.UTF8.GetBytes(previewText), true);
 		}
 
 		private static void ServeFile(Handler handler, Context context, string contentType, string relativeContentPath)
