@@ -67,6 +67,11 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 		/// </summary>
 		private void _frameSendTimer_Elapsed(object sender, ElapsedEventArgs e)
 		{
+			if (System.Threading.Interlocked.CompareExchange(ref _sendingFrame, 1, 0) != 0)
+				return;
+
+			try
+			{
 			IntPtr bits = IntPtr.Zero;
 			int bitsCount = 0;
 
@@ -86,6 +91,11 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 
                 	_userContext.Send(JsonConvert.SerializeObject(data), false, false);
 			}
+			}
+			finally
+			{
+				System.Threading.Interlocked.Exchange(ref _sendingFrame, 0);
+			}
 		}
 
 		/// <summary>
@@ -101,6 +111,7 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 
 		private Timer _frameSendTimer;
 		private bool _startedERStream;
+		private int _sendingFrame;
 
 		#endregion
 	}
