@@ -329,6 +329,7 @@ namespace ProPresenter.UI.Plugin
         /// </summary>
         private void RVAudioBin_Unloaded(object sender, RoutedEventArgs e)
         {
+            RVAudioManager.GetInstance().CurrentTrackNextTrigger -= CurrentTrackNextTrigger;
             RVAudioBinViewModel viewModel = DataContext as RVAudioBinViewModel;
             if (viewModel == null) return;
             viewModel.Dispose();
@@ -533,6 +534,9 @@ namespace ProPresenter.UI.Plugin
             LeftView.Focusable = true;
             SetActivationStateForRenderer(false);
             BindCommand();
+
+            RVAudioManager.GetInstance().CurrentTrackNextTrigger -= CurrentTrackNextTrigger;
+            RVAudioManager.GetInstance().CurrentTrackNextTrigger += CurrentTrackNextTrigger;
 
             // The shuffle hook is attached on Loaded, not in AttachEvents. Each Loaded event adds
             // another subscription.
