@@ -806,12 +806,12 @@ namespace ProPresenter.UI.Plugin
     /// <param name="e"></param>
     private void FindTargetGridPresentation(object sender, ExecutedRoutedEventArgs e)
     {
-      if (this.AudioLibraryList.Items.Count > 0)
+      if (this.AudioLibraryList.Items.Count > 0 && this.AudioLibraryList.SelectedItem is RVMediaPlaylistItem)
       {
-        RVPresentationInfo presentationInfo = (RVPresentationInfo)this.AudioLibraryList.SelectedItem;
+        RVMediaPlaylistItem presentationInfo = (RVMediaPlaylistItem)this.AudioLibraryList.SelectedItem;
         StringBuilder lastSelectedPresentationPath = new StringBuilder();
         lastSelectedPresentationPath.Append("/select,");
-        string presentationPath = presentationInfo.PresentationPath;
+        string presentationPath = presentationInfo.Path;
         lastSelectedPresentationPath.Append("\"" + presentationPath + "\"");
         // explorer.exe with /select,"path" opens the folder with that file highlighted.
         var lastfldrproc = new ProcessStartInfo("explorer.exe", lastSelectedPresentationPath.ToString())
@@ -925,9 +925,11 @@ namespace ProPresenter.UI.Plugin
           {
             RVMessageBox.Show(fnex.Message, null);
           }
-
-          //3. Restart library watching
-          RVPresentationDocument.SwitchLibraryWatch(true);
+          finally
+          {
+            //3. Restart library watching
+            RVPresentationDocument.SwitchLibraryWatch(true);
+          }
           //4. Find the Library Playlist Document, and add to it
           RVPlaylistDocument libraryPlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
           //5. Create a new Presentation with the copied path
@@ -1329,7 +1331,8 @@ namespace ProPresenter.UI.Plugin
 
     private void ImportWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
-      if (this.Playlist != null)
+      var targetPlaylist = (sender as RVBackgroundWorker).WorkerData[2] as RVPlaylist;
+      if (targetPlaylist != null)
       {
         // Items are rebuilt from the path list in WorkerData[0], which ImportWorker_DoWork edits
         // in place: relocated files carry their new path and skipped files are gone. The
@@ -1352,7 +1355,7 @@ namespace ProPresenter.UI.Plugin
             item.AudioSoundEffectIconPath = "/ProPresenter.UI.Plugin;component/Images/RVIcon_Volume_2.png";
           }
 
-          this.Playlist.AddItem(item);
+          targetPlaylist.AddItem(item);
         }
         UpdateItemCountText();
       }
