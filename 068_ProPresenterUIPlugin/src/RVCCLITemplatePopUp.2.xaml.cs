@@ -248,7 +248,7 @@ namespace ProPresenter.UI.Plugin
                 else if (_textPtr.Parent is Run)
                 {
                     Run asRun = _textPtr.Parent as Run;
-                    Paragraph asGrandParent = asRun.Parent as Paragraph;
+                    InlineCollection asGrandParent = asRun.SiblingInlines;
 
                     // This splits the run at the pointer. The text after the pointer moves into a
                     // new run placed after the field, prefixed by two spaces. For example, in
@@ -259,20 +259,20 @@ namespace ProPresenter.UI.Plugin
                     Run textRunAfterCursor = new Run("  " + textInRun);
 
 
-                    asGrandParent.Inlines.InsertAfter(asRun, _bc);
-                    asGrandParent.Inlines.InsertAfter(_bc, textRunAfterCursor);
+                    asGrandParent.InsertAfter(asRun, _bc);
+                    asGrandParent.InsertAfter(_bc, textRunAfterCursor);
                 }
                 else if (_textPtr.Parent is InlineUIContainer)
                 {
                     InlineUIContainer asInline = _textPtr.Parent as InlineUIContainer;
-                    Paragraph asGrandParent = asInline.Parent as Paragraph;
+                    InlineCollection asGrandParent = asInline.SiblingInlines;
 
                     Run textRunAfterCursor = new Run("  ");
                     
-                    asGrandParent.Inlines.InsertAfter(asInline, _bc);
+                    asGrandParent.InsertAfter(asInline, _bc);
                     // The two-space run goes before the new field, so it sits between the existing
                     // field and the new one.
-                    asGrandParent.Inlines.InsertBefore(_bc, textRunAfterCursor);
+                    asGrandParent.InsertBefore(_bc, textRunAfterCursor);
                 }
                 else
                 {
@@ -346,10 +346,10 @@ namespace ProPresenter.UI.Plugin
                 bc = rtbBox.CurrentInlineSelection;
                 item = rtbBox.CurrentInlineSelection.Child as RVPlaceholderItem;
 
-                Paragraph p = bc.Parent as Paragraph;
+                InlineCollection p = bc.SiblingInlines;
                 if (p != null)
                 {
-                    p.Inlines.Remove(bc);
+                    p.Remove(bc);
                 }
 
                 if (item != null)
