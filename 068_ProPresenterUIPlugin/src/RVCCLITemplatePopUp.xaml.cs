@@ -209,7 +209,6 @@ namespace ProPresenter.UI.Plugin
                 else if (_textPtr.Parent is Run)
                 {
                     Run currentRunInlineContainer = _textPtr.Parent as Run;
-                    Paragraph currentParagraph = currentRunInlineContainer.Parent as Paragraph;
 
                     // The text after the pointer is cut from the run and re-added after the
                     // placeholder with two leading spaces. For example, "Hello world" with the
@@ -218,19 +217,18 @@ namespace ProPresenter.UI.Plugin
                     _textPtr.DeleteTextInRun(extraSpaces.Length);
                     Run postRun = new Run("  " + extraSpaces);
 
-                    currentParagraph.Inlines.InsertAfter(currentRunInlineContainer, _bc);
-                    currentParagraph.Inlines.InsertAfter(_bc, postRun);
+                    currentRunInlineContainer.SiblingInlines.InsertAfter(currentRunInlineContainer, _bc);
+                    currentRunInlineContainer.SiblingInlines.InsertAfter(_bc, postRun);
                 }
                 else if (_textPtr.Parent is InlineUIContainer)
                 {
                     //This is the case where the user has dropped the RVPlaceHolder
                     //In between two RVPlaceHolders
                     InlineUIContainer currentUIInlineContainer = _textPtr.Parent as InlineUIContainer;
-                    Paragraph currentParagraph = currentUIInlineContainer.Parent as Paragraph;
                     Run extraSpace = new Run("  ");
 
-                    currentParagraph.Inlines.InsertAfter(currentUIInlineContainer, _bc);
-                    currentParagraph.Inlines.InsertBefore(_bc, extraSpace);
+                    currentUIInlineContainer.SiblingInlines.InsertAfter(currentUIInlineContainer, _bc);
+                    currentUIInlineContainer.SiblingInlines.InsertBefore(_bc, extraSpace);
                 }
                 else
                 {
@@ -314,9 +312,9 @@ namespace ProPresenter.UI.Plugin
                 bc = rtbBox.CurrentInlineSelection.Child as RVPlaceholderItem;
 
                 // Remove the InlineUIContainer from its previous location and insert it into its new location
-                Paragraph parentParagraph = inlineUIContainer.Parent as Paragraph;
-                if (parentParagraph != null)
-                    parentParagraph.Inlines.Remove(inlineUIContainer);
+                InlineCollection parentInlines = inlineUIContainer.SiblingInlines;
+                if (parentInlines != null)
+                    parentInlines.Remove(inlineUIContainer);
 
                 if (bc != null)
                     this.InsertPlaceHolder(rtbBox, inlineUIContainer, textPtr);
