@@ -96,6 +96,8 @@ namespace ProPresenter.UI.Plugin
 							// Library watching is off while files are written so partial copies
 							// are not picked up; it is switched back on before the reload.
 							RVPresentationDocument.SwitchLibraryWatch(false);
+							try
+							{
 							RVPreferencesGeneral generalPrefs = RVPreferencesGeneral.GetInstance();
 							var pro5WorkspaceLocation = generalPrefs.SelectedLibraryFolder;
 							foreach (var item in libraryToImport)
@@ -148,6 +150,9 @@ namespace ProPresenter.UI.Plugin
 								}
 							}
 
+							}
+							finally
+							{
 							progressWindow.Dispatcher.Invoke(() =>
 							{
 								progressWindow.IsOpen = false;
@@ -158,6 +163,7 @@ namespace ProPresenter.UI.Plugin
 								RVPresentationDocument.Load();
 								return;
 							});
+							}
 						}
 					}
 					RVPro4Importer.ImportLibraryPlaylist(pro4Pro5LocationMappers, includeMedia);
@@ -243,6 +249,8 @@ namespace ProPresenter.UI.Plugin
 		private void ConvertPro4Document()
 		{
 			RVPresentationDocument.SwitchLibraryWatch(false);
+			try
+			{
 			foreach (var item in this.PresentationFilePaths)
 			{
 				string convertedPro5Name = Path.GetFileNameWithoutExtension(item) + RVFileExtensions.PRO5;
@@ -271,12 +279,16 @@ namespace ProPresenter.UI.Plugin
 				File.Move(item, convertedPro5Path);
 				this.ConvertPro4PresentationToPro5(convertedPro5Path);
 			}
+			}
+			finally
+			{
 			RVPresentationDocument.SwitchLibraryWatch(true);
 			RVBOHelper.DispatchIfRequired(() =>
 			{
 				RVPresentationDocument.Load();
 				return;
 			});
+			}
 		}
 
 		#region Methods
