@@ -187,6 +187,8 @@ namespace ProPresenter.UI.Plugin
                 {
                     //width and height could be zero - but we will clear this out when excecuting the 
                     //RV_SetPresentationSize command
+                    if (pi.Presentation == null)
+                        continue;
                     pi.Presentation.Width = (float)WidthTextBox.Value;
                     pi.Presentation.Height = (float)HeightTextBox.Value;
                 }
