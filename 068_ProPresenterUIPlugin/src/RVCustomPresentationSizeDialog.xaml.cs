@@ -121,8 +121,11 @@ namespace ProPresenter.UI.Plugin
             {
                 foreach (RVPresentationInfo info in _presentationsInfo)
                 {
-                    info.Presentation.Width = (float)WidthTextBox.Value;
-                    info.Presentation.Height = (float)HeightTextBox.Value;
+                    if (info.Presentation != null)
+                    {
+                        info.Presentation.Width = (float)WidthTextBox.Value;
+                        info.Presentation.Height = (float)HeightTextBox.Value;
+                    }
                 }
             }
 
