@@ -122,9 +122,10 @@ namespace ProPresenter.UI.Plugin
         {
             RVPresentationInfo presentation = _PresentationsToExport[0];
 
-            // Name is used as-is, so invalid path characters make Path.Combine throw. Example: a
+            // Invalid file name characters in the name are replaced with underscores. Example: a
             // presentation named "Easter" in text mode gives "<Documents>\Easter.txt".
-            string fileFullPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), presentation.Name);
+            string fileName = string.Join("_", presentation.Name.Split(Path.GetInvalidFileNameChars()));
+            string fileFullPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), fileName);
 
             if (_rvImportExportMode == RVImportExportMode.BundleFormat)
             {
