@@ -72,6 +72,11 @@ namespace ProPresenter.UI.Plugin
 			// completion.
 			worker.DoWork -= new DoWorkEventHandler(bgWorker_DoWork);
 			worker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(bgWorker_RunWorkerCompleted);
+			if (e.Error != null)
+			{
+				MessageBox.Show(this, e.Error.Message);
+				return;
+			}
 			// Setting DialogResult closes the dialog, so this runs only once the archive has been
 			// saved.
 			this.DialogResult = true;
