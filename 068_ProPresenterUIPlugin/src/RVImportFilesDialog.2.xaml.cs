@@ -621,10 +621,10 @@ namespace ProPresenter.UI.Plugin
                         switch (dialog.UserResponse)
                         {
                             case RVFileExistsUserResponses.OverWrite:
-                                _overwrite = false;
+                                _overwrite = true;
                                 break;
                             case RVFileExistsUserResponses.CreateNew:
-                                this._overwrite = true;
+                                this._overwrite = false;
                                 break;
                             // Cancel leaves the library copy as it is, but still adds this
                             // presentation to the destination playlist unless the playlist already
