@@ -909,6 +909,7 @@ namespace ProPresenter.UI.Plugin
                     if (extension == RVFileExtensions.PRO6 || extension == ".txt" || extension == RVFileExtensions.PRO6_BUNDLE || extension == ".usr" || extension == ".doc" || extension == ".docx" || extension == ".rtf")
                     {
                         isValid = true;
+                        break;
                     }
                     else
                     {
@@ -1098,6 +1099,7 @@ namespace ProPresenter.UI.Plugin
           
                  // The edited file leaves the list. When none remain the dialog closes; otherwise
                  // it reappears for the rest.
+                 PresentationToLoad.Remove(SelectedFile.FileFullName);
                  Files.Remove(SelectedFile);
                  
                  if (Files.Count == 0)

@@ -240,6 +240,7 @@ namespace ProPresenter.UI.Plugin
 
                     // A file that has been edited and accepted is removed from the list. When none
                     // are left, the dialog closes.
+                    PresentationToLoad.Remove(SelectedFile.FileFullName);
                     Files.Remove(SelectedFile);
                     if (Files.Count == 0)
                     {
@@ -295,6 +296,7 @@ namespace ProPresenter.UI.Plugin
                         PO.Importer.RVFileImporter.AddRALVAVIAReportingInfo(PresentationObject: presentationList, isText: true);
                     }
 
+                    PresentationToLoad.Remove(SelectedFile.FileFullName);
                     Files.Remove(SelectedFile);
                     if (Files.Count == 0)
                     {
@@ -1213,6 +1215,7 @@ namespace ProPresenter.UI.Plugin
                         if (fileExt == PCF.PRO6 || fileExt == ".txt" || fileExt == PCF.PRO6_BUNDLE || fileExt == ".usr" || fileExt == ".doc" || fileExt == ".docx" || fileExt == ".rtf")
                         {
                             isValidExt = true;
+                            break;
                         }
                         else
                         {

@@ -443,13 +443,16 @@ namespace ProPresenter.UI.Plugin
                 valid = true;
                 return valid;
             }
-            // Each file overwrites the result, so only the extension of the last file decides
-            // validity. The comparison includes the leading dot and is case-insensitive.
+            // One file with a supported extension makes the batch valid. The comparison includes
+            // the leading dot and is case-insensitive.
             foreach (string fileName in this._presentationsToImport)
             {
                 string extension = Path.GetExtension(fileName).ToLowerInvariant();
                 if (((((extension == RVFileExtensions.PRO6) || (extension == ".txt")) || (extension == RVFileExtensions.PRO6_BUNDLE)) || (extension == ".usr")) || (extension == ".doc") || (extension == ".docx") || (extension == ".rtf"))
+                {
                     valid = true;
+                    break;
+                }
                 else
                     valid = false;
             }

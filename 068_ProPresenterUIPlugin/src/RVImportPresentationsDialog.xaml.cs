@@ -626,6 +626,7 @@ namespace ProPresenter.UI.Plugin
                         fileType == ".rtf")
                     {
                         retValue = true;
+                        break;
                     }
                     else
                     {
