@@ -404,9 +404,9 @@ namespace ProPresenter.UI.Plugin
                         this.DelimiterOther.Add("Misc");
                 }
             }
-            // The flag is set even when the checkbox is not yet created. It is passed to the file
-            // importer as the insert-blank-slides option.
-            this._insertblankslides = true;
+            // The flag follows the checkbox; before the checkbox exists it stays clear. It is
+            // passed to the file importer as the insert-blank-slides option.
+            this._insertblankslides = (this.InsertBlankSlide != null) && (this.InsertBlankSlide.IsChecked == true);
         }
 
         private void InsertBlankSlide_Unchecked(object sender, RoutedEventArgs e)
