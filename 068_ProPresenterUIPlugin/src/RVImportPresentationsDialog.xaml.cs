@@ -723,7 +723,7 @@ namespace ProPresenter.UI.Plugin
                 }
             }
             // The flag is read by the importer at OK time.
-            _insertblankslides = true;
+            _insertblankslides = InsertBlankSlide != null && InsertBlankSlide.IsChecked == true;
         }
 
         private void InsertBlankSlide_Unchecked(object sender, RoutedEventArgs e)
