@@ -91,6 +91,8 @@ namespace ProPresenter.UI.Plugin
         private bool ShowFileDialog()
         {
             bool requestCancel = false;
+            _addNewVersionName = false;
+            IsUseExisting = false;
             RVRenameReplaceWindow window = new RVRenameReplaceWindow();
             window.OldFile = _filePath;
             window.ShowDialog();
@@ -99,7 +101,7 @@ namespace ProPresenter.UI.Plugin
             {
                 case RVRenameReplaceResult.NewName:
                     requestCancel = RenameFileDialog();
-                    _applyToAll = window.IsApplyToAll;
+                    _applyToAll = false;
                     break;
                 case RVRenameReplaceResult.Replace:
                     _filePath = window.OldFile;
@@ -113,8 +115,7 @@ namespace ProPresenter.UI.Plugin
                 case RVRenameReplaceResult.UseExisting:
                     requestCancel = true;
                     _applyToAll = window.IsApplyToAll;
-                    // Also stops the later template load or group add, and stays set for the rest
-                    // of this instance.
+                    // Also skips later clashing files when applied to all, until the next choice.
                     IsUseExisting = true;
                     break;
                 default:
@@ -156,10 +157,10 @@ namespace ProPresenter.UI.Plugin
                                         continue;
                                     bReplace = true;
                                 }
-                                if (IsUseExisting)
+                                if (IsUseExisting && File.Exists(_filePath))
                                     continue;
 
-                                if (_addNewVersionName)
+                                if (_addNewVersionName && File.Exists(_filePath))
                                 {
                                     List<string> currentFiles = new List<string>();
                                     DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(_filePath));
@@ -171,7 +172,7 @@ namespace ProPresenter.UI.Plugin
                                     }
                                     var appendinfo = numbering(currentFiles, _filePath);
                                     var name = Path.GetFileNameWithoutExtension(_filePath);
-                                    var newName = _filePath.Replace(name, name + appendinfo);
+                                    var newName = Path.Combine(Path.GetDirectoryName(_filePath), name + appendinfo + Path.GetExtension(_filePath));
                                     _filePath = newName;
                                 }
                                 // File.Create truncates an existing file, which is what Replace
@@ -231,7 +232,7 @@ namespace ProPresenter.UI.Plugin
                 }
                 // Group registration touches UI-bound state, so it is marshalled to the
                 // dispatcher.
-                if(!IsUseExisting) RVBOHelper.DispatchIfRequired(()=>RVTemplateDocument.AddTemplateGroups(importedTemplates, bReplace));
+                if(!IsUseExisting || importedTemplates.Count > 0) RVBOHelper.DispatchIfRequired(()=>RVTemplateDocument.AddTemplateGroups(importedTemplates, bReplace));
             }
         }
 
@@ -244,10 +245,11 @@ namespace ProPresenter.UI.Plugin
                 // choice.
                 if (File.Exists(_filePath) && !_applyToAll) 
                     if((bool)System.Windows.Application.Current.Dispatcher.Invoke(new ShowFileDialogDelegate(ShowFileDialog))) return;
+                bool skip = IsUseExisting && File.Exists(_filePath);
 
-                if (!IsUseExisting)
+                if (!skip)
                 {
-                    if (_addNewVersionName)
+                    if (_addNewVersionName && File.Exists(_filePath))
                     {
                         List<string> currentFiles = new List<string>();
                         DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(_filePath));
@@ -259,13 +261,13 @@ namespace ProPresenter.UI.Plugin
                         }
                         var appendinfo = numbering(currentFiles, _filePath);
                         var name = Path.GetFileNameWithoutExtension(_filePath);
-                        var newName = _filePath.Replace(name, name + appendinfo);
+                        var newName = Path.Combine(Path.GetDirectoryName(_filePath), name + appendinfo + Path.GetExtension(_filePath));
                         _filePath = newName;
                     }
                     // Overwrite is allowed so the Replace choice can take effect.
                     File.Copy(fileToImport, _filePath, true);
                 }
-                if (!IsUseExisting)
+                if (!skip)
                     RVBOHelper.DispatchIfRequired(() => 
                     {
                         RVTemplateDocument.LoadTemplate(_filePath, true);
