@@ -670,8 +670,8 @@ namespace ProPresenter.UI.Plugin
         private bool SaveUserData()
         {
             bool result = false;
-            // An exception stops the remaining saves and is swallowed. The result then holds
-            // whatever the last completed playlist save returned, or false.
+            // An exception stops the remaining saves and is logged and reported. The result then
+            // holds whatever the last completed playlist save returned, or false.
             try
             {
                 result = RVPlaylistDocument.Save(RVPlaylistDocumentType.Media);
@@ -685,8 +685,10 @@ namespace ProPresenter.UI.Plugin
                 ProPresenter.BO.Tools.TimerControl.RVTimerControlDocument.GetInstance().Save();
                 ProPresenter.BO.Plugin.RVAnnouncementDocument.GetInstance().Save();
             }
-            catch
+            catch (Exception ex)
             {
+                RVLogManager.Logger.Info("RVLayout::SaveUserData   Saving user data failed: " + ex);
+                this.OpenErrorLogDialog(ex, "RVLayout::SaveUserData");
             }
 
             return result;
