@@ -812,8 +812,7 @@ namespace ProPresenter.UI.Plugin
                     String destinationPath = System.IO.Path.Combine(libFolder, audioName + extension);
 
                     // The library watch is off while the file is written so the copy is not picked
-                    // up as an external change. It is switched back on even when the copy fails
-                    // with FileNotFoundException. Any other exception skips that step.
+                    // up as an external change. It is switched back on whatever the copy does.
                     RVPresentationDocument.SwitchLibraryWatch(false);
 
                     try
@@ -826,7 +825,10 @@ namespace ProPresenter.UI.Plugin
                     {
                         RVMessageBox.Show(ex.Message);
                     }
-                    RVPresentationDocument.SwitchLibraryWatch(true);
+                    finally
+                    {
+                        RVPresentationDocument.SwitchLibraryWatch(true);
+                    }
 
                     RVPlaylistDocument playlistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Main);
                     String mediaItemPath = destinationPath;

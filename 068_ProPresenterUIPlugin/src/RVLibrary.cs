@@ -668,7 +668,7 @@ namespace ProPresenter.UI.Plugin
 
         void FindTargetGridPresentation(object sender, ExecutedRoutedEventArgs e)
         {
-            if (LibraryList.Items.Count > 0)
+            if (LibraryList.Items.Count > 0 && LibraryList.SelectedItem != null)
             {
                 RVPresentationInfo selectedPresentation = (RVPresentationInfo)LibraryList.SelectedItem;
                 StringBuilder builder = new StringBuilder();
@@ -772,15 +772,24 @@ namespace ProPresenter.UI.Plugin
                     RVPresentationDocument.SwitchLibraryWatch(false);
                     try
                     {
-                        // Only a missing source file is caught here. Other I/O errors, such as the
-                        // target name already existing, propagate.
+                        // A missing source file is reported and the load below is still tried.
+                        // Other I/O errors, such as the target name already existing, are
+                        // reported and that item is skipped.
                         System.IO.File.Copy(presentationInfo.PresentationPath, filePath);
                     }
                     catch (FileNotFoundException ex)
                     {
                         RVMessageBox.Show(ex.Message);
                     }
-                    RVPresentationDocument.SwitchLibraryWatch(true);
+                    catch (IOException ex)
+                    {
+                        RVMessageBox.Show(ex.Message);
+                        continue;
+                    }
+                    finally
+                    {
+                        RVPresentationDocument.SwitchLibraryWatch(true);
+                    }
 
                     RVPresentationInfo addedInfo = RVPresentationInfo.Load(filePath);
                     if (addedInfo != null)
@@ -895,6 +904,10 @@ namespace ProPresenter.UI.Plugin
             // Assumes a single presentation is selected. The edit box is found through the item's
             // template by the name "itemNameEdit".
             RVListBoxItem listBoxItem = this.LibraryList.ItemContainerGenerator.ContainerFromItem(this.LibraryList.SelectedItem) as RVListBoxItem;
+            if (listBoxItem == null || !(this.LibraryList.SelectedItem is RVPresentationInfo))
+            {
+                return;
+            }
             (this.LibraryList.SelectedItem as RVPresentationInfo).IsEditingName = true;
             var contentPresenter = this.FindVisualChild<ContentPresenter>(listBoxItem);
             if (contentPresenter != null && contentPresenter.ContentTemplate != null)
