@@ -35,11 +35,11 @@ namespace ProPresenter.UI.Plugin
         {
             try
             {
-                // The dialog result is not checked, so cancelling still writes SelectedPath.
+                // Cancelling the browser leaves the path as it was.
                 // UpdateSource pushes the text into the bound view-model property. Any exception,
                 // including a missing binding, is shown in a message box.
                 FolderBrowserDialog folderBrowseDialog = new FolderBrowserDialog();
-                folderBrowseDialog.ShowDialog();
+                if (folderBrowseDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
                 LocalLibTxtBlock.Text = folderBrowseDialog.SelectedPath;
                 BindingExpression bindingExpr = BindingOperations.GetBindingExpression(LocalLibTxtBlock, TextBlock.TextProperty);
                 bindingExpr.UpdateSource();

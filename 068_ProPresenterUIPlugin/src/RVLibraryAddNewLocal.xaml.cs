@@ -42,7 +42,7 @@ namespace ProPresenter.UI.Plugin
               
             System.Windows.Forms.FolderBrowserDialog folderBrowser = new System.Windows.Forms.FolderBrowserDialog();
           
-            folderBrowser.ShowDialog();
+            if (folderBrowser.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             LocalLibTxtBlock.Text = folderBrowser.SelectedPath;
             // Setting Text in code does not reach the view model by itself, so UpdateSource pushes
             // it through the binding. Any exception from the browser or the binding is shown in a
