@@ -42,6 +42,7 @@ namespace ProPresenter.UI.Plugin
                 // added, so a repeated name loads as "Name 1".
                 var libFolder = this.CreateNewLibraryFolder(folder.Name, folder.Location);
                 libFolder.CloudID = folder.CloudID;
+                libFolder.IsLinked = folder.IsLinked;
                 libFolder.CloudLibraryName = folder.CloudLibraryName;
                 this.LibraryFolders.Add(libFolder);
             }
@@ -350,6 +351,8 @@ namespace ProPresenter.UI.Plugin
                     {
                         folder.SynchWithFileName(libraryFolder.Name);
                     }
+                    folder.CloudID = libraryFolder.CloudID;
+                    folder.IsLinked = libraryFolder.IsLinked;
                 }
             }
 
