@@ -1565,9 +1565,9 @@ namespace ProPresenter.UI.Plugin
                 if (selectedPlaylists.Count > 0)
                 {
                     RVPlaylist selectedPlaylist = selectedPlaylists[0];
-                    // Selecting the playlist that is already current again does nothing, so the
+                    // Selecting the same playlists again does nothing, so the
                     // update and conflict flags stay as they are.
-                    if (selectedPlaylist != Playlist)
+                    if (selectedPlaylist != Playlist || !selectedPlaylists.SequenceEqual(Playlists))
                     {
                         PlaylistVM.HasUpdates = false;
                         PlaylistVM.HasConflict = false;
@@ -1581,7 +1581,7 @@ namespace ProPresenter.UI.Plugin
                             LeftView.CheckForUpdate(); 
                         }
                         
-                        this.Playlists = selectedPlaylists;
+                        this.Playlists = new List<RVPlaylist>(selectedPlaylists);
                         LoadPlaylist();
                     }
                 }
@@ -1808,8 +1808,8 @@ namespace ProPresenter.UI.Plugin
             RVDataObject dataObj = null;
             IRVPlaylistItem playlistItem = GetItemAtLocation(e.GetPosition(sender));
             // The item under the pointer is added to the selection so that dragging an unselected
-            // row carries it too. A null hit adds null.
-            if (!RightView.SelectedItems.Contains(playlistItem))
+            // row carries it too. A null hit adds nothing.
+            if (playlistItem != null && !RightView.SelectedItems.Contains(playlistItem))
             {
                 RightView.SelectedItems.Add(playlistItem);
             }
