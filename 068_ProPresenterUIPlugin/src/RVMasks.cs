@@ -318,6 +318,10 @@ namespace ProPresenter.UI.Plugin
 
                 foreach (RVDisplaySlide slide in SlidesToRemove)
                 {
+                    if (ActiveMasks.Contains(slide))
+                    {
+                        ClearMasks(slide);
+                    }
                     _maskPresentation.ActiveMasks.Remove(slide);
                 }
 
