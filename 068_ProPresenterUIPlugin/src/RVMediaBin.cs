@@ -108,6 +108,7 @@ namespace ProPresenter.UI.Plugin
 			{
 				// The selection list and each item's IsSelected flag are both updated, so the two
 				// agree.
+				RightView.SelectedItems.Clear();
 				RightView.SelectedItems.AddRange(RightView.CollectionView);
 				foreach (var item in RightView.CollectionView) //get the viewitems and set IsSelected to true                        
 				{
@@ -118,6 +119,7 @@ namespace ProPresenter.UI.Plugin
 
 			private void DeselectAll_Executed(object sender, ExecutedRoutedEventArgs e)
 			{
+				RightView.SelectedItems.Clear();
 				foreach (var item in RightView.CollectionView) //get the viewitems and set IsSelected to false
 				{
 					item.IsSelected = false;
