@@ -5,6 +5,7 @@ using ProPresenter.UI.Common.Resources;
 using ProPresenter.UI.Plugin.Resources;
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows;
 using System.IO;
 
@@ -60,8 +61,8 @@ namespace ProPresenter.UI.Plugin
 
             // For example, "Lyrics" becomes "Lyrics" followed by the template extension.
             string newFileName = string.Format("{0}{1}", this.txtFileName.Text, RVFileExtensions.PRO6TEMPLATE);
-            // An exact, case-sensitive match against the names gathered on load.
-            if (this.Files.Contains(newFileName))
+            // A case-insensitive match against the names gathered on load.
+            if (this.Files.Contains(newFileName, StringComparer.OrdinalIgnoreCase))
             {
                 RVMessageBox.Show(string.Format(RVCommonResources.MSG_FILEEXIST, this.txtFileName.Text));
                 return;
