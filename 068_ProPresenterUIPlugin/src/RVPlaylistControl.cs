@@ -39,6 +39,7 @@ namespace ProPresenter.UI.Plugin
 
         public RVPlaylistControl(RVPlaylistDocumentType type)
         {
+            DocumentType = type;
             PlaylistDocument = RVPlaylistDocument.GetPlaylistDocument(type);
             // Both constructors bind the remove command so that menu items issuing it reach
             // RemovePlaylist.
@@ -275,7 +276,7 @@ namespace ProPresenter.UI.Plugin
             if (e.NewValue is RVPlaylist)
             {
                 var eItem = e.OldValue as RVPlaylist;
-                var nItem = e.NewValue as List<RVPlaylist>;
+                var nItem = new List<RVPlaylist> { (RVPlaylist)e.NewValue };
                 SelectedPlaylistChangedEventArgs sEvent = new SelectedPlaylistChangedEventArgs(eItem, nItem);
                 if (SelectedPlaylistItemChanged != null)
                     SelectedPlaylistItemChanged(this, sEvent);
