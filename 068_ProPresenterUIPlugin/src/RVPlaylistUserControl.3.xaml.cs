@@ -468,7 +468,7 @@ namespace ProPresenter.UI.Plugin
             }
 
             // no data to be dropped or playlist drag on wrong location
-            if ((targetPlaylist == null && (e.Data.GetDataPresent(DataFormats.FileDrop) || e.Data.GetDataPresent("ProPresenter.UI.Tools.MediaData"))))
+            if (targetPlaylist == null)
                 return isProcessed;
 
             // Native Playlists accept only media drops
