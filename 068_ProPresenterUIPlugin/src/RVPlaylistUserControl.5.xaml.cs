@@ -87,11 +87,11 @@ namespace ProPresenter.UI.Plugin
                         string newPath = e.FullPath;
                         if (item != null)
                         {
-                            // For a renamed file, the old full path already contains the item's
-                            // name, so the new path is used as is. For a renamed folder it does
-                            // not, so the item name is appended under the new folder path.
-                            if (!renamedArgs.OldFullPath.Contains(item.Name)) // So that the New name is not added twice
-                                newPath = Path.Combine(newPath, item.Name);
+                            // For a renamed file, the item path equals the old full path, so the
+                            // new path is used as is. For a renamed folder, the rest of the item
+                            // path below the old folder is appended to the new folder path.
+                            if (item.Path.ToString().Length > renamedArgs.OldFullPath.Length) // So that the New name is not added twice
+                                newPath = newPath + item.Path.ToString().Substring(renamedArgs.OldFullPath.Length);
 
                             (item as RVMediaPlaylistItem).SetNewMediaPath(newPath);
                         }
@@ -156,7 +156,7 @@ namespace ProPresenter.UI.Plugin
             var validFiles = new List<string>();
             // The match is on extension only, case-insensitive and anchored at the end of the
             // path. For example, "a.MP4" matches but "a.mp4.txt" does not.
-            const string validPatterns = @"(.*?)\.(gif|jpg|jpe|png|bmp|dib|tif|wmf|ras|eps|pcx|pcd|tga|avi|mpg|mpeg|mov|qt|wmv|mp4|flv|vob|asf|m4v|dv|3gp|3g2|3gp2|m2v)$";
+            const string validPatterns = @"(.*?)\.(gif|jpg|jpeg|jpe|png|bmp|dib|tif|wmf|ras|eps|pcx|pcd|tga|avi|mpg|mpeg|mov|qt|wmv|mp4|flv|vob|asf|m4v|dv|3gp|3g2|3gp2|m2v)$";
             if (Directory.Exists(fileFullPath))
             {
                 // Subfolders are searched recursively. GetFiles returns only files, so the
