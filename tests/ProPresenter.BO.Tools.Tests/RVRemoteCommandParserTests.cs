@@ -64,7 +64,7 @@ public class RVRemoteCommandParserTests
     [Fact]
     public void A_timer_end_time_of_one_hour_is_sent_with_two_hour_digits()
     {
-        // Made as a stored timer is read, without its constructor (which starts a Windows multimedia timer).
+        // Made without its constructor, which starts a Windows multimedia timer.
         var timer = (RVTimerPlaceholder)RuntimeHelpers.GetUninitializedObject(typeof(RVTimerPlaceholder));
         timer.EndTime = "1:05:09";
 
