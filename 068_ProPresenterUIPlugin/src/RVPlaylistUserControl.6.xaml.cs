@@ -320,10 +320,10 @@ namespace ProPresenter.UI.Plugin
             }
             catch (Exception ex)
             {
-                // Rethrows with the paths and names involved, wrapping the original exception.
+                // Logs the paths and names involved, wrapping the original exception.
                 var errorString = "FullPath : " + filePath + " ,fileName : " + fileName + " ,playlistName : " + playlistName + " , ExportPath :" + ExportPath;
                 var e1 = new Exception(errorString, ex);
-                throw e1;
+                RVLogManager.Logger.Error(e1.ToString());
             }
         }
 
@@ -388,7 +388,7 @@ namespace ProPresenter.UI.Plugin
             {
                 var errorString = "FullPath : " + filePath + " ,fileName : " + fileName + " ,playlistName : " + playlistName + " , ExportPath :" + ExportPath;
                 var e1 = new Exception(errorString, ex);
-                throw e1;
+                RVLogManager.Logger.Error(e1.ToString());
             }
         }
 
