@@ -72,15 +72,15 @@ namespace ProPresenter.UI.Plugin
                         tempTreeViewBehaviourObj.AddAsAParallelNode = false;
                         if (parentItem.ParentPlaylist != null)
                         {
-                            // Index + 1 places the new playlist just after the target, as a
-                            // sibling of the parent folder.
-                            int index1 = parentItem.ParentPlaylist.PlayLists.IndexOf(targetItem);
+                            // Index + 1 places the new playlist just after the parent folder, as a
+                            // sibling of that folder.
+                            int index1 = parentItem.ParentPlaylist.PlayLists.IndexOf(parentItem);
                             index1++;
                             parentItem.ParentPlaylist.InsertPlaylist(index1, newPlaylist);
                         }
                         else
                         {
-                            int index1 = targetItem.ParentPlaylistDocument.Playlists.IndexOf(targetItem);
+                            int index1 = parentItem.ParentPlaylistDocument.Playlists.IndexOf(parentItem);
                             index1++;
                             parentItem.ParentPlaylistDocument.Playlists.Insert(index1, newPlaylist);
                         }
