@@ -488,6 +488,7 @@
                 session = Thread.CurrentPrincipal as IRVSession;
 
                 //Add to control library folder change event on Library tab
+                session.ProPreferences.General.PropertyChanged -= new PropertyChangedEventHandler(General_PropertyChanged);
                 session.ProPreferences.General.PropertyChanged += new PropertyChangedEventHandler(General_PropertyChanged);
 
                 if (RVPresentationDocument.LibraryLoaderStatus == RVLibraryLoaderStatus.LoadingLibrary)
@@ -496,6 +497,7 @@
                     // subscription below also catches a later LibraryLoaded event.
                     LibraryLoaded();
                 }
+                RVPresentationDocument.LibraryLoaded -= LibraryLoaded;
                 RVPresentationDocument.LibraryLoaded += LibraryLoaded;
             }
             else
