@@ -633,6 +633,8 @@ namespace ProPresenter.UI.Plugin
             // base.OnClosing, so it already sees _instance as null. A closed WPF window cannot be
             // shown again, so the next GetInstance builds a new one.
             _instance = null;
+            RVColoredLabel._displayGroupHotKeyAlert -= new DisplayGroupHotKeyAlert(DisplayGroupHotKeyAlertHandler);
+            ProPresenterLayout._ShowPrefAndAddEditRemoveLibraryFolder -= new ShowPrefAndAddEditRemoveLibraryFolder(ShowPreferencesDialogAndAddEditRemoveLibraryFolder);
             base.OnClosing(e);
         }
         #endregion
@@ -2357,6 +2359,7 @@ namespace ProPresenter.UI.Plugin
                 return;
 
             string hotKeyText = colorLabelHotKeyTextBox.Text;
+            bool isHotKeyClash = false;
 
             foreach (RVColoredLabel currentColorLabel in RVPreferencesLabels.GetInstance().GroupLabels)
             {
@@ -2367,24 +2370,25 @@ namespace ProPresenter.UI.Plugin
                     string displayAlert = PluginResources.GROUP_HOT_KEY_ALERT_MESSAGE;
                     RVMessageBox.Show(displayAlert);
                     colorLabelHotKeyTextBox.Text = null;
-                    // On a clash the box is cleared and the loop stops. Otherwise the selected
-                    // row's ID and the typed key are recorded in the label preferences.
+                    // On a clash the box is cleared and the loop stops. When no label clashes,
+                    // the selected row's ID and the typed key are recorded in the label preferences.
+                    isHotKeyClash = true;
                     break;
                 }
-                else
-                {
-                    RVColoredLabel selectedColorLabel = new RVColoredLabel();
-                    RVDataGrid groupLabelGrid = RVHelper.FindVisualParent((colorLabelHotKeyTextBox), typeof(RVDataGrid)) as RVDataGrid;
+            }
+            if (!isHotKeyClash && RVPreferencesLabels.GetInstance().GroupLabels.Any())
+            {
+                RVColoredLabel selectedColorLabel = new RVColoredLabel();
+                RVDataGrid groupLabelGrid = RVHelper.FindVisualParent((colorLabelHotKeyTextBox), typeof(RVDataGrid)) as RVDataGrid;
 
-                    // Cell index 1 is the Hot Key column, so the second selected cell belongs to
-                    // the row being edited.
-                    selectedColorLabel = groupLabelGrid.SelectedCells[1].Item as RVColoredLabel;
+                // Cell index 1 is the Hot Key column, so the second selected cell belongs to
+                // the row being edited.
+                selectedColorLabel = groupLabelGrid.SelectedCells[1].Item as RVColoredLabel;
 
-                    RVPreferencesLabels prefData = RVPreferencesLabels.GetInstance();
+                RVPreferencesLabels prefData = RVPreferencesLabels.GetInstance();
 
-                    prefData.GroupChangedID = selectedColorLabel.ID;
-                    prefData.GroupHotKeyChanged = hotKeyText.ToString();
-                }
+                prefData.GroupChangedID = selectedColorLabel.ID;
+                prefData.GroupHotKeyChanged = hotKeyText.ToString();
             }
         }
 
