@@ -367,8 +367,8 @@ namespace ProPresenter.UI.Plugin
 
         /// <summary>
         /// Removes the text from the pointer to the end of its run, plus all following inlines in
-        /// the paragraph, and returns that text trimmed. Following inlines are read as Run; a
-        /// paragraph holding other inline types is not handled.
+        /// the paragraph, and returns that text trimmed. Following inlines are read through their
+        /// text range, so a line break adds a new line.
         /// </summary>
         static string GetTextAndRemoveRun(TextPointer txtPoint)
         {
@@ -389,10 +389,9 @@ namespace ProPresenter.UI.Plugin
 
                 while (nextInline != null)
                 {
-                    Run nextrun = nextInline as Run;
                     lstToRemove.Add(nextInline);
-                    strbuilder.Append(nextrun.Text);
-                    nextInline = nextrun.NextInline;
+                    strbuilder.Append(new TextRange(nextInline.ElementStart, nextInline.ElementEnd).Text);
+                    nextInline = nextInline.NextInline;
                 }
 
                 foreach (Inline inline in lstToRemove)
@@ -1557,7 +1556,7 @@ namespace ProPresenter.UI.Plugin
             TextPointer start = srcTextRange.Start;
             TextPointerContext pointerContext = start.GetPointerContext(LogicalDirection.Forward);
 
-            if (pointerContext == TextPointerContext.Text)
+            if (pointerContext == TextPointerContext.Text || !(start.Parent is BlockUIContainer))
             {
                 RVFlowDocumentHelper.MoveTextRange(srcDocument, srcTextRange, destDocument, destTextPtr);
             }
