@@ -593,7 +593,8 @@ namespace ProPresenter.UI.Plugin
         {
             Window win = sender as Window;
             win.Visibility = System.Windows.Visibility.Collapsed;
-            win.Owner.Focus();
+            if (win.Owner != null)
+                win.Owner.Focus();
         }
 
         void transitionControl_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
@@ -1060,6 +1061,7 @@ namespace ProPresenter.UI.Plugin
 
                 ColorPickerWindow colorPicker = ColorPickerWindow.GetInstance();
                 CurrentSlide = slide;
+                colorPicker.SelectedColorChanged -= OnSelectedSlideColorChanged;
                 colorPicker.SelectedColorChanged -= OnSelectedColorChanged;
                 colorPicker.SelectedColorChanged += OnSelectedColorChanged;
                 RVWindow.SetupOwnerToMainWindow(colorPicker);
@@ -1152,6 +1154,7 @@ namespace ProPresenter.UI.Plugin
         private void SetNewSlideColorCommandFromReflowEditor_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             ColorPickerWindow colorPicker = ColorPickerWindow.GetInstance();
+            colorPicker.SelectedColorChanged -= OnSelectedColorChanged;
             colorPicker.SelectedColorChanged -= OnSelectedSlideColorChanged;
             colorPicker.SelectedColorChanged += OnSelectedSlideColorChanged;
             RVWindow.SetupOwnerToMainWindow(colorPicker);
