@@ -29,6 +29,7 @@ namespace ProPresenter.UI.Plugin
 
         private RVDisplaySlide _currentSlide;
         private ContextMenu _contextMenu;
+        private static RVSlideBreak _colorPickerSubscriber;
         
         public event EventHandler OnLabelColorChanged;
         
@@ -211,6 +212,9 @@ namespace ProPresenter.UI.Plugin
             // The colour picker is a shared instance, so unsubscribing first keeps this control
             // from being attached twice when the command runs again; without it each colour change
             // would be applied once per earlier run.
+            if (_colorPickerSubscriber != null)
+                cpw.SelectedColorChanged -= _colorPickerSubscriber.OnSelectedColorChanged;
+            _colorPickerSubscriber = this;
             cpw.SelectedColorChanged -= OnSelectedColorChanged;
             cpw.SelectedColorChanged += OnSelectedColorChanged;
             RVWindow.SetupOwnerToMainWindow(cpw);
