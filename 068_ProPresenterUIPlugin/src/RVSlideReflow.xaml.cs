@@ -187,6 +187,9 @@ namespace ProPresenter.UI.Plugin
                 SelectedTemplate = new RVTemplate(_tempPresentation.Slides[0]);
             }
 
+            // Each opening starts with no unsaved edits; the first edit turns the close prompt on.
+            _silentClose = true;
+            AttachHandlers();
             _updateOnEvent = true;
         }
 
@@ -307,6 +310,7 @@ namespace ProPresenter.UI.Plugin
             _windowInstance.Activated -= _windowInstance_Activated;
             _windowInstance.Deactivated -= _windowInstance_Deactivated;
             _windowInstance = null;
+            previouslyActivePresentationID = Guid.Empty;
 
             // Library watching is paused while the temporary file is deleted, so the deletion is
             // not picked up as a library change.
@@ -686,6 +690,7 @@ namespace ProPresenter.UI.Plugin
             if (!string.IsNullOrEmpty(_presentationName))
             {
                 _Instance.Presentation.SetName(_presentationName, false);
+                _presentationName = null;
             }
 
             if (_isReflow)
