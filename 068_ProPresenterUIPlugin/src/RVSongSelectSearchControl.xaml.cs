@@ -236,7 +236,7 @@ namespace ProPresenter.UI.Plugin
 
 		protected override void OnWindowUndocked()
 		{
-			base.OnWindowDocked();
+			base.OnWindowUndocked();
 			_visualSettings.SongSelectWindowDocked = false;
 			TitleToolbar.IsCrossButtonVisible = false;
 		}
