@@ -349,7 +349,11 @@ namespace ProPresenter.UI.Plugin
             if ((Boolean)e.NewValue)
                 Register(sender as Window);
             else
+            {
                 Unregister(sender as Window);
+                // keep listening so showing the window again registers it
+                (sender as Window).IsVisibleChanged += new DependencyPropertyChangedEventHandler(Window_IsVisibleChanged);
+            }
         }
 
         private void DetachEvents(Window instance)
