@@ -55,7 +55,7 @@ namespace ProPresenter.UI.Plugin.Scheduler
                 Top = settings.SchedulerWindowBounds.Y;
                 ControlWidth = settings.SchedulerWindowBounds.Width;
                 ControlHeight = settings.SchedulerWindowBounds.Height;
-                IsDocked = settings.PropWindowDocked;
+                IsDocked = settings.SchedulerWindowDocked;
             }
             this.DataContext = _viewmodel;
         }
