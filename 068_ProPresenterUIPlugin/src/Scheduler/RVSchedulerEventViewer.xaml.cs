@@ -135,9 +135,9 @@ namespace ProPresenter.UI.Plugin.Scheduler
 					// The selection is copied first because removing items from the bound
 					// collection also changes SelectedItems while it is being read.
 					List<RVPlaylistEvent> selectedEvents = new List<RVPlaylistEvent>(EventsListBox.SelectedItems.Cast<RVPlaylistEvent>());
-					// This reads Playlist.Events directly, so it relies on a playlist being set
-					// when the list has focus.
-					Playlist.Events.RemoveRange(selectedEvents);
+					// This removes from the viewer's Events, the collection the list shows; while a
+					// playlist is set it is that playlist's own Events.
+					Events.RemoveRange(selectedEvents);
 					RVScheduleManager.GetInstance().NotifyEventModified();
 					break;
 			}
