@@ -56,7 +56,7 @@ namespace ProPresenter.UI.Plugin.Scheduler
 				ControlWidth = settings.SchedulerWindowBounds.Width;
 				ControlHeight = settings.SchedulerWindowBounds.Height;
 				// The dock state is restored only together with saved bounds.
-				IsDocked = settings.PropWindowDocked;
+				IsDocked = settings.SchedulerWindowDocked;
 			}
 
 			DataContext = _schedulerViewModel;
