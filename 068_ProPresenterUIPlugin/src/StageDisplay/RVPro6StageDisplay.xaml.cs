@@ -752,7 +752,12 @@ namespace ProPresenter.UI.Plugin.StageDisplay
             {
                 // Each pass swaps the item with its next sibling, so the loop ends with the item
                 // last, which is topmost in the canvas. If the item is not a child, IndexOf is -1
-                // and the loop moves the first child up instead.
+                // and nothing is moved.
+                if (ParentCanvas.Children.IndexOf(displayItem) < 0)
+                {
+                    return;
+                }
+
                 while (ParentCanvas.Children.IndexOf(displayItem) < ParentCanvas.Children.Count - 1)
                 {
                     // move a successor element to top
