@@ -54,7 +54,7 @@ namespace ProPresenter.UI.Plugin.StageDisplay
         {
             DataContext = RVPro6StageDisplayViewModel.GetInstance();
             System.Windows.Data.BindingExpression be = MessageTextBox.GetBindingExpression(TextBox.TextProperty);
-            // Writes the box's current text back into the shared model's StageDisplayMessage, so
+            // Writes the box's current text back into the shared model's Message, so
             // the model and the panel start out holding the same message.
             be.UpdateSource();
         }
@@ -82,9 +82,9 @@ namespace ProPresenter.UI.Plugin.StageDisplay
         private void ClearButton_Click(object sender, RoutedEventArgs e)
         {
             System.Windows.Data.BindingExpression be = MessageTextBox.GetBindingExpression(TextBox.TextProperty);
-            // Rereads StageDisplayMessage from the model into the box, dropping any typed text the
-            // model does not hold; the box ends up empty only when the model's message is empty.
-            be.UpdateTarget();
+            // Empties the box and writes the empty text back into the model's Message.
+            MessageTextBox.Text = string.Empty;
+            be.UpdateSource();
         }
 
         private void RVStageDisplayMessagePopup_Loaded(object sender, RoutedEventArgs e)
