@@ -83,6 +83,12 @@ namespace ProPresenter.UI.Plugin.StageNetwork
 
                 rxStr += System.Text.Encoding.ASCII.GetString(data, 0, len);
 
+                if (rxStr.Length > data.Length + (server.Password ?? string.Empty).Length)
+                {
+                    Close();
+                    return;
+                }
+
                 if (rxStr.EndsWith("\r\n"))
                 {
                     int ltpos = rxStr.IndexOf('>');
