@@ -189,9 +189,19 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                     sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
                     // Call virtual function to deal with the incoming connection
                     listener.ProcessConnection(sock);
+                }
+                catch (System.Exception)
+                {
+                }
+                try
+                {
                     // Listen for the next one
-                    listener.server.BeginAccept(
-                        new AsyncCallback(AcceptConn), listener);
+                    Socket server = listener.server;
+                    if (server != null)
+                    {
+                        server.BeginAccept(
+                            new AsyncCallback(AcceptConn), listener);
+                    }
                 }
                 catch (System.Exception)
                 {
