@@ -431,7 +431,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
                 data = data.Replace("\r\n", "\n");
                 try
                 {
-                    info = string.Format("<Field label=\"{0}\" identifier=\"{1}\" type=\"{2}\">{3}</Field>", label, id, type, data);
+                    info = string.Format("<Field label=\"{0}\" identifier=\"{1}\" type=\"{2}\">{3}</Field>", label, id, type, System.Security.SecurityElement.Escape(data));
                 }
                 catch
                 {
@@ -835,9 +835,10 @@ namespace ProPresenter.UI.Plugin.StageNetwork
         private string CreateUnitFrame(double left, double top, double width, double height)
         {
             // Unit frame text in the form {{left, y}, {width, height}}. The numbers are
-            // concatenated with the current culture's formatting. For example, 0.1, 0.6, 0.5, 0.3
+            // concatenated with the invariant culture's formatting. For example, 0.1, 0.6, 0.5, 0.3
             // gives "{{0.1, 0.6}, {0.5, 0.3}}".
-            var unitFrame = "{{" + left + ", " + top + "}, {" + width + ", " + height + "}}";
+            var inv = System.Globalization.CultureInfo.InvariantCulture;
+            var unitFrame = "{{" + left.ToString(inv) + ", " + top.ToString(inv) + "}, {" + width.ToString(inv) + ", " + height.ToString(inv) + "}}";
             return unitFrame;
         }
 
