@@ -497,14 +497,18 @@ namespace ProPresenter.UI.Plugin.Telestrator
 
 		/// <summary>
 		/// Dispatching to the UI thread is required because tool hooks and the view model touch WPF
-		/// objects; a null DataContext would throw here.
+		/// objects; with a null DataContext the view model update is skipped.
 		/// </summary>
 		private void NetworkSetToolHandler(TelestratorToolType telestratorTool, Color toolColor, float toolWeight)
 		{
 			BO.Common.RVBOHelper.DispatchIfRequired(() => {
 				NetworkTool = telestratorTool;
-				TelestratorVM.NetworkToolColor = toolColor;
-				TelestratorVM.NetworkToolSize = toolWeight;
+				RVTelestratorViewModel vm = TelestratorVM;
+				if (vm != null)
+				{
+					vm.NetworkToolColor = toolColor;
+					vm.NetworkToolSize = toolWeight;
+				}
 			});
 		}
 
