@@ -98,6 +98,8 @@ namespace ProPresenter.UI.Plugin
 			try
 			{
 				int recvSize = connection.CommunicationSocket.EndReceive(asyncResult);
+				if (recvSize == 0)
+					return;
 				// The next receive starts before this chunk is decoded, so RxData may be
 				// overwritten while it is read.
 				BeginReceiving(connection.CommunicationSocket);
@@ -219,10 +221,10 @@ namespace ProPresenter.UI.Plugin
                 this.BroadcastingWebSocket.Start();
 				this.IsRunning = true;
 			}
-			catch (Exception)
+			catch (Exception e)
 			{
 				this.IsRunning = false;
-				throw;
+				System.Diagnostics.Trace.WriteLine("WaitForWebSocketConnection- " + e.ToString());
 			}
 		}
 
@@ -231,9 +233,10 @@ namespace ProPresenter.UI.Plugin
 			TelestratorConnectionManager connMgr = (TelestratorConnectionManager)asyncResult.AsyncState;
 			if (connMgr.BroadcastingSocket != null)
 			{
+				Socket communicationSocket = null;
 				try
 				{
-					Socket communicationSocket = connMgr.BroadcastingSocket.EndAccept(asyncResult);
+					communicationSocket = connMgr.BroadcastingSocket.EndAccept(asyncResult);
 					communicationSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
 					TelestratorConnection telestratorConnection = new TelestratorConnection(connMgr.EndPoint.Address.ToString(), connMgr.EndPoint);
 					this.RemoteConnectionList.Add(telestratorConnection);
@@ -252,13 +255,21 @@ namespace ProPresenter.UI.Plugin
 					}
 
 					telestratorConnection.CommunicationSocket = communicationSocket;
-					// Another accept is queued only after this one succeeds; an exception skips it
-					// and ends accepting.
-					connMgr.BroadcastingSocket.BeginAccept(new AsyncCallback(AcceptConnection), connMgr);
 				}
 				catch (Exception e) 
 				{
 					System.Diagnostics.Trace.WriteLine("AcceptConn- " + e.ToString());
+					if (communicationSocket != null)
+						communicationSocket.Close();
+				}
+				finally
+				{
+					// Another accept is queued whether or not this one succeeded.
+					try
+					{
+						connMgr.BroadcastingSocket.BeginAccept(new AsyncCallback(AcceptConnection), connMgr);
+					}
+					catch (Exception) { }
 				}
 			}
 		}

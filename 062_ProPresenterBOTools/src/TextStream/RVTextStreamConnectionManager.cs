@@ -153,9 +153,10 @@ namespace ProPresenter.BO.Tools.TextStream
             RVTextStreamConnectionManager textStreamConnectionManager = (RVTextStreamConnectionManager)asyncResult.AsyncState;
             if (textStreamConnectionManager.BroadcastingSocket != null)
             {
+                System.Net.Sockets.Socket communicationSocket = null;
                 try
                 {
-                    System.Net.Sockets.Socket communicationSocket = textStreamConnectionManager.BroadcastingSocket.EndAccept(asyncResult);
+                    communicationSocket = textStreamConnectionManager.BroadcastingSocket.EndAccept(asyncResult);
                     communicationSocket.SetSocketOption(System.Net.Sockets.SocketOptionLevel.Socket, System.Net.Sockets.SocketOptionName.KeepAlive, true);
                     // Every connection is built from the listening endpoint, not from the peer's
                     // address.
@@ -178,14 +179,23 @@ namespace ProPresenter.BO.Tools.TextStream
                         }
                     }
                     textStreamConnection.CommunicationSocket = communicationSocket;
-                    // Accepting again only after the client is set up means one client is handled
-                    // at a time; if anything above throws, the catch skips this call and the
-                    // listener stops accepting.
-                    textStreamConnectionManager.BroadcastingSocket.BeginAccept(AcceptConn, textStreamConnectionManager);
                 }
                 catch (Exception exc)
                 {
                     System.Diagnostics.Trace.WriteLine("AcceptConn- " + exc.ToString());
+                    if (communicationSocket != null)
+                        communicationSocket.Close();
+                }
+                finally
+                {
+                    // Another accept is queued whether or not this one succeeded.
+                    try
+                    {
+                        textStreamConnectionManager.BroadcastingSocket.BeginAccept(AcceptConn, textStreamConnectionManager);
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
         }
