@@ -121,12 +121,22 @@ namespace ProPresenter.UI.Plugin.Toolbar
       // keep the button alive.
       RVTemplateDocument.TemplateChanged += RVTemplateDocument_TemplateChanged;
       this.Unloaded += RVTemplateButton_Unloaded;
+      this.Loaded += RVTemplateButton_Loaded;
     }
 
     
     #endregion Constructors
       
     #region Methods
+    void RVTemplateButton_Loaded(object sender, RoutedEventArgs e)
+    {
+        this.Unloaded -= RVTemplateButton_Unloaded;
+        this.Unloaded += RVTemplateButton_Unloaded;
+        RVTemplateDocument.TemplateChanged -= RVTemplateDocument_TemplateChanged;
+        RVTemplateDocument.TemplateChanged += RVTemplateDocument_TemplateChanged;
+        RVTemplateDocument_TemplateChanged(null);
+    }
+
     void RVTemplateButton_Unloaded(object sender, RoutedEventArgs e)
     {
         this.Unloaded -= RVTemplateButton_Unloaded;
