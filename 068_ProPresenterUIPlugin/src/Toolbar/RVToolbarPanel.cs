@@ -223,7 +223,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
       {
         // Restores removed items in order and stops at the first one that no longer fits, so later
         // items stay out even if smaller.
-        foreach (UIElement uiElement in _generatedItemsCollection)
+        foreach (UIElement uiElement in GeneratedItemsCollection)
         {
           if (!calculatedPresenters.Contains(uiElement))
           {
@@ -276,7 +276,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
 
       // Leftover width is always split across flexible spaces, even in vertical orientation; e.g.
       // 300 spare with 2 flexible spaces gives 150 each.
-      if (size.Width < constraint.Width)
+      if (size.Width < constraint.Width && !double.IsInfinity(constraint.Width))
       {
         double totalToFill = constraint.Width - size.Width;
         this._flexiSpaceWidth = totalToFill / flexisToFill;
