@@ -160,7 +160,8 @@ namespace ProPresenter.UI.Plugin
             if (res != null)
             {
                 var screenItem = RVHelper.FindVisualParent<VallaVelItem>(res.VisualHit);
-                data = new RVDataObject(screenItem.ScreenUse.GetType().ToString(), screenItem.ScreenUse);
+                if (screenItem != null)
+                    data = new RVDataObject(screenItem.ScreenUse.GetType().ToString(), screenItem.ScreenUse);
             }
             return data;
         }
