@@ -82,7 +82,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     if (this._activeAudio != null)
                     {
                         this._activeAudio.IsActive = false;
-                        var rvMediaPlaylistItem = value as RVMediaPlaylistItem;
+                        var rvMediaPlaylistItem = this._activeAudio as RVMediaPlaylistItem;
                         if (rvMediaPlaylistItem != null && rvMediaPlaylistItem.MediaCueItem != null)
                         {
                             rvMediaPlaylistItem.MediaCueItem.Updated = null;
