@@ -213,7 +213,12 @@ namespace ProPresenter.UI.Plugin.ViewModel
             }
             set
             {
+                if (this._audioItems != null)
+                {
+                    this._audioItems.CollectionChanged -= this.Presentations_CollectionChanged;
+                }
                 this._audioItems = value;
+                this.AudioItems.CollectionChanged += this.Presentations_CollectionChanged;
                 this.ResetFilteredPresentations();
             }
         }
@@ -1009,7 +1014,8 @@ namespace ProPresenter.UI.Plugin.ViewModel
                         playlistItem.PropertyChanged -= presentationInfo_PropertyChanged;
                         this._filteredCopyOfPlaylistItems.Remove(playlistItem);
                     }
-                    break;
+                    // The new items are then added as the Add case adds them.
+                    goto case NotifyCollectionChangedAction.Add;
                 case NotifyCollectionChangedAction.Move:
                 // Reset does nothing to the filtered copy. The overload of
                 // ResetFilteredPresentations that takes a playlist empties it itself before
