@@ -66,8 +66,8 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     foreach (XmlNode node in xmlNode.ChildNodes)
                     {
                         // When a child element repeats, the last Name or Location wins.
-                        if (node.Name.Equals("Name")) { locationLabel = node.FirstChild.Value; }
-                        if (node.Name.Equals("Location")) { locationpath = node.FirstChild.Value; }
+                        if (node.Name.Equals("Name")) { locationLabel = node.FirstChild != null ? node.FirstChild.Value : ""; }
+                        if (node.Name.Equals("Location")) { locationpath = node.FirstChild != null ? node.FirstChild.Value : ""; }
                     }
                     // A library folder that lacks either a name or a location gets no mapping.
                     if (!String.IsNullOrEmpty(locationLabel) && !String.IsNullOrEmpty(locationpath.ToString()))
