@@ -303,7 +303,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             foreach (RVSlidePlaylistItem item in this.DVDPlaylistDocument.DefaultPlaylist.PlaylistItems)
             {
                 RVDVD existingClip = RVDVDHelper.GetDvdClip(item.SlideItem);
-                if (null != existingClip && (existingClip.Name == videoToSave.Name))
+                if (null != existingClip && null != videoToSave && (existingClip.Name == videoToSave.Name))
                 {
                     duplicateNameExists = true;
                     break;
