@@ -78,7 +78,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 int applicationID = RVOAuthSyncCloud.GetInstance().GetPro6ApplicationID(RVOAuthSyncCloud.GetInstance().GetCollection(collectionID));
 
                 RVCloudApplicationLibrary cloudLibrary = RVOAuthSyncCloud.GetInstance().CreateLibrary(UserEnteredCloudName, applicationID);
-                // The new library is added to preferences before the name lookup below, so that
+                // The new library is added to preferences before the lookup below, so that
                 // lookup can find it.
                 prefConfig.CloudLibraryFolders.Add(new RVCloudLibraryFolder
                 {
@@ -88,9 +88,8 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 });
 
                 RVLibraryFolder local = prefConfig.LibraryFolders.Where(m => m.Name == SelectedLocalLibrary).FirstOrDefault();
-                // The lookup is by name, so the first online folder whose name equals the entered
-                // name is the one linked.
-                RVCloudLibraryFolder cloud = prefConfig.CloudLibraryFolders.Where(m => m.Name == UserEnteredCloudName).FirstOrDefault();
+                // The lookup is by ID, so the online folder just created is the one linked.
+                RVCloudLibraryFolder cloud = prefConfig.CloudLibraryFolders.Where(m => m.ID == cloudLibrary.ID).FirstOrDefault();
 
                 local.CloudID = cloud.ID;
                 local.IsLinked = true;
