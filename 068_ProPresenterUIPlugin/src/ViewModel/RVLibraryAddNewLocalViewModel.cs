@@ -84,6 +84,9 @@ namespace ProPresenter.UI.Plugin.ViewModel
             if (SelectedCloudLibrary == "--Select--")
                 return;
 
+            if (string.IsNullOrEmpty(FolderPath))
+                return;
+
             RVCloudLibraryFolder cloud = prefConfig.CloudLibraryFolders.Where(m => m.Name == SelectedCloudLibrary ).FirstOrDefault();
 
             // Appending a backslash makes GetDirectoryName return the folder itself. For example,
