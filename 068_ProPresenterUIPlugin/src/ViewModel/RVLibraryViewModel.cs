@@ -1789,8 +1789,10 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 {
                     RVMessageBox.Show(fnf.Message, null);
                 }
-
-                RVPresentationDocument.SwitchLibraryWatch(true);
+                finally
+                {
+                    RVPresentationDocument.SwitchLibraryWatch(true);
+                }
 
                 RVPresentationInfo newPInfo = RVPresentationInfo.Load(newFilePath);
                 // If the copy failed and nothing can be loaded, nothing is added.
