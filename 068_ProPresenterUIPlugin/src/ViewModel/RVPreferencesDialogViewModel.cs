@@ -177,22 +177,23 @@ namespace ProPresenter.UI.Plugin.ViewModel
         }
 
         /// <summary>
-        /// Static so every instance shares one latch. The first change while _isMediaManaged is
-        /// false sets it to true whatever the property was, but only a ManageMediaAutomatically
-        /// change that turns the option on runs ManageMedia. Once latched, it clears again only
+        /// Static so every instance shares one latch. Only a ManageMediaAutomatically change that
+        /// turns the option on while _isMediaManaged is false sets it to true and runs
+        /// ManageMedia. Once latched, it clears again only
         /// when a later change finds automatic management switched off.
         /// </summary>
         private static void GeneralPreferences_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (!_isMediaManaged)
             {
-                _isMediaManaged = true;
-
                 switch (e.PropertyName)
                 {
                     case "ManageMediaAutomatically":
                         if (RVPreferencesGeneral.GetInstance().ManageMediaAutomatically)
+                        {
+                            _isMediaManaged = true;
                             ManageMedia();
+                        }
 
                         break;
                 }
@@ -1584,7 +1585,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
             // Duplicates are removed with DistinctItemComparer. Items whose path already contains
             // the repository path are skipped. That substring test is case-sensitive.
-            List<IRVPlaylistItem> filteredPlaylistItems = mediaPlaylistItems.Distinct(new DistinctItemComparer()).Where(item => !item.Path.Contains(prefsGeneral.MediaRepositoryPath)).ToList();
+            List<IRVPlaylistItem> filteredPlaylistItems = mediaPlaylistItems.Where(item => item.Path != null).Distinct(new DistinctItemComparer()).Where(item => !item.Path.Contains(prefsGeneral.MediaRepositoryPath)).ToList();
 
             filteredPlaylistItems.ForEach(mediaPlaylistItem =>
             {
