@@ -201,7 +201,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             RVPlaylistDocument playlistDocument = RVPlaylistDocument.GetPlaylistDocument(RVPlaylistDocumentType.Library);
             // This assigns the document's top-level playlists, including non-leaf ones, unlike the
             // flattened list built in UpdateEventsAndPlaylists.
-            this.AvailablePlaylists = playlistDocument.Playlists;
+            this.AvailablePlaylists = (playlistDocument != null) ? playlistDocument.Playlists : new RVObservableCollection<RVPlaylist>();
         }
 
         private void OnPropertyChanged(string propertyName)
