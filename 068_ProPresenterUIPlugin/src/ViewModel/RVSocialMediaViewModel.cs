@@ -997,6 +997,9 @@ namespace ProPresenter.UI.Plugin.ViewModel
                     this.ApprovedItems.RemoveAt(index);
                 }
             }
+
+            this._displayedItems.Clear();
+            this.StoreApprovedItems();
         }
 
         public void TwitterLoginLogout_Executed(object sender, ExecutedRoutedEventArgs e)
@@ -1495,11 +1498,14 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 {
                     socialMediaSlide = this.PopulateSlide(socialMediaTemplate, socialMediaSlide, item);
                     presentationToAdd.AddSlide(socialMediaSlide);
-
-                    RVPresentationDocument.AddPresentation(presentationToAdd);
-                    var info = RVPresentationDocument.GetPresentationInfo(presentationToAdd.Name);
-                    RVLibraryServices.GetInstance().SelectInLibrary(info, true);
                 }
+            }
+
+            if (this.ApprovedItems.Count > 0)
+            {
+                RVPresentationDocument.AddPresentation(presentationToAdd);
+                var info = RVPresentationDocument.GetPresentationInfo(presentationToAdd.Name);
+                RVLibraryServices.GetInstance().SelectInLibrary(info, true);
             }
         }
 
@@ -1534,7 +1540,10 @@ namespace ProPresenter.UI.Plugin.ViewModel
                 socialMediaSlide.SlideType = RVDisplaySlideType.TwitterSlide;
                 socialMediaSlide = this.PopulateSlide(socialMediaTemplate, socialMediaSlide, item);
                 presentationToAdd.AddSlide(socialMediaSlide);
+            }
 
+            if (this.ApprovedItems.Count > 0)
+            {
                 RVPresentationDocument.AddPresentation(presentationToAdd);
                 var info = RVPresentationDocument.GetPresentationInfo(presentationToAdd.Name);
                 RVLibraryServices.GetInstance().SelectInLibrary(info, true);
@@ -1594,6 +1603,10 @@ namespace ProPresenter.UI.Plugin.ViewModel
                         SocialMediaManager.TwitterManager.CancelSearching = false;
                         ShowSearchProgress = true;
                         _backgroundWorker.RunWorkerAsync();
+                    }
+                    else
+                    {
+                        this.RestartSearchStreaming = true;
                     }
                 }
                 else
@@ -2076,7 +2089,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
         /// </summary>
         private void StopSlideTimer()
         {
-            SlideTimer.Change(0, -1);
+            SlideTimer.Change(-1, -1);
             SlideTimer.Dispose();
             SlideTimer = null;
         }
