@@ -181,7 +181,7 @@ namespace ProPresenter.UI.Plugin
 						// The presentation is added to the library before its path is used to
 						// build the playlist item.
 						AddPresentation(presentation);
-						AddToPlaylist(presentation, this._playlist, presentation.PresentationPath, this._index);
+						AddToPlaylist(presentation, this._playlist, presentation != null ? presentation.PresentationPath : null, this._index);
 					}
 				}
             }
