@@ -46,7 +46,7 @@ namespace ProPresenter.UI.Plugin
                 string postURL = "https://feedback.example/support/email.php";
                 string nameTrigger = "UKCrashReporter";
                 HttpWebResponse httpWebResponse = RVHttpPostManager.MultipartFormDataPost(postURL, nameTrigger, postParameters);
-                // A null response leaves the window open and shows nothing.
+                // A null response (the post failed) leaves the window open and tells the user.
                 if (httpWebResponse != null)
                 {
                     // Process response.
@@ -63,10 +63,14 @@ namespace ProPresenter.UI.Plugin
                     httpWebResponse.Close();
                     Close();
                 }
+                else
+                {
+                    RVMessageBox.Show("Your feedback could not be sent. Please try again later.");
+                }
             }
             catch (Exception)
             {
-                Close();
+                RVMessageBox.Show("Your feedback could not be sent. Please try again later.");
             }
         }
 
@@ -106,7 +110,7 @@ namespace ProPresenter.UI.Plugin
             }
             catch (Exception)
             {
-                Close();
+                RVMessageBox.Show("Your email application could not be opened.");
             }
         }
 
