@@ -25,8 +25,8 @@ namespace ProPresenter.UI.SlideEditor
         #region Private methods
 
         /// <summary>
-        /// A change to the count can hide or show the control and rebuilds the dots, which clears
-        /// every selection until CurrentBullet changes again.
+        /// A change to the count can hide or show the control and rebuilds the dots, then
+        /// reapplies the selection from CurrentBullet.
         /// </summary>
         private static void NumberOfBulletPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
@@ -76,6 +76,8 @@ namespace ProPresenter.UI.SlideEditor
             {
                 this.list.Add(new BulletItem());
             }
+
+            this.UpdateCurrentBullet();
 
             this.MainContent.DataContext = list;
         }
