@@ -44,7 +44,8 @@ namespace ProPresenter.UI.SlideEditor.Converters
                 return item.GroupArrangement;
             }
             
-            // Other item types show nothing, but the last remembered item stays set.
+            // Other item types show nothing, and the remembered item is cleared.
+            ActivePlaylistItem = null;
             return null;
         }
 
