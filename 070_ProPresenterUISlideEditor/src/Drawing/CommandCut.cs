@@ -11,7 +11,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
     {
         #region Private fields
         /// <summary>
-        /// Holds the very objects that were selected, in selection order, so undo puts back the
+        /// Holds the very objects that were selected, in graphics list order, so undo puts back the
         /// same instances.
         /// </summary>
         private List<GraphicsBase> cloneList;
@@ -25,13 +25,21 @@ namespace ProPresenter.UI.SlideEditor.Drawing
         {
             this.cloneList = new List<GraphicsBase>();
             this.indexes = new List<int>();
-            // Indexes are the selection order 0, 1, 2..., not the objects' positions in
-            // GraphicsList, so undo inserts them at the front of the list.
-            int counter = 0;
+            // Indexes are the objects' positions in GraphicsList, in ascending order, so undo
+            // inserts them back where they were.
+            var selected = new List<GraphicsBase>();
             foreach (var graphicsObject in drawingCanvas.Selection)
             {
-                this.cloneList.Add(graphicsObject);
-                this.indexes.Add(counter++);
+                selected.Add(graphicsObject);
+            }
+            for (int i = 0; i < drawingCanvas.GraphicsList.Count; i++)
+            {
+                var go = (GraphicsBase)drawingCanvas.GraphicsList[i];
+                if (selected.Contains(go))
+                {
+                    this.cloneList.Add(go);
+                    this.indexes.Add(i);
+                }
             }
         }
         #endregion // Constructor
