@@ -18,13 +18,20 @@ namespace ProPresenter.UI.SlideEditor.Drawing
             this.cloneList = new List<GraphicsBase>();
             this.indexes = new List<int>();
             int count = 0;
-            foreach (GraphicsBase gb in drawingCanvas.Selection)
+            for (count = 0; count < drawingCanvas.GraphicsList.Count; count++)
             {
-                this.cloneList.Add(gb);
-                // Each index is the object's place in the selection's enumeration order (0, 1, 2,
-                // ...), not its place in GraphicsList.
-                this.indexes.Add(count);
-                count++;
+                GraphicsBase gbi = (GraphicsBase)drawingCanvas.GraphicsList[count];
+                foreach (GraphicsBase gb in drawingCanvas.Selection)
+                {
+                    if (gb.Id == gbi.Id)
+                    {
+                        this.cloneList.Add(gbi);
+                        // Each index is the object's place in GraphicsList, recorded in ascending
+                        // order so Undo can reinsert each object at its original position.
+                        this.indexes.Add(count);
+                        break;
+                    }
+                }
             }
         }
 
