@@ -22,8 +22,8 @@ namespace ProPresenter.UI.SlideEditor.Drawing
         {
             cloneList = new List<GraphicsBase>();
             indexes = new List<int>();
-            // Stored indexes are paste order 0, 1, 2..., so redo inserts the objects at the front
-            // of GraphicsList.
+            // Stored indexes are paste order 0, 1, 2..., offset on redo by the current count so the
+            // objects go to the end of GraphicsList.
             int counter = 0;
 
             foreach (var graphicsBase in _pasteList)
@@ -71,9 +71,10 @@ namespace ProPresenter.UI.SlideEditor.Drawing
         {
             int cloneListCounter = 0;
             int index;
+            int baseCount = drawingCanvas.GraphicsList.Count;
             foreach (GraphicsBase graphicsObject in this.cloneList)
             {
-                index = this.indexes[cloneListCounter];
+                index = baseCount + this.indexes[cloneListCounter];
                 // An index equal to Count appends; any index beyond it falls back to adding at the
                 // end.
                 if (index >= 0 && index <= drawingCanvas.GraphicsList.Count)
