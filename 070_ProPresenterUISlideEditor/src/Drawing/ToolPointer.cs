@@ -127,8 +127,8 @@ namespace ProPresenter.UI.SlideEditor.Drawing
 
             // return the first selected object that is not locked
             GraphicsBase selectedGraphicObject = null;
-            // Only the first selected unlocked object in list order gives the reference point for
-            // clamping.
+            // Key moves run only when a selected unlocked object exists; the first in list order
+            // is taken. The clamp measures from _ComeBackPoint, not from that object.
             int counters = 0;
             for (counters = 0; counters < drawingCanvas.GraphicsList.Count; counters++)
             {
@@ -154,6 +154,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                     case Key.Left: --moveby_x; break;
                     case Key.Right: ++moveby_x; break;
                 }
+                mocCheckPoint = new Point(_ComeBackPoint.X + moveby_x, _ComeBackPoint.Y + moveby_y);
 
                 // Clamps against the limits and edge flags left by the last mouse press and drag.
                 // Key moves do not shift them.
