@@ -58,8 +58,8 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                 System.Drawing.RectangleF orij = drawingCanvas.DefaultShapeObjectSize;
                 graphics = new GraphicsRectangle(orij.X,
                     drawingCanvas.DefaultShapeObjectSize.Y,
-                    drawingCanvas.DefaultShapeObjectSize.Width,
-                    drawingCanvas.DefaultShapeObjectSize.Height,
+                    drawingCanvas.DefaultShapeObjectSize.Right,
+                    drawingCanvas.DefaultShapeObjectSize.Bottom,
                     shapePropertyInspector.LineWidth,
                         l,
                     c,
@@ -71,8 +71,8 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                 System.Drawing.RectangleF orij = drawingCanvas.DefaultShapeObjectSize;
                 graphics = new GraphicsRectangle(orij.X,
                     drawingCanvas.DefaultShapeObjectSize.Y,
-                    drawingCanvas.DefaultShapeObjectSize.Width,
-                    drawingCanvas.DefaultShapeObjectSize.Height,
+                    drawingCanvas.DefaultShapeObjectSize.Right,
+                    drawingCanvas.DefaultShapeObjectSize.Bottom,
                     1,
                         System.Windows.Media.Colors.Transparent,
                     System.Windows.Media.Colors.White,
