@@ -107,8 +107,8 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                 newText = new GraphicsText("Double-click to edit",
                                                        drawingCanvas.DefaultToolSize.X,
                                                        drawingCanvas.DefaultToolSize.Y,
-                                                       drawingCanvas.DefaultToolSize.Width,
-                                                       drawingCanvas.DefaultToolSize.Height,
+                                                       drawingCanvas.DefaultToolSize.X + drawingCanvas.DefaultToolSize.Width,
+                                                       drawingCanvas.DefaultToolSize.Y + drawingCanvas.DefaultToolSize.Height,
                                                        fontColor,
                                                        inspectorText.Font.Size,
                                                        fontFamily.Source,
@@ -122,8 +122,8 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                 newText = new GraphicsText("Double-click to edit",
                                                        drawingCanvas.DefaultToolSize.X,
                                                        drawingCanvas.DefaultToolSize.Y,
-                                                       drawingCanvas.DefaultToolSize.Width,
-                                                       drawingCanvas.DefaultToolSize.Height,
+                                                       drawingCanvas.DefaultToolSize.X + drawingCanvas.DefaultToolSize.Width,
+                                                       drawingCanvas.DefaultToolSize.Y + drawingCanvas.DefaultToolSize.Height,
                                                        RVFont.DefaultColor,
                                                        RVFont.DefaultFontSize,
                                                        fontFamily.Source,
@@ -265,7 +265,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                 _editedGraphicsText = graphicsText;
                 _rtbBox = new RVEditingTextBox();
 
-                var drawingVisual = drawingCanvas.RVEditorVM.SelectedSlide;
+                var drawingVisual = drawingCanvas.RVEditorVM != null ? drawingCanvas.RVEditorVM.SelectedSlide : null;
                 if (drawingVisual != null)
                 {
                     // The caret cursor is chosen against the slide background colour so it stays
