@@ -287,6 +287,8 @@ namespace ProPresenter.UI.SlideEditor
 
                 if (timeMeridiem != -1)
                 {
+                    this.Meridiem = (RVTimeMeridiemEnum)timeMeridiem;
+
                     if (this.DataContext is RVHeaderPlaylistItem)
                     {
                         (this.DataContext as RVHeaderPlaylistItem).HeaderCue.CountDownToTimeFormat = timeMeridiem;
@@ -343,7 +345,7 @@ namespace ProPresenter.UI.SlideEditor
                     switch (tokens.Length)
                     {
                         case 1:
-                            seconds = Convert.ToInt32(tokens[0]);
+                            seconds = String.IsNullOrEmpty(tokens[0]) ? 0 : Convert.ToInt32(tokens[0]);
                             break;
                         case 2:
                             minutes = Convert.ToInt32(tokens[0]);
