@@ -31,8 +31,8 @@ namespace ProPresenter.UI.SlideEditor
         RVColoredLabel _slideLabel = null;
         RVNamedColor _selectedColor = null;
         /// <summary>
-        /// The dialog closes on OK or Return only while this is true, and only ApplyLabel changes
-        /// it.
+        /// The dialog closes on OK or Return only while this is true. ApplyLabel changes it, and
+        /// creating a standalone label sets it.
         /// </summary>
         bool _isLabelSet = false;
         #endregion
@@ -86,6 +86,7 @@ namespace ProPresenter.UI.SlideEditor
             else
             {
                 _slideLabel = CreateLabel(labelString);
+                _isLabelSet = true;
             }
             if (_isLabelSet)
                 Close();
@@ -142,6 +143,7 @@ namespace ProPresenter.UI.SlideEditor
                 else
                 {
                     _slideLabel = CreateLabel(labelString);
+                    _isLabelSet = true;
                 }
                 if (_isLabelSet)
                     Close();
@@ -205,7 +207,8 @@ namespace ProPresenter.UI.SlideEditor
 
         /// <summary>
         /// Names are compared with exact, case-sensitive equality against the preference slide
-        /// labels. A match shows an alert and leaves _isLabelSet false. Otherwise a new label
+        /// labels. A match shows an alert and leaves _isLabelSet false, unless an earlier slide
+        /// already set it, in which case the matching label is assigned. Otherwise a new label
         /// instance is created and assigned to the slide.
         /// </summary>
         private void ApplyLabel(RVDisplaySlide selectedSlide, string labelText)
@@ -219,10 +222,13 @@ namespace ProPresenter.UI.SlideEditor
                     if (currentLabel.Label == labelText)
                     {
                         displaySlideColoredLabel = currentLabel;
-                        string error = string.Format(SlideEditor.Resources.CommonResources.CAPTION_SAME_NAME_ALERT);
-                        RVMessageBox.Show(error, "");
-                        _isLabelSet = false;
-                        SlideLabelTextBox.Focus();
+                        if (!_isLabelSet)
+                        {
+                            string error = string.Format(SlideEditor.Resources.CommonResources.CAPTION_SAME_NAME_ALERT);
+                            RVMessageBox.Show(error, "");
+                            _isLabelSet = false;
+                            SlideLabelTextBox.Focus();
+                        }
                         break;
                     }
                 }
