@@ -61,7 +61,7 @@ namespace ProPresenter.UI.SlideEditor
             }
             foreach (MasterSlideGroupNames Item in _masterSlideGroupNames)
             {
-                Item.SelectedItem = _slideGroups[0].ToString();
+                Item.SelectedItem = _slideGroups.Count > 0 ? _slideGroups[0].ToString() : null;
             }
             this.DataContext = _masterSlideGroupNames;
             RVWindow.SetupOwnerToMainWindow(this);
