@@ -75,7 +75,11 @@ namespace ProPresenter.UI.SlideEditor
                 // entry starts without one.
                 if ((bool)e.NewValue)
                 {
-                    item.LayoutVM.ActiveSlide = null;
+                    var layoutVM = item.LayoutVM;
+                    if (layoutVM != null)
+                    {
+                        layoutVM.ActiveSlide = null;
+                    }
                 }
                 else
                 {
