@@ -200,10 +200,9 @@ namespace ProPresenter.UI.SlideEditor
             {
                 textSet = FoundText.TextWords;
 
-                // Uses <= 0 so an index equal to an element's word count stops on that element
-                // rather than moving on; the check below then treats that position as past the
-                // end.
-                if (CalculatedWordIndex - textSet.Count() <= 0)
+                // Uses < 0 so an index equal to an element's word count moves on to the first
+                // word of the next element.
+                if (CalculatedWordIndex - textSet.Count() < 0)
                     break;
 
                 CalculatedWordIndex -= textSet.Count();
@@ -217,9 +216,9 @@ namespace ProPresenter.UI.SlideEditor
             // SeachTextItem null.
             if (textSet != null)
             {
-                // An index equal to the last examined element's word count is one past its final
-                // word, so no text is returned and callers add or change nothing. This also covers
-                // running out of text elements.
+                // The loop leaves an index equal to the word count only once the text elements
+                // ran out, and FoundText is then null either way, so no text is returned and
+                // callers add or change nothing.
                 if (CalculatedWordIndex == textSet.Count())
                 {
                     SeachTextItem = null;
