@@ -276,8 +276,8 @@ namespace ProPresenter.UI.SlideEditor
             {                   
                 if (this.OffsetControl != null)
                 {
-                    // Between 45 and 59 the current text is shortened; from 59 to 60, and at 45 or
-                    // below, nothing changes.
+                    // Between 45 and 59 the new offset is shown shortened; from 59 to 60, and at 45
+                    // or below, nothing changes.
                     if (this.Width < 59 && this.Width > 45)
                     {
                         this.OffsetControlTrimming();
@@ -296,10 +296,10 @@ namespace ProPresenter.UI.SlideEditor
         /// </summary>
         private void OffsetControlTrimming()
         {
-            // Works from the text already shown, not from DisplayOffset. Example: "01:02:03"
+            // Works from DisplayOffset, not from the text already shown. Example: "01:02:03"
             // becomes "..:02:03"; text with no colon, or with a colon in first place, only gets
             // ".." in front.
-            string displayOffset = this.OffsetControl.Text;
+            string displayOffset = this.DisplayOffset;
             int trimIndex = displayOffset.IndexOf(":", StringComparison.CurrentCulture);
             if(trimIndex > 0)
                 displayOffset = displayOffset.Remove(0, trimIndex);
@@ -313,6 +313,8 @@ namespace ProPresenter.UI.SlideEditor
         /// <param name="sizeInfo">Size change info</param>
         protected override void OnRenderSizeChanged(SizeChangedInfo sizeInfo)
         {
+            base.OnRenderSizeChanged(sizeInfo);
+
             // ImageBox must already be set by the template; only media cues show their thumbnail.
             if (!this.IsMediaCue)
             {
