@@ -51,9 +51,9 @@ namespace ProPresenter.UI.SlideEditor
             {                
                 // Validate the time offset
                 TimeSpan timeOffset = TimeSpan.Zero;
-                // A null first value throws on ToString rather than failing the parse. Parsing
+                // A null first value becomes an empty string and fails the parse. Parsing
                 // uses the current culture.
-                bool success = TimeSpan.TryParse(values[0].ToString(), out timeOffset);
+                bool success = TimeSpan.TryParse(System.Convert.ToString(values[0]), out timeOffset);
 
                 if (success)
                 {
