@@ -427,10 +427,10 @@ namespace ProPresenter.UI.Tools
       if (_window != null)
         _window.Close();
 
-      // NaN minus 10 stays NaN, which leaves the resizer to size itself. Otherwise the resizer is
-      // 10 smaller, so 310 gives 300.
-      _popupResizer.Width = this.ControlWidth - 10;
-      _popupResizer.Height = this.ControlHeight - 10;
+      // NaN leaves the resizer to size itself. Otherwise the resizer takes the same content size,
+      // so 310 gives 310.
+      _popupResizer.Width = this.ControlWidth;
+      _popupResizer.Height = this.ControlHeight;
       _popupResizer.Content = _containerGrid;
       _popup.IsOpen = true;
       OnOpened();
@@ -509,8 +509,8 @@ namespace ProPresenter.UI.Tools
     /// </summary>
     private bool UndockedWindow_Maximized()
     {
-      // Returning true cancels the normal maximize. When either limit is finite, the window is
-      // sized to MaxWidth and MaxHeight instead.
+      // Returning true cancels the normal maximize. When either limit is finite, the window takes
+      // each finite one of MaxWidth and MaxHeight instead.
       bool cancel = false;
 
       // Save the window restore bounds before we maximize.
@@ -520,8 +520,10 @@ namespace ProPresenter.UI.Tools
       if (!Double.IsInfinity(this.MaxWidth)
         || !Double.IsInfinity(this.MaxHeight))
       {
-        _window.Width = this.MaxWidth;
-        _window.Height = this.MaxHeight;
+        if (!Double.IsInfinity(this.MaxWidth))
+          _window.Width = this.MaxWidth;
+        if (!Double.IsInfinity(this.MaxHeight))
+          _window.Height = this.MaxHeight;
 
         cancel = true;
       }
