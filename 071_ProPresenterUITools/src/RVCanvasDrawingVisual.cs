@@ -23,6 +23,7 @@ namespace ProPresenter.UI.Tools
 		public RVCanvasDrawingVisual()
 		{
 			_visualParent = new RVDrawingVisual();
+			AddVisualChild(_visualParent);
 			ResetVisual();
 		}
 
