@@ -327,7 +327,7 @@ namespace ProPresenter.UI.Tools
         private void AddChordChart_CanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
             bool canExecute = true;
-            if (!this.SelectedPath.Equals(string.Empty))
+            if (!string.IsNullOrEmpty(this.SelectedPath))
             {
                 canExecute = false;
             }
@@ -343,7 +343,7 @@ namespace ProPresenter.UI.Tools
 
         private void ChangeChordChart_CanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (!this.SelectedPath.Equals(string.Empty))
+            if (!string.IsNullOrEmpty(this.SelectedPath))
             {
                 e.CanExecute = true;
             }
@@ -357,7 +357,7 @@ namespace ProPresenter.UI.Tools
 
         private void RemoveChordChart_CanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
-            if (!this.SelectedPath.Equals(string.Empty))
+            if (!string.IsNullOrEmpty(this.SelectedPath))
             {
                 e.CanExecute = true;
             }

@@ -132,9 +132,9 @@ namespace ProPresenter.UI.Tools
 
 		private void UpdateChordChart()
 		{
-			// Path is compared to the empty string, so a null Path would throw here; a path that
+			// A null or empty Path is treated as "show nothing"; a path that
 			// is neither PDF nor picture leaves both visibilities unchanged.
-			if (!Path.Equals(string.Empty))
+			if (!string.IsNullOrEmpty(Path))
 			{
 				if (RVFilterString.IsPDFFile(Path))
 				{
