@@ -108,8 +108,8 @@ namespace ProPresenter.UI.Tools
                 // The bound items are always included, even when the commands are left out.
                 newCollection.Add(collectionValue);
 
-                // values[1] must be a boxed bool; null or UnsetValue throws here.
-                if((bool)values[1])
+                // values[1] is expected to be a boxed bool; null or UnsetValue leaves the commands out.
+                if(values[1] is bool && (bool)values[1])
                 {
                     //Add a Sepeator
                     newCollection.Add(new Separator());
