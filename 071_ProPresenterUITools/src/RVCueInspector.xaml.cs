@@ -329,6 +329,10 @@ namespace ProPresenter.UI.Tools
 				EffectsPanel.DataContext = new EffectsViewModel(CueItem.EffectsItems);
 				AttachFXEvents();
 			}
+			else
+			{
+				AttachFXEvents();
+			}
 		}
 
 		/// <summary>
