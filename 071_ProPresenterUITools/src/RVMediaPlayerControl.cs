@@ -48,6 +48,8 @@ namespace ProPresenter.UI.Tools
 
         private bool _readyToPlay;
 
+        private RVMediaCue _subscribedCue;
+
         /// <summary>
         /// Raised from SetTime on the UI thread, after Position and RemainingTime already hold the
         /// new values.
@@ -300,11 +302,46 @@ namespace ProPresenter.UI.Tools
                 // The player starts with the panel's size at the moment it is created.
                 this._mediaPlayer = new RVMediaPlayer(handle, this._renderingPanel.Width, this._renderingPanel.Height);
                 this._mediaPlayer.ElapsedTimeUpdated += new Action<MediaInfo>(this._mediaPlayer_ElapsedTimeUpdated);
+                // Applies values whose change callbacks ran before the player existed.
+                if (this.HasNonDefaultValue(RVMediaPlayerControl.VolumeProperty))
+                {
+                    this.ResetVolume();
+                }
+                if (this.HasNonDefaultValue(RVMediaPlayerControl.SpeedRatioProperty))
+                {
+                    this.ResetRate();
+                }
+                if (this.HasNonDefaultValue(RVMediaPlayerControl.FlipHorizantalyProperty) || this.HasNonDefaultValue(RVMediaPlayerControl.FlipVerticalyProperty))
+                {
+                    this.ResetFlip();
+                }
+                if (this.HasNonDefaultValue(RVMediaPlayerControl.ScreenPositionProperty))
+                {
+                    this.ResetScreenPosition();
+                }
                 // Applies a device chosen before the player existed. The property setter forwards
                 // later changes.
                 this._mediaPlayer.SelectedAudioOutputDevice = this.SelectedAudioOutputDevice;
             }
             this.ResetRenderingControl();
+        }
+
+        private bool HasNonDefaultValue(DependencyProperty property)
+        {
+            return !object.Equals(this.GetValue(property), property.DefaultMetadata.DefaultValue);
+        }
+
+        private void RVMediaPlayerControl_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            if (this._subscribedCue != null)
+            {
+                this._subscribedCue.PropertyChanged -= new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
+            }
+            this._subscribedCue = this.CueItem;
+            if (this._subscribedCue != null)
+            {
+                this._subscribedCue.PropertyChanged += new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
+            }
         }
 
         private void _mediaPlayer_ElapsedTimeUpdated(MediaInfo info)
@@ -487,6 +524,8 @@ namespace ProPresenter.UI.Tools
                 // must remove the handler.
                 this.Unloaded += new RoutedEventHandler(this.RVMediaPlayerControl_Unloaded);
                 this.CueItem.PropertyChanged += new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
+                this._subscribedCue = this.CueItem;
+                this.DataContextChanged += new DependencyPropertyChangedEventHandler(this.RVMediaPlayerControl_DataContextChanged);
                 RVPreferencesDisplay instance = RVPreferencesDisplay.GetInstance();
                 instance.PropertyChanged += new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
             }
@@ -517,13 +556,18 @@ namespace ProPresenter.UI.Tools
             this._mediaPlayer.Dispose();
             RVPreferencesDisplay instance = RVPreferencesDisplay.GetInstance();
             instance.PropertyChanged -= new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
-            this.CueItem.PropertyChanged -= new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
+            if (this._subscribedCue != null)
+            {
+                this._subscribedCue.PropertyChanged -= new PropertyChangedEventHandler(this.currentCue_PropertyChanged);
+            }
             this.PreviewGrid.Children.Clear();
             this.HostingControl.Dispose();
         }
 
         protected override void OnRenderSizeChanged(SizeChangedInfo sizeInfo)
         {
+            base.OnRenderSizeChanged(sizeInfo);
+
             // Any resize recomputes the preview canvas from the current preference screen size.
             this.ResetParentGridSize();
         }
