@@ -605,6 +605,12 @@ namespace ProPresenter.UI.Tools
                     rendererBrowser.Visibility = System.Windows.Visibility.Collapsed;
                     rendererBrowser.Source = rvSlide.WebSource;
 
+                    foreach (var oldBrowser in Container.Children.OfType<ProPresenter.UI.Common.RVWebBrowser>().ToList())
+                    {
+                        oldBrowser.ThumbnailCreated -= rendererBrowser_ThumbnailCreated;
+                        Container.Children.Remove(oldBrowser);
+                    }
+
                     Container.Children.Add(rendererBrowser);
                 }
             }
@@ -952,7 +958,7 @@ namespace ProPresenter.UI.Tools
             {
                 RVFormattedTextControl readOnlyTextBox = new RVFormattedTextControl();
                 readOnlyTextBox.SafeRender = _safeRender;               
-                if (_textElement.IsShadowEnable)
+                if (_textElement.IsShadowEnable && parent.Parent == null)
                 {
                     DrawShadow(_textElement, _textElement.Position, ProRenderEntities.Enum.RVDisplayElementType.Text);
                 }
@@ -1380,11 +1386,14 @@ namespace ProPresenter.UI.Tools
 
             // Finished renderers leave the pending list here. A later
             // CancelPendingWebImageRequests then only cancels requests that are still running.
-            if (_pendingWebImageRequests.Contains(renderer))
-            {
-                renderer.Tag = null; 
-                _pendingWebImageRequests.Remove(renderer);
-            }
+            RVBOHelper.DispatchIfRequired(() =>
+                {
+                    if (_pendingWebImageRequests.Contains(renderer))
+                    {
+                        renderer.Tag = null; 
+                        _pendingWebImageRequests.Remove(renderer);
+                    }
+                });
         }
 
         /// <summary>
