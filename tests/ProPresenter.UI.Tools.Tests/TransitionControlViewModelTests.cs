@@ -34,6 +34,18 @@ public class TransitionControlViewModelTests
     }
 
     [Fact]
+    public void ChoosingADirectionTheGroupLacksKeepsTheSelection()
+    {
+        var data = new TransitionData(EffectType.PadlockLeft);
+        var viewModel = new RVTransitionControlViewModel(EffectTarget.Full) { TransitionData = data };
+
+        viewModel.SelectEffectDirection = EffectDirection.Center;
+
+        Assert.Equal(EffectType.PadlockLeft, viewModel.SelectTransitionInfo.EffectType);
+        Assert.Equal(EffectType.PadlockLeft, data.TransitionType);
+    }
+
+    [Fact]
     public void NoneIsHiddenOnlyForAudioAndBackgroundLayers()
     {
         Assert.False(new RVTransitionControlViewModel(EffectTarget.AudioLayer).TransitionCollection.First().IsVisible);

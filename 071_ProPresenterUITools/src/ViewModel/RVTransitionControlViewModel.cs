@@ -130,7 +130,7 @@ namespace ProPresenter.UI.Tools.ViewModel
                 // The equality check is what ends the recursion. Setting SelectEffectDirection
                 // below calls UpdateDirectionInfo, which looks up this same item and assigns it
                 // back here. Only this check turns that second assignment into a no-op.
-                if (value != _selectTransitionInfo)
+                if (value != null && value != _selectTransitionInfo)
                 {
                     // Stored before the direction is pushed, so UpdateDirectionInfo already sees
                     // the new item's group when it runs.
