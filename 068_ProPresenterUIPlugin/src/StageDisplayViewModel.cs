@@ -157,12 +157,12 @@ namespace ProPresenter.UI.Plugin
                 else 
                 {
                     // A null value falls back to the first layout and leaves the selection
-                    // unchanged when there are none. On this path
-                    // LayoutControlViewModel.ChildItems is not reassigned, so the control keeps
-                    // showing the items of the previous layout.
+                    // unchanged when there are none. LayoutControlViewModel.ChildItems is
+                    // pointed at the first layout's items as well.
                     if (Layouts.Count > 0)
                     {
                         selectedlayout = Layouts[0];
+                        LayoutControlViewModel.ChildItems = selectedlayout.StageDisplayItems;
                     }                
                 }
                 NotifyPropertyChanged("SelectedLayout");
@@ -229,7 +229,7 @@ namespace ProPresenter.UI.Plugin
 
             this.layoutviewmodel = RVLayoutViewModel.GetLayoutViewModel();
 			// Subscribing to the shared slide controller lets slide changes rebuild the slide
-			// panels of Layouts[0].
+			// panels of the selected layout.
 			this.slidecontroller = RVStageDisplaySlidesController.GetInstance();
 			this.slidecontroller.PropertyChanged += new PropertyChangedEventHandler(slidecontroller_PropertyChanged);
 
@@ -285,11 +285,12 @@ namespace ProPresenter.UI.Plugin
                                  select (MultipleItemInterfaceControlChildItem)m;
 
                 // SingleOrDefault throws when the selected layout holds more than one panel of
-                // this type titled "Clock". It yields null when there is none, and the next line
-                // then has no clock to write to.
+                // this type titled "Clock". It yields null when there is none, and then nothing
+                // is written.
                 var clockitem = clockitems.SingleOrDefault<MultipleItemInterfaceControlChildItem>();
 
-                (clockitem.Content as StageDisplayItem).DataReferenceObject = DateTime.Now.ToString("MM/dd/yy, h:mm:ss tt");
+                if (clockitem != null)
+                    (clockitem.Content as StageDisplayItem).DataReferenceObject = DateTime.Now.ToString("MM/dd/yy, h:mm:ss tt");
             };
         }
 
@@ -329,10 +330,11 @@ namespace ProPresenter.UI.Plugin
                                  select (MultipleItemInterfaceControlChildItem)m;
 
             // SingleOrDefault throws when there is more than one match and yields null when there
-            // is none, so the selected layout needs exactly one message panel.
+            // is none, and the message is then not shown.
             var messageitem = messageitems.SingleOrDefault<MultipleItemInterfaceControlChildItem>();
 
-            (messageitem.Content as StageDisplayItem).DataReferenceObject = message;
+            if (messageitem != null)
+                (messageitem.Content as StageDisplayItem).DataReferenceObject = message;
         }
 
         /// <summary>
@@ -388,10 +390,11 @@ namespace ProPresenter.UI.Plugin
         /// <param name="newLayoutName"></param>
         public void RenameSelectedLayout(String newLayoutName)
         {
-            // Requires SelectedLayout to be in Layouts. An index of -1 makes the indexer throw
-            // ArgumentOutOfRangeException.
+            // Nothing is renamed when SelectedLayout is not in Layouts, for example after it was
+            // deleted.
             int indexselectedlayout = this.Layouts.IndexOf(SelectedLayout);
-            this.Layouts[indexselectedlayout].LayoutName = newLayoutName;
+            if (indexselectedlayout >= 0)
+                this.Layouts[indexselectedlayout].LayoutName = newLayoutName;
             // Assigning the collection back to the config panel hands it the renamed list.
             StageDisplayConfigPanel.Layouts = this.Layouts;
         }
@@ -840,24 +843,26 @@ namespace ProPresenter.UI.Plugin
         private void slidecontroller_PropertyChanged(object sender, 
             PropertyChangedEventArgs e)
         {
-            // Only Layouts[0] is rebuilt, whichever layout is selected. Each affected panel is
-            // found by title, its geometry and visibility are saved, and it is removed. Matching
-            // new panels with fresh notes and chord chart data are then appended at the end of the
-            // items.
+            // Only the selected layout is rebuilt, and only when it holds every affected panel.
+            // Each affected panel is found by title, its geometry and visibility are saved, and it
+            // is removed. Matching new panels with fresh notes and chord chart data are then
+            // appended at the end of the items.
             int titleindex = 0;
 
             switch (e.PropertyName)
             {
                 case "CurrentSlide":
+                    if (!HasPanels("Current Slide", "Current Slide Notes", "Chord Chart"))
+                        break;
 
                     #region Current Slide
                     titleindex = 0;
                     // Each search starts from 0 again because every removal shifts the indexes of
                     // the items after it.
-                    while (titleindex < Layouts[0].StageDisplayItems.Count)
+                    while (titleindex < SelectedLayout.StageDisplayItems.Count)
                     {
                         MultipleItemInterfaceControlChildItem existingitem =
-                           Layouts[0].StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
+                           SelectedLayout.StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
 
                         if (existingitem != null && existingitem.TitleName
                             == "Current Slide")
@@ -865,7 +870,7 @@ namespace ProPresenter.UI.Plugin
                         titleindex++;
                     }
                     MultipleItemInterfaceControlChildItem existingcurrentitem =
-                        (MultipleItemInterfaceControlChildItem)Layouts[0].StageDisplayItems[titleindex];
+                        (MultipleItemInterfaceControlChildItem)SelectedLayout.StageDisplayItems[titleindex];
                     StageDisplaySlideItem existingcurrentcontroller =
                         (StageDisplaySlideItem)existingcurrentitem.Content;
                     // The slide type is taken from the old panel so the rebuilt panel keeps the
@@ -878,15 +883,15 @@ namespace ProPresenter.UI.Plugin
                     mIsCurrentSlideVisible = existingcurrentitem.IsShown;
                     // The panel is removed before its replacement is added, so there is never more
                     // than one panel with this title.
-                    Layouts[0].StageDisplayItems.RemoveAt(titleindex);
+                    SelectedLayout.StageDisplayItems.RemoveAt(titleindex);
                     #endregion
 
                     #region Current Slide Notes
                     titleindex = 0;
-                    while (titleindex < Layouts[0].StageDisplayItems.Count)
+                    while (titleindex < SelectedLayout.StageDisplayItems.Count)
                     {
                         MultipleItemInterfaceControlChildItem existingitem =
-                           Layouts[0].StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
+                           SelectedLayout.StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
 
                         if (existingitem != null && existingitem.TitleName
                             == "Current Slide Notes")
@@ -896,13 +901,13 @@ namespace ProPresenter.UI.Plugin
 
                     existingcurrentitem =
                         (MultipleItemInterfaceControlChildItem)
-                            Layouts[0].StageDisplayItems[titleindex];
+                            SelectedLayout.StageDisplayItems[titleindex];
                     mCurrentSlideNotesLeft = existingcurrentitem.Left;
                     mCurrentSlideNotesTop = existingcurrentitem.Top;
                     mCurrentSlideNotesHeight = existingcurrentitem.Height;
                     mCurrentSlideNotesWidth = existingcurrentitem.Width;
                     mIsCurrentSlideNotesVisible = existingcurrentitem.IsShown;
-                    Layouts[0].StageDisplayItems.RemoveAt(titleindex);
+                    SelectedLayout.StageDisplayItems.RemoveAt(titleindex);
 
                     #endregion
 
@@ -910,10 +915,10 @@ namespace ProPresenter.UI.Plugin
                     // The chord chart is rebuilt with the current slide because its file path
                     // comes from the current slide.
                     titleindex = 0;
-                    while (titleindex < Layouts[0].StageDisplayItems.Count)
+                    while (titleindex < SelectedLayout.StageDisplayItems.Count)
                     {
                         MultipleItemInterfaceControlChildItem existingitem =
-                           Layouts[0].StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
+                           SelectedLayout.StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
 
                         if (existingitem != null && existingitem.TitleName
                             == "Chord Chart")
@@ -923,13 +928,13 @@ namespace ProPresenter.UI.Plugin
 
                     existingcurrentitem =
                         (MultipleItemInterfaceControlChildItem)
-                            Layouts[0].StageDisplayItems[titleindex];
+                            SelectedLayout.StageDisplayItems[titleindex];
                     mChordChartLeft = existingcurrentitem.Left;
                     mChordChartTop = existingcurrentitem.Top;
                     mChordChartHeight = existingcurrentitem.Height;
                     mChordChartWidth = existingcurrentitem.Width;
                     mIsChordChartVisible = existingcurrentitem.IsShown;
-                    Layouts[0].StageDisplayItems.RemoveAt(titleindex);
+                    SelectedLayout.StageDisplayItems.RemoveAt(titleindex);
                    
                     #endregion
 
@@ -940,14 +945,15 @@ namespace ProPresenter.UI.Plugin
                 // The next-slide case rebuilds only the next slide and its notes. The chord chart
                 // follows the current slide alone.
                 case "NextSlide":
-
+                    if (!HasPanels("Next Slide", "Next Slide Notes"))
+                        break;
 
                     #region Next Slide
                     titleindex = 0;
-                    while (titleindex < Layouts[0].StageDisplayItems.Count)
+                    while (titleindex < SelectedLayout.StageDisplayItems.Count)
                     {
                         MultipleItemInterfaceControlChildItem existingitem =
-                           Layouts[0].StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
+                           SelectedLayout.StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
 
                         if (existingitem != null && existingitem.TitleName
                             == "Next Slide")
@@ -955,7 +961,7 @@ namespace ProPresenter.UI.Plugin
                         titleindex++;
                     }
                     MultipleItemInterfaceControlChildItem existingitemnext =
-                        (MultipleItemInterfaceControlChildItem)Layouts[0].StageDisplayItems[titleindex];
+                        (MultipleItemInterfaceControlChildItem)SelectedLayout.StageDisplayItems[titleindex];
                     StageDisplaySlideItem existingnextcontroller =
                         (StageDisplaySlideItem)existingitemnext.Content;
                     mNextSlideType = existingnextcontroller.SlideType;
@@ -964,15 +970,15 @@ namespace ProPresenter.UI.Plugin
                     mNextSlideHeight = existingitemnext.Height;
                     mNextSlideWidth = existingitemnext.Width;
                     mIsNextSlideVisible = existingitemnext.IsShown;
-                    Layouts[0].StageDisplayItems.RemoveAt(titleindex);
+                    SelectedLayout.StageDisplayItems.RemoveAt(titleindex);
                     #endregion
 
                     #region Next Slide Notes
                     titleindex = 0;
-                    while (titleindex < Layouts[0].StageDisplayItems.Count)
+                    while (titleindex < SelectedLayout.StageDisplayItems.Count)
                     {
                         MultipleItemInterfaceControlChildItem existingitem =
-                           Layouts[0].StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
+                           SelectedLayout.StageDisplayItems[titleindex] as MultipleItemInterfaceControlChildItem;
 
                         if (existingitem != null && existingitem.TitleName
                             == "Next Slide Notes")
@@ -982,17 +988,23 @@ namespace ProPresenter.UI.Plugin
 
                     existingitemnext =
                         (MultipleItemInterfaceControlChildItem)
-                            Layouts[0].StageDisplayItems[titleindex];
+                            SelectedLayout.StageDisplayItems[titleindex];
                     mNextSlideNotesLeft = existingitemnext.Left;
                     mNextSlideNotesTop = existingitemnext.Top;
                     mNextSlideNotesHeight = existingitemnext.Height;
                     mNextSlideNotesWidth = existingitemnext.Width;
                     mIsNextSlideNotesVisible = existingitemnext.IsShown;
-                    Layouts[0].StageDisplayItems.RemoveAt(titleindex);
+                    SelectedLayout.StageDisplayItems.RemoveAt(titleindex);
                     #endregion
                     this.CreateNewNextSlideItem();
                     break;
             }
+        }
+
+        private bool HasPanels(params string[] titles)
+        {
+            return titles.All(t => SelectedLayout.StageDisplayItems.Any(m =>
+                m is MultipleItemInterfaceControlChildItem && ((MultipleItemInterfaceControlChildItem)m).TitleName == t));
         }
 
         /// <summary>
@@ -1029,9 +1041,9 @@ namespace ProPresenter.UI.Plugin
                     slidecontroller;
                 #endregion
                 currentslide.Content = currentslidecontroller;
-            // Items are appended, so after a slide change these panels move to the end of
-            // Layouts[0].
-            Layouts[0].StageDisplayItems.Add(currentslide);
+            // Items are appended, so after a slide change these panels move to the end of the
+            // selected layout.
+            SelectedLayout.StageDisplayItems.Add(currentslide);
 
             #region Current Slide Notes
             MultipleItemInterfaceControlChildItem currentslidenotes =
@@ -1060,7 +1072,7 @@ namespace ProPresenter.UI.Plugin
                     slidecontroller.CurrentSlide != null ? slidecontroller.CurrentSlide.Notes : string.Empty;
                 #endregion
             currentslidenotes.Content = currentslidenotescontroller;
-            Layouts[0].StageDisplayItems.Add(currentslidenotes);            
+            SelectedLayout.StageDisplayItems.Add(currentslidenotes);            
             #endregion
 
             #region the chord chart
@@ -1089,7 +1101,7 @@ namespace ProPresenter.UI.Plugin
                         string.Empty;
                     #endregion
             chordchart.Content = chordchartcontroller;
-            Layouts[0].StageDisplayItems.Add(chordchart);
+            SelectedLayout.StageDisplayItems.Add(chordchart);
 
 
            #endregion
@@ -1128,7 +1140,7 @@ namespace ProPresenter.UI.Plugin
             nextslidecontroller.DataReferenceObject = slidecontroller;
             #endregion
             nextslide.Content = nextslidecontroller;
-            Layouts[0].StageDisplayItems.Add(nextslide);
+            SelectedLayout.StageDisplayItems.Add(nextslide);
             #endregion
 
             #region Next Slide Notes
@@ -1158,7 +1170,7 @@ namespace ProPresenter.UI.Plugin
                     slidecontroller.NextSlide != null ? slidecontroller.NextSlide.Notes : string.Empty;
                 #endregion
             nextslidenotes.Content = nextslidenotescontroller;
-            Layouts[0].StageDisplayItems.Add(nextslidenotes);
+            SelectedLayout.StageDisplayItems.Add(nextslidenotes);
             #endregion
         }
     }
