@@ -1001,6 +1001,9 @@ namespace ProPresenter.UI.Plugin
             }
         }
 
+        /// <summary>
+        /// Whether the selected layout holds a panel with each of the titles.
+        /// </summary>
         private bool HasPanels(params string[] titles)
         {
             return titles.All(t => SelectedLayout.StageDisplayItems.Any(m =>
