@@ -18,7 +18,7 @@ namespace Pro.Entity
         /// </summary>
         public partial class Types
         {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.Interfaces.cs
             public Types()
             {
             }
@@ -410,7 +410,7 @@ namespace Pro.Entity
             /// </summary>
             public partial interface IDoubleProperty : System.IDisposable
             {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.Interfaces.cs
                 public class Types
                 {
                     public Types()
@@ -903,7 +903,7 @@ namespace Pro.Entity
             {
                 public partial class Types
                 {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ITestPatternDefinition.Interfaces.cs
                     public Types()
                     {
                     }
