@@ -1064,7 +1064,7 @@ public partial interface IAction : IEntity
                     /// Union case wrapper: it is itself the property for the audio payload, which
                     /// is stored under the key that equals its tag.
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.NestedUnionCases.cs
                     internal class Audio : IAction.Types.IMediaType.Types.IMediaType.IAudio, IObservableProperty<IAction.Types.IMediaType.Types.IAudio>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -1759,7 +1759,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Chooses the prop trigger case from "__tag": trigger or clear.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal class TriggerTypeFactory : IUnionValueFactory<IAction.Types.IPropType.Types.ITriggerType>
                 {
                     public IAction.Types.IPropType.Types.ITriggerType? CreateInstance(LoroMap map)
@@ -1801,7 +1801,7 @@ public partial interface IAction : IEntity
                     /// Trigger case: wraps the IPropTrigger payload, which is stored under its own
                     /// tag key.
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.NestedUnionCases.cs
                     internal class Trigger : IAction.Types.IPropType.Types.ITriggerType.ITrigger, IObservableProperty<IAction.Types.IPropType.Types.IPropTrigger>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -1879,7 +1879,7 @@ public partial interface IAction : IEntity
                     /// <summary>
                     /// Clear case: wraps the empty IPropClear payload under the key "clear__5".
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.NestedUnionCases.cs
                     internal class Clear : IAction.Types.IPropType.Types.ITriggerType.IClear, IObservableProperty<IAction.Types.IPropType.Types.IPropClear>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2030,7 +2030,7 @@ public partial interface IAction : IEntity
                 /// Chooses between "presentation__2" and "prop__3" by tag. Any other tag yields
                 /// null.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal class SlideFactory : IUnionValueFactory<IAction.Types.ISlideType.Types.ISlide>
                 {
                     public IAction.Types.ISlideType.Types.ISlide? CreateInstance(LoroMap map)
@@ -2071,7 +2071,7 @@ public partial interface IAction : IEntity
                     /// <summary>
                     /// Presentation case; its payload key equals its tag.
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.NestedUnionCases.cs
                     internal class Presentation : IAction.Types.ISlideType.Types.ISlide.IPresentation, IObservableProperty<IPresentationSlide>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2142,7 +2142,7 @@ public partial interface IAction : IEntity
                     /// <summary>
                     /// Prop slide case; its payload key equals its tag.
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.NestedUnionCases.cs
                     internal class Prop : IAction.Types.ISlideType.Types.ISlide.IProp, IObservableProperty<IPropSlide>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2382,7 +2382,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Transport jump to a time.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal sealed class JumpToTime : IJumpToTime, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2446,7 +2446,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Pause has no fields; its change signal never emits.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal sealed class Pause : IPause, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2503,7 +2503,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Play has no fields; its change signal never emits.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal sealed class Play : IPlay, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2558,7 +2558,7 @@ public partial interface IAction : IEntity
         /// <summary>
         /// Has no properties, so UpdateMap only swaps the map and OnDiff does nothing.
         /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
         internal sealed class TransportControlType : ITransportControlType, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
         {
             public LoroMap LoroMap => _map;
@@ -2634,7 +2634,7 @@ public partial interface IAction : IEntity
                     /// Start case; its payload is stored under "start__1", the same string as its
                     /// tag.
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                     internal class Start : IStart, IObservableProperty<ICaptureType.Types.ICaptureStart>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2706,7 +2706,7 @@ public partial interface IAction : IEntity
                     /// Stop case; its payload is stored under "stop__2", the same string as its
                     /// tag.
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                     internal class Stop : IStop, IObservableProperty<ICaptureType.Types.ICaptureStop>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -2781,7 +2781,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Start settings. The preset reference is optional.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
                 internal sealed class CaptureStart : ICaptureStart, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2846,7 +2846,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Stop settings: whether to alert before stopping.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
                 internal sealed class CaptureStop : ICaptureStop, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     public LoroMap LoroMap => _map;
@@ -2906,7 +2906,7 @@ public partial interface IAction : IEntity
                 /// <summary>
                 /// Chooses start or stop by tag. Any other tag yields null.
                 /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
                 internal class CaptureActionFactory : IUnionValueFactory<ICaptureType.Types.ICaptureAction>
                 {
                     public ICaptureType.Types.ICaptureAction? CreateInstance(LoroMap map)
@@ -3263,7 +3263,7 @@ public partial interface IAction : IEntity
                     /// <summary>
                     /// MIDI case wrapper; its payload key equals its tag "midi_command__5".
                     /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.6.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.NestedUnionCases.cs
                     internal class MidiCommand : IMidiCommand, IObservableProperty<ICommunicationType.Types.IMidiCommand>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                     {
                         public LoroMap LoroMap => _map;
@@ -3470,7 +3470,7 @@ public partial interface IAction : IEntity
         /// <summary>
         /// Maps the "__tag" of an action's type data to its wrapper; each tag names one cue kind.
         /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
         internal class ActionTypeDataFactory : IUnionValueFactory<IActionTypeData>
         {
             public IActionTypeData? CreateInstance(LoroMap map)
@@ -3531,7 +3531,7 @@ public partial interface IAction : IEntity
             /// Playlist item case: it is itself the property for the payload stored under its tag
             /// key.
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
             internal class PlaylistItem : IPlaylistItem, IObservableProperty<IPlaylistItemType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3608,7 +3608,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Media case wrapper; payload key "media__20".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
             internal class Media : IMedia, IObservableProperty<IAction.Types.IMediaType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3679,7 +3679,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Slide case wrapper; payload key "slide__23".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
             internal class Slide : ISlide, IObservableProperty<IAction.Types.ISlideType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3750,7 +3750,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Timer case wrapper; payload key "timer__25".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
             internal class Timer : ITimer, IObservableProperty<ITimerType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3822,7 +3822,7 @@ public partial interface IAction : IEntity
             /// Clear case. ClearType is a record, not an entity, so it is stored atomically and
             /// this wrapper keeps its own linked disposables.
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class Clear : IClear, IObservableProperty<IAction.Types.ClearType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3904,7 +3904,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Stage case wrapper; payload key "stage__27".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class Stage : IStage, IObservableProperty<IStageLayoutType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -3975,7 +3975,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Prop case wrapper; payload key "prop__28".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class Prop : IProp, IObservableProperty<IPropType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4046,7 +4046,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Mask case wrapper; payload key "mask__29".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older-generation case; the built ActionTypeDataFactory (IAction.2.cs) creates no such case
+#if LEGACY_ENTITY_GENERATION // older-generation case; the built ActionTypeDataFactory (IAction.Types.TransportControlTypeAndActionTypeData.cs) creates no such case
             internal class Mask : IMask, IObservableProperty<IMaskType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4117,7 +4117,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Message case wrapper; payload key "message__30".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class Message : IMessage, IObservableProperty<IMessageType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4188,7 +4188,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Communication case wrapper; payload key "communication__32".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class Communication : ICommunication, IObservableProperty<ICommunicationType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4259,7 +4259,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Multi-screen case wrapper; payload key "multi_screen__33".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older-generation case; the built ActionTypeDataFactory (IAction.2.cs) creates no such case
+#if LEGACY_ENTITY_GENERATION // older-generation case; the built ActionTypeDataFactory (IAction.Types.TransportControlTypeAndActionTypeData.cs) creates no such case
             internal class MultiScreen : IMultiScreen, IObservableProperty<IMultiScreenType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4330,7 +4330,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Presentation document case wrapper; payload key "presentation_document__34".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class PresentationDocument : IPresentationDocument, IObservableProperty<IDocumentType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4401,7 +4401,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// External presentation case wrapper; payload key "external_presentation__36".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class ExternalPresentation : IExternalPresentation, IObservableProperty<IExternalPresentationType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4472,7 +4472,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Audience look case wrapper; payload key "audience_look__37".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.IActionTypeData.ClearThroughAudienceLook.cs
             internal class AudienceLook : IAudienceLook, IObservableProperty<IAudienceLookType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4543,7 +4543,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Audio input case wrapper; payload key "audio_input__38".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
             internal class AudioInput : IAudioInput, IObservableProperty<IAudioInputType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4614,7 +4614,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Slide destination case wrapper; payload key "slide_destination__39".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
             internal class SlideDestination : ISlideDestination, IObservableProperty<ISlideDestinationType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4685,7 +4685,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Macro case wrapper; payload key "macro__40".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
             internal class Macro : IMacro, IObservableProperty<IMacroType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4756,7 +4756,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Clear group case wrapper; payload key "clear_group__41".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
             internal class ClearGroup : IClearGroup, IObservableProperty<IClearGroupType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;
@@ -4827,7 +4827,7 @@ public partial interface IAction : IEntity
             /// <summary>
             /// Capture case wrapper; payload key "capture__43".
             /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
             internal class Capture : ICapture, IObservableProperty<ICaptureType>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
             {
                 public LoroMap LoroMap => _map;

@@ -33,7 +33,7 @@ public partial interface IAction : IDisposable
                     }
                 }
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.ActionTypeDataAndCaptureType.cs
                 internal class CaptureActionFactory
                 {
                 }
@@ -603,7 +603,7 @@ public partial interface IAction : IDisposable
                 }
 
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal class TriggerTypeFactory
                 {
                 }
@@ -838,7 +838,7 @@ public partial interface IAction : IDisposable
 
 
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.PropTriggerThroughCaptureAction.cs
                 internal class SlideFactory
                 {
                 }

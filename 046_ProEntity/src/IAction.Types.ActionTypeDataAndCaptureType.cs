@@ -628,7 +628,7 @@ namespace Pro.Entity {
  /// <summary>
  /// Factory for ActionTypeData type values
  /// </summary>
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IAction.Types.TransportControlTypeAndActionTypeData.cs
  internal class ActionTypeDataFactory
  {
 }
