@@ -89,7 +89,7 @@ public partial interface IGraphics
 #endif
                         }
 
-#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IGraphics.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IGraphics.Types.ContentTypeFactoryThroughAdditionalDataExtension.cs
                         internal static class AdditionalDataExtension
                         {
                             internal static IGraphics.Types.IPath.Types.Shape.Types.AdditionalData Deserialize(Dictionary<string, LoroValue> map)
@@ -351,7 +351,7 @@ public partial interface IGraphics
                 }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.IText.Types.AttributesThroughLineFillMask.cs
                 internal sealed partial class Attributes : IAttributes, IInternalEntity, IDiffReceiver, Properties.IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     private LoroMap _map;

@@ -434,7 +434,7 @@ namespace Pro.Entity
                                     #endregion
                                 }
                             }
-#if LEGACY_ENTITY_GENERATION // older copy; the built one (with its constructor) is in IGraphics.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one (with its constructor) is in IGraphics.Types.ContentTypeFactoryThroughAdditionalDataExtension.cs
                             internal partial class ContentTypeFactory
                             {
                                 /// <summary>

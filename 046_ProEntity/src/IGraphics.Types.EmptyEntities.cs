@@ -9,7 +9,7 @@ public partial interface IGraphics
             public partial class Types
             {
                 /// <summary>
-                /// The invert effect carries no fields of its own (BackgroundEffectInvert, IGraphics.2.cs).
+                /// The invert effect carries no fields of its own (BackgroundEffectInvert, IGraphics.Types.StrokeTextAndBackgroundEffects.cs).
                 /// </summary>
                 public interface IBackgroundEffectInvert : IEntity, IDisposable
                 {
@@ -22,7 +22,7 @@ public partial interface IGraphics
             public partial class Types
             {
                 /// <summary>
-                /// The cut-out fill carries no fields of its own (CutOutFill, IGraphics.3.cs).
+                /// The cut-out fill carries no fields of its own (CutOutFill, IGraphics.Types.IText.Types.AttributesThroughLineFillMask.cs).
                 /// </summary>
                 public interface ICutOutFill : IEntity, IDisposable
                 {

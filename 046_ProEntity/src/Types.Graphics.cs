@@ -455,7 +455,7 @@ public partial interface IGraphics : IDisposable
         {
             public new partial class Types
             {
-#if LEGACY_ENTITY_GENERATION // the same record with this constructor is declared in IGraphics.6.2.cs
+#if LEGACY_ENTITY_GENERATION // the same record with this constructor is declared in IGraphics.Types.IColorStopAndIPath.cs
                 public partial record Shape(
                     Shape.Types.Type Type,
                     Shape.Types.AdditionalData AdditionalData
@@ -748,7 +748,7 @@ public partial interface IGraphics : IDisposable
                     {
                     }
 
-#if LEGACY_ENTITY_GENERATION // other generation's constructor (enum/descriptor fields); IGraphics.3.cs builds this class's fields and constructor
+#if LEGACY_ENTITY_GENERATION // other generation's constructor (enum/descriptor fields); IGraphics.Types.IText.Types.AttributesThroughLineFillMask.cs builds this class's fields and constructor
                     /// <summary>
                     /// Storage keys here are camelCase, unlike the snake_case used by the colour
                     /// stop, and each key string must match the stored form exactly.

@@ -22,7 +22,7 @@ namespace Pro.Entity
             {
                 public partial class Types
                 {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.StrokeTextAndBackgroundEffects.cs
                     internal sealed partial class BackgroundEffectBlur : IBackgroundEffect.Types.IBackgroundEffectBlur
                     {
                         public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
@@ -45,7 +45,7 @@ namespace Pro.Entity
                     }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.StrokeTextAndBackgroundEffects.cs
                     internal sealed class BackgroundEffectInvert : IBackgroundEffect.Types.IBackgroundEffectInvert
                     {
                         private LoroMap _map;
@@ -94,7 +94,7 @@ namespace Pro.Entity
                     }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.StrokeTextAndBackgroundEffects.cs
                     internal class EffectTypeFactory : IUnionValueFactory<IBackgroundEffect.Types.IEffectType>
                     {
                         public IBackgroundEffect.Types.IEffectType CreateInstance(LoroMap map)
@@ -313,7 +313,7 @@ namespace Pro.Entity
                         Both = 3,
                     }
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.StrokeTextAndBackgroundEffects.cs
                     internal class MaskFactory : IUnionValueFactory<IGraphics.Types.IElement.Types.IMask>
                     {
                         public IGraphics.Types.IElement.Types.IMask CreateInstance(LoroMap map)
@@ -678,7 +678,7 @@ namespace Pro.Entity
                         }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.FillTypeCasesAndShapeTypes.cs
                         internal class BackgroundEffect : IGraphics.Types.IFill.Types.IFillType.IBackgroundEffect
                         {
                             private LoroMap _map;

@@ -18,7 +18,7 @@ public partial interface IGraphics
         {
             public new partial class Types
             {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.3.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in IGraphics.Types.IText.Types.AttributesThroughLineFillMask.cs
                 internal sealed partial class Attributes : IEntity, IGraphics.Types.IText.Types.IAttributes, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
                 {
                     #region Implementation - INotifyChange Many

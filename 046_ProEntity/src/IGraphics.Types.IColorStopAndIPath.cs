@@ -176,7 +176,7 @@ namespace Pro.Entity
                         public Types.AdditionalData AdditionalData { get; init; }
                         public partial class Types
                         {
-#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IGraphics.4.cs
+#if LEGACY_ENTITY_GENERATION // older copy (keys with __N suffix); the built one is in IGraphics.Types.FillTypeCasesAndShapeTypes.cs
                             public partial record Arrow
                             {
                                 public Arrow(Point Corner)

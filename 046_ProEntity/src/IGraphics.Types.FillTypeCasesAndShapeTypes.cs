@@ -273,7 +273,7 @@ namespace Pro.Entity
                     internal sealed partial class BezierPoint : IDisposable
                     {
                     }
-#if LEGACY_ENTITY_GENERATION // positional form; IGraphics.6.2.cs gives Shape its Type and AdditionalData
+#if LEGACY_ENTITY_GENERATION // positional form; IGraphics.Types.IColorStopAndIPath.cs gives Shape its Type and AdditionalData
                     public record Shape()
 #else
                     public partial record Shape
@@ -433,7 +433,7 @@ namespace Pro.Entity
                             }
 
 
-#if LEGACY_ENTITY_GENERATION // positional form; the cases are in IFill.cs, the abstract Serialize in IGraphics.6.2.cs
+#if LEGACY_ENTITY_GENERATION // positional form; the cases are in IFill.cs, the abstract Serialize in IGraphics.Types.IColorStopAndIPath.cs
                             public abstract record AdditionalData();
 #else
                             public abstract partial record AdditionalData;
