@@ -23,7 +23,7 @@ public partial interface ISlide
 						{
 							public partial class Types
 							{
-#if LEGACY_ENTITY_GENERATION // built in ISlide.8.cs with the change-sink members
+#if LEGACY_ENTITY_GENERATION // built in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs with the change-sink members
 								internal sealed partial class ElapsedTime : IDisposable
 								{
 									/// <summary>
@@ -396,7 +396,7 @@ public partial interface ISlide
 									}
 								}
 
-#if LEGACY_ENTITY_GENERATION // another constructor shape (reads a scheduler the value factory does not have); the built factory is in ISlide.8.cs
+#if LEGACY_ENTITY_GENERATION // another constructor shape (reads a scheduler the value factory does not have); the built factory is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs
 								internal partial class TextTypeFactory
 								{
 									/// <summary>

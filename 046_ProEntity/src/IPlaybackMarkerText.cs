@@ -23,7 +23,7 @@ public partial interface ISlide
 						{
 							public partial class Types
 							{
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs
 								internal sealed partial class Name : IDisposable
 								{
 									/// <summary>
@@ -111,7 +111,7 @@ public partial interface ISlide
 #endif
 								internal sealed partial class Time : IDisposable
 								{
-#if LEGACY_ENTITY_GENERATION // built in ISlide.9.cs with the change-sink members
+#if LEGACY_ENTITY_GENERATION // built in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs with the change-sink members
 									public void OnDiff(ReadOnlySpan<PathItem> path, Diff diff)
 									{
 									}
@@ -140,7 +140,7 @@ public partial interface ISlide
 									}
 
 									public LoroMap LoroMap => _map;
-#if LEGACY_ENTITY_GENERATION // built in ISlide.9.cs with the change-sink members
+#if LEGACY_ENTITY_GENERATION // built in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs with the change-sink members
 									public void Connect(IParent parent)
 									{
 									if (_parent == null)
@@ -391,7 +391,7 @@ public partial interface ISlide
 									}
 								}
 
-#if LEGACY_ENTITY_GENERATION // factory of another generation (ValuesFactory property, preCommitHook field); ISlide.9.cs builds TextTypeFactory
+#if LEGACY_ENTITY_GENERATION // factory of another generation (ValuesFactory property, preCommitHook field); ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs builds TextTypeFactory
 								internal partial class TextTypeFactory
 								{
 									/// <summary>

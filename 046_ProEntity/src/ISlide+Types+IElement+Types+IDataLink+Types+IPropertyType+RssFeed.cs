@@ -11,7 +11,7 @@ public partial interface ISlide {
                 public partial interface IDataLink {
                     public partial class Types {
                         public partial interface IPropertyType {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.7.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IPropertyType.SlideCountThroughPlaybackMarkerText.cs
                             internal partial class RssFeed : IRssFeed {
                                 /// <summary>
                                 /// Every member here forwards to _RssFeed_, so change notifications

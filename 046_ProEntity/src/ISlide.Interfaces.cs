@@ -441,7 +441,7 @@ public partial interface ISlide : IEntity, IDisposable {
 				}
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.TextScrollerThroughRalvaviaText.cs
 				/// <summary>
 				/// Settings for scrolling text on an element. The eight properties below must stay
 				/// listed in the same set in every method of this class.
@@ -593,7 +593,7 @@ public partial interface ISlide : IEntity, IDisposable {
 
 
 					public partial class Types {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.2.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.TextScrollerThroughRalvaviaText.cs
 						internal sealed partial class AlternateElementFill : ISlide.Types.IElement.Types.IDataLink.Types.IAlternateElementFill, IInternalEntity, IDisposable {
 							/// <summary>
 							/// Both fields are optional, so the other element may be given by id,

@@ -23,7 +23,7 @@ public partial interface ISlide
 						{
 							public partial class Types
 							{
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
 								internal sealed partial class FileType : IDisposable
 								{
 									/// <summary>
@@ -116,7 +116,7 @@ public partial interface ISlide
 									}
 								}
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
 								internal sealed partial class RssType : IDisposable
 								{
 									/// <summary>

@@ -32,7 +32,7 @@ public partial interface ISlide
 									}
 								}
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
 								internal sealed partial class Condition : IDisposable
 								{
 									/// <summary>

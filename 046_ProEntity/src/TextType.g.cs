@@ -292,7 +292,7 @@ public partial interface ISlide : IEntity
 							public partial class Types
 							{
 								#pragma warning disable
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
 								internal sealed class Condition : Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition
 									#pragma warning restore
 								{

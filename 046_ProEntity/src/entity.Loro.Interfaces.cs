@@ -13,7 +13,7 @@ public partial interface ISlide
                     public partial class Types
                     {
                         /// <summary>
-                        /// The text link of the RALVAVIA data link carries no fields of its own (RalvaviaText, ISlide.2.cs).
+                        /// The text link of the RALVAVIA data link carries no fields of its own (RalvaviaText, ISlide.Types.IElement.Types.TextScrollerThroughRalvaviaText.cs).
                         /// </summary>
                         public interface IRalvaviaText : IEntity, IDisposable
                         {
@@ -24,7 +24,7 @@ public partial interface ISlide
                             public partial class Types
                             {
                                 /// <summary>
-                                /// The status-text case carries no fields of its own (StatusText, ISlide.8.cs).
+                                /// The status-text case carries no fields of its own (StatusText, ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs).
                                 /// </summary>
                                 public interface IStatusText : IEntity, IDisposable
                                 {

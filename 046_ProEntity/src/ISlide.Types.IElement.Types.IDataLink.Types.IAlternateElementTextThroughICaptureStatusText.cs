@@ -27,7 +27,7 @@ public partial interface ISlide
                     {
                         #region PropertyType
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.VisibilityLinkAndPropertyTypeFactory.cs
                         internal class PropertyTypeFactory : IUnionValueFactory<IPropertyType>
                         {
                             /// <summary>
@@ -230,7 +230,7 @@ public partial interface ISlide
 
                         #region VisibilityLink
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.5.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.VisibilityLinkAndPropertyTypeFactory.cs
                         /// <summary>
                         /// A visibility link made of a criterion and a collection of conditions,
                         /// both kept in the shared LoroMap. It follows the same binding, merge and
@@ -375,7 +375,7 @@ public partial interface ISlide
                 {
                     #region TextType
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs
                     /// <summary>
                     /// Resolves the capture-status text union from "__tag". An unknown tag gives
                     /// null. CreateDefault falls back to StatusText and writes its tag first, so
@@ -558,7 +558,7 @@ public partial interface ISlide
                     }
                     #endregion
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs
                     /// <summary>
                     /// The status-text payload has no fields of its own. Binding only swaps the
                     /// map, and diffs are ignored.
@@ -616,7 +616,7 @@ public partial interface ISlide
                     }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs
                     /// <summary>
                     /// The elapsed-time payload holds only a timer format, stored under
                     /// "timer_format__1" in its own map.

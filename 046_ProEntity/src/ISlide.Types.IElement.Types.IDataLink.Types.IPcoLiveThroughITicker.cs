@@ -108,7 +108,7 @@ public partial interface ISlide : IEntity
 
                             public partial class Types
                             {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.8.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerColorThroughCaptureStatusTextTypes.cs
                                 /// <summary>
                                 /// Entity with no properties. OnDiff ignores every diff and
                                 /// WhenChangeHappens completes without emitting, so subscribers
@@ -164,7 +164,7 @@ public partial interface ISlide : IEntity
                                 }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
                                 /// <summary>
                                 /// Holds a single timer format, stored under the key "format__1".
                                 /// </summary>
@@ -559,7 +559,7 @@ public partial interface ISlide : IEntity
 
                             public partial class Types
                             {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
                                 /// <summary>
                                 /// File source for a ticker: a single URL, stored under "url__1"
                                 /// and converted with UrlExtension's serializer pair.
@@ -627,7 +627,7 @@ public partial interface ISlide : IEntity
                                 }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
                                 /// <summary>
                                 /// RSS source for a ticker: a URL under "url__1" and a content
                                 /// choice under "content__2", both kept in the same map.
@@ -708,7 +708,7 @@ public partial interface ISlide : IEntity
                                 }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.9.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.PlaybackMarkerTextTickerAndVisibilityLinkTypes.cs
                                 /// <summary>
                                 /// Plain-text source for a ticker, stored under "text__1".
                                 /// </summary>

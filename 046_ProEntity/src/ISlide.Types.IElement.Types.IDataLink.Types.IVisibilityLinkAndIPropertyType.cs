@@ -29,7 +29,7 @@ public partial interface ISlide : IEntity, IDisposable
 									{
 										public partial interface IConditionType : IEntity, IDisposable
 										{
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.11.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.VideoInputAndAudioCountdownCases.cs
 											internal partial class VideoInputVisibility : IConditionType.IVideoInputVisibility, IConditionType, IObservableProperty<ICondition.Types.IVideoInputVisibility>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 											{
 												/// <summary>
@@ -70,7 +70,7 @@ public partial interface ISlide : IEntity, IDisposable
 											}
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.11.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.VideoInputAndAudioCountdownCases.cs
 											internal class AudioCountdownVisibility : IConditionType.IAudioCountdownVisibility, IConditionType, IObservableProperty<ICondition.Types.IAudioCountdownVisibility>, IInternalEntity, IDiffReceiver, IReceiveMapUpdates, IWhenChangeHappensSource
 											{
 												private LoroMap _map;
@@ -179,7 +179,7 @@ public partial interface ISlide : IEntity, IDisposable
 
 						public partial interface IPropertyType : IEntity, IDisposable
 						{
-#if LEGACY_ENTITY_GENERATION // map-only generation (Ticker()/Ticker(LoroMap)); the factory in ISlide.5.cs builds no ticker case
+#if LEGACY_ENTITY_GENERATION // map-only generation (Ticker()/Ticker(LoroMap)); the factory in ISlide.Types.IElement.Types.IDataLink.Types.VisibilityLinkAndPropertyTypeFactory.cs builds no ticker case
 							/// <summary>
 							/// This wraps one tagged shared map for the ticker property kind. The
 							/// default constructor creates and tags a new map. The map constructor

@@ -215,7 +215,7 @@ namespace Pro.Entity
                                             }
 #endif
 
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.10.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.ElementThroughCaptureSessionCases.cs
                                             /// <summary>
                                             /// Builds the matching condition-kind wrapper from a
                                             /// union map by reading its "__tag" entry. The tag
@@ -393,7 +393,7 @@ namespace Pro.Entity
                                             }
                                             public partial interface IConditionType : IEntity
                                             {
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.10.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.ElementThroughCaptureSessionCases.cs
                                                 internal partial class ElementVisibility : ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType.IElementVisibility
                                                 {
                                                     /// <summary>
@@ -723,7 +723,7 @@ namespace Pro.Entity
                                                     public void Set(Pro.Entity.ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.ICaptureSessionVisibility value) => _CaptureSessionVisibility_.Set(value);
                                                 }
 #endif
-#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.11.cs
+#if LEGACY_ENTITY_GENERATION // older copy; the built one is in ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.VideoInputAndAudioCountdownCases.cs
                                                 internal partial class VideoInputVisibility : ISlide.Types.IElement.Types.IDataLink.Types.IVisibilityLink.Types.ICondition.Types.IConditionType.IVideoInputVisibility
                                                 {
                                                     public Loro.LoroMap LoroMap => _map;
