@@ -14,7 +14,7 @@ namespace ProPresenter.Controller.Automation;
 /// </summary>
 public static partial class AutomationElementStyle
 {
-#if OLDER_GENERATION // older form of StyleElement (AutomationElementStyle.7.cs), which is built: it constructs a NativeElementStyle record that the class in .6.cs replaced
+#if OLDER_GENERATION // older form of StyleElement (AutomationElementStyle.StyleElement.cs), which is built: it constructs a NativeElementStyle record that the class in AutomationElementStyle.NativeElementStyle.cs replaced
     /// <summary>
     /// Each section is parsed only when its field is present, and an absent field gives null. The
     /// awaits run in argument order, so the first invalid section's error is the one reported. An
@@ -114,7 +114,7 @@ public static partial class AutomationElementStyle
         return new NativeGradient(colors.ToArray(), value.Angle, value.Stretch);
     }
 
-#if OLDER_GENERATION // older form of ReadShadowAsync (AutomationElementStyle.6.cs), which is built: it gives the 4-value shadow that NativeShadow no longer has
+#if OLDER_GENERATION // older form of ReadShadowAsync (AutomationElementStyle.NativeElementStyle.cs), which is built: it gives the 4-value shadow that NativeShadow no longer has
     /// <summary>
     /// Explicit is always true here; only the caller yields false, when no shadow field is given.
     /// false removes the shadow. true is not an object and is rejected.

@@ -11,7 +11,7 @@ namespace ProPresenter.Controller.Automation
 {
     public static partial class AutomationElementStyle
 	{
-#if DUPLICATE_DECLARATION // declared in AutomationElementStyle.3.cs, which is built
+#if DUPLICATE_DECLARATION // declared in AutomationElementStyle.FormattingAndFieldReaders.cs, which is built
 		/// <summary>
 		/// Record equality compares Colors by reference, so two gradients with identical colour
 		/// contents are unequal.
