@@ -1,5 +1,0 @@
-namespace ProPresenter.Controller.Automation;
-
-public static partial class AutomationElementStyle
-{
-}
