@@ -603,14 +603,14 @@ namespace ProPresenter.UI.Plugin
             // once; the loop is capped at 1000 removals.
             if (_ShowPrefAndAddEditRemoveLibraryFolder != null && _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList().Length > 1)
             {
-                var num = _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList().Length - 1;
+                var handlersToRemove = _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList().Length - 1;
                 var cnt = 0;
                 foreach (var del in _ShowPrefAndAddEditRemoveLibraryFolder.GetInvocationList())
                 {
                     _ShowPrefAndAddEditRemoveLibraryFolder -= (ShowPrefAndAddEditRemoveLibraryFolder)del;
                     cnt++;
 
-                    if (cnt >= num || cnt > 1000)
+                    if (cnt >= handlersToRemove || cnt > 1000)
                     {
                         break;
                     }

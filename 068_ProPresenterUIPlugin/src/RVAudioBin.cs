@@ -770,8 +770,8 @@ namespace ProPresenter.UI.Plugin
                                 {
                                     foreach (RVMediaPlaylistItem current in RightView.Playlist.PlaylistItems)
                                     {
-                                        RVMediaCue temp = current.MediaCueItem;
-                                        if (temp.Equals(item.MediaCueItem))
+                                        RVMediaCue cue = current.MediaCueItem;
+                                        if (cue.Equals(item.MediaCueItem))
                                         {
                                             index = RightView.Playlist.PlaylistItems.IndexOf(current);
                                             break;
@@ -837,12 +837,12 @@ namespace ProPresenter.UI.Plugin
         /// </summary>
         private void LeftView_SelectedItemChanged(object sender, EventArgs e)
         {
-            SelectedPlaylistChangedEventArgs temp = e as SelectedPlaylistChangedEventArgs;
-            if (temp != null && temp.NewValue != null)
+            SelectedPlaylistChangedEventArgs selectionArgs = e as SelectedPlaylistChangedEventArgs;
+            if (selectionArgs != null && selectionArgs.NewValue != null)
             {
                 var visualSettings = RVProPresenterVisualSettings.GetInstance();
 
-                List<RVPlaylist> selectedPlaylists = temp.NewValue;
+                List<RVPlaylist> selectedPlaylists = selectionArgs.NewValue;
                 if (selectedPlaylists.Count > 0)
                 {
                     RightView.Playlist = selectedPlaylists[0];

@@ -382,15 +382,15 @@ namespace ProPresenter.UI.Plugin
             RVHelper.DoEvents(this.Dispatcher, DispatcherPriority.Input);
             if (!_avoidSettingsMenu)
             {
-                Button b = sender as Button;
+                Button button = sender as Button;
                 // Detach before attach so repeated opens never stack duplicate Closed handlers.
-                b.ContextMenu.Closed -= ShowSettingsButton_ContextMenu_Closed;
-                b.ContextMenu.Closed += ShowSettingsButton_ContextMenu_Closed;
-                b.ContextMenu.PlacementTarget = sender as UIElement;
+                button.ContextMenu.Closed -= ShowSettingsButton_ContextMenu_Closed;
+                button.ContextMenu.Closed += ShowSettingsButton_ContextMenu_Closed;
+                button.ContextMenu.PlacementTarget = sender as UIElement;
                 // Negative offset shifts the menu left so it opens toward the panel instead of
                 // past the right edge.
-                b.ContextMenu.HorizontalOffset = -385;
-                b.ContextMenu.IsOpen = true;
+                button.ContextMenu.HorizontalOffset = -385;
+                button.ContextMenu.IsOpen = true;
             }
             _avoidSettingsMenu = !_avoidSettingsMenu;
         }
@@ -514,13 +514,13 @@ namespace ProPresenter.UI.Plugin
             RVHelper.DoEvents(this.Dispatcher, DispatcherPriority.Input);
             if (!_avoidSettingsMenu)
             {
-                Button b = sender as Button;
-                b.ContextMenu.Closed -= ShowSettingsButton_ContextMenu_Closed;
-                b.ContextMenu.Closed += ShowSettingsButton_ContextMenu_Closed;
-                b.ContextMenu.PlacementTarget = sender as UIElement;
-                b.ContextMenu.HorizontalOffset = -212;
-                b.ContextMenu.VerticalOffset = 10;
-                b.ContextMenu.IsOpen = true;
+                Button button = sender as Button;
+                button.ContextMenu.Closed -= ShowSettingsButton_ContextMenu_Closed;
+                button.ContextMenu.Closed += ShowSettingsButton_ContextMenu_Closed;
+                button.ContextMenu.PlacementTarget = sender as UIElement;
+                button.ContextMenu.HorizontalOffset = -212;
+                button.ContextMenu.VerticalOffset = 10;
+                button.ContextMenu.IsOpen = true;
                 
             }
             _avoidSettingsMenu = !_avoidSettingsMenu;

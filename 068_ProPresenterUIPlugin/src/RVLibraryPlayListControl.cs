@@ -788,17 +788,17 @@ namespace ProPresenter.UI.Plugin
                         selectedItems.Add(item);
 
                         RVPresentationInfo itemInfo = null;
-                        RVPresentationPlaylistItem item1 = item as RVPresentationPlaylistItem;
-                        if (item1 != null)
+                        RVPresentationPlaylistItem presentationItem = item as RVPresentationPlaylistItem;
+                        if (presentationItem != null)
                         {
-                            itemInfo = item1.PresentationDocumentInfo;
+                            itemInfo = presentationItem.PresentationDocumentInfo;
                         }
                         else
                         {
-                            RVPCOPlanItem item2 = item as RVPCOPlanItem;
-                            if (item2 != null && item2.PresentationPlaylistItem != null && item2.PresentationPlaylistItem.PresentationDocumentInfo != null)
+                            RVPCOPlanItem planItem = item as RVPCOPlanItem;
+                            if (planItem != null && planItem.PresentationPlaylistItem != null && planItem.PresentationPlaylistItem.PresentationDocumentInfo != null)
                             {
-                                itemInfo = item2.PresentationPlaylistItem.PresentationDocumentInfo;
+                                itemInfo = planItem.PresentationPlaylistItem.PresentationDocumentInfo;
                             } 
                         }
                         // The last selected presentation name is updated only for presentations
@@ -821,17 +821,17 @@ namespace ProPresenter.UI.Plugin
                     {
                         playlistViewModel.SelectedPlaylistItems.Remove(item);
                         RVPresentationInfo itemInfo = null;
-                        RVPresentationPlaylistItem item1 = item as RVPresentationPlaylistItem;
-                        if (item1 != null)
+                        RVPresentationPlaylistItem presentationItem = item as RVPresentationPlaylistItem;
+                        if (presentationItem != null)
                         {
-                            itemInfo = item1.PresentationDocumentInfo;
+                            itemInfo = presentationItem.PresentationDocumentInfo;
                         }
                         else
                         {
-                            RVPCOPlanItem item2 = item as RVPCOPlanItem;
-                            if (item2 != null && item2.PresentationPlaylistItem != null && item2.PresentationPlaylistItem.PresentationDocumentInfo != null)
+                            RVPCOPlanItem planItem = item as RVPCOPlanItem;
+                            if (planItem != null && planItem.PresentationPlaylistItem != null && planItem.PresentationPlaylistItem.PresentationDocumentInfo != null)
                             {
-                                itemInfo = item2.PresentationPlaylistItem.PresentationDocumentInfo;
+                                itemInfo = planItem.PresentationPlaylistItem.PresentationDocumentInfo;
                             }
                         }
 
@@ -1156,14 +1156,14 @@ namespace ProPresenter.UI.Plugin
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 IRVPlaylistItem playlistItem = null;
-                string[] obj = e.Data.GetData(DataFormats.FileDrop) as string[];
-                if (obj != null && obj.Length > 0)
+                string[] droppedFiles = e.Data.GetData(DataFormats.FileDrop) as string[];
+                if (droppedFiles != null && droppedFiles.Length > 0)
                 {
                     // A new repository manager is made for each drop, and
                     // ProcessSingleFileDuringFileDrop uses the one made most recently; it needs
                     // one to exist before media files are handled.
                     _repositoryManager = new RVMediaRepositoryManager();
-                    foreach (var path in obj)
+                    foreach (var path in droppedFiles)
                     {
                         playlistItem = ProcessSingleFileDuringFileDrop(path);
                         if (playlistItem != null)
@@ -1180,14 +1180,14 @@ namespace ProPresenter.UI.Plugin
                     {
                         // The file name is the part after the last backslash; with no backslash,
                         // LastIndexOf returns -1 and the whole path is used.
-                        int index = obj[0].LastIndexOf("\\");
-                        string docName = obj[0].Substring(index + 1);
+                        int index = droppedFiles[0].LastIndexOf("\\");
+                        string docName = droppedFiles[0].Substring(index + 1);
                         if (docName.EndsWith(".ppt", StringComparison.OrdinalIgnoreCase) ||
                             docName.EndsWith(".pptx", StringComparison.OrdinalIgnoreCase) ||
                              docName.EndsWith(".pps", StringComparison.OrdinalIgnoreCase) ||
                               docName.EndsWith(".ppsx", StringComparison.OrdinalIgnoreCase))
                         {
-                            RVImportPPTPresentationDialog.ShowImportPPTPresentationsDialog(obj, this.Playlist, playlistBoxBehaviour.Index);
+                            RVImportPPTPresentationDialog.ShowImportPPTPresentationsDialog(droppedFiles, this.Playlist, playlistBoxBehaviour.Index);
                             isDataPresent = true;
                         }
                         else
@@ -1884,10 +1884,10 @@ namespace ProPresenter.UI.Plugin
             }
             if(obj.GetDataPresent(DataFormats.FileDrop))
             {
-                string[] obj2 = obj.GetData(DataFormats.FileDrop) as string[];
+                string[] droppedFiles = obj.GetData(DataFormats.FileDrop) as string[];
 
                 // Dropping on the playlist is refused when any path is a bundle.
-                foreach (var item in obj2) 
+                foreach (var item in droppedFiles) 
                 {
                     // Disallow Bundles from being dropped on the playlist
                     if (RVFilePath.ExtensionMatches(item, RVFileExtensions.PRO6_BUNDLE) || RVFilePath.ExtensionMatches(item, RVFileExtensions.PRO6PL_BUNDLE))

@@ -208,10 +208,10 @@ namespace ProPresenter.UI.Plugin
                     ListBoxItem currentContainer = PART_ReflowTextListBox.ItemContainerGenerator.ContainerFromIndex(_currentIndex + 1) as ListBoxItem;
                     if (currentContainer != null)
                     {
-                        TextBox temp = FindDescendant<TextBox>(currentContainer);
-                        if (temp != null)
+                        TextBox textBox = FindDescendant<TextBox>(currentContainer);
+                        if (textBox != null)
                         {
-                            _textContent = temp;
+                            _textContent = textBox;
                         }
                     }
                 }
@@ -225,10 +225,10 @@ namespace ProPresenter.UI.Plugin
                         ListBoxItem currentContainer = PART_ReflowTextListBox.ItemContainerGenerator.ContainerFromIndex(_currentIndex - 1) as ListBoxItem;
                         if (currentContainer != null)
                         {
-                            TextBox temp = FindDescendant<TextBox>(currentContainer);
-                            if (temp != null)
+                            TextBox textBox = FindDescendant<TextBox>(currentContainer);
+                            if (textBox != null)
                             {
-                                _textContent = temp;
+                                _textContent = textBox;
                             }
                         }
                     }

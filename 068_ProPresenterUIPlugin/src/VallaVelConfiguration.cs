@@ -238,8 +238,8 @@ namespace ProPresenter.UI.Plugin
 
             if (target!=null && e.Data.GetDataPresent(typeof(VallaVelUsageType).ToString()))
             {
-                Object obj = e.Data.GetData(typeof(VallaVelUsageType).ToString());
-                VallaVelUsageType usage = (VallaVelUsageType)obj;
+                Object usageData = e.Data.GetData(typeof(VallaVelUsageType).ToString());
+                VallaVelUsageType usage = (VallaVelUsageType)usageData;
                 // A screen with both roles is dragged as Output alone, so a drop moves only the
                 // output role.
                 if (usage == VallaVelUsageType.StageDisplayAndOutput)

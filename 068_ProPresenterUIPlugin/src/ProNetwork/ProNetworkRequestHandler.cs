@@ -241,8 +241,8 @@ namespace ProPresenter.UI.Plugin.ProNetwork
 								var displayMessages = RVAnnouncementViewModel.CreateMessageFromAnnouncement(message);
 								var displayText = message.CreateMessagesFromPlaceHolderForNetwork(displayMessages, overridenFields);
 								// Line breaks in the generated text become CRLF for the popup.
-								var temp = Regex.Replace(displayText, "<br />", "\r\n");
-								RVMessagePopup.ShowMessage(uuid, overridenFields, temp);
+								var popupText = Regex.Replace(displayText, "<br />", "\r\n");
+								RVMessagePopup.ShowMessage(uuid, overridenFields, popupText);
 							}
 						});
 					}

@@ -162,18 +162,18 @@ namespace ProPresenter.UI.Plugin.StageDisplay
 
             if (!_avoidSettingsMenu)
             {
-                var b = sender as Button;
+                var button = sender as Button;
 
                 // The handler is removed before it is added so that repeated opens never attach it
                 // twice.
-                b.ContextMenu.Closed -= ShowSettingsButton_ContextMenu_Closed;
-                b.ContextMenu.Closed += ShowSettingsButton_ContextMenu_Closed;
-                b.ContextMenu.PlacementTarget = b;
-                b.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;
+                button.ContextMenu.Closed -= ShowSettingsButton_ContextMenu_Closed;
+                button.ContextMenu.Closed += ShowSettingsButton_ContextMenu_Closed;
+                button.ContextMenu.PlacementTarget = button;
+                button.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;
                 // This offset shifts the menu left by 175 units from the button's lower edge.
-                b.ContextMenu.HorizontalOffset = -175;
-                b.ContextMenu.VerticalOffset = 1;
-                b.ContextMenu.IsOpen = true;
+                button.ContextMenu.HorizontalOffset = -175;
+                button.ContextMenu.VerticalOffset = 1;
+                button.ContextMenu.IsOpen = true;
             }
 
             _avoidSettingsMenu = !_avoidSettingsMenu;

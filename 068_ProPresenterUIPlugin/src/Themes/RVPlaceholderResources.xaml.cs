@@ -28,8 +28,8 @@ namespace ProPresenter.UI.Plugin.Themes
             // Reset before the update so an error from an earlier check does not keep focus here.
             _errorThrown = false;
 
-            var b = tb.GetBindingExpression(System.Windows.Controls.TextBox.TextProperty);
-            b.UpdateSource();
+            var binding = tb.GetBindingExpression(System.Windows.Controls.TextBox.TextProperty);
+            binding.UpdateSource();
             
             timer.InvalidTimeSet -= Timer_InvalidTimeSet;
 

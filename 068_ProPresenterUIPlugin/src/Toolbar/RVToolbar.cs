@@ -360,8 +360,8 @@ namespace ProPresenter.UI.Plugin.Toolbar
             RVToolbarPanel toolBarPanel = null;
 
             // workaround for name scope issues.
-            DependencyObject obj = this.GetTemplateChild("ToolbarItemsPanel");
-            toolBarPanel = obj as RVToolbarPanel;
+            DependencyObject templateChild = this.GetTemplateChild("ToolbarItemsPanel");
+            toolBarPanel = templateChild as RVToolbarPanel;
 
             return toolBarPanel;
         }
@@ -371,8 +371,8 @@ namespace ProPresenter.UI.Plugin.Toolbar
             RVToolbarOverflowPanel toolBarOverflowPanel = null;
 
             // workaround for name scope issues.
-            DependencyObject obj = this.GetTemplateChild("PART_ToolBarOverflowPanel");
-            toolBarOverflowPanel = obj as RVToolbarOverflowPanel;
+            DependencyObject templateChild = this.GetTemplateChild("PART_ToolBarOverflowPanel");
+            toolBarOverflowPanel = templateChild as RVToolbarOverflowPanel;
 
             return toolBarOverflowPanel;
         }
@@ -571,28 +571,28 @@ namespace ProPresenter.UI.Plugin.Toolbar
             add
             {
                 PropertyChangedEventHandler handler = this.propertyChanged;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler original;
                 // Lock-free add: if another thread changes the field between the read and the
                 // swap, CompareExchange returns the newer value and the loop retries.
                 do
                 {
-                    handler2 = handler;
-                    PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, value2, handler2);
+                    original = handler;
+                    PropertyChangedEventHandler updated = (PropertyChangedEventHandler)Delegate.Combine(original, value);
+                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, updated, original);
                 }
-                while (handler != handler2);
+                while (handler != original);
             }
             remove
             {
                 PropertyChangedEventHandler handler = this.propertyChanged;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler original;
                 do
                 {
-                    handler2 = handler;
-                    PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, value2, handler2);
+                    original = handler;
+                    PropertyChangedEventHandler updated = (PropertyChangedEventHandler)Delegate.Remove(original, value);
+                    handler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, updated, original);
                 }
-                while (handler != handler2);
+                while (handler != original);
             }
         }
 

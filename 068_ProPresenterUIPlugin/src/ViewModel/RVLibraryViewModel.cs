@@ -1441,15 +1441,15 @@ namespace ProPresenter.UI.Plugin.ViewModel
             List<string> deleteCategoryList = new List<string>();
             for (int i = 0; i < selectedCategories.Count; i++)
             {
-                bool flag = false;
+                bool inCategories = false;
                 for (int j = 0; j < Categories.Count; j++)
                 {
                     if (Categories[j] == selectedCategories[i])
                     {
-                        flag = true;
+                        inCategories = true;
                     }
                 }
-                if (!flag)
+                if (!inCategories)
                 {
                     deleteCategoryList.Add(selectedCategories[i]);
                 }
