@@ -2420,9 +2420,7 @@ namespace ProPresenter.UI.Plugin
         }
         private void PCOKeyBtn_Click(object sender, RoutedEventArgs e)
         {
-            string temp1 = RVPreferencesResources.CAPTION_SEQUENCE_MANAGER;
-            string temp2 = RVPreferencesResources.CAPTION_PCOKEY_WARNING;
-            RVMessageBox.Show(temp1, temp2);
+            RVMessageBox.Show(RVPreferencesResources.CAPTION_SEQUENCE_MANAGER, RVPreferencesResources.CAPTION_PCOKEY_WARNING);
         }
         #endregion
 

@@ -101,9 +101,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             set
             {
                 // A notice is raised only when the id actually changes.
-                int temp = _selectedsortmethodid;
-
-                if (temp != value)
+                if (_selectedsortmethodid != value)
                 {
                     _selectedsortmethodid = value;
                     OnPropertyChanged("SelectedSortMethodId");
