@@ -281,9 +281,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 		/// <returns></returns>
 		protected override object ClonePCO()
 		{
-			var temp = (RVPCOPlanItemPlaylistItem)RVSerializer<RVPCOPlanItemPlaylistItem>.CloneProObject(this);
-
-			return temp;
+			return RVSerializer<RVPCOPlanItemPlaylistItem>.CloneProObject(this);
 		}
 
 		/// <summary>
