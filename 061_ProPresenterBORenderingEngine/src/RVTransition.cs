@@ -193,8 +193,8 @@ namespace ProPresenter.BO.RenderingEngine
 
             // True means the effect is still running. NewTexture goes to the shader parameter and
             // InputTexture to ApplyEffect.
-            bool flag = transitionEffect.SetParameter(sampleTexture, newComingTexture);
-            if (flag)
+            bool isRunning = transitionEffect.SetParameter(sampleTexture, newComingTexture);
+            if (isRunning)
             {
 
                 _effect.RenderingEffect.SetValue(_textureHandle, transitionEffect.NewTexture);

@@ -107,9 +107,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             writer.WriteStartElement("controlObject");
             writer.WriteAttributeString("containerClass", "NSMutableDictionary");
             // Serialize integer
-            int temp = (int)ActionType;
+            int actionType = (int)ActionType;
             writer.WriteStartElement("NSNumber");
-            writer.WriteAttributeString("serialization-native-value", RVSerializerHelper.Serialize(temp));
+            writer.WriteAttributeString("serialization-native-value", RVSerializerHelper.Serialize(actionType));
             writer.WriteAttributeString("serialization-dictionary-key", "Action");
             writer.WriteEndElement();
             writer.WriteEndElement();

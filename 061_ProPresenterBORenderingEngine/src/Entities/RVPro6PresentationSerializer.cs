@@ -37,8 +37,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         // bibleReference.
         if (xelement.Name == (XName) "RVPresentationDocument")
         {
-          string str = StringHelper.Attribute(xelement, (XName) "containsPowerPointSlides", "", false);
-          if (!string.IsNullOrEmpty(str))
+          string containsPowerPointSlides = StringHelper.Attribute(xelement, (XName) "containsPowerPointSlides", "", false);
+          if (!string.IsNullOrEmpty(containsPowerPointSlides))
           {
             RVPro6Serializer<RVPowerPointPresentation> pro6Serializer = new RVPro6Serializer<RVPowerPointPresentation>();
             presentation = (RVPresentation) pro6Serializer.Load(path, false);

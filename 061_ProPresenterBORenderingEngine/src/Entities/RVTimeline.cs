@@ -564,11 +564,11 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 		{
 			if (UndoCollectionChanged != null)
 			{
-				string str = e.Action + "  Audio Track(s)";
+				string actionName = e.Action + "  Audio Track(s)";
 
 				// Groups the index change with the collection change into one undo step. None of
 				// this runs unless UndoCollectionChanged has a subscriber.
-				RVUndoRedoManager.StartNestedActionRecord(str);
+				RVUndoRedoManager.StartNestedActionRecord(actionName);
 
 				if (e.Action == NotifyCollectionChangedAction.Add)
 				{
@@ -587,7 +587,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 				}
 
 				UndoCollectionChanged(this, new RVCollectionChangedEventArg(sender, e, null, null, typeof(RVMediaCue)));
-				RVUndoRedoManager.StopNestedActionRecord(str);
+				RVUndoRedoManager.StopNestedActionRecord(actionName);
 			}
 		}
 		void TimeCues_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)

@@ -24,8 +24,8 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                 {
                     try
                     {
-                        var obj = renderer.Target as IRVRenderer;
-                        obj.MasterVolume = _masterVolume;
+                        var target = renderer.Target as IRVRenderer;
+                        target.MasterVolume = _masterVolume;
                     }
                     catch { _renderers.Remove(renderer); }
                 }

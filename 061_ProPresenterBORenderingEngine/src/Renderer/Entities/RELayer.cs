@@ -905,8 +905,8 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
                 }
                 // If other items remain in the layer, the removal is handed to a temporary layer
                 // so those items stay on screen. Otherwise the layer itself transitions out.
-                var temp = this.CurrentDrawingBuffer.Where(item => !itemToRemove.Contains(item)).ToList();
-                if (temp.Count > 0)
+                var remainingItems = this.CurrentDrawingBuffer.Where(item => !itemToRemove.Contains(item)).ToList();
+                if (remainingItems.Count > 0)
                 {
                     CreateLayerForAppendsOrRemoveItems(RenderingMode.Remove, itemToRemove);
                     return;

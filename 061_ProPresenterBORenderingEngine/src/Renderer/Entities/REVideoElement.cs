@@ -70,26 +70,26 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             add
             {
                 Action<MediaInfo> handler = this._videoCompleted;
-                Action<MediaInfo> handler2;
+                Action<MediaInfo> original;
                 do
                 {
-                    handler2 = handler;
-                    Action<MediaInfo> value2 = (Action<MediaInfo>)Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this._videoCompleted, value2, handler2);
+                    original = handler;
+                    Action<MediaInfo> updated = (Action<MediaInfo>)Delegate.Combine(original, value);
+                    handler = Interlocked.CompareExchange(ref this._videoCompleted, updated, original);
                 }
-                while (handler != handler2);
+                while (handler != original);
             }
             remove
             {
                 Action<MediaInfo> handler = this._videoCompleted;
-                Action<MediaInfo> handler2;
+                Action<MediaInfo> original;
                 do
                 {
-                    handler2 = handler;
-                    Action<MediaInfo> value2 = (Action<MediaInfo>)Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this._videoCompleted, value2, handler2);
+                    original = handler;
+                    Action<MediaInfo> updated = (Action<MediaInfo>)Delegate.Remove(original, value);
+                    handler = Interlocked.CompareExchange(ref this._videoCompleted, updated, original);
                 }
-                while (handler != handler2);
+                while (handler != original);
             }
         }
         public event Action<MediaInfo> FrameChanged
@@ -97,26 +97,26 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             add
             {
                 Action<MediaInfo> handler = this._timeChanged;
-                Action<MediaInfo> handler2;
+                Action<MediaInfo> original;
                 do
                 {
-                    handler2 = handler;
-                    Action<MediaInfo> value2 = (Action<MediaInfo>)Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this._timeChanged, value2, handler2);
+                    original = handler;
+                    Action<MediaInfo> updated = (Action<MediaInfo>)Delegate.Combine(original, value);
+                    handler = Interlocked.CompareExchange(ref this._timeChanged, updated, original);
                 }
-                while (handler != handler2);
+                while (handler != original);
             }
             remove
             {
                 Action<MediaInfo> handler = this._timeChanged;
-                Action<MediaInfo> handler2;
+                Action<MediaInfo> original;
                 do
                 {
-                    handler2 = handler;
-                    Action<MediaInfo> value2 = (Action<MediaInfo>)Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange(ref this._timeChanged, value2, handler2);
+                    original = handler;
+                    Action<MediaInfo> updated = (Action<MediaInfo>)Delegate.Remove(original, value);
+                    handler = Interlocked.CompareExchange(ref this._timeChanged, updated, original);
                 }
-                while (handler != handler2);
+                while (handler != original);
             }
         }
         public event Action<REVideoElement> AllocatorIntialized;
@@ -282,10 +282,10 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             DsError.ThrowExceptionForHR(_filterGraph2.AddSourceFilter(_filePath, _filePath, out baseFilter));
             IEnumPins enumPins;
             DsError.ThrowExceptionForHR(baseFilter.EnumPins(out enumPins));
-            var num = IntPtr.Zero;
+            var fetched = IntPtr.Zero;
             var pPin = new IPin[1];
             var hr = 0;
-            while (enumPins.Next(pPin.Length, pPin, num) == 0)
+            while (enumPins.Next(pPin.Length, pPin, fetched) == 0)
             {
 
                 if (_filterGraph2.RenderEx(pPin[0], AMRenderExFlags.RenderToExistingRenderers, IntPtr.Zero) >= 0)
