@@ -158,7 +158,7 @@ namespace ProPresenter.DO.Tools
         /// <returns></returns>
         private string CreateQuery(RVBibleQueryInput queryInput)
         {
-            string str = string.Empty;
+            string query = string.Empty;
             // Each entry in Chapters is a ZCHAPTER key, not a printed chapter number. Nothing is
             // built for an empty list or for non-numeric values.
             if (queryInput != null && queryInput.Chapters.Count > 0 && HasNumericValues(queryInput))
@@ -171,20 +171,20 @@ namespace ProPresenter.DO.Tools
                         if (!queryInput.VerseStart.Equals(string.Empty) && !queryInput.VerseEnd.Equals(string.Empty))
                         {
                             //Display the given verse range.
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                     " and ZVERSE_NUMBER >= " + queryInput.VerseStart + " and ZVERSE_NUMBER <= " + queryInput.VerseEnd +
                                                     " ORDER BY ZVERSE_NUMBER";
                         }
                         else if (queryInput.VerseStart.Equals(string.Empty) && queryInput.VerseEnd.Equals(string.Empty))
                         {
                             //Getting whole chapter - Don't have verse range.
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER  = "
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER  = "
                                     + queryInput.Chapters[0] + " ORDER BY ZVERSE_NUMBER";
                         }
                         else if (!queryInput.VerseStart.Equals(string.Empty) && queryInput.VerseEnd.Equals(string.Empty))
                         {
                             //Display only the verse given as VerseStart.
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                     " and ZVERSE_NUMBER >= " + queryInput.VerseStart + " and ZVERSE_NUMBER <= " + queryInput.VerseStart +
                                                     " ORDER BY ZVERSE_NUMBER";
                         }
@@ -199,7 +199,7 @@ namespace ProPresenter.DO.Tools
                         if (!queryInput.VerseStart.Equals(string.Empty) && !queryInput.VerseEnd.Equals(string.Empty))
                         {
                             //Display the given verse range.
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                    " and ZVERSE_NUMBER >= " + queryInput.VerseStart +
                                                    " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,2 from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[1] +
                                                    " and ZVERSE_NUMBER <= " + queryInput.VerseEnd +
@@ -208,14 +208,14 @@ namespace ProPresenter.DO.Tools
                         else if (queryInput.VerseStart.Equals(string.Empty) && queryInput.VerseEnd.Equals(string.Empty))
                         {
                             //Getting whole chapter - Don't have verse range.
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                    " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,2 from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[1] +
                                                    " ORDER BY SORTCOLUMN";
                         }
                         else if (!queryInput.VerseStart.Equals(string.Empty) && queryInput.VerseEnd.Equals(string.Empty))
                         {
                             //Display from VerseStart to the end of the second chapter.
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                    " and ZVERSE_NUMBER >= " + queryInput.VerseStart +
                                                    " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,2 from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[1] +
                                                    " ORDER BY SORTCOLUMN";
@@ -238,7 +238,7 @@ namespace ProPresenter.DO.Tools
                                 tempQueryStr = tempQueryStr + " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT," + (i + 1).ToString() + " from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[i];
                             }
 
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                     " and ZVERSE_NUMBER >= " + queryInput.VerseStart +
                                                     tempQueryStr +
                                                     " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT," + queryInput.Chapters.Count.ToString() + " from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[queryInput.Chapters.Count - 1] +
@@ -255,7 +255,7 @@ namespace ProPresenter.DO.Tools
                                 tempQueryStr = tempQueryStr + " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT," + (i + 1).ToString() + " from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[i];
                             }
 
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                     tempQueryStr +
                                                     " ORDER BY SORTCOLUMN";
 
@@ -269,7 +269,7 @@ namespace ProPresenter.DO.Tools
                                 tempQueryStr = tempQueryStr + " UNION Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT," + (i + 1).ToString() + " from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[i];
                             }
 
-                            str = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
+                            query = "Select ZBOOK.ZBOOK_NAME,ZCHAPTER.ZCHAPTER_NUMBER,ZVERSE.ZVERSE_NUMBER,ZVERSE.ZVERSE_CONTENT,1 as SORTCOLUMN from ZVERSE LEFT JOIN ZCHAPTER ON ZVERSE.ZTOCHAPTER = ZCHAPTER.Z_PK LEFT JOIN ZBOOK ON ZCHAPTER.ZTOBOOK = ZBOOK.Z_PK where ZTOCHAPTER = " + queryInput.Chapters[0] +
                                                     " and ZVERSE_NUMBER >= " + queryInput.VerseStart +
                                                     tempQueryStr +
                                                     " ORDER BY SORTCOLUMN";
@@ -279,7 +279,7 @@ namespace ProPresenter.DO.Tools
                 }
             }
 
-            return str;
+            return query;
         }
 
         /// <summary>
