@@ -548,10 +548,10 @@ namespace ProPresenter.BO.Plugin.Twitter
           // The elapsed time covers only the ReadLine below. If that read took over TIMEOUT, the
           // batch threshold drops to 1 so a slow line is shown at once.
           DateTime firstTweetTime = DateTime.Now;
-          string str = responseReader.ReadLine();
-          if (!String.IsNullOrEmpty(str))
+          string line = responseReader.ReadLine();
+          if (!String.IsNullOrEmpty(line))
           {
-            tweetBuffer.Add(str);
+            tweetBuffer.Add(line);
           }
           int bufferSize = BUFFER_SIZE;
           DateTime currentTime = DateTime.Now;
@@ -702,10 +702,10 @@ namespace ProPresenter.BO.Plugin.Twitter
           {
             return tweetBuffer;
           }
-          string str = responseReader.ReadLine();
-          if (!String.IsNullOrEmpty(str))
+          string line = responseReader.ReadLine();
+          if (!String.IsNullOrEmpty(line))
           {
-            tweetBuffer.Add(str);
+            tweetBuffer.Add(line);
           }
         }
       }
