@@ -34,8 +34,8 @@ namespace ProPresenter.BO.Tools
         /// </summary>
         public static string[] RemoveHeaders(string commandStringWithHeaders)
         {
-            string[] temp = commandStringWithHeaders.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-            return temp.Where(item => !item.StartsWith(CONTENT_LENGTH) && !item.StartsWith(CONTENT_TYPE)).ToArray();
+            string[] lines = commandStringWithHeaders.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            return lines.Where(item => !item.StartsWith(CONTENT_LENGTH) && !item.StartsWith(CONTENT_TYPE)).ToArray();
         }
     }
 }

@@ -64,24 +64,24 @@ namespace ProPresenter.BO.Tools.ProRemote
         {
             // Cut the header
             int index = commandstring.IndexOf("\r\n\r\n");
-            string[] tmp = new string[2];
+            string[] headerAndBody = new string[2];
             if (index > 0)
             {
-                tmp[0] = commandstring.Substring(0, index);
-                tmp[1] = commandstring.Substring(index + 4);
+                headerAndBody[0] = commandstring.Substring(0, index);
+                headerAndBody[1] = commandstring.Substring(index + 4);
             }
 
-            return tmp;
+            return headerAndBody;
         }
 
         static public bool IsLoginCommand(string commandString, out Size imageSize, out string commandHeader)
         {
             // Cut the header
-            string[] tmp = RemoveHeader(commandString);
+            string[] headerAndBody = RemoveHeader(commandString);
 
             // Parse the XML
-            string xmlString = tmp[1];
-            commandHeader = tmp[0];
+            string xmlString = headerAndBody[1];
+            commandHeader = headerAndBody[0];
             imageSize = new Size();
 
 
@@ -143,16 +143,16 @@ namespace ProPresenter.BO.Tools.ProRemote
             lock (_lockObject)
             {
                 // Cut the header
-                string[] tmp = RemoveHeader(commandString);
-                int contentTypeEndIndex = tmp[0].IndexOf("Content-length:", StringComparison.CurrentCulture) + "Content-length:".Length;
-                var contentFirstLineIndex = tmp[0].IndexOf("Content-type:", StringComparison.CurrentCulture);
+                string[] headerAndBody = RemoveHeader(commandString);
+                int contentTypeEndIndex = headerAndBody[0].IndexOf("Content-length:", StringComparison.CurrentCulture) + "Content-length:".Length;
+                var contentFirstLineIndex = headerAndBody[0].IndexOf("Content-type:", StringComparison.CurrentCulture);
                 //NOTE: For the sake of sanity, we're assuming the header will remain constant across multiple commands. If that is not the case, check for more instances of "Content-Length:" or similar strings, and break it into its own parsing block.
                 ///We're keeping the remainder of the header, to have a complete header and thus a complete command.
-                string pattern = Regex.Escape(tmp[0].Substring(0, contentTypeEndIndex).Trim()) + " \\d*\\r\\n" + Regex.Escape(tmp[0].Substring(contentFirstLineIndex));
+                string pattern = Regex.Escape(headerAndBody[0].Substring(0, contentTypeEndIndex).Trim()) + " \\d*\\r\\n" + Regex.Escape(headerAndBody[0].Substring(contentFirstLineIndex));
                 ///We're using this pattern to eliminate concatenated command strings
 
                 // Parse the XML
-                var splitCommands = ExtractMultipleCommands(tmp, pattern);
+                var splitCommands = ExtractMultipleCommands(headerAndBody, pattern);
                 IRVRemoteCommandBase remoteCommand = null;
                 XDocument command = null;
 
