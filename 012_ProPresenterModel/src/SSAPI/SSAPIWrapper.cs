@@ -111,23 +111,17 @@ namespace ProPresenter.Model.SSAPI
 
         public static int GetNumOutputs()
         {
-            int num = 0;
-            num = SSFunctions.GetNumOutputs();
-            return num;
+            return SSFunctions.GetNumOutputs();
         }
 
         public static int GetNumVideoInputs()
         {
-            int num = 0;
-            num = SSFunctions.GetNumVideoInputs();
-            return num;
+            return SSFunctions.GetNumVideoInputs();
         }
 
         public static int GetNumAudioInputs()
         {
-            int num = 0;
-            num = SSFunctions.GetNumAudioInputs();
-            return num;
+            return SSFunctions.GetNumAudioInputs();
         }
 
         /// <summary>
