@@ -158,10 +158,10 @@ namespace ProPresenter.Model.SSAPI
 
         public static ssIODeviceData[] GetVideoInputs()
         {
-            // The count is read once, and indexes 0 to num-1 are then fetched one by one.
-            int num = GetNumVideoInputs();
-            ssIODeviceData[] ret = new ssIODeviceData[num];
-            for (int i = 0; i < num; i++)
+            // The count is read once, and indexes 0 to count-1 are then fetched one by one.
+            int count = GetNumVideoInputs();
+            ssIODeviceData[] ret = new ssIODeviceData[count];
+            for (int i = 0; i < count; i++)
             {
                 ret[i] = GetVideoInput(i);
             }
@@ -170,9 +170,9 @@ namespace ProPresenter.Model.SSAPI
 
         public static ssIODeviceData[] GetAudioInputs()
         {
-            int num = GetNumAudioInputs();
-            ssIODeviceData[] ret = new ssIODeviceData[num];
-            for (int i = 0; i < num; i++)
+            int count = GetNumAudioInputs();
+            ssIODeviceData[] ret = new ssIODeviceData[count];
+            for (int i = 0; i < count; i++)
             {
                 ret[i] = GetAudioInput(i);
             }
@@ -181,9 +181,9 @@ namespace ProPresenter.Model.SSAPI
 
         public static ssIODeviceData[] GetOutputs()
         {
-            int num = GetNumOutputs();
-            ssIODeviceData[] ret = new ssIODeviceData[num];
-            for (int i = 0; i < num; i++)
+            int count = GetNumOutputs();
+            ssIODeviceData[] ret = new ssIODeviceData[count];
+            for (int i = 0; i < count; i++)
             {
                 ret[i] = GetOutput(i);
             }
