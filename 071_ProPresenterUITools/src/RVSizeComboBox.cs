@@ -235,8 +235,7 @@ namespace ProPresenter.UI.Tools
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		void IComponentConnector.Connect(int connectionId, object target)
 		{
-			int num = connectionId;
-			switch (num)
+			switch (connectionId)
 			{
 			case 1:
 				PresentationSizeComboBox = (RVSizeComboBox)target;
