@@ -21,7 +21,7 @@ namespace ProPresenter.UI.Tools
 
 		public int Compare(object x, object y)
 		{
-			int num = 0;
+			int result = 0;
             if ((x is RVMediaPlaylistItem) && (y is RVMediaPlaylistItem))
 			{
 				RVMediaPlaylistItem clipData = x as RVMediaPlaylistItem;
@@ -38,11 +38,11 @@ namespace ProPresenter.UI.Tools
 						{
 							if (listSortDirection == ListSortDirection.Ascending)
 							{
-								num = StringLogicalComparer.Compare(clipData.MediaCueItem.MediaPath, clipData2.MediaCueItem.MediaPath);
+								result = StringLogicalComparer.Compare(clipData.MediaCueItem.MediaPath, clipData2.MediaCueItem.MediaPath);
 							}
 							else
 							{
-								num = StringLogicalComparer.Compare(clipData2.MediaCueItem.MediaPath, clipData.MediaCueItem.MediaPath);
+								result = StringLogicalComparer.Compare(clipData2.MediaCueItem.MediaPath, clipData.MediaCueItem.MediaPath);
 							}
 						}
 					}
@@ -50,11 +50,11 @@ namespace ProPresenter.UI.Tools
 					{
 						if (listSortDirection == ListSortDirection.Ascending)
 						{
-							num = StringLogicalComparer.Compare(clipData.Name, clipData2.Name);
+							result = StringLogicalComparer.Compare(clipData.Name, clipData2.Name);
 						}
 						else
 						{
-							num = StringLogicalComparer.Compare(clipData2.Name, clipData.Name);
+							result = StringLogicalComparer.Compare(clipData2.Name, clipData.Name);
 						}
 					}
 				}
@@ -63,9 +63,9 @@ namespace ProPresenter.UI.Tools
 			{
 				// If either operand is not a playlist item, the result is -1 whichever side it is
 				// on.
-				num = -1;
+				result = -1;
 			}
-			return num;
+			return result;
 		}
 	}
 }

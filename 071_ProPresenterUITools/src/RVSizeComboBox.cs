@@ -34,13 +34,13 @@ namespace ProPresenter.UI.Tools
 		{
 			add
 			{
-				Action obj = _dimensionChanged;
+				Action observed = _dimensionChanged;
 				while (true)
 				{
-					Action action = obj;
-					Action value2 = (Action)Delegate.Combine(action, value);
-					obj = System.Threading.Interlocked.CompareExchange(ref _dimensionChanged, value2, action);
-					if ((object)obj == action)
+					Action original = observed;
+					Action updated = (Action)Delegate.Combine(original, value);
+					observed = System.Threading.Interlocked.CompareExchange(ref _dimensionChanged, updated, original);
+					if ((object)observed == original)
 					{
 						break;
 					}
@@ -48,13 +48,13 @@ namespace ProPresenter.UI.Tools
 			}
 			remove
 			{
-				Action obj = _dimensionChanged;
+				Action observed = _dimensionChanged;
 				while (true)
 				{
-					Action action = obj;
-					Action value2 = (Action)Delegate.Remove(action, value);
-					obj = System.Threading.Interlocked.CompareExchange(ref _dimensionChanged, value2, action);
-					if ((object)obj == action)
+					Action original = observed;
+					Action updated = (Action)Delegate.Remove(original, value);
+					observed = System.Threading.Interlocked.CompareExchange(ref _dimensionChanged, updated, original);
+					if ((object)observed == original)
 					{
 						break;
 					}
@@ -156,11 +156,11 @@ namespace ProPresenter.UI.Tools
 		protected override void OnSelectionChanged(SelectionChangedEventArgs e)
 		{
 			base.OnSelectionChanged(e);
-			Size empty = Size.Empty;
-			bool flag = false;
+			Size selectedSize = Size.Empty;
+			bool forceDimensionChanged = false;
 			if (base.SelectedItem != null && base.SelectedItem is Size)
 			{
-				empty = (Size)base.SelectedItem;
+				selectedSize = (Size)base.SelectedItem;
 			}
 			else
 			{
@@ -177,32 +177,32 @@ namespace ProPresenter.UI.Tools
 				{
 					return;
 				}
-				empty = (Size)base.SelectedItem;
-				if (empty != (Size)base.SelectedItem)
+				selectedSize = (Size)base.SelectedItem;
+				if (selectedSize != (Size)base.SelectedItem)
 				{
-					empty = (Size)base.SelectedItem;
-					flag = true;
+					selectedSize = (Size)base.SelectedItem;
+					forceDimensionChanged = true;
 				}
 			}
-			if (!empty.IsEmpty)
+			if (!selectedSize.IsEmpty)
 			{
-				bool flag2 = false;
-				if (flag)
+				bool dimensionChanged = false;
+				if (forceDimensionChanged)
 				{
-					flag = false;
-					flag2 = true;
+					forceDimensionChanged = false;
+					dimensionChanged = true;
 				}
-				if (empty.Width != WidthMeasure)
+				if (selectedSize.Width != WidthMeasure)
 				{
-					WidthMeasure = empty.Width;
-					flag2 = true;
+					WidthMeasure = selectedSize.Width;
+					dimensionChanged = true;
 				}
-				if (empty.Height != HeightMeasure)
+				if (selectedSize.Height != HeightMeasure)
 				{
-					HeightMeasure = empty.Height;
-					flag2 = true;
+					HeightMeasure = selectedSize.Height;
+					dimensionChanged = true;
 				}
-				if (flag2 && _dimensionChanged != null)
+				if (dimensionChanged && _dimensionChanged != null)
 				{
 					_dimensionChanged();
 				}
