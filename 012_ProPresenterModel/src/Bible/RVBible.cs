@@ -197,7 +197,7 @@ namespace ProPresenter.Model.Bible
                     metaDoc.XmlResolver = null;
                     metaDoc.Load(f);
                     _bibleMetadataXmlDocs.Add(metaDoc);
-                    HandleMetadataXML((XmlElement)metaDoc.DocumentElement);
+                    HandleMetadataXML(metaDoc.DocumentElement);
                 }
                 else if (f.EndsWith("publicdomain"))
                 {
@@ -213,7 +213,7 @@ namespace ProPresenter.Model.Bible
             if (!HasParsedStyles)
             {
                 _styleDoc.Load("rvbible_default_styles.xml");
-                HandleMetadataXML((XmlElement)_styleDoc.DocumentElement);
+                HandleMetadataXML(_styleDoc.DocumentElement);
                 HasParsedStyles = true;
             }
 
