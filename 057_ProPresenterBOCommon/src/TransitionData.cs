@@ -209,7 +209,7 @@ namespace ProPresenter.BO.Common
 			node.SetAttributeValue("transitionType", RVSerializerHelper.Serialize((int)this.TransitionType));
 			// Direction and motion duration are always written as 0. ReadXElement reads neither,
 			// so TransitionDirection is never restored from XML.
-			node.SetAttributeValue("transitionDirection", RVSerializerHelper.Serialize((int)0));
+			node.SetAttributeValue("transitionDirection", RVSerializerHelper.Serialize(0));
 			node.SetAttributeValue("transitionDuration", RVSerializerHelper.Serialize(this.Duration));
 			node.SetAttributeValue("motionEnabled", RVSerializerHelper.Serialize(this.IsMotionEnabled));
 			node.SetAttributeValue("motionDuration", RVSerializerHelper.Serialize((double)0));
