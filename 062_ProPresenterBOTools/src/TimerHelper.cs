@@ -61,7 +61,7 @@ namespace ProPresenter.BO.Tools
         /// </summary>
         public static int TimeSetEvent(int delay, int resolution, TimeProc proc, int user, int mode)
         {
-            return timeSetEvent(delay, resolution, proc, user, (int)mode);
+            return timeSetEvent(delay, resolution, proc, user, mode);
         }
 
         public static int TimeKillEvent(int id)
