@@ -63,7 +63,7 @@ namespace ProPresenter.UI.Common.Converters
                             var resmgrMedia = new ResourceManager("ProPresenter.Common.Resources.LocalizedResources", typeof(LocalizedResources).Assembly);
                             // Format is called with no arguments, so a caption containing braces
                             // would throw.
-                            captionToday = (String)String.Format(System.Threading.Thread.CurrentThread.CurrentCulture, resmgrMedia.GetString("CAPTION_TODAY")); //Today
+                            captionToday = String.Format(System.Threading.Thread.CurrentThread.CurrentCulture, resmgrMedia.GetString("CAPTION_TODAY")); //Today
                         }
                         formattedString = captionToday;
                     }
