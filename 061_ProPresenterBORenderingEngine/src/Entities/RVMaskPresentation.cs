@@ -120,7 +120,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
       {
         if (RVMaskPresentation._maskPresentation != null)
           return RVMaskPresentation._maskPresentation.Logo;
-        return (ProPresenter.BO.RenderingEngine.Entities.Interface.IRVDisplaySlide) null;
+        return null;
       }
     }
 

@@ -18,8 +18,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     /// </summary>
     public RVPresentationInfo Load(string path)
     {
-      RVPresentationInfo presentationInfo = (RVPresentationInfo) null;
-      XPathDocument xpathDocument = (XPathDocument) null;
+      RVPresentationInfo presentationInfo = null;
+      XPathDocument xpathDocument = null;
       try
       {
         if (File.Exists(path))
@@ -53,7 +53,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
       }
       catch
       {
-        return (RVPresentationInfo) null;
+        return null;
       }
       return presentationInfo;
     }

@@ -15,10 +15,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     /// </summary>
     public RVPresentation Load(string path)
     {
-      RVPresentation presentation = (RVPresentation) null;
+      RVPresentation presentation = null;
       if (File.Exists(path))
       {
-        XElement xelement = (XElement) null;
+        XElement xelement = null;
         try
         {
           using (FileStream fileStream = File.OpenRead(path))
@@ -27,11 +27,11 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         }
         catch
         {
-          return (RVPresentation) null;
+          return null;
         }
         if (xelement == null)
         {
-          return (RVPresentation) null;
+          return null;
         }
         // The same type rules as the info loader: the PowerPoint flag first, then a non-empty
         // bibleReference.
@@ -90,7 +90,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
     /// </summary>
     public RVPresentation Clone(RVPresentation presentation)
     {
-      RVPresentation rvPresentation = (RVPresentation) null;
+      RVPresentation rvPresentation = null;
       System.Type type = presentation.GetType();
       if (type == typeof (RVPresentation))
       {
