@@ -168,7 +168,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
 			for (int i = 0; i < PcoAttachments.Count; ++i)
 			{
-				RVPCOAttachment attachment = (RVPCOAttachment)PcoAttachments[i];
+				RVPCOAttachment attachment = PcoAttachments[i];
 
 				writer.WriteStartElement(attachment.GetElementName());
 				// The index is passed along with each attachment, so the order written follows the

@@ -37,9 +37,9 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         /// "AAAAAAAA-BBBB-CCCC-DDDD-EEEEEEEEEEEE"
         /// </summary>
         private const string DefaultPlaylistUUID = "AAAAAAAA-BBBB-CCCC-DDDD-EEEEEEEEEEEE";
-        private static RVPlaylistDocument[] PlaylistDocuments = new RVPlaylistDocument[(int)System.Enum.GetValues(typeof(RVPlaylistDocumentType)).Length];
-        private static Action<RVPlaylistDocumentType>[] PlaylistDocumentChangedHandlers = new Action<RVPlaylistDocumentType>[(int)System.Enum.GetValues(typeof(RVPlaylistDocumentType)).Length];
-        private static FileSystemWatcher[] PlaylistDocumentWatchers = new FileSystemWatcher[(int)System.Enum.GetValues(typeof(RVPlaylistDocumentType)).Length];
+        private static RVPlaylistDocument[] PlaylistDocuments = new RVPlaylistDocument[System.Enum.GetValues(typeof(RVPlaylistDocumentType)).Length];
+        private static Action<RVPlaylistDocumentType>[] PlaylistDocumentChangedHandlers = new Action<RVPlaylistDocumentType>[System.Enum.GetValues(typeof(RVPlaylistDocumentType)).Length];
+        private static FileSystemWatcher[] PlaylistDocumentWatchers = new FileSystemWatcher[System.Enum.GetValues(typeof(RVPlaylistDocumentType)).Length];
         /// <summary>
         /// key is old file name, value is new file name
         /// </summary>
@@ -1945,7 +1945,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                 RenameMediaResourcesInPresentation(filePath);
 
-                RVPresentation importedPresentation = (RVPresentation)RVPresentation.Load(filePath);
+                RVPresentation importedPresentation = RVPresentation.Load(filePath);
 
                 string pathToMoveBackgroundMedia = System.IO.Path.Combine(RVPreferencesGeneral.GetInstance().MediaRepositoryPath, "Video");
                 string[] moveMediaPaths = Directory.GetFiles(pathToMoveBackgroundMedia);

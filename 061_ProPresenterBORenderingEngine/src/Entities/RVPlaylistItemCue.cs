@@ -255,7 +255,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             // Cloning goes through a serialize and deserialize round trip; the clone then gets a
             // new CueID and is enabled again so it is not a duplicate of the source.
-            var clone = (RVPCOPlanHeaderItemCue)RVPro6Serializer<RVPCOPlanHeaderItemCue>.CloneProObject(this);
+            var clone = RVPro6Serializer<RVPCOPlanHeaderItemCue>.CloneProObject(this);
             clone.PostCloneProcessing();
             return clone;
         }
@@ -312,7 +312,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         protected override object ClonePCO()
         {
-            var clone = (RVPCOPlanItemCue)RVSerializer<RVPCOPlanItemCue>.CloneProObject(this);
+            var clone = RVSerializer<RVPCOPlanItemCue>.CloneProObject(this);
             clone.PostCloneProcessing();
             return clone;
         }
@@ -505,7 +505,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         protected override object ClonePCO()
         {
-            var clone = (RVPCOPlanMediaItemCue)RVSerializer<RVPCOPlanMediaItemCue>.CloneProObject(this);
+            var clone = RVSerializer<RVPCOPlanMediaItemCue>.CloneProObject(this);
             clone.PostCloneProcessing();
             return clone;
         }
@@ -720,7 +720,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         protected override object ClonePCO()
         {
-            var clone = (RVPCOPlanSongItemCue)RVSerializer<RVPCOPlanSongItemCue>.CloneProObject(this);
+            var clone = RVSerializer<RVPCOPlanSongItemCue>.CloneProObject(this);
             clone.PostCloneProcessing();
             return clone;
         }

@@ -1874,7 +1874,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         public void InsertRange(IRVDisplaySlide afterSlide, IEnumerable<IRVDisplaySlide> collection)
         {
-            RVSlideGroup slideGroup = afterSlide != null ? (RVSlideGroup)afterSlide.ParentGroup : DefaultGroup;
+            RVSlideGroup slideGroup = afterSlide != null ? afterSlide.ParentGroup : DefaultGroup;
             slideGroup.InsertRange(afterSlide, collection);
         }
 
@@ -1899,7 +1899,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
             // order. Example: moving [x, y] after a gives a, x, y. With onStartingIndex, only the
             // first slide goes to the start of the group. A null anchor means the default group.
             // The anchor itself is skipped if it is part of the collection.
-            RVSlideGroup slideGroup = afterSlide != null ? (RVSlideGroup)afterSlide.ParentGroup : DefaultGroup;
+            RVSlideGroup slideGroup = afterSlide != null ? afterSlide.ParentGroup : DefaultGroup;
 
             //We need to move slides one by one in this special order,
             //thats why the function cannot externalize into the group object
@@ -1926,7 +1926,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         public void CopyRange(IRVDisplaySlide afterSlide, IEnumerable<IRVDisplaySlide> collection, bool onStartingIndex = false)
         {
-            RVSlideGroup slideGroup = afterSlide != null ? (RVSlideGroup)afterSlide.ParentGroup : DefaultGroup;
+            RVSlideGroup slideGroup = afterSlide != null ? afterSlide.ParentGroup : DefaultGroup;
 
             //Make sure to put all the slide in a new list  so we do not mess with the slidegroup list as it will provide unexpected results as we modify it
             var slides = new List<IRVDisplaySlide>();
@@ -1970,7 +1970,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
         {
             TimeLine.RemoveCue(slideObject.SlideNumber);
 
-            RVSlideGroup parentGroup = (RVSlideGroup)slideObject.ParentGroup;
+            RVSlideGroup parentGroup = slideObject.ParentGroup;
 
             parentGroup.RemoveSlide(slideObject);
 
@@ -2007,7 +2007,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
             foreach (RVDisplaySlide slide in slidesToRemove)
             {
-                RVSlideGroup parentGroup = (RVSlideGroup)slide.ParentGroup;
+                RVSlideGroup parentGroup = slide.ParentGroup;
 
                 if (parentGroup != null)
                 {

@@ -316,7 +316,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities {
                     return false;
                 }
 
-                if (!((bool)UseFillColor).Equals(shape.UseFillColor)) {
+                if (!UseFillColor.Equals(shape.UseFillColor)) {
                     return false;
                 }
 
@@ -326,7 +326,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities {
                     return false;
                 }
 
-                if (!((bool)UseLineColor).Equals(shape.UseLineColor)) {
+                if (!UseLineColor.Equals(shape.UseLineColor)) {
                     return false;
                 }
 
@@ -348,7 +348,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities {
                     return false;
                 }
 
-                if (!((bool)IsShadowEnable).Equals(shape.IsShadowEnable)) {
+                if (!IsShadowEnable.Equals(shape.IsShadowEnable)) {
                     return false;
                 }
 
@@ -601,10 +601,10 @@ namespace ProPresenter.BO.RenderingEngine.Entities {
         override protected void WriteXmlAttributes(XmlWriter writer) {          
             base.WriteXmlAttributes(writer);            
             writer.WriteAttributeString("bezelRadius", RVSerializerHelper.Serialize(CornerRadius));
-            writer.WriteAttributeString("drawingFill", RVSerializerHelper.Serialize((bool)UseFillColor));
+            writer.WriteAttributeString("drawingFill", RVSerializerHelper.Serialize(UseFillColor));
             // The stored flag is written even though reading restores it silently.
-            writer.WriteAttributeString("drawingShadow", RVSerializerHelper.Serialize((bool)IsShadowEnable));
-            writer.WriteAttributeString("drawingStroke", RVSerializerHelper.Serialize((bool)UseLineColor));
+            writer.WriteAttributeString("drawingShadow", RVSerializerHelper.Serialize(IsShadowEnable));
+            writer.WriteAttributeString("drawingStroke", RVSerializerHelper.Serialize(UseLineColor));
             writer.WriteAttributeString("fillColor", RVSerializerHelper.Serialize(FillColor, true));
             writer.WriteAttributeString("rotation", RVSerializerHelper.Serialize(RotationAngle));
             writer.WriteAttributeString("source", RVSerializerHelper.SerializeFilePath(FilePath));

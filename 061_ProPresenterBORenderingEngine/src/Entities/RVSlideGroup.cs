@@ -220,8 +220,8 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                 if (e.Action == NotifyCollectionChangedAction.Move)
                 {
-                    slidesAffected = (IList)e.OldItems;
-                    slidesPlacedAtIndex = (IList)e.NewItems;
+                    slidesAffected = e.OldItems;
+                    slidesPlacedAtIndex = e.NewItems;
                 }
 
                 if (slidesAffected != null)
