@@ -64,7 +64,7 @@ namespace ProPresenter.UI.Plugin
         private void AddCue(RVCue cue)
         {
             RVLayoutViewModel layoutViewModel = RVLayoutViewModel.GetLayoutViewModel();
-            RVDisplaySlide slide = layoutViewModel == null ? null : layoutViewModel.SelectedSlide as RVDisplaySlide;
+            RVDisplaySlide slide = layoutViewModel == null ? null : layoutViewModel.SelectedSlide;
             if (slide == null)
                 return;
             slide.Add(cue, false);

@@ -100,7 +100,7 @@ namespace ProPresenter.UI.Plugin
 
 		void PopulateUI()
 		{
-            RVPresentationInfo firstPresentation = _PresentationsToExport[0] as RVPresentationInfo;
+            RVPresentationInfo firstPresentation = _PresentationsToExport[0];
             string personalDocuments = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
 			if (!Directory.Exists(personalDocuments))

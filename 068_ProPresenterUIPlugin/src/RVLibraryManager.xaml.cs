@@ -275,7 +275,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (LibraryFoldersDataGrid.SelectedIndex != -1)
             {
-                List<RVLibraryFolder> selectedLibraryFolders = ((System.Collections.IList)LibraryFoldersDataGrid.SelectedItems).Cast<RVLibraryFolder>().ToList<RVLibraryFolder>();
+                List<RVLibraryFolder> selectedLibraryFolders = LibraryFoldersDataGrid.SelectedItems.Cast<RVLibraryFolder>().ToList<RVLibraryFolder>();
 
                 RVLibraryFolder selectedLibrary = RVPreferencesGeneral.GetInstance().SelectedLibraryFolder;
                 // If any selected row is the library currently in use, nothing is removed, not

@@ -568,7 +568,7 @@ namespace ProPresenter.UI.Plugin
                 ResetActiveMasks(currentDisplaySlide);
                 isSelected = (bool)slideItem.GetValue(ListBoxItem.IsSelectedProperty);
 
-                RVSlideItem currentSlideItem = slideItem as RVSlideItem;
+                RVSlideItem currentSlideItem = slideItem;
 
                 // Only Control on its own counts as multi-select here; Control together with Shift
                 // or another modifier goes down the play or clear branch.
@@ -636,7 +636,7 @@ namespace ProPresenter.UI.Plugin
             if (slideItem != null)
             {
 
-                RVSlideItem currentSlideItem = slideItem as RVSlideItem;
+                RVSlideItem currentSlideItem = slideItem;
                 if (Keyboard.Modifiers != ModifierKeys.Control)
                 {
                     currentSlideItem.IsSelected = false;

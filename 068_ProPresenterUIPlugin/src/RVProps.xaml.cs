@@ -549,7 +549,7 @@ namespace ProPresenter.UI.Plugin
                 // The item's selection state is read on mouse up, after
                 // OnPreviewMouseLeftButtonDown has already changed it.
                 isSelected = (bool)container.GetValue(Selector.IsSelectedProperty);
-                RVSlideItem slideItem = container as RVSlideItem;
+                RVSlideItem slideItem = container;
                 // Only Control on its own counts; with Control+Shift the click is treated as a
                 // plain click that plays or clears the slide.
                 if (Keyboard.Modifiers == ModifierKeys.Control)
@@ -612,7 +612,7 @@ namespace ProPresenter.UI.Plugin
             var container = RVHelper.FindVisualParent(source, typeof(RVSlideItem)) as RVSlideItem;
             if (container != null)
             {
-                RVSlideItem slideItem = container as RVSlideItem;
+                RVSlideItem slideItem = container;
                 if (Keyboard.Modifiers != ModifierKeys.Control)
                 {
                     slideItem.IsSelected = false;

@@ -282,7 +282,7 @@ namespace ProPresenter.UI.Plugin
                     TextBox templateName = FindDescendant<TextBox>(curItem);
                     if (templateName != null)
                     {
-                        TextBox tb = templateName as TextBox;
+                        TextBox tb = templateName;
                         if (tb != null)
                         {
                             tb.Focus();
@@ -553,7 +553,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide selectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide selectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 //Use a Window to encapsulate the Switchboard.
                 Window win = new Window();
@@ -625,7 +625,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide selectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide selectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 RVGoToNextTimer.ShowDialog(selectedSlide);
             }
@@ -657,7 +657,7 @@ namespace ProPresenter.UI.Plugin
                 if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
                 {
                     RVUndoRedoManager.StartNestedActionRecord("ApplyTemplate");
-                    var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                    var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                     var session = System.Threading.Thread.CurrentPrincipal as IRVSession;
                     session.MainDispatcher.Invoke(new Action(() =>
                     {
@@ -672,7 +672,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearAllCue);
                 slide.Add(clearCue, false);
             }
@@ -682,7 +682,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearAudioCue);
                 slide.Add(clearCue, false);
             }
@@ -692,7 +692,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearBackgroundCue);
                 slide.Add(clearCue, false);
             }
@@ -702,7 +702,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearLiveBackgroundCue);
                 slide.Add(clearCue, false);
             }
@@ -712,7 +712,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVActionControlCue clearCue = new RVActionControlCue(RVCueAction.RVClearPropsCue);
                 slide.Add(clearCue, false);
             }
@@ -724,7 +724,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVMultiScreenCue cue = new RVMultiScreenCue();
                 slide.Add(cue, false);
                 // Now launch the editor to allow modification.
@@ -742,7 +742,7 @@ namespace ProPresenter.UI.Plugin
 
         private void AddStageDisplayCueFromReflowEditorCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            RVDisplaySlide currentSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+            RVDisplaySlide currentSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
             if (currentSlide != null)
             {
                 // Get the stage display document for the current presentation.
@@ -785,7 +785,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVTimerCue cue = new RVTimerCue();
                 slide.Add(cue, false);
             }
@@ -795,7 +795,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 RVCommunicationCue cue = new RVCommunicationCue();
                 slide.Add(cue, false);
 
@@ -824,7 +824,7 @@ namespace ProPresenter.UI.Plugin
 
         private void AddMediaCueCommandFromReflowEditor_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-             RVDisplaySlide currentSlide = (RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
+             RVDisplaySlide currentSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
             if (currentSlide != null)
             {
                 RVOpenFileDialog openFileDialog = new RVOpenFileDialog();
@@ -845,7 +845,7 @@ namespace ProPresenter.UI.Plugin
         {
             if(RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 if (slide.BackgroundMediaCue != null)
                 {
                     RVCueInspector cueEditor = RVCueInspector.GetCueInspector();
@@ -861,7 +861,7 @@ namespace ProPresenter.UI.Plugin
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
                 // within each selected slide, set it's media cue behavior.
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 if (slide != null && slide.BackgroundMediaCue != null)
                 {
                     switch (e.Parameter as string)
@@ -885,7 +885,7 @@ namespace ProPresenter.UI.Plugin
             RVCue cue = e.Parameter as RVCue;
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 if (cue != null && slide != null)
                 {
                     EditCue(slide, cue);
@@ -897,7 +897,7 @@ namespace ProPresenter.UI.Plugin
         {
             if(RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 if (slide.BackgroundMediaCue != null && slide != null && slide.Presentation != null)
                 {
                     string fileName = slide.BackgroundMediaCue.Description.FileName;
@@ -938,7 +938,7 @@ namespace ProPresenter.UI.Plugin
             RVCue cue = e.Parameter as RVCue;
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 if (cue != null && slide != null)
                 {
                     slide.Cues.Remove(cue);
@@ -951,7 +951,7 @@ namespace ProPresenter.UI.Plugin
            // Validate that we have selected slides in the slide editor.
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 slide.RemoveAllCues();
             }
         }
@@ -961,7 +961,7 @@ namespace ProPresenter.UI.Plugin
            // Validate that we have selected slides in the slide editor.
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 if (slide != null && slide.BackgroundMediaCue != null)
                 {
@@ -977,7 +977,7 @@ namespace ProPresenter.UI.Plugin
            // Validate that we have selected slides in the slide editor.
              if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
                 if (slide != null)
                 {
                     RVUndoRedoManager.StartNestedActionRecord("Change Group Label");
@@ -1025,7 +1025,7 @@ namespace ProPresenter.UI.Plugin
         {
              if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 RVNewGroupLabel.ShowDialog(slide);
                 RVLayoutViewModel.GetLayoutViewModel().ActivePresentationView.Update();
@@ -1037,7 +1037,7 @@ namespace ProPresenter.UI.Plugin
           // Validate that we have selected slides in the slide editor.
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 RVSlideGroup group = slide.ParentGroup;
                 RVNamedColor color = e.Parameter as RVNamedColor;
@@ -1057,7 +1057,7 @@ namespace ProPresenter.UI.Plugin
         {
              if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 ColorPickerWindow colorPicker = ColorPickerWindow.GetInstance();
                 CurrentSlide = slide;
@@ -1079,7 +1079,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 if (slide.IsGroupAnchor)
                 {
@@ -1114,7 +1114,7 @@ namespace ProPresenter.UI.Plugin
         {
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 RVNewSlideLabel.ShowDialog(slide);
             }
@@ -1125,7 +1125,7 @@ namespace ProPresenter.UI.Plugin
             // Validate that we have selected slides in the slide editor.
              if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 if (slide != null)
                 {
@@ -1166,7 +1166,7 @@ namespace ProPresenter.UI.Plugin
             // Validate that we have selected slides in the slide editor.
             if (RVLayoutViewModel.GetLayoutViewModel() != null && RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                var slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
                 if (slide != null)
                 {
@@ -1193,7 +1193,7 @@ namespace ProPresenter.UI.Plugin
         private void ReflowSlideCopy_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             RVEditorLayoutViewModel editorViewModel = RVEditorLayoutViewModel.GetInstance();
-            editorViewModel.SelectedSlide = (RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
+            editorViewModel.SelectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
             // Update the Selected Slides list
             if (_selectedSlides != null)
@@ -1201,7 +1201,7 @@ namespace ProPresenter.UI.Plugin
                 _selectedSlides.Clear();
             }
 
-            _selectedSlides.Add((RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide);
+            _selectedSlides.Add(RVLayoutViewModel.GetLayoutViewModel().SelectedSlide);
             editorViewModel.SetSelectedSlides(SelectedSlides);
 
             if (editorViewModel != null && editorViewModel.SelectedSlides != null)
@@ -1232,7 +1232,7 @@ namespace ProPresenter.UI.Plugin
         private void ReflowSlideCut_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             RVEditorLayoutViewModel editorViewModel = RVEditorLayoutViewModel.GetInstance();
-            editorViewModel.SelectedSlide = (RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
+            editorViewModel.SelectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
 
             // Update the Selected Slides list
             if (_selectedSlides != null)
@@ -1240,9 +1240,9 @@ namespace ProPresenter.UI.Plugin
                 _selectedSlides.Clear();
             }
 
-            if ((RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
+            if (RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                _selectedSlides.Add((RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide);
+                _selectedSlides.Add(RVLayoutViewModel.GetLayoutViewModel().SelectedSlide);
             }
             editorViewModel.SetSelectedSlides(SelectedSlides);
 
@@ -1280,7 +1280,7 @@ namespace ProPresenter.UI.Plugin
         private void ReflowSlidePaste_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             RVEditorLayoutViewModel editorViewModel = RVEditorLayoutViewModel.GetInstance();
-            RVDisplaySlide slide = (RVDisplaySlide)RVLayoutViewModel.GetLayoutViewModel().SelectedSlide; 
+            RVDisplaySlide slide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide; 
           
             if (editorViewModel != null && editorViewModel.SlidesClipboard != null && editorViewModel.SlidesClipboard.Count > 0)
             {
@@ -1408,7 +1408,7 @@ namespace ProPresenter.UI.Plugin
 
             if (RVLayoutViewModel.GetLayoutViewModel().SelectedSlide != null)
             {
-                editorViewModel.SelectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide as RVDisplaySlide;
+                editorViewModel.SelectedSlide = RVLayoutViewModel.GetLayoutViewModel().SelectedSlide;
             }
 
             // Update the Selected Slides list

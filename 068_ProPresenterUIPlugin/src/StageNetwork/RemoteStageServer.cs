@@ -1194,7 +1194,7 @@ namespace ProPresenter.UI.Plugin.StageNetwork
 
                         // Slides are saved as JPEG at quality 90, under a file named by the slide
                         // ID with no extension.
-                        SaveTheImage(previewBitmap, (int)size.Width, (int)size.Height, slide, false, 90);
+                        SaveTheImage(previewBitmap, size.Width, size.Height, slide, false, 90);
                     }
                     catch (Exception)
                     {

@@ -130,7 +130,7 @@ namespace ProPresenter.UI.Plugin.Toolbar
                     PresentationSource source = PresentationSource.FromVisual(_dragdropWindow);
 
                     System.IntPtr handle = ((System.Windows.Interop.HwndSource)source).Handle;
-                    int exStyle = (int)DragDropWin32Helper.GetWindowLong(handle, (int)DragDropWin32Helper.GWL_EXSTYLE);
+                    int exStyle = DragDropWin32Helper.GetWindowLong(handle, DragDropWin32Helper.GWL_EXSTYLE);
 
                     DragDropWin32Helper.SetWindowLong(
                         handle, DragDropWin32Helper.GWL_EXSTYLE,

@@ -1751,27 +1751,27 @@ namespace ProPresenter.UI.Plugin.ViewModel
             // wins. A missing element leaves that field off the slide.
             RVText nameElement =
                 (RVText)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Name");
+                    RVDisplayElementType.Text && ((RVText)element).DisplayName == "Social Name");
             RVText screenNameElement =
                 (RVText)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Screen Name");
+                    RVDisplayElementType.Text && ((RVText)element).DisplayName == "Social Screen Name");
             RVText dateElement =
                 (RVText)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Date");
+                    RVDisplayElementType.Text && ((RVText)element).DisplayName == "Social Date");
             RVText textElement =
                 (RVText)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Text");
+                    RVDisplayElementType.Text && ((RVText)element).DisplayName == "Social Text");
             RVImage profileImageElement =
                 (RVImage)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Image && ((RVImage)element as RVImage).DisplayName ==
+                    RVDisplayElementType.Image && ((RVImage)element).DisplayName ==
                     "Social Image Profile");
             RVImage mediaImageElement =
                 (RVImage)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Image && ((RVImage)element as RVImage).DisplayName ==
+                    RVDisplayElementType.Image && ((RVImage)element).DisplayName ==
                     "Social Image Media");
             RVText customTextElement =
                 (RVText)socialMediaSlide.DisplayElements.LastOrDefault(element => element.Type ==
-                    RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Custom");
+                    RVDisplayElementType.Text && ((RVText)element).DisplayName == "Social Custom");
 
             if (nameElement != null)
             {
@@ -1827,7 +1827,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
 
                     if (i is Run)
                     {
-                        Run currentRun = (Run)i as Run;
+                        Run currentRun = (Run)i;
                         currentRun.FontFamily = textElement.Font.Family;
                         currentRun.FontWeight = textElement.Font.FontWeight;
                         currentRun.FontSize = textElement.Font.Size;
@@ -1889,7 +1889,7 @@ namespace ProPresenter.UI.Plugin.ViewModel
             {
                 RVText templateTextElement =
                     (RVText)socialMediaTemplate.DisplayElements.LastOrDefault(element => element.Type ==
-                        RVDisplayElementType.Text && ((RVText)element as RVText).DisplayName == "Social Custom");
+                        RVDisplayElementType.Text && ((RVText)element).DisplayName == "Social Custom");
 
                 if (templateTextElement != null)
                 {
