@@ -164,7 +164,7 @@ namespace ProPresenter.UI.SlideEditor
 
             set
             {
-                SetValue(CurrentBulletProperty, (int)value);
+                SetValue(CurrentBulletProperty, value);
             }
         }
 

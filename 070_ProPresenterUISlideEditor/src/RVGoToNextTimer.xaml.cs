@@ -46,7 +46,7 @@ namespace ProPresenter.UI.SlideEditor
 			rvGoToNextTimer._selectedSlides.AddRange(slides);
 			if (slides.Count<RVDisplaySlide>() >= 1)
 			{
-				RVDisplaySlide rvDisplaySlide = (RVDisplaySlide)null;
+				RVDisplaySlide rvDisplaySlide = null;
 				// The first slide that already has a timer seeds the dialog. If none has one, the
 				// first slide seeds it with 5.0 and its own LoopToFirst flag.
 				foreach (RVDisplaySlide slide in slides)

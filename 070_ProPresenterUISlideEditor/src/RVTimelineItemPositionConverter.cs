@@ -79,7 +79,7 @@ namespace ProPresenter.UI.SlideEditor
                         }
 
                         // Select the appropriate measurement
-                        RVTimelineMeasureUnit unit = (RVTimelineMeasureUnit)measureUnit;
+                        RVTimelineMeasureUnit unit = measureUnit;
 
                         switch (unit)
                         {

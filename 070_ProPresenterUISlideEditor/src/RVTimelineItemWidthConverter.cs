@@ -52,7 +52,7 @@ namespace ProPresenter.UI.SlideEditor
                         // Throws when the name is not a member of RVTimelineMeasureUnit.
                         measureUnit = (RVTimelineMeasureUnit)Enum.Parse(typeof(RVTimelineMeasureUnit), values[1].ToString());
 
-                        switch ((RVTimelineMeasureUnit)measureUnit)
+                        switch (measureUnit)
                         {
                             case RVTimelineMeasureUnit.Seconds:
                                 durationInCurrentMeasureUnit = duration.TotalSeconds;

@@ -402,10 +402,10 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                     }
                     moveItem.SetActiveHandle(result);
                     if (moveItem.DisplayElement != null &&
-                        ((RVDisplayElement)moveItem.DisplayElement).Slide != null)
+                        moveItem.DisplayElement.Slide != null)
                     {
-                        ((RVDisplayElement)moveItem.DisplayElement).Slide.SelectTransitionsForElement(
-                            ((RVDisplayElement)moveItem.DisplayElement), true);
+                        moveItem.DisplayElement.Slide.SelectTransitionsForElement(
+                            moveItem.DisplayElement, true);
                     }
                     moveItem.IsSelected = true; //set this true anyway
                     // Sets the limits, bounding box and come-back point for this drag. The point
@@ -473,7 +473,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                     {
                         GraphicsRectangleBase item = drawingCanvas[k] as GraphicsRectangleBase;
                         // Locked shapes are left out, matching the move loops that skip them.
-                        if (item.IsSelected && !((RVDisplayElement)item.DisplayElement).Locked)
+                        if (item.IsSelected && !item.DisplayElement.Locked)
                         {
                             #region LIMITS
                             // - to avoid returning the object completly off the canvas
