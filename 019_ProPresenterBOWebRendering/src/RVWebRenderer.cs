@@ -316,7 +316,7 @@ namespace ProPresenter.BO.WebRendering
             catch (Exception) { }
             finally
             {
-                //Bug 83319: if redrawing is required, do so even if the URL change was not successful.
+                //If redrawing is required, do so even if the URL change was not successful.
                 if (e.IsMainFrame)
                 {
                     URILoaded = true;
@@ -340,7 +340,7 @@ namespace ProPresenter.BO.WebRendering
             catch (Exception) { }
             finally
             {
-                //Bug 83319: if redrawing is required, do so even if the URL change was not successful.
+                //If redrawing is required, do so even if the URL change was not successful.
                 if (e.IsMainFrame)
                 {
                     URILoaded = true;

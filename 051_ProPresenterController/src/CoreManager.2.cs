@@ -131,7 +131,6 @@ namespace ProPresenter.Controller
                         activatedCue.BuildPosition = 0;
                     }
 
-                    //PROPMAC-27650
                     //also guard against going through if something else for the same content destination (layer1 or layer2) appears on this one before this callback
                     //last activated wins
                     if (ActiveSlides.GetActiveHandle(slideInfo.ContentDestination) != activatedHandle
@@ -288,7 +287,6 @@ namespace ProPresenter.Controller
         private void OnLookStateChanged(ResourceAddress address, ProResourceState resourceState,
             ResourceUpdateInfo updateInfo)
         {
-            //CWIP-17378
             //CoreManager.Change.cs setters will notify-publish, but we have a circular instance of setting it and it immediately becoming a prop
             //callback further below
             if (resourceState == ProResourceState.started)

@@ -238,7 +238,7 @@ namespace ProPresenter.BO.Plugin
 				timerItem.Foreground = 	System.Drawing.Color.White;
 		    }
 		    
-		    // OLP-5421, fix up hiding of controls that we don't really want.
+		    // fix up hiding of controls that we don't really want.
 		    // it was just easier to copy and paste the Oak PCO section.
 		    if (stageDisplaySettings.PCOItem != null) {
 		        pcoItem = stageDisplaySettings.PCOItem;

@@ -51,7 +51,6 @@ namespace ProPresenter.UI.Plugin
         /// </summary>
         private void LoadWindowState(string[] arguments)
         {
-            // POP-3120
             RVProPresenterVisualSettings rvVisSettings = RVProPresenterVisualSettings.GetInstance();
 
             // A missing dimension key or a non-positive column width leaves the layout from XAML
@@ -70,7 +69,7 @@ namespace ProPresenter.UI.Plugin
                 FirstColDef.Width = new GridLength(firstColWidth, GridUnitType.Star);
                 SecondAndThirdColDef.Width = new GridLength(secondAndThirdColWidth, GridUnitType.Star);
 
-                //POP-2529: Store the saved width and use that instead of 153.0 always.
+                //Store the saved width and use that instead of 153.0 always.
                 var savedAudioBinWidth = rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.AudioBinWidth];
                 // A saved width below the minimum means the audio bin was collapsed, so it is
                 // restored at zero width with no minimum instead of being forced open.
@@ -90,7 +89,7 @@ namespace ProPresenter.UI.Plugin
                 LibaryRowDef.Height = new GridLength(rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.LibraryHeight], GridUnitType.Star);
                 PlaylistRowDef.Height = new GridLength(rvVisSettings.SavedDimensions[RVProPresenterVisualDimensions.PlaylistHeight], GridUnitType.Star);
 
-                //POP-2140: Calculate the progress of the operation and display that in the progress bar.
+                //Calculate the progress of the operation and display that in the progress bar.
                 if (_layoutVM != null)
                 {
                     // With the empty-cache argument, thumbnail pooling starts here and is stopped
@@ -132,7 +131,7 @@ namespace ProPresenter.UI.Plugin
                     }
                 }
 
-                //POP-3550: if the library was being hidden, it took priority. Restore the height back to the original saved height.
+                //if the library was being hidden, it took priority. Restore the height back to the original saved height.
                 if(rvVisSettings.IsLibraryHidden)
                 {
                     // A hidden library keeps a zero minimum height so the saved star height can be
@@ -153,7 +152,7 @@ namespace ProPresenter.UI.Plugin
             }
         }
 
-        // POP-3120: Reads the total number of presentations and ensure we have the progress bar
+        // Reads the total number of presentations and ensure we have the progress bar
         // indicator at each one unit of progress.
         void backgroundPool_OnWorkerPoolChanged(object sender, int poolCount)
         {
@@ -387,7 +386,7 @@ namespace ProPresenter.UI.Plugin
 
         private void BeginOutputPreviewToggleButtonVisible()
         {
-            //POP-123 Start a timer. We will check the position and appropriately try to hide the 
+            //Start a timer. We will check the position and appropriately try to hide the 
             //toggle button when the mouse is not on the output preview.
             _layoutVM.IsOutputPreviewToggleButtonEnabled = true;
             if(_outputPreviewToggleButtonTimer == null)
@@ -402,7 +401,7 @@ namespace ProPresenter.UI.Plugin
 
         private void EndOutputPreviewToggleButtonVisible()
         {
-            //POP-123 Stop the timer because we are no longer looking to hide the toggle button.
+            //Stop the timer because we are no longer looking to hide the toggle button.
             _layoutVM.IsOutputPreviewToggleButtonEnabled = false;
             if(_outputPreviewToggleButtonTimer != null)
             {
@@ -443,11 +442,11 @@ namespace ProPresenter.UI.Plugin
                     }
                     if (foundItem != null)
                     {
-                        if (foundItem.Name == "PreviewGrid") //POP-2545: Allow the user to click on the output preview
+                        if (foundItem.Name == "PreviewGrid") //Allow the user to click on the output preview
                         {
                             return;
                         }
-                        else if (foundItem.Name == "StageDisplayPreviewScreen") //POP-4847: Allow the user to mouse over the stage display/output preview dropdown ui
+                        else if (foundItem.Name == "StageDisplayPreviewScreen") //Allow the user to mouse over the stage display/output preview dropdown ui
                         {
                             return;
                         }
@@ -563,7 +562,7 @@ namespace ProPresenter.UI.Plugin
 
         void QuitProPresenterCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            //POP-3811 - close only if the user says its ok.
+            //close only if the user says its ok.
             bool cancelled = ApplicationExit(overrideExitConfirmation: false); //should return true if cancelled, cancel will be handled in closing event
             // ApplicationExit returns true when the user cancels, and only then does the process
             // stay alive.
@@ -571,7 +570,6 @@ namespace ProPresenter.UI.Plugin
             {
                 Environment.Exit(0);
             }
-            //End POP-3811
         }
 
         public void ImportPresentationCommand_Executed(object sender, ExecutedRoutedEventArgs e)
@@ -597,7 +595,7 @@ namespace ProPresenter.UI.Plugin
 
         void ManageLibraryCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            RVPreferencesDialog.ShowPreferencesDialog(0); //POP-2299 open preferences and switch to the library tab
+            RVPreferencesDialog.ShowPreferencesDialog(0); //open preferences and switch to the library tab
             
             // When several handlers are attached, all but the last are detached so the action runs
             // once; the loop is capped at 1000 removals.
@@ -696,7 +694,7 @@ namespace ProPresenter.UI.Plugin
                                             if (value != null && value.Value != null)
                                             {
                                                 if (value.Value ==
-                                                    "PlainText") //POP-367 do not optimize it if it's pure RTF
+                                                    "PlainText") //do not optimize it if it's pure RTF
                                                 {
                                                     // A single PlainText entry anywhere makes the
                                                     // document not need optimizing, even if RTFData
@@ -735,7 +733,7 @@ namespace ProPresenter.UI.Plugin
 
         private void OptimizeDocumentsCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            // POP-2158 - Prevent user from spamming optimize command.
+            // Prevent user from spamming optimize command.
             if (_isOptimizing)
                 return;
 
@@ -818,7 +816,7 @@ namespace ProPresenter.UI.Plugin
                     {
                         try
                         {
-                            // POP-2937 - load the presentation in the main thread to prevent UI weirdness.
+                            // load the presentation in the main thread to prevent UI weirdness.
                             if (presentationInfo.IsLoaded)
                             {
                                 presentation = presentationInfo.Presentation;
@@ -859,7 +857,6 @@ namespace ProPresenter.UI.Plugin
             e.CanExecute = true;
         }
 
-        //POP-3818
         private void CloseFocusedWindowCommand_Executed(object sender, ExecutedRoutedEventArgs e)
         {
             IRVSession session = Thread.CurrentPrincipal as IRVSession;

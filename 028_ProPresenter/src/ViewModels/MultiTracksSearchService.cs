@@ -168,7 +168,7 @@ namespace ProPresenter.ViewModels
                         // the default.
                         if (result == DefaultButtons.SecondaryActionButton)
                         {
-                            // still not available, force a retry, we may be between days or the server may have issues (see CUE-22833)
+                            // still not available, force a retry, we may be between days or the server may have issues
                             _consumer.RefreshAuthorization(p, true, b =>
                             {
                                 // The forced retry is the last attempt. On failure only a contact

@@ -188,7 +188,7 @@ namespace Pro.CoreApplication.Workspace
         Task<WorkspaceUsage> ReadUsageAsync();
 
         /// <summary>
-        /// Element I' 1b.2 (docs/workspace-proto-native-port-plan.md:1797): adopt the
+        /// Adopt the
         /// workspace the core selected at launch, before there is a cloud account,
         /// adapter, or remote workspace anywhere. Core's AdoptLaunchWorkspace is the
         /// sole writer of newest-valid-generation recovery.
@@ -348,10 +348,10 @@ namespace Pro.CoreApplication.Workspace
             ProjectedMediaOccurrenceLocation location,
             Guid? operationId = default);
 
-        // 1c.2: set the live workspace's schema target to an
+        // Set the live workspace's schema target to an
         // admin-facing compatibility value (e.g. "7.20.0"); Core resolves
         // it exactly and on disk generations carry the mapped v1 name.
-        // The mapping is ProP7-only (workspace-proto-native-port-plan.md:1858);
+        // The mapping is ProP7-only;
         // the Shell UI does not reach this method until that is decided.
         Task SetSchemaVersionAsync(string schemaVersion);
 

@@ -215,7 +215,7 @@ public class PlaceholderCue : ProPresenterCue, IDocumentCue, IActionRepoContaine
     }
 
     #endregion
-    #region SERV-430: CueTypeChanged Detection
+    #region CueTypeChanged Detection
 
     /// <summary>
     /// Keeps ID, Name and IsHidden synchronized in both directions; the item type cannot change, so

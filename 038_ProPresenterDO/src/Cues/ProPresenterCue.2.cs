@@ -34,7 +34,7 @@ public abstract class ProPresenterCue : Pro.DO.Triggering.Cue, ICloneable<ProPre
 
     public abstract CueType Type { get; }
     #endregion
-    #region SERV-430: CueTypeChanged Detection
+    #region CueTypeChanged Detection
 
     public abstract IReadOnlyObjectBinder<ProPresenterCue, Item> Bind(IUiScheduler scheduler, IEntityFactory entityFactory,
                                                                       IActionBinderFactory actionBinderFactory, Item right);
@@ -112,7 +112,7 @@ public abstract class ProPresenterCue : Pro.DO.Triggering.Cue, ICloneable<ProPre
     }
 
     #endregion
-    #region SERV-430 Helpers
+    #region Helpers
     protected static Node.Types.IItem EnsureItem(IEntityFactory entityFactory, Node node)
     {
         // A node of another kind is replaced with a new item kind, discarding the previous kind.

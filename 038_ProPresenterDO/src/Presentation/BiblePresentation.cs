@@ -177,7 +177,7 @@ public partial class BiblePresentation : CustomPresentation
 				translations = _translations.Clone();
 				if (PrimaryAbbreviation != null && translations.PrimaryTranslation != null)
 				{
-					// BSTP #13931 - set the primary translation on the newly cloned bible translation set so it has any
+					// set the primary translation on the newly cloned bible translation set so it has any
 					// existing bible abbreviation override, and not just the original full name.
 					translations.PrimaryTranslation.Abbreviation = PrimaryAbbreviation;
 				}

@@ -276,7 +276,6 @@ namespace ProPresenter.DO.Presentation
             foreach (var cue in cues)
             {
                 // prevents duplicates being reflected to the user
-                // PP-4449, PP-2528
                 cue.Name = cue.Name.DuplicateName(Cues, c => c.Name, true);
 
                 // Renaming above still runs for variable-size presentations; only resizing is

@@ -322,10 +322,9 @@ namespace ProPresenter.BO.Importer.FileImporters
                                         presentation.Title = sPresentationName;
                                         break;
                                     case "Author":
-                                        // BUG 64
                                         presentation.Author = value;
                                         break;
-                                    case "Copyright":// BUG 64
+                                    case "Copyright":
                                         // Have to take care for copyright like:
                                         // Copyright: 1995-1996 the blah blah
                                         // This should read Publisher: the blah blah
@@ -381,7 +380,6 @@ namespace ProPresenter.BO.Importer.FileImporters
                                         }
                                         break;
                                     case "RALVAVIA":
-                                        // BUG 64
                                         presentation.RALVAVIANo = value;
                                         break;
                                     case "Notes":
@@ -389,7 +387,6 @@ namespace ProPresenter.BO.Importer.FileImporters
                                         lnotes = value;
                                         break;
                                     case "PlayOrder":
-                                        // BUG 64
                                         presentation.Notes = value;
 
                                         // If a note was found toward the beginning of the file, add it here...

@@ -93,7 +93,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
             GraphicsText newText = null;
 
             if (inspectorText != null) {
-                // BUG #2128 - If the default fill color, then make sure we use that.
+                // If the default fill color, then make sure we use that.
                 Color fillColor = RVShape.DefaultFillColor;
                 // Without UseFillColor the inspector's own fill is ignored and the shape default
                 // fill is kept.
@@ -184,7 +184,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
                 FontWeight fontWeight = RVFont.DefaultFontWeight;
 
                 if (inspectorText != null) {
-                    // BUG #2128 - If the default fill color, then make sure we use that.
+                    // If the default fill color, then make sure we use that.
                     Color fillColor = RVShape.DefaultFillColor;
                     if (inspectorText.UseFillColor)
                         fillColor = inspectorText.FillColor;
@@ -327,7 +327,7 @@ namespace ProPresenter.UI.SlideEditor.Drawing
 
         void TextBox_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            //insert spaces rather than tabs BUG #1915
+            //insert spaces rather than tabs
             if (e.Key == Key.Tab)
             {
                 RichTextBox tb = sender as RichTextBox;

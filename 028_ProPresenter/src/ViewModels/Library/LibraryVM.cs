@@ -236,7 +236,6 @@ namespace ProPresenter.ViewModels.Library
         /// </summary>
         public ICollectionView CueCollectionView { get; private set; }
 
-        // PRO-54965
         public ICollectionView HiddenCueCollectionView { get; private set; }
 
         /// <summary>
@@ -257,7 +256,6 @@ namespace ProPresenter.ViewModels.Library
         /// <summary>
         /// New 23.3
         /// Returns the selected <see cref="IDocumentCue"/>s from the <see cref="IDocumentCueVM.DocumentAction"/>.
-        /// PRO-61239
         /// </summary>
         public IEnumerable<IDocumentCue> SelectedActiveCues
         {
@@ -667,7 +665,6 @@ namespace ProPresenter.ViewModels.Library
         private IDisposable? _cueVmsWhenCollectionChangesSubscription;
 
         /// <summary>
-        /// PRO-53802
         /// This is true while the active library (or any library) is being deleted.
         /// It allows us to ignore any call to the OnActivePlaylistChanged handler.
         /// </summary>
