@@ -715,7 +715,7 @@ namespace ProPresenter.ViewModels.Editor
         {
             get
             {
-                var result = (InspectorTab)0;
+                var result = InspectorTab.None;
 
                 if (SelectedCanvasElements.Any())
                 {
