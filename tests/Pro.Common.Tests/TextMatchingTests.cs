@@ -1,7 +1,7 @@
 using Pro.Common.Strings;
 using Pro.Common.Utility;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 public class TextMatchingTests {
     // A marker name pattern: * and ? are wildcards, everything else (dots too) is literal, and the whole name must match.

@@ -1,7 +1,7 @@
 using Pro.Common.Cache;
 using Pro.Common.Cache.AsyncCache;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 public class CacheTests {
     private sealed class CountingCache : LimitCache<int, string> {

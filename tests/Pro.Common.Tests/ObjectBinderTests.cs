@@ -2,7 +2,7 @@ using System.Reactive.Subjects;
 using Pro.Common.Components;
 using Pro.Common.ObjectBinding;
 
-namespace Pro.Common.Tests.Part1;
+namespace Pro.Common.Tests;
 
 public class ObjectBinderTests
 {

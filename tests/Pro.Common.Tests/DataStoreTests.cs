@@ -1,6 +1,6 @@
 using Pro.Common.DataStore;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 public class DataStoreTests {
     public enum Mode { First, Second }

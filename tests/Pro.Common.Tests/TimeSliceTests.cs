@@ -1,6 +1,6 @@
 using Pro.Common.Time;
 
-namespace Pro.Common.Tests.Part2;
+namespace Pro.Common.Tests;
 
 public class TimeSliceTests
 {

@@ -3,7 +3,7 @@ using System.Net.Sockets;
 using System.Text;
 using Pro.Common.OAuth;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 // The OAuth 1.0a sign-in: request token, the callback page with the verifier, then the access token.
 public class OAuth1ConsumerBaseTests {

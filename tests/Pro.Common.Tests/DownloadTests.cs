@@ -2,7 +2,7 @@ using System.Net;
 using System.Net.Sockets;
 using Pro.Common.Downloads;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 // Downloads from an HttpListener the test starts on 127.0.0.1.
 public class DownloadTests {

@@ -1,6 +1,6 @@
 using Pro.Common.Mathematics;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 public class MathematicsTests {
     [Fact]

@@ -1,7 +1,7 @@
 using System.Security.Cryptography;
 using Pro.Common.Security;
 
-namespace Pro.Common.Tests.Part2;
+namespace Pro.Common.Tests;
 
 public class SecurityTests
 {

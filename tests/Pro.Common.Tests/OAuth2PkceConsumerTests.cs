@@ -11,7 +11,7 @@ using Pro.Common.Logging;
 using Pro.Common.OAuth.Authenticator;
 using RestSharp;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 // Sign-in and token refresh against a token endpoint and API that the test serves on 127.0.0.1.
 public class OAuth2PkceConsumerTests {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using Pro.Common.Collections;
 using Pro.Common.Components;
 
-namespace Pro.Common.Tests.Part1;
+namespace Pro.Common.Tests;
 
 public class CollectionTests
 {

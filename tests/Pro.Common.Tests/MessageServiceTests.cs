@@ -1,7 +1,7 @@
 using Pro.Common.MessageService;
 using Pro.Common.MessageService.AppMessages;
 
-namespace Pro.Common.Tests.Part2;
+namespace Pro.Common.Tests;
 
 public class MessageServiceTests
 {

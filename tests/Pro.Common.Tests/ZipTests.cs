@@ -1,7 +1,7 @@
 using Pro.Common.Utility;
 using Pro.Common.Utility.Zip;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 public class ZipTests {
     [Fact]

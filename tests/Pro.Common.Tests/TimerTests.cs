@@ -3,7 +3,7 @@ using Pro.Common.Dispatcher;
 using Pro.Common.Time;
 using Pro.Common.Time.Timer;
 
-namespace Pro.Common.Tests.Part2;
+namespace Pro.Common.Tests;
 
 public class TimerTests
 {

@@ -1,7 +1,7 @@
 using Pro.Common.Components;
 using Pro.Common.Components.Reversibility;
 
-namespace Pro.Common.Tests.Part1;
+namespace Pro.Common.Tests;
 
 public class UndoStackTests
 {

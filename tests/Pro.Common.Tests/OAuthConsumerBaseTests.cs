@@ -1,7 +1,7 @@
 using Pro.Common.HTTP;
 using Pro.Common.OAuth;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 // Completing a sign-in from the page the service sends the user back to.
 public class OAuthConsumerBaseTests {

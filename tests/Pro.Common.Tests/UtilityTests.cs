@@ -2,7 +2,7 @@ using Pro.Common.FileSystem;
 using Pro.Common.IO;
 using Pro.Common.Utility;
 
-namespace Pro.Common.Tests.Part3;
+namespace Pro.Common.Tests;
 
 public class UtilityTests {
     [Fact]
