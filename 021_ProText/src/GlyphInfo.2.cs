@@ -96,20 +96,20 @@ namespace Pro.Text
             /// Destroys the glyph info.
             /// </summary>
             /// <param name="handle">The handle.</param>
-            [DllImport("MIMENIX.dll", EntryPoint = ImportPrefix + "DestroyGlyphInfo", CallingConvention = CallingConvention.Cdecl)] public static extern void DestroyGlyphInfo(IntPtr handle);
+            [DllImport("PTW.dll", EntryPoint = ImportPrefix + "DestroyGlyphInfo", CallingConvention = CallingConvention.Cdecl)] public static extern void DestroyGlyphInfo(IntPtr handle);
             /// <summary>
             /// Returns the number of contours for this glyph.
             /// </summary>
             /// <param name="handle">The handle.</param>
             /// <returns>The contour count.</returns>
-            [DllImport("MIMENIX.dll", EntryPoint = ImportPrefix + "GetContourCount", CallingConvention = CallingConvention.Cdecl)] public static extern int GetContourCount(IntPtr handle);
+            [DllImport("PTW.dll", EntryPoint = ImportPrefix + "GetContourCount", CallingConvention = CallingConvention.Cdecl)] public static extern int GetContourCount(IntPtr handle);
             /// <summary>
             /// Returns the number of outline points in the specified contour.
             /// </summary>
             /// <param name="handle">The handle.</param>
             /// <param name="contourIndex">The contour index.</param>
             /// <returns>The point count.</returns>
-            [DllImport("MIMENIX.dll", EntryPoint = ImportPrefix + "GetContourPointCount", CallingConvention = CallingConvention.Cdecl)] public static extern int GetContourPointCount(IntPtr handle, int contourIndex);
+            [DllImport("PTW.dll", EntryPoint = ImportPrefix + "GetContourPointCount", CallingConvention = CallingConvention.Cdecl)] public static extern int GetContourPointCount(IntPtr handle, int contourIndex);
             /// <summary>
             /// Returns the point and control vectors for the given contour and point indices.
             /// </summary>
@@ -122,13 +122,13 @@ namespace Pro.Text
             /// <param name="q0Y">The q0 y.</param>
             /// <param name="q1X">The q1 x.</param>
             /// <param name="q1Y">The q1 y.</param>
-            [DllImport("MIMENIX.dll", EntryPoint = ImportPrefix + "GetPoint", CallingConvention = CallingConvention.Cdecl)] public static extern void GetPoint(IntPtr handle, int contourIndex, int pointIndex, ref double pX, ref double pY, ref double q0X, ref double q0Y, ref double q1X, ref double q1Y);
+            [DllImport("PTW.dll", EntryPoint = ImportPrefix + "GetPoint", CallingConvention = CallingConvention.Cdecl)] public static extern void GetPoint(IntPtr handle, int contourIndex, int pointIndex, ref double pX, ref double pY, ref double q0X, ref double q0Y, ref double q1X, ref double q1Y);
             /// <summary>
             /// Gets the baseline.
             /// </summary>
             /// <param name="handle">The handle.</param>
             /// <returns>The baseline.</returns>
-            [DllImport("MIMENIX.dll", EntryPoint = ImportPrefix + "GetBaseline", CallingConvention = CallingConvention.Cdecl)] public static extern double GetBaseline(IntPtr handle);
+            [DllImport("PTW.dll", EntryPoint = ImportPrefix + "GetBaseline", CallingConvention = CallingConvention.Cdecl)] public static extern double GetBaseline(IntPtr handle);
         }
 
     }

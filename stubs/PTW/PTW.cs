@@ -1,5 +1,4 @@
-// Stand-in for the native font and shaping library PTW.dll that Pro.Text binds to (MIMENIX.dll
-// is the same library under another name, for its GlyphInfo_ calls). It hands the work to HarfBuzz
+// Stand-in for the native font and shaping library PTW.dll that Pro.Text binds to. It hands the work to HarfBuzz
 // through HarfBuzzSharp: fonts are read from the files the typeface library is given, runs are
 // shaped by HarfBuzz with the managed fallback callback asked for the codepoints the font lacks, and
 // glyph outlines are drawn by HarfBuzz into cubic segments. Names are read in the font's default
