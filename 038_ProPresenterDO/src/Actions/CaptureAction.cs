@@ -25,8 +25,8 @@ public class CaptureAction : ActionBase, IScrimSource, IActionDataIdentifier
         // Seeds the entity with capture type data from the factory, so the binder has capture data
         // to read from and write to.
         ActionShape.Seed<IActionTypeData.ICapture>(right, () => entityFactory.Create<IActionTypeData.ICapture>());
-        var b = new ObjectBinder<CaptureAction, Pro.Entity.IAction>(left, right);
-        b.Bind(l => l.WhenPropertyChanges(nameof(CaptureAction.Capture)),
+        var binder = new ObjectBinder<CaptureAction, Pro.Entity.IAction>(left, right);
+        binder.Bind(l => l.WhenPropertyChanges(nameof(CaptureAction.Capture)),
             r => r.ActionTypeData.WhenCaseChanges(d => (d as IActionTypeData.ICapture)?.Value.CaptureAction.WhenValueChanges),
             (l, action) =>
             {
@@ -89,13 +89,13 @@ public class CaptureAction : ActionBase, IScrimSource, IActionDataIdentifier
                 }
             }
         );
-        return left.Bind(scheduler, entityFactory, right, b);
+        return left.Bind(scheduler, entityFactory, right, binder);
     }
 
     private static ObjectBinder<CaptureStart, ICaptureType.Types.ICaptureAction.IStart> CreateCaptureStartBinder(IUiScheduler scheduler, IEntityFactory entityFactory, CaptureStart captureStart, ICaptureType.Types.ICaptureAction.IStart entityStart)
     {
-        var b = new ObjectBinder<CaptureStart, ICaptureType.Types.ICaptureAction.IStart>(captureStart, entityStart);
-        b.Bind(l => l.WhenPropertyChanges(nameof(CaptureStart.PresetIdentifier)),
+        var binder = new ObjectBinder<CaptureStart, ICaptureType.Types.ICaptureAction.IStart>(captureStart, entityStart);
+        binder.Bind(l => l.WhenPropertyChanges(nameof(CaptureStart.PresetIdentifier)),
                r => r.Value.PresetIdentification.WhenAnyValueChanges,
                (l, r) =>
                {
@@ -122,17 +122,17 @@ public class CaptureAction : ActionBase, IScrimSource, IActionDataIdentifier
                },
                scheduler.Scheduler
             );
-        return b;
+        return binder;
     }
     private static ObjectBinder<CaptureStop, ICaptureType.Types.ICaptureAction.IStop> CreateCaptureStopBinder(CaptureStop captureStop, ICaptureType.Types.ICaptureAction.IStop entityStop)
     {
-        var b = new ObjectBinder<CaptureStop, ICaptureType.Types.ICaptureAction.IStop>(captureStop, entityStop);
-        b.Bind(l => l.WhenPropertyChanges(nameof(CaptureStop.ShowAlertBeforeStopping)),
+        var binder = new ObjectBinder<CaptureStop, ICaptureType.Types.ICaptureAction.IStop>(captureStop, entityStop);
+        binder.Bind(l => l.WhenPropertyChanges(nameof(CaptureStop.ShowAlertBeforeStopping)),
                r => r.Value.ShowsAlertBeforeStopping.WhenValueChanges,
                (l, r) => r.Value.ShowsAlertBeforeStopping.Set(l.ShowAlertBeforeStopping),
                (r, l) => l.SetShowAlertBeforeStopping(r.Value.ShowsAlertBeforeStopping.Value, false)
             );
-        return b;
+        return binder;
     }
 
     private static ICaptureType? CaptureData(Pro.Entity.IAction action)

@@ -37,8 +37,8 @@ public class MacroAction : ActionBase, IScrimSource, IActionDataIdentifier, ITim
         // Ensures the action data holds the macro case before binding, so there is an
         // identification to write to.
         right.Seed(() => entityFactory.Create<Entity.IAction.Types.IActionTypeData.IMacro>());
-        var ab = new ObjectBinder<MacroAction, Entity.IAction>(left, right);
-        ab.Bind(
+        var binder = new ObjectBinder<MacroAction, Entity.IAction>(left, right);
+        binder.Bind(
             l => l.WhenPropertyChanges(nameof(MacroIdentification)),
             r => r.ActionTypeData.WhenCaseChanges(static d => (d as Entity.IAction.Types.IActionTypeData.IMacro)?.Value.Identification.WhenAnyValueChanges),
             (l, r) =>
@@ -61,7 +61,7 @@ public class MacroAction : ActionBase, IScrimSource, IActionDataIdentifier, ITim
             },
             null,
             uiScheduler.Scheduler);
-        return left.Bind(uiScheduler, entityFactory, right, ab);
+        return left.Bind(uiScheduler, entityFactory, right, binder);
     }
 
     public static ObjectBinder<MacroAction, Entity.IAction.Types.IActionTypeData.IMacro> CreateBinder(IUiScheduler scheduler, IEntityFactory entityFactory, MacroAction left, Entity.IAction.Types.IActionTypeData.IMacro entityActionData)

@@ -145,25 +145,25 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
     private static ObjectBinder<PropActionTrigger, IPropType.Types.IPropTrigger> CreateTriggerBinder(
         PropActionTrigger model, IPropType.Types.IPropTrigger entity)
     {
-        var batch = new ObjectBinder<PropActionTrigger, IPropType.Types.IPropTrigger>(model, entity);
-        batch.Bind<PropertyChangedEventArgs, bool>(
+        var binder = new ObjectBinder<PropActionTrigger, IPropType.Types.IPropTrigger>(model, entity);
+        binder.Bind<PropertyChangedEventArgs, bool>(
             l => l.WhenPropertyChanges(nameof(AutoClearEnabled)),
             r => r.AutoClearEnabled.WhenValueChanges,
             (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
             (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value);
         // The entity keeps the duration as seconds in a double, while the model keeps a TimeSlice.
         // For example, 1.5 maps to TimeSlice.FromSeconds(1.5).
-        batch.Bind<PropertyChangedEventArgs, double>(
+        binder.Bind<PropertyChangedEventArgs, double>(
             l => l.WhenPropertyChanges(nameof(AutoClearDuration)),
             r => r.AutoClearDuration.WhenValueChanges,
             (l, r) => r.AutoClearDuration.Set(l.AutoClearDuration.TotalSeconds),
             (r, l) => l.AutoClearDuration = TimeSlice.FromSeconds(r.AutoClearDuration.Value));
-        batch.Bind<PropertyChangedEventArgs, bool>(
+        binder.Bind<PropertyChangedEventArgs, bool>(
             l => l.WhenPropertyChanges(nameof(AutoClearFollowsPropDuration)),
             r => r.AutoClearFollowsPropDuration.WhenValueChanges,
             (l, r) => r.AutoClearFollowsPropDuration.Set(l.AutoClearFollowsPropDuration),
             (r, l) => l.AutoClearFollowsPropDuration = r.AutoClearFollowsPropDuration.Value);
-        return batch;
+        return binder;
     }
 
     private static IPropType? PropData(Pro.Entity.IAction action) =>

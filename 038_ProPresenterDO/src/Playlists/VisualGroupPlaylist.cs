@@ -33,29 +33,29 @@ public class VisualGroupPlaylist : GroupPlaylist<MediaCue>
 
     public override IReadOnlyObjectBinder Bind(IUiScheduler scheduler, IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory, IActionBinderFactory actionBinderFactory, IMergedPlaylistNode node)
     {
-        var obj = new ObjectBinder<VisualGroupPlaylist, IMergedPlaylistNode>(this, node);
+        var binder = new ObjectBinder<VisualGroupPlaylist, IMergedPlaylistNode>(this, node);
 
-        Bind(obj);
+        Bind(binder);
 
         // Each new Children value rebinds the children from scratch; the unwind step clears the
         // old collection first.
-        obj.Bind<Unit, IMergedPlaylistNodeChildren> ( // Unwind
+        binder.Bind<Unit, IMergedPlaylistNodeChildren> ( // Unwind
                 null
                 , static (IMergedPlaylistNode r) => r.Children.WhenValueChanges
                 , (l, r) => l.Collection.Clear()
                 , (r, l) => BindChildren(scheduler, entityFactory, mergedEntityFactory, actionBinderFactory, r, children => r.Children.Set(children)).InitializeLeftFromRight());
 
-        return obj;
+        return binder;
     }
 
     private IReadOnlyObjectBinder BindChildren(IUiScheduler scheduler, IEntityFactory entityFactory, IMergedEntityFactory mergedEntityFactory, IActionBinderFactory actionBinderFactory, IMergedPlaylistNode node, Action<IMergedPlaylistNodeChildren> attach)
     {
         var playlists = node.GroupChildren(attach);
 
-        var obj = new ObjectBinder<VisualGroupPlaylist, IMergedTreeCollection>(this, playlists.Playlists);
+        var binder = new ObjectBinder<VisualGroupPlaylist, IMergedTreeCollection>(this, playlists.Playlists);
         // Only stored nodes that already have a kind get a playlist; WhenCollectionOrKindChanges
         // re-runs the sync once a kind is set, so kindless nodes are picked up later.
-        obj.Bind ( // Forward changes
+        binder.Bind ( // Forward changes
                 static l => l.WhenCollectionChangeArgs()
                 , static r => r.WhenCollectionOrKindChanges()
                 , (l, change, r) => l.PushChildChangeToTree(change, r, (m, e) =>
@@ -102,10 +102,10 @@ public class VisualGroupPlaylist : GroupPlaylist<MediaCue>
                 , scheduler);
         // The drag-out subscription is disposed with this binder, and the binder is disposed with
         // the grouped children.
-        obj.RegisterChildDisposable(() => relocation);
-        playlists.RegisterLinkedDisposable(obj);
+        binder.RegisterChildDisposable(() => relocation);
+        playlists.RegisterLinkedDisposable(binder);
 
-        return obj;
+        return binder;
     }
 
     internal static IPlaylist<MediaCue> Construct(IMergedPlaylistNode node, IApp app, IMediaImportService mediaImportService, IMediaFactory mediaFactory, UndoStack undoStack, ITransitionDescriptionCollection transitionDescriptions, IFlagService flagService)

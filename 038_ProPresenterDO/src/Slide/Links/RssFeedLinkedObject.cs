@@ -24,26 +24,26 @@ public class RssFeedLinkedObject : LinkedTextObjectBase
 	
 	public static ObjectBinder<RssFeedLinkedObject, IRssFeed> CreateBinder( RssFeedLinkedObject left, IRssFeed right )
 	{
-		var minder = new ObjectBinder<RssFeedLinkedObject, IRssFeed>( left, right );
+		var binder = new ObjectBinder<RssFeedLinkedObject, IRssFeed>( left, right );
 
 		// Writes from the stored document go through SetValue with isReversible false. They raise
 		// change notification and mark the data modified, but push no undo entry. A stored URL
 		// whose storage is not an absolute string loads as an empty Url.
-		minder.Bind( l => l.WhenPropertyChanges( nameof( Url ) ),
+		binder.Bind( l => l.WhenPropertyChanges( nameof( Url ) ),
 		             r => r.Url.WhenValueChanges,
 		             ( l, r ) => r.Url.Set( RelativePath.CreateWeb( l.Url ) ),
 		             ( r, l ) => l.SetValue( nameof( Url ),
 		                                     ref l._url,
 		                                     ( r.Url.Value.Storage as Pro.Entity.Url.Types.Storage.AbsoluteString )?._AbsoluteString ?? String.Empty,
 		                                     ( o, n ) => l.OnUrlChanged( o, n, false ) ) );
-		minder.Bind( l => l.WhenPropertyChanges( nameof( ContentMode ) ),
+		binder.Bind( l => l.WhenPropertyChanges( nameof( ContentMode ) ),
 		             r => r.Content.WhenValueChanges,
 		             ( l, r ) => r.Content.Set( l.ContentMode.ToEntityRssContentType() ),
 		             ( r, l ) => l.SetValue( nameof( ContentMode ),
 		                                     ref l._contentMode,
 		                                     r.Content.Value.ToRssFeedContentMode(),
 		                                     ( o, n ) => l.OnContentModeChanged( o, n, false ) ) );
-		minder.Bind( l => l.WhenPropertyChanges( nameof( TextDelimiter ) ),
+		binder.Bind( l => l.WhenPropertyChanges( nameof( TextDelimiter ) ),
 		             r => r.TextDelimiter.WhenValueChanges,
 		             ( l, r ) => r.TextDelimiter.Set( l.TextDelimiter ?? String.Empty ),
 		             ( r, l ) => l.SetValue( nameof( TextDelimiter ),
@@ -51,7 +51,7 @@ public class RssFeedLinkedObject : LinkedTextObjectBase
 		                                     r.TextDelimiter.Value,
 		                                     ( o, n ) => l.OnTextDelimiterChanged( o, n, false ) ) );
 
-		return minder;
+		return binder;
 	}
 
 	#endregion

@@ -32,7 +32,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
         {
             // Holds the one live child binder; assigning a new one disposes the previous one.
             var mediaBinding = new SerialDisposable();
-            var b = new ObjectBinder<HTMLFill, IMedia>(left, right)
+            var fillBinder = new ObjectBinder<HTMLFill, IMedia>(left, right)
                 .Bind(l => l.WhenPropertyChanges("WebMedia"), r => r.WhenValueChanges,
                     (l, r) =>
                     {
@@ -53,7 +53,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
                         mediaBinding.Disposable = r.Value.RegisterLinkedDisposable(binder);
                     })
                 .RegisterChildDisposable(() => mediaBinding);
-            return b;
+            return fillBinder;
         }
 
         public override FillType Type => FillType.HTML;

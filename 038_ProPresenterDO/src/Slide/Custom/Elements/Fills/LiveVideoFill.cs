@@ -28,7 +28,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
             IEntityFactory entityFactory, LiveVideoFill left, IMedia right)
         {
             var mediaBinding = new SerialDisposable();
-            var b = new ObjectBinder<LiveVideoFill, IMedia>(left, right)
+            var fillBinder = new ObjectBinder<LiveVideoFill, IMedia>(left, right)
                 .Bind(
                     l => l.WhenPropertyChanges("LiveVideo"), r => r.WhenValueChanges,
                     (l, r) =>
@@ -50,7 +50,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills
                     }
                 )
                 .RegisterChildDisposable(() => mediaBinding);
-            return b;
+            return fillBinder;
         }
 
         public override FillType Type => FillType.Live;
