@@ -303,10 +303,10 @@ namespace ProPresenter.DO.Media
 			newParameters.ParametersChanged += Parameters_DataModified;
 			// A target that is missing leaves the list unchanged, yet HasChanges and DataModified
 			// are still raised by the caller.
-			int num = base.Collection.IndexOf(targetParameters);
-			if (num >= 0)
+			int index = base.Collection.IndexOf(targetParameters);
+			if (index >= 0)
 			{
-				base.Collection[num] = newParameters;
+				base.Collection[index] = newParameters;
 			}
 		}
 

@@ -100,14 +100,14 @@ public class DeviceMode : DeviceModeBase
   {
     if (mode is null) return string.Empty;
 
-    var str = new System.Text.StringBuilder();
-    str.Append(mode.Width);
-    str.Append("x");
-    str.Append(mode.Height);
-    str.Append(mode.Interlaced ? "i" : "p");
-    str.Append(mode.Interlaced ? mode.RefreshRate * 2 : mode.RefreshRate);
+    var builder = new System.Text.StringBuilder();
+    builder.Append(mode.Width);
+    builder.Append("x");
+    builder.Append(mode.Height);
+    builder.Append(mode.Interlaced ? "i" : "p");
+    builder.Append(mode.Interlaced ? mode.RefreshRate * 2 : mode.RefreshRate);
 
-    return str.ToString();
+    return builder.ToString();
   }
 
   protected internal override void Deserialize(DisplayMode mode, int modeIndex)

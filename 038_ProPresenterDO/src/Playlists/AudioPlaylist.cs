@@ -138,16 +138,16 @@ namespace ProPresenter.DO.Playlists
                     (e, m) => m.ID == e.Uuid.Value,
                     (e, i) =>
                     {
-                        var i2 = new MediaCue();
+                        var cue = new MediaCue();
 
-                        var subBinder = i2.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
+                        var subBinder = cue.Bind(scheduler, entityFactory, actionBinderFactory, e.Remote);
 
                         // Elements added on the tree side build a new cue from the tree's state.
                         subBinder.InitializeLeftFromRight();
 
                         e.RegisterLinkedDisposable(subBinder);
 
-                        l.InsertItem(i2, null, i, false);
+                        l.InsertItem(cue, null, i, false);
                     },
                     l.Collection.Move,
                     i =>

@@ -76,7 +76,7 @@ namespace ProPresenter.DO.Presentation
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(SongNumber)),
 					r => r.SongNumber.WhenValueChanges,
-					(l, r) => r.SongNumber.Set((uint)(uint.TryParse(l.SongNumber, out var num) ? num : 0)),
+					(l, r) => r.SongNumber.Set((uint)(uint.TryParse(l.SongNumber, out var songNumber) ? songNumber : 0)),
 					(r, l) => l.SetValue(nameof(SongNumber), ref l._songNumber, r.SongNumber.Value == 0 ? string.Empty : r.SongNumber.Value.ToString() ?? string.Empty, (o, n) => l.OnSongNumberChanged(o, n, false)))
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(ArtworkImageData)),
@@ -155,7 +155,7 @@ namespace ProPresenter.DO.Presentation
 				SongTitle = Title ?? string.Empty,
 				Publisher = Publisher ?? string.Empty,
 				CopyrightYear = uint.TryParse(Copyright, out var cr) ? cr : 0,
-				SongNumber = uint.TryParse(SongNumber, out var num) ? num : 0,
+				SongNumber = uint.TryParse(SongNumber, out var songNumber) ? songNumber : 0,
 				Artwork = ArtworkImageData?.ToByteString() ?? ByteString.Empty,
 				Display = Display
 			};

@@ -241,13 +241,13 @@ namespace ProPresenter.DO.Settings
         /// </summary>
         private static bool TryDecodeTranslation(string encoded, out string abbreviation, out string verseElementName, out string referenceElementName, out Guid verseElementID, out Guid referenceElementID, out bool includeReferenceWithVerse)
         {
-            string[] array = encoded.Split('|');
-            abbreviation = array.ElementAtOrDefault(0) ?? string.Empty;
-            verseElementName = array.ElementAtOrDefault(1) ?? string.Empty;
-            referenceElementName = array.ElementAtOrDefault(2) ?? string.Empty;
-            Guid.TryParse(array.ElementAtOrDefault(3), out verseElementID);
-            Guid.TryParse(array.ElementAtOrDefault(4), out referenceElementID);
-            bool.TryParse(array.ElementAtOrDefault(5), out includeReferenceWithVerse);
+            string[] fields = encoded.Split('|');
+            abbreviation = fields.ElementAtOrDefault(0) ?? string.Empty;
+            verseElementName = fields.ElementAtOrDefault(1) ?? string.Empty;
+            referenceElementName = fields.ElementAtOrDefault(2) ?? string.Empty;
+            Guid.TryParse(fields.ElementAtOrDefault(3), out verseElementID);
+            Guid.TryParse(fields.ElementAtOrDefault(4), out referenceElementID);
+            bool.TryParse(fields.ElementAtOrDefault(5), out includeReferenceWithVerse);
             // Always true, so the failure branch in DecodeTranslation is reached only through a
             // missing template.
             return true;
