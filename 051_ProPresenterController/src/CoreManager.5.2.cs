@@ -38,9 +38,7 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
             };
 
             includeBackground = cue?.Source.GetIncludeBackground() ?? false;
-            var slide = AsCustomSlide(cue);
-
-            return slide;
+            return AsCustomSlide(cue);
         }
 
         // The image is set only when the live slide carries a valid chord chart; otherwise Image

@@ -184,8 +184,7 @@ namespace ProPresenter.DO.Actions
 		{
 			if (MediaData(entity) is not { } media)
 				return null;
-			var type = media.Element.Value.ToMediaType();
-			return type;
+			return media.Element.Value.ToMediaType();
 		}
 
 		/// <summary>

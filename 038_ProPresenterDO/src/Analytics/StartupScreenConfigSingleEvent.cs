@@ -66,9 +66,7 @@ public record StartupScreenConfigSingleEvent : StartupScreenEventBase
 
 	protected override bool PrintMembers(StringBuilder builder)
 	{
-		bool baseReturn = base.PrintMembers(builder);
-
-		return baseReturn;
+		return base.PrintMembers(builder);
 	}
 
 	public override int GetHashCode()

@@ -410,8 +410,7 @@ namespace ProPresenter.DO.Calendar
             {
                 return null;
             }
-            CalendarDocument doc = new CalendarDocument(_syncer.Document.ExportFullSnapshot(), _syncer.Id);
-            return doc;
+            return new CalendarDocument(_syncer.Document.ExportFullSnapshot(), _syncer.Id);
         }
         
         /// <summary>

@@ -73,8 +73,7 @@ public class WorkspaceDocumentOrchestrator : IWorkspaceDocumentOrchestrator
             // populate once all consumers have observed WorkspaceReady.
             _snapshotProvider.Invalidate();
 
-            var result = await transition().ConfigureAwait(false);
-            return result;
+            return await transition().ConfigureAwait(false);
         }
         catch (WorkspaceRestoredException)
         {

@@ -112,8 +112,7 @@ public class PcoFileUploadOperation : IPcoUpdateOperation
     {
         RestRequest request = new RestRequest(this.GetItemEndpoint())
                               .AddQueryParameter("include", "song");
-        EncodedData<PlanItemData>? itemResponse = await this._restClient.GetAsync<EncodedData<PlanItemData>>(request);
-        return itemResponse;
+        return await this._restClient.GetAsync<EncodedData<PlanItemData>>(request);
     }
 
     /// <summary>
