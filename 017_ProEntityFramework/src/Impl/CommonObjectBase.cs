@@ -110,8 +110,7 @@ namespace Pro.EntityFramework.Impl
             _children.Add(crdtKey, coll);
             _unionFieldCTORs.Add(crdtKey, () =>
             {
-                var result = new T { _CRDTEnabled = _CRDTEnabled };
-                return result;
+                return new T { _CRDTEnabled = _CRDTEnabled };
             });
 
             return coll;

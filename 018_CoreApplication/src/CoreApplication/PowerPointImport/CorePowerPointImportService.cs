@@ -45,7 +45,6 @@ public abstract class PowerPointImportService
         var toNative = new PinnedBuffer(importRequest);
         int result = NativeMethods.CorePPTImport(toNative.Get(), (ulong)toNative.Length());
         bool success = result == 0;
-        var importResult = new ImportResult(success, result);
-        return importResult;
+        return new ImportResult(success, result);
     }
 }
