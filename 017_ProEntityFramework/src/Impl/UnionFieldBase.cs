@@ -309,19 +309,19 @@ public abstract class UnionFieldBase<S>: CommonObjectBase, IUnionField<S>, IUnio
             if (value?.IsValue == true && value.AsValue() is { } v && v.Type == LoroValue.ValueType.String)
             {
                 var propKey = v.ToStringValue();
-                if (KeyToPropName(propKey) is { } propName2)
+                if (KeyToPropName(propKey) is { } selectedPropName)
                 {
                     // If the newly selected member has no stored value yet, a placeholder is
                     // created so reads and bindings have an object.
-                    if (!TryReadData(propKey, out var value2) || value2 == null)
+                    if (!TryReadData(propKey, out var storedValue) || storedValue == null)
                     {
-                        StoreData(PropNameToKey(propName2), UpliftValue(propName2, null, true));
+                        StoreData(PropNameToKey(selectedPropName), UpliftValue(selectedPropName, null, true));
                     }
 
                     StageChangeNotification(nameof(ActiveType));
-                    StageChangeNotification(propName2);
-                    _activeType = PropNameToType(propName2);
-                    _activePropName = propName2;
+                    StageChangeNotification(selectedPropName);
+                    _activeType = PropNameToType(selectedPropName);
+                    _activePropName = selectedPropName;
                 }
                 else if (propKey.Length == 0 && _activePropName != null)
                 {
