@@ -22,18 +22,18 @@ public class ChannelSet<T> : IEnumerable<T>, IEnumerable, INotifyCollectionChang
 
 	public void Resize(int size)
 	{
-		int num = _channels.Length;
+		int oldSize = _channels.Length;
 		// Shrinking drops the trailing channels. Growing keeps existing channels and adds new ones
 		// with Index set to their position, e.g. 2→4 adds indexes 2 and 3.
 		Array.Resize(ref _channels, size);
-		for (int i = num; i < size; i++)
+		for (int i = oldSize; i < size; i++)
 		{
 			_channels[i] = new T
 			{
 				Index = i
 			};
 		}
-		if (num != size)
+		if (oldSize != size)
 		{
 			this.SizeChanged?.Invoke();
 			// Reset is raised because a resize may add or remove several items at once.
