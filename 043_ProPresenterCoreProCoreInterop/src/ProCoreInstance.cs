@@ -1587,13 +1587,13 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
         // id the caller already set is sent unchanged.
         if (data.MessageId == 0)
         {
-            uint tmp = unchecked(Interlocked.Increment(ref _sendDataIdCounter));
-            // Ids cycle through 1..16,777,216 and are never 0. The first call gives tmp = 1, so
-            // the id is 2. When tmp reaches 16,777,215 the id is 16,777,216, and tmp = 16,777,216
+            uint counter = unchecked(Interlocked.Increment(ref _sendDataIdCounter));
+            // Ids cycle through 1..16,777,216 and are never 0. The first call gives counter = 1, so
+            // the id is 2. When counter reaches 16,777,215 the id is 16,777,216, and counter = 16,777,216
             // gives 1 again. The uint counter wraps unchecked from 4,294,967,295 to 0, and 2^32 is
             // a multiple of 2^24, so the sequence runs on without a jump (…16,777,216, 1, 2…). The
             // result always fits in an int.
-            data.MessageId = (int)((tmp % 0x01000000) + 1);
+            data.MessageId = (int)((counter % 0x01000000) + 1);
         }
 
         messageId = data.MessageId;
