@@ -53,9 +53,9 @@ internal static class LongExtensions
     public static TEnum ToEnum<TEnum>(this Int64 value)
         where TEnum : struct, Enum
     {
-        var array = Enum.GetValues<TEnum>();
+        var values = Enum.GetValues<TEnum>();
         var e = value.Cast<TEnum, Int64>();
-        if (array.Contains(e))
+        if (values.Contains(e))
         {
             return e;
         }
