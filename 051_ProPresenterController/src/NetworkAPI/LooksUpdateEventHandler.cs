@@ -33,10 +33,10 @@ class LooksUpdateEventHandler : DebouncedEventSender
         {
             // Screen looks are cloned so later edits to the live looks cannot change this snapshot
             // and hide a difference.
-            var array = looksUpdated.Looks.Select(l => new LookData(l.ID, l.Name, [.. l.ScreenLooks.Select(s => s.Clone())])).ToArray();
-            if (!_current.ContentsMatchExactly(array))
+            var looks = looksUpdated.Looks.Select(l => new LookData(l.ID, l.Name, [.. l.ScreenLooks.Select(s => s.Clone())])).ToArray();
+            if (!_current.ContentsMatchExactly(looks))
             {
-                _current = array;
+                _current = looks;
                 output = EventResult.Debounce; // We don't send immediately so we can ensure that we dont send the update like 10x per second.
             }
         }
