@@ -44,7 +44,7 @@ public sealed class DisposableGenerator : IIncrementalGenerator
         var items = args.Strings("disposedItems").Concat(MarkedMembers(type)).ToList();
         var body = new StringBuilder();
         var bases = new List<string>();
-        var flag = DisposedFlag(type, body);
+        var disposedFlag = DisposedFlag(type, body);
 
         if (isAsync)
         {
@@ -56,7 +56,7 @@ public sealed class DisposableGenerator : IIncrementalGenerator
             {
                 body.Append(PartialType.GeneratedCode).Append('\n')
                     .Append("public async global::System.Threading.Tasks.ValueTask DisposeAsync()\n{\n")
-                    .Append($"    if ({flag})\n        return;\n    {flag} = true;\n");
+                    .Append($"    if ({disposedFlag})\n        return;\n    {disposedFlag} = true;\n");
                 if (PropertyLinkGenerator.HasLinks(type))
                     body.Append("    this.RemovePropertyLinks();\n");
                 if (callback is not null)
@@ -90,8 +90,8 @@ public sealed class DisposableGenerator : IIncrementalGenerator
                     : "protected virtual";
                 body.Append(PartialType.GeneratedCode).Append('\n')
                     .Append($"{modifiers} void Dispose(bool disposing)\n{{\n")
-                    .Append($"    if (!{flag})\n    {{\n        if (disposing)\n        {{\n")
-                    .Append($"            {flag} = true;\n");
+                    .Append($"    if (!{disposedFlag})\n    {{\n        if (disposing)\n        {{\n")
+                    .Append($"            {disposedFlag} = true;\n");
                 if (OnDispose(type, body))
                     body.Append("            this.OnDispose();\n");
                 if (PropertyLinkGenerator.HasLinks(type))
