@@ -37,7 +37,7 @@ namespace Pro.Loro {
 
         public override void Write(LoroMap value, BigEndianStream stream)
         {
-            stream.WriteLong(((IntPtr) Lower(value)).ToInt64());
+            stream.WriteLong(Lower(value).ToInt64());
         }
     }
 }

@@ -450,7 +450,7 @@ internal class FfiConverterOptionalString: FfiConverterRustBuffer<string?> {
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterString.INSTANCE.AllocationSize((string)value);
+            return 1 + FfiConverterString.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -459,7 +459,7 @@ internal class FfiConverterOptionalString: FfiConverterRustBuffer<string?> {
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterString.INSTANCE.Write((string)value, stream);
+            FfiConverterString.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -478,7 +478,7 @@ internal class FfiConverterOptionalTypeCursor: FfiConverterRustBuffer<Cursor?> {
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeCursor.INSTANCE.AllocationSize((Cursor)value);
+            return 1 + FfiConverterTypeCursor.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -487,7 +487,7 @@ internal class FfiConverterOptionalTypeCursor: FfiConverterRustBuffer<Cursor?> {
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeCursor.INSTANCE.Write((Cursor)value, stream);
+            FfiConverterTypeCursor.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -506,7 +506,7 @@ internal class FfiConverterOptionalTypeFrontiers: FfiConverterRustBuffer<Frontie
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeFrontiers.INSTANCE.AllocationSize((Frontiers)value);
+            return 1 + FfiConverterTypeFrontiers.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -515,7 +515,7 @@ internal class FfiConverterOptionalTypeFrontiers: FfiConverterRustBuffer<Frontie
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeFrontiers.INSTANCE.Write((Frontiers)value, stream);
+            FfiConverterTypeFrontiers.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -534,7 +534,7 @@ internal class FfiConverterOptionalTypeLoroCounter: FfiConverterRustBuffer<LoroC
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroCounter.INSTANCE.AllocationSize((LoroCounter)value);
+            return 1 + FfiConverterTypeLoroCounter.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -543,7 +543,7 @@ internal class FfiConverterOptionalTypeLoroCounter: FfiConverterRustBuffer<LoroC
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroCounter.INSTANCE.Write((LoroCounter)value, stream);
+            FfiConverterTypeLoroCounter.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -562,7 +562,7 @@ internal class FfiConverterOptionalTypeLoroDoc: FfiConverterRustBuffer<LoroDoc?>
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroDoc.INSTANCE.AllocationSize((LoroDoc)value);
+            return 1 + FfiConverterTypeLoroDoc.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -571,7 +571,7 @@ internal class FfiConverterOptionalTypeLoroDoc: FfiConverterRustBuffer<LoroDoc?>
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroDoc.INSTANCE.Write((LoroDoc)value, stream);
+            FfiConverterTypeLoroDoc.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -590,7 +590,7 @@ internal class FfiConverterOptionalTypeLoroList: FfiConverterRustBuffer<LoroList
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroList.INSTANCE.AllocationSize((LoroList)value);
+            return 1 + FfiConverterTypeLoroList.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -599,7 +599,7 @@ internal class FfiConverterOptionalTypeLoroList: FfiConverterRustBuffer<LoroList
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroList.INSTANCE.Write((LoroList)value, stream);
+            FfiConverterTypeLoroList.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -618,7 +618,7 @@ internal class FfiConverterOptionalTypeLoroMap: FfiConverterRustBuffer<LoroMap?>
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroMap.INSTANCE.AllocationSize((LoroMap)value);
+            return 1 + FfiConverterTypeLoroMap.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -627,7 +627,7 @@ internal class FfiConverterOptionalTypeLoroMap: FfiConverterRustBuffer<LoroMap?>
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroMap.INSTANCE.Write((LoroMap)value, stream);
+            FfiConverterTypeLoroMap.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -646,7 +646,7 @@ internal class FfiConverterOptionalTypeLoroMovableList: FfiConverterRustBuffer<L
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroMovableList.INSTANCE.AllocationSize((LoroMovableList)value);
+            return 1 + FfiConverterTypeLoroMovableList.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -655,7 +655,7 @@ internal class FfiConverterOptionalTypeLoroMovableList: FfiConverterRustBuffer<L
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroMovableList.INSTANCE.Write((LoroMovableList)value, stream);
+            FfiConverterTypeLoroMovableList.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -674,7 +674,7 @@ internal class FfiConverterOptionalTypeLoroText: FfiConverterRustBuffer<LoroText
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroText.INSTANCE.AllocationSize((LoroText)value);
+            return 1 + FfiConverterTypeLoroText.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -683,7 +683,7 @@ internal class FfiConverterOptionalTypeLoroText: FfiConverterRustBuffer<LoroText
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroText.INSTANCE.Write((LoroText)value, stream);
+            FfiConverterTypeLoroText.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -702,7 +702,7 @@ internal class FfiConverterOptionalTypeLoroTree: FfiConverterRustBuffer<LoroTree
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroTree.INSTANCE.AllocationSize((LoroTree)value);
+            return 1 + FfiConverterTypeLoroTree.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -711,7 +711,7 @@ internal class FfiConverterOptionalTypeLoroTree: FfiConverterRustBuffer<LoroTree
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroTree.INSTANCE.Write((LoroTree)value, stream);
+            FfiConverterTypeLoroTree.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -730,7 +730,7 @@ internal class FfiConverterOptionalTypeLoroUnknown: FfiConverterRustBuffer<LoroU
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeLoroUnknown.INSTANCE.AllocationSize((LoroUnknown)value);
+            return 1 + FfiConverterTypeLoroUnknown.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -739,7 +739,7 @@ internal class FfiConverterOptionalTypeLoroUnknown: FfiConverterRustBuffer<LoroU
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeLoroUnknown.INSTANCE.Write((LoroUnknown)value, stream);
+            FfiConverterTypeLoroUnknown.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -758,7 +758,7 @@ internal class FfiConverterOptionalTypeOnPop: FfiConverterRustBuffer<OnPop?> {
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeOnPop.INSTANCE.AllocationSize((OnPop)value);
+            return 1 + FfiConverterTypeOnPop.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -767,7 +767,7 @@ internal class FfiConverterOptionalTypeOnPop: FfiConverterRustBuffer<OnPop?> {
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeOnPop.INSTANCE.Write((OnPop)value, stream);
+            FfiConverterTypeOnPop.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -786,7 +786,7 @@ internal class FfiConverterOptionalTypeOnPush: FfiConverterRustBuffer<OnPush?> {
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeOnPush.INSTANCE.AllocationSize((OnPush)value);
+            return 1 + FfiConverterTypeOnPush.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -795,7 +795,7 @@ internal class FfiConverterOptionalTypeOnPush: FfiConverterRustBuffer<OnPush?> {
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeOnPush.INSTANCE.Write((OnPush)value, stream);
+            FfiConverterTypeOnPush.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -814,7 +814,7 @@ internal class FfiConverterOptionalTypeSubscription: FfiConverterRustBuffer<Subs
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeSubscription.INSTANCE.AllocationSize((Subscription)value);
+            return 1 + FfiConverterTypeSubscription.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -823,7 +823,7 @@ internal class FfiConverterOptionalTypeSubscription: FfiConverterRustBuffer<Subs
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeSubscription.INSTANCE.Write((Subscription)value, stream);
+            FfiConverterTypeSubscription.INSTANCE.Write(value, stream);
         }
     }
 }
@@ -842,7 +842,7 @@ internal class FfiConverterOptionalTypeValueOrContainer: FfiConverterRustBuffer<
         if (value == null) {
             return 1;
         } else {
-            return 1 + FfiConverterTypeValueOrContainer.INSTANCE.AllocationSize((ValueOrContainer)value);
+            return 1 + FfiConverterTypeValueOrContainer.INSTANCE.AllocationSize(value);
         }
     }
 
@@ -851,7 +851,7 @@ internal class FfiConverterOptionalTypeValueOrContainer: FfiConverterRustBuffer<
             stream.WriteByte(0);
         } else {
             stream.WriteByte(1);
-            FfiConverterTypeValueOrContainer.INSTANCE.Write((ValueOrContainer)value, stream);
+            FfiConverterTypeValueOrContainer.INSTANCE.Write(value, stream);
         }
     }
 }
