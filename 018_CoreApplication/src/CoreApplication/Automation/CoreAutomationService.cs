@@ -38,7 +38,7 @@ public abstract partial class CoreAutomationService
         byte* bytes = toNative.Get();
         // The pin is released when this method returns, so native code must not keep the bytes
         // pointer after the call.
-        return NativeMethods.AutomationServiceCompleteNativeCall((AutomationService*)nativeService, (byte*)bytes, (ulong)toNative.Length());
+        return NativeMethods.AutomationServiceCompleteNativeCall((AutomationService*)nativeService, bytes, (ulong)toNative.Length());
     }
     protected unsafe bool Unsubscribe(nint service, nint subscription)
     {

@@ -18,7 +18,7 @@ public abstract partial class CoreWorkspaceService
         unsafe
         {
             byte* bytes = toNative.Get();
-            NativeMethods.WorkspaceServiceCancelOpenRemote((WorkspaceService*)service.ToPointer(), (byte*)bytes, (ulong)toNative.Length());
+            NativeMethods.WorkspaceServiceCancelOpenRemote((WorkspaceService*)service.ToPointer(), bytes, (ulong)toNative.Length());
         }
     }
 
@@ -33,7 +33,7 @@ public abstract partial class CoreWorkspaceService
         unsafe
         {
             byte* bytes = toNative.Get();
-            NativeMethods.WorkspaceServiceCancelImport((WorkspaceService*)service.ToPointer(), (byte*)bytes, (ulong)toNative.Length());
+            NativeMethods.WorkspaceServiceCancelImport((WorkspaceService*)service.ToPointer(), bytes, (ulong)toNative.Length());
         }
     }
 }
