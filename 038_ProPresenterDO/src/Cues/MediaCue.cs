@@ -390,7 +390,7 @@ namespace ProPresenter.DO.Cues
 
             try
             {
-                return (MediaCue)CopyProperties(cue);
+                return CopyProperties(cue);
             }
             finally
             {

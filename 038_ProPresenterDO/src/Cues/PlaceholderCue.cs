@@ -151,7 +151,7 @@ namespace ProPresenter.DO.Cues
 		{
 			// The copied action was never wired, because the constructor skipped a null action. It
 			// needs its property links and events set up here.
-			var cue = (PlaceholderCue) CopyProperties(new PlaceholderCue(string.Empty, null));
+			var cue = CopyProperties(new PlaceholderCue(string.Empty, null));
 			if (cue.PlaceholderAction is not null)
 			{
 				cue.SetUpAction(cue.PlaceholderAction);

@@ -71,12 +71,12 @@ namespace ProPresenter.DO.Presentation
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(Copyright)),
 					r => r.CopyrightYear.WhenValueChanges,
-					(l, r) => r.CopyrightYear.Set((uint)(uint.TryParse(l.Copyright, out var cr) ? cr : 0)),
+					(l, r) => r.CopyrightYear.Set(uint.TryParse(l.Copyright, out var cr) ? cr : 0),
 					(r, l) => l.SetValue(nameof(Copyright), ref l._copyright, r.CopyrightYear.Value == 0 ? string.Empty : r.CopyrightYear.Value.ToString() ?? string.Empty, (o, n) => l.OnCopyrightChanged(o, n, false)))
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(SongNumber)),
 					r => r.SongNumber.WhenValueChanges,
-					(l, r) => r.SongNumber.Set((uint)(uint.TryParse(l.SongNumber, out var songNumber) ? songNumber : 0)),
+					(l, r) => r.SongNumber.Set(uint.TryParse(l.SongNumber, out var songNumber) ? songNumber : 0),
 					(r, l) => l.SetValue(nameof(SongNumber), ref l._songNumber, r.SongNumber.Value == 0 ? string.Empty : r.SongNumber.Value.ToString() ?? string.Empty, (o, n) => l.OnSongNumberChanged(o, n, false)))
 				.Bind(
 					l => l.WhenPropertyChanges(nameof(ArtworkImageData)),

@@ -68,7 +68,7 @@ public static class SocialMediaTemplateHelper
 			newShape.Text.Clear();
 
 			//Compare the mapping name with the registered ones
-			SocialMediaTemplateMappings socialMediaMapping = (SocialMediaTemplateMappings)TemplateMappingHelper.GetEnumValueFromMapping<SocialMediaTemplateMappings>(shape.Name);
+			SocialMediaTemplateMappings socialMediaMapping = TemplateMappingHelper.GetEnumValueFromMapping<SocialMediaTemplateMappings>(shape.Name);
 
 			//Populate the corresponding shape with the corresponding social media data
 			switch (socialMediaMapping)

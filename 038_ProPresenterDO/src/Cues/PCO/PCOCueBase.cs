@@ -642,11 +642,11 @@ namespace ProPresenter.DO.Cues.PCO
                         // Missing ids are written as 0 and empty strings. The update date is
                         // written in whole seconds with zero nanoseconds, matching what
                         // CreatePCOItem reads back.
-                        r.Item.Value.PcoIdNum.Set((uint)(l.PCOItem?.ID.ToUintId() ?? 0));
+                        r.Item.Value.PcoIdNum.Set(l.PCOItem?.ID.ToUintId() ?? 0);
                         r.Item.Value.PcoIdStr.Set(l.PCOItem?.ID ?? string.Empty);
-                        r.Item.Value.ServiceIdNum.Set((uint)(l.PCOItem?.ServiceId.ToUintId() ?? 0));
+                        r.Item.Value.ServiceIdNum.Set(l.PCOItem?.ServiceId.ToUintId() ?? 0);
                         r.Item.Value.ServiceIdStr.Set(l.PCOItem?.ServiceId ?? string.Empty);
-                        r.Item.Value.ParentIdNum.Set((uint)(l.PCOItem?.PlanID.ToUintId() ?? 0));
+                        r.Item.Value.ParentIdNum.Set(l.PCOItem?.PlanID.ToUintId() ?? 0);
                         r.Item.Value.ParentIdStr.Set(l.PCOItem?.PlanID ?? string.Empty);
                         r.Item.Value.Name.Set(l.PCOItem?.Name ?? string.Empty);
                         r.Item.Value.UpdateDate.Set(new Timestamp(l.PCOItem?.UpdatedAt?.ToUnixTimestamp() ?? 0, 0));
