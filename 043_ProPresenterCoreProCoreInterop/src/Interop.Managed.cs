@@ -75,7 +75,7 @@ namespace ProPresenterCore.ProCore.Interop
             if (native == global::System.IntPtr.Zero)
                 return null;
             if (__TryGetNativeToManagedMapping(native, out var managed))
-                return (global::ProPresenterCore.ProCore.Interop.ProGetNewContextTransfer) managed;
+                return managed;
             // A wrapper made here does not own the memory. Disposing it never frees the native
             // record.
             var result = __CreateInstance(native, skipVTables);
@@ -135,13 +135,13 @@ namespace ProPresenterCore.ProCore.Interop
                 // Every accessor dereferences __Instance directly. They are valid only while it
                 // points at a live record, not after Dispose.
                 var __ptr = (__Internal*)__Instance;
-                return (global::ProPresenterCore.ProCore.Interop.ProTriggerTransferType) (*__ptr).type;
+                return (*__ptr).type;
             }
 
             set
             {
                 var __ptr = (__Internal*)__Instance;
-                (*__ptr).type = (global::ProPresenterCore.ProCore.Interop.ProTriggerTransferType) value;
+                (*__ptr).type = value;
             }
         }
 

@@ -644,8 +644,8 @@ public unsafe class ProCoreInstance : ProCoreInstanceBase, IProCoreInstance
             if (bitmapInfo is { Width: > 0 }
                 && bitmapInfo is { Height: > 0 })
             {
-                int w = (int)bitmapInfo.Width;
-                int h = (int)bitmapInfo.Height;
+                int w = bitmapInfo.Width;
+                int h = bitmapInfo.Height;
 
                 // Pbgra32 uses 4 bytes per pixel. For 1920x1080 the stride is 7,680 and bufSize is
                 // 8,294,400.
