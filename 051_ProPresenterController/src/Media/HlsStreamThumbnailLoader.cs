@@ -201,7 +201,7 @@ public sealed class HlsStreamThumbnailLoader : IHlsStreamThumbnailLoader
 			var metadata = response.Metadata;
 
 			// Duration 0 is how ProCore reports an unbounded live stream - it is surfaced as zero, not an error.
-			var resolution = metadata is null ? Vector2<int>.Zero : new Vector2<int>( ( int )metadata.Width, ( int )metadata.Height );
+			var resolution = metadata is null ? Vector2<int>.Zero : new Vector2<int>( metadata.Width, metadata.Height );
 			var duration   = metadata is null ? TimeSlice.Zero : TimeSlice.FromSeconds( metadata.Duration );
 			// The larger count across both probes is kept. For example, 0 channels at the default
 			// seek and 2 at the start give 2. Without a retry, only the first probe counts.
@@ -233,7 +233,7 @@ public sealed class HlsStreamThumbnailLoader : IHlsStreamThumbnailLoader
 
 		// Missing metadata gives null rather than 0, so when both probes lack it the count stays
 		// unknown instead of reading as silence.
-		return metadata is null ? null : ( int )metadata.NumberAudioChannels;
+		return metadata is null ? null : metadata.NumberAudioChannels;
 	}
 
 	/// <summary>
