@@ -93,14 +93,14 @@ public sealed class ArrangementOperations : IAutomationOperations
                 // The label may not keep the requested colour once set, so a mismatch read back
                 // after the change means the matching library group decides what is shown, and the
                 // result carries that note.
-                var source = color.HasValue && group.Label.Color != color
+                var note = color.HasValue && group.Label.Color != color
                     ? "The matching library group determines the displayed color."
                     : null;
                 return AutomationResult.Success(
                     AutomationPayload.Of(new GroupUpdateResult(
                         AutomationPresentations.TargetReference(document),
                         AutomationPresentations.PresentationGroupDescription(group),
-                        source)));
+                        note)));
             });
 
         registry.AddResult<ArrangementCreateArgs>(

@@ -203,13 +203,13 @@ public sealed class TestPatternOperations : IAutomationOperations
 		case ISelectorProperty selectorProperty:
 			string[] values = selectorProperty.Values.ToArray();
 			int index;
-			if (TryReadInt32(value, out var integer2))
+			if (TryReadInt32(value, out var choiceIndex))
 			{
-				index = integer2;
+				index = choiceIndex;
 			}
-			else if (TryReadString(value, out var text3))
+			else if (TryReadString(value, out var choiceName))
 			{
-				index = Array.FindIndex(values, (string choice) => string.Equals(choice, text3, StringComparison.OrdinalIgnoreCase) || string.Equals(LocalizedStrings.Get(choice), text3, StringComparison.OrdinalIgnoreCase));
+				index = Array.FindIndex(values, (string choice) => string.Equals(choice, choiceName, StringComparison.OrdinalIgnoreCase) || string.Equals(LocalizedStrings.Get(choice), choiceName, StringComparison.OrdinalIgnoreCase));
 			}
 			else
 			{
@@ -332,7 +332,7 @@ public sealed class TestPatternOperations : IAutomationOperations
 		};
 		Guid guid = state.SpecificScreen;
 		// ScreenId is null in the description unless the location is screen.
-		string text = ((state.DisplayLocation == DisplayLocation.SpecificScreen) ? guid.ToString() : null);
+		string screenId = ((state.DisplayLocation == DisplayLocation.SpecificScreen) ? guid.ToString() : null);
 		bool identifyScreens = state.IdentifyScreens;
 		bool identifying = state.IdentifyScreens && _layout.TestPatternVM.IsWindowOpen;
 		string logo = state.LogoType switch
@@ -341,7 +341,7 @@ public sealed class TestPatternOperations : IAutomationOperations
 			LogoType.Propresenter => "propresenter",
 			_ => "custom",
 		};
-		return new TestPatternStateDescription(pattern, showing, location, text, identifyScreens, identifying, logo);
+		return new TestPatternStateDescription(pattern, showing, location, screenId, identifyScreens, identifying, logo);
 	}
 
 	private static TestPatternDefinitionDescription PatternDescription(ITestPatternDefinition pattern)

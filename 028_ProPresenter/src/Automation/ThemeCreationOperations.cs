@@ -144,8 +144,8 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 	{
 		registry.AddResult("themes.create", async (ThemeCreateArgs args, AutomationNativeContext context) =>
 		{
-			ThemeContainer themeContainer = _themeFolders.RefreshProjection();
-			ThemeContainer themeContainer2 = ThemeOperations.NativeThemeFolder(themeContainer, AutomationArguments.OptionalText(args.Folder));
+			ThemeContainer root = _themeFolders.RefreshProjection();
+			ThemeContainer folder = ThemeOperations.NativeThemeFolder(root, AutomationArguments.OptionalText(args.Folder));
 			// The cleaned name is validated, not the given one.
 			string name = LibraryHelper.CleanedFilename(AutomationArguments.RequireText(args.Name, "name"));
 			var invalidManagedDocumentNameReason = LibraryHelper.InvalidManagedDocumentNameReason(name);
@@ -161,14 +161,14 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 			{
 				throw new AutomationException("invalid_arguments", "The presentation has no slides to copy.");
 			}
-			Vector2<double> x = NativeThemeSize(args.Width, args.Height, source?.Presentation.Size);
-			string text = string.Join("/", themeContainer2.PathComponents);
+			Vector2<double> size = NativeThemeSize(args.Width, args.Height, source?.Presentation.Size);
+			string parentPath = string.Join("/", folder.PathComponents);
 			// Resolved again from a fresh projection after the source presentation was awaited.
 			// The unique name is then picked against the folder's current children.
-			ThemeContainer destinationFolder = ThemeOperations.NativeThemeFolder(_themeFolders.RefreshProjection(), text);
+			ThemeContainer destinationFolder = ThemeOperations.NativeThemeFolder(_themeFolders.RefreshProjection(), parentPath);
 			string unique = ThemeFolderOrganizer.UniqueName(name, destinationFolder.Children.Select((ThemeContainer child) => child.Name));
-			string text2 = destinationFolder.PathComponents.Append(unique).Aggregate(string.Empty, LogicalPath.Combine);
-			var themeSize = new ThemeSizeModel(x.X, x.Y);
+			string path = destinationFolder.PathComponents.Append(unique).Aggregate(string.Empty, LogicalPath.Combine);
+			var themeSize = new ThemeSizeModel(size.X, size.Y);
 			// Without a presentation, one blank slide is created.
 			int slidesAdded = cues?.Length ?? 1;
 			AutomationReference fromPresentation = ((source is null) ? null : AutomationPresentations.TargetReference(source));
@@ -176,18 +176,18 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 			{
 				// The preview id always uses forward slashes, and the folder is null at the top
 				// level.
-				return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(new ThemeCreatePreview(new ThemePreviewReference(text2.Replace('\\', '/'), unique, ((text.Length == 0) ? null : text)), themeSize, slidesAdded, fromPresentation))));
+				return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(new ThemeCreatePreview(new ThemePreviewReference(path.Replace('\\', '/'), unique, ((parentPath.Length == 0) ? null : parentPath)), themeSize, slidesAdded, fromPresentation))));
 			}
 			using AutomationImportScope importScope = new AutomationImportScope(_workspacePaths, context.CancellationToken);
 			// From here on, later steps and the validation delegate use the import scope's token.
 			context = (context with {CancellationToken = importScope.CancellationToken});
-			TemplateSlide[] slides = NativeThemeSlides(cues, x, _flags);
-			var result = await PublishNativeThemeAsync(unique, text2, slides, _fileSystem, delegate
+			TemplateSlide[] slides = NativeThemeSlides(cues, size, _flags);
+			var result = await PublishNativeThemeAsync(unique, path, slides, _fileSystem, delegate
 			{
 				_changes.RequireWorkspace(context);
 				// Passed to media preparation and publication and run between them. A same-named
 				// theme (compared without case) created meanwhile fails with a conflict.
-				if (ThemeOperations.NativeThemeFolder(_themeFolders.RefreshProjection(), text).Children.Any((ThemeContainer child) => string.Equals(child.Name, unique, StringComparison.OrdinalIgnoreCase)))
+				if (ThemeOperations.NativeThemeFolder(_themeFolders.RefreshProjection(), parentPath).Children.Any((ThemeContainer child) => string.Equals(child.Name, unique, StringComparison.OrdinalIgnoreCase)))
 				{
 					throw new AutomationException("conflict", "The destination theme name was taken during preparation.");
 				}
@@ -224,9 +224,9 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 					throw new AutomationException("conflict", "The destination theme name was taken during preparation.");
 				}
 			}, context);
-			AutomationThemeReference theme2 = result.Theme;
+			AutomationThemeReference copy = result.Theme;
 			AutomationThemeSlideReference[] slideReferences = result.Slides;
-			return AutomationResult.Success(AutomationPayload.Of(new ThemeDuplicateResult(sourceRef, theme2, slideReferences)));
+			return AutomationResult.Success(AutomationPayload.Of(new ThemeDuplicateResult(sourceRef, copy, slideReferences)));
 		});
 		registry.AddResult("themes.slides.add", async (ThemeSlidesAddArgs args, AutomationNativeContext context) =>
 		{
@@ -251,12 +251,12 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 			{
 				throw new AutomationException("invalid_arguments", "name can only be given when adding one slide.");
 			}
-			int num = AutomationArguments.InsertionIndex(args.Index, theme.Count);
-			int num2 = cues?.Length ?? 1;
+			int index = AutomationArguments.InsertionIndex(args.Index, theme.Count);
+			int slidesAdded = cues?.Length ?? 1;
 			AutomationReference fromPresentation = ((source is null) ? null : AutomationPresentations.TargetReference(source));
 			if (context.DryRun)
 			{
-				return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(new ThemeSlidesAddPreview(ThemeOperations.NativeThemeReference(item), num, num2, fromPresentation))));
+				return AutomationResult.Success(AutomationPayload.Of(AutomationArguments.PreviewOf(new ThemeSlidesAddPreview(ThemeOperations.NativeThemeReference(item), index, slidesAdded, fromPresentation))));
 			}
 			using AutomationImportScope importScope = new AutomationImportScope(_workspacePaths, context.CancellationToken);
 			context = (context with {CancellationToken = importScope.CancellationToken});
@@ -294,7 +294,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 				validate();
 				Action action = delegate
 				{
-					InsertNativeThemeSlides(theme, num, slides);
+					InsertNativeThemeSlides(theme, index, slides);
 				};
 				_changes.Change(theme.UndoStack, context, action);
 				// Media is retained only once the theme change went through.
@@ -317,7 +317,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 			}
 			// Each slide is reported at its position in the theme, counting from the insertion
 			// index.
-			return AutomationResult.Success(AutomationPayload.Of(new ThemeSlidesAddResult(ThemeOperations.NativeThemeReference(item), num, num2, fromPresentation, slides.Select((TemplateSlide slide, int offset) => ThemeOperations.NativeThemeSlideReference(slide, num + offset)).ToArray())));
+			return AutomationResult.Success(AutomationPayload.Of(new ThemeSlidesAddResult(ThemeOperations.NativeThemeReference(item), index, slidesAdded, fromPresentation, slides.Select((TemplateSlide slide, int offset) => ThemeOperations.NativeThemeSlideReference(slide, index + offset)).ToArray())));
 		});
 	}
 
