@@ -327,12 +327,12 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 	{
 		// Sorts by position in the group, so the clipboard keeps list order rather than the order
 		// macros were selected in.
-		IMacro[] array = (from s in SelectedMacros.Select((IMacroItemVM m) => (IMacro)m.Macro).ToArray()
+		IMacro[] macros = (from s in SelectedMacros.Select((IMacroItemVM m) => (IMacro)m.Macro).ToArray()
 			orderby ((IEnumerable<IMacro>)MacroGroup).IndexOf(s)
 			select s).ToArray();
-		if (array.Any())
+		if (macros.Any())
 		{
-			ClipboardManagerHelper.CopyFromCollection(array);
+			ClipboardManagerHelper.CopyFromCollection(macros);
 		}
 	}
 
@@ -349,12 +349,12 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		ObjectExtensions.ThrowWhenNull(Parent.SelectedMacroGroup, "Parent.SelectedMacroGroup");
 		IMacroGroupVM selectedMacroGroup = Parent.SelectedMacroGroup;
 		MacroGroup macroGroup = selectedMacroGroup.MacroGroup;
-		Macro[] array = (from m in selectedMacroGroup.SelectedMacros
+		Macro[] selectedMacros = (from m in selectedMacroGroup.SelectedMacros
 			select (Macro)m.Macro).ToArray();
 		// The paste index sits just after the selected macro that is furthest down the list. With
 		// selected macros at positions 2 and 5 the paste goes in at 6. With nothing selected it is
 		// the group's count, so the paste is appended.
-		int index = (array.Any() ? (array.Max((Macro m) => ((IEnumerable<Macro>)macroGroup).IndexOf(m)) + 1) : ((IEnumerable<ProPresenterMacro>)macroGroup).Count());
+		int index = (selectedMacros.Any() ? (selectedMacros.Max((Macro m) => ((IEnumerable<Macro>)macroGroup).IndexOf(m)) + 1) : ((IEnumerable<ProPresenterMacro>)macroGroup).Count());
 		// Pastes into the parent's selected group, not necessarily this one. The selection is then
 		// rebuilt from this group's SourceMacros, so a pasted macro becomes selected only where it
 		// appears in this group.
@@ -376,10 +376,10 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		ObjectExtensions.ThrowWhenNull(Parent.SelectedMacroGroup, "Parent.SelectedMacroGroup");
 		if (Parent.SelectedMacroGroup.SelectedMacros.Any())
 		{
-			ProPresenterMacro[] array = Parent.SelectedMacroGroup.SelectedMacros.Select((IMacroItemVM m) => m.Macro).ToArray();
-			// Works on an array snapshot, because removing macros changes the source selection
+			ProPresenterMacro[] macros = Parent.SelectedMacroGroup.SelectedMacros.Select((IMacroItemVM m) => m.Macro).ToArray();
+			// Works on an macros snapshot, because removing macros changes the source selection
 			// while looping. Macros keep their relative order as they are appended here.
-			foreach (ProPresenterMacro proPresenterMacro in array)
+			foreach (ProPresenterMacro proPresenterMacro in macros)
 			{
 				Parent.SelectedMacroGroup.MacroGroup.RemoveMacro(proPresenterMacro, true);
 				MacroGroup.AddMacro(proPresenterMacro);
@@ -441,9 +441,9 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		// clone is returned for editing. The result is null when nothing is selected.
 		SelectedMacros.ForEach(delegate(IMacroItemVM m)
 		{
-			IAction action2 = action.Clone();
-			((Macro)m.Macro).AddAction(action2, false);
-			actionToEdit = action2;
+			IAction clone = action.Clone();
+			((Macro)m.Macro).AddAction(clone, false);
+			actionToEdit = clone;
 		});
 		return actionToEdit;
 	}
@@ -451,14 +451,14 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 	private void OnDropActionCommand(MacroDropParameter parameter)
 	{
 		ObjectExtensions.ThrowWhenNull(parameter, "parameter");
-		bool flag = parameter.DropBefore;
-		bool flag2 = parameter.DropOutside;
-		// A drop that is not onto a macro item has no target macro. Its outside flag is forced
+		bool dropBefore = parameter.DropBefore;
+		bool dropOutside = parameter.DropOutside;
+		// A drop that is not onto a macro item has no target macro. Its outside dropBefore is forced
 		// false in that case.
 		ProPresenterMacro proPresenterMacro = (parameter.Target?.DataContext as IMacroItemVM)?.Macro;
 		if (proPresenterMacro == null)
 		{
-			flag2 = false;
+			dropOutside = false;
 		}
 		IActionRepository target = proPresenterMacro;
 		IAction action = null;
@@ -466,80 +466,80 @@ public class MacroGroupVM : LinkedNotifyPropertyChangedBase, IMacroGroupVM, IAdd
 		// matches no branch and does nothing.
 		if (parameter.DroppedItems.AllOf<MediaCue>())
 		{
-			_dropOperation.Execute(parameter.DroppedItems.Cast<MediaCue>(), MacroGroup, proPresenterMacro, flag, flag2, true);
+			_dropOperation.Execute(parameter.DroppedItems.Cast<MediaCue>(), MacroGroup, proPresenterMacro, dropBefore, dropOutside, true);
 		}
 		else if (parameter.DroppedItems.AllOf<ClearType>())
 		{
 			_dropOperation.Execute(from c in parameter.DroppedItems.Cast<ClearType>()
-				select c.ToAction(), MacroGroup, proPresenterMacro, flag, flag2);
+				select c.ToAction(), MacroGroup, proPresenterMacro, dropBefore, dropOutside);
 		}
 		else if (parameter.DroppedItems.AllOf<ActionType>())
 		{
 			action = _dropOperation.Execute((from a in parameter.DroppedItems.Cast<ActionType>()
-				select ActionFactory.ConstructAction(a)).ToArray(), MacroGroup, proPresenterMacro, flag, flag2, out target);
+				select ActionFactory.ConstructAction(a)).ToArray(), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<MediaType>())
 		{
-			(IAction, IActionRepository) tuple = _dropOperation.Execute(parameter.DroppedItems.Cast<MediaType>().FirstOrDefault(), MacroGroup, proPresenterMacro, flag, flag2);
+			(IAction, IActionRepository) tuple = _dropOperation.Execute(parameter.DroppedItems.Cast<MediaType>().FirstOrDefault(), MacroGroup, proPresenterMacro, dropBefore, dropOutside);
 			target = tuple.Item2;
 			action = tuple.Item1;
 		}
 		else if (parameter.DroppedItems.AllOf<FileInfo>())
 		{
-			_dropOperation.Execute(parameter.DroppedItems.Cast<FileInfo>(), MacroGroup, proPresenterMacro, flag, flag2);
+			_dropOperation.Execute(parameter.DroppedItems.Cast<FileInfo>(), MacroGroup, proPresenterMacro, dropBefore, dropOutside);
 		}
 		else if (parameter.DroppedItems.AllOf<IPlaylist<MediaCue>>())
 		{
-			action = _dropOperation.Execute(parameter.DroppedItems.Cast<IPlaylist<MediaCue>>(), MacroGroup, proPresenterMacro, flag, flag2, out target);
+			action = _dropOperation.Execute(parameter.DroppedItems.Cast<IPlaylist<MediaCue>>(), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<ScreenArrangementBase>())
 		{
-			StageAction[] array = parameter.DroppedItems.Cast<ScreenArrangementBase>().Select((ScreenArrangementBase s) => s.ToAction()).OfType<StageAction>().ToArray();
+			StageAction[] stageActions = parameter.DroppedItems.Cast<ScreenArrangementBase>().Select((ScreenArrangementBase s) => s.ToAction()).OfType<StageAction>().ToArray();
 			// Each stage assignment that carries a layout is pointed at the layout currently
 			// mapped to the same screen ID in the output configuration, if the screen is mapped.
-			foreach (StageScreenAssignment assignment in array.SelectMany((StageAction a) => a.ScreenAssignments ?? Enumerable.Empty<StageScreenAssignment>()).Where((StageScreenAssignment a) => a?.Layout != null))
+			foreach (StageScreenAssignment assignment in stageActions.SelectMany((StageAction a) => a.ScreenAssignments ?? Enumerable.Empty<StageScreenAssignment>()).Where((StageScreenAssignment a) => a?.Layout != null))
 			{
 				KeyValuePair<ScreenArrangementBase, SlideCue> keyValuePair = _manager.OutputConfiguration.StageScreenLayoutMap.FirstOrDefault((KeyValuePair<ScreenArrangementBase, SlideCue> kp) => kp.Key.ID == assignment.Screen.ID);
 				if (keyValuePair.Value is null) continue;
 				assignment.Layout = new Identifier(keyValuePair.Value.ID, keyValuePair.Value.Name);
 			}
-			action = _dropOperation.Execute(array, MacroGroup, proPresenterMacro, flag, flag2, out target);
+			action = _dropOperation.Execute(stageActions, MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<ITimerVM>())
 		{
 			action = _dropOperation.Execute(from t in parameter.DroppedItems.Cast<ITimerVM>()
-				select new TimerAction(t.ID), MacroGroup, proPresenterMacro, flag, flag2, out target);
+				select new TimerAction(t.ID), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<Message>())
 		{
-			action = _dropOperation.Execute(parameter.DroppedItems.Cast<Message>().Select((Message m) => m.ToAction()).NotNull(), MacroGroup, proPresenterMacro, flag, flag2, out target);
+			action = _dropOperation.Execute(parameter.DroppedItems.Cast<Message>().Select((Message m) => m.ToAction()).NotNull(), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<IPropCue>())
 		{
-			_dropOperation.Execute(parameter.DroppedItems.Cast<IPropCue>().Select((IPropCue s) => s.ToAction()), MacroGroup, proPresenterMacro, flag, flag2, out target);
+			_dropOperation.Execute(parameter.DroppedItems.Cast<IPropCue>().Select((IPropCue s) => s.ToAction()), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<IMacroItemVM>())
 		{
 			_dropOperation.Execute(from vm in parameter.DroppedItems.Cast<IMacroItemVM>()
 				select vm.Macro.ToAction() into a
 				where a != null
-				select a, MacroGroup, proPresenterMacro, flag, flag2, out target);
+				select a, MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<Pro.DO.Triggering.ActionBase>())
 		{
-			_dropOperation.Execute(parameter.DroppedItems.Cast<IAction>().CloneItems(), MacroGroup, proPresenterMacro, flag, flag2, out target);
+			_dropOperation.Execute(parameter.DroppedItems.Cast<IAction>().CloneItems(), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<IClearGroupItemVM>())
 		{
 			_dropOperation.Execute(from vm in parameter.DroppedItems.Cast<IClearGroupItemVM>()
 				select vm.Item.ToAction() into a
 				where a != null
-				select a, MacroGroup, proPresenterMacro, flag, flag2, out target);
+				select a, MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		else if (parameter.DroppedItems.AllOf<IPropCueVMInternal>())
 		{
 			_dropOperation.Execute(from vm in parameter.DroppedItems.Cast<IPropCueVMInternal>()
-				select vm.Source.ToAction(), MacroGroup, proPresenterMacro, flag, flag2, out target);
+				select vm.Source.ToAction(), MacroGroup, proPresenterMacro, dropBefore, dropOutside, out target);
 		}
 		// A dialog opens only for branches that return an action, and only when that action allows
 		// a dialog for these dropped items. The repository it edits must be known by then.

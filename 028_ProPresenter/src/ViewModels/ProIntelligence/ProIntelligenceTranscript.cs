@@ -604,10 +604,10 @@ public sealed class ProIntelligenceTranscript : NotifyPropertyChangedBase, IProI
 		string title = GetTitle(item.Title, item.Op);
 		string? limitation = item.Undoable == false ? localize("PROINTELLIGENCE_UNDO_NOT_POSSIBLE_message") : null;
 		string? autoApproved = item.ApprovedAutomatically == true ? localize("PROINTELLIGENCE_APPROVED_AUTOMATICALLY_status") : null;
-		string title2 = item.Subject;
+		string subject = item.Subject;
 		// Blank or whitespace-only parts are left out of the detail text.
 		return new ProIntelligenceEntryItem(title,
-			String.Join("\n", new[] { title2, limitation, autoApproved }.Where(value => !String.IsNullOrWhiteSpace(value))),
+			String.Join("\n", new[] { subject, limitation, autoApproved }.Where(value => !String.IsNullOrWhiteSpace(value))),
 			"", null, "", "", "", null, "", null);
 	}
 

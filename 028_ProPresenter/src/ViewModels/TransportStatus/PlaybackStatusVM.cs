@@ -822,9 +822,9 @@ public class PlaybackStatusVM : LinkedNotifyPropertyChangedBase, IPlaybackStatus
         if (_selectedPlaybackMarker is not null)
         {
             // A clone is added so the caller's action stays separate from the marker's.
-            var action2 = action.Clone();
-            _selectedPlaybackMarker.Marker.AddAction(action2);
-            addedAction = action2;
+            var clone = action.Clone();
+            _selectedPlaybackMarker.Marker.AddAction(clone);
+            addedAction = clone;
         }
         return addedAction;
     }
