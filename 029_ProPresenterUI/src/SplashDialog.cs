@@ -32,7 +32,7 @@ namespace ProPresenter.UI
             uint windowLong = (uint) WindowsFunctions.GetWindowLong(hwnd, GWL.GWL_EXSTYLE);
             // Adds extended style bit 0x80 (WS_EX_TOOLWINDOW) to the existing bits, keeping the
             // rest, so the splash stays out of the taskbar and the window switcher.
-            int num = (int) WindowsFunctions.SetWindowLong(hwnd, GWL.GWL_EXSTYLE, (IntPtr) (windowLong | 128U));
+            int previousStyle = (int) WindowsFunctions.SetWindowLong(hwnd, GWL.GWL_EXSTYLE, (IntPtr) (windowLong | 128U));
             base.OnSourceInitialized(e);
         }
     }

@@ -73,8 +73,8 @@ namespace ProPresenter.UI.FloatingHeaders
 
     private void OnActiveSlideChanged(ArrangedCue cue, bool preserveLocation = true)
     {
-      double num1 = 0.0;
-      double? nullable = new double?();
+      double offset = 0.0;
+      double? scrollHeight = new double?();
       // A slide change passes preserveLocation true and ignores a cleared slide. A view settings
       // change passes false and still scrolls to the active item, with offset 0 and no second
       // offset.
@@ -95,11 +95,11 @@ namespace ProPresenter.UI.FloatingHeaders
           }
           // Forces layout so the thumbnail bounds below match current sizes.
           visualChild.UpdateLayout();
-          this.CalculateOffsets(this.ActivePlaylistItem, visualChild.GetThumbnailBounds(cue), out num1, out double num2);
-          nullable = new double?(num2);
+          this.CalculateOffsets(this.ActivePlaylistItem, visualChild.GetThumbnailBounds(cue), out offset, out double height);
+          scrollHeight = new double?(height);
         }
       }
-      this.ScrollIntoView(this.ActivePlaylistItem, num1, nullable, false);
+      this.ScrollIntoView(this.ActivePlaylistItem, offset, scrollHeight, false);
     }
 
     /// <summary>
@@ -138,17 +138,17 @@ namespace ProPresenter.UI.FloatingHeaders
         return;
       // The index advances for every item, even one with no header control, so ids follow item
       // position: the third item is always DocumentHeader.i2.
-      int num = 0;
+      int index = 0;
       foreach (ProPresenterCue presenterCue in (IEnumerable<ProPresenterCue>) this.Items)
       {
         FrameworkElement frameworkElement = this.GetHeaderControl(presenterCue);
         if (frameworkElement != null)
         {
-          string str = "DocumentHeader.i" + num.ToString();
-          AutomationProperties.SetAutomationId((DependencyObject) frameworkElement, str);
-          DocumentHeaderAutomationId.SetId(frameworkElement, str);
+          string automationId = "DocumentHeader.i" + index.ToString();
+          AutomationProperties.SetAutomationId((DependencyObject) frameworkElement, automationId);
+          DocumentHeaderAutomationId.SetId(frameworkElement, automationId);
         }
-        ++num;
+        ++index;
       }
     }
 
@@ -158,13 +158,13 @@ namespace ProPresenter.UI.FloatingHeaders
         return;
       // Each item gets its section, possibly null. Only presentation and placeholder views store
       // it; other item controls are skipped.
-      foreach ((ProPresenterCue presenterCue, int? nullable1) in SlideGridAutomationId.Sections(this.Items))
+      foreach ((ProPresenterCue presenterCue, int? section) in SlideGridAutomationId.Sections(this.Items))
       {
         FrameworkElement itemControl = this.GetItemControl(presenterCue);
         if (itemControl is PresentationView.PresentationView presentationView)
-          presentationView.SlideGridSection = nullable1;
+          presentationView.SlideGridSection = section;
         else if (itemControl is PresentationView.PlaceholderView placeholderView)
-          placeholderView.SlideGridSection = nullable1;
+          placeholderView.SlideGridSection = section;
       }
     }
 

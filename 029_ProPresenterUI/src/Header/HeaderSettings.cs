@@ -74,18 +74,18 @@ namespace ProPresenter.UI.Header
       if (timer == null)
         return;
       TimerBase configuration = timer.Configuration;
-      bool flag;
+      bool changesType;
       // The type changes only when there is no configuration yet or its type differs, so picking
       // the current type keeps the existing configuration.
       if (configuration == null)
       {
-        flag = true;
+        changesType = true;
       }
       else
       {
-        flag = !(configuration.TimerType == timerType);
+        changesType = !(configuration.TimerType == timerType);
       }
-      if (!flag)
+      if (!changesType)
         return;
       this.HeaderAction.Timer.ChangeTimerType(timerType);
     }

@@ -671,14 +671,14 @@ namespace ProPresenter.UI.OutputConfiguration
             // picks the blend. The currently selected item is skipped, so hovering it shows no
             // highlight and clicking it picks whatever else lies under the point. When several
             // rectangles match, the first in dictionary order wins.
-            if (_blendRects.Where(bs => bs.Key != SelectedBlend && bs.Value.HitTestRect.Contains(point)) is var item && item.Any())
+            if (_blendRects.Where(bs => bs.Key != SelectedBlend && bs.Value.HitTestRect.Contains(point)) is var blendHits && blendHits.Any())
             {
-                (EdgeBlendOptions b, RectGroup r) = item.First();
+                (EdgeBlendOptions b, RectGroup r) = blendHits.First();
                 blendHit(b, r);
             }
-            else if (_screenRects.Where(ss => ss.Key != SelectedScreen && ss.Value.HitTestRect.Contains(point)) is var item2 && item2.Any())
+            else if (_screenRects.Where(ss => ss.Key != SelectedScreen && ss.Value.HitTestRect.Contains(point)) is var screenHits && screenHits.Any())
             {
-                (Screen s, RectGroup r) = item2.First();
+                (Screen s, RectGroup r) = screenHits.First();
                 screenHit(s, r);
             }
         }

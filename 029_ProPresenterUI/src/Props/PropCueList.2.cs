@@ -116,8 +116,8 @@ namespace ProPresenter.UI.Props
 			{
 				// Width shrinks linearly with capacity: 3 gives 355 - 186.63 = 168.37, and 5 or
 				// more gives a negative width.
-				int num = Convert.ToInt32(e.NewValue);
-				((PropCueList)d).ThumbnailWidth = 355.0 - (double)num * 62.21;
+				int capacity = Convert.ToInt32(e.NewValue);
+				((PropCueList)d).ThumbnailWidth = 355.0 - (double)capacity * 62.21;
 			}
 		}
 
@@ -128,17 +128,17 @@ namespace ProPresenter.UI.Props
 			// the first added cue is brought into view.
 			if (base.IsLoaded)
 			{
-				object obj;
+				object firstAdded;
 				if (e.NewItems == null)
 				{
-					obj = null;
+					firstAdded = null;
 				}
 				else
 				{
-					obj = (from c in e.NewItems.Cast<IPropCueVM>()
+					firstAdded = (from c in e.NewItems.Cast<IPropCueVM>()
 						select c).FirstOrDefault();
 				}
-				IPropCueVM propCueVM = (IPropCueVM)obj;
+				IPropCueVM propCueVM = (IPropCueVM)firstAdded;
 				if (propCueVM != null)
 				{
 					ScrollIntoView(propCueVM);

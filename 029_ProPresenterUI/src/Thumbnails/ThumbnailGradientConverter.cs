@@ -22,13 +22,13 @@ public class ThumbnailGradientConverter : ValueConverterBase<Color, Brush>
 		// A color with zero alpha counts as unset, so any fully transparent input, whatever its
 		// RGB, takes the theme fallback.
 		var color = value.A != 0 ? value : FallbackColor;
-		var color1 = color;
-		var color2 = color;
+		var startColor = color;
+		var endColor = color;
 		// 0.89 * 255 truncates to 226 and 0.37 * 255 to 94, replacing the source alpha entirely.
-		color1.A = (byte)(StartingOpacity * 255);
-		color2.A = (byte)(EndingOpacity * 255);
+		startColor.A = (byte)(StartingOpacity * 255);
+		endColor.A = (byte)(EndingOpacity * 255);
 		// Start point y = 1 is the bottom, so the more opaque end sits at the bottom and fades
 		// toward the top.
-		return new LinearGradientBrush(color1, color2, new Point(0, StartPoint), new Point(0, EndPoint));
+		return new LinearGradientBrush(startColor, endColor, new Point(0, StartPoint), new Point(0, EndPoint));
 	}
 }

@@ -100,17 +100,17 @@ public class CropControl : FixedControl
 		if (size.X != 0.0 && size.Y != 0.0)
 		{
 			Vector2<double> mediaSize = MediaSize;
-			Vector2<double> vector = ScaleHelper.ScaleToFitSize(mediaSize, size);
-			double num = ScaleHelper.ScaleToFitScalar(mediaSize, size);
+			Vector2<double> fittedSize = ScaleHelper.ScaleToFitSize(mediaSize, size);
+			double scale = ScaleHelper.ScaleToFitScalar(mediaSize, size);
 			// Centres the fitted media, e.g. a 400x300 view with media fitted to 400x225 gives an
 			// origin of (0, 37.5).
-			base.Origin = (size - vector) / 2.0;
-			base.LocationScale = num;
+			base.Origin = (size - fittedSize) / 2.0;
+			base.LocationScale = scale;
 			_cropWindow.Location = CropPosition;
 			// Only the size is multiplied by the scale here: crop 100x50 at scale 0.5 gives a
 			// 50x25 window.
-			_cropWindow.Width = CropSize.X * num;
-			_cropWindow.Height = CropSize.Y * num;
+			_cropWindow.Width = CropSize.X * scale;
+			_cropWindow.Height = CropSize.Y * scale;
 			_cropWindow.CropSize = CropSize;
 			_cropWindow.MediaSize = mediaSize;
 			DoInvalidateVisual();

@@ -7,25 +7,25 @@ public static class TimelineUtilities
   /// </summary>
   public static string SecondsToTimeString(double secondsInt, bool hideSeconds = false)
   {
-    string str1 = "00";
-    string str2 = "00";
-    string str3 = "00";
-    double num = secondsInt % 60.0;
-    if (num < 10.0)
-      str3 = $"0{(int) num}";
+    string hours = "00";
+    string minutes = "00";
+    string seconds = "00";
+    double secondCount = secondsInt % 60.0;
+    if (secondCount < 10.0)
+      seconds = $"0{(int) secondCount}";
     else
-      str3 = ((int) num).ToString();
+      seconds = ((int) secondCount).ToString();
     if (secondsInt >= 60.0)
     {
-      int num1 = (int) (secondsInt / 60.0) % 60;
-      str2 = ((num1 >= 10 ? num1.ToString() : $"0{(int) (secondsInt / 60.0) % 60}") ?? "");
+      int minuteCount = (int) (secondsInt / 60.0) % 60;
+      minutes = ((minuteCount >= 10 ? minuteCount.ToString() : $"0{(int) (secondsInt / 60.0) % 60}") ?? "");
     }
     if (secondsInt >= 3600.0)
     {
       // Hours wrap at 60, not 24, so 61 hours show as "01".
-      int num2 = (int) (secondsInt / 3600.0) % 60;
-      str1 = ((num2 >= 10 ? num2.ToString() : $"0{(int) (secondsInt / 3600.0) % 60}") ?? "");
+      int hourCount = (int) (secondsInt / 3600.0) % 60;
+      hours = ((hourCount >= 10 ? hourCount.ToString() : $"0{(int) (secondsInt / 3600.0) % 60}") ?? "");
     }
-    return !hideSeconds ? $"{str1}:{str2}:{str3}" : $"{str1}:{str2}";
+    return !hideSeconds ? $"{hours}:{minutes}:{seconds}" : $"{hours}:{minutes}";
   }
 }
