@@ -309,16 +309,16 @@ public abstract class DragDropDataGrid<T> : DataGridBase<T, DataGridRow> where T
 
         // hit check on what the drop occurred
         HitTestResult? hitResult = VisualTreeHelper.HitTest(this, (Point)dropPos);
-        DependencyObject? obj = hitResult?.VisualHit;
+        DependencyObject? hitVisual = hitResult?.VisualHit;
         // This default is used only when no row at all is found.
         int dropIndex = Items.Count;
 
         // are we already hitting an drop indicator...
-        if (obj is Utility.DropIndicator)
+        if (hitVisual is Utility.DropIndicator)
         { return DropIndex; }
 
         // hit check on a nearby item
-        DataGridRow? container = obj?.FindVisualParent<DataGridRow>(true);
+        DataGridRow? container = hitVisual?.FindVisualParent<DataGridRow>(true);
         if (container == null)
         { // maybe the last item is hit?!
             // When the pointer is below the last row or over empty space, the last realized row

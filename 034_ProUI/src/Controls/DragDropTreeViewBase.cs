@@ -353,12 +353,12 @@ public abstract class DragDropTreeViewBase<T, I> : TreeViewBase<T, I> where T : 
 	private I? GetDropTarget(DragEventArgs e)
 	{
 		var pos = (Vector2<double>)e.GetPosition(this);
-		var o = VisualTreeHelper.HitTest(this, (Point)pos)?.VisualHit;
-		return o switch
+		var hit = VisualTreeHelper.HitTest(this, (Point)pos)?.VisualHit;
+		return hit switch
 		{
 			DropIndicator => default,
 			null => default,
-			_ => o.FindVisualParent<I>(true)
+			_ => hit.FindVisualParent<I>(true)
 		};
 	}
 		

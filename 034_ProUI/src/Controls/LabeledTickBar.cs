@@ -55,9 +55,9 @@ public class LabeledTickBar : TickBar
 		{
 			if (tickFrequency > 0.0)
 			{
-				var num = (Maximum - Minimum) / s.Width;
-				if (tickFrequency < num)
-					tickFrequency = num;
+				var minimumFrequency = (Maximum - Minimum) / s.Width;
+				if (tickFrequency < minimumFrequency)
+					tickFrequency = minimumFrequency;
 			}
 
 			var ticks = Ticks;
@@ -70,7 +70,7 @@ public class LabeledTickBar : TickBar
 				if (ticks[i] < Minimum && ticks[i] > Maximum)
 					continue;
 
-				var d2 = (ticks[i] - Minimum) * xScale + offset.X;
+				var tickX = (ticks[i] - Minimum) * xScale + offset.X;
 				// When Labels is non-empty it is read by the same index as Ticks, so it needs at
 				// least as many entries as Ticks; otherwise the tick value is shown truncated to
 				// an integer.
@@ -92,7 +92,7 @@ public class LabeledTickBar : TickBar
 
 				// Shifting by half the text width centres the label on its tick.
 				var width = formattedText.Width / 2;
-				dc.DrawText(formattedText, new Point(d2 - width, offset.Y));
+				dc.DrawText(formattedText, new Point(tickX - width, offset.Y));
 			}
 		}
 	}

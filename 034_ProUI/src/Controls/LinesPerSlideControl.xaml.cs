@@ -198,7 +198,7 @@ public partial class LinesPerSlideControl
         DoubleCollection doubleCollection = [];
         Labels.Clear();
         _values.Clear();
-        int num = 0;
+        int tickCount = 0;
         for (int i = Minimum; i <= Maximum; i++)
         {
             // Both end values are kept even when odd, so the full range stays selectable. Example:
@@ -207,9 +207,9 @@ public partial class LinesPerSlideControl
             {
                 // Ticks are consecutive positions (0,1,2,...) rather than line counts, so the
                 // slider moves evenly across uneven gaps.
-                doubleCollection.Add(num);
+                doubleCollection.Add(tickCount);
                 _values.Add(i);
-                num++;
+                tickCount++;
                 Labels.Add(i.ToString(System.Globalization.CultureInfo.CurrentCulture));
             }
             else if (!IsTickedByTwos)
@@ -222,9 +222,9 @@ public partial class LinesPerSlideControl
         }
 
         // ActualMinimum and ActualMaximum describe the slider's position range, which in by-twos
-        // mode is 0..num-1 rather than the line-count range.
+        // mode is 0..tickCount-1 rather than the line-count range.
         PART_LabeledSlider.Minimum = ActualMinimum = IsTickedByTwos ? 0 : Minimum;
-        PART_LabeledSlider.Maximum = ActualMaximum = IsTickedByTwos ? num - 1 : Maximum;
+        PART_LabeledSlider.Maximum = ActualMaximum = IsTickedByTwos ? tickCount - 1 : Maximum;
         Ticks = doubleCollection;
 
         // Must run after _values and the range are rebuilt, because its change handler reads
