@@ -380,8 +380,7 @@ public sealed class ThemeCreationOperations : IAutomationOperations
 			}
 			return templateSlide;
 		}).ToArray());
-		TemplateSlide[] array = ThemeSlides;
-		foreach (TemplateSlide templateSlide in array)
+		foreach (TemplateSlide templateSlide in ThemeSlides)
 		{
 			// Every slide, copied or blank, gets the default name and the target size. Its closed
 			// bezier path elements also get default text settings.

@@ -427,15 +427,13 @@ namespace ProPresenter.DependencyInjection
 
             // Only major, minor and build are set, so Revision stays -1. For example, 10, 0 and
             // 19045 give "10.0.19045".
-            var version = new Version((int)versionInfo.MajorVersion, (int)versionInfo.MinorVersion,
+            return new Version((int)versionInfo.MajorVersion, (int)versionInfo.MinorVersion,
                 (int)versionInfo.BuildNumber);
-            return version;
         }
 
         static IInstallFileExecutor GetInstallFileExecutor(IMessages<AppMessages> messages)
         {
-            var executor = new InstallFileExecutor(CommonPaths.InstallLocation, messages);
-            return executor;
+            return new InstallFileExecutor(CommonPaths.InstallLocation, messages);
         }
 
         // GetExecutingAssembly is the assembly that holds this module. Moving this method to

@@ -556,12 +556,11 @@ namespace ProPresenter.ViewModels
 		/// </summary>
 		private static APlayServiceGroup Sorted(APlayServiceGroup folder)
 		{
-			var sorted = folder with
+			return folder with
 			{
 				Folders = folder.Subfolders.Select(Sorted).ToList(),
 				Services = NewestFirst(folder.Services)
 			};
-			return sorted;
 		}
 
 		/// <summary>
