@@ -157,10 +157,9 @@ public class CropControl : FixedControl
 
 	static CropControl()
 	{
-		SolidColorBrush obj = new SolidColorBrush(Colors.White)
+		FillBackground = new SolidColorBrush(Colors.White)
 		{
 			Opacity = 0.5
 		};
-		FillBackground = obj;
 	}
 }
