@@ -44,9 +44,8 @@ namespace Pro.UI.Controls
         {
             // Picks the first template whose DataType is assignable from the key, otherwise the
             // first template in the list. Returns null only when the list is null or empty.
-            var template = templates?.FirstOrDefault(t => (t.DataType as Type)?.IsAssignableFrom(key) == true) ??
+            return templates?.FirstOrDefault(t => (t.DataType as Type)?.IsAssignableFrom(key) == true) ??
                            templates?.FirstOrDefault();
-            return template;
         }
 
         #endregion
