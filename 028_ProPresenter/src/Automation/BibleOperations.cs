@@ -346,7 +346,7 @@ namespace ProPresenter.Automation
             var layout = _layout.BibleVM;
             // Works on a clone of the panel's active template. A missing template, or one that is
             // not a TemplateSlide, is a conflict.
-            var template = layout.WorkingPresentation.ActiveTemplate?.CloneWithID() as TemplateSlide ??
+            var template = layout.WorkingPresentation.ActiveTemplate?.CloneWithID() ??
                 throw new AutomationException("conflict", "Choose a Bible template with a scripture text box in the Bible panel.");
             var slots = layout.Translations?.All.ToArray() ?? System.Array.Empty<BibleTranslation>();
             // A null entry in explicit translations is rejected. Otherwise each panel slot picks

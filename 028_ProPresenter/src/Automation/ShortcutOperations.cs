@@ -121,10 +121,10 @@ public sealed class ShortcutOperations(AutomationChanges changes, IProPresenterR
 	/// </summary>
 	public static string ShortcutId(InputAction action) => ShortcutCategory(action) + ":" + ((action switch
 	{
-		MacroInputAction macro => (Guid?)macro.MacroId?.ID,
-		PropInputAction prop => (Guid?)prop.PropId?.ID,
-		GroupLabelInputAction group => (Guid?)group.GroupLabelId?.ID,
-		ClearGroupInputAction clear => (Guid?)clear.ClearGroupId?.ID,
+		MacroInputAction macro => macro.MacroId?.ID,
+		PropInputAction prop => prop.PropId?.ID,
+		GroupLabelInputAction group => group.GroupLabelId?.ID,
+		ClearGroupInputAction clear => clear.ClearGroupId?.ID,
 		_ => null
 	})?.ToString() ?? action.Identifier);
 
