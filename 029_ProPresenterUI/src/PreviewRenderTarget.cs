@@ -40,7 +40,7 @@ public class PreviewRenderTarget : RenderTarget
 	{
 		if (double.IsNegative(constraint.Width) || double.IsNegative(constraint.Height))
 		{
-			this._logger.Error((string) ($"{nameof (PreviewRenderTarget)} measured with Width:{(object) constraint.Width} and Height:{(object) constraint.Height}"));
+			this._logger.Error($"{nameof (PreviewRenderTarget)} measured with Width:{(object) constraint.Width} and Height:{(object) constraint.Height}");
 			return new Size(1.0, 1.0);
 		}
 		// Fits an AspectRatio:1 box into the constraint, e.g. 16/9 into 800x600 gives 800x450.

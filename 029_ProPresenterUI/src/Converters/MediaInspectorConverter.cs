@@ -81,7 +81,7 @@ namespace ProPresenter.UI.Converters
         /// </summary>
         protected override InspectorParameter Box(object data)
         {
-            var mediaCues = (IEnumerable<MediaCue>)Enumerable.Empty<MediaCue>();
+            var mediaCues = Enumerable.Empty<MediaCue>();
             if (data is IEnumerable<MediaCue> enumerableMediaCue)
             {
                 mediaCues = enumerableMediaCue;

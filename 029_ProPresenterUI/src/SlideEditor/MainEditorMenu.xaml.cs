@@ -34,7 +34,7 @@ namespace ProPresenter.UI.SlideEditor
 		private static readonly DependencyProperty EditorCommandTargetProperty = DependencyProperty.Register("EditorCommandTarget", typeof(object), typeof(MainEditorMenu));
 		private object EditorCommandTarget
 		{
-			get => (object)this.GetValue(EditorCommandTargetProperty);
+			get => this.GetValue(EditorCommandTargetProperty);
 			set => this.SetValue(EditorCommandTargetProperty, value);
 		}
 

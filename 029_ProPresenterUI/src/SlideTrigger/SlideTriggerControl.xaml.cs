@@ -22,7 +22,7 @@ namespace ProPresenter.UI.SlideTrigger
         // Controls visibility of Popup as DependencyProperties don't support trigger animations
         public static readonly DependencyProperty CanShowPopupProperty
           = DependencyProperty.Register("CanShowPopup", typeof(bool), typeof(SlideTriggerControl),
-             new FrameworkPropertyMetadata((bool)false, (s, e) => ((SlideTriggerControl)s).OnCanShowPopupChanged((bool)e.NewValue)));
+             new FrameworkPropertyMetadata(false, (s, e) => ((SlideTriggerControl)s).OnCanShowPopupChanged((bool)e.NewValue)));
 
         public static readonly DependencyProperty HotkeyBackgroundProperty = DependencyProperty.Register("HotkeyBackground", typeof(Brush), typeof(SlideTriggerControl), new FrameworkPropertyMetadata(Brushes.Orange));
 

@@ -11,7 +11,7 @@ namespace ProPresenter.UI.Thumbnails;
 /// </summary>
 public class ThumbnailGradientConverter : ValueConverterBase<Color, Brush>
 {
-	private static readonly Color FallbackColor = (Color)AppTheme.Active.THUMBNAILGRADIENTEND_COLOR;
+	private static readonly Color FallbackColor = AppTheme.Active.THUMBNAILGRADIENTEND_COLOR;
 	private const double StartPoint = 1.0;
 	private const double EndPoint = 0;
 	private const double StartingOpacity = 0.89;

@@ -25,7 +25,7 @@ namespace ProPresenter.UI.Transitions
         /// </summary>
         public static readonly DependencyProperty FillProperty =
             DependencyProperty.Register(nameof(Fill), typeof(SolidColorBrush), typeof(ScrimControl),
-                new FrameworkPropertyMetadata((SolidColorBrush)AppTheme.Active.TRANSITIONFOREGROUND_CHECKED_CONTENT));
+                new FrameworkPropertyMetadata(AppTheme.Active.TRANSITIONFOREGROUND_CHECKED_CONTENT));
 
         /// <summary>
         /// Holds the transition parameters the overlay shows; nothing in this file reads it, so any

@@ -20,7 +20,7 @@ namespace ProPresenter.UI.ViewModels {
 		/// The change callback stores the chosen playlist's ID in the app preferences, or
 		/// Guid.Empty when the selection is cleared.
 		/// </summary>
-		public PDP.VisualPlaylist SelectedPlaylist { get { return _selectedPlaylist; } set { SetValue<VisualPlaylist>(nameof(SelectedPlaylist), ref _selectedPlaylist, value, (o, n) => { if (_app != null) { _app.SelectedMediaDownloadPlaylist = (n as VisualPlaylist)?.ID ?? Guid.Empty; } }, null, false); } }
+		public PDP.VisualPlaylist SelectedPlaylist { get { return _selectedPlaylist; } set { SetValue<VisualPlaylist>(nameof(SelectedPlaylist), ref _selectedPlaylist, value, (o, n) => { if (_app != null) { _app.SelectedMediaDownloadPlaylist = n?.ID ?? Guid.Empty; } }, null, false); } }
 
 		public ICommand<PDP.VisualPlaylist> SelectPlaylistCommand => new RelayCommand<PDP.VisualPlaylist>(SelectPlaylistCommandExecute, v => v != null);
 		public ICommand<string> CreateNewPlaylistCommand => new RelayCommand<string>(CreateNewPlaylistCommandExecute, n => !string.IsNullOrEmpty(n));

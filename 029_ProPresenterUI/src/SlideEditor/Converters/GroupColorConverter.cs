@@ -19,7 +19,7 @@ public class GroupColorConverter : IValueConverter
             return color;
         }
 
-        return (Color)AppTheme.Active.LIST_BACKGROUND_COLOR;
+        return AppTheme.Active.LIST_BACKGROUND_COLOR;
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
