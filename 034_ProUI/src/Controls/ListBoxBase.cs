@@ -142,7 +142,7 @@ namespace Pro.UI.Controls
                 {
                     // The adorner can drop out of the adorner layer while the control is hidden,
                     // so it is added again when it is no longer found there.
-                    var adorners = (this.GetAdornerLayer() as AdornerLayer)?.GetAdorners(this);
+                    var adorners = this.GetAdornerLayer()?.GetAdorners(this);
                     if (adorners?.Contains(this._itemGroupAdorner) != true)
                     {
                         this._adornerAdded = this.AddAdorner(this._itemGroupAdorner);

@@ -245,7 +245,7 @@ public abstract partial class TreeViewBase<T, I> where T : class where I : TreeV
             foreach (var item in this.FindVisualChildren<I>())
             {
                 var itemModel = (T)item.DataContext;
-                ((TreeViewItem<I>)item).SetIsSelected(itemModel == (T)SelectedTreeItem || (SelectedTreeItems?.Contains(itemModel) ?? false));
+                ((TreeViewItem<I>)item).SetIsSelected(itemModel == SelectedTreeItem || (SelectedTreeItems?.Contains(itemModel) ?? false));
                 if (item.HasItems && item.IsSelected) item.BringIntoView();
             }
         });
