@@ -1,5 +1,5 @@
 // Stand-in for the native Loro library: the checksum each entry point of the loro_cs bindings expects
-// (013_uniffi/src/uniffi/loro/_UniFFILib.3.cs checks them all when that library is first used).
+// (013_uniffi/src/uniffi/loro/_UniFFILib.Checksums.cs checks them all when that library is first used).
 using System.Runtime.InteropServices;
 
 namespace LoroNative;
