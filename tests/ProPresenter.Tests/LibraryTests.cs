@@ -95,7 +95,7 @@ public class LibraryTests
         {
             await using (var run = await StartAsync(product, ["Songs", "Hymns"], "Songs", "Amazing Grace"))
             {
-                // As LibraryVM.4's OnDeleteLibraryCommandAsync calls it, once the user confirmed.
+                // As LibraryVM's OnDeleteLibraryCommandAsync calls it, once the user confirmed.
                 var deletion = new LibraryDeletionService(run.Core, run.Updates, run.Storage, run.Documents, null!, run.Paths, new WindowsSeparators(), run.Ui, run.Lifecycle, new Logger());
                 await deletion.DeleteLibrariesAsync([run.Libraries.FindLibrary("Songs")], Guid.NewGuid());
 
