@@ -11,8 +11,11 @@ public class DocumentUploadTests
     private sealed record Received(string Method, string Path, string? Authorization, string? ContentType, byte[] Body);
 
     // The cloud client reads its addresses once from the application settings: every test's listener
-    // takes this one loopback address.
+    // takes this one loopback address. The explicit static constructor has them written before the
+    // first test, also one that starts no listener.
     private static readonly string Root = Configure();
+
+    static DocumentUploadTests() { }
 
     private static string Configure()
     {
@@ -104,6 +107,24 @@ public class DocumentUploadTests
         Assert.True(server.Wait(TimeSpan.FromSeconds(10)));
         Assert.Single(received);
         Assert.Contains("refused.pro6", CloudSyncHelper.FilesFailedToSync);
+    }
+
+    [Fact]
+    public void DataFile_UnderAppDataWithBackslashLedRemainder_GetsOneLeadingSlash()
+    {
+        // A root stored without its last separator leaves the file's remainder starting with '\'.
+        string file = CloudSyncHelper.GetAppDataFolders(6).ProAppData + "\\sync.log";
+        File.WriteAllText(file, "log");
+        try
+        {
+            DataFile dataFile = DataFile.GetDataFile(6, file, 2, 3, CloudFileType.RVCloudFileTypeData);
+
+            Assert.Equal("/sync.log", dataFile.RelativePath);
+        }
+        finally
+        {
+            File.Delete(file);
+        }
     }
 
     [Fact]

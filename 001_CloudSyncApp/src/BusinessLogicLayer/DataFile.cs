@@ -211,11 +211,11 @@ namespace CloudSyncApp.BusinessLogicLayer
             {
                 // Files under ProAppData keep their sub-path, so
                 // "…\ProAppData\SupportFiles\Logs\x.log" becomes "/SupportFiles/Logs/x.log". The
-                // Replace calls remove the double slash made when the stripped text already begins
-                // with a separator, then switch backslashes to '/'.
+                // Replace calls switch backslashes to '/', then remove the double slash made when
+                // the stripped text already begins with a separator.
                 relativepath = string.Format(RelativePathFormat, filePath.Replace(CloudSyncHelper.GetAppDataFolders(proVersion).ProAppData, string.Empty));
-                relativepath = relativepath.Replace("//", "/");
                 relativepath = relativepath.Replace("\\", "/");
+                relativepath = relativepath.Replace("//", "/");
             }
 
             dataFile.RelativePath = relativepath;
