@@ -126,7 +126,7 @@ public static partial class DateTimeFormatter
         
         // A blank pattern would make ToString fall back to its default format, so empty is
         // returned instead.
-        return string.IsNullOrWhiteSpace(pattern) ? string.Empty : time.ToString(pattern);
+        return string.IsNullOrWhiteSpace(pattern) ? string.Empty : time.ToString(pattern, culture);
     }
 
     /// <summary>

@@ -35,4 +35,11 @@ public class DateTimeFormatterTests
         var time = new DateTime(2024, 3, 5, 14, 7, 0);
         Assert.Equal("Mar 5, 2024 at 14:07", DateTimeFormatter.FormatDateTime(time, English, FormatLength.Medium, FormatLength.Short, true));
     }
+
+    [Fact]
+    public void WritesNamesInTheRequestedCulture()
+    {
+        var time = new DateTime(2024, 3, 5, 14, 7, 0);
+        Assert.Equal("Dienstag, 5. März 2024", DateTimeFormatter.FormatDateTime(time, new CultureInfo("de-DE"), FormatLength.Full, FormatLength.None, false));
+    }
 }
