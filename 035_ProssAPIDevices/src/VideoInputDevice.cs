@@ -65,15 +65,17 @@ namespace Pro.ssAPI.Devices
 		{
 			Modes = new VideoModeCollection();
 			// Index modes may contain 0 sized modes. In 1.6, those 0 sized modes are treated as "Use device settings" (such as advanced in Datapath) and should not be displayed in the UI.
+			int nativeIndex = 0;
 			foreach (ProVideoMode mode in nativeDevice.Modes)
 			{
-				// Zero-sized modes are skipped, so indexes assigned by AddMode are positions in
-				// this filtered list, not native positions; e.g. native modes [0x0, 1920x1080]
-				// give the 1080 mode index 0.
+				// Zero-sized modes are skipped, but each kept mode takes its native position as its
+				// index, the numbering of CurrentMode; e.g. native modes [0x0, 1920x1080] give the
+				// 1080 mode index 1.
 				if (mode.Width > 0 && mode.Height > 0)
 				{
-					Modes.AddMode(mode);
+					Modes.AddMode(mode, nativeIndex);
 				}
+				nativeIndex++;
 			}
 
 			// The placeholder is created only when no sized mode survived, and is never removed if
