@@ -442,12 +442,12 @@ namespace Pro.Text
         #endregion
 
         /// <summary>
-        /// The hash is computed once and cached, but setters never clear the cache. Changing a
-        /// property after the first call leaves a hash that disagrees with Equals, so avoid using
-        /// instances as keys while they can still change.
+        /// The hash is recomputed on every call, so a property changed after an earlier call is
+        /// reflected in it and it keeps agreeing with Equals.
         /// </summary>
         public override int GetHashCode()
         {
+            _hashCode = null;
             if (!_hashCode.HasValue)
             {
                 _hashCode = HashCodeHelper.GenerateHashCode(
