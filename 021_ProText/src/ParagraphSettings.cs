@@ -443,7 +443,8 @@ namespace Pro.Text
 
         /// <summary>
         /// The hash is recomputed on every call, so a property changed after an earlier call is
-        /// reflected in it and it keeps agreeing with Equals.
+        /// reflected in it and it keeps agreeing with Equals. The tab stops are hashed by their
+        /// stops, as Equals compares them, so a clone hashes like its source.
         /// </summary>
         public override int GetHashCode()
         {
@@ -451,6 +452,7 @@ namespace Pro.Text
             if (!_hashCode.HasValue)
             {
                 _hashCode = HashCodeHelper.GenerateHashCode(
+                    new System.Collections.IEnumerable[] { TabStops },
                     _alignment,
                     _spacingMode,
                     _lineSpacing,
@@ -463,8 +465,7 @@ namespace Pro.Text
                     _listIndex,
                     _levelIndex,
                     _bulletScalar,
-                    _bulletColor,
-                    TabStops);
+                    _bulletColor);
             }
             return _hashCode.Value;
         }
