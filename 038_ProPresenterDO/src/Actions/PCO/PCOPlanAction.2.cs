@@ -8,6 +8,6 @@ namespace ProPresenter.DO.Actions.PCO
     /// </summary>
     public class PCOPlanAction(IApp app) : PCOActionBase(app)
     {
-        public override ActionType ActionType => ActionType.StageDisplayLayout;
+        public override ActionType ActionType => ActionType.Document;
     }
 }
