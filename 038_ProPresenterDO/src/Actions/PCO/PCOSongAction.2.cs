@@ -12,7 +12,7 @@ public class PCOSongAction : PCOActionBase
 {
     private readonly IStoredPcoOptions _storedPcoOptions;
 
-    public override ActionType ActionType => ActionType.StageDisplayLayout;
+    public override ActionType ActionType => ActionType.Document;
 
     public PCOSongAction(IApp app, IStoredPcoOptions storedPcoOptions) : base(app)
     {
