@@ -86,8 +86,8 @@ public class PlaybackMarkerCollection : ImmutableObservableCollection<IPlaybackM
    
    public void AddMarkers(IEnumerable<IPlaybackMarker> markers)
    {
-      SortMarkers();
       InsertMarkers(markers, Collection.Count);
+      SortMarkers();
    }
    
    public void InsertMarkers(IEnumerable<IPlaybackMarker> markers, int index)
