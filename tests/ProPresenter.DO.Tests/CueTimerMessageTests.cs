@@ -109,6 +109,18 @@ public class CueTimerMessageTests
     }
 
     [Fact]
+    public void PropTriggerCopyKeepsAutoClearOffBesideAPositiveDuration()
+    {
+        var trigger = new PropActionTrigger { AutoClearDuration = TimeSlice.FromSeconds(5) };
+        trigger.AutoClearEnabled = false;
+
+        var copy = (PropActionTrigger)trigger.Clone();
+
+        Assert.Equal(TimeSlice.FromSeconds(5), copy.AutoClearDuration);
+        Assert.False(copy.AutoClearEnabled);
+    }
+
+    [Fact]
     public void ArrangementLeavesOutGroupsThePresentationLacks()
     {
         var values = new Pro.Entity.ValuesFactory(new SilentErrorReporter(), new InlineScheduler());

@@ -26,8 +26,8 @@ public partial class PropActionTrigger : ObservableObject, IPropTrigger
 	{
 		return new PropActionTrigger
 		{
-			AutoClearEnabled = AutoClearEnabled,
 			AutoClearDuration = AutoClearDuration,
+			AutoClearEnabled = AutoClearEnabled,
 			AutoClearFollowsPropDuration = AutoClearFollowsPropDuration
 		};
 	}
