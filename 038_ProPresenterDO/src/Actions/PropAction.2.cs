@@ -160,16 +160,16 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ITime
 
     static ObjectBinder<PropActionTrigger, Pro.Entity.IAction.Types.IPropType.Types.IPropTrigger> CreateTriggerBinder(PropActionTrigger model, Pro.Entity.IAction.Types.IPropType.Types.IPropTrigger entity)
         => new ObjectBinder<PropActionTrigger, Pro.Entity.IAction.Types.IPropType.Types.IPropTrigger>(model, entity)
-            .Bind<PropertyChangedEventArgs, bool>(
-                l => l.WhenPropertyChanges(nameof(PropActionTrigger.AutoClearEnabled)),
-                r => r.AutoClearEnabled.WhenValueChanges,
-                (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
-                (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value)
             .Bind<PropertyChangedEventArgs, double>(
                 l => l.WhenPropertyChanges(nameof(PropActionTrigger.AutoClearDuration)),
                 r => r.AutoClearDuration.WhenValueChanges,
                 (l, r) => r.AutoClearDuration.Set(l.AutoClearDuration.TotalSeconds),
                 (r, l) => l.AutoClearDuration = Pro.Common.Time.TimeSlice.FromSeconds(r.AutoClearDuration.Value))
+            .Bind<PropertyChangedEventArgs, bool>(
+                l => l.WhenPropertyChanges(nameof(PropActionTrigger.AutoClearEnabled)),
+                r => r.AutoClearEnabled.WhenValueChanges,
+                (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
+                (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value)
             .Bind<PropertyChangedEventArgs, bool>(
                 l => l.WhenPropertyChanges(nameof(PropActionTrigger.AutoClearFollowsPropDuration)),
                 r => r.AutoClearFollowsPropDuration.WhenValueChanges,

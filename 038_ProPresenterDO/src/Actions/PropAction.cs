@@ -146,18 +146,19 @@ public class PropAction : ActionBase, IScrimSource, IActionDataIdentifier, ProPr
         PropActionTrigger model, IPropType.Types.IPropTrigger entity)
     {
         var binder = new ObjectBinder<PropActionTrigger, IPropType.Types.IPropTrigger>(model, entity);
-        binder.Bind<PropertyChangedEventArgs, bool>(
-            l => l.WhenPropertyChanges(nameof(AutoClearEnabled)),
-            r => r.AutoClearEnabled.WhenValueChanges,
-            (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
-            (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value);
         // The entity keeps the duration as seconds in a double, while the model keeps a TimeSlice.
-        // For example, 1.5 maps to TimeSlice.FromSeconds(1.5).
+        // For example, 1.5 maps to TimeSlice.FromSeconds(1.5). It is read before the enabled flag,
+        // since setting it overwrites AutoClearEnabled.
         binder.Bind<PropertyChangedEventArgs, double>(
             l => l.WhenPropertyChanges(nameof(AutoClearDuration)),
             r => r.AutoClearDuration.WhenValueChanges,
             (l, r) => r.AutoClearDuration.Set(l.AutoClearDuration.TotalSeconds),
             (r, l) => l.AutoClearDuration = TimeSlice.FromSeconds(r.AutoClearDuration.Value));
+        binder.Bind<PropertyChangedEventArgs, bool>(
+            l => l.WhenPropertyChanges(nameof(AutoClearEnabled)),
+            r => r.AutoClearEnabled.WhenValueChanges,
+            (l, r) => r.AutoClearEnabled.Set(l.AutoClearEnabled),
+            (r, l) => l.AutoClearEnabled = r.AutoClearEnabled.Value);
         binder.Bind<PropertyChangedEventArgs, bool>(
             l => l.WhenPropertyChanges(nameof(AutoClearFollowsPropDuration)),
             r => r.AutoClearFollowsPropDuration.WhenValueChanges,
