@@ -110,6 +110,29 @@ public class AutomationProtocolTests
     }
 
     [Fact]
+    public async Task An_undo_by_scope_that_the_client_cancels_while_it_replays_is_answered_as_done()
+    {
+        using var cancel = new CancellationTokenSource();
+        var changes = new AutomationChanges(Workspace());
+        var stack = new UndoStack();
+        var title = "Amazing Grace";
+        var rename = new AutomationNativeContext("app", null!, false, true, "Rename", "change-1", 3);
+        changes.Begin(rename);
+        changes.History.Perform(stack, rename, () =>
+        {
+            title = "Grace";
+            stack.Commit(() => { title = "Amazing Grace"; cancel.Cancel(); }, () => title = "Grace");
+        });
+        var operations = new AutomationNativeOperations([new UIOperations(changes, null!, null!, null!, null!)], changes);
+
+        var result = await operations.RunAsync("ui.undo", Encoding.UTF8.GetBytes("""{"scope":"last_change"}"""),
+            new("app", null!, false, false, "Undo", "change-2", 3, cancel.Token));
+
+        Assert.True(result.IsSuccess);
+        Assert.Equal("Amazing Grace", title);
+    }
+
+    [Fact]
     public void A_failed_multitracks_import_after_the_download_keeps_its_error_details_beside_the_credit_flag()
     {
         var failure = MultiTracksOperations.ChargedDownloadFailure(

@@ -300,10 +300,10 @@ public sealed class UIOperations : IAutomationOperations
                     )
                 );
         }
+        _changes.RequireWorkspace(context);
         var replay = redo ? await target.RedoAsync() : await target.UndoAsync();
         // The replay outcome is checked before success is reported.
         AutomationUndoHistory.RequireReplay(replay);
-        _changes.RequireWorkspace(context);
         return redo
             ? AutomationResult.Success(AutomationPayload.Of(new UiRedoneResult(name)))
             : AutomationResult.Success(AutomationPayload.Of(new UiUndoneResult(name)));
