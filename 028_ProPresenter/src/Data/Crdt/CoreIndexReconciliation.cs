@@ -56,12 +56,11 @@ public sealed record CoreIndexReconciliation(IReadOnlyList<CoreIndexPlacement> A
         List<Guid> mismatches = new();
         // Every listed descriptor id goes into this set before the exclusion check, so an excluded
         // document that the index still lists is never reported as removed.
-        HashSet<Guid> listed = new();
-        // Only collection descriptors take part; other descriptor kinds are neither placed nor
-        // counted as listed, so their catalog rows can be planned for removal.
+        HashSet<Guid> listed = new(index.Documents.Select(descriptor => descriptor.DocumentId));
+        // Only collection descriptors are placed; other descriptor kinds still count as listed, so
+        // their catalog rows are never planned for removal.
         foreach (WorkspaceCollectionDocumentDescriptor descriptor in index.Documents.OfType<WorkspaceCollectionDocumentDescriptor>())
         {
-            listed.Add(descriptor.DocumentId);
             if (excludedIds.Contains(descriptor.DocumentId))
             {
                 continue;
