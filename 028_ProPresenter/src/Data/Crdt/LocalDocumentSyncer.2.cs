@@ -115,7 +115,7 @@ public sealed class LocalDocumentSyncer<T> : ILocalDocumentSyncer<T> where T : I
             var updateSnapshot = await s.Document.ExportUpdateFromVersionVectorAsync(_lastVersionVector)
                                         .ConfigureAwait(false);
             var acknowledgement = await _documentService.PatchAsync(
-                new DocumentPatch(_documentId, updateSnapshot, DocumentScope.CloudKit, _lastVersionVector)
+                new DocumentPatch(_documentId, updateSnapshot, DocumentScope.DeviceLocal, _lastVersionVector)
             ).ConfigureAwait(false);
             // The next patch is based on what Core reports as durable, not on the local vector, so
             // anything Core did not persist is sent again next time.
