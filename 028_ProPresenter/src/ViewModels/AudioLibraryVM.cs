@@ -219,9 +219,12 @@ namespace ProPresenter.ViewModels {
 
       private void Coremanager_TransportStatusChanged(ResourceAddress address, ProTransportStatus transportStatus)
       {
-         // Only the one-shot layer drives IsPlaying, so any status change on another layer,
-         // including the background layer, resets it to false.
-         IsPlaying = address.Layer == ProLayerIndex.SoundEffects && transportStatus.IsPlaying;
+         // Only the one-shot layer drives IsPlaying; a status change on another layer, including
+         // the background layer, leaves it as it is.
+         if (address.Layer == ProLayerIndex.SoundEffects)
+         {
+            IsPlaying = transportStatus.IsPlaying;
+         }
 
          if (address.Layer == ProLayerIndex.SoundEffects || address.Layer == ProLayerIndex.Music)
          {
