@@ -224,9 +224,12 @@ namespace ProPresenter.ViewModels
         #region Event Receivers
         private void Coremanager_TransportStatusChanged(ResourceAddress address, ProTransportStatus transportStatus)
         {
-            // This is recomputed on every status change from any layer, so a status from a layer
-            // other than audio sets it to false even while audio is still playing.
-            IsPlaying = address.Layer == ProLayerIndex.AudioIndex && transportStatus.IsPlaying;
+            // Only a status from the audio layer sets it; a status from another layer leaves it as
+            // it is.
+            if (address.Layer == ProLayerIndex.AudioIndex)
+            {
+                IsPlaying = transportStatus.IsPlaying;
+            }
 
             if (address.Layer == ProLayerIndex.AudioIndex || address.Layer == ProLayerIndex.PlaylistIndex)
             {
