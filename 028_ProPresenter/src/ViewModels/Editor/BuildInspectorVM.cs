@@ -575,10 +575,10 @@ namespace ProPresenter.ViewModels.Editor
             ObservableCollection<IBuild> currentGroup = null;
             foreach (var kvp in Builds ?? Enumerable.Empty<IBuild>())
             {
-                // A WithPrevious build starts a new group and the builds after it join that
-                // group until the next WithPrevious. The first build always opens a group
-                // whatever its start mode.
-                if (currentGroup == null || kvp.Start == StartMode.WithPrevious)
+                // A WithPrevious build joins the group of the build before it; any other start
+                // mode opens a new group. The first build always opens a group whatever its
+                // start mode.
+                if (currentGroup == null || kvp.Start != StartMode.WithPrevious)
                 {
                     currentGroup = new ObservableCollection<IBuild>();
                     BuildGroups.Add(currentGroup);
