@@ -449,9 +449,9 @@ namespace ProPresenter.ViewModels.Editor
 
 		private bool IsRemovable()
 		{
-			// Deletion needs at least two slides, so the theme always keeps one template. Deletion
-			// is also blocked in preview mode.
-			return Theme is not null && EditMode != EditMode.RALVAVIATemplate && SelectedSlides.Any() && Slides.Count() > 1;
+			// Deletion needs at least one slide left unselected, so the theme always keeps one
+			// template. Deletion is also blocked in preview mode.
+			return Theme is not null && EditMode != EditMode.RALVAVIATemplate && SelectedSlides.Any() && Slides.Except(SelectedSlides).Any();
 		}
 
 		private TemplateSlide? GetTemplateFromSlide(CustomSlide? slide)
