@@ -85,7 +85,7 @@ namespace ProPresenter.ViewModels
 
         public TickerSourceType TickerSourceType
         {
-            get => TickerLinkedObject?.Source.Type ?? TickerSourceType.Text;
+            get => TickerLinkedObject?.Source?.Type ?? TickerSourceType.Text;
             set
             {
                 UndoStack?.BeginCommit(new TaggedUndoAction<UndoActionTypes>(UndoActionTypes.TickerSource, false));
