@@ -75,10 +75,10 @@ public class MaskEditorVM : SlideEditorVM, IMaskEditorVM, ProPresenter.UI.ViewMo
     public override ICommand CopyCommand => new RelayCommand(OnCopyCommand, () => SelectedSlides.Any());
     public override ICommand CutCommand => new RelayCommand(OnCutCommand, () => SelectedSlides.Any());
     /// <summary>
-    /// Delete stays disabled while only one mask remains, so the editor always keeps at least one
-    /// mask.
+    /// Delete stays disabled while no mask is left unselected, so the editor always keeps at least
+    /// one mask.
     /// </summary>
-    public override ICommand DeleteCommand => new RelayCommand(OnDeleteCommand, () => SelectedSlides.Any() && Slides.Count() > 1);
+    public override ICommand DeleteCommand => new RelayCommand(OnDeleteCommand, () => SelectedSlides.Any() && Slides.Except(SelectedSlides).Any());
     public override ICommand PasteSlidesCommand => new RelayCommand(OnPasteCommand, CanPasteSlides);
 
     public override string? SelectedItemName
