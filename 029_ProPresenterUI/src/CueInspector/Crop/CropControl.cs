@@ -143,15 +143,16 @@ public class CropControl : FixedControl
 
 	private void OnWindowMoved(Vector2<double> position, Vector2<double> size)
 	{
-		// Abs() measures a drag that flips the window past its anchor by magnitude. A result under
-		// 10 in either dimension is dropped, leaving both crop values unchanged.
+		// Abs() turns a drag that flips the window past its anchor into the same area with a
+		// positive size, which is what is stored. A result under 10 in either dimension is
+		// dropped, leaving both crop values unchanged.
 		Rect<double> rect = new Rect<double>(position, size).Abs();
 		if (rect.Width >= 10.0 && rect.Height >= 10.0)
 		{
 			// SetCurrentValue keeps any two-way binding on these properties in place, where
 			// SetValue would replace it.
-			SetCurrentValue(CropPositionProperty, position);
-			SetCurrentValue(CropSizeProperty, size);
+			SetCurrentValue(CropPositionProperty, rect.Position);
+			SetCurrentValue(CropSizeProperty, rect.Size);
 		}
 	}
 
