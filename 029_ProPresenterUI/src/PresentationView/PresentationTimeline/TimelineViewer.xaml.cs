@@ -265,11 +265,6 @@ public partial class TimelineViewer : UserControl
 
 	private void LoadBindings()
 	{
-		// Command bindings read the command properties now, before the bindings below set them, so
-		// they hold whatever is current at this point.
-		CommandBindings.Add(CommonApplicationCommands.SelectAllCommand, SelectAllCommand);
-		CommandBindings.Add(CommonApplicationCommands.DeselectAll, DeselectAllCommand);
-
 		if (DataContext is not null)
 		{
 			SetBinding(SelectedItemsProperty, new Binding(nameof(SelectedItems)));
@@ -286,6 +281,11 @@ public partial class TimelineViewer : UserControl
 			SetBinding(ActionsMenuVMProperty, new Binding(nameof(ActionsMenuVM)) { Mode = BindingMode.OneTime });
 			SetBinding(SelectedActionsProperty, nameof(SelectedActions));
 		}
+
+		// Command bindings read the command properties now, after the bindings above set them, so
+		// they hold the view model's commands.
+		CommandBindings.Add(CommonApplicationCommands.SelectAllCommand, SelectAllCommand);
+		CommandBindings.Add(CommonApplicationCommands.DeselectAll, DeselectAllCommand);
 	}
 
 	private FrameworkElement? GetActionDialogElement(ActionContract action)
