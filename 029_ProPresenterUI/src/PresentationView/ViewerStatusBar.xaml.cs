@@ -26,6 +26,7 @@ namespace ProPresenter.UI.PresentationView
 		private bool _ignoreSelectionChanges;
 		/// <summary>
 		/// Settings that were selected when ForceFlipView turned on; restored when it turns off.
+		/// Null when that turn on changed nothing.
 		/// </summary>
 		private IPanelViewSettings _lastViewSettings;
 
@@ -552,6 +553,7 @@ namespace ProPresenter.UI.PresentationView
 		{
 			if (SelectedViewSettings == null || SelectedViewSettings.ViewType == PanelViewType.List)
 			{
+				_lastViewSettings = null;
 				return;
 			}
 			if (forceFlipView)
@@ -575,7 +577,7 @@ namespace ProPresenter.UI.PresentationView
 
 				_ignoreSelectionChanges = false;
 			}
-			else
+			else if (_lastViewSettings != null)
 			{
 				// Not guarded, so its callback already runs UpdateViewType; the call below repeats
 				// it with the same values.
