@@ -239,6 +239,17 @@ public static class SlidePreviewRenderer
 					new Rect(Vector2<double>.Zero, renderParams.PreviewSize.Cast<double>()));
 			}
 
+			// The advanced setting that ignores background colours can be overridden per render by
+			// ForceBackgroundColorDraw.
+			var includeSecondaryBackground = !AdvancedSettings.IgnoreBackgroundColors || renderParams.ForceBackgroundColorDraw;
+			if (renderParams.IncludeBackground && renderParams.ElementsRenderOption != ElementsRenderOption.ExclusiveHighlight && includeSecondaryBackground)
+			{
+				// note: we have to draw the background even if it's just the secondary background
+				// because WPF will clear the background when rendering to an image
+				var backgroundColor = slide.UseBackgroundColor ? slide.BackgroundColor : renderParams.SecondaryBackground;
+				dc.DrawRectangle(new SolidColorBrush(backgroundColor), null, new Rect(Vector2<double>.Zero, renderParams.PreviewSize.Cast<double>()));
+			}
+
 			var includeBackgroundMedia = renderParams.IncludeBackgroundMedia;
 			if (includeBackgroundMedia)
 			{
@@ -282,18 +293,6 @@ public static class SlidePreviewRenderer
 					dc.DrawImage(renderedMedia, new Rect(xy, scale));
 				}
 			}
-
-			// The advanced setting that ignores background colours can be overridden per render by
-			// ForceBackgroundColorDraw.
-			var includeSecondaryBackground = !AdvancedSettings.IgnoreBackgroundColors || renderParams.ForceBackgroundColorDraw;
-			if (renderParams.IncludeBackground && renderParams.ElementsRenderOption != ElementsRenderOption.ExclusiveHighlight && includeSecondaryBackground)
-			{
-				// note: we have to draw the background even if it's just the secondary background
-				// because WPF will clear the background when rendering to an image
-				var backgroundColor = slide.UseBackgroundColor ? slide.BackgroundColor : renderParams.SecondaryBackground;
-				dc.DrawRectangle(new SolidColorBrush(backgroundColor), null, new Rect(Vector2<double>.Zero, renderParams.PreviewSize.Cast<double>()));
-			}
-
 			
 			// draw all of the elements
 			foreach (var elem in slide.Elements.OfType<BezierPath>().OrderBy(e => e.ZOrder))

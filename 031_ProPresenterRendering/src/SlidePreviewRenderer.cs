@@ -196,8 +196,8 @@ public static class SlidePreviewRenderer
 	}
 
 	/// <summary>
-	/// Painter's order: black fill for exclusive highlight, then background media, then background
-	/// color, then shapes by ZOrder. Later draws cover earlier ones.
+	/// Painter's order: black fill for exclusive highlight, then background color, then background
+	/// media, then shapes by ZOrder. Later draws cover earlier ones.
 	/// </summary>
 	private static bool DrawSlidePreview(CustomSlide slide, SlidePreviewRenderParams renderParams, IReadOnlyDictionary<object, global::System.Windows.Media.Imaging.BitmapSource> fullSizeMedia, [NotNullWhen(true)] out RenderedBitmapHandle renderedSlide)
 	{
@@ -207,6 +207,16 @@ public static class SlidePreviewRenderer
 			if (renderParams.IncludeBackground && renderParams.ElementsRenderOption == ElementsRenderOption.ExclusiveHighlight)
 			{
 				drawingContext.DrawRectangle(Brushes.Black, null, (Rect)new global::Pro.Common.Mathematics.Rect<double>(Vector2<double>.Zero, renderParams.PreviewSize.Cast<double>()));
+			}
+			// The global ignore setting is overridden by ForceBackgroundColorDraw, which export
+			// sets.
+			bool drawBackgroundColor = !Settings.IgnoreBackgroundColors || renderParams.ForceBackgroundColorDraw;
+			if (renderParams.IncludeBackground && renderParams.ElementsRenderOption != ElementsRenderOption.ExclusiveHighlight && drawBackgroundColor)
+			{
+				// Falls back to the caller's secondary background when the slide has no color of
+				// its own.
+				Color color = (slide.UseBackgroundColor ? slide.BackgroundColor : renderParams.SecondaryBackground);
+				drawingContext.DrawRectangle(new SolidColorBrush(color), null, (Rect)new global::Pro.Common.Mathematics.Rect<double>(Vector2<double>.Zero, renderParams.PreviewSize.Cast<double>()));
 			}
 			if (renderParams.IncludeBackgroundMedia)
 			{
@@ -247,16 +257,6 @@ public static class SlidePreviewRenderer
 					}
 					drawingContext.DrawImage(source, (Rect)new global::Pro.Common.Mathematics.Rect<double>(imagePosition, imageSize));
 				}
-			}
-			// The global ignore setting is overridden by ForceBackgroundColorDraw, which export
-			// sets.
-			bool drawBackgroundColor = !Settings.IgnoreBackgroundColors || renderParams.ForceBackgroundColorDraw;
-			if (renderParams.IncludeBackground && renderParams.ElementsRenderOption != ElementsRenderOption.ExclusiveHighlight && drawBackgroundColor)
-			{
-				// Falls back to the caller's secondary background when the slide has no color of
-				// its own.
-				Color color = (slide.UseBackgroundColor ? slide.BackgroundColor : renderParams.SecondaryBackground);
-				drawingContext.DrawRectangle(new SolidColorBrush(color), null, (Rect)new global::Pro.Common.Mathematics.Rect<double>(Vector2<double>.Zero, renderParams.PreviewSize.Cast<double>()));
 			}
 			BezierPath[] bezierPaths = slide.Elements.OfType<BezierPath>().OrderBy((BezierPath e) => e.ZOrder)
 				.ToArray();
