@@ -304,13 +304,14 @@ namespace ProPresenter.UI.Plugin
         { get { return this.sendmessagecommand ?? (this.sendmessagecommand = new RelayCommand(x => SendMessage(x as string))); } }
 
         /// <summary>
-        /// Logs in to velrerel utilizing the webrenderers
+        /// Logs in to velrerel utilizing the webrenderers, with the email and password the user
+        /// typed into the page
         /// </summary>
         /// <param name="eventModel"></param>
         public void VelreRelLogin(EventModel eventModel)
         {
             dynamic browser = eventModel.EventParameter;
-            browser.ExecuteJavascript("document.getElementById('email').value=\"test.user@mail.example\";document.getElementById('password').value=\"PASSWORD_PLACEHOLDER\";document.getElementById('Submit').click()");
+            browser.ExecuteJavascript("document.getElementById('Submit').click()");
         }
 
         /// <summary>
