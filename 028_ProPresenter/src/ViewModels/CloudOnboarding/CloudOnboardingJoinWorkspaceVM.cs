@@ -118,7 +118,7 @@ public sealed partial class CloudOnboardingJoinWorkspaceVM : ObservableObject, I
     public void SetUpLater(ICloseable? closeable) => _shell.HandleNavigationIntent(OnboardingIntent.Continue, closeable);
 
     [RelayCommand(CanExecute = nameof(CanNavigate))]
-    public void StartSyncingCurrentWorkspace(ICloseable? closeable) => _shell.HandleNavigationIntent(OnboardingIntent.SyncToCloud, closeable);
+    public void StartSyncingCurrentWorkspace(ICloseable? closeable) => _shell.HandleNavigationIntent(OnboardingIntent.Convert, closeable);
 
     private bool CanNavigate() => !IsBusy;
 
@@ -187,7 +187,7 @@ public sealed partial class CloudOnboardingJoinWorkspaceVM : ObservableObject, I
             }
 
             transfer.Succeed();
-            _shell.HandleNavigationIntent(OnboardingIntent.CompleteJoin, null);
+            _shell.HandleNavigationIntent(OnboardingIntent.ConfirmJoinWorkspace, null);
         }
         finally
         {

@@ -32,11 +32,5 @@ public enum OnboardingIntent
     ConfirmJoinWorkspace,
 
     /// <summary>Go back to the first step and leave join mode.</summary>
-    StartOver,
-
-    /// <summary>Start syncing the current workspace to the cloud.</summary>
-    SyncToCloud,
-
-    /// <summary>Joining the workspace finished.</summary>
-    CompleteJoin
+    StartOver
 }
