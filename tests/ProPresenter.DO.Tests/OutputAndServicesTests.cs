@@ -106,6 +106,13 @@ public class OutputAndServicesTests
         Assert.Equal(ProtoWorkspaceCreation.Types.Source.Settings, sent.WorkspaceCreation.Source);
     }
 
+    [Fact]
+    public void Library_create_event_carries_its_source()
+    {
+        var created = (ProtoEvent)new LibraryCreateEvent(LibraryCreateSource.OutlineAddButton).Serialize();
+        Assert.Equal(Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Library.Types.Source.OutlineAddButton, created.CreateLibrary.Source);
+    }
+
     private sealed class Api(string host) : IApiService
     {
         public string GetTargetRedirectHost(bool includeProtocol) => host;

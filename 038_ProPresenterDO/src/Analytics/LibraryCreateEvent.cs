@@ -16,5 +16,5 @@ public record LibraryCreateEvent(LibraryCreateSource Source) : IAnalyticEvent
         => EventPublisher.Publish(new LibraryCreateEvent(source));
 
     public IMessage Serialize()
-        => ProtoEventExtensions.Build(e => e.CreateLibrary = new Library() { });
+        => ProtoEventExtensions.Build(e => e.CreateLibrary = new Library() { Source = this.Source.ToProto() });
 }
