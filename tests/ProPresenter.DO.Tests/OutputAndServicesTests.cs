@@ -13,6 +13,7 @@ using Pro.Common.Time.Timer;
 using Pro.Common.Versioning;
 using Pro.Web.Services;
 using ProPresenter.DO.Analytics;
+using ProPresenter.DO.Analytics.Events.CloudDiagnostics;
 using ProPresenter.DO.Analytics.Events.TrackedEvents.Workspace;
 using ProPresenter.DO.Calendar;
 using ProPresenter.DO.ChangeDirectory;
@@ -111,6 +112,13 @@ public class OutputAndServicesTests
     {
         var created = (ProtoEvent)new LibraryCreateEvent(LibraryCreateSource.OutlineAddButton).Serialize();
         Assert.Equal(Pro.SerializationInterop.RVProtoData.Analytics.Create.Types.Library.Types.Source.OutlineAddButton, created.CreateLibrary.Source);
+    }
+
+    [Fact]
+    public void Diff_push_is_logged_as_a_cloud_library_event()
+    {
+        var pushed = (ProtoEvent)new LogDiffPushedEvent("doc", "Song", "ws", "peer", "vv", "pushed").Serialize();
+        Assert.Equal(Pro.SerializationInterop.RVProtoData.Analytics.Logs.LogSource.CloudLibrary, pushed.LogDiffPushed.Metadata.LogSource);
     }
 
     private sealed class Api(string host) : IApiService

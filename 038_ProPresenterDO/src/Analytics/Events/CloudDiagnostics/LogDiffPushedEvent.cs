@@ -19,7 +19,7 @@ public record LogDiffPushedEvent(
 {
     /// <summary>
     /// Shared identifiers go into LogMetadata while the document fields stay on the message itself;
-    /// the source is always Cloud.
+    /// the source is always CloudLibrary, as for the other cloud library log events.
     /// </summary>
     public IMessage Serialize()
     {
@@ -34,7 +34,7 @@ public record LogDiffPushedEvent(
                 {
                     PeerId = PeerId,
                     WorkspaceIdentifier = WorkspaceId,
-                    LogSource = LogSource.Cloud,
+                    LogSource = LogSource.CloudLibrary,
                     LogMessage = LogMessage
                 }
             };
