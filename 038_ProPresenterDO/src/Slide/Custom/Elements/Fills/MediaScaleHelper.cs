@@ -8,7 +8,7 @@ namespace ProPresenter.DO.Slide.Custom.Elements.Fills;
 public static class MediaScaleHelper
 {
     /// <summary>
-    /// Fit, scale-and-blur and stretch share the fit computation; CustomFit throws.
+    /// Fit and scale-and-blur share the fit computation, stretch takes the target size; CustomFit throws.
     /// </summary>
     public static Vector2<double> Scale(Vector2<double> originalSize, Vector2<double> targetSize, ScaleBehavior scaleType)
     {
@@ -16,8 +16,10 @@ public static class MediaScaleHelper
         {
             case ScaleBehavior.ScaleToFit:
             case ScaleBehavior.ScaleAndBlur:
-            case ScaleBehavior.StretchToFill:
                 return ScaleHelper.ScaleToFitSize(originalSize, targetSize);
+
+            case ScaleBehavior.StretchToFill:
+                return targetSize;
 
             case ScaleBehavior.ScaleToFill:
                 return ScaleHelper.ScaleToFillSize(originalSize, targetSize);
