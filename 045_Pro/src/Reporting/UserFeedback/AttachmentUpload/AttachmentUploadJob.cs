@@ -99,7 +99,15 @@ public sealed partial class AttachmentUploadJob : IAttachmentUploadJob
 
             // A fresh stream per attempt, because the previous attempt consumed the old one.
             // Publishing its progress resets the reported bytes to the new stream's position.
-            _progressStream = new ProgressStream(_fileSystem.File.OpenRead(_uploadDefinition.FilePath));
+            // A file that can't be opened counts as a failed attempt.
+            try
+            {
+                _progressStream = new ProgressStream(_fileSystem.File.OpenRead(_uploadDefinition.FilePath));
+            }
+            catch (IOException)
+            {
+                continue;
+            }
             _uploadSubjects.OnNext(_progressStream.WhenConsumedBytesChanged.Select(uploadedBytes => new UploadProgress(uploadedBytes, _uploadDefinition.FileSize)));
             request.AddFile(_uploadDefinition.FilePath, () => _progressStream, _uploadDefinition.FilePath);
 

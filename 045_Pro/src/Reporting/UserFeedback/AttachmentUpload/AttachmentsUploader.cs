@@ -33,8 +33,8 @@ public sealed partial class AttachmentsUploader : IAttachmentsUploader
         _uploadQueue.Add(job);
         // The job is added before signalling, so the recalculated total already includes it.
         _uploadQueueSubject.OnNext(_uploadQueue); // Signal update for progress bar recalculation.
-        job.StartUploading(_cancellationTokenSource.Token);
         job.WhenUploadFinished.Subscribe(CleanupJob);
+        job.StartUploading(_cancellationTokenSource.Token);
     }
 
     /// <summary>
