@@ -17,4 +17,14 @@ public sealed class AttachmentsUploaderTests
     uploader.Enqueue(Job(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip"), 3));
     Assert.False(uploader.IsBusy);
   }
+
+  [Fact]
+  public async Task Enqueue_AFinishedUploadDeletesItsFile()
+  {
+    var file = Path.GetTempFileName();
+    using var uploader = new AttachmentsUploader();
+    uploader.Enqueue(Job(file, 1));
+    for (var i = 0; i < 100 && File.Exists(file); i++) await Task.Delay(50);
+    Assert.False(File.Exists(file));
+  }
 }

@@ -45,7 +45,7 @@ public sealed partial class AttachmentsUploader : IAttachmentsUploader
     {
         _uploadQueue.Remove(result.Job);
         _uploadQueueSubject.OnNext(_uploadQueue); // Signal update for progress bar recalculation.
-        result.Job.Dispose();
+        Task.Run(result.Job.Dispose); // Off the upload's own thread, as Dispose waits for the upload to end.
     }
 
     public void Stop()
