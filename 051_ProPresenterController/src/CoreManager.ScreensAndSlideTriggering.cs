@@ -228,11 +228,11 @@ namespace ProPresenter.Controller
             {
                 return;
             }
-            // If the active playlist item changed since the environments were built, they are
-            // rebuilt before reading the next slide.
+            // If the active playlist item changed since this destination's environment was built,
+            // it is rebuilt before reading the next slide.
             if (!ReferenceEquals(_slideEnvironments[destination].PlaylistItem, ActivePlaylistItem))
             {
-                UpdateSlideEnvironments(Destination ?? OutputDestination.Presentation, null, null, true);
+                UpdateSlideEnvironments(destination, null, null, true);
             }
             ArrangedCue nextSlide = _slideEnvironments[destination].NextLogical;
             if (nextSlide == null)
@@ -274,7 +274,7 @@ namespace ProPresenter.Controller
         {
             if (!ReferenceEquals(_slideEnvironments[destination].PlaylistItem, ActivePlaylistItem))
             {
-                UpdateSlideEnvironments(Destination ?? OutputDestination.Presentation, null, null, true);
+                UpdateSlideEnvironments(destination, null, null, true);
             }
             ArrangedCue slide = _slideEnvironments[destination].PreviousLogical;
             if (slide == null)
