@@ -41,9 +41,15 @@ public partial class CoreManager : LinkedNotifyPropertyChangedBase, IInternalCor
             return AsCustomSlide(cue);
         }
 
-        // The image is set only when the live slide carries a valid chord chart; otherwise Image
-        // is left as it came in, whatever ImageType asked for.
-        if (ActiveSlide?.Source.SlideAction?.Slide is CustomSlide { ChordChart.IsValid: true } chordSlide)
+        // A current or next slide request renders that slide at its own size; a chord chart request
+        // is answered only when the live slide carries a valid chord chart. Otherwise Image is left
+        // as it came in.
+        if (GetSlide() is { } slide)
+        {
+            imageRequestTransfer.Image = SlidePreviewRenderer.RenderSlidePreview(slide, new(slide.Size.Cast<int>(), includeBackground, includeBackground, System.Windows.Media.Colors.Transparent, UseScreenScalar: false));
+        }
+        else if (imageRequestTransfer.ImageType == ProImageRequestTransferType.kProImageRequestTransferChordChart
+            && ActiveSlide?.Source.SlideAction?.Slide is CustomSlide { ChordChart.IsValid: true } chordSlide)
         {
             imageRequestTransfer.Image = ImageHelper.LoadImage((string)chordSlide.ChordChart)?.ToBitmapHandle();
         }
