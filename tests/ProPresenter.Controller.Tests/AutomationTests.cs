@@ -1,8 +1,10 @@
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Reflection;
 using System.Text;
 using System.Text.Json;
 using Pro.Common.Dispatcher;
+using Pro.Common.HTTP.Results;
 using Pro.Common.Time.Timer;
 using Pro.DO.Triggering;
 using ProPresenter.Controller.Automation;
@@ -10,6 +12,9 @@ using ProPresenter.DO;
 using ProPresenter.DO.Calendar;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.DependencyInjection;
+using ProPresenter.DO.ProContent.Consumer;
+using ProPresenter.DO.ProContent.Consumer.Model.Content;
+using ProPresenter.DO.ProContent.Model;
 using ProPresenter.DO.Workspaces;
 
 namespace ProPresenter.Controller.Tests;
@@ -116,5 +121,26 @@ public class AutomationTests
         Assert.False(reply.GetProperty("ok").GetBoolean());
         Assert.Equal("invalid_arguments", reply.GetProperty("error").GetProperty("code").GetString());
         Assert.True(_calendar.IsActive);
+    }
+
+    // A catalog that answers only the sticker filter, as it does for its sticker groups.
+    public class StickerCatalog : DispatchProxy
+    {
+        protected override object? Invoke(MethodInfo? method, object?[]? args) => Task.FromResult<IRequestResult>(
+            !args!.Contains(ProContentAssetTypeFilter.Stickers) ? new ErrorResult()
+            : method!.Name == "GetRootGroupsAsync" ? new SuccessResult<Groups>(new() { Items = [new() { Id = "g1" }] })
+            : new SuccessResult<Group>(new() { Id = "g1", DisplayName = "Stickers" }));
+    }
+
+    [Fact]
+    public async Task Group_listed_with_the_sticker_type_is_fetched_with_the_sticker_filter()
+    {
+        var changes = new AutomationChanges(new Workspace());
+        var operations = new AutomationNativeOperations([new ProContentOperations(changes, null!, DispatchProxy.Create<IProContentConsumer, StickerCatalog>(), null!, null!, null!)], changes);
+        await operations.RunAsync("procontent.groups.list", """{"asset_types":["sticker"]}"""u8.ToArray(), Context(dryRun: false));
+
+        var reply = Reply(await operations.RunAsync("procontent.group.get", """{"group_id":"g1"}"""u8.ToArray(), Context(dryRun: false)));
+
+        Assert.Equal("Stickers", reply.GetProperty("result").GetProperty("name").GetString());
     }
 }

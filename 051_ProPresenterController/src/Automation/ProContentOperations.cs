@@ -124,6 +124,10 @@ public sealed class ProContentOperations(
     /// Maps a collection id to the id of the group it was browsed under.
     /// </summary>
     private readonly Dictionary<string, string> _contentGroups = new(StringComparer.Ordinal);
+    /// <summary>
+    /// Maps a listed group id to the asset filter it was listed with.
+    /// </summary>
+    private readonly Dictionary<string, ProContentAssetTypeFilter> _contentGroupFilters = new(StringComparer.Ordinal);
 
     public void Register(AutomationOperationRegistry registry)
     {
@@ -144,7 +148,9 @@ public sealed class ProContentOperations(
                     // The workspace is checked again after each await, so results are only used
                     // while it still holds.
                     changes.RequireWorkspace(context);
-                    groups.AddRange(ContentResponse<Groups>(response).Items);
+                    var listed = ContentResponse<Groups>(response).Items;
+                    listed.ForEach(group => _contentGroupFilters[group.Id] = filter);
+                    groups.AddRange(listed);
                 }
 
                 foreach (var group in groups)
@@ -157,9 +163,9 @@ public sealed class ProContentOperations(
             var groupId = AutomationArguments.RequireText(args.GroupId, "group_id");
             // A collection id that an earlier browse remembered under its parent is fetched
             // through that parent group and then narrowed to this one collection; any other id is
-            // requested as a group.
+            // requested as a group. The group is fetched with the asset filter it was listed with.
             var collectionId = _contentGroups.TryGetValue(groupId, out var parentId) ? groupId : null;
-            var response = await consumer.GetGroupAsync(parentId ?? groupId, ProContentAssetTypeFilter.Default, context.CancellationToken);
+            var response = await consumer.GetGroupAsync(parentId ?? groupId, _contentGroupFilters.GetValueOrDefault(parentId ?? groupId), context.CancellationToken);
             changes.RequireWorkspace(context);
             var group = ContentResponse<Group>(response);
             RememberContent(group, true);
