@@ -8,12 +8,12 @@ namespace ProPresenter.Controller.Media;
 public static class MediaReferenceThumbnailPolicy
 {
 	/// <summary>
-	/// Whether a thumbnail may exist for the reference - it carries media info that is not a still image.
+	/// Whether a thumbnail may exist for the reference - it carries media info that is not audio.
 	/// </summary>
 	public static bool MayHaveThumbnail( MediaReferenceInfo referenceInfo )
 	{
 		return referenceInfo.MediaInfo is not null
-			&& referenceInfo.MediaInfo.ContentType != MediaReferenceInfo.Types.MediaInfo.Types.ContentType.StillImage;
+			&& referenceInfo.MediaInfo.ContentType != MediaReferenceInfo.Types.MediaInfo.Types.ContentType.Audio;
 	}
 
 	/// <summary>
