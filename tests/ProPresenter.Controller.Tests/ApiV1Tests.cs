@@ -1,6 +1,8 @@
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller.NetworkAPI;
+using Pro.Common.Time;
 using ProPresenter.DO.Events;
+using ProPresenter.DO.Timer;
 using ProPresenterCore.ProCore.Interop;
 
 namespace ProPresenter.Controller.Tests;
@@ -43,6 +45,19 @@ public class ApiV1Tests
         var active = reply.Action.PresentationResponse.Active;
         Assert.Equal(API_v1_Presentation.Types.Destination.Presentation, active.Destination);
         Assert.Null(active.Id);
+    }
+
+    [Fact]
+    public void Current_times_report_a_running_timer_as_running_and_a_reset_one_as_idle()
+    {
+        var timers = new TimerCollection(_publisher);
+        timers.AddNewCountdownTimer("Sermon", TimeSlice.FromMinutes(25));
+        timers.AddNewCountdownTimer("Offering", TimeSlice.FromMinutes(5));
+        timers[0].Source.Start();
+
+        var states = TimerHandler.CurrentTimersState(timers).Select(t => t.State);
+
+        Assert.Equal([API_v1_TimerState.Running, API_v1_TimerState.Idle], states);
     }
 
     [Fact]

@@ -385,7 +385,7 @@ public static class TimerHandler
 
 	static API_v1_TimerState ToAPIv1State(this TimerState state) => state switch
 	{
-		TimerState.Started or TimerState.Overrunning => API_v1_TimerState.Idle,
+		TimerState.Started or TimerState.Overrunning => API_v1_TimerState.Running,
 		TimerState.Reset => API_v1_TimerState.Idle,
 		TimerState.Expired or TimerState.Overran => API_v1_TimerState.Stopped,
 		TimerState.Paused => API_v1_TimerState.Paused,
