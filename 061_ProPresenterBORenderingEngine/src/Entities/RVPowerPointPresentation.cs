@@ -110,26 +110,6 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
                 if ( slide != null )
                 {
-                    // Clean up slides
-                    foreach ( RVImage image in slide.DisplayElements )
-                    {
-                        string filePath = image.FilePath;
-
-                        if ( File.Exists( filePath ) )
-                        {
-                            try
-                            {
-                                File.Delete( filePath );
-                            }
-                            catch
-                            {
-                                // swallow this
-                                // missing images are a valid thing
-                                // inability to delete is not important
-                            }
-                        }
-                    }
-
                     // recompute slide.
                     string powerPointFile = slide.PowerPointSlideData.PresentationPath;
 
@@ -139,12 +119,32 @@ namespace ProPresenter.BO.RenderingEngine.Entities
                     {
                        powerPointPresentation = RVPresentationDocument.ImportAsPowerPoint( powerPointFile );
                         
-                       if (powerPointPresentation != null)
+                       if (powerPointPresentation != null && powerPointPresentation.Slides.Count > 0)
                        {
+                           // Clean up slides
+                           foreach ( RVImage image in slide.DisplayElements )
+                           {
+                               string filePath = image.FilePath;
+
+                               if ( File.Exists( filePath ) )
+                               {
+                                   try
+                                   {
+                                       File.Delete( filePath );
+                                   }
+                                   catch
+                                   {
+                                       // swallow this
+                                       // missing images are a valid thing
+                                       // inability to delete is not important
+                                   }
+                               }
+                           }
+
                            // The imported presentation's slide store and timeline replace this
                            // one's, so this object keeps its identity while its content is
-                           // rebuilt. If the import returns null, the images are already deleted
-                           // and the old slides stay.
+                           // rebuilt. An import that reads no slide leaves the old slides and
+                           // their images as they are.
                            this.SlidesBackingStore = (powerPointPresentation as RVPowerPointPresentation).SlidesBackingStore;
                            this.TimeLine = powerPointPresentation.TimeLine;
                        }
