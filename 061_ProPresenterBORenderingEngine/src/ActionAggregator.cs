@@ -45,11 +45,10 @@ namespace ProPresenter.BO.RenderingEngine
             // The loop walks a snapshot, so actions that register new work while running go into
             // the emptied list for the next call instead of the current pass.
             var copyList = RegisteredActions.ToList();
+            RegisteredActions.Clear(); 
 
             foreach (var synchronizableAction in copyList)
             {
-                RegisteredActions.Clear(); 
-
                 lock (_lockObject)
                 {
                     // The element is flagged invalid while its action runs, so drawing code can
