@@ -266,10 +266,10 @@ namespace ProPresenter.BO.Plugin
                 }
                 else
                 {
-                    // For a saved file, message placeholder processing sees the fields as saved,
-                    // before the stored timer fields are swapped for the current timer set.
-                    _announcementDocument.PostLoadProcessing();
+                    // For a saved file, the stored timer fields are swapped for the current timer
+                    // set first, so message placeholder processing binds to fields that stay.
                     _announcementDocument.LoadTimers();
+                    _announcementDocument.PostLoadProcessing();
                 }
             }
             return _announcementDocument;
