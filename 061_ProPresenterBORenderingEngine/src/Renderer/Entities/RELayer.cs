@@ -504,9 +504,10 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
             {
                 lock (LayerTexture)
                 {
-                    SpriteFlags spriteFlags = SpriteFlags.None;
-                    // Alpha blending is only switched on below full opacity (255). For example,
-                    // Alpha 128 draws the layer at about half strength.
+                    SpriteFlags spriteFlags = SpriteFlags.AlphaBlend;
+                    // Alpha blending stays on at full opacity (255) too, so transparent parts of the
+                    // texture show the layers below. For example, Alpha 128 draws the layer at about
+                    // half strength.
                     if (Alpha < 255)
                     {
                         spriteFlags = SpriteFlags.AlphaBlend;
