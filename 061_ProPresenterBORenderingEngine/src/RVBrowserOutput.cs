@@ -892,7 +892,10 @@ namespace ProPresenter.BO.RenderingEngine
 
             _displayPrefsObserver.RegisterHandler(displayPrefs => displayPrefs.ScreenPosition, displayPrefs =>
                 {
-                    _renderingControl.Location = GetDisplayControlLocation(displayPrefs);
+                    if (_renderingControl != null)
+                    {
+                        _renderingControl.Location = GetDisplayControlLocation(displayPrefs);
+                    }
                 });
 
             _displayPrefsObserver.RegisterHandler(displayPrefs => displayPrefs.ScreenColor, displayPrefs =>
@@ -922,10 +925,13 @@ namespace ProPresenter.BO.RenderingEngine
                 itemWidth = (int)(Width * size.Width) / displayPreferences.OutputScreenWidth;
             }
 
-            _renderingControl.Size = new System.Drawing.Size((itemWidth), (itemHeight));
+            if (_renderingControl != null)
+            {
+                _renderingControl.Size = new System.Drawing.Size((itemWidth), (itemHeight));
 
-            // need to recalculate the centered location of the render control
-            _renderingControl.Location = GetDisplayControlLocation(displayPreferences);
+                // need to recalculate the centered location of the render control
+                _renderingControl.Location = GetDisplayControlLocation(displayPreferences);
+            }
             Invalidate(true);
         }
 
