@@ -1,6 +1,6 @@
+using Pro.Common.Time;
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller.NetworkAPI;
-using Pro.Common.Time;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Timer;
 using ProPresenterCore.ProCore.Interop;
