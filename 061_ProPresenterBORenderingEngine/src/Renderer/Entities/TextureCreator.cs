@@ -84,11 +84,11 @@ namespace ProPresenter.BO.RenderingEngine.Renderer
                     _instance = new TextureCreator();
                 }
 
-                // The texture size is read before taking the lock, so a resize in between can give
-                // a texture whose size differs from the bitmap.
-                texture = new Texture(device, _instance.BitmapWorkspace.PixelWidth, _instance.BitmapWorkspace.PixelHeight, 1, Usage.SoftwareProcessing, Format.A8R8G8B8, Pool.Managed);
                 lock (_instance._lockObject)
                 {
+                    // The texture size is read under the lock, so a resize cannot swap in a bitmap
+                    // of another size before its pixels are copied.
+                    texture = new Texture(device, _instance.BitmapWorkspace.PixelWidth, _instance.BitmapWorkspace.PixelHeight, 1, Usage.SoftwareProcessing, Format.A8R8G8B8, Pool.Managed);
                     // Clears any effect a previous drawing routine left on the shared visual.
                     _instance.DrawingVisualWorkspace.Effect = null;
                     drawingRoutine(_instance.DrawingVisualWorkspace);
