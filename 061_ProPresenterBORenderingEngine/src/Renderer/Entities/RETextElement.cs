@@ -171,6 +171,7 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
 
          if (this.ParentProShape.IsShadowEnable)
          {
+            _textShadowSprite = new Microsoft.DirectX.Direct3D.Sprite((this.ParentRenderer as RVDXRenderer).Device);
             _shadowTexture = DrawShadowTexture();
 
             float shadowAngle = Microsoft.DirectX.Direct3D.Geometry.DegreeToRadian((float)this.ParentProShape.Shadow.RotationAngle);
@@ -198,8 +199,6 @@ namespace ProPresenter.BO.RenderingEngine.Renderer.Entities
          lock (RETextElement._lockObject)
          {
             var rvText = this.ParentProElement as RVText;
-
-            _textShadowSprite = new Microsoft.DirectX.Direct3D.Sprite((this.ParentRenderer as RVDXRenderer).Device);
 
             _shadowDrawing = new TextDrawing();
 
