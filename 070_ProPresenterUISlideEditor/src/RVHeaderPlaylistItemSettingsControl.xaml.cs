@@ -160,13 +160,19 @@ namespace ProPresenter.UI.SlideEditor
         private void TimeSection_PreviewLostKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
         {
             // While an earlier check has failed, losing focus does not validate again. This keeps
-            // the message box from reopening each time focus moves. The flag clears only when
-            // ValidateTime runs again, through Return.
+            // the message box from reopening each time focus moves. The flag clears when
+            // ValidateTime runs again, through Return, or when the text of either box changes.
             if (!_errorThrown)
             {
                 TextBox textBox = sender as TextBox;
                 ValidateTimeSectionTime(textBox);
             }
+        }
+
+        private void TimeText_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            // Edited text is checked again when its box loses focus.
+            _errorThrown = false;
         }
 
         private void ValidateTimeSectionTime(TextBox textBox)
@@ -452,7 +458,7 @@ namespace ProPresenter.UI.SlideEditor
         private void ValidateTime(String timeString)
         {
             _errorThrown = false;
-            // Reset on every call, so this flag is cleared only here. Each caller then reads it
+            // Reset on every call and on a text change. Each caller then reads it
             // straight after the call to decide whether to write back.
             parsedTime = new int[3];
 
