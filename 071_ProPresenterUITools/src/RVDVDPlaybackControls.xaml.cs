@@ -105,7 +105,7 @@ namespace ProPresenter.UI.Tools
             {
                 _IsEnableDVDPlaybackControls = value;
 
-                this.IsEnabled = false;
+                this.IsEnabled = value;
             }
         }
 
