@@ -1502,7 +1502,7 @@ namespace ProPresenter.UI.Plugin
           {
             // The TextBlock still holds the name from before editing, so its text is what Escape
             // writes back to Name and DisplayName before saving.
-            var initial = this._itemName.Text;
+            var initial = this._itemName?.Text;
             escitem.Foreground = Brushes.White;
             escitem.Background = Brushes.Transparent;
             if (_itemName != null)

@@ -1368,7 +1368,7 @@ namespace ProPresenter.UI.Plugin
                                 // While editing, the display TextBlock still holds the name from
                                 // before the edit. Escape writes that old text back, which cancels
                                 // the edit.
-                                var oldItemName = this._itemName.Text;
+                                var oldItemName = this._itemName?.Text;
                                 item.Foreground = Brushes.White;
                                 item.Background = Brushes.Transparent;
                                 // _itemName is only set by RenameMenuItem_Click. Without a rename
