@@ -43,10 +43,6 @@ namespace ProPresenter.UI.Plugin
                 SelectedGroupLabelColoredLabel.PCOKeys.Add(keysText);
 
             }
-            else
-            {
-                SelectedGroupLabelColoredLabel.PCOKeys.Add("howdy");
-            }
         }
 
         private void RemoveKeysCommand_Executed(object sender, ExecutedRoutedEventArgs e)
