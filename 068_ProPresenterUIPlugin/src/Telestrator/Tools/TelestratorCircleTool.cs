@@ -116,9 +116,9 @@ namespace ProPresenter.UI.Plugin.Telestrator.Tools
 				{
 					return;
 				}
-				// Network moves use the absolute X position as the radius, so the circle is always
-				// round and grows as the finger moves right.
-				double drawingDistanceX = MousePosition.X;
+				// Network moves use the X distance from the center as the radius, so the circle is
+				// always round and grows as the finger moves right of the center.
+				double drawingDistanceX = (MousePosition.X - _activeDrawing.Center.X * DrawingCanvas.WidthDimensionScalar);
 				_activeDrawing.RadiusX = drawingDistanceX / DrawingCanvas.NeutralDimensionScalar;
 				_activeDrawing.RadiusY = drawingDistanceX / DrawingCanvas.NeutralDimensionScalar;
 				
