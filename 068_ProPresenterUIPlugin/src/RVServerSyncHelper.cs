@@ -396,8 +396,8 @@ namespace ProPresenter.UI.Plugin
 			this.SynchronizeServerClient();
 			this.EndUpdateProgress();
 
-			// strResult holds only the result of the last directory operation, as explained in the
-			// sync methods.
+			// strResult holds the first failure among the pass's directory operations, or success
+			// when none failed, as explained in the sync methods.
 			if (this.strResult == Constants.Success)
 			{
 				ReloadData(this.objNetworkUtils.NewFilesToCopy, this.SyncPlaylists, this.SyncTemplates);
@@ -523,15 +523,24 @@ namespace ProPresenter.UI.Plugin
 			}
 		}
 
+		/// <summary>
+		/// Keeps the first failed result of a pass, so a later directory that succeeds does not hide it.
+		/// </summary>
+		private string KeepFailure(string result)
+		{
+			return String.IsNullOrEmpty(this.strResult) || this.strResult == Constants.Success ? result : this.strResult;
+		}
+
 		private void UpdateClient()
 		{
+			this.strResult = string.Empty;
 			if (this.SyncLibrary)
 			{
 				foreach (RVLibraryFolder oLibrary in RVPreferencesGeneral.GetInstance().LibraryFolders)
 				{
 					this.objNetworkUtils.ClientDirectoryPath = oLibrary.Location;
 					this.objNetworkUtils.ServerDirectoryPath = Path.Combine(this.ServerLibraryDocumentPath, oLibrary.Name);
-					this.strResult = this.objNetworkUtils.UpdateClientDirectory(RVFileExtensions.PRO6, this.ReplaceFiles);
+					this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(RVFileExtensions.PRO6, this.ReplaceFiles));
 				}
 			}
 			
@@ -539,54 +548,53 @@ namespace ProPresenter.UI.Plugin
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPlaylistAudioMessagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPropsMessagesPath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(PROPSFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(PROPSFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = GarroNexDataFolders.Instance.PlaylistLibraryPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPlaylistPath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(LIBRARY_PLAYLIST_FILE, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(LIBRARY_PLAYLIST_FILE, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPlaylistAudioMessagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPropsMessagesPath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(MEDIAAUDIOPLAYLIST, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(MEDIAAUDIOPLAYLIST, this.ReplaceFiles));
 			}
 
 			if (this.SyncTemplates)
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientTemplatePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerTemplatePath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientAlternateTemplatePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerAlternateTemplatePath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles);	
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles));	
 			}
 
 			if (this.SyncMedia)
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientImportedImagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerImportedImagePath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(IMAGEFILES, this.ReplaceFiles, true);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(IMAGEFILES, this.ReplaceFiles, true));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientImagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerImagePath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(IMAGEFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(IMAGEFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientVideoPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerVideoPath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(VIDEOFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(VIDEOFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientAudioPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerAudioPath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(AUDIOFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(AUDIOFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPDFPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPDFPath;
-				this.strResult = this.objNetworkUtils.UpdateClientDirectory(".pdf", this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateClientDirectory(".pdf", this.ReplaceFiles));
 			}
-			// Only the result of the last operation run is checked here; earlier results were
-			// overwritten. If it contains "denied", the user is asked to log in once and the whole
-			// pass repeats under that account. blUserChanged stops a second login prompt on the
-			// retry.
+			// The first failure of the pass, kept by KeepFailure, is checked here. If it contains
+			// "denied", the user is asked to log in once and the whole pass repeats under that
+			// account. blUserChanged stops a second login prompt on the retry.
 			if (this.strResult.Contains(@"denied"))
 			{
 				if (!this.blUserChanged)
@@ -599,13 +607,14 @@ namespace ProPresenter.UI.Plugin
 
 		private void UpdateServer()
 		{
+			this.strResult = string.Empty;
 			if (this.SyncLibrary)
 			{
 				foreach (RVLibraryFolder oLibrary in RVPreferencesGeneral.GetInstance().LibraryFolders)
 				{
 					this.objNetworkUtils.ClientDirectoryPath = oLibrary.Location;
 					this.objNetworkUtils.ServerDirectoryPath = Path.Combine(this.ServerLibraryDocumentPath, oLibrary.Name);
-					this.strResult = this.objNetworkUtils.UpdateServerDirectory(RVFileExtensions.PRO6, this.ReplaceFiles);
+					this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(RVFileExtensions.PRO6, this.ReplaceFiles));
 				}
 			}
 
@@ -613,52 +622,52 @@ namespace ProPresenter.UI.Plugin
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPlaylistAudioMessagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPropsMessagesPath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(PROPSFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(PROPSFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = GarroNexDataFolders.Instance.PlaylistLibraryPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPlaylistPath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(LIBRARY_PLAYLIST_FILE, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(LIBRARY_PLAYLIST_FILE, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPlaylistAudioMessagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPropsMessagesPath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(MEDIAAUDIOPLAYLIST, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(MEDIAAUDIOPLAYLIST, this.ReplaceFiles));
 			}
 
 			if (this.SyncTemplates)
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientTemplatePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerTemplatePath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientAlternateTemplatePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerAlternateTemplatePath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(RVFileExtensions.PRO6TEMPLATE, this.ReplaceFiles));
 			}
 
 			if (this.SyncMedia)
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientImportedImagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerImportedImagePath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(IMAGEFILES, this.ReplaceFiles,true);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(IMAGEFILES, this.ReplaceFiles,true));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientImagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerImagePath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(IMAGEFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(IMAGEFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientVideoPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerVideoPath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(VIDEOFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(VIDEOFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientAudioPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerAudioPath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(AUDIOFILES, this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(AUDIOFILES, this.ReplaceFiles));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPDFPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPDFPath;
-				this.strResult = this.objNetworkUtils.UpdateServerDirectory(".pdf", this.ReplaceFiles);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.UpdateServerDirectory(".pdf", this.ReplaceFiles));
 			}
-			// Works like the retry in UpdateClient: only the final result is tested, and there is
-			// at most one login prompt per pass.
+			// Works like the retry in UpdateClient: the first failure of the pass is tested, and
+			// there is at most one login prompt per pass.
 			if (this.strResult.Contains(@"denied"))
 			{
 				if (!this.blUserChanged)
@@ -671,13 +680,14 @@ namespace ProPresenter.UI.Plugin
 
 		private void SynchronizeServerClient()
 		{
+			this.strResult = string.Empty;
 			if (this.SyncLibrary)
 			{
 				foreach (RVLibraryFolder oLibrary in RVPreferencesGeneral.GetInstance().LibraryFolders)
 				{
 					this.objNetworkUtils.ClientDirectoryPath = oLibrary.Location;
 					this.objNetworkUtils.ServerDirectoryPath = Path.Combine(this.ServerLibraryDocumentPath, oLibrary.Name);
-					this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(RVFileExtensions.PRO6);
+					this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(RVFileExtensions.PRO6));
 				}
 			}
 
@@ -685,27 +695,27 @@ namespace ProPresenter.UI.Plugin
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPlaylistAudioMessagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPropsMessagesPath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(PROPSFILES);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(PROPSFILES));
 
 				this.objNetworkUtils.ClientDirectoryPath = GarroNexDataFolders.Instance.PlaylistLibraryPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPlaylistPath;
 				// The true argument is passed only for the playlist files in the two-way pass.
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(LIBRARY_PLAYLIST_FILE, true);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(LIBRARY_PLAYLIST_FILE, true));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPlaylistAudioMessagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPropsMessagesPath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(MEDIAAUDIOPLAYLIST, true);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(MEDIAAUDIOPLAYLIST, true));
 			}
 
 			if (this.SyncTemplates)
 			{
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientTemplatePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerTemplatePath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(RVFileExtensions.PRO6TEMPLATE);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(RVFileExtensions.PRO6TEMPLATE));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientAlternateTemplatePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerAlternateTemplatePath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(RVFileExtensions.PRO6TEMPLATE);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(RVFileExtensions.PRO6TEMPLATE));
 			}
 
 			if (this.SyncMedia)
@@ -713,27 +723,27 @@ namespace ProPresenter.UI.Plugin
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientImportedImagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerImportedImagePath;
 				// The trailing true is passed only for the imported-images folder, in every mode.
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(IMAGEFILES, this.ReplaceFiles,true);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(IMAGEFILES, this.ReplaceFiles,true));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientImagePath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerImagePath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(IMAGEFILES);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(IMAGEFILES));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientVideoPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerVideoPath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(VIDEOFILES);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(VIDEOFILES));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientAudioPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerAudioPath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(AUDIOFILES);
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(AUDIOFILES));
 
 				this.objNetworkUtils.ClientDirectoryPath = this.ClientPDFPath;
 				this.objNetworkUtils.ServerDirectoryPath = this.ServerPDFPath;
-				this.strResult = this.objNetworkUtils.SynchronizeClientServerDirectory(".pdf");
+				this.strResult = this.KeepFailure(this.objNetworkUtils.SynchronizeClientServerDirectory(".pdf"));
 			}
 
-			// Works like the retry in UpdateClient: only the final result is tested, and there is
-			// at most one login prompt per pass.
+			// Works like the retry in UpdateClient: the first failure of the pass is tested, and
+			// there is at most one login prompt per pass.
 			if (this.strResult.Contains(@"denied"))
 			{
 				if (!this.blUserChanged)
