@@ -183,6 +183,7 @@ namespace ProPresenter.DO.Actions
         #region Construction
 
         private ClearGroupCollection _clearGroups;
+        private bool _isSubscribed;
 
         public ClearGroupAction() : this(DataVault.ClearGroups) { }
 
@@ -205,6 +206,7 @@ namespace ProPresenter.DO.Actions
 
             if (clearGroups != null)
             {
+                _isSubscribed = true;
                 clearGroups.CollectionChanged += ClearGroups_CollectionChanged;
 
                 clearGroups.ForEach(m => m.PropertyChanged += ClearGroup_PropertyChanged);
@@ -249,6 +251,37 @@ namespace ProPresenter.DO.Actions
             }
 
             RaiseLinkedValues(sender, e);
+        }
+
+        public override void Reattach()
+        {
+            // Takes up again the handlers Dispose removed. A rename of the group made while
+            // detached is caught up, and IsValid is raised since groups may have come or gone.
+            if (_isSubscribed || _clearGroups == null) return;
+
+            _isSubscribed = true;
+            _clearGroups.CollectionChanged += ClearGroups_CollectionChanged;
+            _clearGroups.ForEach(m => m.PropertyChanged += ClearGroup_PropertyChanged);
+            if (_clearGroups.FirstOrDefault(m => m.ID == GroupID) is { } group)
+            {
+                GroupIdentification = GroupIdentification with { Name = group.Name };
+            }
+
+            NotifyPropertyChange();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The collection is shared, so its handlers and those on each group are removed here;
+            // otherwise a discarded action stays reachable from it and keeps reacting.
+            if (disposing && _isSubscribed)
+            {
+                _clearGroups.CollectionChanged -= ClearGroups_CollectionChanged;
+                _clearGroups.ForEach(m => m.PropertyChanged -= ClearGroup_PropertyChanged);
+                _isSubscribed = false;
+            }
+
+            base.Dispose(disposing);
         }
 
         public override IAction Clone()

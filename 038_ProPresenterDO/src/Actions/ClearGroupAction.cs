@@ -23,6 +23,7 @@ namespace ProPresenter.DO.Actions;
 public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 {
 	private ClearGroupCollection? _clearGroups;
+	private bool _isSubscribed;
 	/// <summary>
 	/// Starts with an empty identification, so Target is null and IsValid is false until a group is
 	/// set.
@@ -132,6 +133,7 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 		// If null, no handlers are attached and Target stays null, but IsValid is still notified.
 		if (clearGroups is not null)
 		{
+			_isSubscribed = true;
 			clearGroups.CollectionChanged += ClearGroups_CollectionChanged;
 			clearGroups.ForEach(m => m.PropertyChanged += ClearGroup_PropertyChanged);
 			LinkProperties(nameof(Name), new[] { nameof(Target), nameof(IsValid) });
@@ -170,6 +172,34 @@ public class ClearGroupAction : ActionBase, IScrimSource, IActionDataIdentifier
 			};
 		}
 		this.RaiseLinkedValues(sender, e);
+	}
+
+	public override void Reattach()
+	{
+		// Takes up again the handlers Dispose removed. A rename of the group made while detached
+		// is caught up, and IsValid is raised since groups may have come or gone meanwhile.
+		if (_isSubscribed || _clearGroups is null)
+			return;
+
+		_isSubscribed = true;
+		_clearGroups.CollectionChanged += ClearGroups_CollectionChanged;
+		_clearGroups.ForEach(m => m.PropertyChanged += ClearGroup_PropertyChanged);
+		if (_clearGroups.FirstOrDefault(m => m.ID == GroupID) is { } cg)
+			GroupIdentification = GroupIdentification with { Name = cg.Name };
+		NotifyPropertyChange();
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		// The collection is shared, so its handlers and those on each group are removed here;
+		// otherwise a discarded action stays reachable from it and keeps reacting.
+		if (disposing && _isSubscribed)
+		{
+			_clearGroups!.CollectionChanged -= ClearGroups_CollectionChanged;
+			_clearGroups.ForEach(m => m.PropertyChanged -= ClearGroup_PropertyChanged);
+			_isSubscribed = false;
+		}
+		base.Dispose(disposing);
 	}
 
 	public override IAction Clone()
