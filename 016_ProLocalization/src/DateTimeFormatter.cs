@@ -267,7 +267,7 @@ public static partial class DateTimeFormatter
                 .Replace('C', 't')
                 .Replace("SSSSSS", "ss.ffffff").Replace("SSSSS", "ss.fffff").Replace("SSSS", "ss.ffff").Replace("SSS", "ss.fff").Replace("SS", "ss.ff").Replace("S", "ss.f")
                 .RemoveField('A').RemoveField('V').RemoveField('v')
-                .Replace("ZZZZZ", "'zzz").Replace("ZZZZ", "'GMT'zzz").Replace("zzzz", LocalTZLongToken).Replace("zzz", LocalTZShortToken).Replace("zz", LocalTZShortToken).Replace("z", LocalTZShortToken).Replace("OOOO", "'GMT'zzz").Replace("O", "'GMT'z").Replace('X', 'z').Replace('x', 'z');
+                .Replace("zzzz", LocalTZLongToken).Replace("zzz", LocalTZShortToken).Replace("zz", LocalTZShortToken).Replace("z", LocalTZShortToken).Replace("ZZZZZ", "zzz").Replace("ZZZZ", "'GMT'zzz").Replace("OOOO", "'GMT'zzz").Replace("O", "'GMT'z").Replace('X', 'z').Replace('x', 'z');
             if (use24HourMode)
             {
                 // Removes the AM/PM field and switches 12-hour to 24-hour hours, e.g. "h:mm tt"

@@ -13,7 +13,7 @@ public class DateTimeFormatterTests
         Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "locales"));
         File.WriteAllText(Path.Combine(AppContext.BaseDirectory, "locales", "format_data.json"), """
             {"languages": [
-              {"key": "en", "date": {"medium": "MMM d, y", "long": "MMMM d, y"},
+              {"key": "en", "date": {"medium": "MMM d, y", "long": "MMMM d, y"}, "time": {"long": "HH:mm ZZZZZ"},
                "combine": {"medium": "{1} 'at' {0}"},
                "regions": [{"key": "gb", "date": {"medium": "d MMM y"}}]}
             ]}
@@ -41,5 +41,12 @@ public class DateTimeFormatterTests
     {
         var time = new DateTime(2024, 3, 5, 14, 7, 0);
         Assert.Equal("Dienstag, 5. März 2024", DateTimeFormatter.FormatDateTime(time, new CultureInfo("de-DE"), FormatLength.Full, FormatLength.None, false));
+    }
+
+    [Fact]
+    public void WritesTheIsoOffsetField()
+    {
+        var time = new DateTime(2024, 3, 5, 14, 7, 0);
+        Assert.Equal(time.ToString("HH:mm zzz", English), DateTimeFormatter.FormatDateTime(time, English, FormatLength.None, FormatLength.Long, false));
     }
 }
