@@ -39,4 +39,13 @@ public class EntityModelsTests
         Assert.Equal("songs/a.pro", url.Storage.RelativePath);
         Assert.Null(url.Storage.AbsoluteString);
     }
+
+    [Fact]
+    public void TextGivesBackItsContent()
+    {
+        var text = new LoroCS.LoroText();
+        text.Insert(0, "Amazing Grace");
+
+        Assert.Equal("Amazing Grace", text.GetString());
+    }
 }

@@ -56,7 +56,7 @@ public class LoroText : DisposableBase
     public void Splice(uint position, uint length, string value) => InternalText.Splice(position, length, value);
 
     /// <summary>
-    /// The native string is computed and thrown away; nothing is returned to the caller.
+    /// The text's current content, as the native side displays it.
     /// </summary>
-    public void GetString() => InternalText.ToString();
+    public string GetString() => InternalText.ToString();
 }
