@@ -25,7 +25,7 @@ public static class DragDropTransfer
 
 	public static void Move<TSource, TDestination>(IDragDropCollection<TSource>? origin, TSource[] items, IDragDropCollection<TDestination>? destination, Func<IDragDropCollection<TDestination>, IEnumerable<TDestination>> convert, int dropIndex, bool isCopy)
 	{
-		if (origin is null)
+		if (origin is null || isCopy)
 		{
 			destination?.DroppedInto(convert(destination), dropIndex, isCopy); // No remove from origin.
 		}
