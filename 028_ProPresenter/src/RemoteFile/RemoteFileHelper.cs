@@ -401,12 +401,12 @@ public static class RemoteFileHelper
     }
 
     /// <summary>
-    /// The action's validity is never checked here, so every action with media counts by its type.
-    /// A null Media or an unlisted type gives Unknown.
+    /// Only an invalid action counts by its media type. A valid action, a null Media or an unlisted
+    /// type gives Unknown.
     /// </summary>
     private static InvalidMediaType GetInvalidMediaTypeForAction(MediaAction action)
     {
-        if (action.Media == null)
+        if (action.Media == null || action.IsValid)
         {
             return InvalidMediaType.Unknown;
         }
