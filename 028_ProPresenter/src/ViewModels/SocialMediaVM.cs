@@ -520,9 +520,10 @@ namespace ProPresenter.ViewModels
             // The highest ItemID in the column is the bound for a Newer search. An empty string is
             // passed when the column is empty.
             var maxId = column.Items.Any() ? column.Items.Max(i => i.ItemID) : string.Empty;
+            var searchTerm = column.SearchTerm;
 
             // Results arrive through the callback, and the pending flag is cleared only there.
-            SearchProvider.GetSearchResults(column.SearchTerm, maxId, SocialConnectionType.Mix, SearchType.Newer, r => AddResults(column, r));
+            SearchProvider.GetSearchResults(searchTerm, maxId, SocialConnectionType.Mix, SearchType.Newer, r => AddResults(column, searchTerm, r));
         }
 
         /// <summary>
@@ -544,8 +545,9 @@ namespace ProPresenter.ViewModels
             // The lowest ItemID in the column is the bound for an Older search, used to page back
             // from the oldest post loaded.
             var minId = column.Items.Any() ? column.Items.Min(i => i.ItemID) : string.Empty;
+            var searchTerm = column.SearchTerm;
 
-            SearchProvider.GetSearchResults(column.SearchTerm, minId, SocialConnectionType.Mix, SearchType.Older, r => AddResults(column, r));
+            SearchProvider.GetSearchResults(searchTerm, minId, SocialConnectionType.Mix, SearchType.Older, r => AddResults(column, searchTerm, r));
         }
 
         /// <summary>
@@ -555,12 +557,16 @@ namespace ProPresenter.ViewModels
         /// This method is typically used to asynchronously append search results or feed updates to a column in a
         /// social media aggregation UI.</remarks>
         /// <param name="column">The target social media column to which the results will be added. Cannot be null.</param>
+        /// <param name="searchTerm">The search term the results were requested for; they are dropped if the column's term has changed since.</param>
         /// <param name="results">A collection of social media items to add to the column. May be empty, in which case no items are added.</param>
-        private void AddResults(SocialMediaColumnBase column, IEnumerable<SocialMediaItemBase> results)
+        private void AddResults(SocialMediaColumnBase column, string searchTerm, IEnumerable<SocialMediaItemBase> results)
         {
-            // Items are appended in the order the provider returns them. An empty result still
-            // clears the pending flag.
-            results.ForEach(r => column.Items.Add(r));
+            // Items are appended in the order the provider returns them. An empty result, or one
+            // for a term the column no longer searches, still clears the pending flag.
+            if (column.SearchTerm == searchTerm)
+            {
+                results.ForEach(r => column.Items.Add(r));
+            }
             // After this a new refresh of the same column can be requested.
             _pendingRequests.Remove(column);
         }
@@ -759,13 +765,19 @@ namespace ProPresenter.ViewModels
             // The term is stored before searching so that a later RequeryColumns repeats this
             // keyword.
             MasterTwitterColumn.SearchTerm = keyword;
-            // Old results are cleared before the new search, so results from different keywords
-            // are never mixed.
+            // Old results are cleared before the new search, and a late response for an earlier
+            // keyword is dropped, so results from different keywords are never mixed.
             MasterTwitterColumn.Items.Clear();
 
             // This search does not go through _pendingRequests, so a new keyword can start while a
             // refresh of the master column is still running.
-            SearchProvider.GetSearchResults(keyword, string.Empty, SocialConnectionType.Mix, SearchType.Newer, MasterTwitterColumn.Items.AddRange);
+            SearchProvider.GetSearchResults(keyword, string.Empty, SocialConnectionType.Mix, SearchType.Newer, r =>
+            {
+                if (MasterTwitterColumn.SearchTerm == keyword)
+                {
+                    MasterTwitterColumn.Items.AddRange(r);
+                }
+            });
         }
 
         /// <summary>
