@@ -835,6 +835,7 @@ namespace ProPresenter.ViewModels.Timeline
                             break;
                         case ArrangedCue arrangedCue:
                             Timeline?.AddItem(arrangedCue.Source, dropTime, arrangedCue.LabelName);
+                            action = null;
                             break;
                         case IMacroItemVM macro:
                             action = macro.Macro.ToAction();
