@@ -82,4 +82,18 @@ public class PCOLiveRendererTests
         await _webRenderer.ActivateAsync(PlanUrl("plan-7"), Size);
         Assert.Equal(2, _factory.Requests.Count);
     }
+
+    [Fact]
+    public async Task EachConfigurationActivatedBeforeAPlanFollowsThePlan()
+    {
+        await _renderer.ActivateAsync(PCOLiveTheme.Dark, PCOLiveCountdownType.EndItemOnTime, Size);
+        await _renderer.ActivateAsync(PCOLiveTheme.Light, PCOLiveCountdownType.EndItemOnTime, Size);
+
+        _renderer.SetActivePlan(new PCOPlan("st1", "plan-7", "Sunday", null, "", ""));
+
+        // The light view's browser was moved to its own plan page: opening that page reuses it.
+        var lightUrl = PCOLiveLinkGenerator.Generate("plan-7", PCOLiveLayout.Normal, PCOLiveCountdownType.EndItemOnTime, PCOLiveTheme.Light);
+        await _webRenderer.ActivateAsync(lightUrl, Size);
+        Assert.False(_webRenderer.Deactivate(lightUrl, Size));
+    }
 }

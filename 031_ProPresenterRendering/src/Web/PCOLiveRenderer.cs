@@ -90,8 +90,8 @@ public sealed partial class PCOLiveRenderer : LinkedNotifyPropertyChangedBase, I
             sizes.Add(size);
         }
 
-        // With no active plan this URL is empty, so every configuration activated before a plan is
-        // set shares one browser keyed by the empty URL and size.
+        // With no active plan this URL is a blank page of the configuration's own, so each
+        // configuration activated before a plan is set keeps its own browser for SetActivePlan to move.
         var url = activePcoConfiguration.GenerateUrl(_activePlan?.ID);
         await _webRenderer.ActivateAsync(url, size, GetCookies(), ZoomScript);
     }
@@ -175,9 +175,9 @@ public sealed partial class PCOLiveRenderer : LinkedNotifyPropertyChangedBase, I
     /// </summary>
     private sealed record ActivePcoConfiguration(PCOLiveTheme Theme, PCOLiveCountdownType CountdownType)
     {
-        /// Returns the PCO Live URL for the given plan, or an empty string when no plan is set
+        /// Returns the PCO Live URL for the given plan, or a blank page named after this configuration when no plan is set
         public string GenerateUrl(string? planId)
-            => planId.NullableIsNullOrEmpty() ? string.Empty
+            => planId.NullableIsNullOrEmpty() ? $"about:blank#{Theme}-{CountdownType}"
                    : PCOLiveLinkGenerator.Generate(planId, PCOLiveLayout.Normal, CountdownType, Theme);
     }
 }
