@@ -160,8 +160,8 @@ namespace ProPresenter.UI.Stage
         }
 
         /// <summary>
-        /// Needs both the map and the screen; if either is null, or the screen has no entry in the
-        /// map, the current selection is left unchanged rather than cleared.
+        /// Needs both the map and the screen; if either is null the current selection is left
+        /// unchanged, and a screen with no entry in the map clears it.
         /// </summary>
         private void UpdateSelectedLayout()
         {
@@ -170,7 +170,8 @@ namespace ProPresenter.UI.Stage
                 return;
             }
 
-            if (ScreenLayoutMap.TryGetValue(StageScreen, out SlideCue slideCue))
+            // Without an entry slideCue is null, so a selection left from another screen is cleared.
+            if (ScreenLayoutMap.TryGetValue(StageScreen, out SlideCue slideCue) || SelectedLayout != null)
             {
                 // Skips the write when the cue is already selected, avoiding a redundant property
                 // change notification.
