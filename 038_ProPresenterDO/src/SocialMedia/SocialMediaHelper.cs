@@ -125,7 +125,7 @@ namespace ProPresenter.DO.SocialMedia
 			var hasImage = !string.IsNullOrEmpty(item.ItemMedia?.Path);
 			// Both images are copied into the media assets folder on every call, so calling this
 			// twice for one item gives two copies of each file.
-			SocialMediaTemplateHelper.AssignTemplate(hasImage ? textTemplate : mediaTemplate, retValue, item, StoreProfileImage(item, mediaFactory), StoreMediaImage(item, mediaFactory), true);
+			SocialMediaTemplateHelper.AssignTemplate(hasImage ? mediaTemplate : textTemplate, retValue, item, StoreProfileImage(item, mediaFactory), StoreMediaImage(item, mediaFactory), true);
 
 			return retValue;
 		}
@@ -146,7 +146,7 @@ namespace ProPresenter.DO.SocialMedia
 
 			// Here the choice rests on the image passed in, not on the item's own media path.
 			var hasImage = itemImage != null;
-			SocialMediaTemplateHelper.AssignTemplate(hasImage ? textTemplate : mediaTemplate, retValue, item, profileImage, itemImage, true);
+			SocialMediaTemplateHelper.AssignTemplate(hasImage ? mediaTemplate : textTemplate, retValue, item, profileImage, itemImage, true);
 
 			return retValue;
 		}
