@@ -315,7 +315,7 @@ namespace ProPresenter.DO.Actions
                     case AudioMedia audioMedia:
                         return audioMedia.DefaultActionName;
                     default:
-                        return Media?.MediaType == MediaType.LiveVideo ? LocalizedStrings.Get(ActionType.Alarm) : string.Empty;
+                        return Media?.MediaType == MediaType.LiveVideo ? LocalizedStrings.Get(ActionType.LiveVideo) : string.Empty;
                 }
             }
         }
