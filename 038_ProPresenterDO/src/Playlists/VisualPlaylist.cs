@@ -523,7 +523,7 @@ namespace ProPresenter.DO.Playlists
                 () =>
                 {
                     itemsToAdd.ForEach(x => x.RemoveFromMediaService(deleteAssets: false, userInitiated: true));
-                    Collection.RemoveRange(pasted);
+                    Collection.RemoveRange(addList);
                 }, () =>
                 {
                     itemsToAdd.ForEach(x => x.AddToMediaServiceAndApplyTransform(true));
