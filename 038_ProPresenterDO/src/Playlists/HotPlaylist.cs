@@ -174,9 +174,13 @@ namespace ProPresenter.DO.Playlists
         private void OnFolderCreated(object sender, FileSystemEventArgs e)
         {
             // A folder of the watched name has reappeared in the parent, so a new file watcher is
-            // created and the folder contents are reconciled with the playlist.
-            SetupFileWatcher(e.FullPath);
-            SyncFiles(_targetFolder);
+            // created and the folder contents are reconciled with the playlist, both on the
+            // dispatcher the file watcher was first set up on.
+            _dispatcher.InvokeAsync(() =>
+            {
+                SetupFileWatcher(e.FullPath);
+                SyncFiles(_targetFolder);
+            });
         }
 
         private void OnFolderDeleted(object sender, FileSystemEventArgs e)
@@ -193,7 +197,7 @@ namespace ProPresenter.DO.Playlists
             // The filter holds the watched folder name, so a match means a folder was renamed to
             // that name; any other rename means the watched folder was renamed away.
             if (e.Name == _folderWatcher.Filter)
-                SyncFiles(_targetFolder);
+                _dispatcher.InvokeAsync(() => SyncFiles(_targetFolder));
             else
             {
                 _fileWatcher.EnableRaisingEvents = false;
