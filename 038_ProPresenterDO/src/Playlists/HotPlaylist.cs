@@ -195,9 +195,14 @@ namespace ProPresenter.DO.Playlists
         private void OnFolderRenamed(object sender, RenamedEventArgs e)
         {
             // The filter holds the watched folder name, so a match means a folder was renamed to
-            // that name; any other rename means the watched folder was renamed away.
+            // that name and is watched again; any other rename means the watched folder was
+            // renamed away.
             if (e.Name == _folderWatcher.Filter)
-                _dispatcher.InvokeAsync(() => SyncFiles(_targetFolder));
+                _dispatcher.InvokeAsync(() =>
+                {
+                    SetupFileWatcher(e.FullPath);
+                    SyncFiles(_targetFolder);
+                });
             else
             {
                 _fileWatcher.EnableRaisingEvents = false;
