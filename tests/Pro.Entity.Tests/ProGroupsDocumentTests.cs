@@ -2,6 +2,7 @@ using Pro.Common.ErrorReporting;
 using Pro.Entity;
 using Pro.Entity.Collections;
 using Pro.Entity.Extensions;
+using Pro.Entity.Properties;
 using Pro.Loro;
 
 namespace Pro.Entity.Tests;
@@ -132,11 +133,46 @@ public class ProGroupsDocumentTests
         Assert.Equal("Band", groups.Items[1].Name.Value);
     }
 
+    [Fact]
+    public void UnionWhoseTagChangesInItsOwnMapTakesTheNewCase()
+    {
+        var factory = NewFactory(out _);
+        using var doc = new LoroDoc();
+        using var root = doc.GetMap("root".ToLoroContainerIdLike());
+        using (var children = root.InsertMapContainer("children", new LoroMap()))
+        {
+            children.Insert("__tag", "playlists".ToLoroValueLike());
+        }
+        doc.Commit();
+        using var property = new UnionObservableProperty<IPlaylist.Types.IChildrenType>("children", root, new IPlaylist.Types.ChildrenTypeFactory(factory, factory.Scheduler));
+        using var subscription = doc.SubscribeRoot(new BelowRoot(property));
+
+        using (var children = root.Get("children")!.AsLoroMap())
+        {
+            children.Insert("__tag", "items".ToLoroValueLike());
+        }
+        doc.Commit();
+
+        Assert.IsType<IPlaylist.Types.IChildrenType.Items>(property.Value);
+    }
+
     private static ValuesFactory NewFactory(out List<string> errors)
     {
         var reporter = new RecordingErrorReporter();
         errors = reporter.Messages;
         return new ValuesFactory(reporter, new InlineScheduler());
+    }
+
+    /// <summary>Passes each change below the "root" map on, with the root's own path item removed.</summary>
+    private sealed class BelowRoot(IDiffReceiver receiver) : Subscriber
+    {
+        public void OnDiff(DiffEvent diff)
+        {
+            foreach (var change in diff.events)
+            {
+                receiver.OnDiff(System.Runtime.InteropServices.CollectionsMarshal.AsSpan(change.path)[1..], change.diff);
+            }
+        }
     }
 
     /// <summary>Runs every scheduled change at once on the calling thread.</summary>

@@ -162,9 +162,9 @@ internal class OptionalUnionObservableProperty<T> : IInternalObservableProperty<
                 }
             }
             
-            // Same container with the selection key changed or the path empty: the current entity
-            // handles the diff itself.
-            if (Value is IInternalEntity t && t.LoroMap.Id() == map.Id())
+            // Same container, and the selection key still picks the current variant: the current
+            // entity handles the diff itself.
+            if (Value is IInternalEntity t && t.LoroMap.Id() == map.Id() && !SelectsAnotherVariant(diff))
             {
                 t.OnDiff(updatedPaths, diff);
                 
@@ -201,6 +201,21 @@ internal class OptionalUnionObservableProperty<T> : IInternalObservableProperty<
 
             currentValueDisposable?.Dispose();
         }
+    }
+
+    /// <summary>
+    /// A diff that sets the selection key in the same child map may pick another variant; a probe
+    /// built from the map tells, and is disposed. A tag the factory does not know counts as another.
+    /// </summary>
+    private bool SelectsAnotherVariant(Diff diff)
+    {
+        if (diff is not Diff.Map diffMap || !diffMap.diff.updated.ContainsKey(_valueFactory.SelectionKey))
+        {
+            return false;
+        }
+
+        using var probe = _valueFactory.CreateInstance(_map.Get(_key)?.AsLoroMap()!) as IDisposable;
+        return probe?.GetType() != Value?.GetType();
     }
 
     /// <summary>

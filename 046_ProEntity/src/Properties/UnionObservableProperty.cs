@@ -164,7 +164,7 @@ internal class UnionObservableProperty<T> : IInternalObservableProperty<T> where
             
             if (Value is IInternalEntity valueInternalEntity)
             {
-                if (valueInternalEntity.LoroMap.Id() == map.Id())
+                if (valueInternalEntity.LoroMap.Id() == map.Id() && !SelectsAnotherVariant(diff))
                 {
                     valueInternalEntity.OnDiff(updatedPaths, diff);   
                     return;
@@ -203,6 +203,21 @@ internal class UnionObservableProperty<T> : IInternalObservableProperty<T> where
                 internalValue.OnDiff(updatedPaths, diff);
             }
         }
+    }
+
+    /// <summary>
+    /// A diff that sets the selection key in the same child map may pick another variant; a probe
+    /// built from the map tells, and is disposed. A tag the factory does not know keeps the value.
+    /// </summary>
+    private bool SelectsAnotherVariant(Diff diff)
+    {
+        if (diff is not Diff.Map mapDiff || !mapDiff.Diff.Updated.ContainsKey(_valueFactory.SelectionKey))
+        {
+            return false;
+        }
+
+        using var probe = _valueFactory.CreateInstance(_map.Get(_key)?.AsLoroMap()!) as IDisposable;
+        return probe is not null && probe.GetType() != Value.GetType();
     }
 
     private T Deserialize(LoroMap map)
