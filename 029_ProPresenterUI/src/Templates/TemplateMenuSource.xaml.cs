@@ -146,6 +146,13 @@ namespace ProPresenter.UI.Templates
       {
         BuildTree();
 
+        // A flag service can pass the check without a resource service; the tree is then built
+        // once and not rebuilt on theme changes.
+        if (_resourceService == null)
+        {
+          return;
+        }
+
         _resourceService.Themes.PropertyChanged += (s, e) =>
         {
           if (e.PropertyName == "ThemeTree")
