@@ -42,13 +42,19 @@ namespace ProPresenter.Controller.Outputs
                 return null;
 
             // Blocks until a frame is available. A valid address that was never activated, or that
-            // has been deactivated, keeps this loop going indefinitely.
+            // has been deactivated, has no frame coming and gives null.
             while (true)
             {
                 BitmapSource bitmap = GetContainerBitmap(url);
 
                 if (bitmap != null)
                     return bitmap;
+
+                lock (BrowserContainers)
+                {
+                    if (!BrowserContainers.ContainsKey(url))
+                        return null;
+                }
 
                 Thread.Sleep(5);
             }
