@@ -111,8 +111,9 @@ namespace ProPresenter.Controller
             {
                 var activeArrangedCues = activeArrangement.ArrangedCues;
                 var index = FindSlideIndex(activeArrangedCues, lastActiveSlide);
-                // On a looping slide, moving backwards wraps to the last enabled slide.
-                if (allowLooping && IsLooping(activeArrangedCues, lastActiveSlide))
+                // On the first slide of a looping arrangement, moving backwards wraps to the last
+                // enabled slide.
+                if (allowLooping && index == 0 && IsLooping(activeArrangedCues, activeArrangedCues.Last()))
                 {
                     return activeArrangedCues.LastOrDefault(s => s.IsEnabled);
                 }
