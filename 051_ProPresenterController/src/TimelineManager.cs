@@ -134,9 +134,12 @@ public class TimelineManager : ITimelineManager
         // Find any playing recordings
         foreach (var activeTimeline in _activeTimelines.Where(t => t.IsRecording).ToArray())
         {
-            // Get the time of the current timeline
-            var status = await _timelineService.GetStatusAsync(activeTimeline.Handle);
-            var time = TimeSlice.FromSeconds(status.Time);
+            // Get the time of the current timeline; one that follows timecode takes its position
+            // from the timecode service, as cues do.
+            var status = activeTimeline.Timeline?.IsTimecodeEnabled is true && _timecodeService.CanFollow(activeTimeline.DocumentCue)
+                ? _timecodeService.CurrentTimecodePlaybackStatus
+                : await _timelineService.GetStatusAsync(activeTimeline.Handle);
+            var time = TimeSlice.FromSeconds(status?.Time ?? 0);
 
             // Create the action
             var action = clearTypeTriggeredMessage.TriggeredClearType.ToAction();
