@@ -1,5 +1,6 @@
 using Pro.SerializationInterop.RVProtoData;
 using ProPresenter.Controller.NetworkAPI;
+using ProPresenter.DO.Capture;
 using ProPresenter.DO.ChangeDirectory;
 using ProPresenter.DO.Events;
 using ProPresenter.DO.Playlists;
@@ -42,5 +43,15 @@ public sealed class PlaylistStreamTests : IDisposable
         lock (_sent) update = Assert.Single(_sent);
         Assert.Equal("/v1/audio/playlists", update.Action.UpdateIdentifier);
         Assert.Equal("Walk-in", Assert.Single(update.Action.AudioResponse.Playlists.Playlists_).Id.Name);
+    }
+
+    [Fact]
+    public void Capture_status_sender_sends_nothing_once_disposed()
+    {
+        Sender(new CaptureStatusEventHandler(_publisher)).Dispose();
+
+        _publisher.Publish(new CaptureStatusUpdated(CaptureStatus.Started, "00:00:01", "Recording"));
+
+        lock (_sent) Assert.Empty(_sent);
     }
 }

@@ -8,14 +8,19 @@ namespace ProPresenter.Controller.NetworkAPI;
 /// Sends a capture status only when it differs from the last one sent, so repeats of the same state
 /// reach clients once.
 /// </summary>
-internal class CaptureStatusEventHandler : EventSender, IApplicationEventHandler
+internal class CaptureStatusEventHandler : EventSender, IApplicationEventHandler, IDisposable
 {
+  private readonly IApplicationEventPublisher _applicationEventPublisher;
   private CaptureStatusUpdated? _previous;
 
   public CaptureStatusEventHandler(IApplicationEventPublisher applicationEventPublisher)
   {
+    _applicationEventPublisher = applicationEventPublisher;
     applicationEventPublisher.AddHandler(this);
   }
+
+  public void Dispose() => _applicationEventPublisher.RemoveHandler(this);
+
   public void Handle(IApplicationEvent @event)
   {
 

@@ -14,6 +14,8 @@ namespace ProPresenter.Controller.NetworkAPI
 
 
   [Disposable(nameof(_regularlyTimedEventSender),
+    nameof(_captureStatusEventHandler),
+    nameof(_libraryPlaylistActiveItemEventHandler),
     nameof(_libraryPlaylistsUpdateEventHandler),
     nameof(_layersStatusEventHandler),
     nameof(_libraryPlaylistEventHandler),

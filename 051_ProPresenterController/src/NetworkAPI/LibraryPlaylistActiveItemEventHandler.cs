@@ -16,7 +16,7 @@ namespace ProPresenter.Controller.NetworkAPI;
 /// Tracks which playlist and item are live on the main and announcement outputs. Each list is
 /// ordered oldest to newest, so its last entry is the one reported as live.
 /// </summary>
-class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
+class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler, IDisposable
 {
     readonly IAPIv1Service _service;
     API_v1_Playlist_Response.Types.GetActivePlaylist _current;
@@ -37,6 +37,8 @@ class LibraryPlaylistActiveItemEventHandler : IApplicationEventHandler
         _activePlaylistsAndItemsAnnouncements = [];
         service.Dependencies.ApplicationEventPublisher.AddHandler(this);
     }
+
+    public void Dispose() => _service.Dependencies.ApplicationEventPublisher.RemoveHandler(this);
 
     public void Handle(IApplicationEvent @event)
     {

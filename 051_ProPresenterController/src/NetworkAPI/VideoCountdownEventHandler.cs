@@ -2,8 +2,10 @@ using Pro.Common.Time;
 using ProPresenter.DO.Events;
 
 namespace ProPresenter.Controller.NetworkAPI;
-internal class VideoCountdownEventHandler : EventSender, IApplicationEventHandler
+internal class VideoCountdownEventHandler : EventSender, IApplicationEventHandler, IDisposable
 {
+    private readonly IApplicationEventPublisher _applicationEventPublisher;
+
     /// <summary>
     /// Starts at the default TimeSlice, so the first event whose whole seconds differ from that
     /// default is sent.
@@ -12,8 +14,11 @@ internal class VideoCountdownEventHandler : EventSender, IApplicationEventHandle
 
     public VideoCountdownEventHandler(IApplicationEventPublisher applicationEventPublisher)
     {
+        _applicationEventPublisher = applicationEventPublisher;
         applicationEventPublisher.AddHandler(this);
     }
+
+    public void Dispose() => _applicationEventPublisher.RemoveHandler(this);
 
     public void Handle(IApplicationEvent @event)
     {
