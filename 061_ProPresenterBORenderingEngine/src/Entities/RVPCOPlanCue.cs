@@ -195,7 +195,7 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 
         public override object Clone()
         {
-            RVPCOPlanCue cloned = RVSerializer<RVPCOPlanCue>.CloneProObject(this);
+            RVPCOPlanCue cloned = RVPro6Serializer<RVPCOPlanCue>.CloneProObject(this);
             cloned.PostCloneProcessing();
             return cloned;
         }

@@ -501,12 +501,17 @@ namespace ProPresenter.BO.RenderingEngine.Entities
 	    /// <returns></returns>
         public override RVPlaylist Clone(bool retainId = false)
         {
-            // MemberwiseClone is shallow: the clone shares the plan cue, item list and event
-            // subscriptions with the original.
+            // MemberwiseClone is shallow: the clone shares the event subscriptions with the
+            // original, and gets its own plan cue and item list below.
             RVPCOPlaylist clone = this.MemberwiseClone() as RVPCOPlaylist;
 
             if (clone != null)
             {
+                // The empty list makes the getter rebuild the items from the cloned cue, with the
+                // clone as their parent.
+                clone._playlistItems = new RVObservableCollection<IRVPlaylistItem>();
+                clone.PcoPlanCue = (RVPCOPlanCue)this.PcoPlanCue.Clone();
+
                 clone.PostLoadProcessing();
 
                 if (!retainId)
