@@ -662,56 +662,56 @@ namespace ProPresenter.BO.RenderingEngine
         /// <summary>
         /// Offsets are relative to this form and use integer division. A 1920x1080 form with a
         /// 1280x720 control at Center gives (320, 180). A control larger than the form gives
-        /// negative offsets. An unlisted position, or no rendering control, gives (0, 0).
+        /// negative offsets. An unlisted position, or no web control, gives (0, 0).
         /// </summary>
         private System.Drawing.Point GetDisplayControlLocation(RVPreferencesDisplay displayPreferences)
         {
             int screenOffsetLeft = 0;
             int screenOffsetTop = 0;
 
-            if (!IsPreview && UsePreferences && _renderingControl != null)
+            if (!IsPreview && UsePreferences && _webControl != null)
             {
                 switch (displayPreferences.ScreenPosition)
                 {
                     case VallaVelPosition.BottomCenter:
                         {
-                            screenOffsetLeft = (this.Width - _renderingControl.Width) / 2;
-                            screenOffsetTop = this.Height - _renderingControl.Height;
+                            screenOffsetLeft = (this.Width - _webControl.Width) / 2;
+                            screenOffsetTop = this.Height - _webControl.Height;
                             break;
                         }
                     case VallaVelPosition.BottomLeft:
                         {
                             screenOffsetLeft = 0;
-                            screenOffsetTop = this.Height - _renderingControl.Height;
+                            screenOffsetTop = this.Height - _webControl.Height;
                             break;
                         }
                     case VallaVelPosition.BottomRight:
                         {
-                            screenOffsetLeft = this.Width - _renderingControl.Width;
-                            screenOffsetTop = this.Height - _renderingControl.Height;
+                            screenOffsetLeft = this.Width - _webControl.Width;
+                            screenOffsetTop = this.Height - _webControl.Height;
                             break;
                         }
                     case VallaVelPosition.MidCenter:
                         {
-                            screenOffsetLeft = (this.Width - _renderingControl.Width) / 2;
-                            screenOffsetTop = (this.Height - _renderingControl.Height) / 2;
+                            screenOffsetLeft = (this.Width - _webControl.Width) / 2;
+                            screenOffsetTop = (this.Height - _webControl.Height) / 2;
                             break;
                         }
                     case VallaVelPosition.MidLeft:
                         {
                             screenOffsetLeft = 0;
-                            screenOffsetTop = (this.Height - _renderingControl.Height) / 2;
+                            screenOffsetTop = (this.Height - _webControl.Height) / 2;
                             break;
                         }
                     case VallaVelPosition.MidRight:
                         {
-                            screenOffsetLeft = this.Width - _renderingControl.Width;
-                            screenOffsetTop = (this.Height - _renderingControl.Height) / 2;
+                            screenOffsetLeft = this.Width - _webControl.Width;
+                            screenOffsetTop = (this.Height - _webControl.Height) / 2;
                             break;
                         }
                     case VallaVelPosition.TopCenter:
                         {
-                            screenOffsetLeft = (this.Width - _renderingControl.Width) / 2;
+                            screenOffsetLeft = (this.Width - _webControl.Width) / 2;
                             screenOffsetTop = 0;
                             break;
                         }
@@ -723,7 +723,7 @@ namespace ProPresenter.BO.RenderingEngine
                         }
                     case VallaVelPosition.TopRight:
                         {
-                            screenOffsetLeft = this.Width - _renderingControl.Width;
+                            screenOffsetLeft = this.Width - _webControl.Width;
                             screenOffsetTop = 0;
                             break;
                         }
