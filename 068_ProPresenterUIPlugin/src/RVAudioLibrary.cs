@@ -723,12 +723,12 @@ namespace ProPresenter.UI.Plugin
 
         private void FindTargetGridPresentation(object sender, ExecutedRoutedEventArgs e)
         {
-            if (AudioLibraryList.Items.Count > 0)
+            if (AudioLibraryList.Items.Count > 0 && AudioLibraryList.SelectedItem is RVMediaPlaylistItem)
             {
-                RVPresentationInfo info = (RVPresentationInfo)AudioLibraryList.SelectedItem;
+                RVMediaPlaylistItem info = (RVMediaPlaylistItem)AudioLibraryList.SelectedItem;
                 StringBuilder builder = new StringBuilder();
                 builder.Append("/select,");
-                string path = info.PresentationPath;
+                string path = info.Path;
                 builder.Append("\"" + path + "\"");
 
                 // "/select," with the quoted path makes Explorer open the folder with the file
