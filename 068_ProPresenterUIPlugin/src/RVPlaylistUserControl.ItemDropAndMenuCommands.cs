@@ -290,7 +290,7 @@ namespace ProPresenter.UI.Plugin
 	                        {
 	                            parent.IsSelected = true;
 	                            SelectedPlaylistChangedEventArgs realEventArgs = new SelectedPlaylistChangedEventArgs(null, SelectedItems);
-	                            SelectedPlaylistItemChanged(this, realEventArgs);
+	                            if (SelectedPlaylistItemChanged != null) { SelectedPlaylistItemChanged(this, realEventArgs); }
 	                        }
 	                    }
                     }
