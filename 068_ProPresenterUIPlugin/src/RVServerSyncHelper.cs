@@ -822,7 +822,7 @@ namespace ProPresenter.UI.Plugin
 
 		/// <summary>
 		/// Runs the commit only when the user confirms. On cancel nothing is written and any
-		/// impersonation stays active.
+		/// impersonation is undone.
 		/// </summary>
 		private void modifiedFilesDialog_Closed(object sender, EventArgs e)
 		{
@@ -845,6 +845,11 @@ namespace ProPresenter.UI.Plugin
 				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Library, true);
 				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.Media, true);
 				RVPlaylistDocument.SwitchLibraryWatch(RVPlaylistDocumentType.DVD, true);
+			}
+			else if (this.blUserChanged == true)
+			{
+				context.Undo();
+				this.blUserChanged = false;
 			}
 		}
 
@@ -902,18 +907,18 @@ namespace ProPresenter.UI.Plugin
 			}
 			if (blCommitRes == Constants.Success)
 			{
-				// Only files written to the client need an in-app reload. Impersonation is undone
-				// only when the commit succeeds.
+				// Only files written to the client need an in-app reload.
 				ReloadData(lstFilestoCommitOnClientDirectory, this.SyncPlaylists, this.SyncTemplates);
-				if (this.blUserChanged == true)
-				{
-					context.Undo();
-					this.blUserChanged = false;
-				}
 			}
 			else
 			{
 				MessageBox.Show(LocalizationSettings.CurrentSetting.MessageBoxService.GetResourceString("NOT_ABLE_TO_MOVE_FILE") + LocalizationSettings.CurrentSetting.MessageBoxService.GetResourceString("ERROR_CODE_COLON") + blCommitRes, LocalizationSettings.CurrentSetting.MessageBoxService.GetResourceString("ERROR"), MessageBoxButton.OK, MessageBoxImage.Stop);
+			}
+			// Impersonation ends with the commit, whether it succeeded or not.
+			if (this.blUserChanged == true)
+			{
+				context.Undo();
+				this.blUserChanged = false;
 			}
 		}
 		
