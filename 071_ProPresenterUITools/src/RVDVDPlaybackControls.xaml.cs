@@ -1274,7 +1274,7 @@ namespace ProPresenter.UI.Tools
         {
             if (this.DVDClip != null)
             {
-                this.DVDClip.Navigate(RVDVDNavigationDirection.Right);
+                this.DVDClip.Navigate(RVDVDNavigationDirection.Left);
             }
         }
 
@@ -1287,7 +1287,7 @@ namespace ProPresenter.UI.Tools
         {
             if (this.DVDClip != null)
             {
-                this.DVDClip.Navigate(RVDVDNavigationDirection.Left);
+                this.DVDClip.Navigate(RVDVDNavigationDirection.Right);
             }
         }
 
