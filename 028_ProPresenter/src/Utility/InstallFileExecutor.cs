@@ -20,8 +20,8 @@ public class InstallFileExecutor : IInstallFileExecutor
     }
 
     /// <summary>
-    /// Waits until the InstallFinished message arrives. When the helper exe is absent, nothing is
-    /// started but the wait still happens. Only a failed start returns early.
+    /// Waits until the InstallFinished message arrives. When the helper exe is absent or fails to
+    /// start, nothing would send that message, so it returns early.
     /// </summary>
     public async Task DoInstallAsync(string sourceFile, string destination)
     {
@@ -34,6 +34,10 @@ public class InstallFileExecutor : IInstallFileExecutor
             {
                 return;
             }
+        }
+        else
+        {
+            return;
         }
 
         await _installCompletion.Task;
