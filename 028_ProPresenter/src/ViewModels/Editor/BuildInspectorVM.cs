@@ -444,7 +444,17 @@ namespace ProPresenter.ViewModels.Editor
             SelectedElements.Clear();
             // An element owning several selected builds is added once.
             SelectedElements.AddRange(builds.Select(b => b.Element).Distinct());
-            SelectBuilds(builds);
+            // SelectBuilds keeps the current selection when given no builds, so a click that leaves
+            // none selected clears it here.
+            if (builds.Length == 0)
+            {
+                SelectedBuilds.Clear();
+                NotifyPropertyChanges();
+            }
+            else
+            {
+                SelectBuilds(builds);
+            }
 
             _ignoreSelectionChanges = false;
         }
