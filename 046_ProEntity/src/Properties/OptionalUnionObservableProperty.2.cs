@@ -205,7 +205,8 @@ internal class OptionalUnionObservableProperty<T> : IInternalObservableProperty<
 
     /// <summary>
     /// A diff that sets the selection key in the same child map may pick another variant; a probe
-    /// built from the map tells, and is disposed. A tag the factory does not know counts as another.
+    /// built on its own handle of the map tells, and is disposed with it (an entity disposes its
+    /// map). A tag the factory does not know counts as another.
     /// </summary>
     private bool SelectsAnotherVariant(Diff diff)
     {
